@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting {
             // which takes the underlying node and not the proxy. If xtra is not null and does not
             // implement IImplementable, the "as" gives null and reading Implementation throws
             // NullReferenceException. Null is passed on unchanged.
-            return Impl.CreateXtraOpposite(xtra != null ? (IINode)(xtra as IImplementable).Implementation : null, doChildren);
+            return Impl.CreateXtraOpposite(xtra != null ? (IINode)xtra.Implementation : null, doChildren);
         }
         /// <summary>
         /// Get the mirror Xtra node of the specified Xtra node.
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting {
             return new RINode(xTempRetVal_, __Sync);
         }
         private IINode GetXtraOpposite_ImplIBipDriver10(IINode xtra) {
-            return Impl.GetXtraOpposite(xtra != null ? (IINode)(xtra as IImplementable).Implementation : null);
+            return Impl.GetXtraOpposite(xtra != null ? (IINode)xtra.Implementation : null);
         }
         /// <summary>
         /// Delete an Xtra node.
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting {
             return DeleteXtra_ImplIBipDriver10(xtraBase);
         }
         private bool DeleteXtra_ImplIBipDriver10(IINode xtraBase) {
-            return Impl.DeleteXtra(xtraBase != null ? (IINode)(xtraBase as IImplementable).Implementation : null);
+            return Impl.DeleteXtra(xtraBase != null ? (IINode)xtraBase.Implementation : null);
         }
         /// <summary>
         /// Attach an Xtra node to a node as a child of that node.
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting {
             return AttachXtra_ImplIBipDriver10(xtraBase, parent);
         }
         private bool AttachXtra_ImplIBipDriver10(IINode xtraBase, IINode parent) {
-            return Impl.AttachXtra(xtraBase != null ? (IINode)(xtraBase as IImplementable).Implementation : null, parent != null ? (IINode)(parent as IImplementable).Implementation : null);
+            return Impl.AttachXtra(xtraBase != null ? (IINode)xtraBase.Implementation : null, parent != null ? (IINode)parent.Implementation : null);
         }
         /// <summary>
         /// Set the Xtra node name.
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting {
             SetXtraName_ImplIBipDriver10(xtraBase, name);
         }
         private void SetXtraName_ImplIBipDriver10(IINode xtraBase, string name) {
-            Impl.SetXtraName(xtraBase != null ? (IINode)(xtraBase as IImplementable).Implementation : null, name);
+            Impl.SetXtraName(xtraBase != null ? (IINode)xtraBase.Implementation : null, name);
         }
         /// <summary>
         /// Get the Xtra node name.
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting {
             return GetXtraName_ImplIBipDriver10(xtraBase);
         }
         private string GetXtraName_ImplIBipDriver10(IINode xtraBase) {
-            return Impl.GetXtraName(xtraBase != null ? (IINode)(xtraBase as IImplementable).Implementation : null);
+            return Impl.GetXtraName(xtraBase != null ? (IINode)xtraBase.Implementation : null);
         }
         /// <summary>
         /// Paste the temporarily copied posture to a set of the Xtra nodes.
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting {
             // Both the copy buffer and the node table are proxies and are unwrapped to their
             // Implementation. Either may be null, and null is passed straight through.
             // KeyPasteType is passed unchanged: 1 means relative, 0 means absolute.
-            return Impl.PastePostureToXtras(CP != null ? (IIBipedCopy)(CP as IImplementable).Implementation : null, nodes != null ? (IINodeTab)(nodes as IImplementable).Implementation : null, KeyPasteType);
+            return Impl.PastePostureToXtras(CP != null ? (IIBipedCopy)CP.Implementation : null, nodes != null ? (IINodeTab)nodes.Implementation : null, KeyPasteType);
         }
         /// <summary>
         /// Paste the previously copied track to a set of Xtra nodes.
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting {
         private bool PasteTrackToXtras_ImplIBipDriver10(IIBipedCopy CP, IINodeTab nodes) {
             // Both arguments are unwrapped the same way as in PastePostureToXtras, and null stays
             // null.
-            return Impl.PasteTrackToXtras(CP != null ? (IIBipedCopy)(CP as IImplementable).Implementation : null, nodes != null ? (IINodeTab)(nodes as IImplementable).Implementation : null);
+            return Impl.PasteTrackToXtras(CP != null ? (IIBipedCopy)CP.Implementation : null, nodes != null ? (IINodeTab)nodes.Implementation : null);
         }
         /// <summary>
         /// Save the biped track of the current biped
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting {
         private bool SaveBipedBaseAnimationLayer_ImplIBipDriver10(string fname, int saveMaxObjects, IINodeTab maxObjects, int saveControllers, ITab<ISaveSubAnimInfo> controllers) {
             // Only maxObjects and controllers are wrapped types and need unwrapping. The int flags
             // and the file name are passed as given.
-            return Impl.SaveBipedBaseAnimationLayer(fname, saveMaxObjects, maxObjects != null ? (IINodeTab)(maxObjects as IImplementable).Implementation : null, saveControllers, controllers != null ? (ITab<ISaveSubAnimInfo>)(controllers as IImplementable).Implementation : null);
+            return Impl.SaveBipedBaseAnimationLayer(fname, saveMaxObjects, maxObjects != null ? (IINodeTab)maxObjects.Implementation : null, saveControllers, controllers != null ? (ITab<ISaveSubAnimInfo>)controllers.Implementation : null);
         }
         /// <summary>
         /// not scriptable yet
@@ -225,7 +225,7 @@ namespace Autodesk.Max.Remoting {
         private bool LoadBipedBaseAnimationLayer_ImplIBipDriver10(string fname, bool MatchFile, bool ZeroFootHeight, bool promptForDuplicates, int retargetType, bool scaleIKObjectSize, int loadMaxObjects, ITab<string> maxObjectNames, int loadControllers, ITab<ILoadSubAnimInfo> controllers) {
             // The string list and the controller table are unwrapped to their Implementation. The
             // bool and int options pass through unchanged.
-            return Impl.LoadBipedBaseAnimationLayer(fname, MatchFile, ZeroFootHeight, promptForDuplicates, retargetType, scaleIKObjectSize, loadMaxObjects, maxObjectNames != null ? (ITab<string>)(maxObjectNames as IImplementable).Implementation : null, loadControllers, controllers != null ? (ITab<ILoadSubAnimInfo>)(controllers as IImplementable).Implementation : null);
+            return Impl.LoadBipedBaseAnimationLayer(fname, MatchFile, ZeroFootHeight, promptForDuplicates, retargetType, scaleIKObjectSize, loadMaxObjects, maxObjectNames != null ? (ITab<string>)maxObjectNames.Implementation : null, loadControllers, controllers != null ? (ITab<ILoadSubAnimInfo>)controllers.Implementation : null);
         }
         /// <summary>
         /// Each delegate matches the signature of its _Impl method, so Invoke can bind to it. The
@@ -472,7 +472,7 @@ namespace Autodesk.Max.Remoting {
         private bool SetRetargetReferenceBiped_ImplIBipDriver12(IINode node) {
             // The node proxy is unwrapped to its Implementation. A null node is passed through as
             // null.
-            return Impl.SetRetargetReferenceBiped(node != null ? (IINode)(node as IImplementable).Implementation : null);
+            return Impl.SetRetargetReferenceBiped(node != null ? (IINode)node.Implementation : null);
         }
         /// <summary>
         /// Retargets to the base layer of the biped.

@@ -341,7 +341,7 @@ namespace Autodesk.Max.Remoting {
 				// The real factory receives the underlying icon, not the wrapper. A null icon
 				// stays null. A non-null icon must implement IImplementable, or the cast throws
 				// InvalidCastException.
-				return tmp . Create ( t, pIcon != null ? (Autodesk.Max.IMaxBmpFileIcon) ((IImplementable) pIcon).Implementation : null, iW, iH, wd, ht, ID, hID, lbl, ori ) ;
+				return tmp . Create ( t, pIcon != null ? (Autodesk.Max.IMaxBmpFileIcon) pIcon.Implementation : null, iW, iH, wd, ht, ID, hID, lbl, ori ) ;
 			}
 			delegate Autodesk.Max.IToolButtonItem CreateHandler_ ( Autodesk.Max.ToolItemType t, Autodesk.Max.IMaxBmpFileIcon pIcon, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori );
 			public override Autodesk.Max.IToolButtonItem Create ( Autodesk.Max.ToolItemType t, Autodesk.Max.IMaxBmpFileIcon pIcon, Autodesk.Max.IMaxBmpFileIcon pInIcon, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori ) {
@@ -357,7 +357,7 @@ namespace Autodesk.Max.Remoting {
 				IGlobal.IGlobalToolButtonItem tmp = Impl;
 				// Both icons are unwrapped independently, so either one may be null without
 				// affecting the other.
-				return tmp . Create ( t, pIcon != null ? (Autodesk.Max.IMaxBmpFileIcon) ((IImplementable) pIcon).Implementation : null, pInIcon != null ? (Autodesk.Max.IMaxBmpFileIcon) ((IImplementable) pInIcon).Implementation : null, iW, iH, wd, ht, ID, hID, lbl, ori ) ;
+				return tmp . Create ( t, pIcon != null ? (Autodesk.Max.IMaxBmpFileIcon) pIcon.Implementation : null, pInIcon != null ? (Autodesk.Max.IMaxBmpFileIcon) pInIcon.Implementation : null, iW, iH, wd, ht, ID, hID, lbl, ori ) ;
 			}
 			delegate Autodesk.Max.IToolButtonItem CreateHandler__ ( Autodesk.Max.ToolItemType t, Autodesk.Max.IMaxBmpFileIcon pIcon, Autodesk.Max.IMaxBmpFileIcon pInIcon, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori );
 			public override Autodesk.Max.IToolButtonItem Create ( Autodesk.Max.ToolItemType t, System.String iconName, System.Int32 iW, System.Int32 iH, System.Int32 wd, System.Int32 ht, System.Int32 ID, System.UInt32 hID, System.String lbl, System.Int32 ori ) {
@@ -607,7 +607,7 @@ namespace Autodesk.Max.Remoting {
 				IGlobal.IGlobalToolMacroItem tmp = Impl;
 				// As with the icons, the real factory gets the underlying macro data. A null stays
 				// null, and a non-null value must implement IImplementable.
-				return tmp . Create ( wd, ht, data != null ? (Autodesk.Max.IMacroButtonData) ((IImplementable) data).Implementation : null, ori ) ;
+				return tmp . Create ( wd, ht, data != null ? (Autodesk.Max.IMacroButtonData) data.Implementation : null, ori ) ;
 			}
 			delegate Autodesk.Max.IToolMacroItem CreateHandler ( System.Int32 wd, System.Int32 ht, Autodesk.Max.IMacroButtonData data, System.Int32 ori );
 			private IGlobal.IGlobalToolMacroItem impl;

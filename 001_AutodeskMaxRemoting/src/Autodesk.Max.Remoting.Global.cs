@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
                 // underneath it, so it is unwrapped first. A null argument is passed through as
                 // null. A non-null argument must implement IImplementable; otherwise the `as`
                 // yields null and reading Implementation throws NullReferenceException.
-                return Impl.Create((baseParams) != null ? (Autodesk.Max.IMNQuadChamferParameters)((baseParams) as Autodesk.Max.IImplementable).Implementation : null, radiusBias, absWeightScale);
+                return Impl.Create((baseParams) != null ? (Autodesk.Max.IMNQuadChamferParameters)baseParams.Implementation : null, radiusBias, absWeightScale);
             }
 
             /// <summary>
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
             private Autodesk.Max.IMNQuadChamferExtendedParameters Create_ImplMNQuadChamferExtendedParameters(Autodesk.Max.IMNQuadChamferParameters baseParams)
             {
                 // The same unwrapping rule applies here as in the three-argument overload.
-                return Impl.Create((baseParams) != null ? (Autodesk.Max.IMNQuadChamferParameters)((baseParams) as Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create((baseParams) != null ? (Autodesk.Max.IMNQuadChamferParameters)baseParams.Implementation : null);
             }
 
         }
@@ -278,7 +278,7 @@ namespace Autodesk.Max.Remoting
                 // from is usually a wrapper, so the real object is taken from it before the call.
                 // Null passes through as null. A non-IImplementable argument throws
                 // NullReferenceException.
-                return Impl.Create((from) != null ? (Autodesk.Max.IMNQuadChamferParameters)((from) as Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create((from) != null ? (Autodesk.Max.IMNQuadChamferParameters)from.Implementation : null);
             }
 
         }
@@ -432,7 +432,7 @@ namespace Autodesk.Max.Remoting
                 // The real factory needs the object underneath m, so it is unwrapped first. Null
                 // passes through as null, and a non-IImplementable mesh throws
                 // NullReferenceException.
-                return Impl.Create((m) != null ? (Autodesk.Max.IMNMesh)((m) as Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create((m) != null ? (Autodesk.Max.IMNMesh)m.Implementation : null);
             }
 
         }
@@ -625,7 +625,7 @@ namespace Autodesk.Max.Remoting
             {
                 // pc is unwrapped to its real definition before the call. Null passes through as
                 // null, and a non-IImplementable pc throws NullReferenceException.
-                return Impl.Create((pc) != null ? (Autodesk.Max.IMSCustAttribDef)((pc) as Autodesk.Max.IImplementable).Implementation : null, loading);
+                return Impl.Create((pc) != null ? (Autodesk.Max.IMSCustAttribDef)pc.Implementation : null, loading);
             }
         }
 
@@ -705,7 +705,7 @@ namespace Autodesk.Max.Remoting
             {
                 // attrib_id is unwrapped so the lookup receives the real class id. A null id is
                 // passed on as null, and a non-IImplementable id throws NullReferenceException.
-                return Impl.Find((attrib_id) != null ? (Autodesk.Max.IClass_ID)((attrib_id) as Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Find((attrib_id) != null ? (Autodesk.Max.IClass_ID)attrib_id.Implementation : null);
             }
         }
 
@@ -894,7 +894,7 @@ namespace Autodesk.Max.Remoting
             {
                 // i is unwrapped to the real interval first. Null passes through as null, and a
                 // non-IImplementable i throws NullReferenceException.
-                return Impl.Create((i) != null ? (Autodesk.Max.IInterval)((i) as Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create((i) != null ? (Autodesk.Max.IInterval)i.Implementation : null);
             }
 
             /// <summary>

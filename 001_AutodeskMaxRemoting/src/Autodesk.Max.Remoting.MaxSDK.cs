@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				private uint GetVertexStride_Impl(global::Autodesk.Max.MaxSDK.Graphics.VertexFieldType type)
 				{
-					return Impl.GetVertexStride(((global::Autodesk.Max.MaxSDK.Graphics.VertexFieldType)type));
+					return Impl.GetVertexStride((type));
 				}
 				
 				public override uint GetIndexStride(global::Autodesk.Max.MaxSDK.Graphics.IndexType type)
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 				
 				private uint GetIndexStride_Impl(global::Autodesk.Max.MaxSDK.Graphics.IndexType type)
 				{
-					return Impl.GetIndexStride(((global::Autodesk.Max.MaxSDK.Graphics.IndexType)type));
+					return Impl.GetIndexStride((type));
 				}
 				
 				public override global::Autodesk.Max.MaxSDK.Graphics.IIDisplayManager IDisplayManager
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
 					// argument that does not implement IImplementable fails here with a
 					// NullReferenceException, because the "as" cast yields null and Implementation
 					// is then read from it.
-					return Impl.IsHardwareHitTesting(vpt == null ? null : ((global::Autodesk.Max.IViewExp)(vpt as global::Autodesk.Max.IImplementable).Implementation));
+					return Impl.IsHardwareHitTesting(vpt == null ? null : ((global::Autodesk.Max.IViewExp)vpt.Implementation));
 				}
 				
 				public override void MaxWorldMatrixToMatrix44(global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 outMatrix, global::Autodesk.Max.IMatrix3 inMatrix)
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting
 					// seeing the result through the same wrapper it passed in, because no new
 					// object is created. Each argument is unwrapped independently, so one may be
 					// null while the other is not.
-					Impl.MaxWorldMatrixToMatrix44(outMatrix == null ? null : ((global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)(outMatrix as global::Autodesk.Max.IImplementable).Implementation), inMatrix == null ? null : ((global::Autodesk.Max.IMatrix3)(inMatrix as global::Autodesk.Max.IImplementable).Implementation));
+					Impl.MaxWorldMatrixToMatrix44(outMatrix == null ? null : ((global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)outMatrix.Implementation), inMatrix == null ? null : ((global::Autodesk.Max.IMatrix3)inMatrix.Implementation));
 				}
 				
 				public override void Matrix44ToMaxWorldMatrix(global::Autodesk.Max.IMatrix3 outMatrix, global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 inMatrix)
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
 					// This is the reverse of MaxWorldMatrixToMatrix44, with the parameter roles
 					// swapped. Here outMatrix is an IMatrix3 and inMatrix is an IMatrix44, and
 					// both are unwrapped the same way before the call.
-					Impl.Matrix44ToMaxWorldMatrix(outMatrix == null ? null : ((global::Autodesk.Max.IMatrix3)(outMatrix as global::Autodesk.Max.IImplementable).Implementation), inMatrix == null ? null : ((global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)(inMatrix as global::Autodesk.Max.IImplementable).Implementation));
+					Impl.Matrix44ToMaxWorldMatrix(outMatrix == null ? null : ((global::Autodesk.Max.IMatrix3)outMatrix.Implementation), inMatrix == null ? null : ((global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)inMatrix.Implementation));
 				}
 				
 				public override global::Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription GetBuiltInMeshElementDescription(global::Autodesk.Max.MaxSDK.Graphics.BuiltInMeshElementDescription type)
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
 				{
 					// The cast to the same enum type has no effect. The value is passed through
 					// unchanged.
-					return Impl.GetBuiltInMeshElementDescription(((global::Autodesk.Max.MaxSDK.Graphics.BuiltInMeshElementDescription)type));
+					return Impl.GetBuiltInMeshElementDescription((type));
 				}
 				
 				/// <summary>
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting
 				
 				private uint GetTargetFormatPixelSize_Impl(global::Autodesk.Max.MaxSDK.Graphics.TargetFormat format)
 				{
-					return Impl.GetTargetFormatPixelSize(((global::Autodesk.Max.MaxSDK.Graphics.TargetFormat)format));
+					return Impl.GetTargetFormatPixelSize((format));
 				}
 				
 				public override bool GenerateInstanceRenderItem(global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle hInstanceRenderItem, global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle hTupleMeshHandle, global::Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle hInstanceData)
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting
 				/// </summary>
 				private bool GenerateInstanceRenderItem_Impl(global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle hInstanceRenderItem, global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle hTupleMeshHandle, global::Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle hInstanceData)
 				{
-					return Impl.GenerateInstanceRenderItem(hInstanceRenderItem == null ? null : ((global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle)(hInstanceRenderItem as global::Autodesk.Max.IImplementable).Implementation), hTupleMeshHandle == null ? null : ((global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle)(hTupleMeshHandle as global::Autodesk.Max.IImplementable).Implementation), hInstanceData == null ? null : ((global::Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)(hInstanceData as global::Autodesk.Max.IImplementable).Implementation));
+					return Impl.GenerateInstanceRenderItem(hInstanceRenderItem == null ? null : ((global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle)hInstanceRenderItem.Implementation), hTupleMeshHandle == null ? null : ((global::Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle)hTupleMeshHandle.Implementation), hInstanceData == null ? null : ((global::Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)hInstanceData.Implementation));
 				}
 
 				/// <summary>

@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting {
 			// Non-null arguments must be proxies that implement IImplementable. Any other non-null
 			// IPoint3 makes the "as" yield null, and reading Implementation then throws
 			// NullReferenceException. A null argument is passed on as null.
-			Impl.SetVert(i, (xyz != null) ? (IPoint3) (xyz as IImplementable).Implementation : null);
+			Impl.SetVert(i, (xyz != null) ? (IPoint3) xyz.Implementation : null);
 		}
 
 		private delegate void SetVertHandler(int i, IPoint3 xyz);
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void SetTVert_ImplMesh(int i, IPoint3 xyz) {
-			Impl.SetTVert(i, (xyz != null) ? (IPoint3) (xyz as IImplementable).Implementation : null);
+			Impl.SetTVert(i, (xyz != null) ? (IPoint3) xyz.Implementation : null);
 		}
 
 		private delegate void SetTVertHandler(int i, IPoint3 xyz);
@@ -338,7 +338,7 @@ namespace Autodesk.Max.Remoting {
 		private void SetVCDisplayData_ImplMesh(int mapChan, IPoint3 VCArray, ITVFace VCf) {
 			// Both arguments are unwrapped independently. Either may be null without affecting the
 			// other.
-			Impl.SetVCDisplayData(mapChan, (VCArray != null) ? (IPoint3) (VCArray as IImplementable).Implementation : null, (VCf != null) ? (ITVFace) (VCf as IImplementable).Implementation : null);
+			Impl.SetVCDisplayData(mapChan, (VCArray != null) ? (IPoint3) VCArray.Implementation : null, (VCf != null) ? (ITVFace) VCf.Implementation : null);
 		}
 
 		private delegate void SetVCDisplayDataHandler(int mapChan, IPoint3 VCArray, ITVFace VCf);
@@ -494,7 +494,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void SetMapVert_ImplMesh(int mp, int i, IPoint3 xyz) {
-			Impl.SetMapVert(mp, i, (xyz != null) ? (IPoint3) (xyz as IImplementable).Implementation : null);
+			Impl.SetMapVert(mp, i, (xyz != null) ? (IPoint3) xyz.Implementation : null);
 		}
 
 		private delegate void SetMapVertHandler(int mp, int i, IPoint3 xyz);
@@ -544,7 +544,7 @@ namespace Autodesk.Max.Remoting {
 		private void DeleteMapVertSet_ImplMesh(int mp, IBitArray set, IBitArray fdel) {
 			// set and fdel are unwrapped separately. Each must be an IImplementable proxy when
 			// non-null.
-			Impl.DeleteMapVertSet(mp, (set != null) ? (IBitArray) (set as IImplementable).Implementation : null, (fdel != null) ? (IBitArray) (fdel as IImplementable).Implementation : null);
+			Impl.DeleteMapVertSet(mp, (set != null) ? (IBitArray) set.Implementation : null, (fdel != null) ? (IBitArray) fdel.Implementation : null);
 		}
 
 		private delegate void DeleteMapVertSetHandler(int mp, IBitArray set, IBitArray fdel);
@@ -1032,7 +1032,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void DeleteVertSet_ImplMesh(IBitArray set) {
-			Impl.DeleteVertSet((set != null) ? (IBitArray) (set as IImplementable).Implementation : null);
+			Impl.DeleteVertSet((set != null) ? (IBitArray) set.Implementation : null);
 		}
 
 		private delegate void DeleteVertSetHandler(IBitArray set);
@@ -1047,7 +1047,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void DeleteFaceSet_ImplMesh(IBitArray set, IBitArray isoVert) {
-			Impl.DeleteFaceSet((set != null) ? (IBitArray) (set as IImplementable).Implementation : null, (isoVert != null) ? (IBitArray) (isoVert as IImplementable).Implementation : null);
+			Impl.DeleteFaceSet((set != null) ? (IBitArray) set.Implementation : null, (isoVert != null) ? (IBitArray) isoVert.Implementation : null);
 		}
 
 		private delegate void DeleteFaceSetHandler(IBitArray set, IBitArray isoVert);
@@ -1161,7 +1161,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private IPoint3 BaryCoords_ImplMesh(uint face, IPoint3 p) {
-			return Impl.BaryCoords(face, (p != null) ? (IPoint3) (p as IImplementable).Implementation : null);
+			return Impl.BaryCoords(face, (p != null) ? (IPoint3) p.Implementation : null);
 		}
 
 		private delegate IPoint3 BaryCoordsHandler(uint face, IPoint3 p);
@@ -1180,7 +1180,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void FaceCenterTessellate_ImplMesh(bool ignoreSel, IMeshOpProgress mop) {
-			Impl.FaceCenterTessellate(ignoreSel, (mop != null) ? (IMeshOpProgress) (mop as IImplementable).Implementation : null);
+			Impl.FaceCenterTessellate(ignoreSel, (mop != null) ? (IMeshOpProgress) mop.Implementation : null);
 		}
 
 		private delegate void FaceCenterTessellateHandler(bool ignoreSel, IMeshOpProgress mop);
@@ -1195,7 +1195,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void EdgeTessellate_ImplMesh(float tens, bool ignoreSel, IMeshOpProgress mop) {
-			Impl.EdgeTessellate(tens, ignoreSel, (mop != null) ? (IMeshOpProgress) (mop as IImplementable).Implementation : null);
+			Impl.EdgeTessellate(tens, ignoreSel, (mop != null) ? (IMeshOpProgress) mop.Implementation : null);
 		}
 
 		private delegate void EdgeTessellateHandler(float tens, bool ignoreSel, IMeshOpProgress mop);
@@ -1240,7 +1240,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void BreakVerts_ImplMesh(IBitArray set) {
-			Impl.BreakVerts((set != null) ? (IBitArray) (set as IImplementable).Implementation : null);
+			Impl.BreakVerts((set != null) ? (IBitArray) set.Implementation : null);
 		}
 
 		private delegate void BreakVertsHandler(IBitArray set);
@@ -1289,7 +1289,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void CloneFaces_ImplMesh(IBitArray fset) {
-			Impl.CloneFaces((fset != null) ? (IBitArray) (fset as IImplementable).Implementation : null);
+			Impl.CloneFaces((fset != null) ? (IBitArray) fset.Implementation : null);
 		}
 
 		private delegate void CloneFacesHandler(IBitArray fset);
@@ -1307,7 +1307,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void PolyFromFace_ImplMesh(uint f, IBitArray set, float thresh, bool ignoreVisEdges, IAdjFaceList af) {
-			Impl.PolyFromFace(f, (set != null) ? (IBitArray) (set as IImplementable).Implementation : null, thresh, ignoreVisEdges, (af != null) ? (IAdjFaceList) (af as IImplementable).Implementation : null);
+			Impl.PolyFromFace(f, (set != null) ? (IBitArray) set.Implementation : null, thresh, ignoreVisEdges, (af != null) ? (IAdjFaceList) af.Implementation : null);
 		}
 
 		private delegate void PolyFromFaceHandler(uint f, IBitArray set, float thresh, bool ignoreVisEdges, IAdjFaceList af);
@@ -1322,7 +1322,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void ElementFromFace_ImplMesh(uint f, IBitArray set, IAdjFaceList af) {
-			Impl.ElementFromFace(f, (set != null) ? (IBitArray) (set as IImplementable).Implementation : null, (af != null) ? (IAdjFaceList) (af as IImplementable).Implementation : null);
+			Impl.ElementFromFace(f, (set != null) ? (IBitArray) set.Implementation : null, (af != null) ? (IAdjFaceList) af.Implementation : null);
 		}
 
 		private delegate void ElementFromFaceHandler(uint f, IBitArray set, IAdjFaceList af);
@@ -1337,7 +1337,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void FindVertsUsedOnlyByFaces_ImplMesh(IBitArray fset, IBitArray vset) {
-			Impl.FindVertsUsedOnlyByFaces((fset != null) ? (IBitArray) (fset as IImplementable).Implementation : null, (vset != null) ? (IBitArray) (vset as IImplementable).Implementation : null);
+			Impl.FindVertsUsedOnlyByFaces((fset != null) ? (IBitArray) fset.Implementation : null, (vset != null) ? (IBitArray) vset.Implementation : null);
 		}
 
 		private delegate void FindVertsUsedOnlyByFacesHandler(IBitArray fset, IBitArray vset);
@@ -1352,7 +1352,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void FindOpenEdges_ImplMesh(IBitArray edges) {
-			Impl.FindOpenEdges((edges != null) ? (IBitArray) (edges as IImplementable).Implementation : null);
+			Impl.FindOpenEdges((edges != null) ? (IBitArray) edges.Implementation : null);
 		}
 
 		private delegate void FindOpenEdgesHandler(IBitArray edges);
@@ -1367,7 +1367,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void FindVertexAngles_ImplMesh(System.IntPtr vang, IBitArray set) {
-			Impl.FindVertexAngles(vang, (set != null) ? (IBitArray) (set as IImplementable).Implementation : null);
+			Impl.FindVertexAngles(vang, (set != null) ? (IBitArray) set.Implementation : null);
 		}
 
 		private delegate void FindVertexAnglesHandler(System.IntPtr vang, IBitArray set);
@@ -1400,7 +1400,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void RenderData_ImplMesh(IMeshRenderData p) {
-			Impl.RenderData = (p != null) ? (IMeshRenderData) (p as IImplementable).Implementation : null;
+			Impl.RenderData = (p != null) ? (IMeshRenderData) p.Implementation : null;
 		}
 
 		private delegate IMeshRenderData RenderDataHandler();
@@ -1420,7 +1420,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void SetNormal_ImplMesh(int i, IPoint3 xyz) {
-			Impl.SetNormal(i, (xyz != null) ? (IPoint3) (xyz as IImplementable).Implementation : null);
+			Impl.SetNormal(i, (xyz != null) ? (IPoint3) xyz.Implementation : null);
 		}
 
 		private delegate void SetNormalHandler(int i, IPoint3 xyz);
@@ -1451,7 +1451,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void SetFaceNormal_ImplMesh(int i, IPoint3 xyz) {
-			Impl.SetFaceNormal(i, (xyz != null) ? (IPoint3) (xyz as IImplementable).Implementation : null);
+			Impl.SetFaceNormal(i, (xyz != null) ? (IPoint3) xyz.Implementation : null);
 		}
 
 		private delegate void SetFaceNormalHandler(int i, IPoint3 xyz);
@@ -1611,7 +1611,7 @@ namespace Autodesk.Max.Remoting {
 		private void Render_ImplMesh(IGraphicsWindow gw, IMaterial ma, System.Drawing.Rectangle rp, int compFlags, int numMat, IInterfaceServer is_) {
 			// Every non-null interface argument must be an IImplementable proxy, or this line
 			// throws NullReferenceException.
-			Impl.Render((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, (ma != null) ? (IMaterial) (ma as IImplementable).Implementation : null, rp, compFlags, numMat, (is_ != null) ? (IInterfaceServer) (is_ as IImplementable).Implementation : null);
+			Impl.Render((gw != null) ? (IGraphicsWindow) gw.Implementation : null, (ma != null) ? (IMaterial) ma.Implementation : null, rp, compFlags, numMat, (is_ != null) ? (IInterfaceServer) is_.Implementation : null);
 		}
 
 		private delegate void RenderHandler(IGraphicsWindow gw, IMaterial ma, System.Drawing.Rectangle rp, int compFlags, int numMat, IInterfaceServer is_);
@@ -1626,7 +1626,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Snap_ImplMesh(IGraphicsWindow gw, ISnapInfo snap, IIPoint2 p, IMatrix3 tm) {
-			Impl.Snap((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, (snap != null) ? (ISnapInfo) (snap as IImplementable).Implementation : null, (p != null) ? (IIPoint2) (p as IImplementable).Implementation : null, (tm != null) ? (IMatrix3) (tm as IImplementable).Implementation : null);
+			Impl.Snap((gw != null) ? (IGraphicsWindow) gw.Implementation : null, (snap != null) ? (ISnapInfo) snap.Implementation : null, (p != null) ? (IIPoint2) (p as IImplementable).Implementation : null, (tm != null) ? (IMatrix3) tm.Implementation : null);
 		}
 
 		private delegate void SnapHandler(IGraphicsWindow gw, ISnapInfo snap, IIPoint2 p, IMatrix3 tm);
@@ -1761,7 +1761,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void DrawVisEdgeList_ImplMesh(IGraphicsWindow gw, uint vflags) {
-			Impl.DrawVisEdgeList((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, vflags);
+			Impl.DrawVisEdgeList((gw != null) ? (IGraphicsWindow) gw.Implementation : null, vflags);
 		}
 
 		private delegate void DrawVisEdgeListHandler(IGraphicsWindow gw, uint vflags);
@@ -1776,7 +1776,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Draw3DVisEdgeList_ImplMesh(IGraphicsWindow gw, uint vflags) {
-			Impl.Draw3DVisEdgeList((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, vflags);
+			Impl.Draw3DVisEdgeList((gw != null) ? (IGraphicsWindow) gw.Implementation : null, vflags);
 		}
 
 		private delegate void Draw3DVisEdgeListHandler(IGraphicsWindow gw, uint vflags);
@@ -1791,7 +1791,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void HitTestVisEdgeList_ImplMesh(IGraphicsWindow gw, int abortOnHit) {
-			Impl.HitTestVisEdgeList((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, abortOnHit);
+			Impl.HitTestVisEdgeList((gw != null) ? (IGraphicsWindow) gw.Implementation : null, abortOnHit);
 		}
 
 		private delegate void HitTestVisEdgeListHandler(IGraphicsWindow gw, int abortOnHit);
@@ -1889,7 +1889,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private IBox3 GetBoundingBox_ImplMesh(IMatrix3 tm) {
-			return Impl.GetBoundingBox((tm != null) ? (IMatrix3) (tm as IImplementable).Implementation : null);
+			return Impl.GetBoundingBox((tm != null) ? (IMatrix3) tm.Implementation : null);
 		}
 
 		private delegate IBox3 GetBoundingBoxHandler(IMatrix3 tm);
@@ -1921,7 +1921,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Stripify_ImplMesh(IStrip s, IStripData sd, int vtx) {
-			Impl.Stripify((s != null) ? (IStrip) (s as IImplementable).Implementation : null, (sd != null) ? (IStripData) (sd as IImplementable).Implementation : null, vtx);
+			Impl.Stripify((s != null) ? (IStrip) s.Implementation : null, (sd != null) ? (IStripData) sd.Implementation : null, vtx);
 		}
 
 		private delegate void StripifyHandler(IStrip s, IStripData sd, int vtx);
@@ -1940,7 +1940,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void GetStripVertColor_ImplMesh(IGraphicsWindow gw, int cv, int flipped, ushort mID, uint smGroup, IPoint3 rgb) {
-			Impl.GetStripVertColor((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, cv, flipped, mID, smGroup, (rgb != null) ? (IPoint3) (rgb as IImplementable).Implementation : null);
+			Impl.GetStripVertColor((gw != null) ? (IGraphicsWindow) gw.Implementation : null, cv, flipped, mID, smGroup, (rgb != null) ? (IPoint3) rgb.Implementation : null);
 		}
 
 		private delegate void GetStripVertColorHandler(IGraphicsWindow gw, int cv, int flipped, ushort mID, uint smGroup, IPoint3 rgb);
@@ -1959,7 +1959,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void GetStripNormal_ImplMesh(int cv, ushort mID, uint smGroup, IPoint3 nor) {
-			Impl.GetStripNormal(cv, mID, smGroup, (nor != null) ? (IPoint3) (nor as IImplementable).Implementation : null);
+			Impl.GetStripNormal(cv, mID, smGroup, (nor != null) ? (IPoint3) nor.Implementation : null);
 		}
 
 		private delegate void GetStripNormalHandler(int cv, ushort mID, uint smGroup, IPoint3 nor);
@@ -1989,7 +1989,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private bool GetStripTVert_ImplMesh(IGraphicsWindow gw, int cv, int ctv, IPoint3 uvw, int texNum) {
-			return Impl.GetStripTVert((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, cv, ctv, (uvw != null) ? (IPoint3) (uvw as IImplementable).Implementation : null, texNum);
+			return Impl.GetStripTVert((gw != null) ? (IGraphicsWindow) gw.Implementation : null, cv, ctv, (uvw != null) ? (IPoint3) uvw.Implementation : null, texNum);
 		}
 
 		private delegate bool GetStripTVertHandler(IGraphicsWindow gw, int cv, int ctv, IPoint3 uvw, int texNum);
@@ -2004,7 +2004,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void DrawStrips_ImplMesh(IGraphicsWindow gw, IMaterial ma, int numMat) {
-			Impl.DrawStrips((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, (ma != null) ? (IMaterial) (ma as IImplementable).Implementation : null, numMat);
+			Impl.DrawStrips((gw != null) ? (IGraphicsWindow) gw.Implementation : null, (ma != null) ? (IMaterial) ma.Implementation : null, numMat);
 		}
 
 		private delegate void DrawStripsHandler(IGraphicsWindow gw, IMaterial ma, int numMat);
@@ -2019,7 +2019,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Draw3DStrips_ImplMesh(IGraphicsWindow gw, IMaterial ma, int numMat) {
-			Impl.Draw3DStrips((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, (ma != null) ? (IMaterial) (ma as IImplementable).Implementation : null, numMat);
+			Impl.Draw3DStrips((gw != null) ? (IGraphicsWindow) gw.Implementation : null, (ma != null) ? (IMaterial) ma.Implementation : null, numMat);
 		}
 
 		private delegate void Draw3DStripsHandler(IGraphicsWindow gw, IMaterial ma, int numMat);
@@ -2034,7 +2034,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Draw3DWireStrips_ImplMesh(IGraphicsWindow gw, IMaterial ma, int numMat) {
-			Impl.Draw3DWireStrips((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, (ma != null) ? (IMaterial) (ma as IImplementable).Implementation : null, numMat);
+			Impl.Draw3DWireStrips((gw != null) ? (IGraphicsWindow) gw.Implementation : null, (ma != null) ? (IMaterial) ma.Implementation : null, numMat);
 		}
 
 		private delegate void Draw3DWireStripsHandler(IGraphicsWindow gw, IMaterial ma, int numMat);
@@ -2083,7 +2083,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void ShallowCopy_ImplMesh(IMesh amesh, uint channels) {
-			Impl.ShallowCopy((amesh != null) ? (IMesh) (amesh as IImplementable).Implementation : null, channels);
+			Impl.ShallowCopy((amesh != null) ? (IMesh) amesh.Implementation : null, channels);
 		}
 
 		private delegate void ShallowCopyHandler(IMesh amesh, uint channels);
@@ -2102,7 +2102,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void DeepCopy_ImplMesh(IMesh amesh, uint channels) {
-			Impl.DeepCopy((amesh != null) ? (IMesh) (amesh as IImplementable).Implementation : null, channels);
+			Impl.DeepCopy((amesh != null) ? (IMesh) amesh.Implementation : null, channels);
 		}
 
 		private delegate void DeepCopyHandler(IMesh amesh, uint channels);
@@ -2291,7 +2291,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void WeldCollinear_ImplMesh(IBitArray set) {
-			Impl.WeldCollinear((set != null) ? (IBitArray) (set as IImplementable).Implementation : null);
+			Impl.WeldCollinear((set != null) ? (IBitArray) set.Implementation : null);
 		}
 
 		private delegate void WeldCollinearHandler(IBitArray set);
@@ -2306,7 +2306,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Optimize_ImplMesh(float normThresh, float edgeThresh, float bias, float maxEdge, uint vflags, IMeshOpProgress prog) {
-			Impl.Optimize(normThresh, edgeThresh, bias, maxEdge, vflags, (prog != null) ? (IMeshOpProgress) (prog as IImplementable).Implementation : null);
+			Impl.Optimize(normThresh, edgeThresh, bias, maxEdge, vflags, (prog != null) ? (IMeshOpProgress) prog.Implementation : null);
 		}
 
 		private delegate void OptimizeHandler(float normThresh, float edgeThresh, float bias, float maxEdge, uint vflags, IMeshOpProgress prog);
@@ -2321,7 +2321,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void ApplyUVWMap_ImplMesh(int type, float utile, float vtile, float wtile, int uflip, int vflip, int wflip, int cap, IMatrix3 tm, int channel) {
-			Impl.ApplyUVWMap(type, utile, vtile, wtile, uflip, vflip, wflip, cap, (tm != null) ? (IMatrix3) (tm as IImplementable).Implementation : null, channel);
+			Impl.ApplyUVWMap(type, utile, vtile, wtile, uflip, vflip, wflip, cap, (tm != null) ? (IMatrix3) tm.Implementation : null, channel);
 		}
 
 		private delegate void ApplyUVWMapHandler(int type, float utile, float vtile, float wtile, int uflip, int vflip, int wflip, int cap, IMatrix3 tm, int channel);
@@ -2336,7 +2336,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void ApplyMapper_ImplMesh(IUVWMapper map, int channel) {
-			Impl.ApplyMapper((map != null) ? (IUVWMapper) (map as IImplementable).Implementation : null, channel);
+			Impl.ApplyMapper((map != null) ? (IUVWMapper) map.Implementation : null, channel);
 		}
 
 		private delegate void ApplyMapperHandler(IUVWMapper map, int channel);
@@ -2383,7 +2383,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private bool Select_ImplMesh(IGraphicsWindow gw, IMaterial ma, IHitRegion hr, int abortOnHit, int numMat) {
-			return Impl.Select((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, (ma != null) ? (IMaterial) (ma as IImplementable).Implementation : null, (hr != null) ? (IHitRegion) (hr as IImplementable).Implementation : null, abortOnHit, numMat);
+			return Impl.Select((gw != null) ? (IGraphicsWindow) gw.Implementation : null, (ma != null) ? (IMaterial) ma.Implementation : null, (hr != null) ? (IHitRegion) hr.Implementation : null, abortOnHit, numMat);
 		}
 
 		private delegate bool SelectHandler(IGraphicsWindow gw, IMaterial ma, IHitRegion hr, int abortOnHit, int numMat);
@@ -2398,7 +2398,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private bool SubObjectHitTest_ImplMesh(IGraphicsWindow gw, IMaterial ma, IHitRegion hr, uint vflags, ISubObjHitList hitList, int numMat) {
-			return Impl.SubObjectHitTest((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, (ma != null) ? (IMaterial) (ma as IImplementable).Implementation : null, (hr != null) ? (IHitRegion) (hr as IImplementable).Implementation : null, vflags, (hitList != null) ? (ISubObjHitList) (hitList as IImplementable).Implementation : null, numMat);
+			return Impl.SubObjectHitTest((gw != null) ? (IGraphicsWindow) gw.Implementation : null, (ma != null) ? (IMaterial) ma.Implementation : null, (hr != null) ? (IHitRegion) hr.Implementation : null, vflags, (hitList != null) ? (ISubObjHitList) hitList.Implementation : null, numMat);
 		}
 
 		private delegate bool SubObjectHitTestHandler(IGraphicsWindow gw, IMaterial ma, IHitRegion hr, uint vflags, ISubObjHitList hitList, int numMat);
@@ -2430,7 +2430,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private IPoint3 ComputeInterpolatedRenderNormal_ImplMesh(int face_i, IPoint3 bary) {
-			return Impl.ComputeInterpolatedRenderNormal(face_i, (bary != null) ? (IPoint3) (bary as IImplementable).Implementation : null);
+			return Impl.ComputeInterpolatedRenderNormal(face_i, (bary != null) ? (IPoint3) bary.Implementation : null);
 		}
 
 		private delegate IPoint3 ComputeInterpolatedRenderNormalHandler(int face_i, IPoint3 bary);
@@ -2448,7 +2448,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private int IntersectRay_ImplMesh(IRay ray, ref float at, IPoint3 norm) {
-			return Impl.IntersectRay((ray != null) ? (IRay) (ray as IImplementable).Implementation : null, ref at, (norm != null) ? (IPoint3) (norm as IImplementable).Implementation : null);
+			return Impl.IntersectRay((ray != null) ? (IRay) ray.Implementation : null, ref at, (norm != null) ? (IPoint3) norm.Implementation : null);
 		}
 
 		private delegate int IntersectRayHandler(IRay ray, ref float at, IPoint3 norm);
@@ -2467,7 +2467,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private int IntersectRay_ImplMesh(IRay ray, ref float at, IPoint3 norm, ref uint fi, IPoint3 bary) {
-			return Impl.IntersectRay((ray != null) ? (IRay) (ray as IImplementable).Implementation : null, ref at, (norm != null) ? (IPoint3) (norm as IImplementable).Implementation : null, ref fi, (bary != null) ? (IPoint3) (bary as IImplementable).Implementation : null);
+			return Impl.IntersectRay((ray != null) ? (IRay) ray.Implementation : null, ref at, (norm != null) ? (IPoint3) norm.Implementation : null, ref fi, (bary != null) ? (IPoint3) bary.Implementation : null);
 		}
 
 		private delegate int IntersectRayHandler_(IRay ray, ref float at, IPoint3 norm, ref uint fi, IPoint3 bary);
@@ -2519,13 +2519,13 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// The setter unwraps the value through IImplementable, so any IPoint3 is accepted.
 		/// </summary>
-		public IPoint3 CurVCArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CurVCArray)); var v_ = Impl.CurVCArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCArray = value)); return; } Impl.CurVCArray = value == null ? null : (IPoint3) ((IImplementable) value).Implementation; } }
+		public IPoint3 CurVCArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CurVCArray)); var v_ = Impl.CurVCArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCArray = value)); return; } Impl.CurVCArray = value == null ? null : (IPoint3) value.Implementation; } }
 
-		public ITVFace CurVCFace { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.CurVCFace)); var v_ = Impl.CurVCFace; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCFace = value)); return; } Impl.CurVCFace = value == null ? null : (ITVFace) ((IImplementable) value).Implementation; } }
+		public ITVFace CurVCFace { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.CurVCFace)); var v_ = Impl.CurVCFace; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurVCFace = value)); return; } Impl.CurVCFace = value == null ? null : (ITVFace) value.Implementation; } }
 
-		public IPoint3 VertColArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.VertColArray)); var v_ = Impl.VertColArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertColArray = value)); return; } Impl.VertColArray = value == null ? null : (IPoint3) ((IImplementable) value).Implementation; } }
+		public IPoint3 VertColArray { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.VertColArray)); var v_ = Impl.VertColArray; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertColArray = value)); return; } Impl.VertColArray = value == null ? null : (IPoint3) value.Implementation; } }
 
-		public ITVFace VcFaceData { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.VcFaceData)); var v_ = Impl.VcFaceData; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VcFaceData = value)); return; } Impl.VcFaceData = value == null ? null : (ITVFace) ((IImplementable) value).Implementation; } }
+		public ITVFace VcFaceData { get { if (InvokeRequired) return (ITVFace)Invoke(new System.Func<ITVFace>(() => this.VcFaceData)); var v_ = Impl.VcFaceData; return v_ == null ? null : new RTVFace(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VcFaceData = value)); return; } Impl.VcFaceData = value == null ? null : (ITVFace) value.Implementation; } }
 
 		public int NumMaps_ { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NumMaps_)); return Impl.NumMaps_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NumMaps_ = value)); return; } Impl.NumMaps_ = value; } }
 
@@ -2535,19 +2535,19 @@ namespace Autodesk.Max.Remoting {
 		/// The setter accepts any IBitArray, because the value is cast to IImplementable to reach
 		/// its Implementation.
 		/// </summary>
-		public IBitArray VdSupport { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VdSupport)); var v_ = Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; } Impl.VdSupport = value == null ? null : (IBitArray) ((IImplementable) value).Implementation; } }
+		public IBitArray VdSupport { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VdSupport)); var v_ = Impl.VdSupport; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; } Impl.VdSupport = value == null ? null : (IBitArray) value.Implementation; } }
 
-		public IPerData VData { get { if (InvokeRequired) return (IPerData)Invoke(new System.Func<IPerData>(() => this.VData)); var v_ = Impl.VData; return v_ == null ? null : new RPerData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VData = value)); return; } Impl.VData = value == null ? null : (IPerData) ((IImplementable) value).Implementation; } }
+		public IPerData VData { get { if (InvokeRequired) return (IPerData)Invoke(new System.Func<IPerData>(() => this.VData)); var v_ = Impl.VData; return v_ == null ? null : new RPerData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VData = value)); return; } Impl.VData = value == null ? null : (IPerData) value.Implementation; } }
 
 		public ushort MtlIndex { get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.MtlIndex)); return Impl.MtlIndex; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlIndex = value)); return; } Impl.MtlIndex = value; } }
 
-		public IBitArray VertSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertSel_)); var v_ = Impl.VertSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel_ = value)); return; } Impl.VertSel_ = value == null ? null : (IBitArray) ((IImplementable) value).Implementation; } }
+		public IBitArray VertSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertSel_)); var v_ = Impl.VertSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel_ = value)); return; } Impl.VertSel_ = value == null ? null : (IBitArray) value.Implementation; } }
 
-		public IBitArray FaceSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.FaceSel_)); var v_ = Impl.FaceSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceSel_ = value)); return; } Impl.FaceSel_ = value == null ? null : (IBitArray) ((IImplementable) value).Implementation; } }
+		public IBitArray FaceSel_ { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.FaceSel_)); var v_ = Impl.FaceSel_; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceSel_ = value)); return; } Impl.FaceSel_ = value == null ? null : (IBitArray) value.Implementation; } }
 
-		public IBitArray EdgeSel { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.EdgeSel)); var v_ = Impl.EdgeSel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; } Impl.EdgeSel = value == null ? null : (IBitArray) ((IImplementable) value).Implementation; } }
+		public IBitArray EdgeSel { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.EdgeSel)); var v_ = Impl.EdgeSel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; } Impl.EdgeSel = value == null ? null : (IBitArray) value.Implementation; } }
 
-		public IBitArray VertHide { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertHide)); var v_ = Impl.VertHide; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertHide = value)); return; } Impl.VertHide = value == null ? null : (IBitArray) ((IImplementable) value).Implementation; } }
+		public IBitArray VertHide { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.VertHide)); var v_ = Impl.VertHide; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VertHide = value)); return; } Impl.VertHide = value == null ? null : (IBitArray) value.Implementation; } }
 
 		public uint DispFlags { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DispFlags)); return Impl.DispFlags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.DispFlags = value)); return; } Impl.DispFlags = value; } }
 
@@ -2555,15 +2555,15 @@ namespace Autodesk.Max.Remoting {
 
 		public int NormalsBuilt { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NormalsBuilt)); return Impl.NormalsBuilt; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NormalsBuilt = value)); return; } Impl.NormalsBuilt = value; } }
 
-		public IMeshRenderData RenderData_ { get { if (InvokeRequired) return (IMeshRenderData)Invoke(new System.Func<IMeshRenderData>(() => this.RenderData_)); var v_ = Impl.RenderData_; return v_ == null ? null : new RMeshRenderData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RenderData_ = value)); return; } Impl.RenderData_ = value == null ? null : (IMeshRenderData) ((IImplementable) value).Implementation; } }
+		public IMeshRenderData RenderData_ { get { if (InvokeRequired) return (IMeshRenderData)Invoke(new System.Func<IMeshRenderData>(() => this.RenderData_)); var v_ = Impl.RenderData_; return v_ == null ? null : new RMeshRenderData(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RenderData_ = value)); return; } Impl.RenderData_ = value == null ? null : (IMeshRenderData) value.Implementation; } }
 
 		/// <summary>
 		/// The getter wraps the table in RTab&lt;IStrip&gt;. The setter accepts any
 		/// ITab&lt;IStrip&gt; and unwraps it like the other field setters.
 		/// </summary>
-		public ITab<IStrip> Stab { get { if (InvokeRequired) return (ITab<IStrip>)Invoke(new System.Func<ITab<IStrip>>(() => this.Stab)); var v_ = Impl.Stab; return v_ == null ? null : new RTab<IStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stab = value)); return; } Impl.Stab = value == null ? null : (ITab<IStrip>) ((IImplementable) value).Implementation; } }
+		public ITab<IStrip> Stab { get { if (InvokeRequired) return (ITab<IStrip>)Invoke(new System.Func<ITab<IStrip>>(() => this.Stab)); var v_ = Impl.Stab; return v_ == null ? null : new RTab<IStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stab = value)); return; } Impl.Stab = value == null ? null : (ITab<IStrip>) value.Implementation; } }
 
-		public ITab<uint> NorInd { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.NorInd)); var v_ = Impl.NorInd; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NorInd = value)); return; } Impl.NorInd = value == null ? null : (ITab<uint>) ((IImplementable) value).Implementation; } }
+		public ITab<uint> NorInd { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.NorInd)); var v_ = Impl.NorInd; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NorInd = value)); return; } Impl.NorInd = value == null ? null : (ITab<uint>) value.Implementation; } }
 
 		public int NormalCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NormalCount)); return Impl.NormalCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NormalCount = value)); return; } Impl.NormalCount = value; } }
 
@@ -2576,7 +2576,7 @@ namespace Autodesk.Max.Remoting {
 
 		public IPoint3[] TexCoords { get { throw new System.NotSupportedException(); } }
 
-		public ITab<ITriStrip> Tstab { get { if (InvokeRequired) return (ITab<ITriStrip>)Invoke(new System.Func<ITab<ITriStrip>>(() => this.Tstab)); var v_ = Impl.Tstab; return v_ == null ? null : new RTab<ITriStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tstab = value)); return; } Impl.Tstab = value == null ? null : (ITab<ITriStrip>) ((IImplementable) value).Implementation; } }
+		public ITab<ITriStrip> Tstab { get { if (InvokeRequired) return (ITab<ITriStrip>)Invoke(new System.Func<ITab<ITriStrip>>(() => this.Tstab)); var v_ = Impl.Tstab; return v_ == null ? null : new RTab<ITriStrip>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tstab = value)); return; } Impl.Tstab = value == null ? null : (ITab<ITriStrip>) value.Implementation; } }
 
 		public System.IntPtr VFlags { get { if (InvokeRequired) return (System.IntPtr)Invoke(new System.Func<System.IntPtr>(() => this.VFlags)); return Impl.VFlags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.VFlags = value)); return; } Impl.VFlags = value; } }
 
@@ -2610,7 +2610,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private IMesh Assign_ImplMesh(IMesh fromMesh) {
-			return Impl.Assign((fromMesh != null) ? (IMesh) (fromMesh as IImplementable).Implementation : null);
+			return Impl.Assign((fromMesh != null) ? (IMesh) fromMesh.Implementation : null);
 		}
 
 		private delegate IMesh AssignHandler(IMesh fromMesh);
@@ -2628,7 +2628,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private IOResult Save_ImplMesh(IISave isave) {
-			return Impl.Save((isave != null) ? (IISave) (isave as IImplementable).Implementation : null);
+			return Impl.Save((isave != null) ? (IISave) isave.Implementation : null);
 		}
 
 		private delegate IOResult SaveHandler(IISave isave);
@@ -2643,7 +2643,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private IOResult Load_ImplMesh(IILoad iload) {
-			return Impl.Load((iload != null) ? (IILoad) (iload as IImplementable).Implementation : null);
+			return Impl.Load((iload != null) ? (IILoad) iload.Implementation : null);
 		}
 
 		private delegate IOResult LoadHandler(IILoad iload);
@@ -2663,7 +2663,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private IMesh Add_ImplMesh(IMesh mesh) {
-			return Impl.Add((mesh != null) ? (IMesh) (mesh as IImplementable).Implementation : null);
+			return Impl.Add((mesh != null) ? (IMesh) mesh.Implementation : null);
 		}
 
 		private delegate IMesh AddHandler(IMesh mesh);
@@ -2679,7 +2679,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private IMesh Subtract_ImplMesh(IMesh mesh) {
-			return Impl.Subtract((mesh != null) ? (IMesh) (mesh as IImplementable).Implementation : null);
+			return Impl.Subtract((mesh != null) ? (IMesh) mesh.Implementation : null);
 		}
 
 		private delegate IMesh SubtractHandler(IMesh mesh);
@@ -2695,7 +2695,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private IMesh Multiply_ImplMesh(IMesh mesh) {
-			return Impl.Multiply((mesh != null) ? (IMesh) (mesh as IImplementable).Implementation : null);
+			return Impl.Multiply((mesh != null) ? (IMesh) mesh.Implementation : null);
 		}
 
 		private delegate IMesh MultiplyHandler(IMesh mesh);
@@ -2775,7 +2775,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void CopyBasics_ImplMesh(IMesh from) {
-			Impl.CopyBasics((from != null) ? (IMesh) (from as IImplementable).Implementation : null);
+			Impl.CopyBasics((from != null) ? (IMesh) from.Implementation : null);
 		}
 
 		private delegate void CopyBasicsHandler(IMesh from);
@@ -2850,7 +2850,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private bool NeedGWCacheRebuilt_ImplMesh(IGraphicsWindow gw, IMaterial ma, int numMat) {
-			return Impl.NeedGWCacheRebuilt((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, (ma != null) ? (IMaterial) (ma as IImplementable).Implementation : null, numMat);
+			return Impl.NeedGWCacheRebuilt((gw != null) ? (IGraphicsWindow) gw.Implementation : null, (ma != null) ? (IMaterial) ma.Implementation : null, numMat);
 		}
 
 		private delegate bool NeedGWCacheRebuiltHandler(IGraphicsWindow gw, IMaterial ma, int numMat);
@@ -2869,7 +2869,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void BuildGWCache_ImplMesh(IGraphicsWindow gw, IMaterial ma, int numMat, bool threaded) {
-			Impl.BuildGWCache((gw != null) ? (IGraphicsWindow) (gw as IImplementable).Implementation : null, (ma != null) ? (IMaterial) (ma as IImplementable).Implementation : null, numMat, threaded);
+			Impl.BuildGWCache((gw != null) ? (IGraphicsWindow) gw.Implementation : null, (ma != null) ? (IMaterial) ma.Implementation : null, numMat, threaded);
 		}
 
 		private delegate void BuildGWCacheHandler(IGraphicsWindow gw, IMaterial ma, int numMat, bool threaded);
@@ -2888,7 +2888,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void GenerateRenderItems_ImplMesh(Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer renderItems, Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext generateRenderItemsContext) {
-			Impl.GenerateRenderItems((renderItems != null) ? (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer) (renderItems as IImplementable).Implementation : null, (generateRenderItemsContext != null) ? (Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext) (generateRenderItemsContext as IImplementable).Implementation : null);
+			Impl.GenerateRenderItems((renderItems != null) ? (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer) renderItems.Implementation : null, (generateRenderItemsContext != null) ? (Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext) generateRenderItemsContext.Implementation : null);
 		}
 
 		private delegate void GenerateRenderItemsHandler(Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer renderItems, Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext generateRenderItemsContext);
@@ -2903,7 +2903,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void GenerateDeferredRenderItems_ImplMesh(Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer renderItems, Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext generateRenderItemsContext) {
-			Impl.GenerateDeferredRenderItems((renderItems != null) ? (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer) (renderItems as IImplementable).Implementation : null, (generateRenderItemsContext != null) ? (Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext) (generateRenderItemsContext as IImplementable).Implementation : null);
+			Impl.GenerateDeferredRenderItems((renderItems != null) ? (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer) renderItems.Implementation : null, (generateRenderItemsContext != null) ? (Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext) generateRenderItemsContext.Implementation : null);
 		}
 
 		private delegate void GenerateDeferredRenderItemsHandler(Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer renderItems, Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext generateRenderItemsContext);

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting{
 			// null passes through as null. A non-null point must implement IImplementable, or the
 			// cast yields null and the access throws.
 			this.Impl.OnMouseMove(
-				((p !=null)?(IPoint3)((p as IImplementable).Implementation):null));
+				((p !=null)?(IPoint3)(p.Implementation):null));
 		}
 		
 		public Boolean AllowAnyViewport{
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting{
 		/// </summary>
 		private void SetConstructionLine_ImplDataEntryMouseProc(Int32 i,IPoint3 p){
 			this.Impl.SetConstructionLine(i,
-				((p !=null)?(IPoint3)((p as IImplementable).Implementation):null));
+				((p !=null)?(IPoint3)(p.Implementation):null));
 		}
 		
 		public void ClearCreationParams(){
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting{
 			// The instance handle is a raw pointer and passes through untouched, while the object
 			// is unwrapped the same way as points.
 			this.Impl.SetParams(hInst,
-				((pObj !=null)?(IObject)((pObj as IImplementable).Implementation):null), cursor);
+				((pObj !=null)?(IObject)(pObj.Implementation):null), cursor);
 		}
 		
 		/// <summary>
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting{
 		private delegate  void SetParamsHandler_(IObject pObj,Autodesk.Max.UI.MouseCursors.ECursors cursor);
 		private void SetParams_ImplDataEntryMouseProc(IObject pObj,Autodesk.Max.UI.MouseCursors.ECursors cursor){
 			this.Impl.SetParams(
-				((pObj !=null)?(IObject)((pObj as IImplementable).Implementation):null), cursor);
+				((pObj !=null)?(IObject)(pObj.Implementation):null), cursor);
 		}
     }
 }

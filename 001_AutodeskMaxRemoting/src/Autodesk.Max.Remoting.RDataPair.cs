@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting{
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; }
 				// The setter accepts any IValue or null; it is unwrapped through IImplementable.
-				Impl.V1 = value == null ? null : (IValue)((IImplementable)value).Implementation;
+				Impl.V1 = value == null ? null : (IValue)value.Implementation;
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V2 = value)); return; }
-				Impl.V2 = value == null ? null : (IValue)((IImplementable)value).Implementation;
+				Impl.V2 = value == null ? null : (IValue)value.Implementation;
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1Name = value)); return; }
-				Impl.V1Name = value == null ? null : (IValue)((IImplementable)value).Implementation;
+				Impl.V1Name = value == null ? null : (IValue)value.Implementation;
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.V2Name = value)); return; }
-				Impl.V2Name = value == null ? null : (IValue)((IImplementable)value).Implementation;
+				Impl.V2Name = value == null ? null : (IValue)value.Implementation;
 			}
 		}
 		
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting{
 		private delegate IValue ClassOfVfHandler(IValue arg_list,Int32 count);
 		private IValue ClassOfVf_ImplDataPair(IValue arg_list,Int32 count){
 			return this.Impl.ClassOfVf(
-				((arg_list !=null)?(IValue)((arg_list as IImplementable).Implementation):null), count);
+				((arg_list !=null)?(IValue)(arg_list.Implementation):null), count);
 		}
 		
 		public IValue SuperClassOfVf(IValue  arg_list,Int32  count){
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting{
 		private delegate IValue SuperClassOfVfHandler(IValue arg_list,Int32 count);
 		private IValue SuperClassOfVf_ImplDataPair(IValue arg_list,Int32 count){
 			return this.Impl.SuperClassOfVf(
-				((arg_list !=null)?(IValue)((arg_list as IImplementable).Implementation):null), count);
+				((arg_list !=null)?(IValue)(arg_list.Implementation):null), count);
 		}
 		
 		public IValue IsKindOfVf(IValue  arg_list,Int32  count){
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting{
 		private delegate IValue IsKindOfVfHandler(IValue arg_list,Int32 count);
 		private IValue IsKindOfVf_ImplDataPair(IValue arg_list,Int32 count){
 			return this.Impl.IsKindOfVf(
-				((arg_list !=null)?(IValue)((arg_list as IImplementable).Implementation):null), count);
+				((arg_list !=null)?(IValue)(arg_list.Implementation):null), count);
 		}
     }
 }

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting{
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
 				// Any IValueHolderMember is accepted here; it is unwrapped through IImplementable.
-				Impl.Info = value == null ? null : (IValueHolderMember)((IImplementable)value).Implementation;
+				Impl.Info = value == null ? null : (IValueHolderMember)value.Implementation;
 			}
 		}
 		
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting{
 		private delegate void InitHandler(String d1,String d2,IValue ii);
 		private void Init_ImplDebuggerRuntimeError(String d1,String d2,IValue ii){
 			this.Impl.Init(d1,d2,
-				((ii !=null)?(IValue)((ii as IImplementable).Implementation):null));
+				((ii !=null)?(IValue)(ii.Implementation):null));
 		}
     }
 }

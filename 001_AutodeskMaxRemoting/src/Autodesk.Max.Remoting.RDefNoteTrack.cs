@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Keys = value)); return; }
-				Impl.Keys = value == null ? null : (INoteKeyTab)((IImplementable)value).Implementation;
+				Impl.Keys = value == null ? null : (INoteKeyTab)value.Implementation;
 			}
 		}
 
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting{
 		private delegate IDefNoteTrack AssignHandler(IDefNoteTrack track);
 		private IDefNoteTrack Assign_ImplDefNoteTrack(IDefNoteTrack track){
 			return this.Impl.Assign(
-				((track !=null)?(IDefNoteTrack)((track as IImplementable).Implementation):null));
+				((track !=null)?(IDefNoteTrack)(track.Implementation):null));
 		}
 		
 		public void HoldTrack(){

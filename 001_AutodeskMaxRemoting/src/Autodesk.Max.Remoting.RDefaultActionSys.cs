@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting{
 		/// </summary>
 		public   object Implementation{
 			get{
-				return((IImplementable)this.impl).Implementation;
+				return(this.impl).Implementation;
 			}
 		}
 
@@ -57,13 +57,13 @@ namespace Autodesk.Max.Remoting{
 		}
 
 		public bool Equals(IDefaultActionSys other) {
-			if ((object)other == null)
+			if (other == null)
 				return false;
 
 			// other must implement IImplementable, or the cast gives null and Equals gets a null
 			// argument.
 			return this.Implementation.Equals(
-				((IImplementable)other).Implementation
+				other.Implementation
 			);
 		}
 		

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting{
 		
 		public   object Implementation{
 			get{
-				return((IImplementable)this.impl).Implementation;
+				return(this.impl).Implementation;
 			}
 		}
 
@@ -46,11 +46,11 @@ namespace Autodesk.Max.Remoting{
 		}
 
 		public bool Equals(IDefaultLight other) {
-			if ((object)other == null)
+			if (other == null)
 				return false;
 
 			return this.Implementation.Equals(
-				((IImplementable)other).Implementation
+				other.Implementation
 			);
 		}
 
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting{
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ls = value)); return; }
 				// Any ILightState is accepted; it is unwrapped through IImplementable.
-				Impl.Ls = value == null ? null : (ILightState)((IImplementable)value).Implementation;
+				Impl.Ls = value == null ? null : (ILightState)value.Implementation;
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
-				Impl.Tm = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
+				Impl.Tm = value == null ? null : (IMatrix3)value.Implementation;
 			}
 		}
     }

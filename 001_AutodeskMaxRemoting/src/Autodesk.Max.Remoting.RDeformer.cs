@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting{
 		
 		public   object Implementation{
 			get{
-				return((IImplementable)this.impl).Implementation;
+				return(this.impl).Implementation;
 			}
 		}
 
@@ -46,11 +46,11 @@ namespace Autodesk.Max.Remoting{
 		}
 
 		public bool Equals(IDeformer other) {
-			if ((object)other == null)
+			if (other == null)
 				return false;
 
 			return this.Implementation.Equals(
-				((IImplementable)other).Implementation
+				other.Implementation
 			);
 		}
 		
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting{
 			// The index goes through unchanged while the point is unwrapped; a null point stays
 			// null.
 			return this.Impl.Map(i,
-				((p !=null)?(IPoint3)((p as IImplementable).Implementation):null));
+				((p !=null)?(IPoint3)(p.Implementation):null));
 		}
     }
 }

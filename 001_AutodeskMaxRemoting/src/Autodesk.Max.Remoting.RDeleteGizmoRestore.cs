@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting{
 			}
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fx = value)); return; }
-				Impl.Fx = value == null ? null : (ISpecialFX)((IImplementable)value).Implementation;
+				Impl.Fx = value == null ? null : (ISpecialFX)value.Implementation;
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting{
 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; }
 				// Any IINode is accepted; it is unwrapped through IImplementable.
-				Impl.Node = value == null ? null : (IINode)((IImplementable)value).Implementation;
+				Impl.Node = value == null ? null : (IINode)value.Implementation;
 			}
 		}
 

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting{
 		
 		public   object Implementation{
 			get{
-				return((IImplementable)this.impl).Implementation;
+				return(this.impl).Implementation;
 			}
 		}
 
@@ -50,11 +50,11 @@ namespace Autodesk.Max.Remoting{
 		}
 
 		public bool Equals(IDependentEnumProc other) {
-			if ((object)other == null)
+			if (other == null)
 				return false;
 
 			return this.Implementation.Equals(
-				((IImplementable)other).Implementation
+				other.Implementation
 			);
 		}
 		
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting{
 		private Int32 Proc_ImplDependentEnumProc(IReferenceMaker rmaker){
 			// A null maker passes through as null; a non-null one must implement IImplementable.
 			return this.Impl.Proc(
-				((rmaker !=null)?(IReferenceMaker)((rmaker as IImplementable).Implementation):null));
+				((rmaker !=null)?(IReferenceMaker)(rmaker.Implementation):null));
 		}
 		
 		/// <summary>
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting{
 		private delegate Boolean CheckIfAndSetAsVisitedHandler(IReferenceMaker rmaker);
 		private Boolean CheckIfAndSetAsVisited_ImplDependentEnumProc(IReferenceMaker rmaker){
 			return this.Impl.CheckIfAndSetAsVisited(
-				((rmaker !=null)?(IReferenceMaker)((rmaker as IImplementable).Implementation):null));
+				((rmaker !=null)?(IReferenceMaker)(rmaker.Implementation):null));
 		}
     }
 }

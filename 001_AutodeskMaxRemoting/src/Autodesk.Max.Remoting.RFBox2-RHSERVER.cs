@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; }
                 // The value may be any IPoint2 or null; the cast to IImplementable is what unwraps
                 // it to the native point.
-                this.Impl.Pmin = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
+                this.Impl.Pmin = value == null ? null : (IPoint2)value.Implementation;
             }
         }
 
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmax = value)); return; }
-                this.Impl.Pmax = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
+                this.Impl.Pmax = value == null ? null : (IPoint2)value.Implementation;
             }
         }
 
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private IFBox2 Assign_ImplFBox2(IFBox2 r)
         {
-            return this.Impl.Assign((r != null) ? ((IFBox2)((r as IImplementable).Implementation)) : null);
+            return this.Impl.Assign((r != null) ? ((IFBox2)(r.Implementation)) : null);
         }
 
         /// <summary>
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private IFBox2 IncreaseBy_ImplFBox2(IPoint2 p)
         {
-            return this.Impl.IncreaseBy((p != null) ? ((IPoint2)((p as IImplementable).Implementation)) : null);
+            return this.Impl.IncreaseBy((p != null) ? ((IPoint2)(p.Implementation)) : null);
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
 
         private IFBox2 IncreaseBy_ImplFBox2(IFBox2 b)
         {
-            return this.Impl.IncreaseBy((b != null) ? ((IFBox2)((b as IImplementable).Implementation)) : null);
+            return this.Impl.IncreaseBy((b != null) ? ((IFBox2)(b.Implementation)) : null);
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int Contains_ImplFBox2(IPoint2 p)
         {
-            return this.Impl.Contains((p != null) ? ((IPoint2)((p as IImplementable).Implementation)) : null);
+            return this.Impl.Contains((p != null) ? ((IPoint2)(p.Implementation)) : null);
         }
     }
 
@@ -314,7 +314,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -330,7 +330,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -409,7 +409,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -487,7 +487,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -503,7 +503,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -634,7 +634,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -650,7 +650,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -733,7 +733,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -749,7 +749,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -766,7 +766,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.V0 = value)); return; }
-                this.Impl.V0 = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                this.Impl.V0 = value == null ? null : (IPoint3)value.Implementation;
             }
         }
 
@@ -778,7 +778,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; }
-                this.Impl.V1 = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                this.Impl.V1 = value == null ? null : (IPoint3)value.Implementation;
             }
         }
 
@@ -790,7 +790,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.V2 = value)); return; }
-                this.Impl.V2 = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                this.Impl.V2 = value == null ? null : (IPoint3)value.Implementation;
             }
         }
     }
@@ -836,7 +836,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -852,7 +852,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -881,7 +881,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Inode = value)); return; }
-                this.Impl.Inode = value == null ? null : (IINode)((IImplementable)value).Implementation;
+                this.Impl.Inode = value == null ? null : (IINode)value.Implementation;
             }
         }
 
@@ -893,7 +893,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vp = value)); return; }
-                this.Impl.Vp = value == null ? null : (IViewExp)((IImplementable)value).Implementation;
+                this.Impl.Vp = value == null ? null : (IViewExp)value.Implementation;
             }
         }
 
@@ -905,7 +905,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Box = value)); return; }
-                this.Impl.Box = value == null ? null : (IBox3)((IImplementable)value).Implementation;
+                this.Impl.Box = value == null ? null : (IBox3)value.Implementation;
             }
         }
     }
@@ -951,7 +951,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -967,7 +967,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -1020,7 +1020,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.PGroup = value)); return; }
-                this.Impl.PGroup = value == null ? null : (IINode)((IImplementable)value).Implementation;
+                this.Impl.PGroup = value == null ? null : (IINode)value.Implementation;
             }
         }
 
@@ -1032,7 +1032,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Time = value)); return; }
-                this.Impl.Time = value == null ? null : (IPreciseTimeValue)((IImplementable)value).Implementation;
+                this.Impl.Time = value == null ? null : (IPreciseTimeValue)value.Implementation;
             }
         }
 
@@ -1044,7 +1044,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Age = value)); return; }
-                this.Impl.Age = value == null ? null : (IPreciseTimeValue)((IImplementable)value).Implementation;
+                this.Impl.Age = value == null ? null : (IPreciseTimeValue)value.Implementation;
             }
         }
 
@@ -1056,7 +1056,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.LifeSpan = value)); return; }
-                this.Impl.LifeSpan = value == null ? null : (IPreciseTimeValue)((IImplementable)value).Implementation;
+                this.Impl.LifeSpan = value == null ? null : (IPreciseTimeValue)value.Implementation;
             }
         }
 
@@ -1068,7 +1068,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.EventTime = value)); return; }
-                this.Impl.EventTime = value == null ? null : (IPreciseTimeValue)((IImplementable)value).Implementation;
+                this.Impl.EventTime = value == null ? null : (IPreciseTimeValue)value.Implementation;
             }
         }
 
@@ -1080,7 +1080,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
-                this.Impl.Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                this.Impl.Position = value == null ? null : (IPoint3)value.Implementation;
             }
         }
 
@@ -1092,7 +1092,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Speed = value)); return; }
-                this.Impl.Speed = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                this.Impl.Speed = value == null ? null : (IPoint3)value.Implementation;
             }
         }
 
@@ -1104,7 +1104,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Acceleration = value)); return; }
-                this.Impl.Acceleration = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                this.Impl.Acceleration = value == null ? null : (IPoint3)value.Implementation;
             }
         }
 
@@ -1116,7 +1116,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Orientation = value)); return; }
-                this.Impl.Orientation = value == null ? null : (IQuat)((IImplementable)value).Implementation;
+                this.Impl.Orientation = value == null ? null : (IQuat)value.Implementation;
             }
         }
 
@@ -1128,7 +1128,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Spin = value)); return; }
-                this.Impl.Spin = value == null ? null : (IAngAxis)((IImplementable)value).Implementation;
+                this.Impl.Spin = value == null ? null : (IAngAxis)value.Implementation;
             }
         }
 
@@ -1140,7 +1140,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Scale = value)); return; }
-                this.Impl.Scale = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                this.Impl.Scale = value == null ? null : (IPoint3)value.Implementation;
             }
         }
 
@@ -1167,7 +1167,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-                this.Impl.Shape = value == null ? null : (IMesh)((IImplementable)value).Implementation;
+                this.Impl.Shape = value == null ? null : (IMesh)value.Implementation;
             }
         }
     }
@@ -1213,7 +1213,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -1229,7 +1229,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -1246,7 +1246,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Cb = value)); return; }
-                this.Impl.Cb = value == null ? null : (ISubObjAxisCallback)((IImplementable)value).Implementation;
+                this.Impl.Cb = value == null ? null : (ISubObjAxisCallback)value.Implementation;
             }
         }
 
@@ -1270,7 +1270,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; }
-                this.Impl.Node = value == null ? null : (IINode)((IImplementable)value).Implementation;
+                this.Impl.Node = value == null ? null : (IINode)value.Implementation;
             }
         }
 
@@ -1282,7 +1282,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mc = value)); return; }
-                this.Impl.Mc = value == null ? null : (IModContext)((IImplementable)value).Implementation;
+                this.Impl.Mc = value == null ? null : (IModContext)value.Implementation;
             }
         }
     }
@@ -1328,7 +1328,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -1344,7 +1344,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -1430,7 +1430,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -1446,7 +1446,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -1529,7 +1529,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -1545,7 +1545,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -1597,7 +1597,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Uv = value)); return; }
-                this.Impl.Uv = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
+                this.Impl.Uv = value == null ? null : (IPoint2)value.Implementation;
             }
         }
 
@@ -1621,7 +1621,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Realpix = value)); return; }
-                this.Impl.Realpix = value == null ? null : (IRealPixel)((IImplementable)value).Implementation;
+                this.Impl.Realpix = value == null ? null : (IRealPixel)value.Implementation;
             }
         }
 
@@ -1661,7 +1661,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; }
-                this.Impl.Color = value == null ? null : (IColor24)((IImplementable)value).Implementation;
+                this.Impl.Color = value == null ? null : (IColor24)value.Implementation;
             }
         }
 
@@ -1673,7 +1673,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Transp = value)); return; }
-                this.Impl.Transp = value == null ? null : (IColor24)((IImplementable)value).Implementation;
+                this.Impl.Transp = value == null ? null : (IColor24)value.Implementation;
             }
         }
 
@@ -1685,7 +1685,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Weight = value)); return; }
-                this.Impl.Weight = value == null ? null : (IColor24)((IImplementable)value).Implementation;
+                this.Impl.Weight = value == null ? null : (IColor24)value.Implementation;
             }
         }
 
@@ -1697,7 +1697,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Veloc = value)); return; }
-                this.Impl.Veloc = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
+                this.Impl.Veloc = value == null ? null : (IPoint2)value.Implementation;
             }
         }
 
@@ -1755,7 +1755,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -1771,7 +1771,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }
@@ -1796,7 +1796,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Inode = value)); return; }
-                this.Impl.Inode = value == null ? null : (IINode)((IImplementable)value).Implementation;
+                this.Impl.Inode = value == null ? null : (IINode)value.Implementation;
             }
         }
 
@@ -1859,7 +1859,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vpt = value)); return; }
-                this.Impl.Vpt = value == null ? null : (IViewExp)((IImplementable)value).Implementation;
+                this.Impl.Vpt = value == null ? null : (IViewExp)value.Implementation;
             }
         }
 
@@ -1871,7 +1871,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mc = value)); return; }
-                this.Impl.Mc = value == null ? null : (IModContext)((IImplementable)value).Implementation;
+                this.Impl.Mc = value == null ? null : (IModContext)value.Implementation;
             }
         }
 
@@ -1929,7 +1929,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -1945,7 +1945,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other != null)
             {
-                return this.Implementation.Equals(((IImplementable)other).Implementation);
+                return this.Implementation.Equals(other.Implementation);
             }
             return false;
         }

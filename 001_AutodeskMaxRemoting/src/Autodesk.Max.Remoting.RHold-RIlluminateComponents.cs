@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
       bool Put_ImplHold( IRestoreObj obj ) {
          // A null obj is passed through as null; a non-null obj that is not IImplementable throws
          // a NullReferenceException here instead of being forwarded.
-         return (Impl.Put(obj != null ? (IRestoreObj)(obj as IImplementable).Implementation : null));
+         return (Impl.Put(obj != null ? (IRestoreObj)obj.Implementation : null));
       }
       public void Begin() {
          if (InvokeRequired)
@@ -210,7 +210,7 @@ namespace Autodesk.Max.Remoting {
       void Accept_ImplHold( IOperationDesc opDesc ) {
          // Null opDesc is forwarded as null; otherwise the wrapper is stripped so the native hold
          // sees its own object.
-         Impl.Accept(opDesc != null ? (IOperationDesc)(opDesc as IImplementable).Implementation : null);
+         Impl.Accept(opDesc != null ? (IOperationDesc)opDesc.Implementation : null);
       }
       public void Cancel() {
          if (InvokeRequired)
@@ -355,7 +355,7 @@ namespace Autodesk.Max.Remoting {
       /// Implementation unwraps one level further, so equality and hashing compare the innermost
       /// objects and two proxies over the same native object are equal.
       /// </summary>
-      public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+      public object Implementation { get { return impl.Implementation; } }
       nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       #region IEQUATABLE
       public override int GetHashCode() { return Implementation.GetHashCode(); }
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting {
       /// other must also be IImplementable; a plain IHoldSuspend without it causes a
       /// NullReferenceException.
       /// </summary>
-      public bool Equals(IHoldSuspend other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+      public bool Equals(IHoldSuspend other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
       #endregion IEQUATABLE
       public void Suspend() {
          if (InvokeRequired)
@@ -399,12 +399,12 @@ namespace Autodesk.Max.Remoting {
       internal IHookPoint Impl { get { return impl; } }
       public virtual void  Dispose() { 
       }
-      public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+      public object Implementation { get { return impl.Implementation; } }
       nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       #region IEQUATABLE
       public override int GetHashCode() { return Implementation.GetHashCode(); }
       public  override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHookPoint); }
-      public bool Equals(IHookPoint other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+      public bool Equals(IHookPoint other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
       #endregion IEQUATABLE
       public int UpperPoint { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UpperPoint)); return  Impl.UpperPoint; }
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.UpperPoint = value)); return; } Impl.UpperPoint = value; }
@@ -459,12 +459,12 @@ namespace Autodesk.Max.Remoting {
       internal IHSVCallback Impl { get { return impl; } }
       public virtual void  Dispose() { 
       }
-      public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+      public object Implementation { get { return impl.Implementation; } }
       nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       #region IEQUATABLE
       public override int GetHashCode() { return Implementation.GetHashCode(); }
       public  override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHSVCallback); }
-      public bool Equals(IHSVCallback other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+      public bool Equals(IHSVCallback other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
       #endregion IEQUATABLE
       public void ButtonDown() {
          if (InvokeRequired)
@@ -506,7 +506,7 @@ namespace Autodesk.Max.Remoting {
       void ColorChanged_ImplHSVCallback( IAColor col, bool ButtonUp ) {
          // A null colour is forwarded as null; the parameter is named ButtonUp here and buttonUp
          // in the uint overload, matching each interface signature.
-         Impl.ColorChanged(col != null ? (IAColor)(col as IImplementable).Implementation : null, ButtonUp);
+         Impl.ColorChanged(col != null ? (IAColor)col.Implementation : null, ButtonUp);
       }
       public void BeingDestroyed(IIPoint2 pos) {
          if (InvokeRequired)
@@ -560,12 +560,12 @@ namespace Autodesk.Max.Remoting {
       internal II3DXIXRefManager Impl { get { return impl; } }
       public virtual void  Dispose() { 
       }
-      public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+      public object Implementation { get { return impl.Implementation; } }
       nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       #region IEQUATABLE
       public override int GetHashCode() { return Implementation.GetHashCode(); }
       public  override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as II3DXIXRefManager); }
-      public bool Equals(II3DXIXRefManager other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+      public bool Equals(II3DXIXRefManager other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
       #endregion IEQUATABLE
       public IObject AddXRefObjectFromFile(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser file, string objName) {
          // UpCast is applied to both paths so the caller always gets a proxy bound to __Sync,
@@ -575,7 +575,7 @@ namespace Autodesk.Max.Remoting {
       }
       IObject AddXRefObjectFromFile_ImplI3DXIXRefManager( Autodesk.Max.MaxSDK.AssetManagement.IAssetUser file, string objName ) {
          // A null asset user is forwarded as null; objName is passed as given.
-         return (Impl.AddXRefObjectFromFile(file != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(file as IImplementable).Implementation : null, objName));
+         return (Impl.AddXRefObjectFromFile(file != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)file.Implementation : null, objName));
       }
       private delegate IObject AddXRefObjectFromFileHandler(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser file, string objName);
    } // RI3DXIXRefManager
@@ -610,7 +610,7 @@ namespace Autodesk.Max.Remoting {
             var v_ = Impl.L; return v_ == null ? null : new RPoint3(v_, __Sync); }
          // The setter unwraps the value through IImplementable, so a point from another
          // implementation is forwarded too.
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.L = value)); return; } Impl.L = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.L = value)); return; } Impl.L = value == null ? null : (IPoint3)value.Implementation; }
       }
       public float Nl { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Nl));
             return Impl.Nl; }
@@ -649,35 +649,35 @@ namespace Autodesk.Max.Remoting {
       /// </summary>
       public IColor RawColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.RawColor));
             var v_ = Impl.RawColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.RawColor = value)); return; } Impl.RawColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.RawColor = value)); return; } Impl.RawColor = value == null ? null : (IColor)value.Implementation; }
       }
       public IColor FilteredColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.FilteredColor));
             var v_ = Impl.FilteredColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FilteredColor = value)); return; } Impl.FilteredColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FilteredColor = value)); return; } Impl.FilteredColor = value == null ? null : (IColor)value.Implementation; }
       }
       public IColor ShadowColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.ShadowColor));
             var v_ = Impl.ShadowColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShadowColor = value)); return; } Impl.ShadowColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShadowColor = value)); return; } Impl.ShadowColor = value == null ? null : (IColor)value.Implementation; }
       }
       public IColor LightAmbientColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.LightAmbientColor));
             var v_ = Impl.LightAmbientColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightAmbientColor = value)); return; } Impl.LightAmbientColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightAmbientColor = value)); return; } Impl.LightAmbientColor = value == null ? null : (IColor)value.Implementation; }
       }
       public IColor LightDiffuseColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.LightDiffuseColor));
             var v_ = Impl.LightDiffuseColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightDiffuseColor = value)); return; } Impl.LightDiffuseColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightDiffuseColor = value)); return; } Impl.LightDiffuseColor = value == null ? null : (IColor)value.Implementation; }
       }
       public IColor LightSpecularColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.LightSpecularColor));
             var v_ = Impl.LightSpecularColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightSpecularColor = value)); return; } Impl.LightSpecularColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LightSpecularColor = value)); return; } Impl.LightSpecularColor = value == null ? null : (IColor)value.Implementation; }
       }
       public IColor FinalColor { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.FinalColor));
             var v_ = Impl.FinalColor; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FinalColor = value)); return; } Impl.FinalColor = value == null ? null : (IColor)((IImplementable)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FinalColor = value)); return; } Impl.FinalColor = value == null ? null : (IColor)value.Implementation; }
       }
       public IColor FinalColorNS { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.FinalColorNS));
             var v_ = Impl.FinalColorNS; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FinalColorNS = value)); return; } Impl.FinalColorNS = value == null ? null : (IColor)((IImplementable)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FinalColorNS = value)); return; } Impl.FinalColorNS = value == null ? null : (IColor)value.Implementation; }
       }
       public int NUserIllumOut { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NUserIllumOut));
             return Impl.NUserIllumOut; }
@@ -691,7 +691,7 @@ namespace Autodesk.Max.Remoting {
       }
       public IColor UserIllumOut { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.UserIllumOut));
             var v_ = Impl.UserIllumOut; return v_ == null ? null : new RColor(v_, __Sync); }
-         set { if (InvokeRequired) { Invoke(new System.Action(() => this.UserIllumOut = value)); return; } Impl.UserIllumOut = value == null ? null : (IColor)((IImplementable)value).Implementation; }
+         set { if (InvokeRequired) { Invoke(new System.Action(() => this.UserIllumOut = value)); return; } Impl.UserIllumOut = value == null ? null : (IColor)value.Implementation; }
       }
       public int NUserIllumChannels {
          get {
@@ -727,7 +727,7 @@ namespace Autodesk.Max.Remoting {
       }
       void SetUserIllumOutput_ImplIlluminateComponents( int n, IColor out_ ) {
          // out_ is unwrapped before the call; null reaches the native side as null.
-         Impl.SetUserIllumOutput(n, out_ != null ? (IColor)(out_ as IImplementable).Implementation : null);
+         Impl.SetUserIllumOutput(n, out_ != null ? (IColor)out_.Implementation : null);
       }
       public IColor GetUserIllumOutput(int n) {
          // The getter is dispatched when needed and a null result stays null instead of being

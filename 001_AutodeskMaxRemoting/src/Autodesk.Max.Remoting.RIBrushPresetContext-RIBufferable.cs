@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
                 // Proxies can wrap other proxies, so identity is taken from impl's own
                 // Implementation rather than from impl. This lets a proxy and the object it wraps
                 // resolve to the same underlying object.
-                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         nint Autodesk.Max.INativeObject.NativePointer
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting
             // method, so it also runs on the owning thread. A non-null argument that is not
             // IImplementable makes the "as" cast yield null, and reading Implementation then
             // throws NullReferenceException.
-            this.Impl.DeleteParams((((object)params_ != null) ? ((Autodesk.Max.IIBrushPresetParams)(((object)params_ as Autodesk.Max.IImplementable).Implementation)) : null));
+            this.Impl.DeleteParams(((params_ != null) ? ((Autodesk.Max.IIBrushPresetParams)(((object)params_ as Autodesk.Max.IImplementable).Implementation)) : null));
         }
         public int NumParams
         {
@@ -425,7 +425,7 @@ namespace Autodesk.Max.Remoting
             // A context proxy is unwrapped before registration, so the manager stores the
             // underlying context, not this proxy. UnRegisterContext unwraps the same way, so
             // either a proxy or the raw object identifies the same context.
-            this.Impl.RegisterContext((((object)context != null) ? ((Autodesk.Max.IIBrushPresetContext)(((object)context as Autodesk.Max.IImplementable).Implementation)) : null));
+            this.Impl.RegisterContext(((context != null) ? ((Autodesk.Max.IIBrushPresetContext)(((object)context as Autodesk.Max.IImplementable).Implementation)) : null));
         }
         public void UnRegisterContext(Autodesk.Max.IIBrushPresetContext context)
         {
@@ -439,7 +439,7 @@ namespace Autodesk.Max.Remoting
         }
         private void UnRegisterContext_ImplIBrushPresetMgr(Autodesk.Max.IIBrushPresetContext context)
         {
-            this.Impl.UnRegisterContext((((object)context != null) ? ((Autodesk.Max.IIBrushPresetContext)(((object)context as Autodesk.Max.IImplementable).Implementation)) : null));
+            this.Impl.UnRegisterContext(((context != null) ? ((Autodesk.Max.IIBrushPresetContext)(((object)context as Autodesk.Max.IImplementable).Implementation)) : null));
         }
         public Autodesk.Max.IIBrushPresetContext GetContext(Autodesk.Max.IClass_ID contextID)
         {
@@ -465,7 +465,7 @@ namespace Autodesk.Max.Remoting
         {
             // contextID may be an RClass_ID proxy. Its Implementation is what the manager
             // receives.
-            return this.Impl.GetContext((((object)contextID != null) ? ((Autodesk.Max.IClass_ID)(((object)contextID as Autodesk.Max.IImplementable).Implementation)) : null));
+            return this.Impl.GetContext(((contextID != null) ? ((Autodesk.Max.IClass_ID)(((object)contextID as Autodesk.Max.IImplementable).Implementation)) : null));
         }
         public int NumContexts
         {
@@ -519,7 +519,7 @@ namespace Autodesk.Max.Remoting
         }
         private int GetContextIndex_ImplIBrushPresetMgr(Autodesk.Max.IClass_ID contextID)
         {
-            return this.Impl.GetContextIndex((((object)contextID != null) ? ((Autodesk.Max.IClass_ID)(((object)contextID as Autodesk.Max.IImplementable).Implementation)) : null));
+            return this.Impl.GetContextIndex(((contextID != null) ? ((Autodesk.Max.IClass_ID)(((object)contextID as Autodesk.Max.IImplementable).Implementation)) : null));
         }
         /// <summary>
         /// BeginContext and EndContext each take the context ID and return the wrapped object's int
@@ -536,7 +536,7 @@ namespace Autodesk.Max.Remoting
         }
         private int BeginContext_ImplIBrushPresetMgr(Autodesk.Max.IClass_ID contextID)
         {
-            return this.Impl.BeginContext((((object)contextID != null) ? ((Autodesk.Max.IClass_ID)(((object)contextID as Autodesk.Max.IImplementable).Implementation)) : null));
+            return this.Impl.BeginContext(((contextID != null) ? ((Autodesk.Max.IClass_ID)(((object)contextID as Autodesk.Max.IImplementable).Implementation)) : null));
         }
         public int EndContext(Autodesk.Max.IClass_ID contextID)
         {
@@ -549,7 +549,7 @@ namespace Autodesk.Max.Remoting
         }
         private int EndContext_ImplIBrushPresetMgr(Autodesk.Max.IClass_ID contextID)
         {
-            return this.Impl.EndContext((((object)contextID != null) ? ((Autodesk.Max.IClass_ID)(((object)contextID as Autodesk.Max.IImplementable).Implementation)) : null));
+            return this.Impl.EndContext(((contextID != null) ? ((Autodesk.Max.IClass_ID)(((object)contextID as Autodesk.Max.IImplementable).Implementation)) : null));
         }
         public bool IsContextActive(Autodesk.Max.IClass_ID contextID)
         {
@@ -562,7 +562,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsContextActive_ImplIBrushPresetMgr(Autodesk.Max.IClass_ID contextID)
         {
-            return this.Impl.IsContextActive((((object)contextID != null) ? ((Autodesk.Max.IClass_ID)(((object)contextID as Autodesk.Max.IImplementable).Implementation)) : null));
+            return this.Impl.IsContextActive(((contextID != null) ? ((Autodesk.Max.IClass_ID)(((object)contextID as Autodesk.Max.IImplementable).Implementation)) : null));
         }
         /// <summary>
         /// Takes a preset ID, not a position. Use GetPresetID to convert a position in
@@ -626,7 +626,7 @@ namespace Autodesk.Max.Remoting
         private void DeletePreset_ImplIBrushPresetMgr(Autodesk.Max.IIBrushPreset preset)
         {
             // The preset proxy is unwrapped so the manager deletes its own object.
-            this.Impl.DeletePreset((((object)preset != null) ? ((Autodesk.Max.IIBrushPreset)(((object)preset as Autodesk.Max.IImplementable).Implementation)) : null));
+            this.Impl.DeletePreset(((preset != null) ? ((Autodesk.Max.IIBrushPreset)(((object)preset as Autodesk.Max.IImplementable).Implementation)) : null));
         }
         public int NumPresets
         {
@@ -723,7 +723,7 @@ namespace Autodesk.Max.Remoting
         }
         private void OnContextUpdated_ImplIBrushPresetMgr(Autodesk.Max.IClass_ID contextID)
         {
-            this.Impl.OnContextUpdated((((object)contextID != null) ? ((Autodesk.Max.IClass_ID)(((object)contextID as Autodesk.Max.IImplementable).Implementation)) : null));
+            this.Impl.OnContextUpdated(((contextID != null) ? ((Autodesk.Max.IClass_ID)(((object)contextID as Autodesk.Max.IImplementable).Implementation)) : null));
         }
         /// <summary>
         /// cfg is passed through unchanged, and the int result is returned as given. WriteConfig
@@ -803,7 +803,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         nint Autodesk.Max.INativeObject.NativePointer
@@ -970,7 +970,7 @@ namespace Autodesk.Max.Remoting
         private void SetParamValue_ImplIBrushPresetParams(int paramID, Autodesk.Max.IFPValue val)
         {
             // Only val is unwrapped. paramID is an int and is passed as is.
-            this.Impl.SetParamValue(paramID, (((object)val != null) ? ((Autodesk.Max.IFPValue)(((object)val as Autodesk.Max.IImplementable).Implementation)) : null));
+            this.Impl.SetParamValue(paramID, ((val != null) ? ((Autodesk.Max.IFPValue)(((object)val as Autodesk.Max.IImplementable).Implementation)) : null));
         }
         /// <summary>
         /// Takes a parameter ID, the same kind used by GetParamValue.
@@ -1011,7 +1011,7 @@ namespace Autodesk.Max.Remoting
         {
             // The parent preset is unwrapped, so the wrapped set is linked to the underlying
             // preset, not to the proxy.
-            this.Impl.SetParent((((object)parent != null) ? ((Autodesk.Max.IIBrushPreset)(((object)parent as Autodesk.Max.IImplementable).Implementation)) : null));
+            this.Impl.SetParent(((parent != null) ? ((Autodesk.Max.IIBrushPreset)(((object)parent as Autodesk.Max.IImplementable).Implementation)) : null));
         }
         private delegate void ApplyParamsHandler();
         private delegate Autodesk.Max.IClass_ID ContextIDHandler();
@@ -1051,7 +1051,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         nint Autodesk.Max.INativeObject.NativePointer

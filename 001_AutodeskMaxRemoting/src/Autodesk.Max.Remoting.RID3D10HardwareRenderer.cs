@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 			// argument that is not IImplementable makes the "as" yield null and throws
 			// NullReferenceException.
 			return Impl.BuildCachedMesh(
-				(pHWMesh == null) ? null : (Autodesk.Max.IIHardwareMesh)(pHWMesh as IImplementable).Implementation);
+				(pHWMesh == null) ? null : (Autodesk.Max.IIHardwareMesh)pHWMesh.Implementation);
 		}		
 		public bool DrawCachedMesh(UIntPtr pdwHWMesh, uint dwAttrib) {
 			if (InvokeRequired) return (bool)Invoke(new DrawCachedMeshHandler(DrawCachedMesh_ImplID3D10HardwareRenderer), new object[] {pdwHWMesh,dwAttrib});else return DrawCachedMesh_ImplID3D10HardwareRenderer(pdwHWMesh,dwAttrib); 
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
 		private void SetMaterial_ImplID3D10HardwareRenderer(Autodesk.Max.IMaterial mtl)
 		{
 			Impl.SetMaterial(
-				(mtl == null) ? null : (Autodesk.Max.IMaterial)(mtl as IImplementable).Implementation);
+				(mtl == null) ? null : (Autodesk.Max.IMaterial)mtl.Implementation);
 		}		
 		public void SetShaderResource(Autodesk.Max.IMaterial gfxMat, Autodesk.Max.IMesh mesh, int mtlNum) {
 			if (InvokeRequired) Invoke(new SetShaderResourceHandler(SetShaderResource_ImplID3D10HardwareRenderer), new object[] { gfxMat, mesh, mtlNum }); else SetShaderResource_ImplID3D10HardwareRenderer(gfxMat, mesh, mtlNum);
@@ -140,8 +140,8 @@ namespace Autodesk.Max.Remoting
 			// Material and mesh are unwrapped independently, so either may be null while the other
 			// is passed through.
 			Impl.SetShaderResource(
-				(gfxMat == null) ? null : (Autodesk.Max.IMaterial)(gfxMat as IImplementable).Implementation,
-				(mesh == null) ? null : (Autodesk.Max.IMesh)(mesh as IImplementable).Implementation, mtlNum);
+				(gfxMat == null) ? null : (Autodesk.Max.IMaterial)gfxMat.Implementation,
+				(mesh == null) ? null : (Autodesk.Max.IMesh)mesh.Implementation, mtlNum);
 		}		
 
 		public void SetShaderResource(Autodesk.Max.IMaterial gfxMat, Autodesk.Max.IMNMesh mesh, int mtlNum) {
@@ -153,8 +153,8 @@ namespace Autodesk.Max.Remoting
 			// Same as the IMesh overload but unwraps to IMNMesh; overload choice is fixed at
 			// compile time by the mesh argument's static type.
 			Impl.SetShaderResource(
-				(gfxMat == null) ? null : (Autodesk.Max.IMaterial)(gfxMat as IImplementable).Implementation,
-				(mesh == null) ? null : (Autodesk.Max.IMNMesh)(mesh as IImplementable).Implementation, mtlNum);
+				(gfxMat == null) ? null : (Autodesk.Max.IMaterial)gfxMat.Implementation,
+				(mesh == null) ? null : (Autodesk.Max.IMNMesh)mesh.Implementation, mtlNum);
 		}		
 		#endregion
 	}

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 			// The graphics window must be a proxy implementing IImplementable or null; any other
 			// non-null object causes a NullReferenceException here.
 			Impl.InitializeDrawSequence(
-				(pD3D10gw == null) ? null : (Autodesk.Max.IID3D10GraphicsWindow)(pD3D10gw as IImplementable).Implementation);
+				(pD3D10gw == null) ? null : (Autodesk.Max.IID3D10GraphicsWindow)pD3D10gw.Implementation);
 		}		
 		public void DrawShaderResource(Autodesk.Max.IINode node, Autodesk.Max.IMesh mesh, int mtlNum) {
 			if (InvokeRequired) Invoke(new DrawShaderResourceHandler(DrawShaderResource_ImplID3D10ShaderResource), new object[] { node, mesh, mtlNum }); else DrawShaderResource_ImplID3D10ShaderResource(node, mesh, mtlNum);
@@ -52,8 +52,8 @@ namespace Autodesk.Max.Remoting
 			// Node and mesh are each unwrapped on their own, so a null node with a non-null mesh
 			// still forwards the mesh's real object. mtlNum is passed unchanged.
 			Impl.DrawShaderResource(
-				(node == null) ? null : (Autodesk.Max.IINode)(node as IImplementable).Implementation,
-				(mesh == null) ? null : (Autodesk.Max.IMesh)(mesh as IImplementable).Implementation, mtlNum);
+				(node == null) ? null : (Autodesk.Max.IINode)node.Implementation,
+				(mesh == null) ? null : (Autodesk.Max.IMesh)mesh.Implementation, mtlNum);
 		}		
 
 		public void DrawShaderResource(Autodesk.Max.IINode node, Autodesk.Max.IMNMesh mesh, int mtlNum) {
@@ -63,8 +63,8 @@ namespace Autodesk.Max.Remoting
 		private void DrawShaderResource_ImplID3D10ShaderResource(Autodesk.Max.IINode node, Autodesk.Max.IMNMesh mesh, int mtlNum)
 		{
 			Impl.DrawShaderResource(
-				(node == null) ? null : (Autodesk.Max.IINode)(node as IImplementable).Implementation,
-				(mesh == null) ? null : (Autodesk.Max.IMNMesh)(mesh as IImplementable).Implementation, mtlNum);
+				(node == null) ? null : (Autodesk.Max.IINode)node.Implementation,
+				(mesh == null) ? null : (Autodesk.Max.IMNMesh)mesh.Implementation, mtlNum);
 		}		
 		#endregion
 		#region Properties

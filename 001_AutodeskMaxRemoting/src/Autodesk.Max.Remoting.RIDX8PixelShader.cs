@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 			// The window is unwrapped to its real object; passing a proxy straight through would
 			// hand the implementation a wrapper instead of the object it owns.
 			return Impl.ConfirmDevice(
-				(gw == null) ? null : (Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable).Implementation);
+				(gw == null) ? null : (Autodesk.Max.IID3D9GraphicsWindow)gw.Implementation);
 		}		
 		public IntPtr ConfirmVertexShader(Autodesk.Max.IIDX8VertexShader pvs) {
 			if (InvokeRequired) return (IntPtr)Invoke(new ConfirmVertexShaderHandler(ConfirmVertexShader_ImplIDX8PixelShader), new object[] {pvs});else return ConfirmVertexShader_ImplIDX8PixelShader(pvs); 
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 			// The vertex shader argument is itself expected to be a proxy and is unwrapped the
 			// same way as other wrapped arguments.
 			return Impl.ConfirmVertexShader(
-				(pvs == null) ? null : (Autodesk.Max.IIDX8VertexShader)(pvs as IImplementable).Implementation);
+				(pvs == null) ? null : (Autodesk.Max.IIDX8VertexShader)pvs.Implementation);
 		}		
 		public IntPtr Initialize(Autodesk.Max.IMaterial mtl, Autodesk.Max.IINode node) {
 			if (InvokeRequired) return (IntPtr)Invoke(new InitializeHandler(Initialize_ImplIDX8PixelShader), new object[] {mtl,node});else return Initialize_ImplIDX8PixelShader(mtl,node); 
@@ -65,8 +65,8 @@ namespace Autodesk.Max.Remoting
 			// Material and node are unwrapped separately; either may be null and is forwarded as
 			// null.
 			return Impl.Initialize(
-				(mtl == null) ? null : (Autodesk.Max.IMaterial)(mtl as IImplementable).Implementation,
-				(node == null) ? null : (Autodesk.Max.IINode)(node as IImplementable).Implementation);
+				(mtl == null) ? null : (Autodesk.Max.IMaterial)mtl.Implementation,
+				(node == null) ? null : (Autodesk.Max.IINode)node.Implementation);
 		}		
 		public uint GetPixelShaderHandle(int numPass) {
 			// numPass is forwarded unchecked; any range limit relative to NumMultiPass is left to
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Only the window is unwrapped; the pass index goes through as a plain int.
 			return Impl.SetPixelShader(
-				(gw == null) ? null : (Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable).Implementation,
+				(gw == null) ? null : (Autodesk.Max.IID3D9GraphicsWindow)gw.Implementation,
 				numPass);
 		}		
 		#endregion

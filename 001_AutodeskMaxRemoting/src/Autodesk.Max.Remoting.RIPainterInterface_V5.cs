@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 		/// invoke any method directly from the returned object as if it was 
 		/// originating in the same process.
 		/// </summary>		
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         
         /// <summary>
         /// The native pointer is read from the unwrapped implementation, so it is the same for
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
             // other is cast to IImplementable, so it must be a proxy or a native object exposing
             // Implementation. Two wrappers around the same native painter are equal even though
             // they are different objects.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion Abstract->Object
         
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
         {
             // The canvas must be IImplementable when not null. Otherwise the as-cast yields null
             // and reading Implementation throws.
-            return Impl.InitializeCallback(canvas != null ? (IReferenceTarget)(canvas as IImplementable).Implementation : null);
+            return Impl.InitializeCallback(canvas != null ? (IReferenceTarget)canvas.Implementation : null);
         }
 
 		/// <summary>
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
         {
             // The tab is replaced by its native Implementation, because the engine reads its nodes
             // directly.
-            return Impl.InitializeNodes(flags, nodeList != null ? (ITab<IINode>)(nodeList as IImplementable).Implementation : null);
+            return Impl.InitializeNodes(flags, nodeList != null ? (ITab<IINode>)nodeList.Implementation : null);
         }
 
         public bool UpdateMeshes(bool updatePointGather)
@@ -257,7 +257,7 @@ namespace Autodesk.Max.Remoting
             // points such as worldPoint and bary must be passed in non-null for anything to be
             // written into them. A null argument stays null, and a non-null argument that is not
             // IImplementable throws a NullReferenceException here.
-            return Impl.TestHit(mousePos != null ? (IIPoint2)(mousePos as IImplementable).Implementation : null, worldPoint != null ? (IPoint3)(worldPoint as IImplementable).Implementation : null, worldNormal != null ? (IPoint3)(worldNormal as IImplementable).Implementation : null, localPoint != null ? (IPoint3)(localPoint as IImplementable).Implementation : null, localNormal != null ? (IPoint3)(localNormal as IImplementable).Implementation : null, bary != null ? (IPoint3)(bary as IImplementable).Implementation : null, ref index, node != null ? (IINode)(node as IImplementable).Implementation : null, ref mirrorOn, worldMirrorPoint != null ? (IPoint3)(worldMirrorPoint as IImplementable).Implementation : null, worldMirrorNormal != null ? (IPoint3)(worldMirrorNormal as IImplementable).Implementation : null, localMirrorPoint != null ? (IPoint3)(localMirrorPoint as IImplementable).Implementation : null, localMirrorNormal != null ? (IPoint3)(localMirrorNormal as IImplementable).Implementation : null);
+            return Impl.TestHit(mousePos != null ? (IIPoint2)(mousePos as IImplementable).Implementation : null, worldPoint != null ? (IPoint3)worldPoint.Implementation : null, worldNormal != null ? (IPoint3)worldNormal.Implementation : null, localPoint != null ? (IPoint3)localPoint.Implementation : null, localNormal != null ? (IPoint3)localNormal.Implementation : null, bary != null ? (IPoint3)bary.Implementation : null, ref index, node != null ? (IINode)node.Implementation : null, ref mirrorOn, worldMirrorPoint != null ? (IPoint3)worldMirrorPoint.Implementation : null, worldMirrorNormal != null ? (IPoint3)worldMirrorNormal.Implementation : null, localMirrorPoint != null ? (IPoint3)localMirrorPoint.Implementation : null, localMirrorNormal != null ? (IPoint3)localMirrorNormal.Implementation : null);
         }
 
 		/// <summary>
@@ -295,7 +295,7 @@ namespace Autodesk.Max.Remoting
             // Every IPoint3 output is handed over as its native object. The engine therefore
             // writes hit data straight into the native points that sit behind the caller's
             // proxies. tabIndex and the ref values pass through unchanged.
-            return Impl.RandomHit(worldPoint != null ? (IPoint3)(worldPoint as IImplementable).Implementation : null, worldNormal != null ? (IPoint3)(worldNormal as IImplementable).Implementation : null, localPoint != null ? (IPoint3)(localPoint as IImplementable).Implementation : null, localNormal != null ? (IPoint3)(localNormal as IImplementable).Implementation : null, bary != null ? (IPoint3)(bary as IImplementable).Implementation : null, ref index, ref strFromFalloff, node != null ? (IINode)(node as IImplementable).Implementation : null, ref mirrorOn, worldMirrorPoint != null ? (IPoint3)(worldMirrorPoint as IImplementable).Implementation : null, worldMirrorNormal != null ? (IPoint3)(worldMirrorNormal as IImplementable).Implementation : null, localMirrorPoint != null ? (IPoint3)(localMirrorPoint as IImplementable).Implementation : null, localMirrorNormal != null ? (IPoint3)(localMirrorNormal as IImplementable).Implementation : null, tabIndex);
+            return Impl.RandomHit(worldPoint != null ? (IPoint3)worldPoint.Implementation : null, worldNormal != null ? (IPoint3)worldNormal.Implementation : null, localPoint != null ? (IPoint3)localPoint.Implementation : null, localNormal != null ? (IPoint3)localNormal.Implementation : null, bary != null ? (IPoint3)bary.Implementation : null, ref index, ref strFromFalloff, node != null ? (IINode)node.Implementation : null, ref mirrorOn, worldMirrorPoint != null ? (IPoint3)worldMirrorPoint.Implementation : null, worldMirrorNormal != null ? (IPoint3)worldMirrorNormal.Implementation : null, localMirrorPoint != null ? (IPoint3)localMirrorPoint.Implementation : null, localMirrorNormal != null ? (IPoint3)localMirrorNormal.Implementation : null, tabIndex);
         }
 
 		/// <summary>
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Remoting
         {
             // This unwraps the arguments exactly as RandomHit_Impl does. Only the native entry
             // point differs.
-            return Impl.RandomHitAlongStroke(worldPoint != null ? (IPoint3)(worldPoint as IImplementable).Implementation : null, worldNormal != null ? (IPoint3)(worldNormal as IImplementable).Implementation : null, localPoint != null ? (IPoint3)(localPoint as IImplementable).Implementation : null, localNormal != null ? (IPoint3)(localNormal as IImplementable).Implementation : null, bary != null ? (IPoint3)(bary as IImplementable).Implementation : null, ref index, ref strFromFalloff, node != null ? (IINode)(node as IImplementable).Implementation : null, ref mirrorOn, worldMirrorPoint != null ? (IPoint3)(worldMirrorPoint as IImplementable).Implementation : null, worldMirrorNormal != null ? (IPoint3)(worldMirrorNormal as IImplementable).Implementation : null, localMirrorPoint != null ? (IPoint3)(localMirrorPoint as IImplementable).Implementation : null, localMirrorNormal != null ? (IPoint3)(localMirrorNormal as IImplementable).Implementation : null, tabIndex);
+            return Impl.RandomHitAlongStroke(worldPoint != null ? (IPoint3)worldPoint.Implementation : null, worldNormal != null ? (IPoint3)worldNormal.Implementation : null, localPoint != null ? (IPoint3)localPoint.Implementation : null, localNormal != null ? (IPoint3)localNormal.Implementation : null, bary != null ? (IPoint3)bary.Implementation : null, ref index, ref strFromFalloff, node != null ? (IINode)node.Implementation : null, ref mirrorOn, worldMirrorPoint != null ? (IPoint3)worldMirrorPoint.Implementation : null, worldMirrorNormal != null ? (IPoint3)worldMirrorNormal.Implementation : null, localMirrorPoint != null ? (IPoint3)localMirrorPoint.Implementation : null, localMirrorNormal != null ? (IPoint3)localMirrorNormal.Implementation : null, tabIndex);
         }
 
 		/// <summary>
@@ -679,7 +679,7 @@ namespace Autodesk.Max.Remoting
 
         private float GetStrFromPoint_Impl(IPoint3 point)
         {
-            return Impl.GetStrFromPoint(point != null ? (IPoint3)(point as IImplementable).Implementation : null);
+            return Impl.GetStrFromPoint(point != null ? (IPoint3)point.Implementation : null);
         }
 
 		/// <summary>
@@ -778,7 +778,7 @@ namespace Autodesk.Max.Remoting
 
         private bool LoadCustomPointGather_Impl(int ct, IPoint3 points, IINode node)
         {
-            return Impl.LoadCustomPointGather(ct, points != null ? (IPoint3)(points as IImplementable).Implementation : null, node != null ? (IINode)(node as IImplementable).Implementation : null);
+            return Impl.LoadCustomPointGather(ct, points != null ? (IPoint3)points.Implementation : null, node != null ? (IINode)node.Implementation : null);
         }
 
 		/// <summary>
@@ -802,7 +802,7 @@ namespace Autodesk.Max.Remoting
 
         private IntPtr RetrievePointGatherWeights_Impl(IINode node, ref int ct)
         {
-            return Impl.RetrievePointGatherWeights(node != null ? (IINode)(node as IImplementable).Implementation : null, ref ct);
+            return Impl.RetrievePointGatherWeights(node != null ? (IINode)node.Implementation : null, ref ct);
         }
 
 		/// <summary>
@@ -823,7 +823,7 @@ namespace Autodesk.Max.Remoting
 
         private IntPtr RetrievePointGatherStr_Impl(IINode node, ref int ct)
         {
-            return Impl.RetrievePointGatherStr(node != null ? (IINode)(node as IImplementable).Implementation : null, ref ct);
+            return Impl.RetrievePointGatherStr(node != null ? (IINode)node.Implementation : null, ref ct);
         }
 
 		/// <summary>
@@ -844,7 +844,7 @@ namespace Autodesk.Max.Remoting
 
         private IntPtr RetrievePointGatherIsMirror_Impl(IINode node, ref int ct)
         {
-            return Impl.RetrievePointGatherIsMirror(node != null ? (IINode)(node as IImplementable).Implementation : null, ref ct);
+            return Impl.RetrievePointGatherIsMirror(node != null ? (IINode)node.Implementation : null, ref ct);
         }
 
 		/// <summary>
@@ -866,7 +866,7 @@ namespace Autodesk.Max.Remoting
 
         private IPoint3 RetrievePointGatherPoints_Impl(IINode node, ref int ct)
         {
-            return Impl.RetrievePointGatherPoints(node != null ? (IINode)(node as IImplementable).Implementation : null, ref ct);
+            return Impl.RetrievePointGatherPoints(node != null ? (IINode)node.Implementation : null, ref ct);
         }
 
 		/// <summary>
@@ -888,7 +888,7 @@ namespace Autodesk.Max.Remoting
 
         private IPoint3 RetrievePointGatherNormals_Impl(IINode node, ref int ct)
         {
-            return Impl.RetrievePointGatherNormals(node != null ? (IINode)(node as IImplementable).Implementation : null, ref ct);
+            return Impl.RetrievePointGatherNormals(node != null ? (IINode)node.Implementation : null, ref ct);
         }
 
 		/// <summary>
@@ -909,7 +909,7 @@ namespace Autodesk.Max.Remoting
 
         private IntPtr RetrievePointGatherU_Impl(IINode node, ref int ct)
         {
-            return Impl.RetrievePointGatherU(node != null ? (IINode)(node as IImplementable).Implementation : null, ref ct);
+            return Impl.RetrievePointGatherU(node != null ? (IINode)node.Implementation : null, ref ct);
         }
 
 		/// <summary>
@@ -1472,7 +1472,7 @@ namespace Autodesk.Max.Remoting
         {
             // The setter stores the native object behind the proxy, so the engine never holds a
             // remoting wrapper. Assigning null clears the value through to the native side.
-            Impl.OffMeshHitPos = pos != null ? (IPoint3)(pos as IImplementable).Implementation : null;
+            Impl.OffMeshHitPos = pos != null ? (IPoint3)pos.Implementation : null;
         }
         
         /// <summary>

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
             // A proxy argument is unwrapped to its underlying object before it reaches the wrapped
             // interface. Null passes through as null. A non-null argument must implement
             // IImplementable, or the `as` cast yields null and reading Implementation throws.
-            Impl.RegisterTimeChangeCallback(tc == null ? null : (ITimeChangeCallback)(tc as IImplementable).Implementation);
+            Impl.RegisterTimeChangeCallback(tc == null ? null : (ITimeChangeCallback)tc.Implementation);
         }
         
         public void UnRegisterTimeChangeCallback(ITimeChangeCallback tc)
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwraps the callback the same way as registration, so unregistering with the same
             // proxy passes the same underlying object that was registered.
-            Impl.UnRegisterTimeChangeCallback(tc == null ? null : (ITimeChangeCallback)(tc as IImplementable).Implementation);
+            Impl.UnRegisterTimeChangeCallback(tc == null ? null : (ITimeChangeCallback)tc.Implementation);
         }
         
         public IMtlBase DoMaterialBrowseDlg(IntPtr hParent, uint flags, ref int newMat, ref int cancel)
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
         {
             // The pick procedure is unwrapped before it is handed over, so the wrapped object
             // receives its own object rather than this proxy layer.
-            Impl.SetPickMode(proc == null ? null : (IRendPickProc)(proc as IImplementable).Implementation);
+            Impl.SetPickMode(proc == null ? null : (IRendPickProc)proc.Implementation);
         }
         
         public void EndPickMode()
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
         {
             // The material is unwrapped before it goes to the material editor; a null material is
             // forwarded as null.
-            Impl.PutMtlToMtlEditor(mb == null ? null : (IMtlBase)(mb as IImplementable).Implementation);
+            Impl.PutMtlToMtlEditor(mb == null ? null : (IMtlBase)mb.Implementation);
         }
         
         public float MaxPixelSize {
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting
         {
             // The class ID is unwrapped like any other interface argument; the remaining arguments
             // pass through as raw values.
-            return Impl.AddTabRollupPage(param0 == null ? null : (IClass_ID)(param0 as IImplementable).Implementation, hInst, dlgTemplate, dlgProc, title, param, flags, category);
+            return Impl.AddTabRollupPage(param0 == null ? null : (IClass_ID)param0.Implementation, hInst, dlgTemplate, dlgProc, title, param, flags, category);
         }
         
         public void DeleteTabRollupPage(IClass_ID param0, IntPtr hRollup)
@@ -219,7 +219,7 @@ namespace Autodesk.Max.Remoting
         }
         private void DeleteTabRollupPage_ImplIRendParams(IClass_ID param0, IntPtr hRollup)
         {
-            Impl.DeleteTabRollupPage(param0 == null ? null : (IClass_ID)(param0 as IImplementable).Implementation, hRollup);
+            Impl.DeleteTabRollupPage(param0 == null ? null : (IClass_ID)param0.Implementation, hRollup);
         }
         
         public void RollupTabMouseMessage(IClass_ID param0, IntPtr hDlg, uint message, UIntPtr wParam, IntPtr lParam)
@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting
         }
         private void RollupTabMouseMessage_ImplIRendParams(IClass_ID param0, IntPtr hDlg, uint message, UIntPtr wParam, IntPtr lParam)
         {
-            Impl.RollupTabMouseMessage(param0 == null ? null : (IClass_ID)(param0 as IImplementable).Implementation, hDlg, message, wParam, lParam);
+            Impl.RollupTabMouseMessage(param0 == null ? null : (IClass_ID)param0.Implementation, hDlg, message, wParam, lParam);
         }
         
         public IIRollupWindow GetTabIRollup(IClass_ID param0)
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting
         }
         private IIRollupWindow GetTabIRollup_ImplIRendParams(IClass_ID param0)
         {
-            return Impl.GetTabIRollup(param0 == null ? null : (IClass_ID)(param0 as IImplementable).Implementation);
+            return Impl.GetTabIRollup(param0 == null ? null : (IClass_ID)param0.Implementation);
         }
         
         public IITabbedDialog TabDialog {
@@ -269,7 +269,7 @@ namespace Autodesk.Max.Remoting
         }
         private IITabPage GetTabPage_ImplIRendParams(IClass_ID param0)
         {
-            return Impl.GetTabPage(param0 == null ? null : (IClass_ID)(param0 as IImplementable).Implementation);
+            return Impl.GetTabPage(param0 == null ? null : (IClass_ID)param0.Implementation);
         }
         /// <summary>
         /// Invoke takes a Delegate, so each forwarded member needs a delegate type whose signature

@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
         {
             // The colour is unwrapped before it is added. A non-null value that does not implement
             // IImplementable fails when its Implementation is read.
-            Impl.AddColorChannel(tex == null ? null : (IAColor)(tex as IImplementable).Implementation);
+            Impl.AddColorChannel(tex == null ? null : (IAColor)tex.Implementation);
         }
         
         public void AddFloatChannel(float f)
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
         {
             // The vector is unwrapped before it is added; this layer does not normalise it or
             // check its length.
-            Impl.AddUnitVecChannel(v == null ? null : (IPoint3)(v as IImplementable).Implementation);
+            Impl.AddUnitVecChannel(v == null ? null : (IPoint3)v.Implementation);
         }
         
         public void AddPoint2Channel(IPoint2 p)
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Remoting
         }
         private void AddPoint2Channel_ImplIReshadeFragment(IPoint2 p)
         {
-            Impl.AddPoint2Channel(p == null ? null : (IPoint2)(p as IImplementable).Implementation);
+            Impl.AddPoint2Channel(p == null ? null : (IPoint2)p.Implementation);
         }
         
         public void AddPoint3Channel(IPoint3 p)
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
         }
         private void AddPoint3Channel_ImplIReshadeFragment(IPoint3 p)
         {
-            Impl.AddPoint3Channel(p == null ? null : (IPoint3)(p as IImplementable).Implementation);
+            Impl.AddPoint3Channel(p == null ? null : (IPoint3)p.Implementation);
         }
         
         public void SetColorChannel(int nChan, IAColor tex)
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting
         {
             // The channel index is forwarded unchecked; any range rule belongs to the wrapped
             // fragment.
-            Impl.SetColorChannel(nChan, tex == null ? null : (IAColor)(tex as IImplementable).Implementation);
+            Impl.SetColorChannel(nChan, tex == null ? null : (IAColor)tex.Implementation);
         }
         
         public void SetFloatChannel(int nChan, float f)
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetUnitVecChannel_ImplIReshadeFragment(int nChan, IPoint3 v)
         {
-            Impl.SetUnitVecChannel(nChan, v == null ? null : (IPoint3)(v as IImplementable).Implementation);
+            Impl.SetUnitVecChannel(nChan, v == null ? null : (IPoint3)v.Implementation);
         }
         
         public void SetPoint2Channel(int nChan, IPoint2 p)
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetPoint2Channel_ImplIReshadeFragment(int nChan, IPoint2 p)
         {
-            Impl.SetPoint2Channel(nChan, p == null ? null : (IPoint2)(p as IImplementable).Implementation);
+            Impl.SetPoint2Channel(nChan, p == null ? null : (IPoint2)p.Implementation);
         }
         
         public void SetPoint3Channel(int nChan, IPoint3 p)
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetPoint3Channel_ImplIReshadeFragment(int nChan, IPoint3 p)
         {
-            Impl.SetPoint3Channel(nChan, p == null ? null : (IPoint3)(p as IImplementable).Implementation);
+            Impl.SetPoint3Channel(nChan, p == null ? null : (IPoint3)p.Implementation);
         }
         
         public IAColor GetColorChannel(int nChan)

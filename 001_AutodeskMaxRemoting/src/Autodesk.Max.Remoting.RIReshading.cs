@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
         /// Exposes the innermost object by asking the stored object for its own Implementation. The
         /// stored object must therefore implement IImplementable.
         /// </summary>
-        public object Implementation { get{ return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get{ return impl.Implementation; } }
         /// <summary>
         /// Reads the native pointer from the innermost object, so proxies stacked over the same
         /// object report the same pointer.
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
             if (object.Equals(other, null)) return false;
             // Equality compares the innermost objects, not the proxies, so separate wrappers of
             // one object are equal.
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         
         public Autodesk.Max.IReshading.ReshadeRequirements ReshadeRequirements {
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both the shade context and the fragment are unwrapped, so a fragment proxy such as
             // RIReshadeFragment is handed over as its underlying object.
-            Impl.PreShade(sc == null ? null : (IShadeContext)(sc as IImplementable).Implementation, pFrag == null ? null : (IIReshadeFragment)(pFrag as IImplementable).Implementation);
+            Impl.PreShade(sc == null ? null : (IShadeContext)sc.Implementation, pFrag == null ? null : (IIReshadeFragment)pFrag.Implementation);
         }
         
         public void PostShade(IShadeContext sc, IIReshadeFragment pFrag, ref int nextTexIndex, IIllumParams ip)
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
         {
             // All three interface arguments are unwrapped, and any may be null. nextTexIndex is
             // forwarded by reference on the inline path.
-            Impl.PostShade(sc == null ? null : (IShadeContext)(sc as IImplementable).Implementation, pFrag == null ? null : (IIReshadeFragment)(pFrag as IImplementable).Implementation, ref nextTexIndex, ip == null ? null : (IIllumParams)(ip as IImplementable).Implementation);
+            Impl.PostShade(sc == null ? null : (IShadeContext)sc.Implementation, pFrag == null ? null : (IIReshadeFragment)pFrag.Implementation, ref nextTexIndex, ip == null ? null : (IIllumParams)ip.Implementation);
         }
         private delegate Autodesk.Max.IReshading.ReshadeRequirements ReshadeRequirementsHandler();
         private delegate void PreShadeHandler(IShadeContext sc, IIReshadeFragment pFrag);

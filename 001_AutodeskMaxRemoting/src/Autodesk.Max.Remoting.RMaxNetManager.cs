@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     /// InvokeRequired and call Invoke on it.
     /// </summary>
     public  RMaxNetManager (  IMaxNetManager impl,   System.ComponentModel.ISynchronizeInvoke sync)
-       : base (( ( IMaxNet )impl), sync)  
+       : base (( impl), sync)  
     {
     }
     
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
       // A non-null callback must implement IImplementable. Otherwise the "as" yields null and
       // reading Implementation throws a NullReferenceException. A null callback is passed through
       // as null.
-      Impl.SetCallBack( ((( cb!= null )? ((  Autodesk.Max.IMaxNetCallBack)((  Autodesk.Max.IMaxNetCallBack)cb  as IImplementable) .Implementation) : (null))));
+      Impl.SetCallBack( ((( cb!= null )? ((  Autodesk.Max.IMaxNetCallBack)(cb  as IImplementable) .Implementation) : (null))));
     }
     
     public  bool FindManager (  short port,  string manager,  string netmask)
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting {
     {
       // The native call receives the underlying object, not the wrapper. Any data it fills in
       // lands in that shared native instance, which is what the caller's wrapper refers to.
-      Impl.GetManagerInfo( ((( info!= null )? ((  Autodesk.Max.IManagerInfo)((  Autodesk.Max.IManagerInfo)info  as IImplementable) .Implementation) : (null))));
+      Impl.GetManagerInfo( ((( info!= null )? ((  Autodesk.Max.IManagerInfo)(info  as IImplementable) .Implementation) : (null))));
     }
     
     /// <summary>
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting {
     {
       // The start and end range is forwarded unchanged. No bounds checks against ClientCount
       // happen here, so validation is left to the native manager.
-      return Impl.ListClients( start,  end,  ((( clientList!= null )? ((  Autodesk.Max.IClientInfo)((  Autodesk.Max.IClientInfo)clientList  as IImplementable) .Implementation) : (null))));
+      return Impl.ListClients( start,  end,  ((( clientList!= null )? ((  Autodesk.Max.IClientInfo)(clientList  as IImplementable) .Implementation) : (null))));
     }
     
     public  int JobCount {
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting {
     
     private  int ListJobs_ImplMaxNetManager (  int start,  int end,  Autodesk.Max.IJobList jobList)
     {
-      return Impl.ListJobs( start,  end,  ((( jobList!= null )? ((  Autodesk.Max.IJobList)((  Autodesk.Max.IJobList)jobList  as IImplementable) .Implementation) : (null))));
+      return Impl.ListJobs( start,  end,  ((( jobList!= null )? ((  Autodesk.Max.IJobList)(jobList  as IImplementable) .Implementation) : (null))));
     }
     
     /// <summary>
@@ -274,7 +274,7 @@ namespace Autodesk.Max.Remoting {
     
     private  void GetJob__ImplMaxNetManager (  uint hJob,  Autodesk.Max.IJobList jobList)
     {
-      Impl.GetJob_( hJob,  ((( jobList!= null )? ((  Autodesk.Max.IJobList)((  Autodesk.Max.IJobList)jobList  as IImplementable) .Implementation) : (null))));
+      Impl.GetJob_( hJob,  ((( jobList!= null )? ((  Autodesk.Max.IJobList)(jobList  as IImplementable) .Implementation) : (null))));
     }
     
     public  void GetJob_ (  uint hJob,  Autodesk.Max.IJob job)
@@ -293,7 +293,7 @@ namespace Autodesk.Max.Remoting {
     {
       // The IJob unwrap follows the same rule as elsewhere. The argument must be null or implement
       // IImplementable.
-      Impl.GetJob_( hJob,  ((( job!= null )? ((  Autodesk.Max.IJob)((  Autodesk.Max.IJob)job  as IImplementable) .Implementation) : (null))));
+      Impl.GetJob_( hJob,  ((( job!= null )? ((  Autodesk.Max.IJob)(job  as IImplementable) .Implementation) : (null))));
     }
     
     public  void GetJobText (  uint hJob,  Autodesk.Max.ICJobText jobText,  int count)
@@ -307,7 +307,7 @@ namespace Autodesk.Max.Remoting {
     
     private  void GetJobText_ImplMaxNetManager (  uint hJob,  Autodesk.Max.ICJobText jobText,  int count)
     {
-      Impl.GetJobText( hJob,  ((( jobText!= null )? ((  Autodesk.Max.ICJobText)((  Autodesk.Max.ICJobText)jobText  as IImplementable) .Implementation) : (null))),  count);
+      Impl.GetJobText( hJob,  ((( jobText!= null )? ((  Autodesk.Max.ICJobText)(jobText  as IImplementable) .Implementation) : (null))),  count);
     }
     
     public  void SetJob_ (  uint hJob,  Autodesk.Max.IJob job,  Autodesk.Max.ICJobText jobText,  bool reset)
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting {
     {
       // Each wrapped argument is unwrapped independently. Either may be null on its own and is
       // then forwarded as null, while the other is still unwrapped.
-      Impl.SetJob_( hJob,  ((( job!= null )? ((  Autodesk.Max.IJob)((  Autodesk.Max.IJob)job  as IImplementable) .Implementation) : (null))),  ((( jobText!= null )? ((  Autodesk.Max.ICJobText)((  Autodesk.Max.ICJobText)jobText  as IImplementable) .Implementation) : (null))),  reset);
+      Impl.SetJob_( hJob,  ((( job!= null )? ((  Autodesk.Max.IJob)(job  as IImplementable) .Implementation) : (null))),  ((( jobText!= null )? ((  Autodesk.Max.ICJobText)(jobText  as IImplementable) .Implementation) : (null))),  reset);
     }
     
     public  int GetJobPriority (  uint hJob)
@@ -438,7 +438,7 @@ namespace Autodesk.Max.Remoting {
     
     private  int GetJobServers_ImplMaxNetManager (  int start,  int end,  uint hJob,  Autodesk.Max.IJobServer servers)
     {
-      return Impl.GetJobServers( start,  end,  hJob,  ((( servers!= null )? ((  Autodesk.Max.IJobServer)((  Autodesk.Max.IJobServer)servers  as IImplementable) .Implementation) : (null))));
+      return Impl.GetJobServers( start,  end,  hJob,  ((( servers!= null )? ((  Autodesk.Max.IJobServer)(servers  as IImplementable) .Implementation) : (null))));
     }
     
     /// <summary>
@@ -458,7 +458,7 @@ namespace Autodesk.Max.Remoting {
     {
       // A server handle is itself a wrapped object and is unwrapped like any other argument. A
       // null handle is forwarded as null.
-      Impl.GetJobServerStatus( hJob,  ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)((  Autodesk.Max.IHSERVER)hServer  as IImplementable) .Implementation) : (null))),  status_text);
+      Impl.GetJobServerStatus( hJob,  ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)(hServer  as IImplementable) .Implementation) : (null))),  status_text);
     }
     
     public  void SuspendJobServer (  uint hJob,  Autodesk.Max.IHSERVER hServer)
@@ -472,7 +472,7 @@ namespace Autodesk.Max.Remoting {
     
     private  void SuspendJobServer_ImplMaxNetManager (  uint hJob,  Autodesk.Max.IHSERVER hServer)
     {
-      Impl.SuspendJobServer( hJob,  ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)((  Autodesk.Max.IHSERVER)hServer  as IImplementable) .Implementation) : (null))));
+      Impl.SuspendJobServer( hJob,  ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)(hServer  as IImplementable) .Implementation) : (null))));
     }
     
     public  void AssignJobServer (  uint hJob,  Autodesk.Max.IHSERVER hServer)
@@ -486,7 +486,7 @@ namespace Autodesk.Max.Remoting {
     
     private  void AssignJobServer_ImplMaxNetManager (  uint hJob,  Autodesk.Max.IHSERVER hServer)
     {
-      Impl.AssignJobServer( hJob,  ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)((  Autodesk.Max.IHSERVER)hServer  as IImplementable) .Implementation) : (null))));
+      Impl.AssignJobServer( hJob,  ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)(hServer  as IImplementable) .Implementation) : (null))));
     }
     
     public  int GetJobFramesCount (  uint hJob)
@@ -512,7 +512,7 @@ namespace Autodesk.Max.Remoting {
     
     private  int GetJobFrames_ImplMaxNetManager (  int start,  int end,  uint hJob,  Autodesk.Max.IJOBFRAMES frames)
     {
-      return Impl.GetJobFrames( start,  end,  hJob,  ((( frames!= null )? ((  Autodesk.Max.IJOBFRAMES)((  Autodesk.Max.IJOBFRAMES)frames  as IImplementable) .Implementation) : (null))));
+      return Impl.GetJobFrames( start,  end,  hJob,  ((( frames!= null )? ((  Autodesk.Max.IJOBFRAMES)(frames  as IImplementable) .Implementation) : (null))));
     }
     
     /// <summary>
@@ -562,7 +562,7 @@ namespace Autodesk.Max.Remoting {
     {
       // The job, servers and jobtext arguments are unwrapped separately. The archive string and
       // blocksize are passed through unchanged.
-      Impl.AssignJob( ((( job!= null )? ((  Autodesk.Max.IJob)((  Autodesk.Max.IJob)job  as IImplementable) .Implementation) : (null))),  archive,  ((( servers!= null )? ((  Autodesk.Max.IHSERVER)((  Autodesk.Max.IHSERVER)servers  as IImplementable) .Implementation) : (null))),  ((( jobtext!= null )? ((  Autodesk.Max.ICJobText)((  Autodesk.Max.ICJobText)jobtext  as IImplementable) .Implementation) : (null))),  blocksize);
+      Impl.AssignJob( ((( job!= null )? ((  Autodesk.Max.IJob)(job  as IImplementable) .Implementation) : (null))),  archive,  ((( servers!= null )? ((  Autodesk.Max.IHSERVER)(servers  as IImplementable) .Implementation) : (null))),  ((( jobtext!= null )? ((  Autodesk.Max.ICJobText)(jobtext  as IImplementable) .Implementation) : (null))),  blocksize);
     }
     
     public  int ServerCount {
@@ -589,7 +589,7 @@ namespace Autodesk.Max.Remoting {
     
     private  int ListServers_ImplMaxNetManager (  int start,  int end,  Autodesk.Max.IServerList serverList)
     {
-      return Impl.ListServers( start,  end,  ((( serverList!= null )? ((  Autodesk.Max.IServerList)((  Autodesk.Max.IServerList)serverList  as IImplementable) .Implementation) : (null))));
+      return Impl.ListServers( start,  end,  ((( serverList!= null )? ((  Autodesk.Max.IServerList)(serverList  as IImplementable) .Implementation) : (null))));
     }
     
     public  void GetServer (  Autodesk.Max.IHSERVER hServer,  Autodesk.Max.IServerList serverList)
@@ -605,7 +605,7 @@ namespace Autodesk.Max.Remoting {
     {
       // Both the handle and the list are unwrapped. A non-null argument that is not IImplementable
       // throws before the native call is made.
-      Impl.GetServer( ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)((  Autodesk.Max.IHSERVER)hServer  as IImplementable) .Implementation) : (null))),  ((( serverList!= null )? ((  Autodesk.Max.IServerList)((  Autodesk.Max.IServerList)serverList  as IImplementable) .Implementation) : (null))));
+      Impl.GetServer( ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)(hServer  as IImplementable) .Implementation) : (null))),  ((( serverList!= null )? ((  Autodesk.Max.IServerList)(serverList  as IImplementable) .Implementation) : (null))));
     }
     
     public  bool DeleteServer (  Autodesk.Max.IHSERVER hServer)
@@ -618,7 +618,7 @@ namespace Autodesk.Max.Remoting {
     
     private  bool DeleteServer_ImplMaxNetManager (  Autodesk.Max.IHSERVER hServer)
     {
-      return Impl.DeleteServer( ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)((  Autodesk.Max.IHSERVER)hServer  as IImplementable) .Implementation) : (null))));
+      return Impl.DeleteServer( ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)(hServer  as IImplementable) .Implementation) : (null))));
     }
     
     public  bool ResetServerIndex (  Autodesk.Max.IHSERVER hServer)
@@ -631,7 +631,7 @@ namespace Autodesk.Max.Remoting {
     
     private  bool ResetServerIndex_ImplMaxNetManager (  Autodesk.Max.IHSERVER hServer)
     {
-      return Impl.ResetServerIndex( ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)((  Autodesk.Max.IHSERVER)hServer  as IImplementable) .Implementation) : (null))));
+      return Impl.ResetServerIndex( ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)(hServer  as IImplementable) .Implementation) : (null))));
     }
     
     public  void GetWeekSchedule (  Autodesk.Max.IHSERVER hServer,  Autodesk.Max.IWeekSchedule schedule)
@@ -645,7 +645,7 @@ namespace Autodesk.Max.Remoting {
     
     private  void GetWeekSchedule_ImplMaxNetManager (  Autodesk.Max.IHSERVER hServer,  Autodesk.Max.IWeekSchedule schedule)
     {
-      Impl.GetWeekSchedule( ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)((  Autodesk.Max.IHSERVER)hServer  as IImplementable) .Implementation) : (null))),  ((( schedule!= null )? ((  Autodesk.Max.IWeekSchedule)((  Autodesk.Max.IWeekSchedule)schedule  as IImplementable) .Implementation) : (null))));
+      Impl.GetWeekSchedule( ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)(hServer  as IImplementable) .Implementation) : (null))),  ((( schedule!= null )? ((  Autodesk.Max.IWeekSchedule)(schedule  as IImplementable) .Implementation) : (null))));
     }
     
     public  void SetWeekSchedule (  Autodesk.Max.IHSERVER hServer,  Autodesk.Max.IWeekSchedule schedule)
@@ -659,7 +659,7 @@ namespace Autodesk.Max.Remoting {
     
     private  void SetWeekSchedule_ImplMaxNetManager (  Autodesk.Max.IHSERVER hServer,  Autodesk.Max.IWeekSchedule schedule)
     {
-      Impl.SetWeekSchedule( ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)((  Autodesk.Max.IHSERVER)hServer  as IImplementable) .Implementation) : (null))),  ((( schedule!= null )? ((  Autodesk.Max.IWeekSchedule)((  Autodesk.Max.IWeekSchedule)schedule  as IImplementable) .Implementation) : (null))));
+      Impl.SetWeekSchedule( ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)(hServer  as IImplementable) .Implementation) : (null))),  ((( schedule!= null )? ((  Autodesk.Max.IWeekSchedule)(schedule  as IImplementable) .Implementation) : (null))));
     }
     
     public  void GetServerNetStat (  Autodesk.Max.IHSERVER hServer,  Autodesk.Max.INetworkStatus net_stat)
@@ -673,7 +673,7 @@ namespace Autodesk.Max.Remoting {
     
     private  void GetServerNetStat_ImplMaxNetManager (  Autodesk.Max.IHSERVER hServer,  Autodesk.Max.INetworkStatus net_stat)
     {
-      Impl.GetServerNetStat( ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)((  Autodesk.Max.IHSERVER)hServer  as IImplementable) .Implementation) : (null))),  ((( net_stat!= null )? ((  Autodesk.Max.INetworkStatus)((  Autodesk.Max.INetworkStatus)net_stat  as IImplementable) .Implementation) : (null))));
+      Impl.GetServerNetStat( ((( hServer!= null )? ((  Autodesk.Max.IHSERVER)(hServer  as IImplementable) .Implementation) : (null))),  ((( net_stat!= null )? ((  Autodesk.Max.INetworkStatus)(net_stat  as IImplementable) .Implementation) : (null))));
     }
     
     public  int ServerGroupCount {
@@ -717,7 +717,7 @@ namespace Autodesk.Max.Remoting {
     private  int GetServerGroup_ImplMaxNetManager (  int group,  int count,  Autodesk.Max.IHSERVER grplist,  string name)
     {
       // Only grplist is unwrapped. The group index, count and name go through unchanged.
-      return Impl.GetServerGroup( group,  count,  ((( grplist!= null )? ((  Autodesk.Max.IHSERVER)((  Autodesk.Max.IHSERVER)grplist  as IImplementable) .Implementation) : (null))),  name);
+      return Impl.GetServerGroup( group,  count,  ((( grplist!= null )? ((  Autodesk.Max.IHSERVER)(grplist  as IImplementable) .Implementation) : (null))),  name);
     }
     
     public  void NewServerGroup (  int count,  Autodesk.Max.IHSERVER grplist,  string name)
@@ -731,7 +731,7 @@ namespace Autodesk.Max.Remoting {
     
     private  void NewServerGroup_ImplMaxNetManager (  int count,  Autodesk.Max.IHSERVER grplist,  string name)
     {
-      Impl.NewServerGroup( count,  ((( grplist!= null )? ((  Autodesk.Max.IHSERVER)((  Autodesk.Max.IHSERVER)grplist  as IImplementable) .Implementation) : (null))),  name);
+      Impl.NewServerGroup( count,  ((( grplist!= null )? ((  Autodesk.Max.IHSERVER)(grplist  as IImplementable) .Implementation) : (null))),  name);
     }
     
     public  void DeleteServerGroup (  int group)

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
         }
         private Autodesk.Max.IIParamMap2 CreateParamMap2_ImplParamBlockDesc2(Autodesk.Max.IIObjParam ip, Autodesk.Max.IIMtlParams imp, IntPtr hwnd, Autodesk.Max.IIParamBlock2 pblock)
         {
-          return Impl.CreateParamMap2 ((ip != null)?(Autodesk.Max.IIObjParam)((IImplementable)ip).Implementation:null, (imp != null)?(Autodesk.Max.IIMtlParams)((IImplementable)imp).Implementation:null, hwnd, (pblock != null)?(Autodesk.Max.IIParamBlock2)((IImplementable)pblock).Implementation:null);
+          return Impl.CreateParamMap2 ((ip != null)?(Autodesk.Max.IIObjParam)ip.Implementation:null, (imp != null)?(Autodesk.Max.IIMtlParams)imp.Implementation:null, hwnd, (pblock != null)?(Autodesk.Max.IIParamBlock2)pblock.Implementation:null);
         }
         /// <summary>
         /// Pointer to the array of paramdef structures describing each parameter.
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
             // same instance.
             get { if (InvokeRequired) return (Autodesk.Max.IParamDef)Invoke(new System.Func<Autodesk.Max.IParamDef>(() => this.Paramdefs)); var v_ = Impl.Paramdefs; return v_ == null ? null : new RParamDef (v_, __Sync) { }; }
             // The assigned value may be any IParamDef or null, unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Paramdefs = value)); return; } Impl.Paramdefs = value == null ? null : (Autodesk.Max.IParamDef)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Paramdefs = value)); return; } Impl.Paramdefs = value == null ? null : (Autodesk.Max.IParamDef)value.Implementation; }
         }
     
         /// <summary>
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
             // the returned descriptor are marshaled as well.
             get { if (InvokeRequired) return (Autodesk.Max.IClassDesc2)Invoke(new System.Func<Autodesk.Max.IClassDesc2>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc2 (v_, __Sync) { }; }
             // Any IClassDesc2 or null is accepted here; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (Autodesk.Max.IClassDesc2)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (Autodesk.Max.IClassDesc2)value.Implementation; }
         }
     
         /// <summary>
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting {
             // Wraps on every read, like the other reference-typed properties.
             get { if (InvokeRequired) return (Autodesk.Max.IParamMap2UserDlgProc)Invoke(new System.Func<Autodesk.Max.IParamMap2UserDlgProc>(() => this.DlgProc)); var v_ = Impl.DlgProc; return v_ == null ? null : new RParamMap2UserDlgProc (v_, __Sync) { }; }
             // The value may be any IParamMap2UserDlgProc or null, unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = value == null ? null : (Autodesk.Max.IParamMap2UserDlgProc)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = value == null ? null : (Autodesk.Max.IParamMap2UserDlgProc)value.Implementation; }
         }
     
         public System.Int32 Category {
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting {
             get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>>(() => this.MapSpecs)); var v_ = Impl.MapSpecs; return v_ == null ? null : new RTab<Autodesk.Max.ParamBlockDesc2.Imap_spec> (v_, __Sync); }
             // Any ITab of Imap_spec is accepted. The underlying tab, not the wrapper, is
             // stored in Impl.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MapSpecs = value)); return; } Impl.MapSpecs = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MapSpecs = value)); return; } Impl.MapSpecs = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ParamBlockDesc2.Imap_spec>)value.Implementation; }
         }
     
         /// <summary>
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting {
             // Wraps on every read.
             get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout (v_, __Sync) { }; }
             // Accepts any IRollout or null, unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (Autodesk.Max.IRollout)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (Autodesk.Max.IRollout)value.Implementation; }
         }
     
         /// <summary>
@@ -192,7 +192,7 @@ namespace Autodesk.Max.Remoting {
             // Wraps on every read.
             get { if (InvokeRequired) return (Autodesk.Max.IIParamBlock2)Invoke(new System.Func<Autodesk.Max.IIParamBlock2>(() => this.ClassParams)); var v_ = Impl.ClassParams; return v_ == null ? null : new RIParamBlock2 (v_, __Sync) { }; }
             // Accepts any IIParamBlock2 or null, unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassParams = value)); return; } Impl.ClassParams = value == null ? null : (Autodesk.Max.IIParamBlock2)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassParams = value)); return; } Impl.ClassParams = value == null ? null : (Autodesk.Max.IIParamBlock2)value.Implementation; }
         }
     
         /// <summary>
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting {
     {
       // A null tab is passed on as null. Any other tab must implement IImplementable, or the cast
       // throws InvalidCastException before Impl is reached.
-      return Impl.ParamOptionEnableCtrls (pID, (dependentPIDs != null) ? (Autodesk.Max.ITab<System.Int16>)((IImplementable)dependentPIDs).Implementation : null);
+      return Impl.ParamOptionEnableCtrls (pID, (dependentPIDs != null) ? (Autodesk.Max.ITab<System.Int16>)dependentPIDs.Implementation : null);
     }
     private delegate System.Boolean ParamOptionContentValuesHandler(System.Int16 id, Autodesk.Max.ITab<System.Int32> stringItems, Autodesk.Max.ITab<System.Int32> stringItemValues);
     public System.Boolean ParamOptionContentValues (System.Int16 id, Autodesk.Max.ITab<System.Int32> stringItems, Autodesk.Max.ITab<System.Int32> stringItemValues)
@@ -315,7 +315,7 @@ namespace Autodesk.Max.Remoting {
     {
       // Each tab is unwrapped on its own, and either may be null. A non-null tab that is not
       // IImplementable throws InvalidCastException.
-      return Impl.ParamOptionContentValues (id, (stringItems != null) ? (Autodesk.Max.ITab<System.Int32>)((IImplementable)stringItems).Implementation : null, (stringItemValues != null) ? (Autodesk.Max.ITab<System.Int32>)((IImplementable)stringItemValues).Implementation : null);
+      return Impl.ParamOptionContentValues (id, (stringItems != null) ? (Autodesk.Max.ITab<System.Int32>)stringItems.Implementation : null, (stringItemValues != null) ? (Autodesk.Max.ITab<System.Int32>)stringItemValues.Implementation : null);
     }
     private delegate void SetClassDescHandler(Autodesk.Max.IClassDesc2 pCD);
     public void SetClassDesc (Autodesk.Max.IClassDesc2 pCD)
@@ -330,7 +330,7 @@ namespace Autodesk.Max.Remoting {
     {
       // The argument is unwrapped on the target thread, inside the marshaled call. So Impl only
       // ever receives the underlying class descriptor, or null.
-      Impl.SetClassDesc ((pCD != null)?(Autodesk.Max.IClassDesc2)((IImplementable)pCD).Implementation:null);
+      Impl.SetClassDesc ((pCD != null)?(Autodesk.Max.IClassDesc2)pCD.Implementation:null);
     }
     private delegate System.UInt16 Count_Handler();
     public System.UInt16 Count_ {
@@ -486,7 +486,7 @@ namespace Autodesk.Max.Remoting {
     {
       // v is unwrapped on the target thread. Null stays null, and anything else must implement
       // IImplementable.
-      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IPoint2)((IImplementable)v).Implementation:null, tabIndex);
+      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IPoint2)v.Implementation:null, tabIndex);
     }
     private delegate System.Boolean SetValueHandler___(System.Int16 id, System.Int32 t, Autodesk.Max.IPoint3 v, System.Int32 tabIndex);
     public System.Boolean SetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IPoint3 v, System.Int32 tabIndex)
@@ -498,7 +498,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean SetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IPoint3 v, System.Int32 tabIndex)
     {
-      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IPoint3)((IImplementable)v).Implementation:null, tabIndex);
+      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IPoint3)v.Implementation:null, tabIndex);
     }
     private delegate System.Boolean SetValueHandler____(System.Int16 id, System.Int32 t, Autodesk.Max.IPoint4 v, System.Int32 tabIndex);
     public System.Boolean SetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IPoint4 v, System.Int32 tabIndex)
@@ -510,7 +510,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean SetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IPoint4 v, System.Int32 tabIndex)
     {
-      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IPoint4)((IImplementable)v).Implementation:null, tabIndex);
+      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IPoint4)v.Implementation:null, tabIndex);
     }
     private delegate System.Boolean SetValueHandler_____(System.Int16 id, System.Int32 t, Autodesk.Max.IColor v, System.Int32 tabIndex);
     public System.Boolean SetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IColor v, System.Int32 tabIndex)
@@ -522,7 +522,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean SetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IColor v, System.Int32 tabIndex)
     {
-      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IColor)((IImplementable)v).Implementation:null, tabIndex);
+      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IColor)v.Implementation:null, tabIndex);
     }
     private delegate System.Boolean SetValueHandler______(System.Int16 id, System.Int32 t, Autodesk.Max.IAColor v, System.Int32 tabIndex);
     public System.Boolean SetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IAColor v, System.Int32 tabIndex)
@@ -534,7 +534,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean SetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IAColor v, System.Int32 tabIndex)
     {
-      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IAColor)((IImplementable)v).Implementation:null, tabIndex);
+      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IAColor)v.Implementation:null, tabIndex);
     }
     private delegate System.Boolean SetValueHandler_______(System.Int16 id, System.Int32 t, System.String v, System.Int32 tabIndex);
     public System.Boolean SetValue (System.Int16 id, System.Int32 t, System.String v, System.Int32 tabIndex)
@@ -560,7 +560,7 @@ namespace Autodesk.Max.Remoting {
     private System.Boolean SetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IMtl v, System.Int32 tabIndex)
     {
       // An IMtl argument is unwrapped like the other wrapped values, and null is allowed.
-      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IMtl)((IImplementable)v).Implementation:null, tabIndex);
+      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IMtl)v.Implementation:null, tabIndex);
     }
     private delegate System.Boolean SetValueHandler_________(System.Int16 id, System.Int32 t, Autodesk.Max.ITexmap v, System.Int32 tabIndex);
     public System.Boolean SetValue (System.Int16 id, System.Int32 t, Autodesk.Max.ITexmap v, System.Int32 tabIndex)
@@ -572,7 +572,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean SetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.ITexmap v, System.Int32 tabIndex)
     {
-      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.ITexmap)((IImplementable)v).Implementation:null, tabIndex);
+      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.ITexmap)v.Implementation:null, tabIndex);
     }
     private delegate System.Boolean SetValueHandler__________(System.Int16 id, System.Int32 t, Autodesk.Max.IPBBitmap v, System.Int32 tabIndex);
     public System.Boolean SetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IPBBitmap v, System.Int32 tabIndex)
@@ -584,7 +584,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean SetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IPBBitmap v, System.Int32 tabIndex)
     {
-      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IPBBitmap)((IImplementable)v).Implementation:null, tabIndex);
+      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IPBBitmap)v.Implementation:null, tabIndex);
     }
     private delegate System.Boolean SetValueHandler___________(System.Int16 id, System.Int32 t, Autodesk.Max.IINode v, System.Int32 tabIndex);
     public System.Boolean SetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IINode v, System.Int32 tabIndex)
@@ -596,7 +596,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean SetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IINode v, System.Int32 tabIndex)
     {
-      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IINode)((IImplementable)v).Implementation:null, tabIndex);
+      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IINode)v.Implementation:null, tabIndex);
     }
     private delegate System.Boolean SetValueHandler____________(System.Int16 id, System.Int32 t, Autodesk.Max.IReferenceTarget v, System.Int32 tabIndex);
     public System.Boolean SetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IReferenceTarget v, System.Int32 tabIndex)
@@ -610,7 +610,7 @@ namespace Autodesk.Max.Remoting {
     {
       // IReferenceTarget is unwrapped through IImplementable, whatever concrete wrapper the caller
       // holds.
-      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IReferenceTarget)((IImplementable)v).Implementation:null, tabIndex);
+      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IReferenceTarget)v.Implementation:null, tabIndex);
     }
     private delegate System.Boolean SetValueHandler_____________(System.Int16 id, System.Int32 t, Autodesk.Max.IIParamBlock2 v, System.Int32 tabIndex);
     public System.Boolean SetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IIParamBlock2 v, System.Int32 tabIndex)
@@ -622,7 +622,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean SetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IIParamBlock2 v, System.Int32 tabIndex)
     {
-      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IIParamBlock2)((IImplementable)v).Implementation:null, tabIndex);
+      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IIParamBlock2)v.Implementation:null, tabIndex);
     }
     private delegate System.Boolean SetValueHandler______________(System.Int16 id, System.Int32 t, Autodesk.Max.IMatrix3 v, System.Int32 tabIndex);
     public System.Boolean SetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IMatrix3 v, System.Int32 tabIndex)
@@ -634,7 +634,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean SetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IMatrix3 v, System.Int32 tabIndex)
     {
-      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IMatrix3)((IImplementable)v).Implementation:null, tabIndex);
+      return Impl.SetValue (id, t, (v != null)?(Autodesk.Max.IMatrix3)v.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler(System.Int16 id, System.Int32 t, ref System.Single v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref System.Single v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -654,7 +654,7 @@ namespace Autodesk.Max.Remoting {
     {
       // ivalid may be null. A non-null interval is unwrapped so Impl can write to the underlying
       // object.
-      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler_(System.Int16 id, System.Int32 t, ref System.Int32 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref System.Int32 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -671,7 +671,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean GetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, ref System.Int32 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
-      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler__(System.Int16 id, System.Int32 t, Autodesk.Max.IPoint2 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IPoint2 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -685,7 +685,7 @@ namespace Autodesk.Max.Remoting {
     {
       // v is an object that receives the value, not a ref. Impl fills the unwrapped object, which
       // the caller's wrapper also refers to, so the result shows through the caller's wrapper.
-      return Impl.GetValue (id, t, (v != null)?(Autodesk.Max.IPoint2)((IImplementable)v).Implementation:null, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, (v != null)?(Autodesk.Max.IPoint2)v.Implementation:null, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler___(System.Int16 id, System.Int32 t, Autodesk.Max.IPoint3 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IPoint3 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -697,7 +697,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean GetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IPoint3 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
-      return Impl.GetValue (id, t, (v != null)?(Autodesk.Max.IPoint3)((IImplementable)v).Implementation:null, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, (v != null)?(Autodesk.Max.IPoint3)v.Implementation:null, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler____(System.Int16 id, System.Int32 t, Autodesk.Max.IPoint4 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IPoint4 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -709,7 +709,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean GetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IPoint4 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
-      return Impl.GetValue (id, t, (v != null)?(Autodesk.Max.IPoint4)((IImplementable)v).Implementation:null, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, (v != null)?(Autodesk.Max.IPoint4)v.Implementation:null, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler_____(System.Int16 id, System.Int32 t, Autodesk.Max.IColor v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IColor v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -721,7 +721,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean GetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IColor v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
-      return Impl.GetValue (id, t, (v != null)?(Autodesk.Max.IColor)((IImplementable)v).Implementation:null, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, (v != null)?(Autodesk.Max.IColor)v.Implementation:null, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler______(System.Int16 id, System.Int32 t, Autodesk.Max.IAColor v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IAColor v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -733,7 +733,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean GetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, Autodesk.Max.IAColor v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
-      return Impl.GetValue (id, t, (v != null)?(Autodesk.Max.IAColor)((IImplementable)v).Implementation:null, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, (v != null)?(Autodesk.Max.IAColor)v.Implementation:null, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler_______(System.Int16 id, System.Int32 t, ref System.String v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref System.String v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean GetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, ref System.String v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
-      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler________(System.Int16 id, System.Int32 t, ref Autodesk.Max.IMtl v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref Autodesk.Max.IMtl v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -768,7 +768,7 @@ namespace Autodesk.Max.Remoting {
     private System.Boolean GetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, ref Autodesk.Max.IMtl v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
       // The value written into v comes straight from Impl and is not wrapped by this class.
-      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler_________(System.Int16 id, System.Int32 t, ref Autodesk.Max.ITexmap v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref Autodesk.Max.ITexmap v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -783,7 +783,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean GetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, ref Autodesk.Max.ITexmap v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
-      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler__________(System.Int16 id, System.Int32 t, ref Autodesk.Max.IPBBitmap v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref Autodesk.Max.IPBBitmap v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -798,7 +798,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean GetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, ref Autodesk.Max.IPBBitmap v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
-      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler___________(System.Int16 id, System.Int32 t, ref Autodesk.Max.IINode v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref Autodesk.Max.IINode v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -813,7 +813,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean GetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, ref Autodesk.Max.IINode v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
-      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler____________(System.Int16 id, System.Int32 t, ref Autodesk.Max.IReferenceTarget v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref Autodesk.Max.IReferenceTarget v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -828,7 +828,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean GetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, ref Autodesk.Max.IReferenceTarget v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
-      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler_____________(System.Int16 id, System.Int32 t, ref Autodesk.Max.IIParamBlock2 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, ref Autodesk.Max.IIParamBlock2 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -843,7 +843,7 @@ namespace Autodesk.Max.Remoting {
     }
     private System.Boolean GetValue_ImplParamBlockDesc2(System.Int16 id, System.Int32 t, ref Autodesk.Max.IIParamBlock2 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
     {
-      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, ref v, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate System.Boolean GetValueHandler______________(System.Int16 id, System.Int32 t, Autodesk.Max.IMatrix3 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex);
     public System.Boolean GetValue (System.Int16 id, System.Int32 t, Autodesk.Max.IMatrix3 v, Autodesk.Max.IInterval ivalid, System.Int32 tabIndex)
@@ -857,7 +857,7 @@ namespace Autodesk.Max.Remoting {
     {
       // IMatrix3 is a filled-in object, like the point types, so it is unwrapped rather than
       // passed by ref.
-      return Impl.GetValue (id, t, (v != null)?(Autodesk.Max.IMatrix3)((IImplementable)v).Implementation:null, (ivalid != null)?(Autodesk.Max.IInterval)((IImplementable)ivalid).Implementation:null, tabIndex);
+      return Impl.GetValue (id, t, (v != null)?(Autodesk.Max.IMatrix3)v.Implementation:null, (ivalid != null)?(Autodesk.Max.IInterval)ivalid.Implementation:null, tabIndex);
     }
     private delegate Autodesk.Max.IColor GetColorHandler(System.Int16 id, System.Int32 t, System.Int32 tabIndex);
     public Autodesk.Max.IColor GetColor (System.Int16 id, System.Int32 t, System.Int32 tabIndex)
@@ -1168,7 +1168,7 @@ namespace Autodesk.Max.Remoting {
     private void SetUserDlgProc_ImplParamBlockDesc2(System.Int16 map_id, Autodesk.Max.IParamMap2UserDlgProc proc)
     {
       // proc is unwrapped on the target thread, and null is passed on as null.
-      Impl.SetUserDlgProc (map_id, (proc != null)?(Autodesk.Max.IParamMap2UserDlgProc)((IImplementable)proc).Implementation:null);
+      Impl.SetUserDlgProc (map_id, (proc != null)?(Autodesk.Max.IParamMap2UserDlgProc)proc.Implementation:null);
     }
     private delegate void SetUserDlgProcHandler_(Autodesk.Max.IParamMap2UserDlgProc proc);
     public void SetUserDlgProc (Autodesk.Max.IParamMap2UserDlgProc proc)
@@ -1182,7 +1182,7 @@ namespace Autodesk.Max.Remoting {
     private void SetUserDlgProc_ImplParamBlockDesc2(Autodesk.Max.IParamMap2UserDlgProc proc)
     {
       // Overload without a map id. It unwraps the same way.
-      Impl.SetUserDlgProc ((proc != null)?(Autodesk.Max.IParamMap2UserDlgProc)((IImplementable)proc).Implementation:null);
+      Impl.SetUserDlgProc ((proc != null)?(Autodesk.Max.IParamMap2UserDlgProc)proc.Implementation:null);
     }
     private delegate Autodesk.Max.IParamMap2UserDlgProc GetUserDlgProcHandler(System.Int16 id);
     public Autodesk.Max.IParamMap2UserDlgProc GetUserDlgProc (System.Int16 id)
@@ -1316,7 +1316,7 @@ namespace Autodesk.Max.Remoting {
     }
     private void AddInterface_ImplParamBlockDesc2(Autodesk.Max.IBaseInterface iface)
     {
-      Impl.AddInterface ((iface != null)?(Autodesk.Max.IBaseInterface)((IImplementable)iface).Implementation:null);
+      Impl.AddInterface ((iface != null)?(Autodesk.Max.IBaseInterface)iface.Implementation:null);
     }
     private delegate void RemoveInterfaceHandler(Autodesk.Max.IBaseInterface iface);
     public void RemoveInterface (Autodesk.Max.IBaseInterface iface)
@@ -1331,7 +1331,7 @@ namespace Autodesk.Max.Remoting {
     {
       // Impl receives the underlying interface, so the one removed must be the same one
       // AddInterface passed on.
-      Impl.RemoveInterface ((iface != null)?(Autodesk.Max.IBaseInterface)((IImplementable)iface).Implementation:null);
+      Impl.RemoveInterface ((iface != null)?(Autodesk.Max.IBaseInterface)iface.Implementation:null);
     }
     private delegate void SetFileTypesHandler(System.Int16 id, System.String fileType);
     public void SetFileTypes (System.Int16 id, System.String fileType)
@@ -1357,7 +1357,7 @@ namespace Autodesk.Max.Remoting {
             }
             // other must implement IImplementable, or the cast throws InvalidCastException instead
             // of returning false.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
       }
     }

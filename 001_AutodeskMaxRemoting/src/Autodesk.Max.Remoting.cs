@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
     /// Each proxy forwards to the native object held by the wrapped implementation. Nested proxies
     /// therefore all resolve to the same native object.
     /// </summary>
-    public object Implementation { get {return ((Autodesk.Max.IImplementable)impl).Implementation;} }
+    public object Implementation { get {return impl.Implementation;} }
     /// <summary>
     /// The native pointer is read through Implementation, so the pointer of a wrapped proxy is that
     /// of the innermost native object.
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
     /// Equality compares native implementations, not proxy instances. Two separate wrappers of one
     /// native object are equal, and null is never equal.
     /// </summary>
-    public bool Equals(Autodesk.Max.ICreateMouseCallBack other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
+    public bool Equals(Autodesk.Max.ICreateMouseCallBack other) { if (other == null) return false; return Implementation.Equals (other.Implementation); }
 
     #region Method Wrappers
     public Autodesk.Max.MouseCreationState Proc(Autodesk.Max.IViewExp vpt, Autodesk.Max.MouseCallbackMessage msg, int point, Autodesk.Max.MouseCallbackFlags flags, Autodesk.Max.IIPoint2 m, Autodesk.Max.IMatrix3 mat)
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
     {
       // Every object argument is unwrapped from its proxy to the native implementation, and null
       // stays null. Enum and int arguments are value types and pass through unchanged.
-      return Impl.Proc(vpt!=null? (Autodesk.Max.IViewExp)((Autodesk.Max.IImplementable) vpt).Implementation: null, msg, point, flags, m!=null? (Autodesk.Max.IIPoint2)((Autodesk.Max.IImplementable) m).Implementation: null, mat!=null? (Autodesk.Max.IMatrix3)((Autodesk.Max.IImplementable) mat).Implementation: null);
+      return Impl.Proc(vpt!=null? (Autodesk.Max.IViewExp)vpt.Implementation: null, msg, point, flags, m!=null? (Autodesk.Max.IIPoint2)((Autodesk.Max.IImplementable) m).Implementation: null, mat!=null? (Autodesk.Max.IMatrix3)mat.Implementation: null);
     }
 
     public Autodesk.Max.MouseDragMode Override(Autodesk.Max.MouseDragMode mode)
@@ -127,12 +127,12 @@ namespace Autodesk.Max.Remoting
     public virtual void Dispose() {
     }
 
-    public object Implementation { get {return ((Autodesk.Max.IImplementable)impl).Implementation;} }
+    public object Implementation { get {return impl.Implementation;} }
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICreateRendImgSeqCallback); }
-    public bool Equals(Autodesk.Max.ICreateRendImgSeqCallback other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
+    public bool Equals(Autodesk.Max.ICreateRendImgSeqCallback other) { if (other == null) return false; return Implementation.Equals (other.Implementation); }
 
     #region Method Wrappers
     public bool CreateRendImgSeq(ref string filename, int objType, IntPtr objPtr)
@@ -176,12 +176,12 @@ namespace Autodesk.Max.Remoting
     public virtual void Dispose() {
     }
 
-    public object Implementation { get {return ((Autodesk.Max.IImplementable)impl).Implementation;} }
+    public object Implementation { get {return impl.Implementation;} }
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICropCallback); }
-    public bool Equals(Autodesk.Max.ICropCallback other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
+    public bool Equals(Autodesk.Max.ICropCallback other) { if (other == null) return false; return Implementation.Equals (other.Implementation); }
 
     #region Property Wrappers
     /// <summary>
@@ -284,12 +284,12 @@ namespace Autodesk.Max.Remoting
     public virtual void Dispose() {
     }
 
-    public object Implementation { get {return ((Autodesk.Max.IImplementable)impl).Implementation;} }
+    public object Implementation { get {return impl.Implementation;} }
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICtrlHitLog); }
-    public bool Equals(Autodesk.Max.ICtrlHitLog other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
+    public bool Equals(Autodesk.Max.ICtrlHitLog other) { if (other == null) return false; return Implementation.Equals (other.Implementation); }
 
     #region Method Wrappers
     public void Clear()
@@ -365,7 +365,7 @@ namespace Autodesk.Max.Remoting
     {
       // The node is unwrapped to its native implementation. The distance and info values are
       // unsigned and are passed through unchanged.
-      Impl.LogHit(nr!=null? (Autodesk.Max.IINode)((Autodesk.Max.IImplementable) nr).Implementation: null, dist, info, infoExtra);
+      Impl.LogHit(nr!=null? (Autodesk.Max.IINode)nr.Implementation: null, dist, info, infoExtra);
     }
     #endregion // Method Wrappers
   }
@@ -392,12 +392,12 @@ namespace Autodesk.Max.Remoting
     public virtual void Dispose() {
     }
 
-    public object Implementation { get {return ((Autodesk.Max.IImplementable)impl).Implementation;} }
+    public object Implementation { get {return impl.Implementation;} }
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICtrlHitRecord); }
-    public bool Equals(Autodesk.Max.ICtrlHitRecord other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
+    public bool Equals(Autodesk.Max.ICtrlHitRecord other) { if (other == null) return false; return Implementation.Equals (other.Implementation); }
 
     #region Property Wrappers
     public Autodesk.Max.IINode NodeRef {
@@ -409,7 +409,7 @@ namespace Autodesk.Max.Remoting
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; }
         // The value may be any IINode. The cast unwraps it to the native node before the
         // assignment.
-        Impl.NodeRef = value == null ? null : (Autodesk.Max.IINode) ((IImplementable) value).Implementation;
+        Impl.NodeRef = value == null ? null : (Autodesk.Max.IINode) value.Implementation;
       }
     }
 
@@ -476,12 +476,12 @@ namespace Autodesk.Max.Remoting
     public virtual void Dispose() {
     }
 
-    public object Implementation { get {return ((Autodesk.Max.IImplementable)impl).Implementation;} }
+    public object Implementation { get {return impl.Implementation;} }
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICurvePoint); }
-    public bool Equals(Autodesk.Max.ICurvePoint other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
+    public bool Equals(Autodesk.Max.ICurvePoint other) { if (other == null) return false; return Implementation.Equals (other.Implementation); }
 
     #region Property Wrappers
     public Autodesk.Max.IPoint2 P {
@@ -493,7 +493,7 @@ namespace Autodesk.Max.Remoting
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
         // Any IPoint2 is accepted here. The native point behind the value is what gets
         // stored on the wrapped curve point.
-        Impl.P = value == null ? null : (Autodesk.Max.IPoint2) ((IImplementable) value).Implementation;
+        Impl.P = value == null ? null : (Autodesk.Max.IPoint2) value.Implementation;
       }
     }
 
@@ -502,7 +502,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.In; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.In = value)); return; }
-        Impl.In = value == null ? null : (Autodesk.Max.IPoint2) ((IImplementable) value).Implementation;
+        Impl.In = value == null ? null : (Autodesk.Max.IPoint2) value.Implementation;
       }
     }
 
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Out; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Out = value)); return; }
-        Impl.Out = value == null ? null : (Autodesk.Max.IPoint2) ((IImplementable) value).Implementation;
+        Impl.Out = value == null ? null : (Autodesk.Max.IPoint2) value.Implementation;
       }
     }
 
@@ -538,7 +538,7 @@ namespace Autodesk.Max.Remoting
     {
       // A proxy argument is unwrapped to its native implementation before it reaches Impl. A null
       // rhs is passed through as null rather than dereferenced.
-      return Impl.Assign(rhs!=null? (Autodesk.Max.ICurvePoint)((Autodesk.Max.IImplementable) rhs).Implementation: null);
+      return Impl.Assign(rhs!=null? (Autodesk.Max.ICurvePoint)rhs.Implementation: null);
     }
     #endregion // Method Wrappers
   }
@@ -585,12 +585,12 @@ namespace Autodesk.Max.Remoting
     public virtual void Dispose() {
     }
 
-    public object Implementation { get {return ((Autodesk.Max.IImplementable)impl).Implementation;} }
+    public object Implementation { get {return impl.Implementation;} }
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICustomParticleDisplay); }
-    public bool Equals(Autodesk.Max.ICustomParticleDisplay other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
+    public bool Equals(Autodesk.Max.ICustomParticleDisplay other) { if (other == null) return false; return Implementation.Equals (other.Implementation); }
 
     #region Method Wrappers
     public bool DrawParticle(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IParticleSys parts, int i)
@@ -603,7 +603,7 @@ namespace Autodesk.Max.Remoting
     {
       // The particle index i is passed unchanged. The window and particle system are unwrapped to
       // their native objects first.
-      return Impl.DrawParticle(gw!=null? (Autodesk.Max.IGraphicsWindow)((Autodesk.Max.IImplementable) gw).Implementation: null, parts!=null? (Autodesk.Max.IParticleSys)((Autodesk.Max.IImplementable) parts).Implementation: null, i);
+      return Impl.DrawParticle(gw!=null? (Autodesk.Max.IGraphicsWindow)gw.Implementation: null, parts!=null? (Autodesk.Max.IParticleSys)parts.Implementation: null, i);
     }
     #endregion // Method Wrappers
   }
@@ -651,7 +651,7 @@ namespace Autodesk.Max.Remoting
     {
       // The window handle is a plain IntPtr and is passed without unwrapping. Only the params
       // object is unwrapped.
-      return Impl.CreateParamDlg(hwMtlEdit, imp!=null? (Autodesk.Max.IIMtlParams)((Autodesk.Max.IImplementable) imp).Implementation: null);
+      return Impl.CreateParamDlg(hwMtlEdit, imp!=null? (Autodesk.Max.IIMtlParams)imp.Implementation: null);
     }
 
     public bool CheckCopyAttribTo(Autodesk.Max.IICustAttribContainer to)
@@ -663,7 +663,7 @@ namespace Autodesk.Max.Remoting
     private bool CheckCopyAttribTo_ImplCustAttrib(Autodesk.Max.IICustAttribContainer to)
     {
       // A null container is forwarded as null.
-      return Impl.CheckCopyAttribTo(to!=null? (Autodesk.Max.IICustAttribContainer)((Autodesk.Max.IImplementable) to).Implementation: null);
+      return Impl.CheckCopyAttribTo(to!=null? (Autodesk.Max.IICustAttribContainer)to.Implementation: null);
     }
     #endregion // Method Wrappers
   }
@@ -710,12 +710,12 @@ namespace Autodesk.Max.Remoting
     public virtual void Dispose() {
     }
 
-    public object Implementation { get {return ((Autodesk.Max.IImplementable)impl).Implementation;} }
+    public object Implementation { get {return impl.Implementation;} }
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICAssertCB); }
-    public bool Equals(Autodesk.Max.ICAssertCB other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
+    public bool Equals(Autodesk.Max.ICAssertCB other) { if (other == null) return false; return Implementation.Equals (other.Implementation); }
 
     #region Method Wrappers
     public Autodesk.Max.CAssertCB.AssertResult AssertEx(int line, string file, string function, string expression)
@@ -755,12 +755,12 @@ namespace Autodesk.Max.Remoting
     public virtual void Dispose() {
     }
 
-    public object Implementation { get {return ((Autodesk.Max.IImplementable)impl).Implementation;} }
+    public object Implementation { get {return impl.Implementation;} }
     IntPtr INativeObject.NativePointer { get {return ((INativeObject) Implementation).NativePointer;} }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.ICExcepInfo); }
-    public bool Equals(Autodesk.Max.ICExcepInfo other) { if (other == null) return false; return Implementation.Equals (((Autodesk.Max.IImplementable) other).Implementation); }
+    public bool Equals(Autodesk.Max.ICExcepInfo other) { if (other == null) return false; return Implementation.Equals (other.Implementation); }
 
     #region Method Wrappers
     public void Clear()

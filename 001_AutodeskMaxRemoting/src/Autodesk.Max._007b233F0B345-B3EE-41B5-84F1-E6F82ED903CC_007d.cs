@@ -41,7 +41,7 @@ public class RIMenu
 		// Each argument is unwrapped to the object it wraps before it reaches the menu, and null
 		// stays null. A non-null argument that does not implement IImplementable makes the "as"
 		// yield null and then throws NullReferenceException.
-		Impl.SetIMenuGlobalContext( pIMenuGlobalContext == null ? (Autodesk.Max.IIMenuGlobalContext)null : (Autodesk.Max.IIMenuGlobalContext)(pIMenuGlobalContext as IImplementable).Implementation, level, pExecutedItemPath == null ? (Autodesk.Max.ITab<Autodesk.Max.IIMenuItem>)null : (Autodesk.Max.ITab<Autodesk.Max.IIMenuItem>)(pExecutedItemPath as IImplementable).Implementation, pMenuColors == null ? (Autodesk.Max.IMenuColors)null : (Autodesk.Max.IMenuColors)(pMenuColors as IImplementable).Implementation);
+		Impl.SetIMenuGlobalContext( pIMenuGlobalContext == null ? null : (Autodesk.Max.IIMenuGlobalContext)pIMenuGlobalContext.Implementation, level, pExecutedItemPath == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IIMenuItem>)pExecutedItemPath.Implementation, pMenuColors == null ? null : (Autodesk.Max.IMenuColors)pMenuColors.Implementation);
 	}
 
 	private delegate IIMenuLocalContext IMenuLocalContextHandler();
@@ -118,7 +118,7 @@ public class RIMenu
 	{
 		// The item is passed unwrapped, so the menu stores the underlying object and never this
 		// wrapper.
-		Impl.AddItem( item == null ? (Autodesk.Max.IIMenuItem)null : (Autodesk.Max.IIMenuItem)(item as IImplementable).Implementation, position);
+		Impl.AddItem( item == null ? null : (Autodesk.Max.IIMenuItem)item.Implementation, position);
 	}
 
 	private delegate void RemoveItemHandler(int position);
@@ -156,7 +156,7 @@ public class RIMenu
 
 	private void RemoveItem_ImplIMenu(Autodesk.Max.IIMenuItem item)
 	{
-		Impl.RemoveItem( item == null ? (Autodesk.Max.IIMenuItem)null : (Autodesk.Max.IIMenuItem)(item as IImplementable).Implementation);
+		Impl.RemoveItem( item == null ? null : (Autodesk.Max.IIMenuItem)item.Implementation);
 	}
 
 	private delegate IIPoint2 MaxItemSizeHandler();
@@ -221,7 +221,7 @@ public class RIMenu
 
 	private bool HandleEvent_ImplIMenu(Autodesk.Max.IMenuEvent event_)
 	{
-		return Impl.HandleEvent( event_ == null ? (Autodesk.Max.IMenuEvent)null : (Autodesk.Max.IMenuEvent)(event_ as IImplementable).Implementation);
+		return Impl.HandleEvent( event_ == null ? null : (Autodesk.Max.IMenuEvent)event_.Implementation);
 	}
 
 	private delegate void ShowHandler(DisplayMethod displayMethod, Autodesk.Max.IBox2 rect);
@@ -237,7 +237,7 @@ public class RIMenu
 
 	private void Show_ImplIMenu(DisplayMethod displayMethod, Autodesk.Max.IBox2 rect)
 	{
-		Impl.Show( displayMethod, rect == null ? (Autodesk.Max.IBox2)null : (Autodesk.Max.IBox2)(rect as IImplementable).Implementation);
+		Impl.Show( displayMethod, rect == null ? null : (Autodesk.Max.IBox2)rect.Implementation);
 	}
 
 	private delegate void HideHandler(DisplayMethod displayMethod);
@@ -305,7 +305,7 @@ public class RIMenu
 
 	private void Display_ImplIMenu(Autodesk.Max.IIMenu pParentMenu, bool show)
 	{
-		Impl.Display( pParentMenu == null ? (Autodesk.Max.IIMenu)null : (Autodesk.Max.IIMenu)(pParentMenu as IImplementable).Implementation, show);
+		Impl.Display( pParentMenu == null ? null : (Autodesk.Max.IIMenu)pParentMenu.Implementation, show);
 	}
 
 	private delegate void DisplayItemsHandler(Autodesk.Max.IIPoint2 origin, bool descending, bool leftToRight, bool nextSeparatorOK);
@@ -321,7 +321,7 @@ public class RIMenu
 
 	private void DisplayItems_ImplIMenu(Autodesk.Max.IIPoint2 origin, bool descending, bool leftToRight, bool nextSeparatorOK)
 	{
-		Impl.DisplayItems( origin == null ? (Autodesk.Max.IIPoint2)null : (Autodesk.Max.IIPoint2)(origin as IImplementable).Implementation, descending, leftToRight, nextSeparatorOK);
+		Impl.DisplayItems( origin == null ? null : (Autodesk.Max.IIPoint2)(origin as IImplementable).Implementation, descending, leftToRight, nextSeparatorOK);
 	}
 
 	private delegate void UndisplayHandler();
@@ -538,7 +538,7 @@ public class RIMenu
 	/// </summary>
 	private void SetOrigin_ImplIMenuElement(Autodesk.Max.IIPoint2 origin, Autodesk.Max.IMenuElement.OriginLocation location)
 	{
-		((Autodesk.Max.IIMenuElement)Impl).SetOrigin( origin == null ? (Autodesk.Max.IIPoint2)null : (Autodesk.Max.IIPoint2)(origin as IImplementable).Implementation, location);
+		Impl.SetOrigin( origin == null ? null : (Autodesk.Max.IIPoint2)(origin as IImplementable).Implementation, location);
 	}
 
 	private delegate IIPoint2 OriginHandlerAutodesk_Max_IIMenuElement();
@@ -556,7 +556,7 @@ public class RIMenu
 
 	private Autodesk.Max.IIPoint2 Origin_ImplIMenuElement()
 	{
-		return ((Autodesk.Max.IIMenuElement)Impl).Origin;
+		return Impl.Origin;
 	}
 
 	private delegate bool VisibleHandlerAutodesk_Max_IIMenuElement();
@@ -582,12 +582,12 @@ public class RIMenu
 
 	private bool Visible_ImplIMenuElement()
 	{
-		return ((Autodesk.Max.IIMenuElement)Impl).Visible;
+		return Impl.Visible;
 	}
 
 	private void Visible_ImplIMenuElement(bool visible)
 	{
-		((Autodesk.Max.IIMenuElement)Impl).Visible = visible;
+		Impl.Visible = visible;
 	}
 
 	private delegate string TitleHandlerAutodesk_Max_IIMenuElement();
@@ -613,12 +613,12 @@ public class RIMenu
 
 	private string Title_ImplIMenuElement()
 	{
-		return ((Autodesk.Max.IIMenuElement)Impl).Title;
+		return Impl.Title;
 	}
 
 	private void Title_ImplIMenuElement(string customTitle)
 	{
-		((Autodesk.Max.IIMenuElement)Impl).Title = customTitle;
+		Impl.Title = customTitle;
 	}
 
 	private delegate bool EnabledHandlerAutodesk_Max_IIMenuElement();
@@ -644,12 +644,12 @@ public class RIMenu
 
 	private bool Enabled_ImplIMenuElement()
 	{
-		return ((Autodesk.Max.IIMenuElement)Impl).Enabled;
+		return Impl.Enabled;
 	}
 
 	private void Enabled_ImplIMenuElement(bool enabled)
 	{
-		((Autodesk.Max.IIMenuElement)Impl).Enabled = enabled;
+		Impl.Enabled = enabled;
 	}
 
 	private delegate IIPoint2 SizeHandlerAutodesk_Max_IIMenuElement();
@@ -667,7 +667,7 @@ public class RIMenu
 
 	private Autodesk.Max.IIPoint2 Size_ImplIMenuElement()
 	{
-		return ((Autodesk.Max.IIMenuElement)Impl).Size;
+		return Impl.Size;
 	}
 
 	private delegate IBox2 RectHandlerAutodesk_Max_IIMenuElement();
@@ -685,7 +685,7 @@ public class RIMenu
 
 	private Autodesk.Max.IBox2 Rect_ImplIMenuElement()
 	{
-		return ((Autodesk.Max.IIMenuElement)Impl).Rect;
+		return Impl.Rect;
 	}
 
 	private delegate bool IsInRectHandlerAutodesk_Max_IIMenuElement(Autodesk.Max.IIPoint2 point);
@@ -700,7 +700,7 @@ public class RIMenu
 
 	private bool IsInRect_ImplIMenuElement(Autodesk.Max.IIPoint2 point)
 	{
-		return ((Autodesk.Max.IIMenuElement)Impl).IsInRect( point == null ? (Autodesk.Max.IIPoint2)null : (Autodesk.Max.IIPoint2)(point as IImplementable).Implementation);
+		return Impl.IsInRect( point == null ? null : (Autodesk.Max.IIPoint2)(point as IImplementable).Implementation);
 	}
 
 	/// <summary>
@@ -711,7 +711,7 @@ public class RIMenu
 	{
 		if (other == null) return false;
 		// This compares the underlying objects, not the wrappers.
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 }
 

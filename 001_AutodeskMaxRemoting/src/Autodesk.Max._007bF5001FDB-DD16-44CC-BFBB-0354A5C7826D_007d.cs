@@ -51,7 +51,7 @@ public class RIMenuBarContext
 	{
 		// The context stores the unwrapped menu, so a wrapper assigned here is not kept alive by
 		// the context.
-		Impl.Menu = pMenu == null ? (Autodesk.Max.IIMenu)null : (Autodesk.Max.IIMenu)(pMenu as IImplementable).Implementation;
+		Impl.Menu = pMenu == null ? null : (Autodesk.Max.IIMenu)pMenu.Implementation;
 	}
 
 	private delegate nint CreateWindowsMenuHandler();

@@ -66,7 +66,7 @@ private Autodesk.Max.IHitMesh Create_ImplHitMesh(Autodesk.Max.IHitMesh h) {
 // A wrapper argument is unwrapped to its Implementation before it reaches the application, because
 // the application expects its own objects. A null argument stays null, but an argument that is not
 // IImplementable makes the "as" cast yield null and the member access throw.
-return this.Impl.Create((h != null ? (global::Autodesk.Max.IHitMesh)(h as global::Autodesk.Max.IImplementable).Implementation : null));
+return this.Impl.Create((h != null ? (global::Autodesk.Max.IHitMesh)h.Implementation : null));
 }
 public override Autodesk.Max.IHitMesh Create(int n) {var resultValue = this.InvokeRequired ?
 (Autodesk.Max.IHitMesh)this.Invoke(new CreateHandler__(delegate(int n_) { return this.Create_ImplHitMesh(n_); }), n) : this.Create_ImplHitMesh(n);
@@ -122,7 +122,7 @@ return new Autodesk.Max.Remoting.RHitRecord(resultValue, this.__Sync);
 private Autodesk.Max.IHitRecord Create_ImplHitRecord(Autodesk.Max.IINode nr, Autodesk.Max.IModContext mc, System.UInt32 d, System.UInt32 inf, Autodesk.Max.IHitData hitdat) {
 // Each reference argument is unwrapped separately. The uint values d and inf pass through
 // unchanged, since they are not wrapped.
-return this.Impl.Create((nr != null ? (global::Autodesk.Max.IINode)(nr as global::Autodesk.Max.IImplementable).Implementation : null), (mc != null ? (global::Autodesk.Max.IModContext)(mc as global::Autodesk.Max.IImplementable).Implementation : null), d, inf, (hitdat != null ? (global::Autodesk.Max.IHitData)(hitdat as global::Autodesk.Max.IImplementable).Implementation : null));
+return this.Impl.Create((nr != null ? (global::Autodesk.Max.IINode)nr.Implementation : null), (mc != null ? (global::Autodesk.Max.IModContext)mc.Implementation : null), d, inf, (hitdat != null ? (global::Autodesk.Max.IHitData)hitdat.Implementation : null));
 }
 public override Autodesk.Max.IHitRecord Create(Autodesk.Max.IHitRecord n, Autodesk.Max.IINode nr, Autodesk.Max.IModContext mc, System.UInt32 d, System.UInt32 inf, Autodesk.Max.IHitData hitdat) {var resultValue = this.InvokeRequired ?
 (Autodesk.Max.IHitRecord)this.Invoke(new CreateHandler__(delegate(global::Autodesk.Max.IHitRecord n_, global::Autodesk.Max.IINode nr_, global::Autodesk.Max.IModContext mc_, System.UInt32 d_, System.UInt32 inf_, global::Autodesk.Max.IHitData hitdat_) { return this.Create_ImplHitRecord(n_, nr_, mc_, d_, inf_, hitdat_); }), n, nr, mc, d, inf, hitdat) : this.Create_ImplHitRecord(n, nr, mc, d, inf, hitdat);
@@ -134,7 +134,7 @@ return new Autodesk.Max.Remoting.RHitRecord(resultValue, this.__Sync);
 private Autodesk.Max.IHitRecord Create_ImplHitRecord(Autodesk.Max.IHitRecord n, Autodesk.Max.IINode nr, Autodesk.Max.IModContext mc, System.UInt32 d, System.UInt32 inf, Autodesk.Max.IHitData hitdat) {
 // n is unwrapped the same way as the other references, so passing an existing wrapped hit record
 // gives the application its own object.
-return this.Impl.Create((n != null ? (global::Autodesk.Max.IHitRecord)(n as global::Autodesk.Max.IImplementable).Implementation : null), (nr != null ? (global::Autodesk.Max.IINode)(nr as global::Autodesk.Max.IImplementable).Implementation : null), (mc != null ? (global::Autodesk.Max.IModContext)(mc as global::Autodesk.Max.IImplementable).Implementation : null), d, inf, (hitdat != null ? (global::Autodesk.Max.IHitData)(hitdat as global::Autodesk.Max.IImplementable).Implementation : null));
+return this.Impl.Create((n != null ? (global::Autodesk.Max.IHitRecord)n.Implementation : null), (nr != null ? (global::Autodesk.Max.IINode)nr.Implementation : null), (mc != null ? (global::Autodesk.Max.IModContext)mc.Implementation : null), d, inf, (hitdat != null ? (global::Autodesk.Max.IHitData)hitdat.Implementation : null));
 }
 }
 /// <summary>

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.IParamDlg CreateEffectDlg_ImplIDXDataBridge(IntPtr hWnd, Autodesk.Max.IIMtlParams imp)
         {
-            return (Autodesk.Max.IParamDlg)Impl.CreateEffectDlg((IntPtr)hWnd, (Autodesk.Max.IIMtlParams)(imp as IImplementable)?.Implementation);
+            return Impl.CreateEffectDlg(hWnd, (Autodesk.Max.IIMtlParams)(imp as IImplementable)?.Implementation);
         }
 
         private delegate void DisableUIHandler();
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 
         private System.String Name_ImplIDXDataBridge()
         {
-            return (System.String)Impl.Name;
+            return Impl.Name;
         }
 
 

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     System.IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IBMM_SAT other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     /// <summary>
     /// The getter and setter pass the IntPtr through as is; nothing here checks it or takes

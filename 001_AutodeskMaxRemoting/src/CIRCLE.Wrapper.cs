@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     System.IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(ICIRCLE other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     public int X {
       get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.X)); return Impl.X; }

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     System.IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     public bool Equals(ICameraState other) {
       if (null == other) return false;
       // Throws InvalidCastException if other does not also implement IImplementable.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     /// <summary>
     /// Passed through unchanged; nothing here checks it against the real structure size.

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     System.IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IClassDescReplaced other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     public IClassDesc OldClassDesc {
       // Each read builds a fresh RClassDesc around the current value and hands it the same sync

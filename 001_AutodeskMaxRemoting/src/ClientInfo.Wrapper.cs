@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     System.IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IClientInfo other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     public uint Size {
       get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Size)); return Impl.Size; }
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
       // Each read builds a new RConfigurationBlock that shares this proxy's sync object.
       get { if (InvokeRequired) return (IConfigurationBlock)Invoke(new System.Func<IConfigurationBlock>(() => this.Cfg)); var v_ = Impl.Cfg; return v_ == null ? null : new RConfigurationBlock(v_, __Sync); }
       // The value may be any IConfigurationBlock or null; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; } Impl.Cfg = value == null ? null : (IConfigurationBlock)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; } Impl.Cfg = value == null ? null : (IConfigurationBlock)value.Implementation; }
     }
     public bool Controller {
       get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Controller)); return Impl.Controller; }

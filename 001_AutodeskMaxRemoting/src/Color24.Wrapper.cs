@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     System.IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IColor24 other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     /// <summary>
     /// Byte channels; for example, 255 is full intensity at this depth.

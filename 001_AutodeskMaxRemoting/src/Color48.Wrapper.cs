@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IColor48 other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     /// <summary>
     /// ushort channel; for example, 65535 is the largest value it can hold.

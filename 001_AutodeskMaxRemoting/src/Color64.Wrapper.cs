@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IColor64 other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     public ushort R {
       get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.R)); return Impl.R; }

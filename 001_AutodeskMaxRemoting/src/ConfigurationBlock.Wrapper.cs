@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IConfigurationBlock other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     public uint DwNumberOfProcessors {
       get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.DwNumberOfProcessors)); return Impl.DwNumberOfProcessors; }

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     System.IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -28,13 +28,13 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IConstraintInOut other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     public IPoint3 Vel {
       // Each read creates a new RPoint3 that shares this proxy's sync object.
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Vel)); var v_ = Impl.Vel; return v_ == null ? null : new RPoint3(v_, __Sync); }
       // The value may be any IPoint3 or null; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vel = value)); return; } Impl.Vel = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vel = value)); return; } Impl.Vel = value == null ? null : (IPoint3)value.Implementation; }
     }
     public float Speed {
       get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Speed)); return Impl.Speed; }
@@ -42,11 +42,11 @@ namespace Autodesk.Max.Remoting {
     }
     public IPoint3 Pos {
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pos)); var v_ = Impl.Pos; return v_ == null ? null : new RPoint3(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; } Impl.Pos = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; } Impl.Pos = value == null ? null : (IPoint3)value.Implementation; }
     }
     public IPoint3 DesGoal {
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.DesGoal)); var v_ = Impl.DesGoal; return v_ == null ? null : new RPoint3(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.DesGoal = value)); return; } Impl.DesGoal = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.DesGoal = value)); return; } Impl.DesGoal = value == null ? null : (IPoint3)value.Implementation; }
     }
   }
 }

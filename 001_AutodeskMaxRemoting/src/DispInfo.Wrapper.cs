@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     System.IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IDispInfo other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     public int DispType {
       get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.DispType)); return Impl.DispType; }

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -30,13 +30,13 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IDumpValueData other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     public IValue Locals {
       // Each read makes a new RValue that shares this proxy's sync object.
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
       // The value may be any IValue or null; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (IValue)value.Implementation; }
     }
     public int IndentLevel {
       get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.IndentLevel)); return Impl.IndentLevel; }
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
     }
     public IValue Owner {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Owner)); var v_ = Impl.Owner; return v_ == null ? null : new RValue(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = value == null ? null : (IValue)value.Implementation; }
     }
   }
 }

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     System.IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IFlectForces other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     public int T1 {
       get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.T1)); return Impl.T1; }
@@ -42,11 +42,11 @@ namespace Autodesk.Max.Remoting {
       // Each read makes a new RPoint3 that shares this proxy's sync object.
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.FlectForce)); var v_ = Impl.FlectForce; return v_ == null ? null : new RPoint3(v_, __Sync); }
       // The value may be any IPoint3 or null; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlectForce = value)); return; } Impl.FlectForce = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlectForce = value)); return; } Impl.FlectForce = value == null ? null : (IPoint3)value.Implementation; }
     }
     public IPoint3 ApplyAt {
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.ApplyAt)); var v_ = Impl.ApplyAt; return v_ == null ? null : new RPoint3(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ApplyAt = value)); return; } Impl.ApplyAt = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ApplyAt = value)); return; } Impl.ApplyAt = value == null ? null : (IPoint3)value.Implementation; }
     }
     public int Num {
       get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Num)); return Impl.Num; }

@@ -167,7 +167,7 @@ public partial class R__Global : IGlobal, IImplementable
             // application, and null passes through as null. A non-null argument that does not
             // implement IImplementable throws InvalidCastException here, on the application's
             // thread, and that exception reaches the caller through Invoke.
-            return Impl.Create(type, user != null ? (Autodesk.Max.IUserType)((IImplementable)user).Implementation : null, animatable, id);
+            return Impl.Create(type, user != null ? (Autodesk.Max.IUserType)user.Implementation : null, animatable, id);
         }
 
         /// <summary>
@@ -190,7 +190,7 @@ public partial class R__Global : IGlobal, IImplementable
 
         private IParamBlockDescID Create_ImplParamBlockDescID(ParamType type, IUserType user, bool animatable, uint id, short pb2_id)
         {
-            return Impl.Create(type, user != null ? (Autodesk.Max.IUserType)((IImplementable)user).Implementation : null, animatable, id, pb2_id);
+            return Impl.Create(type, user != null ? (Autodesk.Max.IUserType)user.Implementation : null, animatable, id, pb2_id);
         }
 
         public object Implementation
@@ -282,7 +282,7 @@ public partial class R__Global : IGlobal, IImplementable
             // Each reference argument is unwrapped on its own, so any of them may be null
             // independently. versions, current and target each become the innermost object or
             // null.
-            return Impl.Create(versions != null ? (Autodesk.Max.IParamVersionDesc)((IImplementable)versions).Implementation : null, count, current != null ? (Autodesk.Max.IParamVersionDesc)((IImplementable)current).Implementation : null, target != null ? (Autodesk.Max.IReferenceTarget)((IImplementable)target).Implementation : null, refNum);
+            return Impl.Create(versions != null ? (Autodesk.Max.IParamVersionDesc)versions.Implementation : null, count, current != null ? (Autodesk.Max.IParamVersionDesc)current.Implementation : null, target != null ? (Autodesk.Max.IReferenceTarget)target.Implementation : null, refNum);
         }
 
         public object Implementation
@@ -822,7 +822,7 @@ public partial class R__Global : IGlobal, IImplementable
         {
             // The dimension is the only reference argument, and it is replaced by its
             // Implementation. A null dim stays null.
-            return Impl.Create(index, spinType, idEdit, idSpin, lowLim, highLim, scale, dim != null ? (Autodesk.Max.IParamDimension)((IImplementable)dim).Implementation : null);
+            return Impl.Create(index, spinType, idEdit, idSpin, lowLim, highLim, scale, dim != null ? (Autodesk.Max.IParamDimension)dim.Implementation : null);
         }
 
         private delegate IParamUIDesc CreateHandler_(int index, ControlType type, nint ctrlIDs, int count, nint vals);
@@ -884,7 +884,7 @@ public partial class R__Global : IGlobal, IImplementable
         private IParamUIDesc Create_ImplParamUIDesc(int index, EditSpinnerType spinType, int idEdit1, int idSpin1, int idEdit2, int idSpin2, int idEdit3, int idSpin3, float lowLim, float highLim, float scale, IParamDimension dim)
         {
             // As in the single-spinner overload, only dim is unwrapped.
-            return Impl.Create(index, spinType, idEdit1, idSpin1, idEdit2, idSpin2, idEdit3, idSpin3, lowLim, highLim, scale, dim != null ? (Autodesk.Max.IParamDimension)((IImplementable)dim).Implementation : null);
+            return Impl.Create(index, spinType, idEdit1, idSpin1, idEdit2, idSpin2, idEdit3, idSpin3, lowLim, highLim, scale, dim != null ? (Autodesk.Max.IParamDimension)dim.Implementation : null);
         }
 
         public object Implementation
@@ -975,7 +975,7 @@ public partial class R__Global : IGlobal, IImplementable
         {
             // A null d stays null. A non-null d must implement IImplementable, or this cast throws
             // InvalidCastException.
-            return Impl.Create(d != null ? (Autodesk.Max.IParamBlockDescID)((IImplementable)d).Implementation : null, c, v);
+            return Impl.Create(d != null ? (Autodesk.Max.IParamBlockDescID)d.Implementation : null, c, v);
         }
 
         public object Implementation
@@ -1080,7 +1080,7 @@ public partial class R__Global : IGlobal, IImplementable
 
         private IParser Create_ImplParser(ICharStream errout)
         {
-            return Impl.Create(errout != null ? (Autodesk.Max.ICharStream)((IImplementable)errout).Implementation : null);
+            return Impl.Create(errout != null ? (Autodesk.Max.ICharStream)errout.Implementation : null);
         }
 
         private delegate IParser CreateHandler__(IHashTable scope);
@@ -1098,7 +1098,7 @@ public partial class R__Global : IGlobal, IImplementable
 
         private IParser Create_ImplParser(IHashTable scope)
         {
-            return Impl.Create(scope != null ? (Autodesk.Max.IHashTable)((IImplementable)scope).Implementation : null);
+            return Impl.Create(scope != null ? (Autodesk.Max.IHashTable)scope.Implementation : null);
         }
 
         private delegate IParser CreateHandler___(ICharStream errout, IHashTable scope);
@@ -1116,7 +1116,7 @@ public partial class R__Global : IGlobal, IImplementable
         {
             // errout and scope are unwrapped independently, so either may be null without
             // affecting the other.
-            return Impl.Create(errout != null ? (Autodesk.Max.ICharStream)((IImplementable)errout).Implementation : null, scope != null ? (Autodesk.Max.IHashTable)((IImplementable)scope).Implementation : null);
+            return Impl.Create(errout != null ? (Autodesk.Max.ICharStream)errout.Implementation : null, scope != null ? (Autodesk.Max.IHashTable)scope.Implementation : null);
         }
 
         public object Implementation
@@ -1219,7 +1219,7 @@ public partial class R__Global : IGlobal, IImplementable
         {
             // A mask produced by this factory is an RParticleChannelMask, which can be unwrapped
             // here, so masks created through this wrapper can be passed back in as param0.
-            return Impl.Create(param0 != null ? (Autodesk.Max.IParticleChannelMask)((IImplementable)param0).Implementation : null);
+            return Impl.Create(param0 != null ? (Autodesk.Max.IParticleChannelMask)param0.Implementation : null);
         }
 
         private delegate IParticleChannelMask CreateHandler__(uint readMask, uint writeMask);

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 					/// Any non-null argument must implement IImplementable, or the cast throws
 					/// InvalidCastException.
 					/// </summary>
-					private IMtl StaticResolveMaterial_ImplBaseTranslator_INode(Autodesk.Max.IMtl mtl) { return Impl.StaticResolveMaterial((mtl == null)? null : (Autodesk.Max.IMtl)((IImplementable)mtl).Implementation); }
+					private IMtl StaticResolveMaterial_ImplBaseTranslator_INode(Autodesk.Max.IMtl mtl) { return Impl.StaticResolveMaterial((mtl == null)? null : (Autodesk.Max.IMtl)mtl.Implementation); }
 					/// <summary>
 					/// Delegate shape for marshalling StaticResolveMaterial onto the owning thread
 					/// through Invoke. Its signature must match the private helper exactly, because
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
 					/// and passes the time value through unchanged. This helper runs on whichever
 					/// thread calls it, so callers must be on the owning thread already.
 					/// </summary>
-					private void UpdateMaterialHierarchy_ImplBaseTranslator_MtlBase(Autodesk.Max.IMtlBase mtlBase, int t, Autodesk.Max.IInterval validity) { Impl.UpdateMaterialHierarchy((mtlBase == null)? null : (Autodesk.Max.IMtlBase)((IImplementable)mtlBase).Implementation, (int)t, (validity == null)? null : (Autodesk.Max.IInterval)((IImplementable)validity).Implementation); }
+					private void UpdateMaterialHierarchy_ImplBaseTranslator_MtlBase(Autodesk.Max.IMtlBase mtlBase, int t, Autodesk.Max.IInterval validity) { Impl.UpdateMaterialHierarchy((mtlBase == null)? null : (Autodesk.Max.IMtlBase)mtlBase.Implementation, t, (validity == null)? null : (Autodesk.Max.IInterval)validity.Implementation); }
 					/// <summary>
 					/// Marshals to the owning thread when required and otherwise calls directly.
 					/// This avoids the cost of Invoke, and any reentrancy it could cause, when the

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
             }
             // The other object must be IImplementable; its Implementation is compared with this
             // one's.
-            return Implementation.Equals(((IImplementable)(other)).Implementation);
+            return Implementation.Equals(((other)).Implementation);
         }
         /// <summary>
         /// The value read path tests InvokeRequired == false first, while the void members test
@@ -615,7 +615,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -646,7 +646,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return Implementation.Equals(((IImplementable)(other)).Implementation);
+            return Implementation.Equals(((other)).Implementation);
         }
         
         public bool SupportsParticleIDbyFace

@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 
         private void TempBitArraySet_ImplILagMod(Autodesk.Max.IBitArray value)
         {
-            Impl.TempBitArray = ((value != null) ? ((Autodesk.Max.IBitArray)((IImplementable)value).Implementation) : null);
+            Impl.TempBitArray = ((value != null) ? ((Autodesk.Max.IBitArray)value.Implementation) : null);
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting
             // A non-null node must be one of the remoting wrappers. If it isn't, the "as" cast
             // yields null and reading Implementation throws NullReferenceException. Null is passed
             // on as null.
-            Impl.FnAddForce(((node != null) ? ((Autodesk.Max.IINode)((node as Autodesk.Max.IImplementable).Implementation)) : null));
+            Impl.FnAddForce(((node != null) ? ((Autodesk.Max.IINode)(node.Implementation)) : null));
         }
 
         private delegate void FnRemoveForceHandler(int whichNode);
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting
         {
             // The same unwrapping rule as for nodes applies. The wrapped bit array is handed over,
             // never the wrapper itself, because the underlying modifier expects its own type.
-            Impl.FnSelectVertices(((selList != null) ? ((Autodesk.Max.IBitArray)((selList as Autodesk.Max.IImplementable).Implementation)) : null), updateViews);
+            Impl.FnSelectVertices(((selList != null) ? ((Autodesk.Max.IBitArray)(selList.Implementation)) : null), updateViews);
         }
 
         private delegate Autodesk.Max.IBitArray FnGetSelectedVerticesHandler();
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each tab is unwrapped on its own, so one can be null while the other is not. Any
             // pairing of indices with values is left to the underlying call.
-            Impl.FnSetVertexWeight(((indexList != null) ? ((Autodesk.Max.ITab<int>)((indexList as Autodesk.Max.IImplementable).Implementation)) : null), ((values != null) ? ((Autodesk.Max.ITab<float>)((values as Autodesk.Max.IImplementable).Implementation)) : null));
+            Impl.FnSetVertexWeight(((indexList != null) ? ((Autodesk.Max.ITab<int>)(indexList.Implementation)) : null), ((values != null) ? ((Autodesk.Max.ITab<float>)(values.Implementation)) : null));
         }
 
         private delegate void FnSetEdgeListHandler(Autodesk.Max.IBitArray selList, bool updateViews);
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting
 
         private void FnSetEdgeList_ImplILagMod(Autodesk.Max.IBitArray selList, bool updateViews)
         {
-            Impl.FnSetEdgeList(((selList != null) ? ((Autodesk.Max.IBitArray)((selList as Autodesk.Max.IImplementable).Implementation)) : null), updateViews);
+            Impl.FnSetEdgeList(((selList != null) ? ((Autodesk.Max.IBitArray)(selList.Implementation)) : null), updateViews);
         }
 
         private delegate Autodesk.Max.IBitArray FnGetEdgeListHandler();
@@ -435,7 +435,7 @@ namespace Autodesk.Max.Remoting
         {
             // A non-null lmd must be a remoting wrapper, or reading Implementation after the
             // failed "as" cast throws. Null passes through as null.
-            Impl.AddSingleSpringFromSelection(((lmd != null) ? ((Autodesk.Max.ILagModData)((lmd as Autodesk.Max.IImplementable).Implementation)) : null), flag, addDupes);
+            Impl.AddSingleSpringFromSelection(((lmd != null) ? ((Autodesk.Max.ILagModData)(lmd.Implementation)) : null), flag, addDupes);
         }
 
         private delegate void FnAddSpringHandler(int a, int b, int flag, bool addDupes);
@@ -485,7 +485,7 @@ namespace Autodesk.Max.Remoting
         private void AddSpring_ImplILagMod(Autodesk.Max.ILagModData lmd, int a, int b, int flag, bool addDupes)
         {
             // lmd is unwrapped under the same rule. The integer arguments go through unchanged.
-            Impl.AddSpring(((lmd != null) ? ((Autodesk.Max.ILagModData)((lmd as Autodesk.Max.IImplementable).Implementation)) : null), a, b, flag, addDupes);
+            Impl.AddSpring(((lmd != null) ? ((Autodesk.Max.ILagModData)(lmd.Implementation)) : null), a, b, flag, addDupes);
         }
 
         private delegate void FnRemoveAllSpringsHandler();
@@ -527,7 +527,7 @@ namespace Autodesk.Max.Remoting
         private void RemoveAllSprings_ImplILagMod(Autodesk.Max.ILagModData lmd)
         {
             // lmd is unwrapped under the same rule as the other lmd overloads.
-            Impl.RemoveAllSprings(((lmd != null) ? ((Autodesk.Max.ILagModData)((lmd as Autodesk.Max.IImplementable).Implementation)) : null));
+            Impl.RemoveAllSprings(((lmd != null) ? ((Autodesk.Max.ILagModData)(lmd.Implementation)) : null));
         }
 
         private delegate void FnAddSpringButtonHandler();
@@ -651,7 +651,7 @@ namespace Autodesk.Max.Remoting
         private void RemoveSpring_ImplILagMod(Autodesk.Max.ILagModData lmd, int a)
         {
             // lmd is unwrapped the same way, and the integer argument is passed through.
-            Impl.RemoveSpring(((lmd != null) ? ((Autodesk.Max.ILagModData)((lmd as Autodesk.Max.IImplementable).Implementation)) : null), a);
+            Impl.RemoveSpring(((lmd != null) ? ((Autodesk.Max.ILagModData)(lmd.Implementation)) : null), a);
         }
 
         /// <summary>
@@ -710,7 +710,7 @@ namespace Autodesk.Max.Remoting
         private void RemoveSpring_ImplILagMod(Autodesk.Max.ILagModData lmd, int a, int b)
         {
             // lmd is unwrapped the same way, and both integers are passed through.
-            Impl.RemoveSpring(((lmd != null) ? ((Autodesk.Max.ILagModData)((lmd as Autodesk.Max.IImplementable).Implementation)) : null), a, b);
+            Impl.RemoveSpring(((lmd != null) ? ((Autodesk.Max.ILagModData)(lmd.Implementation)) : null), a, b);
         }
 
         private delegate void FnRemoveSpringByIndexHandler(int index);
@@ -754,7 +754,7 @@ namespace Autodesk.Max.Remoting
         private void RemoveSpringByIndex_ImplILagMod(Autodesk.Max.ILagModData lmd, int index)
         {
             // lmd is unwrapped the same way, and index is passed through.
-            Impl.RemoveSpringByIndex(((lmd != null) ? ((Autodesk.Max.ILagModData)((lmd as Autodesk.Max.IImplementable).Implementation)) : null), index);
+            Impl.RemoveSpringByIndex(((lmd != null) ? ((Autodesk.Max.ILagModData)(lmd.Implementation)) : null), index);
         }
 
         private delegate int FnNumberSpringsHandler();
@@ -802,7 +802,7 @@ namespace Autodesk.Max.Remoting
         private int NumberSprings_ImplILagMod(Autodesk.Max.ILagModData lmd)
         {
             // lmd is unwrapped the same way before the count is read.
-            return Impl.NumberSprings(((lmd != null) ? ((Autodesk.Max.ILagModData)((lmd as Autodesk.Max.IImplementable).Implementation)) : null));
+            return Impl.NumberSprings(((lmd != null) ? ((Autodesk.Max.ILagModData)(lmd.Implementation)) : null));
         }
 
         private delegate int FnGetSpringGroupHandler(int index);
@@ -849,7 +849,7 @@ namespace Autodesk.Max.Remoting
         private int GetSpringGroup_ImplILagMod(Autodesk.Max.ILagModData lmd, int index)
         {
             // lmd is unwrapped the same way.
-            return Impl.GetSpringGroup(((lmd != null) ? ((Autodesk.Max.ILagModData)((lmd as Autodesk.Max.IImplementable).Implementation)) : null), index);
+            return Impl.GetSpringGroup(((lmd != null) ? ((Autodesk.Max.ILagModData)(lmd.Implementation)) : null), index);
         }
 
         private delegate void FnSetSpringGroupHandler(int index, int group);
@@ -895,7 +895,7 @@ namespace Autodesk.Max.Remoting
         private void SetSpringGroup_ImplILagMod(Autodesk.Max.ILagModData lmd, int index, int group)
         {
             // lmd is unwrapped the same way. index and group are passed on in that order.
-            Impl.SetSpringGroup(((lmd != null) ? ((Autodesk.Max.ILagModData)((lmd as Autodesk.Max.IImplementable).Implementation)) : null), index, group);
+            Impl.SetSpringGroup(((lmd != null) ? ((Autodesk.Max.ILagModData)(lmd.Implementation)) : null), index, group);
         }
 
         private delegate float FnGetSpringLengthHandler(int index);
@@ -941,7 +941,7 @@ namespace Autodesk.Max.Remoting
         private float GetSpringLength_ImplILagMod(Autodesk.Max.ILagModData lmd, int index)
         {
             // lmd is unwrapped the same way.
-            return Impl.GetSpringLength(((lmd != null) ? ((Autodesk.Max.ILagModData)((lmd as Autodesk.Max.IImplementable).Implementation)) : null), index);
+            return Impl.GetSpringLength(((lmd != null) ? ((Autodesk.Max.ILagModData)(lmd.Implementation)) : null), index);
         }
 
         private delegate void FnSetSpringLengthHandler(int index, float dist);
@@ -989,7 +989,7 @@ namespace Autodesk.Max.Remoting
         private void SetSpringLength_ImplILagMod(Autodesk.Max.ILagModData lmd, int index, float dist)
         {
             // lmd is unwrapped the same way. index and dist go through unchanged.
-            Impl.SetSpringLength(((lmd != null) ? ((Autodesk.Max.ILagModData)((lmd as Autodesk.Max.IImplementable).Implementation)) : null), index, dist);
+            Impl.SetSpringLength(((lmd != null) ? ((Autodesk.Max.ILagModData)(lmd.Implementation)) : null), index, dist);
         }
 
         private delegate int FnGetIndexHandler(int a, int b);
@@ -1038,7 +1038,7 @@ namespace Autodesk.Max.Remoting
         private int GetIndex_ImplILagMod(Autodesk.Max.ILagModData lmd, int a, int b)
         {
             // lmd is unwrapped the same way. a and b keep their order.
-            return Impl.GetIndex(((lmd != null) ? ((Autodesk.Max.ILagModData)((lmd as Autodesk.Max.IImplementable).Implementation)) : null), a, b);
+            return Impl.GetIndex(((lmd != null) ? ((Autodesk.Max.ILagModData)(lmd.Implementation)) : null), a, b);
         }
     }
 }

@@ -349,7 +349,7 @@ public class RINodeExposure:RFPMixinInterface,IINodeExposure {
 		// A wrapped save handle is unwrapped to its own Implementation before reaching the native
 		// call; null passes through as null. A non-null argument that does not implement
 		// IImplementable throws InvalidCastException.
-		return Impl.Save(param0 is null ? null : (Autodesk.Max.IISave)((Autodesk.Max.IImplementable)param0).Implementation);
+		return Impl.Save(param0 is null ? null : (Autodesk.Max.IISave)param0.Implementation);
 	}
 
 	private delegate Autodesk.Max.IOResult LoadHandler(Autodesk.Max.IILoad param0);
@@ -364,7 +364,7 @@ public class RINodeExposure:RFPMixinInterface,IINodeExposure {
 	private Autodesk.Max.IOResult Load_ImplINodeExposure(Autodesk.Max.IILoad param0) {
 		// Same unwrapping rule as Save: null stays null, and anything else must be an
 		// IImplementable whose Implementation is an IILoad.
-		return Impl.Load(param0 is null ? null : (Autodesk.Max.IILoad)((Autodesk.Max.IImplementable)param0).Implementation);
+		return Impl.Load(param0 is null ? null : (Autodesk.Max.IILoad)param0.Implementation);
 	}
 
 	private delegate void CopyHandler(Autodesk.Max.IINodeExposure param0);
@@ -382,7 +382,7 @@ public class RINodeExposure:RFPMixinInterface,IINodeExposure {
 
 	private void Copy_ImplINodeExposure(Autodesk.Max.IINodeExposure param0) {
 		// A null source reaches the native Copy as null instead of throwing here.
-		Impl.Copy(param0 is null ? null : (Autodesk.Max.IINodeExposure)((Autodesk.Max.IImplementable)param0).Implementation);
+		Impl.Copy(param0 is null ? null : (Autodesk.Max.IINodeExposure)param0.Implementation);
 	}
 
 	private delegate void BakeExposureHandler();

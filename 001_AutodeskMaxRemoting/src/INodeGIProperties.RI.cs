@@ -28,7 +28,7 @@ public class RINodeGIProperties:RFPMixinInterface,IINodeGIProperties {
 	private void CopyGIPropertiesFrom_ImplINodeGIProperties(Autodesk.Max.IINodeGIProperties source) {
 		// A null source stays null; a non-null source that does not implement IImplementable
 		// throws InvalidCastException.
-		Impl.CopyGIPropertiesFrom(source is null ? null : (Autodesk.Max.IINodeGIProperties)((Autodesk.Max.IImplementable)source).Implementation);
+		Impl.CopyGIPropertiesFrom(source is null ? null : (Autodesk.Max.IINodeGIProperties)source.Implementation);
 	}
 
 	/// <summary>

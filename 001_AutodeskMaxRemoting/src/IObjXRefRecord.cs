@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
          // The caller's tab is expected to be a proxy; it is unwrapped so the native side fills
          // the real tab, and the proxy sees the same items. A non-null tab that is not
          // IImplementable makes the "as" yield null and throws here.
-         return Impl.GetItems( itemType, ( xrefItems == null ? null : (ITab<IReferenceTarget>)(xrefItems as IImplementable).Implementation ) );
+         return Impl.GetItems( itemType, ( xrefItems == null ? null : (ITab<IReferenceTarget>)xrefItems.Implementation ) );
       }
    delegate IReferenceTarget GetItemHandler( System.UInt32 i , IXRefItem.XRefItemType itemType );
       public IReferenceTarget GetItem( System.UInt32 i , IXRefItem.XRefItemType itemType )
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
       System.UInt32 GetChildRecords_ImplIObjXRefRecord(ITab<IIObjXRefRecord> childRecords)
       {
          // Null passes through unchanged rather than being unwrapped.
-         return Impl.GetChildRecords( (childRecords == null ? null : (ITab<IIObjXRefRecord>)(childRecords as IImplementable).Implementation) );
+         return Impl.GetChildRecords( (childRecords == null ? null : (ITab<IIObjXRefRecord>)childRecords.Implementation) );
       }
    delegate System.UInt32 GetParentRecordsHandler(ITab<IIObjXRefRecord> parentRecords);
       public System.UInt32 GetParentRecords(ITab<IIObjXRefRecord> parentRecords)
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
 
       System.UInt32 GetParentRecords_ImplIObjXRefRecord(ITab<IIObjXRefRecord> parentRecords)
       {
-         return Impl.GetParentRecords( (parentRecords == null ? null : (ITab<IIObjXRefRecord>)(parentRecords as IImplementable).Implementation) );
+         return Impl.GetParentRecords( (parentRecords == null ? null : (ITab<IIObjXRefRecord>)parentRecords.Implementation) );
       }
    delegate System.UInt32 GetRootRecordsHandler(ITab<IIObjXRefRecord> rootRecords);
       public System.UInt32 GetRootRecords(ITab<IIObjXRefRecord> rootRecords)
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
 
       System.UInt32 GetRootRecords_ImplIObjXRefRecord(ITab<IIObjXRefRecord> rootRecords)
       {
-         return Impl.GetRootRecords( (rootRecords == null ? null : (ITab<IIObjXRefRecord>)(rootRecords as IImplementable).Implementation) );
+         return Impl.GetRootRecords( (rootRecords == null ? null : (ITab<IIObjXRefRecord>)rootRecords.Implementation) );
       }
    delegate System.Boolean IsNestedHandler();
       public System.Boolean IsNested

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
       /// Implementation reaches through impl to its own Implementation, so impl must itself be
       /// IImplementable or this cast throws.
       /// </summary>
-      public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+      public object Implementation { get { return impl.Implementation; } }
       IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
       /// <summary>
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
       /// </summary>
       public override int GetHashCode() { return Implementation.GetHashCode(); }
       public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IIOffScreenBuf); }
-      public bool Equals(IIOffScreenBuf other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+      public bool Equals(IIOffScreenBuf other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
       public RIOffScreenBuf(IIOffScreenBuf impl, ISynchronizeInvoke sync) : base(sync) 
       {
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
       void Erase_ImplIOffScreenBuf(IBox2 rct)
       {
          // The box proxy is unwrapped before the call; null is passed through as null.
-         Impl.Erase( (rct == null ? null : (IBox2)(rct as IImplementable).Implementation) );
+         Impl.Erase( (rct == null ? null : (IBox2)rct.Implementation) );
       }
    delegate void BlitHandler(IBox2 rct);
       public void Blit(IBox2 rct)
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 
       void Blit_ImplIOffScreenBuf(IBox2 rct)
       {
-         Impl.Blit( (rct == null ? null : (IBox2)(rct as IImplementable).Implementation) );
+         Impl.Blit( (rct == null ? null : (IBox2)rct.Implementation) );
       }
    delegate void ResizeHandler();
       public void Resize()

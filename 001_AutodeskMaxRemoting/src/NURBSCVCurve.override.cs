@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument is unwrapped before the native call. Arguments that are not
             // IImplementable throw InvalidCastException.
-            return Impl.Assign((curve != null ? ((IImplementable)curve).Implementation : null) as INURBSCVCurve);
+            return Impl.Assign((curve != null ? curve.Implementation : null) as INURBSCVCurve);
         }
         
         public  void Close ()
@@ -216,7 +216,7 @@ namespace Autodesk.Max.Remoting
         private void SetCV_ImplNURBSCVCurve(int index, INURBSControlVertex cv)
         {
             // A wrapped vertex is replaced by its implementation. Null is passed through as null.
-            Impl.SetCV(index, (cv != null ? ((IImplementable)cv).Implementation : null) as INURBSControlVertex);
+            Impl.SetCV(index, (cv != null ? cv.Implementation : null) as INURBSControlVertex);
         }
         
         public  void SetTransformMatrix (int t, ISetXFormPacket xPack)
@@ -233,7 +233,7 @@ namespace Autodesk.Max.Remoting
         {
             // The transform packet is unwrapped the same way. A non-IImplementable packet throws
             // InvalidCastException.
-            Impl.SetTransformMatrix(t, (xPack != null ? ((IImplementable)xPack).Implementation : null) as ISetXFormPacket);
+            Impl.SetTransformMatrix(t, (xPack != null ? xPack.Implementation : null) as ISetXFormPacket);
         }
         
         public  IMatrix3 GetTransformMatrix (int t)

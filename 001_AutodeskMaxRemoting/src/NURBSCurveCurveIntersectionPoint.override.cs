@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private INURBSCurveCurveIntersectionPoint Assign_ImplNURBSCurveCurveIntersectionPoint(INURBSCurveCurveIntersectionPoint pt)
         {
-            return Impl.Assign((pt != null ? ((IImplementable)pt).Implementation : null) as INURBSCurveCurveIntersectionPoint);
+            return Impl.Assign((pt != null ? pt.Implementation : null) as INURBSCurveCurveIntersectionPoint);
         }
         
         /// <summary>

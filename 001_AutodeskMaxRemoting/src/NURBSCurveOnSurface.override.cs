@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument is unwrapped before the native call. Passing an object that is not
             // IImplementable throws InvalidCastException.
-            return Impl.Assign((curve != null ? ((IImplementable)curve).Implementation : null) as INURBSCurveOnSurface);
+            return Impl.Assign((curve != null ? curve.Implementation : null) as INURBSCurveOnSurface);
         }
         #endregion
         #region Properties

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument is unwrapped to its implementation before the native call. Arguments
             // that are not IImplementable throw InvalidCastException.
-            return Impl.Assign((pt != null ? ((IImplementable)pt).Implementation : null) as INURBSCurveSurfaceIntersectionPoint);
+            return Impl.Assign((pt != null ? pt.Implementation : null) as INURBSCurveSurfaceIntersectionPoint);
         }
         #endregion
         #region Properties

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
             {
                 // This returns the wrapped object's own Implementation, so the wrapper and the
                 // object it wraps report the same underlying value.
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 
         public bool Equals(IAColor other)
         {
-            return other != null && ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+            return other != null && ((IImplementable)this).Implementation.Equals(other.Implementation);
         }
 
         public float R
@@ -296,7 +296,7 @@ namespace Autodesk.Max.Remoting
             // The argument is unwrapped before it reaches the underlying object. A non-null
             // argument must implement IImplementable, or the as-cast yields null and the
             // dereference throws. A null argument is passed through as null.
-            IAColor result = this.Impl.DecreaseBy((param0 != null) ? ((IAColor)(param0 as IImplementable).Implementation) : null);
+            IAColor result = this.Impl.DecreaseBy((param0 != null) ? ((IAColor)param0.Implementation) : null);
             return result;
         }
 
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
 
         private IAColor IncreaseBy_ImplAColor(IAColor param0)
         {
-            IAColor result = this.Impl.IncreaseBy((param0 != null) ? ((IAColor)(param0 as IImplementable).Implementation) : null);
+            IAColor result = this.Impl.IncreaseBy((param0 != null) ? ((IAColor)param0.Implementation) : null);
             return result;
         }
 
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Remoting
 
         private IAColor MultiplyBy_ImplAColor(IAColor param0)
         {
-            IAColor result = this.Impl.MultiplyBy((param0 != null) ? ((IAColor)(param0 as IImplementable).Implementation) : null);
+            IAColor result = this.Impl.MultiplyBy((param0 != null) ? ((IAColor)param0.Implementation) : null);
             return result;
         }
 
@@ -371,7 +371,7 @@ namespace Autodesk.Max.Remoting
 
         private int OperatorEquals_ImplAColor(IAColor p)
         {
-            int result = this.Impl.OperatorEquals((p != null) ? ((IAColor)(p as IImplementable).Implementation) : null);
+            int result = this.Impl.OperatorEquals((p != null) ? ((IAColor)p.Implementation) : null);
             return result;
         }
 
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Remoting
 
         private int OperatorNotEquals_ImplAColor(IAColor p)
         {
-            int result = this.Impl.OperatorNotEquals((p != null) ? ((IAColor)(p as IImplementable).Implementation) : null);
+            int result = this.Impl.OperatorNotEquals((p != null) ? ((IAColor)p.Implementation) : null);
             return result;
         }
 
@@ -407,7 +407,7 @@ namespace Autodesk.Max.Remoting
 
         private IAColor Subtract_ImplAColor(IAColor param0)
         {
-            IAColor result = this.Impl.Subtract((param0 != null) ? ((IAColor)(param0 as IImplementable).Implementation) : null);
+            IAColor result = this.Impl.Subtract((param0 != null) ? ((IAColor)param0.Implementation) : null);
             return result;
         }
 
@@ -419,7 +419,7 @@ namespace Autodesk.Max.Remoting
 
         private IAColor Add_ImplAColor(IAColor param0)
         {
-            IAColor result = this.Impl.Add((param0 != null) ? ((IAColor)(param0 as IImplementable).Implementation) : null);
+            IAColor result = this.Impl.Add((param0 != null) ? ((IAColor)param0.Implementation) : null);
             return result;
         }
 
@@ -431,7 +431,7 @@ namespace Autodesk.Max.Remoting
 
         private IAColor Divide_ImplAColor(IAColor param0)
         {
-            IAColor result = this.Impl.Divide((param0 != null) ? ((IAColor)(param0 as IImplementable).Implementation) : null);
+            IAColor result = this.Impl.Divide((param0 != null) ? ((IAColor)param0.Implementation) : null);
             return result;
         }
 
@@ -443,7 +443,7 @@ namespace Autodesk.Max.Remoting
 
         private IAColor Multiply_ImplAColor(IAColor param0)
         {
-            IAColor result = this.Impl.Multiply((param0 != null) ? ((IAColor)(param0 as IImplementable).Implementation) : null);
+            IAColor result = this.Impl.Multiply((param0 != null) ? ((IAColor)param0.Implementation) : null);
             return result;
         }
 

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 
         public bool Equals(IATSClientInfo other)
         {
-            return other != null && ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+            return other != null && ((IImplementable)this).Implementation.Equals(other.Implementation);
         }
 
         /// <summary>Client Name.</summary>
@@ -291,7 +291,7 @@ namespace Autodesk.Max.Remoting
         {
             // The incoming wrapper is unwrapped so the underlying object receives the inner
             // implementation. A non-null value must implement IImplementable.
-            this.Impl.IATSClientAccess = ((pIATSClientAccess != null) ? ((IIATSClientAccess)(pIATSClientAccess as IImplementable).Implementation) : null);
+            this.Impl.IATSClientAccess = ((pIATSClientAccess != null) ? ((IIATSClientAccess)pIATSClientAccess.Implementation) : null);
         }
 
 

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 
         public bool Equals(IATSExploreProviderParams other)
         {
-            return other != null && ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+            return other != null && ((IImplementable)this).Implementation.Equals(other.Implementation);
         }
 
         /// <summary>Title of file browser dialog.</summary>

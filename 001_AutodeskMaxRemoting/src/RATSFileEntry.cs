@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         /// Reads through impl's own Implementation, so a wrapper always reports the innermost
         /// object and never another wrapper.
         /// </summary>
-        public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
         /// <summary>
         /// The hash comes from the wrapped implementation, so two wrappers around the same object
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
         /// GetChild equals an earlier wrapper of the same entry. other must implement
         /// IImplementable, or the cast throws.
         /// </summary>
-        public bool Equals(Autodesk.Max.IATSFileEntry other){ if ( other == null ) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
+        public bool Equals(Autodesk.Max.IATSFileEntry other){ if ( other == null ) return false; return Implementation.Equals(other.Implementation); }
 
 
 
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
         /// A non-null pEntry must implement IImplementable, or the as-cast yields null and
         /// dereferencing it throws. A null entry is passed on as null.
         /// </summary>
-        uint AddChild_ImplATSFileEntry(IATSFileEntry pEntry) { return Impl.AddChild(pEntry != null ? (Autodesk.Max.IATSFileEntry)(pEntry as Autodesk.Max.IImplementable).Implementation : null); }
+        uint AddChild_ImplATSFileEntry(IATSFileEntry pEntry) { return Impl.AddChild(pEntry != null ? (Autodesk.Max.IATSFileEntry)pEntry.Implementation : null); }
 
 
         delegate uint NumChildrenHandler();
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
                 return AddAttachment_ImplATSFileEntry(szFile, pEntryParent, dwFlagsIn, pClientPtr);
             return (uint)(Invoke(new AddAttachmentHandler(AddAttachment_ImplATSFileEntry), new object[]{szFile, pEntryParent, dwFlagsIn, pClientPtr}));
         }
-        uint AddAttachment_ImplATSFileEntry(string szFile, IATSFileEntry pEntryParent, uint dwFlagsIn, IntPtr pClientPtr) { return Impl.AddAttachment(szFile, pEntryParent != null ? (Autodesk.Max.IATSFileEntry)(pEntryParent as Autodesk.Max.IImplementable).Implementation : null, dwFlagsIn, pClientPtr); }
+        uint AddAttachment_ImplATSFileEntry(string szFile, IATSFileEntry pEntryParent, uint dwFlagsIn, IntPtr pClientPtr) { return Impl.AddAttachment(szFile, pEntryParent != null ? (Autodesk.Max.IATSFileEntry)pEntryParent.Implementation : null, dwFlagsIn, pClientPtr); }
 
 
         /// <summary>
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting
                 return AddAttachment_ImplATSFileEntry(pEntry);
             return (uint)(Invoke(new AddAttachmentHandler_(AddAttachment_ImplATSFileEntry), new object[]{pEntry}));
         }
-        uint AddAttachment_ImplATSFileEntry(IATSFileEntry pEntry) { return Impl.AddAttachment(pEntry != null ? (Autodesk.Max.IATSFileEntry)(pEntry as Autodesk.Max.IImplementable).Implementation : null); }
+        uint AddAttachment_ImplATSFileEntry(IATSFileEntry pEntry) { return Impl.AddAttachment(pEntry != null ? (Autodesk.Max.IATSFileEntry)pEntry.Implementation : null); }
 
 
         delegate uint NumAttachmentsHandler();
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// A null parent is passed on as null. Any other value must implement IImplementable.
         /// </summary>
-        void Parent_ImplATSFileEntry(Autodesk.Max.IATSFileEntry pParent) { Impl.Parent = pParent != null ? (Autodesk.Max.IATSFileEntry)(pParent as Autodesk.Max.IImplementable).Implementation : null; }
+        void Parent_ImplATSFileEntry(Autodesk.Max.IATSFileEntry pParent) { Impl.Parent = pParent != null ? (Autodesk.Max.IATSFileEntry)pParent.Implementation : null; }
         delegate void ParentHandlerSetter(Autodesk.Max.IATSFileEntry pParent);
     }
 }

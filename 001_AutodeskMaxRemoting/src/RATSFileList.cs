@@ -15,14 +15,14 @@ namespace Autodesk.Max.Remoting
         public RATSFileList(Autodesk.Max.IATSFileList impl, ISynchronizeInvoke sync) : base(sync){ this.impl = impl; }
         internal Autodesk.Max.IATSFileList Impl { get { return impl; } }
         public virtual void Dispose(){}
-        public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
         /// <summary>
         /// Hash and equality follow the wrapped implementation, as they do for file entries.
         /// </summary>
         public override int GetHashCode(){ return Implementation.GetHashCode(); }
         public override bool Equals(object obj){ if ( obj == null ) return false; return Equals(obj as Autodesk.Max.IATSFileList); }
-        public bool Equals(Autodesk.Max.IATSFileList other){ if ( other == null ) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
+        public bool Equals(Autodesk.Max.IATSFileList other){ if ( other == null ) return false; return Implementation.Equals(other.Implementation); }
 
 
 
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
         /// unless it is null.
         /// </summary>
         public Autodesk.Max.IATSFileEntry CreateEntry(string szFile, IATSFileEntry pEntryParent, uint dwFlagsIn, IntPtr pClientPtr){ IATSFileEntry result = InvokeRequired ? (IATSFileEntry)(Invoke(new CreateEntryHandler(CreateEntry_ImplATSFileList),new object[]{szFile,pEntryParent,dwFlagsIn,pClientPtr})) : CreateEntry_ImplATSFileList(szFile,pEntryParent,dwFlagsIn,pClientPtr); if ( result == null ) return null; return new RATSFileEntry(result,__Sync); }
-        IATSFileEntry CreateEntry_ImplATSFileList(string szFile, IATSFileEntry pEntryParent, uint dwFlagsIn, IntPtr pClientPtr) { return Impl.CreateEntry(szFile, pEntryParent != null ? (Autodesk.Max.IATSFileEntry)(pEntryParent as Autodesk.Max.IImplementable).Implementation : null, dwFlagsIn, pClientPtr); }
+        IATSFileEntry CreateEntry_ImplATSFileList(string szFile, IATSFileEntry pEntryParent, uint dwFlagsIn, IntPtr pClientPtr) { return Impl.CreateEntry(szFile, pEntryParent != null ? (Autodesk.Max.IATSFileEntry)pEntryParent.Implementation : null, dwFlagsIn, pClientPtr); }
 
 
         delegate IATSFileEntry CreateEntryHandler_(Autodesk.Max.IATSFileEntry atsFileEntry);
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
         /// wrapper.
         /// </summary>
         public Autodesk.Max.IATSFileEntry CreateEntry(IATSFileEntry atsFileEntry){ IATSFileEntry result = InvokeRequired ? (IATSFileEntry)(Invoke(new CreateEntryHandler_(CreateEntry_ImplATSFileList),new object[]{atsFileEntry})) : CreateEntry_ImplATSFileList(atsFileEntry); if ( result == null ) return null; return new RATSFileEntry(result,__Sync); }
-        IATSFileEntry CreateEntry_ImplATSFileList(IATSFileEntry atsFileEntry) { return Impl.CreateEntry(atsFileEntry != null ? (Autodesk.Max.IATSFileEntry)(atsFileEntry as Autodesk.Max.IImplementable).Implementation : null); }
+        IATSFileEntry CreateEntry_ImplATSFileList(IATSFileEntry atsFileEntry) { return Impl.CreateEntry(atsFileEntry != null ? (Autodesk.Max.IATSFileEntry)atsFileEntry.Implementation : null); }
 
 
         delegate bool RemoveEntryHandler(Autodesk.Max.IATSFileEntry pEntry);
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         /// Removal by entry passes the unwrapped implementation, so any wrapper of the same entry
         /// will match.
         /// </summary>
-        bool RemoveEntry_ImplATSFileList(IATSFileEntry pEntry) { return Impl.RemoveEntry(pEntry != null ? (Autodesk.Max.IATSFileEntry)(pEntry as Autodesk.Max.IImplementable).Implementation : null); }
+        bool RemoveEntry_ImplATSFileList(IATSFileEntry pEntry) { return Impl.RemoveEntry(pEntry != null ? (Autodesk.Max.IATSFileEntry)pEntry.Implementation : null); }
 
 
         delegate uint NumEntriesHandler();
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The active entry is unwrapped before it is added. A null entry is passed on as null.
         /// </summary>
-        uint AddActiveEntry_ImplATSFileList(IATSFileEntry pEntry) { return Impl.AddActiveEntry(pEntry != null ? (Autodesk.Max.IATSFileEntry)(pEntry as Autodesk.Max.IImplementable).Implementation : null); }
+        uint AddActiveEntry_ImplATSFileList(IATSFileEntry pEntry) { return Impl.AddActiveEntry(pEntry != null ? (Autodesk.Max.IATSFileEntry)pEntry.Implementation : null); }
 
 
         delegate bool RemoveActiveEntryHandler(Autodesk.Max.IATSFileEntry pEntry);
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
                 return RemoveActiveEntry_ImplATSFileList(pEntry);
             return (bool)(Invoke(new RemoveActiveEntryHandler(RemoveActiveEntry_ImplATSFileList), new object[]{pEntry}));
         }
-        bool RemoveActiveEntry_ImplATSFileList(IATSFileEntry pEntry) { return Impl.RemoveActiveEntry(pEntry != null ? (Autodesk.Max.IATSFileEntry)(pEntry as Autodesk.Max.IImplementable).Implementation : null); }
+        bool RemoveActiveEntry_ImplATSFileList(IATSFileEntry pEntry) { return Impl.RemoveActiveEntry(pEntry != null ? (Autodesk.Max.IATSFileEntry)pEntry.Implementation : null); }
 
 
         delegate uint NumActiveEntriesHandler();

@@ -15,10 +15,10 @@ namespace Autodesk.Max.Remoting
         /// Releases nothing.
         /// </summary>
         public virtual void Dispose(){}
-        public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode(){ return Implementation.GetHashCode(); }
         public override bool Equals(object obj){ if ( obj == null ) return false; return Equals(obj as Autodesk.Max.IATSNotification); }
-        public bool Equals(Autodesk.Max.IATSNotification other){ if ( other == null ) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
+        public bool Equals(Autodesk.Max.IATSNotification other){ if ( other == null ) return false; return Implementation.Equals(other.Implementation); }
     }
 }

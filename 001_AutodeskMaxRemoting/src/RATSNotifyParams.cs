@@ -12,11 +12,11 @@ namespace Autodesk.Max.Remoting
         public RATSNotifyParams(Autodesk.Max.IATSNotifyParams impl, ISynchronizeInvoke sync) : base(sync){ this.impl = impl; }
         internal Autodesk.Max.IATSNotifyParams Impl { get { return impl; } }
         public virtual void Dispose(){}
-        public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode(){ return Implementation.GetHashCode(); }
         public override bool Equals(object obj){ if ( obj == null ) return false; return Equals(obj as Autodesk.Max.IATSNotifyParams); }
-        public bool Equals(Autodesk.Max.IATSNotifyParams other){ if ( other == null ) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
+        public bool Equals(Autodesk.Max.IATSNotifyParams other){ if ( other == null ) return false; return Implementation.Equals(other.Implementation); }
 
 
 
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
         /// The incoming list must implement IImplementable unless it is null, so the wrapped object
         /// receives the inner list, never a wrapper.
         /// </summary>
-        void ATSFileList_ImplATSNotifyParams(Autodesk.Max.IATSFileList pATSFileList) { Impl.ATSFileList = pATSFileList != null ? (Autodesk.Max.IATSFileList)(pATSFileList as Autodesk.Max.IImplementable).Implementation : null; }
+        void ATSFileList_ImplATSNotifyParams(Autodesk.Max.IATSFileList pATSFileList) { Impl.ATSFileList = pATSFileList != null ? (Autodesk.Max.IATSFileList)pATSFileList.Implementation : null; }
         delegate void ATSFileListHandlerSetter(Autodesk.Max.IATSFileList pATSFileList);
     }
 }

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
         /// Releases nothing.
         /// </summary>
         public virtual void Dispose(){}
-        public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode(){ return Implementation.GetHashCode(); }
         public override bool Equals(object obj){ if ( obj == null ) return false; return Equals(obj as Autodesk.Max.IATSUserEntry); }
@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         /// Equality compares the underlying implementations, so other must implement
         /// IImplementable, or the cast throws.
         /// </summary>
-        public bool Equals(Autodesk.Max.IATSUserEntry other){ if ( other == null ) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
+        public bool Equals(Autodesk.Max.IATSUserEntry other){ if ( other == null ) return false; return Implementation.Equals(other.Implementation); }
 
 
 

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		public object Implementation {
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer {
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting {
 
 			// other must implement IImplementable; a plain IATSUserList that does not would fail
 			// on the cast.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate IATSUserEntry CreateEntryHandler(string szUserName);
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting {
 		private IATSUserEntry CreateEntry_ImplATSUserList(IATSUserEntry atsUserEntry) {
 			// Proxied entries are unwrapped before reaching the native list, which expects the
 			// real object; null passes through unchanged.
-			return Impl.CreateEntry(atsUserEntry != null ? (IATSUserEntry)(atsUserEntry as IImplementable).Implementation : null);
+			return Impl.CreateEntry(atsUserEntry != null ? (IATSUserEntry)atsUserEntry.Implementation : null);
 		}
 
 		private delegate bool RemoveEntryHandler(IATSUserEntry pEntry);
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private bool RemoveEntry_ImplATSUserList(IATSUserEntry pEntry) {
-			return Impl.RemoveEntry(pEntry != null ? (IATSUserEntry)(pEntry as IImplementable).Implementation : null);
+			return Impl.RemoveEntry(pEntry != null ? (IATSUserEntry)pEntry.Implementation : null);
 		}
 
 		private delegate uint NumEntriesHandler();

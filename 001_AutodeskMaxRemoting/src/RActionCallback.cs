@@ -85,7 +85,7 @@ public class RActionCallback : RBaseInterfaceServer, IActionCallback {
 
     private void Table_ImplActionCallback(IActionTable pTable) {
         // Setting null clears the table. Any non-null value must implement IImplementable.
-        Impl.Table = pTable == null ? null : ((IActionTable)(pTable as IImplementable).Implementation);
+        Impl.Table = pTable == null ? null : ((IActionTable)pTable.Implementation);
     }
     #endregion
 

@@ -25,7 +25,7 @@ public class RActionContext : Proxy, IImplementable, IActionContext {
     
     #region Implementation of IImplementable
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     #endregion
     #region Process INativeObject.NativePointer
 
@@ -48,7 +48,7 @@ public class RActionContext : Proxy, IImplementable, IActionContext {
 
     public bool Equals(IActionContext other) {
         if (other == null) return false;
-        bool result =  Implementation.Equals(((IImplementable)other).Implementation);
+        bool result =  Implementation.Equals(other.Implementation);
         return result;
     }
     #endregion

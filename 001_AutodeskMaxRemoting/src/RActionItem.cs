@@ -34,7 +34,7 @@ public class RActionItem : RFPMixinInterface, IActionItem {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpTable = value)); return; }
             
             // The value may be any IActionTable or null.
-            Impl.MpTable = value == null ? null : (IActionTable)((IImplementable)value).Implementation;
+            Impl.MpTable = value == null ? null : (IActionTable)value.Implementation;
             
         }
         
@@ -272,7 +272,7 @@ public class RActionItem : RFPMixinInterface, IActionItem {
     private void Table_ImplActionItem(IActionTable pTable) {
         // Null clears the table. A non-null value is unwrapped to its native object before
         // assignment.
-        Impl.Table = pTable == null ? null : ((IActionTable)(pTable as IImplementable).Implementation);
+        Impl.Table = pTable == null ? null : ((IActionTable)pTable.Implementation);
     }
     #endregion
     #region public string shortcutString
@@ -478,7 +478,7 @@ public class RActionItem : RFPMixinInterface, IActionItem {
 
     private void SetIconPath_ImplActionItem(Autodesk.Max.ActionItem.IconSize size, Autodesk.Max.MaxSDK.Util.IPath path) {
         // A null path is forwarded as null. A non-null path must implement IImplementable.
-        Impl.SetIconPath(size, path == null ? null : ((Autodesk.Max.MaxSDK.Util.IPath)(path as IImplementable).Implementation));
+        Impl.SetIconPath(size, path == null ? null : ((Autodesk.Max.MaxSDK.Util.IPath)path.Implementation));
     }
     #endregion
     #region public string metadata

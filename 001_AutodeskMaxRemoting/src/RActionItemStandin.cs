@@ -181,11 +181,11 @@ namespace Autodesk.Max.Remoting
         {
             // Casts Impl to IIActionItemStandin because the property is declared on that interface
             // and not on IActionItemStandin.
-            return ((IIActionItemStandin)Impl).PersistentActionId;
+            return Impl.PersistentActionId;
         }
         private void PersistentActionId_ImplIActionItemStandin(string idString)
         {
-            ((IIActionItemStandin)Impl).PersistentActionId = idString;
+            Impl.PersistentActionId = idString;
         }
     }
     public partial class RActionItemStandin : IIActionItemStandin
@@ -216,11 +216,11 @@ namespace Autodesk.Max.Remoting
         }
         private uint ActionTableId_ImplIActionItemStandin()
         {
-            return ((IIActionItemStandin)Impl).ActionTableId;
+            return Impl.ActionTableId;
         }
         private void ActionTableId_ImplIActionItemStandin(uint id)
         {
-            ((IIActionItemStandin)Impl).ActionTableId = id;
+            Impl.ActionTableId = id;
         }
     }
     public partial class RActionItemStandin : IIActionItemStandin
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Remoting
         }
         private string PrefixString_ImplIActionItemStandin()
         {
-            return ((IIActionItemStandin)Impl).PrefixString;
+            return Impl.PrefixString;
         }
     }
 }

@@ -180,7 +180,7 @@ namespace Autodesk.Max.Remoting
     {
       // The native table must receive the underlying object, not a proxy. So the value has to
       // implement IImplementable, otherwise the cast throws; null is passed through as null.
-      Impl.Callback = pCallback == null ? null : ((IActionCallback)((IImplementable)pCallback).Implementation);
+      Impl.Callback = pCallback == null ? null : ((IActionCallback)pCallback.Implementation);
     }
     #endregion
     #region Count
@@ -293,7 +293,7 @@ namespace Autodesk.Max.Remoting
     }
     private void AppendOperation_ImplActionTable(IActionItem pAction)
     {
-      Impl.AppendOperation(pAction == null ? null : ((IActionItem)((IImplementable)pAction).Implementation));
+      Impl.AppendOperation(pAction == null ? null : ((IActionItem)pAction.Implementation));
     }
     #endregion
     #region DeleteOperation
@@ -312,7 +312,7 @@ namespace Autodesk.Max.Remoting
     }
     private bool DeleteOperation_ImplActionTable(IActionItem pAction)
     {
-      return Impl.DeleteOperation(pAction == null ? null : ((IActionItem)((IImplementable)pAction).Implementation));
+      return Impl.DeleteOperation(pAction == null ? null : ((IActionItem)pAction.Implementation));
     }
     #endregion
     #region GetButtonText
@@ -557,7 +557,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public bool Equals(Autodesk.Max.MaxSDK.Util.INoncopyable other) {
       if (other == null) return false;
-      return this.Implementation.Equals(((IImplementable)other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
     #endregion
   }

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
     /// Delegates to the wrapped object's own Implementation, which yields the innermost object even
     /// when proxies are nested.
     /// </summary>
-    public object Implementation => ((IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     #endregion
     
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
     public bool Equals(IActiveXLicensor other)
     {
       if (other == null) return false;
-      return this.Implementation.Equals(((IImplementable)other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
     #endregion
     #endregion

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
     /// Returns the innermost implementation, so nested proxies compare and hash as the same native
     /// object.
     /// </summary>
-    public object Implementation => ((IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     #endregion
     
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
     public bool Equals(IAdjEdgeList other)
     {
       if (other == null) return false;
-      return this.Implementation.Equals(((IImplementable)other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
     #endregion
     #region List
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.List; return v_ == null ? null : new RDWORDTab(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.List = value)); return; }
-        Impl.List = value == null ? null : (Autodesk.Max.IDWORDTab) ((IImplementable)value).Implementation;
+        Impl.List = value == null ? null : (Autodesk.Max.IDWORDTab) value.Implementation;
       }
     }
     #endregion
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Edges; return v_ == null ? null : new RTab<Autodesk.Max.IMEdge>(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
-        Impl.Edges = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IMEdge>) ((IImplementable)value).Implementation;
+        Impl.Edges = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IMEdge>) value.Implementation;
       }
     }
     #endregion
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
     private int FindEdge_ImplAdjEdgeList(IDWORDTab vmap, uint v0, uint v1)
     {
       // vmap must be an IImplementable proxy, or null. It is unwrapped before the native call.
-      return Impl.FindEdge( vmap == null ? null : ((IDWORDTab)((IImplementable)vmap).Implementation), v0, v1);
+      return Impl.FindEdge( vmap == null ? null : ((IDWORDTab)vmap.Implementation), v0, v1);
     }
     #endregion
     #region TransferEdges
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting
     }
     private void OrderAllEdges_ImplAdjEdgeList(IFace faces)
     {
-      Impl.OrderAllEdges( faces == null ? null : ((IFace)((IImplementable)faces).Implementation));
+      Impl.OrderAllEdges( faces == null ? null : ((IFace)faces.Implementation));
     }
     #endregion
     #region MyDebugPrint

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Yields the innermost implementation. Equality and hashing below rely on it.
     /// </summary>
-    public object Implementation => ((IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     #endregion
     
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
     public bool Equals(IAdjFace other)
     {
       if (other == null) return false;
-      return this.Implementation.Equals(((IImplementable)other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
     #endregion
     #region F

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Returns the innermost implementation, used for equality and hashing.
     /// </summary>
-    public object Implementation => ((IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     #endregion
     
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
     public bool Equals(IAdjFaceList other)
     {
       if (other == null) return false;
-      return this.Implementation.Equals(((IImplementable)other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
     #endregion
     #region List
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.List; return v_ == null ? null : new RTab<Autodesk.Max.IAdjFace>(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.List = value)); return; }
-        Impl.List = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IAdjFace>) ((IImplementable)value).Implementation;
+        Impl.List = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IAdjFace>) value.Implementation;
       }
     }
     #endregion

@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; }
                 // Any IPoint3 or null is accepted here; it is unwrapped through IImplementable.
-                Impl.T = value == null ? null : (global::Autodesk.Max.IPoint3) ((IImplementable)value).Implementation;
+                Impl.T = value == null ? null : (global::Autodesk.Max.IPoint3) value.Implementation;
             } 
         }
         public global::Autodesk.Max.IQuat Q
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; }
                 // The value may be any IQuat; it is unwrapped through IImplementable.
-                Impl.Q = value == null ? null : (global::Autodesk.Max.IQuat) ((IImplementable)value).Implementation;
+                Impl.Q = value == null ? null : (global::Autodesk.Max.IQuat) value.Implementation;
             } 
         }
         public global::Autodesk.Max.IQuat U
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.U = value)); return; }
-                Impl.U = value == null ? null : (global::Autodesk.Max.IQuat) ((IImplementable)value).Implementation;
+                Impl.U = value == null ? null : (global::Autodesk.Max.IQuat) value.Implementation;
             } 
         }
         public global::Autodesk.Max.IPoint3 K
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.K = value)); return; }
                 // Any IPoint3 or null is accepted.
-                Impl.K = value == null ? null : (global::Autodesk.Max.IPoint3) ((IImplementable)value).Implementation;
+                Impl.K = value == null ? null : (global::Autodesk.Max.IPoint3) value.Implementation;
             } 
         }
         public float F

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
     /// Returns the innermost implementation, used for equality, hashing and unwrapping by other
     /// proxies.
     /// </summary>
-    public object Implementation => ((IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     #endregion
     
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
     public bool Equals(IAngAxis other)
     {
       if (other == null) return false;
-      return this.Implementation.Equals(((IImplementable)other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
     #endregion
     #region Axis
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Axis; return v_ == null ? null : new RPoint3(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Axis = value)); return; }
-        Impl.Axis = value == null ? null : (Autodesk.Max.IPoint3) ((IImplementable)value).Implementation;
+        Impl.Axis = value == null ? null : (Autodesk.Max.IPoint3) value.Implementation;
       }
     }
     #endregion
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
     private IAngAxis Set_ImplAngAxis(IPoint3 ax, float ang)
     {
       // ax must be an IImplementable proxy, or null, and is unwrapped before the native call.
-      return Impl.Set( ax == null ? null : ((IPoint3)((IImplementable)ax).Implementation), ang);
+      return Impl.Set( ax == null ? null : ((IPoint3)ax.Implementation), ang);
     }
     #endregion
     #region Set
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Remoting
     private IAngAxis Set_ImplAngAxis(IQuat q)
     {
       // The quaternion is unwrapped the same way. Null is forwarded as null.
-      return Impl.Set( q == null ? null : ((IQuat)((IImplementable)q).Implementation));
+      return Impl.Set( q == null ? null : ((IQuat)q.Implementation));
     }
     #endregion
     #region Set
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting
     private IAngAxis Set_ImplAngAxis(IMatrix3 m)
     {
       // The matrix is unwrapped the same way. Null is forwarded as null.
-      return Impl.Set( m == null ? null : ((IMatrix3)((IImplementable)m).Implementation));
+      return Impl.Set( m == null ? null : ((IMatrix3)m.Implementation));
     }
     #endregion
     #region NumRevs

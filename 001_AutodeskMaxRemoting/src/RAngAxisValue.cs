@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Aa; return v_ == null ? null : new RAngAxis(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Aa = value)); return; }
-        Impl.Aa = value == null ? null : (Autodesk.Max.IAngAxis) ((IImplementable)value).Implementation;
+        Impl.Aa = value == null ? null : (Autodesk.Max.IAngAxis) value.Implementation;
       }
     }
     #endregion
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
     }
     private IValue ClassOfVf_ImplAngAxisValue(IValue arg_list, int count)
     {
-      return Impl.ClassOfVf( arg_list == null ? null : ((IValue)((IImplementable)arg_list).Implementation), count);
+      return Impl.ClassOfVf( arg_list == null ? null : ((IValue)arg_list.Implementation), count);
     }
     #endregion
     #region SuperClassOfVf
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
     }
     private IValue SuperClassOfVf_ImplAngAxisValue(IValue arg_list, int count)
     {
-      return Impl.SuperClassOfVf( arg_list == null ? null : ((IValue)((IImplementable)arg_list).Implementation), count);
+      return Impl.SuperClassOfVf( arg_list == null ? null : ((IValue)arg_list.Implementation), count);
     }
     #endregion
     #region IsKindOfVf
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
     }
     private IValue IsKindOfVf_ImplAngAxisValue(IValue arg_list, int count)
     {
-      return Impl.IsKindOfVf( arg_list == null ? null : ((IValue)((IImplementable)arg_list).Implementation), count);
+      return Impl.IsKindOfVf( arg_list == null ? null : ((IValue)arg_list.Implementation), count);
     }
     #endregion
     #endregion

@@ -24,26 +24,26 @@ namespace Autodesk.Max.Remoting {
         /// chunk. The wrapper is built after the call returns, on the calling thread.
         /// </summary>
         private delegate IAppDataChunk FindChunkHandler( IClass_ID cid, SClass_ID sid, uint sbid );			public IAppDataChunk FindChunk( IClass_ID cid, SClass_ID sid, uint sbid ) { IAppDataChunk r = InvokeRequired ? (IAppDataChunk)Invoke( new FindChunkHandler( FindChunk_ImplAnimAppData ), cid, sid, sbid ) : FindChunk_ImplAnimAppData( cid, sid, sbid ); if ( r == null ) return null; return new RAppDataChunk( r, __Sync ); }
-        private IAppDataChunk FindChunk_ImplAnimAppData( IClass_ID cid, SClass_ID sid, uint sbid ) { return Impl.FindChunk( cid != null ? (IClass_ID)( (IImplementable)cid ).Implementation : null, sid, sbid ); }
+        private IAppDataChunk FindChunk_ImplAnimAppData( IClass_ID cid, SClass_ID sid, uint sbid ) { return Impl.FindChunk( cid != null ? (IClass_ID)( cid ).Implementation : null, sid, sbid ); }
 
         private delegate void AddChunkHandler( IAppDataChunk newChunk );			public void AddChunk( IAppDataChunk newChunk ) { if ( InvokeRequired ) { Invoke( new AddChunkHandler( AddChunk_ImplAnimAppData ), newChunk ); return; } AddChunk_ImplAnimAppData( newChunk ); }
         /// <summary>
         /// The chunk added is the unwrapped host object, so the host keeps the Implementation
         /// rather than this proxy.
         /// </summary>
-        private void AddChunk_ImplAnimAppData( IAppDataChunk newChunk ) { Impl.AddChunk( newChunk != null ? (IAppDataChunk)( (IImplementable)newChunk ).Implementation : null ); }
+        private void AddChunk_ImplAnimAppData( IAppDataChunk newChunk ) { Impl.AddChunk( newChunk != null ? (IAppDataChunk)( newChunk ).Implementation : null ); }
 
         private delegate bool RemoveChunkHandler( IClass_ID cid, SClass_ID sid, uint sbid );			public bool RemoveChunk( IClass_ID cid, SClass_ID sid, uint sbid ) { return InvokeRequired ? (bool)Invoke( new RemoveChunkHandler( RemoveChunk_ImplAnimAppData ), cid, sid, sbid ) : RemoveChunk_ImplAnimAppData( cid, sid, sbid ); }
-        private bool RemoveChunk_ImplAnimAppData( IClass_ID cid, SClass_ID sid, uint sbid ) { return Impl.RemoveChunk( cid != null ? (IClass_ID)( (IImplementable)cid ).Implementation : null, sid, sbid ); }
+        private bool RemoveChunk_ImplAnimAppData( IClass_ID cid, SClass_ID sid, uint sbid ) { return Impl.RemoveChunk( cid != null ? (IClass_ID)( cid ).Implementation : null, sid, sbid ); }
 
         /// <summary>
         /// Load and Save unwrap the loader or saver so the host receives its own object; the
         /// IOResult is passed back unchanged.
         /// </summary>
         private delegate IOResult LoadHandler( IILoad iload );			public IOResult Load( IILoad iload ) { return InvokeRequired ? (IOResult)Invoke( new LoadHandler( Load_ImplAnimAppData ), iload ) : Load_ImplAnimAppData( iload ); }
-        private IOResult Load_ImplAnimAppData( IILoad iload ) { return Impl.Load( iload != null ? (IILoad)( (IImplementable)iload ).Implementation : null ); }
+        private IOResult Load_ImplAnimAppData( IILoad iload ) { return Impl.Load( iload != null ? (IILoad)( iload ).Implementation : null ); }
 
         private delegate IOResult SaveHandler( IISave isave );			public IOResult Save( IISave isave ) { return InvokeRequired ? (IOResult)Invoke( new SaveHandler( Save_ImplAnimAppData ), isave ) : Save_ImplAnimAppData( isave ); }
-        private IOResult Save_ImplAnimAppData( IISave isave ) { return Impl.Save( isave != null ? (IISave)( (IImplementable)isave ).Implementation : null ); }
+        private IOResult Save_ImplAnimAppData( IISave isave ) { return Impl.Save( isave != null ? (IISave)( isave ).Implementation : null ); }
     }
 }

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
         public virtual void Dispose() {
         }
         public object Implementation {
-            get { return ( (IImplementable)impl ).Implementation; }
+            get { return ( impl ).Implementation; }
         }
         IntPtr INativeObject.NativePointer {
             get { return ( (INativeObject)Implementation ).NativePointer; }
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
         public bool Equals(IAnimEnum other) {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -57,6 +57,6 @@ namespace Autodesk.Max.Remoting {
         /// through as given.
         /// </summary>
         private delegate int ProcHandler( IAnimatable anim, IAnimatable client, int subNum );			public int Proc( IAnimatable anim, IAnimatable client, int subNum ) { return InvokeRequired ? (int)Invoke( new ProcHandler( Proc_ImplAnimEnum ), anim, client, subNum ) : Proc_ImplAnimEnum( anim, client, subNum ); }
-        private int Proc_ImplAnimEnum( IAnimatable anim, IAnimatable client, int subNum ) { return Impl.Proc( anim != null ? (IAnimatable)( (IImplementable)anim ).Implementation : null, client != null ? (IAnimatable)( (IImplementable)client ).Implementation : null, subNum ); }
+        private int Proc_ImplAnimEnum( IAnimatable anim, IAnimatable client, int subNum ) { return Impl.Proc( anim != null ? (IAnimatable)( anim ).Implementation : null, client != null ? (IAnimatable)( client ).Implementation : null, subNum ); }
     }
 }

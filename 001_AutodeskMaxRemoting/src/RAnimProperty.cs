@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
         /// resolve to the innermost host object.
         /// </summary>
         public object Implementation {
-            get { return ( (IImplementable)impl ).Implementation; }
+            get { return ( impl ).Implementation; }
         }
         IntPtr INativeObject.NativePointer {
             get { return ( (INativeObject)Implementation ).NativePointer; }
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting {
         public bool Equals(IAnimProperty other) {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 		public string NodeName{get{ return InvokeRequired? (string)Invoke(new NodeNameHandler(NodeName_ImplAnimatable)) : NodeName_ImplAnimatable();}}
 		private string NodeName_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).NodeName;
+			return(Impl).NodeName;
 		}
 		private delegate void EditTrackHandler ();
 		/// <summary>
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void EditTrack_ImplAnimatable()
 		{
-			((IAnimatable)Impl).EditTrack();
+			Impl.EditTrack();
 		}
 		private delegate bool SubAnimSetKeyBufferPresentHandler (int subNum);
 		public bool SubAnimSetKeyBufferPresent(int subNum)
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 		private bool SubAnimSetKeyBufferPresent_ImplAnimatable(int subNum)
 		{
 			// Only runs on the owning thread, either called directly or through the delegate.
-			return ((IAnimatable)Impl).SubAnimSetKeyBufferPresent(subNum);
+			return Impl.SubAnimSetKeyBufferPresent(subNum);
 		}
 		private delegate bool SetKeyBufferPresentHandler ();
 		/// <summary>
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 		public bool SetKeyBufferPresent{get{ return InvokeRequired? (bool)Invoke(new SetKeyBufferPresentHandler(SetKeyBufferPresent_ImplAnimatable)) : SetKeyBufferPresent_ImplAnimatable();}}
 		private bool SetKeyBufferPresent_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).SetKeyBufferPresent;
+			return(Impl).SetKeyBufferPresent;
 		}
 		private delegate void SubAnimCommitSetKeyBufferHandler (int t, int subNum);
 		/// <summary>
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SubAnimCommitSetKeyBuffer_ImplAnimatable(int t, int subNum)
 		{
-			((IAnimatable)Impl).SubAnimCommitSetKeyBuffer(t, subNum);
+			Impl.SubAnimCommitSetKeyBuffer(t, subNum);
 		}
 		private delegate void CommitSetKeyBufferHandler (int t);
 		public void CommitSetKeyBuffer(int t)
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void CommitSetKeyBuffer_ImplAnimatable(int t)
 		{
-			((IAnimatable)Impl).CommitSetKeyBuffer(t);
+			Impl.CommitSetKeyBuffer(t);
 		}
 		private delegate void SubAnimRevertSetKeyBufferHandler (int subNum);
 		/// <summary>
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SubAnimRevertSetKeyBuffer_ImplAnimatable(int subNum)
 		{
-			((IAnimatable)Impl).SubAnimRevertSetKeyBuffer(subNum);
+			Impl.SubAnimRevertSetKeyBuffer(subNum);
 		}
 		private delegate void RevertSetKeyBufferHandler ();
 		public void RevertSetKeyBuffer()
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void RevertSetKeyBuffer_ImplAnimatable()
 		{
-			((IAnimatable)Impl).RevertSetKeyBuffer();
+			Impl.RevertSetKeyBuffer();
 		}
 		private delegate IntPtr TrackViewWinProcHandler (IntPtr hwnd, uint message, UIntPtr wParam, IntPtr lParam);
 		/// <summary>
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IntPtr TrackViewWinProc_ImplAnimatable(IntPtr hwnd, uint message, UIntPtr wParam, IntPtr lParam)
 		{
-			return ((IAnimatable)Impl).TrackViewWinProc(hwnd, message, wParam, lParam);
+			return Impl.TrackViewWinProc(hwnd, message, wParam, lParam);
 		}
 		private delegate string ClassName_Handler ();
 		/// <summary>
@@ -154,13 +154,13 @@ namespace Autodesk.Max.Remoting
 		public string ClassName_{get{ return InvokeRequired? (string)Invoke(new ClassName_Handler(ClassName__ImplAnimatable)) : ClassName__ImplAnimatable();}}
 		private string ClassName__ImplAnimatable()
 		{
-			return((IAnimatable)Impl).ClassName_;
+			return(Impl).ClassName_;
 		}
 		private delegate bool IsRefMakerHandler ();
 		public bool IsRefMaker{get{ return InvokeRequired? (bool)Invoke(new IsRefMakerHandler(IsRefMaker_ImplAnimatable)) : IsRefMaker_ImplAnimatable();}}
 		private bool IsRefMaker_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).IsRefMaker;
+			return(Impl).IsRefMaker;
 		}
 		private delegate bool IsParamBlockDesc2UsedHandler (IParamBlockDesc2 desc);
 		/// <summary>
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Null is forwarded as null. Any other argument must implement IImplementable, or the
 			// cast throws InvalidCastException before the native call runs.
-			return ((IAnimatable)Impl).IsParamBlockDesc2Used((desc != null) ? (IParamBlockDesc2)(((IImplementable)desc).Implementation) : null);
+			return Impl.IsParamBlockDesc2Used((desc != null) ? (IParamBlockDesc2)(desc.Implementation) : null);
 		}
 		private delegate bool GetMacroRecorderNameHandler (bool used_as_rhs_value, ref string objectSpecifiedName);
 		/// <summary>
@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool GetMacroRecorderName_ImplAnimatable(bool used_as_rhs_value, ref string objectSpecifiedName)
 		{
-			return ((IAnimatable)Impl).GetMacroRecorderName(used_as_rhs_value, ref objectSpecifiedName);
+			return Impl.GetMacroRecorderName(used_as_rhs_value, ref objectSpecifiedName);
 		}
 	}
 }

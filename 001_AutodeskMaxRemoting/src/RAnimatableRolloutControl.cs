@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
         /// A wrapped control is replaced by its Implementation before the call; null passes through
         /// unchanged rather than being cast.
         /// </summary>
-        private void SetController_ImplAnimatableRolloutControl( IControl c ) { Impl.SetController( c != null ? (IControl)( (IImplementable)c ).Implementation : null ); }
+        private void SetController_ImplAnimatableRolloutControl( IControl c ) { Impl.SetController( c != null ? (IControl)( c ).Implementation : null ); }
 
         private delegate void ControllerChangedHandler();			public void ControllerChanged() { if ( InvokeRequired ) { Invoke( new ControllerChangedHandler( ControllerChanged_ImplAnimatableRolloutControl ) ); return; } ControllerChanged_ImplAnimatableRolloutControl(); }
         private void ControllerChanged_ImplAnimatableRolloutControl() { Impl.ControllerChanged(); }

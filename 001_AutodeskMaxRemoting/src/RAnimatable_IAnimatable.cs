@@ -16,13 +16,13 @@ namespace Autodesk.Max.Remoting
 				return false;
 			// other must implement IImplementable, or this cast throws. Implementation.Equals runs
 			// on the calling thread without marshalling.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		private delegate string ClassNameHandler ();
 		public string ClassName{get{ return InvokeRequired? (string)Invoke(new ClassNameHandler(ClassName_ImplAnimatable)) : ClassName_ImplAnimatable();}}
 		private string ClassName_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).ClassName;
+			return(Impl).ClassName;
 		}
 		private delegate SClass_ID SuperClassIDHandler ();
 		/// <summary>
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 		public SClass_ID SuperClassID{get{ return InvokeRequired? (SClass_ID)Invoke(new SuperClassIDHandler(SuperClassID_ImplAnimatable)) : SuperClassID_ImplAnimatable();}}
 		private SClass_ID SuperClassID_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).SuperClassID;
+			return(Impl).SuperClassID;
 		}
 		private delegate IClass_ID ClassIDHandler ();
 		/// <summary>
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 		public IClass_ID ClassID{get{ IClass_ID retVal = InvokeRequired? (IClass_ID)Invoke(new ClassIDHandler(ClassID_ImplAnimatable)) : ClassID_ImplAnimatable(); return retVal == null ? null : new RClass_ID(retVal,__Sync);}}
 		private IClass_ID ClassID_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).ClassID;
+			return(Impl).ClassID;
 		}
 		private delegate void SetAFlagHandler (AnimatableFlags mask);
 		/// <summary>
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SetAFlag_ImplAnimatable(AnimatableFlags mask)
 		{
-			((IAnimatable)Impl).SetAFlag(mask);
+			Impl.SetAFlag(mask);
 		}
 		private delegate void ClearAFlagHandler (AnimatableFlags mask);
 		public void ClearAFlag(AnimatableFlags mask)
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ClearAFlag_ImplAnimatable(AnimatableFlags mask)
 		{
-			((IAnimatable)Impl).ClearAFlag(mask);
+			Impl.ClearAFlag(mask);
 		}
 		private delegate bool TestAFlagHandler (AnimatableFlags mask);
 		public bool TestAFlag(AnimatableFlags mask)
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool TestAFlag_ImplAnimatable(AnimatableFlags mask)
 		{
-			return ((IAnimatable)Impl).TestAFlag(mask);
+			return Impl.TestAFlag(mask);
 		}
 		private delegate void SetAFlagExHandler (AnimatableFlags mask);
 		/// <summary>
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SetAFlagEx_ImplAnimatable(AnimatableFlags mask)
 		{
-			((IAnimatable)Impl).SetAFlagEx(mask);
+			Impl.SetAFlagEx(mask);
 		}
 		private delegate void ClearAFlagExHandler (AnimatableFlags mask);
 		public void ClearAFlagEx(AnimatableFlags mask)
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ClearAFlagEx_ImplAnimatable(AnimatableFlags mask)
 		{
-			((IAnimatable)Impl).ClearAFlagEx(mask);
+			Impl.ClearAFlagEx(mask);
 		}
 		private delegate bool TestAFlagExHandler (AnimatableFlags mask);
 		public bool TestAFlagEx(AnimatableFlags mask)
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool TestAFlagEx_ImplAnimatable(AnimatableFlags mask)
 		{
-			return ((IAnimatable)Impl).TestAFlagEx(mask);
+			return Impl.TestAFlagEx(mask);
 		}
 		private delegate bool TestFlagBitHandler (int index);
 		/// <summary>
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool TestFlagBit_ImplAnimatable(int index)
 		{
-			return ((IAnimatable)Impl).TestFlagBit(index);
+			return Impl.TestFlagBit(index);
 		}
 		private delegate void SetFlagBitHandler (int index, bool newValue);
 		/// <summary>
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SetFlagBit_ImplAnimatable(int index, bool newValue)
 		{
-			((IAnimatable)Impl).SetFlagBit(index, newValue);
+			Impl.SetFlagBit(index, newValue);
 		}
 		private delegate void ClearFlagBitHandler (int index);
 		public void ClearFlagBit(int index)
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ClearFlagBit_ImplAnimatable(int index)
 		{
-			((IAnimatable)Impl).ClearFlagBit(index);
+			Impl.ClearFlagBit(index);
 		}
 		private delegate void BeginEditParamsHandler (IIObjParam ip, uint flags, IAnimatable prev);
 		/// <summary>
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void BeginEditParams_ImplAnimatable(IIObjParam ip, uint flags, IAnimatable prev)
 		{
-			((IAnimatable)Impl).BeginEditParams((ip != null) ? (IIObjParam)(((IImplementable)ip).Implementation) : null, flags, (prev != null) ? (IAnimatable)(((IImplementable)prev).Implementation) : null);
+			Impl.BeginEditParams((ip != null) ? (IIObjParam)(ip.Implementation) : null, flags, (prev != null) ? (IAnimatable)(prev.Implementation) : null);
 		}
 		private delegate void EndEditParamsHandler (IIObjParam ip, uint flags, IAnimatable next);
 		public void EndEditParams(IIObjParam ip, uint flags, IAnimatable next)
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void EndEditParams_ImplAnimatable(IIObjParam ip, uint flags, IAnimatable next)
 		{
-			((IAnimatable)Impl).EndEditParams((ip != null) ? (IIObjParam)(((IImplementable)ip).Implementation) : null, flags, (next != null) ? (IAnimatable)(((IImplementable)next).Implementation) : null);
+			Impl.EndEditParams((ip != null) ? (IIObjParam)(ip.Implementation) : null, flags, (next != null) ? (IAnimatable)(next.Implementation) : null);
 		}
 		private delegate object GetInterfaceHandler (InterfaceID id);
 		/// <summary>
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private object GetInterface_ImplAnimatable(InterfaceID id)
 		{
-			return((IAnimatable)Impl).GetInterface(id);
+			return(Impl).GetInterface(id);
 		}
 		private delegate void ReleaseInterfaceHandler (uint id, IntPtr i);
 		/// <summary>
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ReleaseInterface_ImplAnimatable(uint id, IntPtr i)
 		{
-			((IAnimatable)Impl).ReleaseInterface(id, i);
+			Impl.ReleaseInterface(id, i);
 		}
 		private delegate int SetPropertyHandler (uint id, IntPtr data);
 		/// <summary>
@@ -242,7 +242,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int SetProperty_ImplAnimatable(uint id, IntPtr data)
 		{
-			return((IAnimatable)Impl).SetProperty(id, data);
+			return(Impl).SetProperty(id, data);
 		}
 		private delegate IntPtr GetPropertyHandler (uint id);
 		public IntPtr GetProperty(uint id)
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IntPtr GetProperty_ImplAnimatable(uint id)
 		{
-			return((IAnimatable)Impl).GetProperty(id);
+			return(Impl).GetProperty(id);
 		}
 		private delegate void AppendPropertyHandler (IAnimProperty prop);
 		/// <summary>
@@ -270,7 +270,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void AppendProperty_ImplAnimatable(IAnimProperty prop)
 		{
-			((IAnimatable)Impl).AppendProperty((prop != null) ? (IAnimProperty)(((IImplementable)prop).Implementation) : null);
+			Impl.AppendProperty((prop != null) ? (IAnimProperty)(prop.Implementation) : null);
 		}
 		private delegate IAnimProperty FindPropertyHandler (uint id);
 		public IAnimProperty FindProperty(uint id)
@@ -281,7 +281,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IAnimProperty FindProperty_ImplAnimatable(uint id)
 		{
-			return((IAnimatable)Impl).FindProperty(id);
+			return(Impl).FindProperty(id);
 		}
 		private delegate void AddAppDataChunkHandler (IClass_ID cid, SClass_ID sid, uint sbid, byte[] data);
 		/// <summary>
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void AddAppDataChunk_ImplAnimatable(IClass_ID cid, SClass_ID sid, uint sbid, byte[] data)
 		{
-			((IAnimatable)Impl).AddAppDataChunk((cid != null) ? (IClass_ID)(((IImplementable)cid).Implementation) : null, sid, sbid, data);
+			Impl.AddAppDataChunk((cid != null) ? (IClass_ID)(cid.Implementation) : null, sid, sbid, data);
 		}
 		private delegate IAppDataChunk GetAppDataChunkHandler (IClass_ID cid, SClass_ID sid, uint sbid);
 		public IAppDataChunk GetAppDataChunk(IClass_ID cid, SClass_ID sid, uint sbid)
@@ -309,7 +309,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IAppDataChunk GetAppDataChunk_ImplAnimatable(IClass_ID cid, SClass_ID sid, uint sbid)
 		{
-			return((IAnimatable)Impl).GetAppDataChunk((cid != null) ? (IClass_ID)(((IImplementable)cid).Implementation) : null, sid, sbid);
+			return(Impl).GetAppDataChunk((cid != null) ? (IClass_ID)(cid.Implementation) : null, sid, sbid);
 		}
 		private delegate bool RemoveAppDataChunkHandler (IClass_ID cid, SClass_ID sid, uint sbid);
 		/// <summary>
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool RemoveAppDataChunk_ImplAnimatable(IClass_ID cid, SClass_ID sid, uint sbid)
 		{
-			return((IAnimatable)Impl).RemoveAppDataChunk((cid != null) ? (IClass_ID)(((IImplementable)cid).Implementation) : null, sid, sbid);
+			return(Impl).RemoveAppDataChunk((cid != null) ? (IClass_ID)(cid.Implementation) : null, sid, sbid);
 		}
 		private delegate void ClearAllAppDataHandler ();
 		public void ClearAllAppData()
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ClearAllAppData_ImplAnimatable()
 		{
-			((IAnimatable)Impl).ClearAllAppData();
+			Impl.ClearAllAppData();
 		}
 		private delegate int NumSubsHandler ();
 		/// <summary>
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Remoting
 		public int NumSubs{get{ return InvokeRequired? (int)Invoke(new NumSubsHandler(NumSubs_ImplAnimatable)) : NumSubs_ImplAnimatable();}}
 		private int NumSubs_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).NumSubs;
+			return(Impl).NumSubs;
 		}
 		private delegate IAnimatable SubAnimHandler (int i);
 		public IAnimatable SubAnim(int i)
@@ -357,7 +357,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IAnimatable SubAnim_ImplAnimatable(int i)
 		{
-			return((IAnimatable)Impl).SubAnim(i);
+			return(Impl).SubAnim(i);
 		}
 		private delegate string SubAnimNameHandler (int i);
 		public string SubAnimName(int i)
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private string SubAnimName_ImplAnimatable(int i)
 		{
-			return((IAnimatable)Impl).SubAnimName(i);
+			return(Impl).SubAnimName(i);
 		}
 		private delegate bool CanDeleteSubAnimHandler (int i);
 		public bool CanDeleteSubAnim(int i)
@@ -375,7 +375,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool CanDeleteSubAnim_ImplAnimatable(int i)
 		{
-			return((IAnimatable)Impl).CanDeleteSubAnim(i);
+			return(Impl).CanDeleteSubAnim(i);
 		}
 		private delegate void DeleteSubAnimHandler (int i);
 		/// <summary>
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void DeleteSubAnim_ImplAnimatable(int i)
 		{
-			((IAnimatable)Impl).DeleteSubAnim(i);
+			Impl.DeleteSubAnim(i);
 		}
 		private delegate uint GetSubAnimCurveColorHandler (int subNum);
 		/// <summary>
@@ -406,7 +406,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private uint GetSubAnimCurveColor_ImplAnimatable(int subNum)
 		{
-			return((IAnimatable)Impl).GetSubAnimCurveColor(subNum);
+			return(Impl).GetSubAnimCurveColor(subNum);
 		}
 		private delegate int SubNumToRefNumHandler (int subNum);
 		public int SubNumToRefNum(int subNum)
@@ -415,13 +415,13 @@ namespace Autodesk.Max.Remoting
 		}
 		private int SubNumToRefNum_ImplAnimatable(int subNum)
 		{
-			return((IAnimatable)Impl).SubNumToRefNum(subNum);
+			return(Impl).SubNumToRefNum(subNum);
 		}
 		private delegate bool CanCopyAnimHandler ();
 		public bool CanCopyAnim{get{ return InvokeRequired? (bool)Invoke(new CanCopyAnimHandler(CanCopyAnim_ImplAnimatable)) : CanCopyAnim_ImplAnimatable();}}
 		private bool CanCopyAnim_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).CanCopyAnim;
+			return(Impl).CanCopyAnim;
 		}
 		private delegate int HasSubElementsHandler (int type);
 		public int HasSubElements(int type)
@@ -430,7 +430,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int HasSubElements_ImplAnimatable(int type)
 		{
-			return((IAnimatable)Impl).HasSubElements(type);
+			return(Impl).HasSubElements(type);
 		}
 		private delegate bool GetSubFCurveExtentsHandler (int subNum, IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags);
 		public bool GetSubFCurveExtents(int subNum, IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags)
@@ -449,7 +449,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool GetSubFCurveExtents_ImplAnimatable(int subNum, IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags)
 		{
-			return((IAnimatable)Impl).GetSubFCurveExtents(subNum, (dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, ref min, ref max, flags);
+			return(Impl).GetSubFCurveExtents(subNum, (dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, ref min, ref max, flags);
 		}
 		private delegate IParamDimension GetParamDimensionHandler (int i);
 		public IParamDimension GetParamDimension(int i)
@@ -459,7 +459,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IParamDimension GetParamDimension_ImplAnimatable(int i)
 		{
-			return((IAnimatable)Impl).GetParamDimension(i);
+			return(Impl).GetParamDimension(i);
 		}
 		private delegate bool SelectSubAnimHandler (int subNum);
 		public bool SelectSubAnim(int subNum)
@@ -468,31 +468,31 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SelectSubAnim_ImplAnimatable(int subNum)
 		{
-			return((IAnimatable)Impl).SelectSubAnim(subNum);
+			return(Impl).SelectSubAnim(subNum);
 		}
 		private delegate bool BypassTreeViewHandler ();
 		public bool BypassTreeView{get{ return InvokeRequired? (bool)Invoke(new BypassTreeViewHandler(BypassTreeView_ImplAnimatable)) : BypassTreeView_ImplAnimatable();}}
 		private bool BypassTreeView_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).BypassTreeView;
+			return(Impl).BypassTreeView;
 		}
 		private delegate bool BypassTrackBarHandler ();
 		public bool BypassTrackBar{get{ return InvokeRequired? (bool)Invoke(new BypassTrackBarHandler(BypassTrackBar_ImplAnimatable)) : BypassTrackBar_ImplAnimatable();}}
 		private bool BypassTrackBar_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).BypassTrackBar;
+			return(Impl).BypassTrackBar;
 		}
 		private delegate bool BypassPropertyLevelHandler ();
 		public bool BypassPropertyLevel{get{ return InvokeRequired? (bool)Invoke(new BypassPropertyLevelHandler(BypassPropertyLevel_ImplAnimatable)) : BypassPropertyLevel_ImplAnimatable();}}
 		private bool BypassPropertyLevel_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).BypassPropertyLevel;
+			return(Impl).BypassPropertyLevel;
 		}
 		private delegate bool InvisiblePropertyHandler ();
 		public bool InvisibleProperty{get{ return InvokeRequired? (bool)Invoke(new InvisiblePropertyHandler(InvisibleProperty_ImplAnimatable)) : InvisibleProperty_ImplAnimatable();}}
 		private bool InvisibleProperty_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).InvisibleProperty;
+			return(Impl).InvisibleProperty;
 		}
 		private delegate int NumKeysHandler ();
 		/// <summary>
@@ -502,7 +502,7 @@ namespace Autodesk.Max.Remoting
 		public int NumKeys{get{ return InvokeRequired? (int)Invoke(new NumKeysHandler(NumKeys_ImplAnimatable)) : NumKeys_ImplAnimatable();}}
 		private int NumKeys_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).NumKeys;
+			return(Impl).NumKeys;
 		}
 		private delegate int GetKeyTimeHandler (int index);
 		public int GetKeyTime(int index)
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int GetKeyTime_ImplAnimatable(int index)
 		{
-			return((IAnimatable)Impl).GetKeyTime(index);
+			return(Impl).GetKeyTime(index);
 		}
 		private delegate int GetKeyIndexHandler (int t);
 		public int GetKeyIndex(int t)
@@ -520,7 +520,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int GetKeyIndex_ImplAnimatable(int t)
 		{
-			return((IAnimatable)Impl).GetKeyIndex(t);
+			return(Impl).GetKeyIndex(t);
 		}
 		private delegate bool GetNextKeyTimeHandler (int t, uint flags, ref int nt);
 		public bool GetNextKeyTime(int t, uint flags, ref int nt)
@@ -538,7 +538,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool GetNextKeyTime_ImplAnimatable(int t, uint flags, ref int nt)
 		{
-			return((IAnimatable)Impl).GetNextKeyTime(t, flags, ref nt);
+			return(Impl).GetNextKeyTime(t, flags, ref nt);
 		}
 		private delegate void CopyKeysFromTimeHandler (int src, int dst, uint flags);
 		public void CopyKeysFromTime(int src, int dst, uint flags)
@@ -552,7 +552,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void CopyKeysFromTime_ImplAnimatable(int src, int dst, uint flags)
 		{
-			((IAnimatable)Impl).CopyKeysFromTime(src, dst, flags);
+			Impl.CopyKeysFromTime(src, dst, flags);
 		}
 		private delegate void DeleteKeyAtTimeHandler (int t);
 		public void DeleteKeyAtTime(int t)
@@ -566,7 +566,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void DeleteKeyAtTime_ImplAnimatable(int t)
 		{
-			((IAnimatable)Impl).DeleteKeyAtTime(t);
+			Impl.DeleteKeyAtTime(t);
 		}
 		private delegate bool IsKeyAtTimeHandler (int t, uint flags);
 		public bool IsKeyAtTime(int t, uint flags)
@@ -575,7 +575,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool IsKeyAtTime_ImplAnimatable(int t, uint flags)
 		{
-			return((IAnimatable)Impl).IsKeyAtTime(t, flags);
+			return(Impl).IsKeyAtTime(t, flags);
 		}
 		private delegate int GetKeyTimesHandler (ITab<int> times, IInterval range, uint flags);
 		/// <summary>
@@ -589,7 +589,7 @@ namespace Autodesk.Max.Remoting
 		private int GetKeyTimes_ImplAnimatable(ITab<int> times, IInterval range, uint flags)
 		{
 			// Both table and interval are unwrapped independently; either may be null.
-			return((IAnimatable)Impl).GetKeyTimes((times != null) ? (ITab<int>)(((IImplementable)times).Implementation) : null, (range != null) ? (IInterval)(((IImplementable)range).Implementation) : null, flags);
+			return(Impl).GetKeyTimes((times != null) ? (ITab<int>)(times.Implementation) : null, (range != null) ? (IInterval)(range.Implementation) : null, flags);
 		}
 		private delegate int GetKeySelStateHandler (IBitArray sel, IInterval range, uint flags);
 		/// <summary>
@@ -601,7 +601,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int GetKeySelState_ImplAnimatable(IBitArray sel, IInterval range, uint flags)
 		{
-			return((IAnimatable)Impl).GetKeySelState((sel != null) ? (IBitArray)(((IImplementable)sel).Implementation) : null, (range != null) ? (IInterval)(((IImplementable)range).Implementation) : null, flags);
+			return(Impl).GetKeySelState((sel != null) ? (IBitArray)(sel.Implementation) : null, (range != null) ? (IInterval)(range.Implementation) : null, flags);
 		}
 		private delegate void OpenTreeEntryHandler (int type, uint tv);
 		public void OpenTreeEntry(int type, uint tv)
@@ -615,7 +615,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void OpenTreeEntry_ImplAnimatable(int type, uint tv)
 		{
-			((IAnimatable)Impl).OpenTreeEntry(type, tv);
+			Impl.OpenTreeEntry(type, tv);
 		}
 		private delegate void CloseTreeEntryHandler (int type, uint tv);
 		public void CloseTreeEntry(int type, uint tv)
@@ -629,7 +629,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void CloseTreeEntry_ImplAnimatable(int type, uint tv)
 		{
-			((IAnimatable)Impl).CloseTreeEntry(type, tv);
+			Impl.CloseTreeEntry(type, tv);
 		}
 		private delegate bool IsTreeEntryOpenHandler (int type, uint tv);
 		public bool IsTreeEntryOpen(int type, uint tv)
@@ -638,7 +638,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool IsTreeEntryOpen_ImplAnimatable(int type, uint tv)
 		{
-			return((IAnimatable)Impl).IsTreeEntryOpen(type, tv);
+			return(Impl).IsTreeEntryOpen(type, tv);
 		}
 		private delegate bool GetSelInTrackViewHandler (uint tv);
 		public bool GetSelInTrackView(uint tv)
@@ -647,7 +647,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool GetSelInTrackView_ImplAnimatable(uint tv)
 		{
-			return((IAnimatable)Impl).GetSelInTrackView(tv);
+			return(Impl).GetSelInTrackView(tv);
 		}
 		private delegate void SetSelInTrackViewHandler (uint tv, bool sel);
 		public void SetSelInTrackView(uint tv, bool sel)
@@ -661,7 +661,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SetSelInTrackView_ImplAnimatable(uint tv, bool sel)
 		{
-			((IAnimatable)Impl).SetSelInTrackView(tv, sel);
+			Impl.SetSelInTrackView(tv, sel);
 		}
 		private delegate bool InTrackViewSelSetHandler (int which);
 		public bool InTrackViewSelSet(int which)
@@ -670,7 +670,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool InTrackViewSelSet_ImplAnimatable(int which)
 		{
-			return((IAnimatable)Impl).InTrackViewSelSet(which);
+			return(Impl).InTrackViewSelSet(which);
 		}
 		private delegate void SetTrackViewSelSetHandler (int which, bool inOut);
 		public void SetTrackViewSelSet(int which, bool inOut)
@@ -684,7 +684,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SetTrackViewSelSet_ImplAnimatable(int which, bool inOut)
 		{
-			((IAnimatable)Impl).SetTrackViewSelSet(which, inOut);
+			Impl.SetTrackViewSelSet(which, inOut);
 		}
 		private delegate bool AssignControllerHandler (IAnimatable control, int subAnim);
 		/// <summary>
@@ -697,7 +697,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool AssignController_ImplAnimatable(IAnimatable control, int subAnim)
 		{
-			return((IAnimatable)Impl).AssignController((control != null) ? (IAnimatable)(((IImplementable)control).Implementation) : null, subAnim);
+			return(Impl).AssignController((control != null) ? (IAnimatable)(control.Implementation) : null, subAnim);
 		}
 		private delegate bool CanAssignControllerHandler (int subAnim);
 		public bool CanAssignController(int subAnim)
@@ -706,13 +706,13 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool CanAssignController_ImplAnimatable(int subAnim)
 		{
-			return((IAnimatable)Impl).CanAssignController(subAnim);
+			return(Impl).CanAssignController(subAnim);
 		}
 		private delegate bool CanMakeUniqueHandler ();
 		public bool CanMakeUnique{get{ return InvokeRequired? (bool)Invoke(new CanMakeUniqueHandler(CanMakeUnique_ImplAnimatable)) : CanMakeUnique_ImplAnimatable();}}
 		private bool CanMakeUnique_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).CanMakeUnique;
+			return(Impl).CanMakeUnique;
 		}
 		private delegate int EnumAnimTreeHandler (IAnimEnum animEnum, IAnimatable client, int subNum);
 		/// <summary>
@@ -725,7 +725,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int EnumAnimTree_ImplAnimatable(IAnimEnum animEnum, IAnimatable client, int subNum)
 		{
-			return((IAnimatable)Impl).EnumAnimTree((animEnum != null) ? (IAnimEnum)(((IImplementable)animEnum).Implementation) : null, (client != null) ? (IAnimatable)(((IImplementable)client).Implementation) : null, subNum);
+			return(Impl).EnumAnimTree((animEnum != null) ? (IAnimEnum)(animEnum.Implementation) : null, (client != null) ? (IAnimatable)(client.Implementation) : null, subNum);
 		}
 		private delegate void EnumAuxFilesHandler (IAssetEnumCallback assetEnum, uint flags);
 		/// <summary>
@@ -742,7 +742,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void EnumAuxFiles_ImplAnimatable(IAssetEnumCallback assetEnum, uint flags)
 		{
-			((IAnimatable)Impl).EnumAuxFiles((assetEnum != null) ? (IAssetEnumCallback)(((IImplementable)assetEnum).Implementation) : null, flags);
+			Impl.EnumAuxFiles((assetEnum != null) ? (IAssetEnumCallback)(assetEnum.Implementation) : null, flags);
 		}
 		private delegate int RenderBeginHandler (int t, uint flags);
 		/// <summary>
@@ -755,7 +755,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int RenderBegin_ImplAnimatable(int t, uint flags)
 		{
-			return((IAnimatable)Impl).RenderBegin(t, flags);
+			return(Impl).RenderBegin(t, flags);
 		}
 		private delegate int RenderEndHandler (int t);
 		public int RenderEnd(int t)
@@ -764,7 +764,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int RenderEnd_ImplAnimatable(int t)
 		{
-			return((IAnimatable)Impl).RenderEnd(t);
+			return(Impl).RenderEnd(t);
 		}
 		private delegate IInterval GetTimeRangeHandler (uint flags);
 		public IInterval GetTimeRange(uint flags)
@@ -774,7 +774,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IInterval GetTimeRange_ImplAnimatable(uint flags)
 		{
-			return((IAnimatable)Impl).GetTimeRange(flags);
+			return(Impl).GetTimeRange(flags);
 		}
 		private delegate void EditTimeRangeHandler (IInterval range, uint flags);
 		/// <summary>
@@ -791,7 +791,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void EditTimeRange_ImplAnimatable(IInterval range, uint flags)
 		{
-			((IAnimatable)Impl).EditTimeRange((range != null) ? (IInterval)(((IImplementable)range).Implementation) : null, flags);
+			Impl.EditTimeRange((range != null) ? (IInterval)(range.Implementation) : null, flags);
 		}
 		private delegate void DeleteTimeHandler (IInterval iv, uint flags);
 		public void DeleteTime(IInterval iv, uint flags)
@@ -805,7 +805,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void DeleteTime_ImplAnimatable(IInterval iv, uint flags)
 		{
-			((IAnimatable)Impl).DeleteTime((iv != null) ? (IInterval)(((IImplementable)iv).Implementation) : null, flags);
+			Impl.DeleteTime((iv != null) ? (IInterval)(iv.Implementation) : null, flags);
 		}
 		private delegate void ReverseTimeHandler (IInterval iv, uint flags);
 		public void ReverseTime(IInterval iv, uint flags)
@@ -819,7 +819,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ReverseTime_ImplAnimatable(IInterval iv, uint flags)
 		{
-			((IAnimatable)Impl).ReverseTime((iv != null) ? (IInterval)(((IImplementable)iv).Implementation) : null, flags);
+			Impl.ReverseTime((iv != null) ? (IInterval)(iv.Implementation) : null, flags);
 		}
 		private delegate void ScaleTimeHandler (IInterval iv, float s);
 		/// <summary>
@@ -836,7 +836,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ScaleTime_ImplAnimatable(IInterval iv, float s)
 		{
-			((IAnimatable)Impl).ScaleTime((iv != null) ? (IInterval)(((IImplementable)iv).Implementation) : null, s);
+			Impl.ScaleTime((iv != null) ? (IInterval)(iv.Implementation) : null, s);
 		}
 		private delegate void InsertTimeHandler (int ins, int amount);
 		/// <summary>
@@ -853,13 +853,13 @@ namespace Autodesk.Max.Remoting
 		}
 		private void InsertTime_ImplAnimatable(int ins, int amount)
 		{
-			((IAnimatable)Impl).InsertTime(ins, amount);
+			Impl.InsertTime(ins, amount);
 		}
 		private delegate bool SupportTimeOperationsHandler ();
 		public bool SupportTimeOperations{get{ return InvokeRequired? (bool)Invoke(new SupportTimeOperationsHandler(SupportTimeOperations_ImplAnimatable)) : SupportTimeOperations_ImplAnimatable();}}
 		private bool SupportTimeOperations_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).SupportTimeOperations;
+			return(Impl).SupportTimeOperations;
 		}
 		private delegate void MapKeysHandler (ITimeMap map, uint flags);
 		public void MapKeys(ITimeMap map, uint flags)
@@ -873,7 +873,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void MapKeys_ImplAnimatable(ITimeMap map, uint flags)
 		{
-			((IAnimatable)Impl).MapKeys((map != null) ? (ITimeMap)(((IImplementable)map).Implementation) : null, flags);
+			Impl.MapKeys((map != null) ? (ITimeMap)(map.Implementation) : null, flags);
 		}
 		private delegate void DeleteKeysHandler (uint flags);
 		public void DeleteKeys(uint flags)
@@ -887,7 +887,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void DeleteKeys_ImplAnimatable(uint flags)
 		{
-			((IAnimatable)Impl).DeleteKeys(flags);
+			Impl.DeleteKeys(flags);
 		}
 		private delegate void DeleteKeyByIndexHandler (int index);
 		/// <summary>
@@ -904,7 +904,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void DeleteKeyByIndex_ImplAnimatable(int index)
 		{
-			((IAnimatable)Impl).DeleteKeyByIndex(index);
+			Impl.DeleteKeyByIndex(index);
 		}
 		private delegate void SelectKeysHandler (ITab<ITrackHitRecord> sel, uint flags);
 		/// <summary>
@@ -921,7 +921,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SelectKeys_ImplAnimatable(ITab<ITrackHitRecord> sel, uint flags)
 		{
-			((IAnimatable)Impl).SelectKeys((sel != null) ? (ITab<ITrackHitRecord>)(((IImplementable)sel).Implementation) : null, flags);
+			Impl.SelectKeys((sel != null) ? (ITab<ITrackHitRecord>)(sel.Implementation) : null, flags);
 		}
 		private delegate void SelectSubKeysHandler (int subNum, ITab<ITrackHitRecord> sel, uint flags);
 		public void SelectSubKeys(int subNum, ITab<ITrackHitRecord> sel, uint flags)
@@ -935,7 +935,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SelectSubKeys_ImplAnimatable(int subNum, ITab<ITrackHitRecord> sel, uint flags)
 		{
-			((IAnimatable)Impl).SelectSubKeys(subNum, (sel != null) ? (ITab<ITrackHitRecord>)(((IImplementable)sel).Implementation) : null, flags);
+			Impl.SelectSubKeys(subNum, (sel != null) ? (ITab<ITrackHitRecord>)(sel.Implementation) : null, flags);
 		}
 		private delegate void SelectSubCurveHandler (int subNum, bool sel);
 		public void SelectSubCurve(int subNum, bool sel)
@@ -949,7 +949,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SelectSubCurve_ImplAnimatable(int subNum, bool sel)
 		{
-			((IAnimatable)Impl).SelectSubCurve(subNum, sel);
+			Impl.SelectSubCurve(subNum, sel);
 		}
 		private delegate void SelectKeyByIndexHandler (int i, bool sel);
 		public void SelectKeyByIndex(int i, bool sel)
@@ -963,7 +963,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SelectKeyByIndex_ImplAnimatable(int i, bool sel)
 		{
-			((IAnimatable)Impl).SelectKeyByIndex(i, sel);
+			Impl.SelectKeyByIndex(i, sel);
 		}
 		private delegate bool IsKeySelectedHandler (int i);
 		/// <summary>
@@ -975,7 +975,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool IsKeySelected_ImplAnimatable(int i)
 		{
-			return((IAnimatable)Impl).IsKeySelected(i);
+			return(Impl).IsKeySelected(i);
 		}
 		private delegate void FlagKeyHandler (ITrackHitRecord hit);
 		public void FlagKey(ITrackHitRecord hit)
@@ -989,19 +989,19 @@ namespace Autodesk.Max.Remoting
 		}
 		private void FlagKey_ImplAnimatable(ITrackHitRecord hit)
 		{
-			((IAnimatable)Impl).FlagKey((hit != null) ? (ITrackHitRecord)(((IImplementable)hit).Implementation) : null);
+			Impl.FlagKey((hit != null) ? (ITrackHitRecord)(hit.Implementation) : null);
 		}
 		private delegate int FlagKeyIndexHandler ();
 		public int FlagKeyIndex{get{ return InvokeRequired? (int)Invoke(new FlagKeyIndexHandler(FlagKeyIndex_ImplAnimatable)) : FlagKeyIndex_ImplAnimatable();}}
 		private int FlagKeyIndex_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).FlagKeyIndex;
+			return(Impl).FlagKeyIndex;
 		}
 		private delegate int NumSelKeysHandler ();
 		public int NumSelKeys{get{ return InvokeRequired? (int)Invoke(new NumSelKeysHandler(NumSelKeys_ImplAnimatable)) : NumSelKeys_ImplAnimatable();}}
 		private int NumSelKeys_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).NumSelKeys;
+			return(Impl).NumSelKeys;
 		}
 		private delegate void CloneSelectedKeysHandler (bool offset);
 		public void CloneSelectedKeys(bool offset)
@@ -1015,7 +1015,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void CloneSelectedKeys_ImplAnimatable(bool offset)
 		{
-			((IAnimatable)Impl).CloneSelectedKeys(offset);
+			Impl.CloneSelectedKeys(offset);
 		}
 		private delegate void AddNewKeyHandler (int t, uint flags);
 		public void AddNewKey(int t, uint flags)
@@ -1029,7 +1029,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void AddNewKey_ImplAnimatable(int t, uint flags)
 		{
-			((IAnimatable)Impl).AddNewKey(t, flags);
+			Impl.AddNewKey(t, flags);
 		}
 		private delegate void MoveKeysHandler (IParamDimensionBase dim, float delta, uint flags);
 		public void MoveKeys(IParamDimensionBase dim, float delta, uint flags)
@@ -1043,7 +1043,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void MoveKeys_ImplAnimatable(IParamDimensionBase dim, float delta, uint flags)
 		{
-			((IAnimatable)Impl).MoveKeys((dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, delta, flags);
+			Impl.MoveKeys((dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, delta, flags);
 		}
 		private delegate void ScaleKeyValuesHandler (IParamDimensionBase dim, float origin, float scale, uint flags);
 		public void ScaleKeyValues(IParamDimensionBase dim, float origin, float scale, uint flags)
@@ -1057,7 +1057,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ScaleKeyValues_ImplAnimatable(IParamDimensionBase dim, float origin, float scale, uint flags)
 		{
-			((IAnimatable)Impl).ScaleKeyValues((dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, origin, scale, flags);
+			Impl.ScaleKeyValues((dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, origin, scale, flags);
 		}
 		private delegate void SelectCurveHandler (bool sel);
 		public void SelectCurve(bool sel)
@@ -1071,13 +1071,13 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SelectCurve_ImplAnimatable(bool sel)
 		{
-			((IAnimatable)Impl).SelectCurve(sel);
+			Impl.SelectCurve(sel);
 		}
 		private delegate bool IsCurveSelectedHandler ();
 		public bool IsCurveSelected{get{ return InvokeRequired? (bool)Invoke(new IsCurveSelectedHandler(IsCurveSelected_ImplAnimatable)) : IsCurveSelected_ImplAnimatable();}}
 		private bool IsCurveSelected_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).IsCurveSelected;
+			return(Impl).IsCurveSelected;
 		}
 		private delegate bool IsSubCurveSelectedHandler (int subNum);
 		public bool IsSubCurveSelected(int subNum)
@@ -1086,7 +1086,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool IsSubCurveSelected_ImplAnimatable(int subNum)
 		{
-			return((IAnimatable)Impl).IsSubCurveSelected(subNum);
+			return(Impl).IsSubCurveSelected(subNum);
 		}
 		private delegate int GetSelKeyCoordsHandler (ref int t, ref float val, uint flags);
 		/// <summary>
@@ -1107,7 +1107,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int GetSelKeyCoords_ImplAnimatable(ref int t, ref float val, uint flags)
 		{
-			return((IAnimatable)Impl).GetSelKeyCoords(ref t, ref val, flags);
+			return(Impl).GetSelKeyCoords(ref t, ref val, flags);
 		}
 		private delegate void SetSelKeyCoordsHandler (int t, float val, uint flags);
 		public void SetSelKeyCoords(int t, float val, uint flags)
@@ -1121,7 +1121,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SetSelKeyCoords_ImplAnimatable(int t, float val, uint flags)
 		{
-			((IAnimatable)Impl).SetSelKeyCoords(t, val, flags);
+			Impl.SetSelKeyCoords(t, val, flags);
 		}
 		private delegate int SetSelKeyCoordsExprHandler (IParamDimension dim, string timeExpr, string valExpr, uint flags);
 		/// <summary>
@@ -1133,7 +1133,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int SetSelKeyCoordsExpr_ImplAnimatable(IParamDimension dim, string timeExpr, string valExpr, uint flags)
 		{
-			return((IAnimatable)Impl).SetSelKeyCoordsExpr((dim != null) ? (IParamDimension)(((IImplementable)dim).Implementation) : null, timeExpr, valExpr, flags);
+			return(Impl).SetSelKeyCoordsExpr((dim != null) ? (IParamDimension)(dim.Implementation) : null, timeExpr, valExpr, flags);
 		}
 		private delegate void AdjustTangentsHandler (ITrackHitRecord hit, IParamDimensionBase dim, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, int dx, int dy, uint flags);
 		/// <summary>
@@ -1151,7 +1151,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void AdjustTangents_ImplAnimatable(ITrackHitRecord hit, IParamDimensionBase dim, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, int dx, int dy, uint flags)
 		{
-			((IAnimatable)Impl).AdjustTangents((hit != null) ? (ITrackHitRecord)(((IImplementable)hit).Implementation) : null, (dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, (rcGraph != null) ? (IBox2)(((IImplementable)rcGraph).Implementation) : null, tzoom, tscroll, vzoom, vscroll, dx, dy, flags);
+			Impl.AdjustTangents((hit != null) ? (ITrackHitRecord)(hit.Implementation) : null, (dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, (rcGraph != null) ? (IBox2)(rcGraph.Implementation) : null, tzoom, tscroll, vzoom, vscroll, dx, dy, flags);
 		}
 		/// <summary>
 		/// This delegate name carries a trailing underscore because AdjustTangents is overloaded
@@ -1175,13 +1175,13 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private void AdjustTangents_ImplAnimatable(ITrackHitRecord hit, IParamDimensionBase dim, float angle, float length, uint flags)
 		{
-			((IAnimatable)Impl).AdjustTangents((hit != null) ? (ITrackHitRecord)(((IImplementable)hit).Implementation) : null, (dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, angle, length, flags);
+			Impl.AdjustTangents((hit != null) ? (ITrackHitRecord)(hit.Implementation) : null, (dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, angle, length, flags);
 		}
 		private delegate bool IsAnimatedHandler ();
 		public bool IsAnimated{get{ return InvokeRequired? (bool)Invoke(new IsAnimatedHandler(IsAnimated_ImplAnimatable)) : IsAnimated_ImplAnimatable();}}
 		private bool IsAnimated_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).IsAnimated;
+			return(Impl).IsAnimated;
 		}
 		private delegate bool CanCopyTrackHandler (IInterval iv, uint flags);
 		public bool CanCopyTrack(IInterval iv, uint flags)
@@ -1190,7 +1190,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool CanCopyTrack_ImplAnimatable(IInterval iv, uint flags)
 		{
-			return((IAnimatable)Impl).CanCopyTrack((iv != null) ? (IInterval)(((IImplementable)iv).Implementation) : null, flags);
+			return(Impl).CanCopyTrack((iv != null) ? (IInterval)(iv.Implementation) : null, flags);
 		}
 		private delegate bool CanPasteTrackHandler (ITrackClipObject cobj, IInterval iv, uint flags);
 		public bool CanPasteTrack(ITrackClipObject cobj, IInterval iv, uint flags)
@@ -1199,7 +1199,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool CanPasteTrack_ImplAnimatable(ITrackClipObject cobj, IInterval iv, uint flags)
 		{
-			return((IAnimatable)Impl).CanPasteTrack((cobj != null) ? (ITrackClipObject)(((IImplementable)cobj).Implementation) : null, (iv != null) ? (IInterval)(((IImplementable)iv).Implementation) : null, flags);
+			return(Impl).CanPasteTrack((cobj != null) ? (ITrackClipObject)(cobj.Implementation) : null, (iv != null) ? (IInterval)(iv.Implementation) : null, flags);
 		}
 		private delegate ITrackClipObject CopyTrackHandler (IInterval iv, uint flags);
 		public ITrackClipObject CopyTrack(IInterval iv, uint flags)
@@ -1210,7 +1210,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private ITrackClipObject CopyTrack_ImplAnimatable(IInterval iv, uint flags)
 		{
-			return((IAnimatable)Impl).CopyTrack((iv != null) ? (IInterval)(((IImplementable)iv).Implementation) : null, flags);
+			return(Impl).CopyTrack((iv != null) ? (IInterval)(iv.Implementation) : null, flags);
 		}
 		private delegate void PasteTrackHandler (ITrackClipObject cobj, IInterval iv, uint flags);
 		public void PasteTrack(ITrackClipObject cobj, IInterval iv, uint flags)
@@ -1228,7 +1228,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private void PasteTrack_ImplAnimatable(ITrackClipObject cobj, IInterval iv, uint flags)
 		{
-			((IAnimatable)Impl).PasteTrack((cobj != null) ? (ITrackClipObject)(((IImplementable)cobj).Implementation) : null, (iv != null) ? (IInterval)(((IImplementable)iv).Implementation) : null, flags);
+			Impl.PasteTrack((cobj != null) ? (ITrackClipObject)(cobj.Implementation) : null, (iv != null) ? (IInterval)(iv.Implementation) : null, flags);
 		}
 		private delegate bool CanCopySubTrackHandler (int subNum, IInterval iv, uint flags);
 		public bool CanCopySubTrack(int subNum, IInterval iv, uint flags)
@@ -1237,7 +1237,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool CanCopySubTrack_ImplAnimatable(int subNum, IInterval iv, uint flags)
 		{
-			return((IAnimatable)Impl).CanCopySubTrack(subNum, (iv != null) ? (IInterval)(((IImplementable)iv).Implementation) : null, flags);
+			return(Impl).CanCopySubTrack(subNum, (iv != null) ? (IInterval)(iv.Implementation) : null, flags);
 		}
 		private delegate bool CanPasteSubTrackHandler (int subNum, ITrackClipObject cobj, IInterval iv, uint flags);
 		public bool CanPasteSubTrack(int subNum, ITrackClipObject cobj, IInterval iv, uint flags)
@@ -1246,7 +1246,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool CanPasteSubTrack_ImplAnimatable(int subNum, ITrackClipObject cobj, IInterval iv, uint flags)
 		{
-			return((IAnimatable)Impl).CanPasteSubTrack(subNum, (cobj != null) ? (ITrackClipObject)(((IImplementable)cobj).Implementation) : null, (iv != null) ? (IInterval)(((IImplementable)iv).Implementation) : null, flags);
+			return(Impl).CanPasteSubTrack(subNum, (cobj != null) ? (ITrackClipObject)(cobj.Implementation) : null, (iv != null) ? (IInterval)(iv.Implementation) : null, flags);
 		}
 		private delegate ITrackClipObject CopySubTrackHandler (int subNum, IInterval iv, uint flags);
 		public ITrackClipObject CopySubTrack(int subNum, IInterval iv, uint flags)
@@ -1255,7 +1255,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private ITrackClipObject CopySubTrack_ImplAnimatable(int subNum, IInterval iv, uint flags)
 		{
-			return((IAnimatable)Impl).CopySubTrack(subNum, (iv != null) ? (IInterval)(((IImplementable)iv).Implementation) : null, flags);
+			return(Impl).CopySubTrack(subNum, (iv != null) ? (IInterval)(iv.Implementation) : null, flags);
 		}
 		private delegate void PasteSubTrackHandler (int subNum, ITrackClipObject cobj, IInterval iv, uint flags);
 		public void PasteSubTrack(int subNum, ITrackClipObject cobj, IInterval iv, uint flags)
@@ -1269,7 +1269,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void PasteSubTrack_ImplAnimatable(int subNum, ITrackClipObject cobj, IInterval iv, uint flags)
 		{
-			((IAnimatable)Impl).PasteSubTrack(subNum, (cobj != null) ? (ITrackClipObject)(((IImplementable)cobj).Implementation) : null, (iv != null) ? (IInterval)(((IImplementable)iv).Implementation) : null, flags);
+			Impl.PasteSubTrack(subNum, (cobj != null) ? (ITrackClipObject)(cobj.Implementation) : null, (iv != null) ? (IInterval)(iv.Implementation) : null, flags);
 		}
 		private delegate int GetTrackVSpaceHandler (int lineHeight);
 		public int GetTrackVSpace(int lineHeight)
@@ -1278,7 +1278,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int GetTrackVSpace_ImplAnimatable(int lineHeight)
 		{
-			return((IAnimatable)Impl).GetTrackVSpace(lineHeight);
+			return(Impl).GetTrackVSpace(lineHeight);
 		}
 		private delegate int HitTestTrackHandler (ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcTrack, float zoom, int scroll, uint flags);
 		/// <summary>
@@ -1291,7 +1291,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int HitTestTrack_ImplAnimatable(ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcTrack, float zoom, int scroll, uint flags)
 		{
-			return((IAnimatable)Impl).HitTestTrack((hits != null) ? (ITab<ITrackHitRecord>)(((IImplementable)hits).Implementation) : null, (rcHit != null) ? (IBox2)(((IImplementable)rcHit).Implementation) : null, (rcTrack != null) ? (IBox2)(((IImplementable)rcTrack).Implementation) : null, zoom, scroll, flags);
+			return(Impl).HitTestTrack((hits != null) ? (ITab<ITrackHitRecord>)(hits.Implementation) : null, (rcHit != null) ? (IBox2)(rcHit.Implementation) : null, (rcTrack != null) ? (IBox2)(rcTrack.Implementation) : null, zoom, scroll, flags);
 		}
 		private delegate int PaintTrackHandler (IParamDimensionBase dim, IntPtr hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags);
 		/// <summary>
@@ -1304,7 +1304,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int PaintTrack_ImplAnimatable(IParamDimensionBase dim, IntPtr hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags)
 		{
-			return((IAnimatable)Impl).PaintTrack((dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, hdc, (rcTrack != null) ? (IBox2)(((IImplementable)rcTrack).Implementation) : null, (rcPaint != null) ? (IBox2)(((IImplementable)rcPaint).Implementation) : null, zoom, scroll, flags);
+			return(Impl).PaintTrack((dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, hdc, (rcTrack != null) ? (IBox2)(rcTrack.Implementation) : null, (rcPaint != null) ? (IBox2)(rcPaint.Implementation) : null, zoom, scroll, flags);
 		}
 		private delegate int PaintSubTrackHandler (int subNum, IParamDimensionBase dim, IntPtr hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags);
 		public int PaintSubTrack(int subNum, IParamDimensionBase dim, IntPtr hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags)
@@ -1313,7 +1313,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int PaintSubTrack_ImplAnimatable(int subNum, IParamDimensionBase dim, IntPtr hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags)
 		{
-			return((IAnimatable)Impl).PaintSubTrack(subNum, (dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, hdc, (rcTrack != null) ? (IBox2)(((IImplementable)rcTrack).Implementation) : null, (rcPaint != null) ? (IBox2)(((IImplementable)rcPaint).Implementation) : null, zoom, scroll, flags);
+			return(Impl).PaintSubTrack(subNum, (dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, hdc, (rcTrack != null) ? (IBox2)(rcTrack.Implementation) : null, (rcPaint != null) ? (IBox2)(rcPaint.Implementation) : null, zoom, scroll, flags);
 		}
 		private delegate int PaintFCurvesHandler (IParamDimensionBase dim, IntPtr hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags);
 		public int PaintFCurves(IParamDimensionBase dim, IntPtr hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
@@ -1322,7 +1322,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int PaintFCurves_ImplAnimatable(IParamDimensionBase dim, IntPtr hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
 		{
-			return((IAnimatable)Impl).PaintFCurves((dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, hdc, (rcGraph != null) ? (IBox2)(((IImplementable)rcGraph).Implementation) : null, (rcPaint != null) ? (IBox2)(((IImplementable)rcPaint).Implementation) : null, tzoom, tscroll, vzoom, vscroll, flags);
+			return(Impl).PaintFCurves((dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, hdc, (rcGraph != null) ? (IBox2)(rcGraph.Implementation) : null, (rcPaint != null) ? (IBox2)(rcPaint.Implementation) : null, tzoom, tscroll, vzoom, vscroll, flags);
 		}
 		private delegate int HitTestFCurvesHandler (IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags);
 		public int HitTestFCurves(IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
@@ -1331,7 +1331,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int HitTestFCurves_ImplAnimatable(IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
 		{
-			return((IAnimatable)Impl).HitTestFCurves((dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, (hits != null) ? (ITab<ITrackHitRecord>)(((IImplementable)hits).Implementation) : null, (rcHit != null) ? (IBox2)(((IImplementable)rcHit).Implementation) : null, (rcGraph != null) ? (IBox2)(((IImplementable)rcGraph).Implementation) : null, tzoom, tscroll, vzoom, vscroll, flags);
+			return(Impl).HitTestFCurves((dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, (hits != null) ? (ITab<ITrackHitRecord>)(hits.Implementation) : null, (rcHit != null) ? (IBox2)(rcHit.Implementation) : null, (rcGraph != null) ? (IBox2)(rcGraph.Implementation) : null, tzoom, tscroll, vzoom, vscroll, flags);
 		}
 		private delegate int PaintSubFCurvesHandler (int subNum, IParamDimensionBase dim, IntPtr hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags);
 		public int PaintSubFCurves(int subNum, IParamDimensionBase dim, IntPtr hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
@@ -1340,7 +1340,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int PaintSubFCurves_ImplAnimatable(int subNum, IParamDimensionBase dim, IntPtr hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
 		{
-			return((IAnimatable)Impl).PaintSubFCurves(subNum, (dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, hdc, (rcGraph != null) ? (IBox2)(((IImplementable)rcGraph).Implementation) : null, (rcPaint != null) ? (IBox2)(((IImplementable)rcPaint).Implementation) : null, tzoom, tscroll, vzoom, vscroll, flags);
+			return(Impl).PaintSubFCurves(subNum, (dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, hdc, (rcGraph != null) ? (IBox2)(rcGraph.Implementation) : null, (rcPaint != null) ? (IBox2)(rcPaint.Implementation) : null, tzoom, tscroll, vzoom, vscroll, flags);
 		}
 		private delegate int HitTestSubFCurvesHandler (int subNum, IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags);
 		public int HitTestSubFCurves(int subNum, IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
@@ -1349,7 +1349,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private int HitTestSubFCurves_ImplAnimatable(int subNum, IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
 		{
-			return((IAnimatable)Impl).HitTestSubFCurves(subNum, (dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, (hits != null) ? (ITab<ITrackHitRecord>)(((IImplementable)hits).Implementation) : null, (rcHit != null) ? (IBox2)(((IImplementable)rcHit).Implementation) : null, (rcGraph != null) ? (IBox2)(((IImplementable)rcGraph).Implementation) : null, tzoom, tscroll, vzoom, vscroll, flags);
+			return(Impl).HitTestSubFCurves(subNum, (dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, (hits != null) ? (ITab<ITrackHitRecord>)(hits.Implementation) : null, (rcHit != null) ? (IBox2)(rcHit.Implementation) : null, (rcGraph != null) ? (IBox2)(rcGraph.Implementation) : null, tzoom, tscroll, vzoom, vscroll, flags);
 		}
 		private delegate void EditTrackParamsHandler (int t, IParamDimensionBase dim, string pname, IntPtr hParent, IIObjParam ip, EditTrackFlags flags);
 		/// <summary>
@@ -1366,13 +1366,13 @@ namespace Autodesk.Max.Remoting
 		}
 		private void EditTrackParams_ImplAnimatable(int t, IParamDimensionBase dim, string pname, IntPtr hParent, IIObjParam ip, EditTrackFlags flags)
 		{
-			((IAnimatable)Impl).EditTrackParams(t, (dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, pname, hParent, (ip != null) ? (IIObjParam)(((IImplementable)ip).Implementation) : null, flags);
+			Impl.EditTrackParams(t, (dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, pname, hParent, (ip != null) ? (IIObjParam)(ip.Implementation) : null, flags);
 		}
 		private delegate TrackParamsFlags TrackParamsTypeHandler ();
 		public TrackParamsFlags TrackParamsType{get{ return InvokeRequired? (TrackParamsFlags)Invoke(new TrackParamsTypeHandler(TrackParamsType_ImplAnimatable)) : TrackParamsType_ImplAnimatable();}}
 		private TrackParamsFlags TrackParamsType_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).TrackParamsType;
+			return(Impl).TrackParamsType;
 		}
 		private delegate bool GetFCurveExtentsHandler (IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags);
 		public bool GetFCurveExtents(IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags)
@@ -1391,7 +1391,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool GetFCurveExtents_ImplAnimatable(IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags)
 		{
-			return((IAnimatable)Impl).GetFCurveExtents((dim != null) ? (IParamDimensionBase)(((IImplementable)dim).Implementation) : null, ref min, ref max, flags);
+			return(Impl).GetFCurveExtents((dim != null) ? (IParamDimensionBase)(dim.Implementation) : null, ref min, ref max, flags);
 		}
 		private delegate void AddNoteTrackHandler (INoteTrack note);
 		/// <summary>
@@ -1409,7 +1409,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void AddNoteTrack_ImplAnimatable(INoteTrack note)
 		{
-			((IAnimatable)Impl).AddNoteTrack((note != null) ? (INoteTrack)(((IImplementable)note).Implementation) : null);
+			Impl.AddNoteTrack((note != null) ? (INoteTrack)(note.Implementation) : null);
 		}
 		private delegate void DeleteNoteTrackHandler (INoteTrack note, bool delNote);
 		/// <summary>
@@ -1426,19 +1426,19 @@ namespace Autodesk.Max.Remoting
 		}
 		private void DeleteNoteTrack_ImplAnimatable(INoteTrack note, bool delNote)
 		{
-			((IAnimatable)Impl).DeleteNoteTrack((note != null) ? (INoteTrack)(((IImplementable)note).Implementation) : null, delNote);
+			Impl.DeleteNoteTrack((note != null) ? (INoteTrack)(note.Implementation) : null, delNote);
 		}
 		private delegate bool NoteTracksHandler ();
 		public bool NoteTracks{get{ return InvokeRequired? (bool)Invoke(new NoteTracksHandler(NoteTracks_ImplAnimatable)) : NoteTracks_ImplAnimatable();}}
 		private bool NoteTracks_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).NoteTracks;
+			return(Impl).NoteTracks;
 		}
 		private delegate int NumNoteTracksHandler ();
 		public int NumNoteTracks{get{ return InvokeRequired? (int)Invoke(new NumNoteTracksHandler(NumNoteTracks_ImplAnimatable)) : NumNoteTracks_ImplAnimatable();}}
 		private int NumNoteTracks_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).NumNoteTracks;
+			return(Impl).NumNoteTracks;
 		}
 		private delegate INoteTrack GetNoteTrackHandler (int i);
 		public INoteTrack GetNoteTrack(int i)
@@ -1448,7 +1448,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private INoteTrack GetNoteTrack_ImplAnimatable(int i)
 		{
-			return((IAnimatable)Impl).GetNoteTrack(i);
+			return(Impl).GetNoteTrack(i);
 		}
 		private delegate void FreeAllBitmapsHandler ();
 		public void FreeAllBitmaps()
@@ -1462,7 +1462,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void FreeAllBitmaps_ImplAnimatable()
 		{
-			((IAnimatable)Impl).FreeAllBitmaps();
+			Impl.FreeAllBitmaps();
 		}
 		private delegate void GetSystemNodesHandler (IINodeTab nodes, SysNodeContext Context);
 		/// <summary>
@@ -1479,7 +1479,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void GetSystemNodes_ImplAnimatable(IINodeTab nodes, SysNodeContext Context)
 		{
-			((IAnimatable)Impl).GetSystemNodes((nodes != null) ? (IINodeTab)(((IImplementable)nodes).Implementation) : null, Context);
+			Impl.GetSystemNodes((nodes != null) ? (IINodeTab)(nodes.Implementation) : null, Context);
 		}
 		private delegate bool IsSubClassOfHandler (IClass_ID classID);
 		/// <summary>
@@ -1491,7 +1491,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool IsSubClassOf_ImplAnimatable(IClass_ID classID)
 		{
-			return((IAnimatable)Impl).IsSubClassOf((classID != null) ? (IClass_ID)(((IImplementable)classID).Implementation) : null);
+			return(Impl).IsSubClassOf((classID != null) ? (IClass_ID)(classID.Implementation) : null);
 		}
 		private delegate void MouseCycleCompletedHandler (int t);
 		public void MouseCycleCompleted(int t)
@@ -1505,7 +1505,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void MouseCycleCompleted_ImplAnimatable(int t)
 		{
-			((IAnimatable)Impl).MouseCycleCompleted(t);
+			Impl.MouseCycleCompleted(t);
 		}
 		private delegate void MouseCycleStartedHandler (int t);
 		public void MouseCycleStarted(int t)
@@ -1519,13 +1519,13 @@ namespace Autodesk.Max.Remoting
 		}
 		private void MouseCycleStarted_ImplAnimatable(int t)
 		{
-			((IAnimatable)Impl).MouseCycleStarted(t);
+			Impl.MouseCycleStarted(t);
 		}
 		private delegate int NumParamBlocksHandler ();
 		public int NumParamBlocks{get{ return InvokeRequired? (int)Invoke(new NumParamBlocksHandler(NumParamBlocks_ImplAnimatable)) : NumParamBlocks_ImplAnimatable();}}
 		private int NumParamBlocks_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).NumParamBlocks;
+			return(Impl).NumParamBlocks;
 		}
 		private delegate IIParamBlock2 GetParamBlockHandler (int i);
 		/// <summary>
@@ -1538,7 +1538,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IIParamBlock2 GetParamBlock_ImplAnimatable(int i)
 		{
-			return((IAnimatable)Impl).GetParamBlock(i);
+			return(Impl).GetParamBlock(i);
 		}
 		private delegate IIParamBlock2 GetParamBlockByIDHandler (short id);
 		/// <summary>
@@ -1550,7 +1550,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IIParamBlock2 GetParamBlockByID_ImplAnimatable(short id)
 		{
-			return((IAnimatable)Impl).GetParamBlockByID(id);
+			return(Impl).GetParamBlockByID(id);
 		}
 		private delegate bool SvSaveDataHandler (IISave isave, ushort id);
 		/// <summary>
@@ -1562,7 +1562,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvSaveData_ImplAnimatable(IISave isave, ushort id)
 		{
-			return((IAnimatable)Impl).SvSaveData((isave != null) ? (IISave)(((IImplementable)isave).Implementation) : null, id);
+			return(Impl).SvSaveData((isave != null) ? (IISave)(isave.Implementation) : null, id);
 		}
 		private delegate bool SvLoadDataHandler (IILoad iLoad);
 		public bool SvLoadData(IILoad iLoad)
@@ -1571,13 +1571,13 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvLoadData_ImplAnimatable(IILoad iLoad)
 		{
-			return((IAnimatable)Impl).SvLoadData((iLoad != null) ? (IILoad)(((IImplementable)iLoad).Implementation) : null);
+			return(Impl).SvLoadData((iLoad != null) ? (IILoad)(iLoad.Implementation) : null);
 		}
 		private delegate uint SvGetRefIndexHandler ();
 		public uint SvGetRefIndex{get{ return InvokeRequired? (uint)Invoke(new SvGetRefIndexHandler(SvGetRefIndex_ImplAnimatable)) : SvGetRefIndex_ImplAnimatable();}}
 		private uint SvGetRefIndex_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).SvGetRefIndex;
+			return(Impl).SvGetRefIndex;
 		}
 		private delegate void SvSetRefIndexHandler (uint i);
 		public void SvSetRefIndex(uint i)
@@ -1591,13 +1591,13 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SvSetRefIndex_ImplAnimatable(uint i)
 		{
-			((IAnimatable)Impl).SvSetRefIndex(i);
+			Impl.SvSetRefIndex(i);
 		}
 		private delegate bool SvDeleteRefIndexHandler ();
 		public bool SvDeleteRefIndex{get{ return InvokeRequired? (bool)Invoke(new SvDeleteRefIndexHandler(SvDeleteRefIndex_ImplAnimatable)) : SvDeleteRefIndex_ImplAnimatable();}}
 		private bool SvDeleteRefIndex_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).SvDeleteRefIndex;
+			return(Impl).SvDeleteRefIndex;
 		}
 		private delegate ISvGraphNodeReference SvTraverseAnimGraphHandler (IIGraphObjectManager gom, IAnimatable owner, int id, uint flags);
 		/// <summary>
@@ -1610,7 +1610,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private ISvGraphNodeReference SvTraverseAnimGraph_ImplAnimatable(IIGraphObjectManager gom, IAnimatable owner, int id, uint flags)
 		{
-			return((IAnimatable)Impl).SvTraverseAnimGraph((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (owner != null) ? (IAnimatable)(((IImplementable)owner).Implementation) : null, id, flags);
+			return(Impl).SvTraverseAnimGraph((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (owner != null) ? (IAnimatable)(owner.Implementation) : null, id, flags);
 		}
 		private delegate ISvGraphNodeReference SvStdTraverseAnimGraphHandler (IIGraphObjectManager gom, IAnimatable owner, int id, uint flags);
 		/// <summary>
@@ -1623,7 +1623,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private ISvGraphNodeReference SvStdTraverseAnimGraph_ImplAnimatable(IIGraphObjectManager gom, IAnimatable owner, int id, uint flags)
 		{
-			return((IAnimatable)Impl).SvStdTraverseAnimGraph((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (owner != null) ? (IAnimatable)(((IImplementable)owner).Implementation) : null, id, flags);
+			return(Impl).SvStdTraverseAnimGraph((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (owner != null) ? (IAnimatable)(owner.Implementation) : null, id, flags);
 		}
 		private delegate bool SvCanInitiateLinkHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public bool SvCanInitiateLink(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1632,7 +1632,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvCanInitiateLink_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvCanInitiateLink((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvCanInitiateLink((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate bool SvCanConcludeLinkHandler (IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeChild);
 		/// <summary>
@@ -1644,7 +1644,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvCanConcludeLink_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeChild)
 		{
-			return((IAnimatable)Impl).SvCanConcludeLink((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null, (gNodeChild != null) ? (IIGraphNode)(((IImplementable)gNodeChild).Implementation) : null);
+			return(Impl).SvCanConcludeLink((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null, (gNodeChild != null) ? (IIGraphNode)(gNodeChild.Implementation) : null);
 		}
 		private delegate string SvGetNameHandler (IIGraphObjectManager gom, IIGraphNode gNode, bool isBeingEdited);
 		public string SvGetName(IIGraphObjectManager gom, IIGraphNode gNode, bool isBeingEdited)
@@ -1653,7 +1653,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private string SvGetName_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, bool isBeingEdited)
 		{
-			return((IAnimatable)Impl).SvGetName((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null, isBeingEdited);
+			return(Impl).SvGetName((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null, isBeingEdited);
 		}
 		private delegate bool SvCanSetNameHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public bool SvCanSetName(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1662,7 +1662,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvCanSetName_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvCanSetName((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvCanSetName((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate bool SvSetNameHandler (IIGraphObjectManager gom, IIGraphNode gNode, string name);
 		public bool SvSetName(IIGraphObjectManager gom, IIGraphNode gNode, string name)
@@ -1671,7 +1671,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvSetName_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, string name)
 		{
-			return((IAnimatable)Impl).SvSetName((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null, name);
+			return(Impl).SvSetName((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null, name);
 		}
 		private delegate bool SvCanRemoveThisHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public bool SvCanRemoveThis(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1680,7 +1680,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvCanRemoveThis_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvCanRemoveThis((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvCanRemoveThis((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate bool SvRemoveThisHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public bool SvRemoveThis(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1689,7 +1689,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvRemoveThis_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvRemoveThis((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvRemoveThis((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate bool SvIsSelectedHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public bool SvIsSelected(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1698,7 +1698,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvIsSelected_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvIsSelected((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvIsSelected((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate bool SvIsHighlightedHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public bool SvIsHighlighted(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1707,7 +1707,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvIsHighlighted_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvIsHighlighted((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvIsHighlighted((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate System.Drawing.Color SvHighlightColorHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		/// <summary>
@@ -1720,7 +1720,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private System.Drawing.Color SvHighlightColor_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvHighlightColor((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvHighlightColor((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate System.Drawing.Color SvGetSwatchColorHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public System.Drawing.Color SvGetSwatchColor(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1729,7 +1729,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private System.Drawing.Color SvGetSwatchColor_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvGetSwatchColor((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvGetSwatchColor((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate bool SvIsInactiveHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public bool SvIsInactive(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1738,7 +1738,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvIsInactive_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvIsInactive((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvIsInactive((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate bool SvLinkChildHandler (IIGraphObjectManager gom, IIGraphNode gNodeThis, IIGraphNode gNodeChild);
 		public bool SvLinkChild(IIGraphObjectManager gom, IIGraphNode gNodeThis, IIGraphNode gNodeChild)
@@ -1747,7 +1747,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvLinkChild_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeThis, IIGraphNode gNodeChild)
 		{
-			return((IAnimatable)Impl).SvLinkChild((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNodeThis != null) ? (IIGraphNode)(((IImplementable)gNodeThis).Implementation) : null, (gNodeChild != null) ? (IIGraphNode)(((IImplementable)gNodeChild).Implementation) : null);
+			return(Impl).SvLinkChild((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNodeThis != null) ? (IIGraphNode)(gNodeThis.Implementation) : null, (gNodeChild != null) ? (IIGraphNode)(gNodeChild.Implementation) : null);
 		}
 		private delegate bool SvHandleDoubleClickHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public bool SvHandleDoubleClick(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1756,7 +1756,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvHandleDoubleClick_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvHandleDoubleClick((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvHandleDoubleClick((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate IMultiSelectCallback SvGetMultiSelectCallbackHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public IMultiSelectCallback SvGetMultiSelectCallback(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1767,7 +1767,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IMultiSelectCallback SvGetMultiSelectCallback_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvGetMultiSelectCallback((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvGetMultiSelectCallback((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate bool SvCanSelectHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public bool SvCanSelect(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1776,7 +1776,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvCanSelect_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvCanSelect((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvCanSelect((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate bool SvEditPropertiesHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public bool SvEditProperties(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1785,7 +1785,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvEditProperties_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvEditProperties((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvEditProperties((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate string SvGetTipHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public string SvGetTip(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1794,7 +1794,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private string SvGetTip_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvGetTip((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvGetTip((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate string SvGetRefTipHandler (IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeMaker);
 		public string SvGetRefTip(IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeMaker)
@@ -1803,7 +1803,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private string SvGetRefTip_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeMaker)
 		{
-			return((IAnimatable)Impl).SvGetRefTip((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null, (gNodeMaker != null) ? (IIGraphNode)(((IImplementable)gNodeMaker).Implementation) : null);
+			return(Impl).SvGetRefTip((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null, (gNodeMaker != null) ? (IIGraphNode)(gNodeMaker.Implementation) : null);
 		}
 		private delegate bool SvCanDetachHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public bool SvCanDetach(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1812,7 +1812,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvCanDetach_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvCanDetach((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvCanDetach((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate bool SvDetachHandler (IIGraphObjectManager gom, IIGraphNode gNode);
 		public bool SvDetach(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -1821,7 +1821,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvDetach_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
 		{
-			return((IAnimatable)Impl).SvDetach((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNode != null) ? (IIGraphNode)(((IImplementable)gNode).Implementation) : null);
+			return(Impl).SvDetach((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNode != null) ? (IIGraphNode)(gNode.Implementation) : null);
 		}
 		private delegate string SvGetRelTipHandler (IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker);
 		/// <summary>
@@ -1833,7 +1833,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private string SvGetRelTip_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
 		{
-			return((IAnimatable)Impl).SvGetRelTip((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNodeTarget != null) ? (IIGraphNode)(((IImplementable)gNodeTarget).Implementation) : null, id, (gNodeMaker != null) ? (IIGraphNode)(((IImplementable)gNodeMaker).Implementation) : null);
+			return(Impl).SvGetRelTip((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNodeTarget != null) ? (IIGraphNode)(gNodeTarget.Implementation) : null, id, (gNodeMaker != null) ? (IIGraphNode)(gNodeMaker.Implementation) : null);
 		}
 		private delegate bool SvCanDetachRelHandler (IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker);
 		public bool SvCanDetachRel(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
@@ -1842,7 +1842,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvCanDetachRel_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
 		{
-			return((IAnimatable)Impl).SvCanDetachRel((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNodeTarget != null) ? (IIGraphNode)(((IImplementable)gNodeTarget).Implementation) : null, id, (gNodeMaker != null) ? (IIGraphNode)(((IImplementable)gNodeMaker).Implementation) : null);
+			return(Impl).SvCanDetachRel((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNodeTarget != null) ? (IIGraphNode)(gNodeTarget.Implementation) : null, id, (gNodeMaker != null) ? (IIGraphNode)(gNodeMaker.Implementation) : null);
 		}
 		private delegate bool SvDetachRelHandler (IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker);
 		public bool SvDetachRel(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
@@ -1851,7 +1851,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvDetachRel_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
 		{
-			return((IAnimatable)Impl).SvDetachRel((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNodeTarget != null) ? (IIGraphNode)(((IImplementable)gNodeTarget).Implementation) : null, id, (gNodeMaker != null) ? (IIGraphNode)(((IImplementable)gNodeMaker).Implementation) : null);
+			return(Impl).SvDetachRel((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNodeTarget != null) ? (IIGraphNode)(gNodeTarget.Implementation) : null, id, (gNodeMaker != null) ? (IIGraphNode)(gNodeMaker.Implementation) : null);
 		}
 		private delegate bool SvHandleRelDoubleClickHandler (IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker);
 		public bool SvHandleRelDoubleClick(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
@@ -1860,7 +1860,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool SvHandleRelDoubleClick_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
 		{
-			return((IAnimatable)Impl).SvHandleRelDoubleClick((gom != null) ? (IIGraphObjectManager)(((IImplementable)gom).Implementation) : null, (gNodeTarget != null) ? (IIGraphNode)(((IImplementable)gNodeTarget).Implementation) : null, id, (gNodeMaker != null) ? (IIGraphNode)(((IImplementable)gNodeMaker).Implementation) : null);
+			return(Impl).SvHandleRelDoubleClick((gom != null) ? (IIGraphObjectManager)(gom.Implementation) : null, (gNodeTarget != null) ? (IIGraphNode)(gNodeTarget.Implementation) : null, id, (gNodeMaker != null) ? (IIGraphNode)(gNodeMaker.Implementation) : null);
 		}
 		private delegate IICustAttribContainer CustAttribContainerHandler ();
 		/// <summary>
@@ -1870,7 +1870,7 @@ namespace Autodesk.Max.Remoting
 		public IICustAttribContainer CustAttribContainer{get{ IICustAttribContainer retVal = InvokeRequired? (IICustAttribContainer)Invoke(new CustAttribContainerHandler(CustAttribContainer_ImplAnimatable)) : CustAttribContainer_ImplAnimatable(); return retVal == null ? null : new RICustAttribContainer(retVal,__Sync);}}
 		private IICustAttribContainer CustAttribContainer_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).CustAttribContainer;
+			return(Impl).CustAttribContainer;
 		}
 		private delegate void AllocCustAttribContainerHandler ();
 		/// <summary>
@@ -1888,7 +1888,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void AllocCustAttribContainer_ImplAnimatable()
 		{
-			((IAnimatable)Impl).AllocCustAttribContainer();
+			Impl.AllocCustAttribContainer();
 		}
 		private delegate void DeleteCustAttribContainerHandler ();
 		/// <summary>
@@ -1906,7 +1906,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void DeleteCustAttribContainer_ImplAnimatable()
 		{
-			((IAnimatable)Impl).DeleteCustAttribContainer();
+			Impl.DeleteCustAttribContainer();
 		}
 		private delegate void FreeCachesHandler ();
 		public void FreeCaches()
@@ -1920,7 +1920,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void FreeCaches_ImplAnimatable()
 		{
-			((IAnimatable)Impl).FreeCaches();
+			Impl.FreeCaches();
 		}
 		private delegate int NumChildrenHandler ();
 		/// <summary>
@@ -1929,7 +1929,7 @@ namespace Autodesk.Max.Remoting
 		public int NumChildren{get{ return InvokeRequired? (int)Invoke(new NumChildrenHandler(NumChildren_ImplAnimatable)) : NumChildren_ImplAnimatable();}}
 		private int NumChildren_ImplAnimatable()
 		{
-			return((IAnimatable)Impl).NumChildren;
+			return(Impl).NumChildren;
 		}
 		private delegate IAnimatable ChildAnimHandler (int i);
 		public IAnimatable ChildAnim(int i)
@@ -1940,7 +1940,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IAnimatable ChildAnim_ImplAnimatable(int i)
 		{
-			return((IAnimatable)Impl).ChildAnim(i);
+			return(Impl).ChildAnim(i);
 		}
 	}
 }

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 		private IBaseInterface GetInterface_ImplInterfaceServer(IInterface_ID id)
 		{
 			// id is unwrapped to its native object; a null id is forwarded as null.
-			return ((IInterfaceServer)Impl).GetInterface((id != null) ? (IInterface_ID)(((IImplementable)id).Implementation) : null);
+			return Impl.GetInterface((id != null) ? (IInterface_ID)(id.Implementation) : null);
 		}
 	}
 }

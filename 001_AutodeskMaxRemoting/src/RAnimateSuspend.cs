@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
         public virtual void Dispose() {
         }
         public object Implementation {
-            get { return ( (IImplementable)impl ).Implementation; }
+            get { return ( impl ).Implementation; }
         }
         IntPtr INativeObject.NativePointer {
             get { return ( (INativeObject)Implementation ).NativePointer; }
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
         public bool Equals(IAnimateSuspend other) {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         private delegate void ResumeHandler();			public void Resume() { if ( InvokeRequired ) { Invoke( new ResumeHandler( Resume_ImplAnimateSuspend ) ); return; } Resume_ImplAnimateSuspend(); }

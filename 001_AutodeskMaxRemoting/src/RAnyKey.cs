@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
         public virtual void Dispose() {
         }
         public object Implementation {
-            get { return ( (IImplementable)impl ).Implementation; }
+            get { return ( impl ).Implementation; }
         }
         IntPtr INativeObject.NativePointer {
             get { return ( (INativeObject)Implementation ).NativePointer; }
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
         public bool Equals(IAnyKey other) {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>

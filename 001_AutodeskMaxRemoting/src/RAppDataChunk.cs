@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
         public virtual void Dispose() {
         }
         public object Implementation {
-            get { return ( (IImplementable)impl ).Implementation; }
+            get { return ( impl ).Implementation; }
         }
         IntPtr INativeObject.NativePointer {
             get { return ( (INativeObject)Implementation ).NativePointer; }
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
         public bool Equals(IAppDataChunk other) {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -52,9 +52,9 @@ namespace Autodesk.Max.Remoting {
         public byte[] Data { get { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => this.Data)); return Impl.Data; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; } Impl.Data = value; } }
 
         private delegate IOResult LoadHandler( IILoad iload );			public IOResult Load( IILoad iload ) { return InvokeRequired ? (IOResult)Invoke( new LoadHandler( Load_ImplAppDataChunk ), iload ) : Load_ImplAppDataChunk( iload ); }
-        private IOResult Load_ImplAppDataChunk( IILoad iload ) { return Impl.Load( iload != null ? (IILoad)( (IImplementable)iload ).Implementation : null ); }
+        private IOResult Load_ImplAppDataChunk( IILoad iload ) { return Impl.Load( iload != null ? (IILoad)( iload ).Implementation : null ); }
 
         private delegate IOResult SaveHandler( IISave isave );			public IOResult Save( IISave isave ) { return InvokeRequired ? (IOResult)Invoke( new SaveHandler( Save_ImplAppDataChunk ), isave ) : Save_ImplAppDataChunk( isave ); }
-        private IOResult Save_ImplAppDataChunk( IISave isave ) { return Impl.Save( isave != null ? (IISave)( (IImplementable)isave ).Implementation : null ); }
+        private IOResult Save_ImplAppDataChunk( IISave isave ) { return Impl.Save( isave != null ? (IISave)( isave ).Implementation : null ); }
     }
 }

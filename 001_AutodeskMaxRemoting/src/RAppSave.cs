@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
         public virtual void Dispose() {
         }
         public object Implementation {
-            get { return ( (IImplementable)impl ).Implementation; }
+            get { return ( impl ).Implementation; }
         }
         IntPtr INativeObject.NativePointer {
             get { return ( (INativeObject)Implementation ).NativePointer; }
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
         public bool Equals(IAppSave other) {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public virtual void Dispose() {}
 
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 
 		/// <summary>
 		/// Goes through Implementation, so the pointer is the innermost native object even if impl
@@ -42,10 +42,10 @@ namespace Autodesk.Max.Remoting {
 			return Equals(obj as IArcballCallback);
 		}
 		public bool Equals(IArcballCallback other) {
-			if ((object)other == null) return false;
+			if (other == null) return false;
 			// Two proxies are equal when they wrap the same underlying implementation, matching
 			// GetHashCode.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting {
 		private void Drag_ImplArcballCallback(IQuat q, bool buttonUp) {
 			// The quaternion is unwrapped to its implementation before the call; null passes
 			// through as null.
-			Impl.Drag(q != null ? (IQuat)((q as IImplementable).Implementation) : null, buttonUp);
+			Impl.Drag(q != null ? (IQuat)(q.Implementation) : null, buttonUp);
 		}
 
 		/// <summary>

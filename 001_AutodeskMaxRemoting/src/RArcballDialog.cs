@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {}
 
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -35,8 +35,8 @@ namespace Autodesk.Max.Remoting {
 			return Equals(obj as IArcballDialog);
 		}
 		public bool Equals(IArcballDialog other) {
-			if ((object)other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			if (other == null) return false;
+			return Implementation.Equals(other.Implementation);
 		}
 
 	}

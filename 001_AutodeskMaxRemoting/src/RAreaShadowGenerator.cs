@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private IAreaShadowSampler InitializeSampler_ImplAreaShadowGenerator(IntPtr memory, IShadeContext sc, bool antialias) {
 			// The memory pointer is passed as is; only the shade context is unwrapped.
-			return Impl.InitializeSampler((IntPtr)memory, sc != null ? (IShadeContext)((sc as IImplementable).Implementation) : null, (bool)antialias);
+			return Impl.InitializeSampler(memory, sc != null ? (IShadeContext)(sc.Implementation) : null, antialias);
 		}
 
 		/// <summary>

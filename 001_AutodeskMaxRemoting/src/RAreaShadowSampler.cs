@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {}
 
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -34,8 +34,8 @@ namespace Autodesk.Max.Remoting {
 			return Equals(obj as IAreaShadowSampler);
 		}
 		public bool Equals(IAreaShadowSampler other) {
-			if ((object)other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			if (other == null) return false;
+			return Implementation.Equals(other.Implementation);
 		}
 
 		/// <param name="sourcePnt"><para>The camera space location of the vertex.</para></param>
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private float Sample_ImplAreaShadowSampler(IShadeContext sc, IPoint3 sourcePnt, IPoint3 norm, IColor color) {
 			// Every reference argument is unwrapped separately; any of them may be null.
-			return Impl.Sample(sc != null ? (IShadeContext)((sc as IImplementable).Implementation) : null, sourcePnt != null ? (IPoint3)((sourcePnt as IImplementable).Implementation) : null, norm != null ? (IPoint3)((norm as IImplementable).Implementation) : null, color != null ? (IColor)((color as IImplementable).Implementation) : null);
+			return Impl.Sample(sc != null ? (IShadeContext)(sc.Implementation) : null, sourcePnt != null ? (IPoint3)(sourcePnt.Implementation) : null, norm != null ? (IPoint3)(norm.Implementation) : null, color != null ? (IColor)(color.Implementation) : null);
 		}
 
 

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Data = value)); return; }
 				// The setter unwraps through IImplementable, so any IValue is accepted here.
-				Impl.Data = value == null ? null : (IValue)((IImplementable)value).Implementation;
+				Impl.Data = value == null ? null : (IValue)value.Implementation;
 			}
 		}
 
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
 			return new RValue(res, __Sync);
 		}
 		private IValue ClassOfVf_ImplArray(IValue arg_list, int count) {
-			return Impl.ClassOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, (int)count);
+			return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
 		}
 		public IValue SuperClassOfVf(IValue arg_list, int count) {
 			var res = InvokeRequired ?
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
 			return new RValue(res, __Sync);
 		}
 		private IValue SuperClassOfVf_ImplArray(IValue arg_list, int count) {
-			return Impl.SuperClassOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, (int)count);
+			return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
 		}
 		public IValue IsKindOfVf(IValue arg_list, int count) {
 			var res = InvokeRequired ?
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting {
 			return new RValue(res, __Sync);
 		}
 		private IValue IsKindOfVf_ImplArray(IValue arg_list, int count) {
-			return Impl.IsKindOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, (int)count);
+			return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
 		}
 
 		/// <summary>
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting {
 			return new RValue(res, __Sync);
 		}
 		private IValue Join_ImplArray(IValue param0) {
-			return Impl.Join(param0 != null ? (IValue)((param0 as IImplementable).Implementation) : null);
+			return Impl.Join(param0 != null ? (IValue)(param0.Implementation) : null);
 		}
 		/// <summary>
 		/// Sort and Drop are properties but run an operation; each read invokes it again.
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting {
 			return new RValue(res, __Sync);
 		}
 		private IValue Push_ImplArray(IValue param0) {
-			return Impl.Push(param0 != null ? (IValue)((param0 as IImplementable).Implementation) : null);
+			return Impl.Push(param0 != null ? (IValue)(param0.Implementation) : null);
 		}
 		public IValue Drop { get { var res = InvokeRequired ? (IValue)Invoke(new DropHandler(Drop_ImplArray)) : Drop_ImplArray(); if (res == null) return null; return new RValue(res, __Sync); } }
 
@@ -129,21 +129,21 @@ namespace Autodesk.Max.Remoting {
 			return new RValue(res, __Sync);
 		}
 		private IValue Get__ImplArray(int index) {
-			return Impl.Get_((int)index);
+			return Impl.Get_(index);
 		}
 		public bool DeepEq(IValue other) {
 			if (!InvokeRequired)  return DeepEq_ImplArray(other);
 			return (bool)Invoke(new DeepEqHandler(DeepEq_ImplArray), other);
 		}
 		private bool DeepEq_ImplArray(IValue other) {
-			return Impl.DeepEq(other != null ? (IValue)((other as IImplementable).Implementation) : null);
+			return Impl.DeepEq(other != null ? (IValue)(other.Implementation) : null);
 		}
 		/// <summary>
 		/// Any non-null ICollection must also implement IImplementable, or the cast throws.
 		/// </summary>
 		public bool Equals(ICollection other) {
-			if ((object)other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			if (other == null) return false;
+			return Implementation.Equals(other.Implementation);
 		}
 
 

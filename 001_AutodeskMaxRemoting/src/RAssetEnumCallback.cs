@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {}
 
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -35,8 +35,8 @@ namespace Autodesk.Max.Remoting {
 			return Equals(obj as IAssetEnumCallback);
 		}
 		public bool Equals(IAssetEnumCallback other) {
-			if ((object)other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			if (other == null) return false;
+			return Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting {
 		private void RecordAsset_ImplAssetEnumCallback(IAssetUser asset) {
 			// The asset is unwrapped before forwarding; the wrapped callback gets the inner
 			// object, not this proxy's argument.
-			Impl.RecordAsset(asset != null ? (IAssetUser)((asset as IImplementable).Implementation) : null);
+			Impl.RecordAsset(asset != null ? (IAssetUser)(asset.Implementation) : null);
 		}
 
 

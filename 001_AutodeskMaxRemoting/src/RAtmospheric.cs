@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting {
 		private void Shade_ImplAtmospheric(IShadeContext sc, IPoint3 p0, IPoint3 p1, IColor color, IColor trans, bool isBG) {
 			// Color and trans are unwrapped, so the wrapped effect works on the same underlying
 			// objects the caller holds.
-			Impl.Shade(sc != null ? (IShadeContext)((sc as IImplementable).Implementation) : null, p0 != null ? (IPoint3)((p0 as IImplementable).Implementation) : null, p1 != null ? (IPoint3)((p1 as IImplementable).Implementation) : null, color != null ? (IColor)((color as IImplementable).Implementation) : null, trans != null ? (IColor)((trans as IImplementable).Implementation) : null, (bool)isBG);
+			Impl.Shade(sc != null ? (IShadeContext)(sc.Implementation) : null, p0 != null ? (IPoint3)(p0.Implementation) : null, p1 != null ? (IPoint3)(p1.Implementation) : null, color != null ? (IColor)(color.Implementation) : null, trans != null ? (IColor)(trans.Implementation) : null, isBG);
 		}
 
 

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {}
 
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -35,8 +35,8 @@ namespace Autodesk.Max.Remoting {
 			return Equals(obj as IAttachMatDlgUser);
 		}
 		public bool Equals(IAttachMatDlgUser other) {
-			if ((object)other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			if (other == null) return false;
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public int AttachMat { get {
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting {
 		/// Overload of the getter name, told apart only by its parameter.
 		/// </summary>
 		private void AttachMat_ImplAttachMatDlgUser(int value) {
-			Impl.AttachMat = (int)value;
+			Impl.AttachMat = value;
 		}
 		/// <summary>
 		/// Whether to condense the material's ids.
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting {
 		/// Setter overload for CondenseMat; the delegate type picks it over the getter.
 		/// </summary>
 		private void CondenseMat_ImplAttachMatDlgUser(bool sw) {
-			Impl.CondenseMat = (bool)sw;
+			Impl.CondenseMat = sw;
 		}
 
 

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
             
         }
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(Autodesk.Max.IAutoBackupDisableHelper other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     
         
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
                 set
                 { if (InvokeRequired) { Invoke(new System.Action(() => this.MAutobackupInterface = value)); return; }
                     // The value may be any IIAutoBackup or null, unwrapped through IImplementable.
-                    Impl.MAutobackupInterface = value == null ? null : (Autodesk.Max.IIAutoBackup)((IImplementable)value).Implementation;
+                    Impl.MAutobackupInterface = value == null ? null : (Autodesk.Max.IIAutoBackup)value.Implementation;
                 }
             
         }

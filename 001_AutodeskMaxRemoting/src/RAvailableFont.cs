@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {}
 
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -34,8 +34,8 @@ namespace Autodesk.Max.Remoting {
 			return Equals(obj as IAvailableFont);
 		}
 		public bool Equals(IAvailableFont other) {
-			if ((object)other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			if (other == null) return false;
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public IBezFontInfo Info { get { if (InvokeRequired) return (IBezFontInfo)Invoke(new System.Func<IBezFontInfo>(() => this.Info));
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
 				// Any IBezFontInfo can be assigned; it is unwrapped through IImplementable.
-				Impl.Info = value == null ? null : (IBezFontInfo)((IImplementable)value).Implementation;
+				Impl.Info = value == null ? null : (IBezFontInfo)value.Implementation;
 			}
 		}
 		public IDllData DllData { get { if (InvokeRequired) return (IDllData)Invoke(new System.Func<IDllData>(() => this.DllData));
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.DllData = value)); return; }
 				// The setter accepts any IDllData.
-				Impl.DllData = value == null ? null : (IDllData)((IImplementable)value).Implementation;
+				Impl.DllData = value == null ? null : (IDllData)value.Implementation;
 			}
 		}
 		public IntPtr DllIndex { get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.DllIndex));

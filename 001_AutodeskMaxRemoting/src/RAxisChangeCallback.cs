@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {}
 
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -34,8 +34,8 @@ namespace Autodesk.Max.Remoting {
 			return Equals(obj as IAxisChangeCallback);
 		}
 		public bool Equals(IAxisChangeCallback other) {
-			if ((object)other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			if (other == null) return false;
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public void Proc(IInterface ip) {
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private void Proc_ImplAxisChangeCallback(IInterface ip) {
 			// The interface argument is unwrapped before forwarding; null passes through.
-			Impl.Proc(ip != null ? (IInterface)((ip as IImplementable).Implementation) : null);
+			Impl.Proc(ip != null ? (IInterface)(ip.Implementation) : null);
 		}
 
 

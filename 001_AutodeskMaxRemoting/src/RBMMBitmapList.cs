@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
-                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmap) ((IImplementable)value).Implementation;
+                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmap) value.Implementation;
             } 
         }
         public global::Autodesk.Max.IBMMBitmapList Next

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
-                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmapFilter) ((IImplementable)value).Implementation;
+                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmapFilter) value.Implementation;
             } 
         }
         public global::Autodesk.Max.IBMMFilterList Next

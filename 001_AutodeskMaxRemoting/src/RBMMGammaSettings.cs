@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }
                 // Any IBitmapManager or null is accepted.
-                Impl.Mgr = value == null ? null : (global::Autodesk.Max.IBitmapManager) ((IImplementable)value).Implementation;
+                Impl.Mgr = value == null ? null : (global::Autodesk.Max.IBitmapManager) value.Implementation;
             } 
         }
         public global::Autodesk.Max.IBitmapInfo Bi
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Bi = value)); return; }
                 // The value may be any IBitmapInfo; it is unwrapped through IImplementable.
-                Impl.Bi = value == null ? null : (global::Autodesk.Max.IBitmapInfo) ((IImplementable)value).Implementation;
+                Impl.Bi = value == null ? null : (global::Autodesk.Max.IBitmapInfo) value.Implementation;
             } 
         }
         public bool Out

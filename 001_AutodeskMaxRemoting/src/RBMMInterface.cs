@@ -8,7 +8,7 @@ public class RBMMInterface : Proxy, IImplementable, Autodesk.Max.IBMMInterface, 
 {
         private Autodesk.Max.IBMMInterface impl;
         public RBMMInterface(Autodesk.Max.IBMMInterface impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IBMMInterface)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IBMMInterface Impl {
@@ -17,7 +17,7 @@ public class RBMMInterface : Proxy, IImplementable, Autodesk.Max.IBMMInterface, 
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class RBMMInterface : Proxy, IImplementable, Autodesk.Max.IBMMInterface, 
 
         public bool Equals(Autodesk.Max.IBMMInterface other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

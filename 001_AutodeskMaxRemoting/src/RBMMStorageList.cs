@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
             } 
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ptr = value)); return; }
-                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmapStorage) ((IImplementable)value).Implementation;
+                Impl.Ptr = value == null ? null : (global::Autodesk.Max.IBitmapStorage) value.Implementation;
             } 
         }
         public global::Autodesk.Max.IBMMStorageList Next

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
             
         }
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(Autodesk.Max.IBMM_Color_fl3 other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     
         

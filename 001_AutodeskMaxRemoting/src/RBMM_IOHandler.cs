@@ -64,11 +64,11 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IBMM_IOHandler other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// This compares innermost implementations. It throws if other does not implement
 			// IImplementable.
-			return Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+			return Implementation.Equals(((IImplementable)(object)other).Implementation);
 		}
 
 		public string ShortDescription(string d)
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A null value clears the class descriptor. A non-null value must wrap an
 			// IImplementable, or reading Implementation throws.
-			Impl.Cd = (object)dll != null ? (IClassDesc)(object)((IImplementable)(object)dll as IImplementable).Implementation : null;
+			Impl.Cd = dll != null ? (IClassDesc)((IImplementable)(object)dll).Implementation : null;
 		}
 
 		public IClass_ID ClassID
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
 		private IBMM_IOHandler Assign_ImplBMM_IOHandler(IBMM_IOHandler from)
 		{
 			// The source handler is unwrapped before the call. A null source is forwarded as null.
-			return Impl.Assign(from != null ? (IBMM_IOHandler)(object)((IImplementable)(object)from as IImplementable).Implementation : null);
+			return Impl.Assign(from != null ? (IBMM_IOHandler)((IImplementable)(object)from).Implementation : null);
 		}
 	}
 }

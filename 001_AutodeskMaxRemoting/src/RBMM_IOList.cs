@@ -58,9 +58,9 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IBMM_IOList other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
-			return Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+			return Implementation.Equals(((IImplementable)(object)other).Implementation);
 		}
 
 		public bool Listed(bool f)
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
 		private int ResolveDevice_ImplBMM_IOList(IBitmapInfo bi)
 		{
 			// The bitmap info is unwrapped before the call, and null is forwarded as null.
-			return Impl.ResolveDevice(bi != null ? (IBitmapInfo)(object)((IImplementable)(object)bi as IImplementable).Implementation : null);
+			return Impl.ResolveDevice(bi != null ? (IBitmapInfo)((IImplementable)(object)bi).Implementation : null);
 		}
 
 		public uint GetDeviceCapabilities(string name)

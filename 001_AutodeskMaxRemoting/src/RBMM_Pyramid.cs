@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IBMM_Pyramid other) {
       if (null == other) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     public ushort Dmax {
       get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.Dmax)); return Impl.Dmax; }

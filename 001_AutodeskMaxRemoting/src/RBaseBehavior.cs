@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void SetUpDelegates_ImplBaseBehavior(IINodeTab participants) {
-			Impl.SetUpDelegates(participants != null ? (IINodeTab)(participants as IImplementable).Implementation : null);
+			Impl.SetUpDelegates(participants != null ? (IINodeTab)participants.Implementation : null);
 		}
 
 		private delegate void BehaviorStartedHandler(int t, IINode node);
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting {
 		private void BehaviorStarted_ImplBaseBehavior(int t, IINode node) {
 			// Every proxied argument in these methods is swapped for its native object, since the
 			// native behaviour cannot take a proxy; value types such as the time t pass unchanged.
-			Impl.BehaviorStarted(t, node != null ? (IINode)(node as IImplementable).Implementation : null);
+			Impl.BehaviorStarted(t, node != null ? (IINode)node.Implementation : null);
 		}
 
 		private delegate void InitAtThisTimeHandler(int t);
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void InitBeforeSim_ImplBaseBehavior(int FirstFrame, IINode n, int SimStart, int AssignIndex) {
-			Impl.InitBeforeSim(FirstFrame, n != null ? (IINode)(n as IImplementable).Implementation : null, SimStart, AssignIndex);
+			Impl.InitBeforeSim(FirstFrame, n != null ? (IINode)n.Implementation : null, SimStart, AssignIndex);
 		}
 
 		/// <summary>
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private int Perform_ImplBaseBehavior(IINode node, int t, int numsubsamples, bool DisplayHelpers, float BhvrWeight, IPerformOut out_) {
-			return Impl.Perform(node != null ? (IINode)(node as IImplementable).Implementation : null, t, numsubsamples, DisplayHelpers, BhvrWeight, out_ != null ? (IPerformOut)(out_ as IImplementable).Implementation : null);
+			return Impl.Perform(node != null ? (IINode)node.Implementation : null, t, numsubsamples, DisplayHelpers, BhvrWeight, out_ != null ? (IPerformOut)out_.Implementation : null);
 		}
 
 		private delegate int ConstraintHandler(IINode node, int t, int numsubsamples, bool DesGoalExists, bool DisplayHelpers, bool finalSet, IConstraintInOut inOut);
@@ -186,7 +186,7 @@ namespace Autodesk.Max.Remoting {
 		private int Constraint_ImplBaseBehavior(IINode node, int t, int numsubsamples, bool DesGoalExists, bool DisplayHelpers, bool finalSet, IConstraintInOut inOut) {
 			// inOut is unwrapped like node, so whatever the native constraint writes is seen
 			// through the caller's proxy.
-			return Impl.Constraint(node != null ? (IINode)(node as IImplementable).Implementation : null, t, numsubsamples, DesGoalExists, DisplayHelpers, finalSet, inOut != null ? (IConstraintInOut)(inOut as IImplementable).Implementation : null);
+			return Impl.Constraint(node != null ? (IINode)node.Implementation : null, t, numsubsamples, DesGoalExists, DisplayHelpers, finalSet, inOut != null ? (IConstraintInOut)inOut.Implementation : null);
 		}
 
 		private delegate int OrientHandler(IPoint3 vel, IINode node, int t, IQuat quat);
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting {
 		private int Orient_ImplBaseBehavior(IPoint3 vel, IINode node, int t, IQuat quat) {
 			// vel and quat are unwrapped too; if the native call writes into them, the change
 			// shows through the caller's proxies.
-			return Impl.Orient(vel != null ? (IPoint3)(vel as IImplementable).Implementation : null, node != null ? (IINode)(node as IImplementable).Implementation : null, t, quat != null ? (IQuat)(quat as IImplementable).Implementation : null);
+			return Impl.Orient(vel != null ? (IPoint3)vel.Implementation : null, node != null ? (IINode)node.Implementation : null, t, quat != null ? (IQuat)quat.Implementation : null);
 		}
 
 		private delegate int DisplayHandler(int t, IViewExp vpt);
@@ -216,7 +216,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private int Display_ImplBaseBehavior(int t, IViewExp vpt) {
-			return Impl.Display(t, vpt != null ? (IViewExp)(vpt as IImplementable).Implementation : null);
+			return Impl.Display(t, vpt != null ? (IViewExp)vpt.Implementation : null);
 		}
 
 		private delegate void GetWorldBoundBoxHandler(int t, IViewExp vpt, IBox3 box);
@@ -232,7 +232,7 @@ namespace Autodesk.Max.Remoting {
 		private void GetWorldBoundBox_ImplBaseBehavior(int t, IViewExp vpt, IBox3 box) {
 			// box is passed unwrapped, so the bounds the native call fills in are seen through the
 			// caller's proxy.
-			Impl.GetWorldBoundBox(t, vpt != null ? (IViewExp)(vpt as IImplementable).Implementation : null, box != null ? (IBox3)(box as IImplementable).Implementation : null);
+			Impl.GetWorldBoundBox(t, vpt != null ? (IViewExp)vpt.Implementation : null, box != null ? (IBox3)box.Implementation : null);
 		}
 	}
 }

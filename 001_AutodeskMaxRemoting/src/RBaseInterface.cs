@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
-			return Impl.RegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)(incb as IImplementable).Implementation : null);
+			return Impl.RegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)incb.Implementation : null);
 		}
 
 		private delegate void UnRegisterNotifyCallbackHandler(IInterfaceNotifyCallback incb);
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
-			Impl.UnRegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)(incb as IImplementable).Implementation : null);
+			Impl.UnRegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)incb.Implementation : null);
 		}
 
 		private delegate IBaseInterface AcquireInterfaceHandler();

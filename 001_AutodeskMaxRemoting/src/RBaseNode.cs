@@ -8,7 +8,7 @@ public class RBaseNode : Proxy, IImplementable, Autodesk.Max.IBaseNode, System.I
 {
         private Autodesk.Max.IBaseNode impl;
         public RBaseNode(Autodesk.Max.IBaseNode impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IBaseNode)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IBaseNode Impl {
@@ -17,7 +17,7 @@ public class RBaseNode : Proxy, IImplementable, Autodesk.Max.IBaseNode, System.I
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -31,7 +31,7 @@ public class RBaseNode : Proxy, IImplementable, Autodesk.Max.IBaseNode, System.I
 
         public bool Equals(Autodesk.Max.IBaseNode other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

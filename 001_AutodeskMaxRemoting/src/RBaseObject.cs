@@ -29,7 +29,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   /// it, those wrappers could not forward their own calls to the owning thread.
   /// </summary>
   public RBaseObject(IBaseObject impl, ISynchronizeInvoke sync)
-    : base((IReferenceTarget) impl, sync)
+    : base(impl, sync)
   {
   }
 
@@ -60,15 +60,15 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     // object, so the cast back to int unboxes it. The order of the args array must match the
     // HitTestHandler parameters. A mismatch is only caught at run time, as an argument exception
     // from the dynamic call.
-    return !this.InvokeRequired ? this.HitTest_ImplBaseObject(t, inode, type, crossing, flags, p, vpt) : (int) this.Invoke((Delegate) new RBaseObject.HitTestHandler(this.HitTest_ImplBaseObject), (object[]) new object[7]
+    return !this.InvokeRequired ? this.HitTest_ImplBaseObject(t, inode, type, crossing, flags, p, vpt) : (int) this.Invoke(new RBaseObject.HitTestHandler(this.HitTest_ImplBaseObject), new object[7]
     {
-      (object) t,
-      (object) inode,
-      (object) type,
-      (object) crossing,
-      (object) flags,
-      (object) p,
-      (object) vpt
+      t,
+      inode,
+      type,
+      crossing,
+      flags,
+      p,
+      vpt
     });
   }
 
@@ -84,7 +84,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     // Each non-null argument must implement IImplementable. The "as" cast yields null for any
     // other type, and reading Implementation then throws a NullReferenceException. A null argument
     // is passed on as null rather than unwrapped.
-    return this.Impl.HitTest(t, inode != null ? (IINode) (inode as IImplementable).Implementation : (IINode) null, type, crossing, flags, p != null ? (IIPoint2) (p as IImplementable).Implementation : (IIPoint2) null, vpt != null ? (IViewExp) (vpt as IImplementable).Implementation : (IViewExp) null);
+    return this.Impl.HitTest(t, inode != null ? (IINode) inode.Implementation : null, type, crossing, flags, p != null ? (IIPoint2) (p as IImplementable).Implementation : null, vpt != null ? (IViewExp) vpt.Implementation : null);
   }
 
   private delegate void SetExtendedDisplayHandler(int flags);
@@ -92,9 +92,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void SetExtendedDisplay(int flags)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.SetExtendedDisplayHandler(this.SetExtendedDisplay_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.SetExtendedDisplayHandler(this.SetExtendedDisplay_ImplBaseObject), new object[1]
       {
-        (object) flags
+        flags
       });
     else
       this.SetExtendedDisplay_ImplBaseObject(flags);
@@ -111,18 +111,18 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // The four boxed arguments follow the DisplayHandler order: t, inode, vpt, flags. Reordering
     // the array without changing the delegate breaks the dynamic call.
-    return !this.InvokeRequired ? this.Display_ImplBaseObject(t, inode, vpt, flags) : (int) this.Invoke((Delegate) new RBaseObject.DisplayHandler(this.Display_ImplBaseObject), (object[]) new object[4]
+    return !this.InvokeRequired ? this.Display_ImplBaseObject(t, inode, vpt, flags) : (int) this.Invoke(new RBaseObject.DisplayHandler(this.Display_ImplBaseObject), new object[4]
     {
-      (object) t,
-      (object) inode,
-      (object) vpt,
-      (object) flags
+      t,
+      inode,
+      vpt,
+      flags
     });
   }
 
   private int Display_ImplBaseObject(int t, IINode inode, IViewExp vpt, int flags)
   {
-    return this.Impl.Display(t, inode != null ? (IINode) (inode as IImplementable).Implementation : (IINode) null, vpt != null ? (IViewExp) (vpt as IImplementable).Implementation : (IViewExp) null, flags);
+    return this.Impl.Display(t, inode != null ? (IINode) inode.Implementation : null, vpt != null ? (IViewExp) vpt.Implementation : null, flags);
   }
 
   private delegate void SnapHandler(int t, IINode inode, ISnapInfo snap, IIPoint2 p, IViewExp vpt);
@@ -130,13 +130,13 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void Snap(int t, IINode inode, ISnapInfo snap, IIPoint2 p, IViewExp vpt)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.SnapHandler(this.Snap_ImplBaseObject), (object[]) new object[5]
+      this.Invoke(new RBaseObject.SnapHandler(this.Snap_ImplBaseObject), new object[5]
       {
-        (object) t,
-        (object) inode,
-        (object) snap,
-        (object) p,
-        (object) vpt
+        t,
+        inode,
+        snap,
+        p,
+        vpt
       });
     else
       this.Snap_ImplBaseObject(t, inode, snap, p, vpt);
@@ -151,7 +151,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // Unwraps all four interface arguments in the same way, so the wrapped object only ever
     // receives native implementations or null.
-    this.Impl.Snap(t, inode != null ? (IINode) (inode as IImplementable).Implementation : (IINode) null, snap != null ? (ISnapInfo) (snap as IImplementable).Implementation : (ISnapInfo) null, p != null ? (IIPoint2) (p as IImplementable).Implementation : (IIPoint2) null, vpt != null ? (IViewExp) (vpt as IImplementable).Implementation : (IViewExp) null);
+    this.Impl.Snap(t, inode != null ? (IINode) inode.Implementation : null, snap != null ? (ISnapInfo) snap.Implementation : null, p != null ? (IIPoint2) (p as IImplementable).Implementation : null, vpt != null ? (IViewExp) vpt.Implementation : null);
   }
 
   private delegate IBox3 GetWorldBoundBoxHandler(int t, IINode inode, IViewExp vp);
@@ -160,40 +160,40 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // The result is taken the same way on both paths, so the wrapping step below applies whether
     // or not the call was forwarded.
-    IBox3 a = this.InvokeRequired ? (IBox3) this.Invoke((Delegate) new RBaseObject.GetWorldBoundBoxHandler(this.GetWorldBoundBox_ImplBaseObject), (object[]) new object[3]
+    IBox3 a = this.InvokeRequired ? (IBox3) this.Invoke(new RBaseObject.GetWorldBoundBoxHandler(this.GetWorldBoundBox_ImplBaseObject), new object[3]
     {
-      (object) t,
-      (object) inode,
-      (object) vp
+      t,
+      inode,
+      vp
     }) : this.GetWorldBoundBox_ImplBaseObject(t, inode, vp);
     // A null box is returned as null rather than wrapped. Any non-null box is wrapped in RBox3
     // with this object's sync, so reading it from a worker thread is also forwarded.
-    return a == null ? (IBox3) null : (IBox3) new RBox3(a, this.__Sync);
+    return a == null ? null : new RBox3(a, this.__Sync);
   }
 
   private IBox3 GetWorldBoundBox_ImplBaseObject(int t, IINode inode, IViewExp vp)
   {
-    return this.Impl.GetWorldBoundBox(t, inode != null ? (IINode) (inode as IImplementable).Implementation : (IINode) null, vp != null ? (IViewExp) (vp as IImplementable).Implementation : (IViewExp) null);
+    return this.Impl.GetWorldBoundBox(t, inode != null ? (IINode) inode.Implementation : null, vp != null ? (IViewExp) vp.Implementation : null);
   }
 
   private delegate IBox3 GetLocalBoundBoxHandler(int t, IINode inode, IViewExp vp);
 
   public IBox3 GetLocalBoundBox(int t, IINode inode, IViewExp vp)
   {
-    IBox3 a = this.InvokeRequired ? (IBox3) this.Invoke((Delegate) new RBaseObject.GetLocalBoundBoxHandler(this.GetLocalBoundBox_ImplBaseObject), (object[]) new object[3]
+    IBox3 a = this.InvokeRequired ? (IBox3) this.Invoke(new RBaseObject.GetLocalBoundBoxHandler(this.GetLocalBoundBox_ImplBaseObject), new object[3]
     {
-      (object) t,
-      (object) inode,
-      (object) vp
+      t,
+      inode,
+      vp
     }) : this.GetLocalBoundBox_ImplBaseObject(t, inode, vp);
     // Same wrapping rule as the world bound box: null stays null, and anything else becomes an
     // RBox3 on the same sync object.
-    return a == null ? (IBox3) null : (IBox3) new RBox3(a, this.__Sync);
+    return a == null ? null : new RBox3(a, this.__Sync);
   }
 
   private IBox3 GetLocalBoundBox_ImplBaseObject(int t, IINode inode, IViewExp vp)
   {
-    return this.Impl.GetLocalBoundBox(t, inode != null ? (IINode) (inode as IImplementable).Implementation : (IINode) null, vp != null ? (IViewExp) (vp as IImplementable).Implementation : (IViewExp) null);
+    return this.Impl.GetLocalBoundBox(t, inode != null ? (IINode) inode.Implementation : null, vp != null ? (IViewExp) vp.Implementation : null);
   }
 
   private delegate ICreateMouseCallBack CreateMouseCallBackHandler();
@@ -204,10 +204,10 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     {
       // A property getter cannot be used as a delegate target. The private worker method exists so
       // the getter can be forwarded with an empty argument array.
-      ICreateMouseCallBack a = this.InvokeRequired ? (ICreateMouseCallBack) this.Invoke((Delegate) new RBaseObject.CreateMouseCallBackHandler(this.CreateMouseCallBack_ImplBaseObject), Array.Empty<object>()) : this.CreateMouseCallBack_ImplBaseObject();
+      ICreateMouseCallBack a = this.InvokeRequired ? (ICreateMouseCallBack) this.Invoke(new RBaseObject.CreateMouseCallBackHandler(this.CreateMouseCallBack_ImplBaseObject), Array.Empty<object>()) : this.CreateMouseCallBack_ImplBaseObject();
       // The callback is wrapped so its later calls are also forwarded to the owning thread. A null
       // callback is returned unwrapped.
-      return a == null ? (ICreateMouseCallBack) null : (ICreateMouseCallBack) new RCreateMouseCallBack(a, this.__Sync);
+      return a == null ? null : new RCreateMouseCallBack(a, this.__Sync);
     }
   }
 
@@ -223,7 +223,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     get
     {
       // Strings need no wrapper, so the forwarded result is only cast and returned.
-      return !this.InvokeRequired ? this.ObjectName_ImplBaseObject() : (string) this.Invoke((Delegate) new RBaseObject.ObjectNameHandler(this.ObjectName_ImplBaseObject), Array.Empty<object>());
+      return !this.InvokeRequired ? this.ObjectName_ImplBaseObject() : (string) this.Invoke(new RBaseObject.ObjectNameHandler(this.ObjectName_ImplBaseObject), Array.Empty<object>());
     }
   }
 
@@ -239,9 +239,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
       return this.OKToChangeTopology_ImplBaseObject(ref modName);
     object[] args = new object[1]
     {
-      (object) modName
+      modName
     };
-    bool result = (bool) this.Invoke((Delegate) new RBaseObject.OKToChangeTopologyHandler(this.OKToChangeTopology_ImplBaseObject), args);
+    bool result = (bool) this.Invoke(new RBaseObject.OKToChangeTopologyHandler(this.OKToChangeTopology_ImplBaseObject), args);
     modName = (string) args[0];
     return result;
   }
@@ -257,7 +257,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     get
     {
-      return !this.InvokeRequired ? this.ChangeTopology_ImplBaseObject() : (bool) this.Invoke((Delegate) new RBaseObject.ChangeTopologyHandler(this.ChangeTopology_ImplBaseObject), Array.Empty<object>());
+      return !this.InvokeRequired ? this.ChangeTopology_ImplBaseObject() : (bool) this.Invoke(new RBaseObject.ChangeTopologyHandler(this.ChangeTopology_ImplBaseObject), Array.Empty<object>());
     }
   }
 
@@ -268,9 +268,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void ForceNotify(IInterval i)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.ForceNotifyHandler(this.ForceNotify_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.ForceNotifyHandler(this.ForceNotify_ImplBaseObject), new object[1]
       {
-        (object) i
+        i
       });
     else
       this.ForceNotify_ImplBaseObject(i);
@@ -278,7 +278,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
 
   private void ForceNotify_ImplBaseObject(IInterval i)
   {
-    this.Impl.ForceNotify(i != null ? (IInterval) (i as IImplementable).Implementation : (IInterval) null);
+    this.Impl.ForceNotify(i != null ? (IInterval) i.Implementation : null);
   }
 
   private delegate IIParamArray ParamBlockHandler();
@@ -289,10 +289,10 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     {
       // Same pattern as the other wrapped getters: forward if needed, then wrap any non-null
       // result with the shared sync.
-      IIParamArray a = this.InvokeRequired ? (IIParamArray) this.Invoke((Delegate) new RBaseObject.ParamBlockHandler(this.ParamBlock_ImplBaseObject), Array.Empty<object>()) : this.ParamBlock_ImplBaseObject();
+      IIParamArray a = this.InvokeRequired ? (IIParamArray) this.Invoke(new RBaseObject.ParamBlockHandler(this.ParamBlock_ImplBaseObject), Array.Empty<object>()) : this.ParamBlock_ImplBaseObject();
       // The parameter array is wrapped in RIParamArray so calls on it keep the same thread rules.
       // A null result stays null.
-      return a == null ? (IIParamArray) null : (IIParamArray) new RIParamArray(a, this.__Sync);
+      return a == null ? null : new RIParamArray(a, this.__Sync);
     }
   }
 
@@ -302,9 +302,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
 
   public int GetParamBlockIndex(int id)
   {
-    return !this.InvokeRequired ? this.GetParamBlockIndex_ImplBaseObject(id) : (int) this.Invoke((Delegate) new RBaseObject.GetParamBlockIndexHandler(this.GetParamBlockIndex_ImplBaseObject), (object[]) new object[1]
+    return !this.InvokeRequired ? this.GetParamBlockIndex_ImplBaseObject(id) : (int) this.Invoke(new RBaseObject.GetParamBlockIndexHandler(this.GetParamBlockIndex_ImplBaseObject), new object[1]
     {
-      (object) id
+      id
     });
   }
 
@@ -328,13 +328,13 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     bool localOrigin)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.MoveHandler(this.Move_ImplBaseObject), (object[]) new object[5]
+      this.Invoke(new RBaseObject.MoveHandler(this.Move_ImplBaseObject), new object[5]
       {
-        (object) t,
-        (object) partm,
-        (object) tmAxis,
-        (object) val,
-        (object) localOrigin
+        t,
+        partm,
+        tmAxis,
+        val,
+        localOrigin
       });
     else
       this.Move_ImplBaseObject(t, partm, tmAxis, val, localOrigin);
@@ -349,7 +349,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // partm, tmAxis and val are unwrapped independently, so any of them may be null on its own.
     // localOrigin is a value type and is passed through unchanged.
-    this.Impl.Move(t, partm != null ? (IMatrix3) (partm as IImplementable).Implementation : (IMatrix3) null, tmAxis != null ? (IMatrix3) (tmAxis as IImplementable).Implementation : (IMatrix3) null, val != null ? (IPoint3) (val as IImplementable).Implementation : (IPoint3) null, localOrigin);
+    this.Impl.Move(t, partm != null ? (IMatrix3) partm.Implementation : null, tmAxis != null ? (IMatrix3) tmAxis.Implementation : null, val != null ? (IPoint3) val.Implementation : null, localOrigin);
   }
 
   private delegate void RotateHandler(
@@ -367,13 +367,13 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     bool localOrigin)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.RotateHandler(this.Rotate_ImplBaseObject), (object[]) new object[5]
+      this.Invoke(new RBaseObject.RotateHandler(this.Rotate_ImplBaseObject), new object[5]
       {
-        (object) t,
-        (object) partm,
-        (object) tmAxis,
-        (object) val,
-        (object) localOrigin
+        t,
+        partm,
+        tmAxis,
+        val,
+        localOrigin
       });
     else
       this.Rotate_ImplBaseObject(t, partm, tmAxis, val, localOrigin);
@@ -387,7 +387,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     bool localOrigin)
   {
     // Same as Move, except val is a quaternion (IQuat) rather than a point.
-    this.Impl.Rotate(t, partm != null ? (IMatrix3) (partm as IImplementable).Implementation : (IMatrix3) null, tmAxis != null ? (IMatrix3) (tmAxis as IImplementable).Implementation : (IMatrix3) null, val != null ? (IQuat) (val as IImplementable).Implementation : (IQuat) null, localOrigin);
+    this.Impl.Rotate(t, partm != null ? (IMatrix3) partm.Implementation : null, tmAxis != null ? (IMatrix3) tmAxis.Implementation : null, val != null ? (IQuat) val.Implementation : null, localOrigin);
   }
 
   private delegate void ScaleHandler(
@@ -405,13 +405,13 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     bool localOrigin)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.ScaleHandler(this.Scale_ImplBaseObject), (object[]) new object[5]
+      this.Invoke(new RBaseObject.ScaleHandler(this.Scale_ImplBaseObject), new object[5]
       {
-        (object) t,
-        (object) partm,
-        (object) tmAxis,
-        (object) val,
-        (object) localOrigin
+        t,
+        partm,
+        tmAxis,
+        val,
+        localOrigin
       });
     else
       this.Scale_ImplBaseObject(t, partm, tmAxis, val, localOrigin);
@@ -425,7 +425,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     bool localOrigin)
   {
     // Same unwrapping as Move. val is an IPoint3 here too.
-    this.Impl.Scale(t, partm != null ? (IMatrix3) (partm as IImplementable).Implementation : (IMatrix3) null, tmAxis != null ? (IMatrix3) (tmAxis as IImplementable).Implementation : (IMatrix3) null, val != null ? (IPoint3) (val as IImplementable).Implementation : (IPoint3) null, localOrigin);
+    this.Impl.Scale(t, partm != null ? (IMatrix3) partm.Implementation : null, tmAxis != null ? (IMatrix3) tmAxis.Implementation : null, val != null ? (IPoint3) val.Implementation : null, localOrigin);
   }
 
   private delegate void TransformStartHandler(int t);
@@ -433,9 +433,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void TransformStart(int t)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.TransformStartHandler(this.TransformStart_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.TransformStartHandler(this.TransformStart_ImplBaseObject), new object[1]
       {
-        (object) t
+        t
       });
     else
       this.TransformStart_ImplBaseObject(t);
@@ -451,9 +451,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void TransformHoldingStart(int t)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.TransformHoldingStartHandler(this.TransformHoldingStart_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.TransformHoldingStartHandler(this.TransformHoldingStart_ImplBaseObject), new object[1]
       {
-        (object) t
+        t
       });
     else
       this.TransformHoldingStart_ImplBaseObject(t);
@@ -469,9 +469,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void TransformHoldingFinish(int t)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.TransformHoldingFinishHandler(this.TransformHoldingFinish_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.TransformHoldingFinishHandler(this.TransformHoldingFinish_ImplBaseObject), new object[1]
       {
-        (object) t
+        t
       });
     else
       this.TransformHoldingFinish_ImplBaseObject(t);
@@ -487,9 +487,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void TransformFinish(int t)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.TransformFinishHandler(this.TransformFinish_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.TransformFinishHandler(this.TransformFinish_ImplBaseObject), new object[1]
       {
-        (object) t
+        t
       });
     else
       this.TransformFinish_ImplBaseObject(t);
@@ -505,9 +505,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void TransformCancel(int t)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.TransformCancelHandler(this.TransformCancel_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.TransformCancelHandler(this.TransformCancel_ImplBaseObject), new object[1]
       {
-        (object) t
+        t
       });
     else
       this.TransformCancel_ImplBaseObject(t);
@@ -545,16 +545,16 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // The worker named here is chosen by the HitTestHandler_ signature. The eight-entry args array
     // must list mc last to match it.
-    return !this.InvokeRequired ? this.HitTest_ImplBaseObject(t, inode, type, crossing, flags, p, vpt, mc) : (int) this.Invoke((Delegate) new RBaseObject.HitTestHandler_(this.HitTest_ImplBaseObject), (object[]) new object[8]
+    return !this.InvokeRequired ? this.HitTest_ImplBaseObject(t, inode, type, crossing, flags, p, vpt, mc) : (int) this.Invoke(new RBaseObject.HitTestHandler_(this.HitTest_ImplBaseObject), new object[8]
     {
-      (object) t,
-      (object) inode,
-      (object) type,
-      (object) crossing,
-      (object) flags,
-      (object) p,
-      (object) vpt,
-      (object) mc
+      t,
+      inode,
+      type,
+      crossing,
+      flags,
+      p,
+      vpt,
+      mc
     });
   }
 
@@ -569,7 +569,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     IModContext mc)
   {
     // Unlike the seven-argument overload, this one also unwraps the modifier context mc.
-    return this.Impl.HitTest(t, inode != null ? (IINode) (inode as IImplementable).Implementation : (IINode) null, type, crossing, flags, p != null ? (IIPoint2) (p as IImplementable).Implementation : (IIPoint2) null, vpt != null ? (IViewExp) (vpt as IImplementable).Implementation : (IViewExp) null, mc != null ? (IModContext) (mc as IImplementable).Implementation : (IModContext) null);
+    return this.Impl.HitTest(t, inode != null ? (IINode) inode.Implementation : null, type, crossing, flags, p != null ? (IIPoint2) (p as IImplementable).Implementation : null, vpt != null ? (IViewExp) vpt.Implementation : null, mc != null ? (IModContext) mc.Implementation : null);
   }
 
   /// <summary>
@@ -590,13 +590,13 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     int flags,
     IModContext mc)
   {
-    return !this.InvokeRequired ? this.Display_ImplBaseObject(t, inode, vpt, flags, mc) : (int) this.Invoke((Delegate) new RBaseObject.DisplayHandler_(this.Display_ImplBaseObject), (object[]) new object[5]
+    return !this.InvokeRequired ? this.Display_ImplBaseObject(t, inode, vpt, flags, mc) : (int) this.Invoke(new RBaseObject.DisplayHandler_(this.Display_ImplBaseObject), new object[5]
     {
-      (object) t,
-      (object) inode,
-      (object) vpt,
-      (object) flags,
-      (object) mc
+      t,
+      inode,
+      vpt,
+      flags,
+      mc
     });
   }
 
@@ -607,7 +607,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     int flags,
     IModContext mc)
   {
-    return this.Impl.Display(t, inode != null ? (IINode) (inode as IImplementable).Implementation : (IINode) null, vpt != null ? (IViewExp) (vpt as IImplementable).Implementation : (IViewExp) null, flags, mc != null ? (IModContext) (mc as IImplementable).Implementation : (IModContext) null);
+    return this.Impl.Display(t, inode != null ? (IINode) inode.Implementation : null, vpt != null ? (IViewExp) vpt.Implementation : null, flags, mc != null ? (IModContext) mc.Implementation : null);
   }
 
   /// <summary>
@@ -622,20 +622,20 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
 
   public IBox3 GetWorldBoundBox(int t, IINode inode, IViewExp vpt, IModContext mc)
   {
-    IBox3 a = this.InvokeRequired ? (IBox3) this.Invoke((Delegate) new RBaseObject.GetWorldBoundBoxHandler_(this.GetWorldBoundBox_ImplBaseObject), (object[]) new object[4]
+    IBox3 a = this.InvokeRequired ? (IBox3) this.Invoke(new RBaseObject.GetWorldBoundBoxHandler_(this.GetWorldBoundBox_ImplBaseObject), new object[4]
     {
-      (object) t,
-      (object) inode,
-      (object) vpt,
-      (object) mc
+      t,
+      inode,
+      vpt,
+      mc
     }) : this.GetWorldBoundBox_ImplBaseObject(t, inode, vpt, mc);
     // Wraps the result exactly as the three-argument overload does, with null passed through.
-    return a == null ? (IBox3) null : (IBox3) new RBox3(a, this.__Sync);
+    return a == null ? null : new RBox3(a, this.__Sync);
   }
 
   private IBox3 GetWorldBoundBox_ImplBaseObject(int t, IINode inode, IViewExp vpt, IModContext mc)
   {
-    return this.Impl.GetWorldBoundBox(t, inode != null ? (IINode) (inode as IImplementable).Implementation : (IINode) null, vpt != null ? (IViewExp) (vpt as IImplementable).Implementation : (IViewExp) null, mc != null ? (IModContext) (mc as IImplementable).Implementation : (IModContext) null);
+    return this.Impl.GetWorldBoundBox(t, inode != null ? (IINode) inode.Implementation : null, vpt != null ? (IViewExp) vpt.Implementation : null, mc != null ? (IModContext) mc.Implementation : null);
   }
 
   private delegate void CloneSelSubComponentsHandler(int t);
@@ -643,9 +643,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void CloneSelSubComponents(int t)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.CloneSelSubComponentsHandler(this.CloneSelSubComponents_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.CloneSelSubComponentsHandler(this.CloneSelSubComponents_ImplBaseObject), new object[1]
       {
-        (object) t
+        t
       });
     else
       this.CloneSelSubComponents_ImplBaseObject(t);
@@ -661,9 +661,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void AcceptCloneSelSubComponents(int t)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.AcceptCloneSelSubComponentsHandler(this.AcceptCloneSelSubComponents_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.AcceptCloneSelSubComponentsHandler(this.AcceptCloneSelSubComponents_ImplBaseObject), new object[1]
       {
-        (object) t
+        t
       });
     else
       this.AcceptCloneSelSubComponents_ImplBaseObject(t);
@@ -687,12 +687,12 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     bool invert)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.SelectSubComponentHandler(this.SelectSubComponent_ImplBaseObject), (object[]) new object[4]
+      this.Invoke(new RBaseObject.SelectSubComponentHandler(this.SelectSubComponent_ImplBaseObject), new object[4]
       {
-        (object) hitRec,
-        (object) selected,
-        (object) all,
-        (object) invert
+        hitRec,
+        selected,
+        all,
+        invert
       });
     else
       this.SelectSubComponent_ImplBaseObject(hitRec, selected, all, invert);
@@ -705,7 +705,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     bool invert)
   {
     // Only the hit record is unwrapped. The three flags are value types and go through unchanged.
-    this.Impl.SelectSubComponent(hitRec != null ? (IHitRecord) (hitRec as IImplementable).Implementation : (IHitRecord) null, selected, all, invert);
+    this.Impl.SelectSubComponent(hitRec != null ? (IHitRecord) hitRec.Implementation : null, selected, all, invert);
   }
 
   private delegate void ClearSelectionHandler(int selLevel);
@@ -713,9 +713,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void ClearSelection(int selLevel)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.ClearSelectionHandler(this.ClearSelection_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.ClearSelectionHandler(this.ClearSelection_ImplBaseObject), new object[1]
       {
-        (object) selLevel
+        selLevel
       });
     else
       this.ClearSelection_ImplBaseObject(selLevel);
@@ -731,9 +731,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void SelectAll(int selLevel)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.SelectAllHandler(this.SelectAll_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.SelectAllHandler(this.SelectAll_ImplBaseObject), new object[1]
       {
-        (object) selLevel
+        selLevel
       });
     else
       this.SelectAll_ImplBaseObject(selLevel);
@@ -749,9 +749,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void InvertSelection(int selLevel)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.InvertSelectionHandler(this.InvertSelection_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.InvertSelectionHandler(this.InvertSelection_ImplBaseObject), new object[1]
       {
-        (object) selLevel
+        selLevel
       });
     else
       this.InvertSelection_ImplBaseObject(selLevel);
@@ -767,15 +767,15 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public int SubObjectIndex(IHitRecord hitRec)
   {
     // The index is returned as the wrapped object gives it. No range check is done here.
-    return !this.InvokeRequired ? this.SubObjectIndex_ImplBaseObject(hitRec) : (int) this.Invoke((Delegate) new RBaseObject.SubObjectIndexHandler(this.SubObjectIndex_ImplBaseObject), (object[]) new object[1]
+    return !this.InvokeRequired ? this.SubObjectIndex_ImplBaseObject(hitRec) : (int) this.Invoke(new RBaseObject.SubObjectIndexHandler(this.SubObjectIndex_ImplBaseObject), new object[1]
     {
-      (object) hitRec
+      hitRec
     });
   }
 
   private int SubObjectIndex_ImplBaseObject(IHitRecord hitRec)
   {
-    return this.Impl.SubObjectIndex(hitRec != null ? (IHitRecord) (hitRec as IImplementable).Implementation : (IHitRecord) null);
+    return this.Impl.SubObjectIndex(hitRec != null ? (IHitRecord) hitRec.Implementation : null);
   }
 
   private delegate void ActivateSubobjSelHandler(int level, IXFormModes modes);
@@ -783,10 +783,10 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void ActivateSubobjSel(int level, IXFormModes modes)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.ActivateSubobjSelHandler(this.ActivateSubobjSel_ImplBaseObject), (object[]) new object[2]
+      this.Invoke(new RBaseObject.ActivateSubobjSelHandler(this.ActivateSubobjSel_ImplBaseObject), new object[2]
       {
-        (object) level,
-        (object) modes
+        level,
+        modes
       });
     else
       this.ActivateSubobjSel_ImplBaseObject(level, modes);
@@ -796,7 +796,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // modes is unwrapped before the call. A non-null value that is not IImplementable throws here,
     // on the owning thread, and the exception travels back through Invoke.
-    this.Impl.ActivateSubobjSel(level, modes != null ? (IXFormModes) (modes as IImplementable).Implementation : (IXFormModes) null);
+    this.Impl.ActivateSubobjSel(level, modes != null ? (IXFormModes) modes.Implementation : null);
   }
 
   private delegate bool SupportsNamedSubSelsHandler();
@@ -805,7 +805,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     get
     {
-      return !this.InvokeRequired ? this.SupportsNamedSubSels_ImplBaseObject() : (bool) this.Invoke((Delegate) new RBaseObject.SupportsNamedSubSelsHandler(this.SupportsNamedSubSels_ImplBaseObject), Array.Empty<object>());
+      return !this.InvokeRequired ? this.SupportsNamedSubSels_ImplBaseObject() : (bool) this.Invoke(new RBaseObject.SupportsNamedSubSelsHandler(this.SupportsNamedSubSels_ImplBaseObject), Array.Empty<object>());
     }
   }
 
@@ -821,9 +821,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
       // and is copied back to the caller's variable from there.
       object[] args = new object[1]
       {
-        (object) setName
+        setName
       };
-      this.Invoke((Delegate) new RBaseObject.ActivateSubSelSetHandler(this.ActivateSubSelSet_ImplBaseObject), args);
+      this.Invoke(new RBaseObject.ActivateSubSelSetHandler(this.ActivateSubSelSet_ImplBaseObject), args);
       setName = (string) args[0];
     }
     else
@@ -851,9 +851,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
       // receives.
       object[] args = new object[1]
       {
-        (object) setName
+        setName
       };
-      this.Invoke((Delegate) new RBaseObject.NewSetFromCurSelHandler(this.NewSetFromCurSel_ImplBaseObject), args);
+      this.Invoke(new RBaseObject.NewSetFromCurSelHandler(this.NewSetFromCurSel_ImplBaseObject), args);
       setName = (string) args[0];
     }
     else
@@ -879,9 +879,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     {
       object[] args = new object[1]
       {
-        (object) setName
+        setName
       };
-      this.Invoke((Delegate) new RBaseObject.RemoveSubSelSetHandler(this.RemoveSubSelSet_ImplBaseObject), args);
+      this.Invoke(new RBaseObject.RemoveSubSelSetHandler(this.RemoveSubSelSet_ImplBaseObject), args);
       setName = (string) args[0];
     }
     else
@@ -903,7 +903,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void SetupNamedSelDropDown()
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.SetupNamedSelDropDownHandler(this.SetupNamedSelDropDown_ImplBaseObject), Array.Empty<object>());
+      this.Invoke(new RBaseObject.SetupNamedSelDropDownHandler(this.SetupNamedSelDropDown_ImplBaseObject), Array.Empty<object>());
     else
       this.SetupNamedSelDropDown_ImplBaseObject();
   }
@@ -916,7 +916,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     get
     {
-      return !this.InvokeRequired ? this.NumNamedSelSets_ImplBaseObject() : (int) this.Invoke((Delegate) new RBaseObject.NumNamedSelSetsHandler(this.NumNamedSelSets_ImplBaseObject), Array.Empty<object>());
+      return !this.InvokeRequired ? this.NumNamedSelSets_ImplBaseObject() : (int) this.Invoke(new RBaseObject.NumNamedSelSetsHandler(this.NumNamedSelSets_ImplBaseObject), Array.Empty<object>());
     }
   }
 
@@ -928,9 +928,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // i is passed as given. Valid values depend on the wrapped object's count, which
     // NumNamedSelSets reports.
-    return !this.InvokeRequired ? this.GetNamedSelSetName_ImplBaseObject(i) : (string) this.Invoke((Delegate) new RBaseObject.GetNamedSelSetNameHandler(this.GetNamedSelSetName_ImplBaseObject), (object[]) new object[1]
+    return !this.InvokeRequired ? this.GetNamedSelSetName_ImplBaseObject(i) : (string) this.Invoke(new RBaseObject.GetNamedSelSetNameHandler(this.GetNamedSelSetName_ImplBaseObject), new object[1]
     {
-      (object) i
+      i
     });
   }
 
@@ -948,10 +948,10 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
       // Both the index and the new name are boxed in parameter order: i first, then newName.
       object[] args = new object[2]
       {
-        (object) i,
-        (object) newName
+        i,
+        newName
       };
-      this.Invoke((Delegate) new RBaseObject.SetNamedSelSetNameHandler(this.SetNamedSelSetName_ImplBaseObject), args);
+      this.Invoke(new RBaseObject.SetNamedSelSetNameHandler(this.SetNamedSelSetName_ImplBaseObject), args);
       newName = (string) args[1];
     }
     else
@@ -977,11 +977,11 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
       // The boxed order must be newName, sets, op to match NewSetByOperatorHandler.
       object[] args = new object[3]
       {
-        (object) newName,
-        (object) sets,
-        (object) op
+        newName,
+        sets,
+        op
       };
-      this.Invoke((Delegate) new RBaseObject.NewSetByOperatorHandler(this.NewSetByOperator_ImplBaseObject), args);
+      this.Invoke(new RBaseObject.NewSetByOperatorHandler(this.NewSetByOperator_ImplBaseObject), args);
       newName = (string) args[0];
     }
     else
@@ -998,7 +998,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // The sets table must be a wrapper implementing IImplementable, or null. It is unwrapped
     // before the native call, the same as the other interface arguments.
-    this.Impl.NewSetByOperator(ref newName, sets != null ? (ITab<int>) (sets as IImplementable).Implementation : (ITab<int>) null, op);
+    this.Impl.NewSetByOperator(ref newName, sets != null ? (ITab<int>) sets.Implementation : null, op);
   }
 
   private delegate void GetSubObjectCentersHandler(
@@ -1010,12 +1010,12 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void GetSubObjectCenters(ISubObjAxisCallback cb, int t, IINode node, IModContext mc)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.GetSubObjectCentersHandler(this.GetSubObjectCenters_ImplBaseObject), (object[]) new object[4]
+      this.Invoke(new RBaseObject.GetSubObjectCentersHandler(this.GetSubObjectCenters_ImplBaseObject), new object[4]
       {
-        (object) cb,
-        (object) t,
-        (object) node,
-        (object) mc
+        cb,
+        t,
+        node,
+        mc
       });
     else
       this.GetSubObjectCenters_ImplBaseObject(cb, t, node, mc);
@@ -1029,7 +1029,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // The callback is unwrapped along with node and mc. The wrapped object therefore calls the
     // native callback directly, on the owning thread.
-    this.Impl.GetSubObjectCenters(cb != null ? (ISubObjAxisCallback) (cb as IImplementable).Implementation : (ISubObjAxisCallback) null, t, node != null ? (IINode) (node as IImplementable).Implementation : (IINode) null, mc != null ? (IModContext) (mc as IImplementable).Implementation : (IModContext) null);
+    this.Impl.GetSubObjectCenters(cb != null ? (ISubObjAxisCallback) cb.Implementation : null, t, node != null ? (IINode) node.Implementation : null, mc != null ? (IModContext) mc.Implementation : null);
   }
 
   private delegate void GetSubObjectTMsHandler(
@@ -1041,12 +1041,12 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void GetSubObjectTMs(ISubObjAxisCallback cb, int t, IINode node, IModContext mc)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.GetSubObjectTMsHandler(this.GetSubObjectTMs_ImplBaseObject), (object[]) new object[4]
+      this.Invoke(new RBaseObject.GetSubObjectTMsHandler(this.GetSubObjectTMs_ImplBaseObject), new object[4]
       {
-        (object) cb,
-        (object) t,
-        (object) node,
-        (object) mc
+        cb,
+        t,
+        node,
+        mc
       });
     else
       this.GetSubObjectTMs_ImplBaseObject(cb, t, node, mc);
@@ -1059,7 +1059,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     IModContext mc)
   {
     // Same unwrapping as GetSubObjectCenters: callback, node and context.
-    this.Impl.GetSubObjectTMs(cb != null ? (ISubObjAxisCallback) (cb as IImplementable).Implementation : (ISubObjAxisCallback) null, t, node != null ? (IINode) (node as IImplementable).Implementation : (IINode) null, mc != null ? (IModContext) (mc as IImplementable).Implementation : (IModContext) null);
+    this.Impl.GetSubObjectTMs(cb != null ? (ISubObjAxisCallback) cb.Implementation : null, t, node != null ? (IINode) node.Implementation : null, mc != null ? (IModContext) mc.Implementation : null);
   }
 
   private delegate void NotifyPreCollapseHandler(IINode node, IIDerivedObject derObj, int index);
@@ -1067,11 +1067,11 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void NotifyPreCollapse(IINode node, IIDerivedObject derObj, int index)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.NotifyPreCollapseHandler(this.NotifyPreCollapse_ImplBaseObject), (object[]) new object[3]
+      this.Invoke(new RBaseObject.NotifyPreCollapseHandler(this.NotifyPreCollapse_ImplBaseObject), new object[3]
       {
-        (object) node,
-        (object) derObj,
-        (object) index
+        node,
+        derObj,
+        index
       });
     else
       this.NotifyPreCollapse_ImplBaseObject(node, derObj, index);
@@ -1080,7 +1080,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   private void NotifyPreCollapse_ImplBaseObject(IINode node, IIDerivedObject derObj, int index)
   {
     // index is an int and is passed through. node and derObj are unwrapped and may each be null.
-    this.Impl.NotifyPreCollapse(node != null ? (IINode) (node as IImplementable).Implementation : (IINode) null, derObj != null ? (IIDerivedObject) (derObj as IImplementable).Implementation : (IIDerivedObject) null, index);
+    this.Impl.NotifyPreCollapse(node != null ? (IINode) node.Implementation : null, derObj != null ? (IIDerivedObject) derObj.Implementation : null, index);
   }
 
   private delegate void NotifyPostCollapseHandler(
@@ -1096,12 +1096,12 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     int index)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.NotifyPostCollapseHandler(this.NotifyPostCollapse_ImplBaseObject), (object[]) new object[4]
+      this.Invoke(new RBaseObject.NotifyPostCollapseHandler(this.NotifyPostCollapse_ImplBaseObject), new object[4]
       {
-        (object) node,
-        (object) obj,
-        (object) derObj,
-        (object) index
+        node,
+        obj,
+        derObj,
+        index
       });
     else
       this.NotifyPostCollapse_ImplBaseObject(node, obj, derObj, index);
@@ -1114,7 +1114,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     int index)
   {
     // All three interface arguments are unwrapped independently. index is passed unchanged.
-    this.Impl.NotifyPostCollapse(node != null ? (IINode) (node as IImplementable).Implementation : (IINode) null, obj != null ? (IObject) (obj as IImplementable).Implementation : (IObject) null, derObj != null ? (IIDerivedObject) (derObj as IImplementable).Implementation : (IIDerivedObject) null, index);
+    this.Impl.NotifyPostCollapse(node != null ? (IINode) node.Implementation : null, obj != null ? (IObject) obj.Implementation : null, derObj != null ? (IIDerivedObject) derObj.Implementation : null, index);
   }
 
   private delegate int NumSubObjTypesHandler();
@@ -1123,7 +1123,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     get
     {
-      return !this.InvokeRequired ? this.NumSubObjTypes_ImplBaseObject() : (int) this.Invoke((Delegate) new RBaseObject.NumSubObjTypesHandler(this.NumSubObjTypes_ImplBaseObject), Array.Empty<object>());
+      return !this.InvokeRequired ? this.NumSubObjTypes_ImplBaseObject() : (int) this.Invoke(new RBaseObject.NumSubObjTypesHandler(this.NumSubObjTypes_ImplBaseObject), Array.Empty<object>());
     }
   }
 
@@ -1134,13 +1134,13 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public IISubObjType GetSubObjType(int i)
   {
     // i is forwarded unchecked. The wrapped object decides what an out-of-range index returns.
-    IISubObjType a = this.InvokeRequired ? (IISubObjType) this.Invoke((Delegate) new RBaseObject.GetSubObjTypeHandler(this.GetSubObjType_ImplBaseObject), (object[]) new object[1]
+    IISubObjType a = this.InvokeRequired ? (IISubObjType) this.Invoke(new RBaseObject.GetSubObjTypeHandler(this.GetSubObjType_ImplBaseObject), new object[1]
     {
-      (object) i
+      i
     }) : this.GetSubObjType_ImplBaseObject(i);
     // A non-null sub-object type is wrapped in RISubObjType with the shared sync. A null result is
     // returned as null.
-    return a == null ? (IISubObjType) null : (IISubObjType) new RISubObjType(a, this.__Sync);
+    return a == null ? null : new RISubObjType(a, this.__Sync);
   }
 
   private IISubObjType GetSubObjType_ImplBaseObject(int i) => this.Impl.GetSubObjType(i);
@@ -1151,7 +1151,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     get
     {
-      return !this.InvokeRequired ? this.SubObjectLevel_ImplBaseObject() : (int) this.Invoke((Delegate) new RBaseObject.SubObjectLevelHandler(this.SubObjectLevel_ImplBaseObject), Array.Empty<object>());
+      return !this.InvokeRequired ? this.SubObjectLevel_ImplBaseObject() : (int) this.Invoke(new RBaseObject.SubObjectLevelHandler(this.SubObjectLevel_ImplBaseObject), Array.Empty<object>());
     }
   }
 
@@ -1163,7 +1163,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     get
     {
-      return !this.InvokeRequired ? this.Uvw_ImplBaseObject() : (bool) this.Invoke((Delegate) new RBaseObject.UvwHandler(this.Uvw_ImplBaseObject), Array.Empty<object>());
+      return !this.InvokeRequired ? this.Uvw_ImplBaseObject() : (bool) this.Invoke(new RBaseObject.UvwHandler(this.Uvw_ImplBaseObject), Array.Empty<object>());
     }
   }
 
@@ -1173,9 +1173,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
 
   public bool HasUVW(int mapChannel)
   {
-    return !this.InvokeRequired ? this.HasUVW_ImplBaseObject(mapChannel) : (bool) this.Invoke((Delegate) new RBaseObject.HasUVWHandler(this.HasUVW_ImplBaseObject), (object[]) new object[1]
+    return !this.InvokeRequired ? this.HasUVW_ImplBaseObject(mapChannel) : (bool) this.Invoke(new RBaseObject.HasUVWHandler(this.HasUVW_ImplBaseObject), new object[1]
     {
-      (object) mapChannel
+      mapChannel
     });
   }
 
@@ -1186,9 +1186,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void SetGenUVW(bool sw)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.SetGenUVWHandler(this.SetGenUVW_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.SetGenUVWHandler(this.SetGenUVW_ImplBaseObject), new object[1]
       {
-        (object) sw
+        sw
       });
     else
       this.SetGenUVW_ImplBaseObject(sw);
@@ -1206,10 +1206,10 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // The args order is mapChannel then sw, matching SetGenUVWHandler_.
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.SetGenUVWHandler_(this.SetGenUVW_ImplBaseObject), (object[]) new object[2]
+      this.Invoke(new RBaseObject.SetGenUVWHandler_(this.SetGenUVW_ImplBaseObject), new object[2]
       {
-        (object) mapChannel,
-        (object) sw
+        mapChannel,
+        sw
       });
     else
       this.SetGenUVW_ImplBaseObject(mapChannel, sw);
@@ -1225,9 +1225,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   public void ShowEndResultChanged(bool showEndResult)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RBaseObject.ShowEndResultChangedHandler(this.ShowEndResultChanged_ImplBaseObject), (object[]) new object[1]
+      this.Invoke(new RBaseObject.ShowEndResultChangedHandler(this.ShowEndResultChanged_ImplBaseObject), new object[1]
       {
-        (object) showEndResult
+        showEndResult
       });
     else
       this.ShowEndResultChanged_ImplBaseObject(showEndResult);
@@ -1246,7 +1246,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     {
       // The result comes back as a boxed uint. It must be cast to uint, not int, or the unboxing
       // throws.
-      return !this.InvokeRequired ? this.ObjectDisplayRequirement_ImplBaseObject() : (uint) this.Invoke((Delegate) new RBaseObject.ObjectDisplayRequirementHandler(this.ObjectDisplayRequirement_ImplBaseObject), Array.Empty<object>());
+      return !this.InvokeRequired ? this.ObjectDisplayRequirement_ImplBaseObject() : (uint) this.Invoke(new RBaseObject.ObjectDisplayRequirementHandler(this.ObjectDisplayRequirement_ImplBaseObject), Array.Empty<object>());
     }
   }
 
@@ -1259,9 +1259,9 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
 
   public bool PrepareDisplay(IUpdateDisplayContext prepareDisplayContext)
   {
-    return !this.InvokeRequired ? this.PrepareDisplay_ImplBaseObject(prepareDisplayContext) : (bool) this.Invoke((Delegate) new RBaseObject.PrepareDisplayHandler(this.PrepareDisplay_ImplBaseObject), (object[]) new object[1]
+    return !this.InvokeRequired ? this.PrepareDisplay_ImplBaseObject(prepareDisplayContext) : (bool) this.Invoke(new RBaseObject.PrepareDisplayHandler(this.PrepareDisplay_ImplBaseObject), new object[1]
     {
-      (object) prepareDisplayContext
+      prepareDisplayContext
     });
   }
 
@@ -1269,7 +1269,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // The display context must be an IImplementable wrapper or null. It is unwrapped before the
     // native prepare call.
-    return this.Impl.PrepareDisplay(prepareDisplayContext != null ? (IUpdateDisplayContext) (prepareDisplayContext as IImplementable).Implementation : (IUpdateDisplayContext) null);
+    return this.Impl.PrepareDisplay(prepareDisplayContext != null ? (IUpdateDisplayContext) prepareDisplayContext.Implementation : null);
   }
 
   private delegate bool UpdatePerNodeItemsHandler(
@@ -1284,11 +1284,11 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // Both paths return the same bool. The three contexts are boxed in the order the delegate
     // declares them.
-    return !this.InvokeRequired ? this.UpdatePerNodeItems_ImplBaseObject(updateDisplayContext, nodeContext, targetRenderItemContainer) : (bool) this.Invoke((Delegate) new RBaseObject.UpdatePerNodeItemsHandler(this.UpdatePerNodeItems_ImplBaseObject), (object[]) new object[3]
+    return !this.InvokeRequired ? this.UpdatePerNodeItems_ImplBaseObject(updateDisplayContext, nodeContext, targetRenderItemContainer) : (bool) this.Invoke(new RBaseObject.UpdatePerNodeItemsHandler(this.UpdatePerNodeItems_ImplBaseObject), new object[3]
     {
-      (object) updateDisplayContext,
-      (object) nodeContext,
-      (object) targetRenderItemContainer
+      updateDisplayContext,
+      nodeContext,
+      targetRenderItemContainer
     });
   }
 
@@ -1299,7 +1299,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // All three arguments are unwrapped. The wrapped object fills the native container, not this
     // wrapper.
-    return this.Impl.UpdatePerNodeItems(updateDisplayContext != null ? (IUpdateDisplayContext) (updateDisplayContext as IImplementable).Implementation : (IUpdateDisplayContext) null, nodeContext != null ? (IUpdateNodeContext) (nodeContext as IImplementable).Implementation : (IUpdateNodeContext) null, targetRenderItemContainer != null ? (IIRenderItemContainer) (targetRenderItemContainer as IImplementable).Implementation : (IIRenderItemContainer) null);
+    return this.Impl.UpdatePerNodeItems(updateDisplayContext != null ? (IUpdateDisplayContext) updateDisplayContext.Implementation : null, nodeContext != null ? (IUpdateNodeContext) nodeContext.Implementation : null, targetRenderItemContainer != null ? (IIRenderItemContainer) targetRenderItemContainer.Implementation : null);
   }
 
   private delegate bool UpdatePerViewItemsHandler(
@@ -1316,12 +1316,12 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     // The boxed order must match UpdatePerViewItemsHandler: update context, node context, view
     // context, then the container.
-    return !this.InvokeRequired ? this.UpdatePerViewItems_ImplBaseObject(updateDisplayContext, nodeContext, viewContext, targetRenderItemContainer) : (bool) this.Invoke((Delegate) new RBaseObject.UpdatePerViewItemsHandler(this.UpdatePerViewItems_ImplBaseObject), (object[]) new object[4]
+    return !this.InvokeRequired ? this.UpdatePerViewItems_ImplBaseObject(updateDisplayContext, nodeContext, viewContext, targetRenderItemContainer) : (bool) this.Invoke(new RBaseObject.UpdatePerViewItemsHandler(this.UpdatePerViewItems_ImplBaseObject), new object[4]
     {
-      (object) updateDisplayContext,
-      (object) nodeContext,
-      (object) viewContext,
-      (object) targetRenderItemContainer
+      updateDisplayContext,
+      nodeContext,
+      viewContext,
+      targetRenderItemContainer
     });
   }
 
@@ -1332,7 +1332,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     IIRenderItemContainer targetRenderItemContainer)
   {
     // Each of the four contexts is unwrapped independently. Any of them may be null.
-    return this.Impl.UpdatePerViewItems(updateDisplayContext != null ? (IUpdateDisplayContext) (updateDisplayContext as IImplementable).Implementation : (IUpdateDisplayContext) null, nodeContext != null ? (IUpdateNodeContext) (nodeContext as IImplementable).Implementation : (IUpdateNodeContext) null, viewContext != null ? (IUpdateViewContext) (viewContext as IImplementable).Implementation : (IUpdateViewContext) null, targetRenderItemContainer != null ? (IIRenderItemContainer) (targetRenderItemContainer as IImplementable).Implementation : (IIRenderItemContainer) null);
+    return this.Impl.UpdatePerViewItems(updateDisplayContext != null ? (IUpdateDisplayContext) updateDisplayContext.Implementation : null, nodeContext != null ? (IUpdateNodeContext) nodeContext.Implementation : null, viewContext != null ? (IUpdateViewContext) viewContext.Implementation : null, targetRenderItemContainer != null ? (IIRenderItemContainer) targetRenderItemContainer.Implementation : null);
   }
 
   private delegate IRenderItemHandleArray RenderItemsHandler();
@@ -1342,10 +1342,10 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
     get
     {
       // Fetched through the private worker so the property can be forwarded with no arguments.
-      IRenderItemHandleArray a = this.InvokeRequired ? (IRenderItemHandleArray) this.Invoke((Delegate) new RBaseObject.RenderItemsHandler(this.RenderItems_ImplBaseObject), Array.Empty<object>()) : this.RenderItems_ImplBaseObject();
+      IRenderItemHandleArray a = this.InvokeRequired ? (IRenderItemHandleArray) this.Invoke(new RBaseObject.RenderItemsHandler(this.RenderItems_ImplBaseObject), Array.Empty<object>()) : this.RenderItems_ImplBaseObject();
       // The handle array is wrapped in RRenderItemHandleArray on the shared sync. A null result
       // stays null.
-      return a == null ? (IRenderItemHandleArray) null : (IRenderItemHandleArray) new RRenderItemHandleArray(a, this.__Sync);
+      return a == null ? null : new RRenderItemHandleArray(a, this.__Sync);
     }
   }
 
@@ -1357,7 +1357,7 @@ public class RBaseObject : RReferenceTarget, IBaseObject, IReferenceTarget, IRef
   {
     get
     {
-      return !this.InvokeRequired ? this.ViewDependentBoundingBox_ImplBaseObject() : (bool) this.Invoke((Delegate) new RBaseObject.ViewDependentBoundingBoxHandler(this.ViewDependentBoundingBox_ImplBaseObject), Array.Empty<object>());
+      return !this.InvokeRequired ? this.ViewDependentBoundingBox_ImplBaseObject() : (bool) this.Invoke(new RBaseObject.ViewDependentBoundingBoxHandler(this.ViewDependentBoundingBox_ImplBaseObject), Array.Empty<object>());
     }
   }
 

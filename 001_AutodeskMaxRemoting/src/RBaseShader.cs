@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
             // Unwrapping runs inside the owning-thread method so the native objects are only
             // touched there. A non-null argument that does not implement IImplementable throws a
             // NullReferenceException, so callers must pass proxies from this layer or null.
-            return this.Impl.CreateParamDialog(hOldRollup, hwMtlEdit, imp != null ? (imp as IImplementable).Implementation as IIMtlParams : (IIMtlParams)null, theMtl != null ? (theMtl as IImplementable).Implementation as IStdMat2 : (IStdMat2)null, rollupOpen, n);
+            return this.Impl.CreateParamDialog(hOldRollup, hwMtlEdit, imp != null ? imp.Implementation as IIMtlParams : null, theMtl != null ? theMtl.Implementation as IStdMat2 : null, rollupOpen, n);
         }
 
         private delegate IShaderParamDlg GetParamDlgHandler(int n);
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
         {
             // The dialog is stored natively, so it must be unwrapped first. Passing a proxy
             // straight through would hand the native side a managed wrapper.
-            this.Impl.SetParamDlg(newDlg != null ? (newDlg as IImplementable).Implementation as IShaderParamDlg : (IShaderParamDlg)null, n);
+            this.Impl.SetParamDlg(newDlg != null ? newDlg.Implementation as IShaderParamDlg : null, n);
         }
 
         private delegate int NParamDlgsHandler();
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both the descriptor and the old parameter block are unwrapped, while the count is
             // passed unchanged. Null in either object slot is forwarded as null.
-            this.Impl.ConvertParamBlk(descOld != null ? (descOld as IImplementable).Implementation as IParamBlockDescID : (IParamBlockDescID)null, oldCount, oldPB != null ? (oldPB as IImplementable).Implementation as IIParamBlock : (IIParamBlock)null);
+            this.Impl.ConvertParamBlk(descOld != null ? descOld.Implementation as IParamBlockDescID : null, oldCount, oldPB != null ? oldPB.Implementation as IIParamBlock : null);
         }
 
         private delegate void GetIllumParamsHandler(IShadeContext sc, IIllumParams ip);
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
             // GetIllumParams and the other shading calls run synchronously on the owning thread.
             // Calling them from a render worker blocks that worker until the owner processes the
             // call.
-            this.Impl.GetIllumParams(sc != null ? (sc as IImplementable).Implementation as IShadeContext : (IShadeContext)null, ip != null ? (ip as IImplementable).Implementation as IIllumParams : (IIllumParams)null);
+            this.Impl.GetIllumParams(sc != null ? sc.Implementation as IShadeContext : null, ip != null ? ip.Implementation as IIllumParams : null);
         }
 
         private delegate void IllumHandler(IShadeContext sc, IIllumParams ip);
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
         }
         private void Illum_ImplBaseShader(IShadeContext sc, IIllumParams ip)
         {
-            this.Impl.Illum(sc != null ? (sc as IImplementable).Implementation as IShadeContext : (IShadeContext)null, ip != null ? (ip as IImplementable).Implementation as IIllumParams : (IIllumParams)null);
+            this.Impl.Illum(sc != null ? sc.Implementation as IShadeContext : null, ip != null ? ip.Implementation as IIllumParams : null);
         }
 
         private delegate void ShadeReflectionHandler(IShadeContext sc, IIllumParams ip, IColor mapClr);
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each of the three object arguments is unwrapped independently. A null colour is
             // forwarded as null rather than replaced with a default.
-            this.Impl.ShadeReflection(sc != null ? (sc as IImplementable).Implementation as IShadeContext : (IShadeContext)null, ip != null ? (ip as IImplementable).Implementation as IIllumParams : (IIllumParams)null, mapClr != null ? (mapClr as IImplementable).Implementation as IColor : (IColor)null);
+            this.Impl.ShadeReflection(sc != null ? sc.Implementation as IShadeContext : null, ip != null ? ip.Implementation as IIllumParams : null, mapClr != null ? mapClr.Implementation as IColor : null);
         }
 
         private delegate void ShadeTransmissionHandler(IShadeContext sc, IIllumParams ip, IColor mapClr, float amount);
@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting
         {
             // The float amount is boxed into Invoke's argument array and unboxed on the owning
             // thread with its value unchanged.
-            this.Impl.ShadeTransmission(sc != null ? (sc as IImplementable).Implementation as IShadeContext : (IShadeContext)null, ip != null ? (ip as IImplementable).Implementation as IIllumParams : (IIllumParams)null, mapClr != null ? (mapClr as IImplementable).Implementation as IColor : (IColor)null, amount);
+            this.Impl.ShadeTransmission(sc != null ? sc.Implementation as IShadeContext : null, ip != null ? ip.Implementation as IIllumParams : null, mapClr != null ? mapClr.Implementation as IColor : null, amount);
         }
 
         private delegate void AffectReflectionHandler(IShadeContext sc, IIllumParams ip, IColor rcol);
@@ -210,7 +210,7 @@ namespace Autodesk.Max.Remoting
         }
         private void AffectReflection_ImplBaseShader(IShadeContext sc, IIllumParams ip, IColor rcol)
         {
-            this.Impl.AffectReflection(sc != null ? (sc as IImplementable).Implementation as IShadeContext : (IShadeContext)null, ip != null ? (ip as IImplementable).Implementation as IIllumParams : (IIllumParams)null, rcol != null ? (rcol as IImplementable).Implementation as IColor : (IColor)null);
+            this.Impl.AffectReflection(sc != null ? sc.Implementation as IShadeContext : null, ip != null ? ip.Implementation as IIllumParams : null, rcol != null ? rcol.Implementation as IColor : null);
         }
 
         private delegate void CombineComponentsHandler(IShadeContext sc, IIllumParams ip);
@@ -226,7 +226,7 @@ namespace Autodesk.Max.Remoting
         }
         private void CombineComponents_ImplBaseShader(IShadeContext sc, IIllumParams ip)
         {
-            this.Impl.CombineComponents(sc != null ? (sc as IImplementable).Implementation as IShadeContext : (IShadeContext)null, ip != null ? (ip as IImplementable).Implementation as IIllumParams : (IIllumParams)null);
+            this.Impl.CombineComponents(sc != null ? sc.Implementation as IShadeContext : null, ip != null ? ip.Implementation as IIllumParams : null);
         }
 
         private delegate int NTexChannelsSupportedHandler();

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         /// The stored impl is itself expected to be IImplementable. A plain object here makes this
         /// getter throw.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         nint INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Compares underlying objects, not proxies. A non-IImplementable argument causes a
             // NullReferenceException.
-            return this.Implementation.Equals((other as IImplementable).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
     }
 }

@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
         {
             // The user is unwrapped so the native curve holds the native user, not this proxy.
             // Null clears it.
-            this.Impl.SetBevelProfileUser(u != null ? (u as IImplementable).Implementation as IBevelProfileCurveUser : (IBevelProfileCurveUser)null);
+            this.Impl.SetBevelProfileUser(u != null ? u.Implementation as IBevelProfileCurveUser : null);
         }
 
         private delegate void InvalidateCacheHandler();
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ChangeToCurve_ImplBevelProfileCurveInterface(IBevelProfileCurveUser u, string presetName)
         {
-            this.Impl.ChangeToCurve(u != null ? (u as IImplementable).Implementation as IBevelProfileCurveUser : (IBevelProfileCurveUser)null, presetName);
+            this.Impl.ChangeToCurve(u != null ? u.Implementation as IBevelProfileCurveUser : null, presetName);
         }
 
         private delegate void CopyFromHandler(IBevelProfileCurveInterface from);
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
         private void CopyFrom_ImplBevelProfileCurveInterface(IBevelProfileCurveInterface from)
         {
             // Source curves from this layer are unwrapped. A null source is forwarded as null.
-            this.Impl.CopyFrom(from != null ? (from as IImplementable).Implementation as IBevelProfileCurveInterface : (IBevelProfileCurveInterface)null);
+            this.Impl.CopyFrom(from != null ? from.Implementation as IBevelProfileCurveInterface : null);
         }
 
         private delegate void MakePolylineHandler(int t, float bevelWidth, float bevelDepth, float bevelPush, int bevelSteps, bool bevelOptimize, IPolyLine bevelProfile);
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
         {
             // The polyline is unwrapped before the native call, so the profile the caller supplied
             // is filled on its native object; the proxy itself is not replaced.
-            this.Impl.MakePolyline(t, bevelWidth, bevelDepth, bevelPush, bevelSteps, bevelOptimize, bevelProfile != null ? (bevelProfile as IImplementable).Implementation as IPolyLine : (IPolyLine)null);
+            this.Impl.MakePolyline(t, bevelWidth, bevelDepth, bevelPush, bevelSteps, bevelOptimize, bevelProfile != null ? bevelProfile.Implementation as IPolyLine : null);
         }
 
         private delegate IInterval GetValidityHandler(int t);

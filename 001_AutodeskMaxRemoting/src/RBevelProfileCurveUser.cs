@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 
         public virtual void Dispose() {}
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         nint INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Proxies over the same native user compare equal even if they are different
             // instances.
-            return this.Implementation.Equals((other as IImplementable).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         #region Method
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting
         {
             // A curve from this layer is unwrapped to its native object. Assigning a
             // non-IImplementable curve throws a NullReferenceException; null clears the property.
-            this.Impl.BevelProfileCurveInterface = curve != null ? (curve as IImplementable).Implementation as IBevelProfileCurveInterface : (IBevelProfileCurveInterface)null;
+            this.Impl.BevelProfileCurveInterface = curve != null ? curve.Implementation as IBevelProfileCurveInterface : null;
         }
 
         private delegate void BevelPresetSelectionChangedHandler();

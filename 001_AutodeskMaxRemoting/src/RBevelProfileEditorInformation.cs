@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public object Implementation {
             get {
-                return ((IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
 
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting {
             if ((other == null)) {
                 return false;
             }
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
 
         /// <summary>

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         private IBevelProfileEditorInformation GetBevelProfileEditorInformation_ImplBevelProfileUtilityInterface(IBevelProfileCurveUser user) {
             return this.Impl.GetBevelProfileEditorInformation((user != null) 
-                            ? ((IBevelProfileCurveUser)((user as IImplementable).Implementation)) 
+                            ? ((IBevelProfileCurveUser)(user.Implementation)) 
                             : null);
         }
 

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {
 		}
-		public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject) Implementation).NativePointer; } }
 
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
 			if (other == null) {
 				return false;
 			}
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public void EnumerateFonts(IBezFontMgrEnumProc proc, IntPtr userInfo) {
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
 		private void EnumerateFonts_ImplBezFont(IBezFontMgrEnumProc proc, IntPtr userInfo) {
 			// The proc must be IImplementable, or it is treated as a host object and the cast
 			// fails.
-			Impl.EnumerateFonts((proc != null) ? (IBezFontMgrEnumProc) ((proc as IImplementable)).Implementation : null, userInfo);
+			Impl.EnumerateFonts((proc != null) ? (IBezFontMgrEnumProc) proc.Implementation : null, userInfo);
 		}
 
 		public int OpenFont(string name, uint flags, IDllData dllData) {
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private int OpenFont_ImplBezFont(string name, uint flags, IDllData dllData) {
-			return Impl.OpenFont(name, flags, (dllData != null) ? (IDllData) ((dllData as IImplementable)).Implementation : null);
+			return Impl.OpenFont(name, flags, (dllData != null) ? (IDllData) dllData.Implementation : null);
 		}
 
 		public void CloseFont() {
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
 
 		private bool BuildCharacter_ImplBezFont(uint index, float height, IBezierShape shape, ref float width, int fontShapeVersion) {
 			// A null shape is passed through as null.
-			return Impl.BuildCharacter(index, height, (shape != null) ? (IBezierShape) ((shape as IImplementable)).Implementation : null, ref width, fontShapeVersion);
+			return Impl.BuildCharacter(index, height, (shape != null) ? (IBezierShape) shape.Implementation : null, ref width, fontShapeVersion);
 		}
 
 		private delegate bool BuildCharacterHandler(uint index, float height, IBezierShape shape, ref float width, int fontShapeVersion);

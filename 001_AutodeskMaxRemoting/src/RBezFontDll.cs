@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {
 		}
-		public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject) Implementation).NativePointer; } }
 
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting {
 			if (other == null) {
 				return false;
 			}
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public IClassDesc Dll
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dll = value)); return; }
 				// Any IClassDesc or null can be assigned.
-				Impl.Dll = value == null ? null : (IClassDesc) ((IImplementable) value).Implementation;
+				Impl.Dll = value == null ? null : (IClassDesc) value.Implementation;
 			}
 		}
 	}

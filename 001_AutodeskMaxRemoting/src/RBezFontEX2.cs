@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 
 		private bool BuildCharacterEx_ImplBezFontEX2(uint index, float height, IBezierShape shape, ref float width, int fontShapeVersion, bool ggo_native) {
 			// A null shape stays null. A non-null shape must be IImplementable.
-			return Impl.BuildCharacterEx(index, height, (shape != null) ? (IBezierShape) ((shape as IImplementable)).Implementation : null, ref width, fontShapeVersion, ggo_native);
+			return Impl.BuildCharacterEx(index, height, (shape != null) ? (IBezierShape) shape.Implementation : null, ref width, fontShapeVersion, ggo_native);
 		}
 
 		private delegate bool BuildCharacterExHandler(uint index, float height, IBezierShape shape, ref float width, int fontShapeVersion, bool ggo_native);

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {
 		}
-		public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject) Implementation).NativePointer; } }
 
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting {
 			if (other == null) {
 				return false;
 			}
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public bool Entry(IBezFontInfo info, IntPtr userInfo) {
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting {
 		private bool Entry_ImplBezFontEnumProc(IBezFontInfo info, IntPtr userInfo) {
 			// info is unwrapped to its host object, and a null info stays null. userInfo is passed
 			// on untouched.
-			return Impl.Entry((info != null) ? (IBezFontInfo) ((info as IImplementable)).Implementation : null, userInfo);
+			return Impl.Entry((info != null) ? (IBezFontInfo) info.Implementation : null, userInfo);
 		}
 
 		private delegate bool EntryHandler(IBezFontInfo info, IntPtr userInfo);

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {
 		}
-		public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject) Implementation).NativePointer; } }
 
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting {
 			if (other == null) {
 				return false;
 			}
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public string Family
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Metrics = value)); return; }
 				// Any IBezFontMetrics can be assigned. Its host object is what gets stored.
-				Impl.Metrics = value == null ? null : (IBezFontMetrics) ((IImplementable) value).Implementation;
+				Impl.Metrics = value == null ? null : (IBezFontMetrics) value.Implementation;
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting {
 
 		private IBezFontInfo Assign_ImplBezFontInfo(IBezFontInfo from) {
 			// from is unwrapped to its host object, and a null from stays null.
-			return Impl.Assign((from != null) ? (IBezFontInfo) ((from as IImplementable)).Implementation : null);
+			return Impl.Assign((from != null) ? (IBezFontInfo) from.Implementation : null);
 		}
 
 		private delegate IBezFontInfo AssignHandler(IBezFontInfo from);

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {
 		}
-		public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject) Implementation).NativePointer; } }
 
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
 			if (other == null) {
 				return false;
 			}
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public void Init() {
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting {
 		private void EnumerateFonts_ImplBezFontManager(IBezFontEnumProc proc, IntPtr userInfo) {
 			// The proc must be IImplementable, or it is treated as a host object and the cast
 			// fails.
-			Impl.EnumerateFonts((proc != null) ? (IBezFontEnumProc) ((proc as IImplementable)).Implementation : null, userInfo);
+			Impl.EnumerateFonts((proc != null) ? (IBezFontEnumProc) proc.Implementation : null, userInfo);
 		}
 
 		public bool FontExists(string name) {
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting {
 		private bool BuildCharacterEx_ImplBezFontManager(int handle, uint index, float height, IBezierShape shape, ref float width, int fontShapeVersion, bool ggo_native) {
 			// handle and ggo_native pass unchanged. Only the shape is unwrapped, and a null shape
 			// stays null.
-			return Impl.BuildCharacterEx(handle, index, height, (shape != null) ? (IBezierShape) ((shape as IImplementable)).Implementation : null, ref width, fontShapeVersion, ggo_native);
+			return Impl.BuildCharacterEx(handle, index, height, (shape != null) ? (IBezierShape) shape.Implementation : null, ref width, fontShapeVersion, ggo_native);
 		}
 
 		public IFontMgrInterface Interface {
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void Interface_ImplBezFontManager(IFontMgrInterface i) {
 			// The value is unwrapped to its host object. Null clears the host value.
-			Impl.Interface = (i != null) ? (IFontMgrInterface) ((i as IImplementable)).Implementation : null;
+			Impl.Interface = (i != null) ? (IFontMgrInterface) i.Implementation : null;
 		}
 
 		public bool GetFontInfo(string name, IBezFontInfo info) {
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting {
 
 		private bool GetFontInfo_ImplBezFontManager(string name, IBezFontInfo info) {
 			// info is unwrapped to its host object, and a null info stays null.
-			return Impl.GetFontInfo(name, (info != null) ? (IBezFontInfo) ((info as IImplementable)).Implementation : null);
+			return Impl.GetFontInfo(name, (info != null) ? (IBezFontInfo) info.Implementation : null);
 		}
 
 		private delegate bool BuildCharacterExHandler(int handle, uint index, float height, IBezierShape shape, ref float width, int fontShapeVersion, bool ggo_native);

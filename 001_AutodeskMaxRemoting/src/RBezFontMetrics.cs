@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {
 		}
-		public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject) Implementation).NativePointer; } }
 
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
 			if (other == null) {
 				return false;
 			}
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>

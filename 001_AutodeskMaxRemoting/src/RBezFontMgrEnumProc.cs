@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
 
 		public virtual void Dispose() {
 		}
-		public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject) Implementation).NativePointer; } }
 
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
 			if (other == null) {
 				return false;
 			}
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public IBezFontManager Mgr
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mgr = value)); return; }
 				// Any IBezFontManager or null can be assigned.
-				Impl.Mgr = value == null ? null : (IBezFontManager) ((IImplementable) value).Implementation;
+				Impl.Mgr = value == null ? null : (IBezFontManager) value.Implementation;
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
 
 		private bool Entry_ImplBezFontMgrEnumProc(IBezFontInfo info, IntPtr userInfo, IDllData dllData) {
 			// Both info and dllData are unwrapped separately. Each stays null if null is passed.
-			return Impl.Entry((info != null) ? (IBezFontInfo) ((info as IImplementable)).Implementation : null, userInfo, (dllData != null) ? (IDllData) ((dllData as IImplementable)).Implementation : null);
+			return Impl.Entry((info != null) ? (IBezFontInfo) info.Implementation : null, userInfo, (dllData != null) ? (IDllData) dllData.Implementation : null);
 		}
 
 		/// <summary>
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void SetMgr_ImplBezFontMgrEnumProc(IBezFontManager m) {
-			Impl.SetMgr((m != null) ? (IBezFontManager) ((m as IImplementable)).Implementation : null);
+			Impl.SetMgr((m != null) ? (IBezFontManager) m.Implementation : null);
 		}
 
 		private delegate bool EntryHandler(IBezFontInfo info, IntPtr userInfo, IDllData dllData);

@@ -268,7 +268,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		// Marshals only when the caller is off the owning context. A null native result stays null
 		// instead of being wrapped.
-		IBezierShape val = (IBezierShape)(base.InvokeRequired ? ((object)Invoke((Delegate)new AssignHandler(Assign_ImplBezierShape), fromShape)) : ((object)Assign_ImplBezierShape(fromShape)));
+		IBezierShape val = (IBezierShape)(base.InvokeRequired ? (Invoke(new AssignHandler(Assign_ImplBezierShape), fromShape)) : (Assign_ImplBezierShape(fromShape)));
 		if (val == null)
 		{
 			return null;
@@ -283,14 +283,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		// A null argument is passed through as null. A non-null argument must implement
 		// IImplementable, or the cast yields null and reading Implementation throws
 		// NullReferenceException.
-		return Impl.Assign((object)fromShape != null ? (IBezierShape)((object)fromShape as IImplementable).Implementation : null);
+		return Impl.Assign(fromShape != null ? (IBezierShape)((object)fromShape as IImplementable).Implementation : null);
 	}
 
 	public IBezierShape Assign(IPolyShape fromShape)
 	{
 		// Same flow as the IBezierShape overload. AssignHandler_ lets Invoke pick the IPolyShape
 		// implementation.
-		IBezierShape val = (IBezierShape)(base.InvokeRequired ? ((object)Invoke((Delegate)new AssignHandler_(Assign_ImplBezierShape), fromShape)) : ((object)Assign_ImplBezierShape(fromShape)));
+		IBezierShape val = (IBezierShape)(base.InvokeRequired ? (Invoke(new AssignHandler_(Assign_ImplBezierShape), fromShape)) : (Assign_ImplBezierShape(fromShape)));
 		if (val == null)
 		{
 			return null;
@@ -301,13 +301,13 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private IBezierShape Assign_ImplBezierShape(IPolyShape fromShape)
 	{
 		// The IPolyShape argument is unwrapped to its native object before the call.
-		return Impl.Assign((object)fromShape != null ? (IPolyShape)((object)fromShape as IImplementable).Implementation : null);
+		return Impl.Assign(fromShape != null ? (IPolyShape)((object)fromShape as IImplementable).Implementation : null);
 	}
 
 	public IBezierShape IncreaseBy(IBezierShape from)
 	{
 		// The result is wrapped in a new proxy. null passes through.
-		IBezierShape val = (IBezierShape)(base.InvokeRequired ? ((object)Invoke((Delegate)new IncreaseByHandler(IncreaseBy_ImplBezierShape), from)) : ((object)IncreaseBy_ImplBezierShape(from)));
+		IBezierShape val = (IBezierShape)(base.InvokeRequired ? (Invoke(new IncreaseByHandler(IncreaseBy_ImplBezierShape), from)) : (IncreaseBy_ImplBezierShape(from)));
 		if (val == null)
 		{
 			return null;
@@ -318,14 +318,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private IBezierShape IncreaseBy_ImplBezierShape(IBezierShape from)
 	{
 		// from is unwrapped to its native shape. A null from stays null.
-		return Impl.IncreaseBy((object)from != null ? (IBezierShape)((object)from as IImplementable).Implementation : null);
+		return Impl.IncreaseBy(from != null ? (IBezierShape)((object)from as IImplementable).Implementation : null);
 	}
 
 	public IPoint3 GetVert(int poly, int i)
 	{
 		// Each call returns a new RPoint3 around the native point, so callers should not rely on
 		// reference identity.
-		IPoint3 val = (IPoint3)(base.InvokeRequired ? ((object)Invoke((Delegate)new GetVertHandler(GetVert_ImplBezierShape), poly, i)) : ((object)GetVert_ImplBezierShape(poly, i)));
+		IPoint3 val = (IPoint3)(base.InvokeRequired ? (Invoke(new GetVertHandler(GetVert_ImplBezierShape), poly, i)) : (GetVert_ImplBezierShape(poly, i)));
 		if (val == null)
 		{
 			return null;
@@ -342,7 +342,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new SetVertHandler(SetVert_ImplBezierShape), poly, i, xyz);
+			Invoke(new SetVertHandler(SetVert_ImplBezierShape), poly, i, xyz);
 		}
 		else
 		{
@@ -353,14 +353,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void SetVert_ImplBezierShape(int poly, int i, IPoint3 xyz)
 	{
 		// xyz is unwrapped. A plain IPoint3 that is not IImplementable throws here.
-		Impl.SetVert(poly, i, (object)xyz != null ? (IPoint3)((object)xyz as IImplementable).Implementation : null);
+		Impl.SetVert(poly, i, xyz != null ? (IPoint3)((object)xyz as IImplementable).Implementation : null);
 	}
 
 	public void Render(IGraphicsWindow gw, IMaterial ma, Rectangle rp, int compFlags, int numMat)
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new RenderHandler(Render_ImplBezierShape), gw, ma, rp, compFlags, numMat);
+			Invoke(new RenderHandler(Render_ImplBezierShape), gw, ma, rp, compFlags, numMat);
 		}
 		else
 		{
@@ -371,7 +371,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void Render_ImplBezierShape(IGraphicsWindow gw, IMaterial ma, Rectangle rp, int compFlags, int numMat)
 	{
 		// gw and ma are unwrapped. Rectangle is a value type and is passed through as is.
-		Impl.Render((object)gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null, (object)ma != null ? (IMaterial)((object)ma as IImplementable).Implementation : null, rp, compFlags, numMat);
+		Impl.Render(gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null, ma != null ? (IMaterial)((object)ma as IImplementable).Implementation : null, rp, compFlags, numMat);
 	}
 
 	public bool Select(IGraphicsWindow gw, IMaterial ma, IHitRegion hr, int abortOnHit)
@@ -383,20 +383,20 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return Select_ImplBezierShape(gw, ma, hr, abortOnHit);
 		}
 		// Invoke returns object, so the bool result is unboxed here.
-		return (bool)Invoke((Delegate)new SelectHandler(Select_ImplBezierShape), gw, ma, hr, abortOnHit);
+		return (bool)Invoke(new SelectHandler(Select_ImplBezierShape), gw, ma, hr, abortOnHit);
 	}
 
 	private bool Select_ImplBezierShape(IGraphicsWindow gw, IMaterial ma, IHitRegion hr, int abortOnHit)
 	{
 		// Each of gw, ma and hr is unwrapped on its own. Any one of them may be null.
-		return Impl.Select((object)gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null, (object)ma != null ? (IMaterial)((object)ma as IImplementable).Implementation : null, (object)hr != null ? (IHitRegion)((object)hr as IImplementable).Implementation : null, abortOnHit);
+		return Impl.Select(gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null, ma != null ? (IMaterial)((object)ma as IImplementable).Implementation : null, hr != null ? (IHitRegion)((object)hr as IImplementable).Implementation : null, abortOnHit);
 	}
 
 	public void Snap(IGraphicsWindow gw, ISnapInfo snap, IIPoint2 p, IMatrix3 tm)
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new SnapHandler(Snap_ImplBezierShape), gw, snap, p, tm);
+			Invoke(new SnapHandler(Snap_ImplBezierShape), gw, snap, p, tm);
 		}
 		else
 		{
@@ -406,7 +406,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 
 	private void Snap_ImplBezierShape(IGraphicsWindow gw, ISnapInfo snap, IIPoint2 p, IMatrix3 tm)
 	{
-		Impl.Snap((object)gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null, (object)snap != null ? (ISnapInfo)((object)snap as IImplementable).Implementation : null, (object)p != null ? (IIPoint2)((object)p as IImplementable).Implementation : null, (object)tm != null ? (IMatrix3)((object)tm as IImplementable).Implementation : null);
+		Impl.Snap(gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null, snap != null ? (ISnapInfo)((object)snap as IImplementable).Implementation : null, p != null ? (IIPoint2)((object)p as IImplementable).Implementation : null, tm != null ? (IMatrix3)((object)tm as IImplementable).Implementation : null);
 	}
 
 	public void Snap(IGraphicsWindow gw, ISnapInfo snap, IIPoint2 p, IMatrix3 tm, uint flags)
@@ -414,7 +414,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		if (base.InvokeRequired)
 		{
 			// SnapHandler_ selects the overload that takes flags.
-			Invoke((Delegate)new SnapHandler_(Snap_ImplBezierShape), gw, snap, p, tm, flags);
+			Invoke(new SnapHandler_(Snap_ImplBezierShape), gw, snap, p, tm, flags);
 		}
 		else
 		{
@@ -425,7 +425,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void Snap_ImplBezierShape(IGraphicsWindow gw, ISnapInfo snap, IIPoint2 p, IMatrix3 tm, uint flags)
 	{
 		// All four proxy arguments are unwrapped. flags passes through unchanged.
-		Impl.Snap((object)gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null, (object)snap != null ? (ISnapInfo)((object)snap as IImplementable).Implementation : null, (object)p != null ? (IIPoint2)((object)p as IImplementable).Implementation : null, (object)tm != null ? (IMatrix3)((object)tm as IImplementable).Implementation : null, flags);
+		Impl.Snap(gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null, snap != null ? (ISnapInfo)((object)snap as IImplementable).Implementation : null, p != null ? (IIPoint2)((object)p as IImplementable).Implementation : null, tm != null ? (IMatrix3)((object)tm as IImplementable).Implementation : null, flags);
 	}
 
 	public bool SubObjectHitTest(IGraphicsWindow gw, IMaterial ma, IHitRegion hr, uint flags, ISubShapeHitList hitList)
@@ -436,12 +436,12 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		}
 		// hitList is handed to native code unwrapped. The native side fills the hit list it
 		// receives.
-		return (bool)Invoke((Delegate)new SubObjectHitTestHandler(SubObjectHitTest_ImplBezierShape), gw, ma, hr, flags, hitList);
+		return (bool)Invoke(new SubObjectHitTestHandler(SubObjectHitTest_ImplBezierShape), gw, ma, hr, flags, hitList);
 	}
 
 	private bool SubObjectHitTest_ImplBezierShape(IGraphicsWindow gw, IMaterial ma, IHitRegion hr, uint flags, ISubShapeHitList hitList)
 	{
-		return Impl.SubObjectHitTest((object)gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null, (object)ma != null ? (IMaterial)((object)ma as IImplementable).Implementation : null, (object)hr != null ? (IHitRegion)((object)hr as IImplementable).Implementation : null, flags, (object)hitList != null ? (ISubShapeHitList)((object)hitList as IImplementable).Implementation : null);
+		return Impl.SubObjectHitTest(gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null, ma != null ? (IMaterial)((object)ma as IImplementable).Implementation : null, hr != null ? (IHitRegion)((object)hr as IImplementable).Implementation : null, flags, hitList != null ? (ISubShapeHitList)((object)hitList as IImplementable).Implementation : null);
 	}
 
 	public float FindSegmentPoint(int poly, int segment, IGraphicsWindow gw, IMaterial ma, IHitRegion hr, int ptype)
@@ -451,12 +451,12 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return FindSegmentPoint_ImplBezierShape(poly, segment, gw, ma, hr, ptype);
 		}
 		// The float result comes back boxed from Invoke and is unboxed here.
-		return (float)Invoke((Delegate)new FindSegmentPointHandler(FindSegmentPoint_ImplBezierShape), poly, segment, gw, ma, hr, ptype);
+		return (float)Invoke(new FindSegmentPointHandler(FindSegmentPoint_ImplBezierShape), poly, segment, gw, ma, hr, ptype);
 	}
 
 	private float FindSegmentPoint_ImplBezierShape(int poly, int segment, IGraphicsWindow gw, IMaterial ma, IHitRegion hr, int ptype)
 	{
-		return Impl.FindSegmentPoint(poly, segment, (object)gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null, (object)ma != null ? (IMaterial)((object)ma as IImplementable).Implementation : null, (object)hr != null ? (IHitRegion)((object)hr as IImplementable).Implementation : null, ptype);
+		return Impl.FindSegmentPoint(poly, segment, gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null, ma != null ? (IMaterial)((object)ma as IImplementable).Implementation : null, hr != null ? (IHitRegion)((object)hr as IImplementable).Implementation : null, ptype);
 	}
 
 	public void BuildBoundingBox()
@@ -464,7 +464,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		if (base.InvokeRequired)
 		{
 			// An empty argument array matches the parameterless handler.
-			Invoke((Delegate)new BuildBoundingBoxHandler(BuildBoundingBox_ImplBezierShape), Array.Empty<object>());
+			Invoke(new BuildBoundingBoxHandler(BuildBoundingBox_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -480,7 +480,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public IBox3 GetBoundingBox(IMatrix3 tm)
 	{
 		// Only tm is unwrapped. The native box that comes back is wrapped in a new RBox3.
-		IBox3 val = (IBox3)(base.InvokeRequired ? ((object)Invoke((Delegate)new GetBoundingBoxHandler(GetBoundingBox_ImplBezierShape), tm)) : ((object)GetBoundingBox_ImplBezierShape(tm)));
+		IBox3 val = (IBox3)(base.InvokeRequired ? (Invoke(new GetBoundingBoxHandler(GetBoundingBox_ImplBezierShape), tm)) : (GetBoundingBox_ImplBezierShape(tm)));
 		if (val == null)
 		{
 			return null;
@@ -490,7 +490,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 
 	private IBox3 GetBoundingBox_ImplBezierShape(IMatrix3 tm)
 	{
-		return Impl.GetBoundingBox((object)tm != null ? (IMatrix3)((object)tm as IImplementable).Implementation : null);
+		return Impl.GetBoundingBox(tm != null ? (IMatrix3)((object)tm as IImplementable).Implementation : null);
 	}
 
 	public void ShallowCopy(IBezierShape ashape, uint channels)
@@ -498,7 +498,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		if (base.InvokeRequired)
 		{
 			// channels is a bit mask that is passed to native code unchanged.
-			Invoke((Delegate)new ShallowCopyHandler(ShallowCopy_ImplBezierShape), ashape, channels);
+			Invoke(new ShallowCopyHandler(ShallowCopy_ImplBezierShape), ashape, channels);
 		}
 		else
 		{
@@ -509,14 +509,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void ShallowCopy_ImplBezierShape(IBezierShape ashape, uint channels)
 	{
 		// ashape is unwrapped so that native code copies from the native source.
-		Impl.ShallowCopy((object)ashape != null ? (IBezierShape)((object)ashape as IImplementable).Implementation : null, channels);
+		Impl.ShallowCopy(ashape != null ? (IBezierShape)((object)ashape as IImplementable).Implementation : null, channels);
 	}
 
 	public void DeepCopy(IBezierShape ashape, uint channels)
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new DeepCopyHandler(DeepCopy_ImplBezierShape), ashape, channels);
+			Invoke(new DeepCopyHandler(DeepCopy_ImplBezierShape), ashape, channels);
 		}
 		else
 		{
@@ -527,14 +527,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void DeepCopy_ImplBezierShape(IBezierShape ashape, uint channels)
 	{
 		// Same unwrapping as ShallowCopy. Only the native copy semantics differ.
-		Impl.DeepCopy((object)ashape != null ? (IBezierShape)((object)ashape as IImplementable).Implementation : null, channels);
+		Impl.DeepCopy(ashape != null ? (IBezierShape)((object)ashape as IImplementable).Implementation : null, channels);
 	}
 
 	public void NewAndCopyChannels(uint channels)
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new NewAndCopyChannelsHandler(NewAndCopyChannels_ImplBezierShape), channels);
+			Invoke(new NewAndCopyChannelsHandler(NewAndCopyChannels_ImplBezierShape), channels);
 		}
 		else
 		{
@@ -552,7 +552,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		if (base.InvokeRequired)
 		{
 			// zeroOthers is passed through as an int flag.
-			Invoke((Delegate)new FreeChannelsHandler(FreeChannels_ImplBezierShape), channels, zeroOthers);
+			Invoke(new FreeChannelsHandler(FreeChannels_ImplBezierShape), channels, zeroOthers);
 		}
 		else
 		{
@@ -569,7 +569,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new SetDispFlagHandler(SetDispFlag_ImplBezierShape), f);
+			Invoke(new SetDispFlagHandler(SetDispFlag_ImplBezierShape), f);
 		}
 		else
 		{
@@ -589,7 +589,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return GetDispFlag_ImplBezierShape(f);
 		}
 		// The uint result is unboxed from Invoke's object.
-		return (uint)Invoke((Delegate)new GetDispFlagHandler(GetDispFlag_ImplBezierShape), f);
+		return (uint)Invoke(new GetDispFlagHandler(GetDispFlag_ImplBezierShape), f);
 	}
 
 	private uint GetDispFlag_ImplBezierShape(uint f)
@@ -601,7 +601,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new ClearDispFlagHandler(ClearDispFlag_ImplBezierShape), f);
+			Invoke(new ClearDispFlagHandler(ClearDispFlag_ImplBezierShape), f);
 		}
 		else
 		{
@@ -617,7 +617,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public IBitArray VertexTempSel(int poly, int level)
 	{
 		// A null native result gives null. Otherwise a new RBitArray is returned.
-		IBitArray val = (IBitArray)(base.InvokeRequired ? ((object)Invoke((Delegate)new VertexTempSelHandler(VertexTempSel_ImplBezierShape), poly, level)) : ((object)VertexTempSel_ImplBezierShape(poly, level)));
+		IBitArray val = (IBitArray)(base.InvokeRequired ? (Invoke(new VertexTempSelHandler(VertexTempSel_ImplBezierShape), poly, level)) : (VertexTempSel_ImplBezierShape(poly, level)));
 		if (val == null)
 		{
 			return null;
@@ -633,7 +633,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public IBitArray VertexTempSelAll(int poly, bool includeVecs, int level, bool forceSel)
 	{
 		// The four value arguments are boxed into the Invoke array in declaration order.
-		IBitArray val = (IBitArray)(base.InvokeRequired ? ((object)Invoke((Delegate)new VertexTempSelAllHandler(VertexTempSelAll_ImplBezierShape), poly, includeVecs, level, forceSel)) : ((object)VertexTempSelAll_ImplBezierShape(poly, includeVecs, level, forceSel)));
+		IBitArray val = (IBitArray)(base.InvokeRequired ? (Invoke(new VertexTempSelAllHandler(VertexTempSelAll_ImplBezierShape), poly, includeVecs, level, forceSel)) : (VertexTempSelAll_ImplBezierShape(poly, includeVecs, level, forceSel)));
 		if (val == null)
 		{
 			return null;
@@ -650,7 +650,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new UpdateSelsHandler(UpdateSels_ImplBezierShape), save);
+			Invoke(new UpdateSelsHandler(UpdateSels_ImplBezierShape), save);
 		}
 		else
 		{
@@ -670,13 +670,13 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return Save_ImplBezierShape(isave);
 		}
 		// The IOResult enum is unboxed from Invoke.
-		return (IOResult)Invoke((Delegate)new SaveHandler(Save_ImplBezierShape), isave);
+		return (IOResult)Invoke(new SaveHandler(Save_ImplBezierShape), isave);
 	}
 
 	private IOResult Save_ImplBezierShape(IISave isave)
 	{
 		// The save context is unwrapped before it reaches native code.
-		return Impl.Save((object)isave != null ? (IISave)((object)isave as IImplementable).Implementation : null);
+		return Impl.Save(isave != null ? (IISave)((object)isave as IImplementable).Implementation : null);
 	}
 
 	public IOResult Load(IILoad iload)
@@ -685,13 +685,13 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		{
 			return Load_ImplBezierShape(iload);
 		}
-		return (IOResult)Invoke((Delegate)new LoadHandler(Load_ImplBezierShape), iload);
+		return (IOResult)Invoke(new LoadHandler(Load_ImplBezierShape), iload);
 	}
 
 	private IOResult Load_ImplBezierShape(IILoad iload)
 	{
 		// The load context is unwrapped before it reaches native code.
-		return Impl.Load((object)iload != null ? (IILoad)((object)iload as IImplementable).Implementation : null);
+		return Impl.Load(iload != null ? (IILoad)((object)iload as IImplementable).Implementation : null);
 	}
 
 	public int SplineCount
@@ -703,7 +703,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 				return SplineCount_ImplBezierShape();
 			}
 			// The count is read on the owning context whenever the caller is elsewhere.
-			return (int)Invoke((Delegate)new SplineCountHandler(SplineCount_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new SplineCountHandler(SplineCount_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -715,7 +715,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public ISpline3D GetSpline(int index)
 	{
 		// index is passed through with no range check in this layer.
-		ISpline3D val = (ISpline3D)(base.InvokeRequired ? ((object)Invoke((Delegate)new GetSplineHandler(GetSpline_ImplBezierShape), index)) : ((object)GetSpline_ImplBezierShape(index)));
+		ISpline3D val = (ISpline3D)(base.InvokeRequired ? (Invoke(new GetSplineHandler(GetSpline_ImplBezierShape), index)) : (GetSpline_ImplBezierShape(index)));
 		if (val == null)
 		{
 			return null;
@@ -731,7 +731,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public ISpline3D NewSpline(int itype, int dtype, int ptype)
 	{
 		// The three type codes are passed to native code unchanged.
-		ISpline3D val = (ISpline3D)(base.InvokeRequired ? ((object)Invoke((Delegate)new NewSplineHandler(NewSpline_ImplBezierShape), itype, dtype, ptype)) : ((object)NewSpline_ImplBezierShape(itype, dtype, ptype)));
+		ISpline3D val = (ISpline3D)(base.InvokeRequired ? (Invoke(new NewSplineHandler(NewSpline_ImplBezierShape), itype, dtype, ptype)) : (NewSpline_ImplBezierShape(itype, dtype, ptype)));
 		if (val == null)
 		{
 			return null;
@@ -748,7 +748,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		// The returned native spline is wrapped again. It is a new proxy, not the argument passed
 		// in.
-		ISpline3D val = (ISpline3D)(base.InvokeRequired ? ((object)Invoke((Delegate)new AddSplineHandler(AddSpline_ImplBezierShape), spline)) : ((object)AddSpline_ImplBezierShape(spline)));
+		ISpline3D val = (ISpline3D)(base.InvokeRequired ? (Invoke(new AddSplineHandler(AddSpline_ImplBezierShape), spline)) : (AddSpline_ImplBezierShape(spline)));
 		if (val == null)
 		{
 			return null;
@@ -759,7 +759,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private ISpline3D AddSpline_ImplBezierShape(ISpline3D spline)
 	{
 		// spline is unwrapped. null passes through as null.
-		return Impl.AddSpline((object)spline != null ? (ISpline3D)((object)spline as IImplementable).Implementation : null);
+		return Impl.AddSpline(spline != null ? (ISpline3D)((object)spline as IImplementable).Implementation : null);
 	}
 
 	public int DeleteSpline(int index)
@@ -769,7 +769,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return DeleteSpline_ImplBezierShape(index);
 		}
 		// The int result is unboxed from Invoke.
-		return (int)Invoke((Delegate)new DeleteSplineHandler(DeleteSpline_ImplBezierShape), index);
+		return (int)Invoke(new DeleteSplineHandler(DeleteSpline_ImplBezierShape), index);
 	}
 
 	private int DeleteSpline_ImplBezierShape(int index)
@@ -783,20 +783,20 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		{
 			return InsertSpline_ImplBezierShape(spline, index);
 		}
-		return (int)Invoke((Delegate)new InsertSplineHandler(InsertSpline_ImplBezierShape), spline, index);
+		return (int)Invoke(new InsertSplineHandler(InsertSpline_ImplBezierShape), spline, index);
 	}
 
 	private int InsertSpline_ImplBezierShape(ISpline3D spline, int index)
 	{
 		// spline is unwrapped. index is passed through unchecked.
-		return Impl.InsertSpline((object)spline != null ? (ISpline3D)((object)spline as IImplementable).Implementation : null, index);
+		return Impl.InsertSpline(spline != null ? (ISpline3D)((object)spline as IImplementable).Implementation : null, index);
 	}
 
 	public void NewShape()
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new NewShapeHandler(NewShape_ImplBezierShape), Array.Empty<object>());
+			Invoke(new NewShapeHandler(NewShape_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -813,7 +813,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new AddAndWeldHandler(AddAndWeld_ImplBezierShape), from, weldThreshold);
+			Invoke(new AddAndWeldHandler(AddAndWeld_ImplBezierShape), from, weldThreshold);
 		}
 		else
 		{
@@ -824,7 +824,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void AddAndWeld_ImplBezierShape(IBezierShape from, float weldThreshold)
 	{
 		// from is unwrapped. weldThreshold is passed through unchanged.
-		Impl.AddAndWeld((object)from != null ? (IBezierShape)((object)from as IImplementable).Implementation : null, weldThreshold);
+		Impl.AddAndWeld(from != null ? (IBezierShape)((object)from as IImplementable).Implementation : null, weldThreshold);
 	}
 
 	public int NumVerts
@@ -835,7 +835,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return NumVerts_ImplBezierShape();
 			}
-			return (int)Invoke((Delegate)new NumVertsHandler(NumVerts_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new NumVertsHandler(NumVerts_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -852,7 +852,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return NumSegs_ImplBezierShape();
 			}
-			return (int)Invoke((Delegate)new NumSegsHandler(NumSegs_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new NumSegsHandler(NumSegs_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -868,13 +868,13 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return MakeCap_ImplBezierShape(t, capInfo, capType);
 		}
 		// MakeCapHandler matches the mesh-cap overload.
-		return (int)Invoke((Delegate)new MakeCapHandler(MakeCap_ImplBezierShape), t, capInfo, capType);
+		return (int)Invoke(new MakeCapHandler(MakeCap_ImplBezierShape), t, capInfo, capType);
 	}
 
 	private int MakeCap_ImplBezierShape(int t, IMeshCapInfo capInfo, int capType)
 	{
 		// capInfo is unwrapped so native code fills the native cap data.
-		return Impl.MakeCap(t, (object)capInfo != null ? (IMeshCapInfo)((object)capInfo as IImplementable).Implementation : null, capType);
+		return Impl.MakeCap(t, capInfo != null ? (IMeshCapInfo)((object)capInfo as IImplementable).Implementation : null, capType);
 	}
 
 	public int MakeCap(int t, IPatchCapInfo capInfo)
@@ -884,13 +884,13 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return MakeCap_ImplBezierShape(t, capInfo);
 		}
 		// MakeCapHandler_ matches the patch-cap overload.
-		return (int)Invoke((Delegate)new MakeCapHandler_(MakeCap_ImplBezierShape), t, capInfo);
+		return (int)Invoke(new MakeCapHandler_(MakeCap_ImplBezierShape), t, capInfo);
 	}
 
 	private int MakeCap_ImplBezierShape(int t, IPatchCapInfo capInfo)
 	{
 		// The patch cap info is unwrapped.
-		return Impl.MakeCap(t, (object)capInfo != null ? (IPatchCapInfo)((object)capInfo as IImplementable).Implementation : null);
+		return Impl.MakeCap(t, capInfo != null ? (IPatchCapInfo)((object)capInfo as IImplementable).Implementation : null);
 	}
 
 	public int ReadyPatchCap
@@ -903,7 +903,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			}
 			// This is a property getter, yet it runs the native member through the same marshalled
 			// path as a method.
-			return (int)Invoke((Delegate)new ReadyPatchCapHandler(ReadyPatchCap_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new ReadyPatchCapHandler(ReadyPatchCap_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -916,7 +916,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new PrepKnotBaseIndexHandler(PrepKnotBaseIndex_ImplBezierShape), Array.Empty<object>());
+			Invoke(new PrepKnotBaseIndexHandler(PrepKnotBaseIndex_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -936,7 +936,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return GetKnotIndex_ImplBezierShape(poly, knot);
 		}
 		// The int result is unboxed from Invoke.
-		return (int)Invoke((Delegate)new GetKnotIndexHandler(GetKnotIndex_ImplBezierShape), poly, knot);
+		return (int)Invoke(new GetKnotIndexHandler(GetKnotIndex_ImplBezierShape), poly, knot);
 	}
 
 	private int GetKnotIndex_ImplBezierShape(int poly, int knot)
@@ -955,7 +955,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		{
 			// Invoke receives copies of polyOut and knotOut, not references to them.
 			object[] args = new object[] { index, polyOut, knotOut };
-			Invoke((Delegate)new GetPolyAndKnotHandler(GetPolyAndKnot_ImplBezierShape), args);
+			Invoke(new GetPolyAndKnotHandler(GetPolyAndKnot_ImplBezierShape), args);
 			polyOut = (int)args[1];
 			knotOut = (int)args[2];
 		}
@@ -978,7 +978,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return TotalKnots_ImplBezierShape();
 			}
-			return (int)Invoke((Delegate)new TotalKnotsHandler(TotalKnots_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new TotalKnotsHandler(TotalKnots_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -992,7 +992,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		if (base.InvokeRequired)
 		{
 			// All four arguments are value types and are boxed for Invoke.
-			Invoke((Delegate)new BindKnotHandler(BindKnot_ImplBezierShape), isEnd, segIndex, splineSegID, splinePointID);
+			Invoke(new BindKnotHandler(BindKnot_ImplBezierShape), isEnd, segIndex, splineSegID, splinePointID);
 		}
 		else
 		{
@@ -1012,7 +1012,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return UnbindKnot_ImplBezierShape(splineID, isEnd);
 		}
 		// The bool result is unboxed from Invoke.
-		return (bool)Invoke((Delegate)new UnbindKnotHandler(UnbindKnot_ImplBezierShape), splineID, isEnd);
+		return (bool)Invoke(new UnbindKnotHandler(UnbindKnot_ImplBezierShape), splineID, isEnd);
 	}
 
 	private bool UnbindKnot_ImplBezierShape(int splineID, bool isEnd)
@@ -1024,7 +1024,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new UpdateBindListHandler(UpdateBindList_ImplBezierShape), useGeometricTracking);
+			Invoke(new UpdateBindListHandler(UpdateBindList_ImplBezierShape), useGeometricTracking);
 		}
 		else
 		{
@@ -1052,7 +1052,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PatchCap = value)); return; }
 			// The value may be any IPatchCapInfo or null; it is unwrapped through IImplementable.
-			Impl.PatchCap = value == null ? null : (IPatchCapInfo)((IImplementable)value).Implementation;
+			Impl.PatchCap = value == null ? null : (IPatchCapInfo)value.Implementation;
 		}
 	}
 
@@ -1078,7 +1078,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Splines = value)); return; }
 			// Any ISpline3D is accepted; it is unwrapped through IImplementable.
-			Impl.Splines = value == null ? null : (ISpline3D)((IImplementable)value).Implementation;
+			Impl.Splines = value == null ? null : (ISpline3D)value.Implementation;
 		}
 	}
 
@@ -1130,7 +1130,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel = value)); return; }
 			// The setter accepts any IShapeVSel or null.
-			Impl.VertSel = value == null ? null : (IShapeVSel)((IImplementable)value).Implementation;
+			Impl.VertSel = value == null ? null : (IShapeVSel)value.Implementation;
 		}
 	}
 
@@ -1143,7 +1143,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.SegSel = value)); return; }
 			// The setter accepts any IShapeSSel or null.
-			Impl.SegSel = value == null ? null : (IShapeSSel)((IImplementable)value).Implementation;
+			Impl.SegSel = value == null ? null : (IShapeSSel)value.Implementation;
 		}
 	}
 
@@ -1156,7 +1156,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.PolySel = value)); return; }
 			// The setter accepts any IShapePSel or null.
-			Impl.PolySel = value == null ? null : (IShapePSel)((IImplementable)value).Implementation;
+			Impl.PolySel = value == null ? null : (IShapePSel)value.Implementation;
 		}
 	}
 
@@ -1354,7 +1354,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new InitHandler(Init_ImplBezierShape), Array.Empty<object>());
+			Invoke(new InitHandler(Init_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -1371,7 +1371,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new RenderGizmoHandler(RenderGizmo_ImplBezierShape), gw);
+			Invoke(new RenderGizmoHandler(RenderGizmo_ImplBezierShape), gw);
 		}
 		else
 		{
@@ -1381,14 +1381,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 
 	private void RenderGizmo_ImplBezierShape(IGraphicsWindow gw)
 	{
-		Impl.RenderGizmo((object)gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null);
+		Impl.RenderGizmo(gw != null ? (IGraphicsWindow)((object)gw as IImplementable).Implementation : null);
 	}
 
 	public void InvalidateGeomCache()
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new InvalidateGeomCacheHandler(InvalidateGeomCache_ImplBezierShape), Array.Empty<object>());
+			Invoke(new InvalidateGeomCacheHandler(InvalidateGeomCache_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -1405,7 +1405,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new InvalidateCapCacheHandler(InvalidateCapCache_ImplBezierShape), Array.Empty<object>());
+			Invoke(new InvalidateCapCacheHandler(InvalidateCapCache_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -1421,7 +1421,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public IBitArray VertexFlagSel(int poly, uint flag)
 	{
 		// flag is passed through. The result is wrapped in a new RBitArray, or stays null.
-		IBitArray val = (IBitArray)(base.InvokeRequired ? ((object)Invoke((Delegate)new VertexFlagSelHandler(VertexFlagSel_ImplBezierShape), poly, flag)) : ((object)VertexFlagSel_ImplBezierShape(poly, flag)));
+		IBitArray val = (IBitArray)(base.InvokeRequired ? (Invoke(new VertexFlagSelHandler(VertexFlagSel_ImplBezierShape), poly, flag)) : (VertexFlagSel_ImplBezierShape(poly, flag)));
 		if (val == null)
 		{
 			return null;
@@ -1438,7 +1438,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new GetDeformBBoxHandler(GetDeformBBox_ImplBezierShape), t, box, tm, useSel);
+			Invoke(new GetDeformBBoxHandler(GetDeformBBox_ImplBezierShape), t, box, tm, useSel);
 		}
 		else
 		{
@@ -1449,14 +1449,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void GetDeformBBox_ImplBezierShape(int t, IBox3 box, IMatrix3 tm, bool useSel)
 	{
 		// box and tm are unwrapped. The native call receives the native box object.
-		Impl.GetDeformBBox(t, (object)box != null ? (IBox3)((object)box as IImplementable).Implementation : null, (object)tm != null ? (IMatrix3)((object)tm as IImplementable).Implementation : null, useSel);
+		Impl.GetDeformBBox(t, box != null ? (IBox3)((object)box as IImplementable).Implementation : null, tm != null ? (IMatrix3)((object)tm as IImplementable).Implementation : null, useSel);
 	}
 
 	public void GetClosures(IBitArray array)
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new GetClosuresHandler(GetClosures_ImplBezierShape), array);
+			Invoke(new GetClosuresHandler(GetClosures_ImplBezierShape), array);
 		}
 		else
 		{
@@ -1467,14 +1467,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void GetClosures_ImplBezierShape(IBitArray array)
 	{
 		// array is unwrapped so native code writes into the native bit array behind the proxy.
-		Impl.GetClosures((object)array != null ? (IBitArray)((object)array as IImplementable).Implementation : null);
+		Impl.GetClosures(array != null ? (IBitArray)((object)array as IImplementable).Implementation : null);
 	}
 
 	public void SetClosures(IBitArray array)
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new SetClosuresHandler(SetClosures_ImplBezierShape), array);
+			Invoke(new SetClosuresHandler(SetClosures_ImplBezierShape), array);
 		}
 		else
 		{
@@ -1485,14 +1485,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void SetClosures_ImplBezierShape(IBitArray array)
 	{
 		// array is unwrapped before native code reads it.
-		Impl.SetClosures((object)array != null ? (IBitArray)((object)array as IImplementable).Implementation : null);
+		Impl.SetClosures(array != null ? (IBitArray)((object)array as IImplementable).Implementation : null);
 	}
 
 	public void Reverse(int poly, bool keepZero)
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new ReverseHandler(Reverse_ImplBezierShape), poly, keepZero);
+			Invoke(new ReverseHandler(Reverse_ImplBezierShape), poly, keepZero);
 		}
 		else
 		{
@@ -1510,7 +1510,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		if (base.InvokeRequired)
 		{
 			// ReverseHandler_ selects the bit-array overload.
-			Invoke((Delegate)new ReverseHandler_(Reverse_ImplBezierShape), reverse, keepZero);
+			Invoke(new ReverseHandler_(Reverse_ImplBezierShape), reverse, keepZero);
 		}
 		else
 		{
@@ -1521,13 +1521,13 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void Reverse_ImplBezierShape(IBitArray reverse, bool keepZero)
 	{
 		// The bit array is unwrapped. keepZero is passed through unchanged.
-		Impl.Reverse((object)reverse != null ? (IBitArray)((object)reverse as IImplementable).Implementation : null, keepZero);
+		Impl.Reverse(reverse != null ? (IBitArray)((object)reverse as IImplementable).Implementation : null, keepZero);
 	}
 
 	public IShapeHierarchy OrganizeCurves(int t, IShapeHierarchy hier)
 	{
 		// hier is unwrapped on the way in, and the native result is wrapped on the way out.
-		IShapeHierarchy val = (IShapeHierarchy)(base.InvokeRequired ? ((object)Invoke((Delegate)new OrganizeCurvesHandler(OrganizeCurves_ImplBezierShape), t, hier)) : ((object)OrganizeCurves_ImplBezierShape(t, hier)));
+		IShapeHierarchy val = (IShapeHierarchy)(base.InvokeRequired ? (Invoke(new OrganizeCurvesHandler(OrganizeCurves_ImplBezierShape), t, hier)) : (OrganizeCurves_ImplBezierShape(t, hier)));
 		if (val == null)
 		{
 			return null;
@@ -1537,14 +1537,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 
 	private IShapeHierarchy OrganizeCurves_ImplBezierShape(int t, IShapeHierarchy hier)
 	{
-		return Impl.OrganizeCurves(t, (object)hier != null ? (IShapeHierarchy)((object)hier as IImplementable).Implementation : null);
+		return Impl.OrganizeCurves(t, hier != null ? (IShapeHierarchy)((object)hier as IImplementable).Implementation : null);
 	}
 
 	public void MakePolyShape(IPolyShape pshp, int nSteps, bool doOptimize)
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new MakePolyShapeHandler(MakePolyShape_ImplBezierShape), pshp, nSteps, doOptimize);
+			Invoke(new MakePolyShapeHandler(MakePolyShape_ImplBezierShape), pshp, nSteps, doOptimize);
 		}
 		else
 		{
@@ -1555,14 +1555,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void MakePolyShape_ImplBezierShape(IPolyShape pshp, int nSteps, bool doOptimize)
 	{
 		// pshp is unwrapped so the native poly shape receives the output.
-		Impl.MakePolyShape((object)pshp != null ? (IPolyShape)((object)pshp as IImplementable).Implementation : null, nSteps, doOptimize);
+		Impl.MakePolyShape(pshp != null ? (IPolyShape)((object)pshp as IImplementable).Implementation : null, nSteps, doOptimize);
 	}
 
 	public void MakeFirst(int poly, int vertex)
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new MakeFirstHandler(MakeFirst_ImplBezierShape), poly, vertex);
+			Invoke(new MakeFirstHandler(MakeFirst_ImplBezierShape), poly, vertex);
 		}
 		else
 		{
@@ -1579,7 +1579,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new TransformHandler(Transform_ImplBezierShape), tm);
+			Invoke(new TransformHandler(Transform_ImplBezierShape), tm);
 		}
 		else
 		{
@@ -1590,14 +1590,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void Transform_ImplBezierShape(IMatrix3 tm)
 	{
 		// tm is unwrapped. A null tm is passed as null.
-		Impl.Transform((object)tm != null ? (IMatrix3)((object)tm as IImplementable).Implementation : null);
+		Impl.Transform(tm != null ? (IMatrix3)((object)tm as IImplementable).Implementation : null);
 	}
 
 	public void ReadyCachedPolyShape()
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new ReadyCachedPolyShapeHandler(ReadyCachedPolyShape_ImplBezierShape), Array.Empty<object>());
+			Invoke(new ReadyCachedPolyShapeHandler(ReadyCachedPolyShape_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -1614,7 +1614,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new CopyShapeDataFromHandler(CopyShapeDataFrom_ImplBezierShape), fromShape);
+			Invoke(new CopyShapeDataFromHandler(CopyShapeDataFrom_ImplBezierShape), fromShape);
 		}
 		else
 		{
@@ -1625,14 +1625,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void CopyShapeDataFrom_ImplBezierShape(IBezierShape fromShape)
 	{
 		// fromShape is unwrapped before the native copy.
-		Impl.CopyShapeDataFrom((object)fromShape != null ? (IBezierShape)((object)fromShape as IImplementable).Implementation : null);
+		Impl.CopyShapeDataFrom(fromShape != null ? (IBezierShape)((object)fromShape as IImplementable).Implementation : null);
 	}
 
 	public void PrepVertBaseIndex()
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new PrepVertBaseIndexHandler(PrepVertBaseIndex_ImplBezierShape), Array.Empty<object>());
+			Invoke(new PrepVertBaseIndexHandler(PrepVertBaseIndex_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -1651,7 +1651,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		{
 			return GetVertIndex_ImplBezierShape(poly, vert);
 		}
-		return (int)Invoke((Delegate)new GetVertIndexHandler(GetVertIndex_ImplBezierShape), poly, vert);
+		return (int)Invoke(new GetVertIndexHandler(GetVertIndex_ImplBezierShape), poly, vert);
 	}
 
 	private int GetVertIndex_ImplBezierShape(int poly, int vert)
@@ -1670,7 +1670,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			// The boxed copies of polyOut and vertOut receive the native results and are then
 			// read back.
 			object[] args = new object[] { index, polyOut, vertOut };
-			Invoke((Delegate)new GetPolyAndVertHandler(GetPolyAndVert_ImplBezierShape), args);
+			Invoke(new GetPolyAndVertHandler(GetPolyAndVert_ImplBezierShape), args);
 			polyOut = (int)args[1];
 			vertOut = (int)args[2];
 		}
@@ -1693,7 +1693,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return TotalVerts_ImplBezierShape();
 			}
-			return (int)Invoke((Delegate)new TotalVertsHandler(TotalVerts_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new TotalVertsHandler(TotalVerts_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -1705,7 +1705,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	public IPoint3 GetVert(int index)
 	{
 		// GetVertHandler_ selects the flat-index overload.
-		IPoint3 val = (IPoint3)(base.InvokeRequired ? ((object)Invoke((Delegate)new GetVertHandler_(GetVert_ImplBezierShape), index)) : ((object)GetVert_ImplBezierShape(index)));
+		IPoint3 val = (IPoint3)(base.InvokeRequired ? (Invoke(new GetVertHandler_(GetVert_ImplBezierShape), index)) : (GetVert_ImplBezierShape(index)));
 		if (val == null)
 		{
 			return null;
@@ -1723,7 +1723,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		if (base.InvokeRequired)
 		{
 			// SetVertHandler_ selects the flat-index overload.
-			Invoke((Delegate)new SetVertHandler_(SetVert_ImplBezierShape), index, xyz);
+			Invoke(new SetVertHandler_(SetVert_ImplBezierShape), index, xyz);
 		}
 		else
 		{
@@ -1734,7 +1734,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void SetVert_ImplBezierShape(int index, IPoint3 xyz)
 	{
 		// xyz is unwrapped. index is passed through unchecked.
-		Impl.SetVert(index, (object)xyz != null ? (IPoint3)((object)xyz as IImplementable).Implementation : null);
+		Impl.SetVert(index, xyz != null ? (IPoint3)((object)xyz as IImplementable).Implementation : null);
 	}
 
 	public bool DeleteSelVerts(int poly)
@@ -1743,7 +1743,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		{
 			return DeleteSelVerts_ImplBezierShape(poly);
 		}
-		return (bool)Invoke((Delegate)new DeleteSelVertsHandler(DeleteSelVerts_ImplBezierShape), poly);
+		return (bool)Invoke(new DeleteSelVertsHandler(DeleteSelVerts_ImplBezierShape), poly);
 	}
 
 	private bool DeleteSelVerts_ImplBezierShape(int poly)
@@ -1757,7 +1757,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		{
 			return DeleteSelSegs_ImplBezierShape(poly);
 		}
-		return (bool)Invoke((Delegate)new DeleteSelSegsHandler(DeleteSelSegs_ImplBezierShape), poly);
+		return (bool)Invoke(new DeleteSelSegsHandler(DeleteSelSegs_ImplBezierShape), poly);
 	}
 
 	private bool DeleteSelSegs_ImplBezierShape(int poly)
@@ -1778,7 +1778,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 				return DeleteSelectedVerts_ImplBezierShape();
 			}
 			// The bool result is unboxed from Invoke.
-			return (bool)Invoke((Delegate)new DeleteSelectedVertsHandler(DeleteSelectedVerts_ImplBezierShape), Array.Empty<object>());
+			return (bool)Invoke(new DeleteSelectedVertsHandler(DeleteSelectedVerts_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -1796,7 +1796,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 				return DeleteSelectedSegs_ImplBezierShape();
 			}
 			// The bool result is unboxed from Invoke.
-			return (bool)Invoke((Delegate)new DeleteSelectedSegsHandler(DeleteSelectedSegs_ImplBezierShape), Array.Empty<object>());
+			return (bool)Invoke(new DeleteSelectedSegsHandler(DeleteSelectedSegs_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -1814,7 +1814,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 				return DeleteSelectedPolys_ImplBezierShape();
 			}
 			// The bool result is unboxed from Invoke.
-			return (bool)Invoke((Delegate)new DeleteSelectedPolysHandler(DeleteSelectedPolys_ImplBezierShape), Array.Empty<object>());
+			return (bool)Invoke(new DeleteSelectedPolysHandler(DeleteSelectedPolys_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -1829,7 +1829,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		{
 			return CloneSelectedParts_ImplBezierShape(reverse);
 		}
-		return (bool)Invoke((Delegate)new CloneSelectedPartsHandler(CloneSelectedParts_ImplBezierShape), reverse);
+		return (bool)Invoke(new CloneSelectedPartsHandler(CloneSelectedParts_ImplBezierShape), reverse);
 	}
 
 	private bool CloneSelectedParts_ImplBezierShape(bool reverse)
@@ -1843,7 +1843,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		{
 			return RecordTopologyTags_ImplBezierShape(channel);
 		}
-		return (bool)Invoke((Delegate)new RecordTopologyTagsHandler(RecordTopologyTags_ImplBezierShape), channel);
+		return (bool)Invoke(new RecordTopologyTagsHandler(RecordTopologyTags_ImplBezierShape), channel);
 	}
 
 	private bool RecordTopologyTags_ImplBezierShape(int channel)
@@ -1853,7 +1853,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 
 	public IPoint3 InterpCurve3D(int poly, float param, int ptype)
 	{
-		IPoint3 val = (IPoint3)(base.InvokeRequired ? ((object)Invoke((Delegate)new InterpCurve3DHandler(InterpCurve3D_ImplBezierShape), poly, param, ptype)) : ((object)InterpCurve3D_ImplBezierShape(poly, param, ptype)));
+		IPoint3 val = (IPoint3)(base.InvokeRequired ? (Invoke(new InterpCurve3DHandler(InterpCurve3D_ImplBezierShape), poly, param, ptype)) : (InterpCurve3D_ImplBezierShape(poly, param, ptype)));
 		if (val == null)
 		{
 			return null;
@@ -1868,7 +1868,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 
 	public IPoint3 TangentCurve3D(int poly, float param, int ptype)
 	{
-		IPoint3 val = (IPoint3)(base.InvokeRequired ? ((object)Invoke((Delegate)new TangentCurve3DHandler(TangentCurve3D_ImplBezierShape), poly, param, ptype)) : ((object)TangentCurve3D_ImplBezierShape(poly, param, ptype)));
+		IPoint3 val = (IPoint3)(base.InvokeRequired ? (Invoke(new TangentCurve3DHandler(TangentCurve3D_ImplBezierShape), poly, param, ptype)) : (TangentCurve3D_ImplBezierShape(poly, param, ptype)));
 		if (val == null)
 		{
 			return null;
@@ -1883,7 +1883,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 
 	public IPoint3 InterpPiece3D(int poly, int piece, float param, int ptype)
 	{
-		IPoint3 val = (IPoint3)(base.InvokeRequired ? ((object)Invoke((Delegate)new InterpPiece3DHandler(InterpPiece3D_ImplBezierShape), poly, piece, param, ptype)) : ((object)InterpPiece3D_ImplBezierShape(poly, piece, param, ptype)));
+		IPoint3 val = (IPoint3)(base.InvokeRequired ? (Invoke(new InterpPiece3DHandler(InterpPiece3D_ImplBezierShape), poly, piece, param, ptype)) : (InterpPiece3D_ImplBezierShape(poly, piece, param, ptype)));
 		if (val == null)
 		{
 			return null;
@@ -1898,7 +1898,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 
 	public IPoint3 TangentPiece3D(int poly, int piece, float param, int ptype)
 	{
-		IPoint3 val = (IPoint3)(base.InvokeRequired ? ((object)Invoke((Delegate)new TangentPiece3DHandler(TangentPiece3D_ImplBezierShape), poly, piece, param, ptype)) : ((object)TangentPiece3D_ImplBezierShape(poly, piece, param, ptype)));
+		IPoint3 val = (IPoint3)(base.InvokeRequired ? (Invoke(new TangentPiece3DHandler(TangentPiece3D_ImplBezierShape), poly, piece, param, ptype)) : (TangentPiece3D_ImplBezierShape(poly, piece, param, ptype)));
 		if (val == null)
 		{
 			return null;
@@ -1918,7 +1918,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return GetMatID_ImplBezierShape(poly, piece);
 		}
 		// The ushort result is unboxed from Invoke. It must be cast to exactly ushort, not int.
-		return (ushort)Invoke((Delegate)new GetMatIDHandler(GetMatID_ImplBezierShape), poly, piece);
+		return (ushort)Invoke(new GetMatIDHandler(GetMatID_ImplBezierShape), poly, piece);
 	}
 
 	private ushort GetMatID_ImplBezierShape(int poly, int piece)
@@ -1933,7 +1933,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return LengthOfCurve_ImplBezierShape(poly);
 		}
 		// The float result is unboxed from Invoke.
-		return (float)Invoke((Delegate)new LengthOfCurveHandler(LengthOfCurve_ImplBezierShape), poly);
+		return (float)Invoke(new LengthOfCurveHandler(LengthOfCurve_ImplBezierShape), poly);
 	}
 
 	private float LengthOfCurve_ImplBezierShape(int poly)
@@ -1945,7 +1945,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new GetTopologyHandler(GetTopology_ImplBezierShape), topo);
+			Invoke(new GetTopologyHandler(GetTopology_ImplBezierShape), topo);
 		}
 		else
 		{
@@ -1956,7 +1956,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	private void GetTopology_ImplBezierShape(IBezierShapeTopology topo)
 	{
 		// topo is unwrapped so native code fills the native topology object.
-		Impl.GetTopology((object)topo != null ? (IBezierShapeTopology)((object)topo as IImplementable).Implementation : null);
+		Impl.GetTopology(topo != null ? (IBezierShapeTopology)((object)topo as IImplementable).Implementation : null);
 	}
 
 	public bool PerformTrimOrExtend(IIObjParam ip, IViewExp vpt, IShapeHitData hit, IIPoint2 m, IShapeContextCallback cb, int trimType, int trimInfinite)
@@ -1966,13 +1966,13 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return PerformTrimOrExtend_ImplBezierShape(ip, vpt, hit, m, cb, trimType, trimInfinite);
 		}
 		// All seven arguments are boxed into the Invoke array in declaration order.
-		return (bool)Invoke((Delegate)new PerformTrimOrExtendHandler(PerformTrimOrExtend_ImplBezierShape), ip, vpt, hit, m, cb, trimType, trimInfinite);
+		return (bool)Invoke(new PerformTrimOrExtendHandler(PerformTrimOrExtend_ImplBezierShape), ip, vpt, hit, m, cb, trimType, trimInfinite);
 	}
 
 	private bool PerformTrimOrExtend_ImplBezierShape(IIObjParam ip, IViewExp vpt, IShapeHitData hit, IIPoint2 m, IShapeContextCallback cb, int trimType, int trimInfinite)
 	{
 		// Five proxy arguments are each unwrapped. trimType and trimInfinite pass through as ints.
-		return Impl.PerformTrimOrExtend((object)ip != null ? (IIObjParam)((object)ip as IImplementable).Implementation : null, (object)vpt != null ? (IViewExp)((object)vpt as IImplementable).Implementation : null, (object)hit != null ? (IShapeHitData)((object)hit as IImplementable).Implementation : null, (object)m != null ? (IIPoint2)((object)m as IImplementable).Implementation : null, (object)cb != null ? (IShapeContextCallback)((object)cb as IImplementable).Implementation : null, trimType, trimInfinite);
+		return Impl.PerformTrimOrExtend(ip != null ? (IIObjParam)((object)ip as IImplementable).Implementation : null, vpt != null ? (IViewExp)((object)vpt as IImplementable).Implementation : null, hit != null ? (IShapeHitData)((object)hit as IImplementable).Implementation : null, m != null ? (IIPoint2)((object)m as IImplementable).Implementation : null, cb != null ? (IShapeContextCallback)((object)cb as IImplementable).Implementation : null, trimType, trimInfinite);
 	}
 
 	public bool SelVertsSameType
@@ -1983,7 +1983,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return SelVertsSameType_ImplBezierShape();
 			}
-			return (bool)Invoke((Delegate)new SelVertsSameTypeHandler(SelVertsSameType_ImplBezierShape), Array.Empty<object>());
+			return (bool)Invoke(new SelVertsSameTypeHandler(SelVertsSameType_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -2000,7 +2000,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return SelSegsSameType_ImplBezierShape();
 			}
-			return (bool)Invoke((Delegate)new SelSegsSameTypeHandler(SelSegsSameType_ImplBezierShape), Array.Empty<object>());
+			return (bool)Invoke(new SelSegsSameTypeHandler(SelSegsSameType_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -2017,7 +2017,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return SelSplinesSameType_ImplBezierShape();
 			}
-			return (bool)Invoke((Delegate)new SelSplinesSameTypeHandler(SelSplinesSameType_ImplBezierShape), Array.Empty<object>());
+			return (bool)Invoke(new SelSplinesSameTypeHandler(SelSplinesSameType_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -2034,7 +2034,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return HideSelectedSegs_ImplBezierShape();
 			}
-			return (bool)Invoke((Delegate)new HideSelectedSegsHandler(HideSelectedSegs_ImplBezierShape), Array.Empty<object>());
+			return (bool)Invoke(new HideSelectedSegsHandler(HideSelectedSegs_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -2051,7 +2051,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return HideSelectedVerts_ImplBezierShape();
 			}
-			return (bool)Invoke((Delegate)new HideSelectedVertsHandler(HideSelectedVerts_ImplBezierShape), Array.Empty<object>());
+			return (bool)Invoke(new HideSelectedVertsHandler(HideSelectedVerts_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -2068,7 +2068,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return HideSelectedSplines_ImplBezierShape();
 			}
-			return (bool)Invoke((Delegate)new HideSelectedSplinesHandler(HideSelectedSplines_ImplBezierShape), Array.Empty<object>());
+			return (bool)Invoke(new HideSelectedSplinesHandler(HideSelectedSplines_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -2085,7 +2085,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return UnhideSegs_ImplBezierShape();
 			}
-			return (bool)Invoke((Delegate)new UnhideSegsHandler(UnhideSegs_ImplBezierShape), Array.Empty<object>());
+			return (bool)Invoke(new UnhideSegsHandler(UnhideSegs_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -2104,7 +2104,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 				// int result is unboxed.
 				return UnselectHiddenVerts_ImplBezierShape();
 			}
-			return (int)Invoke((Delegate)new UnselectHiddenVertsHandler(UnselectHiddenVerts_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new UnselectHiddenVertsHandler(UnselectHiddenVerts_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -2121,7 +2121,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return UnselectHiddenSegs_ImplBezierShape();
 			}
-			return (int)Invoke((Delegate)new UnselectHiddenSegsHandler(UnselectHiddenSegs_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new UnselectHiddenSegsHandler(UnselectHiddenSegs_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -2138,7 +2138,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return UnselectHiddenSplines_ImplBezierShape();
 			}
-			return (int)Invoke((Delegate)new UnselectHiddenSplinesHandler(UnselectHiddenSplines_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new UnselectHiddenSplinesHandler(UnselectHiddenSplines_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -2152,7 +2152,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		if (base.InvokeRequired)
 		{
 			// i is passed through unchanged, with no check in this layer.
-			Invoke((Delegate)new SetVertexWeightCountHandler(SetVertexWeightCount_ImplBezierShape), i);
+			Invoke(new SetVertexWeightCountHandler(SetVertexWeightCount_ImplBezierShape), i);
 		}
 		else
 		{
@@ -2169,7 +2169,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new SetVertexWeightHandler(SetVertexWeight_ImplBezierShape), i, w);
+			Invoke(new SetVertexWeightHandler(SetVertexWeight_ImplBezierShape), i, w);
 		}
 		else
 		{
@@ -2189,7 +2189,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			return VertexWeight_ImplBezierShape(i);
 		}
 		// The float result is unboxed from Invoke.
-		return (float)Invoke((Delegate)new VertexWeightHandler(VertexWeight_ImplBezierShape), i);
+		return (float)Invoke(new VertexWeightHandler(VertexWeight_ImplBezierShape), i);
 	}
 
 	private float VertexWeight_ImplBezierShape(int i)
@@ -2205,7 +2205,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return VertexWeightSupport_ImplBezierShape();
 			}
-			return (bool)Invoke((Delegate)new VertexWeightSupportHandler(VertexWeightSupport_ImplBezierShape), Array.Empty<object>());
+			return (bool)Invoke(new VertexWeightSupportHandler(VertexWeightSupport_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -2227,7 +2227,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 				return VSelectionWeights_ImplBezierShape();
 			}
 			// The pointer comes back boxed from Invoke and is unboxed as nint.
-			return (nint)Invoke((Delegate)new VSelectionWeightsHandler(VSelectionWeights_ImplBezierShape), Array.Empty<object>());
+			return (nint)Invoke(new VSelectionWeightsHandler(VSelectionWeights_ImplBezierShape), Array.Empty<object>());
 		}
 	}
 
@@ -2240,7 +2240,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new SupportVSelectionWeightsHandler(SupportVSelectionWeights_ImplBezierShape), Array.Empty<object>());
+			Invoke(new SupportVSelectionWeightsHandler(SupportVSelectionWeights_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -2261,7 +2261,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return UseEdgeDists_ImplBezierShape();
 			}
-			return (int)Invoke((Delegate)new UseEdgeDistsHandler(UseEdgeDists_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new UseEdgeDistsHandler(UseEdgeDists_ImplBezierShape), Array.Empty<object>());
 		}
 		set
 		{
@@ -2269,7 +2269,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				// The setter uses its own delegate type so Invoke binds the one-argument
 				// implementation.
-				Invoke((Delegate)new UseEdgeDistsHandlerSetter(UseEdgeDists_ImplBezierShape), value);
+				Invoke(new UseEdgeDistsHandlerSetter(UseEdgeDists_ImplBezierShape), value);
 			}
 			else
 			{
@@ -2300,14 +2300,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return EdgeDist_ImplBezierShape();
 			}
-			return (int)Invoke((Delegate)new EdgeDistHandler(EdgeDist_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new EdgeDistHandler(EdgeDist_ImplBezierShape), Array.Empty<object>());
 		}
 		set
 		{
 			if (base.InvokeRequired)
 			{
 				// EdgeDistHandlerSetter binds the one-argument implementation.
-				Invoke((Delegate)new EdgeDistHandlerSetter(EdgeDist_ImplBezierShape), value);
+				Invoke(new EdgeDistHandlerSetter(EdgeDist_ImplBezierShape), value);
 			}
 			else
 			{
@@ -2334,14 +2334,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return UseSoftSelections_ImplBezierShape();
 			}
-			return (int)Invoke((Delegate)new UseSoftSelectionsHandler(UseSoftSelections_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new UseSoftSelectionsHandler(UseSoftSelections_ImplBezierShape), Array.Empty<object>());
 		}
 		set
 		{
 			if (base.InvokeRequired)
 			{
 				// UseSoftSelectionsHandlerSetter binds the one-argument implementation.
-				Invoke((Delegate)new UseSoftSelectionsHandlerSetter(UseSoftSelections_ImplBezierShape), value);
+				Invoke(new UseSoftSelectionsHandlerSetter(UseSoftSelections_ImplBezierShape), value);
 			}
 			else
 			{
@@ -2368,14 +2368,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return AffectBackface_ImplBezierShape();
 			}
-			return (int)Invoke((Delegate)new AffectBackfaceHandler(AffectBackface_ImplBezierShape), Array.Empty<object>());
+			return (int)Invoke(new AffectBackfaceHandler(AffectBackface_ImplBezierShape), Array.Empty<object>());
 		}
 		set
 		{
 			if (base.InvokeRequired)
 			{
 				// AffectBackfaceHandlerSetter binds the one-argument implementation.
-				Invoke((Delegate)new AffectBackfaceHandlerSetter(AffectBackface_ImplBezierShape), value);
+				Invoke(new AffectBackfaceHandlerSetter(AffectBackface_ImplBezierShape), value);
 			}
 			else
 			{
@@ -2402,14 +2402,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return Falloff_ImplBezierShape();
 			}
-			return (float)Invoke((Delegate)new FalloffHandler(Falloff_ImplBezierShape), Array.Empty<object>());
+			return (float)Invoke(new FalloffHandler(Falloff_ImplBezierShape), Array.Empty<object>());
 		}
 		set
 		{
 			if (base.InvokeRequired)
 			{
 				// The float value is boxed for Invoke and unboxed on the owning context.
-				Invoke((Delegate)new FalloffHandlerSetter(Falloff_ImplBezierShape), value);
+				Invoke(new FalloffHandlerSetter(Falloff_ImplBezierShape), value);
 			}
 			else
 			{
@@ -2436,14 +2436,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return Pinch_ImplBezierShape();
 			}
-			return (float)Invoke((Delegate)new PinchHandler(Pinch_ImplBezierShape), Array.Empty<object>());
+			return (float)Invoke(new PinchHandler(Pinch_ImplBezierShape), Array.Empty<object>());
 		}
 		set
 		{
 			if (base.InvokeRequired)
 			{
 				// The float value is boxed for Invoke and unboxed on the owning context.
-				Invoke((Delegate)new PinchHandlerSetter(Pinch_ImplBezierShape), value);
+				Invoke(new PinchHandlerSetter(Pinch_ImplBezierShape), value);
 			}
 			else
 			{
@@ -2470,14 +2470,14 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 			{
 				return Bubble_ImplBezierShape();
 			}
-			return (float)Invoke((Delegate)new BubbleHandler(Bubble_ImplBezierShape), Array.Empty<object>());
+			return (float)Invoke(new BubbleHandler(Bubble_ImplBezierShape), Array.Empty<object>());
 		}
 		set
 		{
 			if (base.InvokeRequired)
 			{
 				// The float value is boxed for Invoke and unboxed on the owning context.
-				Invoke((Delegate)new BubbleHandlerSetter(Bubble_ImplBezierShape), value);
+				Invoke(new BubbleHandlerSetter(Bubble_ImplBezierShape), value);
 			}
 			else
 			{
@@ -2500,7 +2500,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new InvalidateVertexWeightsHandler(InvalidateVertexWeights_ImplBezierShape), Array.Empty<object>());
+			Invoke(new InvalidateVertexWeightsHandler(InvalidateVertexWeights_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -2517,7 +2517,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new UpdateVertexDistsHandler(UpdateVertexDists_ImplBezierShape), Array.Empty<object>());
+			Invoke(new UpdateVertexDistsHandler(UpdateVertexDists_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -2534,7 +2534,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new UpdateEdgeDistsHandler(UpdateEdgeDists_ImplBezierShape), Array.Empty<object>());
+			Invoke(new UpdateEdgeDistsHandler(UpdateEdgeDists_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -2551,7 +2551,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 	{
 		if (base.InvokeRequired)
 		{
-			Invoke((Delegate)new UpdateVertexWeightsHandler(UpdateVertexWeights_ImplBezierShape), Array.Empty<object>());
+			Invoke(new UpdateVertexWeightsHandler(UpdateVertexWeights_ImplBezierShape), Array.Empty<object>());
 		}
 		else
 		{
@@ -2575,7 +2575,7 @@ public class RBezierShape : RBaseInterfaceServer, IBezierShape, IBaseInterfaceSe
 		{
 			return DeleteSplines_ImplBezierShape(indices, n);
 		}
-		return (bool)Invoke((Delegate)new DeleteSplinesHandler(DeleteSplines_ImplBezierShape), indices, n);
+		return (bool)Invoke(new DeleteSplinesHandler(DeleteSplines_ImplBezierShape), indices, n);
 	}
 
 	private bool DeleteSplines_ImplBezierShape(nint indices, uint n)

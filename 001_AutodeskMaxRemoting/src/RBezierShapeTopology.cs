@@ -25,7 +25,7 @@ public virtual void Dispose() {
 }
 public object Implementation {
 get {
-return ((IImplementable)impl).Implementation;
+return impl.Implementation;
 }
 }
 IntPtr INativeObject.NativePointer {
@@ -51,7 +51,7 @@ return false;
 }
 // Equality compares the host objects. The other side must implement IImplementable, or the cast
 // throws.
-return Implementation.Equals(((IImplementable)other).Implementation);
+return Implementation.Equals(other.Implementation);
 }
 public bool Ready
 {
@@ -72,7 +72,7 @@ var v_ = Impl.Kcount; return v_ == null ? null : new RTab<int>(v_, __Sync);
 }
 set { if (InvokeRequired) { Invoke(new System.Action(() => this.Kcount = value)); return; }
 // Any ITab<int> or null can be assigned; it is unwrapped through IImplementable.
-Impl.Kcount = value == null ? null : (ITab<int>) ((IImplementable) value).Implementation;
+Impl.Kcount = value == null ? null : (ITab<int>) value.Implementation;
 }
 }
 public IBitArray Closed
@@ -82,7 +82,7 @@ var v_ = Impl.Closed; return v_ == null ? null : new RBitArray(v_, __Sync);
 }
 set { if (InvokeRequired) { Invoke(new System.Action(() => this.Closed = value)); return; }
 // Any IBitArray can be assigned. It is unwrapped to its host object before being stored.
-Impl.Closed = value == null ? null : (IBitArray) ((IImplementable) value).Implementation;
+Impl.Closed = value == null ? null : (IBitArray) value.Implementation;
 }
 }
 public void Build(IBezierShape shape) {
@@ -96,7 +96,7 @@ Build_ImplBezierShapeTopology(shape);
 }
 private void Build_ImplBezierShapeTopology(IBezierShape shape) {
 // A null shape passes through as null. A non-null shape must be IImplementable, or the cast fails.
-Impl.Build((shape != null) ? (IBezierShape) ((shape as IImplementable)).Implementation : null);
+Impl.Build((shape != null) ? (IBezierShape) shape.Implementation : null);
 }
 public int OperatorEquals(IBezierShapeTopology t) {
 if (InvokeRequired) {
@@ -106,7 +106,7 @@ return (int) Invoke(new OperatorEqualsHandler(OperatorEquals_ImplBezierShapeTopo
 return OperatorEquals_ImplBezierShapeTopology(t);
 }
 private int OperatorEquals_ImplBezierShapeTopology(IBezierShapeTopology t) {
-return Impl.OperatorEquals((t != null) ? (IBezierShapeTopology) ((t as IImplementable)).Implementation : null);
+return Impl.OperatorEquals((t != null) ? (IBezierShapeTopology) t.Implementation : null);
 }
 public IOResult Save(IISave isave) {
 if (InvokeRequired) {
@@ -116,7 +116,7 @@ return (IOResult) Invoke(new SaveHandler(Save_ImplBezierShapeTopology), new obje
 return Save_ImplBezierShapeTopology(isave);
 }
 private IOResult Save_ImplBezierShapeTopology(IISave isave) {
-return Impl.Save((isave != null) ? (IISave) ((isave as IImplementable)).Implementation : null);
+return Impl.Save((isave != null) ? (IISave) isave.Implementation : null);
 }
 public IOResult Load(IILoad iload) {
 if (InvokeRequired) {
@@ -125,7 +125,7 @@ return (IOResult) Invoke(new LoadHandler(Load_ImplBezierShapeTopology), new obje
 return Load_ImplBezierShapeTopology(iload);
 }
 private IOResult Load_ImplBezierShapeTopology(IILoad iload) {
-return Impl.Load((iload != null) ? (IILoad) ((iload as IImplementable)).Implementation : null);
+return Impl.Load((iload != null) ? (IILoad) iload.Implementation : null);
 }
 private delegate void BuildHandler(IBezierShape shape);
 private delegate IOResult LoadHandler(IILoad iload);

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return (object)((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		IntPtr INativeObject.NativePointer
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Equality compares the underlying implementations, so two proxies around the same
 				// matrix are equal even though they are different objects.
-				return Implementation.Equals(((IImplementable)other).Implementation);
+				return Implementation.Equals(other.Implementation);
 			}
 		}
 		#endregion
@@ -168,14 +168,14 @@ namespace Autodesk.Max.Remoting
 			Autodesk.Max.IBigMatrix result = InvokeRequired ? (Autodesk.Max.IBigMatrix)Invoke(new RBigMatrix.AssignHandler(Assign_ImplBigMatrix), new object[] { from }) : Assign_ImplBigMatrix(from);
 			// Results are wrapped again as new proxies sharing this proxy's synchronizer, so later
 			// calls on them are routed to the same thread. A null result stays null.
-			return result != null ? new RBigMatrix(result, __Sync) : (RBigMatrix)null;
+			return result != null ? new RBigMatrix(result, __Sync) : null;
 		}
 		private Autodesk.Max.IBigMatrix Assign_ImplBigMatrix(Autodesk.Max.IBigMatrix from)
 		{
 			// A proxy argument is unwrapped to its underlying implementation before it reaches the
 			// wrapped matrix, so the matrix only ever gets unwrapped objects. Null passes through
 			// as null.
-			return Impl.Assign(from != null ? (IBigMatrix)(from as IImplementable).Implementation : null);
+			return Impl.Assign(from != null ? (IBigMatrix)from.Implementation : null);
 		}
 		public  void SetTranspose(Autodesk.Max.IBigMatrix trans)
 		{
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
 		private void SetTranspose_ImplBigMatrix(Autodesk.Max.IBigMatrix trans)
 		{
 			// The transpose source is unwrapped the same way as in Assign.
-			Impl.SetTranspose(trans != null ? (IBigMatrix)(trans as IImplementable).Implementation : null);
+			Impl.SetTranspose(trans != null ? (IBigMatrix)trans.Implementation : null);
 		}
 		public  float Invert
 		{

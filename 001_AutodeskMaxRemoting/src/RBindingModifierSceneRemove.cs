@@ -51,7 +51,7 @@ public class RBindingModifierSceneRemove : Proxy, IImplementable, IBindingModifi
     }
 
     public bool Equals(IBindingModifierSceneRemove other) {
-        if (((object)(other) == null)) {
+        if (((other) == null)) {
             return false;
         }
         return this.Implementation.Equals(((IImplementable)((object)(other))).Implementation);
@@ -70,7 +70,7 @@ public class RBindingModifierSceneRemove : Proxy, IImplementable, IBindingModifi
     private void AddModifierToProcess_ImplBindingModifierSceneRemove(IModifier mod) {
         // Unwraps the proxy to its own implementation before passing it on; a null modifier stays
         // null, and an argument that is not IImplementable throws.
-        this.Impl.AddModifierToProcess(((mod == null) ? null : ((Autodesk.Max.IModifier)(((mod as Autodesk.Max.IImplementable))).Implementation)));
+        this.Impl.AddModifierToProcess(((mod == null) ? null : ((Autodesk.Max.IModifier)((mod)).Implementation)));
     }
 
     private delegate void AddModifierToProcessHandler(IModifier mod);

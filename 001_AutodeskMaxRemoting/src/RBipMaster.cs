@@ -8,7 +8,7 @@ public class RBipMaster : Proxy, IImplementable, Autodesk.Max.IBipMaster, System
 {
         private Autodesk.Max.IBipMaster impl;
         public RBipMaster(Autodesk.Max.IBipMaster impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IBipMaster)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IBipMaster Impl {
@@ -17,7 +17,7 @@ public class RBipMaster : Proxy, IImplementable, Autodesk.Max.IBipMaster, System
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class RBipMaster : Proxy, IImplementable, Autodesk.Max.IBipMaster, System
 
         public bool Equals(Autodesk.Max.IBipMaster other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
       /// Hashing and equality go through this unwrapped object, so two proxies over the same
       /// underlying array compare equal.
       /// </summary>
-      public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+      public object Implementation { get { return impl.Implementation; } }
       IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       public override int GetHashCode() { return Implementation.GetHashCode(); }
       public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IBitArray); }
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
       /// Requires other to implement IImplementable; a plain IBitArray without it makes the cast
       /// throw.
       /// </summary>
-      public bool Equals(IBitArray other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+      public bool Equals(IBitArray other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
       /// <summary>
       /// The marshalled call has no return value, so the early return only stops the direct call
       /// from running a second time.
@@ -90,33 +90,33 @@ namespace Autodesk.Max.Remoting
       /// cast yields null for an argument that is not IImplementable, and reading Implementation
       /// then throws NullReferenceException. A null argument is passed on as null.
       /// </summary>
-      private void EnumSet_ImplBitArray(IBitArrayCallback cb) { Impl.EnumSet(cb != null ? (IBitArrayCallback)(cb as IImplementable).Implementation : null); }
+      private void EnumSet_ImplBitArray(IBitArrayCallback cb) { Impl.EnumSet(cb != null ? (IBitArrayCallback)cb.Implementation : null); }
       public void DeleteSet(IBitArray dset, int mult) { if (InvokeRequired) { Invoke(new DeleteSetHandler(DeleteSet_ImplBitArray), new object[] { dset, mult} ); return; } DeleteSet_ImplBitArray(dset, mult); }
-      private void DeleteSet_ImplBitArray(IBitArray dset, int mult) { Impl.DeleteSet(dset != null ? (IBitArray)(dset as IImplementable).Implementation : null, mult); }
+      private void DeleteSet_ImplBitArray(IBitArray dset, int mult) { Impl.DeleteSet(dset != null ? (IBitArray)dset.Implementation : null, mult); }
       public IOResult Save(IISave isave) { if (!InvokeRequired) return Save_ImplBitArray(isave); else return (IOResult)Invoke(new SaveHandler(Save_ImplBitArray), new object[] { isave}); }
-      private IOResult Save_ImplBitArray(IISave isave) { return Impl.Save(isave != null ? (IISave)(isave as IImplementable).Implementation : null); }
+      private IOResult Save_ImplBitArray(IISave isave) { return Impl.Save(isave != null ? (IISave)isave.Implementation : null); }
       public IOResult Load(IILoad iload) { if (!InvokeRequired) return Load_ImplBitArray(iload); else return (IOResult)Invoke(new LoadHandler(Load_ImplBitArray), new object[] { iload}); }
-      private IOResult Load_ImplBitArray(IILoad iload) { return Impl.Load(iload != null ? (IILoad)(iload as IImplementable).Implementation : null); }
+      private IOResult Load_ImplBitArray(IILoad iload) { return Impl.Load(iload != null ? (IILoad)iload.Implementation : null); }
       public bool OperatorEquals(IBitArray b) { if (!InvokeRequired) return OperatorEquals_ImplBitArray(b); else return (bool)Invoke(new OperatorEqualsHandler(OperatorEquals_ImplBitArray), new object[] { b}); }
-      private bool OperatorEquals_ImplBitArray(IBitArray b) { return Impl.OperatorEquals(b != null ? (IBitArray)(b as IImplementable).Implementation : null); }
+      private bool OperatorEquals_ImplBitArray(IBitArray b) { return Impl.OperatorEquals(b != null ? (IBitArray)b.Implementation : null); }
       /// <summary>
       /// Each call returns a new proxy, so repeated calls give separate wrapper instances that are
       /// still Equal by implementation.
       /// </summary>
       public IBitArray Assign(IBitArray b) { var __result__ = InvokeRequired ? (IBitArray)Invoke(new AssignHandler(Assign_ImplBitArray), new object[] { b}) : Assign_ImplBitArray(b); if (__result__ == null) return null; return new RBitArray(__result__, __Sync); }
-      private IBitArray Assign_ImplBitArray(IBitArray b) { return Impl.Assign(b != null ? (IBitArray)(b as IImplementable).Implementation : null); }
+      private IBitArray Assign_ImplBitArray(IBitArray b) { return Impl.Assign(b != null ? (IBitArray)b.Implementation : null); }
       public IBitArray BitwiseAndWith(IBitArray b) { var __result__ = InvokeRequired ? (IBitArray)Invoke(new BitwiseAndWithHandler(BitwiseAndWith_ImplBitArray), new object[] { b}) : BitwiseAndWith_ImplBitArray(b); if (__result__ == null) return null; return new RBitArray(__result__, __Sync); }
-      private IBitArray BitwiseAndWith_ImplBitArray(IBitArray b) { return Impl.BitwiseAndWith(b != null ? (IBitArray)(b as IImplementable).Implementation : null); }
+      private IBitArray BitwiseAndWith_ImplBitArray(IBitArray b) { return Impl.BitwiseAndWith(b != null ? (IBitArray)b.Implementation : null); }
       public IBitArray BitwiseXorWith(IBitArray b) { var __result__ = InvokeRequired ? (IBitArray)Invoke(new BitwiseXorWithHandler(BitwiseXorWith_ImplBitArray), new object[] { b}) : BitwiseXorWith_ImplBitArray(b); if (__result__ == null) return null; return new RBitArray(__result__, __Sync); }
-      private IBitArray BitwiseXorWith_ImplBitArray(IBitArray b) { return Impl.BitwiseXorWith(b != null ? (IBitArray)(b as IImplementable).Implementation : null); }
+      private IBitArray BitwiseXorWith_ImplBitArray(IBitArray b) { return Impl.BitwiseXorWith(b != null ? (IBitArray)b.Implementation : null); }
       public IBitArray BitwiseAnd(IBitArray param0) { var __result__ = InvokeRequired ? (IBitArray)Invoke(new BitwiseAndHandler(BitwiseAnd_ImplBitArray), new object[] { param0}) : BitwiseAnd_ImplBitArray(param0); if (__result__ == null) return null; return new RBitArray(__result__, __Sync); }
-      private IBitArray BitwiseAnd_ImplBitArray(IBitArray param0) { return Impl.BitwiseAnd(param0 != null ? (IBitArray)(param0 as IImplementable).Implementation : null); }
+      private IBitArray BitwiseAnd_ImplBitArray(IBitArray param0) { return Impl.BitwiseAnd(param0 != null ? (IBitArray)param0.Implementation : null); }
       public IBitArray BitwiseXor(IBitArray param0) { var __result__ = InvokeRequired ? (IBitArray)Invoke(new BitwiseXorHandler(BitwiseXor_ImplBitArray), new object[] { param0}) : BitwiseXor_ImplBitArray(param0); if (__result__ == null) return null; return new RBitArray(__result__, __Sync); }
-      private IBitArray BitwiseXor_ImplBitArray(IBitArray param0) { return Impl.BitwiseXor(param0 != null ? (IBitArray)(param0 as IImplementable).Implementation : null); }
+      private IBitArray BitwiseXor_ImplBitArray(IBitArray param0) { return Impl.BitwiseXor(param0 != null ? (IBitArray)param0.Implementation : null); }
       public IBitArray BitwiseNot { get { var __result__ = InvokeRequired ? (IBitArray)Invoke(new BitwiseNotHandler(BitwiseNot_ImplBitArray), new object[] {}) : BitwiseNot_ImplBitArray(); if (__result__ == null) return null; return new RBitArray(__result__, __Sync); } }
       private IBitArray BitwiseNot_ImplBitArray() { return Impl.BitwiseNot; }
       public void Swap(IBitArray other) { if (InvokeRequired) { Invoke(new SwapHandler(Swap_ImplBitArray), new object[] { other} ); return; } Swap_ImplBitArray(other); }
-      private void Swap_ImplBitArray(IBitArray other) { Impl.Swap(other != null ? (IBitArray)(other as IImplementable).Implementation : null); }
+      private void Swap_ImplBitArray(IBitArray other) { Impl.Swap(other != null ? (IBitArray)other.Implementation : null); }
       private delegate bool AnyBitSetHandler();
       private delegate IBitArray AssignHandler(IBitArray b);
       private delegate IBitArray BitwiseAndHandler(IBitArray param0);

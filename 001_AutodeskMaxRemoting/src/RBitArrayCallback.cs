@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting
       public RBitArrayCallback(IBitArrayCallback impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
       internal IBitArrayCallback Impl { get { return impl; } }
       public virtual void Dispose() { }
-      public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+      public object Implementation { get { return impl.Implementation; } }
       IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       public override int GetHashCode() { return Implementation.GetHashCode(); }
       public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IBitArrayCallback); }
-      public bool Equals(IBitArrayCallback other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+      public bool Equals(IBitArrayCallback other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
       public void Proc(int n) { if (InvokeRequired) { Invoke(new ProcHandler(Proc_ImplBitArrayCallback), new object[] { n} ); return; } Proc_ImplBitArrayCallback(n); }
       private void Proc_ImplBitArrayCallback(int n) { Impl.Proc(n); }
       private delegate void ProcHandler(int n);

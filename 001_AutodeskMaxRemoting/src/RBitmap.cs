@@ -358,7 +358,7 @@ namespace Autodesk.Max.Remoting
 
 			// A null bi is passed through as null. A non-null bi must implement IImplementable, or
 			// the cast throws InvalidCastException on the owning thread.
-			return Impl.GoTo((bi == null ? null : (IBitmapInfo)((IImplementable)bi).Implementation));
+			return Impl.GoTo((bi == null ? null : (IBitmapInfo)bi.Implementation));
 		}
 		
 
@@ -495,7 +495,7 @@ namespace Autodesk.Max.Remoting
 		
 		private ushort OpenOutput_ImplBitmap(IBitmapInfo bi) {
 
-			return Impl.OpenOutput((bi == null ? null : (IBitmapInfo)((IImplementable)bi).Implementation));
+			return Impl.OpenOutput((bi == null ? null : (IBitmapInfo)bi.Implementation));
 		}
 		
 
@@ -515,7 +515,7 @@ namespace Autodesk.Max.Remoting
 		
 		private ushort Write_ImplBitmap(IBitmapInfo bi, int frame) {
 
-			return Impl.Write((bi == null ? null : (IBitmapInfo)((IImplementable)bi).Implementation), frame);
+			return Impl.Write((bi == null ? null : (IBitmapInfo)bi.Implementation), frame);
 			
 		}
 		
@@ -556,7 +556,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int Close_ImplBitmap(IBitmapInfo bi, int flag) {
 
-			return Impl.Close((bi == null ? null : (IBitmapInfo)((IImplementable)bi).Implementation), flag);
+			return Impl.Close((bi == null ? null : (IBitmapInfo)bi.Implementation), flag);
 			
 		}
 		
@@ -788,7 +788,7 @@ namespace Autodesk.Max.Remoting
 
 			// Each of from, fillcolor and bi is unwrapped separately, and each may be null on its
 			// own.
-			return Impl.CopyImage((from == null ? null : (IBitmap)((IImplementable)from).Implementation), operation, (fillcolor == null ? null : (IBMM_Color_64)((IImplementable)fillcolor).Implementation), (bi == null ? null : (IBitmapInfo)((IImplementable)bi).Implementation));
+			return Impl.CopyImage((from == null ? null : (IBitmap)from.Implementation), operation, (fillcolor == null ? null : (IBMM_Color_64)((IImplementable)fillcolor).Implementation), (bi == null ? null : (IBitmapInfo)bi.Implementation));
 			
 			
 			
@@ -814,7 +814,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int CopyImage_ImplBitmap(IBitmap from, int operation, int fillindex) {
 
-			return Impl.CopyImage((from == null ? null : (IBitmap)((IImplementable)from).Implementation), operation, fillindex);
+			return Impl.CopyImage((from == null ? null : (IBitmap)from.Implementation), operation, fillindex);
 			
 			
 		}
@@ -1068,7 +1068,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool PrepareGChannels_ImplBitmap(IBitmapInfo bi) {
 
-			return Impl.PrepareGChannels((bi == null ? null : (IBitmapInfo)((IImplementable)bi).Implementation));
+			return Impl.PrepareGChannels((bi == null ? null : (IBitmapInfo)bi.Implementation));
 		}
 		
 
@@ -1198,7 +1198,7 @@ namespace Autodesk.Max.Remoting
 
 			// A null pstorage is forwarded as null. A non-null one must be an IImplementable
 			// wrapper.
-			return Impl.SetStorage((pstorage == null ? null : (IBitmapStorage)((IImplementable)pstorage).Implementation));
+			return Impl.SetStorage((pstorage == null ? null : (IBitmapStorage)pstorage.Implementation));
 		}
 		
 
@@ -1267,7 +1267,7 @@ namespace Autodesk.Max.Remoting
 
 			// Argument order must match the wrapped Display exactly. Only the last two arguments
 			// are unwrapped.
-			return Impl.Display(title, position, autonomous, savebutton, (crop == null ? null : (ICropCallback)((IImplementable)crop).Implementation), (cloneMyVFB == null ? null : (IBitmap)((IImplementable)cloneMyVFB).Implementation));
+			return Impl.Display(title, position, autonomous, savebutton, (crop == null ? null : (ICropCallback)crop.Implementation), (cloneMyVFB == null ? null : (IBitmap)cloneMyVFB.Implementation));
 		}
 		
 
@@ -1515,7 +1515,7 @@ namespace Autodesk.Max.Remoting
 		private void Notify_ImplBitmap(IBitmapNotify bmnot) {
 
 			// Unwraps before assigning, so the wrapped object never holds a proxy.
-			Impl.Notify = (bmnot == null ? null : (IBitmapNotify)((IImplementable)bmnot).Implementation);
+			Impl.Notify = (bmnot == null ? null : (IBitmapNotify)bmnot.Implementation);
 		}
 		
 
@@ -1581,7 +1581,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int Create_ImplBitmap(IBitmapInfo bi) {
 
-			return Impl.Create((bi == null ? null : (IBitmapInfo)((IImplementable)bi).Implementation));
+			return Impl.Create((bi == null ? null : (IBitmapInfo)bi.Implementation));
 		}
 		
 
@@ -1601,7 +1601,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool FixDeviceName_ImplBitmap(IBitmapInfo bi) {
 
-			return Impl.FixDeviceName((bi == null ? null : (IBitmapInfo)((IImplementable)bi).Implementation));
+			return Impl.FixDeviceName((bi == null ? null : (IBitmapInfo)bi.Implementation));
 		}
 		
 
@@ -1643,7 +1643,7 @@ namespace Autodesk.Max.Remoting
 		private void AddOutput_ImplBitmap(IBitmapIO out_) {
 
 			// A null out_ is forwarded as null. A non-null one is unwrapped before it is added.
-			Impl.AddOutput((out_ == null ? null : (IBitmapIO)((IImplementable)out_).Implementation));
+			Impl.AddOutput((out_ == null ? null : (IBitmapIO)out_.Implementation));
 		}
 		
 
@@ -1666,7 +1666,7 @@ namespace Autodesk.Max.Remoting
 
 			// deleteOutput is passed on unchanged. What happens to out_ afterwards is decided by
 			// the wrapped RemoveOutput.
-			Impl.RemoveOutput((out_ == null ? null : (IBitmapIO)((IImplementable)out_).Implementation), deleteOutput);
+			Impl.RemoveOutput((out_ == null ? null : (IBitmapIO)out_.Implementation), deleteOutput);
 		}
 		
 
@@ -1692,7 +1692,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IBitmapIO FindOutput_ImplBitmap(IBitmapInfo bi) {
 
-			return Impl.FindOutput((bi == null ? null : (IBitmapInfo)((IImplementable)bi).Implementation));
+			return Impl.FindOutput((bi == null ? null : (IBitmapInfo)bi.Implementation));
 		}
 		
 
@@ -1984,7 +1984,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int CopyImage_ImplBitmap(IBitmap from, int operation, IBMM_Color_fl fillcolor, IBitmapInfo bi) {
 
-			return Impl.CopyImage((from == null ? null : (IBitmap)((IImplementable)from).Implementation), operation, (fillcolor == null ? null : (IBMM_Color_fl)((IImplementable)fillcolor).Implementation), (bi == null ? null : (IBitmapInfo)((IImplementable)bi).Implementation));
+			return Impl.CopyImage((from == null ? null : (IBitmap)from.Implementation), operation, (fillcolor == null ? null : (IBMM_Color_fl)((IImplementable)fillcolor).Implementation), (bi == null ? null : (IBitmapInfo)bi.Implementation));
 			
 			
 			

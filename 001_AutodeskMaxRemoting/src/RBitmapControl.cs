@@ -24,19 +24,19 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.FileName)); var v_ = Impl.FileName; return v_ == null ? null : new RValue(v_, __Sync); }
             // The setter unwraps the value through IImplementable, so any IValue or null is
             // accepted.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; } Impl.FileName = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; } Impl.FileName = value == null ? null : (IValue)value.Implementation; }
         }
 
         public IValue MaxBitmap
         {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.MaxBitmap)); var v_ = Impl.MaxBitmap; return v_ == null ? null : new RValue(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxBitmap = value)); return; } Impl.MaxBitmap = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxBitmap = value)); return; } Impl.MaxBitmap = value == null ? null : (IValue)value.Implementation; }
         }
 
         public IValue IconName
         {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.IconName)); var v_ = Impl.IconName; return v_ == null ? null : new RValue(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IconName = value)); return; } Impl.IconName = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.IconName = value)); return; } Impl.IconName = value == null ? null : (IValue)value.Implementation; }
         }
 
         public Bitmap Bitmap

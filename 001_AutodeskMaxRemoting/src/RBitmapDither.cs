@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public virtual void Dispose() { }
 
-        public object Implementation => ((IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { return obj != null && Equals(obj as IBitmapDither); }
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
         /// Equality and hashing go by the unwrapped implementation, so two wrappers around the same
         /// object compare equal.
         /// </summary>
-        public bool Equals(IBitmapDither other) { return other != null && Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IBitmapDither other) { return other != null && Implementation.Equals(other.Implementation); }
 
         public uint Type
         {
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
             // Arguments are unwrapped before reaching the implementation; a non-null argument that
             // is not IImplementable makes "as" yield null and the access throws. Null passes
             // through as null.
-            return Impl.Initialize(s != null ? (IBitmapStorage)((s as IImplementable).Implementation) : null);
+            return Impl.Initialize(s != null ? (IBitmapStorage)(s.Implementation) : null);
         }
 
         public int PutPixels(int x, int y, int pixels, IBMM_Color_64 ptr)
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
         }
         private int SetStorage_ImplBitmapDither(IBitmapStorage pstorage)
         {
-            return Impl.SetStorage(pstorage != null ? (IBitmapStorage)((pstorage as IImplementable).Implementation) : null);
+            return Impl.SetStorage(pstorage != null ? (IBitmapStorage)(pstorage.Implementation) : null);
         }
 
         delegate void FreeHandler();

@@ -21,11 +21,11 @@ namespace Autodesk.Max.Remoting
 
         public virtual void Dispose() { }
 
-        public object Implementation => ((IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { return obj != null && Equals(obj as IBitmapFileInputDialog); }
-        public bool Equals(IBitmapFileInputDialog other) { return other != null && Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IBitmapFileInputDialog other) { return other != null && Implementation.Equals(other.Implementation); }
 
         public bool BrowseBitmapFilesInput(IBitmapInfo info, IntPtr hWnd, string title, bool view)
         {
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
         {
             // The info object is unwrapped before use, while hWnd and the strings are passed
             // unchanged.
-            return Impl.BrowseBitmapFilesInput(info != null ? (IBitmapInfo)((info as IImplementable).Implementation) : null, hWnd, title, view);
+            return Impl.BrowseBitmapFilesInput(info != null ? (IBitmapInfo)(info.Implementation) : null, hWnd, title, view);
         }
 
         delegate bool BrowseBitmapFilesInputHandler(IBitmapInfo info, IntPtr hWnd, string title, bool view);

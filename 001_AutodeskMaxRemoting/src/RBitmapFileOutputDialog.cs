@@ -20,11 +20,11 @@ namespace Autodesk.Max.Remoting
 
         public virtual void Dispose() { }
 
-        public object Implementation => ((IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { return obj != null && Equals(obj as IBitmapFileOutputDialog); }
-        public bool Equals(IBitmapFileOutputDialog other) { return other != null && Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IBitmapFileOutputDialog other) { return other != null && Implementation.Equals(other.Implementation); }
 
         public bool BrowseBitmapFilesOutput(IBitmapInfo info, IntPtr hWnd, string title, string extension, string config, string map)
         {
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         private bool BrowseBitmapFilesOutput_ImplBitmapFileOutputDialog(IBitmapInfo info, IntPtr hWnd, string title, string extension, string config, string map)
         {
             // Only info needs unwrapping; the handle and strings pass through as they are.
-            return Impl.BrowseBitmapFilesOutput(info != null ? (IBitmapInfo)((info as IImplementable).Implementation) : null, hWnd, title, extension, config, map);
+            return Impl.BrowseBitmapFilesOutput(info != null ? (IBitmapInfo)(info.Implementation) : null, hWnd, title, extension, config, map);
         }
 
         delegate bool BrowseBitmapFilesOutputHandler(IBitmapInfo info, IntPtr hWnd, string title, string extension, string config, string map);

@@ -21,11 +21,11 @@ namespace Autodesk.Max.Remoting
 
         public virtual void Dispose() { }
 
-        public object Implementation => ((IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { return obj != null && Equals(obj as IBitmapFilter); }
-        public bool Equals(IBitmapFilter other) { return other != null && Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IBitmapFilter other) { return other != null && Implementation.Equals(other.Implementation); }
 
         /// <summary>
         /// Read only; flags are changed only through SetFlag, ToggleFlag and ClearFlag, each
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
         }
         private int Initialize_ImplBitmapFilter(IBitmapManager m, IBitmapStorage s)
         {
-            return Impl.Initialize(m != null ? (IBitmapManager)((m as IImplementable).Implementation) : null, s != null ? (IBitmapStorage)((s as IImplementable).Implementation) : null);
+            return Impl.Initialize(m != null ? (IBitmapManager)(m.Implementation) : null, s != null ? (IBitmapStorage)(s.Implementation) : null);
         }
 
         public int GetFiltered(float u, float v, float du, float dv, IBMM_Color_64 ptr)
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Remoting
         }
         private int SetStorage_ImplBitmapFilter(IBitmapStorage pstorage)
         {
-            return Impl.SetStorage(pstorage != null ? (IBitmapStorage)((pstorage as IImplementable).Implementation) : null);
+            return Impl.SetStorage(pstorage != null ? (IBitmapStorage)(pstorage.Implementation) : null);
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 			// receives the object inside it. A null stays null. A non-null argument that is not
 			// IImplementable makes the as cast yield null, and reading Implementation from it then
 			// throws.
-			return Impl.GetOutputPixels(x, y, pixels, (object)ptr != null ? (IBMM_Color_64)(ptr as IImplementable).Implementation : null, preMultAlpha);
+			return Impl.GetOutputPixels(x, y, pixels, ptr != null ? (IBMM_Color_64)(ptr as IImplementable).Implementation : null, preMultAlpha);
 		}
 
 		public int GetDitheredOutputPixels(int x, int y, int pixels, IBMM_Color_32 ptr, bool preMultAlpha)
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 
 		private int GetDitheredOutputPixels_ImplBitmapIO(int x, int y, int pixels, IBMM_Color_32 ptr, bool preMultAlpha)
 		{
-			return Impl.GetDitheredOutputPixels(x, y, pixels, (object)ptr != null ? (IBMM_Color_32)(ptr as IImplementable).Implementation : null, preMultAlpha);
+			return Impl.GetDitheredOutputPixels(x, y, pixels, ptr != null ? (IBMM_Color_32)(ptr as IImplementable).Implementation : null, preMultAlpha);
 		}
 
 		public IntPtr GetOutputDib(int depth)
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting
 
 		private int CalcOutputPalette_ImplBitmapIO(int palsize, IBMM_Color_48 pal)
 		{
-			return Impl.CalcOutputPalette(palsize, (object)pal != null ? (IBMM_Color_48)(pal as IImplementable).Implementation : null);
+			return Impl.CalcOutputPalette(palsize, pal != null ? (IBMM_Color_48)(pal as IImplementable).Implementation : null);
 		}
 
 		public int OpenMode()
@@ -413,7 +413,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool ShowImage_ImplBitmapIO(IntPtr hWnd, IBitmapInfo pbi)
 		{
-			return Impl.ShowImage(hWnd, (object)pbi != null ? (IBitmapInfo)(pbi as IImplementable).Implementation : null);
+			return Impl.ShowImage(hWnd, pbi != null ? (IBitmapInfo)pbi.Implementation : null);
 		}
 
 		public bool ShowControl(IntPtr hWnd, uint flag)
@@ -568,7 +568,7 @@ namespace Autodesk.Max.Remoting
 
 		private ushort GetFrame_ImplBitmapIO(IBitmapInfo fbi, IntPtr frame)
 		{
-			return Impl.GetFrame((object)fbi != null ? (IBitmapInfo)(fbi as IImplementable).Implementation : null, frame);
+			return Impl.GetFrame(fbi != null ? (IBitmapInfo)fbi.Implementation : null, frame);
 		}
 
 		/// <summary>
@@ -588,7 +588,7 @@ namespace Autodesk.Max.Remoting
 
 		private ushort ProcessImageIOError_ImplBitmapIO(IBitmapInfo pbi, string string_)
 		{
-			return Impl.ProcessImageIOError((object)pbi != null ? (IBitmapInfo)(pbi as IImplementable).Implementation : null, string_);
+			return Impl.ProcessImageIOError(pbi != null ? (IBitmapInfo)pbi.Implementation : null, string_);
 		}
 
 		public ushort ProcessImageIOError(IBitmapInfo pbi, int errorcode)
@@ -603,7 +603,7 @@ namespace Autodesk.Max.Remoting
 
 		private ushort ProcessImageIOError_ImplBitmapIO(IBitmapInfo pbi, int errorcode)
 		{
-			return Impl.ProcessImageIOError((object)pbi != null ? (IBitmapInfo)(pbi as IImplementable).Implementation : null, errorcode);
+			return Impl.ProcessImageIOError(pbi != null ? (IBitmapInfo)pbi.Implementation : null, errorcode);
 		}
 
 
@@ -637,7 +637,7 @@ namespace Autodesk.Max.Remoting
 
 		private ushort GetImageInfoDlg_ImplBitmapIO(IntPtr hWnd, IBitmapInfo pbi, string filename)
 		{
-			return Impl.GetImageInfoDlg(hWnd, (object)pbi != null ? (IBitmapInfo)(pbi as IImplementable).Implementation : null, filename);
+			return Impl.GetImageInfoDlg(hWnd, pbi != null ? (IBitmapInfo)pbi.Implementation : null, filename);
 		}
 
 		public ushort GetImageInfo(IBitmapInfo pbi)
@@ -652,7 +652,7 @@ namespace Autodesk.Max.Remoting
 
 		private ushort GetImageInfo_ImplBitmapIO(IBitmapInfo pbi)
 		{
-			return Impl.GetImageInfo((object)pbi != null ? (IBitmapInfo)(pbi as IImplementable).Implementation : null);
+			return Impl.GetImageInfo(pbi != null ? (IBitmapInfo)pbi.Implementation : null);
 		}
 
 		public ushort GetImageName(IBitmapInfo pbi, string filename)
@@ -667,7 +667,7 @@ namespace Autodesk.Max.Remoting
 
 		private ushort GetImageName_ImplBitmapIO(IBitmapInfo pbi, string filename)
 		{
-			return Impl.GetImageName((object)pbi != null ? (IBitmapInfo)(pbi as IImplementable).Implementation : null, filename);
+			return Impl.GetImageName(pbi != null ? (IBitmapInfo)pbi.Implementation : null, filename);
 		}
 
 		public void EvalMatch(string matchString)
@@ -700,7 +700,7 @@ namespace Autodesk.Max.Remoting
 
 		private IBitmapStorage Load_ImplBitmapIO(IBitmapInfo pbi, IBitmap pmap, IntPtr status)
 		{
-			return Impl.Load((object)pbi != null ? (IBitmapInfo)(pbi as IImplementable).Implementation : null, (object)pmap != null ? (IBitmap)(pmap as IImplementable).Implementation : null, status);
+			return Impl.Load(pbi != null ? (IBitmapInfo)pbi.Implementation : null, pmap != null ? (IBitmap)pmap.Implementation : null, status);
 		}
 
 		/// <summary>
@@ -718,7 +718,7 @@ namespace Autodesk.Max.Remoting
 
 		private ushort OpenOutput_ImplBitmapIO(IBitmapInfo pbi, IBitmap pmap)
 		{
-			return Impl.OpenOutput((object)pbi != null ? (IBitmapInfo)(pbi as IImplementable).Implementation : null, (object)pmap != null ? (IBitmap)(pmap as IImplementable).Implementation : null);
+			return Impl.OpenOutput(pbi != null ? (IBitmapInfo)pbi.Implementation : null, pmap != null ? (IBitmap)pmap.Implementation : null);
 		}
 
 		public ushort Write(int frame)
@@ -786,7 +786,7 @@ namespace Autodesk.Max.Remoting
 			// A non-null value must be an RBitmapInfo, because it is cast to that concrete type
 			// before Implementation is read. Any other IBitmapInfo throws an InvalidCastException
 			// here. null clears the value.
-			Impl.Bi = (object)bi != null ? (IBitmapInfo)((RBitmapInfo)(object)bi).Implementation : null;
+			Impl.Bi = bi != null ? (IBitmapInfo)((RBitmapInfo)(object)bi).Implementation : null;
 		}
 
 		/// <summary>
@@ -805,7 +805,7 @@ namespace Autodesk.Max.Remoting
 
 		private int GetOutputPixels_ImplBitmapIO(int x, int y, int pixels, IBMM_Color_fl ptr, bool preMultAlpha)
 		{
-			return Impl.GetOutputPixels(x, y, pixels, (object)ptr != null ? (IBMM_Color_fl)(ptr as IImplementable).Implementation : null, preMultAlpha);
+			return Impl.GetOutputPixels(x, y, pixels, ptr != null ? (IBMM_Color_fl)(ptr as IImplementable).Implementation : null, preMultAlpha);
 		}
 
 		/// <summary>
@@ -846,7 +846,7 @@ namespace Autodesk.Max.Remoting
 			// The neighbour is stored unwrapped, so the plugin chain only ever links plugin
 			// objects. A wrapper reaches the plugin only as its Implementation, and null clears
 			// the link.
-			Impl.Prev = (object)prev != null ? (IBitmapIO)(prev as IImplementable).Implementation : null;
+			Impl.Prev = prev != null ? (IBitmapIO)prev.Implementation : null;
 		}
 
 		public IBitmapIO Next
@@ -878,7 +878,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Next is handled the same way as Prev: the wrapped neighbour is unwrapped before it
 			// is stored, and null clears the link.
-			Impl.Next = (object)next != null ? (IBitmapIO)(next as IImplementable).Implementation : null;
+			Impl.Next = next != null ? (IBitmapIO)next.Implementation : null;
 		}
 
 		/// <summary>
@@ -897,7 +897,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool ValidatePiData_ImplBitmapIO(IBitmapInfo pbi, IILoad iload)
 		{
-			return Impl.ValidatePiData((object)pbi != null ? (IBitmapInfo)(pbi as IImplementable).Implementation : null, (object)iload != null ? (IILoad)(iload as IImplementable).Implementation : null);
+			return Impl.ValidatePiData(pbi != null ? (IBitmapInfo)pbi.Implementation : null, iload != null ? (IILoad)iload.Implementation : null);
 		}
 
 		public IntPtr PaviFile
@@ -934,7 +934,7 @@ namespace Autodesk.Max.Remoting
 
 		private void InitOutputGammaTable_ImplBitmapIO(IBitmapInfo pbi)
 		{
-			Impl.InitOutputGammaTable((object)pbi != null ? (IBitmapInfo)(pbi as IImplementable).Implementation : null);
+			Impl.InitOutputGammaTable(pbi != null ? (IBitmapInfo)pbi.Implementation : null);
 		}
 
 		#region Nested type: AuthorNameHandler

@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// bi may be null. When it is not null it must implement IImplementable, or reading its
 			// Implementation throws.
-			return Impl.SetLayer(index, (object)bi != null ? (IBitmapInfo)(bi as IImplementable).Implementation : null, fulframe);
+			return Impl.SetLayer(index, bi != null ? (IBitmapInfo)bi.Implementation : null, fulframe);
 		}
 
 		#region Nested type: InitHandler

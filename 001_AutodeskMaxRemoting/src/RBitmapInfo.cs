@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public object Implementation {
             get {
-                return (this.impl as IImplementable).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting {
         public bool Equals(IBitmapInfo other) {
             if (other is null)
                 return false;
-            return this.Implementation.Equals((other as IImplementable).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         public uint Flags {
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.SetFlags_ImplBitmapInfo(f);
             else
-                return (uint)this.Invoke(new SetFlagsHandler(this.SetFlags_ImplBitmapInfo), new object[1] { (object)f });
+                return (uint)this.Invoke(new SetFlagsHandler(this.SetFlags_ImplBitmapInfo), new object[1] { f });
         }
 
         private uint SetFlags_ImplBitmapInfo(uint f) {
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.ResetFlags_ImplBitmapInfo(f);
             else
-                return (uint)this.Invoke(new ResetFlagsHandler(this.ResetFlags_ImplBitmapInfo), new object[1] { (object)f });
+                return (uint)this.Invoke(new ResetFlagsHandler(this.ResetFlags_ImplBitmapInfo), new object[1] { f });
         }
 
         private uint ResetFlags_ImplBitmapInfo(uint f) {
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.TestFlags_ImplBitmapInfo(f);
             else
-                return (bool)this.Invoke(new TestFlagsHandler(this.TestFlags_ImplBitmapInfo), new object[1] { (object)f });
+                return (bool)this.Invoke(new TestFlagsHandler(this.TestFlags_ImplBitmapInfo), new object[1] { f });
         }
 
         private bool TestFlags_ImplBitmapInfo(uint f) {
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.SetWidth_ImplBitmapInfo(s);
             else
-                return (ushort)this.Invoke(new SetWidthHandler(this.SetWidth_ImplBitmapInfo), new object[1] { (object)s });
+                return (ushort)this.Invoke(new SetWidthHandler(this.SetWidth_ImplBitmapInfo), new object[1] { s });
         }
 
         private ushort SetWidth_ImplBitmapInfo(ushort s) {
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.SetHeight_ImplBitmapInfo(u);
             else
-                return (ushort)this.Invoke(new SetHeightHandler(this.SetHeight_ImplBitmapInfo), new object[1] { (object)u });
+                return (ushort)this.Invoke(new SetHeightHandler(this.SetHeight_ImplBitmapInfo), new object[1] { u });
         }
 
         private ushort SetHeight_ImplBitmapInfo(ushort u) {
@@ -234,7 +234,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.SetGamma_ImplBitmapInfo(c);
             else
-                return (float)this.Invoke(new SetGammaHandler(this.SetGamma_ImplBitmapInfo), new object[1] { (object)c });
+                return (float)this.Invoke(new SetGammaHandler(this.SetGamma_ImplBitmapInfo), new object[1] { c });
         }
 
         private float SetGamma_ImplBitmapInfo(float c) {
@@ -245,7 +245,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.SetAspect_ImplBitmapInfo(k);
             else
-                return (float)this.Invoke(new SetAspectHandler(this.SetAspect_ImplBitmapInfo), new object[1] { (object)k });
+                return (float)this.Invoke(new SetAspectHandler(this.SetAspect_ImplBitmapInfo), new object[1] { k });
         }
 
         private float SetAspect_ImplBitmapInfo(float k) {
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.SetType_ImplBitmapInfo(s);
             else
-                return (int)this.Invoke(new SetTypeHandler(this.SetType_ImplBitmapInfo), new object[1] { (object)s });
+                return (int)this.Invoke(new SetTypeHandler(this.SetType_ImplBitmapInfo), new object[1] { s });
         }
 
         private int SetType_ImplBitmapInfo(int s) {
@@ -332,7 +332,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.SetFirstFrame_ImplBitmapInfo(m);
             else
-                return (int)this.Invoke(new SetFirstFrameHandler(this.SetFirstFrame_ImplBitmapInfo), new object[1] { (object)m });
+                return (int)this.Invoke(new SetFirstFrameHandler(this.SetFirstFrame_ImplBitmapInfo), new object[1] { m });
         }
 
         private int SetFirstFrame_ImplBitmapInfo(int m) {
@@ -343,7 +343,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.SetLastFrame_ImplBitmapInfo(s);
             else
-                return (int)this.Invoke(new SetLastFrameHandler(this.SetLastFrame_ImplBitmapInfo), new object[1] { (object)s });
+                return (int)this.Invoke(new SetLastFrameHandler(this.SetLastFrame_ImplBitmapInfo), new object[1] { s });
         }
 
         private int SetLastFrame_ImplBitmapInfo(int s) {
@@ -354,7 +354,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.SetCurrentFrame_ImplBitmapInfo(v);
             else
-                return (int)this.Invoke(new SetCurrentFrameHandler(this.SetCurrentFrame_ImplBitmapInfo), new object[1] { (object)v });
+                return (int)this.Invoke(new SetCurrentFrameHandler(this.SetCurrentFrame_ImplBitmapInfo), new object[1] { v });
         }
 
         private int SetCurrentFrame_ImplBitmapInfo(int v) {
@@ -365,7 +365,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.SetSequenceOutBound_ImplBitmapInfo(c);
             else
-                return (ushort)this.Invoke(new SetSequenceOutBoundHandler(this.SetSequenceOutBound_ImplBitmapInfo), new object[1] { (object)c });
+                return (ushort)this.Invoke(new SetSequenceOutBoundHandler(this.SetSequenceOutBound_ImplBitmapInfo), new object[1] { c });
         }
 
         private ushort SetSequenceOutBound_ImplBitmapInfo(ushort c) {
@@ -419,20 +419,20 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.CompareName_ImplBitmapInfo(bi);
             else
-                return (bool)this.Invoke(new CompareNameHandler(this.CompareName_ImplBitmapInfo), new object[1] { (object)bi });
+                return (bool)this.Invoke(new CompareNameHandler(this.CompareName_ImplBitmapInfo), new object[1] { bi });
         }
 
         private bool CompareName_ImplBitmapInfo(IBitmapInfo bi) {
             // The inner object expects a raw implementation, not another wrapper, so the argument
             // is unwrapped first. null is passed through as null rather than dereferenced.
-            return this.Impl.CompareName(bi is null ? null : (bi as IImplementable).Implementation as IBitmapInfo);
+            return this.Impl.CompareName(bi is null ? null : bi.Implementation as IBitmapInfo);
         }
 
         public string SetName(string n) {
             if (!this.InvokeRequired)
                 return this.SetName_ImplBitmapInfo(n);
             else
-                return (string)this.Invoke(new SetNameHandler(this.SetName_ImplBitmapInfo), new object[1] { (object)n });
+                return (string)this.Invoke(new SetNameHandler(this.SetName_ImplBitmapInfo), new object[1] { n });
         }
 
         private string SetName_ImplBitmapInfo(string n) {
@@ -443,7 +443,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.SetDevice_ImplBitmapInfo(d);
             else
-                return (string)this.Invoke(new SetDeviceHandler(this.SetDevice_ImplBitmapInfo), new object[1] { (object)d });
+                return (string)this.Invoke(new SetDeviceHandler(this.SetDevice_ImplBitmapInfo), new object[1] { d });
         }
 
         private string SetDevice_ImplBitmapInfo(string d) {
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Remoting {
             // only when InvokeRequired is true. The setter's result from Invoke is discarded.
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new CustWidthHandlerSetter(this.CustWidth_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new CustWidthHandlerSetter(this.CustWidth_ImplBitmapInfo), new object[1] { value });
                 else
                     this.CustWidth_ImplBitmapInfo(value);
             }
@@ -488,7 +488,7 @@ namespace Autodesk.Max.Remoting {
             }
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new CustHeightHandlerSetter(this.CustHeight_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new CustHeightHandlerSetter(this.CustHeight_ImplBitmapInfo), new object[1] { value });
                 else
                     this.CustHeight_ImplBitmapInfo(value);
             }
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting {
             }
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new StartFrameHandlerSetter(this.StartFrame_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new StartFrameHandlerSetter(this.StartFrame_ImplBitmapInfo), new object[1] { value });
                 else
                     this.StartFrame_ImplBitmapInfo(value);
             }
@@ -534,7 +534,7 @@ namespace Autodesk.Max.Remoting {
             }
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new EndFrameHandlerSetter(this.EndFrame_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new EndFrameHandlerSetter(this.EndFrame_ImplBitmapInfo), new object[1] { value });
                 else
                     this.EndFrame_ImplBitmapInfo(value);
             }
@@ -557,7 +557,7 @@ namespace Autodesk.Max.Remoting {
             }
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new CustomXHandlerSetter(this.CustomX_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new CustomXHandlerSetter(this.CustomX_ImplBitmapInfo), new object[1] { value });
                 else
                     this.CustomX_ImplBitmapInfo(value);
             }
@@ -580,7 +580,7 @@ namespace Autodesk.Max.Remoting {
             }
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new CustomYHandlerSetter(this.CustomY_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new CustomYHandlerSetter(this.CustomY_ImplBitmapInfo), new object[1] { value });
                 else
                     this.CustomY_ImplBitmapInfo(value);
             }
@@ -603,7 +603,7 @@ namespace Autodesk.Max.Remoting {
             }
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new CustomGammaHandlerSetter(this.CustomGamma_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new CustomGammaHandlerSetter(this.CustomGamma_ImplBitmapInfo), new object[1] { value });
                 else
                     this.CustomGamma_ImplBitmapInfo(value);
             }
@@ -639,7 +639,7 @@ namespace Autodesk.Max.Remoting {
             }
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new CustomStepHandlerSetter(this.CustomStep_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new CustomStepHandlerSetter(this.CustomStep_ImplBitmapInfo), new object[1] { value });
                 else
                     this.CustomStep_ImplBitmapInfo(value);
             }
@@ -662,7 +662,7 @@ namespace Autodesk.Max.Remoting {
             }
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new PresetAlignmentHandlerSetter(this.PresetAlignment_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new PresetAlignmentHandlerSetter(this.PresetAlignment_ImplBitmapInfo), new object[1] { value });
                 else
                     this.PresetAlignment_ImplBitmapInfo(value);
             }
@@ -695,7 +695,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public void SetCustomFlag(uint f) {
             if (this.InvokeRequired)
-                this.Invoke(new SetCustomFlagHandler(this.SetCustomFlag_ImplBitmapInfo), new object[1] { (object)f });
+                this.Invoke(new SetCustomFlagHandler(this.SetCustomFlag_ImplBitmapInfo), new object[1] { f });
             else
                 this.SetCustomFlag_ImplBitmapInfo(f);
         }
@@ -706,7 +706,7 @@ namespace Autodesk.Max.Remoting {
 
         public void ResetCustomFlag(uint f) {
             if (this.InvokeRequired)
-                this.Invoke(new ResetCustomFlagHandler(this.ResetCustomFlag_ImplBitmapInfo), new object[1] { (object)f });
+                this.Invoke(new ResetCustomFlagHandler(this.ResetCustomFlag_ImplBitmapInfo), new object[1] { f });
             else
                 this.ResetCustomFlag_ImplBitmapInfo(f);
         }
@@ -719,7 +719,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.TestCustomFlags_ImplBitmapInfo(f);
             else
-                return (bool)this.Invoke(new TestCustomFlagsHandler(this.TestCustomFlags_ImplBitmapInfo), new object[1] { (object)f });
+                return (bool)this.Invoke(new TestCustomFlagsHandler(this.TestCustomFlags_ImplBitmapInfo), new object[1] { f });
         }
 
         private bool TestCustomFlags_ImplBitmapInfo(uint f) {
@@ -735,12 +735,12 @@ namespace Autodesk.Max.Remoting {
             // On the marshalled path "as" turns a result of any other type into null, which then
             // returns null instead of throwing. The argument is unwrapped only on the owning
             // thread, inside Assign_ImplBitmapInfo.
-            var _result = this.InvokeRequired ? this.Invoke(new AssignHandler(this.Assign_ImplBitmapInfo), new object[1] { (object)from }) as IBitmapInfo : this.Assign_ImplBitmapInfo(from);
+            var _result = this.InvokeRequired ? this.Invoke(new AssignHandler(this.Assign_ImplBitmapInfo), new object[1] { from }) as IBitmapInfo : this.Assign_ImplBitmapInfo(from);
             return _result is null ? null : new Max.Remoting.RBitmapInfo(_result, this.__Sync);
         }
 
         private IBitmapInfo Assign_ImplBitmapInfo(IBitmapInfo from) {
-            return this.Impl.Assign(from is null ? null : (from as IImplementable).Implementation as IBitmapInfo);
+            return this.Impl.Assign(from is null ? null : from.Implementation as IBitmapInfo);
         }
 
         /// <summary>
@@ -760,13 +760,13 @@ namespace Autodesk.Max.Remoting {
 
         public void CopyImageInfo(IBitmapInfo from) {
             if (this.InvokeRequired)
-                this.Invoke(new CopyImageInfoHandler(this.CopyImageInfo_ImplBitmapInfo), new object[1] { (object)from });
+                this.Invoke(new CopyImageInfoHandler(this.CopyImageInfo_ImplBitmapInfo), new object[1] { from });
             else
                 this.CopyImageInfo_ImplBitmapInfo(from);
         }
 
         private void CopyImageInfo_ImplBitmapInfo(IBitmapInfo from) {
-            this.Impl.CopyImageInfo(from is null ? null : (from as IImplementable).Implementation as IBitmapInfo);
+            this.Impl.CopyImageInfo(from is null ? null : from.Implementation as IBitmapInfo);
         }
 
         /// <summary>
@@ -775,13 +775,13 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public void SetPath(Autodesk.Max.MaxSDK.Util.IPath path) {
             if (this.InvokeRequired)
-                this.Invoke(new SetPathHandler(this.SetPath_ImplBitmapInfo), new object[1] { (object)path });
+                this.Invoke(new SetPathHandler(this.SetPath_ImplBitmapInfo), new object[1] { path });
             else
                 this.SetPath_ImplBitmapInfo(path);
         }
 
         private void SetPath_ImplBitmapInfo(Autodesk.Max.MaxSDK.Util.IPath path) {
-            this.Impl.SetPath(path is null ? null : (path as IImplementable).Implementation as Autodesk.Max.MaxSDK.Util.IPath);
+            this.Impl.SetPath(path is null ? null : path.Implementation as Autodesk.Max.MaxSDK.Util.IPath);
         }
 
         /// <summary>
@@ -796,7 +796,7 @@ namespace Autodesk.Max.Remoting {
             }
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new AssetHandlerSetter(this.Asset_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new AssetHandlerSetter(this.Asset_ImplBitmapInfo), new object[1] { value });
                 else
                     this.Asset_ImplBitmapInfo(value);
             }
@@ -807,7 +807,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         private void Asset_ImplBitmapInfo(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser assetUser) {
-            this.Impl.Asset = assetUser is null ? null : (assetUser as IImplementable).Implementation as Autodesk.Max.MaxSDK.AssetManagement.IAssetUser;
+            this.Impl.Asset = assetUser is null ? null : assetUser.Implementation as Autodesk.Max.MaxSDK.AssetManagement.IAssetUser;
         }
 
         /// <summary>
@@ -823,7 +823,7 @@ namespace Autodesk.Max.Remoting {
             }
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new PiDataHandlerSetter(this.PiData_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new PiDataHandlerSetter(this.PiData_ImplBitmapInfo), new object[1] { value });
                 else
                     this.PiData_ImplBitmapInfo(value);
             }
@@ -850,7 +850,7 @@ namespace Autodesk.Max.Remoting {
             }
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new PiDataSizeHandlerSetter(this.PiDataSize_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new PiDataSizeHandlerSetter(this.PiDataSize_ImplBitmapInfo), new object[1] { value });
                 else
                     this.PiDataSize_ImplBitmapInfo(value);
             }
@@ -883,7 +883,7 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.AllocPiData_ImplBitmapInfo(size);
             else
-                return (bool)this.Invoke(new AllocPiDataHandler(this.AllocPiData_ImplBitmapInfo), new object[1] { (object)size });
+                return (bool)this.Invoke(new AllocPiDataHandler(this.AllocPiData_ImplBitmapInfo), new object[1] { size });
         }
 
         private bool AllocPiData_ImplBitmapInfo(uint size) {
@@ -895,7 +895,7 @@ namespace Autodesk.Max.Remoting {
         /// result, and null stays null.
         /// </summary>
         public IBitmapInfo GetProxySubject(bool create) {
-            var _result = this.InvokeRequired ? this.Invoke(new GetProxySubjectHandler(this.GetProxySubject_ImplBitmapInfo), new object[1] { (object)create }) as IBitmapInfo : this.GetProxySubject_ImplBitmapInfo(create);
+            var _result = this.InvokeRequired ? this.Invoke(new GetProxySubjectHandler(this.GetProxySubject_ImplBitmapInfo), new object[1] { create }) as IBitmapInfo : this.GetProxySubject_ImplBitmapInfo(create);
             return _result is null ? null : new Max.Remoting.RBitmapInfo(_result, this.__Sync);
         }
 
@@ -948,13 +948,13 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public void Copy(IBitmapInfo from, bool copyProxySubject) {
             if (this.InvokeRequired)
-                this.Invoke(new CopyHandler(this.Copy_ImplBitmapInfo), new object[2] { (object)from, (object)copyProxySubject });
+                this.Invoke(new CopyHandler(this.Copy_ImplBitmapInfo), new object[2] { from, copyProxySubject });
             else
                 this.Copy_ImplBitmapInfo(from, copyProxySubject);
         }
 
         private void Copy_ImplBitmapInfo(IBitmapInfo from, bool copyProxySubject) {
-            this.Impl.Copy(from is null ? null : (from as IImplementable).Implementation as IBitmapInfo, copyProxySubject);
+            this.Impl.Copy(from is null ? null : from.Implementation as IBitmapInfo, copyProxySubject);
         }
 
         /// <summary>
@@ -963,13 +963,13 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public void Copy(IBitmapInfo from) {
             if (this.InvokeRequired)
-                this.Invoke(new CopyHandler_(this.Copy_ImplBitmapInfo), new object[1] { (object)from });
+                this.Invoke(new CopyHandler_(this.Copy_ImplBitmapInfo), new object[1] { from });
             else
                 this.Copy_ImplBitmapInfo(from);
         }
 
         private void Copy_ImplBitmapInfo(IBitmapInfo from) {
-            this.Impl.Copy(from is null ? null : (from as IImplementable).Implementation as IBitmapInfo);
+            this.Impl.Copy(from is null ? null : from.Implementation as IBitmapInfo);
         }
 
         /// <summary>
@@ -980,11 +980,11 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.Save_ImplBitmapInfo(isave);
             else
-                return (IOResult)this.Invoke(new SaveHandler(this.Save_ImplBitmapInfo), new object[1] { (object)isave });
+                return (IOResult)this.Invoke(new SaveHandler(this.Save_ImplBitmapInfo), new object[1] { isave });
         }
 
         private IOResult Save_ImplBitmapInfo(IISave isave) {
-            return this.Impl.Save(isave is null ? null : (isave as IImplementable).Implementation as IISave);
+            return this.Impl.Save(isave is null ? null : isave.Implementation as IISave);
         }
 
         /// <summary>
@@ -995,11 +995,11 @@ namespace Autodesk.Max.Remoting {
             if (!this.InvokeRequired)
                 return this.Load_ImplBitmapInfo(iload);
             else
-                return (IOResult)this.Invoke(new LoadHandler(this.Load_ImplBitmapInfo), new object[1] { (object)iload });
+                return (IOResult)this.Invoke(new LoadHandler(this.Load_ImplBitmapInfo), new object[1] { iload });
         }
 
         private IOResult Load_ImplBitmapInfo(IILoad iload) {
-            return this.Impl.Load(iload is null ? null : (iload as IImplementable).Implementation as IILoad);
+            return this.Impl.Load(iload is null ? null : iload.Implementation as IILoad);
         }
 
         /// <summary>
@@ -1008,13 +1008,13 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public void EnumAuxFiles(IAssetEnumCallback assetEnum, uint vflags) {
             if (this.InvokeRequired)
-                this.Invoke(new EnumAuxFilesHandler(this.EnumAuxFiles_ImplBitmapInfo), new object[2] { (object)assetEnum, (object)vflags });
+                this.Invoke(new EnumAuxFilesHandler(this.EnumAuxFiles_ImplBitmapInfo), new object[2] { assetEnum, vflags });
             else
                 this.EnumAuxFiles_ImplBitmapInfo(assetEnum, vflags);
         }
 
         private void EnumAuxFiles_ImplBitmapInfo(IAssetEnumCallback assetEnum, uint vflags) {
-            this.Impl.EnumAuxFiles(assetEnum is null ? null : (assetEnum as IImplementable).Implementation as IAssetEnumCallback, vflags);
+            this.Impl.EnumAuxFiles(assetEnum is null ? null : assetEnum.Implementation as IAssetEnumCallback, vflags);
         }
 
         public bool Validate {
@@ -1042,7 +1042,7 @@ namespace Autodesk.Max.Remoting {
             }
             set {
                 if (this.InvokeRequired)
-                    this.Invoke(new UpdateWindowHandlerSetter(this.UpdateWindow_ImplBitmapInfo), new object[1] { (object)value });
+                    this.Invoke(new UpdateWindowHandlerSetter(this.UpdateWindow_ImplBitmapInfo), new object[1] { value });
                 else
                     this.UpdateWindow_ImplBitmapInfo(value);
             }

@@ -545,7 +545,7 @@ namespace Autodesk.Max.Remoting
 
 		void IoList_ImplBitmapManager(IBMM_IOList list)
 		{
-			Impl.IoList = list == null ? null : (IBMM_IOList)((IImplementable)list).Implementation;
+			Impl.IoList = list == null ? null : (IBMM_IOList)list.Implementation;
 		}
 		
 		public int DeleteAllMaps

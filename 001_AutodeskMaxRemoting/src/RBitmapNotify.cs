@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// Gets the underlying implementation object
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		/// <summary>
 		/// Gets the underlying native pointer as an IntPtr
 		/// </summary>
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			// Equality compares the underlying implementations, so two wrappers around the same
 			// object are equal; other must also implement IImplementable.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public int Changed(uint flags) {

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// Gets the underlying implementation object
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		/// <summary>
 		/// Gets the underlying native pointer as an IntPtr
 		/// </summary>
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			// Matches by wrapped implementation, keeping this consistent with GetHashCode so
 			// wrappers behave as one key in hashed collections.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 	}
 }

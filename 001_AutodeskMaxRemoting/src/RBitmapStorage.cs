@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
     /// this class creates, so wrapped results marshal to the same thread.
     /// </summary>
     public RBitmapStorage(IBitmapStorage impl, ISynchronizeInvoke sync)
-      : base((IBaseInterfaceServer) impl, sync)
+      : base(impl, sync)
     {
     }
 
@@ -36,17 +36,17 @@ namespace Autodesk.Max.Remoting
       // A null info stays null.
       get
       {
-        IBitmapInfo ibitmapInfo = this.InvokeRequired ? (IBitmapInfo) this.Invoke((Delegate) new RBitmapStorage.BiHandler(this.Bi_ImplBitmapStorage), Array.Empty<object>()) : this.Bi_ImplBitmapStorage();
-        return ibitmapInfo == null ? (IBitmapInfo) null : (IBitmapInfo) new RBitmapInfo(ibitmapInfo, this.__Sync);
+        IBitmapInfo ibitmapInfo = this.InvokeRequired ? (IBitmapInfo) this.Invoke(new RBitmapStorage.BiHandler(this.Bi_ImplBitmapStorage), Array.Empty<object>()) : this.Bi_ImplBitmapStorage();
+        return ibitmapInfo == null ? null : new RBitmapInfo(ibitmapInfo, this.__Sync);
       }
       // The value may be any IBitmapInfo, because the real object is taken from its Implementation
       // through IImplementable.
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RBitmapStorage.SetBiHandler(this.SetBi_ImplBitmapStorage), (object[]) new object[1]
+          this.Invoke(new RBitmapStorage.SetBiHandler(this.SetBi_ImplBitmapStorage), new object[1]
           {
-            (object) value
+            value
           });
         else
           this.SetBi_ImplBitmapStorage(value);
@@ -55,20 +55,20 @@ namespace Autodesk.Max.Remoting
 
     private IBitmapInfo Bi_ImplBitmapStorage() => this.Impl.Bi;
 
-    private void SetBi_ImplBitmapStorage(IBitmapInfo value) => this.Impl.Bi = value == null ? null : (IBitmapInfo) ((IImplementable) value).Implementation;
+    private void SetBi_ImplBitmapStorage(IBitmapInfo value) => this.Impl.Bi = value == null ? null : (IBitmapInfo) value.Implementation;
 
     public string EvalString
     {
       get
       {
-        return this.InvokeRequired ? (string) this.Invoke((Delegate) new RBitmapStorage.EvalStringHandler(this.EvalString_ImplBitmapStorage), Array.Empty<object>()) : this.EvalString_ImplBitmapStorage();
+        return this.InvokeRequired ? (string) this.Invoke(new RBitmapStorage.EvalStringHandler(this.EvalString_ImplBitmapStorage), Array.Empty<object>()) : this.EvalString_ImplBitmapStorage();
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RBitmapStorage.SetEvalStringHandler(this.SetEvalString_ImplBitmapStorage), (object[]) new object[1]
+          this.Invoke(new RBitmapStorage.SetEvalStringHandler(this.SetEvalString_ImplBitmapStorage), new object[1]
           {
-            (object) value
+            value
           });
         else
           this.SetEvalString_ImplBitmapStorage(value);
@@ -85,9 +85,9 @@ namespace Autodesk.Max.Remoting
       // private _Impl method is sent through Invoke with boxed arguments, and the object result is
       // unboxed by the cast. Otherwise the _Impl method is called directly. The delegate type must
       // match the _Impl signature exactly, or Invoke fails at run time.
-      return this.InvokeRequired ? (float) this.Invoke((Delegate) new RBitmapStorage.SetGammaHandler(this.SetGamma_ImplBitmapStorage), (object[]) new object[1]
+      return this.InvokeRequired ? (float) this.Invoke(new RBitmapStorage.SetGammaHandler(this.SetGamma_ImplBitmapStorage), new object[1]
       {
-        (object) gam
+        gam
       }) : this.SetGamma_ImplBitmapStorage(gam);
     }
 
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.GammaHandler(this.Gamma_ImplBitmapStorage), Array.Empty<object>()) : this.Gamma_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.GammaHandler(this.Gamma_ImplBitmapStorage), Array.Empty<object>()) : this.Gamma_ImplBitmapStorage();
       }
     }
 
@@ -109,9 +109,9 @@ namespace Autodesk.Max.Remoting
     public void SetHasGamma(bool onOff)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RBitmapStorage.SetHasGammaHandler(this.SetHasGamma_ImplBitmapStorage), (object[]) new object[1]
+        this.Invoke(new RBitmapStorage.SetHasGammaHandler(this.SetHasGamma_ImplBitmapStorage), new object[1]
         {
-          (object) onOff
+          onOff
         });
       else
         this.SetHasGamma_ImplBitmapStorage(onOff);
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (IntPtr) this.Invoke((Delegate) new RBitmapStorage.InputGammaTableHandler(this.InputGammaTable_ImplBitmapStorage), (object[]) Array.Empty<object>()) : this.InputGammaTable_ImplBitmapStorage();
+        return this.InvokeRequired ? (IntPtr) this.Invoke(new RBitmapStorage.InputGammaTableHandler(this.InputGammaTable_ImplBitmapStorage), Array.Empty<object>()) : this.InputGammaTable_ImplBitmapStorage();
       }
     }
 
@@ -134,10 +134,10 @@ namespace Autodesk.Max.Remoting
       get
       {
         // The real manager is fetched on the owning thread, and only then wrapped.
-        IBitmapManager bitmapManager = this.InvokeRequired ? (IBitmapManager) this.Invoke((Delegate) new RBitmapStorage.ManagerHandler(this.Manager_ImplBitmapStorage), Array.Empty<object>()) : this.Manager_ImplBitmapStorage();
+        IBitmapManager bitmapManager = this.InvokeRequired ? (IBitmapManager) this.Invoke(new RBitmapStorage.ManagerHandler(this.Manager_ImplBitmapStorage), Array.Empty<object>()) : this.Manager_ImplBitmapStorage();
         // A null manager stays null instead of becoming a wrapper around null. The wrapper shares
         // this object's sync, so calls on it marshal the same way.
-        return bitmapManager == null ? (IBitmapManager) null : (IBitmapManager) new RBitmapManager(bitmapManager, this.__Sync);
+        return bitmapManager == null ? null : new RBitmapManager(bitmapManager, this.__Sync);
       }
     }
 
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
 
     public int OpenMode()
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.OpenModeHandler(this.OpenMode_ImplBitmapStorage), Array.Empty<object>()) : this.OpenMode_ImplBitmapStorage();
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.OpenModeHandler(this.OpenMode_ImplBitmapStorage), Array.Empty<object>()) : this.OpenMode_ImplBitmapStorage();
     }
 
     private int OpenMode_ImplBitmapStorage() => this.Impl.OpenMode();
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.WidthHandler(this.Width_ImplBitmapStorage), Array.Empty<object>()) : this.Width_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.WidthHandler(this.Width_ImplBitmapStorage), Array.Empty<object>()) : this.Width_ImplBitmapStorage();
       }
     }
 
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.HeightHandler(this.Height_ImplBitmapStorage), Array.Empty<object>()) : this.Height_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.HeightHandler(this.Height_ImplBitmapStorage), Array.Empty<object>()) : this.Height_ImplBitmapStorage();
       }
     }
 
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (float) this.Invoke((Delegate) new RBitmapStorage.AspectHandler(this.Aspect_ImplBitmapStorage), Array.Empty<object>()) : this.Aspect_ImplBitmapStorage();
+        return this.InvokeRequired ? (float) this.Invoke(new RBitmapStorage.AspectHandler(this.Aspect_ImplBitmapStorage), Array.Empty<object>()) : this.Aspect_ImplBitmapStorage();
       }
     }
 
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (float) this.Invoke((Delegate) new RBitmapStorage.Gamma_Handler(this.Gamma__ImplBitmapStorage), Array.Empty<object>()) : this.Gamma__ImplBitmapStorage();
+        return this.InvokeRequired ? (float) this.Invoke(new RBitmapStorage.Gamma_Handler(this.Gamma__ImplBitmapStorage), Array.Empty<object>()) : this.Gamma__ImplBitmapStorage();
       }
     }
 
@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.PalettedHandler(this.Paletted_ImplBitmapStorage), Array.Empty<object>()) : this.Paletted_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.PalettedHandler(this.Paletted_ImplBitmapStorage), Array.Empty<object>()) : this.Paletted_ImplBitmapStorage();
       }
     }
 
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.IsDitheredHandler(this.IsDithered_ImplBitmapStorage), Array.Empty<object>()) : this.IsDithered_ImplBitmapStorage();
+        return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.IsDitheredHandler(this.IsDithered_ImplBitmapStorage), Array.Empty<object>()) : this.IsDithered_ImplBitmapStorage();
       }
     }
 
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.PreMultipliedAlphaHandler(this.PreMultipliedAlpha_ImplBitmapStorage), Array.Empty<object>()) : this.PreMultipliedAlpha_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.PreMultipliedAlphaHandler(this.PreMultipliedAlpha_ImplBitmapStorage), Array.Empty<object>()) : this.PreMultipliedAlpha_ImplBitmapStorage();
       }
     }
 
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.AlphaHandler(this.Alpha_ImplBitmapStorage), Array.Empty<object>()) : this.Alpha_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.AlphaHandler(this.Alpha_ImplBitmapStorage), Array.Empty<object>()) : this.Alpha_ImplBitmapStorage();
       }
     }
 
@@ -233,9 +233,9 @@ namespace Autodesk.Max.Remoting
     public void UseScaleColors(int on)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RBitmapStorage.UseScaleColorsHandler(this.UseScaleColors_ImplBitmapStorage), (object[]) new object[1]
+        this.Invoke(new RBitmapStorage.UseScaleColorsHandler(this.UseScaleColors_ImplBitmapStorage), new object[1]
         {
-          (object) on
+          on
         });
       else
         this.UseScaleColors_ImplBitmapStorage(on);
@@ -247,7 +247,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.ScaleColorsHandler(this.ScaleColors_ImplBitmapStorage), Array.Empty<object>()) : this.ScaleColors_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.ScaleColorsHandler(this.ScaleColors_ImplBitmapStorage), Array.Empty<object>()) : this.ScaleColors_ImplBitmapStorage();
       }
     }
 
@@ -256,10 +256,10 @@ namespace Autodesk.Max.Remoting
     public void ClampScaleColor(IBMM_Color_64 out_, IBMM_Color_fl in_)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RBitmapStorage.ClampScaleColorHandler(this.ClampScaleColor_ImplBitmapStorage), (object[]) new object[2]
+        this.Invoke(new RBitmapStorage.ClampScaleColorHandler(this.ClampScaleColor_ImplBitmapStorage), new object[2]
         {
-          (object) out_,
-          (object) in_
+          out_,
+          in_
         });
       else
         this.ClampScaleColor_ImplBitmapStorage(out_, in_);
@@ -271,15 +271,15 @@ namespace Autodesk.Max.Remoting
     /// argument must implement IImplementable; otherwise "as" yields null and reading
     /// Implementation throws NullReferenceException.
     /// </summary>
-    private void ClampScaleColor_ImplBitmapStorage(IBMM_Color_64 out_, IBMM_Color_fl in_) => this.Impl.ClampScaleColor(out_ != null ? (IBMM_Color_64) (out_ as IImplementable).Implementation : (IBMM_Color_64) null, in_ != null ? (IBMM_Color_fl) (in_ as IImplementable).Implementation : (IBMM_Color_fl) null);
+    private void ClampScaleColor_ImplBitmapStorage(IBMM_Color_64 out_, IBMM_Color_fl in_) => this.Impl.ClampScaleColor(out_ != null ? (IBMM_Color_64) (out_ as IImplementable).Implementation : null, in_ != null ? (IBMM_Color_fl) (in_ as IImplementable).Implementation : null);
 
     public void ClampScaleColorA(IBMM_Color_64 out_, IBMM_Color_fl in_)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RBitmapStorage.ClampScaleColorAHandler(this.ClampScaleColorA_ImplBitmapStorage), (object[]) new object[2]
+        this.Invoke(new RBitmapStorage.ClampScaleColorAHandler(this.ClampScaleColorA_ImplBitmapStorage), new object[2]
         {
-          (object) out_,
-          (object) in_
+          out_,
+          in_
         });
       else
         this.ClampScaleColorA_ImplBitmapStorage(out_, in_);
@@ -289,13 +289,13 @@ namespace Autodesk.Max.Remoting
     /// Same unwrapping rule as ClampScaleColor: null passes through, and a non-null argument must
     /// implement IImplementable.
     /// </summary>
-    private void ClampScaleColorA_ImplBitmapStorage(IBMM_Color_64 out_, IBMM_Color_fl in_) => this.Impl.ClampScaleColorA(out_ != null ? (IBMM_Color_64) (out_ as IImplementable).Implementation : (IBMM_Color_64) null, in_ != null ? (IBMM_Color_fl) (in_ as IImplementable).Implementation : (IBMM_Color_fl) null);
+    private void ClampScaleColorA_ImplBitmapStorage(IBMM_Color_64 out_, IBMM_Color_fl in_) => this.Impl.ClampScaleColorA(out_ != null ? (IBMM_Color_64) (out_ as IImplementable).Implementation : null, in_ != null ? (IBMM_Color_fl) (in_ as IImplementable).Implementation : null);
 
     public int UsageCount
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.UsageCountHandler(this.UsageCount_ImplBitmapStorage), Array.Empty<object>()) : this.UsageCount_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.UsageCountHandler(this.UsageCount_ImplBitmapStorage), Array.Empty<object>()) : this.UsageCount_ImplBitmapStorage();
       }
     }
 
@@ -305,7 +305,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.TypeHandler(this.Type_ImplBitmapStorage), Array.Empty<object>()) : this.Type_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.TypeHandler(this.Type_ImplBitmapStorage), Array.Empty<object>()) : this.Type_ImplBitmapStorage();
       }
     }
 
@@ -315,7 +315,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.FlagsHandler(this.Flags_ImplBitmapStorage), Array.Empty<object>()) : this.Flags_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.FlagsHandler(this.Flags_ImplBitmapStorage), Array.Empty<object>()) : this.Flags_ImplBitmapStorage();
       }
     }
 
@@ -324,9 +324,9 @@ namespace Autodesk.Max.Remoting
     public void SetFlags(uint f)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RBitmapStorage.SetFlagsHandler(this.SetFlags_ImplBitmapStorage), (object[]) new object[1]
+        this.Invoke(new RBitmapStorage.SetFlagsHandler(this.SetFlags_ImplBitmapStorage), new object[1]
         {
-          (object) f
+          f
         });
       else
         this.SetFlags_ImplBitmapStorage(f);
@@ -337,9 +337,9 @@ namespace Autodesk.Max.Remoting
     public void ClearFlags(uint f)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RBitmapStorage.ClearFlagsHandler(this.ClearFlags_ImplBitmapStorage), (object[]) new object[1]
+        this.Invoke(new RBitmapStorage.ClearFlagsHandler(this.ClearFlags_ImplBitmapStorage), new object[1]
         {
-          (object) f
+          f
         });
       else
         this.ClearFlags_ImplBitmapStorage(f);
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.MaxRGBLevelHandler(this.MaxRGBLevel_ImplBitmapStorage), Array.Empty<object>()) : this.MaxRGBLevel_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.MaxRGBLevelHandler(this.MaxRGBLevel_ImplBitmapStorage), Array.Empty<object>()) : this.MaxRGBLevel_ImplBitmapStorage();
       }
     }
 
@@ -361,7 +361,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.MaxAlphaLevelHandler(this.MaxAlphaLevel_ImplBitmapStorage), Array.Empty<object>()) : this.MaxAlphaLevel_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.MaxAlphaLevelHandler(this.MaxAlphaLevel_ImplBitmapStorage), Array.Empty<object>()) : this.MaxAlphaLevel_ImplBitmapStorage();
       }
     }
 
@@ -371,7 +371,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.IsHighDynamicRangeHandler(this.IsHighDynamicRange_ImplBitmapStorage), Array.Empty<object>()) : this.IsHighDynamicRange_ImplBitmapStorage();
+        return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.IsHighDynamicRangeHandler(this.IsHighDynamicRange_ImplBitmapStorage), Array.Empty<object>()) : this.IsHighDynamicRange_ImplBitmapStorage();
       }
     }
 
@@ -383,9 +383,9 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public IntPtr GetStoragePtr(IntPtr bmmType)
     {
-      return this.InvokeRequired ? (IntPtr) this.Invoke((Delegate) new RBitmapStorage.GetStoragePtrHandler(this.GetStoragePtr_ImplBitmapStorage), (object[]) new object[1]
+      return this.InvokeRequired ? (IntPtr) this.Invoke(new RBitmapStorage.GetStoragePtrHandler(this.GetStoragePtr_ImplBitmapStorage), new object[1]
       {
-        (object) bmmType
+        bmmType
       }) : this.GetStoragePtr_ImplBitmapStorage(bmmType);
     }
 
@@ -396,9 +396,9 @@ namespace Autodesk.Max.Remoting
 
     public IntPtr GetAlphaPtr(IntPtr bmmType)
     {
-      return this.InvokeRequired ? (IntPtr) this.Invoke((Delegate) new RBitmapStorage.GetAlphaPtrHandler(this.GetAlphaPtr_ImplBitmapStorage), (object[]) new object[1]
+      return this.InvokeRequired ? (IntPtr) this.Invoke(new RBitmapStorage.GetAlphaPtrHandler(this.GetAlphaPtr_ImplBitmapStorage), new object[1]
       {
-        (object) bmmType
+        bmmType
       }) : this.GetAlphaPtr_ImplBitmapStorage(bmmType);
     }
 
@@ -411,12 +411,12 @@ namespace Autodesk.Max.Remoting
     public void Scale(IntPtr param0, int param1, IntPtr param2, int param3)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RBitmapStorage.ScaleHandler(this.Scale_ImplBitmapStorage), (object[]) new object[4]
+        this.Invoke(new RBitmapStorage.ScaleHandler(this.Scale_ImplBitmapStorage), new object[4]
         {
-          (object) param0,
-          (object) param1,
-          (object) param2,
-          (object) param3
+          param0,
+          param1,
+          param2,
+          param3
         });
       else
         this.Scale_ImplBitmapStorage(param0, param1, param2, param3);
@@ -427,12 +427,12 @@ namespace Autodesk.Max.Remoting
     public void Scale_(IntPtr param0, int param1, IntPtr param2, int param3)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RBitmapStorage.Scale_Handler(this.Scale__ImplBitmapStorage), (object[]) new object[4]
+        this.Invoke(new RBitmapStorage.Scale_Handler(this.Scale__ImplBitmapStorage), new object[4]
         {
-          (object) param0,
-          (object) param1,
-          (object) param2,
-          (object) param3
+          param0,
+          param1,
+          param2,
+          param3
         });
       else
         this.Scale__ImplBitmapStorage(param0, param1, param2, param3);
@@ -442,12 +442,12 @@ namespace Autodesk.Max.Remoting
 
     public bool GetSRow(IntPtr param0, int param1, IntPtr param2, int param3)
     {
-      return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.GetSRowHandler(this.GetSRow_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.GetSRowHandler(this.GetSRow_ImplBitmapStorage), new object[4]
       {
-        (object) param0,
-        (object) param1,
-        (object) param2,
-        (object) param3
+        param0,
+        param1,
+        param2,
+        param3
       }) : this.GetSRow_ImplBitmapStorage(param0, param1, param2, param3);
     }
 
@@ -455,12 +455,12 @@ namespace Autodesk.Max.Remoting
 
     public bool GetSRow_(IntPtr param0, int param1, IntPtr param2, int param3)
     {
-      return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.GetSRow_Handler(this.GetSRow__ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.GetSRow_Handler(this.GetSRow__ImplBitmapStorage), new object[4]
       {
-        (object) param0,
-        (object) param1,
-        (object) param2,
-        (object) param3
+        param0,
+        param1,
+        param2,
+        param3
       }) : this.GetSRow__ImplBitmapStorage(param0, param1, param2, param3);
     }
 
@@ -468,12 +468,12 @@ namespace Autodesk.Max.Remoting
 
     public bool PutSRow(IntPtr param0, int param1, IntPtr param2, int param3)
     {
-      return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.PutSRowHandler(this.PutSRow_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.PutSRowHandler(this.PutSRow_ImplBitmapStorage), new object[4]
       {
-        (object) param0,
-        (object) param1,
-        (object) param2,
-        (object) param3
+        param0,
+        param1,
+        param2,
+        param3
       }) : this.PutSRow_ImplBitmapStorage(param0, param1, param2, param3);
     }
 
@@ -481,12 +481,12 @@ namespace Autodesk.Max.Remoting
 
     public bool PutSRow_(IntPtr param0, int param1, IntPtr param2, int param3)
     {
-      return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.PutSRow_Handler(this.PutSRow__ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.PutSRow_Handler(this.PutSRow__ImplBitmapStorage), new object[4]
       {
-        (object) param0,
-        (object) param1,
-        (object) param2,
-        (object) param3
+        param0,
+        param1,
+        param2,
+        param3
       }) : this.PutSRow__ImplBitmapStorage(param0, param1, param2, param3);
     }
 
@@ -494,12 +494,12 @@ namespace Autodesk.Max.Remoting
 
     public bool GetSCol(IntPtr param0, IntPtr param1, int param2, int param3)
     {
-      return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.GetSColHandler(this.GetSCol_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.GetSColHandler(this.GetSCol_ImplBitmapStorage), new object[4]
       {
-        (object) param0,
-        (object) param1,
-        (object) param2,
-        (object) param3
+        param0,
+        param1,
+        param2,
+        param3
       }) : this.GetSCol_ImplBitmapStorage(param0, param1, param2, param3);
     }
 
@@ -514,12 +514,12 @@ namespace Autodesk.Max.Remoting
 
     public bool GetSCol_(IntPtr param0, IntPtr param1, int param2, int param3)
     {
-      return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.GetSCol_Handler(this.GetSCol__ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.GetSCol_Handler(this.GetSCol__ImplBitmapStorage), new object[4]
       {
-        (object) param0,
-        (object) param1,
-        (object) param2,
-        (object) param3
+        param0,
+        param1,
+        param2,
+        param3
       }) : this.GetSCol__ImplBitmapStorage(param0, param1, param2, param3);
     }
 
@@ -534,12 +534,12 @@ namespace Autodesk.Max.Remoting
 
     public bool PutSCol(IntPtr param0, IntPtr param1, int param2, int param3)
     {
-      return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.PutSColHandler(this.PutSCol_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.PutSColHandler(this.PutSCol_ImplBitmapStorage), new object[4]
       {
-        (object) param0,
-        (object) param1,
-        (object) param2,
-        (object) param3
+        param0,
+        param1,
+        param2,
+        param3
       }) : this.PutSCol_ImplBitmapStorage(param0, param1, param2, param3);
     }
 
@@ -554,12 +554,12 @@ namespace Autodesk.Max.Remoting
 
     public bool PutSCol_(IntPtr param0, IntPtr param1, int param2, int param3)
     {
-      return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.PutSCol_Handler(this.PutSCol__ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.PutSCol_Handler(this.PutSCol__ImplBitmapStorage), new object[4]
       {
-        (object) param0,
-        (object) param1,
-        (object) param2,
-        (object) param3
+        param0,
+        param1,
+        param2,
+        param3
       }) : this.PutSCol__ImplBitmapStorage(param0, param1, param2, param3);
     }
 
@@ -584,15 +584,15 @@ namespace Autodesk.Max.Remoting
       // Overload taking a 64-bit color, which is the IBMM_Color_64 parameter. The delegate type,
       // ScaleYHandler, is what makes the method group bind to the matching
       // ScaleY_ImplBitmapStorage overload.
-      return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.ScaleYHandler(this.ScaleY_ImplBitmapStorage), (object[]) new object[7]
+      return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.ScaleYHandler(this.ScaleY_ImplBitmapStorage), new object[7]
       {
-        (object) param0,
-        (object) param1,
-        (object) param2,
-        (object) param3,
-        (object) param4,
-        (object) cw,
-        (object) ch
+        param0,
+        param1,
+        param2,
+        param3,
+        param4,
+        cw,
+        ch
       }) : this.ScaleY_ImplBitmapStorage(param0, param1, param2, param3, param4, cw, ch);
     }
 
@@ -607,7 +607,7 @@ namespace Autodesk.Max.Remoting
     {
       // Both the bitmap and the color are unwrapped. A null for either passes through as null. The
       // pointers and the cw and ch sizes go through unchanged.
-      return this.Impl.ScaleY(param0 != null ? (IBitmap) (param0 as IImplementable).Implementation : (IBitmap) null, param1 != null ? (IBMM_Color_64) (param1 as IImplementable).Implementation : (IBMM_Color_64) null, param2, param3, param4, cw, ch);
+      return this.Impl.ScaleY(param0 != null ? (IBitmap) param0.Implementation : null, param1 != null ? (IBMM_Color_64) (param1 as IImplementable).Implementation : null, param2, param3, param4, cw, ch);
     }
 
     public bool ScaleY(
@@ -621,15 +621,15 @@ namespace Autodesk.Max.Remoting
     {
       // ScaleYHandler_ selects the IBMM_Color_fl overload of ScaleY_ImplBitmapStorage. Using the
       // other handler type would not compile for this method group.
-      return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.ScaleYHandler_(this.ScaleY_ImplBitmapStorage), (object[]) new object[7]
+      return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.ScaleYHandler_(this.ScaleY_ImplBitmapStorage), new object[7]
       {
-        (object) param0,
-        (object) param1,
-        (object) param2,
-        (object) param3,
-        (object) param4,
-        (object) cw,
-        (object) ch
+        param0,
+        param1,
+        param2,
+        param3,
+        param4,
+        cw,
+        ch
       }) : this.ScaleY_ImplBitmapStorage(param0, param1, param2, param3, param4, cw, ch);
     }
 
@@ -642,7 +642,7 @@ namespace Autodesk.Max.Remoting
       int cw,
       int ch)
     {
-      return this.Impl.ScaleY(param0 != null ? (IBitmap) (param0 as IImplementable).Implementation : (IBitmap) null, param1 != null ? (IBMM_Color_fl) (param1 as IImplementable).Implementation : (IBMM_Color_fl) null, param2, param3, param4, cw, ch);
+      return this.Impl.ScaleY(param0 != null ? (IBitmap) param0.Implementation : null, param1 != null ? (IBMM_Color_fl) (param1 as IImplementable).Implementation : null, param2, param3, param4, cw, ch);
     }
 
     public bool ScaleX(
@@ -655,15 +655,15 @@ namespace Autodesk.Max.Remoting
       int ch)
     {
       // ScaleXHandler binds to the IBMM_Color_64 overload of ScaleX_ImplBitmapStorage.
-      return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.ScaleXHandler(this.ScaleX_ImplBitmapStorage), (object[]) new object[7]
+      return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.ScaleXHandler(this.ScaleX_ImplBitmapStorage), new object[7]
       {
-        (object) param0,
-        (object) param1,
-        (object) param2,
-        (object) param3,
-        (object) param4,
-        (object) cw,
-        (object) ch
+        param0,
+        param1,
+        param2,
+        param3,
+        param4,
+        cw,
+        ch
       }) : this.ScaleX_ImplBitmapStorage(param0, param1, param2, param3, param4, cw, ch);
     }
 
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Remoting
       int cw,
       int ch)
     {
-      return this.Impl.ScaleX(param0 != null ? (IBitmap) (param0 as IImplementable).Implementation : (IBitmap) null, param1 != null ? (IBMM_Color_64) (param1 as IImplementable).Implementation : (IBMM_Color_64) null, param2, param3, param4, cw, ch);
+      return this.Impl.ScaleX(param0 != null ? (IBitmap) param0.Implementation : null, param1 != null ? (IBMM_Color_64) (param1 as IImplementable).Implementation : null, param2, param3, param4, cw, ch);
     }
 
     public bool ScaleX(
@@ -689,15 +689,15 @@ namespace Autodesk.Max.Remoting
       int ch)
     {
       // ScaleXHandler_ binds to the IBMM_Color_fl overload of ScaleX_ImplBitmapStorage.
-      return this.InvokeRequired ? (bool) this.Invoke((Delegate) new RBitmapStorage.ScaleXHandler_(this.ScaleX_ImplBitmapStorage), (object[]) new object[7]
+      return this.InvokeRequired ? (bool) this.Invoke(new RBitmapStorage.ScaleXHandler_(this.ScaleX_ImplBitmapStorage), new object[7]
       {
-        (object) param0,
-        (object) param1,
-        (object) param2,
-        (object) param3,
-        (object) param4,
-        (object) cw,
-        (object) ch
+        param0,
+        param1,
+        param2,
+        param3,
+        param4,
+        cw,
+        ch
       }) : this.ScaleX_ImplBitmapStorage(param0, param1, param2, param3, param4, cw, ch);
     }
 
@@ -710,16 +710,16 @@ namespace Autodesk.Max.Remoting
       int cw,
       int ch)
     {
-      return this.Impl.ScaleX(param0 != null ? (IBitmap) (param0 as IImplementable).Implementation : (IBitmap) null, param1 != null ? (IBMM_Color_fl) (param1 as IImplementable).Implementation : (IBMM_Color_fl) null, param2, param3, param4, cw, ch);
+      return this.Impl.ScaleX(param0 != null ? (IBitmap) param0.Implementation : null, param1 != null ? (IBMM_Color_fl) (param1 as IImplementable).Implementation : null, param2, param3, param4, cw, ch);
     }
 
     public int StraightCopy(IBitmap from)
     {
       // The source bitmap is expected to be a proxy. It is unwrapped on the owning thread before
       // the copy.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.StraightCopyHandler(this.StraightCopy_ImplBitmapStorage), (object[]) new object[1]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.StraightCopyHandler(this.StraightCopy_ImplBitmapStorage), new object[1]
       {
-        (object) from
+        from
       }) : this.StraightCopy_ImplBitmapStorage(from);
     }
 
@@ -727,16 +727,16 @@ namespace Autodesk.Max.Remoting
     /// A null source passes through as null. A non-IImplementable source throws
     /// NullReferenceException.
     /// </summary>
-    private int StraightCopy_ImplBitmapStorage(IBitmap from) => this.Impl.StraightCopy(from != null ? (IBitmap) (from as IImplementable).Implementation : (IBitmap) null);
+    private int StraightCopy_ImplBitmapStorage(IBitmap from) => this.Impl.StraightCopy(from != null ? (IBitmap) from.Implementation : null);
 
     public int Get16Gray(int x, int y, int pixels, IntPtr ptr)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.Get16GrayHandler(this.Get16Gray_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.Get16GrayHandler(this.Get16Gray_ImplBitmapStorage), new object[4]
       {
-        (object) x,
-        (object) y,
-        (object) pixels,
-        (object) ptr
+        x,
+        y,
+        pixels,
+        ptr
       }) : this.Get16Gray_ImplBitmapStorage(x, y, pixels, ptr);
     }
 
@@ -744,12 +744,12 @@ namespace Autodesk.Max.Remoting
 
     public int Put16Gray(int x, int y, int pixels, IntPtr ptr)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.Put16GrayHandler(this.Put16Gray_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.Put16GrayHandler(this.Put16Gray_ImplBitmapStorage), new object[4]
       {
-        (object) x,
-        (object) y,
-        (object) pixels,
-        (object) ptr
+        x,
+        y,
+        pixels,
+        ptr
       }) : this.Put16Gray_ImplBitmapStorage(x, y, pixels, ptr);
     }
 
@@ -757,12 +757,12 @@ namespace Autodesk.Max.Remoting
 
     public int Get16Gray_(int x, int y, int pixels, IntPtr ptr)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.Get16Gray_Handler(this.Get16Gray__ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.Get16Gray_Handler(this.Get16Gray__ImplBitmapStorage), new object[4]
       {
-        (object) x,
-        (object) y,
-        (object) pixels,
-        (object) ptr
+        x,
+        y,
+        pixels,
+        ptr
       }) : this.Get16Gray__ImplBitmapStorage(x, y, pixels, ptr);
     }
 
@@ -770,12 +770,12 @@ namespace Autodesk.Max.Remoting
 
     public int Put16Gray_(int x, int y, int pixels, IntPtr ptr)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.Put16Gray_Handler(this.Put16Gray__ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.Put16Gray_Handler(this.Put16Gray__ImplBitmapStorage), new object[4]
       {
-        (object) x,
-        (object) y,
-        (object) pixels,
-        (object) ptr
+        x,
+        y,
+        pixels,
+        ptr
       }) : this.Put16Gray__ImplBitmapStorage(x, y, pixels, ptr);
     }
 
@@ -783,12 +783,12 @@ namespace Autodesk.Max.Remoting
 
     public int GetLinearPixels(int x, int y, int pixels, IBMM_Color_64 ptr)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.GetLinearPixelsHandler(this.GetLinearPixels_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.GetLinearPixelsHandler(this.GetLinearPixels_ImplBitmapStorage), new object[4]
       {
-        (object) x,
-        (object) y,
-        (object) pixels,
-        (object) ptr
+        x,
+        y,
+        pixels,
+        ptr
       }) : this.GetLinearPixels_ImplBitmapStorage(x, y, pixels, ptr);
     }
 
@@ -800,45 +800,45 @@ namespace Autodesk.Max.Remoting
     {
       // The color buffer proxy is unwrapped so the real storage fills the underlying object. The
       // caller reads the pixels back through the same proxy it passed in.
-      return this.Impl.GetLinearPixels(x, y, pixels, ptr != null ? (IBMM_Color_64) (ptr as IImplementable).Implementation : (IBMM_Color_64) null);
+      return this.Impl.GetLinearPixels(x, y, pixels, ptr != null ? (IBMM_Color_64) (ptr as IImplementable).Implementation : null);
     }
 
     public int GetPixels(int x, int y, int pixels, IBMM_Color_64 ptr)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.GetPixelsHandler(this.GetPixels_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.GetPixelsHandler(this.GetPixels_ImplBitmapStorage), new object[4]
       {
-        (object) x,
-        (object) y,
-        (object) pixels,
-        (object) ptr
+        x,
+        y,
+        pixels,
+        ptr
       }) : this.GetPixels_ImplBitmapStorage(x, y, pixels, ptr);
     }
 
-    private int GetPixels_ImplBitmapStorage(int x, int y, int pixels, IBMM_Color_64 ptr) => this.Impl.GetPixels(x, y, pixels, ptr != null ? (IBMM_Color_64) (ptr as IImplementable).Implementation : (IBMM_Color_64) null);
+    private int GetPixels_ImplBitmapStorage(int x, int y, int pixels, IBMM_Color_64 ptr) => this.Impl.GetPixels(x, y, pixels, ptr != null ? (IBMM_Color_64) (ptr as IImplementable).Implementation : null);
 
     public int PutPixels(int x, int y, int pixels, IBMM_Color_64 ptr)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.PutPixelsHandler(this.PutPixels_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.PutPixelsHandler(this.PutPixels_ImplBitmapStorage), new object[4]
       {
-        (object) x,
-        (object) y,
-        (object) pixels,
-        (object) ptr
+        x,
+        y,
+        pixels,
+        ptr
       }) : this.PutPixels_ImplBitmapStorage(x, y, pixels, ptr);
     }
 
-    private int PutPixels_ImplBitmapStorage(int x, int y, int pixels, IBMM_Color_64 ptr) => this.Impl.PutPixels(x, y, pixels, ptr != null ? (IBMM_Color_64) (ptr as IImplementable).Implementation : (IBMM_Color_64) null);
+    private int PutPixels_ImplBitmapStorage(int x, int y, int pixels, IBMM_Color_64 ptr) => this.Impl.PutPixels(x, y, pixels, ptr != null ? (IBMM_Color_64) (ptr as IImplementable).Implementation : null);
 
     public int GetLinearPixels(int x, int y, int pixels, IBMM_Color_fl ptr)
     {
       // GetLinearPixelsHandler_ selects the float-color overload. The delegate name is the only
       // thing telling the two overloads apart inside Invoke.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.GetLinearPixelsHandler_(this.GetLinearPixels_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.GetLinearPixelsHandler_(this.GetLinearPixels_ImplBitmapStorage), new object[4]
       {
-        (object) x,
-        (object) y,
-        (object) pixels,
-        (object) ptr
+        x,
+        y,
+        pixels,
+        ptr
       }) : this.GetLinearPixels_ImplBitmapStorage(x, y, pixels, ptr);
     }
 
@@ -848,45 +848,45 @@ namespace Autodesk.Max.Remoting
       int pixels,
       IBMM_Color_fl ptr)
     {
-      return this.Impl.GetLinearPixels(x, y, pixels, ptr != null ? (IBMM_Color_fl) (ptr as IImplementable).Implementation : (IBMM_Color_fl) null);
+      return this.Impl.GetLinearPixels(x, y, pixels, ptr != null ? (IBMM_Color_fl) (ptr as IImplementable).Implementation : null);
     }
 
     public int GetPixels(int x, int y, int pixels, IBMM_Color_fl ptr)
     {
       // GetPixelsHandler_ selects the IBMM_Color_fl overload.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.GetPixelsHandler_(this.GetPixels_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.GetPixelsHandler_(this.GetPixels_ImplBitmapStorage), new object[4]
       {
-        (object) x,
-        (object) y,
-        (object) pixels,
-        (object) ptr
+        x,
+        y,
+        pixels,
+        ptr
       }) : this.GetPixels_ImplBitmapStorage(x, y, pixels, ptr);
     }
 
-    private int GetPixels_ImplBitmapStorage(int x, int y, int pixels, IBMM_Color_fl ptr) => this.Impl.GetPixels(x, y, pixels, ptr != null ? (IBMM_Color_fl) (ptr as IImplementable).Implementation : (IBMM_Color_fl) null);
+    private int GetPixels_ImplBitmapStorage(int x, int y, int pixels, IBMM_Color_fl ptr) => this.Impl.GetPixels(x, y, pixels, ptr != null ? (IBMM_Color_fl) (ptr as IImplementable).Implementation : null);
 
     public int PutPixels(int x, int y, int pixels, IBMM_Color_fl ptr)
     {
       // PutPixelsHandler_ selects the IBMM_Color_fl overload.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.PutPixelsHandler_(this.PutPixels_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.PutPixelsHandler_(this.PutPixels_ImplBitmapStorage), new object[4]
       {
-        (object) x,
-        (object) y,
-        (object) pixels,
-        (object) ptr
+        x,
+        y,
+        pixels,
+        ptr
       }) : this.PutPixels_ImplBitmapStorage(x, y, pixels, ptr);
     }
 
-    private int PutPixels_ImplBitmapStorage(int x, int y, int pixels, IBMM_Color_fl ptr) => this.Impl.PutPixels(x, y, pixels, ptr != null ? (IBMM_Color_fl) (ptr as IImplementable).Implementation : (IBMM_Color_fl) null);
+    private int PutPixels_ImplBitmapStorage(int x, int y, int pixels, IBMM_Color_fl ptr) => this.Impl.PutPixels(x, y, pixels, ptr != null ? (IBMM_Color_fl) (ptr as IImplementable).Implementation : null);
 
     public int GetIndexPixels(int x, int y, int pixels, IntPtr ptr)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.GetIndexPixelsHandler(this.GetIndexPixels_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.GetIndexPixelsHandler(this.GetIndexPixels_ImplBitmapStorage), new object[4]
       {
-        (object) x,
-        (object) y,
-        (object) pixels,
-        (object) ptr
+        x,
+        y,
+        pixels,
+        ptr
       }) : this.GetIndexPixels_ImplBitmapStorage(x, y, pixels, ptr);
     }
 
@@ -894,12 +894,12 @@ namespace Autodesk.Max.Remoting
 
     public int PutIndexPixels(int x, int y, int pixels, IntPtr ptr)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.PutIndexPixelsHandler(this.PutIndexPixels_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.PutIndexPixelsHandler(this.PutIndexPixels_ImplBitmapStorage), new object[4]
       {
-        (object) x,
-        (object) y,
-        (object) pixels,
-        (object) ptr
+        x,
+        y,
+        pixels,
+        ptr
       }) : this.PutIndexPixels_ImplBitmapStorage(x, y, pixels, ptr);
     }
 
@@ -909,59 +909,59 @@ namespace Autodesk.Max.Remoting
     {
       // FillHandler takes IBMM_Color_fl and FillHandler_ takes IBMM_Color_64. This is the reverse
       // of the naming order used by most other overload pairs here.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.FillHandler(this.Fill_ImplBitmapStorage), (object[]) new object[1]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.FillHandler(this.Fill_ImplBitmapStorage), new object[1]
       {
-        (object) fillColor
+        fillColor
       }) : this.Fill_ImplBitmapStorage(fillColor);
     }
 
-    private int Fill_ImplBitmapStorage(IBMM_Color_fl fillColor) => this.Impl.Fill(fillColor != null ? (IBMM_Color_fl) (fillColor as IImplementable).Implementation : (IBMM_Color_fl) null);
+    private int Fill_ImplBitmapStorage(IBMM_Color_fl fillColor) => this.Impl.Fill(fillColor != null ? (IBMM_Color_fl) (fillColor as IImplementable).Implementation : null);
 
     public int Fill(IBMM_Color_64 fillColor)
     {
       // FillHandler_ binds to the IBMM_Color_64 overload of Fill_ImplBitmapStorage.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.FillHandler_(this.Fill_ImplBitmapStorage), (object[]) new object[1]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.FillHandler_(this.Fill_ImplBitmapStorage), new object[1]
       {
-        (object) fillColor
+        fillColor
       }) : this.Fill_ImplBitmapStorage(fillColor);
     }
 
-    private int Fill_ImplBitmapStorage(IBMM_Color_64 fillColor) => this.Impl.Fill(fillColor != null ? (IBMM_Color_64) (fillColor as IImplementable).Implementation : (IBMM_Color_64) null);
+    private int Fill_ImplBitmapStorage(IBMM_Color_64 fillColor) => this.Impl.Fill(fillColor != null ? (IBMM_Color_64) (fillColor as IImplementable).Implementation : null);
 
     public int CropImage(int width, int height, IBMM_Color_64 fillcolor)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.CropImageHandler(this.CropImage_ImplBitmapStorage), (object[]) new object[3]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.CropImageHandler(this.CropImage_ImplBitmapStorage), new object[3]
       {
-        (object) width,
-        (object) height,
-        (object) fillcolor
+        width,
+        height,
+        fillcolor
       }) : this.CropImage_ImplBitmapStorage(width, height, fillcolor);
     }
 
-    private int CropImage_ImplBitmapStorage(int width, int height, IBMM_Color_64 fillcolor) => this.Impl.CropImage(width, height, fillcolor != null ? (IBMM_Color_64) (fillcolor as IImplementable).Implementation : (IBMM_Color_64) null);
+    private int CropImage_ImplBitmapStorage(int width, int height, IBMM_Color_64 fillcolor) => this.Impl.CropImage(width, height, fillcolor != null ? (IBMM_Color_64) (fillcolor as IImplementable).Implementation : null);
 
     public int CropImage(int width, int height, IBMM_Color_fl fillcolor)
     {
       // CropImageHandler_ selects the IBMM_Color_fl overload.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.CropImageHandler_(this.CropImage_ImplBitmapStorage), (object[]) new object[3]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.CropImageHandler_(this.CropImage_ImplBitmapStorage), new object[3]
       {
-        (object) width,
-        (object) height,
-        (object) fillcolor
+        width,
+        height,
+        fillcolor
       }) : this.CropImage_ImplBitmapStorage(width, height, fillcolor);
     }
 
-    private int CropImage_ImplBitmapStorage(int width, int height, IBMM_Color_fl fillcolor) => this.Impl.CropImage(width, height, fillcolor != null ? (IBMM_Color_fl) (fillcolor as IImplementable).Implementation : (IBMM_Color_fl) null);
+    private int CropImage_ImplBitmapStorage(int width, int height, IBMM_Color_fl fillcolor) => this.Impl.CropImage(width, height, fillcolor != null ? (IBMM_Color_fl) (fillcolor as IImplementable).Implementation : null);
 
     public int CropImage(int width, int height, int fillindex)
     {
       // CropImageHandler__ selects the overload that fills with a palette index, which is the int
       // third argument.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.CropImageHandler__(this.CropImage_ImplBitmapStorage), (object[]) new object[3]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.CropImageHandler__(this.CropImage_ImplBitmapStorage), new object[3]
       {
-        (object) width,
-        (object) height,
-        (object) fillindex
+        width,
+        height,
+        fillindex
       }) : this.CropImage_ImplBitmapStorage(width, height, fillindex);
     }
 
@@ -969,11 +969,11 @@ namespace Autodesk.Max.Remoting
 
     public int ResizeImage(int width, int height, int newpalette)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.ResizeImageHandler(this.ResizeImage_ImplBitmapStorage), (object[]) new object[3]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.ResizeImageHandler(this.ResizeImage_ImplBitmapStorage), new object[3]
       {
-        (object) width,
-        (object) height,
-        (object) newpalette
+        width,
+        height,
+        newpalette
       }) : this.ResizeImage_ImplBitmapStorage(width, height, newpalette);
     }
 
@@ -981,49 +981,49 @@ namespace Autodesk.Max.Remoting
 
     public int CopyCrop(IBitmap from, IBMM_Color_64 fillcolor)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.CopyCropHandler(this.CopyCrop_ImplBitmapStorage), (object[]) new object[2]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.CopyCropHandler(this.CopyCrop_ImplBitmapStorage), new object[2]
       {
-        (object) from,
-        (object) fillcolor
+        from,
+        fillcolor
       }) : this.CopyCrop_ImplBitmapStorage(from, fillcolor);
     }
 
-    private int CopyCrop_ImplBitmapStorage(IBitmap from, IBMM_Color_64 fillcolor) => this.Impl.CopyCrop(from != null ? (IBitmap) (from as IImplementable).Implementation : (IBitmap) null, fillcolor != null ? (IBMM_Color_64) (fillcolor as IImplementable).Implementation : (IBMM_Color_64) null);
+    private int CopyCrop_ImplBitmapStorage(IBitmap from, IBMM_Color_64 fillcolor) => this.Impl.CopyCrop(from != null ? (IBitmap) from.Implementation : null, fillcolor != null ? (IBMM_Color_64) (fillcolor as IImplementable).Implementation : null);
 
     public int CopyCrop(IBitmap from, IBMM_Color_fl fillcolor)
     {
       // CopyCropHandler_ selects the IBMM_Color_fl overload.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.CopyCropHandler_(this.CopyCrop_ImplBitmapStorage), (object[]) new object[2]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.CopyCropHandler_(this.CopyCrop_ImplBitmapStorage), new object[2]
       {
-        (object) from,
-        (object) fillcolor
+        from,
+        fillcolor
       }) : this.CopyCrop_ImplBitmapStorage(from, fillcolor);
     }
 
-    private int CopyCrop_ImplBitmapStorage(IBitmap from, IBMM_Color_fl fillcolor) => this.Impl.CopyCrop(from != null ? (IBitmap) (from as IImplementable).Implementation : (IBitmap) null, fillcolor != null ? (IBMM_Color_fl) (fillcolor as IImplementable).Implementation : (IBMM_Color_fl) null);
+    private int CopyCrop_ImplBitmapStorage(IBitmap from, IBMM_Color_fl fillcolor) => this.Impl.CopyCrop(from != null ? (IBitmap) from.Implementation : null, fillcolor != null ? (IBMM_Color_fl) (fillcolor as IImplementable).Implementation : null);
 
     public int CopyScaleLow(IBitmap from)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.CopyScaleLowHandler(this.CopyScaleLow_ImplBitmapStorage), (object[]) new object[1]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.CopyScaleLowHandler(this.CopyScaleLow_ImplBitmapStorage), new object[1]
       {
-        (object) from
+        from
       }) : this.CopyScaleLow_ImplBitmapStorage(from);
     }
 
-    private int CopyScaleLow_ImplBitmapStorage(IBitmap from) => this.Impl.CopyScaleLow(from != null ? (IBitmap) (from as IImplementable).Implementation : (IBitmap) null);
+    private int CopyScaleLow_ImplBitmapStorage(IBitmap from) => this.Impl.CopyScaleLow(from != null ? (IBitmap) from.Implementation : null);
 
     /// <summary>
     /// hWnd goes through unchanged as an IntPtr. Only the bitmap and the buffer are unwrapped.
     /// </summary>
     public int CopyScaleHigh(IBitmap from, IntPtr hWnd, IBMM_Color_64 buf, int w, int h)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.CopyScaleHighHandler(this.CopyScaleHigh_ImplBitmapStorage), (object[]) new object[5]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.CopyScaleHighHandler(this.CopyScaleHigh_ImplBitmapStorage), new object[5]
       {
-        (object) from,
-        (object) hWnd,
-        (object) buf,
-        (object) w,
-        (object) h
+        from,
+        hWnd,
+        buf,
+        w,
+        h
       }) : this.CopyScaleHigh_ImplBitmapStorage(from, hWnd, buf, w, h);
     }
 
@@ -1035,19 +1035,19 @@ namespace Autodesk.Max.Remoting
       int h)
     {
       // Two proxies are unwrapped, "from" and "buf". Each one is null-checked independently.
-      return this.Impl.CopyScaleHigh(from != null ? (IBitmap) (from as IImplementable).Implementation : (IBitmap) null, hWnd, buf != null ? (IBMM_Color_64) (buf as IImplementable).Implementation : (IBMM_Color_64) null, w, h);
+      return this.Impl.CopyScaleHigh(from != null ? (IBitmap) from.Implementation : null, hWnd, buf != null ? (IBMM_Color_64) (buf as IImplementable).Implementation : null, w, h);
     }
 
     public int CopyScaleHigh(IBitmap from, IntPtr hWnd, IBMM_Color_fl buf, int w, int h)
     {
       // CopyScaleHighHandler_ selects the IBMM_Color_fl buffer overload.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.CopyScaleHighHandler_(this.CopyScaleHigh_ImplBitmapStorage), (object[]) new object[5]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.CopyScaleHighHandler_(this.CopyScaleHigh_ImplBitmapStorage), new object[5]
       {
-        (object) from,
-        (object) hWnd,
-        (object) buf,
-        (object) w,
-        (object) h
+        from,
+        hWnd,
+        buf,
+        w,
+        h
       }) : this.CopyScaleHigh_ImplBitmapStorage(from, hWnd, buf, w, h);
     }
 
@@ -1058,17 +1058,17 @@ namespace Autodesk.Max.Remoting
       int w,
       int h)
     {
-      return this.Impl.CopyScaleHigh(from != null ? (IBitmap) (from as IImplementable).Implementation : (IBitmap) null, hWnd, buf != null ? (IBMM_Color_fl) (buf as IImplementable).Implementation : (IBMM_Color_fl) null, w, h);
+      return this.Impl.CopyScaleHigh(from != null ? (IBitmap) from.Implementation : null, hWnd, buf != null ? (IBMM_Color_fl) (buf as IImplementable).Implementation : null, w, h);
     }
 
     public int CopyImage(IBitmap from, int operation, IBMM_Color_64 fillcolor, IBitmapInfo bmInfo)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.CopyImageHandler(this.CopyImage_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.CopyImageHandler(this.CopyImage_ImplBitmapStorage), new object[4]
       {
-        (object) from,
-        (object) operation,
-        (object) fillcolor,
-        (object) bmInfo
+        from,
+        operation,
+        fillcolor,
+        bmInfo
       }) : this.CopyImage_ImplBitmapStorage(from, operation, fillcolor, bmInfo);
     }
 
@@ -1080,18 +1080,18 @@ namespace Autodesk.Max.Remoting
     {
       // Three proxy arguments are unwrapped: the source bitmap, the fill color and the bitmap
       // info. Each one may be null on its own.
-      return this.Impl.CopyImage(from != null ? (IBitmap) (from as IImplementable).Implementation : (IBitmap) null, operation, fillcolor != null ? (IBMM_Color_64) (fillcolor as IImplementable).Implementation : (IBMM_Color_64) null, bmInfo != null ? (IBitmapInfo) (bmInfo as IImplementable).Implementation : (IBitmapInfo) null);
+      return this.Impl.CopyImage(from != null ? (IBitmap) from.Implementation : null, operation, fillcolor != null ? (IBMM_Color_64) (fillcolor as IImplementable).Implementation : null, bmInfo != null ? (IBitmapInfo) bmInfo.Implementation : null);
     }
 
     public int CopyImage(IBitmap from, int operation, IBMM_Color_fl fillcolor, IBitmapInfo bmInfo)
     {
       // CopyImageHandler_ selects the IBMM_Color_fl overload.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.CopyImageHandler_(this.CopyImage_ImplBitmapStorage), (object[]) new object[4]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.CopyImageHandler_(this.CopyImage_ImplBitmapStorage), new object[4]
       {
-        (object) from,
-        (object) operation,
-        (object) fillcolor,
-        (object) bmInfo
+        from,
+        operation,
+        fillcolor,
+        bmInfo
       }) : this.CopyImage_ImplBitmapStorage(from, operation, fillcolor, bmInfo);
     }
 
@@ -1101,58 +1101,58 @@ namespace Autodesk.Max.Remoting
       IBMM_Color_fl fillcolor,
       IBitmapInfo bmInfo)
     {
-      return this.Impl.CopyImage(from != null ? (IBitmap) (from as IImplementable).Implementation : (IBitmap) null, operation, fillcolor != null ? (IBMM_Color_fl) (fillcolor as IImplementable).Implementation : (IBMM_Color_fl) null, bmInfo != null ? (IBitmapInfo) (bmInfo as IImplementable).Implementation : (IBitmapInfo) null);
+      return this.Impl.CopyImage(from != null ? (IBitmap) from.Implementation : null, operation, fillcolor != null ? (IBMM_Color_fl) (fillcolor as IImplementable).Implementation : null, bmInfo != null ? (IBitmapInfo) bmInfo.Implementation : null);
     }
 
     public int CopyImage(IBitmap from, int operation, int fillindex)
     {
       // CopyImageHandler__ selects the palette-index overload.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.CopyImageHandler__(this.CopyImage_ImplBitmapStorage), (object[]) new object[3]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.CopyImageHandler__(this.CopyImage_ImplBitmapStorage), new object[3]
       {
-        (object) from,
-        (object) operation,
-        (object) fillindex
+        from,
+        operation,
+        fillindex
       }) : this.CopyImage_ImplBitmapStorage(from, operation, fillindex);
     }
 
-    private int CopyImage_ImplBitmapStorage(IBitmap from, int operation, int fillindex) => this.Impl.CopyImage(from != null ? (IBitmap) (from as IImplementable).Implementation : (IBitmap) null, operation, fillindex);
+    private int CopyImage_ImplBitmapStorage(IBitmap from, int operation, int fillindex) => this.Impl.CopyImage(from != null ? (IBitmap) from.Implementation : null, operation, fillindex);
 
     public int GetPalette(int start, int count, IBMM_Color_48 ptr)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.GetPaletteHandler(this.GetPalette_ImplBitmapStorage), (object[]) new object[3]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.GetPaletteHandler(this.GetPalette_ImplBitmapStorage), new object[3]
       {
-        (object) start,
-        (object) count,
-        (object) ptr
+        start,
+        count,
+        ptr
       }) : this.GetPalette_ImplBitmapStorage(start, count, ptr);
     }
 
     /// <summary>
     /// The palette buffer proxy is unwrapped, and start and count go through unchanged.
     /// </summary>
-    private int GetPalette_ImplBitmapStorage(int start, int count, IBMM_Color_48 ptr) => this.Impl.GetPalette(start, count, ptr != null ? (IBMM_Color_48) (ptr as IImplementable).Implementation : (IBMM_Color_48) null);
+    private int GetPalette_ImplBitmapStorage(int start, int count, IBMM_Color_48 ptr) => this.Impl.GetPalette(start, count, ptr != null ? (IBMM_Color_48) (ptr as IImplementable).Implementation : null);
 
     public int SetPalette(int start, int count, IBMM_Color_48 ptr)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.SetPaletteHandler(this.SetPalette_ImplBitmapStorage), (object[]) new object[3]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.SetPaletteHandler(this.SetPalette_ImplBitmapStorage), new object[3]
       {
-        (object) start,
-        (object) count,
-        (object) ptr
+        start,
+        count,
+        ptr
       }) : this.SetPalette_ImplBitmapStorage(start, count, ptr);
     }
 
-    private int SetPalette_ImplBitmapStorage(int start, int count, IBMM_Color_48 ptr) => this.Impl.SetPalette(start, count, ptr != null ? (IBMM_Color_48) (ptr as IImplementable).Implementation : (IBMM_Color_48) null);
+    private int SetPalette_ImplBitmapStorage(int start, int count, IBMM_Color_48 ptr) => this.Impl.SetPalette(start, count, ptr != null ? (IBMM_Color_48) (ptr as IImplementable).Implementation : null);
 
     public int GetFiltered(float u, float v, float du, float dv, IBMM_Color_64 ptr)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.GetFilteredHandler(this.GetFiltered_ImplBitmapStorage), (object[]) new object[5]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.GetFilteredHandler(this.GetFiltered_ImplBitmapStorage), new object[5]
       {
-        (object) u,
-        (object) v,
-        (object) du,
-        (object) dv,
-        (object) ptr
+        u,
+        v,
+        du,
+        dv,
+        ptr
       }) : this.GetFiltered_ImplBitmapStorage(u, v, du, dv, ptr);
     }
 
@@ -1163,19 +1163,19 @@ namespace Autodesk.Max.Remoting
       float dv,
       IBMM_Color_64 ptr)
     {
-      return this.Impl.GetFiltered(u, v, du, dv, ptr != null ? (IBMM_Color_64) (ptr as IImplementable).Implementation : (IBMM_Color_64) null);
+      return this.Impl.GetFiltered(u, v, du, dv, ptr != null ? (IBMM_Color_64) (ptr as IImplementable).Implementation : null);
     }
 
     public int GetFiltered(float u, float v, float du, float dv, IBMM_Color_fl ptr)
     {
       // GetFilteredHandler_ selects the IBMM_Color_fl overload.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.GetFilteredHandler_(this.GetFiltered_ImplBitmapStorage), (object[]) new object[5]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.GetFilteredHandler_(this.GetFiltered_ImplBitmapStorage), new object[5]
       {
-        (object) u,
-        (object) v,
-        (object) du,
-        (object) dv,
-        (object) ptr
+        u,
+        v,
+        du,
+        dv,
+        ptr
       }) : this.GetFiltered_ImplBitmapStorage(u, v, du, dv, ptr);
     }
 
@@ -1186,16 +1186,16 @@ namespace Autodesk.Max.Remoting
       float dv,
       IBMM_Color_fl ptr)
     {
-      return this.Impl.GetFiltered(u, v, du, dv, ptr != null ? (IBMM_Color_fl) (ptr as IImplementable).Implementation : (IBMM_Color_fl) null);
+      return this.Impl.GetFiltered(u, v, du, dv, ptr != null ? (IBMM_Color_fl) (ptr as IImplementable).Implementation : null);
     }
 
     public int Allocate(IBitmapInfo pbi, IBitmapManager pmanager, int iOpenMode)
     {
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.AllocateHandler(this.Allocate_ImplBitmapStorage), (object[]) new object[3]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.AllocateHandler(this.Allocate_ImplBitmapStorage), new object[3]
       {
-        (object) pbi,
-        (object) pmanager,
-        (object) iOpenMode
+        pbi,
+        pmanager,
+        iOpenMode
       }) : this.Allocate_ImplBitmapStorage(pbi, pmanager, iOpenMode);
     }
 
@@ -1206,14 +1206,14 @@ namespace Autodesk.Max.Remoting
     {
       // The info and the manager must be proxies or null. Both are unwrapped on the owning thread
       // before allocation.
-      return this.Impl.Allocate(pbi != null ? (IBitmapInfo) (pbi as IImplementable).Implementation : (IBitmapInfo) null, pmanager != null ? (IBitmapManager) (pmanager as IImplementable).Implementation : (IBitmapManager) null, iOpenMode);
+      return this.Impl.Allocate(pbi != null ? (IBitmapInfo) pbi.Implementation : null, pmanager != null ? (IBitmapManager) pmanager.Implementation : null, iOpenMode);
     }
 
     public int Connect
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.ConnectHandler(this.Connect_ImplBitmapStorage), Array.Empty<object>()) : this.Connect_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.ConnectHandler(this.Connect_ImplBitmapStorage), Array.Empty<object>()) : this.Connect_ImplBitmapStorage();
       }
     }
 
@@ -1223,7 +1223,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.DisconnectHandler(this.Disconnect_ImplBitmapStorage), Array.Empty<object>()) : this.Disconnect_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.DisconnectHandler(this.Disconnect_ImplBitmapStorage), Array.Empty<object>()) : this.Disconnect_ImplBitmapStorage();
       }
     }
 
@@ -1233,7 +1233,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.MapReadyHandler(this.MapReady_ImplBitmapStorage), Array.Empty<object>()) : this.MapReady_ImplBitmapStorage();
+        return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.MapReadyHandler(this.MapReady_ImplBitmapStorage), Array.Empty<object>()) : this.MapReady_ImplBitmapStorage();
       }
     }
 
@@ -1243,22 +1243,22 @@ namespace Autodesk.Max.Remoting
     {
       // ClosestColorHandler takes an IBMM_Color_48 proxy. ClosestColorHandler_ takes separate r, g
       // and b ints.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.ClosestColorHandler(this.ClosestColor_ImplBitmapStorage), (object[]) new object[1]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.ClosestColorHandler(this.ClosestColor_ImplBitmapStorage), new object[1]
       {
-        (object) color
+        color
       }) : this.ClosestColor_ImplBitmapStorage(color);
     }
 
-    private int ClosestColor_ImplBitmapStorage(IBMM_Color_48 color) => this.Impl.ClosestColor(color != null ? (IBMM_Color_48) (color as IImplementable).Implementation : (IBMM_Color_48) null);
+    private int ClosestColor_ImplBitmapStorage(IBMM_Color_48 color) => this.Impl.ClosestColor(color != null ? (IBMM_Color_48) (color as IImplementable).Implementation : null);
 
     public int ClosestColor(int r, int g, int b)
     {
       // ClosestColorHandler_ binds to the three-int overload of ClosestColor_ImplBitmapStorage.
-      return this.InvokeRequired ? (int) this.Invoke((Delegate) new RBitmapStorage.ClosestColorHandler_(this.ClosestColor_ImplBitmapStorage), (object[]) new object[3]
+      return this.InvokeRequired ? (int) this.Invoke(new RBitmapStorage.ClosestColorHandler_(this.ClosestColor_ImplBitmapStorage), new object[3]
       {
-        (object) r,
-        (object) g,
-        (object) b
+        r,
+        g,
+        b
       }) : this.ClosestColor_ImplBitmapStorage(r, g, b);
     }
 
@@ -1272,10 +1272,10 @@ namespace Autodesk.Max.Remoting
       {
         object[] args = new object[2]
         {
-          (object) channelID,
-          (object) chanType
+          channelID,
+          chanType
         };
-        IntPtr result = (IntPtr) this.Invoke((Delegate) new RBitmapStorage.GetChannelHandler(this.GetChannel_ImplBitmapStorage), args);
+        IntPtr result = (IntPtr) this.Invoke(new RBitmapStorage.GetChannelHandler(this.GetChannel_ImplBitmapStorage), args);
         chanType = (uint) args[1];
         return result;
       }
@@ -1289,10 +1289,10 @@ namespace Autodesk.Max.Remoting
       get
       {
         // The G-buffer is fetched on the owning thread before it is wrapped.
-        IGBuffer igBuffer = this.InvokeRequired ? (IGBuffer) this.Invoke((Delegate) new RBitmapStorage.GBufferHandler(this.GBuffer_ImplBitmapStorage), Array.Empty<object>()) : this.GBuffer_ImplBitmapStorage();
+        IGBuffer igBuffer = this.InvokeRequired ? (IGBuffer) this.Invoke(new RBitmapStorage.GBufferHandler(this.GBuffer_ImplBitmapStorage), Array.Empty<object>()) : this.GBuffer_ImplBitmapStorage();
         // A null G-buffer stays null. Otherwise it is wrapped with this object's sync, so its
         // calls marshal to the same thread.
-        return igBuffer == null ? (IGBuffer) null : (IGBuffer) new RGBuffer(igBuffer, this.__Sync);
+        return igBuffer == null ? null : new RGBuffer(igBuffer, this.__Sync);
       }
     }
 
@@ -1302,9 +1302,9 @@ namespace Autodesk.Max.Remoting
     {
       // The uint result is boxed by Invoke and unboxed by the cast. The unboxing cast must use the
       // exact type uint, not int.
-      return this.InvokeRequired ? (uint) this.Invoke((Delegate) new RBitmapStorage.CreateChannelsHandler(this.CreateChannels_ImplBitmapStorage), (object[]) new object[1]
+      return this.InvokeRequired ? (uint) this.Invoke(new RBitmapStorage.CreateChannelsHandler(this.CreateChannels_ImplBitmapStorage), new object[1]
       {
-        (object) channelIDs
+        channelIDs
       }) : this.CreateChannels_ImplBitmapStorage(channelIDs);
     }
 
@@ -1313,9 +1313,9 @@ namespace Autodesk.Max.Remoting
     public void DeleteChannels(uint channelIDs)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RBitmapStorage.DeleteChannelsHandler(this.DeleteChannels_ImplBitmapStorage), (object[]) new object[1]
+        this.Invoke(new RBitmapStorage.DeleteChannelsHandler(this.DeleteChannels_ImplBitmapStorage), new object[1]
         {
-          (object) channelIDs
+          channelIDs
         });
       else
         this.DeleteChannels_ImplBitmapStorage(channelIDs);
@@ -1327,7 +1327,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return this.InvokeRequired ? (uint) this.Invoke((Delegate) new RBitmapStorage.ChannelsPresentHandler(this.ChannelsPresent_ImplBitmapStorage), Array.Empty<object>()) : this.ChannelsPresent_ImplBitmapStorage();
+        return this.InvokeRequired ? (uint) this.Invoke(new RBitmapStorage.ChannelsPresentHandler(this.ChannelsPresent_ImplBitmapStorage), Array.Empty<object>()) : this.ChannelsPresent_ImplBitmapStorage();
       }
     }
 
@@ -1339,8 +1339,8 @@ namespace Autodesk.Max.Remoting
       {
         // The result is wrapped like RenderInfo below: a null stays null, and each read creates a
         // new RRenderInfo.
-        IRenderInfo irenderInfo = this.InvokeRequired ? (IRenderInfo) this.Invoke((Delegate) new RBitmapStorage.AllocRenderInfoHandler(this.AllocRenderInfo_ImplBitmapStorage), Array.Empty<object>()) : this.AllocRenderInfo_ImplBitmapStorage();
-        return irenderInfo == null ? (IRenderInfo) null : (IRenderInfo) new RRenderInfo(irenderInfo, this.__Sync);
+        IRenderInfo irenderInfo = this.InvokeRequired ? (IRenderInfo) this.Invoke(new RBitmapStorage.AllocRenderInfoHandler(this.AllocRenderInfo_ImplBitmapStorage), Array.Empty<object>()) : this.AllocRenderInfo_ImplBitmapStorage();
+        return irenderInfo == null ? null : new RRenderInfo(irenderInfo, this.__Sync);
       }
     }
 
@@ -1350,10 +1350,10 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        IRenderInfo irenderInfo = this.InvokeRequired ? (IRenderInfo) this.Invoke((Delegate) new RBitmapStorage.RenderInfoHandler(this.RenderInfo_ImplBitmapStorage), Array.Empty<object>()) : this.RenderInfo_ImplBitmapStorage();
+        IRenderInfo irenderInfo = this.InvokeRequired ? (IRenderInfo) this.Invoke(new RBitmapStorage.RenderInfoHandler(this.RenderInfo_ImplBitmapStorage), Array.Empty<object>()) : this.RenderInfo_ImplBitmapStorage();
         // A null render info stays null. Each non-null read returns a fresh wrapper bound to the
         // same sync.
-        return irenderInfo == null ? (IRenderInfo) null : (IRenderInfo) new RRenderInfo(irenderInfo, this.__Sync);
+        return irenderInfo == null ? null : new RRenderInfo(irenderInfo, this.__Sync);
       }
     }
 

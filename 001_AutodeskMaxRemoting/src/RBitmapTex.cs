@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 			// reaching Impl, so the host object receives the real object rather than a wrapper. A
 			// null argument passes through as null; a non-null argument that is not IImplementable
 			// would throw here.
-			Impl.SetMap(asset == null ? null : (asset as IImplementable).Implementation as Autodesk.Max.MaxSDK.AssetManagement.IAssetUser, isUIAction);
+			Impl.SetMap(asset == null ? null : asset.Implementation as Autodesk.Max.MaxSDK.AssetManagement.IAssetUser, isUIAction);
 		}
 	
 		public int FilterType {
@@ -377,7 +377,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Same unwrapping as SetMap: the wrapped bitmap is handed to Impl, and null stays
 			// null.
-			Impl.SetBitmap(bm == null ? null : (bm as IImplementable).Implementation as IBitmap);
+			Impl.SetBitmap(bm == null ? null : bm.Implementation as IBitmap);
 		}
 	
 		public IBitmap GetBitmap(int t)
@@ -471,7 +471,7 @@ namespace Autodesk.Max.Remoting
 		private void SetBitmapInfo_ImplBitmapTex(IBitmapInfo param0)
 		{
 			// Unwraps the bitmap info proxy the same way; null is passed through unchanged.
-			Impl.SetBitmapInfo(param0 == null ? null : (param0 as IImplementable).Implementation as IBitmapInfo);
+			Impl.SetBitmapInfo(param0 == null ? null : param0.Implementation as IBitmapInfo);
 		}
 		/// <summary>
 		/// Explicit interface members are reached only through an IFPMixinInterface reference. They
@@ -496,7 +496,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Impl is cast to the interface because these members are explicit implementations on
 			// the host object. The id is unwrapped when non-null.
-			return ((IFPMixinInterface)Impl).GetDescByID(id == null ? null : (id as IImplementable).Implementation as IInterface_ID);
+			return Impl.GetDescByID(id == null ? null : id.Implementation as IInterface_ID);
 		}
 		int IFPInterface._DispatchFn(short fid, int t, IFPValue result, IFPParams p)
 		{
@@ -513,7 +513,7 @@ namespace Autodesk.Max.Remoting
 		private int _DispatchFn_ImplFPInterface(short fid, int t, IFPValue result, IFPParams p)
 		{
 			// Both result and p are unwrapped independently; either may be null.
-			return ((IFPInterface)Impl)._DispatchFn(fid, t, result == null ? null : (result as IImplementable).Implementation as IFPValue, p == null ? null : (p as IImplementable).Implementation as IFPParams);
+			return Impl._DispatchFn(fid, t, result == null ? null : result.Implementation as IFPValue, p == null ? null : p.Implementation as IFPParams);
 		}
 		IFPInterfaceDesc IFPInterface.Desc {
 			get {
@@ -530,7 +530,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IFPInterfaceDesc Desc_ImplFPInterface()
 		{
-			return ((IFPInterface)Impl).Desc;
+			return Impl.Desc;
 		}
 		/// <summary>
 		/// The four Invoke overloads differ only in whether a time and a result slot are passed.
@@ -547,13 +547,13 @@ namespace Autodesk.Max.Remoting
 	
 			// On the direct path this overload calls Impl inline instead of going through
 			// Invoke_ImplFPInterface, with the same unwrapping as that method.
-			var retin17416 = ((IFPInterface)Impl).Invoke(fid, t, ((params_ == null ? null : (params_ as IImplementable).Implementation as IFPParams)));
+			var retin17416 = Impl.Invoke(fid, t, ((params_ == null ? null : params_.Implementation as IFPParams)));
 			return retin17416;
 		}
 		
 		private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_)
 		{
-			return ((IFPInterface)Impl).Invoke(fid, t, params_ == null ? null : (params_ as IImplementable).Implementation as IFPParams);
+			return Impl.Invoke(fid, t, params_ == null ? null : params_.Implementation as IFPParams);
 		}
 		int IFPInterface.Invoke(short fid, IFPParams params_)
 		{
@@ -565,13 +565,13 @@ namespace Autodesk.Max.Remoting
 	
 			// Direct path inlined like the overload with a time argument; the marshalled path
 			// still uses the private helper.
-			var retin17416 = ((IFPInterface)Impl).Invoke(fid, ((params_ == null ? null : (params_ as IImplementable).Implementation as IFPParams)));
+			var retin17416 = Impl.Invoke(fid, ((params_ == null ? null : params_.Implementation as IFPParams)));
 			return retin17416;
 		}
 		
 		private int Invoke_ImplFPInterface(short fid, IFPParams params_)
 		{
-			return ((IFPInterface)Impl).Invoke(fid, params_ == null ? null : (params_ as IImplementable).Implementation as IFPParams);
+			return Impl.Invoke(fid, params_ == null ? null : params_.Implementation as IFPParams);
 		}
 		int IFPInterface.Invoke(short fid, int t, IFPValue result, IFPParams params_)
 		{
@@ -587,7 +587,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_)
 		{
-			return ((IFPInterface)Impl).Invoke(fid, t, result == null ? null : (result as IImplementable).Implementation as IFPValue, params_ == null ? null : (params_ as IImplementable).Implementation as IFPParams);
+			return Impl.Invoke(fid, t, result == null ? null : result.Implementation as IFPValue, params_ == null ? null : params_.Implementation as IFPParams);
 		}
 		int IFPInterface.Invoke(short fid, IFPValue result, IFPParams params_)
 		{
@@ -599,13 +599,13 @@ namespace Autodesk.Max.Remoting
 	
 			// Inline direct call with result and params unwrapped separately, each passed as null
 			// when null.
-			var retin17416 = ((IFPInterface)Impl).Invoke(fid, (result == null ? null : (result as IImplementable).Implementation as IFPValue), ((params_ == null ? null : (params_ as IImplementable).Implementation as IFPParams)));
+			var retin17416 = Impl.Invoke(fid, (result == null ? null : result.Implementation as IFPValue), ((params_ == null ? null : params_.Implementation as IFPParams)));
 			return retin17416;
 		}
 		
 		private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_)
 		{
-			return ((IFPInterface)Impl).Invoke(fid, result == null ? null : (result as IImplementable).Implementation as IFPValue, params_ == null ? null : (params_ as IImplementable).Implementation as IFPParams);
+			return Impl.Invoke(fid, result == null ? null : result.Implementation as IFPValue, params_ == null ? null : params_.Implementation as IFPParams);
 		}
 		/// <summary>
 		/// The name is passed as is; the returned function id comes straight from Impl.
@@ -624,7 +624,7 @@ namespace Autodesk.Max.Remoting
 		
 		private short FindFn_ImplFPInterface(string name)
 		{
-			return ((IFPInterface)Impl).FindFn(name);
+			return Impl.FindFn(name);
 		}
 		bool IFPInterface.IsEnabled(short actionID)
 		{
@@ -640,7 +640,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool IsEnabled_ImplFPInterface(short actionID)
 		{
-			return ((IFPInterface)Impl).IsEnabled(actionID);
+			return Impl.IsEnabled(actionID);
 		}
 		bool IFPInterface.IsChecked(short actionID)
 		{
@@ -656,7 +656,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool IsChecked_ImplFPInterface(short actionID)
 		{
-			return ((IFPInterface)Impl).IsChecked(actionID);
+			return Impl.IsChecked(actionID);
 		}
 		bool IFPInterface.IsVisible(short actionID)
 		{
@@ -672,7 +672,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool IsVisible_ImplFPInterface(short actionID)
 		{
-			return ((IFPInterface)Impl).IsVisible(actionID);
+			return Impl.IsVisible(actionID);
 		}
 		short IFPInterface.GetIsEnabled(short actionID)
 		{
@@ -688,7 +688,7 @@ namespace Autodesk.Max.Remoting
 		
 		private short GetIsEnabled_ImplFPInterface(short actionID)
 		{
-			return ((IFPInterface)Impl).GetIsEnabled(actionID);
+			return Impl.GetIsEnabled(actionID);
 		}
 		short IFPInterface.GetIsChecked(short actionID)
 		{
@@ -704,7 +704,7 @@ namespace Autodesk.Max.Remoting
 		
 		private short GetIsChecked_ImplFPInterface(short actionID)
 		{
-			return ((IFPInterface)Impl).GetIsChecked(actionID);
+			return Impl.GetIsChecked(actionID);
 		}
 		short IFPInterface.GetIsVisible(short actionID)
 		{
@@ -720,7 +720,7 @@ namespace Autodesk.Max.Remoting
 		
 		private short GetIsVisible_ImplFPInterface(short actionID)
 		{
-			return ((IFPInterface)Impl).GetIsVisible(actionID);
+			return Impl.GetIsVisible(actionID);
 		}
 		IActionTable IFPInterface.ActionTable {
 			get {
@@ -733,7 +733,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IActionTable ActionTable_ImplFPInterface()
 		{
-			return ((IFPInterface)Impl).ActionTable;
+			return Impl.ActionTable;
 		}
 		void IFPInterface.EnableActions(bool onOff)
 		{
@@ -748,7 +748,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void EnableActions_ImplFPInterface(bool onOff)
 		{
-			((IFPInterface)Impl).EnableActions(onOff);
+			Impl.EnableActions(onOff);
 		}
 		IInterface_ID IBaseInterface.Id {
 			get {
@@ -760,7 +760,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IInterface_ID Id_ImplBaseInterface()
 		{
-			return ((IBaseInterface)Impl).Id;
+			return Impl.Id;
 		}
 		Autodesk.Max.BaseInterface.LifetimeType IBaseInterface.LifetimeControl {
 			get {
@@ -775,7 +775,7 @@ namespace Autodesk.Max.Remoting
 		
 		private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface()
 		{
-			return ((IBaseInterface)Impl).LifetimeControl;
+			return Impl.LifetimeControl;
 		}
 		bool IBaseInterface.RegisterNotifyCallback(IInterfaceNotifyCallback incb)
 		{
@@ -792,7 +792,7 @@ namespace Autodesk.Max.Remoting
 			// The callback is unwrapped before registration. Unregistration unwraps it the same
 			// way, so the same proxy must be passed to both calls for them to refer to the same
 			// object.
-			return ((IBaseInterface)Impl).RegisterNotifyCallback(incb == null ? null : (incb as IImplementable).Implementation as IInterfaceNotifyCallback);
+			return Impl.RegisterNotifyCallback(incb == null ? null : incb.Implementation as IInterfaceNotifyCallback);
 		}
 		void IBaseInterface.UnRegisterNotifyCallback(IInterfaceNotifyCallback incb)
 		{
@@ -807,7 +807,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb)
 		{
-			((IBaseInterface)Impl).UnRegisterNotifyCallback(incb == null ? null : (incb as IImplementable).Implementation as IInterfaceNotifyCallback);
+			Impl.UnRegisterNotifyCallback(incb == null ? null : incb.Implementation as IInterfaceNotifyCallback);
 		}
 		IBaseInterface IBaseInterface.AcquireInterface {
 			get {
@@ -820,7 +820,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IBaseInterface AcquireInterface_ImplBaseInterface()
 		{
-			return ((IBaseInterface)Impl).AcquireInterface;
+			return Impl.AcquireInterface;
 		}
 		/// <summary>
 		/// Release and delete act on the host object directly, so each runs on the owning thread
@@ -839,7 +839,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void ReleaseInterface_ImplBaseInterface()
 		{
-			((IBaseInterface)Impl).ReleaseInterface();
+			Impl.ReleaseInterface();
 		}
 		void IBaseInterface.DeleteInterface()
 		{
@@ -854,7 +854,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void DeleteInterface_ImplBaseInterface()
 		{
-			((IBaseInterface)Impl).DeleteInterface();
+			Impl.DeleteInterface();
 		}
 		/// <summary>
 		/// The pointer is forwarded untouched across the thread hop; the clone comes back wrapped
@@ -868,7 +868,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IBaseInterface CloneInterface_ImplBaseInterface(System.IntPtr remapDir)
 		{
-			return ((IBaseInterface)Impl).CloneInterface(remapDir);
+			return Impl.CloneInterface(remapDir);
 		}
 
 		/// <summary>

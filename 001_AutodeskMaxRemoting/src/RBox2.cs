@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
         /// Unwraps through impl, so a proxy around another proxy still yields the innermost object.
         /// Equality, hashing and the native pointer all use this value.
         /// </summary>
-        public object Implementation => ((IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         /// <summary>
         /// The pointer is read straight from the innermost object without Invoke.
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public bool Equals(IBox2 other) {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public bool IsEmpty 
@@ -416,7 +416,7 @@ namespace Autodesk.Max.Remoting {
         {
               // The other box is unwrapped to its Implementation, so it must be an IImplementable.
               // A null box is forwarded as null.
-              return Impl.IncreaseBy(b != null ? (IBox2)(((IImplementable) b).Implementation) : null);
+              return Impl.IncreaseBy(b != null ? (IBox2)(b.Implementation) : null);
         }
 
         public IBox2 IncreaseBy(IIPoint2 p)
@@ -450,7 +450,7 @@ namespace Autodesk.Max.Remoting {
 
         private int OperatorEquals_ImplBox2(IBox2 b)
         {
-              return Impl.OperatorEquals(b != null ? (IBox2)(((IImplementable) b).Implementation) : null);
+              return Impl.OperatorEquals(b != null ? (IBox2)(b.Implementation) : null);
         }
 
         public bool OperatorNotEquals(IBox2 b)
@@ -467,7 +467,7 @@ namespace Autodesk.Max.Remoting {
 
         private bool OperatorNotEquals_ImplBox2(IBox2 b)
         {
-              return Impl.OperatorNotEquals(b != null ? (IBox2)(((IImplementable) b).Implementation) : null);
+              return Impl.OperatorNotEquals(b != null ? (IBox2)(b.Implementation) : null);
         }
 
         /// <summary>

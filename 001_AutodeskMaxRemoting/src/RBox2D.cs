@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
         public virtual void Dispose() {
         }
 
-        public object Implementation => ((IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public bool Equals(IBox2D other) {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public bool Empty 
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
                     // The value may be any IPoint2 or null; it is unwrapped through IImplementable.
-                    Impl.Min = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
+                    Impl.Min = value == null ? null : (IPoint2)value.Implementation;
               }
         }
 
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
               }
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
-                    Impl.Max = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
+                    Impl.Max = value == null ? null : (IPoint2)value.Implementation;
               }
         }
 
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 
         private IBox2D IncreaseBy_ImplBox2D(IPoint2 p)
         {
-              return Impl.IncreaseBy(p != null ? (IPoint2)(((IImplementable) p).Implementation) : null);
+              return Impl.IncreaseBy(p != null ? (IPoint2)(p.Implementation) : null);
         }
 
         private delegate void SetEmptyHandler();

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.B = value)); return; }
                     // The assigned box may be any IBox2; it is unwrapped through IImplementable.
-                    Impl.B = value == null ? null : (IBox2)((IImplementable)value).Implementation;
+                    Impl.B = value == null ? null : (IBox2)value.Implementation;
               }
         }
 
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
         {
               // The argument list is unwrapped to its native object, and count is forwarded
               // unchanged. A null list stays null.
-              return Impl.ClassOfVf(arg_list != null ? (IValue)(((IImplementable) arg_list).Implementation) : null, count);
+              return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
         }
 
         public IValue SuperClassOfVf(IValue arg_list, int count)
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
 
         private IValue SuperClassOfVf_ImplBox2Value(IValue arg_list, int count)
         {
-              return Impl.SuperClassOfVf(arg_list != null ? (IValue)(((IImplementable) arg_list).Implementation) : null, count);
+              return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
         }
 
         public IValue IsKindOfVf(IValue arg_list, int count)
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting {
 
         private IValue IsKindOfVf_ImplBox2Value(IValue arg_list, int count)
         {
-              return Impl.IsKindOfVf(arg_list != null ? (IValue)(((IImplementable) arg_list).Implementation) : null, count);
+              return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
         }
 
         private delegate IValue ClassOfVfHandler(IValue arg_list, int count);

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Unwraps to the innermost object, which defines equality, hashing and the native pointer.
         /// </summary>
-        public object Implementation => ((IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public bool Equals(IBox3 other) {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public IPoint3 Pmin 
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; }
                     // Any IPoint3 or null can be assigned; it is unwrapped through IImplementable.
-                    Impl.Pmin = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                    Impl.Pmin = value == null ? null : (IPoint3)value.Implementation;
               }
         }
 
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting {
               }
               set
               { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmax = value)); return; }
-                    Impl.Pmax = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                    Impl.Pmax = value == null ? null : (IPoint3)value.Implementation;
               }
         }
 
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting {
         private void MakeCube_ImplBox3(IPoint3 p, float side)
         {
         
-              Impl.MakeCube(p != null ? (IPoint3)(((IImplementable) p).Implementation) : null, side);
+              Impl.MakeCube(p != null ? (IPoint3)(p.Implementation) : null, side);
         }
 
         public IPoint3 Min
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting {
 
         private IBox3 IncreaseBy_ImplBox3(IPoint3 p)
         {
-              return Impl.IncreaseBy(p != null ? (IPoint3)(((IImplementable) p).Implementation) : null);
+              return Impl.IncreaseBy(p != null ? (IPoint3)(p.Implementation) : null);
         }
 
         public IBox3 IncreaseBy(IBox3 b)
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting {
 
         private IBox3 IncreaseBy_ImplBox3(IBox3 b)
         {
-              return Impl.IncreaseBy(b != null ? (IBox3)(((IImplementable) b).Implementation) : null);
+              return Impl.IncreaseBy(b != null ? (IBox3)(b.Implementation) : null);
         }
 
         public void Scale(float s)
@@ -242,7 +242,7 @@ namespace Autodesk.Max.Remoting {
         private void Translate_ImplBox3(IPoint3 p)
         {
         
-              Impl.Translate(p != null ? (IPoint3)(((IImplementable) p).Implementation) : null);
+              Impl.Translate(p != null ? (IPoint3)(p.Implementation) : null);
         }
 
         public void EnlargeBy(float s)
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting {
         
               // Both pts and tm are unwrapped on the owning thread. Either may be null and is then
               // forwarded as null.
-              Impl.IncludePoints(pts != null ? (IPoint3)(((IImplementable) pts).Implementation) : null, numpoints, tm != null ? (IMatrix3)(((IImplementable) tm).Implementation) : null);
+              Impl.IncludePoints(pts != null ? (IPoint3)(pts.Implementation) : null, numpoints, tm != null ? (IMatrix3)(tm.Implementation) : null);
         }
 
         /// <summary>
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting {
 
         private IBox3 Multiply_ImplBox3(IMatrix3 tm)
         {
-              return Impl.Multiply(tm != null ? (IMatrix3)(((IImplementable) tm).Implementation) : null);
+              return Impl.Multiply(tm != null ? (IMatrix3)(tm.Implementation) : null);
         }
 
         public bool IsEmpty 
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Remoting {
 
         private int Contains_ImplBox3(IPoint3 p)
         {
-              return Impl.Contains(p != null ? (IPoint3)(((IImplementable) p).Implementation) : null);
+              return Impl.Contains(p != null ? (IPoint3)(p.Implementation) : null);
         }
 
         public int Contains(IBox3 b)
@@ -358,7 +358,7 @@ namespace Autodesk.Max.Remoting {
 
         private int Contains_ImplBox3(IBox3 b)
         {
-              return Impl.Contains(b != null ? (IBox3)(((IImplementable) b).Implementation) : null);
+              return Impl.Contains(b != null ? (IBox3)(b.Implementation) : null);
         }
 
         public int Intersects(IBox3 b)
@@ -375,7 +375,7 @@ namespace Autodesk.Max.Remoting {
 
         private int Intersects_ImplBox3(IBox3 b)
         {
-              return Impl.Intersects(b != null ? (IBox3)(((IImplementable) b).Implementation) : null);
+              return Impl.Intersects(b != null ? (IBox3)(b.Implementation) : null);
         }
 
         /// <summary>
@@ -395,7 +395,7 @@ namespace Autodesk.Max.Remoting {
 
         private int TriBoxOverlap_ImplBox3(IPoint3 vert0, IPoint3 vert1, IPoint3 vert2)
         {
-              return Impl.TriBoxOverlap(vert0 != null ? (IPoint3)(((IImplementable) vert0).Implementation) : null, vert1 != null ? (IPoint3)(((IImplementable) vert1).Implementation) : null, vert2 != null ? (IPoint3)(((IImplementable) vert2).Implementation) : null);
+              return Impl.TriBoxOverlap(vert0 != null ? (IPoint3)(vert0.Implementation) : null, vert1 != null ? (IPoint3)(vert1.Implementation) : null, vert2 != null ? (IPoint3)(vert2.Implementation) : null);
         }
 
         /// <summary>

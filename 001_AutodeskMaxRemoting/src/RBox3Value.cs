@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The argument is unwrapped through IImplementable. A non-null arg_list that does not
 			// implement it makes the "as" yield null, and reading Implementation then throws.
-			return Impl.ClassOfVf(arg_list != null ? (IValue)(object)((IValue)(object)arg_list as IImplementable).Implementation : null, count);
+			return Impl.ClassOfVf(arg_list != null ? (IValue)((IValue)(object)arg_list).Implementation : null, count);
 		}
 
 		public IValue SuperClassOfVf(IValue arg_list, int count)
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue SuperClassOfVf_ImplBox3Value(IValue arg_list, int count)
 		{
-			return Impl.SuperClassOfVf(arg_list != null ? (IValue)(object)((IValue)(object)arg_list as IImplementable).Implementation : null, count);
+			return Impl.SuperClassOfVf(arg_list != null ? (IValue)((IValue)(object)arg_list).Implementation : null, count);
 		}
 
 		public IValue IsKindOfVf(IValue arg_list, int count)
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue IsKindOfVf_ImplBox3Value(IValue arg_list, int count)
 		{
-			return Impl.IsKindOfVf(arg_list != null ? (IValue)(object)((IValue)(object)arg_list as IImplementable).Implementation : null, count);
+			return Impl.IsKindOfVf(arg_list != null ? (IValue)((IValue)(object)arg_list).Implementation : null, count);
 		}
 
 		/// <summary>
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue MakeCube_ImplBox3Value(IValue arg_list, int count)
 		{
-			return Impl.MakeCube(arg_list != null ? (IValue)(object)((IValue)(object)arg_list as IImplementable).Implementation : null, count);
+			return Impl.MakeCube(arg_list != null ? (IValue)((IValue)(object)arg_list).Implementation : null, count);
 		}
 
 		public IValue EnlargeBy(IValue arg_list, int count)
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue EnlargeBy_ImplBox3Value(IValue arg_list, int count)
 		{
-			return Impl.EnlargeBy(arg_list != null ? (IValue)(object)((IValue)(object)arg_list as IImplementable).Implementation : null, count);
+			return Impl.EnlargeBy(arg_list != null ? (IValue)((IValue)(object)arg_list).Implementation : null, count);
 		}
 
 		public IValue ExpandToInclude(IValue arg_list, int count)
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue ExpandToInclude_ImplBox3Value(IValue arg_list, int count)
 		{
-			return Impl.ExpandToInclude(arg_list != null ? (IValue)(object)((IValue)(object)arg_list as IImplementable).Implementation : null, count);
+			return Impl.ExpandToInclude(arg_list != null ? (IValue)((IValue)(object)arg_list).Implementation : null, count);
 		}
 	}
 }

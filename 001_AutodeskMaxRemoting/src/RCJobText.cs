@@ -133,7 +133,7 @@ public class RCJobText : Proxy, IImplementable, ICJobText, IEquatable<ICJobText>
         // The native side is given the unwrapped implementation, never a proxy. Null stays null,
         // but a non-null jt without IImplementable makes the as-cast yield null and throws
         // NullReferenceException.
-        return Impl.Add(jt != null ? (IJobText)(jt as IImplementable).Implementation : null);
+        return Impl.Add(jt != null ? (IJobText)jt.Implementation : null);
     }
 
     public void Delete(int idx, int count)

@@ -424,7 +424,7 @@ public class RCUIFrameMgr : RBaseInterfaceServer, ICUIFrameMgr, IBaseInterfaceSe
     {
         // The class-ID proxy is unwrapped before reaching the native call. Null passes through as
         // null, while a non-null cid lacking IImplementable throws NullReferenceException.
-        return Impl.GetDefaultImageListBaseIndex(sid, (cid != null) ? (IClass_ID)(cid as IImplementable).Implementation : null);
+        return Impl.GetDefaultImageListBaseIndex(sid, (cid != null) ? (IClass_ID)cid.Implementation : null);
     }
 
     public nint GetDefaultImageListFilePrefix(SClass_ID sid, IClass_ID cid)
@@ -441,7 +441,7 @@ public class RCUIFrameMgr : RBaseInterfaceServer, ICUIFrameMgr, IBaseInterfaceSe
     {
         // Same unwrap rule as GetDefaultImageListBaseIndex. The nint result is handed back
         // unchanged.
-        return Impl.GetDefaultImageListFilePrefix(sid, (cid != null) ? (IClass_ID)(cid as IImplementable).Implementation : null);
+        return Impl.GetDefaultImageListFilePrefix(sid, (cid != null) ? (IClass_ID)cid.Implementation : null);
     }
 
     public int AddToRawImageList(string pFilePrefix, int sz, Bitmap image, Bitmap mask)
@@ -492,7 +492,7 @@ public class RCUIFrameMgr : RBaseInterfaceServer, ICUIFrameMgr, IBaseInterfaceSe
     {
         // filePath is unwrapped to its implementation. Null goes through as null, and a
         // non-IImplementable path throws NullReferenceException.
-        return Impl.FindAndLoadBitmapFiles((filePath != null) ? (IPath)(filePath as IImplementable).Implementation : null);
+        return Impl.FindAndLoadBitmapFiles((filePath != null) ? (IPath)filePath.Implementation : null);
     }
 
     /// <summary>

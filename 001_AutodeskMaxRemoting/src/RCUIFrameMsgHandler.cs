@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return ((IImplementable) this.impl).Implementation;
+				return this.impl.Implementation;
 			}
 		}
 		
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 				return false;
 			// Equality and the hash code both go by the wrapped Implementation, so two proxies
 			// over the same object compare equal.
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		System.IntPtr Autodesk.Max.INativeObject.NativePointer

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return ((IImplementable) this.impl).Implementation;
+				return this.impl.Implementation;
 			}
 		}
 		
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 				return false;
 			// Identity is the wrapped Implementation, so proxies over one object are equal and
 			// hash alike.
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		System.IntPtr Autodesk.Max.INativeObject.NativePointer

@@ -58,9 +58,9 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(ICallContext other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
-			return Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+			return Implementation.Equals(((IImplementable)(object)other).Implementation);
 		}
 
 		/// <summary>

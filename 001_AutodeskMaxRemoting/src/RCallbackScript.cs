@@ -54,9 +54,9 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(ICallbackScript other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
-			return Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+			return Implementation.Equals(((IImplementable)(object)other).Implementation);
 		}
 
 		public string Script

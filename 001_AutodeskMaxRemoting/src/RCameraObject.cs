@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
 
 		public RCameraObject(Autodesk.Max.ICameraObject impl, ISynchronizeInvoke sync)
 			:
-				base(impl, (System.ComponentModel.ISynchronizeInvoke)sync)
+				base(impl, sync)
 		{
 		}
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 			// Wrapper arguments are unwrapped to their native Implementation before the native
 			// call; null passes through as null, and any non-null argument must implement
 			// IImplementable or the cast throws.
-			return (Autodesk.Max.RefResult)Impl.EvalCameraState(time, (((object)valid) != null ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)(object)valid).Implementation) : null), (((object)cs) != null ? (Autodesk.Max.ICameraState)(((Autodesk.Max.IImplementable)(object)cs).Implementation) : null));
+			return Impl.EvalCameraState(time, ((valid) != null ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)(object)valid).Implementation) : null), ((cs) != null ? (Autodesk.Max.ICameraState)(((Autodesk.Max.IImplementable)(object)cs).Implementation) : null));
 		}
 
 		private delegate void SetOrthoHandler(System.Boolean b);
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The optional validity interval is passed unwrapped so the native call updates the
 			// real interval, not the wrapper.
-			return (System.Single)Impl.GetFOV(t, (((object)valid) != null ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)(object)valid).Implementation) : null));
+			return (System.Single)Impl.GetFOV(t, ((valid) != null ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)(object)valid).Implementation) : null));
 		}
 
 		/// <summary>
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting
 
 		private System.Single GetTDist_ImplCameraObject(System.Int32 t, Autodesk.Max.IInterval valid)
 		{
-			return (System.Single)Impl.GetTDist(t, (((object)valid) != null ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)(object)valid).Implementation) : null));
+			return (System.Single)Impl.GetTDist(t, ((valid) != null ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)(object)valid).Implementation) : null));
 		}
 
 		private delegate System.Single GetTDistHandler_(System.Int32 t);
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting
 
 		private System.Single GetClipDist_ImplCameraObject(System.Int32 t, System.Int32 which, Autodesk.Max.IInterval valid)
 		{
-			return (System.Single)Impl.GetClipDist(t, which, (((object)valid) != null ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)(object)valid).Implementation) : null));
+			return (System.Single)Impl.GetClipDist(t, which, ((valid) != null ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)(object)valid).Implementation) : null));
 		}
 
 		private delegate System.Single GetClipDistHandler_(System.Int32 t, System.Int32 which);
@@ -278,7 +278,7 @@ namespace Autodesk.Max.Remoting
 
 		private System.Single GetEnvRange_ImplCameraObject(System.Int32 t, System.Int32 which, Autodesk.Max.IInterval valid)
 		{
-			return (System.Single)Impl.GetEnvRange(t, which, (((object)valid) != null ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)(object)valid).Implementation) : null));
+			return (System.Single)Impl.GetEnvRange(t, which, ((valid) != null ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)(object)valid).Implementation) : null));
 		}
 
 		private delegate System.Single GetEnvRangeHandler_(System.Int32 t, System.Int32 which);
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting
 
 		private void UpdateTargDistance_ImplCameraObject(System.Int32 t, Autodesk.Max.IINode inode)
 		{
-			Impl.UpdateTargDistance(t, (((object)inode) != null ? (Autodesk.Max.IINode)(((Autodesk.Max.IImplementable)(object)inode).Implementation) : null));
+			Impl.UpdateTargDistance(t, ((inode) != null ? (Autodesk.Max.IINode)(((Autodesk.Max.IImplementable)(object)inode).Implementation) : null));
 		}
 
 		private delegate void SetMultiPassEffectEnabledHandler(System.Int32 t, System.Boolean enabled);
@@ -385,7 +385,7 @@ namespace Autodesk.Max.Remoting
 
 		private System.Boolean GetMultiPassEffectEnabled_ImplCameraObject(System.Int32 t, Autodesk.Max.IInterval valid)
 		{
-			return (System.Boolean)Impl.GetMultiPassEffectEnabled(t, (((object)valid) != null ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)(object)valid).Implementation) : null));
+			return Impl.GetMultiPassEffectEnabled(t, ((valid) != null ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)(object)valid).Implementation) : null));
 		}
 
 		private delegate System.Boolean MPEffectREffectPerPassHandler();
@@ -429,7 +429,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The returned native effect is rewrapped through Utilities.UpCast with this
 				// object's sync, so later calls on it are also sent to the same owning thread.
-				return (Autodesk.Max.IIMultiPassCameraEffect)Utilities.UpCast((object)(this.InvokeRequired ? this.Invoke(new Autodesk.Max.Remoting.RCameraObject.IMultiPassCameraEffectHandler(this.IMultiPassCameraEffect_ImplCameraObject), null) : this.IMultiPassCameraEffect_ImplCameraObject()), this.__Sync);
+				return (Autodesk.Max.IIMultiPassCameraEffect)Utilities.UpCast((this.InvokeRequired ? this.Invoke(new Autodesk.Max.Remoting.RCameraObject.IMultiPassCameraEffectHandler(this.IMultiPassCameraEffect_ImplCameraObject), null) : this.IMultiPassCameraEffect_ImplCameraObject()), this.__Sync);
 			}
 			set
 			{
@@ -450,7 +450,7 @@ namespace Autodesk.Max.Remoting
 		private void IMultiPassCameraEffect_ImplCameraObject(Autodesk.Max.IIMultiPassCameraEffect pIMultiPassCameraEffect)
 		{
 			// The setter stores the native object behind the wrapper, never the wrapper itself.
-			Impl.IMultiPassCameraEffect = (((object)pIMultiPassCameraEffect) != null ? (Autodesk.Max.IIMultiPassCameraEffect)(((Autodesk.Max.IImplementable)(object)pIMultiPassCameraEffect).Implementation) : null);
+			Impl.IMultiPassCameraEffect = ((pIMultiPassCameraEffect) != null ? (Autodesk.Max.IIMultiPassCameraEffect)(((Autodesk.Max.IImplementable)(object)pIMultiPassCameraEffect).Implementation) : null);
 		}
 	}
 }

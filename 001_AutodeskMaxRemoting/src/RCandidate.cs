@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting
 
 		public RCandidate(Autodesk.Max.ICandidate impl, ISynchronizeInvoke sync)
 			:
-				base((System.ComponentModel.ISynchronizeInvoke)sync)
+				base(sync)
 		{
 			this.impl = impl;
 		}
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 
 		public override System.Boolean Equals(System.Object obj)
 		{
-			if ((object)obj == null)
+			if (obj == null)
 			return false;
 			// A non-null obj that is not an ICandidate gives false.
 			return this.Equals(obj as Autodesk.Max.ICandidate);
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 
 		public System.Boolean Equals(Autodesk.Max.ICandidate other)
 		{
-			if ((object)other == null)
+			if (other == null)
 			return false;
 			return this.Implementation.Equals(((Autodesk.Max.IImplementable)(object)other).Implementation);
 		}
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Pt));
 				// Each read makes a new RPoint3 wrapper, so reference comparison between two reads
 				// fails; use Equals.
-				var v_ = (Autodesk.Max.IPoint3)this.Impl.Pt; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
+				var v_ = this.Impl.Pt; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pt = value)); return; }
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Meshverts));
-				var v_ = (Autodesk.Max.IPoint3)this.Impl.Meshverts; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
+				var v_ = this.Impl.Meshverts; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Meshverts = value)); return; }

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
 
 		public RCapFace(Autodesk.Max.ICapFace impl, ISynchronizeInvoke sync)
 			:
-				base((System.ComponentModel.ISynchronizeInvoke)sync)
+				base(sync)
 		{
 			this.impl = impl;
 		}
@@ -55,14 +55,14 @@ namespace Autodesk.Max.Remoting
 
 		public override System.Boolean Equals(System.Object obj)
 		{
-			if ((object)obj == null)
+			if (obj == null)
 			return false;
 			return this.Equals(obj as Autodesk.Max.ICapFace);
 		}
 
 		public System.Boolean Equals(Autodesk.Max.ICapFace other)
 		{
-			if ((object)other == null)
+			if (other == null)
 			return false;
 			// Compares native identity; OperatorEquals below asks the native side to compare
 			// instead.
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The argument is unwrapped so the native comparison sees two native faces; null
 			// passes through as null.
-			return (System.Boolean)Impl.OperatorEquals((((object)b) != null ? (Autodesk.Max.ICapFace)(((Autodesk.Max.IImplementable)(object)b).Implementation) : null));
+			return Impl.OperatorEquals(((b) != null ? (Autodesk.Max.ICapFace)(((Autodesk.Max.IImplementable)(object)b).Implementation) : null));
 		}
 	}
 }

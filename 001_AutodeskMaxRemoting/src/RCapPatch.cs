@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
 
 		public RCapPatch(Autodesk.Max.ICapPatch impl, ISynchronizeInvoke sync)
 			:
-				base((System.ComponentModel.ISynchronizeInvoke)sync)
+				base(sync)
 		{
 			this.impl = impl;
 		}
@@ -55,14 +55,14 @@ namespace Autodesk.Max.Remoting
 
 		public override System.Boolean Equals(System.Object obj)
 		{
-			if ((object)obj == null)
+			if (obj == null)
 			return false;
 			return this.Equals(obj as Autodesk.Max.ICapPatch);
 		}
 
 		public System.Boolean Equals(Autodesk.Max.ICapPatch other)
 		{
-			if ((object)other == null)
+			if (other == null)
 			return false;
 			return this.Implementation.Equals(((Autodesk.Max.IImplementable)(object)other).Implementation);
 		}
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
 		private System.Boolean OperatorEquals_ImplCapPatch(Autodesk.Max.ICapPatch b)
 		{
 			// Null is forwarded as null; the native side decides what comparing with null means.
-			return (System.Boolean)Impl.OperatorEquals((((object)b) != null ? (Autodesk.Max.ICapPatch)(((Autodesk.Max.IImplementable)(object)b).Implementation) : null));
+			return Impl.OperatorEquals(((b) != null ? (Autodesk.Max.ICapPatch)(((Autodesk.Max.IImplementable)(object)b).Implementation) : null));
 		}
 	}
 }

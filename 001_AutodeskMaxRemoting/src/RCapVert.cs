@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting
 
 		public RCapVert(Autodesk.Max.ICapVert impl, ISynchronizeInvoke sync)
 			:
-				base((System.ComponentModel.ISynchronizeInvoke)sync)
+				base(sync)
 		{
 			this.impl = impl;
 		}
@@ -54,14 +54,14 @@ namespace Autodesk.Max.Remoting
 
 		public override System.Boolean Equals(System.Object obj)
 		{
-			if ((object)obj == null)
+			if (obj == null)
 			return false;
 			return this.Equals(obj as Autodesk.Max.ICapVert);
 		}
 
 		public System.Boolean Equals(Autodesk.Max.ICapVert other)
 		{
-			if ((object)other == null)
+			if (other == null)
 			return false;
 			return this.Implementation.Equals(((Autodesk.Max.IImplementable)(object)other).Implementation);
 		}
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) return (Autodesk.Max.ICapVert)Invoke(new System.Func<Autodesk.Max.ICapVert>(() => this.Prev));
 				// An empty native link is returned as null; otherwise a wrapper is built.
 				Autodesk.Max.ICapVert prev = this.Impl.Prev;
-				return prev == null ? null : new Autodesk.Max.Remoting.RCapVert((Autodesk.Max.ICapVert)prev, this.__Sync);
+				return prev == null ? null : new Autodesk.Max.Remoting.RCapVert(prev, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; }
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.ICapVert)Invoke(new System.Func<Autodesk.Max.ICapVert>(() => this.Next));
 				Autodesk.Max.ICapVert next = this.Impl.Next;
-				return next == null ? null : new Autodesk.Max.Remoting.RCapVert((Autodesk.Max.ICapVert)next, this.__Sync);
+				return next == null ? null : new Autodesk.Max.Remoting.RCapVert(next, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.ICapVert)Invoke(new System.Func<Autodesk.Max.ICapVert>(() => this.Smaller));
-				var v_ = (Autodesk.Max.ICapVert)this.Impl.Smaller; return v_ == null ? null : new Autodesk.Max.Remoting.RCapVert(v_, this.__Sync);
+				var v_ = this.Impl.Smaller; return v_ == null ? null : new Autodesk.Max.Remoting.RCapVert(v_, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Smaller = value)); return; }
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (Autodesk.Max.ICapVert)Invoke(new System.Func<Autodesk.Max.ICapVert>(() => this.Bigger));
-				var v_ = (Autodesk.Max.ICapVert)this.Impl.Bigger; return v_ == null ? null : new Autodesk.Max.Remoting.RCapVert(v_, this.__Sync);
+				var v_ = this.Impl.Bigger; return v_ == null ? null : new Autodesk.Max.Remoting.RCapVert(v_, this.__Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Bigger = value)); return; }

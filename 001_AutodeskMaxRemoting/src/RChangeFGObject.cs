@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 
 		public RChangeFGObject(Autodesk.Max.IChangeFGObject impl, ISynchronizeInvoke sync)
 			:
-				base(impl, (System.ComponentModel.ISynchronizeInvoke)sync)
+				base(impl, sync)
 		{
 		}
 
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The target is unwrapped so the native side gets its own object; null clears through
 			// as null.
-			Impl.SetObj((((object)o) != null ? (Autodesk.Max.IReferenceTarget)(((Autodesk.Max.IImplementable)(object)o).Implementation) : null));
+			Impl.SetObj(((o) != null ? (Autodesk.Max.IReferenceTarget)(((Autodesk.Max.IImplementable)(object)o).Implementation) : null));
 		}
 	}
 }

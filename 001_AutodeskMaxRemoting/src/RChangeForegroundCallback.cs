@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
 
 		public RChangeForegroundCallback(Autodesk.Max.IChangeForegroundCallback impl, ISynchronizeInvoke sync)
 			:
-				base((System.ComponentModel.ISynchronizeInvoke)sync)
+				base(sync)
 		{
 			this.impl = impl;
 		}
@@ -55,14 +55,14 @@ namespace Autodesk.Max.Remoting
 
 		public override System.Boolean Equals(System.Object obj)
 		{
-			if ((object)obj == null)
+			if (obj == null)
 			return false;
 			return this.Equals(obj as Autodesk.Max.IChangeForegroundCallback);
 		}
 
 		public System.Boolean Equals(Autodesk.Max.IChangeForegroundCallback other)
 		{
-			if ((object)other == null)
+			if (other == null)
 			return false;
 			return this.Implementation.Equals(((Autodesk.Max.IImplementable)(object)other).Implementation);
 		}
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The scene wrapper is unwrapped to its native object before the callback; null is
 			// passed as null.
-			Impl.Callback(t, (((object)scene) != null ? (Autodesk.Max.IIScene)(((Autodesk.Max.IImplementable)(object)scene).Implementation) : null));
+			Impl.Callback(t, ((scene) != null ? (Autodesk.Max.IIScene)(((Autodesk.Max.IImplementable)(object)scene).Implementation) : null));
 		}
 	}
 }

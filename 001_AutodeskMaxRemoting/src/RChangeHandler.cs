@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 		{			
 		  // Unwraps one level more, so equality, hashing and NativePointer all use the innermost
 		  // object rather than the stored impl.
-		  get { return ((IImplementable)impl).Implementation; }
+		  get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer 
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null) return false;
 			// Two wrappers are equal when they wrap the same inner object, even if they are
 			// separate wrapper instances.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 	
 		public IValue Fn 
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; }
-				Impl.Fn = value == null ? null : (IValue)((IImplementable)value).Implementation;
+				Impl.Fn = value == null ? null : (IValue)value.Implementation;
 			}
 		}	
 	
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Attribute = value)); return; }
-				Impl.Attribute = value == null ? null : (IValue)((IImplementable)value).Implementation;
+				Impl.Attribute = value == null ? null : (IValue)value.Implementation;
 			}
 		}	
 	
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
-				Impl.Id = value == null ? null : (IValue)((IImplementable)value).Implementation;
+				Impl.Id = value == null ? null : (IValue)value.Implementation;
 			}
 		}	
 	
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HandleAt = value)); return; }
-				Impl.HandleAt = value == null ? null : (IValue)((IImplementable)value).Implementation;
+				Impl.HandleAt = value == null ? null : (IValue)value.Implementation;
 			}
 		}	
 	
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Targets = value)); return; }
-				Impl.Targets = value == null ? null : (ITab<IReferenceTarget>)((IImplementable)value).Implementation;
+				Impl.Targets = value == null ? null : (ITab<IReferenceTarget>)value.Implementation;
 			}
 		}	
 		
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
 		private bool IsRealDependency_ImplChangeHandler(IReferenceTarget target)
 		{
 			// Unwraps the target before passing it on, and lets null through unchanged.
-			return Impl.IsRealDependency(target == null ? null : (IReferenceTarget)((IImplementable)target).Implementation);			
+			return Impl.IsRealDependency(target == null ? null : (IReferenceTarget)target.Implementation);			
 		}
 		
 	}

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 
 		public RCharBinaryStream(Autodesk.Max.ICharBinaryStream impl, ISynchronizeInvoke sync)
 			:
-				base(impl, (System.ComponentModel.ISynchronizeInvoke)sync)
+				base(impl, sync)
 		{
 		}
 	}

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
             // The argument may itself be a wrapper, so the inner object is unwrapped before it is
             // passed on. A non-null argument that is not IImplementable makes the "as" yield null
             // and throws here.
-            return Impl.ClassOfVf(arg_list == null ? null : (IValue)((arg_list as IImplementable).Implementation), count);
+            return Impl.ClassOfVf(arg_list == null ? null : (IValue)(arg_list.Implementation), count);
         }
         delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
 
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue SuperClassOfVf_ImplCharStream(IValue arg_list, int count)
         {
-            return Impl.SuperClassOfVf(arg_list == null ? null : (IValue)((arg_list as IImplementable).Implementation), count);
+            return Impl.SuperClassOfVf(arg_list == null ? null : (IValue)(arg_list.Implementation), count);
         }
         delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
 
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue IsKindOfVf_ImplCharStream(IValue arg_list, int count)
         {
-            return Impl.IsKindOfVf(arg_list == null ? null : (IValue)((arg_list as IImplementable).Implementation), count);
+            return Impl.IsKindOfVf(arg_list == null ? null : (IValue)(arg_list.Implementation), count);
         }
         delegate Autodesk.Max.MaxSDK.Util.IChar _CharHandler();
 
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwraps the character before handing it back to the stream; null is passed through
             // unchanged.
-            Impl.UngetChar(c == null ? null : (Autodesk.Max.MaxSDK.Util.IChar)((c as IImplementable).Implementation));
+            Impl.UngetChar(c == null ? null : (Autodesk.Max.MaxSDK.Util.IChar)(c.Implementation));
         }
         delegate Autodesk.Max.MaxSDK.Util.IChar PeekCharHandler();
 
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both sides are wrapped: the argument is unwrapped going in and the result is wrapped
             // coming out.
-            return Impl.Putch(c == null ? null : (Autodesk.Max.MaxSDK.Util.IChar)((c as IImplementable).Implementation));
+            return Impl.Putch(c == null ? null : (Autodesk.Max.MaxSDK.Util.IChar)(c.Implementation));
         }
         delegate string PutsHandler(string str);
 

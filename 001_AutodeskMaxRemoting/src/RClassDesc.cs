@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
 		/// Unwraps one level through IImplementable. Equality, hashing and the native pointer all
 		/// go through this object, so two proxies around the same object compare equal.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation;} }
+		public object Implementation { get { return impl.Implementation;} }
 		/// <summary>
 		/// Reads the native pointer from the unwrapped object without going through Invoke.
 		/// </summary>
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
 				return false;
 			// The other descriptor must implement IImplementable; if it does not, the cast throws
 			// instead of returning false.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		delegate object CreateHandler(bool loading);
 		public object Create(bool loading)
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 			// before reaching the wrapped descriptor. Null passes through as null. A non-null
 			// argument that is not IImplementable makes "as" yield null and the Implementation
 			// access throw.
-			return (Impl.BeginCreate(i != null ? ((IInterface)(i as IImplementable).Implementation) : null));		
+			return (Impl.BeginCreate(i != null ? ((IInterface)i.Implementation) : null));		
 		}
 		delegate bool EndCreateHandler(IInterface i);
 		public bool EndCreate(IInterface i)
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool EndCreate_ImplClassDesc(IInterface i)
 		{
-			return (Impl.EndCreate(i != null ? ((IInterface)(i as IImplementable).Implementation) : null));		
+			return (Impl.EndCreate(i != null ? ((IInterface)i.Implementation) : null));		
 		}
 		delegate bool OkToCreateHandler(IInterface i);
 		public bool OkToCreate(IInterface i)
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool OkToCreate_ImplClassDesc(IInterface i)
 		{
-			return (Impl.OkToCreate(i != null ? ((IInterface)(i as IImplementable).Implementation) : null));		
+			return (Impl.OkToCreate(i != null ? ((IInterface)i.Implementation) : null));		
 		}
 		delegate bool ClassParamsHandler();
 		public bool ClassParams
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool CanManipulate_ImplClassDesc(IReferenceTarget hTarget)
 		{
-			return (Impl.CanManipulate(hTarget != null ? ((IReferenceTarget)(hTarget as IImplementable).Implementation) : null));		
+			return (Impl.CanManipulate(hTarget != null ? ((IReferenceTarget)hTarget.Implementation) : null));		
 		}
 		delegate bool CanManipulateNodeHandler(IINode pNode);
 		public bool CanManipulateNode(IINode pNode)
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool CanManipulateNode_ImplClassDesc(IINode pNode)
 		{
-			return (Impl.CanManipulateNode(pNode != null ? ((IINode)(pNode as IImplementable).Implementation) : null));		
+			return (Impl.CanManipulateNode(pNode != null ? ((IINode)pNode.Implementation) : null));		
 		}
 		delegate IManipulator CreateManipulatorHandler(IReferenceTarget hTarget, IINode pNode);
 		public IManipulator CreateManipulator(IReferenceTarget hTarget, IINode pNode)
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IManipulator CreateManipulator_ImplClassDesc(IReferenceTarget hTarget, IINode pNode)
 		{
-			return (Impl.CreateManipulator(hTarget != null ? ((IReferenceTarget)(hTarget as IImplementable).Implementation) : null, pNode != null ? ((IINode)(pNode as IImplementable).Implementation) : null));		
+			return (Impl.CreateManipulator(hTarget != null ? ((IReferenceTarget)hTarget.Implementation) : null, pNode != null ? ((IINode)pNode.Implementation) : null));		
 		}
 		/// <summary>
 		/// The trailing underscore only keeps this delegate name apart from the two-argument
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IManipulator CreateManipulator_ImplClassDesc(IINode pNode)
 		{
-			return (Impl.CreateManipulator(pNode != null ? ((IINode)(pNode as IImplementable).Implementation) : null));		
+			return (Impl.CreateManipulator(pNode != null ? ((IINode)pNode.Implementation) : null));		
 		}
 		delegate bool NeedsToSaveHandler();
 		public bool NeedsToSave
@@ -280,7 +280,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Save_ImplClassDesc(IISave isave)
 		{
-			return (Impl.Save(isave != null ? ((IISave)(isave as IImplementable).Implementation) : null));		
+			return (Impl.Save(isave != null ? ((IISave)isave.Implementation) : null));		
 		}
 		delegate IOResult LoadHandler(IILoad iload);
 		public IOResult Load(IILoad iload)
@@ -292,7 +292,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Load_ImplClassDesc(IILoad iload)
 		{
-			return (Impl.Load(iload != null ? ((IILoad)(iload as IImplementable).Implementation) : null));		
+			return (Impl.Load(iload != null ? ((IILoad)iload.Implementation) : null));		
 		}
 		delegate int NumParamBlockDescsHandler();
 		public int NumParamBlockDescs
@@ -345,7 +345,7 @@ namespace Autodesk.Max.Remoting
 		{
 			 // Adding a proxy unwraps it first, so the wrapped descriptor stores the inner
 			 // descriptor and not this layer's wrapper.
-			 Impl.AddParamBlockDesc(pbd != null ? ((IParamBlockDesc2)(pbd as IImplementable).Implementation) : null);		
+			 Impl.AddParamBlockDesc(pbd != null ? ((IParamBlockDesc2)pbd.Implementation) : null);		
 		}
 		delegate void BeginEditParamsHandler(IIObjParam ip, IReferenceMaker obj, uint flags, IAnimatable prev);
 		public void BeginEditParams(IIObjParam ip, IReferenceMaker obj, uint flags, IAnimatable prev)
@@ -359,7 +359,7 @@ namespace Autodesk.Max.Remoting
 		{
 			 // Each reference argument is unwrapped on its own, so any of them may be null. flags
 			 // is passed through unchanged.
-			 Impl.BeginEditParams(ip != null ? ((IIObjParam)(ip as IImplementable).Implementation) : null, obj != null ? ((IReferenceMaker)(obj as IImplementable).Implementation) : null, flags, prev != null ? ((IAnimatable)(prev as IImplementable).Implementation) : null);		
+			 Impl.BeginEditParams(ip != null ? ((IIObjParam)ip.Implementation) : null, obj != null ? ((IReferenceMaker)obj.Implementation) : null, flags, prev != null ? ((IAnimatable)prev.Implementation) : null);		
 		}
 		delegate void EndEditParamsHandler(IIObjParam ip, IReferenceMaker obj, uint flags, IAnimatable prev);
 		public void EndEditParams(IIObjParam ip, IReferenceMaker obj, uint flags, IAnimatable prev)
@@ -371,7 +371,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void EndEditParams_ImplClassDesc(IIObjParam ip, IReferenceMaker obj, uint flags, IAnimatable prev)
 		{
-			 Impl.EndEditParams(ip != null ? ((IIObjParam)(ip as IImplementable).Implementation) : null, obj != null ? ((IReferenceMaker)(obj as IImplementable).Implementation) : null, flags, prev != null ? ((IAnimatable)(prev as IImplementable).Implementation) : null);		
+			 Impl.EndEditParams(ip != null ? ((IIObjParam)ip.Implementation) : null, obj != null ? ((IReferenceMaker)obj.Implementation) : null, flags, prev != null ? ((IAnimatable)prev.Implementation) : null);		
 		}
 		delegate void InvalidateUIHandler(IParamBlockDesc2 pbd);
 		public void InvalidateUI(IParamBlockDesc2 pbd)
@@ -383,7 +383,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void InvalidateUI_ImplClassDesc(IParamBlockDesc2 pbd)
 		{
-			 Impl.InvalidateUI(pbd != null ? ((IParamBlockDesc2)(pbd as IImplementable).Implementation) : null);		
+			 Impl.InvalidateUI(pbd != null ? ((IParamBlockDesc2)pbd.Implementation) : null);		
 		}
 		delegate int NumParamMapsHandler();
 		public int NumParamMaps
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IIParamMap2 GetParamMap_ImplClassDesc(IParamBlockDesc2 pbd)
 		{
-			return (Impl.GetParamMap(pbd != null ? ((IParamBlockDesc2)(pbd as IImplementable).Implementation) : null));		
+			return (Impl.GetParamMap(pbd != null ? ((IParamBlockDesc2)pbd.Implementation) : null));		
 		}
 		delegate bool SetUserDlgProcHandler(IParamBlockDesc2 pbd, IParamMap2UserDlgProc proc);
 		public bool SetUserDlgProc(IParamBlockDesc2 pbd, IParamMap2UserDlgProc proc)
@@ -432,7 +432,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The dialog procedure must also be an IImplementable proxy; a plain implementation
 			// with no Implementation fails at the cast.
-			return (Impl.SetUserDlgProc(pbd != null ? ((IParamBlockDesc2)(pbd as IImplementable).Implementation) : null, proc != null ? ((IParamMap2UserDlgProc)(proc as IImplementable).Implementation) : null));		
+			return (Impl.SetUserDlgProc(pbd != null ? ((IParamBlockDesc2)pbd.Implementation) : null, proc != null ? ((IParamMap2UserDlgProc)proc.Implementation) : null));		
 		}
 		delegate IParamMap2UserDlgProc GetUserDlgProcHandler(IParamBlockDesc2 pbd);
 		public IParamMap2UserDlgProc GetUserDlgProc(IParamBlockDesc2 pbd)
@@ -442,7 +442,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IParamMap2UserDlgProc GetUserDlgProc_ImplClassDesc(IParamBlockDesc2 pbd)
 		{
-			return (Impl.GetUserDlgProc(pbd != null ? ((IParamBlockDesc2)(pbd as IImplementable).Implementation) : null));		
+			return (Impl.GetUserDlgProc(pbd != null ? ((IParamBlockDesc2)pbd.Implementation) : null));		
 		}
 		delegate bool DrawRepresentationHandler(System.Drawing.Color bkColor, IntPtr hDC, IBox2 rect);
 		/// <summary>
@@ -459,7 +459,7 @@ namespace Autodesk.Max.Remoting
 		private bool DrawRepresentation_ImplClassDesc(System.Drawing.Color bkColor, IntPtr hDC, IBox2 rect)
 		{
 			// The hDC is used on the owning thread, whichever thread supplied it.
-			return (Impl.DrawRepresentation(bkColor, hDC, rect != null ? ((IBox2)(rect as IImplementable).Implementation) : null));		
+			return (Impl.DrawRepresentation(bkColor, hDC, rect != null ? ((IBox2)rect.Implementation) : null));		
 		}
 		delegate int NumInterfacesHandler();
 		public int NumInterfaces
@@ -494,7 +494,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IFPInterface GetInterface_ImplClassDesc(IInterface_ID id)
 		{
-			return (Impl.GetInterface(id != null ? ((IInterface_ID)(id as IImplementable).Implementation) : null));		
+			return (Impl.GetInterface(id != null ? ((IInterface_ID)id.Implementation) : null));		
 		}
 		delegate IFPInterface GetInterfaceHandler_(string name);
 		public IFPInterface GetInterface(string name)
@@ -516,7 +516,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void AddInterface_ImplClassDesc(IFPInterface fpi)
 		{
-			 Impl.AddInterface(fpi != null ? ((IFPInterface)(fpi as IImplementable).Implementation) : null);		
+			 Impl.AddInterface(fpi != null ? ((IFPInterface)fpi.Implementation) : null);		
 		}
 		delegate void ClearInterfacesHandler();
 		public void ClearInterfaces()
@@ -711,7 +711,7 @@ namespace Autodesk.Max.Remoting
 		{
 			 // A null owner passes through as null; a non-null owner must be an IImplementable
 			 // proxy.
-			 Impl.MakeAutoParamBlocks(owner != null ? ((IReferenceMaker)(owner as IImplementable).Implementation) : null);		
+			 Impl.MakeAutoParamBlocks(owner != null ? ((IReferenceMaker)owner.Implementation) : null);		
 		}
 		delegate IClass_ID SubClassIDHandler();
 		public IClass_ID SubClassID

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 		
 		public object Implementation 
 		{			
-		  get { return ((IImplementable)impl).Implementation; }
+		  get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer 
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null) return false;
 			// Equality depends on the wrapped object, not on the wrapper instance, so two wrappers
 			// around one object are equal.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 	
 	}

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public virtual void Dispose() { }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The other side must implement IImplementable, because the cast is unchecked.
         /// </summary>
-        public bool Equals(IClassEntry other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IClassEntry other) { if (other==null) return false; return Implementation.Equals(other.Implementation); }
 
         public void Set(Autodesk.Max.IClassDesc cld, int dllN, int index, bool load)
         {
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
         {
             // Proxy arguments are unwrapped to their implementation before they reach the native
             // API. Null is passed through as null.
-            Impl.Set((object)cld != null ? (Autodesk.Max.IClassDesc)(cld as IImplementable).Implementation : null, dllN, index, load);
+            Impl.Set(cld != null ? (Autodesk.Max.IClassDesc)cld.Implementation : null, dllN, index, load);
         }
 
         public int Scroll
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
                 // proxies bound to the same sync object.
                 Autodesk.Max.IClass_ID result = InvokeRequired ? (Autodesk.Max.IClass_ID)Invoke(new ClassIDHandler(ClassID_ImplClassEntry), new object[0]) : ClassID_ImplClassEntry();
                 // A null native result stays null rather than becoming a proxy around null.
-                if ((object)result == null) return null;
+                if (result == null) return null;
                 return new RClass_ID(result, __Sync);
             }
         }
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting
                 // Same pattern as ClassID: the result is wrapped in an RClassDesc that shares this
                 // proxy's sync object.
                 Autodesk.Max.IClassDesc result = InvokeRequired ? (Autodesk.Max.IClassDesc)Invoke(new CdHandler(Cd_ImplClassEntry), new object[0]) : Cd_ImplClassEntry();
-                if ((object)result == null) return null;
+                if (result == null) return null;
                 return new RClassDesc(result, __Sync);
             }
         }
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 Autodesk.Max.IClassDesc result = InvokeRequired ? (Autodesk.Max.IClassDesc)Invoke(new FullCDHandler(FullCD_ImplClassEntry), new object[0]) : FullCD_ImplClassEntry();
-                if ((object)result == null) return null;
+                if (result == null) return null;
                 return new RClassDesc(result, __Sync);
             }
         }
@@ -194,14 +194,14 @@ namespace Autodesk.Max.Remoting
         {
             // Assign returns a fresh proxy over the result, not this instance.
             Autodesk.Max.IClassEntry result = InvokeRequired ? (Autodesk.Max.IClassEntry)Invoke(new AssignHandler(Assign_ImplClassEntry), new object[] { ce }) : Assign_ImplClassEntry(ce);
-            if ((object)result == null) return null;
+            if (result == null) return null;
             return new RClassEntry(result, __Sync);
         }
         Autodesk.Max.IClassEntry Assign_ImplClassEntry(IClassEntry ce)
         {
             // A non-IImplementable argument makes the "as" yield null, which then throws
             // NullReferenceException, not an unwrap failure.
-            return Impl.Assign((object)ce != null ? (Autodesk.Max.IClassEntry)(ce as IImplementable).Implementation : null);
+            return Impl.Assign(ce != null ? (Autodesk.Max.IClassEntry)ce.Implementation : null);
         }
 
         public int OperatorEquals(IClassEntry ce)
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
         }
         int OperatorEquals_ImplClassEntry(IClassEntry ce)
         {
-            return Impl.OperatorEquals((object)ce != null ? (Autodesk.Max.IClassEntry)(ce as IImplementable).Implementation : null);
+            return Impl.OperatorEquals(ce != null ? (Autodesk.Max.IClassEntry)ce.Implementation : null);
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 
         public virtual void Dispose() { }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IClass_ID); }
-        public bool Equals(IClass_ID other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IClass_ID other) { if (other==null) return false; return Implementation.Equals(other.Implementation); }
 
         public uint PartA
         {
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument is unwrapped before the native comparison. A null argument is forwarded
             // as null.
-            return Impl.OperatorEquals((object)cid != null ? (Autodesk.Max.IClass_ID)(cid as IImplementable).Implementation : null);
+            return Impl.OperatorEquals(cid != null ? (Autodesk.Max.IClass_ID)cid.Implementation : null);
         }
 
         public bool OperatorNotEquals(IClass_ID cid)
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
         }
         bool OperatorNotEquals_ImplClass_ID(IClass_ID cid)
         {
-            return Impl.OperatorNotEquals((object)cid != null ? (Autodesk.Max.IClass_ID)(cid as IImplementable).Implementation : null);
+            return Impl.OperatorNotEquals(cid != null ? (Autodesk.Max.IClass_ID)cid.Implementation : null);
         }
 
         public Autodesk.Max.IClass_ID Assign(IClass_ID cid)
@@ -76,12 +76,12 @@ namespace Autodesk.Max.Remoting
             // The result is wrapped in a new proxy on the same sync object. A null result stays
             // null.
             Autodesk.Max.IClass_ID result = InvokeRequired ? (Autodesk.Max.IClass_ID)Invoke(new AssignHandler(Assign_ImplClass_ID), new object[] { cid }) : Assign_ImplClass_ID(cid);
-            if ((object)result == null) return null;
+            if (result == null) return null;
             return new RClass_ID(result, __Sync);
         }
         Autodesk.Max.IClass_ID Assign_ImplClass_ID(IClass_ID cid)
         {
-            return Impl.Assign((object)cid != null ? (Autodesk.Max.IClass_ID)(cid as IImplementable).Implementation : null);
+            return Impl.Assign(cid != null ? (Autodesk.Max.IClass_ID)cid.Implementation : null);
         }
 
         public bool LessThan(IClass_ID rhs)
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
         bool LessThan_ImplClass_ID(IClass_ID rhs)
         {
             // The ordering is decided by the native LessThan. This proxy adds nothing to it.
-            return Impl.LessThan((object)rhs != null ? (Autodesk.Max.IClass_ID)(rhs as IImplementable).Implementation : null);
+            return Impl.LessThan(rhs != null ? (Autodesk.Max.IClass_ID)rhs.Implementation : null);
         }
 
         delegate Autodesk.Max.IClass_ID AssignHandler(IClass_ID cid);

@@ -13,15 +13,15 @@ namespace Autodesk.Max.Remoting
 
         public int Index
         {
-            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return (Int32)Impl.Index; }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = (Int32)value; }
+            get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; }
         }
 
         public Autodesk.Max.ICodeBlock Block
         {
-            get { if (InvokeRequired) return (Autodesk.Max.ICodeBlock)Invoke(new System.Func<Autodesk.Max.ICodeBlock>(() => this.Block)); var v_ = (ICodeBlock)Impl.Block; return v_ == null ? null : (Autodesk.Max.ICodeBlock)new RCodeBlock(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.ICodeBlock)Invoke(new System.Func<Autodesk.Max.ICodeBlock>(() => this.Block)); var v_ = Impl.Block; return v_ == null ? null : (Autodesk.Max.ICodeBlock)new RCodeBlock(v_, __Sync); }
             // The value may be any ICodeBlock; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Block = value)); return; } Impl.Block = value == null ? null : (ICodeBlock)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Block = value)); return; } Impl.Block = value == null ? null : (ICodeBlock)value.Implementation; }
         }
     }
 }

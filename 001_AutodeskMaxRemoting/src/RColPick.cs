@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 
     private System.IntPtr ModalColorPicker_ImplColPick (System.IntPtr hwndOwner, System.IntPtr lpc, IIPoint2 spos, IHSVCallback callBack, string name)
     {
-      return Impl.ModalColorPicker(hwndOwner, lpc, spos == null ? (Autodesk.Max.IIPoint2)null : (Autodesk.Max.IIPoint2)((spos as IImplementable).Implementation), callBack == null ? (Autodesk.Max.IHSVCallback)null : (Autodesk.Max.IHSVCallback)((callBack as IImplementable).Implementation), name);
+      return Impl.ModalColorPicker(hwndOwner, lpc, spos == null ? null : (Autodesk.Max.IIPoint2)((spos as IImplementable).Implementation), callBack == null ? null : (Autodesk.Max.IHSVCallback)(callBack.Implementation), name);
     }
 
     #endregion // IColPick ModalColorPicker
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 
     private System.IntPtr ModalColorPicker_ImplColPick (System.IntPtr hwndOwner, IAColor lpc, IIPoint2 spos, IHSVCallback callBack, string name)
     {
-      return Impl.ModalColorPicker(hwndOwner, lpc == null ? (Autodesk.Max.IAColor)null : (Autodesk.Max.IAColor)((lpc as IImplementable).Implementation), spos == null ? (Autodesk.Max.IIPoint2)null : (Autodesk.Max.IIPoint2)((spos as IImplementable).Implementation), callBack == null ? (Autodesk.Max.IHSVCallback)null : (Autodesk.Max.IHSVCallback)((callBack as IImplementable).Implementation), name);
+      return Impl.ModalColorPicker(hwndOwner, lpc == null ? null : (Autodesk.Max.IAColor)(lpc.Implementation), spos == null ? null : (Autodesk.Max.IIPoint2)((spos as IImplementable).Implementation), callBack == null ? null : (Autodesk.Max.IHSVCallback)(callBack.Implementation), name);
     }
 
     #endregion // IColPick ModalColorPicker
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private IColorPicker CreateColorPicker_ImplColPick (System.IntPtr hwndOwner, uint initColor, IIPoint2 spos, IHSVCallback pcallback, string name, bool isObjectColor)
     {
-      return Impl.CreateColorPicker(hwndOwner, initColor, spos == null ? (Autodesk.Max.IIPoint2)null : (Autodesk.Max.IIPoint2)((spos as IImplementable).Implementation), pcallback == null ? (Autodesk.Max.IHSVCallback)null : (Autodesk.Max.IHSVCallback)((pcallback as IImplementable).Implementation), name, isObjectColor);
+      return Impl.CreateColorPicker(hwndOwner, initColor, spos == null ? null : (Autodesk.Max.IIPoint2)((spos as IImplementable).Implementation), pcallback == null ? null : (Autodesk.Max.IHSVCallback)(pcallback.Implementation), name, isObjectColor);
     }
 
     #endregion // IColPick CreateColorPicker
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
 
     private IColorPicker CreateColorPicker_ImplColPick (System.IntPtr hwndOwner, IAColor initColor, IIPoint2 spos, IHSVCallback pcallback, string name, bool isObjectColor)
     {
-      return Impl.CreateColorPicker(hwndOwner, initColor == null ? (Autodesk.Max.IAColor)null : (Autodesk.Max.IAColor)((initColor as IImplementable).Implementation), spos == null ? (Autodesk.Max.IIPoint2)null : (Autodesk.Max.IIPoint2)((spos as IImplementable).Implementation), pcallback == null ? (Autodesk.Max.IHSVCallback)null : (Autodesk.Max.IHSVCallback)((pcallback as IImplementable).Implementation), name, isObjectColor);
+      return Impl.CreateColorPicker(hwndOwner, initColor == null ? null : (Autodesk.Max.IAColor)(initColor.Implementation), spos == null ? null : (Autodesk.Max.IIPoint2)((spos as IImplementable).Implementation), pcallback == null ? null : (Autodesk.Max.IHSVCallback)(pcallback.Implementation), name, isObjectColor);
     }
 
     #endregion // IColPick CreateColorPicker

@@ -18,43 +18,43 @@ namespace Autodesk.Max.Remoting
 
         public virtual void Dispose() { }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as ICollectable); }
-        public bool Equals(ICollectable other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(ICollectable other) { if (other==null) return false; return Implementation.Equals(other.Implementation); }
 
         public Autodesk.Max.ICollectable Next
         {
-            get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => this.Next)); var v_ = (ICollectable)Impl.Next; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
+            get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => this.Next)); var v_ = Impl.Next; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
             // The value may be any ICollectable or null.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = value == null ? null : (ICollectable)value.Implementation; }
         }
 
         public Autodesk.Max.ICollectable Prev
         {
-            get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => this.Prev)); var v_ = (ICollectable)Impl.Prev; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; } Impl.Prev = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
+            get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => this.Prev)); var v_ = Impl.Prev; return v_ == null ? null : (Autodesk.Max.ICollectable)new RCollectable(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; } Impl.Prev = value == null ? null : (ICollectable)value.Implementation; }
         }
 
         public byte Flags
         {
-            get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Flags)); return (Byte)Impl.Flags; }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = (Byte)value; }
+            get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Flags)); return Impl.Flags; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value; }
         }
 
         public byte Flags2
         {
-            get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Flags2)); return (Byte)Impl.Flags2; }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags2 = value)); return; } Impl.Flags2 = (Byte)value; }
+            get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.Flags2)); return Impl.Flags2; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags2 = value)); return; } Impl.Flags2 = value; }
         }
 
         public short Flags3
         {
-            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags3)); return (Int16)Impl.Flags3; }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags3 = value)); return; } Impl.Flags3 = (Int16)value; }
+            get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags3)); return Impl.Flags3; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags3 = value)); return; } Impl.Flags3 = value; }
         }
 
         public void Collect()

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 
         public virtual void Dispose() { }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -29,6 +29,6 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as ICollection); }
-        public bool Equals(ICollection other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(ICollection other) { if (other==null) return false; return Implementation.Equals(other.Implementation); }
     }
 }

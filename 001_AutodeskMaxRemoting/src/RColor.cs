@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
     /// Unwraps through the inner object, so wrapping a wrapper still yields the innermost native
     /// object.
     /// </summary>
-    public Object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public Object Implementation { get { return impl.Implementation; } }
 
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
       if (other == null)
         return false;
 
-      return Implementation.Equals ((Object)((IImplementable)other).Implementation);
+      return Implementation.Equals (other.Implementation);
     }
 
     #endregion // IImplementable
@@ -354,7 +354,7 @@ namespace Autodesk.Max.Remoting
     {
       // An argument that is not IImplementable makes the "as" cast yield null and the member
       // access throw NullReferenceException.
-      return Impl.DecreaseBy (param0 == null ? (Autodesk.Max.IColor)null : (Autodesk.Max.IColor)((param0 as IImplementable).Implementation));
+      return Impl.DecreaseBy (param0 == null ? null : (Autodesk.Max.IColor)(param0.Implementation));
     }
 
     #endregion
@@ -372,7 +372,7 @@ namespace Autodesk.Max.Remoting
 
     private IColor IncreaseBy_ImplColor (IColor param0)
     {
-      return Impl.IncreaseBy (param0 == null ? (Autodesk.Max.IColor)null : (Autodesk.Max.IColor)((param0 as IImplementable).Implementation));
+      return Impl.IncreaseBy (param0 == null ? null : (Autodesk.Max.IColor)(param0.Implementation));
     }
 
     #endregion
@@ -430,7 +430,7 @@ namespace Autodesk.Max.Remoting
 
     private IColor MultiplyBy_ImplColor (IColor param0)
     {
-      return Impl.MultiplyBy (param0 == null ? (Autodesk.Max.IColor)null : (Autodesk.Max.IColor)((param0 as IImplementable).Implementation));
+      return Impl.MultiplyBy (param0 == null ? null : (Autodesk.Max.IColor)(param0.Implementation));
     }
 
     #endregion
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting
 
     private int OperatorEquals_ImplColor (IColor p)
     {
-      return Impl.OperatorEquals (p == null ? (Autodesk.Max.IColor)null : (Autodesk.Max.IColor)((p as IImplementable).Implementation));
+      return Impl.OperatorEquals (p == null ? null : (Autodesk.Max.IColor)(p.Implementation));
     }
 
     #endregion // IColor OperatorEquals
@@ -475,7 +475,7 @@ namespace Autodesk.Max.Remoting
 
     private int OperatorNotEquals_ImplColor (IColor p)
     {
-      return Impl.OperatorNotEquals (p == null ? (Autodesk.Max.IColor)null : (Autodesk.Max.IColor)((p as IImplementable).Implementation));
+      return Impl.OperatorNotEquals (p == null ? null : (Autodesk.Max.IColor)(p.Implementation));
     }
 
     #endregion // IColor OperatorNotEquals
@@ -493,7 +493,7 @@ namespace Autodesk.Max.Remoting
 
     private IColor Subtract_ImplColor (IColor param0)
     {
-      return Impl.Subtract (param0 == null ? (Autodesk.Max.IColor)null : (Autodesk.Max.IColor)((param0 as IImplementable).Implementation));
+      return Impl.Subtract (param0 == null ? null : (Autodesk.Max.IColor)(param0.Implementation));
     }
 
     #endregion
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting
 
     private IColor Add_ImplColor (IColor param0)
     {
-      return Impl.Add (param0 == null ? (Autodesk.Max.IColor)null : (Autodesk.Max.IColor)((param0 as IImplementable).Implementation));
+      return Impl.Add (param0 == null ? null : (Autodesk.Max.IColor)(param0.Implementation));
     }
 
     #endregion
@@ -529,7 +529,7 @@ namespace Autodesk.Max.Remoting
 
     private IColor Divide_ImplColor (IColor param0)
     {
-      return Impl.Divide (param0 == null ? (Autodesk.Max.IColor)null : (Autodesk.Max.IColor)((param0 as IImplementable).Implementation));
+      return Impl.Divide (param0 == null ? null : (Autodesk.Max.IColor)(param0.Implementation));
     }
 
     #endregion
@@ -547,7 +547,7 @@ namespace Autodesk.Max.Remoting
 
     private IColor Multiply_ImplColor (IColor param0)
     {
-      return Impl.Multiply (param0 == null ? (Autodesk.Max.IColor)null : (Autodesk.Max.IColor)((param0 as IImplementable).Implementation));
+      return Impl.Multiply (param0 == null ? null : (Autodesk.Max.IColor)(param0.Implementation));
     }
 
     #endregion

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public virtual void Dispose() { }
 
-    public Object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public Object Implementation { get { return impl.Implementation; } }
 
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
       if (other == null)
         return false;
 
-      return Implementation.Equals ((Object)((IImplementable)other).Implementation);
+      return Implementation.Equals (other.Implementation);
     }
 
     #endregion // IImplementable
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
     private void PackLine_ImplColorPacker (IBMM_Color_64 in_, IntPtr out_, int w)
     {
       // The input line is unwrapped to its native object; a null input is passed through as null.
-      Impl.PackLine (in_ == null ? (Autodesk.Max.IBMM_Color_64)null : (Autodesk.Max.IBMM_Color_64)((in_ as IImplementable).Implementation), out_, w);
+      Impl.PackLine (in_ == null ? null : (Autodesk.Max.IBMM_Color_64)((in_ as IImplementable).Implementation), out_, w);
     }
 
     #endregion
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
 
     private void PackLine_ImplColorPacker (IBMM_Color_48 in_, IntPtr out_, int w)
     {
-      Impl.PackLine (in_ == null ? (Autodesk.Max.IBMM_Color_48)null : (Autodesk.Max.IBMM_Color_48)((in_ as IImplementable).Implementation), out_, w);
+      Impl.PackLine (in_ == null ? null : (Autodesk.Max.IBMM_Color_48)((in_ as IImplementable).Implementation), out_, w);
     }
 
     #endregion

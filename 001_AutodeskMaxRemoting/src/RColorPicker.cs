@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
 
     private void InstallNewCB_ImplColorPicker (uint col, IHSVCallback pcb, string name)
     {
-      Impl.InstallNewCB (col, pcb == null ? (Autodesk.Max.IHSVCallback)null : (Autodesk.Max.IHSVCallback)((pcb as IImplementable).Implementation), name);
+      Impl.InstallNewCB (col, pcb == null ? null : (Autodesk.Max.IHSVCallback)(pcb.Implementation), name);
     }
 
     #endregion
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
 
     private void ModifyColor_ImplColorPicker (IAColor color)
     {
-      Impl.ModifyColor (color == null ? (Autodesk.Max.IAColor)null : (Autodesk.Max.IAColor)((color as IImplementable).Implementation));
+      Impl.ModifyColor (color == null ? null : (Autodesk.Max.IAColor)(color.Implementation));
     }
 
     #endregion
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting
 
     private void SetNewColor_ImplColorPicker (IAColor param0, string name)
     {
-      Impl.SetNewColor (param0 == null ? (Autodesk.Max.IAColor)null : (Autodesk.Max.IAColor)((param0 as IImplementable).Implementation), name);
+      Impl.SetNewColor (param0 == null ? null : (Autodesk.Max.IAColor)(param0.Implementation), name);
     }
 
     #endregion
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting
     private void InstallNewCB_ImplColorPicker (IAColor col, IHSVCallback pcb, string name)
     {
       // Both wrapped arguments are unwrapped independently, and either may be null.
-      Impl.InstallNewCB (col == null ? (Autodesk.Max.IAColor)null : (Autodesk.Max.IAColor)((col as IImplementable).Implementation), pcb == null ? (Autodesk.Max.IHSVCallback)null : (Autodesk.Max.IHSVCallback)((pcb as IImplementable).Implementation), name);
+      Impl.InstallNewCB (col == null ? null : (Autodesk.Max.IAColor)(col.Implementation), pcb == null ? null : (Autodesk.Max.IHSVCallback)(pcb.Implementation), name);
     }
 
     #endregion

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
     {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Color)); var v_ = Impl.Color; return v_ == null ? null : new RValue(v_, __Sync); }
       // The setter accepts any IValue or null; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
     }
 
     #endregion // IColorPickerControl Color
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
     {
       get { if (InvokeRequired) return (IIColorSwatch)Invoke(new System.Func<IIColorSwatch>(() => this.Csw)); var v_ = Impl.Csw; return v_ == null ? null : new RIColorSwatch(v_, __Sync); }
       // The setter accepts any IIColorSwatch; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Csw = value)); return; } Impl.Csw = value == null ? null : (Autodesk.Max.IIColorSwatch)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Csw = value)); return; } Impl.Csw = value == null ? null : (Autodesk.Max.IIColorSwatch)value.Implementation; }
     }
 
     #endregion // IColorPickerControl Csw
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
     public IValue Title
     {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Title)); var v_ = Impl.Title; return v_ == null ? null : new RValue(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Title = value)); return; } Impl.Title = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Title = value)); return; } Impl.Title = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
     }
 
     #endregion // IColorPickerControl Title

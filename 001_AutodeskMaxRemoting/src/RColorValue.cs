@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
     {
       get { if (InvokeRequired) return (IAColor)Invoke(new System.Func<IAColor>(() => this.Color)); var v_ = Impl.Color; return v_ == null ? null : new RAColor(v_, __Sync); }
       // Any IAColor is accepted; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = value == null ? null : (Autodesk.Max.IAColor)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = value == null ? null : (Autodesk.Max.IAColor)value.Implementation; }
     }
 
     #endregion // IColorValue Color
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 
     private IValue ClassOfVf_ImplColorValue (IValue arg_list, int count)
     {
-      return Impl.ClassOfVf (arg_list == null ? (Autodesk.Max.IValue)null : (Autodesk.Max.IValue)((arg_list as IImplementable).Implementation), count);
+      return Impl.ClassOfVf (arg_list == null ? null : (Autodesk.Max.IValue)(arg_list.Implementation), count);
     }
 
     #endregion
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 
     private IValue SuperClassOfVf_ImplColorValue (IValue arg_list, int count)
     {
-      return Impl.SuperClassOfVf (arg_list == null ? (Autodesk.Max.IValue)null : (Autodesk.Max.IValue)((arg_list as IImplementable).Implementation), count);
+      return Impl.SuperClassOfVf (arg_list == null ? null : (Autodesk.Max.IValue)(arg_list.Implementation), count);
     }
 
     #endregion
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 
     private IValue IsKindOfVf_ImplColorValue (IValue arg_list, int count)
     {
-      return Impl.IsKindOfVf (arg_list == null ? (Autodesk.Max.IValue)null : (Autodesk.Max.IValue)((arg_list as IImplementable).Implementation), count);
+      return Impl.IsKindOfVf (arg_list == null ? null : (Autodesk.Max.IValue)(arg_list.Implementation), count);
     }
 
     #endregion

@@ -30,7 +30,7 @@ public class RComboBoxControl : RRolloutControl, IComboBoxControl {
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.ItemArray = value)); return; }
 	    // Any IArray or null is accepted; it is unwrapped through IImplementable.
-	    Impl.ItemArray = value == null ? null : (IArray)((IImplementable)value).Implementation;
+	    Impl.ItemArray = value == null ? null : (IArray)value.Implementation;
 	  }
 	}
 	public int Selection {

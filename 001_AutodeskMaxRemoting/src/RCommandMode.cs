@@ -25,7 +25,7 @@ public class RCommandMode : Proxy, IImplementable, ICommandMode, IEquatable<ICom
 
 	public object Implementation {
 		get {
-			return ((IImplementable)impl).Implementation;
+			return impl.Implementation;
 		}
 	}
 	IntPtr INativeObject.NativePointer {
@@ -48,7 +48,7 @@ public class RCommandMode : Proxy, IImplementable, ICommandMode, IEquatable<ICom
 		if (other == null) return false;
 		// other must implement IImplementable, otherwise the cast throws instead of returning
 		// false.
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 
 //-- internal interface
@@ -128,7 +128,7 @@ public class RCommandMode : Proxy, IImplementable, ICommandMode, IEquatable<ICom
 	private bool ChangeFG_ImplCommandMode(ICommandMode oldMode) {
 	  // The wrapped object expects its own kind of object, so a proxy argument is unwrapped first;
 	  // null is passed on as null.
-	  return Impl.ChangeFG((oldMode != null) ? (ICommandMode)((IImplementable)oldMode).Implementation : default(ICommandMode));
+	  return Impl.ChangeFG((oldMode != null) ? (ICommandMode)oldMode.Implementation : default(ICommandMode));
 	}
 	public void EnterMode() {
 	  if (InvokeRequired) {

@@ -22,7 +22,7 @@ public class RCommandModeChangedCallback : Proxy, IImplementable, ICommandModeCh
 
 	public object Implementation {
 		get {
-			return ((IImplementable)impl).Implementation;
+			return impl.Implementation;
 		}
 	}
 	IntPtr INativeObject.NativePointer {
@@ -41,7 +41,7 @@ public class RCommandModeChangedCallback : Proxy, IImplementable, ICommandModeCh
 		if (other == null) return false;
 		// Equality is decided by the wrapped objects, so separate proxies around one callback
 		// compare equal; other must implement IImplementable.
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 
 //-- internal interface
@@ -58,7 +58,7 @@ public class RCommandModeChangedCallback : Proxy, IImplementable, ICommandModeCh
 	private void ModeChanged_ImplCommandModeChangedCallback(ICommandMode oldM, ICommandMode newM) {
 	  // Each mode proxy is unwrapped to its underlying object before the call; a null mode is
 	  // forwarded as null.
-	  Impl.ModeChanged((oldM != null) ? (ICommandMode)((IImplementable)oldM).Implementation : default(ICommandMode), (newM != null) ? (ICommandMode)((IImplementable)newM).Implementation : default(ICommandMode));
+	  Impl.ModeChanged((oldM != null) ? (ICommandMode)oldM.Implementation : default(ICommandMode), (newM != null) ? (ICommandMode)newM.Implementation : default(ICommandMode));
 	}
 
 //-- protected override

@@ -31,7 +31,7 @@ public class RConstColorValue : RColorValue, IConstColorValue {
 	private IValue SetRed_ImplConstColorValue(IValue arg_list, int count) {
 	  // arg_list is unwrapped to the object behind the proxy before the call; count passes through
 	  // unchanged.
-	  return Impl.SetRed((arg_list != null) ? (IValue)((IImplementable)arg_list).Implementation : default(IValue), count);
+	  return Impl.SetRed((arg_list != null) ? (IValue)arg_list.Implementation : default(IValue), count);
 	}
     private delegate IValue SetGreenHandler(IValue arg_list, int count);
     public IValue SetGreen(IValue arg_list, int count) {
@@ -45,7 +45,7 @@ public class RConstColorValue : RColorValue, IConstColorValue {
     }
 	private IValue SetGreen_ImplConstColorValue(IValue arg_list, int count) {
 	  // Same pattern as SetRed: unwrap the argument, forward count, and wrap the result.
-	  return Impl.SetGreen((arg_list != null) ? (IValue)((IImplementable)arg_list).Implementation : default(IValue), count);
+	  return Impl.SetGreen((arg_list != null) ? (IValue)arg_list.Implementation : default(IValue), count);
 	}
     private delegate IValue SetBlueHandler(IValue arg_list, int count);
     public IValue SetBlue(IValue arg_list, int count) {
@@ -59,7 +59,7 @@ public class RConstColorValue : RColorValue, IConstColorValue {
     }
 	private IValue SetBlue_ImplConstColorValue(IValue arg_list, int count) {
 	  // Same pattern as SetRed for the blue channel.
-	  return Impl.SetBlue((arg_list != null) ? (IValue)((IImplementable)arg_list).Implementation : default(IValue), count);
+	  return Impl.SetBlue((arg_list != null) ? (IValue)arg_list.Implementation : default(IValue), count);
 	}
     private delegate IValue SetAlphaHandler(IValue arg_list, int count);
     public IValue SetAlpha(IValue arg_list, int count) {
@@ -73,7 +73,7 @@ public class RConstColorValue : RColorValue, IConstColorValue {
     }
 	private IValue SetAlpha_ImplConstColorValue(IValue arg_list, int count) {
 	  // Same pattern as SetRed for alpha.
-	  return Impl.SetAlpha((arg_list != null) ? (IValue)((IImplementable)arg_list).Implementation : default(IValue), count);
+	  return Impl.SetAlpha((arg_list != null) ? (IValue)arg_list.Implementation : default(IValue), count);
 	}
     private delegate IValue SetHueHandler(IValue arg_list, int count);
     public IValue SetHue(IValue arg_list, int count) {
@@ -87,7 +87,7 @@ public class RConstColorValue : RColorValue, IConstColorValue {
     }
 	private IValue SetHue_ImplConstColorValue(IValue arg_list, int count) {
 	  // Same pattern as SetRed for hue.
-	  return Impl.SetHue((arg_list != null) ? (IValue)((IImplementable)arg_list).Implementation : default(IValue), count);
+	  return Impl.SetHue((arg_list != null) ? (IValue)arg_list.Implementation : default(IValue), count);
 	}
     private delegate IValue SetHHandler(IValue arg_list, int count);
     public IValue SetH(IValue arg_list, int count) {
@@ -102,7 +102,7 @@ public class RConstColorValue : RColorValue, IConstColorValue {
 	private IValue SetH_ImplConstColorValue(IValue arg_list, int count) {
 	  // Same pattern as SetRed; SetH is forwarded under its own name and is not routed through
 	  // SetHue here.
-	  return Impl.SetH((arg_list != null) ? (IValue)((IImplementable)arg_list).Implementation : default(IValue), count);
+	  return Impl.SetH((arg_list != null) ? (IValue)arg_list.Implementation : default(IValue), count);
 	}
     private delegate IValue SetSaturationHandler(IValue arg_list, int count);
     public IValue SetSaturation(IValue arg_list, int count) {
@@ -116,7 +116,7 @@ public class RConstColorValue : RColorValue, IConstColorValue {
     }
 	private IValue SetSaturation_ImplConstColorValue(IValue arg_list, int count) {
 	  // Same pattern as SetRed for saturation.
-	  return Impl.SetSaturation((arg_list != null) ? (IValue)((IImplementable)arg_list).Implementation : default(IValue), count);
+	  return Impl.SetSaturation((arg_list != null) ? (IValue)arg_list.Implementation : default(IValue), count);
 	}
     private delegate IValue SetValueHandler(IValue arg_list, int count);
     public IValue SetValue(IValue arg_list, int count) {
@@ -130,7 +130,7 @@ public class RConstColorValue : RColorValue, IConstColorValue {
     }
 	private IValue SetValue_ImplConstColorValue(IValue arg_list, int count) {
 	  // Same pattern as SetRed for value.
-	  return Impl.SetValue((arg_list != null) ? (IValue)((IImplementable)arg_list).Implementation : default(IValue), count);
+	  return Impl.SetValue((arg_list != null) ? (IValue)arg_list.Implementation : default(IValue), count);
 	}
 
 //-- public interface

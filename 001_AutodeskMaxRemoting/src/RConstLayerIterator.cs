@@ -8,7 +8,7 @@ public class RConstLayerIterator : Proxy, IImplementable, Autodesk.Max.IConstLay
 {
         private Autodesk.Max.IConstLayerIterator impl;
         public RConstLayerIterator(Autodesk.Max.IConstLayerIterator impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IConstLayerIterator)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IConstLayerIterator Impl {
@@ -17,7 +17,7 @@ public class RConstLayerIterator : Proxy, IImplementable, Autodesk.Max.IConstLay
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class RConstLayerIterator : Proxy, IImplementable, Autodesk.Max.IConstLay
 
         public bool Equals(Autodesk.Max.IConstLayerIterator other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

@@ -31,7 +31,7 @@ public class RConstObject : RHelperObject, IConstObject {
 	private void GetConstructionTM_ImplConstObject(int t, IINode inode, IViewExp vpt, IMatrix3 tm) {
 	  // Every proxy argument is unwrapped separately, and each null is forwarded as null, so the
 	  // wrapped object sees its own types or nulls.
-	  Impl.GetConstructionTM(t, (inode != null) ? (IINode)((IImplementable)inode).Implementation : default(IINode), (vpt != null) ? (IViewExp)((IImplementable)vpt).Implementation : default(IViewExp), (tm != null) ? (IMatrix3)((IImplementable)tm).Implementation : default(IMatrix3));
+	  Impl.GetConstructionTM(t, (inode != null) ? (IINode)inode.Implementation : default(IINode), (vpt != null) ? (IViewExp)vpt.Implementation : default(IViewExp), (tm != null) ? (IMatrix3)tm.Implementation : default(IMatrix3));
 	}
     private delegate void SetConstructionPlaneHandler(int which, int notify);
     public void SetConstructionPlane(int which, int notify) {
@@ -69,7 +69,7 @@ public class RConstObject : RHelperObject, IConstObject {
     }
 	private void SetSnaps_ImplConstObject(int t, IPoint3 p) {
 	  // p is unwrapped before the call; a null point is forwarded as null.
-	  Impl.SetSnaps(t, (p != null) ? (IPoint3)((IImplementable)p).Implementation : default(IPoint3));
+	  Impl.SetSnaps(t, (p != null) ? (IPoint3)p.Implementation : default(IPoint3));
 	}
     private delegate void SetTransientHandler(bool state);
     public void SetTransient(bool state) {
@@ -103,7 +103,7 @@ public class RConstObject : RHelperObject, IConstObject {
     }
 	private void SetExtents_ImplConstObject(int t, IPoint3 halfbox) {
 	  // halfbox is unwrapped the same way as p in SetSnaps.
-	  Impl.SetExtents(t, (halfbox != null) ? (IPoint3)((IImplementable)halfbox).Implementation : default(IPoint3));
+	  Impl.SetExtents(t, (halfbox != null) ? (IPoint3)halfbox.Implementation : default(IPoint3));
 	}
     private delegate IPoint3 GetExtentsHandler(int t);
     public IPoint3 GetExtents(int t) {

@@ -30,7 +30,7 @@ public class RConstPoint3Value : RPoint3Value, IConstPoint3Value {
     }
 	private IValue SetX_ImplConstPoint3Value(IValue arg_list, int count) {
 	  // arg_list is unwrapped before the call; count passes through unchanged.
-	  return Impl.SetX((arg_list != null) ? (IValue)((IImplementable)arg_list).Implementation : default(IValue), count);
+	  return Impl.SetX((arg_list != null) ? (IValue)arg_list.Implementation : default(IValue), count);
 	}
     private delegate IValue SetYHandler(IValue arg_list, int count);
     public IValue SetY(IValue arg_list, int count) {
@@ -44,7 +44,7 @@ public class RConstPoint3Value : RPoint3Value, IConstPoint3Value {
     }
 	private IValue SetY_ImplConstPoint3Value(IValue arg_list, int count) {
 	  // Same pattern as SetX for the Y component.
-	  return Impl.SetY((arg_list != null) ? (IValue)((IImplementable)arg_list).Implementation : default(IValue), count);
+	  return Impl.SetY((arg_list != null) ? (IValue)arg_list.Implementation : default(IValue), count);
 	}
     private delegate IValue SetZHandler(IValue arg_list, int count);
     public IValue SetZ(IValue arg_list, int count) {
@@ -58,7 +58,7 @@ public class RConstPoint3Value : RPoint3Value, IConstPoint3Value {
     }
 	private IValue SetZ_ImplConstPoint3Value(IValue arg_list, int count) {
 	  // Same pattern as SetX for the Z component.
-	  return Impl.SetZ((arg_list != null) ? (IValue)((IImplementable)arg_list).Implementation : default(IValue), count);
+	  return Impl.SetZ((arg_list != null) ? (IValue)arg_list.Implementation : default(IValue), count);
 	}
 
 //-- public interface

@@ -25,7 +25,7 @@ public class RContextThunk : RThunk, IContextThunk {
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Thunk = value)); return; }
 	    // The setter accepts any IThunk or null; it is unwrapped through IImplementable.
-	    Impl.Thunk = value == null ? null : (IThunk)((IImplementable)value).Implementation;
+	    Impl.Thunk = value == null ? null : (IThunk)value.Implementation;
 	  }
 	}
 	public IValue Frame {
@@ -34,7 +34,7 @@ public class RContextThunk : RThunk, IContextThunk {
 	  }
 	  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frame = value)); return; }
 	    // Any IValue or null is accepted.
-	    Impl.Frame = value == null ? null : (IValue)((IImplementable)value).Implementation;
+	    Impl.Frame = value == null ? null : (IValue)value.Implementation;
 	  }
 	}
 

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 			// controller. A non-null argument must implement IImplementable, or the cast yields
 			// null and the Implementation access throws NullReferenceException. Null is passed
 			// through as null.
-			Impl.Copy(from != null ? (IControl)((from as IImplementable).Implementation) : null);
+			Impl.Copy(from != null ? (IControl)(from.Implementation) : null);
 		}
 
 		public bool IsReplaceable
@@ -122,7 +122,7 @@ if (InvokeRequired)
 return (RefResult)this.Invoke(new SetTargetHandler(SetTarget_ImplControl), new object[] {targ});}
 return SetTarget_ImplControl(targ);}
 private RefResult SetTarget_ImplControl(IINode targ)
-{return Impl.SetTarget(targ != null ? (IINode)((targ as IImplementable).Implementation) : null);}
+{return Impl.SetTarget(targ != null ? (IINode)(targ.Implementation) : null);}
 
 		public IControl PositionController
 		{
@@ -174,7 +174,7 @@ if (InvokeRequired)
 return (bool)this.Invoke(new SetPositionControllerHandler(SetPositionController_ImplControl), new object[] {c});}
 return SetPositionController_ImplControl(c);}
 private bool SetPositionController_ImplControl(IControl c)
-{return Impl.SetPositionController(c != null ? (IControl)((c as IImplementable).Implementation) : null);}
+{return Impl.SetPositionController(c != null ? (IControl)(c.Implementation) : null);}
 
 public bool SetRotationController(IControl c)
 {
@@ -183,7 +183,7 @@ if (InvokeRequired)
 return (bool)this.Invoke(new SetRotationControllerHandler(SetRotationController_ImplControl), new object[] {c});}
 return SetRotationController_ImplControl(c);}
 private bool SetRotationController_ImplControl(IControl c)
-{return Impl.SetRotationController(c != null ? (IControl)((c as IImplementable).Implementation) : null);}
+{return Impl.SetRotationController(c != null ? (IControl)(c.Implementation) : null);}
 
 public bool SetScaleController(IControl c)
 {
@@ -192,7 +192,7 @@ if (InvokeRequired)
 return (bool)this.Invoke(new SetScaleControllerHandler(SetScaleController_ImplControl), new object[] {c});}
 return SetScaleController_ImplControl(c);}
 private bool SetScaleController_ImplControl(IControl c)
-{return Impl.SetScaleController(c != null ? (IControl)((c as IImplementable).Implementation) : null);}
+{return Impl.SetScaleController(c != null ? (IControl)(c.Implementation) : null);}
 
 		public IControl XController
 		{
@@ -266,7 +266,7 @@ if (InvokeRequired)
 return (bool)this.Invoke(new SetRollControllerHandler(SetRollController_ImplControl), new object[] {c});}
 return SetRollController_ImplControl(c);}
 private bool SetRollController_ImplControl(IControl c)
-{return Impl.SetRollController(c != null ? (IControl)((c as IImplementable).Implementation) : null);}
+{return Impl.SetRollController(c != null ? (IControl)(c.Implementation) : null);}
 
 		public uint InheritanceFlags
 		{
@@ -311,7 +311,7 @@ return ChangeParents_ImplControl(t, oldP, newP, tm);}
 /// the others.
 /// </summary>
 private bool ChangeParents_ImplControl(int t, IMatrix3 oldP, IMatrix3 newP, IMatrix3 tm)
-{return Impl.ChangeParents(t, oldP != null ? (IMatrix3)((oldP as IImplementable).Implementation) : null, newP != null ? (IMatrix3)((newP as IImplementable).Implementation) : null, tm != null ? (IMatrix3)((tm as IImplementable).Implementation) : null);}
+{return Impl.ChangeParents(t, oldP != null ? (IMatrix3)(oldP.Implementation) : null, newP != null ? (IMatrix3)(newP.Implementation) : null, tm != null ? (IMatrix3)(tm.Implementation) : null);}
 
 public RefResult PinNodeChanged(RefMessage message, IInterval changeInt, ref nuint partID)
 {
@@ -328,7 +328,7 @@ return PinNodeChanged_ImplControl(message, changeInt, ref partID);}
 /// straight through.
 /// </summary>
 private RefResult PinNodeChanged_ImplControl(RefMessage message, IInterval changeInt, ref nuint partID)
-{return Impl.PinNodeChanged(message, changeInt != null ? (IInterval)((changeInt as IImplementable).Implementation) : null, ref partID);}
+{return Impl.PinNodeChanged(message, changeInt != null ? (IInterval)(changeInt.Implementation) : null, ref partID);}
 
 		public bool IsColorController
 		{
@@ -387,7 +387,7 @@ private RefResult PinNodeChanged_ImplControl(RefMessage message, IInterval chang
 		private void GetValue_ImplControl(int t, ref object val, IInterval valid, GetSetMethod method)
 		{
 			// Only valid is unwrapped here. val and method reach the controller as given.
-			Impl.GetValue(t, ref val, valid != null ? (IInterval)(valid as IImplementable).Implementation : null, method);
+			Impl.GetValue(t, ref val, valid != null ? (IInterval)valid.Implementation : null, method);
 		}
 
 		public void SetValue(int t, object val, bool commit, GetSetMethod method)
@@ -422,7 +422,7 @@ private RefResult PinNodeChanged_ImplControl(RefMessage message, IInterval chang
 		{
 			// Both the components argument and the parent matrix are unwrapped before the call.
 			// Null is forwarded for either one.
-			return Impl.GetLocalTMComponents(t, cmpts != null ? (ITMComponentsArg)(cmpts as IImplementable).Implementation : null, parentMatrix != null ? (IMatrix3Indirect)(parentMatrix as IImplementable).Implementation : null);
+			return Impl.GetLocalTMComponents(t, cmpts != null ? (ITMComponentsArg)cmpts.Implementation : null, parentMatrix != null ? (IMatrix3Indirect)parentMatrix.Implementation : null);
 		}
 
 		public int GetORT(int type)
@@ -483,7 +483,7 @@ private void EnumIKParams_ImplControl(IIKEnumCallback callback)
 {
 // The callback is unwrapped, so the controller calls the native callback object directly on the
 // owning thread.
-Impl.EnumIKParams(callback != null ? (IIKEnumCallback)((callback as IImplementable).Implementation) : null);
+Impl.EnumIKParams(callback != null ? (IIKEnumCallback)(callback.Implementation) : null);
 }
 
 public bool CompDeriv(int t, IMatrix3 ptm, IIKDeriv derivs, uint flags)
@@ -495,7 +495,7 @@ return CompDeriv_ImplControl(t, ptm, derivs, flags);}
 private bool CompDeriv_ImplControl(int t, IMatrix3 ptm, IIKDeriv derivs, uint flags)
 {
 // Derivatives are written into derivs through its unwrapped native object, not into a copy.
-return Impl.CompDeriv(t, ptm != null ? (IMatrix3)((ptm as IImplementable).Implementation) : null, derivs != null ? (IIKDeriv)((derivs as IImplementable).Implementation) : null, flags);}
+return Impl.CompDeriv(t, ptm != null ? (IMatrix3)(ptm.Implementation) : null, derivs != null ? (IIKDeriv)(derivs.Implementation) : null, flags);}
 
 		public float IncIKParam(int t, int index, float delta)
 		{
@@ -522,7 +522,7 @@ return Impl.CompDeriv(t, ptm != null ? (IMatrix3)((ptm as IImplementable).Implem
 
 		private void ClearIKParam_ImplControl(IInterval iv, int index)
 		{
-			Impl.ClearIKParam(iv != null ? (IInterval)(iv as IImplementable).Implementation : null, index);
+			Impl.ClearIKParam(iv != null ? (IInterval)iv.Implementation : null, index);
 		}
 
 public void InitIKJoints(IInitJointData posData, IInitJointData rotData)
@@ -539,7 +539,7 @@ private void InitIKJoints_ImplControl(IInitJointData posData, IInitJointData rot
 {
 // Position data and rotation data are unwrapped independently. A null for one does not affect the
 // other.
-Impl.InitIKJoints(posData != null ? (IInitJointData)((posData as IImplementable).Implementation) : null, rotData != null ? (IInitJointData)((rotData as IImplementable).Implementation) : null);
+Impl.InitIKJoints(posData != null ? (IInitJointData)(posData.Implementation) : null, rotData != null ? (IInitJointData)(rotData.Implementation) : null);
 }
 
 public bool GetIKJoints(IInitJointData posData, IInitJointData rotData)
@@ -549,7 +549,7 @@ if (InvokeRequired)
 return (bool)this.Invoke(new GetIKJointsHandler(GetIKJoints_ImplControl), new object[] {posData, rotData});}
 return GetIKJoints_ImplControl(posData, rotData);}
 private bool GetIKJoints_ImplControl(IInitJointData posData, IInitJointData rotData)
-{return Impl.GetIKJoints(posData != null ? (IInitJointData)((posData as IImplementable).Implementation) : null, rotData != null ? (IInitJointData)((rotData as IImplementable).Implementation) : null);}
+{return Impl.GetIKJoints(posData != null ? (IInitJointData)(posData.Implementation) : null, rotData != null ? (IInitJointData)(rotData.Implementation) : null);}
 
 public bool GetDOFParams(int t, IMatrix3 ptm, IDOFParams dofs, bool nodeSel)
 {
@@ -559,7 +559,7 @@ return (bool)this.Invoke(new GetDOFParamsHandler(GetDOFParams_ImplControl), new 
 return GetDOFParams_ImplControl(t, ptm, dofs, nodeSel);}
 private bool GetDOFParams_ImplControl(int t, IMatrix3 ptm, IDOFParams dofs, bool nodeSel)
 {
-return Impl.GetDOFParams(t, ptm != null ? (IMatrix3)((ptm as IImplementable).Implementation) : null, dofs != null ? (IDOFParams)((dofs as IImplementable).Implementation) : null, nodeSel);}
+return Impl.GetDOFParams(t, ptm != null ? (IMatrix3)(ptm.Implementation) : null, dofs != null ? (IDOFParams)(dofs.Implementation) : null, nodeSel);}
 
 public bool CreateLockKey(int t, int which)
 {
@@ -612,7 +612,7 @@ private void InitIKJoints2_ImplControl(IInitJointData2 posData, IInitJointData2 
 {
 // This has the same structure as InitIKJoints, but uses the IInitJointData2 types and their own
 // delegate.
-Impl.InitIKJoints2(posData != null ? (IInitJointData2)((posData as IImplementable).Implementation) : null, rotData != null ? (IInitJointData2)((rotData as IImplementable).Implementation) : null);
+Impl.InitIKJoints2(posData != null ? (IInitJointData2)(posData.Implementation) : null, rotData != null ? (IInitJointData2)(rotData.Implementation) : null);
 }
 
 public bool GetIKJoints2(IInitJointData2 posData, IInitJointData2 rotData)
@@ -622,7 +622,7 @@ if (InvokeRequired)
 return (bool)this.Invoke(new GetIKJoints2Handler(GetIKJoints2_ImplControl), new object[] {posData, rotData});}
 return GetIKJoints2_ImplControl(posData, rotData);}
 private bool GetIKJoints2_ImplControl(IInitJointData2 posData, IInitJointData2 rotData)
-{return Impl.GetIKJoints2(posData != null ? (IInitJointData2)((posData as IImplementable).Implementation) : null, rotData != null ? (IInitJointData2)((rotData as IImplementable).Implementation) : null);}
+{return Impl.GetIKJoints2(posData != null ? (IInitJointData2)(posData.Implementation) : null, rotData != null ? (IInitJointData2)(rotData.Implementation) : null);}
 
 public void NodeIKParamsChanged()
 {
@@ -662,7 +662,7 @@ if (InvokeRequired)
 return (bool)this.Invoke(new OKToBindToNodeHandler(OKToBindToNode_ImplControl), new object[] {node});}
 return OKToBindToNode_ImplControl(node);}
 private bool OKToBindToNode_ImplControl(IINode node)
-{return Impl.OKToBindToNode(node != null ? (IINode)((node as IImplementable).Implementation) : null);}
+{return Impl.OKToBindToNode(node != null ? (IINode)(node.Implementation) : null);}
 
 		public bool CanCopyIKParams(int which)
 		{
@@ -697,7 +697,7 @@ return CanPasteIKParams_ImplControl(co, which);}
 /// The clip object is unwrapped, so a wrapper returned by CopyIKParams can be passed back here.
 /// </summary>
 private bool CanPasteIKParams_ImplControl(IIKClipObject co, int which)
-{return Impl.CanPasteIKParams(co != null ? (IIKClipObject)((co as IImplementable).Implementation) : null, which);}
+{return Impl.CanPasteIKParams(co != null ? (IIKClipObject)(co.Implementation) : null, which);}
 
 public void PasteIKParams(IIKClipObject co, int which)
 {
@@ -711,7 +711,7 @@ PasteIKParams_ImplControl(co, which);
 }
 private void PasteIKParams_ImplControl(IIKClipObject co, int which)
 {
-Impl.PasteIKParams(co != null ? (IIKClipObject)((co as IImplementable).Implementation) : null, which);
+Impl.PasteIKParams(co != null ? (IIKClipObject)(co.Implementation) : null, which);
 }
 
 		public bool CanApplyEaseMultCurves
@@ -735,7 +735,7 @@ Impl.PasteIKParams(co != null ? (IIKClipObject)((co as IImplementable).Implement
 
 		private int ApplyEase_ImplControl(int t, IInterval valid)
 		{
-			return Impl.ApplyEase(t, valid != null ? (IInterval)(valid as IImplementable).Implementation : null);
+			return Impl.ApplyEase(t, valid != null ? (IInterval)valid.Implementation : null);
 		}
 
 public void AppendEaseCurve(IControl cont)
@@ -752,7 +752,7 @@ private void AppendEaseCurve_ImplControl(IControl cont)
 {
 // The ease controller is unwrapped before it is appended, so the native controller receives the
 // native curve.
-Impl.AppendEaseCurve(cont != null ? (IControl)((cont as IImplementable).Implementation) : null);
+Impl.AppendEaseCurve(cont != null ? (IControl)(cont.Implementation) : null);
 }
 
 public void DeleteEaseCurve(int i)
@@ -803,7 +803,7 @@ Impl.DeleteEaseCurve(i);
 		private float GetMultVal_ImplControl(int t, IInterval valid)
 		{
 			// Returns the multiplier value as a float. valid follows the usual unwrap rule.
-			return Impl.GetMultVal(t, valid != null ? (IInterval)(valid as IImplementable).Implementation : null);
+			return Impl.GetMultVal(t, valid != null ? (IInterval)valid.Implementation : null);
 		}
 
 public void AppendMultCurve(IControl cont)
@@ -818,7 +818,7 @@ AppendMultCurve_ImplControl(cont);
 }
 private void AppendMultCurve_ImplControl(IControl cont)
 {
-Impl.AppendMultCurve(cont != null ? (IControl)((cont as IImplementable).Implementation) : null);
+Impl.AppendMultCurve(cont != null ? (IControl)(cont.Implementation) : null);
 }
 
 public void DeleteMultCurve(int i)
@@ -885,7 +885,7 @@ return Display_ImplControl(t, inode, vpt, flags);}
 /// The node and the viewport are each unwrapped. flags and the time are forwarded unchanged.
 /// </summary>
 private int Display_ImplControl(int t, IINode inode, IViewExp vpt, int flags)
-{return Impl.Display(t, inode != null ? (IINode)((inode as IImplementable).Implementation) : null, vpt != null ? (IViewExp)((vpt as IImplementable).Implementation) : null, flags);}
+{return Impl.Display(t, inode != null ? (IINode)(inode.Implementation) : null, vpt != null ? (IViewExp)(vpt.Implementation) : null, flags);}
 
 public int HitTest(int t, IINode inode, int type, int crossing, int flags, IIPoint2 p, IViewExp vpt)
 {
@@ -898,7 +898,7 @@ return HitTest_ImplControl(t, inode, type, crossing, flags, p, vpt);}
 /// through unchanged.
 /// </summary>
 private int HitTest_ImplControl(int t, IINode inode, int type, int crossing, int flags, IIPoint2 p, IViewExp vpt)
-{return Impl.HitTest(t, inode != null ? (IINode)((inode as IImplementable).Implementation) : null, type, crossing, flags, p != null ? (IIPoint2)((p as IImplementable).Implementation) : null, vpt != null ? (IViewExp)((vpt as IImplementable).Implementation) : null);}
+{return Impl.HitTest(t, inode != null ? (IINode)(inode.Implementation) : null, type, crossing, flags, p != null ? (IIPoint2)((p as IImplementable).Implementation) : null, vpt != null ? (IViewExp)(vpt.Implementation) : null);}
 
 public void GetWorldBoundBox(int t, IINode inode, IViewExp vpt, IBox3 box)
 {
@@ -913,7 +913,7 @@ GetWorldBoundBox_ImplControl(t, inode, vpt, box);
 private void GetWorldBoundBox_ImplControl(int t, IINode inode, IViewExp vpt, IBox3 box)
 {
 // The box is unwrapped so the controller fills the native box that the wrapper refers to.
-Impl.GetWorldBoundBox(t, inode != null ? (IINode)((inode as IImplementable).Implementation) : null, vpt != null ? (IViewExp)((vpt as IImplementable).Implementation) : null, box != null ? (IBox3)((box as IImplementable).Implementation) : null);
+Impl.GetWorldBoundBox(t, inode != null ? (IINode)(inode.Implementation) : null, vpt != null ? (IViewExp)(vpt.Implementation) : null, box != null ? (IBox3)(box.Implementation) : null);
 }
 
 public void ActivateSubobjSel(int level, IXFormModes modes)
@@ -928,7 +928,7 @@ ActivateSubobjSel_ImplControl(level, modes);
 }
 private void ActivateSubobjSel_ImplControl(int level, IXFormModes modes)
 {
-Impl.ActivateSubobjSel(level, modes != null ? (IXFormModes)((modes as IImplementable).Implementation) : null);
+Impl.ActivateSubobjSel(level, modes != null ? (IXFormModes)(modes.Implementation) : null);
 }
 
 public void SelectSubComponent(ICtrlHitRecord hitRec, bool selected, bool all, bool invert)
@@ -944,7 +944,7 @@ SelectSubComponent_ImplControl(hitRec, selected, all, invert);
 private void SelectSubComponent_ImplControl(ICtrlHitRecord hitRec, bool selected, bool all, bool invert)
 {
 // The hit record is unwrapped. The three flags are forwarded in the order given.
-Impl.SelectSubComponent(hitRec != null ? (ICtrlHitRecord)((hitRec as IImplementable).Implementation) : null, selected, all, invert);
+Impl.SelectSubComponent(hitRec != null ? (ICtrlHitRecord)(hitRec.Implementation) : null, selected, all, invert);
 }
 
 public void ClearSelection(int selLevel)
@@ -969,7 +969,7 @@ if (InvokeRequired)
 return (int)this.Invoke(new SubObjectIndexHandler(SubObjectIndex_ImplControl), new object[] {hitRec});}
 return SubObjectIndex_ImplControl(hitRec);}
 private int SubObjectIndex_ImplControl(ICtrlHitRecord hitRec)
-{return Impl.SubObjectIndex(hitRec != null ? (ICtrlHitRecord)((hitRec as IImplementable).Implementation) : null);}
+{return Impl.SubObjectIndex(hitRec != null ? (ICtrlHitRecord)(hitRec.Implementation) : null);}
 
 public void SelectAll(int selLevel)
 {
@@ -1014,7 +1014,7 @@ GetSubObjectCenters_ImplControl(cb, t, node);
 private void GetSubObjectCenters_ImplControl(ISubObjAxisCallback cb, int t, IINode node)
 {
 // The callback and the node are unwrapped. The time t is forwarded unchanged.
-Impl.GetSubObjectCenters(cb != null ? (ISubObjAxisCallback)((cb as IImplementable).Implementation) : null, t, node != null ? (IINode)((node as IImplementable).Implementation) : null);
+Impl.GetSubObjectCenters(cb != null ? (ISubObjAxisCallback)(cb.Implementation) : null, t, node != null ? (IINode)(node.Implementation) : null);
 }
 
 public void GetSubObjectTMs(ISubObjAxisCallback cb, int t, IINode node)
@@ -1029,7 +1029,7 @@ GetSubObjectTMs_ImplControl(cb, t, node);
 }
 private void GetSubObjectTMs_ImplControl(ISubObjAxisCallback cb, int t, IINode node)
 {
-Impl.GetSubObjectTMs(cb != null ? (ISubObjAxisCallback)((cb as IImplementable).Implementation) : null, t, node != null ? (IINode)((node as IImplementable).Implementation) : null);
+Impl.GetSubObjectTMs(cb != null ? (ISubObjAxisCallback)(cb.Implementation) : null, t, node != null ? (IINode)(node.Implementation) : null);
 }
 
 public void SubMove(int t, IMatrix3 partm, IMatrix3 tmAxis, IPoint3 val, bool localOrigin)
@@ -1045,7 +1045,7 @@ SubMove_ImplControl(t, partm, tmAxis, val, localOrigin);
 private void SubMove_ImplControl(int t, IMatrix3 partm, IMatrix3 tmAxis, IPoint3 val, bool localOrigin)
 {
 // Both matrices and the point are unwrapped. localOrigin is forwarded unchanged.
-Impl.SubMove(t, partm != null ? (IMatrix3)((partm as IImplementable).Implementation) : null, tmAxis != null ? (IMatrix3)((tmAxis as IImplementable).Implementation) : null, val != null ? (IPoint3)((val as IImplementable).Implementation) : null, localOrigin);
+Impl.SubMove(t, partm != null ? (IMatrix3)(partm.Implementation) : null, tmAxis != null ? (IMatrix3)(tmAxis.Implementation) : null, val != null ? (IPoint3)(val.Implementation) : null, localOrigin);
 }
 
 public void SubRotate(int t, IMatrix3 partm, IMatrix3 tmAxis, IQuat val, bool localOrigin)
@@ -1061,7 +1061,7 @@ SubRotate_ImplControl(t, partm, tmAxis, val, localOrigin);
 private void SubRotate_ImplControl(int t, IMatrix3 partm, IMatrix3 tmAxis, IQuat val, bool localOrigin)
 {
 // This matches SubMove, except that the value is a quaternion, which is unwrapped in the same way.
-Impl.SubRotate(t, partm != null ? (IMatrix3)((partm as IImplementable).Implementation) : null, tmAxis != null ? (IMatrix3)((tmAxis as IImplementable).Implementation) : null, val != null ? (IQuat)((val as IImplementable).Implementation) : null, localOrigin);
+Impl.SubRotate(t, partm != null ? (IMatrix3)(partm.Implementation) : null, tmAxis != null ? (IMatrix3)(tmAxis.Implementation) : null, val != null ? (IQuat)(val.Implementation) : null, localOrigin);
 }
 
 public void SubScale(int t, IMatrix3 partm, IMatrix3 tmAxis, IPoint3 val, bool localOrigin)
@@ -1077,7 +1077,7 @@ SubScale_ImplControl(t, partm, tmAxis, val, localOrigin);
 private void SubScale_ImplControl(int t, IMatrix3 partm, IMatrix3 tmAxis, IPoint3 val, bool localOrigin)
 {
 // This matches SubMove, with the point holding scale values.
-Impl.SubScale(t, partm != null ? (IMatrix3)((partm as IImplementable).Implementation) : null, tmAxis != null ? (IMatrix3)((tmAxis as IImplementable).Implementation) : null, val != null ? (IPoint3)((val as IImplementable).Implementation) : null, localOrigin);
+Impl.SubScale(t, partm != null ? (IMatrix3)(partm.Implementation) : null, tmAxis != null ? (IMatrix3)(tmAxis.Implementation) : null, val != null ? (IPoint3)(val.Implementation) : null, localOrigin);
 }
 
 public bool RescaleTime(IInterval oseg, IInterval nseg)
@@ -1090,7 +1090,7 @@ return RescaleTime_ImplControl(oseg, nseg);}
 /// Both intervals are unwrapped. If either one is null, null is passed on.
 /// </summary>
 private bool RescaleTime_ImplControl(IInterval oseg, IInterval nseg)
-{return Impl.RescaleTime(oseg != null ? (IInterval)((oseg as IImplementable).Implementation) : null, nseg != null ? (IInterval)((nseg as IImplementable).Implementation) : null);}
+{return Impl.RescaleTime(oseg != null ? (IInterval)(oseg.Implementation) : null, nseg != null ? (IInterval)(nseg.Implementation) : null);}
 
 		public int DrawPixelStep
 		{
@@ -1154,7 +1154,7 @@ return EvalVisibility_ImplControl(t, view, pbox, valid);}
 /// The view, the box and the interval are each unwrapped before the call.
 /// </summary>
 private float EvalVisibility_ImplControl(int t, IView view, IBox3 pbox, IInterval valid)
-{return Impl.EvalVisibility(t, view != null ? (IView)((view as IImplementable).Implementation) : null, pbox != null ? (IBox3)((pbox as IImplementable).Implementation) : null, valid != null ? (IInterval)((valid as IImplementable).Implementation) : null);}
+{return Impl.EvalVisibility(t, view != null ? (IView)(view.Implementation) : null, pbox != null ? (IBox3)(pbox.Implementation) : null, valid != null ? (IInterval)(valid.Implementation) : null);}
 
 		public bool VisibleInViewports
 		{
@@ -1195,7 +1195,7 @@ CloneControl_ImplControl(ctrl, remap);
 private void CloneControl_ImplControl(IControl ctrl, IRemapDir remap)
 {
 // The source controller and the remap object are unwrapped before cloning.
-Impl.CloneControl(ctrl != null ? (IControl)((ctrl as IImplementable).Implementation) : null, remap != null ? (IRemapDir)((remap as IImplementable).Implementation) : null);
+Impl.CloneControl(ctrl != null ? (IControl)(ctrl.Implementation) : null, remap != null ? (IRemapDir)(remap.Implementation) : null);
 }
 
 		#endregion

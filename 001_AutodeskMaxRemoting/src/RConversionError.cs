@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public class RConversionError : RMAXScriptRuntimeErrorException, IConversionError, IMAXScriptRuntimeErrorException, IMAXScriptException, IEquatable<IMAXScriptException>, IDisposable, INativeObject
     {
-        public RConversionError(IConversionError impl, ISynchronizeInvoke sync) : base((IMAXScriptRuntimeErrorException) impl, sync)
+        public RConversionError(IConversionError impl, ISynchronizeInvoke sync) : base(impl, sync)
         {
         }
 

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         /// without a check.
         /// </summary>
         public bool Equals(ICountedObject<Obj> other) =>
-            ((other != null) && this.Implementation.Equals((other as IImplementable).Implementation));
+            ((other != null) && this.Implementation.Equals(other.Implementation));
 
         public override bool Equals(object obj) =>
             ((obj != null) && this.Equals(obj as ICountedObject<Obj>));
@@ -37,6 +37,6 @@ namespace Autodesk.Max.Remoting
         /// Throws if the wrapped object does not implement IImplementable.
         /// </summary>
         public object Implementation =>
-            ((IImplementable) this.impl).Implementation;
+            this.impl.Implementation;
     }
 }

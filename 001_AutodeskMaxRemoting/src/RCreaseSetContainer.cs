@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
         /// throws here.
         /// </summary>
         private float GetCreaseValue_ImplCreaseSetContainer(int setIndex, int t, IInterval valid) => 
-            this.Impl.GetCreaseValue(setIndex, t, (valid != null) ? ((IInterval) (valid as IImplementable).Implementation) : null);
+            this.Impl.GetCreaseValue(setIndex, t, (valid != null) ? ((IInterval) valid.Implementation) : null);
 
         /// <summary>
         /// The caller supplies the table to fill; nothing is returned, and the unwrapped underlying
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
         {
             // Null is passed on as null, so what happens without a table is up to the wrapped
             // object.
-            this.Impl.GetNodeList((nodeList != null) ? ((IINodeTab) (nodeList as IImplementable).Implementation) : null);
+            this.Impl.GetNodeList((nodeList != null) ? ((IINodeTab) nodeList.Implementation) : null);
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting
 
         private void GetNodeList_ImplCreaseSetContainer(int setIndex, IINodeTab nodeList)
         {
-            this.Impl.GetNodeList(setIndex, (nodeList != null) ? ((IINodeTab) (nodeList as IImplementable).Implementation) : null);
+            this.Impl.GetNodeList(setIndex, (nodeList != null) ? ((IINodeTab) nodeList.Implementation) : null);
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting
         {
             // Only the wrapped colour reaches the underlying call; a colour that is not
             // IImplementable throws.
-            this.Impl.SetCreaseColor(setIndex, (color != null) ? ((IColor) (color as IImplementable).Implementation) : null);
+            this.Impl.SetCreaseColor(setIndex, (color != null) ? ((IColor) color.Implementation) : null);
         }
 
         public void SetCreaseColorVisibility(int setIndex, bool state)

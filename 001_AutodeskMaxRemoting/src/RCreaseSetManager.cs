@@ -48,7 +48,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
     // The native side must receive the raw container, not this proxy layer. A non-null argument
     // that does not implement IImplementable makes the "as" cast yield null and this line throw
     // NullReferenceException; null itself is passed through as null.
-    Impl.RegisterCreaseSetContainer(container != null ? (ICreaseSetContainer)(container as IImplementable).Implementation : null);
+    Impl.RegisterCreaseSetContainer(container != null ? (ICreaseSetContainer)container.Implementation : null);
    }
 
    public void UnregisterCreaseSetContainer(ICreaseSetContainer container) {
@@ -60,7 +60,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate void UnregisterCreaseSetContainerHandler(ICreaseSetContainer container);
    private void UnregisterCreaseSetContainer_ImplCreaseSetManager(ICreaseSetContainer container) {
-    Impl.UnregisterCreaseSetContainer(container != null ? (ICreaseSetContainer)(container as IImplementable).Implementation : null);
+    Impl.UnregisterCreaseSetContainer(container != null ? (ICreaseSetContainer)container.Implementation : null);
    }
 
    public bool IsContainerRegistered(ICreaseSetContainer container) {
@@ -72,7 +72,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    private bool IsContainerRegistered_ImplCreaseSetManager(ICreaseSetContainer container) {
     // The same unwrapping applies here, so registration is looked up against the native object; a
     // proxy and its implementation count as the same container.
-    return Impl.IsContainerRegistered(container != null ? (ICreaseSetContainer)(container as IImplementable).Implementation : null);
+    return Impl.IsContainerRegistered(container != null ? (ICreaseSetContainer)container.Implementation : null);
    }
 
    public void NotifyStructureChanged(ICreaseSetContainer container) {
@@ -84,7 +84,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate void NotifyStructureChangedHandler(ICreaseSetContainer container);
    private void NotifyStructureChanged_ImplCreaseSetManager(ICreaseSetContainer container) {
-    Impl.NotifyStructureChanged(container != null ? (ICreaseSetContainer)(container as IImplementable).Implementation : null);
+    Impl.NotifyStructureChanged(container != null ? (ICreaseSetContainer)container.Implementation : null);
    }
 
    public void NotifyComponentChanged(ICreaseSetContainer container, int componentIndex) {
@@ -97,7 +97,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    private delegate void NotifyComponentChangedHandler(ICreaseSetContainer container, int componentIndex);
    private void NotifyComponentChanged_ImplCreaseSetManager(ICreaseSetContainer container, int componentIndex) {
     // The component index is forwarded unchanged with no range check on this side.
-    Impl.NotifyComponentChanged(container != null ? (ICreaseSetContainer)(container as IImplementable).Implementation : null, componentIndex);
+    Impl.NotifyComponentChanged(container != null ? (ICreaseSetContainer)container.Implementation : null, componentIndex);
    }
 
    IReferenceTarget ICreaseSetContainer.CreaseSetContainerReferenceTarget {
@@ -113,7 +113,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
       // The cast to ICreaseSetContainer reaches the explicit interface member on the
       // implementation; Impl is already typed as the manager, which extends the container
       // interface.
-      return ((ICreaseSetContainer)Impl).CreaseSetContainerReferenceTarget;
+      return Impl.CreaseSetContainerReferenceTarget;
    }
    int ICreaseSetContainer.NumberOfCreaseSets {
     // Invoke returns object, so value-typed results come back boxed and are unboxed with a cast to
@@ -123,7 +123,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate int NumberOfCreaseSetsHandlerAutodesk_Max_ICreaseSetContainer();
    private int NumberOfCreaseSets_ImplCreaseSetContainer() {
-      return ((ICreaseSetContainer)Impl).NumberOfCreaseSets;
+      return Impl.NumberOfCreaseSets;
    }
    string ICreaseSetContainer.GetCreaseContainerName(int setIndex) {
     return InvokeRequired ? (string)Invoke(new GetCreaseContainerNameHandlerAutodesk_Max_ICreaseSetContainer(GetCreaseContainerName_ImplCreaseSetContainer), new object[] { setIndex }) : 
@@ -131,7 +131,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate string GetCreaseContainerNameHandlerAutodesk_Max_ICreaseSetContainer(int setIndex);
    private string GetCreaseContainerName_ImplCreaseSetContainer(int setIndex) {
-      return ((ICreaseSetContainer)Impl).GetCreaseContainerName(setIndex);
+      return Impl.GetCreaseContainerName(setIndex);
    }
    bool ICreaseSetContainer.CanSetCreaseContainerName(int setIndex) {
     return InvokeRequired ? (bool)Invoke(new CanSetCreaseContainerNameHandlerAutodesk_Max_ICreaseSetContainer(CanSetCreaseContainerName_ImplCreaseSetContainer), new object[] { setIndex }) : 
@@ -139,7 +139,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate bool CanSetCreaseContainerNameHandlerAutodesk_Max_ICreaseSetContainer(int setIndex);
    private bool CanSetCreaseContainerName_ImplCreaseSetContainer(int setIndex) {
-      return ((ICreaseSetContainer)Impl).CanSetCreaseContainerName(setIndex);
+      return Impl.CanSetCreaseContainerName(setIndex);
    }
    void ICreaseSetContainer.SetCreaseContainerName(int setIndex, string name) {
     if (InvokeRequired)
@@ -149,7 +149,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate void SetCreaseContainerNameHandlerAutodesk_Max_ICreaseSetContainer(int setIndex, string name);
    private void SetCreaseContainerName_ImplCreaseSetContainer(int setIndex, string name) {
-      ((ICreaseSetContainer)Impl).SetCreaseContainerName(setIndex, name);
+      Impl.SetCreaseContainerName(setIndex, name);
    }
    string ICreaseSetContainer.GetCreaseName(int setIndex) {
     return InvokeRequired ? (string)Invoke(new GetCreaseNameHandlerAutodesk_Max_ICreaseSetContainer(GetCreaseName_ImplCreaseSetContainer), new object[] { setIndex }) : 
@@ -157,7 +157,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate string GetCreaseNameHandlerAutodesk_Max_ICreaseSetContainer(int setIndex);
    private string GetCreaseName_ImplCreaseSetContainer(int setIndex) {
-      return ((ICreaseSetContainer)Impl).GetCreaseName(setIndex);
+      return Impl.GetCreaseName(setIndex);
    }
    bool ICreaseSetContainer.CanSetCreaseName(int setIndex) {
     return InvokeRequired ? (bool)Invoke(new CanSetCreaseNameHandlerAutodesk_Max_ICreaseSetContainer(CanSetCreaseName_ImplCreaseSetContainer), new object[] { setIndex }) : 
@@ -165,7 +165,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate bool CanSetCreaseNameHandlerAutodesk_Max_ICreaseSetContainer(int setIndex);
    private bool CanSetCreaseName_ImplCreaseSetContainer(int setIndex) {
-      return ((ICreaseSetContainer)Impl).CanSetCreaseName(setIndex);
+      return Impl.CanSetCreaseName(setIndex);
    }
    void ICreaseSetContainer.SetCreaseName(int setIndex, string name) {
     if (InvokeRequired)
@@ -175,7 +175,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate void SetCreaseNameHandlerAutodesk_Max_ICreaseSetContainer(int setIndex, string name);
    private void SetCreaseName_ImplCreaseSetContainer(int setIndex, string name) {
-      ((ICreaseSetContainer)Impl).SetCreaseName(setIndex, name);
+      Impl.SetCreaseName(setIndex, name);
    }
    int ICreaseSetContainer.GetCreaseType(int setIndex) {
     return InvokeRequired ? (int)Invoke(new GetCreaseTypeHandlerAutodesk_Max_ICreaseSetContainer(GetCreaseType_ImplCreaseSetContainer), new object[] { setIndex }) : 
@@ -183,7 +183,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate int GetCreaseTypeHandlerAutodesk_Max_ICreaseSetContainer(int setIndex);
    private int GetCreaseType_ImplCreaseSetContainer(int setIndex) {
-      return ((ICreaseSetContainer)Impl).GetCreaseType(setIndex);
+      return Impl.GetCreaseType(setIndex);
    }
    int ICreaseSetContainer.GetCreaseEntityCount(int setIndex) {
     return InvokeRequired ? (int)Invoke(new GetCreaseEntityCountHandlerAutodesk_Max_ICreaseSetContainer(GetCreaseEntityCount_ImplCreaseSetContainer), new object[] { setIndex }) : 
@@ -191,7 +191,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate int GetCreaseEntityCountHandlerAutodesk_Max_ICreaseSetContainer(int setIndex);
    private int GetCreaseEntityCount_ImplCreaseSetContainer(int setIndex) {
-      return ((ICreaseSetContainer)Impl).GetCreaseEntityCount(setIndex);
+      return Impl.GetCreaseEntityCount(setIndex);
    }
    float ICreaseSetContainer.GetCreaseValue(int setIndex, int t, IInterval valid) {
     // All three arguments are boxed into the array in declaration order; valid is unwrapped only
@@ -203,7 +203,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    private float GetCreaseValue_ImplCreaseSetContainer(int setIndex, int t, IInterval valid) {
       // The validity interval is passed as its native implementation, so any change the native
       // call makes to it lands on the object the caller's proxy wraps.
-      return ((ICreaseSetContainer)Impl).GetCreaseValue(setIndex, t, valid != null ? (IInterval)(valid as IImplementable).Implementation : null);
+      return Impl.GetCreaseValue(setIndex, t, valid != null ? (IInterval)valid.Implementation : null);
    }
    bool ICreaseSetContainer.CanSetCreaseValue(int setIndex) {
     return InvokeRequired ? (bool)Invoke(new CanSetCreaseValueHandlerAutodesk_Max_ICreaseSetContainer(CanSetCreaseValue_ImplCreaseSetContainer), new object[] { setIndex }) : 
@@ -211,7 +211,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate bool CanSetCreaseValueHandlerAutodesk_Max_ICreaseSetContainer(int setIndex);
    private bool CanSetCreaseValue_ImplCreaseSetContainer(int setIndex) {
-      return ((ICreaseSetContainer)Impl).CanSetCreaseValue(setIndex);
+      return Impl.CanSetCreaseValue(setIndex);
    }
    void ICreaseSetContainer.SetCreaseValue(int setIndex, int t, float value) {
     if (InvokeRequired)
@@ -221,7 +221,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate void SetCreaseValueHandlerAutodesk_Max_ICreaseSetContainer(int setIndex, int t, float value);
    private void SetCreaseValue_ImplCreaseSetContainer(int setIndex, int t, float value) {
-      ((ICreaseSetContainer)Impl).SetCreaseValue(setIndex, t, value);
+      Impl.SetCreaseValue(setIndex, t, value);
    }
    IColor ICreaseSetContainer.GetCreaseColor(int setIndex) {
     IColor result =
@@ -231,7 +231,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
     return result == null ? null : new RColor(result, __Sync); }
    private delegate IColor GetCreaseColorHandlerAutodesk_Max_ICreaseSetContainer(int setIndex);
    private IColor GetCreaseColor_ImplCreaseSetContainer(int setIndex) {
-      return ((ICreaseSetContainer)Impl).GetCreaseColor(setIndex);
+      return Impl.GetCreaseColor(setIndex);
    }
    bool ICreaseSetContainer.CanSetCreaseColor(int setIndex) {
     return InvokeRequired ? (bool)Invoke(new CanSetCreaseColorHandlerAutodesk_Max_ICreaseSetContainer(CanSetCreaseColor_ImplCreaseSetContainer), new object[] { setIndex }) : 
@@ -239,7 +239,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate bool CanSetCreaseColorHandlerAutodesk_Max_ICreaseSetContainer(int setIndex);
    private bool CanSetCreaseColor_ImplCreaseSetContainer(int setIndex) {
-      return ((ICreaseSetContainer)Impl).CanSetCreaseColor(setIndex);
+      return Impl.CanSetCreaseColor(setIndex);
    }
    void ICreaseSetContainer.SetCreaseColor(int setIndex, IColor color) {
     if (InvokeRequired)
@@ -249,7 +249,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate void SetCreaseColorHandlerAutodesk_Max_ICreaseSetContainer(int setIndex, IColor color);
    private void SetCreaseColor_ImplCreaseSetContainer(int setIndex, IColor color) {
-      ((ICreaseSetContainer)Impl).SetCreaseColor(setIndex, color != null ? (IColor)(color as IImplementable).Implementation : null);
+      Impl.SetCreaseColor(setIndex, color != null ? (IColor)color.Implementation : null);
    }
    void ICreaseSetContainer.GetNodeList(IINodeTab nodeList) {
     if (InvokeRequired)
@@ -259,7 +259,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate void GetNodeListHandlerAutodesk_Max_ICreaseSetContainer(IINodeTab nodeList);
    private void GetNodeList_ImplCreaseSetContainer(IINodeTab nodeList) {
-      ((ICreaseSetContainer)Impl).GetNodeList(nodeList != null ? (IINodeTab)(nodeList as IImplementable).Implementation : null);
+      Impl.GetNodeList(nodeList != null ? (IINodeTab)nodeList.Implementation : null);
    }
    void ICreaseSetContainer.GetNodeList(int setIndex, IINodeTab nodeList) {
     if (InvokeRequired)
@@ -273,7 +273,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    /// </summary>
    private delegate void GetNodeListHandlerAutodesk_Max_ICreaseSetContainer_(int setIndex, IINodeTab nodeList);
    private void GetNodeList_ImplCreaseSetContainer(int setIndex, IINodeTab nodeList) {
-      ((ICreaseSetContainer)Impl).GetNodeList(setIndex, nodeList != null ? (IINodeTab)(nodeList as IImplementable).Implementation : null);
+      Impl.GetNodeList(setIndex, nodeList != null ? (IINodeTab)nodeList.Implementation : null);
    }
    IInterval ICreaseSetContainer.GetCreaseSetContainerValidity(int t) {
     IInterval result =
@@ -283,7 +283,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
     return result == null ? null : new RInterval(result, __Sync); }
    private delegate IInterval GetCreaseSetContainerValidityHandlerAutodesk_Max_ICreaseSetContainer(int t);
    private IInterval GetCreaseSetContainerValidity_ImplCreaseSetContainer(int t) {
-      return ((ICreaseSetContainer)Impl).GetCreaseSetContainerValidity(t);
+      return Impl.GetCreaseSetContainerValidity(t);
    }
    bool ICreaseSetContainer.CanSetCreaseColorVisibility(int setIndex) {
     return InvokeRequired ? (bool)Invoke(new CanSetCreaseColorVisibilityHandlerAutodesk_Max_ICreaseSetContainer(CanSetCreaseColorVisibility_ImplCreaseSetContainer), new object[] { setIndex }) : 
@@ -291,7 +291,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate bool CanSetCreaseColorVisibilityHandlerAutodesk_Max_ICreaseSetContainer(int setIndex);
    private bool CanSetCreaseColorVisibility_ImplCreaseSetContainer(int setIndex) {
-      return ((ICreaseSetContainer)Impl).CanSetCreaseColorVisibility(setIndex);
+      return Impl.CanSetCreaseColorVisibility(setIndex);
    }
    bool ICreaseSetContainer.GetCreaseColorVisibility(int setIndex) {
     return InvokeRequired ? (bool)Invoke(new GetCreaseColorVisibilityHandlerAutodesk_Max_ICreaseSetContainer(GetCreaseColorVisibility_ImplCreaseSetContainer), new object[] { setIndex }) : 
@@ -299,7 +299,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate bool GetCreaseColorVisibilityHandlerAutodesk_Max_ICreaseSetContainer(int setIndex);
    private bool GetCreaseColorVisibility_ImplCreaseSetContainer(int setIndex) {
-      return ((ICreaseSetContainer)Impl).GetCreaseColorVisibility(setIndex);
+      return Impl.GetCreaseColorVisibility(setIndex);
    }
    void ICreaseSetContainer.SetCreaseColorVisibility(int setIndex, bool state) {
     if (InvokeRequired)
@@ -309,7 +309,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate void SetCreaseColorVisibilityHandlerAutodesk_Max_ICreaseSetContainer(int setIndex, bool state);
    private void SetCreaseColorVisibility_ImplCreaseSetContainer(int setIndex, bool state) {
-      ((ICreaseSetContainer)Impl).SetCreaseColorVisibility(setIndex, state);
+      Impl.SetCreaseColorVisibility(setIndex, state);
    }
    IInterface_ID IBaseInterface.Id {
     get {
@@ -322,7 +322,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate IInterface_ID IdHandlerAutodesk_Max_IBaseInterface();
    private IInterface_ID Id_ImplBaseInterface() {
-      return ((IBaseInterface)Impl).Id;
+      return Impl.Id;
    }
    Autodesk.Max.BaseInterface.LifetimeType IBaseInterface.LifetimeControl {
     get { return InvokeRequired ? (Autodesk.Max.BaseInterface.LifetimeType)Invoke(new LifetimeControlHandlerAutodesk_Max_IBaseInterface(LifetimeControl_ImplBaseInterface), new object[] {}) : 
@@ -330,7 +330,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate Autodesk.Max.BaseInterface.LifetimeType LifetimeControlHandlerAutodesk_Max_IBaseInterface();
    private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface() {
-      return ((IBaseInterface)Impl).LifetimeControl;
+      return Impl.LifetimeControl;
    }
    bool IBaseInterface.RegisterNotifyCallback(IInterfaceNotifyCallback incb) {
     return InvokeRequired ? (bool)Invoke(new RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(RegisterNotifyCallback_ImplBaseInterface), new object[] { incb }) : 
@@ -340,7 +340,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
       // The callback must implement IImplementable; only its Implementation reaches the native
       // interface, so unregistering with the same proxy resolves to the same native object.
-      return ((IBaseInterface)Impl).RegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)(incb as IImplementable).Implementation : null);
+      return Impl.RegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)incb.Implementation : null);
    }
    void IBaseInterface.UnRegisterNotifyCallback(IInterfaceNotifyCallback incb) {
     if (InvokeRequired)
@@ -350,7 +350,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate void UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(IInterfaceNotifyCallback incb);
    private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
-      ((IBaseInterface)Impl).UnRegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)(incb as IImplementable).Implementation : null);
+      Impl.UnRegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)incb.Implementation : null);
    }
    IBaseInterface IBaseInterface.AcquireInterface {
     get {
@@ -362,7 +362,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate IBaseInterface AcquireInterfaceHandlerAutodesk_Max_IBaseInterface();
    private IBaseInterface AcquireInterface_ImplBaseInterface() {
-      return ((IBaseInterface)Impl).AcquireInterface;
+      return Impl.AcquireInterface;
    }
    void IBaseInterface.ReleaseInterface() {
     if (InvokeRequired)
@@ -372,7 +372,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate void ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface();
    private void ReleaseInterface_ImplBaseInterface() {
-      ((IBaseInterface)Impl).ReleaseInterface();
+      Impl.ReleaseInterface();
    }
    void IBaseInterface.DeleteInterface() {
     if (InvokeRequired)
@@ -382,7 +382,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
    }
    private delegate void DeleteInterfaceHandlerAutodesk_Max_IBaseInterface();
    private void DeleteInterface_ImplBaseInterface() {
-      ((IBaseInterface)Impl).DeleteInterface();
+      Impl.DeleteInterface();
    }
    /// <summary>
    /// The remap pointer is passed as an opaque IntPtr; the clone is upcast and wrapped with __Sync
@@ -394,7 +394,7 @@ public class RCreaseSetManager: RReferenceTarget, ICreaseSetManager {
     CloneInterface_ImplBaseInterface(remapDir), __Sync); }
    private delegate IBaseInterface CloneInterfaceHandlerAutodesk_Max_IBaseInterface(IntPtr remapDir);
    private IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir) {
-      return ((IBaseInterface)Impl).CloneInterface(remapDir);
+      return Impl.CloneInterface(remapDir);
    }
 }
 } /* namespace Autodesk.Max.Remoting */

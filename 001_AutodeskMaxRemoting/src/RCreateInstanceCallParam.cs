@@ -19,7 +19,7 @@ public class RCreateInstanceCallParam: Proxy, IImplementable, ICreateInstanceCal
    public object Implementation {
     // Implementation goes through the wrapped object, so equality and hashing rest on the
     // innermost native object and not on this wrapper.
-    get { return ((IImplementable)impl).Implementation; }
+    get { return impl.Implementation; }
    }
    IntPtr INativeObject.NativePointer {
     get { return ((INativeObject)Implementation).NativePointer; }
@@ -33,7 +33,7 @@ public class RCreateInstanceCallParam: Proxy, IImplementable, ICreateInstanceCal
    }
    public bool Equals(ICreateInstanceCallParam other) {
      if (other == null) return false;
-     return Implementation.Equals(((IImplementable)other).Implementation);
+     return Implementation.Equals(other.Implementation);
    }
    public IntPtr Instance {
       get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Instance)); return Impl.Instance; }
@@ -42,7 +42,7 @@ public class RCreateInstanceCallParam: Proxy, IImplementable, ICreateInstanceCal
    public IClassDesc Cd {
       get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
       // The setter accepts any IClassDesc or null; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (IClassDesc)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (IClassDesc)value.Implementation; }
    }
 }
 } /* namespace Autodesk.Max.Remoting */

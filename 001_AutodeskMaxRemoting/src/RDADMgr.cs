@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private bool OkToDrop_ImplDADMgr(IReferenceTarget dropThis, IntPtr hfrom, IntPtr hto, Point p, SClass_ID type, bool isNew)
 		{
-			return Impl.OkToDrop((dropThis == null) ? null : (IReferenceTarget)(((IImplementable)dropThis).Implementation), hfrom, hto, p, type, isNew);
+			return Impl.OkToDrop((dropThis == null) ? null : (IReferenceTarget)(dropThis.Implementation), hfrom, hto, p, type, isNew);
 		}
 
 		private delegate IntPtr DropCursorHandler(IReferenceTarget dropThis, IntPtr hfrom, IntPtr hto, Point p, SClass_ID type, bool isNew);
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Same unwrapping as OkToDrop: the manager receives the inner object, never the
 			// wrapper.
-			return Impl.DropCursor((dropThis == null) ? null : (IReferenceTarget)(((IImplementable)dropThis).Implementation), hfrom, hto, p, type, isNew);
+			return Impl.DropCursor((dropThis == null) ? null : (IReferenceTarget)(dropThis.Implementation), hfrom, hto, p, type, isNew);
 		}
 
 		private delegate int SlotOwnerHandler();
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Remoting
 			// The returned target is unwrapped, so UpCast wraps it with this object's sync before
 			// it goes back to the caller. Otherwise other threads would hold an object with no
 			// marshalling.
-			return (IReferenceTarget)Utilities.UpCast((!InvokeRequired) ? (IReferenceTarget)GetInstance_ImplDADMgr(hwnd, p, type) : (IReferenceTarget)Invoke(new GetInstanceHandler(GetInstance_ImplDADMgr), new object[]{hwnd, p, type}), __Sync);
+			return (IReferenceTarget)Utilities.UpCast((!InvokeRequired) ? GetInstance_ImplDADMgr(hwnd, p, type) : (IReferenceTarget)Invoke(new GetInstanceHandler(GetInstance_ImplDADMgr), new object[]{hwnd, p, type}), __Sync);
 		}
 
 		private IReferenceTarget GetInstance_ImplDADMgr(IntPtr hwnd, Point p, SClass_ID type)
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Wrapped the same way as GetInstance, so the destination instance can also be used
 			// from any thread.
-			return (IReferenceTarget)Utilities.UpCast((!InvokeRequired) ? (IReferenceTarget)GetDestinationInstance_ImplDADMgr(hwnd, p, type) : (IReferenceTarget)Invoke(new GetDestinationInstanceHandler(GetDestinationInstance_ImplDADMgr), new object[]{hwnd, p, type}), __Sync);
+			return (IReferenceTarget)Utilities.UpCast((!InvokeRequired) ? GetDestinationInstance_ImplDADMgr(hwnd, p, type) : (IReferenceTarget)Invoke(new GetDestinationInstanceHandler(GetDestinationInstance_ImplDADMgr), new object[]{hwnd, p, type}), __Sync);
 		}
 
 		private IReferenceTarget GetDestinationInstance_ImplDADMgr(IntPtr hwnd, Point p, SClass_ID type)
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both dropThis and srcMgr are unwrapped, and each may be null. srcMgr is cast to
 			// IImplementable, so passing a raw IDADMgr instead of a wrapper throws.
-			Impl.Drop((dropThis == null) ? null : (IReferenceTarget)(((IImplementable)dropThis).Implementation), hwnd, p, type, (srcMgr == null) ? null : (IDADMgr)(((IImplementable)srcMgr).Implementation), bSrcClone);
+			Impl.Drop((dropThis == null) ? null : (IReferenceTarget)(dropThis.Implementation), hwnd, p, type, (srcMgr == null) ? null : (IDADMgr)(srcMgr.Implementation), bSrcClone);
 		}
 
 		private delegate void SameWinDragAndDropHandler(IntPtr h1, Point p1, Point p2);
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting
 		private bool OkToDropInstance_ImplDADMgr(IReferenceTarget dropThis, IntPtr hfrom, IntPtr hto, Point p, SClass_ID type)
 		{
 			// Unwraps dropThis as OkToDrop does, but takes no isNew flag.
-			return Impl.OkToDropInstance((dropThis == null) ? null : (IReferenceTarget)(((IImplementable)dropThis).Implementation), hfrom, hto, p, type);
+			return Impl.OkToDropInstance((dropThis == null) ? null : (IReferenceTarget)(dropThis.Implementation), hfrom, hto, p, type);
 		}
 
 	}

@@ -31,7 +31,7 @@ using Object = System.Object;
 		/// Returns the inner object's own Implementation, so a wrapper around a wrapper still
 		/// reaches the innermost object.
 		/// </summary>
-		public Object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public Object Implementation { get { return impl.Implementation; } }
 		
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		
@@ -70,19 +70,19 @@ using Object = System.Object;
 				return false;
 			// Wrappers are equal when their inner objects are equal, whether or not they are the
 			// same wrapper instance.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public IDPoint2 Pmin
 		{
 			get { if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.Pmin)); var v_ = impl.Pmin; return v_ == null ? null : new RDPoint2(v_, __Sync); }
 			// The setter accepts any IDPoint2 or null; it is unwrapped through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; } impl.Pmin = value == null ? null : (IDPoint2)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmin = value)); return; } impl.Pmin = value == null ? null : (IDPoint2)value.Implementation; }
 		}
 		public IDPoint2 Pmax
 		{
 			get { if (InvokeRequired) return (IDPoint2)Invoke(new System.Func<IDPoint2>(() => this.Pmax)); var v_ = impl.Pmax; return v_ == null ? null : new RDPoint2(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmax = value)); return; } impl.Pmax = value == null ? null : (IDPoint2)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmax = value)); return; } impl.Pmax = value == null ? null : (IDPoint2)value.Implementation; }
 		}
 
 		private delegate void InitHandler();
@@ -107,7 +107,7 @@ using Object = System.Object;
 			get
 			{
 				IDPoint2 m = (!InvokeRequired)
-					? (IDPoint2)Min_ImplDBox2()
+					? Min_ImplDBox2()
 					: (IDPoint2)Invoke(new MinHandler(Min_ImplDBox2), new object[]{});
 				// A null point stays null rather than being wrapped; a non-null point is wrapped
 				// with this box's sync.
@@ -127,7 +127,7 @@ using Object = System.Object;
 			get
 			{
 				IDPoint2 m = (!InvokeRequired)
-					? (IDPoint2)Max_ImplDBox2()
+					? Max_ImplDBox2()
 					: (IDPoint2)Invoke(new MaxHandler(Max_ImplDBox2), new object[]{});
 				return (m == null) ? null : new RDPoint2(m, __Sync);
 			}
@@ -145,7 +145,7 @@ using Object = System.Object;
 			get
 			{
 				IDPoint2 m = (!InvokeRequired)
-					? (IDPoint2)Center_ImplDBox2()
+					? Center_ImplDBox2()
 					: (IDPoint2)Invoke(new CenterHandler(Center_ImplDBox2), new object[]{});
 				return (m == null) ? null : new RDPoint2(m, __Sync);
 			}
@@ -163,7 +163,7 @@ using Object = System.Object;
 			get
 			{
 				IDPoint2 m = (!InvokeRequired)
-					? (IDPoint2)Width_ImplDBox2()
+					? Width_ImplDBox2()
 					: (IDPoint2)Invoke(new WidthHandler(Width_ImplDBox2), new object[]{});
 				return (m == null) ? null : new RDPoint2(m, __Sync);
 			}
@@ -179,7 +179,7 @@ using Object = System.Object;
 		public IDBox2 IncreaseBy(IDPoint2 p)
 		{
 			IDBox2 m = (!InvokeRequired)
-					? (IDBox2)IncreaseBy_ImplDBox2(p)
+					? IncreaseBy_ImplDBox2(p)
 					: (IDBox2)Invoke(new IncreaseByHandler(IncreaseBy_ImplDBox2), new object[]{p});
 				// The result is a new wrapper around whatever the box returns, even when that is
 				// the same box.
@@ -188,7 +188,7 @@ using Object = System.Object;
 
 		private IDBox2 IncreaseBy_ImplDBox2(IDPoint2 p)
 		{
-			return Impl.IncreaseBy((p == null) ? null : (IDPoint2)(((IImplementable)p).Implementation));
+			return Impl.IncreaseBy((p == null) ? null : (IDPoint2)(p.Implementation));
 		}
 
 		/// <summary>
@@ -202,14 +202,14 @@ using Object = System.Object;
 			// Overload resolution on the static type of b selects the box version of
 			// IncreaseBy_ImplDBox2.
 			IDBox2 m = (!InvokeRequired)
-					? (IDBox2)IncreaseBy_ImplDBox2(b)
+					? IncreaseBy_ImplDBox2(b)
 					: (IDBox2)Invoke(new IncreaseByHandler_(IncreaseBy_ImplDBox2), new object[]{b});
 				return (m == null) ? null : new RDBox2(m, __Sync);
 		}
 
 		private IDBox2 IncreaseBy_ImplDBox2(IDBox2 b)
 		{
-			return Impl.IncreaseBy((b == null) ? null : (IDBox2)(((IImplementable)b).Implementation));
+			return Impl.IncreaseBy((b == null) ? null : (IDBox2)(b.Implementation));
 		}
 
 		private delegate void ScaleHandler(double s);
@@ -240,7 +240,7 @@ using Object = System.Object;
 		private void Translate_ImplDBox2(IDPoint2 p)
 		{
 			// A null point passes through as null; any other point must implement IImplementable.
-			Impl.Translate((p == null) ? null : (IDPoint2)(((IImplementable)p).Implementation));
+			Impl.Translate((p == null) ? null : (IDPoint2)(p.Implementation));
 		}
 
 		private delegate void EnlargeByHandler(double s);
@@ -292,7 +292,7 @@ using Object = System.Object;
 
 		private int Contains_ImplDBox2(IDPoint2 p)
 		{
-			return Impl.Contains((p == null) ? null : (IDPoint2)(((IImplementable)p).Implementation));
+			return Impl.Contains((p == null) ? null : (IDPoint2)(p.Implementation));
 		}
 
 		private delegate int ContainsHandler_(IDBox2 b);
@@ -307,7 +307,7 @@ using Object = System.Object;
 
 		private int Contains_ImplDBox2(IDBox2 b)
 		{
-			return Impl.Contains((b == null) ? null : (IDBox2)(((IImplementable)b).Implementation));
+			return Impl.Contains((b == null) ? null : (IDBox2)(b.Implementation));
 		}
 
 		private delegate int OverlapsHandler(IDBox2 b);
@@ -322,7 +322,7 @@ using Object = System.Object;
 
 		private int Overlaps_ImplDBox2(IDBox2 b)
 		{
-			return Impl.Overlaps((b == null) ? null : (IDBox2)(((IImplementable)b).Implementation));
+			return Impl.Overlaps((b == null) ? null : (IDBox2)(b.Implementation));
 		}
 
 	}

@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting
         {
             // Every call goes through this cast, so it throws InvalidCastException when the target
             // does not implement IImplementable.
-            get { return ((IImplementable) impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         /// <inheritdoc/>
@@ -406,7 +406,7 @@ namespace Autodesk.Max.Remoting
             // bare objects, not proxies. A null row is passed on as null. A non-null row that is
             // not IImplementable throws NullReferenceException here, because the as cast yields
             // null.
-            return this.Impl.Set((row0 != null) ? (IDPoint3) ((row0 as IImplementable).Implementation) : null, (row1 != null) ? (IDPoint3) ((row1 as IImplementable).Implementation) : null, (row2 != null) ? (IDPoint3) ((row2 as IImplementable).Implementation) : null, (row3 != null) ? (IDPoint3) ((row3 as IImplementable).Implementation) : null);
+            return this.Impl.Set((row0 != null) ? (IDPoint3) (row0.Implementation) : null, (row1 != null) ? (IDPoint3) (row1.Implementation) : null, (row2 != null) ? (IDPoint3) (row2.Implementation) : null, (row3 != null) ? (IDPoint3) (row3.Implementation) : null);
         }
         
         /// <summary>
@@ -423,7 +423,7 @@ namespace Autodesk.Max.Remoting
         {
             // The operand is unwrapped so the target compares raw matrices; comparing against the
             // proxy itself would pass an object the target does not expect.
-            return this.Impl.OperatorEquals((m != null) ? (IDMatrix3) ((m as IImplementable).Implementation) : null);
+            return this.Impl.OperatorEquals((m != null) ? (IDMatrix3) (m.Implementation) : null);
         }
         
         /// <summary>
@@ -438,7 +438,7 @@ namespace Autodesk.Max.Remoting
         
         private bool OperatorNotEquals_ImplDMatrix3(IDMatrix3 mat)
         {
-            return this.Impl.OperatorNotEquals((mat != null) ? (IDMatrix3) ((mat as IImplementable).Implementation) : null);
+            return this.Impl.OperatorNotEquals((mat != null) ? (IDMatrix3) (mat.Implementation) : null);
         }
         
         /// <summary>
@@ -455,7 +455,7 @@ namespace Autodesk.Max.Remoting
         {
             // The tolerance is passed through unchanged. Only the matrix operand needs unwrapping,
             // because a double is marshalled by value.
-            return this.Impl.Equals((m != null) ? (IDMatrix3) ((m as IImplementable).Implementation) : null, epsilon);
+            return this.Impl.Equals((m != null) ? (IDMatrix3) (m.Implementation) : null, epsilon);
         }
         
         /// <summary>
@@ -477,7 +477,7 @@ namespace Autodesk.Max.Remoting
         
         private IDMatrix3 DecreaseBy_ImplDMatrix3(IDMatrix3 m)
         {
-            return this.Impl.DecreaseBy((m != null) ? (IDMatrix3) ((m as IImplementable).Implementation) : null);
+            return this.Impl.DecreaseBy((m != null) ? (IDMatrix3) (m.Implementation) : null);
         }
         
         /// <summary>
@@ -499,7 +499,7 @@ namespace Autodesk.Max.Remoting
         
         private IDMatrix3 IncreaseBy_ImplDMatrix3(IDMatrix3 m)
         {
-            return this.Impl.IncreaseBy((m != null) ? (IDMatrix3) ((m as IImplementable).Implementation) : null);
+            return this.Impl.IncreaseBy((m != null) ? (IDMatrix3) (m.Implementation) : null);
         }
         
         /// <summary>
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting
         
         private IDMatrix3 MultiplyBy_ImplDMatrix3(IDMatrix3 m)
         {
-            return this.Impl.MultiplyBy((m != null) ? (IDMatrix3) ((m as IImplementable).Implementation) : null);
+            return this.Impl.MultiplyBy((m != null) ? (IDMatrix3) (m.Implementation) : null);
         }
         
         /// <summary>
@@ -624,7 +624,7 @@ namespace Autodesk.Max.Remoting
         
         private void SetRow_ImplDMatrix3(int i, IDPoint3 p)
         {
-            this.Impl.SetRow(i, (p != null) ? (IDPoint3) ((p as IImplementable).Implementation) : null);
+            this.Impl.SetRow(i, (p != null) ? (IDPoint3) (p.Implementation) : null);
         }
         
         /// <summary>
@@ -667,7 +667,7 @@ namespace Autodesk.Max.Remoting
         
         private void SetColumn_ImplDMatrix3(int i, IPoint4 col)
         {
-            this.Impl.SetColumn(i, (col != null) ? (IPoint4) ((col as IImplementable).Implementation) : null);
+            this.Impl.SetColumn(i, (col != null) ? (IPoint4) (col.Implementation) : null);
         }
         
         /// <summary>
@@ -829,7 +829,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null value passes through to the target as null. Any other value must be a proxy
             // implementing IImplementable.
-            this.Impl.Trans = (p != null) ? (IDPoint3) ((p as IImplementable).Implementation) : null;
+            this.Impl.Trans = (p != null) ? (IDPoint3) (p.Implementation) : null;
         }
         
         /// <summary>
@@ -848,7 +848,7 @@ namespace Autodesk.Max.Remoting
         
         private void Translate_ImplDMatrix3(IDPoint3 p)
         {
-            this.Impl.Translate((p != null) ? (IDPoint3) ((p as IImplementable).Implementation) : null);
+            this.Impl.Translate((p != null) ? (IDPoint3) (p.Implementation) : null);
         }
         
         /// <summary>
@@ -924,7 +924,7 @@ namespace Autodesk.Max.Remoting
         
         private void Scale_ImplDMatrix3(IDPoint3 s, bool trans)
         {
-            this.Impl.Scale((s != null) ? (IDPoint3) ((s as IImplementable).Implementation) : null, trans);
+            this.Impl.Scale((s != null) ? (IDPoint3) (s.Implementation) : null, trans);
         }
         
         /// <summary>
@@ -943,7 +943,7 @@ namespace Autodesk.Max.Remoting
         
         private void PreTranslate_ImplDMatrix3(IDPoint3 p)
         {
-            this.Impl.PreTranslate((p != null) ? (IDPoint3) ((p as IImplementable).Implementation) : null);
+            this.Impl.PreTranslate((p != null) ? (IDPoint3) (p.Implementation) : null);
         }
         
         /// <summary>
@@ -1019,7 +1019,7 @@ namespace Autodesk.Max.Remoting
         
         private void PreScale_ImplDMatrix3(IDPoint3 s, bool trans)
         {
-            this.Impl.PreScale((s != null) ? (IDPoint3) ((s as IImplementable).Implementation) : null, trans);
+            this.Impl.PreScale((s != null) ? (IDPoint3) (s.Implementation) : null, trans);
         }
         
         /// <summary>
@@ -1038,7 +1038,7 @@ namespace Autodesk.Max.Remoting
         
         private void SetTranslate_ImplDMatrix3(IDPoint3 p)
         {
-            this.Impl.SetTranslate((p != null) ? (IDPoint3) ((p as IImplementable).Implementation) : null);
+            this.Impl.SetTranslate((p != null) ? (IDPoint3) (p.Implementation) : null);
         }
         
         /// <summary>
@@ -1114,7 +1114,7 @@ namespace Autodesk.Max.Remoting
         
         private void SetRotate_ImplDMatrix3(IQuat q)
         {
-            this.Impl.SetRotate((q != null) ? (IQuat) ((q as IImplementable).Implementation) : null);
+            this.Impl.SetRotate((q != null) ? (IQuat) (q.Implementation) : null);
         }
         
         /// <summary>
@@ -1135,7 +1135,7 @@ namespace Autodesk.Max.Remoting
         
         private void SetRotate_ImplDMatrix3(IAngAxis aa)
         {
-            this.Impl.SetRotate((aa != null) ? (IAngAxis) ((aa as IImplementable).Implementation) : null);
+            this.Impl.SetRotate((aa != null) ? (IAngAxis) (aa.Implementation) : null);
         }
         
         /// <summary>
@@ -1175,7 +1175,7 @@ namespace Autodesk.Max.Remoting
         
         private void SetAngleAxis_ImplDMatrix3(IDPoint3 axis, double angle)
         {
-            this.Impl.SetAngleAxis((axis != null) ? (IDPoint3) ((axis as IImplementable).Implementation) : null, angle);
+            this.Impl.SetAngleAxis((axis != null) ? (IDPoint3) (axis.Implementation) : null, angle);
         }
         
         /// <summary>
@@ -1194,7 +1194,7 @@ namespace Autodesk.Max.Remoting
         
         private void SetScale_ImplDMatrix3(IDPoint3 s)
         {
-            this.Impl.SetScale((s != null) ? (IDPoint3) ((s as IImplementable).Implementation) : null);
+            this.Impl.SetScale((s != null) ? (IDPoint3) (s.Implementation) : null);
         }
         
         /// <summary>
@@ -1213,7 +1213,7 @@ namespace Autodesk.Max.Remoting
         
         private void SetFromToUp_ImplDMatrix3(IDPoint3 from, IDPoint3 to, IDPoint3 up)
         {
-            this.Impl.SetFromToUp((from != null) ? (IDPoint3) ((from as IImplementable).Implementation) : null, (to != null) ? (IDPoint3) ((to as IImplementable).Implementation) : null, (up != null) ? (IDPoint3) ((up as IImplementable).Implementation) : null);
+            this.Impl.SetFromToUp((from != null) ? (IDPoint3) (from.Implementation) : null, (to != null) ? (IDPoint3) (to.Implementation) : null, (up != null) ? (IDPoint3) (up.Implementation) : null);
         }
         
         /// <summary>
@@ -1254,7 +1254,7 @@ namespace Autodesk.Max.Remoting
         
         private IDMatrix3 Multiply_ImplDMatrix3(IDMatrix3 param0)
         {
-            return this.Impl.Multiply((param0 != null) ? (IDMatrix3) ((param0 as IImplementable).Implementation) : null);
+            return this.Impl.Multiply((param0 != null) ? (IDMatrix3) (param0.Implementation) : null);
         }
         
         /// <summary>
@@ -1276,7 +1276,7 @@ namespace Autodesk.Max.Remoting
         
         private IDMatrix3 Add_ImplDMatrix3(IDMatrix3 param0)
         {
-            return this.Impl.Add((param0 != null) ? (IDMatrix3) ((param0 as IImplementable).Implementation) : null);
+            return this.Impl.Add((param0 != null) ? (IDMatrix3) (param0.Implementation) : null);
         }
 
         
@@ -1298,7 +1298,7 @@ namespace Autodesk.Max.Remoting
         
         private IDMatrix3 Subtract_ImplDMatrix3(IDMatrix3 param0)
         {
-            return this.Impl.Subtract((param0 != null) ? (IDMatrix3) ((param0 as IImplementable).Implementation) : null);
+            return this.Impl.Subtract((param0 != null) ? (IDMatrix3) (param0.Implementation) : null);
         }
         
         /// <summary>
@@ -1320,7 +1320,7 @@ namespace Autodesk.Max.Remoting
         
         private IDPoint3 PointTransform_ImplDMatrix3(IDPoint3 p)
         {
-            return this.Impl.PointTransform((p != null) ? (IDPoint3) ((p as IImplementable).Implementation) : null);
+            return this.Impl.PointTransform((p != null) ? (IDPoint3) (p.Implementation) : null);
         }
         
         /// <summary>
@@ -1342,7 +1342,7 @@ namespace Autodesk.Max.Remoting
         
         private IDPoint3 VectorTransform_ImplDMatrix3(IDPoint3 p)
         {
-            return this.Impl.VectorTransform((p != null) ? (IDPoint3) ((p as IImplementable).Implementation) : null);
+            return this.Impl.VectorTransform((p != null) ? (IDPoint3) (p.Implementation) : null);
         }
         
         /// <summary>
@@ -1363,7 +1363,7 @@ namespace Autodesk.Max.Remoting
         {
             // Only the first element proxy is unwrapped. The target walks n elements from it using
             // the given stride, so the caller must supply a target laid out for that walk.
-            this.Impl.TransformPoints((array != null) ? (IDPoint3) ((array as IImplementable).Implementation) : null, n, stride);
+            this.Impl.TransformPoints((array != null) ? (IDPoint3) (array.Implementation) : null, n, stride);
         }
         
         /// <summary>
@@ -1384,7 +1384,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both the source and destination proxies are unwrapped. The destination uses its own
             // stride, strideTo, so the two layouts may differ.
-            this.Impl.TransformPoints((array != null) ? (IDPoint3) ((array as IImplementable).Implementation) : null, (to != null) ? (IDPoint3) ((to as IImplementable).Implementation) : null, n, stride, strideTo);
+            this.Impl.TransformPoints((array != null) ? (IDPoint3) (array.Implementation) : null, (to != null) ? (IDPoint3) (to.Implementation) : null, n, stride, strideTo);
         }
         
         /// <summary>
@@ -1403,7 +1403,7 @@ namespace Autodesk.Max.Remoting
         
         private void TransformVectors_ImplDMatrix3(IDPoint3 array, int n, int stride)
         {
-            this.Impl.TransformVectors((array != null) ? (IDPoint3) ((array as IImplementable).Implementation) : null, n, stride);
+            this.Impl.TransformVectors((array != null) ? (IDPoint3) (array.Implementation) : null, n, stride);
         }
         
         /// <summary>
@@ -1422,7 +1422,7 @@ namespace Autodesk.Max.Remoting
         
         private void TransformVectors_ImplDMatrix3(IDPoint3 array, IDPoint3 to, int n, int stride, int strideTo)
         {
-            this.Impl.TransformVectors((array != null) ? (IDPoint3) ((array as IImplementable).Implementation) : null, (to != null) ? (IDPoint3) ((to as IImplementable).Implementation) : null, n, stride, strideTo);
+            this.Impl.TransformVectors((array != null) ? (IDPoint3) (array.Implementation) : null, (to != null) ? (IDPoint3) (to.Implementation) : null, n, stride, strideTo);
         }
         
         /// <summary>
@@ -1461,7 +1461,7 @@ namespace Autodesk.Max.Remoting
         {
             // The save context is unwrapped like any other argument. The IOResult comes back as a
             // value and needs no wrapping.
-            return this.Impl.Save((isave != null) ? (IISave) ((isave as IImplementable).Implementation) : null);
+            return this.Impl.Save((isave != null) ? (IISave) (isave.Implementation) : null);
         }
         
         /// <summary>
@@ -1476,7 +1476,7 @@ namespace Autodesk.Max.Remoting
         
         private IOResult Load_ImplDMatrix3(IILoad iload)
         {
-            return this.Impl.Load((iload != null) ? (IILoad) ((iload as IImplementable).Implementation) : null);
+            return this.Impl.Load((iload != null) ? (IILoad) (iload.Implementation) : null);
         }
         
         /// <summary>
@@ -1542,7 +1542,7 @@ namespace Autodesk.Max.Remoting
         {
             // The incoming single-precision matrix is unwrapped the same way the double-precision
             // operands are.
-            this.Impl.FromMatrix3((tm != null) ? (IMatrix3) ((tm as IImplementable).Implementation) : null);
+            this.Impl.FromMatrix3((tm != null) ? (IMatrix3) (tm.Implementation) : null);
         }
     }
 }

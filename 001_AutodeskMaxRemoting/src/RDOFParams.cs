@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 
 		public override bool Equals(object obj)
 		{
-			if((object)obj == null)
+			if(obj == null)
 				return false;
 			return Equals(obj as IDOFParams);
 		}
@@ -63,11 +63,11 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IDOFParams other)
 		{
-			if((object)other == null)
+			if(other == null)
 				return false;
 			// The other side must implement IImplementable. Comparison is between underlying
 			// implementations, never between proxy instances.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EeTM = value)); return; }
 				// Accepts any IMatrix3 or null; it is unwrapped through IImplementable.
-				Impl.EeTM = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
+				Impl.EeTM = value == null ? null : (IMatrix3)value.Implementation;
 			}
 		}
 	}

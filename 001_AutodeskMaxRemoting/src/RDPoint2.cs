@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 
 		public override bool Equals(object obj)
 		{
-			if((object)obj == null)
+			if(obj == null)
 				return false;
 			return Equals(obj as IDPoint2);
 		}
@@ -63,11 +63,11 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IDPoint2 other)
 		{
-			if((object)other == null)
+			if(other == null)
 				return false;
 			// Equality and hashing use the underlying implementation, so a proxy equals any other
 			// proxy over the same object.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
 			// Proxy arguments are unwrapped to their implementation before being handed on. A null
 			// argument is passed on as null, and any non-null argument must implement
 			// IImplementable.
-			return Impl.Assign((a != null ? ((IPoint2)((IImplementable)a).Implementation) : ((IPoint2)null)));
+			return Impl.Assign((a != null ? ((IPoint2)a.Implementation) : (null)));
 		}
 
 
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IDPoint2 DecreaseBy_ImplDPoint2(IDPoint2 a)
 		{
-			return Impl.DecreaseBy((a != null ? ((IDPoint2)((IImplementable)a).Implementation) : ((IDPoint2)null)));
+			return Impl.DecreaseBy((a != null ? ((IDPoint2)a.Implementation) : (null)));
 		}
 
 
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IDPoint2 IncreaseBy_ImplDPoint2(IDPoint2 a)
 		{
-			return Impl.IncreaseBy((a != null ? ((IDPoint2)((IImplementable)a).Implementation) : ((IDPoint2)null)));
+			return Impl.IncreaseBy((a != null ? ((IDPoint2)a.Implementation) : (null)));
 		}
 
 
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IDPoint2 MultiplyBy_ImplDPoint2(IDPoint2 a)
 		{
-			return Impl.MultiplyBy((a != null ? ((IDPoint2)((IImplementable)a).Implementation) : ((IDPoint2)null)));
+			return Impl.MultiplyBy((a != null ? ((IDPoint2)a.Implementation) : (null)));
 		}
 
 
@@ -274,7 +274,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IDPoint2 Subtract_ImplDPoint2(IDPoint2 a)
 		{
-			return Impl.Subtract((a != null ? ((IDPoint2)((IImplementable)a).Implementation) : ((IDPoint2)null)));
+			return Impl.Subtract((a != null ? ((IDPoint2)a.Implementation) : (null)));
 		}
 
 
@@ -292,7 +292,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IDPoint2 Add_ImplDPoint2(IDPoint2 a)
 		{
-			return Impl.Add((a != null ? ((IDPoint2)((IImplementable)a).Implementation) : ((IDPoint2)null)));
+			return Impl.Add((a != null ? ((IDPoint2)a.Implementation) : (null)));
 		}
 
 
@@ -310,7 +310,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IDPoint2 Multiply_ImplDPoint2(IDPoint2 a)
 		{
-			return Impl.Multiply((a != null ? ((IDPoint2)((IImplementable)a).Implementation) : ((IDPoint2)null)));
+			return Impl.Multiply((a != null ? ((IDPoint2)a.Implementation) : (null)));
 		}
 
 
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int OperatorEquals_ImplDPoint2(IDPoint2 p)
 		{
-			return Impl.OperatorEquals((p != null ? ((IDPoint2)((IImplementable)p).Implementation) : ((IDPoint2)null)));
+			return Impl.OperatorEquals((p != null ? ((IDPoint2)p.Implementation) : (null)));
 		}
 
 
@@ -416,7 +416,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int OperatorNotEquals_ImplDPoint2(IDPoint2 p)
 		{
-			return Impl.OperatorNotEquals((p != null ? ((IDPoint2)((IImplementable)p).Implementation) : ((IDPoint2)null)));
+			return Impl.OperatorNotEquals((p != null ? ((IDPoint2)p.Implementation) : (null)));
 		}
 	}
 }

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 
 		public override bool Equals(object obj)
 		{
-			if((object)obj == null)
+			if(obj == null)
 				return false;
 			// Returns false when obj is not an IDPoint3.
 			return Equals(obj as IDPoint3);
@@ -64,10 +64,10 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IDPoint3 other)
 		{
-			if((object)other == null)
+			if(other == null)
 				return false;
 			// Compares underlying implementations. other must implement IImplementable.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps an IPoint3 proxy before passing it on. A non-null argument that is not
 			// IImplementable throws InvalidCastException.
-			return Impl.Assign((a != null ? ((IPoint3)((IImplementable)a).Implementation) : ((IPoint3)null)));
+			return Impl.Assign((a != null ? ((IPoint3)a.Implementation) : (null)));
 		}
 
 
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IDPoint3 DecreaseBy_ImplDPoint3(IDPoint3 param0)
 		{
-			return Impl.DecreaseBy((param0 != null ? ((IDPoint3)((IImplementable)param0).Implementation) : ((IDPoint3)null)));
+			return Impl.DecreaseBy((param0 != null ? ((IDPoint3)param0.Implementation) : (null)));
 		}
 
 
@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IDPoint3 IncreaseBy_ImplDPoint3(IDPoint3 param0)
 		{
-			return Impl.IncreaseBy((param0 != null ? ((IDPoint3)((IImplementable)param0).Implementation) : ((IDPoint3)null)));
+			return Impl.IncreaseBy((param0 != null ? ((IDPoint3)param0.Implementation) : (null)));
 		}
 
 
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IDPoint3 MultiplyBy_ImplDPoint3(IDPoint3 param0)
 		{
-			return Impl.MultiplyBy((param0 != null ? ((IDPoint3)((IImplementable)param0).Implementation) : ((IDPoint3)null)));
+			return Impl.MultiplyBy((param0 != null ? ((IDPoint3)param0.Implementation) : (null)));
 		}
 
 
@@ -281,7 +281,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IDPoint3 Subtract_ImplDPoint3(IDPoint3 param0)
 		{
-			return Impl.Subtract((param0 != null ? ((IDPoint3)((IImplementable)param0).Implementation) : ((IDPoint3)null)));
+			return Impl.Subtract((param0 != null ? ((IDPoint3)param0.Implementation) : (null)));
 		}
 
 
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IDPoint3 Add_ImplDPoint3(IDPoint3 param0)
 		{
-			return Impl.Add((param0 != null ? ((IDPoint3)((IImplementable)param0).Implementation) : ((IDPoint3)null)));
+			return Impl.Add((param0 != null ? ((IDPoint3)param0.Implementation) : (null)));
 		}
 
 
@@ -317,7 +317,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IDPoint3 Multiply_ImplDPoint3(IDPoint3 param0)
 		{
-			return Impl.Multiply((param0 != null ? ((IDPoint3)((IImplementable)param0).Implementation) : ((IDPoint3)null)));
+			return Impl.Multiply((param0 != null ? ((IDPoint3)param0.Implementation) : (null)));
 		}
 
 
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting
 		private IDPoint3 BitwiseXor_ImplDPoint3(IDPoint3 param0)
 		{
 			// The argument is unwrapped the same way as for the other binary operations.
-			return Impl.BitwiseXor((param0 != null ? ((IDPoint3)((IImplementable)param0).Implementation) : ((IDPoint3)null)));
+			return Impl.BitwiseXor((param0 != null ? ((IDPoint3)param0.Implementation) : (null)));
 		}
 
 
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int OperatorEquals_ImplDPoint3(IDPoint3 p)
 		{
-			return Impl.OperatorEquals((p != null ? ((IDPoint3)((IImplementable)p).Implementation) : ((IDPoint3)null)));
+			return Impl.OperatorEquals((p != null ? ((IDPoint3)p.Implementation) : (null)));
 		}
 
 
@@ -456,7 +456,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int OperatorNotEquals_ImplDPoint3(IDPoint3 p)
 		{
-			return Impl.OperatorNotEquals((p != null ? ((IDPoint3)((IImplementable)p).Implementation) : ((IDPoint3)null)));
+			return Impl.OperatorNotEquals((p != null ? ((IDPoint3)p.Implementation) : (null)));
 		}
 	}
 }

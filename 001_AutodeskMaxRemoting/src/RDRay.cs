@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 
 		public override bool Equals(object obj)
 		{
-			if((object)obj == null)
+			if(obj == null)
 				return false;
 			return Equals(obj as IDRay);
 		}
@@ -62,9 +62,9 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IDRay other)
 		{
-			if((object)other == null)
+			if(other == null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				// Accepts any IDPoint3 or null; it is unwrapped through IImplementable.
-				Impl.P = value == null ? null : (IDPoint3)((IImplementable)value).Implementation;
+				Impl.P = value == null ? null : (IDPoint3)value.Implementation;
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; }
 				// Assigning accepts any IDPoint3; it is unwrapped through IImplementable.
-				Impl.Dir = value == null ? null : (IDPoint3)((IImplementable)value).Implementation;
+				Impl.Dir = value == null ? null : (IDPoint3)value.Implementation;
 			}
 		}
 	}

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 
 		public override bool Equals(object obj)
 		{
-			if((object)obj == null)
+			if(obj == null)
 				return false;
 			return Equals(obj as IDRay2);
 		}
@@ -62,9 +62,9 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IDRay2 other)
 		{
-			if((object)other == null)
+			if(other == null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				// Accepts any IDPoint2 or null; it is unwrapped through IImplementable.
-				Impl.P = value == null ? null : (IDPoint2)((IImplementable)value).Implementation;
+				Impl.P = value == null ? null : (IDPoint2)value.Implementation;
 			}
 		}
 
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; }
 				// Any IDPoint2 is accepted. Its implementation is what gets stored.
-				Impl.Dir = value == null ? null : (IDPoint2)((IImplementable)value).Implementation;
+				Impl.Dir = value == null ? null : (IDPoint2)value.Implementation;
 			}
 		}
 	}

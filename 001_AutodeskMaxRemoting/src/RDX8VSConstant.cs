@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
 	  /// This is read through impl's own IImplementable, so nested wrappers still resolve to the
 	  /// innermost host object.
 	  /// </summary>
-	  public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	  public object Implementation { get { return impl.Implementation; } }
 	  IntPtr INativeObject.NativePointer {
 		get { return ((INativeObject)Implementation).NativePointer; }
 	  }
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting {
 		if (other == null) return false;
 		// Two proxies are equal when they wrap equal host objects, even if the proxies themselves
 		// are different instances.
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	  }
 	  public float A {
 		get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.A)); return Impl.A; }

@@ -275,14 +275,14 @@ namespace Autodesk.Max.Remoting
             if (!InvokeRequired)
                 return this.Create_ImplClassDesc(loading);
             else
-                return ((object)(Invoke(new CreateHandlerAutodesk_Max_IClassDesc(this.Create_ImplClassDesc), loading)));
+                return ((Invoke(new CreateHandlerAutodesk_Max_IClassDesc(this.Create_ImplClassDesc), loading)));
         }
 
         private object Create_ImplClassDesc(bool loading)
         {
             // The cast to IClassDesc selects the IClassDesc member of the inner object. This is
             // the same object that Impl returns.
-            return ((IClassDesc)(Impl)).Create(loading);
+            return ((Impl)).Create(loading);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.BeginCreate"/>
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting
             // null and reading Implementation throws NullReferenceException. A null argument is
             // passed through as null. The inner object always receives the unwrapped object, never
             // this layer's wrapper.
-            return ((IClassDesc)(Impl)).BeginCreate(i != null ? ((IInterface)((i as IImplementable).Implementation)) : null);
+            return ((Impl)).BeginCreate(i != null ? ((IInterface)(i.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.EndCreate"/>
@@ -314,7 +314,7 @@ namespace Autodesk.Max.Remoting
 
         private bool EndCreate_ImplClassDesc(IInterface i)
         {
-            return ((IClassDesc)(Impl)).EndCreate(i != null ? ((IInterface)((i as IImplementable).Implementation)) : null);
+            return ((Impl)).EndCreate(i != null ? ((IInterface)(i.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.OkToCreate"/>
@@ -328,7 +328,7 @@ namespace Autodesk.Max.Remoting
 
         private bool OkToCreate_ImplClassDesc(IInterface i)
         {
-            return ((IClassDesc)(Impl)).OkToCreate(i != null ? ((IInterface)((i as IImplementable).Implementation)) : null);
+            return ((Impl)).OkToCreate(i != null ? ((IInterface)(i.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.ClassParams"/>
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Remoting
 
         private bool ClassParams_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).ClassParams;
+            return ((Impl)).ClassParams;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.EditClassParams"/>
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting
 
         private void EditClassParams_ImplClassDesc(System.IntPtr hParent)
         {
-            ((IClassDesc)(Impl)).EditClassParams(hParent);
+            ((Impl)).EditClassParams(hParent);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.ResetClassParams"/>
@@ -376,7 +376,7 @@ namespace Autodesk.Max.Remoting
 
         private void ResetClassParams_ImplClassDesc(bool fileReset)
         {
-            ((IClassDesc)(Impl)).ResetClassParams(fileReset);
+            ((Impl)).ResetClassParams(fileReset);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.NumActionTables"/>
@@ -395,7 +395,7 @@ namespace Autodesk.Max.Remoting
 
         private int NumActionTables_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).NumActionTables;
+            return ((Impl)).NumActionTables;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.GetActionTable"/>
@@ -413,7 +413,7 @@ namespace Autodesk.Max.Remoting
 
         private IActionTable GetActionTable_ImplClassDesc(int i)
         {
-            return ((IClassDesc)(Impl)).GetActionTable(i);
+            return ((Impl)).GetActionTable(i);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.IsManipulator"/>
@@ -430,7 +430,7 @@ namespace Autodesk.Max.Remoting
 
         private bool IsManipulator_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).IsManipulator;
+            return ((Impl)).IsManipulator;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.CanManipulate"/>
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Remoting
 
         private bool CanManipulate_ImplClassDesc(IReferenceTarget hTarget)
         {
-            return ((IClassDesc)(Impl)).CanManipulate(hTarget != null ? ((IReferenceTarget)((hTarget as IImplementable).Implementation)) : null);
+            return ((Impl)).CanManipulate(hTarget != null ? ((IReferenceTarget)(hTarget.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.CanManipulateNode"/>
@@ -458,7 +458,7 @@ namespace Autodesk.Max.Remoting
 
         private bool CanManipulateNode_ImplClassDesc(IINode pNode)
         {
-            return ((IClassDesc)(Impl)).CanManipulateNode(pNode != null ? ((IINode)((pNode as IImplementable).Implementation)) : null);
+            return ((Impl)).CanManipulateNode(pNode != null ? ((IINode)(pNode.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.CreateManipulator"/>
@@ -476,7 +476,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both arguments are unwrapped independently. Either one may be null, and each
             // non-null one must implement IImplementable.
-            return ((IClassDesc)(Impl)).CreateManipulator(hTarget != null ? ((IReferenceTarget)((hTarget as IImplementable).Implementation)) : null, pNode != null ? ((IINode)((pNode as IImplementable).Implementation)) : null);
+            return ((Impl)).CreateManipulator(hTarget != null ? ((IReferenceTarget)(hTarget.Implementation)) : null, pNode != null ? ((IINode)(pNode.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.CreateManipulator"/>
@@ -493,7 +493,7 @@ namespace Autodesk.Max.Remoting
 
         private IManipulator CreateManipulator_ImplClassDesc(IINode pNode)
         {
-            return ((IClassDesc)(Impl)).CreateManipulator(pNode != null ? ((IINode)((pNode as IImplementable).Implementation)) : null);
+            return ((Impl)).CreateManipulator(pNode != null ? ((IINode)(pNode.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.NeedsToSave"/>
@@ -510,7 +510,7 @@ namespace Autodesk.Max.Remoting
 
         private bool NeedsToSave_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).NeedsToSave;
+            return ((Impl)).NeedsToSave;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.Save"/>
@@ -524,7 +524,7 @@ namespace Autodesk.Max.Remoting
 
         private IOResult Save_ImplClassDesc(IISave isave)
         {
-            return ((IClassDesc)(Impl)).Save(isave != null ? ((IISave)((isave as IImplementable).Implementation)) : null);
+            return ((Impl)).Save(isave != null ? ((IISave)(isave.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.Load"/>
@@ -538,7 +538,7 @@ namespace Autodesk.Max.Remoting
 
         private IOResult Load_ImplClassDesc(IILoad iload)
         {
-            return ((IClassDesc)(Impl)).Load(iload != null ? ((IILoad)((iload as IImplementable).Implementation)) : null);
+            return ((Impl)).Load(iload != null ? ((IILoad)(iload.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.NumParamBlockDescs"/>
@@ -555,7 +555,7 @@ namespace Autodesk.Max.Remoting
 
         private int NumParamBlockDescs_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).NumParamBlockDescs;
+            return ((Impl)).NumParamBlockDescs;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.GetParamBlockDesc"/>
@@ -571,7 +571,7 @@ namespace Autodesk.Max.Remoting
 
         private IParamBlockDesc2 GetParamBlockDesc_ImplClassDesc(int i)
         {
-            return ((IClassDesc)(Impl)).GetParamBlockDesc(i);
+            return ((Impl)).GetParamBlockDesc(i);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.GetParamBlockDescByID"/>
@@ -587,7 +587,7 @@ namespace Autodesk.Max.Remoting
 
         private IParamBlockDesc2 GetParamBlockDescByID_ImplClassDesc(short id)
         {
-            return ((IClassDesc)(Impl)).GetParamBlockDescByID(id);
+            return ((Impl)).GetParamBlockDescByID(id);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.AddParamBlockDesc"/>
@@ -601,7 +601,7 @@ namespace Autodesk.Max.Remoting
 
         private void AddParamBlockDesc_ImplClassDesc(IParamBlockDesc2 pbd)
         {
-            ((IClassDesc)(Impl)).AddParamBlockDesc(pbd != null ? ((IParamBlockDesc2)((pbd as IImplementable).Implementation)) : null);
+            ((Impl)).AddParamBlockDesc(pbd != null ? ((IParamBlockDesc2)(pbd.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.BeginEditParams"/>
@@ -619,7 +619,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void BeginEditParams_ImplClassDesc(IIObjParam ip, IReferenceMaker obj, uint flags, IAnimatable prev)
         {
-            ((IClassDesc)(Impl)).BeginEditParams(ip != null ? ((IIObjParam)((ip as IImplementable).Implementation)) : null, obj != null ? ((IReferenceMaker)((obj as IImplementable).Implementation)) : null, flags, prev != null ? ((IAnimatable)((prev as IImplementable).Implementation)) : null);
+            ((Impl)).BeginEditParams(ip != null ? ((IIObjParam)(ip.Implementation)) : null, obj != null ? ((IReferenceMaker)(obj.Implementation)) : null, flags, prev != null ? ((IAnimatable)(prev.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.EndEditParams"/>
@@ -633,7 +633,7 @@ namespace Autodesk.Max.Remoting
 
         private void EndEditParams_ImplClassDesc(IIObjParam ip, IReferenceMaker obj, uint flags, IAnimatable prev)
         {
-            ((IClassDesc)(Impl)).EndEditParams(ip != null ? ((IIObjParam)((ip as IImplementable).Implementation)) : null, obj != null ? ((IReferenceMaker)((obj as IImplementable).Implementation)) : null, flags, prev != null ? ((IAnimatable)((prev as IImplementable).Implementation)) : null);
+            ((Impl)).EndEditParams(ip != null ? ((IIObjParam)(ip.Implementation)) : null, obj != null ? ((IReferenceMaker)(obj.Implementation)) : null, flags, prev != null ? ((IAnimatable)(prev.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.InvalidateUI"/>
@@ -647,7 +647,7 @@ namespace Autodesk.Max.Remoting
 
         private void InvalidateUI_ImplClassDesc(IParamBlockDesc2 pbd)
         {
-            ((IClassDesc)(Impl)).InvalidateUI(pbd != null ? ((IParamBlockDesc2)((pbd as IImplementable).Implementation)) : null);
+            ((Impl)).InvalidateUI(pbd != null ? ((IParamBlockDesc2)(pbd.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.NumParamMaps"/>
@@ -664,7 +664,7 @@ namespace Autodesk.Max.Remoting
 
         private int NumParamMaps_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).NumParamMaps;
+            return ((Impl)).NumParamMaps;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.GetParamMap"/>
@@ -680,7 +680,7 @@ namespace Autodesk.Max.Remoting
 
         private IIParamMap2 GetParamMap_ImplClassDesc(int i)
         {
-            return ((IClassDesc)(Impl)).GetParamMap(i);
+            return ((Impl)).GetParamMap(i);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.GetParamMap"/>
@@ -696,7 +696,7 @@ namespace Autodesk.Max.Remoting
 
         private IIParamMap2 GetParamMap_ImplClassDesc(IParamBlockDesc2 pbd)
         {
-            return ((IClassDesc)(Impl)).GetParamMap(pbd != null ? ((IParamBlockDesc2)((pbd as IImplementable).Implementation)) : null);
+            return ((Impl)).GetParamMap(pbd != null ? ((IParamBlockDesc2)(pbd.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.SetUserDlgProc"/>
@@ -712,7 +712,7 @@ namespace Autodesk.Max.Remoting
         {
             // The dialog procedure is unwrapped as well. It must therefore be a wrapper
             // implementing IImplementable whenever it is non-null.
-            return ((IClassDesc)(Impl)).SetUserDlgProc(pbd != null ? ((IParamBlockDesc2)((pbd as IImplementable).Implementation)) : null, proc != null ? ((IParamMap2UserDlgProc)((proc as IImplementable).Implementation)) : null);
+            return ((Impl)).SetUserDlgProc(pbd != null ? ((IParamBlockDesc2)(pbd.Implementation)) : null, proc != null ? ((IParamMap2UserDlgProc)(proc.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.GetUserDlgProc"/>
@@ -728,7 +728,7 @@ namespace Autodesk.Max.Remoting
 
         private IParamMap2UserDlgProc GetUserDlgProc_ImplClassDesc(IParamBlockDesc2 pbd)
         {
-            return ((IClassDesc)(Impl)).GetUserDlgProc(pbd != null ? ((IParamBlockDesc2)((pbd as IImplementable).Implementation)) : null);
+            return ((Impl)).GetUserDlgProc(pbd != null ? ((IParamBlockDesc2)(pbd.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.DrawRepresentation"/>
@@ -744,7 +744,7 @@ namespace Autodesk.Max.Remoting
         {
             // The Color and the device-context handle are value types and are passed unchanged.
             // Only the box is unwrapped.
-            return ((IClassDesc)(Impl)).DrawRepresentation(bkColor, hDC, rect != null ? ((IBox2)((rect as IImplementable).Implementation)) : null);
+            return ((Impl)).DrawRepresentation(bkColor, hDC, rect != null ? ((IBox2)(rect.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.NumInterfaces"/>
@@ -761,7 +761,7 @@ namespace Autodesk.Max.Remoting
 
         private int NumInterfaces_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).NumInterfaces;
+            return ((Impl)).NumInterfaces;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.GetInterfaceAt"/>
@@ -775,7 +775,7 @@ namespace Autodesk.Max.Remoting
 
         private IFPInterface GetInterfaceAt_ImplClassDesc(int i)
         {
-            return ((IClassDesc)(Impl)).GetInterfaceAt(i);
+            return ((Impl)).GetInterfaceAt(i);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.GetInterface"/>
@@ -788,7 +788,7 @@ namespace Autodesk.Max.Remoting
 
         private IFPInterface GetInterface_ImplClassDesc(IInterface_ID id)
         {
-            return ((IClassDesc)(Impl)).GetInterface(id != null ? ((IInterface_ID)((id as IImplementable).Implementation)) : null);
+            return ((Impl)).GetInterface(id != null ? ((IInterface_ID)(id.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.GetInterface"/>
@@ -802,7 +802,7 @@ namespace Autodesk.Max.Remoting
 
         private IFPInterface GetInterface_ImplClassDesc(string name)
         {
-            return ((IClassDesc)(Impl)).GetInterface(name);
+            return ((Impl)).GetInterface(name);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.AddInterface"/>
@@ -816,7 +816,7 @@ namespace Autodesk.Max.Remoting
 
         private void AddInterface_ImplClassDesc(IFPInterface fpi)
         {
-            ((IClassDesc)(Impl)).AddInterface(fpi != null ? ((IFPInterface)((fpi as IImplementable).Implementation)) : null);
+            ((Impl)).AddInterface(fpi != null ? ((IFPInterface)(fpi.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.ClearInterfaces"/>
@@ -830,7 +830,7 @@ namespace Autodesk.Max.Remoting
 
         private void ClearInterfaces_ImplClassDesc()
         {
-            ((IClassDesc)(Impl)).ClearInterfaces();
+            ((Impl)).ClearInterfaces();
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.Execute"/>
@@ -846,7 +846,7 @@ namespace Autodesk.Max.Remoting
         {
             // The command and its three raw arguments are forwarded unchanged. This wrapper does
             // not interpret them.
-            return ((IClassDesc)(Impl)).Execute(cmd, arg1, arg2, arg3);
+            return ((Impl)).Execute(cmd, arg1, arg2, arg3);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.IsPublic"/>
@@ -863,7 +863,7 @@ namespace Autodesk.Max.Remoting
 
         private bool IsPublic_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).IsPublic;
+            return ((Impl)).IsPublic;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.ClassName"/>
@@ -880,7 +880,7 @@ namespace Autodesk.Max.Remoting
 
         private string ClassName_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).ClassName;
+            return ((Impl)).ClassName;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.SuperClassID"/>
@@ -897,7 +897,7 @@ namespace Autodesk.Max.Remoting
 
         private SClass_ID SuperClassID_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).SuperClassID;
+            return ((Impl)).SuperClassID;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.ClassID"/>
@@ -916,7 +916,7 @@ namespace Autodesk.Max.Remoting
 
         private IClass_ID ClassID_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).ClassID;
+            return ((Impl)).ClassID;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.Category"/>
@@ -933,7 +933,7 @@ namespace Autodesk.Max.Remoting
 
         private string Category_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).Category;
+            return ((Impl)).Category;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.InitialRollupPageState"/>
@@ -950,7 +950,7 @@ namespace Autodesk.Max.Remoting
 
         private uint InitialRollupPageState_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).InitialRollupPageState;
+            return ((Impl)).InitialRollupPageState;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.InternalName"/>
@@ -967,7 +967,7 @@ namespace Autodesk.Max.Remoting
 
         private string InternalName_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).InternalName;
+            return ((Impl)).InternalName;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.UseOnlyInternalNameForMAXScriptExposure"/>
@@ -984,7 +984,7 @@ namespace Autodesk.Max.Remoting
 
         private bool UseOnlyInternalNameForMAXScriptExposure_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).UseOnlyInternalNameForMAXScriptExposure;
+            return ((Impl)).UseOnlyInternalNameForMAXScriptExposure;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.HInstance"/>
@@ -1001,7 +1001,7 @@ namespace Autodesk.Max.Remoting
 
         private System.IntPtr HInstance_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).HInstance;
+            return ((Impl)).HInstance;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.GetRsrcString"/>
@@ -1017,7 +1017,7 @@ namespace Autodesk.Max.Remoting
 
         private string GetRsrcString_ImplClassDesc(System.IntPtr id)
         {
-            return ((IClassDesc)(Impl)).GetRsrcString(id);
+            return ((Impl)).GetRsrcString(id);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.MakeAutoParamBlocks"/>
@@ -1031,7 +1031,7 @@ namespace Autodesk.Max.Remoting
 
         private void MakeAutoParamBlocks_ImplClassDesc(IReferenceMaker owner)
         {
-            ((IClassDesc)(Impl)).MakeAutoParamBlocks(owner != null ? ((IReferenceMaker)((owner as IImplementable).Implementation)) : null);
+            ((Impl)).MakeAutoParamBlocks(owner != null ? ((IReferenceMaker)(owner.Implementation)) : null);
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.SubClassID"/>
@@ -1050,7 +1050,7 @@ namespace Autodesk.Max.Remoting
 
         private IClass_ID SubClassID_ImplClassDesc()
         {
-            return ((IClassDesc)(Impl)).SubClassID;
+            return ((Impl)).SubClassID;
         }
 
         /// <seealso cref="Autodesk.Max.IClassDesc.Equals"/>
@@ -1061,7 +1061,7 @@ namespace Autodesk.Max.Remoting
             // Two wrappers are equal when they wrap the same inner object, even if the wrappers
             // are different instances. A null other gives false. A non-null other must implement
             // IImplementable, or the cast throws InvalidCastException.
-            return Implementation.Equals(((IImplementable)(other)).Implementation);
+            return Implementation.Equals(((other)).Implementation);
         }
         /// <summary>
         /// Invoke takes a Delegate, so each marshalled member needs a delegate type matching its

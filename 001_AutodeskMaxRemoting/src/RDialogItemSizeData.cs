@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		///<inheritdoc />
-		public object Implementation { get { return ((global::Autodesk.Max.IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 
 		///<inheritdoc />
 		nint global::Autodesk.Max.INativeObject.NativePointer { get { return ((global::Autodesk.Max.INativeObject)this.Implementation).NativePointer; } }
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null)
 				return false;
 			// Equality compares native implementations, not proxy instances.
-			return this.Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>

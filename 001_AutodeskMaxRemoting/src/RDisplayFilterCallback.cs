@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Class ID and node proxies are replaced by their native implementations. Null
 			// arguments are passed on as null.
-			return Impl.IsVisible(sid, cid != null ? (global::Autodesk.Max.IClass_ID)((global::Autodesk.Max.IClass_ID)cid as global::Autodesk.Max.IImplementable).Implementation : null, node != null ? (global::Autodesk.Max.IINode)((global::Autodesk.Max.IINode)node as global::Autodesk.Max.IImplementable).Implementation : null);
+			return Impl.IsVisible(sid, cid != null ? (global::Autodesk.Max.IClass_ID)cid.Implementation : null, node != null ? (global::Autodesk.Max.IINode)node.Implementation : null);
 		}
 
 		private delegate bool IsVisibleHandler(global::Autodesk.Max.SClass_ID sid, global::Autodesk.Max.IClass_ID cid, global::Autodesk.Max.IINode node);

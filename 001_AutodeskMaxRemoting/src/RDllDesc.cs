@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
 					return null;
 				// A new RClassDesc is created on every access, sharing this proxy's synchronizer
 				// so its calls are marshalled too.
-				return new global::Autodesk.Max.Remoting.RClassDesc((__CPP.IClassDesc)ret, __Sync);
+				return new global::Autodesk.Max.Remoting.RClassDesc(ret, __Sync);
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
 			var ret = this.InvokeRequired ? (global::Autodesk.Max.IClassDesc)this.Invoke(new GetClassDescHandler(GetClassDesc_ImplDllDesc), i) : GetClassDesc_ImplDllDesc(i);
 			if (ret == null)
 				return null;
-			return new global::Autodesk.Max.Remoting.RClassDesc((__CPP.IClassDesc)ret, __Sync);
+			return new global::Autodesk.Max.Remoting.RClassDesc(ret, __Sync);
 		}
 
 		private global::Autodesk.Max.IClassDesc GetClassDesc_ImplDllDesc(int i)
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The argument proxy is unwrapped to its native descriptor before comparing. A null
 			// argument is passed on as null.
-			return Impl.OperatorEquals(dd != null ? (global::Autodesk.Max.IDllDesc)((global::Autodesk.Max.IDllDesc)dd as global::Autodesk.Max.IImplementable).Implementation : null);
+			return Impl.OperatorEquals(dd != null ? (global::Autodesk.Max.IDllDesc)(dd as global::Autodesk.Max.IImplementable).Implementation : null);
 		}
 
 		private delegate int OperatorEqualsHandler(global::Autodesk.Max.IDllDesc dd);

@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
 					return null;
 				// A new RDllDesc is created per access, sharing this directory's synchronizer so
 				// its calls are marshalled too.
-				return new global::Autodesk.Max.Remoting.RDllDesc((__CPP.IDllDesc)ret, __Sync);
+				return new global::Autodesk.Max.Remoting.RDllDesc(ret, __Sync);
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting
 			var ret = this.InvokeRequired ? (global::Autodesk.Max.IDllDesc)this.Invoke(new GetDllDescriptionHandler(GetDllDescription_ImplDllDir), i) : GetDllDescription_ImplDllDir(i);
 			if (ret == null)
 				return null;
-			return new global::Autodesk.Max.Remoting.RDllDesc((__CPP.IDllDesc)ret, __Sync);
+			return new global::Autodesk.Max.Remoting.RDllDesc(ret, __Sync);
 		}
 
 		private global::Autodesk.Max.IDllDesc GetDllDescription_ImplDllDir(int i)
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
 					return null;
 				// The wrapper shares this proxy's synchronizer, so calls on the class directory
 				// are marshalled as well.
-				return new global::Autodesk.Max.Remoting.RClassDirectory((__CPP.IClassDirectory)ret, __Sync);
+				return new global::Autodesk.Max.Remoting.RClassDirectory(ret, __Sync);
 			}
 		}
 
@@ -184,14 +184,14 @@ namespace Autodesk.Max.Remoting
 			var ret = this.InvokeRequired ? (global::Autodesk.Max.IDllDesc)this.Invoke(new GetDllDescriptionForClassHandler(GetDllDescriptionForClass_ImplDllDir), superClassId, classId) : GetDllDescriptionForClass_ImplDllDir(superClassId, classId);
 			if (ret == null)
 				return null;
-			return new global::Autodesk.Max.Remoting.RDllDesc((__CPP.IDllDesc)ret, __Sync);
+			return new global::Autodesk.Max.Remoting.RDllDesc(ret, __Sync);
 		}
 
 		private global::Autodesk.Max.IDllDesc GetDllDescriptionForClass_ImplDllDir(global::Autodesk.Max.SClass_ID superClassId, global::Autodesk.Max.IClass_ID classId)
 		{
 			// The class ID proxy is replaced by its native implementation. A null class ID is
 			// passed on as null.
-			return Impl.GetDllDescriptionForClass(superClassId, classId != null ? (global::Autodesk.Max.IClass_ID)((global::Autodesk.Max.IClass_ID)classId as global::Autodesk.Max.IImplementable).Implementation : null);
+			return Impl.GetDllDescriptionForClass(superClassId, classId != null ? (global::Autodesk.Max.IClass_ID)classId.Implementation : null);
 		}
 
 		private delegate global::Autodesk.Max.IDllDesc GetDllDescriptionForClassHandler(global::Autodesk.Max.SClass_ID superClassId, global::Autodesk.Max.IClass_ID classId);
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The path proxy is unwrapped to its native implementation. A null path is passed on
 			// as null.
-			return Impl.FindDllDescFromDllPath(aFullPath != null ? (global::Autodesk.Max.MaxSDK.Util.IPath)((global::Autodesk.Max.MaxSDK.Util.IPath)aFullPath as global::Autodesk.Max.IImplementable).Implementation : null);
+			return Impl.FindDllDescFromDllPath(aFullPath != null ? (global::Autodesk.Max.MaxSDK.Util.IPath)aFullPath.Implementation : null);
 		}
 
 		private delegate int FindDllDescFromDllPathHandler(global::Autodesk.Max.MaxSDK.Util.IPath aFullPath);

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The drop type proxy is replaced by its native implementation. A null type is passed
 			// on as null.
-			return Impl.DragEnter(window, type != null ? (global::Autodesk.Max.IDropType)((global::Autodesk.Max.IDropType)type as global::Autodesk.Max.IImplementable).Implementation : null, grfKeyState, ref pt, pdwEffect);
+			return Impl.DragEnter(window, type != null ? (global::Autodesk.Max.IDropType)type.Implementation : null, grfKeyState, ref pt, pdwEffect);
 		}
 
 		private delegate int DragEnterHandler(global::System.IntPtr window, global::Autodesk.Max.IDropType type, uint grfKeyState, ref global::System.Drawing.Point pt, global::System.IntPtr pdwEffect);
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The drop type proxy is replaced by its native implementation. A null type is passed
 			// on as null.
-			return Impl.Drop(window, type != null ? (global::Autodesk.Max.IDropType)((global::Autodesk.Max.IDropType)type as global::Autodesk.Max.IImplementable).Implementation : null, grfKeyState, ref pt, pdwEffect);
+			return Impl.Drop(window, type != null ? (global::Autodesk.Max.IDropType)type.Implementation : null, grfKeyState, ref pt, pdwEffect);
 		}
 
 		private delegate int DropHandler(global::System.IntPtr window, global::Autodesk.Max.IDropType type, uint grfKeyState, ref global::System.Drawing.Point pt, global::System.IntPtr pdwEffect);

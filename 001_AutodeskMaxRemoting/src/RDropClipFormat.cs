@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         {
             // The native object expects the unwrapped argument, so a wrapper passed in is replaced
             // by its Implementation before the call.
-            return Impl.CheckClipFormat(pDataObject != null ? (IIDataObject)(pDataObject as IImplementable).Implementation : null);
+            return Impl.CheckClipFormat(pDataObject != null ? (IIDataObject)pDataObject.Implementation : null);
         }
 
         public IDropType ParseDataObject(IIDataObject pDataObject)
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
         }
         private IDropType ParseDataObject_ImplDropClipFormat(IIDataObject pDataObject)
         {
-            return Impl.ParseDataObject(pDataObject != null ? (IIDataObject)(pDataObject as IImplementable).Implementation : null);
+            return Impl.ParseDataObject(pDataObject != null ? (IIDataObject)pDataObject.Implementation : null);
         }
 
         private delegate bool CheckClipFormatHandler(IIDataObject pDataObject);

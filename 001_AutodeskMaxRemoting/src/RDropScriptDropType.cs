@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         {
             // Parameter wrappers are unwrapped before reaching the native call; a non-null
             // argument must implement IImplementable, or the cast fails with a null reference.
-            return Impl.RunDropScriptDragEnter(params_ != null ? (IFPParams)(params_ as IImplementable).Implementation : null);
+            return Impl.RunDropScriptDragEnter(params_ != null ? (IFPParams)params_.Implementation : null);
         }
 
         public bool RunDropScriptDragOver(IFPParams params_)
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool RunDropScriptDragOver_ImplDropScriptDropType(IFPParams params_)
         {
-            return Impl.RunDropScriptDragOver(params_ != null ? (IFPParams)(params_ as IImplementable).Implementation : null);
+            return Impl.RunDropScriptDragOver(params_ != null ? (IFPParams)params_.Implementation : null);
         }
 
         public bool RunDropScriptDrop(IFPParams params_)
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool RunDropScriptDrop_ImplDropScriptDropType(IFPParams params_)
         {
-            return Impl.RunDropScriptDrop(params_ != null ? (IFPParams)(params_ as IImplementable).Implementation : null);
+            return Impl.RunDropScriptDrop(params_ != null ? (IFPParams)params_.Implementation : null);
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
         }
         private void InitDragDropCheck_ImplDropScriptDropType(IMacroEntry dropscript, IntPtr mousePt, UIntPtr keyState, IntPtr hwnd)
         {
-            Impl.InitDragDropCheck(dropscript != null ? (IMacroEntry)(dropscript as IImplementable).Implementation : null, mousePt, keyState, hwnd);
+            Impl.InitDragDropCheck(dropscript != null ? (IMacroEntry)dropscript.Implementation : null, mousePt, keyState, hwnd);
         }
 
         private delegate bool CompileDropScriptHandler(string filename);

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
         {
             // The cast picks the IFileDropType member of the native object, in case other
             // interfaces declare a method with the same name.
-            return ((IFileDropType)Impl).CheckDropType(filename);
+            return Impl.CheckDropType(filename);
         }
 
         private delegate bool CheckDropTypeHandlerAutodesk_Max_IFileDropType(string filename);

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
         /// Reads through the wrapped object, so nested wrappers all report the same innermost
         /// Implementation.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
         /// <summary>
         /// Hash and equality use the Implementation, so two wrappers around the same native object
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IDropType other)
         {
             if( object.ReferenceEquals( other, null ) ) return false;
-            else return this.Implementation.Equals(((IImplementable)other).Implementation);
+            else return this.Implementation.Equals(other.Implementation);
         }
 
         public int TypeCode

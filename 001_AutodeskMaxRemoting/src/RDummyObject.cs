@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
         {
             // Setting null clears the box on the native object; a non-null wrapper is unwrapped
             // first.
-            Impl.Box = b != null ? (IBox3)(b as IImplementable).Implementation : null;
+            Impl.Box = b != null ? (IBox3)b.Implementation : null;
         }
 
         public void SetColor(IPoint3 c)
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
         private void SetColor_ImplDummyObject(IPoint3 c)
         {
             // The colour travels as a point wrapper and is unwrapped before the native call.
-            Impl.SetColor(c != null ? (IPoint3)(c as IImplementable).Implementation : null);
+            Impl.SetColor(c != null ? (IPoint3)c.Implementation : null);
         }
 
         public void EnableDisplay()
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
         private void SetValidity_ImplDummyObject(IInterval v)
         {
             // The validity interval is unwrapped the same way; null passes through as null.
-            Impl.SetValidity(v != null ? (IInterval)(v as IImplementable).Implementation : null);
+            Impl.SetValidity(v != null ? (IInterval)v.Implementation : null);
         }
 
         public bool IsKeyable

@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool SetValue_ImplIParamArray(int i, int t, float v)
         {
-            return ((IIParamArray)Impl).SetValue(i, t, v);
+            return Impl.SetValue(i, t, v);
         }
 
         bool IIParamArray.SetValue(int i, int t, int v)
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool SetValue_ImplIParamArray(int i, int t, int v)
         {
-            return ((IIParamArray)Impl).SetValue(i, t, v);
+            return Impl.SetValue(i, t, v);
         }
 
         bool IIParamArray.SetValue(int i, int t, IPoint3 v)
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool SetValue_ImplIParamArray(int i, int t, IPoint3 v)
         {
-            return ((IIParamArray)Impl).SetValue(i, t, v != null ? (IPoint3)(v as IImplementable).Implementation : null);
+            return Impl.SetValue(i, t, v != null ? (IPoint3)v.Implementation : null);
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting
         {
             // ref v goes straight to the native call, so in the direct path the caller's variable
             // receives the value.
-            return ((IIParamArray)Impl).GetValue(i, t, ref v, ivalid != null ? (IInterval)(ivalid as IImplementable).Implementation : null);
+            return Impl.GetValue(i, t, ref v, ivalid != null ? (IInterval)ivalid.Implementation : null);
         }
 
         bool IIParamArray.GetValue(int i, int t, ref int v, IInterval ivalid)
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool GetValue_ImplIParamArray(int i, int t, ref int v, IInterval ivalid)
         {
-            return ((IIParamArray)Impl).GetValue(i, t, ref v, ivalid != null ? (IInterval)(ivalid as IImplementable).Implementation : null);
+            return Impl.GetValue(i, t, ref v, ivalid != null ? (IInterval)ivalid.Implementation : null);
         }
 
         /// <summary>
@@ -174,9 +174,9 @@ namespace Autodesk.Max.Remoting
         }
         private bool GetValue_ImplIParamArray(int i, int t, IPoint3 v, IInterval ivalid)
         {
-            return ((IIParamArray)Impl).GetValue(i, t,
-                v != null ? (IPoint3)(v as IImplementable).Implementation : null,
-                ivalid != null ? (IInterval)(ivalid as IImplementable).Implementation : null);
+            return Impl.GetValue(i, t,
+                v != null ? (IPoint3)v.Implementation : null,
+                ivalid != null ? (IInterval)ivalid.Implementation : null);
         }
 
         IIParamBlock IIParamArray.ParamBlock
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool KeyFrameAtTime_ImplIParamArray(int i, int t)
         {
-            return ((IIParamArray)Impl).KeyFrameAtTime(i, t);
+            return Impl.KeyFrameAtTime(i, t);
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IIParamArray other)
         {
             if (object.ReferenceEquals(other, null)) return false;
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         private delegate IPoint3 ApplyAtEnd1Handler(int t);

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 		
 		public virtual void Dispose() { }
 		
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
         public override int GetHashCode() {return this.Implementation.GetHashCode();}
         public override bool Equals(object obj)
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IDynamicMenuCallback other)
         {
             if( object.ReferenceEquals( other, null ) ) return false;
-            else return this.Implementation.Equals(((IImplementable)other).Implementation);
+            else return this.Implementation.Equals(other.Implementation);
         }
 
         /// <summary>

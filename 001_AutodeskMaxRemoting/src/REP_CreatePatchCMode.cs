@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FgProc = value)); return; }
 				// The value may be any IChangeFGObject or null, unwrapped through IImplementable.
-				Impl.FgProc = value == null ? null : (IChangeFGObject)((IImplementable)(value)).Implementation;
+				Impl.FgProc = value == null ? null : (IChangeFGObject)((value)).Implementation;
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = value == null ? null : (IPatchObject)((IImplementable)(value)).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject)((value)).Implementation;
 			}
 		}
 

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = value == null ? null : (IPatchObject)((IImplementable)(value)).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject)((value)).Implementation;
 			}
 		}
 
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpIP = value)); return; }
 				// Setters accept any implementation of the property's interface or null.
-				Impl.MpIP = value == null ? null : (IIObjParam)((IImplementable)(value)).Implementation;
+				Impl.MpIP = value == null ? null : (IIObjParam)((value)).Implementation;
 			}
 		}
 

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FgProc = value)); return; }
 				// Any IChangeFGObject or null is accepted, unwrapped through IImplementable.
-				Impl.FgProc = value == null ? null : (IChangeFGObject)((IImplementable)(value)).Implementation;
+				Impl.FgProc = value == null ? null : (IChangeFGObject)((value)).Implementation;
 			}
 		}
 
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = value == null ? null : (IPatchObject)((IImplementable)(value)).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject)((value)).Implementation;
 			}
 		}
 

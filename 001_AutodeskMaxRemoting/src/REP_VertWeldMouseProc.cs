@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
 				// Any IPatchObject or null is accepted; it is unwrapped through IImplementable.
-				Impl.Po = value == null ? null : (IPatchObject)((IImplementable)(value)).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject)((value)).Implementation;
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 			
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpIP = value)); return; }
-				Impl.MpIP = value == null ? null : (IIObjParam)((IImplementable)(value)).Implementation;
+				Impl.MpIP = value == null ? null : (IIObjParam)((value)).Implementation;
 			}
 		}
 

@@ -87,7 +87,7 @@ public  void RefreshScreen(  ) {
     return; }
  RefreshScreen_ImplEPoly(  );}
 private  bool Editing_ImplEPoly(  ) {
- return (bool) Impl.Editing;}
+ return Impl.Editing;}
 
 /// <summary>
 /// Calls Editing
@@ -99,7 +99,7 @@ public  bool Editing {
  return Editing_ImplEPoly(  );}
 }
 private  int EPolySelLevel_ImplEPoly(  ) {
- return (int) Impl.EPolySelLevel;}
+ return Impl.EPolySelLevel;}
 /// <summary>
 /// This is an overload of the getter above. Both are private and are told apart only by their
 /// parameter lists.
@@ -124,7 +124,7 @@ public  int EPolySelLevel {
  EPolySelLevel_ImplEPoly( value );}
 }
 private  int MNSelLevel_ImplEPoly(  ) {
- return (int) Impl.MNSelLevel;}
+ return Impl.MNSelLevel;}
 
 /// <summary>
 /// Calls MNSelLevel
@@ -143,7 +143,7 @@ private  bool EpGetVerticesByFlag_ImplEPoly( IBitArray vset, uint flags, uint fm
  // Unwrapping happens inside the _ImplEPoly method, so it runs after marshalling. The object array
  // sent through Invoke holds the caller's proxies and not the native objects. A non-null vset must
  // implement IImplementable, or the cast throws.
- return (bool) Impl.EpGetVerticesByFlag( (IBitArray) vset==null?(IBitArray) null : (IBitArray)((IImplementable)vset).Implementation, flags, fmask );}
+ return Impl.EpGetVerticesByFlag( vset==null?null : (IBitArray)vset.Implementation, flags, fmask );}
 
 /// <summary>
 /// Calls EpGetVerticesByFlag
@@ -158,7 +158,7 @@ public  bool EpGetVerticesByFlag( IBitArray vset, uint flags, uint fmask ) {
     return (bool)  Invoke(new EpGetVerticesByFlagHandler(EpGetVerticesByFlag_ImplEPoly), new object[] { vset, flags, fmask } ); }
  return EpGetVerticesByFlag_ImplEPoly( vset, flags, fmask );}
 private  bool EpGetEdgesByFlag_ImplEPoly( IBitArray eset, uint flags, uint fmask ) {
- return (bool) Impl.EpGetEdgesByFlag( (IBitArray) eset==null?(IBitArray) null : (IBitArray)((IImplementable)eset).Implementation, flags, fmask );}
+ return Impl.EpGetEdgesByFlag( eset==null?null : (IBitArray)eset.Implementation, flags, fmask );}
 
 /// <summary>
 /// Calls EpGetEdgesByFlag
@@ -168,7 +168,7 @@ public  bool EpGetEdgesByFlag( IBitArray eset, uint flags, uint fmask ) {
     return (bool)  Invoke(new EpGetEdgesByFlagHandler(EpGetEdgesByFlag_ImplEPoly), new object[] { eset, flags, fmask } ); }
  return EpGetEdgesByFlag_ImplEPoly( eset, flags, fmask );}
 private  bool EpGetFacesByFlag_ImplEPoly( IBitArray fset, uint flags, uint fmask ) {
- return (bool) Impl.EpGetFacesByFlag( (IBitArray) fset==null?(IBitArray) null : (IBitArray)((IImplementable)fset).Implementation, flags, fmask );}
+ return Impl.EpGetFacesByFlag( fset==null?null : (IBitArray)fset.Implementation, flags, fmask );}
 
 /// <summary>
 /// Calls EpGetFacesByFlag
@@ -180,7 +180,7 @@ public  bool EpGetFacesByFlag( IBitArray fset, uint flags, uint fmask ) {
 private  void EpSetVertexFlags_ImplEPoly( IBitArray vset, uint flags, uint fmask, bool undoable ) {
              // undoable and the flag masks are value types and pass unchanged. Only the bit array
              // is unwrapped, and null passes through as null.
-             Impl.EpSetVertexFlags( (IBitArray) vset==null?(IBitArray) null : (IBitArray)((IImplementable)vset).Implementation, flags, fmask, undoable );}
+             Impl.EpSetVertexFlags( vset==null?null : (IBitArray)vset.Implementation, flags, fmask, undoable );}
 
 /// <summary>
 /// Calls EpSetVertexFlags
@@ -191,7 +191,7 @@ public  void EpSetVertexFlags( IBitArray vset, uint flags, uint fmask, bool undo
     return; }
  EpSetVertexFlags_ImplEPoly( vset, flags, fmask, undoable );}
 private  void EpSetEdgeFlags_ImplEPoly( IBitArray eset, uint flags, uint fmask, bool undoable ) {
-             Impl.EpSetEdgeFlags( (IBitArray) eset==null?(IBitArray) null : (IBitArray)((IImplementable)eset).Implementation, flags, fmask, undoable );}
+             Impl.EpSetEdgeFlags( eset==null?null : (IBitArray)eset.Implementation, flags, fmask, undoable );}
 
 /// <summary>
 /// Calls EpSetEdgeFlags
@@ -202,7 +202,7 @@ public  void EpSetEdgeFlags( IBitArray eset, uint flags, uint fmask, bool undoab
     return; }
  EpSetEdgeFlags_ImplEPoly( eset, flags, fmask, undoable );}
 private  void EpSetFaceFlags_ImplEPoly( IBitArray fset, uint flags, uint fmask, bool undoable ) {
-             Impl.EpSetFaceFlags( (IBitArray) fset==null?(IBitArray) null : (IBitArray)((IImplementable)fset).Implementation, flags, fmask, undoable );}
+             Impl.EpSetFaceFlags( fset==null?null : (IBitArray)fset.Implementation, flags, fmask, undoable );}
 
 /// <summary>
 /// Calls EpSetFaceFlags
@@ -259,7 +259,7 @@ public  void EpActionExitCommandModes(  ) {
 private  void MoveSelection_ImplEPoly( int level, int t, IMatrix3 partm, IMatrix3 tmAxis, IPoint3 val, bool localOrigin ) {
              // The three reference arguments are unwrapped separately. Any of them may be null and
              // is passed on as null, while a non-proxy object throws InvalidCastException.
-             Impl.MoveSelection( level, t, (IMatrix3) partm==null?(IMatrix3) null : (IMatrix3)((IImplementable)partm).Implementation, (IMatrix3) tmAxis==null?(IMatrix3) null : (IMatrix3)((IImplementable)tmAxis).Implementation, (IPoint3) val==null?(IPoint3) null : (IPoint3)((IImplementable)val).Implementation, localOrigin );}
+             Impl.MoveSelection( level, t, partm==null?null : (IMatrix3)partm.Implementation, tmAxis==null?null : (IMatrix3)tmAxis.Implementation, val==null?null : (IPoint3)val.Implementation, localOrigin );}
 
 /// <summary>
 /// Calls MoveSelection
@@ -275,7 +275,7 @@ public  void MoveSelection( int level, int t, IMatrix3 partm, IMatrix3 tmAxis, I
 private  void RotateSelection_ImplEPoly( int level, int t, IMatrix3 partm, IMatrix3 tmAxis, IQuat val, bool localOrigin ) {
              // val is a quaternion proxy here and not a point. It is unwrapped to the native IQuat
              // the same way.
-             Impl.RotateSelection( level, t, (IMatrix3) partm==null?(IMatrix3) null : (IMatrix3)((IImplementable)partm).Implementation, (IMatrix3) tmAxis==null?(IMatrix3) null : (IMatrix3)((IImplementable)tmAxis).Implementation, (IQuat) val==null?(IQuat) null : (IQuat)((IImplementable)val).Implementation, localOrigin );}
+             Impl.RotateSelection( level, t, partm==null?null : (IMatrix3)partm.Implementation, tmAxis==null?null : (IMatrix3)tmAxis.Implementation, val==null?null : (IQuat)val.Implementation, localOrigin );}
 
 /// <summary>
 /// Calls RotateSelection
@@ -286,7 +286,7 @@ public  void RotateSelection( int level, int t, IMatrix3 partm, IMatrix3 tmAxis,
     return; }
  RotateSelection_ImplEPoly( level, t, partm, tmAxis, val, localOrigin );}
 private  void ScaleSelection_ImplEPoly( int level, int t, IMatrix3 partm, IMatrix3 tmAxis, IPoint3 val, bool localOrigin ) {
-             Impl.ScaleSelection( level, t, (IMatrix3) partm==null?(IMatrix3) null : (IMatrix3)((IImplementable)partm).Implementation, (IMatrix3) tmAxis==null?(IMatrix3) null : (IMatrix3)((IImplementable)tmAxis).Implementation, (IPoint3) val==null?(IPoint3) null : (IPoint3)((IImplementable)val).Implementation, localOrigin );}
+             Impl.ScaleSelection( level, t, partm==null?null : (IMatrix3)partm.Implementation, tmAxis==null?null : (IMatrix3)tmAxis.Implementation, val==null?null : (IPoint3)val.Implementation, localOrigin );}
 
 /// <summary>
 /// Calls ScaleSelection
@@ -299,7 +299,7 @@ public  void ScaleSelection( int level, int t, IMatrix3 partm, IMatrix3 tmAxis, 
 private  void ApplyDelta_ImplEPoly( ITab<IPoint3> delta, IEPoly epol, int t ) {
              // epol is unwrapped like any other proxy argument. Passing a native IEPoly that does
              // not implement IImplementable throws, so callers should pass the proxy or null.
-             Impl.ApplyDelta( (ITab<IPoint3>) delta==null?(ITab<IPoint3>) null : (ITab<IPoint3>)((IImplementable)delta).Implementation, (IEPoly) epol==null?(IEPoly) null : (IEPoly)((IImplementable)epol).Implementation, t );}
+             Impl.ApplyDelta( delta==null?null : (ITab<IPoint3>)delta.Implementation, epol==null?null : (IEPoly)epol.Implementation, t );}
 
 /// <summary>
 /// Calls ApplyDelta
@@ -324,7 +324,7 @@ private  void EpGetSlicePlane_ImplEPoly( IPoint3 planeNormal, IPoint3 planeCente
              // planeSize is a raw pointer and is forwarded untouched. It must point at memory that
              // stays valid until this call returns. Because Invoke waits, a buffer owned by the
              // caller lives long enough.
-             Impl.EpGetSlicePlane( (IPoint3) planeNormal==null?(IPoint3) null : (IPoint3)((IImplementable)planeNormal).Implementation, (IPoint3) planeCenter==null?(IPoint3) null : (IPoint3)((IImplementable)planeCenter).Implementation, planeSize );}
+             Impl.EpGetSlicePlane( planeNormal==null?null : (IPoint3)planeNormal.Implementation, planeCenter==null?null : (IPoint3)planeCenter.Implementation, planeSize );}
 
 /// <summary>
 /// Calls EpGetSlicePlane
@@ -338,7 +338,7 @@ public  void EpGetSlicePlane( IPoint3 planeNormal, IPoint3 planeCenter, IntPtr p
  EpGetSlicePlane_ImplEPoly( planeNormal, planeCenter, planeSize );}
 private  void EpSetSlicePlane_ImplEPoly( IPoint3 planeNormal, IPoint3 planeCenter, float planeSize ) {
              // Unlike EpGetSlicePlane, the size here is a plain float passed by value.
-             Impl.EpSetSlicePlane( (IPoint3) planeNormal==null?(IPoint3) null : (IPoint3)((IImplementable)planeNormal).Implementation, (IPoint3) planeCenter==null?(IPoint3) null : (IPoint3)((IImplementable)planeCenter).Implementation, planeSize );}
+             Impl.EpSetSlicePlane( planeNormal==null?null : (IPoint3)planeNormal.Implementation, planeCenter==null?null : (IPoint3)planeCenter.Implementation, planeSize );}
 
 /// <summary>
 /// Calls EpSetSlicePlane
@@ -351,7 +351,7 @@ public  void EpSetSlicePlane( IPoint3 planeNormal, IPoint3 planeCenter, float pl
 private  IColor GetVertexColor_ImplEPoly( bool uniform, IntPtr num, int mp, uint flag, int t ) {
  // num is passed straight through as a pointer, so the host can write through it. The colour comes
  // back unwrapped and is wrapped by the public method, not here.
- return (IColor) Impl.GetVertexColor(  uniform,  num,  mp,  flag,  t );}
+ return Impl.GetVertexColor(  uniform,  num,  mp,  flag,  t );}
 
 /// <summary>
 /// Calls GetVertexColor
@@ -365,12 +365,12 @@ public  IColor GetVertexColor( bool uniform, IntPtr num, int mp, uint flag, int 
      if( tmp_ == null) { return null; }
      // Every call builds a new RColor, so two calls never return the same proxy instance even when
      // the host returns the same colour. Compare the values, not the references.
-     return new RColor((IColor)tmp_, __Sync);
+     return new RColor(tmp_, __Sync);
  }
 private  void SetVertexColor_ImplEPoly( IColor clr, int mp, uint flag, int t ) {
              // clr must be a colour proxy or null, because it is unwrapped through IImplementable
              // before reaching the host.
-             Impl.SetVertexColor( (IColor) clr==null?(IColor) null : (IColor)((IImplementable)clr).Implementation, mp, flag, t );}
+             Impl.SetVertexColor( clr==null?null : (IColor)clr.Implementation, mp, flag, t );}
 
 /// <summary>
 /// Calls SetVertexColor
@@ -381,7 +381,7 @@ public  void SetVertexColor( IColor clr, int mp, uint flag, int t ) {
     return; }
  SetVertexColor_ImplEPoly( clr, mp, flag, t );}
 private  IColor GetFaceColor_ImplEPoly( bool uniform, IntPtr num, int mp, uint flag, int t ) {
- return (IColor) Impl.GetFaceColor(  uniform,  num,  mp,  flag,  t );}
+ return Impl.GetFaceColor(  uniform,  num,  mp,  flag,  t );}
 
 /// <summary>
 /// Calls GetFaceColor
@@ -393,10 +393,10 @@ public  IColor GetFaceColor( bool uniform, IntPtr num, int mp, uint flag, int t 
      if( tmp_ == null) { return null; }
      // A new proxy is made on every call and shares this object's sync, so calls on the returned
      // colour are also sent to the host thread.
-     return new RColor((IColor)tmp_, __Sync);
+     return new RColor(tmp_, __Sync);
  }
 private  void SetFaceColor_ImplEPoly( IColor clr, int mp, uint flag, int t ) {
-             Impl.SetFaceColor( (IColor) clr==null?(IColor) null : (IColor)((IImplementable)clr).Implementation, mp, flag, t );}
+             Impl.SetFaceColor( clr==null?null : (IColor)clr.Implementation, mp, flag, t );}
 
 /// <summary>
 /// Calls SetFaceColor
@@ -490,7 +490,7 @@ public  void BeginPerDataModify( int mnSelLevel, int channel ) {
     return; }
  BeginPerDataModify_ImplEPoly( mnSelLevel, channel );}
 private  bool InPerDataModify_ImplEPoly(  ) {
- return (bool) Impl.InPerDataModify;}
+ return Impl.InPerDataModify;}
 
 /// <summary>
 /// Calls InPerDataModify
@@ -525,7 +525,7 @@ public  void BeginVertexColorModify( int mp ) {
     return; }
  BeginVertexColorModify_ImplEPoly( mp );}
 private  bool InVertexColorModify_ImplEPoly(  ) {
- return (bool) Impl.InVertexColorModify;}
+ return Impl.InVertexColorModify;}
 
 /// <summary>
 /// Calls InVertexColorModify
@@ -547,7 +547,7 @@ public  void EndVertexColorModify( bool success ) {
     return; }
  EndVertexColorModify_ImplEPoly( success );}
 private  int GetMatIndex_ImplEPoly( bool determined ) {
- return (int) Impl.GetMatIndex( determined );}
+ return Impl.GetMatIndex( determined );}
 
 /// <summary>
 /// Calls GetMatIndex
@@ -730,7 +730,7 @@ public  void EpfnDragChamfer( float amount, int t ) {
     return; }
  EpfnDragChamfer_ImplEPoly( amount, t );}
 private  bool EpfnHide_ImplEPoly( int msl, uint flags ) {
- return (bool) Impl.EpfnHide( msl, flags );}
+ return Impl.EpfnHide( msl, flags );}
 
 /// <summary>
 /// Calls EpfnHide
@@ -740,7 +740,7 @@ public  bool EpfnHide( int msl, uint flags ) {
     return (bool)  Invoke(new EpfnHideHandler(EpfnHide_ImplEPoly), new object[] { msl, flags } ); }
  return EpfnHide_ImplEPoly( msl, flags );}
 private  bool EpfnUnhideAll_ImplEPoly( int msl ) {
- return (bool) Impl.EpfnUnhideAll( msl );}
+ return Impl.EpfnUnhideAll( msl );}
 
 /// <summary>
 /// Calls EpfnUnhideAll
@@ -776,7 +776,7 @@ public  void EpfnNamedSelectionPaste( bool useDlgToRename ) {
 private  int EpfnCreateVertex_ImplEPoly( IPoint3 pt, bool pt_local, bool select ) {
  // pt is unwrapped before the call. The int result comes straight from the host and is not checked
  // here.
- return (int) Impl.EpfnCreateVertex( (IPoint3) pt==null?(IPoint3) null : (IPoint3)((IImplementable)pt).Implementation, pt_local, select );}
+ return Impl.EpfnCreateVertex( pt==null?null : (IPoint3)pt.Implementation, pt_local, select );}
 
 /// <summary>
 /// Calls EpfnCreateVertex
@@ -786,7 +786,7 @@ public  int EpfnCreateVertex( IPoint3 pt, bool pt_local, bool select ) {
     return (int)  Invoke(new EpfnCreateVertexHandler(EpfnCreateVertex_ImplEPoly), new object[] { pt, pt_local, select } ); }
  return EpfnCreateVertex_ImplEPoly( pt, pt_local, select );}
 private  int EpfnCreateEdge_ImplEPoly( int v1, int v2, bool select ) {
- return (int) Impl.EpfnCreateEdge( v1, v2, select );}
+ return Impl.EpfnCreateEdge( v1, v2, select );}
 
 /// <summary>
 /// Calls EpfnCreateEdge
@@ -798,7 +798,7 @@ public  int EpfnCreateEdge( int v1, int v2, bool select ) {
 private  int EpfnCreateFace_ImplEPoly( IntPtr v, int deg, bool select ) {
  // v is a raw pointer to the vertex list. The host reads deg entries through it, so the buffer
  // must stay valid until the call returns.
- return (int) Impl.EpfnCreateFace( v, deg, select );}
+ return Impl.EpfnCreateFace( v, deg, select );}
 
 /// <summary>
 /// Calls EpfnCreateFace
@@ -810,7 +810,7 @@ public  int EpfnCreateFace( IntPtr v, int deg, bool select ) {
     return (int)  Invoke(new EpfnCreateFaceHandler(EpfnCreateFace_ImplEPoly), new object[] { v, deg, select } ); }
  return EpfnCreateFace_ImplEPoly( v, deg, select );}
 private  bool EpfnCapHoles_ImplEPoly( int msl, uint targetFlags ) {
- return (bool) Impl.EpfnCapHoles( msl, targetFlags );}
+ return Impl.EpfnCapHoles( msl, targetFlags );}
 
 /// <summary>
 /// Calls EpfnCapHoles
@@ -820,7 +820,7 @@ public  bool EpfnCapHoles( int msl, uint targetFlags ) {
     return (bool)  Invoke(new EpfnCapHolesHandler(EpfnCapHoles_ImplEPoly), new object[] { msl, targetFlags } ); }
  return EpfnCapHoles_ImplEPoly( msl, targetFlags );}
 private  bool EpfnDelete_ImplEPoly( int msl, uint delFlag, bool delIsoVerts ) {
- return (bool) Impl.EpfnDelete( msl, delFlag, delIsoVerts );}
+ return Impl.EpfnDelete( msl, delFlag, delIsoVerts );}
 
 /// <summary>
 /// Calls EpfnDelete
@@ -833,7 +833,7 @@ private  void EpfnAttach_ImplEPoly( IINode node, ref bool canUndo, IINode myNode
              // Both nodes must be proxies that implement IImplementable, or null. A non-null node
              // of any other type throws InvalidCastException here, on the UI thread, and not at
              // the public entry point.
-             Impl.EpfnAttach( (IINode) node==null?(IINode) null : (IINode)((IImplementable)node).Implementation, ref  canUndo, (IINode) myNode==null?(IINode) null : (IINode)((IImplementable)myNode).Implementation, t );}
+             Impl.EpfnAttach( node==null?null : (IINode)node.Implementation, ref  canUndo, myNode==null?null : (IINode)myNode.Implementation, t );}
 
 /// <summary>
 /// Calls EpfnAttach
@@ -853,7 +853,7 @@ public  void EpfnAttach( IINode node, ref bool canUndo, IINode myNode, int t ) {
 private  void EpfnMultiAttach_ImplEPoly( IINodeTab nodeTab, IINode myNode, int t ) {
              // nodeTab and myNode must each be a proxy or null. They are unwrapped through
              // IImplementable on the host thread.
-             Impl.EpfnMultiAttach( (IINodeTab) nodeTab==null?(IINodeTab) null : (IINodeTab)((IImplementable)nodeTab).Implementation, (IINode) myNode==null?(IINode) null : (IINode)((IImplementable)myNode).Implementation, t );}
+             Impl.EpfnMultiAttach( nodeTab==null?null : (IINodeTab)nodeTab.Implementation, myNode==null?null : (IINode)myNode.Implementation, t );}
 
 /// <summary>
 /// Calls EpfnMultiAttach
@@ -864,7 +864,7 @@ public  void EpfnMultiAttach( IINodeTab nodeTab, IINode myNode, int t ) {
     return; }
  EpfnMultiAttach_ImplEPoly( nodeTab, myNode, t );}
 private  bool EpfnDetachToElement_ImplEPoly( int msl, uint flag, bool keepOriginal ) {
- return (bool) Impl.EpfnDetachToElement( msl, flag, keepOriginal );}
+ return Impl.EpfnDetachToElement( msl, flag, keepOriginal );}
 
 /// <summary>
 /// Calls EpfnDetachToElement
@@ -875,7 +875,7 @@ public  bool EpfnDetachToElement( int msl, uint flag, bool keepOriginal ) {
  return EpfnDetachToElement_ImplEPoly( msl, flag, keepOriginal );}
 private  bool EpfnDetachToObject_ImplEPoly( string name, int msl, uint flag, bool keepOriginal, IINode myNode, int t ) {
  // Only myNode is unwrapped. name, msl, flag, keepOriginal and t pass through unchanged.
- return (bool) Impl.EpfnDetachToObject( name, msl, flag, keepOriginal, (IINode) myNode==null?(IINode) null : (IINode)((IImplementable)myNode).Implementation, t );}
+ return Impl.EpfnDetachToObject( name, msl, flag, keepOriginal, myNode==null?null : (IINode)myNode.Implementation, t );}
 
 /// <summary>
 /// Calls EpfnDetachToObject
@@ -885,7 +885,7 @@ public  bool EpfnDetachToObject( string name, int msl, uint flag, bool keepOrigi
     return (bool)  Invoke(new EpfnDetachToObjectHandler(EpfnDetachToObject_ImplEPoly), new object[] { name, msl, flag, keepOriginal, myNode, t } ); }
  return EpfnDetachToObject_ImplEPoly( name, msl, flag, keepOriginal, myNode, t );}
 private  bool EpfnSplitEdges_ImplEPoly( uint flag ) {
- return (bool) Impl.EpfnSplitEdges( flag );}
+ return Impl.EpfnSplitEdges( flag );}
 
 /// <summary>
 /// Calls EpfnSplitEdges
@@ -895,7 +895,7 @@ public  bool EpfnSplitEdges( uint flag ) {
     return (bool)  Invoke(new EpfnSplitEdgesHandler(EpfnSplitEdges_ImplEPoly), new object[] { flag } ); }
  return EpfnSplitEdges_ImplEPoly( flag );}
 private  bool EpfnBreakVerts_ImplEPoly( uint flag ) {
- return (bool) Impl.EpfnBreakVerts( flag );}
+ return Impl.EpfnBreakVerts( flag );}
 
 /// <summary>
 /// Calls EpfnBreakVerts
@@ -906,7 +906,7 @@ public  bool EpfnBreakVerts( uint flag ) {
  return EpfnBreakVerts_ImplEPoly( flag );}
 private  int EpfnDivideFace_ImplEPoly( int face, ITab<float> bary, bool select ) {
  // bary is a table proxy unwrapped to the native ITab<float>. A null table is passed on as null.
- return (int) Impl.EpfnDivideFace( face, (ITab<float>) bary==null?(ITab<float>) null : (ITab<float>)((IImplementable)bary).Implementation, select );}
+ return Impl.EpfnDivideFace( face, bary==null?null : (ITab<float>)bary.Implementation, select );}
 
 /// <summary>
 /// Calls EpfnDivideFace
@@ -916,7 +916,7 @@ public  int EpfnDivideFace( int face, ITab<float> bary, bool select ) {
     return (int)  Invoke(new EpfnDivideFaceHandler(EpfnDivideFace_ImplEPoly), new object[] { face, bary, select } ); }
  return EpfnDivideFace_ImplEPoly( face, bary, select );}
 private  int EpfnDivideEdge_ImplEPoly( int edge, float prop, bool select ) {
- return (int) Impl.EpfnDivideEdge( edge, prop, select );}
+ return Impl.EpfnDivideEdge( edge, prop, select );}
 
 /// <summary>
 /// Calls EpfnDivideEdge
@@ -926,7 +926,7 @@ public  int EpfnDivideEdge( int edge, float prop, bool select ) {
     return (int)  Invoke(new EpfnDivideEdgeHandler(EpfnDivideEdge_ImplEPoly), new object[] { edge, prop, select } ); }
  return EpfnDivideEdge_ImplEPoly( edge, prop, select );}
 private  bool EpfnCollapse_ImplEPoly( int msl, uint flag ) {
- return (bool) Impl.EpfnCollapse( msl, flag );}
+ return Impl.EpfnCollapse( msl, flag );}
 
 /// <summary>
 /// Calls EpfnCollapse
@@ -981,7 +981,7 @@ public  void EpfnChamferEdges( float amount, int t ) {
  EpfnChamferEdges_ImplEPoly( amount, t );}
 private  bool EpfnSlice_ImplEPoly( IPoint3 planeNormal, IPoint3 planeCenter, bool flaggedFacesOnly, uint faceFlags ) {
  // Both plane points are unwrapped separately, so either can be null.
- return (bool) Impl.EpfnSlice( (IPoint3) planeNormal==null?(IPoint3) null : (IPoint3)((IImplementable)planeNormal).Implementation, (IPoint3) planeCenter==null?(IPoint3) null : (IPoint3)((IImplementable)planeCenter).Implementation, flaggedFacesOnly, faceFlags );}
+ return Impl.EpfnSlice( planeNormal==null?null : (IPoint3)planeNormal.Implementation, planeCenter==null?null : (IPoint3)planeCenter.Implementation, flaggedFacesOnly, faceFlags );}
 
 /// <summary>
 /// Calls EpfnSlice
@@ -991,7 +991,7 @@ public  bool EpfnSlice( IPoint3 planeNormal, IPoint3 planeCenter, bool flaggedFa
     return (bool)  Invoke(new EpfnSliceHandler(EpfnSlice_ImplEPoly), new object[] { planeNormal, planeCenter, flaggedFacesOnly, faceFlags } ); }
  return EpfnSlice_ImplEPoly( planeNormal, planeCenter, flaggedFacesOnly, faceFlags );}
 private  bool EpfnInSlicePlaneMode_ImplEPoly(  ) {
- return (bool) Impl.EpfnInSlicePlaneMode;}
+ return Impl.EpfnInSlicePlaneMode;}
 
 /// <summary>
 /// Calls EpfnInSlicePlaneMode
@@ -1003,7 +1003,7 @@ public  bool EpfnInSlicePlaneMode {
 }
 private  int EpfnCutVertex_ImplEPoly( int startv, IPoint3 destination, IPoint3 projDir ) {
  // destination and projDir are unwrapped separately, and null passes through for either.
- return (int) Impl.EpfnCutVertex( startv, (IPoint3) destination==null?(IPoint3) null : (IPoint3)((IImplementable)destination).Implementation, (IPoint3) projDir==null?(IPoint3) null : (IPoint3)((IImplementable)projDir).Implementation );}
+ return Impl.EpfnCutVertex( startv, destination==null?null : (IPoint3)destination.Implementation, projDir==null?null : (IPoint3)projDir.Implementation );}
 
 /// <summary>
 /// Calls EpfnCutVertex
@@ -1015,7 +1015,7 @@ public  int EpfnCutVertex( int startv, IPoint3 destination, IPoint3 projDir ) {
 private  int EpfnCutEdge_ImplEPoly( int e1, float prop1, int e2, float prop2, IPoint3 projDir ) {
  // Only projDir is a reference argument here. The edge indices and proportions are value types
  // sent as they are.
- return (int) Impl.EpfnCutEdge( e1, prop1, e2, prop2, (IPoint3) projDir==null?(IPoint3) null : (IPoint3)((IImplementable)projDir).Implementation );}
+ return Impl.EpfnCutEdge( e1, prop1, e2, prop2, projDir==null?null : (IPoint3)projDir.Implementation );}
 
 /// <summary>
 /// Calls EpfnCutEdge
@@ -1026,7 +1026,7 @@ public  int EpfnCutEdge( int e1, float prop1, int e2, float prop2, IPoint3 projD
  return EpfnCutEdge_ImplEPoly( e1, prop1, e2, prop2, projDir );}
 private  int EpfnCutFace_ImplEPoly( int f1, IPoint3 p1, IPoint3 p2, IPoint3 projDir ) {
  // p1, p2 and projDir are each unwrapped, or passed as null.
- return (int) Impl.EpfnCutFace( f1, (IPoint3) p1==null?(IPoint3) null : (IPoint3)((IImplementable)p1).Implementation, (IPoint3) p2==null?(IPoint3) null : (IPoint3)((IImplementable)p2).Implementation, (IPoint3) projDir==null?(IPoint3) null : (IPoint3)((IImplementable)projDir).Implementation );}
+ return Impl.EpfnCutFace( f1, p1==null?null : (IPoint3)p1.Implementation, p2==null?null : (IPoint3)p2.Implementation, projDir==null?null : (IPoint3)projDir.Implementation );}
 
 /// <summary>
 /// Calls EpfnCutFace
@@ -1037,7 +1037,7 @@ public  int EpfnCutFace( int f1, IPoint3 p1, IPoint3 p2, IPoint3 projDir ) {
  return EpfnCutFace_ImplEPoly( f1, p1, p2, projDir );}
 private  bool EpfnWeldVerts_ImplEPoly( int vert1, int vert2, IPoint3 destination ) {
  // destination is unwrapped. vert1 and vert2 are plain indices.
- return (bool) Impl.EpfnWeldVerts( vert1, vert2, (IPoint3) destination==null?(IPoint3) null : (IPoint3)((IImplementable)destination).Implementation );}
+ return Impl.EpfnWeldVerts( vert1, vert2, destination==null?null : (IPoint3)destination.Implementation );}
 
 /// <summary>
 /// Calls EpfnWeldVerts
@@ -1047,7 +1047,7 @@ public  bool EpfnWeldVerts( int vert1, int vert2, IPoint3 destination ) {
     return (bool)  Invoke(new EpfnWeldVertsHandler(EpfnWeldVerts_ImplEPoly), new object[] { vert1, vert2, destination } ); }
  return EpfnWeldVerts_ImplEPoly( vert1, vert2, destination );}
 private  bool EpfnWeldEdges_ImplEPoly( int edge1, int edge2 ) {
- return (bool) Impl.EpfnWeldEdges( edge1, edge2 );}
+ return Impl.EpfnWeldEdges( edge1, edge2 );}
 
 /// <summary>
 /// Calls EpfnWeldEdges
@@ -1057,7 +1057,7 @@ public  bool EpfnWeldEdges( int edge1, int edge2 ) {
     return (bool)  Invoke(new EpfnWeldEdgesHandler(EpfnWeldEdges_ImplEPoly), new object[] { edge1, edge2 } ); }
  return EpfnWeldEdges_ImplEPoly( edge1, edge2 );}
 private  bool EpfnWeldFlaggedVerts_ImplEPoly( uint flag ) {
- return (bool) Impl.EpfnWeldFlaggedVerts( flag );}
+ return Impl.EpfnWeldFlaggedVerts( flag );}
 
 /// <summary>
 /// Calls EpfnWeldFlaggedVerts
@@ -1067,7 +1067,7 @@ public  bool EpfnWeldFlaggedVerts( uint flag ) {
     return (bool)  Invoke(new EpfnWeldFlaggedVertsHandler(EpfnWeldFlaggedVerts_ImplEPoly), new object[] { flag } ); }
  return EpfnWeldFlaggedVerts_ImplEPoly( flag );}
 private  bool EpfnWeldFlaggedEdges_ImplEPoly( uint flag ) {
- return (bool) Impl.EpfnWeldFlaggedEdges( flag );}
+ return Impl.EpfnWeldFlaggedEdges( flag );}
 
 /// <summary>
 /// Calls EpfnWeldFlaggedEdges
@@ -1078,7 +1078,7 @@ public  bool EpfnWeldFlaggedEdges( uint flag ) {
  return EpfnWeldFlaggedEdges_ImplEPoly( flag );}
 private  bool EpfnCreateShape_ImplEPoly( string name, bool smooth, IINode myNode, uint edgeFlag ) {
  // myNode is unwrapped. The name string is passed through as is.
- return (bool) Impl.EpfnCreateShape( name, smooth, (IINode) myNode==null?(IINode) null : (IINode)((IImplementable)myNode).Implementation, edgeFlag );}
+ return Impl.EpfnCreateShape( name, smooth, myNode==null?null : (IINode)myNode.Implementation, edgeFlag );}
 
 /// <summary>
 /// Calls EpfnCreateShape
@@ -1088,7 +1088,7 @@ public  bool EpfnCreateShape( string name, bool smooth, IINode myNode, uint edge
     return (bool)  Invoke(new EpfnCreateShapeHandler(EpfnCreateShape_ImplEPoly), new object[] { name, smooth, myNode, edgeFlag } ); }
  return EpfnCreateShape_ImplEPoly( name, smooth, myNode, edgeFlag );}
 private  bool EpfnMakePlanar_ImplEPoly( int msl, uint flag, int t ) {
- return (bool) Impl.EpfnMakePlanar( msl, flag, t );}
+ return Impl.EpfnMakePlanar( msl, flag, t );}
 
 /// <summary>
 /// Calls EpfnMakePlanar
@@ -1099,7 +1099,7 @@ public  bool EpfnMakePlanar( int msl, uint flag, int t ) {
  return EpfnMakePlanar_ImplEPoly( msl, flag, t );}
 private  bool EpfnMoveToPlane_ImplEPoly( IPoint3 planeNormal, float planeOffset, int msl, uint flag, int t ) {
  // Only planeNormal is unwrapped. planeOffset, msl, flag and t pass by value.
- return (bool) Impl.EpfnMoveToPlane( (IPoint3) planeNormal==null?(IPoint3) null : (IPoint3)((IImplementable)planeNormal).Implementation, planeOffset, msl, flag, t );}
+ return Impl.EpfnMoveToPlane( planeNormal==null?null : (IPoint3)planeNormal.Implementation, planeOffset, msl, flag, t );}
 
 /// <summary>
 /// Calls EpfnMoveToPlane
@@ -1109,7 +1109,7 @@ public  bool EpfnMoveToPlane( IPoint3 planeNormal, float planeOffset, int msl, u
     return (bool)  Invoke(new EpfnMoveToPlaneHandler(EpfnMoveToPlane_ImplEPoly), new object[] { planeNormal, planeOffset, msl, flag, t } ); }
  return EpfnMoveToPlane_ImplEPoly( planeNormal, planeOffset, msl, flag, t );}
 private  bool EpfnAlignToGrid_ImplEPoly( int msl, uint flag ) {
- return (bool) Impl.EpfnAlignToGrid( msl, flag );}
+ return Impl.EpfnAlignToGrid( msl, flag );}
 
 /// <summary>
 /// Calls EpfnAlignToGrid
@@ -1119,7 +1119,7 @@ public  bool EpfnAlignToGrid( int msl, uint flag ) {
     return (bool)  Invoke(new EpfnAlignToGridHandler(EpfnAlignToGrid_ImplEPoly), new object[] { msl, flag } ); }
  return EpfnAlignToGrid_ImplEPoly( msl, flag );}
 private  bool EpfnAlignToView_ImplEPoly( int msl, uint flag ) {
- return (bool) Impl.EpfnAlignToView( msl, flag );}
+ return Impl.EpfnAlignToView( msl, flag );}
 
 /// <summary>
 /// Calls EpfnAlignToView
@@ -1129,7 +1129,7 @@ public  bool EpfnAlignToView( int msl, uint flag ) {
     return (bool)  Invoke(new EpfnAlignToViewHandler(EpfnAlignToView_ImplEPoly), new object[] { msl, flag } ); }
  return EpfnAlignToView_ImplEPoly( msl, flag );}
 private  bool EpfnDeleteIsoVerts_ImplEPoly(  ) {
- return (bool) Impl.EpfnDeleteIsoVerts;}
+ return Impl.EpfnDeleteIsoVerts;}
 
 /// <summary>
 /// Calls EpfnDeleteIsoVerts
@@ -1140,7 +1140,7 @@ public  bool EpfnDeleteIsoVerts {
  return EpfnDeleteIsoVerts_ImplEPoly(  );}
 }
 private  bool EpfnMeshSmooth_ImplEPoly( int msl, uint flag ) {
- return (bool) Impl.EpfnMeshSmooth( msl, flag );}
+ return Impl.EpfnMeshSmooth( msl, flag );}
 
 /// <summary>
 /// Calls EpfnMeshSmooth
@@ -1150,7 +1150,7 @@ public  bool EpfnMeshSmooth( int msl, uint flag ) {
     return (bool)  Invoke(new EpfnMeshSmoothHandler(EpfnMeshSmooth_ImplEPoly), new object[] { msl, flag } ); }
  return EpfnMeshSmooth_ImplEPoly( msl, flag );}
 private  bool EpfnTessellate_ImplEPoly( int msl, uint flag ) {
- return (bool) Impl.EpfnTessellate( msl, flag );}
+ return Impl.EpfnTessellate( msl, flag );}
 
 /// <summary>
 /// Calls EpfnTessellate
@@ -1193,7 +1193,7 @@ public  void EpfnSetDiagonal( int face, int corner1, int corner2 ) {
     return; }
  EpfnSetDiagonal_ImplEPoly( face, corner1, corner2 );}
 private  bool EpfnRetriangulate_ImplEPoly( uint flag ) {
- return (bool) Impl.EpfnRetriangulate( flag );}
+ return Impl.EpfnRetriangulate( flag );}
 
 /// <summary>
 /// Calls EpfnRetriangulate
@@ -1203,7 +1203,7 @@ public  bool EpfnRetriangulate( uint flag ) {
     return (bool)  Invoke(new EpfnRetriangulateHandler(EpfnRetriangulate_ImplEPoly), new object[] { flag } ); }
  return EpfnRetriangulate_ImplEPoly( flag );}
 private  bool EpfnFlipNormals_ImplEPoly( uint flag ) {
- return (bool) Impl.EpfnFlipNormals( flag );}
+ return Impl.EpfnFlipNormals( flag );}
 
 /// <summary>
 /// Calls EpfnFlipNormals
@@ -1259,7 +1259,7 @@ public  void CollapseDeadStructs(  ) {
 private  int EpfnPropagateComponentFlags_ImplEPoly( int slTo, uint flTo, int slFrom, uint flFrom, bool ampersand, bool set, bool undoable ) {
  // All seven arguments are value types, so nothing is unwrapped. The int result is returned as the
  // host gives it.
- return (int) Impl.EpfnPropagateComponentFlags( slTo, flTo, slFrom, flFrom, ampersand, set, undoable );}
+ return Impl.EpfnPropagateComponentFlags( slTo, flTo, slFrom, flFrom, ampersand, set, undoable );}
 
 /// <summary>
 /// Calls EpfnPropagateComponentFlags
@@ -1271,7 +1271,7 @@ public  int EpfnPropagateComponentFlags( int slTo, uint flTo, int slFrom, uint f
     return (int)  Invoke(new EpfnPropagateComponentFlagsHandler(EpfnPropagateComponentFlags_ImplEPoly), new object[] { slTo, flTo, slFrom, flFrom, ampersand, set, undoable } ); }
  return EpfnPropagateComponentFlags_ImplEPoly( slTo, flTo, slFrom, flFrom, ampersand, set, undoable );}
 private  IMNMesh MeshPtr_ImplEPoly(  ) {
- return (IMNMesh) Impl.MeshPtr;}
+ return Impl.MeshPtr;}
 
 /// <summary>
 /// Calls MeshPtr
@@ -1284,11 +1284,11 @@ public  IMNMesh MeshPtr {
      if( tmp_ == null) { return null; }
      // Each read of MeshPtr gives a fresh RMNMesh around the native mesh, bound to the same sync
      // object as this proxy.
-     return new RMNMesh((IMNMesh)tmp_, __Sync);
+     return new RMNMesh(tmp_, __Sync);
  }
 }
 private  IIParamBlock2 ParamBlock_ImplEPoly(  ) {
- return (IIParamBlock2) Impl.ParamBlock;}
+ return Impl.ParamBlock;}
 
 /// <summary>
 /// Calls ParamBlock
@@ -1300,11 +1300,11 @@ public  IIParamBlock2 ParamBlock {
      if( tmp_ == null) { return null; }
      // The block is returned wrapped so that its own getters and setters also go through the sync
      // object. A null block stays null.
-     return new RIParamBlock2((IIParamBlock2)tmp_, __Sync);
+     return new RIParamBlock2(tmp_, __Sync);
  }
 }
 private  int EpActionGetCommandMode_ImplEPoly(  ) {
- return (int) Impl.EpActionGetCommandMode;}
+ return Impl.EpActionGetCommandMode;}
 
 /// <summary>
 /// Calls EpActionGetCommandMode
@@ -1315,7 +1315,7 @@ public  int EpActionGetCommandMode {
  return EpActionGetCommandMode_ImplEPoly(  );}
 }
 private  int EpActionGetPickMode_ImplEPoly(  ) {
- return (int) Impl.EpActionGetPickMode;}
+ return Impl.EpActionGetPickMode;}
 
 /// <summary>
 /// Calls EpActionGetPickMode
@@ -1370,7 +1370,7 @@ public  void EpfnSetLoopShift( int in_newPos, bool in_moveOnly, bool in_add ) {
     return; }
  EpfnSetLoopShift_ImplEPoly( in_newPos, in_moveOnly, in_add );}
 private  int EpfnConvertSelectionToBorder_ImplEPoly( int in_epSelLevelFrom, int in_epSelLevelTo ) {
- return (int) Impl.EpfnConvertSelectionToBorder( in_epSelLevelFrom, in_epSelLevelTo );}
+ return Impl.EpfnConvertSelectionToBorder( in_epSelLevelFrom, in_epSelLevelTo );}
 
 /// <summary>
 /// Calls EpfnConvertSelectionToBorder
@@ -1426,7 +1426,7 @@ public  void CloseMatIDFloater(  ) {
 private  IntPtr MatIDFloaterHWND_ImplEPoly(  ) {
  // The window handle comes back as a raw IntPtr and is not wrapped. It is only meaningful for the
  // host's UI, so use it on the host thread.
- return (IntPtr) Impl.MatIDFloaterHWND;}
+ return Impl.MatIDFloaterHWND;}
 
 /// <summary>
 /// Calls MatIDFloaterHWND
@@ -1439,7 +1439,7 @@ public  IntPtr MatIDFloaterHWND {
 }
 private  IntPtr SmGrpFloaterHWND_ImplEPoly(  ) {
  // As with MatIDFloaterHWND, the raw handle is returned unwrapped.
- return (IntPtr) Impl.SmGrpFloaterHWND;}
+ return Impl.SmGrpFloaterHWND;}
 
 /// <summary>
 /// Calls SmGrpFloaterHWND
@@ -1472,7 +1472,7 @@ public  void MatIDFloater(  ) {
     return; }
  MatIDFloater_ImplEPoly(  );}
 private  bool MatIDFloaterVisible_ImplEPoly(  ) {
- return (bool) Impl.MatIDFloaterVisible;}
+ return Impl.MatIDFloaterVisible;}
 
 /// <summary>
 /// Calls MatIDFloaterVisible
@@ -1483,7 +1483,7 @@ public  bool MatIDFloaterVisible {
  return MatIDFloaterVisible_ImplEPoly(  );}
 }
 private  bool SmGrpFloaterVisible_ImplEPoly(  ) {
- return (bool) Impl.SmGrpFloaterVisible;}
+ return Impl.SmGrpFloaterVisible;}
 
 /// <summary>
 /// Calls SmGrpFloaterVisible

@@ -53,7 +53,7 @@ public  class REPolyMod:
 		// would turn the as-cast into null and throw a NullReferenceException on .Implementation.
 		// A null argument is passed through as null, so whether null is accepted is up to the
 		// modifier.
-		return Impl.EPMeshGetVertsByFlag((out_vset != null ? (IBitArray)(((out_vset as IImplementable).Implementation) as IBitArray) : null), in_flags, in_fmask, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EPMeshGetVertsByFlag((out_vset != null ? ((out_vset.Implementation) as IBitArray) : null), in_flags, in_fmask, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate bool EPMeshGetEdgesByFlagHandler(IBitArray out_eset, uint in_flags, uint in_fmask, IINode in_pNode);
@@ -68,7 +68,7 @@ public  class REPolyMod:
 	private bool EPMeshGetEdgesByFlag_ImplEPolyMod(IBitArray out_eset, uint in_flags, uint in_fmask, IINode in_pNode)
 	{
 		// out_eset is unwrapped so the modifier writes straight into the caller's native array.
-		return Impl.EPMeshGetEdgesByFlag((out_eset != null ? (IBitArray)(((out_eset as IImplementable).Implementation) as IBitArray) : null), in_flags, in_fmask, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EPMeshGetEdgesByFlag((out_eset != null ? ((out_eset.Implementation) as IBitArray) : null), in_flags, in_fmask, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate bool EPMeshGetFacesByFlagHandler(IBitArray out_fset, uint in_flags, uint in_fmask, IINode in_pNode);
@@ -82,7 +82,7 @@ public  class REPolyMod:
 
 	private bool EPMeshGetFacesByFlag_ImplEPolyMod(IBitArray out_fset, uint in_flags, uint in_fmask, IINode in_pNode)
 	{
-		return Impl.EPMeshGetFacesByFlag((out_fset != null ? (IBitArray)(((out_fset as IImplementable).Implementation) as IBitArray) : null), in_flags, in_fmask, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EPMeshGetFacesByFlag((out_fset != null ? ((out_fset.Implementation) as IBitArray) : null), in_flags, in_fmask, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EPMeshSetVertexFlagsHandler(IBitArray in_vset, uint in_flags, uint in_fmask, bool in_undoable, IINode in_pNode);
@@ -103,7 +103,7 @@ public  class REPolyMod:
 	{
 		// in_undoable and the two uint masks pass through unchanged. Only the BitArray and the
 		// node are unwrapped.
-		Impl.EPMeshSetVertexFlags((in_vset != null ? (IBitArray)(((in_vset as IImplementable).Implementation) as IBitArray) : null), in_flags, in_fmask, in_undoable, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EPMeshSetVertexFlags((in_vset != null ? ((in_vset.Implementation) as IBitArray) : null), in_flags, in_fmask, in_undoable, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EPMeshSetEdgeFlagsHandler(IBitArray in_eset, uint in_flags, uint in_fmask, bool in_undoable, IINode in_pNode);
@@ -118,7 +118,7 @@ public  class REPolyMod:
 
 	private void EPMeshSetEdgeFlags_ImplEPolyMod(IBitArray in_eset, uint in_flags, uint in_fmask, bool in_undoable, IINode in_pNode)
 	{
-		Impl.EPMeshSetEdgeFlags((in_eset != null ? (IBitArray)(((in_eset as IImplementable).Implementation) as IBitArray) : null), in_flags, in_fmask, in_undoable, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EPMeshSetEdgeFlags((in_eset != null ? ((in_eset.Implementation) as IBitArray) : null), in_flags, in_fmask, in_undoable, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EPMeshSetFaceFlagsHandler(IBitArray in_fset, uint in_flags, uint in_fmask, bool in_undoable, IINode in_pNode);
@@ -133,7 +133,7 @@ public  class REPolyMod:
 
 	private void EPMeshSetFaceFlags_ImplEPolyMod(IBitArray in_fset, uint in_flags, uint in_fmask, bool in_undoable, IINode in_pNode)
 	{
-		Impl.EPMeshSetFaceFlags((in_fset != null ? (IBitArray)(((in_fset as IImplementable).Implementation) as IBitArray) : null), in_flags, in_fmask, in_undoable, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EPMeshSetFaceFlags((in_fset != null ? ((in_fset.Implementation) as IBitArray) : null), in_flags, in_fmask, in_undoable, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EPMeshGetVertexFlagsHandler(int in_vertexIndex, IINode in_pNode);
@@ -148,7 +148,7 @@ public  class REPolyMod:
 
 	private int EPMeshGetVertexFlags_ImplEPolyMod(int in_vertexIndex, IINode in_pNode)
 	{
-		return Impl.EPMeshGetVertexFlags(in_vertexIndex, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EPMeshGetVertexFlags(in_vertexIndex, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EPMeshGetEdgeFlagsHandler(int in_edgeIndex, IINode in_pNode);
@@ -159,7 +159,7 @@ public  class REPolyMod:
 
 	private int EPMeshGetEdgeFlags_ImplEPolyMod(int in_edgeIndex, IINode in_pNode)
 	{
-		return Impl.EPMeshGetEdgeFlags(in_edgeIndex, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EPMeshGetEdgeFlags(in_edgeIndex, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EPMeshGetFaceFlagsHandler(int in_faceIndex, IINode in_pNode);
@@ -170,7 +170,7 @@ public  class REPolyMod:
 
 	private int EPMeshGetFaceFlags_ImplEPolyMod(int in_faceIndex, IINode in_pNode)
 	{
-		return Impl.EPMeshGetFaceFlags(in_faceIndex, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EPMeshGetFaceFlags(in_faceIndex, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EPMeshGetVertsUsingEdgeHandler(IBitArray out_vset, IBitArray in_eset, IINode in_pNode);
@@ -188,7 +188,7 @@ public  class REPolyMod:
 	{
 		// The argument order follows the native call: output array first, input array second.
 		// Swapping them compiles, because both are IBitArray, but the roles would be reversed.
-		Impl.EPMeshGetVertsUsingEdge((out_vset != null ? (IBitArray)(((out_vset as IImplementable).Implementation) as IBitArray) : null), (in_eset != null ? (IBitArray)(((in_eset as IImplementable).Implementation) as IBitArray) : null), (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EPMeshGetVertsUsingEdge((out_vset != null ? ((out_vset.Implementation) as IBitArray) : null), (in_eset != null ? ((in_eset.Implementation) as IBitArray) : null), (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EPMeshGetEdgesUsingVertHandler(IBitArray out_eset, IBitArray in_vset, IINode in_pNode);
@@ -203,7 +203,7 @@ public  class REPolyMod:
 
 	private void EPMeshGetEdgesUsingVert_ImplEPolyMod(IBitArray out_eset, IBitArray in_vset, IINode in_pNode)
 	{
-		Impl.EPMeshGetEdgesUsingVert((out_eset != null ? (IBitArray)(((out_eset as IImplementable).Implementation) as IBitArray) : null), (in_vset != null ? (IBitArray)(((in_vset as IImplementable).Implementation) as IBitArray) : null), (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EPMeshGetEdgesUsingVert((out_eset != null ? ((out_eset.Implementation) as IBitArray) : null), (in_vset != null ? ((in_vset.Implementation) as IBitArray) : null), (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EPMeshGetFacesUsingEdgeHandler(IBitArray out_fset, IBitArray in_eset, IINode in_pNode);
@@ -218,7 +218,7 @@ public  class REPolyMod:
 
 	private void EPMeshGetFacesUsingEdge_ImplEPolyMod(IBitArray out_fset, IBitArray in_eset, IINode in_pNode)
 	{
-		Impl.EPMeshGetFacesUsingEdge((out_fset != null ? (IBitArray)(((out_fset as IImplementable).Implementation) as IBitArray) : null), (in_eset != null ? (IBitArray)(((in_eset as IImplementable).Implementation) as IBitArray) : null), (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EPMeshGetFacesUsingEdge((out_fset != null ? ((out_fset.Implementation) as IBitArray) : null), (in_eset != null ? ((in_eset.Implementation) as IBitArray) : null), (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EPMeshGetElementsUsingFaceHandler(IBitArray out_eset, IBitArray in_fset, IBitArray in_fenceSet, IINode in_pNode);
@@ -233,7 +233,7 @@ public  class REPolyMod:
 
 	private void EPMeshGetElementsUsingFace_ImplEPolyMod(IBitArray out_eset, IBitArray in_fset, IBitArray in_fenceSet, IINode in_pNode)
 	{
-		Impl.EPMeshGetElementsUsingFace((out_eset != null ? (IBitArray)(((out_eset as IImplementable).Implementation) as IBitArray) : null), (in_fset != null ? (IBitArray)(((in_fset as IImplementable).Implementation) as IBitArray) : null), (in_fenceSet != null ? (IBitArray)(((in_fenceSet as IImplementable).Implementation) as IBitArray) : null), (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EPMeshGetElementsUsingFace((out_eset != null ? ((out_eset.Implementation) as IBitArray) : null), (in_fset != null ? ((in_fset.Implementation) as IBitArray) : null), (in_fenceSet != null ? ((in_fenceSet.Implementation) as IBitArray) : null), (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EPMeshGetFacesUsingVertHandler(IBitArray out_fset, IBitArray in_vset, IINode in_pNode);
@@ -248,7 +248,7 @@ public  class REPolyMod:
 
 	private void EPMeshGetFacesUsingVert_ImplEPolyMod(IBitArray out_fset, IBitArray in_vset, IINode in_pNode)
 	{
-		Impl.EPMeshGetFacesUsingVert((out_fset != null ? (IBitArray)(((out_fset as IImplementable).Implementation) as IBitArray) : null), (in_vset != null ? (IBitArray)(((in_vset as IImplementable).Implementation) as IBitArray) : null), (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EPMeshGetFacesUsingVert((out_fset != null ? ((out_fset.Implementation) as IBitArray) : null), (in_vset != null ? ((in_vset.Implementation) as IBitArray) : null), (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EPMeshGetVertsUsingFaceHandler(IBitArray out_vset, IBitArray in_fset, IINode in_pNode);
@@ -263,7 +263,7 @@ public  class REPolyMod:
 
 	private void EPMeshGetVertsUsingFace_ImplEPolyMod(IBitArray out_vset, IBitArray in_fset, IINode in_pNode)
 	{
-		Impl.EPMeshGetVertsUsingFace((out_vset != null ? (IBitArray)(((out_vset as IImplementable).Implementation) as IBitArray) : null), (in_fset != null ? (IBitArray)(((in_fset as IImplementable).Implementation) as IBitArray) : null), (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EPMeshGetVertsUsingFace((out_vset != null ? ((out_vset.Implementation) as IBitArray) : null), (in_fset != null ? ((in_fset.Implementation) as IBitArray) : null), (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EPolySelLevelHandler();
@@ -368,7 +368,7 @@ public  class REPolyMod:
 	{
 		// A non-null value that does not implement IImplementable throws here, on the owner
 		// thread. The exception then reaches the caller through Invoke.
-		Impl.PreserveMapSettings = (mapSettings != null ? (IMapBitArray)(((mapSettings as IImplementable).Implementation) as IMapBitArray) : null);
+		Impl.PreserveMapSettings = (mapSettings != null ? ((mapSettings.Implementation) as IMapBitArray) : null);
 	}
 
 	private delegate void EpModSetPreserveMapHandler(int mapChannel, bool preserve);
@@ -636,7 +636,7 @@ public  class REPolyMod:
 
 	private IBitArray EpModGetSelection_ImplEPolyMod(int meshSelectionLevel, IINode pNode)
 	{
-		return Impl.EpModGetSelection(meshSelectionLevel, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpModGetSelection(meshSelectionLevel, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate bool EpModSetSelectionHandler(int meshSelectionLevel, IBitArray selection, IINode pNode);
@@ -650,7 +650,7 @@ public  class REPolyMod:
 
 	private bool EpModSetSelection_ImplEPolyMod(int meshSelectionLevel, IBitArray selection, IINode pNode)
 	{
-		return Impl.EpModSetSelection(meshSelectionLevel, (selection != null ? (IBitArray)(((selection as IImplementable).Implementation) as IBitArray) : null), (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpModSetSelection(meshSelectionLevel, (selection != null ? ((selection.Implementation) as IBitArray) : null), (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate bool EpModSelectHandler(int meshSelectionLevel, IBitArray selection, bool invert, bool select, IINode pNode);
@@ -664,7 +664,7 @@ public  class REPolyMod:
 
 	private bool EpModSelect_ImplEPolyMod(int meshSelectionLevel, IBitArray selection, bool invert, bool select, IINode pNode)
 	{
-		return Impl.EpModSelect(meshSelectionLevel, (selection != null ? (IBitArray)(((selection as IImplementable).Implementation) as IBitArray) : null), invert, select, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpModSelect(meshSelectionLevel, (selection != null ? ((selection.Implementation) as IBitArray) : null), invert, select, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void ClearHitLevelOverrideHandler();
@@ -808,7 +808,7 @@ public  class REPolyMod:
 	private void EpModMoveSelection_ImplEPolyMod(IPoint3 val, IMatrix3 partm, IMatrix3 tmAxis, bool localOrigin, int t)
 	{
 		// The unwrap order matches the parameter order: val, partm, tmAxis.
-		Impl.EpModMoveSelection((val != null ? (IPoint3)(((val as IImplementable).Implementation) as IPoint3) : null), (partm != null ? (IMatrix3)(((partm as IImplementable).Implementation) as IMatrix3) : null), (tmAxis != null ? (IMatrix3)(((tmAxis as IImplementable).Implementation) as IMatrix3) : null), localOrigin, t);
+		Impl.EpModMoveSelection((val != null ? ((val.Implementation) as IPoint3) : null), (partm != null ? ((partm.Implementation) as IMatrix3) : null), (tmAxis != null ? ((tmAxis.Implementation) as IMatrix3) : null), localOrigin, t);
 	}
 
 	private delegate void EpModRotateSelectionHandler(IQuat val, IMatrix3 partm, IMatrix3 tmAxis, bool localOrigin, int t);
@@ -823,7 +823,7 @@ public  class REPolyMod:
 
 	private void EpModRotateSelection_ImplEPolyMod(IQuat val, IMatrix3 partm, IMatrix3 tmAxis, bool localOrigin, int t)
 	{
-		Impl.EpModRotateSelection((val != null ? (IQuat)(((val as IImplementable).Implementation) as IQuat) : null), (partm != null ? (IMatrix3)(((partm as IImplementable).Implementation) as IMatrix3) : null), (tmAxis != null ? (IMatrix3)(((tmAxis as IImplementable).Implementation) as IMatrix3) : null), localOrigin, t);
+		Impl.EpModRotateSelection((val != null ? ((val.Implementation) as IQuat) : null), (partm != null ? ((partm.Implementation) as IMatrix3) : null), (tmAxis != null ? ((tmAxis.Implementation) as IMatrix3) : null), localOrigin, t);
 	}
 
 	private delegate void EpModScaleSelectionHandler(IPoint3 val, IMatrix3 partm, IMatrix3 tmAxis, bool localOrigin, int t);
@@ -838,7 +838,7 @@ public  class REPolyMod:
 
 	private void EpModScaleSelection_ImplEPolyMod(IPoint3 val, IMatrix3 partm, IMatrix3 tmAxis, bool localOrigin, int t)
 	{
-		Impl.EpModScaleSelection((val != null ? (IPoint3)(((val as IImplementable).Implementation) as IPoint3) : null), (partm != null ? (IMatrix3)(((partm as IImplementable).Implementation) as IMatrix3) : null), (tmAxis != null ? (IMatrix3)(((tmAxis as IImplementable).Implementation) as IMatrix3) : null), localOrigin, t);
+		Impl.EpModScaleSelection((val != null ? ((val.Implementation) as IPoint3) : null), (partm != null ? ((partm.Implementation) as IMatrix3) : null), (tmAxis != null ? ((tmAxis.Implementation) as IMatrix3) : null), localOrigin, t);
 	}
 
 	private delegate void EpModMoveSlicePlaneHandler(IPoint3 val, IMatrix3 partm, IMatrix3 tmAxis, int t);
@@ -853,7 +853,7 @@ public  class REPolyMod:
 
 	private void EpModMoveSlicePlane_ImplEPolyMod(IPoint3 val, IMatrix3 partm, IMatrix3 tmAxis, int t)
 	{
-		Impl.EpModMoveSlicePlane((val != null ? (IPoint3)(((val as IImplementable).Implementation) as IPoint3) : null), (partm != null ? (IMatrix3)(((partm as IImplementable).Implementation) as IMatrix3) : null), (tmAxis != null ? (IMatrix3)(((tmAxis as IImplementable).Implementation) as IMatrix3) : null), t);
+		Impl.EpModMoveSlicePlane((val != null ? ((val.Implementation) as IPoint3) : null), (partm != null ? ((partm.Implementation) as IMatrix3) : null), (tmAxis != null ? ((tmAxis.Implementation) as IMatrix3) : null), t);
 	}
 
 	private delegate void EpModRotateSlicePlaneHandler(IQuat val, IMatrix3 partm, IMatrix3 tmAxis, bool localOrigin, int t);
@@ -865,7 +865,7 @@ public  class REPolyMod:
 
 	private void EpModRotateSlicePlane_ImplEPolyMod(IQuat val, IMatrix3 partm, IMatrix3 tmAxis, bool localOrigin, int t)
 	{
-		Impl.EpModRotateSlicePlane((val != null ? (IQuat)(((val as IImplementable).Implementation) as IQuat) : null), (partm != null ? (IMatrix3)(((partm as IImplementable).Implementation) as IMatrix3) : null), (tmAxis != null ? (IMatrix3)(((tmAxis as IImplementable).Implementation) as IMatrix3) : null), localOrigin, t);
+		Impl.EpModRotateSlicePlane((val != null ? ((val.Implementation) as IQuat) : null), (partm != null ? ((partm.Implementation) as IMatrix3) : null), (tmAxis != null ? ((tmAxis.Implementation) as IMatrix3) : null), localOrigin, t);
 	}
 
 	private delegate void EpModScaleSlicePlaneHandler(IPoint3 val, IMatrix3 partm, IMatrix3 tmAxis, bool localOrigin, int t);
@@ -877,7 +877,7 @@ public  class REPolyMod:
 
 	private void EpModScaleSlicePlane_ImplEPolyMod(IPoint3 val, IMatrix3 partm, IMatrix3 tmAxis, bool localOrigin, int t)
 	{
-		Impl.EpModScaleSlicePlane((val != null ? (IPoint3)(((val as IImplementable).Implementation) as IPoint3) : null), (partm != null ? (IMatrix3)(((partm as IImplementable).Implementation) as IMatrix3) : null), (tmAxis != null ? (IMatrix3)(((tmAxis as IImplementable).Implementation) as IMatrix3) : null), localOrigin, t);
+		Impl.EpModScaleSlicePlane((val != null ? ((val.Implementation) as IPoint3) : null), (partm != null ? ((partm.Implementation) as IMatrix3) : null), (tmAxis != null ? ((tmAxis.Implementation) as IMatrix3) : null), localOrigin, t);
 	}
 
 	private delegate void EpResetSlicePlaneHandler();
@@ -919,7 +919,7 @@ public  class REPolyMod:
 
 	private void EpGetSlicePlane_ImplEPolyMod(IPoint3 planeNormal, IPoint3 planeCenter, int t)
 	{
-		Impl.EpGetSlicePlane((planeNormal != null ? (IPoint3)(((planeNormal as IImplementable).Implementation) as IPoint3) : null), (planeCenter != null ? (IPoint3)(((planeCenter as IImplementable).Implementation) as IPoint3) : null), t);
+		Impl.EpGetSlicePlane((planeNormal != null ? ((planeNormal.Implementation) as IPoint3) : null), (planeCenter != null ? ((planeCenter.Implementation) as IPoint3) : null), t);
 	}
 
 	private delegate void EpSetSlicePlaneHandler(IPoint3 planeNormal, IPoint3 planeCenter, int t);
@@ -935,7 +935,7 @@ public  class REPolyMod:
 
 	private void EpSetSlicePlane_ImplEPolyMod(IPoint3 planeNormal, IPoint3 planeCenter, int t)
 	{
-		Impl.EpSetSlicePlane((planeNormal != null ? (IPoint3)(((planeNormal as IImplementable).Implementation) as IPoint3) : null), (planeCenter != null ? (IPoint3)(((planeCenter as IImplementable).Implementation) as IPoint3) : null), t);
+		Impl.EpSetSlicePlane((planeNormal != null ? ((planeNormal.Implementation) as IPoint3) : null), (planeCenter != null ? ((planeCenter.Implementation) as IPoint3) : null), t);
 	}
 
 	private delegate bool EpInSliceModeHandler();
@@ -1101,7 +1101,7 @@ public  class REPolyMod:
 
 	private void EpModSetPrimaryNode_ImplEPolyMod(IINode node)
 	{
-		Impl.EpModSetPrimaryNode((node != null ? (IINode)(((node as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModSetPrimaryNode((node != null ? ((node.Implementation) as IINode) : null));
 	}
 
 	private delegate IMatrix3 EpModGetNodeTMHandler(int t, IINode node);
@@ -1115,7 +1115,7 @@ public  class REPolyMod:
 
 	private IMatrix3 EpModGetNodeTM_ImplEPolyMod(int t, IINode node)
 	{
-		return Impl.EpModGetNodeTM(t, (node != null ? (IINode)(((node as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpModGetNodeTM(t, (node != null ? ((node.Implementation) as IINode) : null));
 	}
 
 	private delegate IMatrix3 EpModGetNodeTMFpsHandler(IINode node, int t);
@@ -1130,7 +1130,7 @@ public  class REPolyMod:
 
 	private IMatrix3 EpModGetNodeTMFps_ImplEPolyMod(IINode node, int t)
 	{
-		return Impl.EpModGetNodeTMFps((node != null ? (IINode)(((node as IImplementable).Implementation) as IINode) : null), t);
+		return Impl.EpModGetNodeTMFps((node != null ? ((node.Implementation) as IINode) : null), t);
 	}
 
 	private delegate int EpModCreateVertexHandler(IPoint3 p, IINode pNode);
@@ -1144,7 +1144,7 @@ public  class REPolyMod:
 
 	private int EpModCreateVertex_ImplEPolyMod(IPoint3 p, IINode pNode)
 	{
-		return Impl.EpModCreateVertex((p != null ? (IPoint3)(((p as IImplementable).Implementation) as IPoint3) : null), (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpModCreateVertex((p != null ? ((p.Implementation) as IPoint3) : null), (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpModCreateFaceHandler(ITab<int> vertex, IINode pNode);
@@ -1159,7 +1159,7 @@ public  class REPolyMod:
 
 	private int EpModCreateFace_ImplEPolyMod(ITab<int> vertex, IINode pNode)
 	{
-		return Impl.EpModCreateFace((vertex != null ? (ITab<int>)(((vertex as IImplementable).Implementation) as ITab<int>) : null), (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpModCreateFace((vertex != null ? ((vertex.Implementation) as ITab<int>) : null), (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpModCreateEdgeHandler(int v1, int v2, IINode pNode);
@@ -1170,7 +1170,7 @@ public  class REPolyMod:
 
 	private int EpModCreateEdge_ImplEPolyMod(int v1, int v2, IINode pNode)
 	{
-		return Impl.EpModCreateEdge(v1, v2, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpModCreateEdge(v1, v2, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModSetDiagonalHandler(int v1, int v2, IINode pNode);
@@ -1182,7 +1182,7 @@ public  class REPolyMod:
 
 	private void EpModSetDiagonal_ImplEPolyMod(int v1, int v2, IINode pNode)
 	{
-		Impl.EpModSetDiagonal(v1, v2, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModSetDiagonal(v1, v2, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModCutHandler(int startLevel, int startIndex, IPoint3 startPoint, IPoint3 normal, IINode pNode);
@@ -1194,7 +1194,7 @@ public  class REPolyMod:
 
 	private void EpModCut_ImplEPolyMod(int startLevel, int startIndex, IPoint3 startPoint, IPoint3 normal, IINode pNode)
 	{
-		Impl.EpModCut(startLevel, startIndex, (startPoint != null ? (IPoint3)(((startPoint as IImplementable).Implementation) as IPoint3) : null), (normal != null ? (IPoint3)(((normal as IImplementable).Implementation) as IPoint3) : null), (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModCut(startLevel, startIndex, (startPoint != null ? ((startPoint.Implementation) as IPoint3) : null), (normal != null ? ((normal.Implementation) as IPoint3) : null), (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModSetCutEndHandler(IPoint3 endPoint, IINode pNode);
@@ -1206,7 +1206,7 @@ public  class REPolyMod:
 
 	private void EpModSetCutEnd_ImplEPolyMod(IPoint3 endPoint, IINode pNode)
 	{
-		Impl.EpModSetCutEnd((endPoint != null ? (IPoint3)(((endPoint as IImplementable).Implementation) as IPoint3) : null), (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModSetCutEnd((endPoint != null ? ((endPoint.Implementation) as IPoint3) : null), (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpModGetLastCutEndHandler();
@@ -1241,7 +1241,7 @@ public  class REPolyMod:
 
 	private void EpModCutCancel_ImplEPolyMod(IINode pNode)
 	{
-		Impl.EpModCutCancel((pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModCutCancel((pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModDivideEdgeHandler(int edge, float prop, IINode pNode);
@@ -1256,7 +1256,7 @@ public  class REPolyMod:
 
 	private void EpModDivideEdge_ImplEPolyMod(int edge, float prop, IINode pNode)
 	{
-		Impl.EpModDivideEdge(edge, prop, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModDivideEdge(edge, prop, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModDivideFaceHandler(int face, ITab<float> bary, IINode pNode);
@@ -1272,7 +1272,7 @@ public  class REPolyMod:
 
 	private void EpModDivideFace_ImplEPolyMod(int face, ITab<float> bary, IINode pNode)
 	{
-		Impl.EpModDivideFace(face, (bary != null ? (ITab<float>)(((bary as IImplementable).Implementation) as ITab<float>) : null), (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModDivideFace(face, (bary != null ? ((bary.Implementation) as ITab<float>) : null), (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModWeldVertsHandler(int v1, int v2, IINode pNode);
@@ -1284,7 +1284,7 @@ public  class REPolyMod:
 
 	private void EpModWeldVerts_ImplEPolyMod(int v1, int v2, IINode pNode)
 	{
-		Impl.EpModWeldVerts(v1, v2, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModWeldVerts(v1, v2, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModWeldEdgesHandler(int e1, int e2, IINode pNode);
@@ -1296,7 +1296,7 @@ public  class REPolyMod:
 
 	private void EpModWeldEdges_ImplEPolyMod(int e1, int e2, IINode pNode)
 	{
-		Impl.EpModWeldEdges(e1, e2, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModWeldEdges(e1, e2, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModAttachHandler(IINode node, IINode pNode, int t);
@@ -1312,7 +1312,7 @@ public  class REPolyMod:
 
 	private void EpModAttach_ImplEPolyMod(IINode node, IINode pNode, int t)
 	{
-		Impl.EpModAttach((node != null ? (IINode)(((node as IImplementable).Implementation) as IINode) : null), (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null), t);
+		Impl.EpModAttach((node != null ? ((node.Implementation) as IINode) : null), (pNode != null ? ((pNode.Implementation) as IINode) : null), t);
 	}
 
 	private delegate void EpModMultiAttachHandler(ITab<IINode> nodeTab, IINode pNode, int t);
@@ -1327,7 +1327,7 @@ public  class REPolyMod:
 
 	private void EpModMultiAttach_ImplEPolyMod(ITab<IINode> nodeTab, IINode pNode, int t)
 	{
-		Impl.EpModMultiAttach((nodeTab != null ? (ITab<IINode>)(((nodeTab as IImplementable).Implementation) as ITab<IINode>) : null), (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null), t);
+		Impl.EpModMultiAttach((nodeTab != null ? ((nodeTab.Implementation) as ITab<IINode>) : null), (pNode != null ? ((pNode.Implementation) as IINode) : null), t);
 	}
 
 	/// <summary>
@@ -1375,7 +1375,7 @@ public  class REPolyMod:
 
 	private void EpModSetHingeEdge_ImplEPolyMod(int edge, IMatrix3 modContextTM, IINode pNode)
 	{
-		Impl.EpModSetHingeEdge(edge, (modContextTM != null ? (IMatrix3)(((modContextTM as IImplementable).Implementation) as IMatrix3) : null), (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModSetHingeEdge(edge, (modContextTM != null ? ((modContextTM.Implementation) as IMatrix3) : null), (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpModGetHingeEdgeHandler(IINode pNode);
@@ -1386,7 +1386,7 @@ public  class REPolyMod:
 
 	private int EpModGetHingeEdge_ImplEPolyMod(IINode pNode)
 	{
-		return Impl.EpModGetHingeEdge((pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpModGetHingeEdge((pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModBridgeBordersHandler(int edge1, int edge2, IINode pNode);
@@ -1398,7 +1398,7 @@ public  class REPolyMod:
 
 	private void EpModBridgeBorders_ImplEPolyMod(int edge1, int edge2, IINode pNode)
 	{
-		Impl.EpModBridgeBorders(edge1, edge2, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModBridgeBorders(edge1, edge2, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModBridgePolygonsHandler(int face1, int face2, IINode pNode);
@@ -1410,7 +1410,7 @@ public  class REPolyMod:
 
 	private void EpModBridgePolygons_ImplEPolyMod(int face1, int face2, IINode pNode)
 	{
-		Impl.EpModBridgePolygons(face1, face2, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModBridgePolygons(face1, face2, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModSetBridgeNodeHandler(IINode pNode);
@@ -1422,7 +1422,7 @@ public  class REPolyMod:
 
 	private void EpModSetBridgeNode_ImplEPolyMod(IINode pNode)
 	{
-		Impl.EpModSetBridgeNode((pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModSetBridgeNode((pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate IINode EpModGetBridgeNodeHandler();
@@ -1459,7 +1459,7 @@ public  class REPolyMod:
 
 	private void EpModTurnDiagonal_ImplEPolyMod(int faceIndex, int diagonal, IINode pNode)
 	{
-		Impl.EpModTurnDiagonal(faceIndex, diagonal, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModTurnDiagonal(faceIndex, diagonal, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModListOperationsHandler(IINode pNode);
@@ -1471,7 +1471,7 @@ public  class REPolyMod:
 
 	private void EpModListOperations_ImplEPolyMod(IINode pNode)
 	{
-		Impl.EpModListOperations((pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModListOperations((pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate IMNMesh EpModGetMeshHandler(IINode pNode);
@@ -1485,7 +1485,7 @@ public  class REPolyMod:
 
 	private IMNMesh EpModGetMesh_ImplEPolyMod(IINode pNode)
 	{
-		return Impl.EpModGetMesh((pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpModGetMesh((pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate IMNMesh EpModGetOutputMeshHandler(IINode pNode);
@@ -1499,7 +1499,7 @@ public  class REPolyMod:
 
 	private IMNMesh EpModGetOutputMesh_ImplEPolyMod(IINode pNode)
 	{
-		return Impl.EpModGetOutputMesh((pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpModGetOutputMesh((pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetNumVerticesHandler(IINode pNode);
@@ -1510,7 +1510,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetNumVertices_ImplEPolyMod(IINode pNode)
 	{
-		return Impl.EpMeshGetNumVertices((pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetNumVertices((pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate IPoint3 EpMeshGetVertexHandler(int vertIndex, IINode pNode);
@@ -1524,7 +1524,7 @@ public  class REPolyMod:
 
 	private IPoint3 EpMeshGetVertex_ImplEPolyMod(int vertIndex, IINode pNode)
 	{
-		return Impl.EpMeshGetVertex(vertIndex, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetVertex(vertIndex, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetVertexFaceCountHandler(int vertIndex, IINode pNode);
@@ -1535,7 +1535,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetVertexFaceCount_ImplEPolyMod(int vertIndex, IINode pNode)
 	{
-		return Impl.EpMeshGetVertexFaceCount(vertIndex, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetVertexFaceCount(vertIndex, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetVertexFaceHandler(int vertIndex, int whichFace, IINode pNode);
@@ -1546,7 +1546,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetVertexFace_ImplEPolyMod(int vertIndex, int whichFace, IINode pNode)
 	{
-		return Impl.EpMeshGetVertexFace(vertIndex, whichFace, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetVertexFace(vertIndex, whichFace, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetVertexEdgeCountHandler(int vertIndex, IINode pNode);
@@ -1557,7 +1557,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetVertexEdgeCount_ImplEPolyMod(int vertIndex, IINode pNode)
 	{
-		return Impl.EpMeshGetVertexEdgeCount(vertIndex, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetVertexEdgeCount(vertIndex, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetVertexEdgeHandler(int vertIndex, int whichEdge, IINode pNode);
@@ -1568,7 +1568,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetVertexEdge_ImplEPolyMod(int vertIndex, int whichEdge, IINode pNode)
 	{
-		return Impl.EpMeshGetVertexEdge(vertIndex, whichEdge, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetVertexEdge(vertIndex, whichEdge, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetNumEdgesHandler(IINode pNode);
@@ -1579,7 +1579,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetNumEdges_ImplEPolyMod(IINode pNode)
 	{
-		return Impl.EpMeshGetNumEdges((pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetNumEdges((pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetEdgeVertexHandler(int edgeIndex, int end, IINode pNode);
@@ -1590,7 +1590,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetEdgeVertex_ImplEPolyMod(int edgeIndex, int end, IINode pNode)
 	{
-		return Impl.EpMeshGetEdgeVertex(edgeIndex, end, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetEdgeVertex(edgeIndex, end, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetEdgeFaceHandler(int edgeIndex, int side, IINode pNode);
@@ -1601,7 +1601,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetEdgeFace_ImplEPolyMod(int edgeIndex, int side, IINode pNode)
 	{
-		return Impl.EpMeshGetEdgeFace(edgeIndex, side, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetEdgeFace(edgeIndex, side, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetNumFacesHandler(IINode pNode);
@@ -1612,7 +1612,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetNumFaces_ImplEPolyMod(IINode pNode)
 	{
-		return Impl.EpMeshGetNumFaces((pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetNumFaces((pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetFaceDegreeHandler(int faceIndex, IINode pNode);
@@ -1623,7 +1623,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetFaceDegree_ImplEPolyMod(int faceIndex, IINode pNode)
 	{
-		return Impl.EpMeshGetFaceDegree(faceIndex, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetFaceDegree(faceIndex, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetFaceVertexHandler(int faceIndex, int corner, IINode pNode);
@@ -1634,7 +1634,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetFaceVertex_ImplEPolyMod(int faceIndex, int corner, IINode pNode)
 	{
-		return Impl.EpMeshGetFaceVertex(faceIndex, corner, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetFaceVertex(faceIndex, corner, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetFaceEdgeHandler(int faceIndex, int side, IINode pNode);
@@ -1645,7 +1645,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetFaceEdge_ImplEPolyMod(int faceIndex, int side, IINode pNode)
 	{
-		return Impl.EpMeshGetFaceEdge(faceIndex, side, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetFaceEdge(faceIndex, side, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetFaceDiagonalHandler(int faceIndex, int diagonal, int end, IINode pNode);
@@ -1656,7 +1656,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetFaceDiagonal_ImplEPolyMod(int faceIndex, int diagonal, int end, IINode pNode)
 	{
-		return Impl.EpMeshGetFaceDiagonal(faceIndex, diagonal, end, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetFaceDiagonal(faceIndex, diagonal, end, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetFaceMaterialHandler(int faceIndex, IINode pNode);
@@ -1667,7 +1667,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetFaceMaterial_ImplEPolyMod(int faceIndex, IINode pNode)
 	{
-		return Impl.EpMeshGetFaceMaterial(faceIndex, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetFaceMaterial(faceIndex, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate uint EpMeshGetFaceSmoothingGroupHandler(int faceIndex, IINode pNode);
@@ -1678,7 +1678,7 @@ public  class REPolyMod:
 
 	private uint EpMeshGetFaceSmoothingGroup_ImplEPolyMod(int faceIndex, IINode pNode)
 	{
-		return Impl.EpMeshGetFaceSmoothingGroup(faceIndex, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetFaceSmoothingGroup(faceIndex, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetNumMapChannelsHandler(IINode pNode);
@@ -1689,7 +1689,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetNumMapChannels_ImplEPolyMod(IINode pNode)
 	{
-		return Impl.EpMeshGetNumMapChannels((pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetNumMapChannels((pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate bool EpMeshGetMapChannelActiveHandler(int mapChannel, IINode pNode);
@@ -1700,7 +1700,7 @@ public  class REPolyMod:
 
 	private bool EpMeshGetMapChannelActive_ImplEPolyMod(int mapChannel, IINode pNode)
 	{
-		return Impl.EpMeshGetMapChannelActive(mapChannel, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetMapChannelActive(mapChannel, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetNumMapVerticesHandler(int mapChannel, IINode pNode);
@@ -1711,7 +1711,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetNumMapVertices_ImplEPolyMod(int mapChannel, IINode pNode)
 	{
-		return Impl.EpMeshGetNumMapVertices(mapChannel, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetNumMapVertices(mapChannel, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate IPoint3 EpMeshGetMapVertexHandler(int mapChannel, int vertIndex, IINode pNode);
@@ -1725,7 +1725,7 @@ public  class REPolyMod:
 
 	private IPoint3 EpMeshGetMapVertex_ImplEPolyMod(int mapChannel, int vertIndex, IINode pNode)
 	{
-		return Impl.EpMeshGetMapVertex(mapChannel, vertIndex, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetMapVertex(mapChannel, vertIndex, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate int EpMeshGetMapFaceVertexHandler(int mapChannel, int faceIndex, int corner, IINode pNode);
@@ -1736,7 +1736,7 @@ public  class REPolyMod:
 
 	private int EpMeshGetMapFaceVertex_ImplEPolyMod(int mapChannel, int faceIndex, int corner, IINode pNode)
 	{
-		return Impl.EpMeshGetMapFaceVertex(mapChannel, faceIndex, corner, (pNode != null ? (IINode)(((pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EpMeshGetMapFaceVertex(mapChannel, faceIndex, corner, (pNode != null ? ((pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModBridgeEdgesHandler(int in_edge1, int in_edge2, IINode in_pNode);
@@ -1748,7 +1748,7 @@ public  class REPolyMod:
 
 	private void EpModBridgeEdges_ImplEPolyMod(int in_edge1, int in_edge2, IINode in_pNode)
 	{
-		Impl.EpModBridgeEdges(in_edge1, in_edge2, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModBridgeEdges(in_edge1, in_edge2, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModUpdateRingEdgeSelectionHandler(int in_val, IINode in_pNode);
@@ -1760,7 +1760,7 @@ public  class REPolyMod:
 
 	private void EpModUpdateRingEdgeSelection_ImplEPolyMod(int in_val, IINode in_pNode)
 	{
-		Impl.EpModUpdateRingEdgeSelection(in_val, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModUpdateRingEdgeSelection(in_val, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModUpdateLoopEdgeSelectionHandler(int in_val, IINode in_pNode);
@@ -1772,7 +1772,7 @@ public  class REPolyMod:
 
 	private void EpModUpdateLoopEdgeSelection_ImplEPolyMod(int in_val, IINode in_pNode)
 	{
-		Impl.EpModUpdateLoopEdgeSelection(in_val, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EpModUpdateLoopEdgeSelection(in_val, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EpModSetRingShiftHandler(int in_newPos, bool in_moveOnly, bool in_add);
@@ -1851,7 +1851,7 @@ public  class REPolyMod:
 
 	private IPoint3 EPMeshGetFaceNormal_ImplEPolyMod(int in_faceIndex, IINode in_pNode)
 	{
-		return Impl.EPMeshGetFaceNormal(in_faceIndex, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EPMeshGetFaceNormal(in_faceIndex, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate IPoint3 EPMeshGetFaceCenterHandler(int in_faceIndex, IINode in_pNode);
@@ -1862,7 +1862,7 @@ public  class REPolyMod:
 
 	private IPoint3 EPMeshGetFaceCenter_ImplEPolyMod(int in_faceIndex, IINode in_pNode)
 	{
-		return Impl.EPMeshGetFaceCenter(in_faceIndex, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EPMeshGetFaceCenter(in_faceIndex, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate float EPMeshGetFaceAreaHandler(int in_faceIndex, IINode in_pNode);
@@ -1877,7 +1877,7 @@ public  class REPolyMod:
 
 	private float EPMeshGetFaceArea_ImplEPolyMod(int in_faceIndex, IINode in_pNode)
 	{
-		return Impl.EPMeshGetFaceArea(in_faceIndex, (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EPMeshGetFaceArea(in_faceIndex, (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate IBitArray EPMeshGetOpenEdgesHandler(IINode in_pNode);
@@ -1891,7 +1891,7 @@ public  class REPolyMod:
 
 	private IBitArray EPMeshGetOpenEdges_ImplEPolyMod(IINode in_pNode)
 	{
-		return Impl.EPMeshGetOpenEdges((in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		return Impl.EPMeshGetOpenEdges((in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void EPMeshSetVertHandler(IBitArray in_vset, IPoint3 in_point, IINode in_pNode);
@@ -1906,7 +1906,7 @@ public  class REPolyMod:
 
 	private void EPMeshSetVert_ImplEPolyMod(IBitArray in_vset, IPoint3 in_point, IINode in_pNode)
 	{
-		Impl.EPMeshSetVert((in_vset != null ? (IBitArray)(((in_vset as IImplementable).Implementation) as IBitArray) : null), (in_point != null ? (IPoint3)(((in_point as IImplementable).Implementation) as IPoint3) : null), (in_pNode != null ? (IINode)(((in_pNode as IImplementable).Implementation) as IINode) : null));
+		Impl.EPMeshSetVert((in_vset != null ? ((in_vset.Implementation) as IBitArray) : null), (in_point != null ? ((in_point.Implementation) as IPoint3) : null), (in_pNode != null ? ((in_pNode.Implementation) as IINode) : null));
 	}
 
 	private delegate void SmGrpFloaterHandler();

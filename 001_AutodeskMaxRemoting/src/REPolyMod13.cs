@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Wrapped nodes are unwrapped to the native object; a null node passes through as
 			// null.
-			Impl.EPMeshStartSetVertices(pNode != null ? (IINode)((IImplementable)pNode).Implementation : null);
+			Impl.EPMeshStartSetVertices(pNode != null ? (IINode)pNode.Implementation : null);
 		}
 
 		public void EPMeshSetVert(int vert, IPoint3 in_point, IINode pNode)
@@ -58,8 +58,8 @@ namespace Autodesk.Max.Remoting
 			// Both the point and the node must implement IImplementable, or the cast throws before
 			// the native call.
 			Impl.EPMeshSetVert(vert,
-				in_point != null ? (IPoint3)((IImplementable)in_point).Implementation : null,
-				pNode != null ? (IINode)((IImplementable)pNode).Implementation : null);
+				in_point != null ? (IPoint3)in_point.Implementation : null,
+				pNode != null ? (IINode)pNode.Implementation : null);
 		}
 
 		public void EPMeshEndSetVertices(IINode pNode)
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
 
 		private void EPMeshEndSetVertices_ImplEPolyMod13(IINode pNode)
 		{
-			Impl.EPMeshEndSetVertices(pNode != null ? (IINode)((IImplementable)pNode).Implementation : null);
+			Impl.EPMeshEndSetVertices(pNode != null ? (IINode)pNode.Implementation : null);
 		}
 
 		public void SetManipulateGrip()

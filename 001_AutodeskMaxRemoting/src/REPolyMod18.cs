@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// numSel goes through as a raw pointer untouched; only the node is unwrapped, and null
 			// stays null.
-			return Impl.GetVertexDataFloatValue(channel, numSel, uniform, vertexFlags, in_pNode != null ? (IINode)((IImplementable)in_pNode).Implementation : null);
+			return Impl.GetVertexDataFloatValue(channel, numSel, uniform, vertexFlags, in_pNode != null ? (IINode)in_pNode.Implementation : null);
 		}
 
 		public float GetEdgeDataFloatValue(int channel, IntPtr numSel, bool uniform, uint edgeFlags, IINode in_pNode)
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 
 		private float GetEdgeDataFloatValue_ImplEPolyMod18(int channel, IntPtr numSel, bool uniform, uint edgeFlags, IINode in_pNode)
 		{
-			return Impl.GetEdgeDataFloatValue(channel, numSel, uniform, edgeFlags, in_pNode != null ? (IINode)((IImplementable)in_pNode).Implementation : null);
+			return Impl.GetEdgeDataFloatValue(channel, numSel, uniform, edgeFlags, in_pNode != null ? (IINode)in_pNode.Implementation : null);
 		}
 
 		public void ResetVertexData(int channel, IINode in_pNode)
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ResetVertexData_ImplEPolyMod18(int channel, IINode in_pNode)
 		{
-			Impl.ResetVertexData(channel, in_pNode != null ? (IINode)((IImplementable)in_pNode).Implementation : null);
+			Impl.ResetVertexData(channel, in_pNode != null ? (IINode)in_pNode.Implementation : null);
 		}
 
 		public void ResetEdgeData(int channel, IINode in_pNode)
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ResetEdgeData_ImplEPolyMod18(int channel, IINode in_pNode)
 		{
-			Impl.ResetEdgeData(channel, in_pNode != null ? (IINode)((IImplementable)in_pNode).Implementation : null);
+			Impl.ResetEdgeData(channel, in_pNode != null ? (IINode)in_pNode.Implementation : null);
 		}
 
 		/// <summary>

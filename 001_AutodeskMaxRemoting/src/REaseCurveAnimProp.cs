@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
 			// Each read wraps El in a new proxy.
 			get { if (InvokeRequired) return (IEaseCurveList)Invoke(new System.Func<IEaseCurveList>(() => this.El)); var v_ = Impl.El; return v_ == null ? null : new REaseCurveList(v_, __Sync); }
 			// Accepts any IEaseCurveList or null; it is unwrapped through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.El = value)); return; } Impl.El = value == null ? null : (IEaseCurveList)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.El = value)); return; } Impl.El = value == null ? null : (IEaseCurveList)value.Implementation; }
 		}
 	}
 }

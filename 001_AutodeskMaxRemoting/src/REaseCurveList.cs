@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
             // The wrapped object expects its own kind of argument, not a proxy, so a remoting
             // wrapper is unwrapped to its Implementation first. Null passes through as null, but a
             // non-null argument that is not IImplementable throws NullReferenceException.
-            return Impl.ApplyEase((int)t,valid != null ? (IInterval)(valid as IImplementable).Implementation : null);    
+            return Impl.ApplyEase(t,valid != null ? (IInterval)valid.Implementation : null);    
         }
 
         public void AppendEaseCurve(IControl cont)
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
         private void AppendEaseCurve_ImplEaseCurveList(IControl cont)
         { 
             // The control is unwrapped the same way; null is forwarded unchanged.
-            Impl.AppendEaseCurve(cont != null ? (IControl)(cont as IImplementable).Implementation : null);    
+            Impl.AppendEaseCurve(cont != null ? (IControl)cont.Implementation : null);    
         }
 
         public void DeleteEaseCurve(int i)
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 
         private void DeleteEaseCurve_ImplEaseCurveList(int i)
         { 
-            Impl.DeleteEaseCurve((int)i);    
+            Impl.DeleteEaseCurve(i);    
         }
 
         public void DisableEaseCurve(int i)
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 
         private void DisableEaseCurve_ImplEaseCurveList(int i)
         { 
-            Impl.DisableEaseCurve((int)i);    
+            Impl.DisableEaseCurve(i);    
         }
 
         public void EnableEaseCurve(int i)
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
 
         private void EnableEaseCurve_ImplEaseCurveList(int i)
         { 
-            Impl.EnableEaseCurve((int)i);    
+            Impl.EnableEaseCurve(i);    
         }
 
 
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
 
         private bool IsEaseEnabled_ImplEaseCurveList(int i)
         { 
-            return Impl.IsEaseEnabled((int)i);    
+            return Impl.IsEaseEnabled(i);    
         }
 
 
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
 
         private IControl GetEaseCurve_ImplEaseCurveList(int i)
         { 
-            return Impl.GetEaseCurve((int)i);    
+            return Impl.GetEaseCurve(i);    
         }
 
         /// <summary>

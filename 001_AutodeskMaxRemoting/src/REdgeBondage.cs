@@ -13,15 +13,15 @@ namespace Autodesk.Max.Remoting
         internal IEdgeBondage Impl { get { return impl; } }
 
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals(obj as IEdgeBondage); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IEdgeBondage); }
         /// <summary>
         /// Two wrappers are equal when their underlying implementations are equal, not when they
         /// are the same wrapper.
         /// </summary>
-        public bool Equals(IEdgeBondage other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IEdgeBondage other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
         public float Dist { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Dist)); return Impl.Dist; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dist = value)); return; } Impl.Dist = value; } }
         public int V1 { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V1)); return Impl.V1; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.V1 = value)); return; } Impl.V1 = value; } }
         public int V2 { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.V2)); return Impl.V2; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.V2 = value)); return; } Impl.V2 = value; } }

@@ -13,15 +13,15 @@ namespace Autodesk.Max.Remoting
         public REdgeClusterList(IEdgeClusterList impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
         internal IEdgeClusterList Impl { get { return impl; } }
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals(obj as IEdgeClusterList); }
-        public bool Equals(IEdgeClusterList other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IEdgeClusterList); }
+        public bool Equals(IEdgeClusterList other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
         /// <summary>
         /// Every get builds a new RDWORDTab wrapper. The setter accepts any IDWORDTab or null.
         /// </summary>
-        public IDWORDTab Clust { get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Clust)); var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clust = value)); return; } Impl.Clust = value == null ? null : (IDWORDTab)((IImplementable)value).Implementation; } }
+        public IDWORDTab Clust { get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Clust)); var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clust = value)); return; } Impl.Clust = value == null ? null : (IDWORDTab)value.Implementation; } }
         public uint Count { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Count)); return Impl.Count; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = value; } }
         /// <summary>
         /// Marshalled like the indexer; f and e are passed through without range checks.
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 
         private uint Id_ImplEdgeClusterList(int f, int e)
         {
-            return Impl.Id((int)f, (int)e);
+            return Impl.Id(f, e);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 
         private uint Get_ImplEdgeClusterList(int i)
         { 
-            return Impl[(int)i];
+            return Impl[i];
         }
     
         public void GetNormalsCenters(IMesh mesh, ITab<IPoint3> norm, ITab<IPoint3> ctr)
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
         private void GetNormalsCenters_ImplEdgeClusterList(IMesh mesh,ITab<IPoint3> norm,ITab<IPoint3> ctr)
         { 
             // All three arguments are unwrapped; null arguments are forwarded as null.
-            Impl.GetNormalsCenters(mesh != null ? (IMesh)(mesh as IImplementable).Implementation : null,norm != null ? (ITab<IPoint3>)(norm as IImplementable).Implementation : null,ctr != null ? (ITab<IPoint3>)(ctr as IImplementable).Implementation : null);    
+            Impl.GetNormalsCenters(mesh != null ? (IMesh)mesh.Implementation : null,norm != null ? (ITab<IPoint3>)norm.Implementation : null,ctr != null ? (ITab<IPoint3>)ctr.Implementation : null);    
         }
         private delegate uint GetHandler(int i);
         private delegate void GetNormalsCentersHandler(IMesh mesh,ITab<IPoint3> norm,ITab<IPoint3> ctr);

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
         private IValue ClassOfVf_ImplEdgeSelectionValue(IValue arg_list, int count)
         {
             // arg_list is unwrapped to its implementation; count is forwarded unchanged.
-            return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, (int)count);
+            return Impl.ClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
         }
 
 
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue SuperClassOfVf_ImplEdgeSelectionValue(IValue arg_list, int count)
         {
-            return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, (int)count);
+            return Impl.SuperClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
         }
 
 
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue IsKindOfVf_ImplEdgeSelectionValue(IValue arg_list, int count)
         {
-            return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, (int)count);
+            return Impl.IsKindOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
         }
         private delegate IValue ClassOfVfHandler(IValue arg_list, int count);
         private delegate IValue IsKindOfVfHandler(IValue arg_list, int count);

@@ -12,11 +12,11 @@ namespace Autodesk.Max.Remoting
         internal IEditSSCB Impl { get { return impl; } }
 
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals(obj as IEditSSCB); }
-        public bool Equals(IEditSSCB other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IEditSSCB); }
+        public bool Equals(IEditSSCB other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
         /// <summary>
         /// t is forwarded as given; this wrapper does no validation.
         /// </summary>
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 
         private void DoAccept_ImplEditSSCB(int t)
         { 
-            Impl.DoAccept((int)t);    
+            Impl.DoAccept(t);    
         }
 
 
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetFalloff_ImplEditSSCB(int t,float falloff)
         { 
-            Impl.SetFalloff((int)t,(float)falloff);    
+            Impl.SetFalloff(t,(float)falloff);    
         }
 
 
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetPinch_ImplEditSSCB(int t,float pinch)
         { 
-            Impl.SetPinch((int)t,(float)pinch);    
+            Impl.SetPinch(t,(float)pinch);    
         }
 
 
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
 
         private float GetFalloff_ImplEditSSCB(int t)
         { 
-            return Impl.GetFalloff((int)t);    
+            return Impl.GetFalloff(t);    
         }
 
 
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 
         private float GetPinch_ImplEditSSCB(int t)
         { 
-            return Impl.GetPinch((int)t);    
+            return Impl.GetPinch(t);    
         }
 
 
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
 
         private float GetBubble_ImplEditSSCB(int t)
         { 
-            return Impl.GetBubble((int)t);    
+            return Impl.GetBubble(t);    
         }
         private delegate void DoAcceptHandler(int t);
         private delegate float GetBubbleHandler(int t);

@@ -9,11 +9,11 @@ namespace Autodesk.Max.Remoting
         internal IEditorStyleDef Impl { get { return impl; } }
 
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode() { return Implementation.GetHashCode(); }
-        public override bool Equals(object obj) { if ((object)obj == null) return false; return Equals(obj as IEditorStyleDef); }
-        public bool Equals(IEditorStyleDef other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IEditorStyleDef); }
+        public bool Equals(IEditorStyleDef other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
         /// <summary>
         /// Returns the wrapped object's array as is; no copy is made here.

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
 
         private uint GBufferChannelsRequired_ImplEffect(int t)
         { 
-            return Impl.GBufferChannelsRequired((int)t);    
+            return Impl.GBufferChannelsRequired(t);    
         }
 
 
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
         { 
             // t is passed as is. Bitmap, context and abort callback are unwrapped; nulls are kept
             // null.
-            Impl.Apply(t,bm != null ? (IBitmap)(bm as IImplementable).Implementation : null,gc != null ? (IRenderGlobalContext)(gc as IImplementable).Implementation : null,cb != null ? (ICheckAbortCallback)(cb as IImplementable).Implementation : null);    
+            Impl.Apply(t,bm != null ? (IBitmap)bm.Implementation : null,gc != null ? (IRenderGlobalContext)gc.Implementation : null,cb != null ? (ICheckAbortCallback)cb.Implementation : null);    
         }
         private delegate void ApplyHandler(int t,IBitmap bm,IRenderGlobalContext gc,ICheckAbortCallback cb);
         private delegate uint GBufferChannelsRequiredHandler(int t);

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 
         private bool SupportsBitmap_ImplEffect8(IBitmap bitmap)
         { 
-            return Impl.SupportsBitmap(bitmap != null ? (IBitmap)(bitmap as IImplementable).Implementation : null);    
+            return Impl.SupportsBitmap(bitmap != null ? (IBitmap)bitmap.Implementation : null);    
         }
 
 
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 
         private IInterface_ID Id_ImplBaseInterface()
         {
-            return ((IBaseInterface)Impl).Id;
+            return Impl.Id;
         }
 
 
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface()
         { 
-            return ((IBaseInterface)Impl).LifetimeControl;    
+            return Impl.LifetimeControl;    
         }
 
 
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 
         private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb)
         { 
-            return ((IBaseInterface)Impl).RegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)(incb as IImplementable).Implementation : null);    
+            return Impl.RegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)incb.Implementation : null);    
         }
 
 
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
 
         private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb)
         { 
-            ((IBaseInterface)Impl).UnRegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)(incb as IImplementable).Implementation : null);    
+            Impl.UnRegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)incb.Implementation : null);    
         }
 
 
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Remoting
 
         private IBaseInterface AcquireInterface_ImplBaseInterface()
         { 
-            return ((IBaseInterface)Impl).AcquireInterface;    
+            return Impl.AcquireInterface;    
         }
 
 
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
 
         private void ReleaseInterface_ImplBaseInterface()
         { 
-            ((IBaseInterface)Impl).ReleaseInterface();    
+            Impl.ReleaseInterface();    
         }
 
 
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
 
         private void DeleteInterface_ImplBaseInterface()
         { 
-            ((IBaseInterface)Impl).DeleteInterface();    
+            Impl.DeleteInterface();    
         }
 
 
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting
 
         private IBaseInterface CloneInterface_ImplBaseInterface(System.IntPtr remapDir)
         { 
-            return ((IBaseInterface)Impl).CloneInterface((System.IntPtr)remapDir);    
+            return Impl.CloneInterface(remapDir);    
         }
         private delegate IBaseInterface AcquireInterfaceHandlerAutodesk_Max_IBaseInterface();
         private delegate IBaseInterface CloneInterfaceHandlerAutodesk_Max_IBaseInterface(System.IntPtr remapDir);

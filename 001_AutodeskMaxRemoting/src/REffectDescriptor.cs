@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 
         public virtual void Dispose() { }
 
-        public object Implementation => ((global::Autodesk.Max.IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         /// <summary>
         /// Reads the native pointer through Implementation, so a proxy reports the same native
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 
             // Compares underlying implementations, not proxies, so separate wrappers of one object
             // are equal. The other side must implement IImplementable or the cast throws.
-            return Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public global::Autodesk.Max.IIEffectParser CreateParser()

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
 	  }
 	  internal IEffectsInfo Impl { get { return impl; } }
 	  public virtual void Dispose() { }
-	  public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	  public object Implementation { get { return impl.Implementation; } }
 	  IntPtr INativeObject.NativePointer {
 		get { return ((INativeObject)Implementation).NativePointer; }
 	  }
@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 	  }
 	  public bool Equals(IEffectsInfo other) {
 		if (other == null) return false;
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	  }
 	  /// <summary>
 	  /// These four fields pass through to Impl unchanged in both directions, on the owning thread.

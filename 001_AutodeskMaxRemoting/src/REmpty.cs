@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         {
             // Any non-null arg_list must implement IImplementable, or this cast throws on the
             // owning thread.
-            return Impl.ClassOfVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)((global::Autodesk.Max.IImplementable)arg_list).Implementation, count);
+            return Impl.ClassOfVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)arg_list.Implementation, count);
         }
 
         public global::Autodesk.Max.IValue SuperClassOfVf(global::Autodesk.Max.IValue arg_list, int count)
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
         private delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
         private global::Autodesk.Max.IValue SuperClassOfVf_ImplEmpty(global::Autodesk.Max.IValue arg_list, int count)
         {
-            return Impl.SuperClassOfVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)((global::Autodesk.Max.IImplementable)arg_list).Implementation, count);
+            return Impl.SuperClassOfVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)arg_list.Implementation, count);
         }
 
         public global::Autodesk.Max.IValue IsKindOfVf(global::Autodesk.Max.IValue arg_list, int count)
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
         private delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
         private global::Autodesk.Max.IValue IsKindOfVf_ImplEmpty(global::Autodesk.Max.IValue arg_list, int count)
         {
-            return Impl.IsKindOfVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)((global::Autodesk.Max.IImplementable)arg_list).Implementation, count);
+            return Impl.IsKindOfVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)arg_list.Implementation, count);
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
         private delegate IValue CopyVfHandler(IValue arg_list, int count);
         private global::Autodesk.Max.IValue CopyVf_ImplEmpty(global::Autodesk.Max.IValue arg_list, int count)
         {
-            return Impl.CopyVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)((global::Autodesk.Max.IImplementable)arg_list).Implementation, count);
+            return Impl.CopyVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)arg_list.Implementation, count);
         }
 
     }

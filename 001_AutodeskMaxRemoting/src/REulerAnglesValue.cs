@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument list is unwrapped so the wrapped object receives the real value, never
             // a proxy.
-            return Impl.ClassOfVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)((global::Autodesk.Max.IImplementable)arg_list).Implementation, count);
+            return Impl.ClassOfVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)arg_list.Implementation, count);
         }
 
         public global::Autodesk.Max.IValue SuperClassOfVf(global::Autodesk.Max.IValue arg_list, int count)
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
         private delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
         private global::Autodesk.Max.IValue SuperClassOfVf_ImplEulerAnglesValue(global::Autodesk.Max.IValue arg_list, int count)
         {
-            return Impl.SuperClassOfVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)((global::Autodesk.Max.IImplementable)arg_list).Implementation, count);
+            return Impl.SuperClassOfVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)arg_list.Implementation, count);
         }
 
         public global::Autodesk.Max.IValue IsKindOfVf(global::Autodesk.Max.IValue arg_list, int count)
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
         private delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
         private global::Autodesk.Max.IValue IsKindOfVf_ImplEulerAnglesValue(global::Autodesk.Max.IValue arg_list, int count)
         {
-            return Impl.IsKindOfVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)((global::Autodesk.Max.IImplementable)arg_list).Implementation, count);
+            return Impl.IsKindOfVf((arg_list == null) ? null : (global::Autodesk.Max.IValue)arg_list.Implementation, count);
         }
 
     }

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 
         public virtual void Dispose() { }
 
-        public object Implementation => ((global::Autodesk.Max.IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         IntPtr global::Autodesk.Max.INativeObject.NativePointer => ((global::Autodesk.Max.INativeObject)Implementation).NativePointer;
 
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
                 return false;
 
             // Equality follows the underlying router, so two proxies of one router compare equal.
-            return Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
         private void Register_ImplEventRouter(global::Autodesk.Max.IEventUser user)
         {
             // A null user is forwarded as null; any non-null user must implement IImplementable.
-            Impl.Register((user == null) ? null : (global::Autodesk.Max.IEventUser)((global::Autodesk.Max.IImplementable)user).Implementation);
+            Impl.Register((user == null) ? null : (global::Autodesk.Max.IEventUser)user.Implementation);
         }
 
         public void UnRegister(Autodesk.Max.IEventUser user)
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
         private delegate void UnRegisterHandler(IEventUser user);
         private void UnRegister_ImplEventRouter(global::Autodesk.Max.IEventUser user)
         {
-            Impl.UnRegister((user == null) ? null : (global::Autodesk.Max.IEventUser)((global::Autodesk.Max.IImplementable)user).Implementation);
+            Impl.UnRegister((user == null) ? null : (global::Autodesk.Max.IEventUser)user.Implementation);
         }
 
         public bool Process

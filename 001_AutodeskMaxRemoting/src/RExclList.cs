@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
         private delegate void SetHandler(int i, IINode node);
         private void Set_ImplExclList(int i, global::Autodesk.Max.IINode node)
         {
-            Impl.Set(i, (node == null) ? null : (global::Autodesk.Max.IINode)((global::Autodesk.Max.IImplementable)node).Implementation);
+            Impl.Set(i, (node == null) ? null : (global::Autodesk.Max.IINode)node.Implementation);
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
         private delegate IExclList AssignHandler(IExclList e);
         private global::Autodesk.Max.IExclList Assign_ImplExclList(global::Autodesk.Max.IExclList e)
         {
-            return Impl.Assign((e == null) ? null : (global::Autodesk.Max.IExclList)((global::Autodesk.Max.IImplementable)e).Implementation);
+            return Impl.Assign((e == null) ? null : (global::Autodesk.Max.IExclList)e.Implementation);
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting
         private delegate IExclList AssignHandler_(INameTab n);
         private global::Autodesk.Max.IExclList Assign_ImplExclList(global::Autodesk.Max.INameTab n)
         {
-            return Impl.Assign((n == null) ? null : (global::Autodesk.Max.INameTab)((global::Autodesk.Max.IImplementable)n).Implementation);
+            return Impl.Assign((n == null) ? null : (global::Autodesk.Max.INameTab)n.Implementation);
         }
 
         public int FindNode(Autodesk.Max.IINode node)
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
         {
             // Node lookups use the unwrapped node, so a proxy and its implementation find the same
             // entry.
-            return Impl.FindNode((node == null) ? null : (global::Autodesk.Max.IINode)((global::Autodesk.Max.IImplementable)node).Implementation);
+            return Impl.FindNode((node == null) ? null : (global::Autodesk.Max.IINode)node.Implementation);
         }
 
         public int AddNode(Autodesk.Max.IINode node)
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
         private delegate int AddNodeHandler(IINode node);
         private int AddNode_ImplExclList(global::Autodesk.Max.IINode node)
         {
-            return Impl.AddNode((node == null) ? null : (global::Autodesk.Max.IINode)((global::Autodesk.Max.IImplementable)node).Implementation);
+            return Impl.AddNode((node == null) ? null : (global::Autodesk.Max.IINode)node.Implementation);
         }
 
         /// <summary>
@@ -210,7 +210,7 @@ namespace Autodesk.Max.Remoting
         private delegate void RemoveNodeHandler(IINode node);
         private void RemoveNode_ImplExclList(global::Autodesk.Max.IINode node)
         {
-            Impl.RemoveNode((node == null) ? null : (global::Autodesk.Max.IINode)((global::Autodesk.Max.IImplementable)node).Implementation);
+            Impl.RemoveNode((node == null) ? null : (global::Autodesk.Max.IINode)node.Implementation);
         }
 
         public void RemoveNode(int i)
@@ -259,7 +259,7 @@ namespace Autodesk.Max.Remoting
         {
             // The loader is unwrapped before the call; the IOResult comes back boxed and is
             // unboxed on the calling side.
-            return Impl.Load((iload == null) ? null : (global::Autodesk.Max.IILoad)((global::Autodesk.Max.IImplementable)iload).Implementation);
+            return Impl.Load((iload == null) ? null : (global::Autodesk.Max.IILoad)iload.Implementation);
         }
 
         public Autodesk.Max.IOResult Save(Autodesk.Max.IISave isave)
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting
         private delegate IOResult SaveHandler(IISave isave);
         private global::Autodesk.Max.IOResult Save_ImplExclList(global::Autodesk.Max.IISave isave)
         {
-            return Impl.Save((isave == null) ? null : (global::Autodesk.Max.IISave)((global::Autodesk.Max.IImplementable)isave).Implementation);
+            return Impl.Save((isave == null) ? null : (global::Autodesk.Max.IISave)isave.Implementation);
         }
 
         public void OnMerge(Autodesk.Max.IIMergeManager imm)
@@ -289,7 +289,7 @@ namespace Autodesk.Max.Remoting
         private delegate void OnMergeHandler(IIMergeManager imm);
         private void OnMerge_ImplExclList(global::Autodesk.Max.IIMergeManager imm)
         {
-            Impl.OnMerge((imm == null) ? null : (global::Autodesk.Max.IIMergeManager)((global::Autodesk.Max.IImplementable)imm).Implementation);
+            Impl.OnMerge((imm == null) ? null : (global::Autodesk.Max.IIMergeManager)imm.Implementation);
         }
 
     }

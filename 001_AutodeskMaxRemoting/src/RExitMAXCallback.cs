@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 
         public virtual void Dispose() { }
 
-        public object Implementation => ((global::Autodesk.Max.IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         IntPtr global::Autodesk.Max.INativeObject.NativePointer => ((global::Autodesk.Max.INativeObject)Implementation).NativePointer;
 
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
                 return false;
 
             // The other callback must implement IImplementable or this cast throws.
-            return Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>

@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting
         private delegate IOResult SaveHandler(IISave isave);
         private global::Autodesk.Max.IOResult Save_ImplExposureMaterialControl(global::Autodesk.Max.IISave isave)
         {
-            return Impl.Save((isave == null) ? null : (global::Autodesk.Max.IISave)((global::Autodesk.Max.IImplementable)isave).Implementation);
+            return Impl.Save((isave == null) ? null : (global::Autodesk.Max.IISave)isave.Implementation);
         }
 
         public Autodesk.Max.IOResult Load(Autodesk.Max.IILoad iload)
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
         private delegate IOResult LoadHandler(IILoad iload);
         private global::Autodesk.Max.IOResult Load_ImplExposureMaterialControl(global::Autodesk.Max.IILoad iload)
         {
-            return Impl.Load((iload == null) ? null : (global::Autodesk.Max.IILoad)((global::Autodesk.Max.IImplementable)iload).Implementation);
+            return Impl.Load((iload == null) ? null : (global::Autodesk.Max.IILoad)iload.Implementation);
         }
 
     }

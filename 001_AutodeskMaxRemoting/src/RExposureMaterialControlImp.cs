@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 		
 		public object Implementation 
 		{			
-		  get { return ((IImplementable)impl).Implementation; }
+		  get { return impl.Implementation; }
 		}
 
 		public override int GetHashCode()
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 		public bool Equals(IExposureMaterialControlImp<T, B> other)
 		{
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 	
 		/// <summary>
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
 		private IBaseInterface GetInterface_ImplExposureMaterialControlImp(IInterface_ID id)
 		{
 			// Unwraps the ID before the native lookup, and null is passed through as null.
-			return Impl.GetInterface(id == null ? null : (IInterface_ID)((IImplementable)id).Implementation);			
+			return Impl.GetInterface(id == null ? null : (IInterface_ID)id.Implementation);			
 		}
 		
 		delegate IFPInterfaceDesc DescHandler();

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Unwraps one level, so nested wrappers all resolve to the same innermost object.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl_).Implementation; } }
+        public object Implementation { get { return impl_.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
         #endregion
         #region Implementing GetHashCode and Equals
@@ -42,10 +42,10 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IFLTInterface); }
         public bool Equals(IFLTInterface other)
         {
-            if ((object)other == null) return false;
+            if (other == null) return false;
             // The other side must implement IImplementable; a plain IFLTInterface makes this cast
             // throw.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
         /// <summary>
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
         /// Wrapped bitmaps are unwrapped before the call because the wrapped object expects its own
         /// implementations; a non-null bitmap without IImplementable fails here.
         /// </summary>
-        private bool CreatePreview_ImplFLTInterface(System.IntPtr param0, Autodesk.Max.IBitmap param1, int param2, int param3, int param4, float param5, Autodesk.Max.IBitmap param6, uint param7) { return Impl.CreatePreview(param0, param1 != null ? (Autodesk.Max.IBitmap)(param1 as IImplementable).Implementation : null, param2, param3, param4, param5, param6 != null ? (Autodesk.Max.IBitmap)(param6 as IImplementable).Implementation : null, param7); }
+        private bool CreatePreview_ImplFLTInterface(System.IntPtr param0, Autodesk.Max.IBitmap param1, int param2, int param3, int param4, float param5, Autodesk.Max.IBitmap param6, uint param7) { return Impl.CreatePreview(param0, param1 != null ? (Autodesk.Max.IBitmap)param1.Implementation : null, param2, param3, param4, param5, param6 != null ? (Autodesk.Max.IBitmap)param6.Implementation : null, param7); }
 
         private delegate bool CreatePreviewHandler(System.IntPtr param0, Autodesk.Max.IBitmap param1, int param2, int param3, int param4, float param5, Autodesk.Max.IBitmap param6, uint param7);
     }

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IFLT_FilterHandler impl_;
 
         #region Implementing IImplementable
-        public object Implementation { get { return ((IImplementable)impl_).Implementation; } }
+        public object Implementation { get { return impl_.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
         #endregion
         #region Implementing GetHashCode and Equals
@@ -32,8 +32,8 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IFLT_FilterHandler); }
         public bool Equals(IFLT_FilterHandler other)
         {
-            if ((object)other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            if (other == null) return false;
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
         public Autodesk.Max.IClassDesc Cd {
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
         /// A null descriptor is passed through as null; any other value must implement
         /// IImplementable.
         /// </summary>
-        private void Cd_ImplFLT_FilterHandler(Autodesk.Max.IClassDesc dll) { Impl.Cd = dll != null ? (Autodesk.Max.IClassDesc)(dll as IImplementable).Implementation : null; }
+        private void Cd_ImplFLT_FilterHandler(Autodesk.Max.IClassDesc dll) { Impl.Cd = dll != null ? (Autodesk.Max.IClassDesc)dll.Implementation : null; }
 
         private delegate Autodesk.Max.IClassDesc CdHandler();
         private delegate void CdHandlerSetter(Autodesk.Max.IClassDesc dll);
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps the other handler so the wrapped object compares against a raw handler, not a
         /// wrapper.
         /// </summary>
-        private bool OperatorEquals_ImplFLT_FilterHandler(Autodesk.Max.IFLT_FilterHandler b) { return Impl.OperatorEquals(b != null ? (Autodesk.Max.IFLT_FilterHandler)(b as IImplementable).Implementation : null); }
+        private bool OperatorEquals_ImplFLT_FilterHandler(Autodesk.Max.IFLT_FilterHandler b) { return Impl.OperatorEquals(b != null ? (Autodesk.Max.IFLT_FilterHandler)b.Implementation : null); }
 
         private delegate bool OperatorEqualsHandler(Autodesk.Max.IFLT_FilterHandler b);
     }

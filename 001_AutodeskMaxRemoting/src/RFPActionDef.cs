@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IFPActionDef impl_;
 
         #region Implementing IImplementable
-        public object Implementation { get { return ((IImplementable)impl_).Implementation; } }
+        public object Implementation { get { return impl_.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
         #endregion
         #region Implementing GetHashCode and Equals
@@ -28,8 +28,8 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IFPActionDef); }
         public bool Equals(IFPActionDef other)
         {
-            if ((object)other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            if (other == null) return false;
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
         public uint CbStruct {
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Remoting
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Icon = value)); return; }
                 // Any IMaxIcon or null is accepted; it is unwrapped through IImplementable.
-                Impl.Icon = value == null ? null : (Autodesk.Max.IMaxIcon)((IImplementable)value).Implementation;
+                Impl.Icon = value == null ? null : (Autodesk.Max.IMaxIcon)value.Implementation;
             }
         }
 
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacroEmitter = value)); return; }
                 // The value may be any IFPMacroEmitter or null.
-                Impl.MacroEmitter = value == null ? null : (Autodesk.Max.IFPMacroEmitter)((IImplementable)value).Implementation;
+                Impl.MacroEmitter = value == null ? null : (Autodesk.Max.IFPMacroEmitter)value.Implementation;
             }
         }
     }

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IFPEnum impl_;
 
         #region Implementing IImplementable
-        public object Implementation { get { return ((IImplementable)impl_).Implementation; } }
+        public object Implementation { get { return impl_.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
         #endregion
         #region Implementing GetHashCode and Equals
@@ -31,8 +31,8 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IFPEnum); }
         public bool Equals(IFPEnum other)
         {
-            if ((object)other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            if (other == null) return false;
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
         public short Id {
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.Enumeration; return v_ == null ? null : new RTab<Autodesk.Max.FPEnum.Ienum_code>(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enumeration = value)); return; }
-                Impl.Enumeration = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>)((IImplementable)value).Implementation;
+                Impl.Enumeration = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.FPEnum.Ienum_code>)value.Implementation;
             }
         }
     }

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IFPFunctionDef impl_;
 
         #region Implementing IImplementable
-        public object Implementation { get { return ((IImplementable)impl_).Implementation; } }
+        public object Implementation { get { return impl_.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
         #endregion
         #region Implementing GetHashCode and Equals
@@ -31,8 +31,8 @@ namespace Autodesk.Max.Remoting
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IFPFunctionDef); }
         public bool Equals(IFPFunctionDef other)
         {
-            if ((object)other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            if (other == null) return false;
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
         public uint CbStruct {
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.ActionDef; return v_ == null ? null : new RFPActionDef(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionDef = value)); return; }
-                Impl.ActionDef = value == null ? null : (Autodesk.Max.IFPActionDef)((IImplementable)value).Implementation;
+                Impl.ActionDef = value == null ? null : (Autodesk.Max.IFPActionDef)value.Implementation;
             }
         }
 
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Params = value)); return; }
                 // Any ITab can be assigned; its implementation is stored, not the
                 // wrapper.
-                Impl.Params = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPParamDef>)((IImplementable)value).Implementation;
+                Impl.Params = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPParamDef>)value.Implementation;
             }
         }
     }

@@ -26,14 +26,14 @@ namespace Autodesk.Max.Remoting
                 : _DispatchFn_ImplFPInterface(fid, t, result, p);
         }
 
-        private int _DispatchFn_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams p) { return Impl._DispatchFn(fid, t, result != null ? (Autodesk.Max.IFPValue)(result as IImplementable).Implementation : null, p != null ? (Autodesk.Max.IFPParams)(p as IImplementable).Implementation : null); }
+        private int _DispatchFn_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams p) { return Impl._DispatchFn(fid, t, result != null ? (Autodesk.Max.IFPValue)result.Implementation : null, p != null ? (Autodesk.Max.IFPParams)p.Implementation : null); }
 
         private delegate int _DispatchFnHandler(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams p);
 
         public Autodesk.Max.IFPInterfaceDesc Desc { get {
             // The descriptor is handed to Utilities.UpCast with the sync object instead of a fixed
             // wrapper, unlike the other returned objects.
-            return (Autodesk.Max.IFPInterfaceDesc)Utilities.UpCast((Autodesk.Max.IFPInterfaceDesc)(InvokeRequired ?
+            return (Autodesk.Max.IFPInterfaceDesc)Utilities.UpCast((InvokeRequired ?
                 (Autodesk.Max.IFPInterfaceDesc)Invoke(new DescHandler(Desc_ImplFPInterface), new object[] { })
                 : Desc_ImplFPInterface()), __Sync);
         } }
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         /// A null params argument is forwarded as null; any other value must implement
         /// IImplementable.
         /// </summary>
-        private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPParams params_) { return Impl.Invoke(fid, t, params_ != null ? (Autodesk.Max.IFPParams)(params_ as IImplementable).Implementation : null); }
+        private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPParams params_) { return Impl.Invoke(fid, t, params_ != null ? (Autodesk.Max.IFPParams)params_.Implementation : null); }
 
         private delegate int InvokeHandler(short fid, int t, Autodesk.Max.IFPParams params_);
 
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
                 : Invoke_ImplFPInterface(fid, params_);
         }
 
-        private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPParams params_) { return Impl.Invoke(fid, params_ != null ? (Autodesk.Max.IFPParams)(params_ as IImplementable).Implementation : null); }
+        private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPParams params_) { return Impl.Invoke(fid, params_ != null ? (Autodesk.Max.IFPParams)params_.Implementation : null); }
 
         private delegate int InvokeHandler_(short fid, Autodesk.Max.IFPParams params_);
 
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
                 : Invoke_ImplFPInterface(fid, t, result, params_);
         }
 
-        private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_) { return Impl.Invoke(fid, t, result != null ? (Autodesk.Max.IFPValue)(result as IImplementable).Implementation : null, params_ != null ? (Autodesk.Max.IFPParams)(params_ as IImplementable).Implementation : null); }
+        private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_) { return Impl.Invoke(fid, t, result != null ? (Autodesk.Max.IFPValue)result.Implementation : null, params_ != null ? (Autodesk.Max.IFPParams)params_.Implementation : null); }
 
         private delegate int InvokeHandler__(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_);
 
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
                 : Invoke_ImplFPInterface(fid, result, params_);
         }
 
-        private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_) { return Impl.Invoke(fid, result != null ? (Autodesk.Max.IFPValue)(result as IImplementable).Implementation : null, params_ != null ? (Autodesk.Max.IFPParams)(params_ as IImplementable).Implementation : null); }
+        private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_) { return Impl.Invoke(fid, result != null ? (Autodesk.Max.IFPValue)result.Implementation : null, params_ != null ? (Autodesk.Max.IFPParams)params_.Implementation : null); }
 
         private delegate int InvokeHandler___(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_);
 

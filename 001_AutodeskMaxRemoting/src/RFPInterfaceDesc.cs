@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
 			// Every get builds a fresh wrapper, so two reads are never the same reference; compare
 			// them with Equals.
 			get { if (InvokeRequired) return (Autodesk.Max.IInterface_ID)Invoke(new System.Func<Autodesk.Max.IInterface_ID>(() => this.Id_)); var v_ = Impl.Id_; return v_ == null ? null : new RInterface_ID(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id_ = value)); return; } Impl.Id_ = value == null ? null : (Autodesk.Max.IInterface_ID)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id_ = value)); return; } Impl.Id_ = value == null ? null : (Autodesk.Max.IInterface_ID)value.Implementation; }
 		}
 
 		public string InternalName
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IClassDesc Cd
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IClassDesc)Invoke(new System.Func<Autodesk.Max.IClassDesc>(() => this.Cd)); var v_ = Impl.Cd; return v_ == null ? null : new RClassDesc(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (Autodesk.Max.IClassDesc)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } Impl.Cd = value == null ? null : (Autodesk.Max.IClassDesc)value.Implementation; }
 		}
 
 		public ushort Flags
@@ -55,31 +55,31 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef> Functions
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef>>(() => this.Functions)); var v_ = Impl.Functions; return v_ == null ? null : new RTab<Autodesk.Max.IFPFunctionDef>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Functions = value)); return; } Impl.Functions = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Functions = value)); return; } Impl.Functions = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPFunctionDef>)value.Implementation; }
 		}
 
 		public Autodesk.Max.ITab<Autodesk.Max.IFPPropDef> Props
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPPropDef>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPPropDef>>(() => this.Props)); var v_ = Impl.Props; return v_ == null ? null : new RTab<Autodesk.Max.IFPPropDef>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Props = value)); return; } Impl.Props = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPPropDef>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Props = value)); return; } Impl.Props = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPPropDef>)value.Implementation; }
 		}
 
 		public Autodesk.Max.ITab<Autodesk.Max.IFPEnum> Enumerations
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPEnum>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPEnum>>(() => this.Enumerations)); var v_ = Impl.Enumerations; return v_ == null ? null : new RTab<Autodesk.Max.IFPEnum>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enumerations = value)); return; } Impl.Enumerations = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPEnum>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enumerations = value)); return; } Impl.Enumerations = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPEnum>)value.Implementation; }
 		}
 
 		public Autodesk.Max.IRollout Rollout
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (Autodesk.Max.IRollout)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (Autodesk.Max.IRollout)value.Implementation; }
 		}
 
 		public Autodesk.Max.IActionTable ActionTable_
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IActionTable)Invoke(new System.Func<Autodesk.Max.IActionTable>(() => this.ActionTable_)); var v_ = Impl.ActionTable_; return v_ == null ? null : new RActionTable(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionTable_ = value)); return; } Impl.ActionTable_ = value == null ? null : (Autodesk.Max.IActionTable)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionTable_ = value)); return; } Impl.ActionTable_ = value == null ? null : (Autodesk.Max.IActionTable)value.Implementation; }
 		}
 
 		public void Init()
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
 			// Wrapped arguments are unwrapped to the native object before the call; null stays
 			// null, but a non-null argument that is not IImplementable throws
 			// NullReferenceException.
-			Impl.LoadDescriptor(id == null ? null : (Autodesk.Max.IInterface_ID)((id as IImplementable).Implementation), int_name, descr, pCD == null ? null : (Autodesk.Max.IClassDesc)((pCD as IImplementable).Implementation), flag, param5);
+			Impl.LoadDescriptor(id == null ? null : (Autodesk.Max.IInterface_ID)(id.Implementation), int_name, descr, pCD == null ? null : (Autodesk.Max.IClassDesc)(pCD.Implementation), flag, param5);
 		}
 
 		public void AppendFunction(int id, params object[] param1)
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetClassDesc_ImplFPInterfaceDesc(Autodesk.Max.IClassDesc i_cd)
 		{
-			Impl.SetClassDesc(i_cd == null ? null : (Autodesk.Max.IClassDesc)((i_cd as IImplementable).Implementation));
+			Impl.SetClassDesc(i_cd == null ? null : (Autodesk.Max.IClassDesc)(i_cd.Implementation));
 		}
 
 		public Autodesk.Max.IFPFunctionDef GetFnDef(short fid)

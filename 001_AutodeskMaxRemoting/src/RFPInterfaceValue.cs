@@ -19,19 +19,19 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IFPInterface Fpi
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IFPInterface)Invoke(new System.Func<Autodesk.Max.IFPInterface>(() => this.Fpi)); var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; } Impl.Fpi = value == null ? null : (Autodesk.Max.IFPInterface)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; } Impl.Fpi = value == null ? null : (Autodesk.Max.IFPInterface)value.Implementation; }
 		}
 
 		public Autodesk.Max.IHashTable Fns
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Fns)); var v_ = Impl.Fns; return v_ == null ? null : new RHashTable(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fns = value)); return; } Impl.Fns = value == null ? null : (Autodesk.Max.IHashTable)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fns = value)); return; } Impl.Fns = value == null ? null : (Autodesk.Max.IHashTable)value.Implementation; }
 		}
 
 		public Autodesk.Max.IHashTable Props
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Props)); var v_ = Impl.Props; return v_ == null ? null : new RHashTable(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Props = value)); return; } Impl.Props = value == null ? null : (Autodesk.Max.IHashTable)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Props = value)); return; } Impl.Props = value == null ? null : (Autodesk.Max.IHashTable)value.Implementation; }
 		}
 
 		public Autodesk.Max.BaseInterface.LifetimeType Lifetime
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue ClassOfVf_ImplFPInterfaceValue(Autodesk.Max.IValue arg_list, int count)
 		{
-			return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)((arg_list as IImplementable).Implementation), count);
+			return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list.Implementation), count);
 		}
 
 		public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, int count)
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue SuperClassOfVf_ImplFPInterfaceValue(Autodesk.Max.IValue arg_list, int count)
 		{
-			return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)((arg_list as IImplementable).Implementation), count);
+			return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list.Implementation), count);
 		}
 
 		public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, int count)
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue IsKindOfVf_ImplFPInterfaceValue(Autodesk.Max.IValue arg_list, int count)
 		{
-			return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue)((arg_list as IImplementable).Implementation), count);
+			return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list.Implementation), count);
 		}
 
 		public Autodesk.Max.IValue ShowInterfaceVf(Autodesk.Max.IValue arglist, int arg_count)
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue ShowInterfaceVf_ImplFPInterfaceValue(Autodesk.Max.IValue arglist, int arg_count)
 		{
-			return Impl.ShowInterfaceVf(arglist == null ? null : (Autodesk.Max.IValue)((arglist as IImplementable).Implementation), arg_count);
+			return Impl.ShowInterfaceVf(arglist == null ? null : (Autodesk.Max.IValue)(arglist.Implementation), arg_count);
 		}
 
 		public Autodesk.Max.IValue GetPropsVf(Autodesk.Max.IValue arglist, int arg_count)
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue GetPropsVf_ImplFPInterfaceValue(Autodesk.Max.IValue arglist, int arg_count)
 		{
-			return Impl.GetPropsVf(arglist == null ? null : (Autodesk.Max.IValue)((arglist as IImplementable).Implementation), arg_count);
+			return Impl.GetPropsVf(arglist == null ? null : (Autodesk.Max.IValue)(arglist.Implementation), arg_count);
 		}
 
 		public Autodesk.Max.IValue IsDeletedVf(Autodesk.Max.IValue arglist, int arg_count)
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue IsDeletedVf_ImplFPInterfaceValue(Autodesk.Max.IValue arglist, int arg_count)
 		{
-			return Impl.IsDeletedVf(arglist == null ? null : (Autodesk.Max.IValue)((arglist as IImplementable).Implementation), arg_count);
+			return Impl.IsDeletedVf(arglist == null ? null : (Autodesk.Max.IValue)(arglist.Implementation), arg_count);
 		}
 		/// <summary>
 		/// Explicit implementation, so this is reachable only through an IInterfaceNotifyCallback
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
 		/// not expose it directly.
 		/// </summary>
 		private void InterfaceDeleted_ImplInterfaceNotifyCallback(Autodesk.Max.IBaseInterface bi) {
-			((Autodesk.Max.IInterfaceNotifyCallback)Impl).InterfaceDeleted(bi == null ? null : (Autodesk.Max.IBaseInterface)((bi as IImplementable).Implementation));
+			Impl.InterfaceDeleted(bi == null ? null : (Autodesk.Max.IBaseInterface)(bi.Implementation));
 		}
 
 		Autodesk.Max.IBaseInterface Autodesk.Max.IInterfaceNotifyCallback.GetInterface(Autodesk.Max.IInterface_ID id) {
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private Autodesk.Max.IBaseInterface GetInterface_ImplInterfaceNotifyCallback(Autodesk.Max.IInterface_ID id) {
-			return ((Autodesk.Max.IInterfaceNotifyCallback)Impl).GetInterface(id == null ? null : (Autodesk.Max.IInterface_ID)((id as IImplementable).Implementation));
+			return ((Autodesk.Max.IInterfaceNotifyCallback)Impl).GetInterface(id == null ? null : (Autodesk.Max.IInterface_ID)(id.Implementation));
 		}
 
 		/// <summary>
@@ -151,9 +151,9 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public bool Equals(Autodesk.Max.IInterfaceNotifyCallback other)
 		{
-			if ((object)other == null) return false;
+			if (other == null) return false;
 			// The other argument must be IImplementable, or the cast throws.
-			return Implementation.Equals((((IImplementable)other).Implementation));
+			return Implementation.Equals((other.Implementation));
 		}
 
 		private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps one further level, so Implementation gives the innermost object even when
 			// impl is itself a wrapper.
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		System.IntPtr INativeObject.NativePointer
@@ -50,8 +50,8 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(Autodesk.Max.IFPMacroEmitter other)
 		{
-			if ((object)other == null) return false;
-			return Implementation.Equals((((IImplementable)other).Implementation));
+			if (other == null) return false;
+			return Implementation.Equals((other.Implementation));
 		}
 
 		public void EmitMacro(Autodesk.Max.IFPInterface fpi, Autodesk.Max.IFPFunctionDef fd)
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 
 		private void EmitMacro_ImplFPMacroEmitter(Autodesk.Max.IFPInterface fpi, Autodesk.Max.IFPFunctionDef fd)
 		{
-			Impl.EmitMacro(fpi == null ? null : (Autodesk.Max.IFPInterface)((fpi as IImplementable).Implementation), fd == null ? null : (Autodesk.Max.IFPFunctionDef)((fd as IImplementable).Implementation));
+			Impl.EmitMacro(fpi == null ? null : (Autodesk.Max.IFPInterface)(fpi.Implementation), fd == null ? null : (Autodesk.Max.IFPFunctionDef)(fd.Implementation));
 		}
 
 		private delegate void EmitMacroHandler(Autodesk.Max.IFPInterface fpi, Autodesk.Max.IFPFunctionDef fd);

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IFPInterfaceDesc GetDescByID_ImplFPMixinInterface(Autodesk.Max.IInterface_ID id)
 		{
-			return Impl.GetDescByID(id == null ? null : (Autodesk.Max.IInterface_ID)((id as IImplementable).Implementation));
+			return Impl.GetDescByID(id == null ? null : (Autodesk.Max.IInterface_ID)(id.Implementation));
 		}
 
 		private delegate Autodesk.Max.IFPInterfaceDesc GetDescByIDHandler(Autodesk.Max.IInterface_ID id);

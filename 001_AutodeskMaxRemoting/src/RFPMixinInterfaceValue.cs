@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IFPInterface Fpi
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IFPInterface)Invoke(new System.Func<Autodesk.Max.IFPInterface>(() => this.Fpi)); var v_ = Impl.Fpi; return v_ == null ? null : new RFPInterface(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; } Impl.Fpi = value == null ? null : (Autodesk.Max.IFPInterface)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; } Impl.Fpi = value == null ? null : (Autodesk.Max.IFPInterface)value.Implementation; }
 		}
 
 		public Autodesk.Max.BaseInterface.LifetimeType Lifetime
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A non-null argument must be IImplementable, or the as-cast yields null and
 			// dereferencing it throws.
-			return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)((arg_list as IImplementable).Implementation), count);
+			return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list.Implementation), count);
 		}
 
 		public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, int count)
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue SuperClassOfVf_ImplFPMixinInterfaceValue(Autodesk.Max.IValue arg_list, int count)
 		{
-			return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)((arg_list as IImplementable).Implementation), count);
+			return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list.Implementation), count);
 		}
 
 		public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, int count)
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue IsKindOfVf_ImplFPMixinInterfaceValue(Autodesk.Max.IValue arg_list, int count)
 		{
-			return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue)((arg_list as IImplementable).Implementation), count);
+			return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list.Implementation), count);
 		}
 
 		public Autodesk.Max.IValue ShowInterfaceVf(Autodesk.Max.IValue arglist, int arg_count)
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue ShowInterfaceVf_ImplFPMixinInterfaceValue(Autodesk.Max.IValue arglist, int arg_count)
 		{
-			return Impl.ShowInterfaceVf(arglist == null ? null : (Autodesk.Max.IValue)((arglist as IImplementable).Implementation), arg_count);
+			return Impl.ShowInterfaceVf(arglist == null ? null : (Autodesk.Max.IValue)(arglist.Implementation), arg_count);
 		}
 
 		public Autodesk.Max.IValue IsDeletedVf(Autodesk.Max.IValue arglist, int arg_count)
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue IsDeletedVf_ImplFPMixinInterfaceValue(Autodesk.Max.IValue arglist, int arg_count)
 		{
-			return Impl.IsDeletedVf(arglist == null ? null : (Autodesk.Max.IValue)((arglist as IImplementable).Implementation), arg_count);
+			return Impl.IsDeletedVf(arglist == null ? null : (Autodesk.Max.IValue)(arglist.Implementation), arg_count);
 		}
 
 		public Autodesk.Max.IValue GetPropsVf(Autodesk.Max.IValue arglist, int arg_count)
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue GetPropsVf_ImplFPMixinInterfaceValue(Autodesk.Max.IValue arglist, int arg_count)
 		{
-			return Impl.GetPropsVf(arglist == null ? null : (Autodesk.Max.IValue)((arglist as IImplementable).Implementation), arg_count);
+			return Impl.GetPropsVf(arglist == null ? null : (Autodesk.Max.IValue)(arglist.Implementation), arg_count);
 		}
 		/// <summary>
 		/// Explicit implementation; callers must hold an IInterfaceNotifyCallback reference to
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void InterfaceDeleted_ImplInterfaceNotifyCallback(Autodesk.Max.IBaseInterface bi) {
-			((Autodesk.Max.IInterfaceNotifyCallback)Impl).InterfaceDeleted(bi == null ? null : (Autodesk.Max.IBaseInterface)((bi as IImplementable).Implementation));
+			Impl.InterfaceDeleted(bi == null ? null : (Autodesk.Max.IBaseInterface)(bi.Implementation));
 		}
 
 		Autodesk.Max.IBaseInterface Autodesk.Max.IInterfaceNotifyCallback.GetInterface(Autodesk.Max.IInterface_ID id) {
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private Autodesk.Max.IBaseInterface GetInterface_ImplInterfaceNotifyCallback(Autodesk.Max.IInterface_ID id) {
-			return ((Autodesk.Max.IInterfaceNotifyCallback)Impl).GetInterface(id == null ? null : (Autodesk.Max.IInterface_ID)((id as IImplementable).Implementation));
+			return ((Autodesk.Max.IInterfaceNotifyCallback)Impl).GetInterface(id == null ? null : (Autodesk.Max.IInterface_ID)(id.Implementation));
 		}
 
 		/// <summary>
@@ -130,8 +130,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public bool Equals(Autodesk.Max.IInterfaceNotifyCallback other)
 		{
-			if ((object)other == null) return false;
-			return Implementation.Equals((((IImplementable)other).Implementation));
+			if (other == null) return false;
+			return Implementation.Equals((other.Implementation));
 		}
 
 		private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);

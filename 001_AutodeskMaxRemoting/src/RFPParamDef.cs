@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
         {
             // Equality, hashing and the native pointer all come from this innermost object. Two
             // proxies built around the same object therefore compare equal and hash alike.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
             if (other == null) return false;
             // The other object must implement IImplementable or the cast throws, so only
             // proxy-wrapped definitions can be compared.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public uint CbStruct
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Options = value)); return; }
                 // Any IFPParamOptions or null is accepted; it is unwrapped through IImplementable.
-                Impl.Options = value == null ? null : (IFPParamOptions)((IImplementable)value).Implementation;
+                Impl.Options = value == null ? null : (IFPParamOptions)value.Implementation;
             }
         }
 	}

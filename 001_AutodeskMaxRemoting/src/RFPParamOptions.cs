@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation
         {
             // Equality, hashing and the native pointer all derive from this innermost object.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null) return false;
             // The other object must implement IImplementable or the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public uint CbStruct
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeLow = value)); return; }
                 // Any IFPValue or null is accepted; it is unwrapped through IImplementable.
-                Impl.RangeLow = value == null ? null : (IFPValue)((IImplementable)value).Implementation;
+                Impl.RangeLow = value == null ? null : (IFPValue)value.Implementation;
             }
         }
 		/// <summary>
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeHigh = value)); return; }
                 // Same rule as RangeLow: the value may be any IFPValue.
-                Impl.RangeHigh = value == null ? null : (IFPValue)((IImplementable)value).Implementation;
+                Impl.RangeHigh = value == null ? null : (IFPValue)value.Implementation;
             }
         }
 		/// <summary>
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Validator = value)); return; }
                 // Any IFPValidator or null is accepted.
-                Impl.Validator = value == null ? null : (IFPValidator)((IImplementable)value).Implementation;
+                Impl.Validator = value == null ? null : (IFPValidator)value.Implementation;
             }
         }
 		/// <summary>
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyargDefault = value)); return; }
                 // The value may be any IFPValue; it is unwrapped through IImplementable.
-                Impl.KeyargDefault = value == null ? null : (IFPValue)((IImplementable)value).Implementation;
+                Impl.KeyargDefault = value == null ? null : (IFPValue)value.Implementation;
             }
         }
 	}

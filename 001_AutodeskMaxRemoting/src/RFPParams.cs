@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Gives the innermost object, not impl itself, so equality and NativePointer reach the
 			// real object.
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		System.IntPtr INativeObject.NativePointer
@@ -42,8 +42,8 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(Autodesk.Max.IFPParams other)
 		{
-			if ((object)other == null) return false;
-			return Implementation.Equals((((IImplementable)other).Implementation));
+			if (other == null) return false;
+			return Implementation.Equals((other.Implementation));
 		}
 
 		public Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IFPValue> Params

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation
         {
             // Equality, hashing and the native pointer all derive from this innermost object.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null) return false;
             // The other object must implement IImplementable or the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public uint CbStruct
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
 		set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SetterParam = value)); return; }
                 // Any IFPParamDef or null is accepted; it is unwrapped through IImplementable.
-                Impl.SetterParam = value == null ? null : (IFPParamDef)((IImplementable)value).Implementation;
+                Impl.SetterParam = value == null ? null : (IFPParamDef)value.Implementation;
             }
         }
 	}

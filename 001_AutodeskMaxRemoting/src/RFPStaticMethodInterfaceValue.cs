@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpi = value)); return; }
                 // Any IFPInterface is accepted; it is unwrapped through IImplementable.
-                Impl.Fpi = value == null ? null : (IFPInterface)((IImplementable)value).Implementation;
+                Impl.Fpi = value == null ? null : (IFPInterface)value.Implementation;
             }
         }
         public IFPValue Value
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
-                Impl.Value = value == null ? null : (IFPValue)((IImplementable)value).Implementation;
+                Impl.Value = value == null ? null : (IFPValue)value.Implementation;
             }
         }
         public Autodesk.Max.BaseInterface.LifetimeType Lifetime
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null argument list is forwarded as null. A non-null one must implement
             // IImplementable, or dereferencing the as-cast throws.
-            return Impl.ClassOfVf(((object)(arg_list)) != null ? (IValue)((object)arg_list as IImplementable).Implementation : null,count);
+            return Impl.ClassOfVf(((arg_list)) != null ? (IValue)((object)arg_list as IImplementable).Implementation : null,count);
         }
     private delegate IValue SuperClassOfVfHandler(IValue arg_list,int count);
         public IValue SuperClassOfVf(IValue arg_list,int count)
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue SuperClassOfVf_ImplFPStaticMethodInterfaceValue(IValue arg_list,int count)
         {
-            return Impl.SuperClassOfVf(((object)(arg_list)) != null ? (IValue)((object)arg_list as IImplementable).Implementation : null,count);
+            return Impl.SuperClassOfVf(((arg_list)) != null ? (IValue)((object)arg_list as IImplementable).Implementation : null,count);
         }
     private delegate IValue IsKindOfVfHandler(IValue arg_list,int count);
         public IValue IsKindOfVf(IValue arg_list,int count)
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue IsKindOfVf_ImplFPStaticMethodInterfaceValue(IValue arg_list,int count)
         {
-            return Impl.IsKindOfVf(((object)(arg_list)) != null ? (IValue)((object)arg_list as IImplementable).Implementation : null,count);
+            return Impl.IsKindOfVf(((arg_list)) != null ? (IValue)((object)arg_list as IImplementable).Implementation : null,count);
         }
     private delegate IValue ShowInterfaceVfHandler(IValue arglist,int arg_count);
         public IValue ShowInterfaceVf(IValue arglist,int arg_count)
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue ShowInterfaceVf_ImplFPStaticMethodInterfaceValue(IValue arglist,int arg_count)
         {
-            return Impl.ShowInterfaceVf(((object)(arglist)) != null ? (IValue)((object)arglist as IImplementable).Implementation : null,arg_count);
+            return Impl.ShowInterfaceVf(((arglist)) != null ? (IValue)((object)arglist as IImplementable).Implementation : null,arg_count);
         }
     private delegate IValue IsDeletedVfHandler(IValue arglist,int arg_count);
         public IValue IsDeletedVf(IValue arglist,int arg_count)
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue IsDeletedVf_ImplFPStaticMethodInterfaceValue(IValue arglist,int arg_count)
         {
-            return Impl.IsDeletedVf(((object)(arglist)) != null ? (IValue)((object)arglist as IImplementable).Implementation : null,arg_count);
+            return Impl.IsDeletedVf(((arglist)) != null ? (IValue)((object)arglist as IImplementable).Implementation : null,arg_count);
         }
     private delegate IValue GetPropsVfHandler(IValue arglist,int arg_count);
         public IValue GetPropsVf(IValue arglist,int arg_count)
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue GetPropsVf_ImplFPStaticMethodInterfaceValue(IValue arglist,int arg_count)
         {
-            return Impl.GetPropsVf(((object)(arglist)) != null ? (IValue)((object)arglist as IImplementable).Implementation : null,arg_count);
+            return Impl.GetPropsVf(((arglist)) != null ? (IValue)((object)arglist as IImplementable).Implementation : null,arg_count);
         }
     private delegate void InterfaceDeletedHandlerAutodesk_Max_IInterfaceNotifyCallback(IBaseInterface bi);
         void IInterfaceNotifyCallback.InterfaceDeleted(IBaseInterface bi)
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
 
         private void InterfaceDeleted_ImplInterfaceNotifyCallback(IBaseInterface bi)
         {
-            ((IInterfaceNotifyCallback)Impl).InterfaceDeleted(((object)(bi)) != null ? (IBaseInterface)((object)bi as IImplementable).Implementation : null);
+            Impl.InterfaceDeleted(((bi)) != null ? (IBaseInterface)((object)bi as IImplementable).Implementation : null);
         }
     private delegate IBaseInterface GetInterfaceHandlerAutodesk_Max_IInterfaceNotifyCallback(IInterface_ID id);
         IBaseInterface IInterfaceNotifyCallback.GetInterface(IInterface_ID id)
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Remoting
         private IBaseInterface GetInterface_ImplInterfaceNotifyCallback(IInterface_ID id)
         {
             // The interface ID is unwrapped to its implementation. A null ID stays null.
-            return ((IInterfaceNotifyCallback)Impl).GetInterface(((object)(id)) != null ? (IInterface_ID)((object)id as IImplementable).Implementation : null);
+            return ((IInterfaceNotifyCallback)Impl).GetInterface(((id)) != null ? (IInterface_ID)((object)id as IImplementable).Implementation : null);
         }
 
 		/// <summary>
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null) return false;
             // The other object must implement IImplementable or the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
 	}

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
         {
             // The interface and value are unwrapped when non-null. The function ID and parameter
             // index pass through unchanged.
-            return Impl.Validate(((object)(fpi)) != null ? (IFPInterface)((object)fpi as IImplementable).Implementation : null,fid,paramNum,((object)(val)) != null ? (IFPValue)((object)val as IImplementable).Implementation : null,ref msg);
+            return Impl.Validate(((fpi)) != null ? (IFPInterface)((object)fpi as IImplementable).Implementation : null,fid,paramNum,((val)) != null ? (IFPValue)((object)val as IImplementable).Implementation : null,ref msg);
         }
 	}
 }

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         
         public override int GetHashCode() { return  Implementation.GetHashCode();}
         public override bool  Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.IFPlane);}
-        public bool  Equals(Autodesk.Max.IFPlane other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        public bool  Equals(Autodesk.Max.IFPlane other) {if (other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
         
         
         
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
         private float CalcDistance_ImplFPlane(Autodesk.Max.IPoint3 inP)
         {
              // A null point is forwarded as null; what the plane does with it is left to Impl.
-             return Impl.CalcDistance((inP != null) ? (Autodesk.Max.IPoint3)((inP as Autodesk.Max.IImplementable).Implementation) : null );
+             return Impl.CalcDistance((inP != null) ? (Autodesk.Max.IPoint3)(inP.Implementation) : null );
         }
         
     }

@@ -54,11 +54,11 @@ namespace Autodesk.Max.Remoting {
 
         public bool Equals(IFace other) {
             // The cast to object forces a reference null test, bypassing any == operator overload.
-            if ((object) other == null)
+            if (other == null)
                 return false;
             // Proxies are equal when their innermost implementations are equal, whatever
             // synchronizer each proxy uses. other must implement IImplementable.
-            return this.Implementation.Equals(((IImplementable) other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         #endregion
 
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting {
         /// Asks the wrapped object for its own Implementation. Nested proxies therefore always
         /// resolve to the innermost object.
         /// </summary>
-        public object Implementation => ((IImplementable) impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         #endregion
         #region INativeObject
@@ -682,15 +682,15 @@ namespace Autodesk.Max.Remoting {
         }
 
         public bool Equals(IFaceChange other) {
-            if ((object) other == null)
+            if (other == null)
                 return false;
-            return this.Implementation.Equals(((IImplementable) other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         #endregion
 
         #region Properties
 
-        public object Implementation => ((IImplementable) impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         #endregion
         #region INativeObject
@@ -735,7 +735,7 @@ namespace Autodesk.Max.Remoting {
 		private void Apply_ImplFaceChange(IFace ff) { 
 			// Unwraps the proxy to its underlying implementation so the wrapped object never
 			// receives another proxy. A null ff is forwarded as null.
-			Impl.Apply(ff != null ? (IFace) ((IImplementable) ff).Implementation : null);
+			Impl.Apply(ff != null ? (IFace) ff.Implementation : null);
 		}
         public void Apply(IFaceChange fa) {
             if (InvokeRequired)
@@ -746,7 +746,7 @@ namespace Autodesk.Max.Remoting {
         private delegate void ApplyHandler_(IFaceChange fa);
 		private void Apply_ImplFaceChange(IFaceChange fa) { 
 			// Unwraps fa in the same way as the IFace overload. A null fa is forwarded as null.
-			Impl.Apply(fa != null ? (IFaceChange) ((IImplementable) fa).Implementation : null);
+			Impl.Apply(fa != null ? (IFaceChange) fa.Implementation : null);
 		}
 
 		#endregion
@@ -786,15 +786,15 @@ namespace Autodesk.Max.Remoting {
         }
 
         public bool Equals(IFaceClusterList other) {
-            if ((object) other == null)
+            if (other == null)
                 return false;
-            return this.Implementation.Equals(((IImplementable) other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         #endregion
 
         #region Properties
 
-        public object Implementation => ((IImplementable) impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         #endregion
         #region INativeObject
@@ -816,7 +816,7 @@ namespace Autodesk.Max.Remoting {
             // different proxy instances over the same table.
             get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Clust)); var v_ = Impl.Clust; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
             // The assigned value may be any IDWORDTab or null, unwrapped through IImplementable.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Clust = value)); else Impl.Clust = value == null ? null : (IDWORDTab) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Clust = value)); else Impl.Clust = value == null ? null : (IDWORDTab) value.Implementation; }
         }
 
         /// <summary>
@@ -855,7 +855,7 @@ namespace Autodesk.Max.Remoting {
 		private void GetNormalsCenters_ImplFaceClusterList(IMesh mesh, ITab<IPoint3> norm, ITab<IPoint3> ctr) { 
 			// Each of the three arguments is unwrapped on its own, and any one of them may be
 			// null. Every non-null argument must implement IImplementable or the cast throws.
-			Impl.GetNormalsCenters(mesh != null ? (IMesh) ((IImplementable) mesh).Implementation : null, norm != null ? (ITab<IPoint3>) ((IImplementable) norm).Implementation : null, ctr != null ? (ITab<IPoint3>) ((IImplementable) ctr).Implementation : null);
+			Impl.GetNormalsCenters(mesh != null ? (IMesh) mesh.Implementation : null, norm != null ? (ITab<IPoint3>) norm.Implementation : null, ctr != null ? (ITab<IPoint3>) ctr.Implementation : null);
 		}
         public void GetOutlineVectors(IMesh m, IAdjFaceList af, ITab<IPoint3> cnorms, ITab<IPoint3> odir) {
             if (InvokeRequired)
@@ -867,7 +867,7 @@ namespace Autodesk.Max.Remoting {
 		private void GetOutlineVectors_ImplFaceClusterList(IMesh m, IAdjFaceList af, ITab<IPoint3> cnorms, ITab<IPoint3> odir) { 
 			// All four arguments are unwrapped to their implementations. A null argument is
 			// forwarded unchanged.
-			Impl.GetOutlineVectors(m != null ? (IMesh) ((IImplementable) m).Implementation : null, af != null ? (IAdjFaceList) ((IImplementable) af).Implementation : null, cnorms != null ? (ITab<IPoint3>) ((IImplementable) cnorms).Implementation : null, odir != null ? (ITab<IPoint3>) ((IImplementable) odir).Implementation : null);
+			Impl.GetOutlineVectors(m != null ? (IMesh) m.Implementation : null, af != null ? (IAdjFaceList) af.Implementation : null, cnorms != null ? (ITab<IPoint3>) cnorms.Implementation : null, odir != null ? (ITab<IPoint3>) odir.Implementation : null);
 		}
 
 		#endregion
@@ -903,15 +903,15 @@ namespace Autodesk.Max.Remoting {
         }
 
         public bool Equals(IFaceCreate other) {
-            if ((object) other == null)
+            if (other == null)
                 return false;
-            return this.Implementation.Equals(((IImplementable) other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         #endregion
 
         #region Properties
 
-        public object Implementation => ((IImplementable) impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         #endregion
         #region INativeObject
@@ -937,7 +937,7 @@ namespace Autodesk.Max.Remoting {
             // Returns a new RFace around the current face on every read.
             get { if (InvokeRequired) return (IFace)Invoke(new System.Func<IFace>(() => this.Face)); var v_ = Impl.Face; return v_ == null ? null : new RFace(v_, __Sync); }
             // Accepts any IFace. The wrapped implementation is stored, not the proxy itself.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Face = value)); else Impl.Face = value == null ? null : (IFace) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Face = value)); else Impl.Face = value == null ? null : (IFace) value.Implementation; }
         }
 
         #endregion
@@ -959,7 +959,7 @@ namespace Autodesk.Max.Remoting {
 			// A proxy argument is unwrapped to its Implementation before it reaches the wrapped
 			// object, and null is passed through as null. An fc that does not implement
 			// IImplementable throws InvalidCastException.
-			return Impl.Assign(fc != null ? (IFaceCreate) ((IImplementable) fc).Implementation : null);
+			return Impl.Assign(fc != null ? (IFaceCreate) fc.Implementation : null);
 		}
 
 		#endregion
@@ -996,15 +996,15 @@ namespace Autodesk.Max.Remoting {
         }
 
         public bool Equals(IFaceDataFromPatch other) {
-            if ((object) other == null)
+            if (other == null)
                 return false;
-            return this.Implementation.Equals(((IImplementable) other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         #endregion
 
         #region Properties
 
-        public object Implementation => ((IImplementable) impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         #endregion
         #region INativeObject
@@ -1061,15 +1061,15 @@ namespace Autodesk.Max.Remoting {
         }
 
         public bool Equals(IFaceElementList other) {
-            if ((object) other == null)
+            if (other == null)
                 return false;
-            return this.Implementation.Equals(((IImplementable) other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         #endregion
 
         #region Properties
 
-        public object Implementation => ((IImplementable) impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         #endregion
         #region INativeObject
@@ -1090,7 +1090,7 @@ namespace Autodesk.Max.Remoting {
             // Every read creates a new RDWORDTab proxy bound to this proxy's synchronizer.
             get { if (InvokeRequired) return (IDWORDTab)Invoke(new System.Func<IDWORDTab>(() => this.Elem)); var v_ = Impl.Elem; return v_ == null ? null : new RDWORDTab(v_, __Sync); }
             // Any IDWORDTab or null is accepted; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Elem = value)); else Impl.Elem = value == null ? null : (IDWORDTab) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Elem = value)); else Impl.Elem = value == null ? null : (IDWORDTab) value.Implementation; }
         }
 
         public uint Count {
@@ -1148,15 +1148,15 @@ namespace Autodesk.Max.Remoting {
         }
 
         public bool Equals(IFaceEx other) {
-            if ((object) other == null)
+            if (other == null)
                 return false;
-            return this.Implementation.Equals(((IImplementable) other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         #endregion
 
         #region Properties
 
-        public object Implementation => ((IImplementable) impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         #endregion
         #region INativeObject
@@ -1244,15 +1244,15 @@ namespace Autodesk.Max.Remoting {
         }
 
         public bool Equals(IFaceRemap other) {
-            if ((object) other == null)
+            if (other == null)
                 return false;
-            return this.Implementation.Equals(((IImplementable) other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         #endregion
 
         #region Properties
 
-        public object Implementation => ((IImplementable) impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         #endregion
         #region INativeObject
@@ -1297,7 +1297,7 @@ namespace Autodesk.Max.Remoting {
 		private void Apply_ImplFaceRemap(IFace ff) { 
 			// Unwraps ff before forwarding it, so the remap is applied to the underlying face. A
 			// null ff is forwarded as null.
-			Impl.Apply(ff != null ? (IFace) ((IImplementable) ff).Implementation : null);
+			Impl.Apply(ff != null ? (IFace) ff.Implementation : null);
 		}
         public void Apply(ITVFace tf) {
             if (InvokeRequired)
@@ -1308,7 +1308,7 @@ namespace Autodesk.Max.Remoting {
         private delegate void ApplyHandler_(ITVFace tf);
 		private void Apply_ImplFaceRemap(ITVFace tf) { 
 			// Unwraps the texture face the same way. Null is forwarded as null.
-			Impl.Apply(tf != null ? (ITVFace) ((IImplementable) tf).Implementation : null);
+			Impl.Apply(tf != null ? (ITVFace) tf.Implementation : null);
 		}
         public void Apply(IFaceRemap fr) {
             if (InvokeRequired)
@@ -1319,7 +1319,7 @@ namespace Autodesk.Max.Remoting {
         private delegate void ApplyHandler__(IFaceRemap fr);
 		private void Apply_ImplFaceRemap(IFaceRemap fr) { 
 			// Unwraps the other remap before forwarding it. Null is forwarded as null.
-			Impl.Apply(fr != null ? (IFaceRemap) ((IImplementable) fr).Implementation : null);
+			Impl.Apply(fr != null ? (IFaceRemap) fr.Implementation : null);
 		}
 
         public IFace Multiply(IFace ff) {
@@ -1333,7 +1333,7 @@ namespace Autodesk.Max.Remoting {
         private delegate IFace MultiplyHandler(IFace ff);
 		private IFace Multiply_ImplFaceRemap(IFace ff) { 
 			// Unwraps the argument. The raw result is returned so the public Multiply can wrap it.
-			return Impl.Multiply(ff != null ? (IFace) ((IImplementable) ff).Implementation : null);
+			return Impl.Multiply(ff != null ? (IFace) ff.Implementation : null);
 		}
         public ITVFace Multiply(ITVFace ff) {
             // Same pattern as the IFace overload, but the result is wrapped in an RTVFace.
@@ -1346,7 +1346,7 @@ namespace Autodesk.Max.Remoting {
 		private ITVFace Multiply_ImplFaceRemap(ITVFace ff) { 
 			// Unwraps the argument. The raw texture face is returned for the public Multiply to
 			// wrap.
-			return Impl.Multiply(ff != null ? (ITVFace) ((IImplementable) ff).Implementation : null);
+			return Impl.Multiply(ff != null ? (ITVFace) ff.Implementation : null);
 		}
 
 		#endregion

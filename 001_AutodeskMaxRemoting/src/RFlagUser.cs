@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Throws InvalidCastException if impl does not also implement IImplementable;
                 // every member that compares or unwraps depends on this cast.
-                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
             }
             // other must implement IImplementable or the cast throws; comparison is done on the
             // unwrapped objects, not on the proxies.
-            return this.Implementation.Equals(((object)(((Autodesk.Max.IImplementable)(other)).Implementation)));
+            return this.Implementation.Equals(((((other)).Implementation)));
         }
         
         public void SetFlag(uint fl, bool val)

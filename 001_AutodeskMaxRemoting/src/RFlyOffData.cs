@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Implementation.Equals(((object)(((Autodesk.Max.IImplementable)(other)).Implementation)));
+            return this.Implementation.Equals(((((other)).Implementation)));
         }
         
         public int IOutEn
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MpIcon = value)); return; }
                 // The setter accepts any IMaxBmpFileIcon or null, unwrapped through IImplementable.
-                this.Impl.MpIcon = value == null ? null : ((Autodesk.Max.IMaxBmpFileIcon)(((IImplementable)(value)).Implementation));
+                this.Impl.MpIcon = value == null ? null : ((Autodesk.Max.IMaxBmpFileIcon)(((value)).Implementation));
             }
         }
         
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MpInIcon = value)); return; }
-                this.Impl.MpInIcon = value == null ? null : ((Autodesk.Max.IMaxBmpFileIcon)(((IImplementable)(value)).Implementation));
+                this.Impl.MpInIcon = value == null ? null : ((Autodesk.Max.IMaxBmpFileIcon)(((value)).Implementation));
             }
         }
     }

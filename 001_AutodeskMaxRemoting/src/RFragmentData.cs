@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pmesh = value)); return; }
-                Impl.Pmesh = value == null ? null : (IMesh)((IImplementable)value).Implementation;
+                Impl.Pmesh = value == null ? null : (IMesh)value.Implementation;
             }
         }
 
@@ -48,11 +48,11 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Mass));
                 // IMSpin members are explicit, so they are reached only through an IMSpin
                 // reference, and each one casts Impl.
-                return ((IMSpin)Impl).Mass;
+                return Impl.Mass;
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Mass = value)); return; }
-                ((IMSpin)Impl).Mass = value;
+                Impl.Mass = value;
             }
         }
         ///<summary> Axis of rotation.</summary>
@@ -61,11 +61,11 @@ namespace Autodesk.Max.Remoting
             get
             { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IMSpin)this).Spinaxis));
                 // Each read wraps the spin axis in a fresh RPoint3.
-                var v_ = ((IMSpin)Impl).Spinaxis; return v_ == null ? null : new RPoint3(v_, __Sync);
+                var v_ = Impl.Spinaxis; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Spinaxis = value)); return; }
-                ((IMSpin)Impl).Spinaxis = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                Impl.Spinaxis = value == null ? null : (IPoint3)value.Implementation;
             }
         }
         ///<summary> The amount an object can stretch if it is cloth or bends if it is made of steel.
@@ -76,11 +76,11 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Stretch));
-                return ((IMSpin)Impl).Stretch;
+                return Impl.Stretch;
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Stretch = value)); return; }
-                ((IMSpin)Impl).Stretch = value;
+                Impl.Stretch = value;
             }
         }
         #endregion
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
     }

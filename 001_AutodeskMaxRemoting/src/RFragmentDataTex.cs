@@ -23,11 +23,11 @@ namespace Autodesk.Max.Remoting
             // types.
             get
             { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((IWithTex)this).Bytype));
-                return ((IWithTex)Impl).Bytype;
+                return Impl.Bytype;
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Bytype = value)); return; }
-                ((IWithTex)Impl).Bytype = value;
+                Impl.Bytype = value;
             }
         }
 
@@ -36,11 +36,11 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IWithTex)this).Tv));
-                var v_ = ((IWithTex)Impl).Tv; return v_ == null ? null : new RPoint3(v_, __Sync);
+                var v_ = Impl.Tv; return v_ == null ? null : new RPoint3(v_, __Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Tv = value)); return; }
-                ((IWithTex)Impl).Tv = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                Impl.Tv = value == null ? null : (IPoint3)value.Implementation;
             }
         }
         #endregion
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
     }

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Implementation.Equals(((object)(((Autodesk.Max.IImplementable)(other)).Implementation)));
+            return this.Implementation.Equals(((((other)).Implementation)));
         }
         
         public int First

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ambient = value)); return; }
                 // Any IColor value is accepted; it is unwrapped through IImplementable.
-                this.Impl.Ambient = value == null ? null : ((Autodesk.Max.IColor)(((IImplementable)(value)).Implementation));
+                this.Impl.Ambient = value == null ? null : ((Autodesk.Max.IColor)(((value)).Implementation));
             }
         }
         
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Background = value)); return; }
-                this.Impl.Background = value == null ? null : ((Autodesk.Max.IColor)(((IImplementable)(value)).Implementation));
+                this.Impl.Background = value == null ? null : ((Autodesk.Max.IColor)(((value)).Implementation));
             }
         }
         
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobalLightLevel = value)); return; }
-                this.Impl.GlobalLightLevel = value == null ? null : ((Autodesk.Max.IColor)(((IImplementable)(value)).Implementation));
+                this.Impl.GlobalLightLevel = value == null ? null : ((Autodesk.Max.IColor)(((value)).Implementation));
             }
         }
         
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupCenter = value)); return; }
-                this.Impl.BlowupCenter = value == null ? null : ((Autodesk.Max.IPoint2)(((IImplementable)(value)).Implementation));
+                this.Impl.BlowupCenter = value == null ? null : ((Autodesk.Max.IPoint2)(((value)).Implementation));
             }
         }
         
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.BlowupFactor = value)); return; }
-                this.Impl.BlowupFactor = value == null ? null : ((Autodesk.Max.IPoint2)(((IImplementable)(value)).Implementation));
+                this.Impl.BlowupFactor = value == null ? null : ((Autodesk.Max.IPoint2)(((value)).Implementation));
             }
         }
         

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
         /// Equality and the hash both go through Implementation, so two wrappers round the same
         /// object compare equal.
         /// </summary>
-        public bool  Equals(Autodesk.Max.IFrustum other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        public bool  Equals(Autodesk.Max.IFrustum other) {if (other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
         
         
         
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Remoting
         {
              // Each argument is unwrapped on its own, so a null box with a non-null matrix still
              // reaches Impl with one null.
-             return Impl.IntersectOBB((LocalB != null) ? (Autodesk.Max.IBox3)((LocalB as Autodesk.Max.IImplementable).Implementation) : null , (LocalToWorld != null) ? (Autodesk.Max.IMatrix3)((LocalToWorld as Autodesk.Max.IImplementable).Implementation) : null );
+             return Impl.IntersectOBB((LocalB != null) ? (Autodesk.Max.IBox3)(LocalB.Implementation) : null , (LocalToWorld != null) ? (Autodesk.Max.IMatrix3)(LocalToWorld.Implementation) : null );
         }
         
         
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting
         
         private int IntersectAABB_ImplFrustum(Autodesk.Max.IBox3 AABB)
         {
-             return Impl.IntersectAABB((AABB != null) ? (Autodesk.Max.IBox3)((AABB as Autodesk.Max.IImplementable).Implementation) : null );
+             return Impl.IntersectAABB((AABB != null) ? (Autodesk.Max.IBox3)(AABB.Implementation) : null );
         }
         
         
@@ -315,7 +315,7 @@ namespace Autodesk.Max.Remoting
         
         private bool IntersectOBBFast_ImplFrustum(Autodesk.Max.IBox3 LocalB, Autodesk.Max.IMatrix3 LocalToWorld)
         {
-             return Impl.IntersectOBBFast((LocalB != null) ? (Autodesk.Max.IBox3)((LocalB as Autodesk.Max.IImplementable).Implementation) : null , (LocalToWorld != null) ? (Autodesk.Max.IMatrix3)((LocalToWorld as Autodesk.Max.IImplementable).Implementation) : null );
+             return Impl.IntersectOBBFast((LocalB != null) ? (Autodesk.Max.IBox3)(LocalB.Implementation) : null , (LocalToWorld != null) ? (Autodesk.Max.IMatrix3)(LocalToWorld.Implementation) : null );
         }
         
         
@@ -334,7 +334,7 @@ namespace Autodesk.Max.Remoting
         
         private bool IntersectAABBFast_ImplFrustum(Autodesk.Max.IBox3 AABB)
         {
-             return Impl.IntersectAABBFast((AABB != null) ? (Autodesk.Max.IBox3)((AABB as Autodesk.Max.IImplementable).Implementation) : null );
+             return Impl.IntersectAABBFast((AABB != null) ? (Autodesk.Max.IBox3)(AABB.Implementation) : null );
         }
         
     }

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.ReturnResult = value)); return; }
-                this.Impl.ReturnResult = value == null ? null : ((Autodesk.Max.IValueHolderMember)(((IImplementable)(value)).Implementation));
+                this.Impl.ReturnResult = value == null ? null : ((Autodesk.Max.IValueHolderMember)(((value)).Implementation));
             }
         }
     }

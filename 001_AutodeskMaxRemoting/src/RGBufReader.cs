@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting {
     private bool ReadAllData_ImplGBufReader(IGBufData data) {
      // Data objects must be wrappers that implement IImplementable; they are unwrapped before the
      // native call.
-     return this.Impl.ReadAllData((data) == null ? null : (IGBufData) (data as IImplementable).Implementation); 
+     return this.Impl.ReadAllData((data) == null ? null : (IGBufData) data.Implementation); 
     }
   
 
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting {
     }
   
     private bool ModifyAllData_ImplGBufReader(IGBufData data) {
-     return this.Impl.ModifyAllData((data) == null ? null : (IGBufData) (data as IImplementable).Implementation); 
+     return this.Impl.ModifyAllData((data) == null ? null : (IGBufData) data.Implementation); 
     }
   
 

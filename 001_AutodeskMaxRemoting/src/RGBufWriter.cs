@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting {
   
     private bool WriteAllData_ImplGBufWriter(IGBufData data) {
      // Unwraps the data object; null passes through as null.
-     return this.Impl.WriteAllData((data) == null ? null : (IGBufData) (data as IImplementable).Implementation); 
+     return this.Impl.WriteAllData((data) == null ? null : (IGBufData) data.Implementation); 
     }
   
 

@@ -165,7 +165,7 @@ namespace Autodesk.Max.Remoting {
     private void DestroyReader_ImplGBuffer(IGBufReader pRdr) {
       // Expects a wrapper such as one from CreateReader; the native reader is unwrapped before
       // being destroyed. An argument without IImplementable throws NullReferenceException.
-      this.Impl.DestroyReader((pRdr) == null ? null : (IGBufReader) (pRdr as IImplementable).Implementation); 
+      this.Impl.DestroyReader((pRdr) == null ? null : (IGBufReader) pRdr.Implementation); 
     }
   
 
@@ -192,7 +192,7 @@ namespace Autodesk.Max.Remoting {
     }
   
     private void DestroyWriter_ImplGBuffer(IGBufWriter pRdr) {
-      this.Impl.DestroyWriter((pRdr) == null ? null : (IGBufWriter) (pRdr as IImplementable).Implementation); 
+      this.Impl.DestroyWriter((pRdr) == null ? null : (IGBufWriter) pRdr.Implementation); 
     }
   
 
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting {
     private void Copy_ImplGBuffer(IGBuffer gbfrom) {
       // The source buffer is unwrapped to its native object before copying; null is passed on as
       // null.
-      this.Impl.Copy((gbfrom) == null ? null : (IGBuffer) (gbfrom as IImplementable).Implementation); 
+      this.Impl.Copy((gbfrom) == null ? null : (IGBuffer) gbfrom.Implementation); 
     }
   
 
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting {
     }
   
     private void CopyScale_ImplGBuffer(IGBuffer gbfrom, int cw, int ch) {
-      this.Impl.CopyScale((gbfrom) == null ? null : (IGBuffer) (gbfrom as IImplementable).Implementation, cw, ch); 
+      this.Impl.CopyScale((gbfrom) == null ? null : (IGBuffer) gbfrom.Implementation, cw, ch); 
     }
   
 

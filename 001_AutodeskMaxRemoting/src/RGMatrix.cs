@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public object Implementation {
             get {
-                return ((IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting {
             }
             // The other side must implement IImplementable; a plain IGMatrix that does not makes
             // this cast throw.
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         /// <summary>
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting {
         /// once.
         /// </summary>
         private IPoint4 Get_ImplGMatrix(int i) {
-            return ((IPoint4)(this.Impl[i]));
+            return ((this.Impl[i]));
         }
         
         /// <summary>
@@ -124,8 +124,8 @@ namespace Autodesk.Max.Remoting {
         /// member access then throws NullReferenceException.
         /// </summary>
         private IGMatrix Subtract_ImplGMatrix(IGMatrix param0) {
-            return ((IGMatrix)(this.Impl.Subtract(((param0 != null) 
-                                    ? ((IGMatrix)(((param0 as IImplementable)).Implementation)) : null))));
+            return ((this.Impl.Subtract(((param0 != null) 
+                                    ? ((IGMatrix)(param0.Implementation)) : null))));
         }
         
         public IGMatrix Multiply(IGMatrix param0) {
@@ -138,8 +138,8 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IGMatrix Multiply_ImplGMatrix(IGMatrix param0) {
-            return ((IGMatrix)(this.Impl.Multiply(((param0 != null) 
-                                    ? ((IGMatrix)(((param0 as IImplementable)).Implementation)) : null))));
+            return ((this.Impl.Multiply(((param0 != null) 
+                                    ? ((IGMatrix)(param0.Implementation)) : null))));
         }
         
         public IGMatrix Add(IGMatrix param0) {
@@ -152,8 +152,8 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IGMatrix Add_ImplGMatrix(IGMatrix param0) {
-            return ((IGMatrix)(this.Impl.Add(((param0 != null) 
-                                    ? ((IGMatrix)(((param0 as IImplementable)).Implementation)) : null))));
+            return ((this.Impl.Add(((param0 != null) 
+                                    ? ((IGMatrix)(param0.Implementation)) : null))));
         }
         
         /// <summary>
@@ -171,8 +171,8 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IGMatrix DecreaseBy_ImplGMatrix(IGMatrix M) {
-            return ((IGMatrix)(this.Impl.DecreaseBy(((M != null) 
-                                    ? ((IGMatrix)(((M as IImplementable)).Implementation)) : null))));
+            return ((this.Impl.DecreaseBy(((M != null) 
+                                    ? ((IGMatrix)(M.Implementation)) : null))));
         }
         
         public IGMatrix IncreaseBy(IGMatrix M) {
@@ -185,8 +185,8 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IGMatrix IncreaseBy_ImplGMatrix(IGMatrix M) {
-            return ((IGMatrix)(this.Impl.IncreaseBy(((M != null) 
-                                    ? ((IGMatrix)(((M as IImplementable)).Implementation)) : null))));
+            return ((this.Impl.IncreaseBy(((M != null) 
+                                    ? ((IGMatrix)(M.Implementation)) : null))));
         }
         
         public IGMatrix MultiplyBy(IGMatrix M) {
@@ -199,8 +199,8 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IGMatrix MultiplyBy_ImplGMatrix(IGMatrix M) {
-            return ((IGMatrix)(this.Impl.MultiplyBy(((M != null) 
-                                    ? ((IGMatrix)(((M as IImplementable)).Implementation)) : null))));
+            return ((this.Impl.MultiplyBy(((M != null) 
+                                    ? ((IGMatrix)(M.Implementation)) : null))));
         }
         
         /// <summary>
@@ -217,7 +217,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IGMatrix MultiplyBy_ImplGMatrix(float a) {
-            return ((IGMatrix)(this.Impl.MultiplyBy(a)));
+            return ((this.Impl.MultiplyBy(a)));
         }
         
         /// <summary>
@@ -233,8 +233,8 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IGMatrix Assign_ImplGMatrix(IMatrix3 param0) {
-            return ((IGMatrix)(this.Impl.Assign(((param0 != null) 
-                                    ? ((IMatrix3)(((param0 as IImplementable)).Implementation)) : null))));
+            return ((this.Impl.Assign(((param0 != null) 
+                                    ? ((IMatrix3)(param0.Implementation)) : null))));
         }
         
         /// <summary>
@@ -250,7 +250,7 @@ namespace Autodesk.Max.Remoting {
         
         private bool OperatorEquals_ImplGMatrix(IGMatrix M) {
             return this.Impl.OperatorEquals(((M != null) 
-                            ? ((IGMatrix)(((M as IImplementable)).Implementation)) : null));
+                            ? ((IGMatrix)(M.Implementation)) : null));
         }
         
         /// <summary>
@@ -268,7 +268,7 @@ namespace Autodesk.Max.Remoting {
         
         private bool Equals_ImplGMatrix(IGMatrix M, float epsilon) {
             return this.Impl.Equals(((M != null) 
-                            ? ((IGMatrix)(((M as IImplementable)).Implementation)) : null), epsilon);
+                            ? ((IGMatrix)(M.Implementation)) : null), epsilon);
         }
         
         public bool IsIdentity(float epsilon) {
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IGMatrix Inverse_ImplGMatrix() {
-            return ((IGMatrix)(this.Impl.Inverse));
+            return ((this.Impl.Inverse));
         }
         
         public IPoint3 Translation {
@@ -343,7 +343,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IPoint3 Translation_ImplGMatrix() {
-            return ((IPoint3)(this.Impl.Translation));
+            return ((this.Impl.Translation));
         }
         
         public IQuat Rotation {
@@ -357,7 +357,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IQuat Rotation_ImplGMatrix() {
-            return ((IQuat)(this.Impl.Rotation));
+            return ((this.Impl.Rotation));
         }
         
         public IPoint3 Scaling {
@@ -371,7 +371,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IPoint3 Scaling_ImplGMatrix() {
-            return ((IPoint3)(this.Impl.Scaling));
+            return ((this.Impl.Scaling));
         }
         
         public int Parity {
@@ -397,7 +397,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IPoint4 GetColumn_ImplGMatrix(int i) {
-            return ((IPoint4)(this.Impl.GetColumn(i)));
+            return ((this.Impl.GetColumn(i)));
         }
         
         /// <summary>
@@ -416,7 +416,7 @@ namespace Autodesk.Max.Remoting {
         
         private void SetColumn_ImplGMatrix(int i, IPoint4 col) {
             this.Impl.SetColumn(i, ((col != null) 
-                            ? ((IPoint4)(((col as IImplementable)).Implementation)) : null));
+                            ? ((IPoint4)(col.Implementation)) : null));
         }
         
         public IPoint4 GetRow(int i) {
@@ -429,7 +429,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IPoint4 GetRow_ImplGMatrix(int i) {
-            return ((IPoint4)(this.Impl.GetRow(i)));
+            return ((this.Impl.GetRow(i)));
         }
         
         public void SetRow(int i, IPoint4 row) {
@@ -445,7 +445,7 @@ namespace Autodesk.Max.Remoting {
         
         private void SetRow_ImplGMatrix(int i, IPoint4 row) {
             this.Impl.SetRow(i, ((row != null) 
-                            ? ((IPoint4)(((row as IImplementable)).Implementation)) : null));
+                            ? ((IPoint4)(row.Implementation)) : null));
         }
         
         /// <summary>
@@ -460,7 +460,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IMatrix3 ExtractMatrix3_ImplGMatrix() {
-            return ((IMatrix3)(this.Impl.ExtractMatrix3()));
+            return ((this.Impl.ExtractMatrix3()));
         }
         
         /// <summary>

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public object Implementation {
             get {
-                return ((IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting {
             if ((other == null)) {
                 return false;
             }
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         public int AnimPalIndex(int i) {
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting {
         
         private void DisplayMap_ImplGPort(nint hdc, IBox2 drect, int xsrc, int ysrc, nint map, int bytesPerRow) {
             this.Impl.DisplayMap(hdc, ((drect != null) 
-                            ? ((IBox2)(((drect as IImplementable)).Implementation)) : null), xsrc, ysrc, map, bytesPerRow);
+                            ? ((IBox2)(drect.Implementation)) : null), xsrc, ysrc, map, bytesPerRow);
         }
         
         public void DisplayMap(nint hdc, IBox2 dest, IBox2 src, nint map, int bytesPerRow) {
@@ -255,8 +255,8 @@ namespace Autodesk.Max.Remoting {
         
         private void DisplayMap_ImplGPort(nint hdc, IBox2 dest, IBox2 src, nint map, int bytesPerRow) {
             this.Impl.DisplayMap(hdc, ((dest != null) 
-                            ? ((IBox2)(((dest as IImplementable)).Implementation)) : null), ((src != null) 
-                            ? ((IBox2)(((src as IImplementable)).Implementation)) : null), map, bytesPerRow);
+                            ? ((IBox2)(dest.Implementation)) : null), ((src != null) 
+                            ? ((IBox2)(src.Implementation)) : null), map, bytesPerRow);
         }
         
         public void DitherColorSwatch(nint hdc, IBox2 r, IColor c) {
@@ -277,8 +277,8 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         private void DitherColorSwatch_ImplGPort(nint hdc, IBox2 r, IColor c) {
             this.Impl.DitherColorSwatch(hdc, ((r != null) 
-                            ? ((IBox2)(((r as IImplementable)).Implementation)) : null), ((c != null) 
-                            ? ((IColor)(((c as IImplementable)).Implementation)) : null));
+                            ? ((IBox2)(r.Implementation)) : null), ((c != null) 
+                            ? ((IColor)(c.Implementation)) : null));
         }
         
         /// <summary>

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IDllDir MaxDllDir_ImplGUP() {
-            return ((IDllDir)(this.Impl.MaxDllDir));
+            return ((this.Impl.MaxDllDir));
         }
         
         public IInterface Max {
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IInterface Max_ImplGUP() {
-            return ((IInterface)(this.Impl.Max));
+            return ((this.Impl.Max));
         }
         
         public IBitmapManager Bmi {
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IBitmapManager Bmi_ImplGUP() {
-            return ((IBitmapManager)(this.Impl.Bmi));
+            return ((this.Impl.Bmi));
         }
         
         /// <summary>
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting {
         
         private int EnumTree_ImplGUP(IITreeEnumProc proc) {
             return this.Impl.EnumTree(((proc != null) 
-                            ? ((IITreeEnumProc)(((proc as IImplementable)).Implementation)) : null));
+                            ? ((IITreeEnumProc)(proc.Implementation)) : null));
         }
         
         /// <summary>
@@ -196,7 +196,7 @@ namespace Autodesk.Max.Remoting {
         
         private IOResult Save_ImplGUP(IISave isave) {
             return this.Impl.Save(((isave != null) 
-                            ? ((IISave)(((isave as IImplementable)).Implementation)) : null));
+                            ? ((IISave)(isave.Implementation)) : null));
         }
         
         public IOResult Load(IILoad iload) {
@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting {
         
         private IOResult Load_ImplGUP(IILoad iload) {
             return this.Impl.Load(((iload != null) 
-                            ? ((IILoad)(((iload as IImplementable)).Implementation)) : null));
+                            ? ((IILoad)(iload.Implementation)) : null));
         }
         
         private delegate nint MaxInstHandler();

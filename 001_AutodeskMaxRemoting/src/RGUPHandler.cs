@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting {
     private void Cd_ImplGUPHandler(IClassDesc dll) {
       // Values passed in are unwrapped to their implementation before reaching the native side; a
       // value that does not implement IImplementable would throw here.
-      Impl.Cd = dll != null ? (IClassDesc)((dll as IImplementable).Implementation) : null;
+      Impl.Cd = dll != null ? (IClassDesc)(dll.Implementation) : null;
     }
 
     public IClass_ID Id {
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting {
       return Impl.Id;
     }
     private void Id_ImplGUPHandler(IClass_ID cid) {
-      Impl.Id = cid != null ? (IClass_ID)((cid as IImplementable).Implementation) : null;
+      Impl.Id = cid != null ? (IClass_ID)(cid.Implementation) : null;
     }
 
     public IGUP Instance {
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
       return Impl.Instance;
     }
     private void Instance_ImplGUPHandler(IGUP ins) {
-      Impl.Instance = ins != null ? (IGUP)((ins as IImplementable).Implementation) : null;
+      Impl.Instance = ins != null ? (IGUP)(ins.Implementation) : null;
     }
 
     /// <summary>
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting {
     private bool OperatorEquals_ImplGUPHandler(IGUPHandler b) {
       // Equality is decided by the implementation on unwrapped objects, so two different proxies
       // of the same handler compare equal.
-      return Impl.OperatorEquals(b != null ? (IGUPHandler)((b as IImplementable).Implementation) : null);
+      return Impl.OperatorEquals(b != null ? (IGUPHandler)(b.Implementation) : null);
     }
 
   } // RGUPHandler

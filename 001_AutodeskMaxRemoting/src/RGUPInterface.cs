@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
     private int EnumTree_ImplGUPInterface(IITreeEnumProc proc) {
       // The enumeration callback is unwrapped first, so the native tree walk calls the
       // implementation directly on the owning thread.
-      return Impl.EnumTree(proc != null ? (IITreeEnumProc)((proc as IImplementable).Implementation) : null);
+      return Impl.EnumTree(proc != null ? (IITreeEnumProc)(proc.Implementation) : null);
     }
 
   } // RGUPInterface

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
 
     private int FindGup_ImplGUPList(IClass_ID id) {
       // The class ID is unwrapped before the lookup; a null ID is passed through as null.
-      return Impl.FindGup(id != null ? (IClass_ID)((id as IImplementable).Implementation) : null);
+      return Impl.FindGup(id != null ? (IClass_ID)(id.Implementation) : null);
     }
 
     public IGUP CreateInstance(IClass_ID id) {
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private IGUP CreateInstance_ImplGUPList(IClass_ID id) {
-      return Impl.CreateInstance(id != null ? (IClass_ID)((id as IImplementable).Implementation) : null);
+      return Impl.CreateInstance(id != null ? (IClass_ID)(id.Implementation) : null);
     }
 
   } // RGUPList

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
 
     public object Implementation {
       get {
-        return ((IImplementable)impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting {
 
     public bool Equals(IGUPManager other) {
       if (other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     public IGUPList GupList {
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting {
     private IOResult Save_ImplGUPManager(IISave isave) {
       // The save and load streams are unwrapped before the native call; the IOResult comes back
       // unchanged.
-      return Impl.Save(isave != null ? (IISave)((isave as IImplementable).Implementation) : null);
+      return Impl.Save(isave != null ? (IISave)(isave.Implementation) : null);
     }
 
     public IOResult Load(IILoad iload) {
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private IOResult Load_ImplGUPManager(IILoad iload) {
-      return Impl.Load(iload != null ? (IILoad)((iload as IImplementable).Implementation) : null);
+      return Impl.Load(iload != null ? (IILoad)(iload.Implementation) : null);
     }
 
   } // RGUPManager

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
 
     public object Implementation {
       get {
-        return ((IImplementable)impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
 
     public bool Equals(IGWFace other) {
       if (other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     /// <summary>

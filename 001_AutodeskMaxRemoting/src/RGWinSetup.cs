@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 
     public object Implementation {
       get {
-        return ((IImplementable)impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
 
     public bool Equals(IGWinSetup other) {
       if (other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     /// <summary>

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
 		#region IEquatable<IGamConvert16> implementation
 		
 		/// <see cref="Autodesk.Max.IImplementable.Implementation" />
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode() {
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting {
 				return false;
 			}
 			// defer Equals whether two references are actually the same object
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 		#region IGamConvert16 implementation

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps to the innermost object, so two proxies over the same native object share
 			// identity.
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 		public bool Equals(IGamConvert8 other)
 		{
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 		#region IEquatable<IGammaMgr> implementation
 		
 		/// <see cref="Autodesk.Max.IImplementable.Implementation" />
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		
 		/// <summary>
 		/// Needs impl's Implementation to implement INativeObject, otherwise this cast throws.
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
 				return false;
 			}
 			// defer Equals whether two references are actually the same object
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 		#region IGammaMgr implementation
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting {
 			return new RColor(res, this.__Sync);
 		}
 		private IColor DisplayGammaCorrect_ImplGammaMgr(IColor c) {
-			return Impl.DisplayGammaCorrect(c != null ? (Autodesk.Max.IColor)((Autodesk.Max.IImplementable)c).Implementation : null);
+			return Impl.DisplayGammaCorrect(c != null ? (Autodesk.Max.IColor)c.Implementation : null);
 		}
 		
 		/// <see cref="Autodesk.Max.IGammaMgr.Enable_" />

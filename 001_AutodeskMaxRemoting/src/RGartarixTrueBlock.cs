@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 
     public object Implementation
     {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
 
     System.IntPtr INativeObject.NativePointer
@@ -50,8 +50,8 @@ namespace Autodesk.Max.Remoting
 
     public bool Equals(IGartarixTrueBlock other)
     {
-      if ((object)other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      if (other == null) return false;
+      return Implementation.Equals(other.Implementation);
     }
 
     #region IGartarixTrueBlock Implementation

@@ -36,12 +36,12 @@ namespace Autodesk.Max.Remoting
     public IGartarixTrueBlockEnumerator Assign(IGartarixTrueBlockEnumerator rhs)
     {
       var res = InvokeRequired ? (IGartarixTrueBlockEnumerator)Invoke(new AssignHandler(Assign_ImplGartarixTrueBlockEnumerator), new object[]{ rhs }) : Assign_ImplGartarixTrueBlockEnumerator( rhs);
-      return res == null ? (RGartarixTrueBlockEnumerator)null : new RGartarixTrueBlockEnumerator(res, __Sync);
+      return res == null ? null : new RGartarixTrueBlockEnumerator(res, __Sync);
     }
     private IGartarixTrueBlockEnumerator Assign_ImplGartarixTrueBlockEnumerator(IGartarixTrueBlockEnumerator rhs)
     {
       // rhs must be a wrapper or null; it is unwrapped before the call.
-      return Impl.Assign( rhs==null? (IGartarixTrueBlockEnumerator)null: (IGartarixTrueBlockEnumerator)(rhs as IImplementable).Implementation);
+      return Impl.Assign( rhs==null? null: (IGartarixTrueBlockEnumerator)rhs.Implementation);
     }
 
     #endregion

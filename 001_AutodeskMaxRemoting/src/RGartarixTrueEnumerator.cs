@@ -20,11 +20,11 @@ namespace Autodesk.Max.Remoting
     {
       var res = InvokeRequired ? (IGartarixTrueEnumerator)Invoke(new AssignHandler(Assign_ImplGartarixTrueEnumerator), new object[]{ rhs }) : Assign_ImplGartarixTrueEnumerator( rhs);
       // The result is wrapped again, so the value returned is never this instance itself.
-      return res == null ? (RGartarixTrueEnumerator)null : new RGartarixTrueEnumerator(res, __Sync);
+      return res == null ? null : new RGartarixTrueEnumerator(res, __Sync);
     }
     private IGartarixTrueEnumerator Assign_ImplGartarixTrueEnumerator(IGartarixTrueEnumerator rhs)
     {
-      return Impl.Assign( rhs==null? (IGartarixTrueEnumerator)null: (IGartarixTrueEnumerator)(rhs as IImplementable).Implementation);
+      return Impl.Assign( rhs==null? null: (IGartarixTrueEnumerator)rhs.Implementation);
     }
 
     #endregion

@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting {
 		/// Any non-null control must implement IImplementable, or the cast throws. Only the inner
 		/// object reaches the native camera, and null passes through unchanged.
 		/// </summary>
-		bool SetFOVControl_ImplGenCamera(IControl c) { return ((Impl.SetFOVControl(c != null ? (IControl) ((IImplementable) c).Implementation : null))); }
+		bool SetFOVControl_ImplGenCamera(IControl c) { return ((Impl.SetFOVControl(c != null ? (IControl) c.Implementation : null))); }
 
 		public int FOVType {
 			get { return (!this.InvokeRequired ? this.FOVType_ImplGenCamera() : (int) Invoke(new FOVTypeHandler(this.FOVType_ImplGenCamera))); }
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting {
 		/// The validity interval is unwrapped in the same way as the control. A null interval is
 		/// passed as null.
 		/// </summary>
-		bool GetDOFEnable_ImplGenCamera(int t, IInterval valid) { return ((Impl.GetDOFEnable(t, valid != null ? (IInterval) ((IImplementable) valid).Implementation : null))); }
+		bool GetDOFEnable_ImplGenCamera(int t, IInterval valid) { return ((Impl.GetDOFEnable(t, valid != null ? (IInterval) valid.Implementation : null))); }
 
 		public bool GetDOFEnable(int t) { return (this.InvokeRequired ? (bool) (this.Invoke(new GetDOFEnableHandler_(this.GetDOFEnable_ImplGenCamera), new object[] {t})) : (this.GetDOFEnable_ImplGenCamera(t))); }
 
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public float GetDOFFStop(int t, IInterval valid) { return (this.InvokeRequired ? (float) (this.Invoke(new GetDOFFStopHandler(this.GetDOFFStop_ImplGenCamera), new object[] {t, valid})) : (this.GetDOFFStop_ImplGenCamera(t, valid))); }
 
-		float GetDOFFStop_ImplGenCamera(int t, IInterval valid) { return ((Impl.GetDOFFStop(t, valid != null ? (IInterval) ((IImplementable) valid).Implementation : null))); }
+		float GetDOFFStop_ImplGenCamera(int t, IInterval valid) { return ((Impl.GetDOFFStop(t, valid != null ? (IInterval) valid.Implementation : null))); }
 
 		public float GetDOFFStop(int t) { return (this.InvokeRequired ? (float) (this.Invoke(new GetDOFFStopHandler_(this.GetDOFFStop_ImplGenCamera), new object[] {t})) : (this.GetDOFFStop_ImplGenCamera(t))); }
 

@@ -188,7 +188,7 @@ namespace Autodesk.Max.Remoting {
             // implementation, so the wrapper is unwrapped here, on the owning thread. Null is
             // passed on as null. A non-null argument that does not implement IImplementable makes
             // the as-cast yield null and throws NullReferenceException.
-            Impl.SetHSVColor(t,(hsv != null) ? (IPoint3)(hsv as IImplementable).Implementation : null);
+            Impl.SetHSVColor(t,(hsv != null) ? (IPoint3)hsv.Implementation : null);
         }
 
         public Autodesk.Max.IPoint3 GetHSVColor(int t,Autodesk.Max.IInterval valid) {
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting {
         private IPoint3 GetHSVColor_ImplGenLight(int t,Autodesk.Max.IInterval valid) {
             // The valid interval is unwrapped before the call. The wrapped light updates the raw
             // interval, and the caller sees the change through the wrapper that holds it.
-            return Impl.GetHSVColor(t,(valid != null) ? (IInterval)(valid as IImplementable).Implementation : null);
+            return Impl.GetHSVColor(t,(valid != null) ? (IInterval)valid.Implementation : null);
         }
 
         public Autodesk.Max.IPoint3 GetHSVColor(int t) {
@@ -232,7 +232,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         private float GetContrast_ImplGenLight(int t,Autodesk.Max.IInterval valid) {
-            return Impl.GetContrast(t,(valid != null) ? (IInterval)(valid as IImplementable).Implementation : null);
+            return Impl.GetContrast(t,(valid != null) ? (IInterval)valid.Implementation : null);
         }
 
         public float GetContrast(int t) {
@@ -305,7 +305,7 @@ namespace Autodesk.Max.Remoting {
         
         private void ShadowGenerator_ImplGenLight(Autodesk.Max.IShadowType s) {
             // Null clears the shadow generator. Any other value must implement IImplementable.
-            Impl.ShadowGenerator = (s != null) ? (IShadowType)(s as IImplementable).Implementation : null;
+            Impl.ShadowGenerator = (s != null) ? (IShadowType)s.Implementation : null;
         }
 
         public void SetAtmosShadows(int t,int onOff) {
@@ -339,7 +339,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         private float GetAtmosOpacity_ImplGenLight(int t,Autodesk.Max.IInterval valid) {
-            return Impl.GetAtmosOpacity(t,(valid != null) ? (IInterval)(valid as IImplementable).Implementation : null);
+            return Impl.GetAtmosOpacity(t,(valid != null) ? (IInterval)valid.Implementation : null);
         }
 
         public float GetAtmosOpacity(int t) {
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         private float GetAtmosColAmt_ImplGenLight(int t,Autodesk.Max.IInterval valid) {
-            return Impl.GetAtmosColAmt(t,(valid != null) ? (IInterval)(valid as IImplementable).Implementation : null);
+            return Impl.GetAtmosColAmt(t,(valid != null) ? (IInterval)valid.Implementation : null);
         }
 
         public float GetAtmosColAmt(int t) {
@@ -414,7 +414,7 @@ namespace Autodesk.Max.Remoting {
         private void ExclusionList_ImplGenLight(Autodesk.Max.IExclList list) {
             // A wrapper is unwrapped before it is assigned, following the same rule as the other
             // object setters.
-            Impl.ExclusionList = (list != null) ? (IExclList)(list as IImplementable).Implementation : null;
+            Impl.ExclusionList = (list != null) ? (IExclList)list.Implementation : null;
         }
 
         public bool SetHotSpotControl(Autodesk.Max.IControl c) {
@@ -425,7 +425,7 @@ namespace Autodesk.Max.Remoting {
         private bool SetHotSpotControl_ImplGenLight(Autodesk.Max.IControl c) {
             // A null control is passed through as null, not rejected here. What null means is
             // decided by the wrapped light.
-            return Impl.SetHotSpotControl((c != null) ? (IControl)(c as IImplementable).Implementation : null);
+            return Impl.SetHotSpotControl((c != null) ? (IControl)c.Implementation : null);
         }
 
         public bool SetFalloffControl(Autodesk.Max.IControl c) {
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         private bool SetFalloffControl_ImplGenLight(Autodesk.Max.IControl c) {
-            return Impl.SetFalloffControl((c != null) ? (IControl)(c as IImplementable).Implementation : null);
+            return Impl.SetFalloffControl((c != null) ? (IControl)c.Implementation : null);
         }
 
         public bool SetColorControl(Autodesk.Max.IControl c) {
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         private bool SetColorControl_ImplGenLight(Autodesk.Max.IControl c) {
-            return Impl.SetColorControl((c != null) ? (IControl)(c as IImplementable).Implementation : null);
+            return Impl.SetColorControl((c != null) ? (IControl)c.Implementation : null);
         }
 
 
@@ -556,7 +556,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         private float GetDecayRadius_ImplGenLight(int t,Autodesk.Max.IInterval valid) {
-            return Impl.GetDecayRadius(t,(valid != null) ? (IInterval)(valid as IImplementable).Implementation : null);
+            return Impl.GetDecayRadius(t,(valid != null) ? (IInterval)valid.Implementation : null);
         }
 
         public float GetDecayRadius(int t) {
@@ -581,7 +581,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         private float GetDiffuseSoft_ImplGenLight(int t,Autodesk.Max.IInterval valid) {
-            return Impl.GetDiffuseSoft(t,(valid != null) ? (IInterval)(valid as IImplementable).Implementation : null);
+            return Impl.GetDiffuseSoft(t,(valid != null) ? (IInterval)valid.Implementation : null);
         }
 
         public float GetDiffuseSoft(int t) {
@@ -598,7 +598,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         private void SetShadColor_ImplGenLight(int t,Autodesk.Max.IPoint3 rgb) {
-            Impl.SetShadColor(t,(rgb != null) ? (IPoint3)(rgb as IImplementable).Implementation : null);
+            Impl.SetShadColor(t,(rgb != null) ? (IPoint3)rgb.Implementation : null);
         }
 
         public Autodesk.Max.IPoint3 GetShadColor(int t,Autodesk.Max.IInterval valid) {
@@ -609,7 +609,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         private IPoint3 GetShadColor_ImplGenLight(int t,Autodesk.Max.IInterval valid) {
-            return Impl.GetShadColor(t,(valid != null) ? (IInterval)(valid as IImplementable).Implementation : null);
+            return Impl.GetShadColor(t,(valid != null) ? (IInterval)valid.Implementation : null);
         }
 
         public Autodesk.Max.IPoint3 GetShadColor(int t) {
@@ -655,7 +655,7 @@ namespace Autodesk.Max.Remoting {
         }
 
         private float GetShadMult_ImplGenLight(int t,Autodesk.Max.IInterval valid) {
-            return Impl.GetShadMult(t,(valid != null) ? (IInterval)(valid as IImplementable).Implementation : null);
+            return Impl.GetShadMult(t,(valid != null) ? (IInterval)valid.Implementation : null);
         }
 
         public float GetShadMult(int t) {
@@ -684,7 +684,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void ShadowProjMap_ImplGenLight(Autodesk.Max.ITexmap pmap) {
-            Impl.ShadowProjMap = (pmap != null) ? (ITexmap)(pmap as IImplementable).Implementation : null;
+            Impl.ShadowProjMap = (pmap != null) ? (ITexmap)pmap.Implementation : null;
         }
 
 

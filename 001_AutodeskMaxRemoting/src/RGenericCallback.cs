@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 		public bool Equals(IGenericCallback other)
 		{
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 		public bool Equals(IGenericHierarchy other)
 		{
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A non-null start that does not implement IImplementable makes the as-cast yield null
 			// and this line throw.
-			return Impl.FindEntry( data,start == null? null: (IHierarchyEntry)(start as IImplementable).Implementation);
+			return Impl.FindEntry( data,start == null? null: (IHierarchyEntry)start.Implementation);
 		}
 
         private delegate Int32 NumberOfChildrenHandler(Int32 data);
@@ -219,7 +219,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Compatibility is checked between native objects, so a proxy argument must be
 			// unwrapped first.
-			return Impl.IsCompatible( hier==null? null: (IGenericHierarchy)(hier as IImplementable).Implementation );
+			return Impl.IsCompatible( hier==null? null: (IGenericHierarchy)hier.Implementation );
 		}
 
         private delegate void DumpHandler(IHierarchyEntry start);
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting
 
         private void Dump_ImplGenericHierarchy(IHierarchyEntry start)
 		{
-			Impl.Dump(start == null? null: (IHierarchyEntry)(start as IImplementable).Implementation);
+			Impl.Dump(start == null? null: (IHierarchyEntry)start.Implementation);
 		}
 
         private delegate IGenericHierarchy AssignHandler(IGenericHierarchy from);
@@ -253,7 +253,7 @@ namespace Autodesk.Max.Remoting
 
         private IGenericHierarchy Assign_ImplGenericHierarchy(IGenericHierarchy from)
 		{
-			return Impl.Assign( from==null? null: (IGenericHierarchy)(from as IImplementable).Implementation);
+			return Impl.Assign( from==null? null: (IGenericHierarchy)from.Implementation);
 		}
 
         private delegate String SortKeyHandler();

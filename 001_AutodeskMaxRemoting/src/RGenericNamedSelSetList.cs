@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 		public bool Equals(IGenericNamedSelSetList other)
 		{
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 
@@ -64,19 +64,19 @@ namespace Autodesk.Max.Remoting
 		public ITab<IntPtr> Names 
 		{
 			get { if (InvokeRequired) return (ITab<IntPtr>)Invoke(new System.Func<ITab<IntPtr>>(() => this.Names)); var v_ = impl.Names; return v_ == null ? null : new RTab<IntPtr>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Names = value)); return; } impl.Names = value == null ? null : (ITab<IntPtr>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Names = value)); return; } impl.Names = value == null ? null : (ITab<IntPtr>)value.Implementation; }
 		}
 
 		public ITab<IBitArray> Sets 
 		{
 			get { if (InvokeRequired) return (ITab<IBitArray>)Invoke(new System.Func<ITab<IBitArray>>(() => this.Sets)); var v_ = impl.Sets; return v_ == null ? null : new RTab<IBitArray>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } impl.Sets = value == null ? null : (ITab<IBitArray>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } impl.Sets = value == null ? null : (ITab<IBitArray>)value.Implementation; }
 		}
 
 		public ITab<uint> Ids 
 		{
 			get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.Ids)); var v_ = impl.Ids; return v_ == null ? null : new RTab<uint>(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ids = value)); return; } impl.Ids = value == null ? null : (ITab<uint>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ids = value)); return; } impl.Ids = value == null ? null : (ITab<uint>)value.Implementation; }
 		}
 
 		/// <summary>
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 
         private void AppendSet_ImplGenericNamedSelSetList(IBitArray nset,uint id,string name)
 		{
-			Impl.AppendSet( nset == null? null: (IBitArray)(nset as IImplementable).Implementation,id,name );
+			Impl.AppendSet( nset == null? null: (IBitArray)nset.Implementation,id,name );
 		}
 
         private delegate void InsertSetHandler(int pos,IBitArray nset,uint id,string name);
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting
 
         private void InsertSet_ImplGenericNamedSelSetList(int pos,IBitArray nset,uint id,string name)
 		{
-			Impl.InsertSet( pos,nset == null? null: (IBitArray)(nset as IImplementable).Implementation,id,name);
+			Impl.InsertSet( pos,nset == null? null: (IBitArray)nset.Implementation,id,name);
 		}
 
         private delegate int InsertSetHandler_(IBitArray nset,uint id,string name);
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
 
         private int InsertSet_ImplGenericNamedSelSetList(IBitArray nset,uint id,string name)
 		{
-			return Impl.InsertSet(nset == null? null: (IBitArray)(nset as IImplementable).Implementation,id,name );
+			return Impl.InsertSet(nset == null? null: (IBitArray)nset.Implementation,id,name );
 		}
 
         private delegate bool RemoveSetHandler(ref string name);
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Load and Save unwrap their stream proxies so the native list reads and writes the
 			// native streams.
-			return Impl.Load(iload == null? null: (IILoad)(iload as IImplementable).Implementation );
+			return Impl.Load(iload == null? null: (IILoad)iload.Implementation );
 		}
 
         private delegate IOResult SaveHandler(IISave isave);
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Remoting
 
         private IGenericNamedSelSetList Assign_ImplGenericNamedSelSetList(IGenericNamedSelSetList from)
 		{
-			return Impl.Assign( from==null? null: (IGenericNamedSelSetList)(from as IImplementable).Implementation);
+			return Impl.Assign( from==null? null: (IGenericNamedSelSetList)from.Implementation);
 		}
 
         private delegate void DeleteSetElementsHandler(IBitArray set,int m);
@@ -342,7 +342,7 @@ namespace Autodesk.Max.Remoting
 
         private void DeleteSetElements_ImplGenericNamedSelSetList(IBitArray set,int m)
 		{
-			Impl.DeleteSetElements( set == null? null: (IBitArray)(set as IImplementable).Implementation,m);
+			Impl.DeleteSetElements( set == null? null: (IBitArray)set.Implementation,m);
 		}
 
         private delegate void DeleteSetHandler(int i);

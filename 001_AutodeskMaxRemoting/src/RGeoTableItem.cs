@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Unwraps one level so that equality and hashing go by the underlying object.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer
         {
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
 
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MMatrix = value)); return; }
-                Impl.MMatrix = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
+                Impl.MMatrix = value == null ? null : (IMatrix3)value.Implementation;
             }
         }
 
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MNames = value)); return; }
                 // Any INameTab or null is accepted; it is unwrapped through IImplementable.
-                Impl.MNames = value == null ? null : (INameTab)((IImplementable)value).Implementation;
+                Impl.MNames = value == null ? null : (INameTab)value.Implementation;
             }
         }
 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MScale = value)); return; }
-                Impl.MScale = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                Impl.MScale = value == null ? null : (IPoint3)value.Implementation;
             }
         }
         #endregion

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private IMesh GetRenderMesh_ImplGeomObject(int t, IINode inode, IView view, ref int needDelete)
 		{
-			return Impl.GetRenderMesh(t, inode != null ? (IINode)(inode as IImplementable).Implementation : null, view != null ? (IView)(view as IImplementable).Implementation : null, ref needDelete);
+			return Impl.GetRenderMesh(t, inode != null ? (IINode)inode.Implementation : null, view != null ? (IView)view.Implementation : null, ref needDelete);
 		}
 		
 		public int NumberOfRenderMeshes { get { return InvokeRequired ? (int)Invoke((NumberOfRenderMeshesHandler)this.NumberOfRenderMeshes_ImplGeomObject, new object[]{}) : NumberOfRenderMeshes_ImplGeomObject(); }
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 
 		private IMesh GetMultipleRenderMesh_ImplGeomObject(int t, IINode inode, IView view, ref int needDelete, int meshNumber)
 		{
-			return Impl.GetMultipleRenderMesh(t, inode != null ? (IINode)(inode as IImplementable).Implementation : null, view != null ? (IView)(view as IImplementable).Implementation : null, ref needDelete, meshNumber);
+			return Impl.GetMultipleRenderMesh(t, inode != null ? (IINode)inode.Implementation : null, view != null ? (IView)view.Implementation : null, ref needDelete, meshNumber);
 		}
 		
 		/// <summary>
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 
 		private void GetMultipleRenderMeshTM_ImplGeomObject(int t, IINode inode, IView view, int meshNumber, IMatrix3 meshTM, IInterval meshTMValid)
 		{
-			Impl.GetMultipleRenderMeshTM(t, inode != null ? (IINode)(inode as IImplementable).Implementation : null, view != null ? (IView)(view as IImplementable).Implementation : null, meshNumber, meshTM != null ? (IMatrix3)(meshTM as IImplementable).Implementation : null, meshTMValid != null ? (IInterval)(meshTMValid as IImplementable).Implementation : null);
+			Impl.GetMultipleRenderMeshTM(t, inode != null ? (IINode)inode.Implementation : null, view != null ? (IView)view.Implementation : null, meshNumber, meshTM != null ? (IMatrix3)meshTM.Implementation : null, meshTMValid != null ? (IInterval)meshTMValid.Implementation : null);
 		}
 		
 		/// <summary>
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
 
 		private IPatchMesh GetRenderPatchMesh_ImplGeomObject(int t, IINode inode, IView view, ref int needDelete)
 		{
-			return Impl.GetRenderPatchMesh(t, inode != null ? (IINode)(inode as IImplementable).Implementation : null, view != null ? (IView)(view as IImplementable).Implementation : null, ref needDelete);
+			return Impl.GetRenderPatchMesh(t, inode != null ? (IINode)inode.Implementation : null, view != null ? (IView)view.Implementation : null, ref needDelete);
 		}
 		
 		public bool CanDoDisplacementMapping { get { return InvokeRequired ? (bool)Invoke((CanDoDisplacementMappingHandler)this.CanDoDisplacementMapping_ImplGeomObject, new object[]{}) : CanDoDisplacementMapping_ImplGeomObject(); }

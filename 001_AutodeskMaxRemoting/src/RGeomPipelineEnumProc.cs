@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 
 		private PipeEnumResult Proc_ImplGeomPipelineEnumProc(IReferenceTarget object_, IIDerivedObject derObj, int index)
 		{
-			return Impl.Proc(object_ != null ? (IReferenceTarget)(object_ as IImplementable).Implementation : null, derObj != null ? (IIDerivedObject)(derObj as IImplementable).Implementation : null, index);
+			return Impl.Proc(object_ != null ? (IReferenceTarget)object_.Implementation : null, derObj != null ? (IIDerivedObject)derObj.Implementation : null, index);
 		}
 
 		private delegate PipeEnumResult ProcHandler(IReferenceTarget object_, IIDerivedObject derObj, int index);

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 		public virtual void Dispose() { }
 
 		public object Implementation {
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer {
@@ -45,14 +45,14 @@ namespace Autodesk.Max.Remoting
 		{
 			if (other == null) return false;
 			// other must implement IImplementable, otherwise the cast throws.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		public IParamDimension Dim {
 			// The getter returns a new wrapper, or null when Impl.Dim is null.
 			get { if (InvokeRequired) return (IParamDimension)Invoke(new System.Func<IParamDimension>(() => this.Dim)); var v_ = Impl.Dim; return v_ == null ? null : new RParamDimension(v_, __Sync); }
 			// Any IParamDimension can be assigned; it is unwrapped through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; } Impl.Dim = value == null ? null : (IParamDimension)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; } Impl.Dim = value == null ? null : (IParamDimension)value.Implementation; }
 		}
 		
 		public int Index {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 		public virtual void Dispose() { }
 
 		public object Implementation {
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer {
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (other == null) return false;
 			// other must implement IImplementable, otherwise the cast throws.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		public string Name {

@@ -18,11 +18,11 @@ namespace Autodesk.Max.Remoting
 		internal IGizmoClass Impl { get { return (IGizmoClass)Implementation; } }
 		public RGizmoClass(IGizmoClass impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 		public IISkin BonesMod { get { if (InvokeRequired) return (IISkin)Invoke(new System.Func<IISkin>(() => this.BonesMod)); var v_ = Impl.BonesMod; return v_ == null ? null : new RISkin(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BonesMod = value)); return; } Impl.BonesMod = value == null ? null : (IISkin)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BonesMod = value)); return; } Impl.BonesMod = value == null ? null : (IISkin)value.Implementation; }
 		}
 
 		public IIParamBlock2 PblockGizmoData { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.PblockGizmoData)); var v_ = Impl.PblockGizmoData; return v_ == null ? null : new RIParamBlock2(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PblockGizmoData = value)); return; } Impl.PblockGizmoData = value == null ? null : (IIParamBlock2)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PblockGizmoData = value)); return; } Impl.PblockGizmoData = value == null ? null : (IIParamBlock2)value.Implementation; }
 		}
 
 		/// <summary>
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 
 		private void GetWorldBoundBox_ImplGizmoClass(int t, IINode inode, IViewExp vpt, IBox3 box, IModContext mc)
 		{
-			Impl.GetWorldBoundBox(t, inode != null ? (IINode)(inode as IImplementable).Implementation : null, vpt != null ? (IViewExp)(vpt as IImplementable).Implementation : null, box != null ? (IBox3)(box as IImplementable).Implementation : null, mc != null ? (IModContext)(mc as IImplementable).Implementation : null);
+			Impl.GetWorldBoundBox(t, inode != null ? (IINode)inode.Implementation : null, vpt != null ? (IViewExp)vpt.Implementation : null, box != null ? (IBox3)box.Implementation : null, mc != null ? (IModContext)mc.Implementation : null);
 		}
 		
 		public int Display(int t, IGraphicsWindow gw, IMatrix3 tm)
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 
 		private int Display_ImplGizmoClass(int t, IGraphicsWindow gw, IMatrix3 tm)
 		{
-			return Impl.Display(t, gw != null ? (IGraphicsWindow)(gw as IImplementable).Implementation : null, tm != null ? (IMatrix3)(tm as IImplementable).Implementation : null);
+			return Impl.Display(t, gw != null ? (IGraphicsWindow)gw.Implementation : null, tm != null ? (IMatrix3)tm.Implementation : null);
 		}
 		
 		/// <summary>
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsInVolume_ImplGizmoClass(IPoint3 p, IMatrix3 tm)
 		{
-			return Impl.IsInVolume(p != null ? (IPoint3)(p as IImplementable).Implementation : null, tm != null ? (IMatrix3)(tm as IImplementable).Implementation : null);
+			return Impl.IsInVolume(p != null ? (IPoint3)p.Implementation : null, tm != null ? (IMatrix3)tm.Implementation : null);
 		}
 		
 		/// <summary>
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
 
 		private IPoint3 DeformPoint_ImplGizmoClass(int t, int index, IPoint3 initialP, IPoint3 p, IMatrix3 tm)
 		{
-			return Impl.DeformPoint(t, index, initialP != null ? (IPoint3)(initialP as IImplementable).Implementation : null, p != null ? (IPoint3)(p as IImplementable).Implementation : null, tm != null ? (IMatrix3)(tm as IImplementable).Implementation : null);
+			return Impl.DeformPoint(t, index, initialP != null ? (IPoint3)initialP.Implementation : null, p != null ? (IPoint3)p.Implementation : null, tm != null ? (IMatrix3)tm.Implementation : null);
 		}
 		
 		public void SetInitialName() { if (InvokeRequired) { Invoke((SetInitialNameHandler)this.SetInitialName_ImplGizmoClass, new object[]{}); return; } SetInitialName_ImplGizmoClass(); }
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool InitialCreation_ImplGizmoClass(int count, IPoint3 p, int numbeOfInstances, IntPtr mapTable)
 		{
-			return Impl.InitialCreation(count, p != null ? (IPoint3)(p as IImplementable).Implementation : null, numbeOfInstances, mapTable);
+			return Impl.InitialCreation(count, p != null ? (IPoint3)p.Implementation : null, numbeOfInstances, mapTable);
 		}
 		
 		/// <summary>
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
 
 		private void PasteFromBuffer_ImplGizmoClass(IIGizmoBuffer buffer)
 		{
-			Impl.PasteFromBuffer(buffer != null ? (IIGizmoBuffer)(buffer as IImplementable).Implementation : null);
+			Impl.PasteFromBuffer(buffer != null ? (IIGizmoBuffer)buffer.Implementation : null);
 		}
 		
 		public void Enable(bool enable) { if (InvokeRequired) { Invoke((EnableHandler)this.Enable_ImplGizmoClass, new object[]{enable}); return; } Enable_ImplGizmoClass(enable); }
@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting
 
 		private int HitTest_ImplGizmoClass(int t, IINode inode, int type, int crossing, int flags, IIPoint2 p, IViewExp vpt, IModContext mc, IMatrix3 tm)
 		{
-			return Impl.HitTest(t, inode != null ? (IINode)(inode as IImplementable).Implementation : null, type, crossing, flags, p != null ? (IIPoint2)(p as IImplementable).Implementation : null, vpt != null ? (IViewExp)(vpt as IImplementable).Implementation : null, mc != null ? (IModContext)(mc as IImplementable).Implementation : null, tm != null ? (IMatrix3)(tm as IImplementable).Implementation : null);
+			return Impl.HitTest(t, inode != null ? (IINode)inode.Implementation : null, type, crossing, flags, p != null ? (IIPoint2)(p as IImplementable).Implementation : null, vpt != null ? (IViewExp)vpt.Implementation : null, mc != null ? (IModContext)mc.Implementation : null, tm != null ? (IMatrix3)tm.Implementation : null);
 		}
 		
 		/// <summary>
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SelectSubComponent_ImplGizmoClass(IHitRecord hitRec, bool selected, bool all, bool invert)
 		{
-			Impl.SelectSubComponent(hitRec != null ? (IHitRecord)(hitRec as IImplementable).Implementation : null, selected, all, invert);
+			Impl.SelectSubComponent(hitRec != null ? (IHitRecord)hitRec.Implementation : null, selected, all, invert);
 		}
 		
 		public void Move(int t, IMatrix3 partm, IMatrix3 tmAxis, IPoint3 val, IMatrix3 tm, bool localOrigin)
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Move_ImplGizmoClass(int t, IMatrix3 partm, IMatrix3 tmAxis, IPoint3 val, IMatrix3 tm, bool localOrigin)
 		{
-			Impl.Move(t, partm != null ? (IMatrix3)(partm as IImplementable).Implementation : null, tmAxis != null ? (IMatrix3)(tmAxis as IImplementable).Implementation : null, val != null ? (IPoint3)(val as IImplementable).Implementation : null, tm != null ? (IMatrix3)(tm as IImplementable).Implementation : null, localOrigin);
+			Impl.Move(t, partm != null ? (IMatrix3)partm.Implementation : null, tmAxis != null ? (IMatrix3)tmAxis.Implementation : null, val != null ? (IPoint3)val.Implementation : null, tm != null ? (IMatrix3)tm.Implementation : null, localOrigin);
 		}
 		
 		/// <summary>
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
 
 		private void GetSubObjectCenters_ImplGizmoClass(ISubObjAxisCallback cb, int t, IINode node, IMatrix3 tm)
 		{
-			Impl.GetSubObjectCenters(cb != null ? (ISubObjAxisCallback)(cb as IImplementable).Implementation : null, t, node != null ? (IINode)(node as IImplementable).Implementation : null, tm != null ? (IMatrix3)(tm as IImplementable).Implementation : null);
+			Impl.GetSubObjectCenters(cb != null ? (ISubObjAxisCallback)cb.Implementation : null, t, node != null ? (IINode)node.Implementation : null, tm != null ? (IMatrix3)tm.Implementation : null);
 		}
 		
 		public void GetSubObjectTMs(ISubObjAxisCallback cb, int t, IINode node, IMatrix3 tm)
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting
 
 		private void GetSubObjectTMs_ImplGizmoClass(ISubObjAxisCallback cb, int t, IINode node, IMatrix3 tm)
 		{
-			Impl.GetSubObjectTMs(cb != null ? (ISubObjAxisCallback)(cb as IImplementable).Implementation : null, t, node != null ? (IINode)(node as IImplementable).Implementation : null, tm != null ? (IMatrix3)(tm as IImplementable).Implementation : null);
+			Impl.GetSubObjectTMs(cb != null ? (ISubObjAxisCallback)cb.Implementation : null, t, node != null ? (IINode)node.Implementation : null, tm != null ? (IMatrix3)tm.Implementation : null);
 		}
 		
 		/// <summary>

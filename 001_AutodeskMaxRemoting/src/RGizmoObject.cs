@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 
         private void Pblock_SetImplGizmoObject(IIParamBlock value)
         {
-            Impl.Pblock = value != null ? (IIParamBlock)((IImplementable)value).Implementation : null;
+            Impl.Pblock = value != null ? (IIParamBlock)value.Implementation : null;
         }
 
         public void InvalidateUI()
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void DrawGizmo_ImplGizmoObject(int t, IGraphicsWindow gw)
         {
-            Impl.DrawGizmo(t, gw != null ? (IGraphicsWindow)((IImplementable)gw).Implementation : null);
+            Impl.DrawGizmo(t, gw != null ? (IGraphicsWindow)gw.Implementation : null);
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void GetBoundBox_ImplGizmoObject(IMatrix3 mat, int t, IBox3 box)
         {
-            Impl.GetBoundBox(mat != null ? (IMatrix3)((IImplementable)mat).Implementation : null, t, box != null ? (IBox3)((IImplementable)box).Implementation : null);
+            Impl.GetBoundBox(mat != null ? (IMatrix3)mat.Implementation : null, t, box != null ? (IBox3)box.Implementation : null);
         }
 
         /// <summary>

@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void AppendPoint_ImplGizmoShape(IPoint3 p)
         {
-            Impl.AppendPoint(p != null ? (IPoint3)((IImplementable)p).Implementation : null);
+            Impl.AppendPoint(p != null ? (IPoint3)p.Implementation : null);
         }
 
         public IPolyShape PolyShape
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void Transform_ImplGizmoShape(IMatrix3 tm)
         {
-            Impl.Transform(tm != null ? (IMatrix3)((IImplementable)tm).Implementation : null);
+            Impl.Transform(tm != null ? (IMatrix3)tm.Implementation : null);
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
         /// This unwraps impl one more level, so impl must itself implement IImplementable or the
         /// cast fails.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
 
         private RefResult NotifyRefChanged_ImplGlobalReferenceMaker(IInterval iv, IReferenceTarget hTarg, ref UIntPtr partID, RefMessage msg, bool propagate)
         {
-            return Impl.NotifyRefChanged(iv != null ? (IInterval)((IImplementable)iv).Implementation : null, hTarg != null ? (IReferenceTarget)((IImplementable)hTarg).Implementation : null, ref partID, msg, propagate);
+            return Impl.NotifyRefChanged(iv != null ? (IInterval)iv.Implementation : null, hTarg != null ? (IReferenceTarget)hTarg.Implementation : null, ref partID, msg, propagate);
         }
 
         private delegate RefResult NotifyRefChangedHandler(IInterval iv, IReferenceTarget hTarg, ref UIntPtr partID, RefMessage msg, bool propagate);

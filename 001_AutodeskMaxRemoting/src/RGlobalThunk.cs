@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
             set
             {
                 if (InvokeRequired) { Invoke(new System.Action(() => this.Cell = value)); return; }
-                Impl.Cell = value == null ? null : (IValue)((IImplementable)value).Implementation;
+                Impl.Cell = value == null ? null : (IValue)value.Implementation;
             }
         }
 
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 
         private void Init_ImplGlobalThunk(IValue init_name)
         {
-            Impl.Init(init_name != null ? (IValue)((IImplementable)init_name).Implementation : null);
+            Impl.Init(init_name != null ? (IValue)init_name.Implementation : null);
         }
 
         private delegate void InitHandler(IValue init_name);

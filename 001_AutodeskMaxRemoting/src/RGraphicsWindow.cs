@@ -50,7 +50,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
         // proxy. A null argument stays null. This pattern assumes every non-null argument
         // implements IImplementable. A plain object that does not would make the "as" cast yield
         // null, and reading Implementation would then throw.
-        Impl.PostCreate(ct, (gw == null) ? default(IGraphicsWindow) : (IGraphicsWindow)(gw as IImplementable).Implementation);
+        Impl.PostCreate(ct, (gw == null) ? default(IGraphicsWindow) : (IGraphicsWindow)gw.Implementation);
     }
     public void Shutdown()
     {
@@ -248,7 +248,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     {
         // The setter receives a proxy and stores the native matrix behind it. Null clears the
         // value instead of dereferencing it.
-        Impl.Transform = (m == null) ? default(IMatrix3) : (IMatrix3)(m as IImplementable).Implementation;
+        Impl.Transform = (m == null) ? default(IMatrix3) : (IMatrix3)m.Implementation;
     }
     public int IsPerspectiveView
     {
@@ -625,7 +625,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void SetTexTransform_ImplGraphicsWindow(IMatrix3 m, int texStage)
     {
-        Impl.SetTexTransform((m == null) ? default(IMatrix3) : (IMatrix3)(m as IImplementable).Implementation, texStage);
+        Impl.SetTexTransform((m == null) ? default(IMatrix3) : (IMatrix3)m.Implementation, texStage);
     }
     public int MaxLights
     {
@@ -646,7 +646,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void SetLight_ImplGraphicsWindow(int num, ILight l)
     {
-        Impl.SetLight(num, (l == null) ? default(ILight) : (ILight)(l as IImplementable).Implementation);
+        Impl.SetLight(num, (l == null) ? default(ILight) : (ILight)l.Implementation);
     }
     public void SetLightExclusion(uint exclVec)
     {
@@ -672,7 +672,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void SetCamera_ImplGraphicsWindow(ICamera c)
     {
-        Impl.SetCamera((c == null) ? default(ICamera) : (ICamera)(c as IImplementable).Implementation);
+        Impl.SetCamera((c == null) ? default(ICamera) : (ICamera)c.Implementation);
     }
     /// <summary>
     /// The float[,] array is a reference type, so the native side sees the caller's array. invTM is
@@ -689,7 +689,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void SetCameraMatrix_ImplGraphicsWindow(float[,] mat, IMatrix3 invTM, int persp, float hither, float yon)
     {
-        Impl.SetCameraMatrix(mat, (invTM == null) ? default(IMatrix3) : (IMatrix3)(invTM as IImplementable).Implementation, persp, hither, yon);
+        Impl.SetCameraMatrix(mat, (invTM == null) ? default(IMatrix3) : (IMatrix3)invTM.Implementation, persp, hither, yon);
     }
     /// <summary>
     /// Results come back through mat, the native matrix behind invTM, and the three pointers. The
@@ -707,7 +707,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void GetCameraMatrix_ImplGraphicsWindow(float[,] mat, IMatrix3 invTM, IntPtr persp, IntPtr hither, IntPtr yon)
     {
-        Impl.GetCameraMatrix(mat, (invTM == null) ? default(IMatrix3) : (IMatrix3)(invTM as IImplementable).Implementation, persp, hither, yon);
+        Impl.GetCameraMatrix(mat, (invTM == null) ? default(IMatrix3) : (IMatrix3)invTM.Implementation, persp, hither, yon);
     }
     public void SetTransparency(uint settings)
     {
@@ -733,7 +733,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void SetMaterial_ImplGraphicsWindow(IMaterial m, int index)
     {
-        Impl.SetMaterial((m == null) ? default(IMaterial) : (IMaterial)(m as IImplementable).Implementation, index);
+        Impl.SetMaterial((m == null) ? default(IMaterial) : (IMaterial)m.Implementation, index);
     }
     public IMaterial Material
     {
@@ -757,7 +757,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     {
         // Both points are unwrapped. out_ is a proxy whose native object receives the result, so
         // the caller reads it back through that proxy.
-        return Impl.HTransPoint((in_ == null) ? default(IPoint3) : (IPoint3)(in_ as IImplementable).Implementation, (out_ == null) ? default(IIPoint3) : (IIPoint3)(out_ as IImplementable).Implementation);
+        return Impl.HTransPoint((in_ == null) ? default(IPoint3) : (IPoint3)in_.Implementation, (out_ == null) ? default(IIPoint3) : (IIPoint3)(out_ as IImplementable).Implementation);
     }
     public uint WTransPoint(IPoint3 in_, IIPoint3 out_)
     {
@@ -765,7 +765,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private uint WTransPoint_ImplGraphicsWindow(IPoint3 in_, IIPoint3 out_)
     {
-        return Impl.WTransPoint((in_ == null) ? default(IPoint3) : (IPoint3)(in_ as IImplementable).Implementation, (out_ == null) ? default(IIPoint3) : (IIPoint3)(out_ as IImplementable).Implementation);
+        return Impl.WTransPoint((in_ == null) ? default(IPoint3) : (IPoint3)in_.Implementation, (out_ == null) ? default(IIPoint3) : (IIPoint3)(out_ as IImplementable).Implementation);
     }
     public uint TransPoint(IPoint3 in_, IPoint3 out_)
     {
@@ -774,7 +774,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     private uint TransPoint_ImplGraphicsWindow(IPoint3 in_, IPoint3 out_)
     {
         // Same unwrapping as HTransPoint, except that the output is an IPoint3.
-        return Impl.TransPoint((in_ == null) ? default(IPoint3) : (IPoint3)(in_ as IImplementable).Implementation, (out_ == null) ? default(IPoint3) : (IPoint3)(out_ as IImplementable).Implementation);
+        return Impl.TransPoint((in_ == null) ? default(IPoint3) : (IPoint3)in_.Implementation, (out_ == null) ? default(IPoint3) : (IPoint3)out_.Implementation);
     }
     public void UpdateScreen()
     {
@@ -826,7 +826,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void SetColor_ImplGraphicsWindow(ColorType t, IPoint3 clr)
     {
-        Impl.SetColor(t, (clr == null) ? default(IPoint3) : (IPoint3)(clr as IImplementable).Implementation);
+        Impl.SetColor(t, (clr == null) ? default(IPoint3) : (IPoint3)clr.Implementation);
     }
     public void LightVertex(IPoint3 pos, IPoint3 nor, IPoint3 rgb)
     {
@@ -841,7 +841,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     {
         // Each of the three points is unwrapped on its own, so any of them may be null
         // independently.
-        Impl.LightVertex((pos == null) ? default(IPoint3) : (IPoint3)(pos as IImplementable).Implementation, (nor == null) ? default(IPoint3) : (IPoint3)(nor as IImplementable).Implementation, (rgb == null) ? default(IPoint3) : (IPoint3)(rgb as IImplementable).Implementation);
+        Impl.LightVertex((pos == null) ? default(IPoint3) : (IPoint3)pos.Implementation, (nor == null) ? default(IPoint3) : (IPoint3)nor.Implementation, (rgb == null) ? default(IPoint3) : (IPoint3)rgb.Implementation);
     }
     public void HText(IIPoint3 xyz, string s)
     {
@@ -1018,7 +1018,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void Text_ImplGraphicsWindow(IPoint3 xyz, string s)
     {
-        Impl.Text((xyz == null) ? default(IPoint3) : (IPoint3)(xyz as IImplementable).Implementation, s);
+        Impl.Text((xyz == null) ? default(IPoint3) : (IPoint3)xyz.Implementation, s);
     }
     /// <summary>
     /// StartMarkers, Marker and EndMarkers are separate marshalled calls. Each one is a round trip
@@ -1049,7 +1049,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void Marker_ImplGraphicsWindow(IPoint3 xyz, MarkerType type)
     {
-        Impl.Marker((xyz == null) ? default(IPoint3) : (IPoint3)(xyz as IImplementable).Implementation, type);
+        Impl.Marker((xyz == null) ? default(IPoint3) : (IPoint3)xyz.Implementation, type);
     }
     public void EndMarkers()
     {
@@ -1320,7 +1320,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void SetHitRegion_ImplGraphicsWindow(IHitRegion rgn)
     {
-        Impl.SetHitRegion((rgn == null) ? default(IHitRegion) : (IHitRegion)(rgn as IImplementable).Implementation);
+        Impl.SetHitRegion((rgn == null) ? default(IHitRegion) : (IHitRegion)rgn.Implementation);
     }
     public void ClearHitCode()
     {
@@ -1387,7 +1387,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private float InterpWorld_ImplGraphicsWindow(IPoint3 world1, IPoint3 world2, float sParam, IPoint3 interpPt)
     {
-        return Impl.InterpWorld((world1 == null) ? default(IPoint3) : (IPoint3)(world1 as IImplementable).Implementation, (world2 == null) ? default(IPoint3) : (IPoint3)(world2 as IImplementable).Implementation, sParam, (interpPt == null) ? default(IPoint3) : (IPoint3)(interpPt as IImplementable).Implementation);
+        return Impl.InterpWorld((world1 == null) ? default(IPoint3) : (IPoint3)world1.Implementation, (world2 == null) ? default(IPoint3) : (IPoint3)world2.Implementation, sParam, (interpPt == null) ? default(IPoint3) : (IPoint3)interpPt.Implementation);
     }
     /// <summary>
     /// res is unwrapped so the native hit test writes into the object behind the caller's proxy.
@@ -1403,7 +1403,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void HitTestHMarker_ImplGraphicsWindow(IIPoint3 xyz, MarkerType type, IGfxPickResult res)
     {
-        Impl.HitTestHMarker((xyz == null) ? default(IIPoint3) : (IIPoint3)(xyz as IImplementable).Implementation, type, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)(res as IImplementable).Implementation);
+        Impl.HitTestHMarker((xyz == null) ? default(IIPoint3) : (IIPoint3)(xyz as IImplementable).Implementation, type, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)res.Implementation);
     }
     public void HitTestMarker(IPoint3 xyz, MarkerType type, IGfxPickResult res)
     {
@@ -1416,7 +1416,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void HitTestMarker_ImplGraphicsWindow(IPoint3 xyz, MarkerType type, IGfxPickResult res)
     {
-        Impl.HitTestMarker((xyz == null) ? default(IPoint3) : (IPoint3)(xyz as IImplementable).Implementation, type, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)(res as IImplementable).Implementation);
+        Impl.HitTestMarker((xyz == null) ? default(IPoint3) : (IPoint3)xyz.Implementation, type, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)res.Implementation);
     }
     /// <summary>
     /// ct and closed are plain ints. xyz is a single unwrapped point, not a collection. es is a raw
@@ -1433,7 +1433,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void HitTestPolyline_ImplGraphicsWindow(int ct, IPoint3 xyz, int closed, IntPtr es, IGfxPickResult res)
     {
-        Impl.HitTestPolyline(ct, (xyz == null) ? default(IPoint3) : (IPoint3)(xyz as IImplementable).Implementation, closed, es, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)(res as IImplementable).Implementation);
+        Impl.HitTestPolyline(ct, (xyz == null) ? default(IPoint3) : (IPoint3)xyz.Implementation, closed, es, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)res.Implementation);
     }
     public void HitTestPolylineN(int ct, IPoint3 xyz, int closed, IntPtr es, IGfxPickResult res)
     {
@@ -1446,7 +1446,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void HitTestPolylineN_ImplGraphicsWindow(int ct, IPoint3 xyz, int closed, IntPtr es, IGfxPickResult res)
     {
-        Impl.HitTestPolylineN(ct, (xyz == null) ? default(IPoint3) : (IPoint3)(xyz as IImplementable).Implementation, closed, es, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)(res as IImplementable).Implementation);
+        Impl.HitTestPolylineN(ct, (xyz == null) ? default(IPoint3) : (IPoint3)xyz.Implementation, closed, es, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)res.Implementation);
     }
     public void HitTestHPolyline(int ct, IIPoint3 xyz, int closed, IntPtr es, IGfxPickResult res)
     {
@@ -1459,7 +1459,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void HitTestHPolyline_ImplGraphicsWindow(int ct, IIPoint3 xyz, int closed, IntPtr es, IGfxPickResult res)
     {
-        Impl.HitTestHPolyline(ct, (xyz == null) ? default(IIPoint3) : (IIPoint3)(xyz as IImplementable).Implementation, closed, es, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)(res as IImplementable).Implementation);
+        Impl.HitTestHPolyline(ct, (xyz == null) ? default(IIPoint3) : (IIPoint3)(xyz as IImplementable).Implementation, closed, es, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)res.Implementation);
     }
     public void HitTestPolygon(int ct, IPoint3 xyz, IGfxPickResult res)
     {
@@ -1472,7 +1472,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void HitTestPolygon_ImplGraphicsWindow(int ct, IPoint3 xyz, IGfxPickResult res)
     {
-        Impl.HitTestPolygon(ct, (xyz == null) ? default(IPoint3) : (IPoint3)(xyz as IImplementable).Implementation, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)(res as IImplementable).Implementation);
+        Impl.HitTestPolygon(ct, (xyz == null) ? default(IPoint3) : (IPoint3)xyz.Implementation, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)res.Implementation);
     }
     public void HitTestPolygonN(int ct, IPoint3 xyz, IGfxPickResult res)
     {
@@ -1485,7 +1485,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void HitTestPolygonN_ImplGraphicsWindow(int ct, IPoint3 xyz, IGfxPickResult res)
     {
-        Impl.HitTestPolygonN(ct, (xyz == null) ? default(IPoint3) : (IPoint3)(xyz as IImplementable).Implementation, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)(res as IImplementable).Implementation);
+        Impl.HitTestPolygonN(ct, (xyz == null) ? default(IPoint3) : (IPoint3)xyz.Implementation, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)res.Implementation);
     }
     public void HitTestHPolygon(int ct, IIPoint3 xyz, IGfxPickResult res)
     {
@@ -1498,7 +1498,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void HitTestHPolygon_ImplGraphicsWindow(int ct, IIPoint3 xyz, IGfxPickResult res)
     {
-        Impl.HitTestHPolygon(ct, (xyz == null) ? default(IIPoint3) : (IIPoint3)(xyz as IImplementable).Implementation, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)(res as IImplementable).Implementation);
+        Impl.HitTestHPolygon(ct, (xyz == null) ? default(IIPoint3) : (IIPoint3)(xyz as IImplementable).Implementation, (res == null) ? default(IGfxPickResult) : (IGfxPickResult)res.Implementation);
     }
     public uint Flags
     {
@@ -1544,7 +1544,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void LoadMeshData_ImplGraphicsWindow(UIntPtr id, int xyzCt, IPoint3 xyz, int norCt, IPoint3 nor, int texNum, int uvwCt, IPoint3 uvw, int mtlCt, IMaterial mtl)
     {
-        Impl.LoadMeshData(id, xyzCt, (xyz == null) ? default(IPoint3) : (IPoint3)(xyz as IImplementable).Implementation, norCt, (nor == null) ? default(IPoint3) : (IPoint3)(nor as IImplementable).Implementation, texNum, uvwCt, (uvw == null) ? default(IPoint3) : (IPoint3)(uvw as IImplementable).Implementation, mtlCt, (mtl == null) ? default(IMaterial) : (IMaterial)(mtl as IImplementable).Implementation);
+        Impl.LoadMeshData(id, xyzCt, (xyz == null) ? default(IPoint3) : (IPoint3)xyz.Implementation, norCt, (nor == null) ? default(IPoint3) : (IPoint3)nor.Implementation, texNum, uvwCt, (uvw == null) ? default(IPoint3) : (IPoint3)uvw.Implementation, mtlCt, (mtl == null) ? default(IMaterial) : (IMaterial)mtl.Implementation);
     }
     /// <summary>
     /// The strip table is unwrapped, but the callback delegate is passed as is. The callback
@@ -1561,7 +1561,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void ProcessStrips_ImplGraphicsWindow(UIntPtr id, int stripCt, ITab<IStrip> s, Autodesk.Max.GlobalDelegates.Delegate27 fn)
     {
-        Impl.ProcessStrips(id, stripCt, (s == null) ? default(ITab<IStrip>) : (ITab<IStrip>)(s as IImplementable).Implementation, fn);
+        Impl.ProcessStrips(id, stripCt, (s == null) ? default(ITab<IStrip>) : (ITab<IStrip>)s.Implementation, fn);
     }
     /// <summary>
     /// The two bit arrays, the face, the point and the material are each unwrapped. Null arguments
@@ -1578,7 +1578,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void ProcessWireFaces_ImplGraphicsWindow(int xyzCt, IPoint3 xyz, int faceCt, IGWFace face, int dispFlags, IBitArray faceSel, IBitArray edgeSel, int mtlCt, IMaterial mtl, Autodesk.Max.GlobalDelegates.Delegate27 fn)
     {
-        Impl.ProcessWireFaces(xyzCt, (xyz == null) ? default(IPoint3) : (IPoint3)(xyz as IImplementable).Implementation, faceCt, (face == null) ? default(IGWFace) : (IGWFace)(face as IImplementable).Implementation, dispFlags, (faceSel == null) ? default(IBitArray) : (IBitArray)(faceSel as IImplementable).Implementation, (edgeSel == null) ? default(IBitArray) : (IBitArray)(edgeSel as IImplementable).Implementation, mtlCt, (mtl == null) ? default(IMaterial) : (IMaterial)(mtl as IImplementable).Implementation, fn);
+        Impl.ProcessWireFaces(xyzCt, (xyz == null) ? default(IPoint3) : (IPoint3)xyz.Implementation, faceCt, (face == null) ? default(IGWFace) : (IGWFace)face.Implementation, dispFlags, (faceSel == null) ? default(IBitArray) : (IBitArray)faceSel.Implementation, (edgeSel == null) ? default(IBitArray) : (IBitArray)edgeSel.Implementation, mtlCt, (mtl == null) ? default(IMaterial) : (IMaterial)mtl.Implementation, fn);
     }
     public void MarkerBufferSetMarkerType(MarkerType type)
     {
@@ -1599,7 +1599,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private uint MarkerGetDXColor_ImplGraphicsWindow(IPoint3 p)
     {
-        return Impl.MarkerGetDXColor((p == null) ? default(IPoint3) : (IPoint3)(p as IImplementable).Implementation);
+        return Impl.MarkerGetDXColor((p == null) ? default(IPoint3) : (IPoint3)p.Implementation);
     }
     public IVertexBuffer MarkerBufferLock
     {
@@ -1666,7 +1666,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private uint LineGetDXColor_ImplGraphicsWindow(IPoint3 p)
     {
-        return Impl.LineGetDXColor((p == null) ? default(IPoint3) : (IPoint3)(p as IImplementable).Implementation);
+        return Impl.LineGetDXColor((p == null) ? default(IPoint3) : (IPoint3)p.Implementation);
     }
     public ILineBuffer LineBufferLock
     {
@@ -1779,7 +1779,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private IIHWSubMesh CreateHWDrawMesh_ImplGraphicsWindow(IHWTupleMesh hwMesh)
     {
-        return Impl.CreateHWDrawMesh((hwMesh == null) ? default(IHWTupleMesh) : (IHWTupleMesh)(hwMesh as IImplementable).Implementation);
+        return Impl.CreateHWDrawMesh((hwMesh == null) ? default(IHWTupleMesh) : (IHWTupleMesh)hwMesh.Implementation);
     }
     public void DrawHWDrawMesh(IHWTupleMesh hwMesh)
     {
@@ -1792,7 +1792,7 @@ public class RGraphicsWindow : RInterfaceServer, IGraphicsWindow
     }
     private void DrawHWDrawMesh_ImplGraphicsWindow(IHWTupleMesh hwMesh)
     {
-        Impl.DrawHWDrawMesh((hwMesh == null) ? default(IHWTupleMesh) : (IHWTupleMesh)(hwMesh as IImplementable).Implementation);
+        Impl.DrawHWDrawMesh((hwMesh == null) ? default(IHWTupleMesh) : (IHWTupleMesh)hwMesh.Implementation);
     }
     /// <summary>
     /// Each delegate type matches one worker signature. Invoke needs a concrete delegate type, and

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
     /// Identity and equality defer to the innermost object, so two wrappers around the same
     /// callback compare equal and hash alike.
     /// </summary>
-    public object Implementation { get { return ((IImplementable) impl).Implementation ; } }
+    public object Implementation { get { return impl.Implementation ; } }
     
   
     IntPtr INativeObject.NativePointer { get { return ((INativeObject) this.Implementation).NativePointer ; } }
@@ -41,10 +41,10 @@ namespace Autodesk.Max.Remoting {
     }   
   
     public bool Equals(IGripChangedCallback other) {
-      if (((object) other) == null) return false ; 
+      if ((other) == null) return false ; 
       // The other side must also implement IImplementable, or the cast yields null and this call
       // throws.
-      return this.Implementation.Equals(((IImplementable) other).Implementation) ; 
+      return this.Implementation.Equals(other.Implementation) ; 
     }
   
     private delegate void GripChangedHandler(IIBaseGrip grip);
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting {
   
     private void GripChanged_ImplGripChangedCallback(IIBaseGrip grip) {
       // A wrapped grip is unwrapped before it reaches the callback; null passes through as null.
-      this.Impl.GripChanged((grip) == null ? null : (IIBaseGrip) (grip as IImplementable).Implementation); 
+      this.Impl.GripChanged((grip) == null ? null : (IIBaseGrip) grip.Implementation); 
     }
     } // RGripChangedCallback
 } //Autodesk.Max.Remoting

@@ -8,7 +8,7 @@ public class RHardwareMaterial : Proxy, IImplementable, Autodesk.Max.IHardwareMa
 {
         private Autodesk.Max.IHardwareMaterial impl;
         public RHardwareMaterial(Autodesk.Max.IHardwareMaterial impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IHardwareMaterial)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IHardwareMaterial Impl {
@@ -17,7 +17,7 @@ public class RHardwareMaterial : Proxy, IImplementable, Autodesk.Max.IHardwareMa
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class RHardwareMaterial : Proxy, IImplementable, Autodesk.Max.IHardwareMa
 
         public bool Equals(Autodesk.Max.IHardwareMaterial other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 
     public object Implementation {
       get {
-        return ((IImplementable)impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
     /// </summary>
     public bool Equals(IHashTabMapper other) {
       if (other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     public void Map(IntPtr key, IntPtr val) {

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private IValue ClassOfVf_ImplHashTable(IValue arg_list, int count) {
-      return Impl.ClassOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count);
+      return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
     }
 
     public IValue SuperClassOfVf(IValue arg_list, int count) {
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private IValue SuperClassOfVf_ImplHashTable(IValue arg_list, int count) {
-      return Impl.SuperClassOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count);
+      return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
     }
 
     public IValue IsKindOfVf(IValue arg_list, int count) {
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private IValue IsKindOfVf_ImplHashTable(IValue arg_list, int count) {
-      return Impl.IsKindOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count);
+      return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
     }
 
     public IValue Get(IntPtr key) {
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private void MapKeysAndVals_ImplHashTable(IHashTabMapper mapper) {
-      Impl.MapKeysAndVals(mapper != null ? (IHashTabMapper)((mapper as IImplementable).Implementation) : null);
+      Impl.MapKeysAndVals(mapper != null ? (IHashTabMapper)(mapper.Implementation) : null);
     }
 
     public int NumEntries {

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
 
     public object Implementation {
       get {
-        return ((IImplementable)impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting {
 
     public bool Equals(IHierarchyEntry other) {
       if (other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     public int Data {
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting {
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parent = value)); return; }
         // The setter unwraps through IImplementable, so any IHierarchyEntry or null may be
         // assigned.
-        Impl.Parent = value == null ? null : (IHierarchyEntry)((IImplementable)value).Implementation;
+        Impl.Parent = value == null ? null : (IHierarchyEntry)value.Implementation;
       }
     }
 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting {
         var v_ = Impl.Sibling; return v_ == null ? null : new RHierarchyEntry(v_, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sibling = value)); return; }
-        Impl.Sibling = value == null ? null : (IHierarchyEntry)((IImplementable)value).Implementation;
+        Impl.Sibling = value == null ? null : (IHierarchyEntry)value.Implementation;
       }
     }
 
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting {
         return Impl.Child == null ? null : new RHierarchyEntry(Impl.Child, __Sync);
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Child = value)); return; }
-        Impl.Child = value == null ? null : (IHierarchyEntry)((IImplementable)value).Implementation;
+        Impl.Child = value == null ? null : (IHierarchyEntry)value.Implementation;
       }
     }
 

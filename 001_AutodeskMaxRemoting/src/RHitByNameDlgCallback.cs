@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
     /// Unwraps through the inner object, so wrapping a proxy in another proxy still yields the same
     /// underlying native object.
     /// </summary>
-    public object Implementation { get { return (impl as IImplementable).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 
     /// <summary>
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// The other side must implement IImplementable; otherwise the cast throws.
     /// </summary>
-    public bool Equals(IHitByNameDlgCallback other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IHitByNameDlgCallback other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
     public string DialogTitle
     {
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
     {
       // The inner callback receives the unwrapped node, never this layer's proxy; null passes
       // through as null.
-      return Impl.Filter(node == null ? null : (node as IImplementable).Implementation as IINode);
+      return Impl.Filter(node == null ? null : node.Implementation as IINode);
     }
 
     public bool UseProc
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
     private void Proc_ImplHitByNameDlgCallback(IINodeTab nodeTab)
     {
       // A null node table is passed on as null instead of being unwrapped.
-      Impl.Proc(nodeTab == null ? null : (nodeTab as IImplementable).Implementation as IINodeTab);
+      Impl.Proc(nodeTab == null ? null : nodeTab.Implementation as IINodeTab);
     }
 
     public bool DoCustomHilite
@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting
     private bool DoHilite_ImplHitByNameDlgCallback(IINode node)
     {
       // Same unwrapping rule as Filter: proxies are stripped, null stays null.
-      return Impl.DoHilite(node == null ? null : (node as IImplementable).Implementation as IINode);
+      return Impl.DoHilite(node == null ? null : node.Implementation as IINode);
     }
 
     public bool ShowHiddenAndFrozen

@@ -32,12 +32,12 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Identity and equality follow the wrapped native object, not this proxy instance.
     /// </summary>
-    public object Implementation { get { return (impl as IImplementable).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHitData); }
-    public bool Equals(IHitData other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IHitData other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
   }
 }

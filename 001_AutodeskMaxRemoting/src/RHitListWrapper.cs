@@ -28,12 +28,12 @@ namespace Autodesk.Max.Remoting
     #endregion
 
 
-    public object Implementation { get { return (impl as IImplementable).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHitListWrapper); }
-    public bool Equals(IHitListWrapper other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IHitListWrapper other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
     /// <summary>
     /// Reading this property moves the cursor, so every get has a side effect and must not be

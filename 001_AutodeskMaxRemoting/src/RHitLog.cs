@@ -29,12 +29,12 @@ namespace Autodesk.Max.Remoting
     #endregion
 
 
-    public object Implementation { get { return (impl as IImplementable).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHitLog); }
-    public bool Equals(IHitLog other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IHitLog other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
     public void Clear()
     {
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
     {
       // Each proxy argument is stripped to its implementation; any null argument is passed on as
       // null.
-      Impl.LogHit(nr == null ? null : (nr as IImplementable).Implementation as IINode, mc == null ? null : (mc as IImplementable).Implementation as IModContext, dist, info, hitdata == null ? null : (hitdata as IImplementable).Implementation as IHitData);
+      Impl.LogHit(nr == null ? null : nr.Implementation as IINode, mc == null ? null : mc.Implementation as IModContext, dist, info, hitdata == null ? null : hitdata.Implementation as IHitData);
     }
 
     private delegate void ClearHandler();

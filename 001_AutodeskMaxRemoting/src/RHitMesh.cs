@@ -28,12 +28,12 @@ namespace Autodesk.Max.Remoting
     #endregion
 
 
-    public object Implementation { get { return (impl as IImplementable).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHitMesh); }
-    public bool Equals(IHitMesh other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IHitMesh other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
     /// <summary>
     /// Indexer and GetVert reach the same vertex storage through separate helpers; index range is
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
     private void SetVert_ImplHitMesh(int i, IPoint3 xyz)
     {
       // The point is unwrapped before storing, so the mesh never keeps this layer's proxy.
-      Impl.SetVert(i, xyz == null ? null : (xyz as IImplementable).Implementation as IPoint3);
+      Impl.SetVert(i, xyz == null ? null : xyz.Implementation as IPoint3);
     }
 
     public IPoint3 GetVert(int i)

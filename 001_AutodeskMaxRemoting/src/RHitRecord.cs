@@ -28,25 +28,25 @@ namespace Autodesk.Max.Remoting
     #endregion
 
 
-    public object Implementation { get { return (impl as IImplementable).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHitRecord); }
-    public bool Equals(IHitRecord other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IHitRecord other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
     public IINode NodeRef
     {
       get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.NodeRef)); var v_ = Impl.NodeRef; return v_ == null ? null : new RINode(v_, __Sync); }
       // The setter accepts any IINode; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; } Impl.NodeRef = value == null ? null : (IINode)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; } Impl.NodeRef = value == null ? null : (IINode)value.Implementation; }
     }
 
     public IModContext ModContext
     {
       get { if (InvokeRequired) return (IModContext)Invoke(new System.Func<IModContext>(() => this.ModContext)); var v_ = Impl.ModContext; return v_ == null ? null : new RModContext(v_, __Sync); }
       // Accepts any IModContext; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ModContext = value)); return; } Impl.ModContext = value == null ? null : (IModContext)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.ModContext = value)); return; } Impl.ModContext = value == null ? null : (IModContext)value.Implementation; }
     }
 
     public uint Distance
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
     public IHitData HitData
     {
       get { if (InvokeRequired) return (IHitData)Invoke(new System.Func<IHitData>(() => this.HitData)); var v_ = Impl.HitData; return v_ == null ? null : new RHitData(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitData = value)); return; } Impl.HitData = value == null ? null : (IHitData)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitData = value)); return; } Impl.HitData = value == null ? null : (IHitData)value.Implementation; }
     }
 
     /// <summary>

@@ -29,12 +29,12 @@ namespace Autodesk.Max.Remoting
     #endregion
 
 
-    public object Implementation { get { return (impl as IImplementable).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IHitRegion); }
-    public bool Equals(IHitRegion other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IHitRegion other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
     public int Type
     {
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
     public ICIRCLE Circle
     {
       get { if (InvokeRequired) return (ICIRCLE)Invoke(new System.Func<ICIRCLE>(() => this.Circle)); var v_ = Impl.Circle; return v_ == null ? null : new RCIRCLE(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Circle = value)); return; } Impl.Circle = value == null ? null : (ICIRCLE)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Circle = value)); return; } Impl.Circle = value == null ? null : (ICIRCLE)value.Implementation; }
     }
 
     /// <summary>

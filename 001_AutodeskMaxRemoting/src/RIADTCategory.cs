@@ -127,7 +127,7 @@ using Color = System.Drawing.Color;
 			// argument must implement IImplementable, because the as-cast would otherwise yield
 			// null and dereferencing Implementation would throw.
 			return Impl.GetStyles(
-				  styles == null ? null : (ITab<IIADTStyle>) (styles as IImplementable).Implementation
+				  styles == null ? null : (ITab<IIADTStyle>) styles.Implementation
 				);
 		}
 
@@ -164,7 +164,7 @@ using Color = System.Drawing.Color;
 			// The node table is unwrapped to its underlying object, the same way as the style
 			// table in GetStyles_ImplIADTCategory. Null passes through as null.
 			return Impl.GetInstances(
-				  instances == null ? null : (ITab<IINode>) (instances as IImplementable).Implementation
+				  instances == null ? null : (ITab<IINode>) instances.Implementation
 				);
 		}
 
@@ -213,7 +213,7 @@ using Color = System.Drawing.Color;
 		{
 			// The wrapped object is cast to IReferenceTarget so the call binds to that interface's
 			// member, matching the explicit implementation above.
-			return ((IReferenceTarget) Impl).AutoDelete(
+			return Impl.AutoDelete(
 				);
 		}
 		RefResult
@@ -226,7 +226,7 @@ using Color = System.Drawing.Color;
 		RefResult
 		MaybeAutoDelete_ImplReferenceTarget()
 		{
-			return ((IReferenceTarget) Impl).MaybeAutoDelete(
+			return Impl.MaybeAutoDelete(
 				);
 		}
 		RefResult
@@ -248,9 +248,9 @@ using Color = System.Drawing.Color;
 			)
 		{
 			// Each proxy argument is replaced by its underlying object. Null arguments stay null.
-			return ((IReferenceTarget) Impl).TestForLoop(
-				  refInterval == null ? null : (IInterval) (refInterval as IImplementable).Implementation
-				, hmaker == null ? null : (IReferenceMaker) (hmaker as IImplementable).Implementation
+			return Impl.TestForLoop(
+				  refInterval == null ? null : (IInterval) refInterval.Implementation
+				, hmaker == null ? null : (IReferenceMaker) hmaker.Implementation
 				);
 		}
 		bool
@@ -265,7 +265,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		Dependents_ImplReferenceTarget()
-		{ return ((IReferenceTarget) Impl).Dependents; }
+		{ return Impl.Dependents; }
 		bool
 		IReferenceTarget.RealDependents
 		{
@@ -278,7 +278,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		RealDependents_ImplReferenceTarget()
-		{ return ((IReferenceTarget) Impl).RealDependents; }
+		{ return Impl.RealDependents; }
 		void
 		IReferenceTarget.BeginDependencyTest()
 		{
@@ -292,7 +292,7 @@ using Color = System.Drawing.Color;
 		void
 		BeginDependencyTest_ImplReferenceTarget()
 		{
-			((IReferenceTarget) Impl).BeginDependencyTest(
+			Impl.BeginDependencyTest(
 				);
 		}
 		bool
@@ -307,7 +307,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		EndDependencyTest_ImplReferenceTarget()
-		{ return ((IReferenceTarget) Impl).EndDependencyTest; }
+		{ return Impl.EndDependencyTest; }
 		void
 		IReferenceTarget.RefAdded(
 			  IReferenceMaker rm
@@ -325,8 +325,8 @@ using Color = System.Drawing.Color;
 			  IReferenceMaker rm
 			)
 		{
-			((IReferenceTarget) Impl).RefAdded(
-				  rm == null ? null : (IReferenceMaker) (rm as IImplementable).Implementation
+			Impl.RefAdded(
+				  rm == null ? null : (IReferenceMaker) rm.Implementation
 				);
 		}
 		void
@@ -345,8 +345,8 @@ using Color = System.Drawing.Color;
 			  IReferenceMaker rm
 			)
 		{
-			((IReferenceTarget) Impl).RefAddedUndoRedo(
-				  rm == null ? null : (IReferenceMaker) (rm as IImplementable).Implementation
+			Impl.RefAddedUndoRedo(
+				  rm == null ? null : (IReferenceMaker) rm.Implementation
 				);
 		}
 		void
@@ -360,7 +360,7 @@ using Color = System.Drawing.Color;
 		void
 		RefDeleted_ImplReferenceTarget()
 		{
-			((IReferenceTarget) Impl).RefDeleted(
+			Impl.RefDeleted(
 				);
 		}
 		void
@@ -374,7 +374,7 @@ using Color = System.Drawing.Color;
 		void
 		RefDeletedUndoRedo_ImplReferenceTarget()
 		{
-			((IReferenceTarget) Impl).RefDeletedUndoRedo(
+			Impl.RefDeletedUndoRedo(
 				);
 		}
 		RefResult
@@ -395,8 +395,8 @@ using Color = System.Drawing.Color;
 			)
 		{
 			// delOld is a plain bool and goes through unchanged. Only oldTarget needs unwrapping.
-			return ((IReferenceTarget) Impl).TransferReferences(
-				  oldTarget == null ? null : (IReferenceTarget) (oldTarget as IImplementable).Implementation
+			return Impl.TransferReferences(
+				  oldTarget == null ? null : (IReferenceTarget) oldTarget.Implementation
 				, delOld
 				);
 		}
@@ -421,8 +421,8 @@ using Color = System.Drawing.Color;
 			)
 		{
 			// The remap directory is unwrapped before the wrapped object sees it.
-			return ((IReferenceTarget) Impl).Clone(
-				  remap == null ? null : (IRemapDir) (remap as IImplementable).Implementation
+			return Impl.Clone(
+				  remap == null ? null : (IRemapDir) remap.Implementation
 				);
 		}
 		void
@@ -449,10 +449,10 @@ using Color = System.Drawing.Color;
 			, IRemapDir remap
 			)
 		{
-			((IReferenceTarget) Impl).BaseClone(
-				  from == null ? null : (IReferenceTarget) (from as IImplementable).Implementation
-				, to == null ? null : (IReferenceTarget) (to as IImplementable).Implementation
-				, remap == null ? null : (IRemapDir) (remap as IImplementable).Implementation
+			Impl.BaseClone(
+				  from == null ? null : (IReferenceTarget) from.Implementation
+				, to == null ? null : (IReferenceTarget) to.Implementation
+				, remap == null ? null : (IRemapDir) remap.Implementation
 				);
 		}
 		void
@@ -476,7 +476,7 @@ using Color = System.Drawing.Color;
 			, UIntPtr which
 			)
 		{
-			((IReferenceTarget) Impl).FlagDependents(
+			Impl.FlagDependents(
 				  t
 				, which
 				);
@@ -497,7 +497,7 @@ using Color = System.Drawing.Color;
 			  int t
 			)
 		{
-			((IReferenceTarget) Impl).NotifyForeground(
+			Impl.NotifyForeground(
 				  t
 				);
 		}
@@ -520,9 +520,9 @@ using Color = System.Drawing.Color;
 			, IReferenceMaker hMaker
 			)
 		{
-			((IReferenceTarget) Impl).NotifyTarget(
+			Impl.NotifyTarget(
 				  message
-				, hMaker == null ? null : (IReferenceMaker) (hMaker as IImplementable).Implementation
+				, hMaker == null ? null : (IReferenceMaker) hMaker.Implementation
 				);
 		}
 		#endregion
@@ -542,7 +542,7 @@ using Color = System.Drawing.Color;
 		void
 		DeleteMe_ImplReferenceMaker()
 		{
-			((IReferenceMaker) Impl).DeleteMe(
+			Impl.DeleteMe(
 				);
 		}
 		RefResult
@@ -566,9 +566,9 @@ using Color = System.Drawing.Color;
 			)
 		{
 			// The new target is unwrapped; a null target is passed on as null.
-			return ((IReferenceMaker) Impl).ReplaceReference(
+			return Impl.ReplaceReference(
 				  which
-				, newtarg == null ? null : (IReferenceTarget) (newtarg as IImplementable).Implementation
+				, newtarg == null ? null : (IReferenceTarget) newtarg.Implementation
 				, delOld
 				);
 		}
@@ -582,7 +582,7 @@ using Color = System.Drawing.Color;
 		RefResult
 		DeleteAllRefsFromMe_ImplReferenceMaker()
 		{
-			return ((IReferenceMaker) Impl).DeleteAllRefsFromMe(
+			return Impl.DeleteAllRefsFromMe(
 				);
 		}
 		RefResult
@@ -595,7 +595,7 @@ using Color = System.Drawing.Color;
 		RefResult
 		DeleteAllRefsToMe_ImplReferenceMaker()
 		{
-			return ((IReferenceMaker) Impl).DeleteAllRefsToMe(
+			return Impl.DeleteAllRefsToMe(
 				);
 		}
 		RefResult
@@ -608,7 +608,7 @@ using Color = System.Drawing.Color;
 		RefResult
 		DeleteAllRefs_ImplReferenceMaker()
 		{
-			return ((IReferenceMaker) Impl).DeleteAllRefs(
+			return Impl.DeleteAllRefs(
 				);
 		}
 		RefResult
@@ -626,7 +626,7 @@ using Color = System.Drawing.Color;
 			  int i
 			)
 		{
-			return ((IReferenceMaker) Impl).DeleteReference(
+			return Impl.DeleteReference(
 				  i
 				);
 		}
@@ -645,7 +645,7 @@ using Color = System.Drawing.Color;
 			  int i
 			)
 		{
-			return ((IReferenceMaker) Impl).CanTransferReference(
+			return Impl.CanTransferReference(
 				  i
 				);
 		}
@@ -669,9 +669,9 @@ using Color = System.Drawing.Color;
 			, IReferenceTarget rtarg
 			)
 		{
-			((IReferenceMaker) Impl).SetReference(
+			Impl.SetReference(
 				  i
-				, rtarg == null ? null : (IReferenceTarget) (rtarg as IImplementable).Implementation
+				, rtarg == null ? null : (IReferenceTarget) rtarg.Implementation
 				);
 		}
 		int
@@ -686,7 +686,7 @@ using Color = System.Drawing.Color;
 		}
 		int
 		NumRefs_ImplReferenceMaker()
-		{ return ((IReferenceMaker) Impl).NumRefs; }
+		{ return Impl.NumRefs; }
 		IReferenceTarget
 		IReferenceMaker.GetReference(
 			  int i
@@ -708,7 +708,7 @@ using Color = System.Drawing.Color;
 			  int i
 			)
 		{
-			return ((IReferenceMaker) Impl).GetReference(
+			return Impl.GetReference(
 				  i
 				);
 		}
@@ -728,7 +728,7 @@ using Color = System.Drawing.Color;
 		}
 		IReferenceSaveManager
 		ReferenceSaveManager_ImplReferenceMaker()
-		{ return ((IReferenceMaker) Impl).ReferenceSaveManager; }
+		{ return Impl.ReferenceSaveManager; }
 		IOResult
 		IReferenceMaker.Save(
 			  IISave isave
@@ -746,8 +746,8 @@ using Color = System.Drawing.Color;
 			  IISave isave
 			)
 		{
-			return ((IReferenceMaker) Impl).Save(
-				  isave == null ? null : (IISave) (isave as IImplementable).Implementation
+			return Impl.Save(
+				  isave == null ? null : (IISave) isave.Implementation
 				);
 		}
 		IOResult
@@ -766,8 +766,8 @@ using Color = System.Drawing.Color;
 			  IILoad iload
 			)
 		{
-			return ((IReferenceMaker) Impl).Load(
-				  iload == null ? null : (IILoad) (iload as IImplementable).Implementation
+			return Impl.Load(
+				  iload == null ? null : (IILoad) iload.Implementation
 				);
 		}
 		int
@@ -785,7 +785,7 @@ using Color = System.Drawing.Color;
 			  int iref
 			)
 		{
-			return ((IReferenceMaker) Impl).RemapRefOnLoad(
+			return Impl.RemapRefOnLoad(
 				  iref
 				);
 		}
@@ -805,7 +805,7 @@ using Color = System.Drawing.Color;
 			  float f
 			)
 		{
-			((IReferenceMaker) Impl).RescaleWorldUnits(
+			Impl.RescaleWorldUnits(
 				  f
 				);
 		}
@@ -840,13 +840,13 @@ using Color = System.Drawing.Color;
 		{
 			// Only changeInt and hTarg are proxies. partID, message, sclass, propagate and the
 			// option value are passed through as they are.
-			return ((IReferenceMaker) Impl).NotifyDependents(
-				  changeInt == null ? null : (IInterval) (changeInt as IImplementable).Implementation
+			return Impl.NotifyDependents(
+				  changeInt == null ? null : (IInterval) changeInt.Implementation
 				, partID
 				, message
 				, sclass
 				, propagate
-				, hTarg == null ? null : (IReferenceTarget) (hTarg as IImplementable).Implementation
+				, hTarg == null ? null : (IReferenceTarget) hTarg.Implementation
 				, notifyDependentsOption
 				);
 		}
@@ -869,8 +869,8 @@ using Color = System.Drawing.Color;
 			, bool isNodeCall
 			)
 		{
-			((IReferenceMaker) Impl).SaveEnum(
-				  sep == null ? null : (ISaveEnumProc) (sep as IImplementable).Implementation
+			Impl.SaveEnum(
+				  sep == null ? null : (ISaveEnumProc) sep.Implementation
 				, isNodeCall
 				);
 		}
@@ -889,8 +889,8 @@ using Color = System.Drawing.Color;
 			  IReferenceSaveManager referenceSaveManager
 			)
 		{
-			return ((IReferenceMaker) Impl).SpecifySaveReferences(
-				  referenceSaveManager == null ? null : (IReferenceSaveManager) (referenceSaveManager as IImplementable).Implementation
+			return Impl.SpecifySaveReferences(
+				  referenceSaveManager == null ? null : (IReferenceSaveManager) referenceSaveManager.Implementation
 				);
 		}
 		int
@@ -908,8 +908,8 @@ using Color = System.Drawing.Color;
 			  IDependentEnumProc dep
 			)
 		{
-			return ((IReferenceMaker) Impl).DoEnumDependents(
-				  dep == null ? null : (IDependentEnumProc) (dep as IImplementable).Implementation
+			return Impl.DoEnumDependents(
+				  dep == null ? null : (IDependentEnumProc) dep.Implementation
 				);
 		}
 		int
@@ -927,8 +927,8 @@ using Color = System.Drawing.Color;
 			  IDependentEnumProc dep
 			)
 		{
-			return ((IReferenceMaker) Impl).DoEnumDependentsImpl(
-				  dep == null ? null : (IDependentEnumProc) (dep as IImplementable).Implementation
+			return Impl.DoEnumDependentsImpl(
+				  dep == null ? null : (IDependentEnumProc) dep.Implementation
 				);
 		}
 		bool
@@ -956,8 +956,8 @@ using Color = System.Drawing.Color;
 			, bool preventDuplicatesViaFlag
 			)
 		{
-			return ((IReferenceMaker) Impl).EnumRefHierarchy(
-				  proc == null ? null : (IRefEnumProc) (proc as IImplementable).Implementation
+			return Impl.EnumRefHierarchy(
+				  proc == null ? null : (IRefEnumProc) proc.Implementation
 				, includeCustAttribs
 				, includeIndirectRefs
 				, includeNonPersistentRefs
@@ -979,8 +979,8 @@ using Color = System.Drawing.Color;
 			  IReferenceTarget rtarg
 			)
 		{
-			return ((IReferenceMaker) Impl).FindRef(
-				  rtarg == null ? null : (IReferenceTarget) (rtarg as IImplementable).Implementation
+			return Impl.FindRef(
+				  rtarg == null ? null : (IReferenceTarget) rtarg.Implementation
 				);
 		}
 		bool
@@ -995,7 +995,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		IsRefTarget_ImplReferenceMaker()
-		{ return ((IReferenceMaker) Impl).IsRefTarget; }
+		{ return Impl.IsRefTarget; }
 		bool
 		IReferenceMaker.IsRealDependency(
 			  IReferenceTarget rtarg
@@ -1011,8 +1011,8 @@ using Color = System.Drawing.Color;
 			  IReferenceTarget rtarg
 			)
 		{
-			return ((IReferenceMaker) Impl).IsRealDependency(
-				  rtarg == null ? null : (IReferenceTarget) (rtarg as IImplementable).Implementation
+			return Impl.IsRealDependency(
+				  rtarg == null ? null : (IReferenceTarget) rtarg.Implementation
 				);
 		}
 		bool
@@ -1030,8 +1030,8 @@ using Color = System.Drawing.Color;
 			  IReferenceTarget rtarg
 			)
 		{
-			return ((IReferenceMaker) Impl).ShouldPersistWeakRef(
-				  rtarg == null ? null : (IReferenceTarget) (rtarg as IImplementable).Implementation
+			return Impl.ShouldPersistWeakRef(
+				  rtarg == null ? null : (IReferenceTarget) rtarg.Implementation
 				);
 		}
 		RefResult
@@ -1063,9 +1063,9 @@ using Color = System.Drawing.Color;
 		{
 			// partID is forwarded by reference so the wrapped object's change reaches the caller
 			// of this method.
-			return ((IReferenceMaker) Impl).NotifyRefChanged(
-				  changeInt == null ? null : (IInterval) (changeInt as IImplementable).Implementation
-				, hTarget == null ? null : (IReferenceTarget) (hTarget as IImplementable).Implementation
+			return Impl.NotifyRefChanged(
+				  changeInt == null ? null : (IInterval) changeInt.Implementation
+				, hTarget == null ? null : (IReferenceTarget) hTarget.Implementation
 				, ref partID
 				, message
 				, propagate
@@ -1088,7 +1088,7 @@ using Color = System.Drawing.Color;
 		}
 		string
 		ClassName_ImplAnimatable()
-		{ return ((IAnimatable) Impl).ClassName; }
+		{ return Impl.ClassName; }
 		string
 		IAnimatable.ClassName_
 		{
@@ -1101,7 +1101,7 @@ using Color = System.Drawing.Color;
 		}
 		string
 		ClassName__ImplAnimatable()
-		{ return ((IAnimatable) Impl).ClassName_; }
+		{ return Impl.ClassName_; }
 		SClass_ID
 		IAnimatable.SuperClassID
 		{
@@ -1114,7 +1114,7 @@ using Color = System.Drawing.Color;
 		}
 		SClass_ID
 		SuperClassID_ImplAnimatable()
-		{ return ((IAnimatable) Impl).SuperClassID; }
+		{ return Impl.SuperClassID; }
 		IClass_ID
 		IAnimatable.ClassID
 		{
@@ -1131,7 +1131,7 @@ using Color = System.Drawing.Color;
 		}
 		IClass_ID
 		ClassID_ImplAnimatable()
-		{ return ((IAnimatable) Impl).ClassID; }
+		{ return Impl.ClassID; }
 		void
 		IAnimatable.SetAFlag(
 			  AnimatableFlags mask
@@ -1150,7 +1150,7 @@ using Color = System.Drawing.Color;
 			  AnimatableFlags mask
 			)
 		{
-			((IAnimatable) Impl).SetAFlag(
+			Impl.SetAFlag(
 				  mask
 				);
 		}
@@ -1170,7 +1170,7 @@ using Color = System.Drawing.Color;
 			  AnimatableFlags mask
 			)
 		{
-			((IAnimatable) Impl).ClearAFlag(
+			Impl.ClearAFlag(
 				  mask
 				);
 		}
@@ -1189,7 +1189,7 @@ using Color = System.Drawing.Color;
 			  AnimatableFlags mask
 			)
 		{
-			return ((IAnimatable) Impl).TestAFlag(
+			return Impl.TestAFlag(
 				  mask
 				);
 		}
@@ -1209,7 +1209,7 @@ using Color = System.Drawing.Color;
 			  AnimatableFlags mask
 			)
 		{
-			((IAnimatable) Impl).SetAFlagEx(
+			Impl.SetAFlagEx(
 				  mask
 				);
 		}
@@ -1229,7 +1229,7 @@ using Color = System.Drawing.Color;
 			  AnimatableFlags mask
 			)
 		{
-			((IAnimatable) Impl).ClearAFlagEx(
+			Impl.ClearAFlagEx(
 				  mask
 				);
 		}
@@ -1248,7 +1248,7 @@ using Color = System.Drawing.Color;
 			  AnimatableFlags mask
 			)
 		{
-			return ((IAnimatable) Impl).TestAFlagEx(
+			return Impl.TestAFlagEx(
 				  mask
 				);
 		}
@@ -1267,7 +1267,7 @@ using Color = System.Drawing.Color;
 			  int index
 			)
 		{
-			return ((IAnimatable) Impl).TestFlagBit(
+			return Impl.TestFlagBit(
 				  index
 				);
 		}
@@ -1290,7 +1290,7 @@ using Color = System.Drawing.Color;
 			, bool newValue
 			)
 		{
-			((IAnimatable) Impl).SetFlagBit(
+			Impl.SetFlagBit(
 				  index
 				, newValue
 				);
@@ -1311,7 +1311,7 @@ using Color = System.Drawing.Color;
 			  int index
 			)
 		{
-			((IAnimatable) Impl).ClearFlagBit(
+			Impl.ClearFlagBit(
 				  index
 				);
 		}
@@ -1336,10 +1336,10 @@ using Color = System.Drawing.Color;
 			, IAnimatable prev
 			)
 		{
-			((IAnimatable) Impl).BeginEditParams(
-				  ip == null ? null : (IIObjParam) (ip as IImplementable).Implementation
+			Impl.BeginEditParams(
+				  ip == null ? null : (IIObjParam) ip.Implementation
 				, flags
-				, prev == null ? null : (IAnimatable) (prev as IImplementable).Implementation
+				, prev == null ? null : (IAnimatable) prev.Implementation
 				);
 		}
 		void
@@ -1363,10 +1363,10 @@ using Color = System.Drawing.Color;
 			, IAnimatable next
 			)
 		{
-			((IAnimatable) Impl).EndEditParams(
-				  ip == null ? null : (IIObjParam) (ip as IImplementable).Implementation
+			Impl.EndEditParams(
+				  ip == null ? null : (IIObjParam) ip.Implementation
 				, flags
-				, next == null ? null : (IAnimatable) (next as IImplementable).Implementation
+				, next == null ? null : (IAnimatable) next.Implementation
 				);
 		}
 		object
@@ -1386,7 +1386,7 @@ using Color = System.Drawing.Color;
 			  InterfaceID id
 			)
 		{
-			return ((IAnimatable) Impl).GetInterface(
+			return Impl.GetInterface(
 				  id
 				);
 		}
@@ -1409,7 +1409,7 @@ using Color = System.Drawing.Color;
 			, IntPtr i
 			)
 		{
-			((IAnimatable) Impl).ReleaseInterface(
+			Impl.ReleaseInterface(
 				  id
 				, i
 				);
@@ -1431,7 +1431,7 @@ using Color = System.Drawing.Color;
 			, IntPtr data
 			)
 		{
-			return ((IAnimatable) Impl).SetProperty(
+			return Impl.SetProperty(
 				  id
 				, data
 				);
@@ -1451,7 +1451,7 @@ using Color = System.Drawing.Color;
 			  uint id
 			)
 		{
-			return ((IAnimatable) Impl).GetProperty(
+			return Impl.GetProperty(
 				  id
 				);
 		}
@@ -1471,8 +1471,8 @@ using Color = System.Drawing.Color;
 			  IAnimProperty prop
 			)
 		{
-			((IAnimatable) Impl).AppendProperty(
-				  prop == null ? null : (IAnimProperty) (prop as IImplementable).Implementation
+			Impl.AppendProperty(
+				  prop == null ? null : (IAnimProperty) prop.Implementation
 				);
 		}
 		IAnimProperty
@@ -1494,7 +1494,7 @@ using Color = System.Drawing.Color;
 			  uint id
 			)
 		{
-			return ((IAnimatable) Impl).FindProperty(
+			return Impl.FindProperty(
 				  id
 				);
 		}
@@ -1523,10 +1523,10 @@ using Color = System.Drawing.Color;
 			, byte[] data
 			)
 		{
-			((IAnimatable) Impl).AddAppDataChunk(
-				  cid == null ? null : (IClass_ID) (cid as IImplementable).Implementation
+			Impl.AddAppDataChunk(
+				  cid == null ? null : (IClass_ID) cid.Implementation
 				, sid
-				, (uint) sbid
+				, sbid
 				, data
 				);
 		}
@@ -1554,10 +1554,10 @@ using Color = System.Drawing.Color;
 			, uint sbid
 			)
 		{
-			return ((IAnimatable) Impl).GetAppDataChunk(
-				  cid == null ? null : (IClass_ID) (cid as IImplementable).Implementation
+			return Impl.GetAppDataChunk(
+				  cid == null ? null : (IClass_ID) cid.Implementation
 				, sid
-				, (uint) sbid
+				, sbid
 				);
 		}
 		bool
@@ -1579,8 +1579,8 @@ using Color = System.Drawing.Color;
 			, UInt32 sbid
 			)
 		{
-			return ((IAnimatable) Impl).RemoveAppDataChunk(
-				  cid == null ? null : (IClass_ID) (cid as IImplementable).Implementation
+			return Impl.RemoveAppDataChunk(
+				  cid == null ? null : (IClass_ID) cid.Implementation
 				, sid
 				, sbid
 				);
@@ -1596,7 +1596,7 @@ using Color = System.Drawing.Color;
 		void
 		ClearAllAppData_ImplAnimatable()
 		{
-			((IAnimatable) Impl).ClearAllAppData(
+			Impl.ClearAllAppData(
 				);
 		}
 		int
@@ -1611,7 +1611,7 @@ using Color = System.Drawing.Color;
 		}
 		int
 		NumSubs_ImplAnimatable()
-		{ return ((IAnimatable) Impl).NumSubs; }
+		{ return Impl.NumSubs; }
 		IAnimatable
 		IAnimatable.SubAnim(
 			  int i
@@ -1632,7 +1632,7 @@ using Color = System.Drawing.Color;
 			  int i
 			)
 		{
-			return ((IAnimatable) Impl).SubAnim(
+			return Impl.SubAnim(
 				  i
 				);
 		}
@@ -1651,7 +1651,7 @@ using Color = System.Drawing.Color;
 			  int i
 			)
 		{
-			return ((IAnimatable) Impl).SubAnimName(
+			return Impl.SubAnimName(
 				  i
 				);
 		}
@@ -1670,7 +1670,7 @@ using Color = System.Drawing.Color;
 			  int i
 			)
 		{
-			return ((IAnimatable) Impl).CanDeleteSubAnim(
+			return Impl.CanDeleteSubAnim(
 				  i
 				);
 		}
@@ -1690,7 +1690,7 @@ using Color = System.Drawing.Color;
 			  int i
 			)
 		{
-			((IAnimatable) Impl).DeleteSubAnim(
+			Impl.DeleteSubAnim(
 				  i
 				);
 		}
@@ -1709,7 +1709,7 @@ using Color = System.Drawing.Color;
 			  int subNum
 			)
 		{
-			return ((IAnimatable) Impl).GetSubAnimCurveColor(
+			return Impl.GetSubAnimCurveColor(
 				  subNum
 				);
 		}
@@ -1728,7 +1728,7 @@ using Color = System.Drawing.Color;
 			  int subNum
 			)
 		{
-			return ((IAnimatable) Impl).SubNumToRefNum(
+			return Impl.SubNumToRefNum(
 				  subNum
 				);
 		}
@@ -1744,7 +1744,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		CanCopyAnim_ImplAnimatable()
-		{ return ((IAnimatable) Impl).CanCopyAnim; }
+		{ return Impl.CanCopyAnim; }
 		int
 		IAnimatable.HasSubElements(
 			  int type
@@ -1760,7 +1760,7 @@ using Color = System.Drawing.Color;
 			  int type
 			)
 		{
-			return ((IAnimatable) Impl).HasSubElements(
+			return Impl.HasSubElements(
 				  type
 				);
 		}
@@ -1792,9 +1792,9 @@ using Color = System.Drawing.Color;
 			, DisplayCurveFlags flags
 			)
 		{
-			return ((IAnimatable) Impl).GetSubFCurveExtents(
+			return Impl.GetSubFCurveExtents(
 				  subNum
-				, dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
+				, dim == null ? null : (IParamDimensionBase) dim.Implementation
 				, ref min
 				, ref max
 				, flags
@@ -1819,7 +1819,7 @@ using Color = System.Drawing.Color;
 			  int i
 			)
 		{
-			return ((IAnimatable) Impl).GetParamDimension(
+			return Impl.GetParamDimension(
 				  i
 				);
 		}
@@ -1838,7 +1838,7 @@ using Color = System.Drawing.Color;
 			  int subNum
 			)
 		{
-			return ((IAnimatable) Impl).SelectSubAnim(
+			return Impl.SelectSubAnim(
 				  subNum
 				);
 		}
@@ -1854,7 +1854,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		BypassTreeView_ImplAnimatable()
-		{ return ((IAnimatable) Impl).BypassTreeView; }
+		{ return Impl.BypassTreeView; }
 		bool
 		IAnimatable.BypassTrackBar
 		{
@@ -1867,7 +1867,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		BypassTrackBar_ImplAnimatable()
-		{ return ((IAnimatable) Impl).BypassTrackBar; }
+		{ return Impl.BypassTrackBar; }
 		bool
 		IAnimatable.BypassPropertyLevel
 		{
@@ -1880,7 +1880,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		BypassPropertyLevel_ImplAnimatable()
-		{ return ((IAnimatable) Impl).BypassPropertyLevel; }
+		{ return Impl.BypassPropertyLevel; }
 		bool
 		IAnimatable.InvisibleProperty
 		{
@@ -1893,7 +1893,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		InvisibleProperty_ImplAnimatable()
-		{ return ((IAnimatable) Impl).InvisibleProperty; }
+		{ return Impl.InvisibleProperty; }
 		int
 		IAnimatable.NumKeys
 		{
@@ -1906,7 +1906,7 @@ using Color = System.Drawing.Color;
 		}
 		int
 		NumKeys_ImplAnimatable()
-		{ return ((IAnimatable) Impl).NumKeys; }
+		{ return Impl.NumKeys; }
 		int
 		IAnimatable.GetKeyTime(
 			  int index
@@ -1922,7 +1922,7 @@ using Color = System.Drawing.Color;
 			  int index
 			)
 		{
-			return ((IAnimatable) Impl).GetKeyTime(
+			return Impl.GetKeyTime(
 				  index
 				);
 		}
@@ -1941,7 +1941,7 @@ using Color = System.Drawing.Color;
 			  int t
 			)
 		{
-			return ((IAnimatable) Impl).GetKeyIndex(
+			return Impl.GetKeyIndex(
 				  t
 				);
 		}
@@ -1968,7 +1968,7 @@ using Color = System.Drawing.Color;
 			, ref int nt
 			)
 		{
-			return ((IAnimatable) Impl).GetNextKeyTime(
+			return Impl.GetNextKeyTime(
 				  t
 				, flags
 				, ref nt
@@ -1995,7 +1995,7 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).CopyKeysFromTime(
+			Impl.CopyKeysFromTime(
 				  src
 				, dst
 				, flags
@@ -2017,7 +2017,7 @@ using Color = System.Drawing.Color;
 			  int t
 			)
 		{
-			((IAnimatable) Impl).DeleteKeyAtTime(
+			Impl.DeleteKeyAtTime(
 				  t
 				);
 		}
@@ -2038,7 +2038,7 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).IsKeyAtTime(
+			return Impl.IsKeyAtTime(
 				  t
 				, flags
 				);
@@ -2062,9 +2062,9 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).GetKeyTimes(
-				  times == null ? null : (ITab<int>) (times as IImplementable).Implementation
-				, range == null ? null : (IInterval) (range as IImplementable).Implementation
+			return Impl.GetKeyTimes(
+				  times == null ? null : (ITab<int>) times.Implementation
+				, range == null ? null : (IInterval) range.Implementation
 				, flags
 				);
 		}
@@ -2087,9 +2087,9 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).GetKeySelState(
-				  sel == null ? null : (IBitArray) (sel as IImplementable).Implementation
-				, range == null ? null : (IInterval) (range as IImplementable).Implementation
+			return Impl.GetKeySelState(
+				  sel == null ? null : (IBitArray) sel.Implementation
+				, range == null ? null : (IInterval) range.Implementation
 				, flags
 				);
 		}
@@ -2111,7 +2111,7 @@ using Color = System.Drawing.Color;
 			, uint tv
 			)
 		{
-			((IAnimatable) Impl).OpenTreeEntry(
+			Impl.OpenTreeEntry(
 				  type
 				, tv
 				);
@@ -2134,7 +2134,7 @@ using Color = System.Drawing.Color;
 			, uint tv
 			)
 		{
-			((IAnimatable) Impl).CloseTreeEntry(
+			Impl.CloseTreeEntry(
 				  type
 				, tv
 				);
@@ -2156,7 +2156,7 @@ using Color = System.Drawing.Color;
 			, uint tv
 			)
 		{
-			return ((IAnimatable) Impl).IsTreeEntryOpen(
+			return Impl.IsTreeEntryOpen(
 				  type
 				, tv
 				);
@@ -2176,7 +2176,7 @@ using Color = System.Drawing.Color;
 			  uint tv
 			)
 		{
-			return ((IAnimatable) Impl).GetSelInTrackView(
+			return Impl.GetSelInTrackView(
 				  tv
 				);
 		}
@@ -2199,7 +2199,7 @@ using Color = System.Drawing.Color;
 			, bool sel
 			)
 		{
-			((IAnimatable) Impl).SetSelInTrackView(
+			Impl.SetSelInTrackView(
 				  tv
 				, sel
 				);
@@ -2219,7 +2219,7 @@ using Color = System.Drawing.Color;
 			  int which
 			)
 		{
-			return ((IAnimatable) Impl).InTrackViewSelSet(
+			return Impl.InTrackViewSelSet(
 				  which
 				);
 		}
@@ -2242,7 +2242,7 @@ using Color = System.Drawing.Color;
 			, bool inOut
 			)
 		{
-			((IAnimatable) Impl).SetTrackViewSelSet(
+			Impl.SetTrackViewSelSet(
 				  which
 				, inOut
 				);
@@ -2264,8 +2264,8 @@ using Color = System.Drawing.Color;
 			, int subAnim
 			)
 		{
-			return ((IAnimatable) Impl).AssignController(
-				  control == null ? null : (IAnimatable) (control as IImplementable).Implementation
+			return Impl.AssignController(
+				  control == null ? null : (IAnimatable) control.Implementation
 				, subAnim
 				);
 		}
@@ -2284,7 +2284,7 @@ using Color = System.Drawing.Color;
 			  int subAnim
 			)
 		{
-			return ((IAnimatable) Impl).CanAssignController(
+			return Impl.CanAssignController(
 				  subAnim
 				);
 		}
@@ -2300,7 +2300,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		CanMakeUnique_ImplAnimatable()
-		{ return ((IAnimatable) Impl).CanMakeUnique; }
+		{ return Impl.CanMakeUnique; }
 		int
 		IAnimatable.EnumAnimTree(
 			  IAnimEnum animEnum
@@ -2320,9 +2320,9 @@ using Color = System.Drawing.Color;
 			, int subNum
 			)
 		{
-			return ((IAnimatable) Impl).EnumAnimTree(
-				  animEnum == null ? null : (IAnimEnum) (animEnum as IImplementable).Implementation
-				, client == null ? null : (IAnimatable) (client as IImplementable).Implementation
+			return Impl.EnumAnimTree(
+				  animEnum == null ? null : (IAnimEnum) animEnum.Implementation
+				, client == null ? null : (IAnimatable) client.Implementation
 				, subNum
 				);
 		}
@@ -2345,8 +2345,8 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).EnumAuxFiles(
-				  assetEnum == null ? null : (IAssetEnumCallback) (assetEnum as IImplementable).Implementation
+			Impl.EnumAuxFiles(
+				  assetEnum == null ? null : (IAssetEnumCallback) assetEnum.Implementation
 				, flags
 				);
 		}
@@ -2367,7 +2367,7 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).RenderBegin(
+			return Impl.RenderBegin(
 				  t
 				, flags
 				);
@@ -2387,7 +2387,7 @@ using Color = System.Drawing.Color;
 			  int t
 			)
 		{
-			return ((IAnimatable) Impl).RenderEnd(
+			return Impl.RenderEnd(
 				  t
 				);
 		}
@@ -2410,7 +2410,7 @@ using Color = System.Drawing.Color;
 			  uint flags
 			)
 		{
-			return ((IAnimatable) Impl).GetTimeRange(
+			return Impl.GetTimeRange(
 				  flags
 				);
 		}
@@ -2433,8 +2433,8 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).EditTimeRange(
-				  range == null ? null : (IInterval) (range as IImplementable).Implementation
+			Impl.EditTimeRange(
+				  range == null ? null : (IInterval) range.Implementation
 				, flags
 				);
 		}
@@ -2457,8 +2457,8 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).DeleteTime(
-				  iv == null ? null : (IInterval) (iv as IImplementable).Implementation
+			Impl.DeleteTime(
+				  iv == null ? null : (IInterval) iv.Implementation
 				, flags
 				);
 		}
@@ -2481,8 +2481,8 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).ReverseTime(
-				  iv == null ? null : (IInterval) (iv as IImplementable).Implementation
+			Impl.ReverseTime(
+				  iv == null ? null : (IInterval) iv.Implementation
 				, flags
 				);
 		}
@@ -2505,8 +2505,8 @@ using Color = System.Drawing.Color;
 			, float s
 			)
 		{
-			((IAnimatable) Impl).ScaleTime(
-				  iv == null ? null : (IInterval) (iv as IImplementable).Implementation
+			Impl.ScaleTime(
+				  iv == null ? null : (IInterval) iv.Implementation
 				, s
 				);
 		}
@@ -2529,7 +2529,7 @@ using Color = System.Drawing.Color;
 			, int amount
 			)
 		{
-			((IAnimatable) Impl).InsertTime(
+			Impl.InsertTime(
 				  ins
 				, amount
 				);
@@ -2546,7 +2546,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		SupportTimeOperations_ImplAnimatable()
-		{ return ((IAnimatable) Impl).SupportTimeOperations; }
+		{ return Impl.SupportTimeOperations; }
 		void
 		IAnimatable.MapKeys(
 			  ITimeMap map
@@ -2566,8 +2566,8 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).MapKeys(
-				  map == null ? null : (ITimeMap) (map as IImplementable).Implementation
+			Impl.MapKeys(
+				  map == null ? null : (ITimeMap) map.Implementation
 				, flags
 				);
 		}
@@ -2587,7 +2587,7 @@ using Color = System.Drawing.Color;
 			  uint flags
 			)
 		{
-			((IAnimatable) Impl).DeleteKeys(
+			Impl.DeleteKeys(
 				  flags
 				);
 		}
@@ -2607,7 +2607,7 @@ using Color = System.Drawing.Color;
 			  int index
 			)
 		{
-			((IAnimatable) Impl).DeleteKeyByIndex(
+			Impl.DeleteKeyByIndex(
 				  index
 				);
 		}
@@ -2630,8 +2630,8 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).SelectKeys(
-				  sel == null ? null : (ITab<ITrackHitRecord>) (sel as IImplementable).Implementation
+			Impl.SelectKeys(
+				  sel == null ? null : (ITab<ITrackHitRecord>) sel.Implementation
 				, flags
 				);
 		}
@@ -2656,9 +2656,9 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).SelectSubKeys(
+			Impl.SelectSubKeys(
 				  subNum
-				, sel == null ? null : (ITab<ITrackHitRecord>) (sel as IImplementable).Implementation
+				, sel == null ? null : (ITab<ITrackHitRecord>) sel.Implementation
 				, flags
 				);
 		}
@@ -2681,7 +2681,7 @@ using Color = System.Drawing.Color;
 			, bool sel
 			)
 		{
-			((IAnimatable) Impl).SelectSubCurve(
+			Impl.SelectSubCurve(
 				  subNum
 				, sel
 				);
@@ -2705,7 +2705,7 @@ using Color = System.Drawing.Color;
 			, bool sel
 			)
 		{
-			((IAnimatable) Impl).SelectKeyByIndex(
+			Impl.SelectKeyByIndex(
 				  i
 				, sel
 				);
@@ -2725,7 +2725,7 @@ using Color = System.Drawing.Color;
 			  int i
 			)
 		{
-			return ((IAnimatable) Impl).IsKeySelected(
+			return Impl.IsKeySelected(
 				  i
 				);
 		}
@@ -2745,8 +2745,8 @@ using Color = System.Drawing.Color;
 			  ITrackHitRecord hit
 			)
 		{
-			((IAnimatable) Impl).FlagKey(
-				  hit == null ? null : (ITrackHitRecord) (hit as IImplementable).Implementation
+			Impl.FlagKey(
+				  hit == null ? null : (ITrackHitRecord) hit.Implementation
 				);
 		}
 		int
@@ -2761,7 +2761,7 @@ using Color = System.Drawing.Color;
 		}
 		int
 		FlagKeyIndex_ImplAnimatable()
-		{ return ((IAnimatable) Impl).FlagKeyIndex; }
+		{ return Impl.FlagKeyIndex; }
 		int
 		IAnimatable.NumSelKeys
 		{
@@ -2774,7 +2774,7 @@ using Color = System.Drawing.Color;
 		}
 		int
 		NumSelKeys_ImplAnimatable()
-		{ return ((IAnimatable) Impl).NumSelKeys; }
+		{ return Impl.NumSelKeys; }
 		void
 		IAnimatable.CloneSelectedKeys(
 			  bool offset
@@ -2791,7 +2791,7 @@ using Color = System.Drawing.Color;
 			  bool offset
 			)
 		{
-			((IAnimatable) Impl).CloneSelectedKeys(
+			Impl.CloneSelectedKeys(
 				  offset
 				);
 		}
@@ -2814,7 +2814,7 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).AddNewKey(
+			Impl.AddNewKey(
 				  t
 				, flags
 				);
@@ -2840,8 +2840,8 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).MoveKeys(
-				  dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
+			Impl.MoveKeys(
+				  dim == null ? null : (IParamDimensionBase) dim.Implementation
 				, delta
 				, flags
 				);
@@ -2869,8 +2869,8 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).ScaleKeyValues(
-				  dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
+			Impl.ScaleKeyValues(
+				  dim == null ? null : (IParamDimensionBase) dim.Implementation
 				, origin
 				, scale
 				, flags
@@ -2892,7 +2892,7 @@ using Color = System.Drawing.Color;
 			  bool sel
 			)
 		{
-			((IAnimatable) Impl).SelectCurve(
+			Impl.SelectCurve(
 				  sel
 				);
 		}
@@ -2908,7 +2908,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		IsCurveSelected_ImplAnimatable()
-		{ return ((IAnimatable) Impl).IsCurveSelected; }
+		{ return Impl.IsCurveSelected; }
 		bool
 		IAnimatable.IsSubCurveSelected(
 			  int subNum
@@ -2924,7 +2924,7 @@ using Color = System.Drawing.Color;
 			  int subNum
 			)
 		{
-			return ((IAnimatable) Impl).IsSubCurveSelected(
+			return Impl.IsSubCurveSelected(
 				  subNum
 				);
 		}
@@ -2952,7 +2952,7 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).GetSelKeyCoords(
+			return Impl.GetSelKeyCoords(
 				  ref t
 				, ref val
 				, flags
@@ -2979,7 +2979,7 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).SetSelKeyCoords(
+			Impl.SetSelKeyCoords(
 				  t
 				, val
 				, flags
@@ -3006,8 +3006,8 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).SetSelKeyCoordsExpr(
-				  dim == null ? null : (IParamDimension) (dim as IImplementable).Implementation
+			return Impl.SetSelKeyCoordsExpr(
+				  dim == null ? null : (IParamDimension) dim.Implementation
 				, timeExpr
 				, valExpr
 				, flags
@@ -3048,10 +3048,10 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).AdjustTangents(
-				  hit == null ? null : (ITrackHitRecord) (hit as IImplementable).Implementation
-				, dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
-				, rcGraph == null ? null : (IBox2) (rcGraph as IImplementable).Implementation
+			Impl.AdjustTangents(
+				  hit == null ? null : (ITrackHitRecord) hit.Implementation
+				, dim == null ? null : (IParamDimensionBase) dim.Implementation
+				, rcGraph == null ? null : (IBox2) rcGraph.Implementation
 				, tzoom
 				, tscroll
 				, vzoom
@@ -3088,9 +3088,9 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).AdjustTangents(
-				  hit == null ? null : (ITrackHitRecord) (hit as IImplementable).Implementation
-				, dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
+			Impl.AdjustTangents(
+				  hit == null ? null : (ITrackHitRecord) hit.Implementation
+				, dim == null ? null : (IParamDimensionBase) dim.Implementation
 				, angle
 				, length
 				, flags
@@ -3108,7 +3108,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		IsAnimated_ImplAnimatable()
-		{ return ((IAnimatable) Impl).IsAnimated; }
+		{ return Impl.IsAnimated; }
 		bool
 		IAnimatable.CanCopyTrack(
 			  IInterval iv
@@ -3126,8 +3126,8 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).CanCopyTrack(
-				  iv == null ? null : (IInterval) (iv as IImplementable).Implementation
+			return Impl.CanCopyTrack(
+				  iv == null ? null : (IInterval) iv.Implementation
 				, flags
 				);
 		}
@@ -3150,9 +3150,9 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).CanPasteTrack(
-				  cobj == null ? null : (ITrackClipObject) (cobj as IImplementable).Implementation
-				, iv == null ? null : (IInterval) (iv as IImplementable).Implementation
+			return Impl.CanPasteTrack(
+				  cobj == null ? null : (ITrackClipObject) cobj.Implementation
+				, iv == null ? null : (IInterval) iv.Implementation
 				, flags
 				);
 		}
@@ -3178,8 +3178,8 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).CopyTrack(
-				  iv == null ? null : (IInterval) (iv as IImplementable).Implementation
+			return Impl.CopyTrack(
+				  iv == null ? null : (IInterval) iv.Implementation
 				, flags
 				);
 		}
@@ -3208,9 +3208,9 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).PasteTrack(
-				  cobj == null ? null : (ITrackClipObject) (cobj as IImplementable).Implementation
-				, iv == null ? null : (IInterval) (iv as IImplementable).Implementation
+			Impl.PasteTrack(
+				  cobj == null ? null : (ITrackClipObject) cobj.Implementation
+				, iv == null ? null : (IInterval) iv.Implementation
 				, flags
 				);
 		}
@@ -3233,9 +3233,9 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).CanCopySubTrack(
+			return Impl.CanCopySubTrack(
 				  subNum
-				, iv == null ? null : (IInterval) (iv as IImplementable).Implementation
+				, iv == null ? null : (IInterval) iv.Implementation
 				, flags
 				);
 		}
@@ -3260,10 +3260,10 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).CanPasteSubTrack(
+			return Impl.CanPasteSubTrack(
 				  subNum
-				, cobj == null ? null : (ITrackClipObject) (cobj as IImplementable).Implementation
-				, iv == null ? null : (IInterval) (iv as IImplementable).Implementation
+				, cobj == null ? null : (ITrackClipObject) cobj.Implementation
+				, iv == null ? null : (IInterval) iv.Implementation
 				, flags
 				);
 		}
@@ -3289,9 +3289,9 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).CopySubTrack(
+			return Impl.CopySubTrack(
 				  subNum
-				, iv == null ? null : (IInterval) (iv as IImplementable).Implementation
+				, iv == null ? null : (IInterval) iv.Implementation
 				, flags
 				);
 		}
@@ -3318,10 +3318,10 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			((IAnimatable) Impl).PasteSubTrack(
+			Impl.PasteSubTrack(
 				  subNum
-				, cobj == null ? null : (ITrackClipObject) (cobj as IImplementable).Implementation
-				, iv == null ? null : (IInterval) (iv as IImplementable).Implementation
+				, cobj == null ? null : (ITrackClipObject) cobj.Implementation
+				, iv == null ? null : (IInterval) iv.Implementation
 				, flags
 				);
 		}
@@ -3340,7 +3340,7 @@ using Color = System.Drawing.Color;
 			  int lineHeight
 			)
 		{
-			return ((IAnimatable) Impl).GetTrackVSpace(
+			return Impl.GetTrackVSpace(
 				  lineHeight
 				);
 		}
@@ -3369,10 +3369,10 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).HitTestTrack(
-				  hits == null ? null : (ITab<ITrackHitRecord>) (hits as IImplementable).Implementation
-				, rcHit == null ? null : (IBox2) (rcHit as IImplementable).Implementation
-				, rcTrack == null ? null : (IBox2) (rcTrack as IImplementable).Implementation
+			return Impl.HitTestTrack(
+				  hits == null ? null : (ITab<ITrackHitRecord>) hits.Implementation
+				, rcHit == null ? null : (IBox2) rcHit.Implementation
+				, rcTrack == null ? null : (IBox2) rcTrack.Implementation
 				, zoom
 				, scroll
 				, flags
@@ -3407,11 +3407,11 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).PaintTrack(
-				  dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
+			return Impl.PaintTrack(
+				  dim == null ? null : (IParamDimensionBase) dim.Implementation
 				, hdc
-				, rcTrack == null ? null : (IBox2) (rcTrack as IImplementable).Implementation
-				, rcPaint == null ? null : (IBox2) (rcPaint as IImplementable).Implementation
+				, rcTrack == null ? null : (IBox2) rcTrack.Implementation
+				, rcPaint == null ? null : (IBox2) rcPaint.Implementation
 				, zoom
 				, scroll
 				, flags
@@ -3446,12 +3446,12 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).PaintSubTrack(
+			return Impl.PaintSubTrack(
 				  subNum
-				, dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
+				, dim == null ? null : (IParamDimensionBase) dim.Implementation
 				, hdc
-				, rcTrack == null ? null : (IBox2) (rcTrack as IImplementable).Implementation
-				, rcPaint == null ? null : (IBox2) (rcPaint as IImplementable).Implementation
+				, rcTrack == null ? null : (IBox2) rcTrack.Implementation
+				, rcPaint == null ? null : (IBox2) rcPaint.Implementation
 				, zoom
 				, scroll
 				, flags
@@ -3488,11 +3488,11 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).PaintFCurves(
-				  dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
+			return Impl.PaintFCurves(
+				  dim == null ? null : (IParamDimensionBase) dim.Implementation
 				, hdc
-				, rcGraph == null ? null : (IBox2) (rcGraph as IImplementable).Implementation
-				, rcPaint == null ? null : (IBox2) (rcPaint as IImplementable).Implementation
+				, rcGraph == null ? null : (IBox2) rcGraph.Implementation
+				, rcPaint == null ? null : (IBox2) rcPaint.Implementation
 				, tzoom
 				, tscroll
 				, vzoom
@@ -3531,11 +3531,11 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).HitTestFCurves(
-				  dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
-				, hits == null ? null : (ITab<ITrackHitRecord>) (hits as IImplementable).Implementation
-				, rcHit == null ? null : (IBox2) (rcHit as IImplementable).Implementation
-				, rcGraph == null ? null : (IBox2) (rcGraph as IImplementable).Implementation
+			return Impl.HitTestFCurves(
+				  dim == null ? null : (IParamDimensionBase) dim.Implementation
+				, hits == null ? null : (ITab<ITrackHitRecord>) hits.Implementation
+				, rcHit == null ? null : (IBox2) rcHit.Implementation
+				, rcGraph == null ? null : (IBox2) rcGraph.Implementation
 				, tzoom
 				, tscroll
 				, vzoom
@@ -3576,12 +3576,12 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).PaintSubFCurves(
+			return Impl.PaintSubFCurves(
 				  subNum
-				, dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
+				, dim == null ? null : (IParamDimensionBase) dim.Implementation
 				, hdc
-				, rcGraph == null ? null : (IBox2) (rcGraph as IImplementable).Implementation
-				, rcPaint == null ? null : (IBox2) (rcPaint as IImplementable).Implementation
+				, rcGraph == null ? null : (IBox2) rcGraph.Implementation
+				, rcPaint == null ? null : (IBox2) rcPaint.Implementation
 				, tzoom
 				, tscroll
 				, vzoom
@@ -3622,12 +3622,12 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).HitTestSubFCurves(
+			return Impl.HitTestSubFCurves(
 				  subNum
-				, dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
-				, hits == null ? null : (ITab<ITrackHitRecord>) (hits as IImplementable).Implementation
-				, rcHit == null ? null : (IBox2) (rcHit as IImplementable).Implementation
-				, rcGraph == null ? null : (IBox2) (rcGraph as IImplementable).Implementation
+				, dim == null ? null : (IParamDimensionBase) dim.Implementation
+				, hits == null ? null : (ITab<ITrackHitRecord>) hits.Implementation
+				, rcHit == null ? null : (IBox2) rcHit.Implementation
+				, rcGraph == null ? null : (IBox2) rcGraph.Implementation
 				, tzoom
 				, tscroll
 				, vzoom
@@ -3662,12 +3662,12 @@ using Color = System.Drawing.Color;
 			, EditTrackFlags flags
 			)
 		{
-			((IAnimatable) Impl).EditTrackParams(
+			Impl.EditTrackParams(
 				  t
-				, dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
+				, dim == null ? null : (IParamDimensionBase) dim.Implementation
 				, pname
 				, hParent
-				, ip == null ? null : (IIObjParam) (ip as IImplementable).Implementation
+				, ip == null ? null : (IIObjParam) ip.Implementation
 				, flags
 				);
 		}
@@ -3683,7 +3683,7 @@ using Color = System.Drawing.Color;
 		}
 		TrackParamsFlags
 		TrackParamsType_ImplAnimatable()
-		{ return ((IAnimatable) Impl).TrackParamsType; }
+		{ return Impl.TrackParamsType; }
 		bool
 		IAnimatable.GetFCurveExtents(
 			  IParamDimensionBase dim
@@ -3709,8 +3709,8 @@ using Color = System.Drawing.Color;
 			, DisplayCurveFlags flags
 			)
 		{
-			return ((IAnimatable) Impl).GetFCurveExtents(
-				  dim == null ? null : (IParamDimensionBase) (dim as IImplementable).Implementation
+			return Impl.GetFCurveExtents(
+				  dim == null ? null : (IParamDimensionBase) dim.Implementation
 				, ref min
 				, ref max
 				, flags
@@ -3732,8 +3732,8 @@ using Color = System.Drawing.Color;
 			  INoteTrack note
 			)
 		{
-			((IAnimatable) Impl).AddNoteTrack(
-				  note == null ? null : (INoteTrack) (note as IImplementable).Implementation
+			Impl.AddNoteTrack(
+				  note == null ? null : (INoteTrack) note.Implementation
 				);
 		}
 		void
@@ -3755,8 +3755,8 @@ using Color = System.Drawing.Color;
 			, bool delNote
 			)
 		{
-			((IAnimatable) Impl).DeleteNoteTrack(
-				  note == null ? null : (INoteTrack) (note as IImplementable).Implementation
+			Impl.DeleteNoteTrack(
+				  note == null ? null : (INoteTrack) note.Implementation
 				, delNote
 				);
 		}
@@ -3772,7 +3772,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		NoteTracks_ImplAnimatable()
-		{ return ((IAnimatable) Impl).NoteTracks; }
+		{ return Impl.NoteTracks; }
 		int
 		IAnimatable.NumNoteTracks
 		{
@@ -3785,7 +3785,7 @@ using Color = System.Drawing.Color;
 		}
 		int
 		NumNoteTracks_ImplAnimatable()
-		{ return ((IAnimatable) Impl).NumNoteTracks; }
+		{ return Impl.NumNoteTracks; }
 		INoteTrack
 		IAnimatable.GetNoteTrack(
 			  int i
@@ -3804,7 +3804,7 @@ using Color = System.Drawing.Color;
 			  int i
 			)
 		{
-			return ((IAnimatable) Impl).GetNoteTrack(
+			return Impl.GetNoteTrack(
 				  i
 				);
 		}
@@ -3819,7 +3819,7 @@ using Color = System.Drawing.Color;
 		void
 		FreeAllBitmaps_ImplAnimatable()
 		{
-			((IAnimatable) Impl).FreeAllBitmaps(
+			Impl.FreeAllBitmaps(
 				);
 		}
 		void
@@ -3841,8 +3841,8 @@ using Color = System.Drawing.Color;
 			, SysNodeContext Context
 			)
 		{
-			((IAnimatable) Impl).GetSystemNodes(
-				  nodes == null ? null : (IINodeTab) (nodes as IImplementable).Implementation
+			Impl.GetSystemNodes(
+				  nodes == null ? null : (IINodeTab) nodes.Implementation
 				, Context
 				);
 		}
@@ -3861,8 +3861,8 @@ using Color = System.Drawing.Color;
 			  IClass_ID classID
 			)
 		{
-			return ((IAnimatable) Impl).IsSubClassOf(
-				  classID == null ? null : (IClass_ID) (classID as IImplementable).Implementation
+			return Impl.IsSubClassOf(
+				  classID == null ? null : (IClass_ID) classID.Implementation
 				);
 		}
 		void
@@ -3881,7 +3881,7 @@ using Color = System.Drawing.Color;
 			  int t
 			)
 		{
-			((IAnimatable) Impl).MouseCycleCompleted(
+			Impl.MouseCycleCompleted(
 				  t
 				);
 		}
@@ -3901,7 +3901,7 @@ using Color = System.Drawing.Color;
 			  int t
 			)
 		{
-			((IAnimatable) Impl).MouseCycleStarted(
+			Impl.MouseCycleStarted(
 				  t
 				);
 		}
@@ -3917,7 +3917,7 @@ using Color = System.Drawing.Color;
 		}
 		int
 		NumParamBlocks_ImplAnimatable()
-		{ return ((IAnimatable) Impl).NumParamBlocks; }
+		{ return Impl.NumParamBlocks; }
 		IIParamBlock2
 		IAnimatable.GetParamBlock(
 			  int i
@@ -3937,7 +3937,7 @@ using Color = System.Drawing.Color;
 			  int i
 			)
 		{
-			return ((IAnimatable) Impl).GetParamBlock(
+			return Impl.GetParamBlock(
 				  i
 				);
 		}
@@ -3958,7 +3958,7 @@ using Color = System.Drawing.Color;
 			  short id
 			)
 		{
-			return ((IAnimatable) Impl).GetParamBlockByID(
+			return Impl.GetParamBlockByID(
 				  id
 				);
 		}
@@ -3979,8 +3979,8 @@ using Color = System.Drawing.Color;
 			, ushort id
 			)
 		{
-			return ((IAnimatable) Impl).SvSaveData(
-				  isave == null ? null : (IISave) (isave as IImplementable).Implementation
+			return Impl.SvSaveData(
+				  isave == null ? null : (IISave) isave.Implementation
 				, id
 				);
 		}
@@ -3999,8 +3999,8 @@ using Color = System.Drawing.Color;
 			  IILoad iLoad
 			)
 		{
-			return ((IAnimatable) Impl).SvLoadData(
-				  iLoad == null ? null : (IILoad) (iLoad as IImplementable).Implementation
+			return Impl.SvLoadData(
+				  iLoad == null ? null : (IILoad) iLoad.Implementation
 				);
 		}
 		uint
@@ -4015,7 +4015,7 @@ using Color = System.Drawing.Color;
 		}
 		uint
 		SvGetRefIndex_ImplAnimatable()
-		{ return ((IAnimatable) Impl).SvGetRefIndex; }
+		{ return Impl.SvGetRefIndex; }
 		void
 		IAnimatable.SvSetRefIndex(
 			  uint i
@@ -4032,7 +4032,7 @@ using Color = System.Drawing.Color;
 			  uint i
 			)
 		{
-			((IAnimatable) Impl).SvSetRefIndex(
+			Impl.SvSetRefIndex(
 				  i
 				);
 		}
@@ -4048,7 +4048,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		SvDeleteRefIndex_ImplAnimatable()
-		{ return ((IAnimatable) Impl).SvDeleteRefIndex; }
+		{ return Impl.SvDeleteRefIndex; }
 		ISvGraphNodeReference
 		IAnimatable.SvTraverseAnimGraph(
 			  IIGraphObjectManager gom
@@ -4075,9 +4075,9 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).SvTraverseAnimGraph(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, owner == null ? null : (IAnimatable) (owner as IImplementable).Implementation
+			return Impl.SvTraverseAnimGraph(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, owner == null ? null : (IAnimatable) owner.Implementation
 				, id
 				, flags
 				);
@@ -4106,9 +4106,9 @@ using Color = System.Drawing.Color;
 			, uint flags
 			)
 		{
-			return ((IAnimatable) Impl).SvStdTraverseAnimGraph(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, owner == null ? null : (IAnimatable) (owner as IImplementable).Implementation
+			return Impl.SvStdTraverseAnimGraph(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, owner == null ? null : (IAnimatable) owner.Implementation
 				, id
 				, flags
 				);
@@ -4130,9 +4130,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvCanInitiateLink(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvCanInitiateLink(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		bool
@@ -4154,10 +4154,10 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNodeChild
 			)
 		{
-			return ((IAnimatable) Impl).SvCanConcludeLink(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
-				, gNodeChild == null ? null : (IIGraphNode) (gNodeChild as IImplementable).Implementation
+			return Impl.SvCanConcludeLink(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
+				, gNodeChild == null ? null : (IIGraphNode) gNodeChild.Implementation
 				);
 		}
 		string
@@ -4179,9 +4179,9 @@ using Color = System.Drawing.Color;
 			, bool isBeingEdited
 			)
 		{
-			return ((IAnimatable) Impl).SvGetName(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvGetName(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				, isBeingEdited
 				);
 		}
@@ -4202,9 +4202,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvCanSetName(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvCanSetName(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		bool
@@ -4226,9 +4226,9 @@ using Color = System.Drawing.Color;
 			, string name
 			)
 		{
-			return ((IAnimatable) Impl).SvSetName(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvSetName(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				, name
 				);
 		}
@@ -4249,9 +4249,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvCanRemoveThis(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvCanRemoveThis(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		bool
@@ -4271,9 +4271,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvRemoveThis(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvRemoveThis(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		bool
@@ -4293,9 +4293,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvIsSelected(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvIsSelected(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		bool
@@ -4315,9 +4315,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvIsHighlighted(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvIsHighlighted(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		Color
@@ -4338,9 +4338,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvHighlightColor(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvHighlightColor(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		Color
@@ -4360,9 +4360,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvGetSwatchColor(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvGetSwatchColor(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		bool
@@ -4382,9 +4382,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvIsInactive(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvIsInactive(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		bool
@@ -4406,10 +4406,10 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNodeChild
 			)
 		{
-			return ((IAnimatable) Impl).SvLinkChild(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNodeThis == null ? null : (IIGraphNode) (gNodeThis as IImplementable).Implementation
-				, gNodeChild == null ? null : (IIGraphNode) (gNodeChild as IImplementable).Implementation
+			return Impl.SvLinkChild(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNodeThis == null ? null : (IIGraphNode) gNodeThis.Implementation
+				, gNodeChild == null ? null : (IIGraphNode) gNodeChild.Implementation
 				);
 		}
 		bool
@@ -4429,9 +4429,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvHandleDoubleClick(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvHandleDoubleClick(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		IMultiSelectCallback
@@ -4455,9 +4455,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvGetMultiSelectCallback(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvGetMultiSelectCallback(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		bool
@@ -4477,9 +4477,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvCanSelect(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvCanSelect(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		bool
@@ -4499,9 +4499,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvEditProperties(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvEditProperties(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		string
@@ -4521,9 +4521,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvGetTip(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvGetTip(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		string
@@ -4545,10 +4545,10 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNodeMaker
 			)
 		{
-			return ((IAnimatable) Impl).SvGetRefTip(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
-				, gNodeMaker == null ? null : (IIGraphNode) (gNodeMaker as IImplementable).Implementation
+			return Impl.SvGetRefTip(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
+				, gNodeMaker == null ? null : (IIGraphNode) gNodeMaker.Implementation
 				);
 		}
 		bool
@@ -4568,9 +4568,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvCanDetach(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvCanDetach(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		bool
@@ -4590,9 +4590,9 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNode
 			)
 		{
-			return ((IAnimatable) Impl).SvDetach(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNode == null ? null : (IIGraphNode) (gNode as IImplementable).Implementation
+			return Impl.SvDetach(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNode == null ? null : (IIGraphNode) gNode.Implementation
 				);
 		}
 		string
@@ -4616,11 +4616,11 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNodeMaker
 			)
 		{
-			return ((IAnimatable) Impl).SvGetRelTip(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNodeTarget == null ? null : (IIGraphNode) (gNodeTarget as IImplementable).Implementation
+			return Impl.SvGetRelTip(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNodeTarget == null ? null : (IIGraphNode) gNodeTarget.Implementation
 				, id
-				, gNodeMaker == null ? null : (IIGraphNode) (gNodeMaker as IImplementable).Implementation
+				, gNodeMaker == null ? null : (IIGraphNode) gNodeMaker.Implementation
 				);
 		}
 		bool
@@ -4644,11 +4644,11 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNodeMaker
 			)
 		{
-			return ((IAnimatable) Impl).SvCanDetachRel(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNodeTarget == null ? null : (IIGraphNode) (gNodeTarget as IImplementable).Implementation
+			return Impl.SvCanDetachRel(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNodeTarget == null ? null : (IIGraphNode) gNodeTarget.Implementation
 				, id
-				, gNodeMaker == null ? null : (IIGraphNode) (gNodeMaker as IImplementable).Implementation
+				, gNodeMaker == null ? null : (IIGraphNode) gNodeMaker.Implementation
 				);
 		}
 		bool
@@ -4672,11 +4672,11 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNodeMaker
 			)
 		{
-			return ((IAnimatable) Impl).SvDetachRel(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNodeTarget == null ? null : (IIGraphNode) (gNodeTarget as IImplementable).Implementation
+			return Impl.SvDetachRel(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNodeTarget == null ? null : (IIGraphNode) gNodeTarget.Implementation
 				, id
-				, gNodeMaker == null ? null : (IIGraphNode) (gNodeMaker as IImplementable).Implementation
+				, gNodeMaker == null ? null : (IIGraphNode) gNodeMaker.Implementation
 				);
 		}
 		bool
@@ -4700,11 +4700,11 @@ using Color = System.Drawing.Color;
 			, IIGraphNode gNodeMaker
 			)
 		{
-			return ((IAnimatable) Impl).SvHandleRelDoubleClick(
-				  gom == null ? null : (IIGraphObjectManager) (gom as IImplementable).Implementation
-				, gNodeTarget == null ? null : (IIGraphNode) (gNodeTarget as IImplementable).Implementation
+			return Impl.SvHandleRelDoubleClick(
+				  gom == null ? null : (IIGraphObjectManager) gom.Implementation
+				, gNodeTarget == null ? null : (IIGraphNode) gNodeTarget.Implementation
 				, id
-				, gNodeMaker == null ? null : (IIGraphNode) (gNodeMaker as IImplementable).Implementation
+				, gNodeMaker == null ? null : (IIGraphNode) gNodeMaker.Implementation
 				);
 		}
 		IICustAttribContainer
@@ -4723,7 +4723,7 @@ using Color = System.Drawing.Color;
 		}
 		IICustAttribContainer
 		CustAttribContainer_ImplAnimatable()
-		{ return ((IAnimatable) Impl).CustAttribContainer; }
+		{ return Impl.CustAttribContainer; }
 		void
 		IAnimatable.AllocCustAttribContainer()
 		{
@@ -4735,7 +4735,7 @@ using Color = System.Drawing.Color;
 		void
 		AllocCustAttribContainer_ImplAnimatable()
 		{
-			((IAnimatable) Impl).AllocCustAttribContainer(
+			Impl.AllocCustAttribContainer(
 				);
 		}
 		void
@@ -4749,7 +4749,7 @@ using Color = System.Drawing.Color;
 		void
 		DeleteCustAttribContainer_ImplAnimatable()
 		{
-			((IAnimatable) Impl).DeleteCustAttribContainer(
+			Impl.DeleteCustAttribContainer(
 				);
 		}
 		void
@@ -4763,7 +4763,7 @@ using Color = System.Drawing.Color;
 		void
 		FreeCaches_ImplAnimatable()
 		{
-			((IAnimatable) Impl).FreeCaches(
+			Impl.FreeCaches(
 				);
 		}
 		int
@@ -4778,7 +4778,7 @@ using Color = System.Drawing.Color;
 		}
 		int
 		NumChildren_ImplAnimatable()
-		{ return ((IAnimatable) Impl).NumChildren; }
+		{ return Impl.NumChildren; }
 		IAnimatable
 		IAnimatable.ChildAnim(
 			  int i
@@ -4799,7 +4799,7 @@ using Color = System.Drawing.Color;
 			  int i
 			)
 		{
-			return ((IAnimatable) Impl).ChildAnim(
+			return Impl.ChildAnim(
 				  i
 				);
 		}
@@ -4815,7 +4815,7 @@ using Color = System.Drawing.Color;
 		}
 		string
 		NodeName_ImplAnimatable()
-		{ return ((IAnimatable) Impl).NodeName; }
+		{ return Impl.NodeName; }
 		void
 		IAnimatable.EditTrack()
 		{
@@ -4827,7 +4827,7 @@ using Color = System.Drawing.Color;
 		void
 		EditTrack_ImplAnimatable()
 		{
-			((IAnimatable) Impl).EditTrack(
+			Impl.EditTrack(
 				);
 		}
 		bool
@@ -4845,7 +4845,7 @@ using Color = System.Drawing.Color;
 			  int subNum
 			)
 		{
-			return ((IAnimatable) Impl).SubAnimSetKeyBufferPresent(
+			return Impl.SubAnimSetKeyBufferPresent(
 				  subNum
 				);
 		}
@@ -4861,7 +4861,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		SetKeyBufferPresent_ImplAnimatable()
-		{ return ((IAnimatable) Impl).SetKeyBufferPresent; }
+		{ return Impl.SetKeyBufferPresent; }
 		void
 		IAnimatable.SubAnimCommitSetKeyBuffer(
 			  int t
@@ -4881,7 +4881,7 @@ using Color = System.Drawing.Color;
 			, int subNum
 			)
 		{
-			((IAnimatable) Impl).SubAnimCommitSetKeyBuffer(
+			Impl.SubAnimCommitSetKeyBuffer(
 				  t
 				, subNum
 				);
@@ -4902,7 +4902,7 @@ using Color = System.Drawing.Color;
 			  int t
 			)
 		{
-			((IAnimatable) Impl).CommitSetKeyBuffer(
+			Impl.CommitSetKeyBuffer(
 				  t
 				);
 		}
@@ -4922,7 +4922,7 @@ using Color = System.Drawing.Color;
 			  int subNum
 			)
 		{
-			((IAnimatable) Impl).SubAnimRevertSetKeyBuffer(
+			Impl.SubAnimRevertSetKeyBuffer(
 				  subNum
 				);
 		}
@@ -4937,7 +4937,7 @@ using Color = System.Drawing.Color;
 		void
 		RevertSetKeyBuffer_ImplAnimatable()
 		{
-			((IAnimatable) Impl).RevertSetKeyBuffer(
+			Impl.RevertSetKeyBuffer(
 				);
 		}
 		IntPtr
@@ -4962,7 +4962,7 @@ using Color = System.Drawing.Color;
 			, IntPtr lParam
 			)
 		{
-			return ((IAnimatable) Impl).TrackViewWinProc(
+			return Impl.TrackViewWinProc(
 				  hwnd
 				, message
 				, wParam
@@ -4981,7 +4981,7 @@ using Color = System.Drawing.Color;
 		}
 		bool
 		IsRefMaker_ImplAnimatable()
-		{ return ((IAnimatable) Impl).IsRefMaker; }
+		{ return Impl.IsRefMaker; }
 		bool
 		IAnimatable.IsParamBlockDesc2Used(
 			  IParamBlockDesc2 desc
@@ -4997,8 +4997,8 @@ using Color = System.Drawing.Color;
 			  IParamBlockDesc2 desc
 			)
 		{
-			return ((IAnimatable) Impl).IsParamBlockDesc2Used(
-				  desc == null ? null : (IParamBlockDesc2) (desc as IImplementable).Implementation
+			return Impl.IsParamBlockDesc2Used(
+				  desc == null ? null : (IParamBlockDesc2) desc.Implementation
 				);
 		}
 		bool
@@ -5022,7 +5022,7 @@ using Color = System.Drawing.Color;
 			, ref string objectSpecifiedName
 			)
 		{
-			return ((IAnimatable) Impl).GetMacroRecorderName(
+			return Impl.GetMacroRecorderName(
 				  used_as_rhs_value
 				, ref objectSpecifiedName
 				);
@@ -5040,7 +5040,7 @@ using Color = System.Drawing.Color;
 			if (other == null) return false;
 			// other must implement IImplementable, otherwise the cast throws InvalidCastException.
 			return Implementation
-				.Equals(((IImplementable)other).Implementation);
+				.Equals(other.Implementation);
 		}
 		/// <summary>
 		/// Each delegate's signature must match its _Impl method exactly, including ref parameters.

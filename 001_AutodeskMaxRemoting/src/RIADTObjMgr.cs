@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
       // passed on as null. A non-null argument that is not IImplementable makes the "as" cast
       // yield null, and reading .Implementation then throws NullReferenceException. So every
       // non-null interface argument must be a proxy from this layer.
-      return Impl.IsInstance( n != null ? (IINode) (n as IImplementable).Implementation : null );
+      return Impl.IsInstance( n != null ? (IINode) n.Implementation : null );
     }
 
     //--- GetInstanceTop() ------------------
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
     private IINode GetInstanceTop_ImplIADTObjMgr(IINode n)
     {
       // Same unwrap rule as IsInstance: a null node stays null, and a non-proxy node throws.
-      return Impl.GetInstanceTop( n != null ? (IINode) (n as IImplementable).Implementation : null );
+      return Impl.GetInstanceTop( n != null ? (IINode) n.Implementation : null );
     }
 
     //--- NumInstances ------------------
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
     {
       // The proxy ITab is unwrapped, so the native method writes into the same underlying list the
       // caller holds. No copy-back step is needed, unlike the ref parameters below.
-      return Impl.GetInstances( instances != null ? (ITab<IINode>) (instances as IImplementable).Implementation : null );
+      return Impl.GetInstances( instances != null ? (ITab<IINode>) instances.Implementation : null );
     }
 
     //--- CanMakeUnique_() ------------------
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool CanMakeUnique_Handler(IINode node);
     private bool CanMakeUnique__ImplIADTObjMgr(IINode node)
     {
-      return Impl.CanMakeUnique_( node != null ? (IINode) (node as IImplementable).Implementation : null );
+      return Impl.CanMakeUnique_( node != null ? (IINode) node.Implementation : null );
     }
 
     //--- MakeUnique() ------------------
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
     {
       // Each argument is unwrapped on its own, so either one may be null independently of the
       // other.
-      return Impl.MakeUnique( node != null ? (IINode) (node as IImplementable).Implementation : null, pRemapDir != null ? (IRemapDir) (pRemapDir as IImplementable).Implementation : null );
+      return Impl.MakeUnique( node != null ? (IINode) node.Implementation : null, pRemapDir != null ? (IRemapDir) pRemapDir.Implementation : null );
     }
 
     //--- MakeUniqueCategoryName() ------------------
@@ -196,7 +196,7 @@ namespace Autodesk.Max.Remoting
     private delegate uint GetCategoriesHandler(ITab<IIADTCategory> categories);
     private uint GetCategories_ImplIADTObjMgr(ITab<IIADTCategory> categories)
     {
-      return Impl.GetCategories( categories != null ? (ITab<IIADTCategory>) (categories as IImplementable).Implementation : null );
+      return Impl.GetCategories( categories != null ? (ITab<IIADTCategory>) categories.Implementation : null );
     }
 
     //--- FindCategory() ------------------
@@ -226,7 +226,7 @@ namespace Autodesk.Max.Remoting
     private void ExpandSelection_ImplIADTObjMgr(IINodeTab nodes)
     {
       // The node table is unwrapped, so the native method works on the caller's table in place.
-      Impl.ExpandSelection( nodes != null ? (IINodeTab) (nodes as IImplementable).Implementation : null );
+      Impl.ExpandSelection( nodes != null ? (IINodeTab) nodes.Implementation : null );
     }
     //
     // Calling Functions and Marshal Handlers for Class: IReferenceTarget
@@ -268,7 +268,7 @@ namespace Autodesk.Max.Remoting
     private delegate RefResult TestForLoopHandlerAutodesk_Max_IReferenceTarget(IInterval refInterval, IReferenceMaker hmaker);
     private RefResult TestForLoop_ImplReferenceTarget(IInterval refInterval, IReferenceMaker hmaker)
     {
-      return Impl.TestForLoop( refInterval != null ? (IInterval) (refInterval as IImplementable).Implementation : null, hmaker != null ? (IReferenceMaker) (hmaker as IImplementable).Implementation : null );
+      return Impl.TestForLoop( refInterval != null ? (IInterval) refInterval.Implementation : null, hmaker != null ? (IReferenceMaker) hmaker.Implementation : null );
     }
     bool IReferenceTarget.Dependents
     {
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting
     private delegate void RefAddedHandlerAutodesk_Max_IReferenceTarget(IReferenceMaker rm);
     private void RefAdded_ImplReferenceTarget(IReferenceMaker rm)
     {
-      Impl.RefAdded( rm != null ? (IReferenceMaker) (rm as IImplementable).Implementation : null );
+      Impl.RefAdded( rm != null ? (IReferenceMaker) rm.Implementation : null );
     }
     void IReferenceTarget.RefAddedUndoRedo(IReferenceMaker rm)
     {
@@ -339,7 +339,7 @@ namespace Autodesk.Max.Remoting
     private delegate void RefAddedUndoRedoHandlerAutodesk_Max_IReferenceTarget(IReferenceMaker rm);
     private void RefAddedUndoRedo_ImplReferenceTarget(IReferenceMaker rm)
     {
-      Impl.RefAddedUndoRedo( rm != null ? (IReferenceMaker) (rm as IImplementable).Implementation : null );
+      Impl.RefAddedUndoRedo( rm != null ? (IReferenceMaker) rm.Implementation : null );
     }
     void IReferenceTarget.RefDeleted()
     {
@@ -374,7 +374,7 @@ namespace Autodesk.Max.Remoting
     private delegate RefResult TransferReferencesHandlerAutodesk_Max_IReferenceTarget(IReferenceTarget oldTarget, bool delOld);
     private RefResult TransferReferences_ImplReferenceTarget(IReferenceTarget oldTarget, bool delOld)
     {
-      return Impl.TransferReferences( oldTarget != null ? (IReferenceTarget) (oldTarget as IImplementable).Implementation : null, delOld );
+      return Impl.TransferReferences( oldTarget != null ? (IReferenceTarget) oldTarget.Implementation : null, delOld );
     }
     IReferenceTarget IReferenceTarget.Clone(IRemapDir remap)
     {
@@ -387,7 +387,7 @@ namespace Autodesk.Max.Remoting
     private delegate IReferenceTarget CloneHandlerAutodesk_Max_IReferenceTarget(IRemapDir remap);
     private IReferenceTarget Clone_ImplReferenceTarget(IRemapDir remap)
     {
-      return Impl.Clone( remap != null ? (IRemapDir) (remap as IImplementable).Implementation : null );
+      return Impl.Clone( remap != null ? (IRemapDir) remap.Implementation : null );
     }
     void IReferenceTarget.BaseClone(IReferenceTarget from, IReferenceTarget to, IRemapDir remap)
     {
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Remoting
     private delegate void BaseCloneHandlerAutodesk_Max_IReferenceTarget(IReferenceTarget from, IReferenceTarget to, IRemapDir remap);
     private void BaseClone_ImplReferenceTarget(IReferenceTarget from, IReferenceTarget to, IRemapDir remap)
     {
-      Impl.BaseClone( from != null ? (IReferenceTarget) (from as IImplementable).Implementation : null, to != null ? (IReferenceTarget) (to as IImplementable).Implementation : null, remap != null ? (IRemapDir) (remap as IImplementable).Implementation : null );
+      Impl.BaseClone( from != null ? (IReferenceTarget) from.Implementation : null, to != null ? (IReferenceTarget) to.Implementation : null, remap != null ? (IRemapDir) remap.Implementation : null );
     }
     void IReferenceTarget.FlagDependents(int t, nuint which)
     {
@@ -439,7 +439,7 @@ namespace Autodesk.Max.Remoting
     private delegate void NotifyTargetHandlerAutodesk_Max_IReferenceTarget(int message, IReferenceMaker hMaker);
     private void NotifyTarget_ImplReferenceTarget(int message, IReferenceMaker hMaker)
     {
-      Impl.NotifyTarget( message, hMaker != null ? (IReferenceMaker) (hMaker as IImplementable).Implementation : null );
+      Impl.NotifyTarget( message, hMaker != null ? (IReferenceMaker) hMaker.Implementation : null );
     }
     //
     // Calling Functions and Marshal Handlers for Class: IReferenceMaker
@@ -466,7 +466,7 @@ namespace Autodesk.Max.Remoting
     private delegate RefResult ReplaceReferenceHandlerAutodesk_Max_IReferenceMaker(int which, IReferenceTarget newtarg, bool delOld);
     private RefResult ReplaceReference_ImplReferenceMaker(int which, IReferenceTarget newtarg, bool delOld)
     {
-      return Impl.ReplaceReference( which, newtarg != null ? (IReferenceTarget) (newtarg as IImplementable).Implementation : null, delOld );
+      return Impl.ReplaceReference( which, newtarg != null ? (IReferenceTarget) newtarg.Implementation : null, delOld );
     }
     RefResult IReferenceMaker.DeleteAllRefsFromMe()
     {
@@ -528,7 +528,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SetReferenceHandlerAutodesk_Max_IReferenceMaker(int i, IReferenceTarget rtarg);
     private void SetReference_ImplReferenceMaker(int i, IReferenceTarget rtarg)
     {
-      Impl.SetReference( i, rtarg != null ? (IReferenceTarget) (rtarg as IImplementable).Implementation : null );
+      Impl.SetReference( i, rtarg != null ? (IReferenceTarget) rtarg.Implementation : null );
     }
     int IReferenceMaker.NumRefs
     {
@@ -573,7 +573,7 @@ namespace Autodesk.Max.Remoting
     private delegate IOResult SaveHandlerAutodesk_Max_IReferenceMaker(IISave isave);
     private IOResult Save_ImplReferenceMaker(IISave isave)
     {
-      return Impl.Save( isave != null ? (IISave) (isave as IImplementable).Implementation : null );
+      return Impl.Save( isave != null ? (IISave) isave.Implementation : null );
     }
     IOResult IReferenceMaker.Load(IILoad iload)
     {
@@ -583,7 +583,7 @@ namespace Autodesk.Max.Remoting
     private delegate IOResult LoadHandlerAutodesk_Max_IReferenceMaker(IILoad iload);
     private IOResult Load_ImplReferenceMaker(IILoad iload)
     {
-      return Impl.Load( iload != null ? (IILoad) (iload as IImplementable).Implementation : null );
+      return Impl.Load( iload != null ? (IILoad) iload.Implementation : null );
     }
     int IReferenceMaker.RemapRefOnLoad(int iref)
     {
@@ -617,7 +617,7 @@ namespace Autodesk.Max.Remoting
     private delegate RefResult NotifyDependentsHandlerAutodesk_Max_IReferenceMaker(IInterval changeInt, nuint partID, RefMessage message, SClass_ID sclass, bool propagate, IReferenceTarget hTarg, NotifyDependentsOption notifyDependentsOption);
     private RefResult NotifyDependents_ImplReferenceMaker(IInterval changeInt, nuint partID, RefMessage message, SClass_ID sclass, bool propagate, IReferenceTarget hTarg, NotifyDependentsOption notifyDependentsOption)
     {
-      return Impl.NotifyDependents( changeInt != null ? (IInterval) (changeInt as IImplementable).Implementation : null, partID, message, sclass, propagate, hTarg != null ? (IReferenceTarget) (hTarg as IImplementable).Implementation : null, notifyDependentsOption );
+      return Impl.NotifyDependents( changeInt != null ? (IInterval) changeInt.Implementation : null, partID, message, sclass, propagate, hTarg != null ? (IReferenceTarget) hTarg.Implementation : null, notifyDependentsOption );
     }
     void IReferenceMaker.SaveEnum(ISaveEnumProc sep, bool isNodeCall)
     {
@@ -629,7 +629,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SaveEnumHandlerAutodesk_Max_IReferenceMaker(ISaveEnumProc sep, bool isNodeCall);
     private void SaveEnum_ImplReferenceMaker(ISaveEnumProc sep, bool isNodeCall)
     {
-      Impl.SaveEnum( sep != null ? (ISaveEnumProc) (sep as IImplementable).Implementation : null, isNodeCall );
+      Impl.SaveEnum( sep != null ? (ISaveEnumProc) sep.Implementation : null, isNodeCall );
     }
     bool IReferenceMaker.SpecifySaveReferences(IReferenceSaveManager referenceSaveManager)
     {
@@ -639,7 +639,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SpecifySaveReferencesHandlerAutodesk_Max_IReferenceMaker(IReferenceSaveManager referenceSaveManager);
     private bool SpecifySaveReferences_ImplReferenceMaker(IReferenceSaveManager referenceSaveManager)
     {
-      return Impl.SpecifySaveReferences( referenceSaveManager != null ? (IReferenceSaveManager) (referenceSaveManager as IImplementable).Implementation : null );
+      return Impl.SpecifySaveReferences( referenceSaveManager != null ? (IReferenceSaveManager) referenceSaveManager.Implementation : null );
     }
     int IReferenceMaker.DoEnumDependents(IDependentEnumProc dep)
     {
@@ -649,7 +649,7 @@ namespace Autodesk.Max.Remoting
     private delegate int DoEnumDependentsHandlerAutodesk_Max_IReferenceMaker(IDependentEnumProc dep);
     private int DoEnumDependents_ImplReferenceMaker(IDependentEnumProc dep)
     {
-      return Impl.DoEnumDependents( dep != null ? (IDependentEnumProc) (dep as IImplementable).Implementation : null );
+      return Impl.DoEnumDependents( dep != null ? (IDependentEnumProc) dep.Implementation : null );
     }
     int IReferenceMaker.DoEnumDependentsImpl(IDependentEnumProc dep)
     {
@@ -659,7 +659,7 @@ namespace Autodesk.Max.Remoting
     private delegate int DoEnumDependentsImplHandlerAutodesk_Max_IReferenceMaker(IDependentEnumProc dep);
     private int DoEnumDependentsImpl_ImplReferenceMaker(IDependentEnumProc dep)
     {
-      return Impl.DoEnumDependentsImpl( dep != null ? (IDependentEnumProc) (dep as IImplementable).Implementation : null );
+      return Impl.DoEnumDependentsImpl( dep != null ? (IDependentEnumProc) dep.Implementation : null );
     }
     bool IReferenceMaker.EnumRefHierarchy(IRefEnumProc proc, bool includeCustAttribs, bool includeIndirectRefs, bool includeNonPersistentRefs, bool preventDuplicatesViaFlag)
     {
@@ -669,7 +669,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool EnumRefHierarchyHandlerAutodesk_Max_IReferenceMaker(IRefEnumProc proc, bool includeCustAttribs, bool includeIndirectRefs, bool includeNonPersistentRefs, bool preventDuplicatesViaFlag);
     private bool EnumRefHierarchy_ImplReferenceMaker(IRefEnumProc proc, bool includeCustAttribs, bool includeIndirectRefs, bool includeNonPersistentRefs, bool preventDuplicatesViaFlag)
     {
-      return Impl.EnumRefHierarchy( proc != null ? (IRefEnumProc) (proc as IImplementable).Implementation : null, includeCustAttribs, includeIndirectRefs, includeNonPersistentRefs, preventDuplicatesViaFlag );
+      return Impl.EnumRefHierarchy( proc != null ? (IRefEnumProc) proc.Implementation : null, includeCustAttribs, includeIndirectRefs, includeNonPersistentRefs, preventDuplicatesViaFlag );
     }
     int IReferenceMaker.FindRef(IReferenceTarget rtarg)
     {
@@ -679,7 +679,7 @@ namespace Autodesk.Max.Remoting
     private delegate int FindRefHandlerAutodesk_Max_IReferenceMaker(IReferenceTarget rtarg);
     private int FindRef_ImplReferenceMaker(IReferenceTarget rtarg)
     {
-      return Impl.FindRef( rtarg != null ? (IReferenceTarget) (rtarg as IImplementable).Implementation : null );
+      return Impl.FindRef( rtarg != null ? (IReferenceTarget) rtarg.Implementation : null );
     }
     bool IReferenceMaker.IsRefTarget
     {
@@ -699,7 +699,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool IsRealDependencyHandlerAutodesk_Max_IReferenceMaker(IReferenceTarget rtarg);
     private bool IsRealDependency_ImplReferenceMaker(IReferenceTarget rtarg)
     {
-      return Impl.IsRealDependency( rtarg != null ? (IReferenceTarget) (rtarg as IImplementable).Implementation : null );
+      return Impl.IsRealDependency( rtarg != null ? (IReferenceTarget) rtarg.Implementation : null );
     }
     bool IReferenceMaker.ShouldPersistWeakRef(IReferenceTarget rtarg)
     {
@@ -709,7 +709,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool ShouldPersistWeakRefHandlerAutodesk_Max_IReferenceMaker(IReferenceTarget rtarg);
     private bool ShouldPersistWeakRef_ImplReferenceMaker(IReferenceTarget rtarg)
     {
-      return Impl.ShouldPersistWeakRef( rtarg != null ? (IReferenceTarget) (rtarg as IImplementable).Implementation : null );
+      return Impl.ShouldPersistWeakRef( rtarg != null ? (IReferenceTarget) rtarg.Implementation : null );
     }
     RefResult IReferenceMaker.NotifyRefChanged(IInterval changeInt, IReferenceTarget hTarget, ref nuint partID, RefMessage message, bool propagate)
     {
@@ -730,7 +730,7 @@ namespace Autodesk.Max.Remoting
     private delegate RefResult NotifyRefChangedHandlerAutodesk_Max_IReferenceMaker(IInterval changeInt, IReferenceTarget hTarget, ref nuint partID, RefMessage message, bool propagate);
     private RefResult NotifyRefChanged_ImplReferenceMaker(IInterval changeInt, IReferenceTarget hTarget, ref nuint partID, RefMessage message, bool propagate)
     {
-      return Impl.NotifyRefChanged( changeInt != null ? (IInterval) (changeInt as IImplementable).Implementation : null, hTarget != null ? (IReferenceTarget) (hTarget as IImplementable).Implementation : null, ref partID, message, propagate );
+      return Impl.NotifyRefChanged( changeInt != null ? (IInterval) changeInt.Implementation : null, hTarget != null ? (IReferenceTarget) hTarget.Implementation : null, ref partID, message, propagate );
     }
     //
     // Calling Functions and Marshal Handlers for Class: IAnimatable
@@ -893,7 +893,7 @@ namespace Autodesk.Max.Remoting
     private delegate void BeginEditParamsHandlerAutodesk_Max_IAnimatable(IIObjParam ip, uint flags, IAnimatable prev);
     private void BeginEditParams_ImplAnimatable(IIObjParam ip, uint flags, IAnimatable prev)
     {
-      Impl.BeginEditParams( ip != null ? (IIObjParam) (ip as IImplementable).Implementation : null, flags, prev != null ? (IAnimatable) (prev as IImplementable).Implementation : null );
+      Impl.BeginEditParams( ip != null ? (IIObjParam) ip.Implementation : null, flags, prev != null ? (IAnimatable) prev.Implementation : null );
     }
     void IAnimatable.EndEditParams(IIObjParam ip, uint flags, IAnimatable next)
     {
@@ -905,7 +905,7 @@ namespace Autodesk.Max.Remoting
     private delegate void EndEditParamsHandlerAutodesk_Max_IAnimatable(IIObjParam ip, uint flags, IAnimatable next);
     private void EndEditParams_ImplAnimatable(IIObjParam ip, uint flags, IAnimatable next)
     {
-      Impl.EndEditParams( ip != null ? (IIObjParam) (ip as IImplementable).Implementation : null, flags, next != null ? (IAnimatable) (next as IImplementable).Implementation : null );
+      Impl.EndEditParams( ip != null ? (IIObjParam) ip.Implementation : null, flags, next != null ? (IAnimatable) next.Implementation : null );
     }
     object IAnimatable.GetInterface(InterfaceID id)
     {
@@ -964,7 +964,7 @@ namespace Autodesk.Max.Remoting
     private delegate void AppendPropertyHandlerAutodesk_Max_IAnimatable(IAnimProperty prop);
     private void AppendProperty_ImplAnimatable(IAnimProperty prop)
     {
-      Impl.AppendProperty( prop != null ? (IAnimProperty) (prop as IImplementable).Implementation : null );
+      Impl.AppendProperty( prop != null ? (IAnimProperty) prop.Implementation : null );
     }
     IAnimProperty IAnimatable.FindProperty(uint id)
     {
@@ -990,7 +990,7 @@ namespace Autodesk.Max.Remoting
     private delegate void AddAppDataChunkHandlerAutodesk_Max_IAnimatable(IClass_ID cid, SClass_ID sid, uint sbid, byte[] data);
     private void AddAppDataChunk_ImplAnimatable(IClass_ID cid, SClass_ID sid, uint sbid, byte[] data)
     {
-      Impl.AddAppDataChunk( cid != null ? (IClass_ID) (cid as IImplementable).Implementation : null, sid, sbid, data );
+      Impl.AddAppDataChunk( cid != null ? (IClass_ID) cid.Implementation : null, sid, sbid, data );
     }
     IAppDataChunk IAnimatable.GetAppDataChunk(IClass_ID cid, SClass_ID sid, uint sbid)
     {
@@ -1002,7 +1002,7 @@ namespace Autodesk.Max.Remoting
     private delegate IAppDataChunk GetAppDataChunkHandlerAutodesk_Max_IAnimatable(IClass_ID cid, SClass_ID sid, uint sbid);
     private IAppDataChunk GetAppDataChunk_ImplAnimatable(IClass_ID cid, SClass_ID sid, uint sbid)
     {
-      return Impl.GetAppDataChunk( cid != null ? (IClass_ID) (cid as IImplementable).Implementation : null, sid, sbid );
+      return Impl.GetAppDataChunk( cid != null ? (IClass_ID) cid.Implementation : null, sid, sbid );
     }
     bool IAnimatable.RemoveAppDataChunk(IClass_ID cid, SClass_ID sid, uint sbid)
     {
@@ -1012,7 +1012,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool RemoveAppDataChunkHandlerAutodesk_Max_IAnimatable(IClass_ID cid, SClass_ID sid, uint sbid);
     private bool RemoveAppDataChunk_ImplAnimatable(IClass_ID cid, SClass_ID sid, uint sbid)
     {
-      return Impl.RemoveAppDataChunk( cid != null ? (IClass_ID) (cid as IImplementable).Implementation : null, sid, sbid );
+      return Impl.RemoveAppDataChunk( cid != null ? (IClass_ID) cid.Implementation : null, sid, sbid );
     }
     void IAnimatable.ClearAllAppData()
     {
@@ -1137,7 +1137,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool GetSubFCurveExtentsHandlerAutodesk_Max_IAnimatable(int subNum, IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags);
     private bool GetSubFCurveExtents_ImplAnimatable(int subNum, IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags)
     {
-      return Impl.GetSubFCurveExtents( subNum, dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, ref min, ref max, flags );
+      return Impl.GetSubFCurveExtents( subNum, dim != null ? (IParamDimensionBase) dim.Implementation : null, ref min, ref max, flags );
     }
     IParamDimension IAnimatable.GetParamDimension(int i)
     {
@@ -1291,7 +1291,7 @@ namespace Autodesk.Max.Remoting
     private delegate int GetKeyTimesHandlerAutodesk_Max_IAnimatable(ITab<int> times, IInterval range, uint flags);
     private int GetKeyTimes_ImplAnimatable(ITab<int> times, IInterval range, uint flags)
     {
-      return Impl.GetKeyTimes( times != null ? (ITab<int>) (times as IImplementable).Implementation : null, range != null ? (IInterval) (range as IImplementable).Implementation : null, flags );
+      return Impl.GetKeyTimes( times != null ? (ITab<int>) times.Implementation : null, range != null ? (IInterval) range.Implementation : null, flags );
     }
     int IAnimatable.GetKeySelState(IBitArray sel, IInterval range, uint flags)
     {
@@ -1301,7 +1301,7 @@ namespace Autodesk.Max.Remoting
     private delegate int GetKeySelStateHandlerAutodesk_Max_IAnimatable(IBitArray sel, IInterval range, uint flags);
     private int GetKeySelState_ImplAnimatable(IBitArray sel, IInterval range, uint flags)
     {
-      return Impl.GetKeySelState( sel != null ? (IBitArray) (sel as IImplementable).Implementation : null, range != null ? (IInterval) (range as IImplementable).Implementation : null, flags );
+      return Impl.GetKeySelState( sel != null ? (IBitArray) sel.Implementation : null, range != null ? (IInterval) range.Implementation : null, flags );
     }
     void IAnimatable.OpenTreeEntry(int type, uint tv)
     {
@@ -1389,7 +1389,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool AssignControllerHandlerAutodesk_Max_IAnimatable(IAnimatable control, int subAnim);
     private bool AssignController_ImplAnimatable(IAnimatable control, int subAnim)
     {
-      return Impl.AssignController( control != null ? (IAnimatable) (control as IImplementable).Implementation : null, subAnim );
+      return Impl.AssignController( control != null ? (IAnimatable) control.Implementation : null, subAnim );
     }
     bool IAnimatable.CanAssignController(int subAnim)
     {
@@ -1419,7 +1419,7 @@ namespace Autodesk.Max.Remoting
     private delegate int EnumAnimTreeHandlerAutodesk_Max_IAnimatable(IAnimEnum animEnum, IAnimatable client, int subNum);
     private int EnumAnimTree_ImplAnimatable(IAnimEnum animEnum, IAnimatable client, int subNum)
     {
-      return Impl.EnumAnimTree( animEnum != null ? (IAnimEnum) (animEnum as IImplementable).Implementation : null, client != null ? (IAnimatable) (client as IImplementable).Implementation : null, subNum );
+      return Impl.EnumAnimTree( animEnum != null ? (IAnimEnum) animEnum.Implementation : null, client != null ? (IAnimatable) client.Implementation : null, subNum );
     }
     void IAnimatable.EnumAuxFiles(IAssetEnumCallback assetEnum, uint flags)
     {
@@ -1431,7 +1431,7 @@ namespace Autodesk.Max.Remoting
     private delegate void EnumAuxFilesHandlerAutodesk_Max_IAnimatable(IAssetEnumCallback assetEnum, uint flags);
     private void EnumAuxFiles_ImplAnimatable(IAssetEnumCallback assetEnum, uint flags)
     {
-      Impl.EnumAuxFiles( assetEnum != null ? (IAssetEnumCallback) (assetEnum as IImplementable).Implementation : null, flags );
+      Impl.EnumAuxFiles( assetEnum != null ? (IAssetEnumCallback) assetEnum.Implementation : null, flags );
     }
     int IAnimatable.RenderBegin(int t, uint flags)
     {
@@ -1475,7 +1475,7 @@ namespace Autodesk.Max.Remoting
     private delegate void EditTimeRangeHandlerAutodesk_Max_IAnimatable(IInterval range, uint flags);
     private void EditTimeRange_ImplAnimatable(IInterval range, uint flags)
     {
-      Impl.EditTimeRange( range != null ? (IInterval) (range as IImplementable).Implementation : null, flags );
+      Impl.EditTimeRange( range != null ? (IInterval) range.Implementation : null, flags );
     }
     void IAnimatable.DeleteTime(IInterval iv, uint flags)
     {
@@ -1487,7 +1487,7 @@ namespace Autodesk.Max.Remoting
     private delegate void DeleteTimeHandlerAutodesk_Max_IAnimatable(IInterval iv, uint flags);
     private void DeleteTime_ImplAnimatable(IInterval iv, uint flags)
     {
-      Impl.DeleteTime( iv != null ? (IInterval) (iv as IImplementable).Implementation : null, flags );
+      Impl.DeleteTime( iv != null ? (IInterval) iv.Implementation : null, flags );
     }
     void IAnimatable.ReverseTime(IInterval iv, uint flags)
     {
@@ -1499,7 +1499,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ReverseTimeHandlerAutodesk_Max_IAnimatable(IInterval iv, uint flags);
     private void ReverseTime_ImplAnimatable(IInterval iv, uint flags)
     {
-      Impl.ReverseTime( iv != null ? (IInterval) (iv as IImplementable).Implementation : null, flags );
+      Impl.ReverseTime( iv != null ? (IInterval) iv.Implementation : null, flags );
     }
     void IAnimatable.ScaleTime(IInterval iv, float s)
     {
@@ -1511,7 +1511,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ScaleTimeHandlerAutodesk_Max_IAnimatable(IInterval iv, float s);
     private void ScaleTime_ImplAnimatable(IInterval iv, float s)
     {
-      Impl.ScaleTime( iv != null ? (IInterval) (iv as IImplementable).Implementation : null, s );
+      Impl.ScaleTime( iv != null ? (IInterval) iv.Implementation : null, s );
     }
     void IAnimatable.InsertTime(int ins, int amount)
     {
@@ -1545,7 +1545,7 @@ namespace Autodesk.Max.Remoting
     private delegate void MapKeysHandlerAutodesk_Max_IAnimatable(ITimeMap map, uint flags);
     private void MapKeys_ImplAnimatable(ITimeMap map, uint flags)
     {
-      Impl.MapKeys( map != null ? (ITimeMap) (map as IImplementable).Implementation : null, flags );
+      Impl.MapKeys( map != null ? (ITimeMap) map.Implementation : null, flags );
     }
     void IAnimatable.DeleteKeys(uint flags)
     {
@@ -1581,7 +1581,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SelectKeysHandlerAutodesk_Max_IAnimatable(ITab<ITrackHitRecord> sel, uint flags);
     private void SelectKeys_ImplAnimatable(ITab<ITrackHitRecord> sel, uint flags)
     {
-      Impl.SelectKeys( sel != null ? (ITab<ITrackHitRecord>) (sel as IImplementable).Implementation : null, flags );
+      Impl.SelectKeys( sel != null ? (ITab<ITrackHitRecord>) sel.Implementation : null, flags );
     }
     void IAnimatable.SelectSubKeys(int subNum, ITab<ITrackHitRecord> sel, uint flags)
     {
@@ -1593,7 +1593,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SelectSubKeysHandlerAutodesk_Max_IAnimatable(int subNum, ITab<ITrackHitRecord> sel, uint flags);
     private void SelectSubKeys_ImplAnimatable(int subNum, ITab<ITrackHitRecord> sel, uint flags)
     {
-      Impl.SelectSubKeys( subNum, sel != null ? (ITab<ITrackHitRecord>) (sel as IImplementable).Implementation : null, flags );
+      Impl.SelectSubKeys( subNum, sel != null ? (ITab<ITrackHitRecord>) sel.Implementation : null, flags );
     }
     void IAnimatable.SelectSubCurve(int subNum, bool sel)
     {
@@ -1639,7 +1639,7 @@ namespace Autodesk.Max.Remoting
     private delegate void FlagKeyHandlerAutodesk_Max_IAnimatable(ITrackHitRecord hit);
     private void FlagKey_ImplAnimatable(ITrackHitRecord hit)
     {
-      Impl.FlagKey( hit != null ? (ITrackHitRecord) (hit as IImplementable).Implementation : null );
+      Impl.FlagKey( hit != null ? (ITrackHitRecord) hit.Implementation : null );
     }
     int IAnimatable.FlagKeyIndex
     {
@@ -1695,7 +1695,7 @@ namespace Autodesk.Max.Remoting
     private delegate void MoveKeysHandlerAutodesk_Max_IAnimatable(IParamDimensionBase dim, float delta, uint flags);
     private void MoveKeys_ImplAnimatable(IParamDimensionBase dim, float delta, uint flags)
     {
-      Impl.MoveKeys( dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, delta, flags );
+      Impl.MoveKeys( dim != null ? (IParamDimensionBase) dim.Implementation : null, delta, flags );
     }
     void IAnimatable.ScaleKeyValues(IParamDimensionBase dim, float origin, float scale, uint flags)
     {
@@ -1707,7 +1707,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ScaleKeyValuesHandlerAutodesk_Max_IAnimatable(IParamDimensionBase dim, float origin, float scale, uint flags);
     private void ScaleKeyValues_ImplAnimatable(IParamDimensionBase dim, float origin, float scale, uint flags)
     {
-      Impl.ScaleKeyValues( dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, origin, scale, flags );
+      Impl.ScaleKeyValues( dim != null ? (IParamDimensionBase) dim.Implementation : null, origin, scale, flags );
     }
     void IAnimatable.SelectCurve(bool sel)
     {
@@ -1779,7 +1779,7 @@ namespace Autodesk.Max.Remoting
     private delegate int SetSelKeyCoordsExprHandlerAutodesk_Max_IAnimatable(IParamDimension dim, string timeExpr, string valExpr, uint flags);
     private int SetSelKeyCoordsExpr_ImplAnimatable(IParamDimension dim, string timeExpr, string valExpr, uint flags)
     {
-      return Impl.SetSelKeyCoordsExpr( dim != null ? (IParamDimension) (dim as IImplementable).Implementation : null, timeExpr, valExpr, flags );
+      return Impl.SetSelKeyCoordsExpr( dim != null ? (IParamDimension) dim.Implementation : null, timeExpr, valExpr, flags );
     }
     void IAnimatable.AdjustTangents(ITrackHitRecord hit, IParamDimensionBase dim, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, int dx, int dy, uint flags)
     {
@@ -1791,7 +1791,7 @@ namespace Autodesk.Max.Remoting
     private delegate void AdjustTangentsHandlerAutodesk_Max_IAnimatable(ITrackHitRecord hit, IParamDimensionBase dim, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, int dx, int dy, uint flags);
     private void AdjustTangents_ImplAnimatable(ITrackHitRecord hit, IParamDimensionBase dim, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, int dx, int dy, uint flags)
     {
-      Impl.AdjustTangents( hit != null ? (ITrackHitRecord) (hit as IImplementable).Implementation : null, dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, rcGraph != null ? (IBox2) (rcGraph as IImplementable).Implementation : null, tzoom, tscroll, vzoom, vscroll, dx, dy, flags );
+      Impl.AdjustTangents( hit != null ? (ITrackHitRecord) hit.Implementation : null, dim != null ? (IParamDimensionBase) dim.Implementation : null, rcGraph != null ? (IBox2) rcGraph.Implementation : null, tzoom, tscroll, vzoom, vscroll, dx, dy, flags );
     }
     /// <summary>
     /// This AdjustTangents overload needs its own delegate type, named with a trailing underscore,
@@ -1809,7 +1809,7 @@ namespace Autodesk.Max.Remoting
     private delegate void AdjustTangentsHandlerAutodesk_Max_IAnimatable_(ITrackHitRecord hit, IParamDimensionBase dim, float angle, float length, uint flags);
     private void AdjustTangents_ImplAnimatable(ITrackHitRecord hit, IParamDimensionBase dim, float angle, float length, uint flags)
     {
-      Impl.AdjustTangents( hit != null ? (ITrackHitRecord) (hit as IImplementable).Implementation : null, dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, angle, length, flags );
+      Impl.AdjustTangents( hit != null ? (ITrackHitRecord) hit.Implementation : null, dim != null ? (IParamDimensionBase) dim.Implementation : null, angle, length, flags );
     }
     bool IAnimatable.IsAnimated
     {
@@ -1829,7 +1829,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool CanCopyTrackHandlerAutodesk_Max_IAnimatable(IInterval iv, uint flags);
     private bool CanCopyTrack_ImplAnimatable(IInterval iv, uint flags)
     {
-      return Impl.CanCopyTrack( iv != null ? (IInterval) (iv as IImplementable).Implementation : null, flags );
+      return Impl.CanCopyTrack( iv != null ? (IInterval) iv.Implementation : null, flags );
     }
     bool IAnimatable.CanPasteTrack(ITrackClipObject cobj, IInterval iv, uint flags)
     {
@@ -1839,7 +1839,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool CanPasteTrackHandlerAutodesk_Max_IAnimatable(ITrackClipObject cobj, IInterval iv, uint flags);
     private bool CanPasteTrack_ImplAnimatable(ITrackClipObject cobj, IInterval iv, uint flags)
     {
-      return Impl.CanPasteTrack( cobj != null ? (ITrackClipObject) (cobj as IImplementable).Implementation : null, iv != null ? (IInterval) (iv as IImplementable).Implementation : null, flags );
+      return Impl.CanPasteTrack( cobj != null ? (ITrackClipObject) cobj.Implementation : null, iv != null ? (IInterval) iv.Implementation : null, flags );
     }
     ITrackClipObject IAnimatable.CopyTrack(IInterval iv, uint flags)
     {
@@ -1851,7 +1851,7 @@ namespace Autodesk.Max.Remoting
     private delegate ITrackClipObject CopyTrackHandlerAutodesk_Max_IAnimatable(IInterval iv, uint flags);
     private ITrackClipObject CopyTrack_ImplAnimatable(IInterval iv, uint flags)
     {
-      return Impl.CopyTrack( iv != null ? (IInterval) (iv as IImplementable).Implementation : null, flags );
+      return Impl.CopyTrack( iv != null ? (IInterval) iv.Implementation : null, flags );
     }
     void IAnimatable.PasteTrack(ITrackClipObject cobj, IInterval iv, uint flags)
     {
@@ -1863,7 +1863,7 @@ namespace Autodesk.Max.Remoting
     private delegate void PasteTrackHandlerAutodesk_Max_IAnimatable(ITrackClipObject cobj, IInterval iv, uint flags);
     private void PasteTrack_ImplAnimatable(ITrackClipObject cobj, IInterval iv, uint flags)
     {
-      Impl.PasteTrack( cobj != null ? (ITrackClipObject) (cobj as IImplementable).Implementation : null, iv != null ? (IInterval) (iv as IImplementable).Implementation : null, flags );
+      Impl.PasteTrack( cobj != null ? (ITrackClipObject) cobj.Implementation : null, iv != null ? (IInterval) iv.Implementation : null, flags );
     }
     bool IAnimatable.CanCopySubTrack(int subNum, IInterval iv, uint flags)
     {
@@ -1873,7 +1873,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool CanCopySubTrackHandlerAutodesk_Max_IAnimatable(int subNum, IInterval iv, uint flags);
     private bool CanCopySubTrack_ImplAnimatable(int subNum, IInterval iv, uint flags)
     {
-      return Impl.CanCopySubTrack( subNum, iv != null ? (IInterval) (iv as IImplementable).Implementation : null, flags );
+      return Impl.CanCopySubTrack( subNum, iv != null ? (IInterval) iv.Implementation : null, flags );
     }
     bool IAnimatable.CanPasteSubTrack(int subNum, ITrackClipObject cobj, IInterval iv, uint flags)
     {
@@ -1883,7 +1883,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool CanPasteSubTrackHandlerAutodesk_Max_IAnimatable(int subNum, ITrackClipObject cobj, IInterval iv, uint flags);
     private bool CanPasteSubTrack_ImplAnimatable(int subNum, ITrackClipObject cobj, IInterval iv, uint flags)
     {
-      return Impl.CanPasteSubTrack( subNum, cobj != null ? (ITrackClipObject) (cobj as IImplementable).Implementation : null, iv != null ? (IInterval) (iv as IImplementable).Implementation : null, flags );
+      return Impl.CanPasteSubTrack( subNum, cobj != null ? (ITrackClipObject) cobj.Implementation : null, iv != null ? (IInterval) iv.Implementation : null, flags );
     }
     ITrackClipObject IAnimatable.CopySubTrack(int subNum, IInterval iv, uint flags)
     {
@@ -1894,7 +1894,7 @@ namespace Autodesk.Max.Remoting
     private delegate ITrackClipObject CopySubTrackHandlerAutodesk_Max_IAnimatable(int subNum, IInterval iv, uint flags);
     private ITrackClipObject CopySubTrack_ImplAnimatable(int subNum, IInterval iv, uint flags)
     {
-      return Impl.CopySubTrack( subNum, iv != null ? (IInterval) (iv as IImplementable).Implementation : null, flags );
+      return Impl.CopySubTrack( subNum, iv != null ? (IInterval) iv.Implementation : null, flags );
     }
     void IAnimatable.PasteSubTrack(int subNum, ITrackClipObject cobj, IInterval iv, uint flags)
     {
@@ -1906,7 +1906,7 @@ namespace Autodesk.Max.Remoting
     private delegate void PasteSubTrackHandlerAutodesk_Max_IAnimatable(int subNum, ITrackClipObject cobj, IInterval iv, uint flags);
     private void PasteSubTrack_ImplAnimatable(int subNum, ITrackClipObject cobj, IInterval iv, uint flags)
     {
-      Impl.PasteSubTrack( subNum, cobj != null ? (ITrackClipObject) (cobj as IImplementable).Implementation : null, iv != null ? (IInterval) (iv as IImplementable).Implementation : null, flags );
+      Impl.PasteSubTrack( subNum, cobj != null ? (ITrackClipObject) cobj.Implementation : null, iv != null ? (IInterval) iv.Implementation : null, flags );
     }
     int IAnimatable.GetTrackVSpace(int lineHeight)
     {
@@ -1926,7 +1926,7 @@ namespace Autodesk.Max.Remoting
     private delegate int HitTestTrackHandlerAutodesk_Max_IAnimatable(ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcTrack, float zoom, int scroll, uint flags);
     private int HitTestTrack_ImplAnimatable(ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcTrack, float zoom, int scroll, uint flags)
     {
-      return Impl.HitTestTrack( hits != null ? (ITab<ITrackHitRecord>) (hits as IImplementable).Implementation : null, rcHit != null ? (IBox2) (rcHit as IImplementable).Implementation : null, rcTrack != null ? (IBox2) (rcTrack as IImplementable).Implementation : null, zoom, scroll, flags );
+      return Impl.HitTestTrack( hits != null ? (ITab<ITrackHitRecord>) hits.Implementation : null, rcHit != null ? (IBox2) rcHit.Implementation : null, rcTrack != null ? (IBox2) rcTrack.Implementation : null, zoom, scroll, flags );
     }
     int IAnimatable.PaintTrack(IParamDimensionBase dim, nint hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags)
     {
@@ -1938,7 +1938,7 @@ namespace Autodesk.Max.Remoting
     private delegate int PaintTrackHandlerAutodesk_Max_IAnimatable(IParamDimensionBase dim, nint hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags);
     private int PaintTrack_ImplAnimatable(IParamDimensionBase dim, nint hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags)
     {
-      return Impl.PaintTrack( dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, hdc, rcTrack != null ? (IBox2) (rcTrack as IImplementable).Implementation : null, rcPaint != null ? (IBox2) (rcPaint as IImplementable).Implementation : null, zoom, scroll, flags );
+      return Impl.PaintTrack( dim != null ? (IParamDimensionBase) dim.Implementation : null, hdc, rcTrack != null ? (IBox2) rcTrack.Implementation : null, rcPaint != null ? (IBox2) rcPaint.Implementation : null, zoom, scroll, flags );
     }
     int IAnimatable.PaintSubTrack(int subNum, IParamDimensionBase dim, nint hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags)
     {
@@ -1948,7 +1948,7 @@ namespace Autodesk.Max.Remoting
     private delegate int PaintSubTrackHandlerAutodesk_Max_IAnimatable(int subNum, IParamDimensionBase dim, nint hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags);
     private int PaintSubTrack_ImplAnimatable(int subNum, IParamDimensionBase dim, nint hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags)
     {
-      return Impl.PaintSubTrack( subNum, dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, hdc, rcTrack != null ? (IBox2) (rcTrack as IImplementable).Implementation : null, rcPaint != null ? (IBox2) (rcPaint as IImplementable).Implementation : null, zoom, scroll, flags );
+      return Impl.PaintSubTrack( subNum, dim != null ? (IParamDimensionBase) dim.Implementation : null, hdc, rcTrack != null ? (IBox2) rcTrack.Implementation : null, rcPaint != null ? (IBox2) rcPaint.Implementation : null, zoom, scroll, flags );
     }
     int IAnimatable.PaintFCurves(IParamDimensionBase dim, nint hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
     {
@@ -1958,7 +1958,7 @@ namespace Autodesk.Max.Remoting
     private delegate int PaintFCurvesHandlerAutodesk_Max_IAnimatable(IParamDimensionBase dim, nint hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags);
     private int PaintFCurves_ImplAnimatable(IParamDimensionBase dim, nint hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
     {
-      return Impl.PaintFCurves( dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, hdc, rcGraph != null ? (IBox2) (rcGraph as IImplementable).Implementation : null, rcPaint != null ? (IBox2) (rcPaint as IImplementable).Implementation : null, tzoom, tscroll, vzoom, vscroll, flags );
+      return Impl.PaintFCurves( dim != null ? (IParamDimensionBase) dim.Implementation : null, hdc, rcGraph != null ? (IBox2) rcGraph.Implementation : null, rcPaint != null ? (IBox2) rcPaint.Implementation : null, tzoom, tscroll, vzoom, vscroll, flags );
     }
     int IAnimatable.HitTestFCurves(IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
     {
@@ -1968,7 +1968,7 @@ namespace Autodesk.Max.Remoting
     private delegate int HitTestFCurvesHandlerAutodesk_Max_IAnimatable(IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags);
     private int HitTestFCurves_ImplAnimatable(IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
     {
-      return Impl.HitTestFCurves( dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, hits != null ? (ITab<ITrackHitRecord>) (hits as IImplementable).Implementation : null, rcHit != null ? (IBox2) (rcHit as IImplementable).Implementation : null, rcGraph != null ? (IBox2) (rcGraph as IImplementable).Implementation : null, tzoom, tscroll, vzoom, vscroll, flags );
+      return Impl.HitTestFCurves( dim != null ? (IParamDimensionBase) dim.Implementation : null, hits != null ? (ITab<ITrackHitRecord>) hits.Implementation : null, rcHit != null ? (IBox2) rcHit.Implementation : null, rcGraph != null ? (IBox2) rcGraph.Implementation : null, tzoom, tscroll, vzoom, vscroll, flags );
     }
     int IAnimatable.PaintSubFCurves(int subNum, IParamDimensionBase dim, nint hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
     {
@@ -1978,7 +1978,7 @@ namespace Autodesk.Max.Remoting
     private delegate int PaintSubFCurvesHandlerAutodesk_Max_IAnimatable(int subNum, IParamDimensionBase dim, nint hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags);
     private int PaintSubFCurves_ImplAnimatable(int subNum, IParamDimensionBase dim, nint hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
     {
-      return Impl.PaintSubFCurves( subNum, dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, hdc, rcGraph != null ? (IBox2) (rcGraph as IImplementable).Implementation : null, rcPaint != null ? (IBox2) (rcPaint as IImplementable).Implementation : null, tzoom, tscroll, vzoom, vscroll, flags );
+      return Impl.PaintSubFCurves( subNum, dim != null ? (IParamDimensionBase) dim.Implementation : null, hdc, rcGraph != null ? (IBox2) rcGraph.Implementation : null, rcPaint != null ? (IBox2) rcPaint.Implementation : null, tzoom, tscroll, vzoom, vscroll, flags );
     }
     int IAnimatable.HitTestSubFCurves(int subNum, IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
     {
@@ -1988,7 +1988,7 @@ namespace Autodesk.Max.Remoting
     private delegate int HitTestSubFCurvesHandlerAutodesk_Max_IAnimatable(int subNum, IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags);
     private int HitTestSubFCurves_ImplAnimatable(int subNum, IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
     {
-      return Impl.HitTestSubFCurves( subNum, dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, hits != null ? (ITab<ITrackHitRecord>) (hits as IImplementable).Implementation : null, rcHit != null ? (IBox2) (rcHit as IImplementable).Implementation : null, rcGraph != null ? (IBox2) (rcGraph as IImplementable).Implementation : null, tzoom, tscroll, vzoom, vscroll, flags );
+      return Impl.HitTestSubFCurves( subNum, dim != null ? (IParamDimensionBase) dim.Implementation : null, hits != null ? (ITab<ITrackHitRecord>) hits.Implementation : null, rcHit != null ? (IBox2) rcHit.Implementation : null, rcGraph != null ? (IBox2) rcGraph.Implementation : null, tzoom, tscroll, vzoom, vscroll, flags );
     }
     void IAnimatable.EditTrackParams(int t, IParamDimensionBase dim, string pname, nint hParent, IIObjParam ip, EditTrackFlags flags)
     {
@@ -2000,7 +2000,7 @@ namespace Autodesk.Max.Remoting
     private delegate void EditTrackParamsHandlerAutodesk_Max_IAnimatable(int t, IParamDimensionBase dim, string pname, nint hParent, IIObjParam ip, EditTrackFlags flags);
     private void EditTrackParams_ImplAnimatable(int t, IParamDimensionBase dim, string pname, nint hParent, IIObjParam ip, EditTrackFlags flags)
     {
-      Impl.EditTrackParams( t, dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, pname, hParent, ip != null ? (IIObjParam) (ip as IImplementable).Implementation : null, flags );
+      Impl.EditTrackParams( t, dim != null ? (IParamDimensionBase) dim.Implementation : null, pname, hParent, ip != null ? (IIObjParam) ip.Implementation : null, flags );
     }
     TrackParamsFlags IAnimatable.TrackParamsType
     {
@@ -2028,7 +2028,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool GetFCurveExtentsHandlerAutodesk_Max_IAnimatable(IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags);
     private bool GetFCurveExtents_ImplAnimatable(IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags)
     {
-      return Impl.GetFCurveExtents( dim != null ? (IParamDimensionBase) (dim as IImplementable).Implementation : null, ref min, ref max, flags );
+      return Impl.GetFCurveExtents( dim != null ? (IParamDimensionBase) dim.Implementation : null, ref min, ref max, flags );
     }
     void IAnimatable.AddNoteTrack(INoteTrack note)
     {
@@ -2040,7 +2040,7 @@ namespace Autodesk.Max.Remoting
     private delegate void AddNoteTrackHandlerAutodesk_Max_IAnimatable(INoteTrack note);
     private void AddNoteTrack_ImplAnimatable(INoteTrack note)
     {
-      Impl.AddNoteTrack( note != null ? (INoteTrack) (note as IImplementable).Implementation : null );
+      Impl.AddNoteTrack( note != null ? (INoteTrack) note.Implementation : null );
     }
     void IAnimatable.DeleteNoteTrack(INoteTrack note, bool delNote)
     {
@@ -2052,7 +2052,7 @@ namespace Autodesk.Max.Remoting
     private delegate void DeleteNoteTrackHandlerAutodesk_Max_IAnimatable(INoteTrack note, bool delNote);
     private void DeleteNoteTrack_ImplAnimatable(INoteTrack note, bool delNote)
     {
-      Impl.DeleteNoteTrack( note != null ? (INoteTrack) (note as IImplementable).Implementation : null, delNote );
+      Impl.DeleteNoteTrack( note != null ? (INoteTrack) note.Implementation : null, delNote );
     }
     bool IAnimatable.NoteTracks
     {
@@ -2108,7 +2108,7 @@ namespace Autodesk.Max.Remoting
     private delegate void GetSystemNodesHandlerAutodesk_Max_IAnimatable(IINodeTab nodes, SysNodeContext Context);
     private void GetSystemNodes_ImplAnimatable(IINodeTab nodes, SysNodeContext Context)
     {
-      Impl.GetSystemNodes( nodes != null ? (IINodeTab) (nodes as IImplementable).Implementation : null, Context );
+      Impl.GetSystemNodes( nodes != null ? (IINodeTab) nodes.Implementation : null, Context );
     }
     bool IAnimatable.IsSubClassOf(IClass_ID classID)
     {
@@ -2118,7 +2118,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool IsSubClassOfHandlerAutodesk_Max_IAnimatable(IClass_ID classID);
     private bool IsSubClassOf_ImplAnimatable(IClass_ID classID)
     {
-      return Impl.IsSubClassOf( classID != null ? (IClass_ID) (classID as IImplementable).Implementation : null );
+      return Impl.IsSubClassOf( classID != null ? (IClass_ID) classID.Implementation : null );
     }
     void IAnimatable.MouseCycleCompleted(int t)
     {
@@ -2185,7 +2185,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvSaveDataHandlerAutodesk_Max_IAnimatable(IISave isave, ushort id);
     private bool SvSaveData_ImplAnimatable(IISave isave, ushort id)
     {
-      return Impl.SvSaveData( isave != null ? (IISave) (isave as IImplementable).Implementation : null, id );
+      return Impl.SvSaveData( isave != null ? (IISave) isave.Implementation : null, id );
     }
     bool IAnimatable.SvLoadData(IILoad iLoad)
     {
@@ -2195,7 +2195,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvLoadDataHandlerAutodesk_Max_IAnimatable(IILoad iLoad);
     private bool SvLoadData_ImplAnimatable(IILoad iLoad)
     {
-      return Impl.SvLoadData( iLoad != null ? (IILoad) (iLoad as IImplementable).Implementation : null );
+      return Impl.SvLoadData( iLoad != null ? (IILoad) iLoad.Implementation : null );
     }
     uint IAnimatable.SvGetRefIndex
     {
@@ -2239,7 +2239,7 @@ namespace Autodesk.Max.Remoting
     private delegate ISvGraphNodeReference SvTraverseAnimGraphHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IAnimatable owner, int id, uint flags);
     private ISvGraphNodeReference SvTraverseAnimGraph_ImplAnimatable(IIGraphObjectManager gom, IAnimatable owner, int id, uint flags)
     {
-      return Impl.SvTraverseAnimGraph( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, owner != null ? (IAnimatable) (owner as IImplementable).Implementation : null, id, flags );
+      return Impl.SvTraverseAnimGraph( gom != null ? (IIGraphObjectManager) gom.Implementation : null, owner != null ? (IAnimatable) owner.Implementation : null, id, flags );
     }
     ISvGraphNodeReference IAnimatable.SvStdTraverseAnimGraph(IIGraphObjectManager gom, IAnimatable owner, int id, uint flags)
     {
@@ -2250,7 +2250,7 @@ namespace Autodesk.Max.Remoting
     private delegate ISvGraphNodeReference SvStdTraverseAnimGraphHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IAnimatable owner, int id, uint flags);
     private ISvGraphNodeReference SvStdTraverseAnimGraph_ImplAnimatable(IIGraphObjectManager gom, IAnimatable owner, int id, uint flags)
     {
-      return Impl.SvStdTraverseAnimGraph( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, owner != null ? (IAnimatable) (owner as IImplementable).Implementation : null, id, flags );
+      return Impl.SvStdTraverseAnimGraph( gom != null ? (IIGraphObjectManager) gom.Implementation : null, owner != null ? (IAnimatable) owner.Implementation : null, id, flags );
     }
     bool IAnimatable.SvCanInitiateLink(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2260,7 +2260,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvCanInitiateLinkHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private bool SvCanInitiateLink_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvCanInitiateLink( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvCanInitiateLink( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     bool IAnimatable.SvCanConcludeLink(IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeChild)
     {
@@ -2270,7 +2270,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvCanConcludeLinkHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeChild);
     private bool SvCanConcludeLink_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeChild)
     {
-      return Impl.SvCanConcludeLink( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null, gNodeChild != null ? (IIGraphNode) (gNodeChild as IImplementable).Implementation : null );
+      return Impl.SvCanConcludeLink( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null, gNodeChild != null ? (IIGraphNode) gNodeChild.Implementation : null );
     }
     string IAnimatable.SvGetName(IIGraphObjectManager gom, IIGraphNode gNode, bool isBeingEdited)
     {
@@ -2280,7 +2280,7 @@ namespace Autodesk.Max.Remoting
     private delegate string SvGetNameHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, bool isBeingEdited);
     private string SvGetName_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, bool isBeingEdited)
     {
-      return Impl.SvGetName( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null, isBeingEdited );
+      return Impl.SvGetName( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null, isBeingEdited );
     }
     bool IAnimatable.SvCanSetName(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2290,7 +2290,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvCanSetNameHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private bool SvCanSetName_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvCanSetName( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvCanSetName( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     bool IAnimatable.SvSetName(IIGraphObjectManager gom, IIGraphNode gNode, string name)
     {
@@ -2300,7 +2300,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvSetNameHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, string name);
     private bool SvSetName_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, string name)
     {
-      return Impl.SvSetName( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null, name );
+      return Impl.SvSetName( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null, name );
     }
     bool IAnimatable.SvCanRemoveThis(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2310,7 +2310,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvCanRemoveThisHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private bool SvCanRemoveThis_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvCanRemoveThis( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvCanRemoveThis( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     bool IAnimatable.SvRemoveThis(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2320,7 +2320,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvRemoveThisHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private bool SvRemoveThis_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvRemoveThis( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvRemoveThis( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     bool IAnimatable.SvIsSelected(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2330,7 +2330,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvIsSelectedHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private bool SvIsSelected_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvIsSelected( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvIsSelected( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     bool IAnimatable.SvIsHighlighted(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2340,7 +2340,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvIsHighlightedHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private bool SvIsHighlighted_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvIsHighlighted( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvIsHighlighted( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     Color IAnimatable.SvHighlightColor(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2351,7 +2351,7 @@ namespace Autodesk.Max.Remoting
     private delegate Color SvHighlightColorHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private Color SvHighlightColor_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvHighlightColor( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvHighlightColor( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     Color IAnimatable.SvGetSwatchColor(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2361,7 +2361,7 @@ namespace Autodesk.Max.Remoting
     private delegate Color SvGetSwatchColorHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private Color SvGetSwatchColor_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvGetSwatchColor( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvGetSwatchColor( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     bool IAnimatable.SvIsInactive(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2371,7 +2371,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvIsInactiveHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private bool SvIsInactive_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvIsInactive( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvIsInactive( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     bool IAnimatable.SvLinkChild(IIGraphObjectManager gom, IIGraphNode gNodeThis, IIGraphNode gNodeChild)
     {
@@ -2381,7 +2381,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvLinkChildHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeThis, IIGraphNode gNodeChild);
     private bool SvLinkChild_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeThis, IIGraphNode gNodeChild)
     {
-      return Impl.SvLinkChild( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNodeThis != null ? (IIGraphNode) (gNodeThis as IImplementable).Implementation : null, gNodeChild != null ? (IIGraphNode) (gNodeChild as IImplementable).Implementation : null );
+      return Impl.SvLinkChild( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNodeThis != null ? (IIGraphNode) gNodeThis.Implementation : null, gNodeChild != null ? (IIGraphNode) gNodeChild.Implementation : null );
     }
     bool IAnimatable.SvHandleDoubleClick(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2391,7 +2391,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvHandleDoubleClickHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private bool SvHandleDoubleClick_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvHandleDoubleClick( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvHandleDoubleClick( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     IMultiSelectCallback IAnimatable.SvGetMultiSelectCallback(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2404,7 +2404,7 @@ namespace Autodesk.Max.Remoting
     private delegate IMultiSelectCallback SvGetMultiSelectCallbackHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private IMultiSelectCallback SvGetMultiSelectCallback_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvGetMultiSelectCallback( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvGetMultiSelectCallback( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     bool IAnimatable.SvCanSelect(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2414,7 +2414,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvCanSelectHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private bool SvCanSelect_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvCanSelect( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvCanSelect( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     bool IAnimatable.SvEditProperties(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2424,7 +2424,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvEditPropertiesHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private bool SvEditProperties_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvEditProperties( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvEditProperties( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     string IAnimatable.SvGetTip(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2434,7 +2434,7 @@ namespace Autodesk.Max.Remoting
     private delegate string SvGetTipHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private string SvGetTip_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvGetTip( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvGetTip( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     string IAnimatable.SvGetRefTip(IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeMaker)
     {
@@ -2444,7 +2444,7 @@ namespace Autodesk.Max.Remoting
     private delegate string SvGetRefTipHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeMaker);
     private string SvGetRefTip_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeMaker)
     {
-      return Impl.SvGetRefTip( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null, gNodeMaker != null ? (IIGraphNode) (gNodeMaker as IImplementable).Implementation : null );
+      return Impl.SvGetRefTip( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null, gNodeMaker != null ? (IIGraphNode) gNodeMaker.Implementation : null );
     }
     bool IAnimatable.SvCanDetach(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2454,7 +2454,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvCanDetachHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private bool SvCanDetach_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvCanDetach( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvCanDetach( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     bool IAnimatable.SvDetach(IIGraphObjectManager gom, IIGraphNode gNode)
     {
@@ -2464,7 +2464,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvDetachHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNode);
     private bool SvDetach_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
     {
-      return Impl.SvDetach( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNode != null ? (IIGraphNode) (gNode as IImplementable).Implementation : null );
+      return Impl.SvDetach( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNode != null ? (IIGraphNode) gNode.Implementation : null );
     }
     string IAnimatable.SvGetRelTip(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
     {
@@ -2474,7 +2474,7 @@ namespace Autodesk.Max.Remoting
     private delegate string SvGetRelTipHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker);
     private string SvGetRelTip_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
     {
-      return Impl.SvGetRelTip( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNodeTarget != null ? (IIGraphNode) (gNodeTarget as IImplementable).Implementation : null, id, gNodeMaker != null ? (IIGraphNode) (gNodeMaker as IImplementable).Implementation : null );
+      return Impl.SvGetRelTip( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNodeTarget != null ? (IIGraphNode) gNodeTarget.Implementation : null, id, gNodeMaker != null ? (IIGraphNode) gNodeMaker.Implementation : null );
     }
     bool IAnimatable.SvCanDetachRel(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
     {
@@ -2484,7 +2484,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvCanDetachRelHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker);
     private bool SvCanDetachRel_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
     {
-      return Impl.SvCanDetachRel( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNodeTarget != null ? (IIGraphNode) (gNodeTarget as IImplementable).Implementation : null, id, gNodeMaker != null ? (IIGraphNode) (gNodeMaker as IImplementable).Implementation : null );
+      return Impl.SvCanDetachRel( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNodeTarget != null ? (IIGraphNode) gNodeTarget.Implementation : null, id, gNodeMaker != null ? (IIGraphNode) gNodeMaker.Implementation : null );
     }
     bool IAnimatable.SvDetachRel(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
     {
@@ -2494,7 +2494,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvDetachRelHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker);
     private bool SvDetachRel_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
     {
-      return Impl.SvDetachRel( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNodeTarget != null ? (IIGraphNode) (gNodeTarget as IImplementable).Implementation : null, id, gNodeMaker != null ? (IIGraphNode) (gNodeMaker as IImplementable).Implementation : null );
+      return Impl.SvDetachRel( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNodeTarget != null ? (IIGraphNode) gNodeTarget.Implementation : null, id, gNodeMaker != null ? (IIGraphNode) gNodeMaker.Implementation : null );
     }
     bool IAnimatable.SvHandleRelDoubleClick(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
     {
@@ -2504,7 +2504,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool SvHandleRelDoubleClickHandlerAutodesk_Max_IAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker);
     private bool SvHandleRelDoubleClick_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
     {
-      return Impl.SvHandleRelDoubleClick( gom != null ? (IIGraphObjectManager) (gom as IImplementable).Implementation : null, gNodeTarget != null ? (IIGraphNode) (gNodeTarget as IImplementable).Implementation : null, id, gNodeMaker != null ? (IIGraphNode) (gNodeMaker as IImplementable).Implementation : null );
+      return Impl.SvHandleRelDoubleClick( gom != null ? (IIGraphObjectManager) gom.Implementation : null, gNodeTarget != null ? (IIGraphNode) gNodeTarget.Implementation : null, id, gNodeMaker != null ? (IIGraphNode) gNodeMaker.Implementation : null );
     }
     IICustAttribContainer IAnimatable.CustAttribContainer
     {
@@ -2697,7 +2697,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool IsParamBlockDesc2UsedHandlerAutodesk_Max_IAnimatable(IParamBlockDesc2 desc);
     private bool IsParamBlockDesc2Used_ImplAnimatable(IParamBlockDesc2 desc)
     {
-      return Impl.IsParamBlockDesc2Used( desc != null ? (IParamBlockDesc2) (desc as IImplementable).Implementation : null );
+      return Impl.IsParamBlockDesc2Used( desc != null ? (IParamBlockDesc2) desc.Implementation : null );
     }
     bool IAnimatable.GetMacroRecorderName(bool used_as_rhs_value, ref string objectSpecifiedName)
     {
@@ -2726,7 +2726,7 @@ namespace Autodesk.Max.Remoting
       // null gives false. A non-null other that is not IImplementable makes the "as" cast yield
       // null, so reading .Implementation throws NullReferenceException. This comparison runs on
       // the calling thread, without Invoke.
-      return (other==null) ? false : Implementation.Equals((other as IImplementable).Implementation);
+      return (other==null) ? false : Implementation.Equals(other.Implementation);
     }
   }
 }

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
 		{
 			// Equality and hashing both go through this object, so two proxies over the same
 			// underlying object compare equal and hash alike.
-			get { return ( (IImplementable)impl ).Implementation; }
+			get { return ( impl ).Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting {
 		{
 			if ( other == null) return false;
 			// Throws if other does not implement IImplementable.
-			return this.Implementation.Equals( ( (IImplementable)other ).Implementation );
+			return this.Implementation.Equals( ( other ).Implementation );
 		}
 
 		#endregion

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 		#region Constructor
 
 		public RIATSCustomDeps( Autodesk.Max.IIATSCustomDeps impl, ISynchronizeInvoke sync )
-			: base( impl as Autodesk.Max.IFPStaticInterface, sync )
+			: base( impl, sync )
 		{
 		}
 
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting {
 			// The wrapped call needs the underlying array, not the proxy, so the proxy is
 			// unwrapped; a non-null argument that is not IImplementable throws
 			// NullReferenceException here.
-			return this.Impl.GetFiles( files == null ? null : (Autodesk.Max.MaxSDK.IArray<string>)(files as IImplementable).Implementation );
+			return this.Impl.GetFiles( files == null ? null : (Autodesk.Max.MaxSDK.IArray<string>)files.Implementation );
 		}
 
 		public int AddFile( string szFile ) 
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting {
 		{
 			// The callback is unwrapped to its underlying object before being passed on; null is
 			// passed through unchanged.
-			this.Impl.EnumAuxFiles( nameEnum == null ? null : (IAssetEnumCallback)(nameEnum as IImplementable).Implementation, flags );
+			this.Impl.EnumAuxFiles( nameEnum == null ? null : (IAssetEnumCallback)nameEnum.Implementation, flags );
 		}
 		private delegate bool LaunchDialogHandler( IntPtr hParent );
 		private delegate int NumFilesHandler();

@@ -103,7 +103,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
      // passed on as null. A non-null argument that does not implement IImplementable makes the
      // "as" yield null and throws when Implementation is read. Every wrapped argument in this
      // class follows this rule.
-     return Impl.GetSelectedFiles((fileList == null) ? null : (IArray<String>)(fileList as IImplementable).Implementation);
+     return Impl.GetSelectedFiles((fileList == null) ? null : (IArray<String>)fileList.Implementation);
   }
 
   private delegate int GetFilesByFileSystemStatusHandler(uint dwFSStatus, IArray<String> fileList);
@@ -120,7 +120,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   /// </summary>
   int GetFilesByFileSystemStatus_ImplIATSMax(uint dwFSStatus, IArray<String> fileList)
   {
-     return Impl.GetFilesByFileSystemStatus(dwFSStatus, (fileList == null) ? null : (IArray<String>)(fileList as IImplementable).Implementation);
+     return Impl.GetFilesByFileSystemStatus(dwFSStatus, (fileList == null) ? null : (IArray<String>)fileList.Implementation);
   }
 
   private delegate uint GetFileSystemStatusHandler(String szFilename);
@@ -151,7 +151,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   /// </summary>
   int GetResolvedPaths_ImplIATSMax(IArray<String> fileList, IArray<String> resolvedFileList)
   {
-     return Impl.GetResolvedPaths((fileList == null) ? null : (IArray<String>)(fileList as IImplementable).Implementation, (resolvedFileList == null) ? null : (IArray<String>)(resolvedFileList as IImplementable).Implementation);
+     return Impl.GetResolvedPaths((fileList == null) ? null : (IArray<String>)fileList.Implementation, (resolvedFileList == null) ? null : (IArray<String>)resolvedFileList.Implementation);
   }
 
   private delegate int GetDependencyFileListHandler(IAnimatable animatable, IArray<String> fileList, bool includeRefHierarchy);
@@ -169,7 +169,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   /// </summary>
   int GetDependencyFileList_ImplIATSMax(IAnimatable animatable, IArray<String> fileList, bool includeRefHierarchy)
   {
-     return Impl.GetDependencyFileList((animatable == null) ? null : (IAnimatable)(animatable as IImplementable).Implementation, (fileList == null) ? null : (IArray<String>)(fileList as IImplementable).Implementation, includeRefHierarchy);
+     return Impl.GetDependencyFileList((animatable == null) ? null : (IAnimatable)animatable.Implementation, (fileList == null) ? null : (IArray<String>)fileList.Implementation, includeRefHierarchy);
   }
 
   private delegate int NumFilesHandler();
@@ -200,7 +200,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   }
   int GetFiles_ImplIATSMax(IArray<String> fileList)
   {
-     return Impl.GetFiles((fileList == null) ? null : (IArray<String>)(fileList as IImplementable).Implementation);
+     return Impl.GetFiles((fileList == null) ? null : (IArray<String>)fileList.Implementation);
   }
 
   private delegate int GetATSFileListHandler(IATSFileList atsFileList, bool bSetAllActive, bool bTagExcluded);
@@ -217,7 +217,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   /// </summary>
   int GetATSFileList_ImplIATSMax(IATSFileList atsFileList, bool bSetAllActive, bool bTagExcluded)
   {
-     return Impl.GetATSFileList((atsFileList == null) ? null : (IATSFileList)(atsFileList as IImplementable).Implementation, bSetAllActive, bTagExcluded);
+     return Impl.GetATSFileList((atsFileList == null) ? null : (IATSFileList)atsFileList.Implementation, bSetAllActive, bTagExcluded);
   }
 
   private delegate int GetDependentFilesHandler(string szFile, bool bRecurse, IArray<String> fileList, bool bIncludeOutputFiles);
@@ -234,7 +234,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   /// </summary>
   int GetDependentFiles_ImplIATSMax(string szFile, bool bRecurse, IArray<String> fileList, bool bIncludeOutputFiles)
   {
-     return Impl.GetDependentFiles(szFile, bRecurse, (fileList == null) ? null : (IArray<String>)(fileList as IImplementable).Implementation, bIncludeOutputFiles);
+     return Impl.GetDependentFiles(szFile, bRecurse, (fileList == null) ? null : (IArray<String>)fileList.Implementation, bIncludeOutputFiles);
   }
 
   private delegate bool IsInputFileHandler(string szFile);
@@ -263,7 +263,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   }
   void SelectFiles_ImplIATSMax(IArray<String> fileList)
   {
-     Impl.SelectFiles((fileList == null) ? null : (IArray<String>)(fileList as IImplementable).Implementation);
+     Impl.SelectFiles((fileList == null) ? null : (IArray<String>)fileList.Implementation);
   }
 
   private delegate void ClearSelectionHandler();
@@ -762,7 +762,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   bool Checkin_ImplIATSMax(int iProviderIndex, IArray<String> fileList, ref String strComment)
   {
      // Only the list is unwrapped. The comment is forwarded by reference.
-     return Impl.Checkin(iProviderIndex, (fileList == null) ? null : (IArray<String>)(fileList as IImplementable).Implementation, ref strComment);
+     return Impl.Checkin(iProviderIndex, (fileList == null) ? null : (IArray<String>)fileList.Implementation, ref strComment);
   }
 
   /// <summary>
@@ -786,7 +786,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   }
   bool Checkout_ImplIATSMax(int iProviderIndex, IArray<String> fileList, ref String strComment)
   {
-     return Impl.Checkout(iProviderIndex, (fileList == null) ? null : (IArray<String>)(fileList as IImplementable).Implementation, ref strComment);
+     return Impl.Checkout(iProviderIndex, (fileList == null) ? null : (IArray<String>)fileList.Implementation, ref strComment);
   }
 
   private delegate bool UnCheckoutHandler(int iProviderIndex, IArray<String> fileList);
@@ -800,7 +800,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   }
   bool UnCheckout_ImplIATSMax(int iProviderIndex, IArray<String> fileList)
   {
-     return Impl.UnCheckout(iProviderIndex, (fileList == null) ? null : (IArray<String>)(fileList as IImplementable).Implementation);
+     return Impl.UnCheckout(iProviderIndex, (fileList == null) ? null : (IArray<String>)fileList.Implementation);
   }
 
   /// <summary>
@@ -824,7 +824,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   {
      // pIsHidden is an ITab wrapper. It is unwrapped the same way as the file list, and null stays
      // null.
-     return Impl.AddFiles(iProviderIndex, (fileList == null) ? null : (IArray<String>)(fileList as IImplementable).Implementation, ref strComment, (pIsHidden == null) ? null : (ITab<bool>)(pIsHidden as IImplementable).Implementation);
+     return Impl.AddFiles(iProviderIndex, (fileList == null) ? null : (IArray<String>)fileList.Implementation, ref strComment, (pIsHidden == null) ? null : (ITab<bool>)pIsHidden.Implementation);
   }
 
   private delegate bool GetLatestHandler(int iProviderIndex, IArray<String> fileList);
@@ -838,7 +838,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   }
   bool GetLatest_ImplIATSMax(int iProviderIndex, IArray<String> fileList)
   {
-     return Impl.GetLatest(iProviderIndex, (fileList == null) ? null : (IArray<String>)(fileList as IImplementable).Implementation);
+     return Impl.GetLatest(iProviderIndex, (fileList == null) ? null : (IArray<String>)fileList.Implementation);
   }
 
   private delegate void CheckForDependentFilesHandler(int iProviderIndex, string szFilename);
@@ -1148,7 +1148,7 @@ public class RIATSMax : RFPStaticInterface, IIATSMax
   {
      // A null refTarget is passed on as null. A non-null one must be an IImplementable wrapper or
      // the unwrap throws.
-     return Impl.RetargetAssets((refTarget == null) ? null : (IReferenceTarget)(refTarget as IImplementable).Implementation, aOldPath, aNewPath, aCreateOutputFolder);
+     return Impl.RetargetAssets((refTarget == null) ? null : (IReferenceTarget)refTarget.Implementation, aOldPath, aNewPath, aCreateOutputFolder);
   }
   #endregion
 }

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public object Implementation
     {
-      get { return ((IImplementable)impl).Implementation;}
+      get { return impl.Implementation;}
     }
 
     /// <summary>
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
       if (other == null) return false;
       // Both sides are compared by their underlying implementations. The other object must
       // implement IImplementable, or this cast throws.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     // System.UInt32 ATSNotifyCallback(Autodesk.Max.IATSNotifyParams pATSNotifyParams, System.IntPtr pClientPtr)
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
       // A wrapped parameter object is replaced by its implementation before the real callback sees
       // it. Null passes through as null. A non-null argument that does not implement
       // IImplementable makes the "as" yield null and throws here.
-      return Impl.ATSNotifyCallback(pATSNotifyParams == null ? null : (Autodesk.Max.IATSNotifyParams)((pATSNotifyParams as Autodesk.Max.IImplementable).Implementation), pClientPtr);
+      return Impl.ATSNotifyCallback(pATSNotifyParams == null ? null : (Autodesk.Max.IATSNotifyParams)(pATSNotifyParams.Implementation), pClientPtr);
     }
 
   }

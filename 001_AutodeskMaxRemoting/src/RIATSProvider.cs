@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public object Implementation
     {
-      get { return ((IImplementable)impl).Implementation;}
+      get { return impl.Implementation;}
     }
 
     /// <summary>
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
       if (other == null) return false;
       // Two proxies around the same provider compare equal. The other argument must implement
       // IImplementable.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     // System.String ProviderName
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting
     {
       // The client info is unwrapped to its implementation before the provider receives it. Null
       // stays null. A non-null value that is not IImplementable throws.
-      return Impl.Initialize(atsClientInfo == null ? null : (Autodesk.Max.IATSClientInfo)((atsClientInfo as Autodesk.Max.IImplementable).Implementation), atsOptions);
+      return Impl.Initialize(atsClientInfo == null ? null : (Autodesk.Max.IATSClientInfo)(atsClientInfo.Implementation), atsOptions);
     }
 
     // System.Int32 Uninitialize(System.UInt32 atsOptions)
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting
       // This is the unwrap pattern shared by every file-list method. A null list reaches the
       // provider as null. Otherwise the list must implement IImplementable, or a
       // NullReferenceException is raised here.
-      return Impl.Checkin(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), szComment, atsOptions);
+      return Impl.Checkin(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), szComment, atsOptions);
     }
 
     // System.Int32 Checkout(Autodesk.Max.IATSFileList atsFileList, System.String szComment, System.UInt32 atsOptions)
@@ -291,7 +291,7 @@ namespace Autodesk.Max.Remoting
 
     private int Checkout_ImplIATSProvider(Autodesk.Max.IATSFileList atsFileList, string szComment, uint atsOptions)
     {
-      return Impl.Checkout(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), szComment, atsOptions);
+      return Impl.Checkout(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), szComment, atsOptions);
     }
 
     // System.Int32 UndoCheckout(Autodesk.Max.IATSFileList atsFileList, System.UInt32 atsOptions)
@@ -307,7 +307,7 @@ namespace Autodesk.Max.Remoting
 
     private int UndoCheckout_ImplIATSProvider(Autodesk.Max.IATSFileList atsFileList, uint atsOptions)
     {
-      return Impl.UndoCheckout(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), atsOptions);
+      return Impl.UndoCheckout(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), atsOptions);
     }
 
     // System.Int32 GetLatest(Autodesk.Max.IATSFileList atsFileList, System.UInt32 atsOptions)
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting
 
     private int GetLatest_ImplIATSProvider(Autodesk.Max.IATSFileList atsFileList, uint atsOptions)
     {
-      return Impl.GetLatest(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), atsOptions);
+      return Impl.GetLatest(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), atsOptions);
     }
 
     // System.Int32 GetVersionRange(Autodesk.Max.IATSFileList atsFileList, ref System.UInt32 verMin, ref System.UInt32 verMax, System.UInt32 atsOptions)
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private int GetVersionRange_ImplIATSProvider(Autodesk.Max.IATSFileList atsFileList, ref uint verMin, ref uint verMax, uint atsOptions)
     {
-      return Impl.GetVersionRange(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), ref verMin, ref verMax, atsOptions);
+      return Impl.GetVersionRange(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), ref verMin, ref verMax, atsOptions);
     }
 
     // System.Int32 GetVersion(Autodesk.Max.IATSFileList atsFileList, System.UInt32 ver, System.UInt32 atsOptions)
@@ -367,7 +367,7 @@ namespace Autodesk.Max.Remoting
 
     private int GetVersion_ImplIATSProvider(Autodesk.Max.IATSFileList atsFileList, uint ver, uint atsOptions)
     {
-      return Impl.GetVersion(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), ver, atsOptions);
+      return Impl.GetVersion(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), ver, atsOptions);
     }
 
     // System.Int32 AddFiles(Autodesk.Max.IATSFileList atsFileList, System.String szComment, System.UInt32 atsOptions)
@@ -383,7 +383,7 @@ namespace Autodesk.Max.Remoting
 
     private int AddFiles_ImplIATSProvider(Autodesk.Max.IATSFileList atsFileList, string szComment, uint atsOptions)
     {
-      return Impl.AddFiles(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), szComment, atsOptions);
+      return Impl.AddFiles(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), szComment, atsOptions);
     }
 
     // System.Int32 History(Autodesk.Max.IATSFileList atsFileList, System.UInt32 atsOptions)
@@ -399,7 +399,7 @@ namespace Autodesk.Max.Remoting
 
     private int History_ImplIATSProvider(Autodesk.Max.IATSFileList atsFileList, uint atsOptions)
     {
-      return Impl.History(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), atsOptions);
+      return Impl.History(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), atsOptions);
     }
 
     // System.Int32 Properties(Autodesk.Max.IATSFileList atsFileList, System.UInt32 atsOptions)
@@ -415,7 +415,7 @@ namespace Autodesk.Max.Remoting
 
     private int Properties_ImplIATSProvider(Autodesk.Max.IATSFileList atsFileList, uint atsOptions)
     {
-      return Impl.Properties(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), atsOptions);
+      return Impl.Properties(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), atsOptions);
     }
 
     // System.Int32 GetFileStatus(Autodesk.Max.IATSFileList atsFileList, System.UInt32 atsOptions)
@@ -431,7 +431,7 @@ namespace Autodesk.Max.Remoting
 
     private int GetFileStatus_ImplIATSProvider(Autodesk.Max.IATSFileList atsFileList, uint atsOptions)
     {
-      return Impl.GetFileStatus(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), atsOptions);
+      return Impl.GetFileStatus(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), atsOptions);
     }
 
     // System.Int32 GetLockedFileUserList(Autodesk.Max.IATSFileList atsFileList, Autodesk.Max.IATSUserList atsUserList, System.UInt32 atsOptions)
@@ -449,7 +449,7 @@ namespace Autodesk.Max.Remoting
     {
       // Both the file list and the user list are unwrapped independently. Each of them may be null
       // on its own.
-      return Impl.GetLockedFileUserList(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), atsUserList == null ? null : (Autodesk.Max.IATSUserList)((atsUserList as Autodesk.Max.IImplementable).Implementation), atsOptions);
+      return Impl.GetLockedFileUserList(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), atsUserList == null ? null : (Autodesk.Max.IATSUserList)(atsUserList.Implementation), atsOptions);
     }
 
     // System.Int32 ExploreProvider(Autodesk.Max.IATSFileList atsFileList, Autodesk.Max.IATSExploreProviderParams exploreParams, System.UInt32 atsOptions)
@@ -467,7 +467,7 @@ namespace Autodesk.Max.Remoting
     {
       // The file list and the explore parameters are unwrapped separately. Null for either one is
       // forwarded as null.
-      return Impl.ExploreProvider(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), exploreParams == null ? null : (Autodesk.Max.IATSExploreProviderParams)((exploreParams as Autodesk.Max.IImplementable).Implementation), atsOptions);
+      return Impl.ExploreProvider(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), exploreParams == null ? null : (Autodesk.Max.IATSExploreProviderParams)(exploreParams.Implementation), atsOptions);
     }
 
     // System.Int32 ShowProviderOptions(System.UInt32 atsOptions)
@@ -515,7 +515,7 @@ namespace Autodesk.Max.Remoting
 
     private int GetAssociatedFiles_ImplIATSProvider(Autodesk.Max.IATSFileList atsFileList, uint atsOptions)
     {
-      return Impl.GetAssociatedFiles(atsFileList == null ? null : (Autodesk.Max.IATSFileList)((atsFileList as Autodesk.Max.IImplementable).Implementation), atsOptions);
+      return Impl.GetAssociatedFiles(atsFileList == null ? null : (Autodesk.Max.IATSFileList)(atsFileList.Implementation), atsOptions);
     }
 
     // System.Boolean IsATSMSSCCWrapper

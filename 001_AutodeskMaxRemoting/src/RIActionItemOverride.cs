@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting {
 /// </summary>
 public class RIActionItemOverride :  Proxy, IImplementable, IIActionItemOverride{
 internal IIActionItemOverride Impl{
-		get {return (IIActionItemOverride) impl;}
+		get {return impl;}
 }
 IIActionItemOverride impl;
 public RIActionItemOverride( IIActionItemOverride impl, ISynchronizeInvoke sync ) : base(sync) {
@@ -20,7 +20,7 @@ public RIActionItemOverride( IIActionItemOverride impl, ISynchronizeInvoke sync 
 public virtual void Dispose() {
 }
 public   object Implementation{
-	get{ return ((IImplementable) impl).Implementation;}
+	get{ return impl.Implementation;}
 }
 
 nint INativeObject.NativePointer{
@@ -38,7 +38,7 @@ public bool Equals( IIActionItemOverride other){
 	if (other == null) {
 		return false;
 	}
-	return Implementation.Equals( ((IImplementable) other).Implementation );
+	return Implementation.Equals( other.Implementation );
 }
 private delegate bool IsOverrideActiveHandler();
 public   bool IsOverrideActive{

@@ -25,7 +25,7 @@ public class RIActionManager10 : RBaseInterface, IIActionManager10, INativeObjec
 		// InvalidCastException instead of returning false.
 		if(other == null)
 			return false;
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 }
 #pragma warning restore 1591

@@ -34,7 +34,7 @@ public class RIAdjustMultipleTangents : Proxy, IImplementable, IIAdjustMultipleT
 	/// This yields the implementation's own underlying object, one level below impl, and that
 	/// object is what hashing and equality use.
 	/// </summary>
-	public object Implementation => ((IImplementable)impl).Implementation;
+	public object Implementation => impl.Implementation;
 
 	IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -58,7 +58,7 @@ public class RIAdjustMultipleTangents : Proxy, IImplementable, IIAdjustMultipleT
 	public bool Equals(IIAdjustMultipleTangents other) {
 		if (other is null)
 		   return false;
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 
 #pragma warning restore

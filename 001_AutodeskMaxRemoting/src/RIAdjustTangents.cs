@@ -30,7 +30,7 @@ public class RIAdjustTangents : Proxy, IImplementable, IIAdjustTangents
 	/// </summary>
 	public virtual void Dispose() { }
 
-	public object Implementation => ((IImplementable)impl).Implementation;
+	public object Implementation => impl.Implementation;
 
 	IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -47,7 +47,7 @@ public class RIAdjustTangents : Proxy, IImplementable, IIAdjustTangents
 	public bool Equals(IIAdjustTangents other) {
 		if (other is null)
 		   return false;
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 
 #pragma warning restore

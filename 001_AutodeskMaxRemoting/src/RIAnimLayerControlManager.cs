@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
     /// null, and dereferencing that throws NullReferenceException. So callers must pass objects
     /// from this remoting layer.
     /// </summary>
-    int EnableAnimLayersDlg_ImplIAnimLayerControlManager(ITab<IINode> nodeTab) { return Impl.EnableAnimLayersDlg(nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null); }
+    int EnableAnimLayersDlg_ImplIAnimLayerControlManager(ITab<IINode> nodeTab) { return Impl.EnableAnimLayersDlg(nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>This method enables or disables the animation layers on a node controller (TAB) with the given filter</para>
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
     /// filter is a uint and is passed to Impl without unwrapping. Only reference-typed wrappers are
     /// unwrapped.
     /// </summary>
-    int EnableAnimLayers_ImplIAnimLayerControlManager(ITab<IINode> nodeTab, uint filter) { return Impl.EnableAnimLayers(nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null, filter); }
+    int EnableAnimLayers_ImplIAnimLayerControlManager(ITab<IINode> nodeTab, uint filter) { return Impl.EnableAnimLayers(nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null, filter); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>This method makes changes on the animation layers when selecting a node</para>
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
     /// Both IReferenceTarget arguments are unwrapped separately, so either one may be null without
     /// affecting the other. subNum is passed through as given.
     /// </summary>
-    bool CanEnableAnimLayer_ImplIAnimLayerControlManager(IReferenceTarget anim, IReferenceTarget client, int subNum) { return Impl.CanEnableAnimLayer(anim != null ? ((anim as IImplementable).Implementation as IReferenceTarget) : null, client != null ? ((client as IImplementable).Implementation as IReferenceTarget) : null, subNum); }
+    bool CanEnableAnimLayer_ImplIAnimLayerControlManager(IReferenceTarget anim, IReferenceTarget client, int subNum) { return Impl.CanEnableAnimLayer(anim != null ? (anim.Implementation as IReferenceTarget) : null, client != null ? (client.Implementation as IReferenceTarget) : null, subNum); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>This method is custom defined, and enables animation layers</para>
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
     /// This uses the same unwrapping rule as CanEnableAnimLayer. Each non-null argument must be an
     /// IImplementable.
     /// </summary>
-    bool EnableAnimLayer_ImplIAnimLayerControlManager(IReferenceTarget anim, IReferenceTarget client, int subnum) { return Impl.EnableAnimLayer(anim != null ? ((anim as IImplementable).Implementation as IReferenceTarget) : null, client != null ? ((client as IImplementable).Implementation as IReferenceTarget) : null, subnum); }
+    bool EnableAnimLayer_ImplIAnimLayerControlManager(IReferenceTarget anim, IReferenceTarget client, int subnum) { return Impl.EnableAnimLayer(anim != null ? (anim.Implementation as IReferenceTarget) : null, client != null ? (client.Implementation as IReferenceTarget) : null, subnum); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>gets the number of animation layers</para>
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
     /// in-process tab behind the caller's wrapper, not to a copy. A null layers is forwarded as
     /// null.
     /// </summary>
-    void GetNodesLayers_ImplIAnimLayerControlManager(ITab<IINode> nodeTab, ITab<int> layers) { Impl.GetNodesLayers(nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null, layers != null ? ((layers as IImplementable).Implementation as ITab<int>) : null); }
+    void GetNodesLayers_ImplIAnimLayerControlManager(ITab<IINode> nodeTab, ITab<int> layers) { Impl.GetNodesLayers(nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null, layers != null ? (layers.Implementation as ITab<int>) : null); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>This method sets active animation layers</para>
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Null nodeTab is forwarded as null. What that means is up to Impl.
     /// </summary>
-    void SetLayerActiveNodes_ImplIAnimLayerControlManager(int index, ITab<IINode> nodeTab) { Impl.SetLayerActiveNodes(index, nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null); }
+    void SetLayerActiveNodes_ImplIAnimLayerControlManager(int index, ITab<IINode> nodeTab) { Impl.SetLayerActiveNodes(index, nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>This method adds a new
@@ -180,7 +180,7 @@ namespace Autodesk.Max.Remoting
     /// name is passed by ref to Impl here. On the Invoke path, the public method copies name into
     /// the object array and back out of it, so both paths write the value back to the caller's variable.
     /// </summary>
-    void AddLayer_ImplIAnimLayerControlManager(ref string name, ITab<IINode> nodeTab, bool useActiveControllerType) { Impl.AddLayer(ref name, nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null, useActiveControllerType); }
+    void AddLayer_ImplIAnimLayerControlManager(ref string name, ITab<IINode> nodeTab, bool useActiveControllerType) { Impl.AddLayer(ref name, nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null, useActiveControllerType); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>This method calls a dialog to ask for a new layer name, and adds a layer if user confirms, using the Add New Layer model.</para>
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// The existing summary says nodeTab may be null. Null is forwarded unchanged.
     /// </summary>
-    void AddLayerDlg_ImplIAnimLayerControlManager(ITab<IINode> nodeTab) { Impl.AddLayerDlg(nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null); }
+    void AddLayerDlg_ImplIAnimLayerControlManager(ITab<IINode> nodeTab) { Impl.AddLayerDlg(nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>This method returns an array which contains the indices of the active layers</para>
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting
     /// layers follows the same output rule as GetNodesLayers. Impl receives the unwrapped
     /// in-process tab.
     /// </summary>
-    void GetActiveLayersNodes_ImplIAnimLayerControlManager(ITab<IINode> nodeTab, ITab<int> layers) { Impl.GetActiveLayersNodes(nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null, layers != null ? ((layers as IImplementable).Implementation as ITab<int>) : null); }
+    void GetActiveLayersNodes_ImplIAnimLayerControlManager(ITab<IINode> nodeTab, ITab<int> layers) { Impl.GetActiveLayersNodes(nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null, layers != null ? (layers.Implementation as ITab<int>) : null); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>This method returns an array which contains the indices of the current active layers for the nodes in the nodeTab</para>
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Nothing is returned here. Any result must be written into nodeTab's Implementation by Impl.
     /// </summary>
-    void GetNodesActiveLayer_ImplIAnimLayerControlManager(ITab<IINode> nodeTab) { Impl.GetNodesActiveLayer(nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null); }
+    void GetNodesActiveLayer_ImplIAnimLayerControlManager(ITab<IINode> nodeTab) { Impl.GetNodesActiveLayer(nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>This method deletes a layer</para>
@@ -238,7 +238,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// This uses the same nodeTab unwrapping rule as the other *Nodes methods.
     /// </summary>
-    void DeleteLayerNodes_ImplIAnimLayerControlManager(int index, ITab<IINode> nodeTab) { Impl.DeleteLayerNodes(index, nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null); }
+    void DeleteLayerNodes_ImplIAnimLayerControlManager(int index, ITab<IINode> nodeTab) { Impl.DeleteLayerNodes(index, nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>this method copies an animation layer</para>
@@ -250,7 +250,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// This uses the same nodeTab unwrapping rule as the other *Nodes methods.
     /// </summary>
-    void CopyLayerNodes_ImplIAnimLayerControlManager(int index, ITab<IINode> nodeTab) { Impl.CopyLayerNodes(index, nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null); }
+    void CopyLayerNodes_ImplIAnimLayerControlManager(int index, ITab<IINode> nodeTab) { Impl.CopyLayerNodes(index, nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>This method pastes an animation layer</para>
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// This uses the same nodeTab unwrapping rule as the other *Nodes methods.
     /// </summary>
-    void PasteLayerNodes_ImplIAnimLayerControlManager(int index, ITab<IINode> nodeTab) { Impl.PasteLayerNodes(index, nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null); }
+    void PasteLayerNodes_ImplIAnimLayerControlManager(int index, ITab<IINode> nodeTab) { Impl.PasteLayerNodes(index, nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>sets the layer name</para>
@@ -344,7 +344,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// c must be a wrapper from this layer, or null. Its Implementation is what gets installed.
     /// </summary>
-    bool SetLayerWeightControl_ImplIAnimLayerControlManager(int index, IControl c) { return Impl.SetLayerWeightControl(index, c != null ? ((c as IImplementable).Implementation as IControl) : null); }
+    bool SetLayerWeightControl_ImplIAnimLayerControlManager(int index, IControl c) { return Impl.SetLayerWeightControl(index, c != null ? (c.Implementation as IControl) : null); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>This method gets if the layer is muted</para>
@@ -431,7 +431,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// This uses the same nodeTab unwrapping rule as the other *Nodes methods.
     /// </summary>
-    void CollapseLayerNodes_ImplIAnimLayerControlManager(int index, ITab<IINode> nodeTab) { Impl.CollapseLayerNodes(index, nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null); }
+    void CollapseLayerNodes_ImplIAnimLayerControlManager(int index, ITab<IINode> nodeTab) { Impl.CollapseLayerNodes(index, nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>This method disables the animation layers from the given nodes</para>
@@ -442,7 +442,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// Null nodeTab is forwarded as null.
     /// </summary>
-    void DisableLayerNodes_ImplIAnimLayerControlManager(ITab<IINode> nodeTab) { Impl.DisableLayerNodes(nodeTab != null ? ((nodeTab as IImplementable).Implementation as ITab<IINode>) : null); }
+    void DisableLayerNodes_ImplIAnimLayerControlManager(ITab<IINode> nodeTab) { Impl.DisableLayerNodes(nodeTab != null ? (nodeTab.Implementation as ITab<IINode>) : null); }
     /// <summary>
     /// <para>Description copied from interface: IIAnimLayerControlManager</para>
     /// <para>this method creates a new dialog for user to specify new layer name</para>
@@ -564,7 +564,7 @@ namespace Autodesk.Max.Remoting
     /// A non-null range must be an IImplementable, because its Implementation is what gets stored.
     /// Null is stored as null.
     /// </summary>
-    void CollapseRange_ImplIAnimLayerControlManager(IInterval range) { Impl.CollapseRange = range != null ? ((range as IImplementable).Implementation as IInterval) : null; }
+    void CollapseRange_ImplIAnimLayerControlManager(IInterval range) { Impl.CollapseRange = range != null ? (range.Implementation as IInterval) : null; }
     /// <summary>
     /// The handles are IntPtr values passed unchanged. Only toolbar is unwrapped.
     /// </summary>
@@ -573,7 +573,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// toolbar follows the usual rule: it must be null or an IImplementable wrapper.
     /// </summary>
-    void SetUpCustUI_ImplIAnimLayerControlManager(IICustToolbar toolbar, int id, System.IntPtr hWnd, System.IntPtr hParent) { Impl.SetUpCustUI(toolbar != null ? ((toolbar as IImplementable).Implementation as IICustToolbar) : null, id, hWnd, hParent); }
+    void SetUpCustUI_ImplIAnimLayerControlManager(IICustToolbar toolbar, int id, System.IntPtr hWnd, System.IntPtr hParent) { Impl.SetUpCustUI(toolbar != null ? (toolbar.Implementation as IICustToolbar) : null, id, hWnd, hParent); }
     /// <summary>
     /// This is read-only. The tooltip string comes from Impl on the host thread.
     /// </summary>

@@ -25,7 +25,7 @@ private Autodesk.Max.IAreaShadowGenerator CreateAreaShadowGenerator_ImplIAreaSha
 // Incoming proxies are unwrapped to their Implementation before the native call; a null argument
 // is passed through as null. A non-null argument that is not IImplementable makes the "as" cast
 // yield null, and the .Implementation access then throws.
-return Impl.CreateAreaShadowGenerator(l is null ? null : (Autodesk.Max.ILightObject)(l as Autodesk.Max.IImplementable).Implementation, ld is null ? null : (Autodesk.Max.IObjLightDesc)(ld as Autodesk.Max.IImplementable).Implementation, flags);
+return Impl.CreateAreaShadowGenerator(l is null ? null : (Autodesk.Max.ILightObject)l.Implementation, ld is null ? null : (Autodesk.Max.IObjLightDesc)ld.Implementation, flags);
 }
 public void EnableAreaUI(bool onoff)
 {

@@ -139,7 +139,7 @@ private bool IsAssemblyHeadMemberOf_ImplIAssembly(Autodesk.Max.IIAssembly assemb
 {
 // The head argument is unwrapped to its native implementation before the check. A null argument is
 // forwarded as null, and what that returns is up to the native side.
-return Impl.IsAssemblyHeadMemberOf(assemblyHead is null ? null : (Autodesk.Max.IIAssembly)(assemblyHead as Autodesk.Max.IImplementable).Implementation);
+return Impl.IsAssemblyHeadMemberOf(assemblyHead is null ? null : (Autodesk.Max.IIAssembly)assemblyHead.Implementation);
 }
 public  bool AssemblyBBoxDisplay
 {
@@ -185,7 +185,7 @@ return InvokeRequired ? (Autodesk.Max.IOResult)this.Invoke(new SaveHandler(Save_
 private Autodesk.Max.IOResult Save_ImplIAssembly(Autodesk.Max.IISave isave)
 {
 // The IOResult comes straight from the native call without being wrapped in a proxy.
-return Impl.Save(isave is null ? null : (Autodesk.Max.IISave)(isave as Autodesk.Max.IImplementable).Implementation);
+return Impl.Save(isave is null ? null : (Autodesk.Max.IISave)isave.Implementation);
 }
 public Autodesk.Max.IOResult Load(Autodesk.Max.IILoad iload)
 {
@@ -193,7 +193,7 @@ return InvokeRequired ? (Autodesk.Max.IOResult)this.Invoke(new LoadHandler(Load_
 }
 private Autodesk.Max.IOResult Load_ImplIAssembly(Autodesk.Max.IILoad iload)
 {
-return Impl.Load(iload is null ? null : (Autodesk.Max.IILoad)(iload as Autodesk.Max.IImplementable).Implementation);
+return Impl.Load(iload is null ? null : (Autodesk.Max.IILoad)iload.Implementation);
 }
 
  private delegate bool AssemblyBBoxDisplayHandler();

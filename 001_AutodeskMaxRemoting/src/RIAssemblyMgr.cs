@@ -25,7 +25,7 @@ private Autodesk.Max.IINode Assemble_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nod
 {
 // Both the node table and the class descriptor must be IImplementable proxies or null; name and
 // select are passed through unchanged.
-return Impl.Assemble(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation, name, cd is null ? null : (Autodesk.Max.IClassDesc)(cd as Autodesk.Max.IImplementable).Implementation, select);
+return Impl.Assemble(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation, name, cd is null ? null : (Autodesk.Max.IClassDesc)cd.Implementation, select);
 }
 public bool Disassemble(Autodesk.Max.IINodeTab nodes)
 {
@@ -33,7 +33,7 @@ return InvokeRequired ? (bool)this.Invoke(new DisassembleHandler(Disassemble_Imp
 }
 private bool Disassemble_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes)
 {
-return Impl.Disassemble(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation);
+return Impl.Disassemble(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation);
 }
 public bool Explode(Autodesk.Max.IINodeTab nodes)
 {
@@ -41,7 +41,7 @@ return InvokeRequired ? (bool)this.Invoke(new ExplodeHandler(Explode_ImplIAssemb
 }
 private bool Explode_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes)
 {
-return Impl.Explode(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation);
+return Impl.Explode(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation);
 }
 public bool Open(Autodesk.Max.IINodeTab nodes, bool clearSelection)
 {
@@ -49,7 +49,7 @@ return InvokeRequired ? (bool)this.Invoke(new OpenHandler(Open_ImplIAssemblyMgr)
 }
 private bool Open_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes, bool clearSelection)
 {
-return Impl.Open(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation, clearSelection);
+return Impl.Open(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation, clearSelection);
 }
 public bool Close(Autodesk.Max.IINodeTab nodes, bool select)
 {
@@ -57,7 +57,7 @@ return InvokeRequired ? (bool)this.Invoke(new CloseHandler(Close_ImplIAssemblyMg
 }
 private bool Close_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes, bool select)
 {
-return Impl.Close(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation, select);
+return Impl.Close(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation, select);
 }
 public bool Attach(Autodesk.Max.IINodeTab nodes, Autodesk.Max.IINode assembly)
 {
@@ -67,7 +67,7 @@ private bool Attach_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes, Autodesk.Max.
 {
 // The assembly node is unwrapped separately from the table; a null for either one is forwarded to
 // the native call as null.
-return Impl.Attach(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation, assembly is null ? null : (Autodesk.Max.IINode)(assembly as Autodesk.Max.IImplementable).Implementation);
+return Impl.Attach(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation, assembly is null ? null : (Autodesk.Max.IINode)assembly.Implementation);
 }
 public bool Detach(Autodesk.Max.IINodeTab nodes)
 {
@@ -75,7 +75,7 @@ return InvokeRequired ? (bool)this.Invoke(new DetachHandler(Detach_ImplIAssembly
 }
 private bool Detach_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes)
 {
-return Impl.Detach(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation);
+return Impl.Detach(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation);
 }
 /// <summary>
 /// The Can* queries mirror the operations above and follow the same marshalling and unwrapping
@@ -87,7 +87,7 @@ return InvokeRequired ? (bool)this.Invoke(new CanAssembleHandler(CanAssemble_Imp
 }
 private bool CanAssemble_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes)
 {
-return Impl.CanAssemble(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation);
+return Impl.CanAssemble(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation);
 }
 public bool CanDisassemble(Autodesk.Max.IINodeTab nodes)
 {
@@ -95,7 +95,7 @@ return InvokeRequired ? (bool)this.Invoke(new CanDisassembleHandler(CanDisassemb
 }
 private bool CanDisassemble_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes)
 {
-return Impl.CanDisassemble(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation);
+return Impl.CanDisassemble(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation);
 }
 public bool CanExplode(Autodesk.Max.IINodeTab nodes)
 {
@@ -103,7 +103,7 @@ return InvokeRequired ? (bool)this.Invoke(new CanExplodeHandler(CanExplode_ImplI
 }
 private bool CanExplode_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes)
 {
-return Impl.CanExplode(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation);
+return Impl.CanExplode(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation);
 }
 public bool CanOpen(Autodesk.Max.IINodeTab nodes)
 {
@@ -111,7 +111,7 @@ return InvokeRequired ? (bool)this.Invoke(new CanOpenHandler(CanOpen_ImplIAssemb
 }
 private bool CanOpen_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes)
 {
-return Impl.CanOpen(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation);
+return Impl.CanOpen(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation);
 }
 public bool CanClose(Autodesk.Max.IINodeTab nodes)
 {
@@ -119,7 +119,7 @@ return InvokeRequired ? (bool)this.Invoke(new CanCloseHandler(CanClose_ImplIAsse
 }
 private bool CanClose_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes)
 {
-return Impl.CanClose(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation);
+return Impl.CanClose(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation);
 }
 public bool CanAttach(Autodesk.Max.IINodeTab nodes, Autodesk.Max.IINode assembly)
 {
@@ -127,7 +127,7 @@ return InvokeRequired ? (bool)this.Invoke(new CanAttachHandler(CanAttach_ImplIAs
 }
 private bool CanAttach_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes, Autodesk.Max.IINode assembly)
 {
-return Impl.CanAttach(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation, assembly is null ? null : (Autodesk.Max.IINode)(assembly as Autodesk.Max.IImplementable).Implementation);
+return Impl.CanAttach(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation, assembly is null ? null : (Autodesk.Max.IINode)assembly.Implementation);
 }
 public bool CanDetach(Autodesk.Max.IINodeTab nodes)
 {
@@ -135,7 +135,7 @@ return InvokeRequired ? (bool)this.Invoke(new CanDetachHandler(CanDetach_ImplIAs
 }
 private bool CanDetach_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes)
 {
-return Impl.CanDetach(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation);
+return Impl.CanDetach(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation);
 }
 public Autodesk.Max.IINode IsAssembly(Autodesk.Max.IINodeTab nodes)
 {
@@ -146,7 +146,7 @@ return nativeResult is null ? null : new RINode(nativeResult, __Sync);
 }
 private Autodesk.Max.IINode IsAssembly_ImplIAssemblyMgr(Autodesk.Max.IINodeTab nodes)
 {
-return Impl.IsAssembly(nodes is null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation);
+return Impl.IsAssembly(nodes is null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation);
 }
 /// <summary>
 /// filteredNodes is handed to native code as its underlying table, so results written into it
@@ -158,7 +158,7 @@ return InvokeRequired ? (bool)this.Invoke(new FilterAssemblyHandler(FilterAssemb
 }
 private bool FilterAssembly_ImplIAssemblyMgr(Autodesk.Max.IINode assemblyHead, uint filterSClassID, Autodesk.Max.IINodeTab filteredNodes)
 {
-return Impl.FilterAssembly(assemblyHead is null ? null : (Autodesk.Max.IINode)(assemblyHead as Autodesk.Max.IImplementable).Implementation, filterSClassID, filteredNodes is null ? null : (Autodesk.Max.IINodeTab)(filteredNodes as Autodesk.Max.IImplementable).Implementation);
+return Impl.FilterAssembly(assemblyHead is null ? null : (Autodesk.Max.IINode)assemblyHead.Implementation, filterSClassID, filteredNodes is null ? null : (Autodesk.Max.IINodeTab)filteredNodes.Implementation);
 }
 public  Autodesk.Max.IHitByNameDlgCallback HitByNameDlgCB
 {
@@ -192,7 +192,7 @@ return ;
 }
 private void GetWorldBBox_ImplIAssemblyMgr(int t, Autodesk.Max.IINode assemblyHead, Autodesk.Max.IBox3 worldBBox)
 {
-Impl.GetWorldBBox(t, assemblyHead is null ? null : (Autodesk.Max.IINode)(assemblyHead as Autodesk.Max.IImplementable).Implementation, worldBBox is null ? null : (Autodesk.Max.IBox3)(worldBBox as Autodesk.Max.IImplementable).Implementation);
+Impl.GetWorldBBox(t, assemblyHead is null ? null : (Autodesk.Max.IINode)assemblyHead.Implementation, worldBBox is null ? null : (Autodesk.Max.IBox3)worldBBox.Implementation);
 return ;
 }
 

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
         {
             // A non-null argument must be one of the wrappers; a plain implementation gives null
             // from the "as" cast and throws when Implementation is read.
-            return Impl.SetAsset(aNewAssetUser != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(aNewAssetUser as IImplementable).Implementation : null);
+            return Impl.SetAsset(aNewAssetUser != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)aNewAssetUser.Implementation : null);
         }
 
         public bool IsInputAsset

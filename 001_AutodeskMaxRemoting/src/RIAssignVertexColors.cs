@@ -42,8 +42,8 @@ namespace Autodesk.Max.Remoting
             // Both arguments are unwrapped separately; either may be null, but any non-null one
             // must be a wrapper.
             return Impl.ApplyNodes(
-                nodes != null ? (ITab<IINode>)(nodes as IImplementable).Implementation : null,
-                iVertexPaint != null ? (IReferenceTarget)(iVertexPaint as IImplementable).Implementation : null);
+                nodes != null ? (ITab<IINode>)nodes.Implementation : null,
+                iVertexPaint != null ? (IReferenceTarget)iVertexPaint.Implementation : null);
         }
 
         public void GetOptions(Autodesk.Max.IAssignVertexColors.IOptions options)
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
         {
             // The wrapped options object goes to the underlying call, so whatever is filled in
             // lands in the wrapped object.
-            Impl.GetOptions(options != null ? (Autodesk.Max.IAssignVertexColors.IOptions)(options as IImplementable).Implementation : null);
+            Impl.GetOptions(options != null ? (Autodesk.Max.IAssignVertexColors.IOptions)options.Implementation : null);
         }
 
         public void SetOptions(Autodesk.Max.IAssignVertexColors.IOptions options)
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetOptions_ImplIAssignVertexColors(Autodesk.Max.IAssignVertexColors.IOptions options)
         {
-            Impl.SetOptions(options != null ? (Autodesk.Max.IAssignVertexColors.IOptions)(options as IImplementable).Implementation : null);
+            Impl.SetOptions(options != null ? (Autodesk.Max.IAssignVertexColors.IOptions)options.Implementation : null);
         }
 
         private delegate int ApplyNodesHandler(ITab<IINode> nodes, IReferenceTarget iVertexPaint);

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
         private void GetOptions2_ImplIAssignVertexColors_R7(Autodesk.Max.IAssignVertexColors_R7.IOptions2 options)
         {
             // As in the base class, only wrapper objects can be passed; null is passed on as null.
-            Impl.GetOptions2(options != null ? (Autodesk.Max.IAssignVertexColors_R7.IOptions2)(options as IImplementable).Implementation : null);
+            Impl.GetOptions2(options != null ? (Autodesk.Max.IAssignVertexColors_R7.IOptions2)options.Implementation : null);
         }
 
         public void SetOptions2(Autodesk.Max.IAssignVertexColors_R7.IOptions2 options)
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetOptions2_ImplIAssignVertexColors_R7(Autodesk.Max.IAssignVertexColors_R7.IOptions2 options)
         {
-            Impl.SetOptions2(options != null ? (Autodesk.Max.IAssignVertexColors_R7.IOptions2)(options as IImplementable).Implementation : null);
+            Impl.SetOptions2(options != null ? (Autodesk.Max.IAssignVertexColors_R7.IOptions2)options.Implementation : null);
         }
 
         private delegate void GetOptions2Handler(Autodesk.Max.IAssignVertexColors_R7.IOptions2 options);

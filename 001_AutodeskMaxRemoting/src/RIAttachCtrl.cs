@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         private bool SetObject_ImplIAttachCtrl(IINode node)
         {
             // The node must be a wrapper so its Implementation can be handed to the controller.
-            return Impl.SetObject(node != null ? (IINode)(node as IImplementable).Implementation : null);
+            return Impl.SetObject(node != null ? (IINode)node.Implementation : null);
         }
 
         public IINode Object
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
         {
             // Only the barycentric point is unwrapped; the time and face index are passed on as
             // they are.
-            Impl.SetKeyPos(t, faceIndex, bary != null ? (IPoint3)(bary as IImplementable).Implementation : null);
+            Impl.SetKeyPos(t, faceIndex, bary != null ? (IPoint3)bary.Implementation : null);
         }
 
         public bool Align

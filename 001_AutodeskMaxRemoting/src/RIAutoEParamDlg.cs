@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
         {
             // Added dialogs must be wrappers, since their Implementation is what the underlying
             // list stores.
-            Impl.AddDlg(dlg != null ? (ISFXParamDlg)(dlg as IImplementable).Implementation : null);
+            Impl.AddDlg(dlg != null ? (ISFXParamDlg)dlg.Implementation : null);
         }
 
         public ISFXParamDlg GetDlg(int i)
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
         private void SetDlg_ImplIAutoEParamDlg(int i, ISFXParamDlg dlg)
         {
             // Replaces the entry at i with the unwrapped dialog; null is passed on as null.
-            Impl.SetDlg(i, dlg != null ? (ISFXParamDlg)(dlg as IImplementable).Implementation : null);
+            Impl.SetDlg(i, dlg != null ? (ISFXParamDlg)dlg.Implementation : null);
         }
 
         public void DeleteDlg(ISFXParamDlg dlg)
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
         {
             // Deletion is by the underlying dialog, so the wrapper given here must wrap the same
             // object that was added.
-            Impl.DeleteDlg(dlg != null ? (ISFXParamDlg)(dlg as IImplementable).Implementation : null);
+            Impl.DeleteDlg(dlg != null ? (ISFXParamDlg)dlg.Implementation : null);
         }
 
         public IIParamMap2 Map

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
         /// Incoming wrappers are unwrapped to the native object before being passed on, so the
         /// argument must implement IImplementable; null passes through as null.
         /// </summary>
-        void AddDlg_ImplIAutoMParamDlg(Autodesk.Max.IParamDlg dlg) {   Impl.AddDlg((dlg==null?null:((IImplementable)dlg).Implementation) as Autodesk.Max.IParamDlg);   }
+        void AddDlg_ImplIAutoMParamDlg(Autodesk.Max.IParamDlg dlg) {   Impl.AddDlg((dlg==null?null:dlg.Implementation) as Autodesk.Max.IParamDlg);   }
         /// <summary>
         /// The native result is wrapped in a new RParamDlg sharing this synchronizer, so each call
         /// gives a distinct wrapper object for the same dialog; null stays null.
@@ -40,9 +40,9 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Same unwrapping as AddDlg; the index is handed on unchecked.
         /// </summary>
-        void SetDlg_ImplIAutoMParamDlg(Int32 i, Autodesk.Max.IParamDlg dlg) {   Impl.SetDlg(i, (dlg==null?null:((IImplementable)dlg).Implementation) as Autodesk.Max.IParamDlg);   }
+        void SetDlg_ImplIAutoMParamDlg(Int32 i, Autodesk.Max.IParamDlg dlg) {   Impl.SetDlg(i, (dlg==null?null:dlg.Implementation) as Autodesk.Max.IParamDlg);   }
         public void DeleteDlg(Autodesk.Max.IParamDlg dlg) {   if( InvokeRequired ) {   Invoke(new DeleteDlgHandler(DeleteDlg_ImplIAutoMParamDlg), new Object[] {  dlg  });   return; }   DeleteDlg_ImplIAutoMParamDlg(dlg); }
-        void DeleteDlg_ImplIAutoMParamDlg(Autodesk.Max.IParamDlg dlg) {   Impl.DeleteDlg((dlg==null?null:((IImplementable)dlg).Implementation) as Autodesk.Max.IParamDlg);   }
+        void DeleteDlg_ImplIAutoMParamDlg(Autodesk.Max.IParamDlg dlg) {   Impl.DeleteDlg((dlg==null?null:dlg.Implementation) as Autodesk.Max.IParamDlg);   }
         /// <summary>
         /// The map is wrapped with the same synchronizer so its calls also reach the owning thread.
         /// </summary>

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
         /// Unwraps the caller's wrapper to its native dialog; an argument without IImplementable
         /// makes the cast throw, and null is forwarded as null.
         /// </summary>
-        void AddDlg_ImplIAutoRendererParamDlg(Autodesk.Max.IRendParamDlg dlg) {   Impl.AddDlg((dlg==null?null:((IImplementable)dlg).Implementation) as Autodesk.Max.IRendParamDlg);   }
+        void AddDlg_ImplIAutoRendererParamDlg(Autodesk.Max.IRendParamDlg dlg) {   Impl.AddDlg((dlg==null?null:dlg.Implementation) as Autodesk.Max.IRendParamDlg);   }
         /// <summary>
         /// The returned dialog gets a fresh RRendParamDlg wrapper on the same synchronizer, so
         /// repeated calls do not yield the same wrapper instance.
@@ -34,9 +34,9 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// The index goes to the native call without a range check here.
         /// </summary>
-        void SetDlg_ImplIAutoRendererParamDlg(Int32 i, Autodesk.Max.IRendParamDlg dlg) {   Impl.SetDlg(i, (dlg==null?null:((IImplementable)dlg).Implementation) as Autodesk.Max.IRendParamDlg);   }
+        void SetDlg_ImplIAutoRendererParamDlg(Int32 i, Autodesk.Max.IRendParamDlg dlg) {   Impl.SetDlg(i, (dlg==null?null:dlg.Implementation) as Autodesk.Max.IRendParamDlg);   }
         public void DeleteDlg(Autodesk.Max.IRendParamDlg dlg) {   if( InvokeRequired ) {   Invoke(new DeleteDlgHandler(DeleteDlg_ImplIAutoRendererParamDlg), new Object[] {  dlg  });   return; }   DeleteDlg_ImplIAutoRendererParamDlg(dlg); }
-        void DeleteDlg_ImplIAutoRendererParamDlg(Autodesk.Max.IRendParamDlg dlg) {   Impl.DeleteDlg((dlg==null?null:((IImplementable)dlg).Implementation) as Autodesk.Max.IRendParamDlg);   }
+        void DeleteDlg_ImplIAutoRendererParamDlg(Autodesk.Max.IRendParamDlg dlg) {   Impl.DeleteDlg((dlg==null?null:dlg.Implementation) as Autodesk.Max.IRendParamDlg);   }
         /// <summary>
         /// Wrapping the map keeps its later calls on the owning thread too.
         /// </summary>

@@ -20,18 +20,18 @@ namespace Autodesk.Max.Remoting {
         /// is forwarded as null. The Boolean result is unboxed from Invoke.
         /// </summary>
         public Boolean SupportsAutoTangent(Autodesk.Max.IControl controller) {   if( !InvokeRequired ) return SupportsAutoTangent_ImplIAutoTangentMan(controller);   return (Boolean)Invoke(new SupportsAutoTangentHandler(SupportsAutoTangent_ImplIAutoTangentMan), new Object[] {  controller  });   }
-        Boolean SupportsAutoTangent_ImplIAutoTangentMan(Autodesk.Max.IControl controller) {   return Impl.SupportsAutoTangent((controller==null?null:((IImplementable)controller).Implementation) as Autodesk.Max.IControl);   }
+        Boolean SupportsAutoTangent_ImplIAutoTangentMan(Autodesk.Max.IControl controller) {   return Impl.SupportsAutoTangent((controller==null?null:controller.Implementation) as Autodesk.Max.IControl);   }
         /// <summary>
         /// The enum value comes back boxed from Invoke and is cast back to AutoTangentAlgorithm.
         /// </summary>
         public Autodesk.Max.IAutoTangentMan.AutoTangentAlgorithm GetAutoTangentAlgorithm(Autodesk.Max.IControl controller) {   if( !InvokeRequired ) return GetAutoTangentAlgorithm_ImplIAutoTangentMan(controller);   return (Autodesk.Max.IAutoTangentMan.AutoTangentAlgorithm)Invoke(new GetAutoTangentAlgorithmHandler(GetAutoTangentAlgorithm_ImplIAutoTangentMan), new Object[] {  controller  });   }
-        Autodesk.Max.IAutoTangentMan.AutoTangentAlgorithm GetAutoTangentAlgorithm_ImplIAutoTangentMan(Autodesk.Max.IControl controller) {   return Impl.GetAutoTangentAlgorithm((controller==null?null:((IImplementable)controller).Implementation) as Autodesk.Max.IControl);   }
+        Autodesk.Max.IAutoTangentMan.AutoTangentAlgorithm GetAutoTangentAlgorithm_ImplIAutoTangentMan(Autodesk.Max.IControl controller) {   return Impl.GetAutoTangentAlgorithm((controller==null?null:controller.Implementation) as Autodesk.Max.IControl);   }
         public void SetAutoTangentAlgorithm(Autodesk.Max.IAutoTangentMan.AutoTangentAlgorithm algorithm, Autodesk.Max.ITab<Autodesk.Max.IControl> controllers) {   if( InvokeRequired ) {   Invoke(new SetAutoTangentAlgorithmHandler(SetAutoTangentAlgorithm_ImplIAutoTangentMan), new Object[] {  algorithm,  controllers  });   return; }   SetAutoTangentAlgorithm_ImplIAutoTangentMan(algorithm, controllers); }
         /// <summary>
         /// The controller list is unwrapped as a whole, so the caller must pass a wrapper
         /// implementing IImplementable, not an arbitrary ITab.
         /// </summary>
-        void SetAutoTangentAlgorithm_ImplIAutoTangentMan(Autodesk.Max.IAutoTangentMan.AutoTangentAlgorithm algorithm, Autodesk.Max.ITab<Autodesk.Max.IControl> controllers) {   Impl.SetAutoTangentAlgorithm(algorithm, (controllers==null?null:((IImplementable)controllers).Implementation) as Autodesk.Max.ITab<Autodesk.Max.IControl>);   }
+        void SetAutoTangentAlgorithm_ImplIAutoTangentMan(Autodesk.Max.IAutoTangentMan.AutoTangentAlgorithm algorithm, Autodesk.Max.ITab<Autodesk.Max.IControl> controllers) {   Impl.SetAutoTangentAlgorithm(algorithm, (controllers==null?null:controllers.Implementation) as Autodesk.Max.ITab<Autodesk.Max.IControl>);   }
         /// <summary>
         /// Getter and setter marshal separately, so a read followed by a write is not atomic across
         /// threads.

@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
 			            // underneath it is what gets passed on. If it does not, the as-cast gives
 			            // null and the .Implementation access throws. A null value is forwarded as
 			            // null.
-			            return Impl.SetValue(which, t, value != null ? (Autodesk.Max.IBaseGrip.IGripValue) (value as IImplementable).Implementation : null);
+			            return Impl.SetValue(which, t, value != null ? (Autodesk.Max.IBaseGrip.IGripValue) value.Implementation : null);
 			 }
 
 		/// <summary>
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting
 			        
 			            // The same unwrapping rule as SetValue applies: a non-null scaleValue must
 			            // implement IImplementable, and null is passed on as null.
-			            return Impl.GetScale(which, scaleValue != null ? (Autodesk.Max.IBaseGrip.IGripValue) (scaleValue as IImplementable).Implementation : null);
+			            return Impl.GetScale(which, scaleValue != null ? (Autodesk.Max.IBaseGrip.IGripValue) scaleValue.Implementation : null);
 			 }
 
 		/// <summary>
@@ -453,7 +453,7 @@ namespace Autodesk.Max.Remoting
 			        
 			            // A non-null comboOptions must implement IImplementable. Null is forwarded
 			            // as null.
-			            return Impl.GetComboOptions(which, comboOptions != null ? (ITab<Autodesk.Max.IBaseGrip.IComboLabel>) (comboOptions as IImplementable).Implementation : null);
+			            return Impl.GetComboOptions(which, comboOptions != null ? (ITab<Autodesk.Max.IBaseGrip.IComboLabel>) comboOptions.Implementation : null);
 			 }
 
 		/// <summary>
@@ -505,7 +505,7 @@ namespace Autodesk.Max.Remoting
 			        
 			            // A non-null value must implement IImplementable. Null is forwarded as
 			            // null.
-			            return Impl.GetValue(which, t, value != null ? (Autodesk.Max.IBaseGrip.IGripValue) (value as IImplementable).Implementation : null);
+			            return Impl.GetValue(which, t, value != null ? (Autodesk.Max.IBaseGrip.IGripValue) value.Implementation : null);
 			 }
 
 		/// <summary>
@@ -554,7 +554,7 @@ namespace Autodesk.Max.Remoting
 			        
 			            // Each non-null bound must implement IImplementable. A null bound is
 			            // forwarded as null.
-			            return Impl.GetRange(which, minRange != null ? (Autodesk.Max.IBaseGrip.IGripValue) (minRange as IImplementable).Implementation : null, maxRange != null ? (Autodesk.Max.IBaseGrip.IGripValue) (maxRange as IImplementable).Implementation : null);
+			            return Impl.GetRange(which, minRange != null ? (Autodesk.Max.IBaseGrip.IGripValue) minRange.Implementation : null, maxRange != null ? (Autodesk.Max.IBaseGrip.IGripValue) maxRange.Implementation : null);
 			 }
 
 		/// <summary>
@@ -580,7 +580,7 @@ namespace Autodesk.Max.Remoting
 			        
 			            // A non-null resetValue must implement IImplementable. Null is forwarded
 			            // as null.
-			            return Impl.GetResetValue(which, resetValue != null ? (Autodesk.Max.IBaseGrip.IGripValue) (resetValue as IImplementable).Implementation : null);
+			            return Impl.GetResetValue(which, resetValue != null ? (Autodesk.Max.IBaseGrip.IGripValue) resetValue.Implementation : null);
 			 }
 
 		/// <summary>

@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
 			        
 			            // A non-null ref_ must implement IImplementable, and the controller
 			            // receives the object underneath it. Null is forwarded as null.
-			            Impl.DependsOn(ref_ != null ? (IReferenceTarget) (ref_ as IImplementable).Implementation : null);
+			            Impl.DependsOn(ref_ != null ? (IReferenceTarget) ref_.Implementation : null);
 			 }
 
 

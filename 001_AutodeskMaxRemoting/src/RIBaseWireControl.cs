@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps the proxy to its native controller before handing it down; null stays null,
 			// and a non-null value that is not IImplementable throws a null reference here.
-			Impl._SlaveAnimation = (Autodesk.Max.IControl)(c != null ? ((Autodesk.Max.IControl)((c as IImplementable).Implementation)) : null);
+			Impl._SlaveAnimation = (c != null ? ((Autodesk.Max.IControl)(c.Implementation)) : null);
 		}
 
 		private delegate Autodesk.Max.IControl _SlaveAnimationHandler(); 
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both parents are unwrapped independently, so either may be null while the other is
 			// not.
-			Impl.TransferParent((Autodesk.Max.IReferenceTarget)(oldp != null ? ((Autodesk.Max.IReferenceTarget)((oldp as IImplementable).Implementation)) : null), (Autodesk.Max.IReferenceTarget)(newp != null ? ((Autodesk.Max.IReferenceTarget)((newp as IImplementable).Implementation)) : null));
+			Impl.TransferParent((oldp != null ? ((Autodesk.Max.IReferenceTarget)(oldp.Implementation)) : null), (newp != null ? ((Autodesk.Max.IReferenceTarget)(newp.Implementation)) : null));
 		}
 
 		private delegate void TransferParentHandler(Autodesk.Max.IReferenceTarget oldp, Autodesk.Max.IReferenceTarget newp); 
@@ -304,7 +304,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The interface id is unwrapped before the lookup and the descriptor that comes back
 			// is wrapped again by UpCast above.
-			return ((Autodesk.Max.IFPMixinInterface)Impl).GetDescByID((Autodesk.Max.IInterface_ID)(id != null ? ((Autodesk.Max.IInterface_ID)((id as IImplementable).Implementation)) : null));
+			return Impl.GetDescByID((id != null ? ((Autodesk.Max.IInterface_ID)(id.Implementation)) : null));
 		}
 
 		private delegate Autodesk.Max.IFPInterfaceDesc GetDescByIDHandlerAutodesk_Max_IFPMixinInterface(Autodesk.Max.IInterface_ID id); 
@@ -319,7 +319,7 @@ namespace Autodesk.Max.Remoting
 
 		private int _DispatchFn_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams p)
 		{
-			return ((Autodesk.Max.IFPInterface)Impl)._DispatchFn(fid, t, (Autodesk.Max.IFPValue)(result != null ? ((Autodesk.Max.IFPValue)((result as IImplementable).Implementation)) : null), (Autodesk.Max.IFPParams)(p != null ? ((Autodesk.Max.IFPParams)((p as IImplementable).Implementation)) : null));
+			return Impl._DispatchFn(fid, t, (result != null ? ((Autodesk.Max.IFPValue)(result.Implementation)) : null), (p != null ? ((Autodesk.Max.IFPParams)(p.Implementation)) : null));
 		}
 
 		private delegate int _DispatchFnHandlerAutodesk_Max_IFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams p); 
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IFPInterfaceDesc Desc_ImplFPInterface()
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).Desc;
+			return Impl.Desc;
 		}
 
 		private delegate Autodesk.Max.IFPInterfaceDesc DescHandlerAutodesk_Max_IFPInterface();
@@ -352,7 +352,7 @@ namespace Autodesk.Max.Remoting
 
 		private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPParams params_)
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).Invoke(fid, t, (Autodesk.Max.IFPParams)(params_ != null ? ((Autodesk.Max.IFPParams)((params_ as IImplementable).Implementation)) : null));
+			return Impl.Invoke(fid, t, (params_ != null ? ((Autodesk.Max.IFPParams)(params_.Implementation)) : null));
 		}
 
 		private delegate int InvokeHandlerAutodesk_Max_IFPInterface(short fid, int t, Autodesk.Max.IFPParams params_); 
@@ -365,7 +365,7 @@ namespace Autodesk.Max.Remoting
 
 		private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPParams params_)
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).Invoke(fid, (Autodesk.Max.IFPParams)(params_ != null ? ((Autodesk.Max.IFPParams)((params_ as IImplementable).Implementation)) : null));
+			return Impl.Invoke(fid, (params_ != null ? ((Autodesk.Max.IFPParams)(params_.Implementation)) : null));
 		}
 
 		private delegate int InvokeHandlerAutodesk_Max_IFPInterface_(short fid, Autodesk.Max.IFPParams params_); 
@@ -378,7 +378,7 @@ namespace Autodesk.Max.Remoting
 
 		private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_)
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).Invoke(fid, t, (Autodesk.Max.IFPValue)(result != null ? ((Autodesk.Max.IFPValue)((result as IImplementable).Implementation)) : null), (Autodesk.Max.IFPParams)(params_ != null ? ((Autodesk.Max.IFPParams)((params_ as IImplementable).Implementation)) : null));
+			return Impl.Invoke(fid, t, (result != null ? ((Autodesk.Max.IFPValue)(result.Implementation)) : null), (params_ != null ? ((Autodesk.Max.IFPParams)(params_.Implementation)) : null));
 		}
 
 		private delegate int InvokeHandlerAutodesk_Max_IFPInterface__(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_); 
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
 
 		private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_)
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).Invoke(fid, (Autodesk.Max.IFPValue)(result != null ? ((Autodesk.Max.IFPValue)((result as IImplementable).Implementation)) : null), (Autodesk.Max.IFPParams)(params_ != null ? ((Autodesk.Max.IFPParams)((params_ as IImplementable).Implementation)) : null));
+			return Impl.Invoke(fid, (result != null ? ((Autodesk.Max.IFPValue)(result.Implementation)) : null), (params_ != null ? ((Autodesk.Max.IFPParams)(params_.Implementation)) : null));
 		}
 
 		private delegate int InvokeHandlerAutodesk_Max_IFPInterface___(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_); 
@@ -404,7 +404,7 @@ namespace Autodesk.Max.Remoting
 
 		private short FindFn_ImplFPInterface(string name)
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).FindFn(name);
+			return Impl.FindFn(name);
 		}
 
 		private delegate short FindFnHandlerAutodesk_Max_IFPInterface(string name);
@@ -417,7 +417,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsEnabled_ImplFPInterface(short actionID)
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).IsEnabled(actionID);
+			return Impl.IsEnabled(actionID);
 		}
 
 		private delegate bool IsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -430,7 +430,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsChecked_ImplFPInterface(short actionID)
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).IsChecked(actionID);
+			return Impl.IsChecked(actionID);
 		}
 
 		private delegate bool IsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -443,7 +443,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsVisible_ImplFPInterface(short actionID)
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).IsVisible(actionID);
+			return Impl.IsVisible(actionID);
 		}
 
 		private delegate bool IsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -456,7 +456,7 @@ namespace Autodesk.Max.Remoting
 
 		private short GetIsEnabled_ImplFPInterface(short actionID)
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).GetIsEnabled(actionID);
+			return Impl.GetIsEnabled(actionID);
 		}
 
 		private delegate short GetIsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -469,7 +469,7 @@ namespace Autodesk.Max.Remoting
 
 		private short GetIsChecked_ImplFPInterface(short actionID)
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).GetIsChecked(actionID);
+			return Impl.GetIsChecked(actionID);
 		}
 
 		private delegate short GetIsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
 
 		private short GetIsVisible_ImplFPInterface(short actionID)
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).GetIsVisible(actionID);
+			return Impl.GetIsVisible(actionID);
 		}
 
 		private delegate short GetIsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -501,7 +501,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IActionTable ActionTable_ImplFPInterface()
 		{
-			return ((Autodesk.Max.IFPInterface)Impl).ActionTable;
+			return Impl.ActionTable;
 		}
 
 		private delegate Autodesk.Max.IActionTable ActionTableHandlerAutodesk_Max_IFPInterface();
@@ -517,7 +517,7 @@ namespace Autodesk.Max.Remoting
 
 		private void EnableActions_ImplFPInterface(bool onOff)
 		{
-			((Autodesk.Max.IFPInterface)Impl).EnableActions(onOff);
+			Impl.EnableActions(onOff);
 		}
 
 		private delegate void EnableActionsHandlerAutodesk_Max_IFPInterface(bool onOff);
@@ -536,7 +536,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IInterface_ID Id_ImplBaseInterface()
 		{
-			return ((Autodesk.Max.IBaseInterface)Impl).Id;
+			return Impl.Id;
 		}
 
 		private delegate Autodesk.Max.IInterface_ID IdHandlerAutodesk_Max_IBaseInterface();
@@ -552,7 +552,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface()
 		{
-			return ((Autodesk.Max.IBaseInterface)Impl).LifetimeControl;
+			return Impl.LifetimeControl;
 		}
 
 		private delegate Autodesk.Max.BaseInterface.LifetimeType LifetimeControlHandlerAutodesk_Max_IBaseInterface();
@@ -567,7 +567,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The notify callback is unwrapped before registration, so the native side holds the
 			// native callback and not the proxy around it.
-			return ((Autodesk.Max.IBaseInterface)Impl).RegisterNotifyCallback((Autodesk.Max.IInterfaceNotifyCallback)(incb != null ? ((Autodesk.Max.IInterfaceNotifyCallback)((incb as IImplementable).Implementation)) : null));
+			return Impl.RegisterNotifyCallback((incb != null ? ((Autodesk.Max.IInterfaceNotifyCallback)(incb.Implementation)) : null));
 		}
 
 		private delegate bool RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb);
@@ -583,7 +583,7 @@ namespace Autodesk.Max.Remoting
 
 		private void UnRegisterNotifyCallback_ImplBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb)
 		{
-			((Autodesk.Max.IBaseInterface)Impl).UnRegisterNotifyCallback((Autodesk.Max.IInterfaceNotifyCallback)(incb != null ? ((Autodesk.Max.IInterfaceNotifyCallback)((incb as IImplementable).Implementation)) : null));
+			Impl.UnRegisterNotifyCallback((incb != null ? ((Autodesk.Max.IInterfaceNotifyCallback)(incb.Implementation)) : null));
 		}
 
 		private delegate void UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb);
@@ -601,7 +601,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IBaseInterface AcquireInterface_ImplBaseInterface()
 		{
-			return ((Autodesk.Max.IBaseInterface)Impl).AcquireInterface;
+			return Impl.AcquireInterface;
 		}
 
 		private delegate Autodesk.Max.IBaseInterface AcquireInterfaceHandlerAutodesk_Max_IBaseInterface();
@@ -617,7 +617,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ReleaseInterface_ImplBaseInterface()
 		{
-			((Autodesk.Max.IBaseInterface)Impl).ReleaseInterface();
+			Impl.ReleaseInterface();
 		}
 
 		private delegate void ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface();
@@ -633,7 +633,7 @@ namespace Autodesk.Max.Remoting
 
 		private void DeleteInterface_ImplBaseInterface()
 		{
-			((Autodesk.Max.IBaseInterface)Impl).DeleteInterface();
+			Impl.DeleteInterface();
 		}
 
 		private delegate void DeleteInterfaceHandlerAutodesk_Max_IBaseInterface();
@@ -647,7 +647,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IBaseInterface CloneInterface_ImplBaseInterface(System.IntPtr remapDir)
 		{
-			return ((Autodesk.Max.IBaseInterface)Impl).CloneInterface(remapDir);
+			return Impl.CloneInterface(remapDir);
 		}
 
 		private delegate Autodesk.Max.IBaseInterface CloneInterfaceHandlerAutodesk_Max_IBaseInterface(System.IntPtr remapDir);

@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The camera node is unwrapped before the view is created; a null camera is passed
 			// down as null.
-			return Impl.CreateView((Autodesk.Max.IINode)(camera != null ? ((Autodesk.Max.IINode)((camera as IImplementable).Implementation)) : null));
+			return Impl.CreateView((camera != null ? ((Autodesk.Max.IINode)(camera.Implementation)) : null));
 		}
 
 		private delegate Autodesk.Max.IIBatchRenderView CreateViewHandler(Autodesk.Max.IINode camera); 
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A view taken from GetView or CreateView is a proxy, so it is unwrapped here before
 			// the native manager prepares the scene for it.
-			return Impl.PrepareScene((Autodesk.Max.IIBatchRenderView)(batchView != null ? ((Autodesk.Max.IIBatchRenderView)((batchView as IImplementable).Implementation)) : null));
+			return Impl.PrepareScene((batchView != null ? ((Autodesk.Max.IIBatchRenderView)(batchView.Implementation)) : null));
 		}
 
 		private delegate bool PrepareSceneHandler(Autodesk.Max.IIBatchRenderView batchView); 
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The enumeration callback is unwrapped, so the native side calls the native callback
 			// directly on the owning thread, while the flags pass through unchanged.
-			Impl.EnumAuxFiles((Autodesk.Max.IAssetEnumCallback)(nameEnum != null ? ((Autodesk.Max.IAssetEnumCallback)((nameEnum as IImplementable).Implementation)) : null), flags);
+			Impl.EnumAuxFiles((nameEnum != null ? ((Autodesk.Max.IAssetEnumCallback)(nameEnum.Implementation)) : null), flags);
 		}
 
 		private delegate void EnumAuxFilesHandler(Autodesk.Max.IAssetEnumCallback nameEnum, uint flags); 

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBatchRenderView Impl => (IIBatchRenderView)Implementation;
 
 		public RIBatchRenderView(IIBatchRenderView impl, ISynchronizeInvoke sync)
-			: base((IFPMixinInterface)impl, sync)
+			: base(impl, sync)
 		{
 		}
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 			// Runs on the owning thread, so it passes the native object rather than the proxy. A
 			// non-null argument must implement IImplementable, or the cast throws
 			// InvalidCastException. Null is passed through to clear the camera.
-			return Impl.SetCamera((object)node != null ? (IINode)((IImplementable)node).Implementation : null);
+			return Impl.SetCamera(node != null ? (IINode)node.Implementation : null);
 		}
 
 		public int Width
@@ -255,7 +255,7 @@ namespace Autodesk.Max.Remoting
 		private void PresetFile_ImplIBatchRenderView(IAssetUser preset)
 		{
 			// Unwraps the proxy to its native asset user. A null preset is passed on as null.
-			Impl.PresetFile = (object)preset != null ? (IAssetUser)((IImplementable)preset).Implementation : null;
+			Impl.PresetFile = preset != null ? (IAssetUser)preset.Implementation : null;
 		}
 
 		public bool GetFullPresetPath(ref string path)
@@ -374,7 +374,7 @@ namespace Autodesk.Max.Remoting
 		private void FileOutputInfo_ImplIBatchRenderView(IBitmapInfo bi)
 		{
 			// The argument must implement IImplementable. Null clears the output info.
-			Impl.FileOutputInfo = (object)bi != null ? (IBitmapInfo)((IImplementable)bi).Implementation : null;
+			Impl.FileOutputInfo = bi != null ? (IBitmapInfo)bi.Implementation : null;
 		}
 
 		public float Aspect
@@ -449,11 +449,11 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public bool Equals(Autodesk.Max.MaxSDK.Util.INoncopyable other)
 		{
-			if ((object)other == null)
+			if (other == null)
 			{
 				return false;
 			}
-			return Implementation.Equals((object)((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate float AspectHandler();

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBezFloatKey Impl => (IIBezFloatKey)Implementation;
 
 		public RIBezFloatKey(IIBezFloatKey impl, ISynchronizeInvoke sync)
-			: base((IIKey)impl, sync)
+			: base(impl, sync)
 		{
 		}
 

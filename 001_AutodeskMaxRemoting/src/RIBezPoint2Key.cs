@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBezPoint2Key Impl => (IIBezPoint2Key)Implementation;
 
 		public RIBezPoint2Key(IIBezPoint2Key impl, ISynchronizeInvoke sync)
-			: base((IIKey)impl, sync)
+			: base(impl, sync)
 		{
 		}
 
@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
 				// The setter accepts any IPoint2 or null; it is unwrapped through IImplementable.
-				Impl.Intan = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
+				Impl.Intan = value == null ? null : (IPoint2)value.Implementation;
 			}
 		}
 
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Outtan = value)); return; }
-				Impl.Outtan = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
+				Impl.Outtan = value == null ? null : (IPoint2)value.Implementation;
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
-				Impl.Val = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
+				Impl.Val = value == null ? null : (IPoint2)value.Implementation;
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.InLength = value)); return; }
-				Impl.InLength = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
+				Impl.InLength = value == null ? null : (IPoint2)value.Implementation;
 			}
 		}
 
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.OutLength = value)); return; }
-				Impl.OutLength = value == null ? null : (IPoint2)((IImplementable)value).Implementation;
+				Impl.OutLength = value == null ? null : (IPoint2)value.Implementation;
 			}
 		}
 	}

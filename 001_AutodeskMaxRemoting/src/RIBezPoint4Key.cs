@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBezPoint4Key Impl => (IIBezPoint4Key)Implementation;
 
 		public RIBezPoint4Key(IIBezPoint4Key impl, ISynchronizeInvoke sync)
-			: base((IIKey)impl, sync)
+			: base(impl, sync)
 		{
 		}
 
@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
 				// The setter accepts any IPoint4 instance or null; it is unwrapped through
 				// IImplementable.
-				Impl.Intan = value == null ? null : (IPoint4)((IImplementable)value).Implementation;
+				Impl.Intan = value == null ? null : (IPoint4)value.Implementation;
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Outtan = value)); return; }
-				Impl.Outtan = value == null ? null : (IPoint4)((IImplementable)value).Implementation;
+				Impl.Outtan = value == null ? null : (IPoint4)value.Implementation;
 			}
 		}
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
-				Impl.Val = value == null ? null : (IPoint4)((IImplementable)value).Implementation;
+				Impl.Val = value == null ? null : (IPoint4)value.Implementation;
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.InLength = value)); return; }
-				Impl.InLength = value == null ? null : (IPoint4)((IImplementable)value).Implementation;
+				Impl.InLength = value == null ? null : (IPoint4)value.Implementation;
 			}
 		}
 
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.OutLength = value)); return; }
-				Impl.OutLength = value == null ? null : (IPoint4)((IImplementable)value).Implementation;
+				Impl.OutLength = value == null ? null : (IPoint4)value.Implementation;
 			}
 		}
 	}

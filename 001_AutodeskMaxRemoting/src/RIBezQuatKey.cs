@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBezQuatKey Impl => (IIBezQuatKey)Implementation;
 
 		public RIBezQuatKey(IIBezQuatKey impl, ISynchronizeInvoke sync)
-			: base((IIKey)impl, sync)
+			: base(impl, sync)
 		{
 		}
 
@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 				// The setter accepts any IQuat instance. It is unwrapped to the native quaternion.
-				Impl.Val = value == null ? null : (IQuat)((IImplementable)value).Implementation;
+				Impl.Val = value == null ? null : (IQuat)value.Implementation;
 			}
 		}
 	}

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBezScaleKey Impl => (IIBezScaleKey)Implementation;
 
 		public RIBezScaleKey(IIBezScaleKey impl, ISynchronizeInvoke sync)
-			: base((IIKey)impl, sync)
+			: base(impl, sync)
 		{
 		}
 
@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Intan = value)); return; }
-				Impl.Intan = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.Intan = value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Outtan = value)); return; }
-				Impl.Outtan = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.Outtan = value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 				// The setter accepts any IScaleValue instance, unwrapped through IImplementable.
-				Impl.Val = value == null ? null : (IScaleValue)((IImplementable)value).Implementation;
+				Impl.Val = value == null ? null : (IScaleValue)value.Implementation;
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.InLength = value)); return; }
-				Impl.InLength = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.InLength = value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.OutLength = value)); return; }
-				Impl.OutLength = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.OutLength = value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 	}

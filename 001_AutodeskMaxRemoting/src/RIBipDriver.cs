@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// <see cref="Autodesk.Max.IImplementable"/> 
 		/// </summary>
-		public object Implementation {get{return ((Autodesk.Max.IImplementable)impl).Implementation;}}
+		public object Implementation {get{return impl.Implementation;}}
 
 		//* From base class Autodesk.Max.INativeObject 
 		System.IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 			// Equality compares the underlying implementations, so a wrapper equals any other
 			// IImplementable wrapper around the same driver. The cast throws InvalidCastException
 			// if other does not implement IImplementable.
-			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#region Autodesk.Max.IIBipDriver Members

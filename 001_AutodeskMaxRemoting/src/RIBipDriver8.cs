@@ -685,7 +685,7 @@ namespace Autodesk.Max.Remoting
 			// A null argument stays null. A non-null argument must be a proxy implementing
 			// IImplementable, because the "as" cast is dereferenced directly, and any other
 			// implementation of the interface fails here.
-			return Impl.CopyBipPosture (ICC!=null? (IICopyCollection)(ICC as IImplementable).Implementation : null, nodes!=null? (IINodeTab)(nodes as IImplementable).Implementation : null, snapshottype);
+			return Impl.CopyBipPosture (ICC!=null? (IICopyCollection)ICC.Implementation : null, nodes!=null? (IINodeTab)nodes.Implementation : null, snapshottype);
 		}
 
 		public IIBipedCopy CopyBipPose (IICopyCollection ICC, int snapshottype)
@@ -704,7 +704,7 @@ namespace Autodesk.Max.Remoting
 
 		private IIBipedCopy CopyBipPose_ImplIBipDriver8(IICopyCollection ICC, int snapshottype)
 		{
-			return Impl.CopyBipPose (ICC!=null? (IICopyCollection)(ICC as IImplementable).Implementation : null, snapshottype);
+			return Impl.CopyBipPose (ICC!=null? (IICopyCollection)ICC.Implementation : null, snapshottype);
 		}
 
 		public IIBipedCopy CopyBipTrack (IICopyCollection ICC, IINodeTab nodes, int snapshottype)
@@ -723,7 +723,7 @@ namespace Autodesk.Max.Remoting
 
 		private IIBipedCopy CopyBipTrack_ImplIBipDriver8(IICopyCollection ICC, IINodeTab nodes, int snapshottype)
 		{
-			return Impl.CopyBipTrack (ICC!=null? (IICopyCollection)(ICC as IImplementable).Implementation : null, nodes!=null? (IINodeTab)(nodes as IImplementable).Implementation : null, snapshottype);
+			return Impl.CopyBipTrack (ICC!=null? (IICopyCollection)ICC.Implementation : null, nodes!=null? (IINodeTab)nodes.Implementation : null, snapshottype);
 		}
 
 		/// <summary>
@@ -743,7 +743,7 @@ namespace Autodesk.Max.Remoting
 		private bool PasteBipPosture_ImplIBipDriver8(IIBipedCopy CP, bool opposite, int KeyPasteType, bool Hor, bool Ver, bool Trn, bool ByVel)
 		{
 			// The copy proxy is unwrapped to its native object. A null CP is passed on as null.
-			return Impl.PasteBipPosture (CP!=null? (IIBipedCopy)(CP as IImplementable).Implementation : null, opposite, KeyPasteType, Hor, Ver, Trn, ByVel);
+			return Impl.PasteBipPosture (CP!=null? (IIBipedCopy)CP.Implementation : null, opposite, KeyPasteType, Hor, Ver, Trn, ByVel);
 		}
 
 		public bool PasteBipPose (IIBipedCopy CP, bool opposite, int KeyPasteType, bool Hor, bool Ver, bool Trn, bool ByVel)
@@ -758,7 +758,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool PasteBipPose_ImplIBipDriver8(IIBipedCopy CP, bool opposite, int KeyPasteType, bool Hor, bool Ver, bool Trn, bool ByVel)
 		{
-			return Impl.PasteBipPose (CP!=null? (IIBipedCopy)(CP as IImplementable).Implementation : null, opposite, KeyPasteType, Hor, Ver, Trn, ByVel);
+			return Impl.PasteBipPose (CP!=null? (IIBipedCopy)CP.Implementation : null, opposite, KeyPasteType, Hor, Ver, Trn, ByVel);
 		}
 
 		public bool PasteBipTrack (IIBipedCopy CP, bool opposite, bool Hor, bool Ver, bool Trn)
@@ -773,7 +773,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool PasteBipTrack_ImplIBipDriver8(IIBipedCopy CP, bool opposite, bool Hor, bool Ver, bool Trn)
 		{
-			return Impl.PasteBipTrack (CP!=null? (IIBipedCopy)(CP as IImplementable).Implementation : null, opposite, Hor, Ver, Trn);
+			return Impl.PasteBipTrack (CP!=null? (IIBipedCopy)CP.Implementation : null, opposite, Hor, Ver, Trn);
 		}
 
 		/// <summary>

@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 		private void SetBipedTM_ImplIBipDriver9(int t, IMatrix3 mat, int id, int link)
 		{
 				// A non-null matrix must be an IImplementable proxy. Null is passed on as null.
-				Impl.SetBipedTM (t, mat!=null? (IMatrix3)(mat as IImplementable).Implementation : null, id, link);
+				Impl.SetBipedTM (t, mat!=null? (IMatrix3)mat.Implementation : null, id, link);
 		}
 
 		public void SetBipedLocalRotation (int t, IQuat q, int id, int link)
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
 		{
 				// A non-null quaternion must be an IImplementable proxy, because its
 				// Implementation is read without a type check.
-				Impl.SetBipedLocalRotation (t, q!=null? (IQuat)(q as IImplementable).Implementation : null, id, link);
+				Impl.SetBipedLocalRotation (t, q!=null? (IQuat)q.Implementation : null, id, link);
 		}
 	}
 }

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps one level: the wrapped footstep must itself implement IImplementable, or this
         /// cast throws.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
             }
             // Compares the underlying implementations, not the proxies, so distinct proxies over
             // one footstep are equal. The other side must also implement IImplementable.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 		
         public bool FreeFormMode

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBipedBodyKey Impl => (IIBipedBodyKey)Implementation;
 
 		public RIBipedBodyKey(IIBipedBodyKey impl, ISynchronizeInvoke sync)
-			: base((IIBipedKey)impl, sync)
+			: base(impl, sync)
 		{
 		}
 

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 		/// Reaches through impl to its native object. Equality, hashing and NativePointer all rely
 		/// on this value.
 		/// </summary>
-		public object Implementation => ((IImplementable)impl).Implementation;
+		public object Implementation => impl.Implementation;
 
 		nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -50,11 +50,11 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IIBipedCopy other)
 		{
-			if ((object)other == null)
+			if (other == null)
 			{
 				return false;
 			}
-			return Implementation.Equals((object)((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>

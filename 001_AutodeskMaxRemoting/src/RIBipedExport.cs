@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Equality and NativePointer use the native object, not the proxy.
 		/// </summary>
-		public object Implementation => ((IImplementable)impl).Implementation;
+		public object Implementation => impl.Implementation;
 
 		nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -45,11 +45,11 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IIBipedExport other)
 		{
-			if ((object)other == null)
+			if (other == null)
 			{
 				return false;
 			}
-			return Implementation.Equals((object)((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBipedFSKey Impl => (IIBipedFSKey)Implementation;
 
 		public RIBipedFSKey(IIBipedFSKey impl, ISynchronizeInvoke sync)
-			: base((IIKey)impl, sync)
+			: base(impl, sync)
 		{
 		}
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Mat = value)); return; }
 				// The setter accepts any IMatrix3 instance; it is unwrapped through IImplementable.
-				Impl.Mat = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
+				Impl.Mat = value == null ? null : (IMatrix3)value.Implementation;
 			}
 		}
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBipedHeadKey Impl => (IIBipedHeadKey)Implementation;
 
 		public RIBipedHeadKey(IIBipedHeadKey impl, ISynchronizeInvoke sync)
-			: base((IIBipedKey)impl, sync)
+			: base(impl, sync)
 		{
 		}
 

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBipedHorzKey Impl => (IIBipedHorzKey)Implementation;
 
 		public RIBipedHorzKey(IIBipedHorzKey impl, ISynchronizeInvoke sync)
-			: base((IIBipedKey)impl, sync)
+			: base(impl, sync)
 		{
 		}
 

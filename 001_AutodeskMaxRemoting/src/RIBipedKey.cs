@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBipedKey Impl => (IIBipedKey)Implementation;
 
 		public RIBipedKey(IIBipedKey impl, ISynchronizeInvoke sync)
-			: base((IIKey)impl, sync)
+			: base(impl, sync)
 		{
 		}
 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBipedPropKey Impl => (IIBipedPropKey)Implementation;
 
 		public RIBipedPropKey(IIBipedPropKey impl, ISynchronizeInvoke sync)
-			: base((IIBipedKey)impl, sync)
+			: base(impl, sync)
 		{
 		}
 

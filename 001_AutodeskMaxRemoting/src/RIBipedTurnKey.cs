@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
 		internal IIBipedTurnKey Impl => (IIBipedTurnKey)Implementation;
 
 		public RIBipedTurnKey(IIBipedTurnKey impl, ISynchronizeInvoke sync)
-			: base((IIBipedKey)impl, sync)
+			: base(impl, sync)
 		{
 		}
 
@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; }
 				// The setter accepts any IQuat instance or null.
-				Impl.Q = value == null ? null : (IQuat)((IImplementable)value).Implementation;
+				Impl.Q = value == null ? null : (IQuat)value.Implementation;
 			}
 		}
 	}

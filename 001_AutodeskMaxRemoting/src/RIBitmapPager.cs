@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
     /// The pager is passed up as an IFPStaticInterface. The base class keeps both it and the
     /// synchronizer that every member below uses.
     /// </summary>
-    public RIBitmapPager(IIBitmapPager impl, ISynchronizeInvoke sync) : base((IFPStaticInterface) impl, sync)
+    public RIBitmapPager(IIBitmapPager impl, ISynchronizeInvoke sync) : base(impl, sync)
     {
     }
 
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
         // Invoke returns object, so the bool result comes back boxed and is unboxed here. The
         // delegate type must match the private method's signature exactly, or Invoke fails at run
         // time.
-        return (bool) this.Invoke((Delegate) new RIBitmapPager.IsPagerEnabledHandler(this.IsPagerEnabled_ImplIBitmapPager));
+        return (bool) this.Invoke(new RIBitmapPager.IsPagerEnabledHandler(this.IsPagerEnabled_ImplIBitmapPager));
       }
     }
 
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
       // applied the new state.
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RIBitmapPager.SetPagerEnabledHandler(this.SetPagerEnabled_ImplIBitmapPager), (object) b);
+        this.Invoke(new RIBitmapPager.SetPagerEnabledHandler(this.SetPagerEnabled_ImplIBitmapPager), b);
       }
       else
       {
@@ -66,14 +66,14 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.PageFilePath_ImplIBitmapPager();
-        return (string) this.Invoke((Delegate) new RIBitmapPager.PageFilePathHandler(this.PageFilePath_ImplIBitmapPager));
+        return (string) this.Invoke(new RIBitmapPager.PageFilePathHandler(this.PageFilePath_ImplIBitmapPager));
       }
       set
       {
         // The argument is boxed into the Invoke parameter array. Its type must match the setter
         // delegate's single parameter.
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIBitmapPager.PageFilePathHandlerSetter(this.PageFilePath_ImplIBitmapPager), (object) value);
+          this.Invoke(new RIBitmapPager.PageFilePathHandlerSetter(this.PageFilePath_ImplIBitmapPager), value);
         else
           this.PageFilePath_ImplIBitmapPager(value);
       }
@@ -93,14 +93,14 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.MemoryLimitPercent_ImplIBitmapPager();
-        return (float) this.Invoke((Delegate) new RIBitmapPager.MemoryLimitPercentHandler(this.MemoryLimitPercent_ImplIBitmapPager));
+        return (float) this.Invoke(new RIBitmapPager.MemoryLimitPercentHandler(this.MemoryLimitPercent_ImplIBitmapPager));
       }
       set
       {
         // The percentage is forwarded unchanged. No range check is made here, so any validation
         // happens in the pager itself.
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIBitmapPager.MemoryLimitPercentHandlerSetter(this.MemoryLimitPercent_ImplIBitmapPager), (object) value);
+          this.Invoke(new RIBitmapPager.MemoryLimitPercentHandlerSetter(this.MemoryLimitPercent_ImplIBitmapPager), value);
         else
           this.MemoryLimitPercent_ImplIBitmapPager(value);
       }
@@ -119,12 +119,12 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.MemoryPaddingPercent_ImplIBitmapPager();
-        return (float) this.Invoke((Delegate) new RIBitmapPager.MemoryPaddingPercentHandler(this.MemoryPaddingPercent_ImplIBitmapPager));
+        return (float) this.Invoke(new RIBitmapPager.MemoryPaddingPercentHandler(this.MemoryPaddingPercent_ImplIBitmapPager));
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIBitmapPager.MemoryPaddingPercentHandlerSetter(this.MemoryPaddingPercent_ImplIBitmapPager), (object) value);
+          this.Invoke(new RIBitmapPager.MemoryPaddingPercentHandlerSetter(this.MemoryPaddingPercent_ImplIBitmapPager), value);
         else
           this.MemoryPaddingPercent_ImplIBitmapPager(value);
       }
@@ -143,12 +143,12 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.MemoryLimitAutoMode_ImplIBitmapPager();
-        return (bool) this.Invoke((Delegate) new RIBitmapPager.MemoryLimitAutoModeHandler(this.MemoryLimitAutoMode_ImplIBitmapPager));
+        return (bool) this.Invoke(new RIBitmapPager.MemoryLimitAutoModeHandler(this.MemoryLimitAutoMode_ImplIBitmapPager));
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIBitmapPager.MemoryLimitAutoModeHandlerSetter(this.MemoryLimitAutoMode_ImplIBitmapPager), (object) value);
+          this.Invoke(new RIBitmapPager.MemoryLimitAutoModeHandlerSetter(this.MemoryLimitAutoMode_ImplIBitmapPager), value);
         else
           this.MemoryLimitAutoMode_ImplIBitmapPager(value);
       }
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
           return this.MemoryLimit_ImplIBitmapPager();
         // The uint is unboxed from object. Casting a boxed value to any other numeric type would
         // throw InvalidCastException.
-        return (uint) this.Invoke((Delegate) new RIBitmapPager.MemoryLimitHandler(this.MemoryLimit_ImplIBitmapPager));
+        return (uint) this.Invoke(new RIBitmapPager.MemoryLimitHandler(this.MemoryLimit_ImplIBitmapPager));
       }
     }
 
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.MemoryUsedForPager_ImplIBitmapPager();
-        return (uint) this.Invoke((Delegate) new RIBitmapPager.MemoryUsedForPagerHandler(this.MemoryUsedForPager_ImplIBitmapPager));
+        return (uint) this.Invoke(new RIBitmapPager.MemoryUsedForPagerHandler(this.MemoryUsedForPager_ImplIBitmapPager));
       }
     }
 
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.MemoryPadding_ImplIBitmapPager();
-        return (uint) this.Invoke((Delegate) new RIBitmapPager.MemoryPaddingHandler(this.MemoryPadding_ImplIBitmapPager));
+        return (uint) this.Invoke(new RIBitmapPager.MemoryPaddingHandler(this.MemoryPadding_ImplIBitmapPager));
       }
     }
 
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.MemoryAvailablePadded_ImplIBitmapPager();
-        return (uint) this.Invoke((Delegate) new RIBitmapPager.MemoryAvailablePaddedHandler(this.MemoryAvailablePadded_ImplIBitmapPager));
+        return (uint) this.Invoke(new RIBitmapPager.MemoryAvailablePaddedHandler(this.MemoryAvailablePadded_ImplIBitmapPager));
       }
     }
 

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
       get { return (IIBitmapProxyManager) this.Implementation; }
     }
 
-    public RIBitmapProxyManager(IIBitmapProxyManager impl, ISynchronizeInvoke sync) : base((IFPStaticInterface) impl, sync)
+    public RIBitmapProxyManager(IIBitmapProxyManager impl, ISynchronizeInvoke sync) : base(impl, sync)
     {
     }
 
@@ -25,12 +25,12 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.GlobalProxyEnable_ImplIBitmapProxyManager();
-        return (bool) this.Invoke((Delegate) new RIBitmapProxyManager.GlobalProxyEnableHandler(this.GlobalProxyEnable_ImplIBitmapProxyManager));
+        return (bool) this.Invoke(new RIBitmapProxyManager.GlobalProxyEnableHandler(this.GlobalProxyEnable_ImplIBitmapProxyManager));
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIBitmapProxyManager.GlobalProxyEnableHandlerSetter(this.GlobalProxyEnable_ImplIBitmapProxyManager), (object) value);
+          this.Invoke(new RIBitmapProxyManager.GlobalProxyEnableHandlerSetter(this.GlobalProxyEnable_ImplIBitmapProxyManager), value);
         else
           this.GlobalProxyEnable_ImplIBitmapProxyManager(value);
       }
@@ -50,12 +50,12 @@ namespace Autodesk.Max.Remoting
         if (!this.InvokeRequired)
           return this.GlobalProxyRenderMode_ImplIBitmapProxyManager();
         // The enum result is boxed by Invoke and unboxed here into the exact enum type.
-        return (Autodesk.Max.IBitmapProxyManager.RenderMode) this.Invoke((Delegate) new RIBitmapProxyManager.GlobalProxyRenderModeHandler(this.GlobalProxyRenderMode_ImplIBitmapProxyManager));
+        return (Autodesk.Max.IBitmapProxyManager.RenderMode) this.Invoke(new RIBitmapProxyManager.GlobalProxyRenderModeHandler(this.GlobalProxyRenderMode_ImplIBitmapProxyManager));
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIBitmapProxyManager.GlobalProxyRenderModeHandlerSetter(this.GlobalProxyRenderMode_ImplIBitmapProxyManager), (object) value);
+          this.Invoke(new RIBitmapProxyManager.GlobalProxyRenderModeHandlerSetter(this.GlobalProxyRenderMode_ImplIBitmapProxyManager), value);
         else
           this.GlobalProxyRenderMode_ImplIBitmapProxyManager(value);
       }
@@ -78,12 +78,12 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.GlobalProxySizeFactor_ImplIBitmapProxyManager();
-        return (int) this.Invoke((Delegate) new RIBitmapProxyManager.GlobalProxySizeFactorHandler(this.GlobalProxySizeFactor_ImplIBitmapProxyManager));
+        return (int) this.Invoke(new RIBitmapProxyManager.GlobalProxySizeFactorHandler(this.GlobalProxySizeFactor_ImplIBitmapProxyManager));
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIBitmapProxyManager.GlobalProxySizeFactorHandlerSetter(this.GlobalProxySizeFactor_ImplIBitmapProxyManager), (object) value);
+          this.Invoke(new RIBitmapProxyManager.GlobalProxySizeFactorHandlerSetter(this.GlobalProxySizeFactor_ImplIBitmapProxyManager), value);
         else
           this.GlobalProxySizeFactor_ImplIBitmapProxyManager(value);
       }
@@ -105,12 +105,12 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.GlobalProxySizeMin_ImplIBitmapProxyManager();
-        return (int) this.Invoke((Delegate) new RIBitmapProxyManager.GlobalProxySizeMinHandler(this.GlobalProxySizeMin_ImplIBitmapProxyManager));
+        return (int) this.Invoke(new RIBitmapProxyManager.GlobalProxySizeMinHandler(this.GlobalProxySizeMin_ImplIBitmapProxyManager));
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIBitmapProxyManager.GlobalProxySizeMinHandlerSetter(this.GlobalProxySizeMin_ImplIBitmapProxyManager), (object) value);
+          this.Invoke(new RIBitmapProxyManager.GlobalProxySizeMinHandlerSetter(this.GlobalProxySizeMin_ImplIBitmapProxyManager), value);
         else
           this.GlobalProxySizeMin_ImplIBitmapProxyManager(value);
       }
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GetProxySizeFactor_ImplIBitmapProxyManager(filename);
-      return (int) this.Invoke((Delegate) new RIBitmapProxyManager.GetProxySizeFactorHandler(this.GetProxySizeFactor_ImplIBitmapProxyManager), (object) filename);
+      return (int) this.Invoke(new RIBitmapProxyManager.GetProxySizeFactorHandler(this.GetProxySizeFactor_ImplIBitmapProxyManager), filename);
     }
 
     private int GetProxySizeFactor_ImplIBitmapProxyManager(string filename)
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
       // Both arguments are boxed in declaration order, filename then factor. They must line up
       // with SetProxySizeFactorHandler's parameters.
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIBitmapProxyManager.SetProxySizeFactorHandler(this.SetProxySizeFactor_ImplIBitmapProxyManager), (object) filename, (object) factor);
+        this.Invoke(new RIBitmapProxyManager.SetProxySizeFactorHandler(this.SetProxySizeFactor_ImplIBitmapProxyManager), filename, factor);
       else
         this.SetProxySizeFactor_ImplIBitmapProxyManager(filename, factor);
     }
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GetProxyUseGlobal_ImplIBitmapProxyManager(filename);
-      return (bool) this.Invoke((Delegate) new RIBitmapProxyManager.GetProxyUseGlobalHandler(this.GetProxyUseGlobal_ImplIBitmapProxyManager), (object) filename);
+      return (bool) this.Invoke(new RIBitmapProxyManager.GetProxyUseGlobalHandler(this.GetProxyUseGlobal_ImplIBitmapProxyManager), filename);
     }
 
     private bool GetProxyUseGlobal_ImplIBitmapProxyManager(string filename)
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
     public void SetProxyUseGlobal(string filename, bool global)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIBitmapProxyManager.SetProxyUseGlobalHandler(this.SetProxyUseGlobal_ImplIBitmapProxyManager), (object) filename, (object) global);
+        this.Invoke(new RIBitmapProxyManager.SetProxyUseGlobalHandler(this.SetProxyUseGlobal_ImplIBitmapProxyManager), filename, global);
       else
         this.SetProxyUseGlobal_ImplIBitmapProxyManager(filename, global);
     }
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GetProxyReady_ImplIBitmapProxyManager(filename);
-      return (bool) this.Invoke((Delegate) new RIBitmapProxyManager.GetProxyReadyHandler(this.GetProxyReady_ImplIBitmapProxyManager), (object) filename);
+      return (bool) this.Invoke(new RIBitmapProxyManager.GetProxyReadyHandler(this.GetProxyReady_ImplIBitmapProxyManager), filename);
     }
 
     private bool GetProxyReady_ImplIBitmapProxyManager(string filename)
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting
     public void RefreshProxies(int requestRefresh)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIBitmapProxyManager.RefreshProxiesHandler(this.RefreshProxies_ImplIBitmapProxyManager), (object) requestRefresh);
+        this.Invoke(new RIBitmapProxyManager.RefreshProxiesHandler(this.RefreshProxies_ImplIBitmapProxyManager), requestRefresh);
       else
         this.RefreshProxies_ImplIBitmapProxyManager(requestRefresh);
     }
@@ -210,7 +210,7 @@ namespace Autodesk.Max.Remoting
     public void GenerateProxies(int requestRefresh)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIBitmapProxyManager.GenerateProxiesHandler(this.GenerateProxies_ImplIBitmapProxyManager), (object) requestRefresh);
+        this.Invoke(new RIBitmapProxyManager.GenerateProxiesHandler(this.GenerateProxies_ImplIBitmapProxyManager), requestRefresh);
       else
         this.GenerateProxies_ImplIBitmapProxyManager(requestRefresh);
     }
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting
     public void ShowConfigDialog(ITab<string> bitmapFilenames)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIBitmapProxyManager.ShowConfigDialogHandler(this.ShowConfigDialog_ImplIBitmapProxyManager), (object) bitmapFilenames);
+        this.Invoke(new RIBitmapProxyManager.ShowConfigDialogHandler(this.ShowConfigDialog_ImplIBitmapProxyManager), bitmapFilenames);
       else
         this.ShowConfigDialog_ImplIBitmapProxyManager(bitmapFilenames);
     }
@@ -238,13 +238,13 @@ namespace Autodesk.Max.Remoting
       // A non-null argument must implement IImplementable. Otherwise the as-cast yields null and
       // dereferencing Implementation throws NullReferenceException. A null argument is passed on
       // as null.
-      this.Impl.ShowConfigDialog((object) bitmapFilenames != null ? (ITab<string>) (bitmapFilenames as IImplementable).Implementation : (ITab<string>) null);
+      this.Impl.ShowConfigDialog(bitmapFilenames != null ? (ITab<string>) bitmapFilenames.Implementation : null);
     }
 
     public void ShowPrecacheDialog(ITab<string> bitmapFilenames)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIBitmapProxyManager.ShowPrecacheDialogHandler(this.ShowPrecacheDialog_ImplIBitmapProxyManager), (object) bitmapFilenames);
+        this.Invoke(new RIBitmapProxyManager.ShowPrecacheDialogHandler(this.ShowPrecacheDialog_ImplIBitmapProxyManager), bitmapFilenames);
       else
         this.ShowPrecacheDialog_ImplIBitmapProxyManager(bitmapFilenames);
     }
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting
     private void ShowPrecacheDialog_ImplIBitmapProxyManager(
       ITab<string> bitmapFilenames)
     {
-      this.Impl.ShowPrecacheDialog((object) bitmapFilenames != null ? (ITab<string>) (bitmapFilenames as IImplementable).Implementation : (ITab<string>) null);
+      this.Impl.ShowPrecacheDialog(bitmapFilenames != null ? (ITab<string>) bitmapFilenames.Implementation : null);
     }
 
     /// <summary>
@@ -267,7 +267,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.LoadInto_ImplIBitmapProxyManager(requestInfo, pbitmap, requestLoad, requestFlags);
-      return (ushort) this.Invoke((Delegate) new RIBitmapProxyManager.LoadIntoHandler(this.LoadInto_ImplIBitmapProxyManager), (object) requestInfo, (object) pbitmap, (object) requestLoad, (object) requestFlags);
+      return (ushort) this.Invoke(new RIBitmapProxyManager.LoadIntoHandler(this.LoadInto_ImplIBitmapProxyManager), requestInfo, pbitmap, requestLoad, requestFlags);
     }
 
     private ushort LoadInto_ImplIBitmapProxyManager(
@@ -278,7 +278,7 @@ namespace Autodesk.Max.Remoting
     {
       // Each wrapper argument is replaced by its inner implementation, and null stays null. The
       // integer flags pass through unchanged.
-      return this.Impl.LoadInto((object) requestInfo != null ? (IBitmapInfo) (requestInfo as IImplementable).Implementation : (IBitmapInfo) null, (object) pbitmap != null ? (IBitmap) (pbitmap as IImplementable).Implementation : (IBitmap) null, requestLoad, requestFlags);
+      return this.Impl.LoadInto(requestInfo != null ? (IBitmapInfo) requestInfo.Implementation : null, pbitmap != null ? (IBitmap) pbitmap.Implementation : null, requestLoad, requestFlags);
     }
 
     private delegate bool GlobalProxyEnableHandler();

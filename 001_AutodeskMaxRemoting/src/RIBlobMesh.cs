@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
       get { return (IIBlobMesh) this.Implementation; }
     }
 
-    public RIBlobMesh(IIBlobMesh impl, ISynchronizeInvoke sync) : base((IFPMixinInterface) impl, sync)
+    public RIBlobMesh(IIBlobMesh impl, ISynchronizeInvoke sync) : base(impl, sync)
     {
     }
 
@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RIBlobMesh.FnAddNodeHandler(this.FnAddNode_ImplIBlobMesh), (object) node);
+        this.Invoke(new RIBlobMesh.FnAddNodeHandler(this.FnAddNode_ImplIBlobMesh), node);
       }
       else
       {
@@ -40,14 +40,14 @@ namespace Autodesk.Max.Remoting
     {
       // The node must implement IImplementable when it is non-null. Otherwise the as-cast makes
       // the Implementation access throw.
-      this.Impl.FnAddNode((object) node != null ? (IINode) (node as IImplementable).Implementation : (IINode) null);
+      this.Impl.FnAddNode(node != null ? (IINode) node.Implementation : null);
     }
 
     public void FnRemoveNode(IINode node)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RIBlobMesh.FnRemoveNodeHandler(this.FnRemoveNode_ImplIBlobMesh), (object) node);
+        this.Invoke(new RIBlobMesh.FnRemoveNodeHandler(this.FnRemoveNode_ImplIBlobMesh), node);
       }
       else
       {
@@ -58,14 +58,14 @@ namespace Autodesk.Max.Remoting
 
     private void FnRemoveNode_ImplIBlobMesh(IINode node)
     {
-      this.Impl.FnRemoveNode((object) node != null ? (IINode) (node as IImplementable).Implementation : (IINode) null);
+      this.Impl.FnRemoveNode(node != null ? (IINode) node.Implementation : null);
     }
 
     public void FnAddPFNode(IINode node)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RIBlobMesh.FnAddPFNodeHandler(this.FnAddPFNode_ImplIBlobMesh), (object) node);
+        this.Invoke(new RIBlobMesh.FnAddPFNodeHandler(this.FnAddPFNode_ImplIBlobMesh), node);
       }
       else
       {
@@ -76,14 +76,14 @@ namespace Autodesk.Max.Remoting
 
     private void FnAddPFNode_ImplIBlobMesh(IINode node)
     {
-      this.Impl.FnAddPFNode((object) node != null ? (IINode) (node as IImplementable).Implementation : (IINode) null);
+      this.Impl.FnAddPFNode(node != null ? (IINode) node.Implementation : null);
     }
 
     public void FnRemovePFNode(IINode node)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RIBlobMesh.FnRemovePFNodeHandler(this.FnRemovePFNode_ImplIBlobMesh), (object) node);
+        this.Invoke(new RIBlobMesh.FnRemovePFNodeHandler(this.FnRemovePFNode_ImplIBlobMesh), node);
       }
       else
       {
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
 
     private void FnRemovePFNode_ImplIBlobMesh(IINode node)
     {
-      this.Impl.FnRemovePFNode((object) node != null ? (IINode) (node as IImplementable).Implementation : (IINode) null);
+      this.Impl.FnRemovePFNode(node != null ? (IINode) node.Implementation : null);
     }
 
     /// <summary>
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
     public void FnPickMode()
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIBlobMesh.FnPickModeHandler(this.FnPickMode_ImplIBlobMesh));
+        this.Invoke(new RIBlobMesh.FnPickModeHandler(this.FnPickMode_ImplIBlobMesh));
       else
         this.FnPickMode_ImplIBlobMesh();
     }
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
     public void FnAddMode()
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIBlobMesh.FnAddModeHandler(this.FnAddMode_ImplIBlobMesh));
+        this.Invoke(new RIBlobMesh.FnAddModeHandler(this.FnAddMode_ImplIBlobMesh));
       else
         this.FnAddMode_ImplIBlobMesh();
     }
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
     public void FnAddPFMode()
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIBlobMesh.FnAddPFModeHandler(this.FnAddPFMode_ImplIBlobMesh));
+        this.Invoke(new RIBlobMesh.FnAddPFModeHandler(this.FnAddPFMode_ImplIBlobMesh));
       else
         this.FnAddPFMode_ImplIBlobMesh();
     }

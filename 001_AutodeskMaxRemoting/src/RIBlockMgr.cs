@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
       get { return (IIBlockMgr) this.Implementation; }
     }
 
-    public RIBlockMgr(IIBlockMgr impl, ISynchronizeInvoke sync) : base((IFPStaticInterface) impl, sync)
+    public RIBlockMgr(IIBlockMgr impl, ISynchronizeInvoke sync) : base(impl, sync)
     {
     }
 
@@ -23,15 +23,15 @@ namespace Autodesk.Max.Remoting
     {
       // The raw component is fetched on the owning thread first. Wrapping happens afterwards on
       // the calling thread, since constructing the wrapper needs no marshalling.
-      IIBlockRefComponent implIblockMgr = !this.InvokeRequired ? this.IsInstance_ImplIBlockMgr(n) : (IIBlockRefComponent) this.Invoke((Delegate) new RIBlockMgr.IsInstanceHandler(this.IsInstance_ImplIBlockMgr), (object) n);
+      IIBlockRefComponent implIblockMgr = !this.InvokeRequired ? this.IsInstance_ImplIBlockMgr(n) : (IIBlockRefComponent) this.Invoke(new RIBlockMgr.IsInstanceHandler(this.IsInstance_ImplIBlockMgr), n);
       // A null result stays null. Any other result is wrapped with the same synchronizer this
       // manager uses.
-      return implIblockMgr == null ? (IIBlockRefComponent) null : (IIBlockRefComponent) new RIBlockRefComponent(implIblockMgr, this.__Sync);
+      return implIblockMgr == null ? null : new RIBlockRefComponent(implIblockMgr, this.__Sync);
     }
 
     private IIBlockRefComponent IsInstance_ImplIBlockMgr(IINode n)
     {
-      return this.Impl.IsInstance((object) n != null ? (IINode) (n as IImplementable).Implementation : (IINode) null);
+      return this.Impl.IsInstance(n != null ? (IINode) n.Implementation : null);
     }
 
     public uint GetInstances(IINode source, IINodeTab instances)
@@ -40,54 +40,54 @@ namespace Autodesk.Max.Remoting
         return this.GetInstances_ImplIBlockMgr(source, instances);
       // The instances tab is unwrapped and passed to the implementation. That tab is the object
       // the implementation works on.
-      return (uint) this.Invoke((Delegate) new RIBlockMgr.GetInstancesHandler(this.GetInstances_ImplIBlockMgr), (object) source, (object) instances);
+      return (uint) this.Invoke(new RIBlockMgr.GetInstancesHandler(this.GetInstances_ImplIBlockMgr), source, instances);
     }
 
     private uint GetInstances_ImplIBlockMgr(IINode source, IINodeTab instances)
     {
-      return this.Impl.GetInstances((object) source != null ? (IINode) (source as IImplementable).Implementation : (IINode) null, (object) instances != null ? (IINodeTab) (instances as IImplementable).Implementation : (IINodeTab) null);
+      return this.Impl.GetInstances(source != null ? (IINode) source.Implementation : null, instances != null ? (IINodeTab) instances.Implementation : null);
     }
 
     public IIBlockRefComponent MakeBlockRefComponent(IINode n)
     {
-      IIBlockRefComponent implIblockMgr = !this.InvokeRequired ? this.MakeBlockRefComponent_ImplIBlockMgr(n) : (IIBlockRefComponent) this.Invoke((Delegate) new RIBlockMgr.MakeBlockRefComponentHandler(this.MakeBlockRefComponent_ImplIBlockMgr), (object) n);
-      return implIblockMgr == null ? (IIBlockRefComponent) null : (IIBlockRefComponent) new RIBlockRefComponent(implIblockMgr, this.__Sync);
+      IIBlockRefComponent implIblockMgr = !this.InvokeRequired ? this.MakeBlockRefComponent_ImplIBlockMgr(n) : (IIBlockRefComponent) this.Invoke(new RIBlockMgr.MakeBlockRefComponentHandler(this.MakeBlockRefComponent_ImplIBlockMgr), n);
+      return implIblockMgr == null ? null : new RIBlockRefComponent(implIblockMgr, this.__Sync);
     }
 
     private IIBlockRefComponent MakeBlockRefComponent_ImplIBlockMgr(IINode n)
     {
-      return this.Impl.MakeBlockRefComponent((object) n != null ? (IINode) (n as IImplementable).Implementation : (IINode) null);
+      return this.Impl.MakeBlockRefComponent(n != null ? (IINode) n.Implementation : null);
     }
 
     public bool RemoveBlockRefComponent(IINode n)
     {
       if (!this.InvokeRequired)
         return this.RemoveBlockRefComponent_ImplIBlockMgr(n);
-      return (bool) this.Invoke((Delegate) new RIBlockMgr.RemoveBlockRefComponentHandler(this.RemoveBlockRefComponent_ImplIBlockMgr), (object) n);
+      return (bool) this.Invoke(new RIBlockMgr.RemoveBlockRefComponentHandler(this.RemoveBlockRefComponent_ImplIBlockMgr), n);
     }
 
     private bool RemoveBlockRefComponent_ImplIBlockMgr(IINode n)
     {
-      return this.Impl.RemoveBlockRefComponent((object) n != null ? (IINode) (n as IImplementable).Implementation : (IINode) null);
+      return this.Impl.RemoveBlockRefComponent(n != null ? (IINode) n.Implementation : null);
     }
 
     public IINode GetTopBlock(IINode n)
     {
-      IINode implIblockMgr = !this.InvokeRequired ? this.GetTopBlock_ImplIBlockMgr(n) : (IINode) this.Invoke((Delegate) new RIBlockMgr.GetTopBlockHandler(this.GetTopBlock_ImplIBlockMgr), (object) n);
+      IINode implIblockMgr = !this.InvokeRequired ? this.GetTopBlock_ImplIBlockMgr(n) : (IINode) this.Invoke(new RIBlockMgr.GetTopBlockHandler(this.GetTopBlock_ImplIBlockMgr), n);
       // The returned node is wrapped as an RINode sharing this synchronizer, so later calls on it
       // are also marshalled.
-      return implIblockMgr == null ? (IINode) null : (IINode) new RINode(implIblockMgr, this.__Sync);
+      return implIblockMgr == null ? null : new RINode(implIblockMgr, this.__Sync);
     }
 
     private IINode GetTopBlock_ImplIBlockMgr(IINode n)
     {
-      return this.Impl.GetTopBlock((object) n != null ? (IINode) (n as IImplementable).Implementation : (IINode) null);
+      return this.Impl.GetTopBlock(n != null ? (IINode) n.Implementation : null);
     }
 
     public void ExpandSelection(IINodeTab nodes)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIBlockMgr.ExpandSelectionHandler(this.ExpandSelection_ImplIBlockMgr), (object) nodes);
+        this.Invoke(new RIBlockMgr.ExpandSelectionHandler(this.ExpandSelection_ImplIBlockMgr), nodes);
       else
         this.ExpandSelection_ImplIBlockMgr(nodes);
     }
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
     private void ExpandSelection_ImplIBlockMgr(IINodeTab nodes)
     {
       // A null tab is forwarded as null. A non-null tab must implement IImplementable.
-      this.Impl.ExpandSelection((object) nodes != null ? (IINodeTab) (nodes as IImplementable).Implementation : (IINodeTab) null);
+      this.Impl.ExpandSelection(nodes != null ? (IINodeTab) nodes.Implementation : null);
     }
 
     public IOResult Save(IISave isave)
@@ -104,24 +104,24 @@ namespace Autodesk.Max.Remoting
         return this.Save_ImplIBlockMgr(isave);
       // IOResult is unboxed from the Invoke result. It is returned as the implementation reported
       // it, without checking.
-      return (IOResult) this.Invoke((Delegate) new RIBlockMgr.SaveHandler(this.Save_ImplIBlockMgr), (object) isave);
+      return (IOResult) this.Invoke(new RIBlockMgr.SaveHandler(this.Save_ImplIBlockMgr), isave);
     }
 
     private IOResult Save_ImplIBlockMgr(IISave isave)
     {
-      return this.Impl.Save((object) isave != null ? (IISave) (isave as IImplementable).Implementation : (IISave) null);
+      return this.Impl.Save(isave != null ? (IISave) isave.Implementation : null);
     }
 
     public IOResult Load(IILoad iload)
     {
       if (!this.InvokeRequired)
         return this.Load_ImplIBlockMgr(iload);
-      return (IOResult) this.Invoke((Delegate) new RIBlockMgr.LoadHandler(this.Load_ImplIBlockMgr), (object) iload);
+      return (IOResult) this.Invoke(new RIBlockMgr.LoadHandler(this.Load_ImplIBlockMgr), iload);
     }
 
     private IOResult Load_ImplIBlockMgr(IILoad iload)
     {
-      return this.Impl.Load((object) iload != null ? (IILoad) (iload as IImplementable).Implementation : (IILoad) null);
+      return this.Impl.Load(iload != null ? (IILoad) iload.Implementation : null);
     }
 
     private delegate IIBlockRefComponent IsInstanceHandler(IINode n);

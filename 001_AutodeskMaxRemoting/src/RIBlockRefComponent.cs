@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
             // The argument is usually another proxy, so it is unwrapped to the real object before
             // reaching the native side; null passes through as null. An argument that does not
             // implement IImplementable makes the as-cast yield null and the member access throw.
-            return Impl.Add((component == null) ? null : (IIBlockRefComponent)(component as Autodesk.Max.IImplementable).Implementation);
+            return Impl.Add((component == null) ? null : (IIBlockRefComponent)component.Implementation);
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwraps the proxy the same way as Add, so a component added through one proxy can be
             // removed through another that wraps the same object.
-            return Impl.Remove((component == null) ? null : (IIBlockRefComponent)(component as Autodesk.Max.IImplementable).Implementation);
+            return Impl.Remove((component == null) ? null : (IIBlockRefComponent)component.Implementation);
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
             // The caller's tab is unwrapped, so the native call fills the real list that the
             // caller's proxy also wraps; the return value is the count retrieved, not the count in
             // the list.
-            return Impl.GetComponents((components == null) ? null : (ITab<IIBlockRefComponent>)(components as Autodesk.Max.IImplementable).Implementation);
+            return Impl.GetComponents((components == null) ? null : (ITab<IIBlockRefComponent>)components.Implementation);
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
         {
             // The tab is unwrapped so the expanded selection lands in the caller's list rather
             // than in a copy.
-            Impl.ExpandSelection((nodesToSelect == null) ? null : (ITab<IINode>)(nodesToSelect as Autodesk.Max.IImplementable).Implementation);
+            Impl.ExpandSelection((nodesToSelect == null) ? null : (ITab<IINode>)nodesToSelect.Implementation);
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwrapping hands the native save stream to the implementation; the result is cast
             // from object, so a null return from Invoke would throw on unboxing.
-            return Impl.Save((isave == null) ? null : (IISave)(isave as Autodesk.Max.IImplementable).Implementation);
+            return Impl.Save((isave == null) ? null : (IISave)isave.Implementation);
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Remoting
         private IOResult Load_ImplIBlockRefComponent(IILoad iload) 
         {
             // Unwraps the load stream in the same way as Save.
-            return Impl.Load((iload == null) ? null : (IILoad)(iload as Autodesk.Max.IImplementable).Implementation);
+            return Impl.Load((iload == null) ? null : (IILoad)iload.Implementation);
         }
 
         #endregion

@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
         private delegate void GetKeyHandlerAutodesk_Max_IIKeyControl(int i, IIKey key);
         private void GetKey_ImplIKeyControl(int i, IIKey key) 
         {
-            ((IIKeyControl)Impl).GetKey(i, (key == null) ? null : (IIKey)(key as Autodesk.Max.IImplementable).Implementation);
+            Impl.GetKey(i, (key == null) ? null : (IIKey)key.Implementation);
         }
         
         /// <summary>
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
         private delegate void SetKeyHandlerAutodesk_Max_IIKeyControl(int i, IIKey key);
         private void SetKey_ImplIKeyControl(int i, IIKey key) 
         {
-            ((IIKeyControl)Impl).SetKey(i, (key == null) ? null : (IIKey)(key as Autodesk.Max.IImplementable).Implementation);
+            Impl.SetKey(i, (key == null) ? null : (IIKey)key.Implementation);
         }
         
         /// <summary>
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
         {
             // Returns the index of the appended key, or -1 on error; the key proxy is unwrapped
             // first, and null passes through.
-            return ((IIKeyControl)Impl).AppendKey((key == null) ? null : (IIKey)(key as Autodesk.Max.IImplementable).Implementation);
+            return Impl.AppendKey((key == null) ? null : (IIKey)key.Implementation);
         }
         
         /// <summary>
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
         private delegate void SortKeysHandlerAutodesk_Max_IIKeyControl();
         private void SortKeys_ImplIKeyControl() 
         {
-            ((IIKeyControl)Impl).SortKeys();
+            Impl.SortKeys();
         }
         
         /// <summary>
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
         private delegate uint TrackFlagsHandlerAutodesk_Max_IIKeyControl();
         private uint TrackFlags_ImplIKeyControl() 
         {
-            return ((IIKeyControl)Impl).TrackFlags;
+            return Impl.TrackFlags;
         }
         
         /// <summary>
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
         private delegate int KeySizeHandlerAutodesk_Max_IIKeyControl();
         private int KeySize_ImplIKeyControl() 
         {
-            return ((IIKeyControl)Impl).KeySize;
+            return Impl.KeySize;
         }
         
         /// <summary>
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting
             // Equality compares the wrapped objects, so two distinct proxies for the same control
             // are equal. A non-null argument that does not implement IImplementable makes the cast
             // throw.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
 	}

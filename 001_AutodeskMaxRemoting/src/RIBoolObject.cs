@@ -192,7 +192,7 @@ namespace Autodesk.Max.Remoting
         {
             // The node is unwrapped to the native node; t only matters when the operation is
             // animated.
-            Impl.SetOperandA(t, (node == null) ? null : (IINode)(node as Autodesk.Max.IImplementable).Implementation);
+            Impl.SetOperandA(t, (node == null) ? null : (IINode)node.Implementation);
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both nodes are unwrapped independently, and either may be null; the method and flag
             // arguments pass through unchanged.
-            Impl.SetOperandB(t, (node == null) ? null : (IINode)(node as Autodesk.Max.IImplementable).Implementation, (boolNode == null) ? null : (IINode)(boolNode as Autodesk.Max.IImplementable).Implementation, addOpMethod, matMergeMethod, canUndo);
+            Impl.SetOperandB(t, (node == null) ? null : (IINode)node.Implementation, (boolNode == null) ? null : (IINode)boolNode.Implementation, addOpMethod, matMergeMethod, canUndo);
         }
 
         #endregion

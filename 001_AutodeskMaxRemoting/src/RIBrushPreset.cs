@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Returns a pointer to the actual implementation of this class
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         /// <summary>
         /// Reaches the native pointer through two casts, so both IImplementable and INativeObject
         /// must be implemented by the wrapped chain.
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
             if (other == null)
                 return false;
             // Two proxies are equal when they wrap the same underlying preset.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #region IIBrushPreset Members
 
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
         private IIBrushPresetParams GetParams_ImplIBrushPreset(IClass_ID contextID) 
         {
             // The class ID proxy is unwrapped before the native call, and null passes through.
-            return Impl.GetParams((contextID == null) ? null : (IClass_ID)(contextID as Autodesk.Max.IImplementable).Implementation);
+            return Impl.GetParams((contextID == null) ? null : (IClass_ID)contextID.Implementation);
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting
         private int GetContextIndex_ImplIBrushPreset(IClass_ID contextID) 
         {
             // The ID is unwrapped the same way as in GetParams.
-            return Impl.GetContextIndex((contextID == null) ? null : (IClass_ID)(contextID as Autodesk.Max.IImplementable).Implementation);
+            return Impl.GetContextIndex((contextID == null) ? null : (IClass_ID)contextID.Implementation);
         }
         #endregion
 	}

@@ -414,7 +414,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A null handler passes through as null; any other handler must implement
 			// IImplementable or the cast throws.
-			Impl.AddToolbarTab(hTBar, (msgHandler != null?(Autodesk.Max.ICUIFrameMsgHandler) ((IImplementable) msgHandler).Implementation:null), name, pos);
+			Impl.AddToolbarTab(hTBar, (msgHandler != null?(Autodesk.Max.ICUIFrameMsgHandler) msgHandler.Implementation:null), name, pos);
 		}
 		
 		/// <summary>
@@ -569,7 +569,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The frame receives the unwrapped object, never the proxy, so it does not go back
 			// through this marshalling layer.
-			return Impl.InstallMsgHandler((msgHandler != null?(Autodesk.Max.ICUIFrameMsgHandler) ((IImplementable) msgHandler).Implementation:null));
+			return Impl.InstallMsgHandler((msgHandler != null?(Autodesk.Max.ICUIFrameMsgHandler) msgHandler.Implementation:null));
 		}
 		
 		public System.String Name

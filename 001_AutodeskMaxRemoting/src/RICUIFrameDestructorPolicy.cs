@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return ((IImplementable) this.impl).Implementation;
+				return this.impl.Implementation;
 			}
 		}
 		
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null)
 				return false;
 			// Equal when both sides wrap the same Implementation, which matches GetHashCode.
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		System.IntPtr Autodesk.Max.INativeObject.NativePointer

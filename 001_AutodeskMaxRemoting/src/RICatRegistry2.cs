@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 		{
 				// A null cid stays null. A non-null cid must be an IImplementable proxy, or the
 				// unwrap fails before the registry is reached.
-				return Impl.GetCat (sid, cid!=null? (IClass_ID)(cid as IImplementable).Implementation : null, title, category, open);
+				return Impl.GetCat (sid, cid!=null? (IClass_ID)cid.Implementation : null, title, category, open);
 		}
 
 		public void UpdateCat (SClass_ID sid, IClass_ID cid, string title, int category, bool open)
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 		{
 				// The same unwrap rule applies here. The call waits on Invoke, so the update is
 				// finished when UpdateCat returns.
-				Impl.UpdateCat (sid, cid!=null? (IClass_ID)(cid as IImplementable).Implementation : null, title, category, open);
+				Impl.UpdateCat (sid, cid!=null? (IClass_ID)cid.Implementation : null, title, category, open);
 		}
 	}
 }

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 			// Null passes through unchanged; any other argument must implement IImplementable,
 			// since the as-cast result is dereferenced, and the real object is unwrapped from it
 			// before it reaches the native call.
-			return Impl.SetColor(c == null ? null : (Autodesk.Max.IColor)((Autodesk.Max.IColor)c as IImplementable).Implementation, notify);
+			return Impl.SetColor(c == null ? null : (Autodesk.Max.IColor)c.Implementation, notify);
 		}
 
 		public Autodesk.Max.IAColor SetAColor (Autodesk.Max.IAColor c, int notify)
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IAColor SetAColor_ImplIColorSwatch (Autodesk.Max.IAColor c, int notify)
 		{
-			var resVal = Impl.SetAColor(c == null ? null : (Autodesk.Max.IAColor)((Autodesk.Max.IAColor)c as IImplementable).Implementation, notify);
+			var resVal = Impl.SetAColor(c == null ? null : (Autodesk.Max.IAColor)c.Implementation, notify);
 			// The result is wrapped so that later calls on it are also marshalled through the same
 			// sync object; a null result stays null rather than being wrapped.
 			return resVal == null ? null : new RAColor(resVal, __Sync);
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
 
 		private System.Drawing.Color InitColor_ImplIColorSwatch (Autodesk.Max.IColor c, int notify)
 		{
-			return Impl.InitColor(c == null ? null : (Autodesk.Max.IColor)((Autodesk.Max.IColor)c as IImplementable).Implementation, notify);
+			return Impl.InitColor(c == null ? null : (Autodesk.Max.IColor)c.Implementation, notify);
 		}
 
 		public Autodesk.Max.IAColor InitAColor (Autodesk.Max.IAColor c, int notify)
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IAColor InitAColor_ImplIColorSwatch (Autodesk.Max.IAColor c, int notify)
 		{
-			var resVal = Impl.InitAColor(c == null ? null : (Autodesk.Max.IAColor)((Autodesk.Max.IAColor)c as IImplementable).Implementation, notify);
+			var resVal = Impl.InitAColor(c == null ? null : (Autodesk.Max.IAColor)c.Implementation, notify);
 			return resVal == null ? null : new RAColor(resVal, __Sync);
 		}
 

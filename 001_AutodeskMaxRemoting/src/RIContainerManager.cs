@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The node table must be a proxy implementing IImplementable unless it is null,
 			// because the wrapped table, not the proxy, is what the real manager receives.
-			var resVal = Impl.CreateContainer(contentNodes == null ? null : (Autodesk.Max.IINodeTab)((Autodesk.Max.IINodeTab)contentNodes as IImplementable).Implementation);
+			var resVal = Impl.CreateContainer(contentNodes == null ? null : (Autodesk.Max.IINodeTab)contentNodes.Implementation);
 			return resVal == null ? null : new RINode(resVal, __Sync);
 		}
 
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The asset is unwrapped in the same way, so a plain asset that does not implement
 			// IImplementable fails here with a null dereference.
-			var resVal = Impl.CreateInheritedContainer(asset == null ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)asset as IImplementable).Implementation);
+			var resVal = Impl.CreateInheritedContainer(asset == null ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)asset.Implementation);
 			return resVal == null ? null : new RINode(resVal, __Sync);
 		}
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IIContainerObject IsInContainer_ImplIContainerManager (Autodesk.Max.IINode node)
 		{
-			var resVal = Impl.IsInContainer(node == null ? null : (Autodesk.Max.IINode)((Autodesk.Max.IINode)node as IImplementable).Implementation);
+			var resVal = Impl.IsInContainer(node == null ? null : (Autodesk.Max.IINode)node.Implementation);
 			return resVal == null ? null : new RIContainerObject(resVal, __Sync);
 		}
 
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IIContainerObject IsContainerNode_ImplIContainerManager (Autodesk.Max.IINode node)
 		{
-			var resVal = Impl.IsContainerNode(node == null ? null : (Autodesk.Max.IINode)((Autodesk.Max.IINode)node as IImplementable).Implementation);
+			var resVal = Impl.IsContainerNode(node == null ? null : (Autodesk.Max.IINode)node.Implementation);
 			return resVal == null ? null : new RIContainerObject(resVal, __Sync);
 		}
 

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
             // implement IImplementable: otherwise the "as" cast yields null and reading
             // Implementation throws NullReferenceException. Null is passed on as null.
             Impl.GetContentNodes
-                (nestedContainerNodes, (contentNodes == null)? null: (Autodesk.Max.IINodeTab)((contentNodes as Autodesk.Max.IImplementable).Implementation));
+                (nestedContainerNodes, (contentNodes == null)? null: (Autodesk.Max.IINodeTab)(contentNodes.Implementation));
         }
 
         
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
             // works on raw nodes. A non-null in_node that is not IImplementable throws
             // NullReferenceException here, on the owning thread.
             return Impl.IsNodeInContent
-                ((in_node == null)? null: (Autodesk.Max.IINode)((in_node as Autodesk.Max.IImplementable).Implementation), nestedContainerNodes);
+                ((in_node == null)? null: (Autodesk.Max.IINode)(in_node.Implementation), nestedContainerNodes);
         }
 
         
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
             // Same unwrapping rule as IsNodeInContent: null passes through, and other non-wrapper
             // nodes fail on the Implementation read.
             return Impl.IsNodeInInheritedContent
-                ((in_node == null)? null: (Autodesk.Max.IINode)((in_node as Autodesk.Max.IImplementable).Implementation), nestedContainerNodes);
+                ((in_node == null)? null: (Autodesk.Max.IINode)(in_node.Implementation), nestedContainerNodes);
         }
 
         
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
             // The node is unwrapped before it is handed on. The returned bool comes unchanged from
             // the implementation.
             return Impl.AddNodeToContent
-                ((in_node == null)? null: (Autodesk.Max.IINode)((in_node as Autodesk.Max.IImplementable).Implementation));
+                ((in_node == null)? null: (Autodesk.Max.IINode)(in_node.Implementation));
         }
 
         
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
         {
             // The whole tab is unwrapped once. Nodes inside it are passed as the tab holds them.
             return Impl.AddNodesToContent
-                ((in_nodeTab == null)? null: (Autodesk.Max.IINodeTab)((in_nodeTab as Autodesk.Max.IImplementable).Implementation));
+                ((in_nodeTab == null)? null: (Autodesk.Max.IINodeTab)(in_nodeTab.Implementation));
         }
 
         
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
         {
             // detach is passed through unchanged. Only the node argument is unwrapped.
             return Impl.RemoveNodeFromContent
-                ((in_node == null)? null: (Autodesk.Max.IINode)((in_node as Autodesk.Max.IImplementable).Implementation), detach);
+                ((in_node == null)? null: (Autodesk.Max.IINode)(in_node.Implementation), detach);
         }
         
         
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting
             // The asset user is unwrapped before it is handed on, the same way the getter rewraps
             // the value it returns. Null is passed as null.
             return Impl.SetLocalDefinitionFileName
-                ((val == null)? null: (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((val as Autodesk.Max.IImplementable).Implementation));
+                ((val == null)? null: (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(val.Implementation));
         }
         
         
@@ -216,7 +216,7 @@ namespace Autodesk.Max.Remoting
         {
             // Same unwrapping and null rule as SetLocalDefinitionFileName.
             return Impl.SetSourceDefinitionFileName
-                ((val == null)? null: (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((val as Autodesk.Max.IImplementable).Implementation));
+                ((val == null)? null: (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(val.Implementation));
         }
         
         

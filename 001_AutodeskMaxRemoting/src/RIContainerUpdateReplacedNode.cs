@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The stored impl must itself implement IImplementable, so the value returned here
                 // is the object that wrapper wraps, not the stored impl.
-                return ((IImplementable)(impl)).Implementation;
+                return ((impl)).Implementation;
             }
         }
         
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         /// <summary>

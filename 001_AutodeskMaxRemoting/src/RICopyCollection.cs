@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)(impl)).Implementation;
+                return ((impl)).Implementation;
             }
         }
         
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
             }
             // Equality compares the wrapped implementations, so two wrappers of one collection are
             // equal.
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         public string Name

@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The attribute is unwrapped before it is stored, so the container holds the
 			// implementation and not this layer's proxy; a null attribute is passed as null.
-			Impl.AppendCustAttrib((ICustAttrib)attribute == null ? null : ((attribute as IImplementable).Implementation as ICustAttrib));
+			Impl.AppendCustAttrib(attribute == null ? null : (attribute.Implementation as ICustAttrib));
 		}
 		
 		public void SetCustAttrib(int i, ICustAttrib attribute)
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
 		private void SetCustAttrib_ImplICustAttribContainer(int i, Autodesk.Max.ICustAttrib attribute)
 		{
 			// Index i goes through unchecked; out-of-range handling is left to the implementation.
-			Impl.SetCustAttrib(i, (ICustAttrib)attribute == null ? null : ((attribute as IImplementable).Implementation as ICustAttrib));
+			Impl.SetCustAttrib(i, attribute == null ? null : (attribute.Implementation as ICustAttrib));
 		}
 		
 		public void InsertCustAttrib(int i, ICustAttrib attribute)
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void InsertCustAttrib_ImplICustAttribContainer(int i, Autodesk.Max.ICustAttrib attribute)
 		{
-			Impl.InsertCustAttrib(i, (ICustAttrib)attribute == null ? null : ((attribute as IImplementable).Implementation as ICustAttrib));
+			Impl.InsertCustAttrib(i, attribute == null ? null : (attribute.Implementation as ICustAttrib));
 		}
 		
 		public void RemoveCustAttrib(int i)
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
 		
 		private Autodesk.Max.IParamDlg CreateParamDlg_ImplICustAttribContainer(System.IntPtr hwMtlEdit, Autodesk.Max.IIMtlParams imp)
 		{
-			return Impl.CreateParamDlg(hwMtlEdit, (IIMtlParams)imp == null ? null : ((imp as IImplementable).Implementation as IIMtlParams));
+			return Impl.CreateParamDlg(hwMtlEdit, imp == null ? null : (imp.Implementation as IIMtlParams));
 			
 		}
 		
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both from and remap are unwrapped independently; a null for either is forwarded as
 			// null.
-			Impl.CopyParametersFrom((IReferenceMaker)from == null ? null : ((from as IImplementable).Implementation as IReferenceMaker), (IRemapDir)remap == null ? null : ((remap as IImplementable).Implementation as IRemapDir));
+			Impl.CopyParametersFrom(from == null ? null : (from.Implementation as IReferenceMaker), remap == null ? null : (remap.Implementation as IRemapDir));
 		}
 		
 		public IAnimatable Owner
@@ -188,7 +188,7 @@ namespace Autodesk.Max.Remoting
 		
 		private Autodesk.Max.IBaseInterface FindCustAttribInterface_ImplICustAttribContainer(Autodesk.Max.IInterface_ID iid)
 		{
-			return Impl.FindCustAttribInterface((IInterface_ID)iid == null ? null : ((iid as IImplementable).Implementation as IInterface_ID));
+			return Impl.FindCustAttribInterface(iid == null ? null : (iid.Implementation as IInterface_ID));
 		}
 		
 		

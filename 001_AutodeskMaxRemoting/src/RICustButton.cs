@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting {
 		private void SetIcon_ImplICustButton(IMaxBmpFileIcon pIcon, int w, int h) {
 			// A proxy argument is swapped for its implementation; null passes through as null, and
 			// a non-proxy argument fails the IImplementable cast.
-			Impl.SetIcon(pIcon == null ? null : (IMaxBmpFileIcon) ((IImplementable)pIcon).Implementation, w, h);
+			Impl.SetIcon(pIcon == null ? null : (IMaxBmpFileIcon) pIcon.Implementation, w, h);
 		}
 		delegate void SetInIconHandler(IMaxBmpFileIcon pInIcon, int w, int h);
 		public void SetInIcon(IMaxBmpFileIcon pInIcon, int w, int h) {
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting {
 			SetInIcon_ImplICustButton(pInIcon, w, h);
 		}	
 		private void SetInIcon_ImplICustButton(IMaxBmpFileIcon pInIcon, int w, int h) {
-			Impl.SetInIcon(pInIcon == null ? null : (IMaxBmpFileIcon) ((IImplementable)pInIcon).Implementation, w, h);
+			Impl.SetInIcon(pInIcon == null ? null : (IMaxBmpFileIcon) pInIcon.Implementation, w, h);
 		}
 		delegate void SetIconByNameHandler(string iconName, int iconWidth, int iconHeight);
 		public void SetIconByName(string iconName, int iconWidth, int iconHeight) {
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting {
 		}	
 		private void SetFlyOff_ImplICustButton(int count, IFlyOffData data, int timeOut, int init, int dir, int columns) {
 			// The count is forwarded as given; this proxy does not check it against data.
-			Impl.SetFlyOff(count, data == null ? null : (IFlyOffData) ((IImplementable)data).Implementation, timeOut, init, dir, columns);
+			Impl.SetFlyOff(count, data == null ? null : (IFlyOffData) data.Implementation, timeOut, init, dir, columns);
 		}
 		delegate void SetFlyOffIconsByNameHandler(IArray<string> flyOffIcons, int timeOut, int init, int dir, int columns);
 		public void SetFlyOffIconsByName(IArray<string> flyOffIcons, int timeOut, int init, int dir, int columns) {
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting {
 		private void SetFlyOffIconsByName_ImplICustButton(IArray<string> flyOffIcons, int timeOut, int init, int dir, int columns) {
 			// The array itself must be a proxy implementing IImplementable, because its
 			// implementation is what gets forwarded.
-			Impl.SetFlyOffIconsByName(flyOffIcons == null ? null : (IArray<string>) ((IImplementable)flyOffIcons).Implementation, timeOut, init, dir, columns);
+			Impl.SetFlyOffIconsByName(flyOffIcons == null ? null : (IArray<string>) flyOffIcons.Implementation, timeOut, init, dir, columns);
 		}
 		delegate IArray<string> FlyOffIconNamesHandler();
 		public IArray<string> FlyOffIconNames {
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private void DADMgr_ImplICustButton(IDADMgr dad) {
 			// A value set here must be a proxy or null.
-			Impl.DADMgr = dad == null ? null : (IDADMgr) ((IImplementable)dad).Implementation;
+			Impl.DADMgr = dad == null ? null : (IDADMgr) dad.Implementation;
 		}
 		// -- End get/set
 		delegate IMacroButtonData MacroButtonDataHandler();
@@ -358,7 +358,7 @@ namespace Autodesk.Max.Remoting {
 			return Impl.MacroButtonData;
 		}
 		private void MacroButtonData_ImplICustButton(IMacroButtonData md) {
-			Impl.MacroButtonData = md == null ? null : (IMacroButtonData) ((IImplementable)md).Implementation;
+			Impl.MacroButtonData = md == null ? null : (IMacroButtonData) md.Implementation;
 		}
 		// -- End get/set
 		delegate string CaptionTextHandler();

@@ -29,7 +29,7 @@ public class RICustButtonDestructorPolicy : Autodesk.Max.Remoting.Proxy, IImplem
 	public object Implementation {
 		get {
 			// This unwraps one more level, so impl itself must be IImplementable.
-			return ((IImplementable)impl).Implementation;
+			return impl.Implementation;
 		}
 	}
 	IntPtr Autodesk.Max.INativeObject.NativePointer {
@@ -48,7 +48,7 @@ public class RICustButtonDestructorPolicy : Autodesk.Max.Remoting.Proxy, IImplem
     }
     public bool Equals(IICustButtonDestructorPolicy other) {
       if(other == null) return false;
-      return this.Implementation.Equals(((IImplementable)other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
 }
 }

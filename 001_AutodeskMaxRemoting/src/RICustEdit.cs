@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting {
 		private void SetParamBlock_ImplICustEdit(IReferenceTarget pb, int subNum) {
 			// The parameter block must be a proxy or null; its implementation is what the native
 			// control receives.
-			Impl.SetParamBlock(pb == null ? null : (IReferenceTarget) ((IImplementable)pb).Implementation, subNum);
+			Impl.SetParamBlock(pb == null ? null : (IReferenceTarget) pb.Implementation, subNum);
 		}
 		// -- End method
 	}

@@ -27,7 +27,7 @@ public class RICustImageDestructorPolicy : Autodesk.Max.Remoting.Proxy, IImpleme
 	public virtual void Dispose() {}
 	public object Implementation {
 		get {
-			return ((IImplementable)impl).Implementation;
+			return impl.Implementation;
 		}
 	}
 	IntPtr Autodesk.Max.INativeObject.NativePointer {
@@ -44,7 +44,7 @@ public class RICustImageDestructorPolicy : Autodesk.Max.Remoting.Proxy, IImpleme
     }
     public bool Equals(IICustImageDestructorPolicy other) {
       if(other == null) return false;
-      return this.Implementation.Equals(((IImplementable)other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
 }
 }

@@ -28,7 +28,7 @@ public class RICustSeparatorDestructorPolicy : Autodesk.Max.Remoting.Proxy, IImp
 	public virtual void Dispose() {}
 	public object Implementation {
 		get {
-			return ((IImplementable)impl).Implementation;
+			return impl.Implementation;
 		}
 	}
 	IntPtr Autodesk.Max.INativeObject.NativePointer {
@@ -45,7 +45,7 @@ public class RICustSeparatorDestructorPolicy : Autodesk.Max.Remoting.Proxy, IImp
     }
     public bool Equals(IICustSeparatorDestructorPolicy other) {
       if(other == null) return false;
-      return this.Implementation.Equals(((IImplementable)other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
 }
 }

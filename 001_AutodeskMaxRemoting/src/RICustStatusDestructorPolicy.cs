@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
 
         public override Boolean Equals(Object obj)
         {
-            if ((Object)obj == (Object)null)
+            if (obj == null)
                 return false;
             // Defers to the typed overload so both Equals paths compare implementations the same
             // way.
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Identity is the wrapped implementation, not the proxy instance, so separate proxies
             // over one object compare equal.
-            return (Implementation.Equals(((IImplementable)other).Implementation));
+            return (Implementation.Equals(other.Implementation));
 
         }
     }

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
 
         public override Boolean Equals(Object obj)
         {
-            if ((Object)obj == (Object)null)
+            if (obj == null)
                 return false;
             // Only a null argument is rejected here; every other argument is handed to the typed
             // overload.
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Two proxies are equal when they wrap the same implementation, whatever proxy
             // instances they are.
-            return (Implementation.Equals(((IImplementable)other).Implementation));
+            return (Implementation.Equals(other.Implementation));
 
         }
     }

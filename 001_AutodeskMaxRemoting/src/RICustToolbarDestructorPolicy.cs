@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 
         public override Boolean Equals(Object obj)
         {
-            if ((Object)obj == (Object)null)
+            if (obj == null)
                 return false;
             // A null argument returns false; every other argument goes to the typed overload.
             return Equals(obj as IICustToolbarDestructorPolicy);
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
             if (other == null)
                 return false;
             // Equal when both wrap the same implementation, regardless of proxy instance.
-            return (Implementation.Equals(((IImplementable)other).Implementation));
+            return (Implementation.Equals(other.Implementation));
 
         }
     }

@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting
 							anim, subNum});
 				return;
 			}
-			UpdateEnableState_ImplICustomControl((IAnimatable)anim, subNum);
+			UpdateEnableState_ImplICustomControl(anim, subNum);
 		}
 		
 		private delegate void UpdateEnableStateHandler(IAnimatable anim, int subNum);
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 			// Callers pass remoting proxies, so the inner implementation is unwrapped before it
 			// reaches the native interface; a null anim is forwarded as null. A non-null argument
 			// that does not implement IImplementable fails here.
-			Impl.UpdateEnableState((IAnimatable)anim == null ? null : ((anim as IImplementable).Implementation as IAnimatable), subNum);
+			Impl.UpdateEnableState(anim == null ? null : (anim.Implementation as IAnimatable), subNum);
 		}
 	}
 }

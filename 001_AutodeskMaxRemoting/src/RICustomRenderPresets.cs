@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Returns the innermost implementation rather than impl, so two proxies around the
 				// same object compare equal.
-				return ((IImplementable)(impl)).Implementation;
+				return ((impl)).Implementation;
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Equality is that of the underlying implementations; `other` must implement
             // IImplementable or the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #endregion
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each argument is unwrapped separately, so either may be null on its own and is
 			// forwarded as null.
-			return Impl.RenderPresetsPreSave((IITargetedIO)root == null ? null : ((root as IImplementable).Implementation as IITargetedIO), (IBitArray)saveCategories == null ? null : ((saveCategories as IImplementable).Implementation as IBitArray));
+			return Impl.RenderPresetsPreSave(root == null ? null : (root.Implementation as IITargetedIO), saveCategories == null ? null : (saveCategories.Implementation as IBitArray));
 			
 		}
 		
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int RenderPresetsPostSave_ImplICustomRenderPresets(IITargetedIO root, IBitArray loadCategories)
 		{
-			return Impl.RenderPresetsPostSave((IITargetedIO)root == null ? null : ((root as IImplementable).Implementation as IITargetedIO), (IBitArray)loadCategories == null ? null : ((loadCategories as IImplementable).Implementation as IBitArray));
+			return Impl.RenderPresetsPostSave(root == null ? null : (root.Implementation as IITargetedIO), loadCategories == null ? null : (loadCategories.Implementation as IBitArray));
 			
 		}
 		
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int RenderPresetsPreLoad_ImplICustomRenderPresets(IITargetedIO root, IBitArray saveCategories)
 		{
-			return Impl.RenderPresetsPreLoad((IITargetedIO)root == null ? null : ((root as IImplementable).Implementation as IITargetedIO), (IBitArray)saveCategories == null ? null : ((saveCategories as IImplementable).Implementation as IBitArray));
+			return Impl.RenderPresetsPreLoad(root == null ? null : (root.Implementation as IITargetedIO), saveCategories == null ? null : (saveCategories.Implementation as IBitArray));
 			
 		}
 		
@@ -213,7 +213,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int RenderPresetsPostLoad_ImplICustomRenderPresets(IITargetedIO root, IBitArray loadCategories)
 		{
-			return Impl.RenderPresetsPostLoad((IITargetedIO)root == null ? null : ((root as IImplementable).Implementation as IITargetedIO), (IBitArray)loadCategories == null ? null : ((loadCategories as IImplementable).Implementation as IBitArray));
+			return Impl.RenderPresetsPostLoad(root == null ? null : (root.Implementation as IITargetedIO), loadCategories == null ? null : (loadCategories.Implementation as IBitArray));
 			
 		}
 	}

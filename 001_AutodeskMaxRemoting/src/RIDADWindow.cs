@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
     /// underlying implementation.
     /// </summary>
     private void DADMgr_ImplIDADWindow(IDADMgr dadMgr) =>
-      Impl.DADMgr = (dadMgr != null ? (IDADMgr) (dadMgr as IImplementable).Implementation : null);
+      Impl.DADMgr = (dadMgr != null ? (IDADMgr) dadMgr.Implementation : null);
     #endregion
 
     #region SetWindowProc

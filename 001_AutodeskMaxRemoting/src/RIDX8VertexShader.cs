@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
     {
       // An argument that is not IImplementable makes "as" yield null, and reading Implementation
       // then throws NullReferenceException.
-      return Impl.ConfirmDevice(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)((gw as IImplementable).Implementation)) : null);
+      return Impl.ConfirmDevice(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)(gw.Implementation)) : null);
     }
 
     private delegate nint ConfirmPixelShaderHandler(Autodesk.Max.IIDX8PixelShader pps);
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 
     private nint ConfirmPixelShader_ImplIDX8VertexShader(Autodesk.Max.IIDX8PixelShader pps)
     {
-      return Impl.ConfirmPixelShader(pps != null? ((Autodesk.Max.IIDX8PixelShader)((pps as IImplementable).Implementation)) : null);
+      return Impl.ConfirmPixelShader(pps != null? ((Autodesk.Max.IIDX8PixelShader)(pps.Implementation)) : null);
     }
 
     private delegate bool CanTryStripsHandler();
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
 
     private nint SetVertexShader_ImplIDX8VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw, int numPass)
     {
-      return Impl.SetVertexShader(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)((gw as IImplementable).Implementation)) : null, numPass);
+      return Impl.SetVertexShader(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)(gw.Implementation)) : null, numPass);
     }
 
     private delegate bool DrawMeshStripsHandler(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IMeshData data);
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 
     private bool DrawMeshStrips_ImplIDX8VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IMeshData data)
     {
-      return Impl.DrawMeshStrips(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)((gw as IImplementable).Implementation)) : null, data != null? ((Autodesk.Max.IMeshData)((data as IImplementable).Implementation)) : null);
+      return Impl.DrawMeshStrips(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)(gw.Implementation)) : null, data != null? ((Autodesk.Max.IMeshData)(data.Implementation)) : null);
     }
 
     private delegate bool DrawWireMeshHandler(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IWireMeshData data);
@@ -192,7 +192,7 @@ namespace Autodesk.Max.Remoting
 
     private bool DrawWireMesh_ImplIDX8VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IWireMeshData data)
     {
-      return Impl.DrawWireMesh(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)((gw as IImplementable).Implementation)) : null, data != null? ((Autodesk.Max.IWireMeshData)((data as IImplementable).Implementation)) : null);
+      return Impl.DrawWireMesh(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)(gw.Implementation)) : null, data != null? ((Autodesk.Max.IWireMeshData)(data.Implementation)) : null);
     }
 
     private delegate void StartLinesHandler(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IWireMeshData data);
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
 
     private void StartLines_ImplIDX8VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IWireMeshData data)
     {
-      Impl.StartLines(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)((gw as IImplementable).Implementation)) : null, data != null? ((Autodesk.Max.IWireMeshData)((data as IImplementable).Implementation)) : null);
+      Impl.StartLines(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)(gw.Implementation)) : null, data != null? ((Autodesk.Max.IWireMeshData)(data.Implementation)) : null);
     }
 
     private delegate void AddLineHandler(Autodesk.Max.IID3D9GraphicsWindow gw, nint vert, Int32 vis);
@@ -232,7 +232,7 @@ namespace Autodesk.Max.Remoting
 
     private void AddLine_ImplIDX8VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw, nint vert, Int32 vis)
     {
-      Impl.AddLine(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)((gw as IImplementable).Implementation)) : null, vert, vis);
+      Impl.AddLine(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)(gw.Implementation)) : null, vert, vis);
     }
 
     private delegate bool DrawLinesHandler(Autodesk.Max.IID3D9GraphicsWindow gw);
@@ -250,7 +250,7 @@ namespace Autodesk.Max.Remoting
 
     private bool DrawLines_ImplIDX8VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw)
     {
-      return Impl.DrawLines(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)((gw as IImplementable).Implementation)) : null);
+      return Impl.DrawLines(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)(gw.Implementation)) : null);
     }
 
     private delegate void EndLinesHandler(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.GlobalDelegates.Delegate27 fn);
@@ -270,7 +270,7 @@ namespace Autodesk.Max.Remoting
 
     private void EndLines_ImplIDX8VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.GlobalDelegates.Delegate27 fn)
     {
-      Impl.EndLines(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)((gw as IImplementable).Implementation)) : null, fn);
+      Impl.EndLines(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)(gw.Implementation)) : null, fn);
     }
 
     private delegate void StartTrianglesHandler(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IMeshFaceData data);
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting
 
     private void StartTriangles_ImplIDX8VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IMeshFaceData data)
     {
-      Impl.StartTriangles(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)((gw as IImplementable).Implementation)) : null, data != null? ((Autodesk.Max.IMeshFaceData)((data as IImplementable).Implementation)) : null);
+      Impl.StartTriangles(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)(gw.Implementation)) : null, data != null? ((Autodesk.Max.IMeshFaceData)(data.Implementation)) : null);
     }
 
     private delegate void AddTriangleHandler(Autodesk.Max.IID3D9GraphicsWindow gw, uint index, nint edgeVis);
@@ -302,7 +302,7 @@ namespace Autodesk.Max.Remoting
 
     private void AddTriangle_ImplIDX8VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw, uint index, nint edgeVis)
     {
-      Impl.AddTriangle(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)((gw as IImplementable).Implementation)) : null, index, edgeVis);
+      Impl.AddTriangle(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)(gw.Implementation)) : null, index, edgeVis);
     }
 
     private delegate bool DrawTrianglesHandler(Autodesk.Max.IID3D9GraphicsWindow gw);
@@ -320,7 +320,7 @@ namespace Autodesk.Max.Remoting
 
     private bool DrawTriangles_ImplIDX8VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw)
     {
-      return Impl.DrawTriangles(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)((gw as IImplementable).Implementation)) : null);
+      return Impl.DrawTriangles(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)(gw.Implementation)) : null);
     }
 
     private delegate void EndTrianglesHandler(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.GlobalDelegates.Delegate27 fn);
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting
 
     private void EndTriangles_ImplIDX8VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.GlobalDelegates.Delegate27 fn)
     {
-      Impl.EndTriangles(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)((gw as IImplementable).Implementation)) : null, fn);
+      Impl.EndTriangles(gw != null? ((Autodesk.Max.IID3D9GraphicsWindow)(gw.Implementation)) : null, fn);
     }
 
     /// <summary>
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting
     private int Initialize_ImplIVertexShader(Autodesk.Max.IMesh mesh, Autodesk.Max.IINode node)
     {
       // The cast to IIVertexShader selects the base-interface overload on the wrapped object.
-      return ((Autodesk.Max.IIVertexShader)Impl).Initialize(mesh != null? ((Autodesk.Max.IMesh)((mesh as IImplementable).Implementation)) : null, node != null? ((Autodesk.Max.IINode)((node as IImplementable).Implementation)) : null);
+      return Impl.Initialize(mesh != null? ((Autodesk.Max.IMesh)(mesh.Implementation)) : null, node != null? ((Autodesk.Max.IINode)(node.Implementation)) : null);
     }
     /// <summary>
     /// Trailing underscores and type suffixes keep the delegate names unique across the two
@@ -377,7 +377,7 @@ namespace Autodesk.Max.Remoting
 
     private int Initialize_ImplIVertexShader(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node)
     {
-      return ((Autodesk.Max.IIVertexShader)Impl).Initialize(mnmesh != null? ((Autodesk.Max.IMNMesh)((mnmesh as IImplementable).Implementation)) : null, node != null? ((Autodesk.Max.IINode)((node as IImplementable).Implementation)) : null);
+      return Impl.Initialize(mnmesh != null? ((Autodesk.Max.IMNMesh)(mnmesh.Implementation)) : null, node != null? ((Autodesk.Max.IINode)(node.Implementation)) : null);
     }
     private delegate int InitializeHandlerAutodesk_Max_IIVertexShader_(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node);
     /// <summary>
@@ -389,7 +389,7 @@ namespace Autodesk.Max.Remoting
       if (other == null)
         return false;
       // other must be IImplementable, otherwise the cast throws InvalidCastException.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
   }

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
     /// never the proxy.
     /// </summary>
     private int ConfirmDevice_ImplIDX9PixelShader(IID3D9GraphicsWindow gw) =>
-      Impl.ConfirmDevice((gw != null ? (IID3D9GraphicsWindow) (gw as IImplementable).Implementation : null));
+      Impl.ConfirmDevice((gw != null ? (IID3D9GraphicsWindow) gw.Implementation : null));
     #endregion
 
     #region ConfirmVertexShader
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
       InvokeRequired ? (int) Invoke(new ConfirmVertexShaderHandler(ConfirmVertexShader_ImplIDX9PixelShader), pvs) : ConfirmVertexShader_ImplIDX9PixelShader(pvs);
 
     private int ConfirmVertexShader_ImplIDX9PixelShader(IIDX9VertexShader pvs) =>
-      Impl.ConfirmVertexShader((pvs != null ? (IIDX9VertexShader) (pvs as IImplementable).Implementation : null));
+      Impl.ConfirmVertexShader((pvs != null ? (IIDX9VertexShader) pvs.Implementation : null));
     #endregion
 
     #region Initialize
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
       InvokeRequired ? (int) Invoke(new InitializeHandler(Initialize_ImplIDX9PixelShader), mtl, node) : Initialize_ImplIDX9PixelShader(mtl, node);
 
     private int Initialize_ImplIDX9PixelShader(IMaterial mtl, IINode node) =>
-      Impl.Initialize((mtl != null ? (IMaterial) (mtl as IImplementable).Implementation : null), (node != null ? (IINode) (node as IImplementable).Implementation : null));
+      Impl.Initialize((mtl != null ? (IMaterial) mtl.Implementation : null), (node != null ? (IINode) node.Implementation : null));
     #endregion
 
     #region NumMultiPass
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
       InvokeRequired ? (int) Invoke(new SetPixelShaderHandler(SetPixelShader_ImplIDX9PixelShader), gw, numPass) : SetPixelShader_ImplIDX9PixelShader(gw, numPass);
 
     private int SetPixelShader_ImplIDX9PixelShader(IID3D9GraphicsWindow gw, System.Int32 numPass) =>
-      Impl.SetPixelShader((gw != null ? (IID3D9GraphicsWindow) (gw as IImplementable).Implementation : null), numPass);
+      Impl.SetPixelShader((gw != null ? (IID3D9GraphicsWindow) gw.Implementation : null), numPass);
     #endregion
     #endregion
   }

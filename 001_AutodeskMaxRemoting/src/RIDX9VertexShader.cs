@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
         {
             // An argument that is not IImplementable, or is null, becomes null through the ?.
             // operator and is passed to the native call as null, not as the wrapper itself.
-            return (Int32)Impl.ConfirmDevice((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation);
+            return Impl.ConfirmDevice((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation);
         }
 
         private delegate Int32 ConfirmPixelShaderHandler(Autodesk.Max.IIDX9PixelShader pps);
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
 
         private Int32 ConfirmPixelShader_ImplIDX9VertexShader(Autodesk.Max.IIDX9PixelShader pps)
         {
-            return (Int32)Impl.ConfirmPixelShader((Autodesk.Max.IIDX9PixelShader)(pps as IImplementable)?.Implementation);
+            return Impl.ConfirmPixelShader((Autodesk.Max.IIDX9PixelShader)(pps as IImplementable)?.Implementation);
         }
 
         private delegate bool CanTryStripsHandler();
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 
         private bool CanTryStrips_ImplIDX9VertexShader()
         {
-            return (bool)Impl.CanTryStrips;
+            return Impl.CanTryStrips;
         }
 
         private delegate Int32 NumMultiPassHandler();
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 
         private Int32 NumMultiPass_ImplIDX9VertexShader()
         {
-            return (Int32)Impl.NumMultiPass;
+            return Impl.NumMultiPass;
         }
 
         private delegate Int32 SetVertexShaderHandler(Autodesk.Max.IID3D9GraphicsWindow gw, Int32 numPass);
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
         {
             // numPass is passed unchanged; its valid range is set by the native shader, often up
             // to NumMultiPass.
-            return (Int32)Impl.SetVertexShader((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, (Int32)numPass);
+            return Impl.SetVertexShader((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, numPass);
         }
 
         private delegate bool DrawMeshStripsHandler(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IMeshData data);
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both the window and the mesh data are unwrapped, so the native call never sees the
             // remoting wrappers.
-            return (bool)Impl.DrawMeshStrips((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, (Autodesk.Max.IMeshData)(data as IImplementable)?.Implementation);
+            return Impl.DrawMeshStrips((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, (Autodesk.Max.IMeshData)(data as IImplementable)?.Implementation);
         }
 
         private delegate bool DrawWireMeshHandler(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IWireMeshData data);
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
 
         private bool DrawWireMesh_ImplIDX9VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IWireMeshData data)
         {
-            return (bool)Impl.DrawWireMesh((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, (Autodesk.Max.IWireMeshData)(data as IImplementable)?.Implementation);
+            return Impl.DrawWireMesh((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, (Autodesk.Max.IWireMeshData)(data as IImplementable)?.Implementation);
         }
 
         private delegate void StartLinesHandler(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IWireMeshData data);
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
         {
             // vert is a raw pointer handed on as is; its memory must stay valid until the native
             // call returns on the owning thread.
-            Impl.AddLine((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, (IntPtr)vert, (Int32)vis);
+            Impl.AddLine((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, vert, vis);
         }
 
         private delegate bool DrawLinesHandler(Autodesk.Max.IID3D9GraphicsWindow gw);
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting
 
         private bool DrawLines_ImplIDX9VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw)
         {
-            return (bool)Impl.DrawLines((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation);
+            return Impl.DrawLines((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation);
         }
 
         private delegate void EndLinesHandler(Autodesk.Max.IID3D9GraphicsWindow gw, GlobalDelegates.Delegate27 fn);
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting
         {
             // The callback delegate is passed through without unwrapping, so it runs wherever the
             // native code calls it.
-            Impl.EndLines((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, (GlobalDelegates.Delegate27)fn);
+            Impl.EndLines((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, fn);
         }
 
         private delegate void StartTrianglesHandler(Autodesk.Max.IID3D9GraphicsWindow gw, Autodesk.Max.IMeshFaceData data);
@@ -216,7 +216,7 @@ namespace Autodesk.Max.Remoting
         private void AddTriangle_ImplIDX9VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw, UInt32 index, IntPtr edgeVis)
         {
             // edgeVis is a raw pointer passed unchanged, like vert in AddLine.
-            Impl.AddTriangle((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, (UInt32)index, (IntPtr)edgeVis);
+            Impl.AddTriangle((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, index, edgeVis);
         }
 
         private delegate bool DrawTrianglesHandler(Autodesk.Max.IID3D9GraphicsWindow gw);
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
 
         private bool DrawTriangles_ImplIDX9VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw)
         {
-            return (bool)Impl.DrawTriangles((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation);
+            return Impl.DrawTriangles((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation);
         }
 
         private delegate void EndTrianglesHandler(Autodesk.Max.IID3D9GraphicsWindow gw, GlobalDelegates.Delegate27 fn);
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting
 
         private void EndTriangles_ImplIDX9VertexShader(Autodesk.Max.IID3D9GraphicsWindow gw, GlobalDelegates.Delegate27 fn)
         {
-            Impl.EndTriangles((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, (GlobalDelegates.Delegate27)fn);
+            Impl.EndTriangles((Autodesk.Max.IID3D9GraphicsWindow)(gw as IImplementable)?.Implementation, fn);
         }
 
         /// <summary>
@@ -266,7 +266,7 @@ namespace Autodesk.Max.Remoting
         {
             // Impl is cast to IIVertexShader to pick the interface's Initialize overload on the
             // native object.
-            return (Int32)(Impl as IIVertexShader).Initialize((Autodesk.Max.IMesh)(mesh as IImplementable)?.Implementation, (Autodesk.Max.IINode)(node as IImplementable)?.Implementation);
+            return Impl.Initialize((Autodesk.Max.IMesh)(mesh as IImplementable)?.Implementation, (Autodesk.Max.IINode)(node as IImplementable)?.Implementation);
         }
 
         private delegate Int32 InitializeHandlerAutodesk_Max_IIVertexShader_(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node);
@@ -279,7 +279,7 @@ namespace Autodesk.Max.Remoting
 
         private Int32 Initialize_ImplIVertexShader(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node)
         {
-            return (Int32)(Impl as IIVertexShader).Initialize((Autodesk.Max.IMNMesh)(mnmesh as IImplementable)?.Implementation, (Autodesk.Max.IINode)(node as IImplementable)?.Implementation);
+            return Impl.Initialize((Autodesk.Max.IMNMesh)(mnmesh as IImplementable)?.Implementation, (Autodesk.Max.IINode)(node as IImplementable)?.Implementation);
         }
 
         /// <summary>
@@ -290,11 +290,11 @@ namespace Autodesk.Max.Remoting
         {
             // The cast to object makes this a reference check that any overloaded == cannot
             // change.
-            if (((object)other) == null)
+            if ((other) == null)
                 return (false);
             // A non-null other that is not IImplementable makes this cast throw
             // InvalidCastException rather than return false.
-            return (bool)this.Impl.Equals(((IImplementable)((object)other)).Implementation);
+            return this.Impl.Equals(((IImplementable)((object)other)).Implementation);
         }
     }
 }

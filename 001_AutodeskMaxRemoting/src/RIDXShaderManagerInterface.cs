@@ -19,12 +19,12 @@ namespace Autodesk.Max.Remoting
         {
             // Utilities.UpCast wraps the native custom attribute with the same synchronizer after
             // the call has returned.
-            return (Autodesk.Max.ICustAttrib)Utilities.UpCast((object)(InvokeRequired ? (Autodesk.Max.ICustAttrib)this.Invoke(new FindViewportShaderManagerHandler(FindViewportShaderManager_ImplIDXShaderManagerInterface), new object[] { mtl }) : FindViewportShaderManager_ImplIDXShaderManagerInterface(mtl)), __Sync);
+            return (Autodesk.Max.ICustAttrib)Utilities.UpCast((InvokeRequired ? (Autodesk.Max.ICustAttrib)this.Invoke(new FindViewportShaderManagerHandler(FindViewportShaderManager_ImplIDXShaderManagerInterface), new object[] { mtl }) : FindViewportShaderManager_ImplIDXShaderManagerInterface(mtl)), __Sync);
         }
 
         private Autodesk.Max.ICustAttrib FindViewportShaderManager_ImplIDXShaderManagerInterface(Autodesk.Max.IMtlBase mtl)
         {
-            return (Autodesk.Max.ICustAttrib)Impl.FindViewportShaderManager((Autodesk.Max.IMtlBase)(mtl as IImplementable)?.Implementation);
+            return Impl.FindViewportShaderManager((Autodesk.Max.IMtlBase)(mtl as IImplementable)?.Implementation);
         }
 
         private delegate Autodesk.Max.ICustAttrib AddViewportShaderManagerHandler(Autodesk.Max.IMtlBase mtl);
@@ -32,12 +32,12 @@ namespace Autodesk.Max.Remoting
         {
             // Same as FindViewportShaderManager: the call runs on the owning thread and the result
             // is wrapped afterwards.
-            return (Autodesk.Max.ICustAttrib)Utilities.UpCast((object)(InvokeRequired ? (Autodesk.Max.ICustAttrib)this.Invoke(new AddViewportShaderManagerHandler(AddViewportShaderManager_ImplIDXShaderManagerInterface), new object[] { mtl }) : AddViewportShaderManager_ImplIDXShaderManagerInterface(mtl)), __Sync);
+            return (Autodesk.Max.ICustAttrib)Utilities.UpCast((InvokeRequired ? (Autodesk.Max.ICustAttrib)this.Invoke(new AddViewportShaderManagerHandler(AddViewportShaderManager_ImplIDXShaderManagerInterface), new object[] { mtl }) : AddViewportShaderManager_ImplIDXShaderManagerInterface(mtl)), __Sync);
         }
 
         private Autodesk.Max.ICustAttrib AddViewportShaderManager_ImplIDXShaderManagerInterface(Autodesk.Max.IMtlBase mtl)
         {
-            return (Autodesk.Max.ICustAttrib)Impl.AddViewportShaderManager((Autodesk.Max.IMtlBase)(mtl as IImplementable)?.Implementation);
+            return Impl.AddViewportShaderManager((Autodesk.Max.IMtlBase)(mtl as IImplementable)?.Implementation);
         }
 
         private delegate void SetVisibleHandler(bool show);
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetVisible_ImplIDXShaderManagerInterface(bool show)
         {
-            Impl.SetVisible((bool)show);
+            Impl.SetVisible(show);
         }
 
         private delegate bool IsVisible_Handler();
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 
         private bool IsVisible__ImplIDXShaderManagerInterface()
         {
-            return (bool)Impl.IsVisible_;
+            return Impl.IsVisible_;
         }
     }
 }

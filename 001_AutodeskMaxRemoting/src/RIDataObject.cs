@@ -8,7 +8,7 @@ public class RIDataObject : Proxy, IImplementable, Autodesk.Max.IIDataObject, Sy
 {
         private Autodesk.Max.IIDataObject impl;
         public RIDataObject(Autodesk.Max.IIDataObject impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IIDataObject)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IIDataObject Impl {
@@ -17,7 +17,7 @@ public class RIDataObject : Proxy, IImplementable, Autodesk.Max.IIDataObject, Sy
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -31,7 +31,7 @@ public class RIDataObject : Proxy, IImplementable, Autodesk.Max.IIDataObject, Sy
 
         public bool Equals(Autodesk.Max.IIDataObject other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

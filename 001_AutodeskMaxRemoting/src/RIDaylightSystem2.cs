@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
     {
       // A null class ID is passed on as null. Any other value must implement IImplementable, or
       // the 'as' yields null and reading Implementation throws.
-      return Impl.SetSun(sunClassID is null ? null : (IClass_ID)(sunClassID as Autodesk.Max.IImplementable).Implementation);
+      return Impl.SetSun(sunClassID is null ? null : (IClass_ID)sunClassID.Implementation);
     }
 
     public Autodesk.Max.ILightObject SetSky(Autodesk.Max.IClass_ID skyClassID)
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
     private delegate Autodesk.Max.ILightObject SetSkyHandler(Autodesk.Max.IClass_ID skyClassID);
     private Autodesk.Max.ILightObject SetSky_ImplIDaylightSystem2(Autodesk.Max.IClass_ID skyClassID)
     {
-      return Impl.SetSky(skyClassID is null ? null : (IClass_ID)(skyClassID as Autodesk.Max.IImplementable).Implementation);
+      return Impl.SetSky(skyClassID is null ? null : (IClass_ID)skyClassID.Implementation);
     }
     #endregion
 
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
     {
       // A null value clears the weather file by passing the default, which is null for this
       // interface type. A non-null value must implement IImplementable.
-      Impl.WeatherFile = ((val != null) ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(val as Autodesk.Max.IImplementable).Implementation : default(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser));
+      Impl.WeatherFile = ((val != null) ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)val.Implementation : default(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser));
     }
     #endregion
 

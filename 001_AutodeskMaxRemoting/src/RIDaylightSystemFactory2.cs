@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
     {
       // Each class ID is unwrapped on its own, and either may be null, which passes null to the
       // underlying Create. A non-null ID must implement IImplementable.
-      return Impl.Create(ref pDaylight, sunClassID is null ? null : (IClass_ID)(sunClassID as Autodesk.Max.IImplementable).Implementation, skyClassID is null ? null : (IClass_ID)(skyClassID as Autodesk.Max.IImplementable).Implementation);
+      return Impl.Create(ref pDaylight, sunClassID is null ? null : (IClass_ID)sunClassID.Implementation, skyClassID is null ? null : (IClass_ID)skyClassID.Implementation);
     }
     #endregion
 

@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 			// A wrapper handler is unwrapped to its native object before it is passed on. The cast
 			// assumes every non-null handler implements IImplementable; a plain implementation
 			// would throw a NullReferenceException here.
-			return Impl.EnableDandD(hwnd, flag, (handler == null) ? null : (IDragAndDropHandler)(handler as IImplementable).Implementation);
+			return Impl.EnableDandD(hwnd, flag, (handler == null) ? null : (IDragAndDropHandler)handler.Implementation);
 		}
 
 		public bool DropPackage(IntPtr hwnd, ref Point point, IURLTab package)
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The package is unwrapped the same way as handlers, so it must be null or an
 			// IImplementable wrapper.
-			return Impl.DropPackage(hwnd, ref point, (package == null) ? null : (IURLTab)(package as IImplementable).Implementation);
+			return Impl.DropPackage(hwnd, ref point, (package == null) ? null : (IURLTab)package.Implementation);
 		}
 
 		public bool DownloadPackage(IURLTab package, string directory, IntPtr hwnd, bool showProgress)
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool DownloadPackage_ImplIDragAndDropMgr(IURLTab package, string directory, IntPtr hwnd, bool showProgress)
 		{
-			return Impl.DownloadPackage((package == null) ? null : (IURLTab)(package as IImplementable).Implementation, directory, hwnd, showProgress);
+			return Impl.DownloadPackage((package == null) ? null : (IURLTab)package.Implementation, directory, hwnd, showProgress);
 		}
 
 		public string DownloadDirectory => base.InvokeRequired ? ((string)Invoke(new DownloadDirectoryHandler(DownloadDirectory_ImplIDragAndDropMgr), new object[0])) : DownloadDirectory_ImplIDragAndDropMgr();

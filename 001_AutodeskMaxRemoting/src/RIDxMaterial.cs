@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A null bitmap is passed on as null. Any other bitmap must be an IImplementable
 			// wrapper, such as one returned by GetEffectBitmap.
-			Impl.SetEffectBitmap(index, (bmap == null) ? null : (IPBBitmap)(bmap as IImplementable).Implementation);
+			Impl.SetEffectBitmap(index, (bmap == null) ? null : (IPBBitmap)bmap.Implementation);
 		}
 
 		public Autodesk.Max.MaxSDK.AssetManagement.IAssetUser EffectFile
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The asset user is unwrapped before assignment. Assigning an object that does not
 			// implement IImplementable throws.
-			Impl.EffectFile = ((file == null) ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(file as IImplementable).Implementation);
+			Impl.EffectFile = ((file == null) ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)file.Implementation);
 		}
 
 		public IPBBitmap SoftwareRenderBitmap
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
 		private void SoftwareRenderBitmap_ImplIDxMaterial(IPBBitmap bmap)
 		{
 			// Same unwrapping rule as SetEffectBitmap.
-			Impl.SoftwareRenderBitmap = ((bmap == null) ? null : (IPBBitmap)(bmap as IImplementable).Implementation);
+			Impl.SoftwareRenderBitmap = ((bmap == null) ? null : (IPBBitmap)bmap.Implementation);
 		}
 
 		public int NumberOfLightParams => base.InvokeRequired ? ((int)Invoke(new NumberOfLightParamsHandler(NumberOfLightParams_ImplIDxMaterial), new object[0])) : NumberOfLightParams_ImplIDxMaterial();

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 		/// be an IIDxMaterial2, which the declared interface list requires.
 		/// </summary>
 		public RIDxMaterial3(IIDxMaterial3 impl, ISynchronizeInvoke sync)
-			: base((IIDxMaterial2)impl, sync)
+			: base(impl, sync)
 		{
 		}
 

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
     /// Unwraps down to the innermost object, since the wrapped instance may itself be a proxy;
     /// equality and the native pointer rely on this.
     /// </summary>
-    public object Implementation => ((IImplementable) impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     IntPtr INativeObject.NativePointer => ((INativeObject) Implementation).NativePointer;
 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
     /// implement IImplementable or the cast throws.
     /// </summary>
     public bool Equals(IIDxSceneManager other) =>
-      other != null && Implementation.Equals(((IImplementable) other).Implementation);
+      other != null && Implementation.Equals(other.Implementation);
 
 
     #region IIDxSceneManager Members
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
     /// manager; null passes through as null.
     /// </summary>
     private void StoreSceneEffect_ImplIDxSceneManager(IMtl dxMtl, IDxSceneManager.DXEffectType effectType, int numberOfPasses) =>
-      Impl.StoreSceneEffect((dxMtl != null ? (IMtl) (dxMtl as IImplementable).Implementation : null), effectType, numberOfPasses);
+      Impl.StoreSceneEffect((dxMtl != null ? (IMtl) dxMtl.Implementation : null), effectType, numberOfPasses);
 
     private delegate void StoreSceneEffectHandler_(ITab<IMtl> dxMtl);
     public void StoreSceneEffect(ITab<IMtl> dxMtl)
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
     /// The whole tab is unwrapped as one object, not element by element.
     /// </summary>
     private void StoreSceneEffect_ImplIDxSceneManager(ITab<IMtl> dxMtl) =>
-      Impl.StoreSceneEffect(dxMtl != null ? (ITab<IMtl>) (dxMtl as IImplementable).Implementation : (ITab<IMtl>) null);
+      Impl.StoreSceneEffect(dxMtl != null ? (ITab<IMtl>) dxMtl.Implementation : null);
     #endregion
 
     #region GetNumberOfSceneEffects
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting
 
 
     private void StartScene_ImplIDxSceneManager(IGraphicsWindow gw) =>
-      Impl.StartScene((gw != null ? (IGraphicsWindow) (gw as IImplementable).Implementation : null));
+      Impl.StartScene((gw != null ? (IGraphicsWindow) gw.Implementation : null));
     #endregion
 
     #region EndScene
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting
     }
 
     private void EndScene_ImplIDxSceneManager(IGraphicsWindow gw) =>
-      Impl.EndScene((gw != null ? (IGraphicsWindow) (gw as IImplementable).Implementation : null));
+      Impl.EndScene((gw != null ? (IGraphicsWindow) gw.Implementation : null));
     #endregion
 
     #region EnableDebugMode
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
     }
 
     private void EnableSceneTraversal_ImplIDxSceneManager(System.Boolean state, IIValidateNodeCallback proc) =>
-      Impl.EnableSceneTraversal(state, (proc != null ? (IIValidateNodeCallback) (proc as IImplementable).Implementation : null));
+      Impl.EnableSceneTraversal(state, (proc != null ? (IIValidateNodeCallback) proc.Implementation : null));
     #endregion
 
     #region TransformManager
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting
 
 
     private void SceneInitialize_ImplIDxSceneManager(IGraphicsWindow gw) =>
-      Impl.SceneInitialize((gw != null ? (IGraphicsWindow) (gw as IImplementable).Implementation : null));
+      Impl.SceneInitialize((gw != null ? (IGraphicsWindow) gw.Implementation : null));
     #endregion
 
     #region NumberOfPasses

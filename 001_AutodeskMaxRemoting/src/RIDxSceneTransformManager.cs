@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public virtual void Dispose() { }
 
-    public object Implementation => ((IImplementable) impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     IntPtr INativeObject.NativePointer => ((INativeObject) Implementation).NativePointer;
 
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
       obj != null && Equals(obj as IIDxSceneTransformManager);
 
     public bool Equals(IIDxSceneTransformManager other) =>
-      other != null && Implementation.Equals(((IImplementable) other).Implementation);
+      other != null && Implementation.Equals(other.Implementation);
 
 
     #region IIDxSceneTransformManager Members

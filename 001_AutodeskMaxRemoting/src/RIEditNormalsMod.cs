@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting {
 			// IImplementable before it is handed on. Null passes through as null. A non-null
 			// argument that does not implement IImplementable makes the "as" cast yield null, and
 			// reading Implementation from it throws NullReferenceException.
-			return Impl.EnfnMove(offset != null ? (IPoint3)((offset as IImplementable).Implementation) : null, t);
+			return Impl.EnfnMove(offset != null ? (IPoint3)(offset.Implementation) : null, t);
 		}
 
 		public bool EnfnRotate(IQuat rotation, int t) {
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting {
 			// The quaternion is unwrapped the same way as the offset in EnfnMove. Unwrapping
 			// happens inside _Impl, so it runs on the owning thread rather than on the calling
 			// one.
-			return Impl.EnfnRotate(rotation != null ? (IQuat)((rotation as IImplementable).Implementation) : null, t);
+			return Impl.EnfnRotate(rotation != null ? (IQuat)(rotation.Implementation) : null, t);
 		}
 
 		public bool EnfnBreakNormals(IBitArray normalSelection, IINode pNode, bool toAverage) {
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting {
 			// Both the selection and the node are unwrapped independently, so either one may be
 			// null without affecting the other. The toAverage flag is a plain value and is passed
 			// on unchanged.
-			return Impl.EnfnBreakNormals(normalSelection != null ? (IBitArray)((normalSelection as IImplementable).Implementation) : null, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null, toAverage);
+			return Impl.EnfnBreakNormals(normalSelection != null ? (IBitArray)(normalSelection.Implementation) : null, pNode != null ? (IINode)(pNode.Implementation) : null, toAverage);
 		}
 
 		public bool EnfnUnifyNormals(IBitArray normalSelection, IINode pNode, bool toAverage) {
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate bool EnfnUnifyNormalsHandler(IBitArray normalSelection, IINode pNode, bool toAverage);
 		private bool EnfnUnifyNormals_ImplIEditNormalsMod(IBitArray normalSelection, IINode pNode, bool toAverage) {
-			return Impl.EnfnUnifyNormals(normalSelection != null ? (IBitArray)((normalSelection as IImplementable).Implementation) : null, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null, toAverage);
+			return Impl.EnfnUnifyNormals(normalSelection != null ? (IBitArray)(normalSelection.Implementation) : null, pNode != null ? (IINode)(pNode.Implementation) : null, toAverage);
 		}
 
 		public bool EnfnResetNormals(IBitArray normalSelection, IINode pNode) {
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate bool EnfnResetNormalsHandler(IBitArray normalSelection, IINode pNode);
 		private bool EnfnResetNormals_ImplIEditNormalsMod(IBitArray normalSelection, IINode pNode) {
-			return Impl.EnfnResetNormals(normalSelection != null ? (IBitArray)((normalSelection as IImplementable).Implementation) : null, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnResetNormals(normalSelection != null ? (IBitArray)(normalSelection.Implementation) : null, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public bool EnfnSpecifyNormals(IBitArray normalSelection, IINode pNode) {
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate bool EnfnSpecifyNormalsHandler(IBitArray normalSelection, IINode pNode);
 		private bool EnfnSpecifyNormals_ImplIEditNormalsMod(IBitArray normalSelection, IINode pNode) {
-			return Impl.EnfnSpecifyNormals(normalSelection != null ? (IBitArray)((normalSelection as IImplementable).Implementation) : null, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnSpecifyNormals(normalSelection != null ? (IBitArray)(normalSelection.Implementation) : null, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public bool EnfnMakeNormalsExplicit(IBitArray normalSelection, IINode pNode) {
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate bool EnfnMakeNormalsExplicitHandler(IBitArray normalSelection, IINode pNode);
 		private bool EnfnMakeNormalsExplicit_ImplIEditNormalsMod(IBitArray normalSelection, IINode pNode) {
-			return Impl.EnfnMakeNormalsExplicit(normalSelection != null ? (IBitArray)((normalSelection as IImplementable).Implementation) : null, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnMakeNormalsExplicit(normalSelection != null ? (IBitArray)(normalSelection.Implementation) : null, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		/// <summary>
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate bool EnfnCopyNormalHandler(int normalID, IINode pNode);
 		private bool EnfnCopyNormal_ImplIEditNormalsMod(int normalID, IINode pNode) {
-			return Impl.EnfnCopyNormal(normalID, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnCopyNormal(normalID, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public bool EnfnPasteNormal(IBitArray normalSelection, IINode pNode) {
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate bool EnfnPasteNormalHandler(IBitArray normalSelection, IINode pNode);
 		private bool EnfnPasteNormal_ImplIEditNormalsMod(IBitArray normalSelection, IINode pNode) {
-			return Impl.EnfnPasteNormal(normalSelection != null ? (IBitArray)((normalSelection as IImplementable).Implementation) : null, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnPasteNormal(normalSelection != null ? (IBitArray)(normalSelection.Implementation) : null, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		/// <summary>
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate bool EnfnAverageNormalsHandler(bool useThresh, float threshold, IBitArray normalSelection, IINode pNode);
 		private bool EnfnAverageNormals_ImplIEditNormalsMod(bool useThresh, float threshold, IBitArray normalSelection, IINode pNode) {
-			return Impl.EnfnAverageNormals(useThresh, threshold, normalSelection != null ? (IBitArray)((normalSelection as IImplementable).Implementation) : null, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnAverageNormals(useThresh, threshold, normalSelection != null ? (IBitArray)(normalSelection.Implementation) : null, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public bool EnfnAverageGlobalNormals(bool useThresh, float threshold) {
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate bool EnfnAverageTwoNormalsHandler(IINode pNode1, int normID1, IINode pNode2, int normID2);
 		private bool EnfnAverageTwoNormals_ImplIEditNormalsMod(IINode pNode1, int normID1, IINode pNode2, int normID2) {
-			return Impl.EnfnAverageTwoNormals(pNode1 != null ? (IINode)((pNode1 as IImplementable).Implementation) : null, normID1, pNode2 != null ? (IINode)((pNode2 as IImplementable).Implementation) : null, normID2);
+			return Impl.EnfnAverageTwoNormals(pNode1 != null ? (IINode)(pNode1.Implementation) : null, normID1, pNode2 != null ? (IINode)(pNode2.Implementation) : null, normID2);
 		}
 
 		/// <summary>
@@ -199,7 +199,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate IBitArray EnfnGetSelectionHandler(IINode pNode);
 		private IBitArray EnfnGetSelection_ImplIEditNormalsMod(IINode pNode) {
-			return Impl.EnfnGetSelection(pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetSelection(pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public bool EnfnSetSelection(IBitArray selection, IINode pNode) {
@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate bool EnfnSetSelectionHandler(IBitArray selection, IINode pNode);
 		private bool EnfnSetSelection_ImplIEditNormalsMod(IBitArray selection, IINode pNode) {
-			return Impl.EnfnSetSelection(selection != null ? (IBitArray)((selection as IImplementable).Implementation) : null, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnSetSelection(selection != null ? (IBitArray)(selection.Implementation) : null, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		/// <summary>
@@ -221,7 +221,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate bool EnfnSelectHandler(IBitArray selection, bool invert, bool select, IINode pNode);
 		private bool EnfnSelect_ImplIEditNormalsMod(IBitArray selection, bool invert, bool select, IINode pNode) {
-			return Impl.EnfnSelect(selection != null ? (IBitArray)((selection as IImplementable).Implementation) : null, invert, select, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnSelect(selection != null ? (IBitArray)(selection.Implementation) : null, invert, select, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		/// <summary>
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate void EnfnConvertVertexSelectionHandler(IBitArray vertexSelection, IBitArray normalSelection, IINode pNode);
 		private void EnfnConvertVertexSelection_ImplIEditNormalsMod(IBitArray vertexSelection, IBitArray normalSelection, IINode pNode) {
-			Impl.EnfnConvertVertexSelection(vertexSelection != null ? (IBitArray)((vertexSelection as IImplementable).Implementation) : null, normalSelection != null ? (IBitArray)((normalSelection as IImplementable).Implementation) : null, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			Impl.EnfnConvertVertexSelection(vertexSelection != null ? (IBitArray)(vertexSelection.Implementation) : null, normalSelection != null ? (IBitArray)(normalSelection.Implementation) : null, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public void EnfnConvertEdgeSelection(IBitArray edgeSelection, IBitArray normalSelection, IINode pNode) {
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate void EnfnConvertEdgeSelectionHandler(IBitArray edgeSelection, IBitArray normalSelection, IINode pNode);
 		private void EnfnConvertEdgeSelection_ImplIEditNormalsMod(IBitArray edgeSelection, IBitArray normalSelection, IINode pNode) {
-			Impl.EnfnConvertEdgeSelection(edgeSelection != null ? (IBitArray)((edgeSelection as IImplementable).Implementation) : null, normalSelection != null ? (IBitArray)((normalSelection as IImplementable).Implementation) : null, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			Impl.EnfnConvertEdgeSelection(edgeSelection != null ? (IBitArray)(edgeSelection.Implementation) : null, normalSelection != null ? (IBitArray)(normalSelection.Implementation) : null, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public void EnfnConvertFaceSelection(IBitArray faceSelection, IBitArray normalSelection, IINode pNode) {
@@ -253,7 +253,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate void EnfnConvertFaceSelectionHandler(IBitArray faceSelection, IBitArray normalSelection, IINode pNode);
 		private void EnfnConvertFaceSelection_ImplIEditNormalsMod(IBitArray faceSelection, IBitArray normalSelection, IINode pNode) {
-			Impl.EnfnConvertFaceSelection(faceSelection != null ? (IBitArray)((faceSelection as IImplementable).Implementation) : null, normalSelection != null ? (IBitArray)((normalSelection as IImplementable).Implementation) : null, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			Impl.EnfnConvertFaceSelection(faceSelection != null ? (IBitArray)(faceSelection.Implementation) : null, normalSelection != null ? (IBitArray)(normalSelection.Implementation) : null, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public int EnfnGetNumNormals(IINode pNode) {
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate int EnfnGetNumNormalsHandler(IINode pNode);
 		private int EnfnGetNumNormals_ImplIEditNormalsMod(IINode pNode) {
-			return Impl.EnfnGetNumNormals(pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetNumNormals(pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		/// <summary>
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate IPoint3 EnfnGetNormalHandler(int normalID, IINode pNode, int t);
 		private IPoint3 EnfnGetNormal_ImplIEditNormalsMod(int normalID, IINode pNode, int t) {
-			return Impl.EnfnGetNormal(normalID, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null, t);
+			return Impl.EnfnGetNormal(normalID, pNode != null ? (IINode)(pNode.Implementation) : null, t);
 		}
 
 		/// <summary>
@@ -289,7 +289,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate void EnfnSetNormalHandler(int normalID, IPoint3 direction, IINode pNode, int t);
 		private void EnfnSetNormal_ImplIEditNormalsMod(int normalID, IPoint3 direction, IINode pNode, int t) {
-			Impl.EnfnSetNormal(normalID, direction != null ? (IPoint3)((direction as IImplementable).Implementation) : null, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null, t);
+			Impl.EnfnSetNormal(normalID, direction != null ? (IPoint3)(direction.Implementation) : null, pNode != null ? (IINode)(pNode.Implementation) : null, t);
 		}
 
 		/// <summary>
@@ -302,7 +302,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate bool EnfnGetNormalExplicitHandler(int normID, IINode pNode);
 		private bool EnfnGetNormalExplicit_ImplIEditNormalsMod(int normID, IINode pNode) {
-			return Impl.EnfnGetNormalExplicit(normID, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetNormalExplicit(normID, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public void EnfnSetNormalExplicit(int normID, bool value, IINode pNode) {
@@ -311,7 +311,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate void EnfnSetNormalExplicitHandler(int normID, bool value, IINode pNode);
 		private void EnfnSetNormalExplicit_ImplIEditNormalsMod(int normID, bool value, IINode pNode) {
-			Impl.EnfnSetNormalExplicit(normID, value, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			Impl.EnfnSetNormalExplicit(normID, value, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public int EnfnGetNumFaces(IINode pNode) {
@@ -320,7 +320,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate int EnfnGetNumFacesHandler(IINode pNode);
 		private int EnfnGetNumFaces_ImplIEditNormalsMod(IINode pNode) {
-			return Impl.EnfnGetNumFaces(pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetNumFaces(pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public int EnfnGetFaceDegree(int face, IINode pNode) {
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate int EnfnGetFaceDegreeHandler(int face, IINode pNode);
 		private int EnfnGetFaceDegree_ImplIEditNormalsMod(int face, IINode pNode) {
-			return Impl.EnfnGetFaceDegree(face, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetFaceDegree(face, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		/// <summary>
@@ -342,7 +342,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate int EnfnGetNormalIDHandler(int face, int corner, IINode pNode);
 		private int EnfnGetNormalID_ImplIEditNormalsMod(int face, int corner, IINode pNode) {
-			return Impl.EnfnGetNormalID(face, corner, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetNormalID(face, corner, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public void EnfnSetNormalID(int face, int corner, int normalID, IINode pNode) {
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate void EnfnSetNormalIDHandler(int face, int corner, int normalID, IINode pNode);
 		private void EnfnSetNormalID_ImplIEditNormalsMod(int face, int corner, int normalID, IINode pNode) {
-			Impl.EnfnSetNormalID(face, corner, normalID, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			Impl.EnfnSetNormalID(face, corner, normalID, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public bool EnfnGetFaceNormalSpecified(int face, int corner, IINode pNode) {
@@ -360,7 +360,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate bool EnfnGetFaceNormalSpecifiedHandler(int face, int corner, IINode pNode);
 		private bool EnfnGetFaceNormalSpecified_ImplIEditNormalsMod(int face, int corner, IINode pNode) {
-			return Impl.EnfnGetFaceNormalSpecified(face, corner, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetFaceNormalSpecified(face, corner, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public void EnfnSetFaceNormalSpecified(int face, int corner, bool specified, IINode pNode) {
@@ -369,7 +369,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate void EnfnSetFaceNormalSpecifiedHandler(int face, int corner, bool specified, IINode pNode);
 		private void EnfnSetFaceNormalSpecified_ImplIEditNormalsMod(int face, int corner, bool specified, IINode pNode) {
-			Impl.EnfnSetFaceNormalSpecified(face, corner, specified, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			Impl.EnfnSetFaceNormalSpecified(face, corner, specified, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public int EnfnGetNumVertices(IINode pNode) {
@@ -378,7 +378,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate int EnfnGetNumVerticesHandler(IINode pNode);
 		private int EnfnGetNumVertices_ImplIEditNormalsMod(IINode pNode) {
-			return Impl.EnfnGetNumVertices(pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetNumVertices(pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public int EnfnGetVertexID(int face, int corner, IINode pNode) {
@@ -387,7 +387,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate int EnfnGetVertexIDHandler(int face, int corner, IINode pNode);
 		private int EnfnGetVertexID_ImplIEditNormalsMod(int face, int corner, IINode pNode) {
-			return Impl.EnfnGetVertexID(face, corner, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetVertexID(face, corner, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		/// <summary>
@@ -400,7 +400,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate IPoint3 EnfnGetVertexHandler(int vertexID, IINode pNode, int t);
 		private IPoint3 EnfnGetVertex_ImplIEditNormalsMod(int vertexID, IINode pNode, int t) {
-			return Impl.EnfnGetVertex(vertexID, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null, t);
+			return Impl.EnfnGetVertex(vertexID, pNode != null ? (IINode)(pNode.Implementation) : null, t);
 		}
 
 		public int EnfnGetNumEdges(IINode pNode) {
@@ -409,7 +409,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate int EnfnGetNumEdgesHandler(IINode pNode);
 		private int EnfnGetNumEdges_ImplIEditNormalsMod(IINode pNode) {
-			return Impl.EnfnGetNumEdges(pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetNumEdges(pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public int EnfnGetEdgeID(int faceIndex, int sideIndex, IINode pNode) {
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate int EnfnGetEdgeIDHandler(int faceIndex, int sideIndex, IINode pNode);
 		private int EnfnGetEdgeID_ImplIEditNormalsMod(int faceIndex, int sideIndex, IINode pNode) {
-			return Impl.EnfnGetEdgeID(faceIndex, sideIndex, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetEdgeID(faceIndex, sideIndex, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public int EnfnGetFaceEdgeSide(int faceIndex, int edgeIndex, IINode pNode) {
@@ -427,7 +427,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate int EnfnGetFaceEdgeSideHandler(int faceIndex, int edgeIndex, IINode pNode);
 		private int EnfnGetFaceEdgeSide_ImplIEditNormalsMod(int faceIndex, int edgeIndex, IINode pNode) {
-			return Impl.EnfnGetFaceEdgeSide(faceIndex, edgeIndex, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetFaceEdgeSide(faceIndex, edgeIndex, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public int EnfnGetEdgeVertex(int edgeIndex, int end, IINode pNode) {
@@ -436,7 +436,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate int EnfnGetEdgeVertexHandler(int edgeIndex, int end, IINode pNode);
 		private int EnfnGetEdgeVertex_ImplIEditNormalsMod(int edgeIndex, int end, IINode pNode) {
-			return Impl.EnfnGetEdgeVertex(edgeIndex, end, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetEdgeVertex(edgeIndex, end, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public int EnfnGetEdgeFace(int edgeIndex, int side, IINode pNode) {
@@ -445,7 +445,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate int EnfnGetEdgeFaceHandler(int edgeIndex, int side, IINode pNode);
 		private int EnfnGetEdgeFace_ImplIEditNormalsMod(int edgeIndex, int side, IINode pNode) {
-			return Impl.EnfnGetEdgeFace(edgeIndex, side, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetEdgeFace(edgeIndex, side, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		/// <summary>
@@ -458,7 +458,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate int EnfnGetEdgeNormalHandler(int edgeIndex, int end, int side, IINode pNode);
 		private int EnfnGetEdgeNormal_ImplIEditNormalsMod(int edgeIndex, int end, int side, IINode pNode) {
-			return Impl.EnfnGetEdgeNormal(edgeIndex, end, side, pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			return Impl.EnfnGetEdgeNormal(edgeIndex, end, side, pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public void EnfnRebuildNormals(IINode pNode) {
@@ -467,7 +467,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate void EnfnRebuildNormalsHandler(IINode pNode);
 		private void EnfnRebuildNormals_ImplIEditNormalsMod(IINode pNode) {
-			Impl.EnfnRebuildNormals(pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			Impl.EnfnRebuildNormals(pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		public void EnfnRecomputeNormals(IINode pNode) {
@@ -476,7 +476,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate void EnfnRecomputeNormalsHandler(IINode pNode);
 		private void EnfnRecomputeNormals_ImplIEditNormalsMod(IINode pNode) {
-			Impl.EnfnRecomputeNormals(pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null);
+			Impl.EnfnRecomputeNormals(pNode != null ? (IINode)(pNode.Implementation) : null);
 		}
 
 		/// <summary>
@@ -490,7 +490,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate IMNMesh EnfnGetMeshHandler(IINode pNode, int t);
 		private IMNMesh EnfnGetMesh_ImplIEditNormalsMod(IINode pNode, int t) {
-			return Impl.EnfnGetMesh(pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null, t);
+			return Impl.EnfnGetMesh(pNode != null ? (IINode)(pNode.Implementation) : null, t);
 		}
 
 		/// <summary>
@@ -504,7 +504,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate IMNNormalSpec EnfnGetNormalsHandler(IINode pNode, int t);
 		private IMNNormalSpec EnfnGetNormals_ImplIEditNormalsMod(IINode pNode, int t) {
-			return Impl.EnfnGetNormals(pNode != null ? (IINode)((pNode as IImplementable).Implementation) : null, t);
+			return Impl.EnfnGetNormals(pNode != null ? (IINode)(pNode.Implementation) : null, t);
 		}
 	}
 }

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting {
             get {
                 // Unwraps one more level, so two proxies around the same object report the same
                 // Implementation and compare equal.
-                return ((IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting {
             }
             // Other must also implement IImplementable; otherwise the null from the cast makes
             // this line throw.
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         /// <summary>

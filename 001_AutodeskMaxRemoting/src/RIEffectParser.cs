@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
         [XmlIgnore()]
         public object Implementation {
             get {
-                return ((IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting {
             if ((other == null)) {
                 return false;
             }
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         /// <summary>
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting {
         private bool ParseEffectFile_ImplIEffectParser(nint pDevice, Autodesk.Max.MaxSDK.AssetManagement.IAssetUser file, Autodesk.Max.IIEffectManager em) {
             // Null file or manager stays null; a non-null argument that is not IImplementable
             // makes the as-cast yield null and this line throw.
-            return this.Impl.ParseEffectFile(pDevice, ((file != null) ? ((Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((file as IImplementable).Implementation)) : null), ((em != null) ? ((Autodesk.Max.IIEffectManager)((em as IImplementable).Implementation)) : null));
+            return this.Impl.ParseEffectFile(pDevice, ((file != null) ? ((Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(file.Implementation)) : null), ((em != null) ? ((Autodesk.Max.IIEffectManager)(em.Implementation)) : null));
         }
         
         public bool LoadTexture(nint pDevice, string paramName, string filename, bool forceReload, Autodesk.Max.IPBBitmap pBitmap) {
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting {
         
         private bool LoadTexture_ImplIEffectParser(nint pDevice, string paramName, string filename, bool forceReload, Autodesk.Max.IPBBitmap pBitmap) {
             // pBitmap is unwrapped the same way; a null bitmap is passed through as null.
-            return this.Impl.LoadTexture(pDevice, paramName, filename, forceReload, ((pBitmap != null) ? ((Autodesk.Max.IPBBitmap)((pBitmap as IImplementable).Implementation)) : null));
+            return this.Impl.LoadTexture(pDevice, paramName, filename, forceReload, ((pBitmap != null) ? ((Autodesk.Max.IPBBitmap)(pBitmap.Implementation)) : null));
         }
         
         /// <summary>
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting {
         
         private bool Render_ImplIEffectParser(nint pDevice, Autodesk.Max.IIRenderMesh rmesh, string primaryTechnique) {
             // rmesh is unwrapped to its implementation; primaryTechnique is passed as given.
-            return this.Impl.Render(pDevice, ((rmesh != null) ? ((Autodesk.Max.IIRenderMesh)((rmesh as IImplementable).Implementation)) : null), primaryTechnique);
+            return this.Impl.Render(pDevice, ((rmesh != null) ? ((Autodesk.Max.IIRenderMesh)(rmesh.Implementation)) : null), primaryTechnique);
         }
         
         public void SetMappingChannel(string handle, int Channel) {
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting {
         
         private bool LoadEffect_ImplIEffectParser(nint pDevice, Autodesk.Max.IIEffectManager em, string effect, bool fileType, bool forceReload) {
             // Only em needs unwrapping; effect, fileType and forceReload are plain values.
-            return this.Impl.LoadEffect(pDevice, ((em != null) ? ((Autodesk.Max.IIEffectManager)((em as IImplementable).Implementation)) : null), effect, fileType, forceReload);
+            return this.Impl.LoadEffect(pDevice, ((em != null) ? ((Autodesk.Max.IIEffectManager)(em.Implementation)) : null), effect, fileType, forceReload);
         }
         
         /// <summary>

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting {
         
         private void Color_ImplIEmissionColor(IPoint3 color) {
             // The setter unwraps the incoming proxy; a null colour is stored as null.
-            this.Impl.Color = ((color != null) ? ((Autodesk.Max.IPoint3)((color as IImplementable).Implementation)) : null);
+            this.Impl.Color = ((color != null) ? ((Autodesk.Max.IPoint3)(color.Implementation)) : null);
         }
         
         public float Alpha {

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting {
         
         private void DeclareAsset_ImplIEnumAuxAssetsCallback(Autodesk.Max.IIAssetAccessor anAccessor) {
             // The accessor is unwrapped before forwarding; null passes through as null.
-            this.Impl.DeclareAsset(((anAccessor != null) ? ((Autodesk.Max.IIAssetAccessor)((anAccessor as IImplementable).Implementation)) : null));
+            this.Impl.DeclareAsset(((anAccessor != null) ? ((Autodesk.Max.IIAssetAccessor)(anAccessor.Implementation)) : null));
         }
         
         public void DeclareGroup(Autodesk.Max.IIAssetAccessor anAccessor) {
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void DeclareGroup_ImplIEnumAuxAssetsCallback(Autodesk.Max.IIAssetAccessor anAccessor) {
-            this.Impl.DeclareGroup(((anAccessor != null) ? ((Autodesk.Max.IIAssetAccessor)((anAccessor as IImplementable).Implementation)) : null));
+            this.Impl.DeclareGroup(((anAccessor != null) ? ((Autodesk.Max.IIAssetAccessor)(anAccessor.Implementation)) : null));
         }
         
         /// <summary>

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
         [XmlIgnore()]
         public object Implementation {
             get {
-                return ((IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting {
             if ((other == null)) {
                 return false;
             }
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         /// <summary>

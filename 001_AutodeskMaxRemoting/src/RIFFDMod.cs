@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 		
 		public object Implementation 
 		{			
-		  get { return ((IImplementable)impl).Implementation; }
+		  get { return impl.Implementation; }
 		}
 
 		public override int GetHashCode()
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 		public bool Equals(IIFFDMod<T> other)
 		{
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 	
 		delegate int NumPtsHandler();
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The controller is unwrapped on the owning thread, and a null c reaches the native
 			// call as null.
-			Impl.SetPtCont(i, c == null ? null : (IControl)((IImplementable)c).Implementation);			
+			Impl.SetPtCont(i, c == null ? null : (IControl)c.Implementation);			
 		}
 		
 		delegate IPoint3 GetPtHandler(int i);
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The point must be a wrapper that implements IImplementable, or the cast throws; null
 			// is passed through.
-			Impl.SetPt(i, p == null ? null : (IPoint3)((IImplementable)p).Implementation);			
+			Impl.SetPt(i, p == null ? null : (IPoint3)p.Implementation);			
 		}
 		
 		delegate IIPoint3 GridDimHandler();

@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting {
 			// through IImplementable; a null set stays null, which FacesDeleted treats as deleting
 			// every face. An argument that does not implement IImplementable throws
 			// InvalidCastException here.
-			return this.Impl.FacesClonedAndAppended((IBitArray)(set == null ? default(IBitArray) : ((IImplementable)set).Implementation));
+			return this.Impl.FacesClonedAndAppended((IBitArray)(set == null ? default(IBitArray) : set.Implementation));
 		}
 
 		/// <summary>
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting {
 		private bool FacesDeleted_ImplIFaceDataChannel(IBitArray set) {
 			// Null is forwarded unchanged so the "delete all faces" meaning of a null set reaches
 			// the implementation.
-			return this.Impl.FacesDeleted((IBitArray)(set == null ? default(IBitArray) : ((IImplementable)set).Implementation));
+			return this.Impl.FacesDeleted((IBitArray)(set == null ? default(IBitArray) : set.Implementation));
 		}
 
 		/// <summary>
@@ -442,7 +442,7 @@ namespace Autodesk.Max.Remoting {
 		private bool AppendChannel_ImplIFaceDataChannel(IIFaceDataChannel fromChan) {
 			// fromChan is unwrapped so the native append receives the underlying channel; a null
 			// channel is forwarded as null.
-			return this.Impl.AppendChannel((IIFaceDataChannel)(fromChan == null ? default(IIFaceDataChannel) : ((IImplementable)fromChan).Implementation));
+			return this.Impl.AppendChannel((IIFaceDataChannel)(fromChan == null ? default(IIFaceDataChannel) : fromChan.Implementation));
 		}
 
 		/// <summary>

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting {
 		public Object Implementation {
 			// Implementation is taken from the wrapped callback, so nested proxies unwrap down to
 			// the innermost object.
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer {
@@ -65,8 +65,8 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		public bool Equals(IIFaceDataChannelsEnumCallBack other){
-			if ((object)other == null) return false;
-			return ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+			if (other == null) return false;
+			return ((IImplementable)this).Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting {
 			// The channel is unwrapped before reaching the callback implementation; pContext is
 			// the same pointer the caller gave to EnumFaceDataChans and is passed through
 			// unchanged.
-			return this.Impl.Proc((IIFaceDataChannel)(pChan == null ? default(IIFaceDataChannel) : ((IImplementable)pChan).Implementation), pContext);
+			return this.Impl.Proc((IIFaceDataChannel)(pChan == null ? default(IIFaceDataChannel) : pChan.Implementation), pContext);
 		}
 
 		/// <summary>

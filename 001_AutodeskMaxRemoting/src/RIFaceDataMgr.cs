@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting {
 		private IIFaceDataChannel GetFaceDataChan_ImplIFaceDataMgr(IClass_ID ID) {
 			// The class ID proxy is unwrapped before lookup, so the native manager compares its
 			// own IDs.
-			return this.Impl.GetFaceDataChan((IClass_ID)(ID == null ? default(IClass_ID) : ((IImplementable)ID).Implementation));
+			return this.Impl.GetFaceDataChan((IClass_ID)(ID == null ? default(IClass_ID) : ID.Implementation));
 		}
 
 		/// <summary>
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting {
 		private bool AddFaceDataChan_ImplIFaceDataMgr(IIFaceDataChannel pChan) {
 			// The channel is unwrapped, so the manager stores the native channel and not this
 			// proxy; later lookups return a new proxy.
-			return this.Impl.AddFaceDataChan((IIFaceDataChannel)(pChan == null ? default(IIFaceDataChannel) : ((IImplementable)pChan).Implementation));
+			return this.Impl.AddFaceDataChan((IIFaceDataChannel)(pChan == null ? default(IIFaceDataChannel) : pChan.Implementation));
 		}
 
 		/// <summary>
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting {
 		/// </remarks>
 		private bool RemoveFaceDataChan_ImplIFaceDataMgr(IClass_ID ID) {
 			// The class ID is unwrapped before removal, as for lookup.
-			return this.Impl.RemoveFaceDataChan((IClass_ID)(ID == null ? default(IClass_ID) : ((IImplementable)ID).Implementation));
+			return this.Impl.RemoveFaceDataChan((IClass_ID)(ID == null ? default(IClass_ID) : ID.Implementation));
 		}
 
 		/// <summary>
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting {
 		private bool AppendFaceDataChan_ImplIFaceDataMgr(IIFaceDataChannel pChan) {
 			// Unwrapped for the same reason as AddFaceDataChan; the implementation then calls
 			// AppendChannel on the native channel.
-			return this.Impl.AppendFaceDataChan((IIFaceDataChannel)(pChan == null ? default(IIFaceDataChannel) : ((IImplementable)pChan).Implementation));
+			return this.Impl.AppendFaceDataChan((IIFaceDataChannel)(pChan == null ? default(IIFaceDataChannel) : pChan.Implementation));
 		}
 
 		/// <summary>
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Remoting {
 		private bool CopyFaceDataChans_ImplIFaceDataMgr(IIFaceDataMgr pFrom) {
 			// The source manager is unwrapped, so copying happens between native managers on the
 			// owning thread.
-			return this.Impl.CopyFaceDataChans((IIFaceDataMgr)(pFrom == null ? default(IIFaceDataMgr) : ((IImplementable)pFrom).Implementation));
+			return this.Impl.CopyFaceDataChans((IIFaceDataMgr)(pFrom == null ? default(IIFaceDataMgr) : pFrom.Implementation));
 		}
 
 		/// <summary>
@@ -282,7 +282,7 @@ namespace Autodesk.Max.Remoting {
 		private bool EnumFaceDataChans_ImplIFaceDataMgr(IIFaceDataChannelsEnumCallBack cb, IntPtr pContext) {
 			// The callback is unwrapped to its implementation, so during enumeration the native
 			// side calls that object directly and not this callback proxy.
-			return this.Impl.EnumFaceDataChans((IIFaceDataChannelsEnumCallBack)(cb == null ? default(IIFaceDataChannelsEnumCallBack) : ((IImplementable)cb).Implementation), pContext);
+			return this.Impl.EnumFaceDataChans((IIFaceDataChannelsEnumCallBack)(cb == null ? default(IIFaceDataChannelsEnumCallBack) : cb.Implementation), pContext);
 		}
 
 		/// <summary>
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting {
 		public IOResult Save(IISave isave) {
 			if (!this.InvokeRequired) {
 				// The cast is redundant; the Impl method already returns IOResult.
-				return (IOResult)Save_ImplIFaceDataMgr(isave);
+				return Save_ImplIFaceDataMgr(isave);
 			} else {
 				// Invoke returns the enum boxed as object; the cast unboxes it back to IOResult.
 				return (IOResult)this.Invoke(new SaveHandler(this.Save_ImplIFaceDataMgr), isave);
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Remoting {
 		/// </remarks>
 		private IOResult Save_ImplIFaceDataMgr(IISave isave) {
 			// The save object is unwrapped so the native writer receives its own stream object.
-			return (IOResult)this.Impl.Save((IISave)(isave == null ? default(IISave) : ((IImplementable)isave).Implementation));
+			return this.Impl.Save((IISave)(isave == null ? default(IISave) : isave.Implementation));
 		}
 
 		/// <summary>
@@ -333,7 +333,7 @@ namespace Autodesk.Max.Remoting {
 		/// <returns> Result codes. </returns>
 		public IOResult Load(IILoad iload) {
 			if (!this.InvokeRequired) {
-				return (IOResult)Load_ImplIFaceDataMgr(iload);
+				return Load_ImplIFaceDataMgr(iload);
 			} else {
 				return (IOResult)this.Invoke(new LoadHandler(this.Load_ImplIFaceDataMgr), iload);
 			}
@@ -349,7 +349,7 @@ namespace Autodesk.Max.Remoting {
 		private IOResult Load_ImplIFaceDataMgr(IILoad iload) {
 			// The load object is unwrapped like the save object, and the native result code is
 			// passed back unchanged.
-			return (IOResult)this.Impl.Load((IILoad)(iload == null ? default(IILoad) : ((IImplementable)iload).Implementation));
+			return this.Impl.Load((IILoad)(iload == null ? default(IILoad) : iload.Implementation));
 		}
 
 		/// <summary>

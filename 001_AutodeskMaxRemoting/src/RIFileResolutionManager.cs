@@ -52,8 +52,8 @@ namespace Autodesk.Max.Remoting
 			// is passed on as null. A non-null argument that does not implement IImplementable
 			// makes the "as" cast yield null, and reading Implementation then throws
 			// NullReferenceException.
-			return Impl.GetFullFilePath(filePath == null ? (Autodesk.Max.MaxSDK.Util.IPath)null :
-			 (Autodesk.Max.MaxSDK.Util.IPath)((filePath as IImplementable).Implementation), assetType, byPassCache);
+			return Impl.GetFullFilePath(filePath == null ? null :
+			 (Autodesk.Max.MaxSDK.Util.IPath)(filePath.Implementation), assetType, byPassCache);
 		}
 
 		private delegate bool GetFullFilePathHandler__(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser assetUser, Autodesk.Max.MaxSDK.Util.IPath filePath, bool byPassCache);
@@ -67,9 +67,9 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both wrapper arguments are unwrapped independently, so either one may be null
 			// without affecting the other.
-			return Impl.GetFullFilePath(assetUser == null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)null :
-			 (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((assetUser as IImplementable).Implementation), filePath == null ? (Autodesk.Max.MaxSDK.Util.IPath)null :
-			 (Autodesk.Max.MaxSDK.Util.IPath)((filePath as IImplementable).Implementation), byPassCache);
+			return Impl.GetFullFilePath(assetUser == null ? null :
+			 (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(assetUser.Implementation), filePath == null ? null :
+			 (Autodesk.Max.MaxSDK.Util.IPath)(filePath.Implementation), byPassCache);
 		}
 
 		private delegate bool GetFullFilePathHandler___(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser assetUser, ref string filePath, bool byPassCache);
@@ -92,8 +92,8 @@ namespace Autodesk.Max.Remoting
 
 		private bool GetFullFilePath_ImplIFileResolutionManager (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser assetUser, ref string filePath, bool byPassCache)
 		{
-			return Impl.GetFullFilePath(assetUser == null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)null :
-			 (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((assetUser as IImplementable).Implementation), ref filePath, byPassCache);
+			return Impl.GetFullFilePath(assetUser == null ? null :
+			 (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(assetUser.Implementation), ref filePath, byPassCache);
 		}
 
 		private delegate bool GetFullFilePathHandler____(Autodesk.Max.MaxSDK.AssetManagement.IAssetId assetID, Autodesk.Max.MaxSDK.Util.IPath filePath, bool byPassCache);
@@ -105,9 +105,9 @@ namespace Autodesk.Max.Remoting
 
 		private bool GetFullFilePath_ImplIFileResolutionManager (Autodesk.Max.MaxSDK.AssetManagement.IAssetId assetID, Autodesk.Max.MaxSDK.Util.IPath filePath, bool byPassCache)
 		{
-			return Impl.GetFullFilePath(assetID == null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)null :
-			 (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)((assetID as IImplementable).Implementation), filePath == null ? (Autodesk.Max.MaxSDK.Util.IPath)null :
-			 (Autodesk.Max.MaxSDK.Util.IPath)((filePath as IImplementable).Implementation), byPassCache);
+			return Impl.GetFullFilePath(assetID == null ? null :
+			 (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)(assetID.Implementation), filePath == null ? null :
+			 (Autodesk.Max.MaxSDK.Util.IPath)(filePath.Implementation), byPassCache);
 		}
 
 		private delegate bool GetFullFilePathHandler_____(Autodesk.Max.MaxSDK.AssetManagement.IAssetId assetID, ref string filePath, bool byPassCache);
@@ -126,8 +126,8 @@ namespace Autodesk.Max.Remoting
 
 		private bool GetFullFilePath_ImplIFileResolutionManager (Autodesk.Max.MaxSDK.AssetManagement.IAssetId assetID, ref string filePath, bool byPassCache)
 		{
-			return Impl.GetFullFilePath(assetID == null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)null :
-			 (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)((assetID as IImplementable).Implementation), ref filePath, byPassCache);
+			return Impl.GetFullFilePath(assetID == null ? null :
+			 (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)(assetID.Implementation), ref filePath, byPassCache);
 		}
 
 		private delegate string GetFullFilePathHandler______(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser assetUser, bool byPassCache);
@@ -139,8 +139,8 @@ namespace Autodesk.Max.Remoting
 
 		private string GetFullFilePath_ImplIFileResolutionManager (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser assetUser, bool byPassCache)
 		{
-			return Impl.GetFullFilePath(assetUser == null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)null :
-			 (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((assetUser as IImplementable).Implementation), byPassCache);
+			return Impl.GetFullFilePath(assetUser == null ? null :
+			 (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(assetUser.Implementation), byPassCache);
 		}
 
 		private delegate string GetFullFilePathHandler_______(Autodesk.Max.MaxSDK.AssetManagement.IAssetId assetId, bool byPassCache);
@@ -152,8 +152,8 @@ namespace Autodesk.Max.Remoting
 
 		private string GetFullFilePath_ImplIFileResolutionManager (Autodesk.Max.MaxSDK.AssetManagement.IAssetId assetId, bool byPassCache)
 		{
-			return Impl.GetFullFilePath(assetId == null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)null :
-			 (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)((assetId as IImplementable).Implementation), byPassCache);
+			return Impl.GetFullFilePath(assetId == null ? null :
+			 (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)(assetId.Implementation), byPassCache);
 		}
 
 		private delegate uint MaximumCacheDurationHandler();
@@ -274,8 +274,8 @@ namespace Autodesk.Max.Remoting
 
 		private void DoGetUniversalFileName_ImplIFileResolutionManager(Autodesk.Max.MaxSDK.Util.IPath aFullFilePath)
 		{
-			Impl.DoGetUniversalFileName(aFullFilePath == null ? (Autodesk.Max.MaxSDK.Util.IPath)null :
-			 (Autodesk.Max.MaxSDK.Util.IPath)((aFullFilePath as IImplementable).Implementation));
+			Impl.DoGetUniversalFileName(aFullFilePath == null ? null :
+			 (Autodesk.Max.MaxSDK.Util.IPath)(aFullFilePath.Implementation));
 		}
 
 		private delegate void DoGetUniversalFileNameHandler_(ref string fullFilePath);
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting
 		public new bool Equals(Autodesk.Max.MaxSDK.Util.INoncopyable other)
 		{
 		   // The cast throws InvalidCastException if other is not an IImplementable.
-		   return other is null ? false : Implementation.Equals(((IImplementable)other).Implementation);
+		   return other is null ? false : Implementation.Equals(other.Implementation);
 		}
 		public RIFileResolutionManager(Autodesk.Max.IIFileResolutionManager impl, System.ComponentModel.ISynchronizeInvoke sync) : base (impl, sync) {}
 

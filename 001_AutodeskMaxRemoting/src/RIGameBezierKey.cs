@@ -39,7 +39,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	{
 		// Identity is based on the innermost implementation, not on the wrapped proxy. Two proxies
 		// around the same native key therefore compare equal and hash alike.
-		get { return ((IImplementable)impl).Implementation; }
+		get { return impl.Implementation; }
 	}
 
 	/// <summary>
@@ -70,7 +70,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 			return false;
 		// Other must implement IImplementable. Equality compares the underlying objects, not the
 		// proxies.
-		return Implementation.Equals (((IImplementable)other).Implementation);
+		return Implementation.Equals (other.Implementation);
 	}
 	
 	
@@ -111,31 +111,31 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	public IPoint3 Pintan
 	{ 
 		get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pintan)); var v_ = Impl.Pintan; return v_ == null ? null : new RPoint3(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pintan = value)); return; } Impl.Pintan = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pintan = value)); return; } Impl.Pintan = value == null ? null : (IPoint3)value.Implementation; }
 	}
 	
 	public IPoint3 Pouttan
 	{ 
 		get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pouttan)); var v_ = Impl.Pouttan; return v_ == null ? null : new RPoint3(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pouttan = value)); return; } Impl.Pouttan = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pouttan = value)); return; } Impl.Pouttan = value == null ? null : (IPoint3)value.Implementation; }
 	}
 	
 	public IPoint3 Pval
 	{ 
 		get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pval)); var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; } Impl.Pval = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; } Impl.Pval = value == null ? null : (IPoint3)value.Implementation; }
 	}
 	
 	public IPoint3 PinLength
 	{ 
 		get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PinLength)); var v_ = Impl.PinLength; return v_ == null ? null : new RPoint3(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.PinLength = value)); return; } Impl.PinLength = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.PinLength = value)); return; } Impl.PinLength = value == null ? null : (IPoint3)value.Implementation; }
 	}
 	
 	public IPoint3 PoutLength
 	{ 
 		get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PoutLength)); var v_ = Impl.PoutLength; return v_ == null ? null : new RPoint3(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.PoutLength = value)); return; } Impl.PoutLength = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.PoutLength = value)); return; } Impl.PoutLength = value == null ? null : (IPoint3)value.Implementation; }
 	}
 	
 	/// <summary>
@@ -144,7 +144,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	public IQuat Qval
 	{ 
 		get { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Qval)); var v_ = Impl.Qval; return v_ == null ? null : new RQuat(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; } Impl.Qval = value == null ? null : (IQuat)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; } Impl.Qval = value == null ? null : (IQuat)value.Implementation; }
 	}
 	
 	/// <summary>
@@ -153,7 +153,7 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	public IScaleValue Sval
 	{ 
 		get { if (InvokeRequired) return (IScaleValue)Invoke(new System.Func<IScaleValue>(() => this.Sval)); var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; } Impl.Sval = value == null ? null : (IScaleValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; } Impl.Sval = value == null ? null : (IScaleValue)value.Implementation; }
 	}
 	
 	/// <summary>
@@ -162,31 +162,31 @@ public class RIGameBezierKey : Proxy, IImplementable, IIGameBezierKey, IEquatabl
 	public IPoint4 P4intan
 	{ 
 		get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4intan)); var v_ = Impl.P4intan; return v_ == null ? null : new RPoint4(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4intan = value)); return; } Impl.P4intan = value == null ? null : (IPoint4)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4intan = value)); return; } Impl.P4intan = value == null ? null : (IPoint4)value.Implementation; }
 	}
 	
 	public IPoint4 P4outtan
 	{ 
 		get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4outtan)); var v_ = Impl.P4outtan; return v_ == null ? null : new RPoint4(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4outtan = value)); return; } Impl.P4outtan = value == null ? null : (IPoint4)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4outtan = value)); return; } Impl.P4outtan = value == null ? null : (IPoint4)value.Implementation; }
 	}
 	
 	public IPoint4 P4inLength
 	{ 
 		get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4inLength)); var v_ = Impl.P4inLength; return v_ == null ? null : new RPoint4(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4inLength = value)); return; } Impl.P4inLength = value == null ? null : (IPoint4)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4inLength = value)); return; } Impl.P4inLength = value == null ? null : (IPoint4)value.Implementation; }
 	}
 	
 	public IPoint4 P4outLength
 	{ 
 		get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4outLength)); var v_ = Impl.P4outLength; return v_ == null ? null : new RPoint4(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4outLength = value)); return; } Impl.P4outLength = value == null ? null : (IPoint4)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4outLength = value)); return; } Impl.P4outLength = value == null ? null : (IPoint4)value.Implementation; }
 	}
 	
 	public IPoint4 P4val
 	{ 
 		get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4val)); var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4val = value)); return; } Impl.P4val = value == null ? null : (IPoint4)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4val = value)); return; } Impl.P4val = value == null ? null : (IPoint4)value.Implementation; }
 	}
 
 }

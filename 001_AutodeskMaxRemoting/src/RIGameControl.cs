@@ -35,7 +35,7 @@ public class RIGameControl : Proxy, IImplementable, IIGameControl, IEquatable<II
 	
 	public object Implementation
 	{
-		get { return ((IImplementable)impl).Implementation; }
+		get { return impl.Implementation; }
 	}
 
 	IntPtr INativeObject.NativePointer
@@ -60,7 +60,7 @@ public class RIGameControl : Proxy, IImplementable, IIGameControl, IEquatable<II
 	{ 
 		if (other == null)
 			return false;
-		return Implementation.Equals (((IImplementable)other).Implementation);
+		return Implementation.Equals (other.Implementation);
 	}
 	
 	/// <summary>
@@ -79,7 +79,7 @@ public class RIGameControl : Proxy, IImplementable, IIGameControl, IEquatable<II
 		{
 		
 			// A null tab is passed through as null rather than unwrapped, which would throw.
-			return Impl.GetBezierKeys(gameKeyTab != null ? (ITab<IIGameKey>)((IImplementable)gameKeyTab).Implementation : null, Type);
+			return Impl.GetBezierKeys(gameKeyTab != null ? (ITab<IIGameKey>)gameKeyTab.Implementation : null, Type);
 		
 		}
 
@@ -93,7 +93,7 @@ public class RIGameControl : Proxy, IImplementable, IIGameControl, IEquatable<II
 			ITab< IIGameKey > gameKeyTab, IGameControlType Type)
 		{
 		
-			return Impl.GetLinearKeys(gameKeyTab != null ? (ITab<IIGameKey>)((IImplementable)gameKeyTab).Implementation : null, Type);
+			return Impl.GetLinearKeys(gameKeyTab != null ? (ITab<IIGameKey>)gameKeyTab.Implementation : null, Type);
 		
 		}
 
@@ -107,7 +107,7 @@ public class RIGameControl : Proxy, IImplementable, IIGameControl, IEquatable<II
 			ITab< IIGameKey > gameKeyTab, IGameControlType Type)
 		{
 		
-			return Impl.GetTCBKeys(gameKeyTab != null ? (ITab<IIGameKey>)((IImplementable)gameKeyTab).Implementation : null, Type);
+			return Impl.GetTCBKeys(gameKeyTab != null ? (ITab<IIGameKey>)gameKeyTab.Implementation : null, Type);
 		
 		}
 
@@ -125,7 +125,7 @@ public class RIGameControl : Proxy, IImplementable, IIGameControl, IEquatable<II
 			ITab< IIGameKey > sample, int frameRate, IGameControlType Type, bool Relative)
 		{
 		
-			return Impl.GetFullSampledKeys(sample != null ? (ITab<IIGameKey>)((IImplementable)sample).Implementation : null, frameRate, Type, Relative);
+			return Impl.GetFullSampledKeys(sample != null ? (ITab<IIGameKey>)sample.Implementation : null, frameRate, Type, Relative);
 		
 		}
 
@@ -139,7 +139,7 @@ public class RIGameControl : Proxy, IImplementable, IIGameControl, IEquatable<II
 			ITab< IIGameKey > sample, IGameControlType Type)
 		{
 		
-			return Impl.GetQuickSampledKeys(sample != null ? (ITab<IIGameKey>)((IImplementable)sample).Implementation : null, Type);
+			return Impl.GetQuickSampledKeys(sample != null ? (ITab<IIGameKey>)sample.Implementation : null, Type);
 		
 		}
 
@@ -157,7 +157,7 @@ public class RIGameControl : Proxy, IImplementable, IIGameControl, IEquatable<II
 			IGameControlType Type, IIGameKey bezKey, int index)
 		{
 		
-			return Impl.GetBezierIGameKey(Type, bezKey != null ? (IIGameKey)((IImplementable)bezKey).Implementation : null, index);
+			return Impl.GetBezierIGameKey(Type, bezKey != null ? (IIGameKey)bezKey.Implementation : null, index);
 		
 		}
 
@@ -171,7 +171,7 @@ public class RIGameControl : Proxy, IImplementable, IIGameControl, IEquatable<II
 			IGameControlType Type, IIGameKey tcbKey, int index)
 		{
 		
-			return Impl.GetTCBIGameKey(Type, tcbKey != null ? (IIGameKey)((IImplementable)tcbKey).Implementation : null, index);
+			return Impl.GetTCBIGameKey(Type, tcbKey != null ? (IIGameKey)tcbKey.Implementation : null, index);
 		
 		}
 
@@ -185,7 +185,7 @@ public class RIGameControl : Proxy, IImplementable, IIGameControl, IEquatable<II
 			IGameControlType Type, IIGameKey linearKey, int index)
 		{
 		
-			return Impl.GetLinearIGameKey(Type, linearKey != null ? (IIGameKey)((IImplementable)linearKey).Implementation : null, index);
+			return Impl.GetLinearIGameKey(Type, linearKey != null ? (IIGameKey)linearKey.Implementation : null, index);
 		
 		}
 

@@ -34,7 +34,7 @@ public class RIGameConversionManager : Proxy, IImplementable, IIGameConversionMa
 	
 	public object Implementation
 	{
-		get { return ((IImplementable)impl).Implementation; }
+		get { return impl.Implementation; }
 	}
 
 	IntPtr INativeObject.NativePointer
@@ -59,7 +59,7 @@ public class RIGameConversionManager : Proxy, IImplementable, IIGameConversionMa
 	{ 
 		if (other == null)
 			return false;
-		return Implementation.Equals (((IImplementable)other).Implementation);
+		return Implementation.Equals (other.Implementation);
 	}
 	
 	public Autodesk.Max.IGameConversionManager.CoordSystem CoordSystem
@@ -116,7 +116,7 @@ public class RIGameConversionManager : Proxy, IImplementable, IIGameConversionMa
 		{
 		
 				 // A null argument is forwarded as null rather than unwrapped.
-				 Impl.SetUserCoordSystem(UC != null ? (IUserCoord)((IImplementable)UC).Implementation : null);
+				 Impl.SetUserCoordSystem(UC != null ? (IUserCoord)UC.Implementation : null);
 		
 		}
 

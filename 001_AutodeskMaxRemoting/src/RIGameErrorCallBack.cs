@@ -34,7 +34,7 @@ public class RIGameErrorCallBack : Proxy, IImplementable, IIGameErrorCallBack, I
 	
 	public object Implementation
 	{
-		get { return ((IImplementable)impl).Implementation; }
+		get { return impl.Implementation; }
 	}
 
 	IntPtr INativeObject.NativePointer
@@ -59,7 +59,7 @@ public class RIGameErrorCallBack : Proxy, IImplementable, IIGameErrorCallBack, I
 	{ 
 		if (other == null)
 			return false;
-		return Implementation.Equals (((IImplementable)other).Implementation);
+		return Implementation.Equals (other.Implementation);
 	}
 	
 	public void ErrorProc (IGameError error)

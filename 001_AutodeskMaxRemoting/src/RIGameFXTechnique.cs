@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
       /// Empty Dispose: the native technique belongs to the host, not to this proxy.
       /// </summary>
       public virtual void Dispose() { }
-      public object Implementation { get {return ((IImplementable)impl).Implementation; } }
+      public object Implementation { get {return impl.Implementation; } }
 
       System.IntPtr INativeObject.NativePointer {  get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
 
       public bool Equals(IIGameFXTechnique other) {
          if (other == null) return false;
-         return Implementation.Equals((((IImplementable)other).Implementation));
+         return Implementation.Equals((other.Implementation));
       }
    }
 }

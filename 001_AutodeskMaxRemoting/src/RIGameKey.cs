@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
         /// Equality and hashing go through the inner Implementation, so two wrappers around the
         /// same native key compare equal.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         [NotProxyInternalMember]
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
         public bool Equals(IIGameKey other) {
             if (other == null) return false;
             // Other must implement IImplementable or the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #region PropertyAccessors
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.TcbKey = value)); return; }
                 // The setter accepts any IIGameTCBKey or null, unwrapped through IImplementable.
-                Impl.TcbKey = value == null ? null : (IIGameTCBKey)((IImplementable)value).Implementation;
+                Impl.TcbKey = value == null ? null : (IIGameTCBKey)value.Implementation;
             }
         }
 
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.BezierKey = value)); return; }
                 // Same rule as TcbKey: any IIGameBezierKey is accepted.
-                Impl.BezierKey = value == null ? null : (IIGameBezierKey)((IImplementable)value).Implementation;
+                Impl.BezierKey = value == null ? null : (IIGameBezierKey)value.Implementation;
             }
         }
 
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.LinearKey = value)); return; }
                 // Any IIGameLinearKey is accepted.
-                Impl.LinearKey = value == null ? null : (IIGameLinearKey)((IImplementable)value).Implementation;
+                Impl.LinearKey = value == null ? null : (IIGameLinearKey)value.Implementation;
             }
         }
 
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.SampleKey = value)); return; }
                 // Any IIGameSampleKey is accepted.
-                Impl.SampleKey = value == null ? null : (IIGameSampleKey)((IImplementable)value).Implementation;
+                Impl.SampleKey = value == null ? null : (IIGameSampleKey)value.Implementation;
             }
         }
 

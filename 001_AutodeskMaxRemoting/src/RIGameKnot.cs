@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
         /// Hash and equality are delegated to the inner Implementation, so wrappers around the same
         /// knot are equal.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         [NotProxyInternalMember]
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
 
         public bool Equals(IIGameKnot other) {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #region PropertyAccessors

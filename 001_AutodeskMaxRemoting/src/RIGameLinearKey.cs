@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Hash and equality use the inner Implementation, so wrappers of the same key are equal.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         [NotProxyInternalMember]
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
 
         public bool Equals(IIGameLinearKey other) {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #region PropertyAccessors
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }
                 // Any IPoint3 is accepted; it is unwrapped through IImplementable.
-                Impl.Pval = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                Impl.Pval = value == null ? null : (IPoint3)value.Implementation;
             }
         }
 
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; }
                 // Any IQuat is accepted.
-                Impl.Qval = value == null ? null : (IQuat)((IImplementable)value).Implementation;
+                Impl.Qval = value == null ? null : (IQuat)value.Implementation;
             }
         }
 
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting {
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }
                 // Any IScaleValue is accepted.
-                Impl.Sval = value == null ? null : (IScaleValue)((IImplementable)value).Implementation;
+                Impl.Sval = value == null ? null : (IScaleValue)value.Implementation;
             }
         }
 

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 				return GetFaceVertex_ImplIGameMesh( faceIndex, corner );
 			// Invoke takes its arguments as an object array, so value types are boxed here and the
 			// result comes back boxed and is unboxed by the cast.
-			return (int)Invoke( new GetFaceVertexHandler( GetFaceVertex_ImplIGameMesh ), (object)faceIndex, (object)corner);
+			return (int)Invoke( new GetFaceVertexHandler( GetFaceVertex_ImplIGameMesh ), faceIndex, corner);
 		}
 		private int GetFaceVertex_ImplIGameMesh(int faceIndex, int corner)
 		{
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 			if( !InvokeRequired )
 				return GetFaceTextureVertex_ImplIGameMesh( faceIndex, corner, mapChannel );
 			// mapChannel is passed on unchanged; the documented range is 0 and 1..99.
-			return (int)Invoke( new GetFaceTextureVertexHandler( GetFaceTextureVertex_ImplIGameMesh ), (object)faceIndex, (object)corner, (object)mapChannel);
+			return (int)Invoke( new GetFaceTextureVertexHandler( GetFaceTextureVertex_ImplIGameMesh ), faceIndex, corner, mapChannel);
 		}
 		private int GetFaceTextureVertex_ImplIGameMesh(int faceIndex, int corner, int mapChannel)
 		{
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetFaceVertexNormal_ImplIGameMesh( faceIndex, corner );
-			return (int)Invoke( new GetFaceVertexNormalHandler( GetFaceVertexNormal_ImplIGameMesh ), (object)faceIndex, (object)corner);
+			return (int)Invoke( new GetFaceVertexNormalHandler( GetFaceVertexNormal_ImplIGameMesh ), faceIndex, corner);
 		}
 		private int GetFaceVertexNormal_ImplIGameMesh(int faceIndex, int corner)
 		{
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 			if( !InvokeRequired )
 				return GetFaceVertexTangentBinormal_ImplIGameMesh( faceIndex, corner, mapChannel );
 			// The returned index is into the tangent and binormal arrays for mapChannel.
-			return (int)Invoke( new GetFaceVertexTangentBinormalHandler( GetFaceVertexTangentBinormal_ImplIGameMesh ), (object)faceIndex, (object)corner, (object)mapChannel);
+			return (int)Invoke( new GetFaceVertexTangentBinormalHandler( GetFaceVertexTangentBinormal_ImplIGameMesh ), faceIndex, corner, mapChannel);
 		}
 		private int GetFaceVertexTangentBinormal_ImplIGameMesh(int faceIndex, int corner, int mapChannel)
 		{
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 				return GetFaceSmoothingGroup_ImplIGameMesh( faceIndex );
 			// The smoothing group comes back boxed as uint, so the cast has to stay uint; casting
 			// the box to int would throw.
-			return (uint)Invoke( new GetFaceSmoothingGroupHandler( GetFaceSmoothingGroup_ImplIGameMesh ), (object)faceIndex);
+			return (uint)Invoke( new GetFaceSmoothingGroupHandler( GetFaceSmoothingGroup_ImplIGameMesh ), faceIndex);
 		}
 		private uint GetFaceSmoothingGroup_ImplIGameMesh(int faceIndex)
 		{
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetFaceMaterialID_ImplIGameMesh( faceIndex );
-			return (int)Invoke( new GetFaceMaterialIDHandler( GetFaceMaterialID_ImplIGameMesh ), (object)faceIndex);
+			return (int)Invoke( new GetFaceMaterialIDHandler( GetFaceMaterialID_ImplIGameMesh ), faceIndex);
 		}
 		private int GetFaceMaterialID_ImplIGameMesh(int faceIndex)
 		{
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetFaceEdgeVisibility_ImplIGameMesh( faceIndex, edge );
-			return (int)Invoke( new GetFaceEdgeVisibilityHandler( GetFaceEdgeVisibility_ImplIGameMesh ), (object)faceIndex, (object)edge);
+			return (int)Invoke( new GetFaceEdgeVisibilityHandler( GetFaceEdgeVisibility_ImplIGameMesh ), faceIndex, edge);
 		}
 		private int GetFaceEdgeVisibility_ImplIGameMesh(int faceIndex, int edge)
 		{
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetNumberOfPolygonCorners_ImplIGameMesh( PolyIndex );
-			return (int)Invoke( new GetNumberOfPolygonCornersHandler( GetNumberOfPolygonCorners_ImplIGameMesh ), (object)PolyIndex);
+			return (int)Invoke( new GetNumberOfPolygonCornersHandler( GetNumberOfPolygonCorners_ImplIGameMesh ), PolyIndex);
 		}
 		private int GetNumberOfPolygonCorners_ImplIGameMesh(int PolyIndex)
 		{
@@ -188,7 +188,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both paths yield the raw tab, which is then wrapped once below, so the wrapping is
 			// the same whichever thread made the call.
-			ITab<int> result = !InvokeRequired ? GetPolygonVertices_ImplIGameMesh( PolyIndex ) : (ITab<int>)Invoke( new GetPolygonVerticesHandler( GetPolygonVertices_ImplIGameMesh ), (object)PolyIndex);
+			ITab<int> result = !InvokeRequired ? GetPolygonVertices_ImplIGameMesh( PolyIndex ) : (ITab<int>)Invoke( new GetPolygonVerticesHandler( GetPolygonVertices_ImplIGameMesh ), PolyIndex);
 			// A null tab stays null. Any other result is wrapped so that later calls on it are
 			// marshalled through the same __Sync.
 			return (result == null) ? null : new RTab<int>( result, __Sync );
@@ -201,7 +201,7 @@ namespace Autodesk.Max.Remoting
 		/// <param name="PolyIndex">Index of the polygon to ask for.</param>
 		public ITab<int> GetPolygonNormals( int PolyIndex )
 		{
-			ITab<int> result = !InvokeRequired ? GetPolygonNormals_ImplIGameMesh( PolyIndex ) : (ITab<int>)Invoke( new GetPolygonNormalsHandler( GetPolygonNormals_ImplIGameMesh ), (object)PolyIndex);
+			ITab<int> result = !InvokeRequired ? GetPolygonNormals_ImplIGameMesh( PolyIndex ) : (ITab<int>)Invoke( new GetPolygonNormalsHandler( GetPolygonNormals_ImplIGameMesh ), PolyIndex);
 			return (result == null) ? null : new RTab<int>( result, __Sync );
 		}
 		private ITab<int> GetPolygonNormals_ImplIGameMesh(int PolyIndex)
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The tab's IPoint3 elements go through RTab<IPoint3>, which gets the same __Sync as
 			// this mesh.
-			ITab<IPoint3> result = !InvokeRequired ? GetPolygonNormalsArray_ImplIGameMesh( PolyIndex ) : (ITab<IPoint3>)Invoke( new GetPolygonNormalsArrayHandler( GetPolygonNormalsArray_ImplIGameMesh ), (object)PolyIndex);
+			ITab<IPoint3> result = !InvokeRequired ? GetPolygonNormalsArray_ImplIGameMesh( PolyIndex ) : (ITab<IPoint3>)Invoke( new GetPolygonNormalsArrayHandler( GetPolygonNormalsArray_ImplIGameMesh ), PolyIndex);
 			return (result == null) ? null : new RTab<IPoint3>( result, __Sync );
 		}
 		private ITab<IPoint3> GetPolygonNormalsArray_ImplIGameMesh(int PolyIndex)
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting
 		/// <param name="MapChannel">Related to the current texture vertices.</param>
 		public ITab<int> GetPolygonMapVertices( int PolyIndex, int MapChannel )
 		{
-			ITab<int> result = !InvokeRequired ? GetPolygonMapVertices_ImplIGameMesh( PolyIndex, MapChannel ) : (ITab<int>)Invoke( new GetPolygonMapVerticesHandler( GetPolygonMapVertices_ImplIGameMesh ), (object)PolyIndex, (object)MapChannel);
+			ITab<int> result = !InvokeRequired ? GetPolygonMapVertices_ImplIGameMesh( PolyIndex, MapChannel ) : (ITab<int>)Invoke( new GetPolygonMapVerticesHandler( GetPolygonMapVertices_ImplIGameMesh ), PolyIndex, MapChannel);
 			return (result == null) ? null : new RTab<int>( result, __Sync );
 		}
 		private ITab<int> GetPolygonMapVertices_ImplIGameMesh(int PolyIndex, int MapChannel)
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Remoting
 		/// exactly 0 means the edge is invisible, which means that it should not be drawn.</returns>
 		public ITab<int> GetPolygonEgdesVisibility( int PolyIndex )
 		{
-			ITab<int> result = !InvokeRequired ? GetPolygonEgdesVisibility_ImplIGameMesh( PolyIndex ) : (ITab<int>)Invoke( new GetPolygonEgdesVisibilityHandler( GetPolygonEgdesVisibility_ImplIGameMesh ), (object)PolyIndex);
+			ITab<int> result = !InvokeRequired ? GetPolygonEgdesVisibility_ImplIGameMesh( PolyIndex ) : (ITab<int>)Invoke( new GetPolygonEgdesVisibilityHandler( GetPolygonEgdesVisibility_ImplIGameMesh ), PolyIndex);
 			return (result == null) ? null : new RTab<int>( result, __Sync );
 		}
 		private ITab<int> GetPolygonEgdesVisibility_ImplIGameMesh(int PolyIndex)
@@ -264,7 +264,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetPolygonSmoothingGroup_ImplIGameMesh( PolyIndex );
-			return (uint)Invoke( new GetPolygonSmoothingGroupHandler( GetPolygonSmoothingGroup_ImplIGameMesh ), (object)PolyIndex);
+			return (uint)Invoke( new GetPolygonSmoothingGroupHandler( GetPolygonSmoothingGroup_ImplIGameMesh ), PolyIndex);
 		}
 		private uint GetPolygonSmoothingGroup_ImplIGameMesh(int PolyIndex)
 		{
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetPolygonMaterialID_ImplIGameMesh( PolyIndex );
-			return (int)Invoke( new GetPolygonMaterialIDHandler( GetPolygonMaterialID_ImplIGameMesh ), (object)PolyIndex);
+			return (int)Invoke( new GetPolygonMaterialIDHandler( GetPolygonMaterialID_ImplIGameMesh ), PolyIndex);
 		}
 		private int GetPolygonMaterialID_ImplIGameMesh(int PolyIndex)
 		{
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting
 		/// <param name="MatID">Value from 0-68</param>
 		public ITab<int> GetPolygonIndexFromMatID( int MatID )
 		{
-			ITab<int> result = !InvokeRequired ? GetPolygonIndexFromMatID_ImplIGameMesh( MatID ) : (ITab<int>)Invoke( new GetPolygonIndexFromMatIDHandler( GetPolygonIndexFromMatID_ImplIGameMesh ), (object)MatID);
+			ITab<int> result = !InvokeRequired ? GetPolygonIndexFromMatID_ImplIGameMesh( MatID ) : (ITab<int>)Invoke( new GetPolygonIndexFromMatIDHandler( GetPolygonIndexFromMatID_ImplIGameMesh ), MatID);
 			return (result == null) ? null : new RTab<int>( result, __Sync );
 		}
 		private ITab<int> GetPolygonIndexFromMatID_ImplIGameMesh(int MatID)
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Remoting
 		/// <param name="PolyIndex">the face index for which the material should be determined</param>
 		public IIGameMaterial GetMaterialFromPolygon( int PolyIndex )
 		{
-			IIGameMaterial result = !InvokeRequired ? GetMaterialFromPolygon_ImplIGameMesh( PolyIndex ) : (IIGameMaterial)Invoke( new GetMaterialFromPolygonHandler( GetMaterialFromPolygon_ImplIGameMesh ), (object)PolyIndex);
+			IIGameMaterial result = !InvokeRequired ? GetMaterialFromPolygon_ImplIGameMesh( PolyIndex ) : (IIGameMaterial)Invoke( new GetMaterialFromPolygonHandler( GetMaterialFromPolygon_ImplIGameMesh ), PolyIndex);
 			// A material is wrapped with the shared __Sync so that calls made on it are marshalled
 			// just like calls on the mesh.
 			return (result == null) ? null : new RIGameMaterial( result, __Sync );
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting
 		/// <returns>This function Returns the vertex at the specified index</returns>
 		public IPoint3 GetVertex( int index, bool ObjectSpace )
 		{
-			IPoint3 result = !InvokeRequired ? GetVertex_ImplIGameMesh( index, ObjectSpace ) : (IPoint3)Invoke( new GetVertexHandler( GetVertex_ImplIGameMesh ), (object)index, (object)ObjectSpace);
+			IPoint3 result = !InvokeRequired ? GetVertex_ImplIGameMesh( index, ObjectSpace ) : (IPoint3)Invoke( new GetVertexHandler( GetVertex_ImplIGameMesh ), index, ObjectSpace);
 			// The point returned is wrapped so that calls on it from another thread are marshalled
 			// as well.
 			return (result == null) ? null : new RPoint3( result, __Sync );
@@ -384,21 +384,21 @@ namespace Autodesk.Max.Remoting
 			// result comes straight from the mesh.
 			if( !InvokeRequired )
 				return GetVertex_ImplIGameMesh( index, vert, ObjectSpace );
-			return (bool)Invoke( new GetVertexHandler_( GetVertex_ImplIGameMesh ), (object)index, (object)vert, (object)ObjectSpace);
+			return (bool)Invoke( new GetVertexHandler_( GetVertex_ImplIGameMesh ), index, vert, ObjectSpace);
 		}
 		private bool GetVertex_ImplIGameMesh(int index, IPoint3 vert, bool ObjectSpace)
 		{
 			// A non-null vert must implement IImplementable; its Implementation is handed to the
 			// mesh so the data lands in the underlying point the wrapper holds. A null vert is
 			// passed on as null.
-			return Impl.GetVertex(index, vert != null ? (IPoint3)(object)(vert as IImplementable).Implementation : null, ObjectSpace);
+			return Impl.GetVertex(index, vert != null ? (IPoint3)vert.Implementation : null, ObjectSpace);
 		}
 		/// <summary>Returns the texture vertex at the specified index</summary>
 		/// <param name="index">Index of the texture vertex to get.</param>
 		/// <returns>This function Returns the vertex at the specified index</returns>
 		public IPoint2 GetTexVertex( int index )
 		{
-			IPoint2 result = !InvokeRequired ? GetTexVertex_ImplIGameMesh( index ) : (IPoint2)Invoke( new GetTexVertexHandler( GetTexVertex_ImplIGameMesh ), (object)index);
+			IPoint2 result = !InvokeRequired ? GetTexVertex_ImplIGameMesh( index ) : (IPoint2)Invoke( new GetTexVertexHandler( GetTexVertex_ImplIGameMesh ), index);
 			return (result == null) ? null : new RPoint2( result, __Sync );
 		}
 		private IPoint2 GetTexVertex_ImplIGameMesh(int index)
@@ -412,13 +412,13 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetTexVertex_ImplIGameMesh( index, tex );
-			return (bool)Invoke( new GetTexVertexHandler_( GetTexVertex_ImplIGameMesh ), (object)index, (object)tex);
+			return (bool)Invoke( new GetTexVertexHandler_( GetTexVertex_ImplIGameMesh ), index, tex);
 		}
 		private bool GetTexVertex_ImplIGameMesh(int index, IPoint2 tex)
 		{
 			// A non-null tex must implement IImplementable; its Implementation receives the
 			// coordinates, and a null tex is passed on as null.
-			return Impl.GetTexVertex(index, tex != null ? (IPoint2)(object)(tex as IImplementable).Implementation : null);
+			return Impl.GetTexVertex(index, tex != null ? (IPoint2)tex.Implementation : null);
 		}
 		/// <summary>
 		/// If this method is call, all vertex normals are smooth. 
@@ -472,7 +472,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetNormalVertexIndex_ImplIGameMesh( index );
-			return (int)Invoke( new GetNormalVertexIndexHandler( GetNormalVertexIndex_ImplIGameMesh ), (object)index);
+			return (int)Invoke( new GetNormalVertexIndexHandler( GetNormalVertexIndex_ImplIGameMesh ), index);
 		}
 		private int GetNormalVertexIndex_ImplIGameMesh(int index)
 		{
@@ -484,7 +484,7 @@ namespace Autodesk.Max.Remoting
 		/// Generally you'll want to leave this false.</param>
 		public IPoint3 GetNormal( int index, bool ObjectSpace )
 		{
-			IPoint3 result = !InvokeRequired ? GetNormal_ImplIGameMesh( index, ObjectSpace ) : (IPoint3)Invoke( new GetNormalHandler( GetNormal_ImplIGameMesh ), (object)index, (object)ObjectSpace);
+			IPoint3 result = !InvokeRequired ? GetNormal_ImplIGameMesh( index, ObjectSpace ) : (IPoint3)Invoke( new GetNormalHandler( GetNormal_ImplIGameMesh ), index, ObjectSpace);
 			return (result == null) ? null : new RPoint3( result, __Sync );
 		}
 		private IPoint3 GetNormal_ImplIGameMesh(int index, bool ObjectSpace)
@@ -500,13 +500,13 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetNormal_ImplIGameMesh( index, norm, ObjectSpace );
-			return (bool)Invoke( new GetNormalHandler_( GetNormal_ImplIGameMesh ), (object)index, (object)norm, (object)ObjectSpace);
+			return (bool)Invoke( new GetNormalHandler_( GetNormal_ImplIGameMesh ), index, norm, ObjectSpace);
 		}
 		private bool GetNormal_ImplIGameMesh(int index, IPoint3 norm, bool ObjectSpace)
 		{
 			// A non-null norm is unwrapped to its Implementation so the underlying point is
 			// written in place; the wrapper itself is never handed to the mesh.
-			return Impl.GetNormal(index, norm != null ? (IPoint3)(object)(norm as IImplementable).Implementation : null, ObjectSpace);
+			return Impl.GetNormal(index, norm != null ? (IPoint3)norm.Implementation : null, ObjectSpace);
 		}
 		/// <summary>
 		/// Gets a normal as a point from the perspective of a particular face.  This differs from calling GetNormal(int index, IPoint3 norm, bool objectSpace) when SetUseWeightedNormals() is called, because normals are weighted by vertex in a face rather than for the same vertex across faces. 
@@ -519,13 +519,13 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetNormal_ImplIGameMesh( faceIndex, corner, norm, ObjectSpace );
-			return (bool)Invoke( new GetNormalHandler__( GetNormal_ImplIGameMesh ), (object)faceIndex, (object)corner, (object)norm, (object)ObjectSpace);
+			return (bool)Invoke( new GetNormalHandler__( GetNormal_ImplIGameMesh ), faceIndex, corner, norm, ObjectSpace);
 		}
 		private bool GetNormal_ImplIGameMesh(int faceIndex, int corner, IPoint3 norm, bool ObjectSpace)
 		{
 			// The output point is unwrapped the same way as in the other GetNormal overloads; null
 			// stays null.
-			return Impl.GetNormal(faceIndex, corner, norm != null ? (IPoint3)(object)(norm as IImplementable).Implementation : null, ObjectSpace);
+			return Impl.GetNormal(faceIndex, corner, norm != null ? (IPoint3)norm.Implementation : null, ObjectSpace);
 		}
 		/// <summary>
 		/// Gets a normal as a point from the perspective of a particular face.  This differs from calling GetNormal(int index, bool ObjectSpace) when SetUseWeightedNormals() is called, because normals are weighted by vertex in a face rather than for the same vertex across faces. 
@@ -535,14 +535,14 @@ namespace Autodesk.Max.Remoting
 		/// <param name="ObjectSpace">If true, this function will assume that the point is in object space and automatically transform it into world space</param>
 		public IPoint3 GetNormal( IFaceEx face, int corner, bool ObjectSpace )
 		{
-			IPoint3 result = !InvokeRequired ? GetNormal_ImplIGameMesh( face, corner, ObjectSpace ) : (IPoint3)Invoke( new GetNormalHandler___( GetNormal_ImplIGameMesh ), (object)face, (object)corner, (object)ObjectSpace);
+			IPoint3 result = !InvokeRequired ? GetNormal_ImplIGameMesh( face, corner, ObjectSpace ) : (IPoint3)Invoke( new GetNormalHandler___( GetNormal_ImplIGameMesh ), face, corner, ObjectSpace);
 			return (result == null) ? null : new RPoint3( result, __Sync );
 		}
 		private IPoint3 GetNormal_ImplIGameMesh(IFaceEx face, int corner, bool ObjectSpace)
 		{
 			// A face handed in by a caller is normally one of the RFaceEx wrappers returned by
 			// GetFace or the face lists here, so it is unwrapped before it reaches the mesh.
-			return Impl.GetNormal(face != null ? (IFaceEx)(object)(face as IImplementable).Implementation : null, corner, ObjectSpace);
+			return Impl.GetNormal(face != null ? (IFaceEx)face.Implementation : null, corner, ObjectSpace);
 		}
 		/// <summary>
 		/// Gets a normal as a point from the perspective of a particular face.  This differs from calling GetNormal(int index, IPoint3 norm, bool objectSpace) when SetUseWeightedNormals() is called, because normals are weighted by vertex in a face rather than for the same vertex across faces. 
@@ -555,12 +555,12 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetNormal_ImplIGameMesh( face, corner, norm, ObjectSpace );
-			return (bool)Invoke( new GetNormalHandler____( GetNormal_ImplIGameMesh ), (object)face, (object)corner, (object)norm, (object)ObjectSpace);
+			return (bool)Invoke( new GetNormalHandler____( GetNormal_ImplIGameMesh ), face, corner, norm, ObjectSpace);
 		}
 		private bool GetNormal_ImplIGameMesh(IFaceEx face, int corner, IPoint3 norm, bool ObjectSpace)
 		{
 			// Both the face and the output point are unwrapped independently; either may be null.
-			return Impl.GetNormal(face != null ? (IFaceEx)(object)(face as IImplementable).Implementation : null, corner, norm != null ? (IPoint3)(object)(norm as IImplementable).Implementation : null, ObjectSpace);
+			return Impl.GetNormal(face != null ? (IFaceEx)face.Implementation : null, corner, norm != null ? (IPoint3)norm.Implementation : null, ObjectSpace);
 		}
 		/// <summary>
 		/// Gets a normal as a point from the perspective of a particular face.  This differs from calling GetNormal(int index, bool ObjectSpace) when SetUseWeightedNormals() is called, because normals are weighted by vertex in a face rather than for the same vertex across faces. 
@@ -570,7 +570,7 @@ namespace Autodesk.Max.Remoting
 		/// <param name="ObjectSpace">If true, this function will assume that the point is in object space and automatically transform it into world space</param>
 		public IPoint3 GetNormal( int faceIndex, int corner, bool ObjectSpace )
 		{
-			IPoint3 result = !InvokeRequired ? GetNormal_ImplIGameMesh( faceIndex, corner, ObjectSpace ) : (IPoint3)Invoke( new GetNormalHandler_____( GetNormal_ImplIGameMesh ), (object)faceIndex, (object)corner, (object)ObjectSpace);
+			IPoint3 result = !InvokeRequired ? GetNormal_ImplIGameMesh( faceIndex, corner, ObjectSpace ) : (IPoint3)Invoke( new GetNormalHandler_____( GetNormal_ImplIGameMesh ), faceIndex, corner, ObjectSpace);
 			return (result == null) ? null : new RPoint3( result, __Sync );
 		}
 		private IPoint3 GetNormal_ImplIGameMesh(int faceIndex, int corner, bool ObjectSpace)
@@ -622,7 +622,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>Returns the color vertex at the specified index</summary>
 		public IPoint3 GetColorVertex( int index )
 		{
-			IPoint3 result = !InvokeRequired ? GetColorVertex_ImplIGameMesh( index ) : (IPoint3)Invoke( new GetColorVertexHandler( GetColorVertex_ImplIGameMesh ), (object)index);
+			IPoint3 result = !InvokeRequired ? GetColorVertex_ImplIGameMesh( index ) : (IPoint3)Invoke( new GetColorVertexHandler( GetColorVertex_ImplIGameMesh ), index);
 			return (result == null) ? null : new RPoint3( result, __Sync );
 		}
 		private IPoint3 GetColorVertex_ImplIGameMesh(int index)
@@ -636,13 +636,13 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetColorVertex_ImplIGameMesh( index, col );
-			return (bool)Invoke( new GetColorVertexHandler_( GetColorVertex_ImplIGameMesh ), (object)index, (object)col);
+			return (bool)Invoke( new GetColorVertexHandler_( GetColorVertex_ImplIGameMesh ), index, col);
 		}
 		private bool GetColorVertex_ImplIGameMesh(int index, IPoint3 col)
 		{
 			// A non-null col must implement IImplementable; its Implementation receives the
 			// colour.
-			return Impl.GetColorVertex(index, col != null ? (IPoint3)(object)(col as IImplementable).Implementation : null);
+			return Impl.GetColorVertex(index, col != null ? (IPoint3)col.Implementation : null);
 		}
 		/// <summary>Returns the alpha value at the specified index.</summary>
 		public float GetAlphaVertex( int index )
@@ -650,7 +650,7 @@ namespace Autodesk.Max.Remoting
 			if( !InvokeRequired )
 				return GetAlphaVertex_ImplIGameMesh( index );
 			// The float comes back boxed, so the unboxing cast must be exactly float.
-			return (float)Invoke( new GetAlphaVertexHandler( GetAlphaVertex_ImplIGameMesh ), (object)index);
+			return (float)Invoke( new GetAlphaVertexHandler( GetAlphaVertex_ImplIGameMesh ), index);
 		}
 		private float GetAlphaVertex_ImplIGameMesh(int index)
 		{
@@ -681,7 +681,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetIllumVertex_ImplIGameMesh( index );
-			return (float)Invoke( new GetIllumVertexHandler( GetIllumVertex_ImplIGameMesh ), (object)index);
+			return (float)Invoke( new GetIllumVertexHandler( GetIllumVertex_ImplIGameMesh ), index);
 		}
 		private float GetIllumVertex_ImplIGameMesh(int index)
 		{
@@ -723,7 +723,7 @@ namespace Autodesk.Max.Remoting
 		/// <param name="index">Index of face to get.</param>
 		public IFaceEx GetFace( int index )
 		{
-			IFaceEx result = !InvokeRequired ? GetFace_ImplIGameMesh( index ) : (IFaceEx)Invoke( new GetFaceHandler( GetFace_ImplIGameMesh ), (object)index);
+			IFaceEx result = !InvokeRequired ? GetFace_ImplIGameMesh( index ) : (IFaceEx)Invoke( new GetFaceHandler( GetFace_ImplIGameMesh ), index);
 			// Each call returns a new RFaceEx around whatever the mesh returns, so two calls for
 			// the same index give different wrapper objects.
 			return (result == null) ? null : new RFaceEx( result, __Sync );
@@ -737,7 +737,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetNumberOfMapVerts_ImplIGameMesh( ch );
-			return (int)Invoke( new GetNumberOfMapVertsHandler( GetNumberOfMapVerts_ImplIGameMesh ), (object)ch);
+			return (int)Invoke( new GetNumberOfMapVertsHandler( GetNumberOfMapVerts_ImplIGameMesh ), ch);
 		}
 		private int GetNumberOfMapVerts_ImplIGameMesh(int ch)
 		{
@@ -749,7 +749,7 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 GetMapVertex( int ch, int index )
 		{
 			// ch is documented to be in the range 1..99; it is not checked here.
-			IPoint3 result = !InvokeRequired ? GetMapVertex_ImplIGameMesh( ch, index ) : (IPoint3)Invoke( new GetMapVertexHandler( GetMapVertex_ImplIGameMesh ), (object)ch, (object)index);
+			IPoint3 result = !InvokeRequired ? GetMapVertex_ImplIGameMesh( ch, index ) : (IPoint3)Invoke( new GetMapVertexHandler( GetMapVertex_ImplIGameMesh ), ch, index);
 			return (result == null) ? null : new RPoint3( result, __Sync );
 		}
 		private IPoint3 GetMapVertex_ImplIGameMesh(int ch, int index)
@@ -764,13 +764,13 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetMapVertex_ImplIGameMesh( ch, index, mVert );
-			return (bool)Invoke( new GetMapVertexHandler_( GetMapVertex_ImplIGameMesh ), (object)ch, (object)index, (object)mVert);
+			return (bool)Invoke( new GetMapVertexHandler_( GetMapVertex_ImplIGameMesh ), ch, index, mVert);
 		}
 		private bool GetMapVertex_ImplIGameMesh(int ch, int index, IPoint3 mVert)
 		{
 			// A non-null mVert must implement IImplementable; the vertex is written into its
 			// Implementation.
-			return Impl.GetMapVertex(ch, index, mVert != null ? (IPoint3)(object)(mVert as IImplementable).Implementation : null);
+			return Impl.GetMapVertex(ch, index, mVert != null ? (IPoint3)mVert.Implementation : null);
 		}
 		/// <summary>
 		/// Returns the number of unique binormal vertices for a given texture map channel
@@ -783,7 +783,7 @@ namespace Autodesk.Max.Remoting
 				return GetNumberOfBinormals_ImplIGameMesh( mapChannel );
 			// This returns -1 if the binormal data has not been set up through
 			// InitializeBinormalData.
-			return (int)Invoke( new GetNumberOfBinormalsHandler( GetNumberOfBinormals_ImplIGameMesh ), (object)mapChannel);
+			return (int)Invoke( new GetNumberOfBinormalsHandler( GetNumberOfBinormals_ImplIGameMesh ), mapChannel);
 		}
 		private int GetNumberOfBinormals_ImplIGameMesh(int mapChannel)
 		{
@@ -797,7 +797,7 @@ namespace Autodesk.Max.Remoting
 		/// <returns>The vertice returned. If the function fails a null pointer is returned.</returns>
 		public IPoint3 GetBinormal( int index, int mapChannel )
 		{
-			IPoint3 result = !InvokeRequired ? GetBinormal_ImplIGameMesh( index, mapChannel ) : (IPoint3)Invoke( new GetBinormalHandler( GetBinormal_ImplIGameMesh ), (object)index, (object)mapChannel);
+			IPoint3 result = !InvokeRequired ? GetBinormal_ImplIGameMesh( index, mapChannel ) : (IPoint3)Invoke( new GetBinormalHandler( GetBinormal_ImplIGameMesh ), index, mapChannel);
 			// A null result means the lookup failed; it is passed back as null rather than
 			// wrapped.
 			return (result == null) ? null : new RPoint3( result, __Sync );
@@ -816,13 +816,13 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetBinormal_ImplIGameMesh( index, biNormal, mapChannel );
-			return (bool)Invoke( new GetBinormalHandler_( GetBinormal_ImplIGameMesh ), (object)index, (object)biNormal, (object)mapChannel);
+			return (bool)Invoke( new GetBinormalHandler_( GetBinormal_ImplIGameMesh ), index, biNormal, mapChannel);
 		}
 		private bool GetBinormal_ImplIGameMesh(int index, IPoint3 biNormal, int mapChannel)
 		{
 			// A non-null biNormal must implement IImplementable; its Implementation receives the
 			// data.
-			return Impl.GetBinormal(index, biNormal != null ? (IPoint3)(object)(biNormal as IImplementable).Implementation : null, mapChannel);
+			return Impl.GetBinormal(index, biNormal != null ? (IPoint3)biNormal.Implementation : null, mapChannel);
 		}
 		/// <summary>
 		/// Returns the number of unique tangent vertices for a gi  en texture map channel
@@ -833,7 +833,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetNumberOfTangents_ImplIGameMesh( mapChannel );
-			return (int)Invoke( new GetNumberOfTangentsHandler( GetNumberOfTangents_ImplIGameMesh ), (object)mapChannel);
+			return (int)Invoke( new GetNumberOfTangentsHandler( GetNumberOfTangents_ImplIGameMesh ), mapChannel);
 		}
 		private int GetNumberOfTangents_ImplIGameMesh(int mapChannel)
 		{
@@ -847,7 +847,7 @@ namespace Autodesk.Max.Remoting
 		/// <returns>The vertice returned. If the function fails a null pointer is returned.</returns>
 		public IPoint3 GetTangent( int index, int mapChannel )
 		{
-			IPoint3 result = !InvokeRequired ? GetTangent_ImplIGameMesh( index, mapChannel ) : (IPoint3)Invoke( new GetTangentHandler( GetTangent_ImplIGameMesh ), (object)index, (object)mapChannel);
+			IPoint3 result = !InvokeRequired ? GetTangent_ImplIGameMesh( index, mapChannel ) : (IPoint3)Invoke( new GetTangentHandler( GetTangent_ImplIGameMesh ), index, mapChannel);
 			// A null result means the lookup failed, as with GetBinormal.
 			return (result == null) ? null : new RPoint3( result, __Sync );
 		}
@@ -865,13 +865,13 @@ namespace Autodesk.Max.Remoting
 		{
 			if( !InvokeRequired )
 				return GetTangent_ImplIGameMesh( index, Tangent, mapChannel );
-			return (bool)Invoke( new GetTangentHandler_( GetTangent_ImplIGameMesh ), (object)index, (object)Tangent, (object)mapChannel);
+			return (bool)Invoke( new GetTangentHandler_( GetTangent_ImplIGameMesh ), index, Tangent, mapChannel);
 		}
 		private bool GetTangent_ImplIGameMesh(int index, IPoint3 Tangent, int mapChannel)
 		{
 			// A non-null Tangent must implement IImplementable; its Implementation receives the
 			// data.
-			return Impl.GetTangent(index, Tangent != null ? (IPoint3)(object)(Tangent as IImplementable).Implementation : null, mapChannel);
+			return Impl.GetTangent(index, Tangent != null ? (IPoint3)Tangent.Implementation : null, mapChannel);
 		}
 		/// <summary>
 		/// This method is used to evaluate what map channels are being used in this mesh. Applications
@@ -906,7 +906,7 @@ namespace Autodesk.Max.Remoting
 			// index is a raw address passed as a native-sized integer. It is boxed and handed on
 			// unchanged, so the memory it points at must stay valid until Invoke returns on the
 			// owning thread.
-			return (bool)Invoke( new GetMapFaceIndexHandler( GetMapFaceIndex_ImplIGameMesh ), (object)ch, (object)faceNum, (object)index);
+			return (bool)Invoke( new GetMapFaceIndexHandler( GetMapFaceIndex_ImplIGameMesh ), ch, faceNum, index);
 		}
 		private bool GetMapFaceIndex_ImplIGameMesh(int ch, int faceNum, nint index)
 		{
@@ -944,7 +944,7 @@ namespace Autodesk.Max.Remoting
 		/// <param name="smgrp">Smoothing group value.</param>
 		public ITab<IFaceEx> GetFacesFromSmgrp( uint smgrp )
 		{
-			ITab<IFaceEx> result = !InvokeRequired ? GetFacesFromSmgrp_ImplIGameMesh( smgrp ) : (ITab<IFaceEx>)Invoke( new GetFacesFromSmgrpHandler( GetFacesFromSmgrp_ImplIGameMesh ), (object)smgrp);
+			ITab<IFaceEx> result = !InvokeRequired ? GetFacesFromSmgrp_ImplIGameMesh( smgrp ) : (ITab<IFaceEx>)Invoke( new GetFacesFromSmgrpHandler( GetFacesFromSmgrp_ImplIGameMesh ), smgrp);
 			// This returns a list of faces, not indices. Its elements are IFaceEx, which can be
 			// passed back to the IFaceEx overloads of GetNormal and GetMaterialFromFace.
 			return (result == null) ? null : new RTab<IFaceEx>( result, __Sync );
@@ -957,7 +957,7 @@ namespace Autodesk.Max.Remoting
 		/// <param name="smgrp">Smoothing group value.</param>
 		public ITab<int> GetFaceIndexFromSmgrp( uint smgrp )
 		{
-			ITab<int> result = !InvokeRequired ? GetFaceIndexFromSmgrp_ImplIGameMesh( smgrp ) : (ITab<int>)Invoke( new GetFaceIndexFromSmgrpHandler( GetFaceIndexFromSmgrp_ImplIGameMesh ), (object)smgrp);
+			ITab<int> result = !InvokeRequired ? GetFaceIndexFromSmgrp_ImplIGameMesh( smgrp ) : (ITab<int>)Invoke( new GetFaceIndexFromSmgrpHandler( GetFaceIndexFromSmgrp_ImplIGameMesh ), smgrp);
 			return (result == null) ? null : new RTab<int>( result, __Sync );
 		}
 		private ITab<int> GetFaceIndexFromSmgrp_ImplIGameMesh(uint smgrp)
@@ -968,7 +968,7 @@ namespace Autodesk.Max.Remoting
 		/// <param name="matID">Material ID value</param>
 		public ITab<IFaceEx> GetFacesFromMatID( int matID )
 		{
-			ITab<IFaceEx> result = !InvokeRequired ? GetFacesFromMatID_ImplIGameMesh( matID ) : (ITab<IFaceEx>)Invoke( new GetFacesFromMatIDHandler( GetFacesFromMatID_ImplIGameMesh ), (object)matID);
+			ITab<IFaceEx> result = !InvokeRequired ? GetFacesFromMatID_ImplIGameMesh( matID ) : (ITab<IFaceEx>)Invoke( new GetFacesFromMatIDHandler( GetFacesFromMatID_ImplIGameMesh ), matID);
 			return (result == null) ? null : new RTab<IFaceEx>( result, __Sync );
 		}
 		private ITab<IFaceEx> GetFacesFromMatID_ImplIGameMesh(int matID)
@@ -980,7 +980,7 @@ namespace Autodesk.Max.Remoting
 		/// <returns>The material from the face. If the parent node has no material NULL is returned.</returns>
 		public IIGameMaterial GetMaterialFromFace( int FaceNum )
 		{
-			IIGameMaterial result = !InvokeRequired ? GetMaterialFromFace_ImplIGameMesh( FaceNum ) : (IIGameMaterial)Invoke( new GetMaterialFromFaceHandler( GetMaterialFromFace_ImplIGameMesh ), (object)FaceNum);
+			IIGameMaterial result = !InvokeRequired ? GetMaterialFromFace_ImplIGameMesh( FaceNum ) : (IIGameMaterial)Invoke( new GetMaterialFromFaceHandler( GetMaterialFromFace_ImplIGameMesh ), FaceNum);
 			// Null is returned when the parent node has no material.
 			return (result == null) ? null : new RIGameMaterial( result, __Sync );
 		}
@@ -992,14 +992,14 @@ namespace Autodesk.Max.Remoting
 		/// <param name="face">The mesh face instance to get the material from</param>
 		public IIGameMaterial GetMaterialFromFace( IFaceEx face )
 		{
-			IIGameMaterial result = !InvokeRequired ? GetMaterialFromFace_ImplIGameMesh( face ) : (IIGameMaterial)Invoke( new GetMaterialFromFaceHandler_( GetMaterialFromFace_ImplIGameMesh ), (object)face);
+			IIGameMaterial result = !InvokeRequired ? GetMaterialFromFace_ImplIGameMesh( face ) : (IIGameMaterial)Invoke( new GetMaterialFromFaceHandler_( GetMaterialFromFace_ImplIGameMesh ), face);
 			return (result == null) ? null : new RIGameMaterial( result, __Sync );
 		}
 		private IIGameMaterial GetMaterialFromFace_ImplIGameMesh(IFaceEx face)
 		{
 			// A non-null face must implement IImplementable; it is unwrapped before the material
 			// lookup.
-			return Impl.GetMaterialFromFace(face != null ? (IFaceEx)(object)(face as IImplementable).Implementation : null);
+			return Impl.GetMaterialFromFace(face != null ? (IFaceEx)face.Implementation : null);
 		}
 		/// <summary>This method returns the 3ds Max Mesh.</summary>
 		/// <returns>The Max Mesh for this object. Never returns NULL.</returns>
@@ -1031,13 +1031,13 @@ namespace Autodesk.Max.Remoting
 			if( !InvokeRequired )
 				return EvaluateSurface_ImplIGameMesh( FaceIndex, result );
 			// result is boxed along with FaceIndex and is filled in on the owning thread.
-			return (bool)Invoke( new EvaluateSurfaceHandler( EvaluateSurface_ImplIGameMesh ), (object)FaceIndex, (object)result);
+			return (bool)Invoke( new EvaluateSurfaceHandler( EvaluateSurface_ImplIGameMesh ), FaceIndex, result);
 		}
 		private bool EvaluateSurface_ImplIGameMesh(int FaceIndex, IColor result)
 		{
 			// A non-null result must implement IImplementable; the colour is written into its
 			// Implementation.
-			return Impl.EvaluateSurface(FaceIndex, result != null ? (IColor)(object)(result as IImplementable).Implementation : null);
+			return Impl.EvaluateSurface(FaceIndex, result != null ? (IColor)result.Implementation : null);
 		}
 		/// <summary>
 		/// The IGameMesh object is optimized by default because some of the normals may be the same. 

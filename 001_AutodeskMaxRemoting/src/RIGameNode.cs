@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
     /// Unwraps through the inner object, so nested wrappers all resolve to the same underlying
     /// object.
     /// </summary>
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
     /// <summary>
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
       if (other == null) return false;
       // Two nodes are equal when they share an underlying object, even though every call returns a
       // new wrapper. The other node must implement IImplementable.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     private delegate IIGameControl IGameControlHandler();

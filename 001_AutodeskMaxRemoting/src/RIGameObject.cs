@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
     {
       // Unwraps bb just before the native call. A non-null bb must implement IImplementable, and
       // null is passed through as null.
-      Impl.GetBoundingBox((bb != null) ? ((IBox3)((bb as IImplementable).Implementation)) : null);
+      Impl.GetBoundingBox((bb != null) ? ((IBox3)(bb.Implementation)) : null);
     }
 
     private delegate bool IsRenderableHandler();

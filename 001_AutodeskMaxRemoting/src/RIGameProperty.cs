@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public virtual void Dispose() { }
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
     public override int GetHashCode()
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
     {
       if (other == null) return false;
       // Equality is by underlying object. The other property must implement IImplementable.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     private delegate string NameHandler();
@@ -289,7 +289,7 @@ namespace Autodesk.Max.Remoting
     {
       // Unwraps p just before the native call. A non-null p must implement IImplementable, and
       // null is passed through.
-      return Impl.GetPropertyValue((p != null) ? ((IPoint3)((p as IImplementable).Implementation)) : null, t);
+      return Impl.GetPropertyValue((p != null) ? ((IPoint3)(p.Implementation)) : null, t);
     }
 
     private delegate bool GetPropertyValueHandler___(IPoint4 p, int t);
@@ -303,7 +303,7 @@ namespace Autodesk.Max.Remoting
     private bool GetPropertyValue_ImplIGameProperty(IPoint4 p, int t)
     {
       // Unwraps p the same way for four-component values.
-      return Impl.GetPropertyValue((p != null) ? ((IPoint4)((p as IImplementable).Implementation)) : null, t);
+      return Impl.GetPropertyValue((p != null) ? ((IPoint4)(p.Implementation)) : null, t);
     }
 
     private delegate bool GetPropertyValueHandler____(ref string v, int t);

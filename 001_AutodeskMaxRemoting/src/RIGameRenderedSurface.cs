@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 		{
 		  // Throws NullReferenceException if impl does not implement IImplementable, because the
 		  // as-cast then yields null.
-		  get { return (impl as IImplementable).Implementation; }
+		  get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 			// Equality and GetHashCode both go through Implementation, so two wrappers around the
 			// same object compare equal and hash alike; if other does not implement
 			// IImplementable, this line throws.
-			return Implementation.Equals((other as IImplementable).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 

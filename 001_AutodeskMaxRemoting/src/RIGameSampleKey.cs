@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public object Implementation
 		{
-		  get { return (impl as IImplementable).Implementation; }
+		  get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (other == null)
 				return false;
-			return Implementation.Equals((other as IImplementable).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }
 				// The setter accepts any IPoint3 or null; it is unwrapped through IImplementable.
-				Impl.Pval = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.Pval = value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4val = value)); return; }
-				Impl.P4val = value == null ? null : (IPoint4)((IImplementable)value).Implementation;
+				Impl.P4val = value == null ? null : (IPoint4)value.Implementation;
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Qval = value)); return; }
 				// As with Pval, the value may be any IQuat; its underlying object is unwrapped
 				// through IImplementable and stored.
-				Impl.Qval = value == null ? null : (IQuat)((IImplementable)value).Implementation;
+				Impl.Qval = value == null ? null : (IQuat)value.Implementation;
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }
-				Impl.Sval = value == null ? null : (IScaleValue)((IImplementable)value).Implementation;
+				Impl.Sval = value == null ? null : (IScaleValue)value.Implementation;
 			}
 		}
 
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Gval; return v_ == null ? null : new RGMatrix(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gval = value)); return; }
-				Impl.Gval = value == null ? null : (IGMatrix)((IImplementable)value).Implementation;
+				Impl.Gval = value == null ? null : (IGMatrix)value.Implementation;
 			}
 		}
 

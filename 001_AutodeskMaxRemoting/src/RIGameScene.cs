@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public object Implementation
 		{
-		  get { return (impl as IImplementable).Implementation; }
+		  get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (other == null)
 				return false;
-			return Implementation.Equals((other as IImplementable).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Remoting
 			// A remoting wrapper cannot be handed to the wrapped scene, so its underlying node is
 			// unwrapped first; null passes through unchanged. A non-null root that does not
 			// implement IImplementable throws here.
-			var ret = this.Impl.InitialiseIGame(((object)root) != null ? (IINode)(((object)root) as IImplementable).Implementation : null, Hierarchy);
+			var ret = this.Impl.InitialiseIGame((root) != null ? (IINode)(((object)root) as IImplementable).Implementation : null, Hierarchy);
 
 			return ret;
 		}
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The whole tab is unwrapped as one object; the nodes inside it are passed on as
 			// stored in that underlying tab.
-			var ret = this.Impl.InitialiseIGame(((object)nodes) != null ? (ITab<IINode>)(((object)nodes) as IImplementable).Implementation : null, Hierarchy);
+			var ret = this.Impl.InitialiseIGame((nodes) != null ? (ITab<IINode>)(((object)nodes) as IImplementable).Implementation : null, Hierarchy);
 
 			return ret;
 		}
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting
 			// node.
 			if (ret == null)
 				return null;
-			return new RIGameNode((IIGameNode)ret, __Sync);
+			return new RIGameNode(ret, __Sync);
 		}
 		
 		IIGameNode GetTopLevelNode_ImplIGameScene(int index)
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting
 			}
 			if (ret == null)
 				return null;
-			return new RIGameMaterial((IIGameMaterial)ret, __Sync);
+			return new RIGameMaterial(ret, __Sync);
 		}
 		
 		IIGameMaterial GetRootMaterial_ImplIGameScene(int index)
@@ -432,14 +432,14 @@ namespace Autodesk.Max.Remoting
 			}
 			if (ret == null)
 				return null;
-			return new RIGameNode((IIGameNode)ret, __Sync);
+			return new RIGameNode(ret, __Sync);
 		}
 		
 		IIGameNode GetIGameNode_ImplIGameScene(IINode node)
 		{
 			// The unwrap happens inside the marshalled method, so Implementation is read on the
 			// owning thread.
-			var ret = this.Impl.GetIGameNode(((object)node) != null ? (IINode)(((object)node) as IImplementable).Implementation : null);
+			var ret = this.Impl.GetIGameNode((node) != null ? (IINode)(((object)node) as IImplementable).Implementation : null);
 
 			return ret;
 		}
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Remoting
 			}
 			if (ret == null)
 				return null;
-			return new RIGameNode((IIGameNode)ret, __Sync);
+			return new RIGameNode(ret, __Sync);
 		}
 		
 		IIGameNode GetIGameNode_ImplIGameScene(uint NodeID)
@@ -490,7 +490,7 @@ namespace Autodesk.Max.Remoting
 				return null;
 			// The returned tab is wrapped as a whole in RTab, so element access also goes through
 			// this proxy's sync object.
-			return new RTab<IIGameNode>((ITab<IIGameNode>)ret, __Sync);
+			return new RTab<IIGameNode>(ret, __Sync);
 		}
 		
 		ITab<IIGameNode> GetIGameNodeByType_ImplIGameScene(Autodesk.Max.IGameObject.ObjectTypes Type)
@@ -517,14 +517,14 @@ namespace Autodesk.Max.Remoting
 			}
 			if (ret == null)
 				return null;
-			return new RIGameMaterial((IIGameMaterial)ret, __Sync);
+			return new RIGameMaterial(ret, __Sync);
 		}
 		
 		IIGameMaterial GetIGameMaterial_ImplIGameScene(IMtl mat)
 		{
 			// A null material is forwarded as null; what the scene returns for it is up to the
 			// wrapped implementation.
-			var ret = this.Impl.GetIGameMaterial(((object)mat) != null ? (IMtl)(((object)mat) as IImplementable).Implementation : null);
+			var ret = this.Impl.GetIGameMaterial((mat) != null ? (IMtl)(((object)mat) as IImplementable).Implementation : null);
 
 			return ret;
 		}
@@ -546,12 +546,12 @@ namespace Autodesk.Max.Remoting
 			}
 			if (ret == null)
 				return null;
-			return new RIGameTextureMap((IIGameTextureMap)ret, __Sync);
+			return new RIGameTextureMap(ret, __Sync);
 		}
 		
 		IIGameTextureMap GetIGameTextureMap_ImplIGameScene(ITexmap texMap)
 		{
-			var ret = this.Impl.GetIGameTextureMap(((object)texMap) != null ? (ITexmap)(((object)texMap) as IImplementable).Implementation : null);
+			var ret = this.Impl.GetIGameTextureMap((texMap) != null ? (ITexmap)(((object)texMap) as IImplementable).Implementation : null);
 
 			return ret;
 		}

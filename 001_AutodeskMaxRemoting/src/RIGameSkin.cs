@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
 				return null;
 			// The bone comes back as a plain node and is wrapped in RINode, unlike GetIGameBone,
 			// which returns an RIGameNode.
-			return new RINode((IINode)ret, __Sync);
+			return new RINode(ret, __Sync);
 		}
 		
 		IINode GetBone_ImplIGameSkin(int vertexIndex, int boneIndex)
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
 			}
 			if (ret == null)
 				return null;
-			return new RIGameNode((IIGameNode)ret, __Sync);
+			return new RIGameNode(ret, __Sync);
 		}
 		
 		IIGameNode GetIGameBone_ImplIGameSkin(int vertexIndex, int boneIndex)
@@ -264,7 +264,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each argument is unwrapped on its own, so either one may be null independently of
 			// the other.
-			var ret = this.Impl.GetInitBoneTM(((object)boneNode) != null ? (IIGameNode)(((object)boneNode) as IImplementable).Implementation : null, ((object)intMat) != null ? (IGMatrix)(((object)intMat) as IImplementable).Implementation : null);
+			var ret = this.Impl.GetInitBoneTM((boneNode) != null ? (IIGameNode)(((object)boneNode) as IImplementable).Implementation : null, (intMat) != null ? (IGMatrix)(((object)intMat) as IImplementable).Implementation : null);
 
 			return ret;
 		}
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting
 		
 		bool GetInitBoneTM_ImplIGameSkin(IINode boneNode, IGMatrix intMat)
 		{
-			var ret = this.Impl.GetInitBoneTM(((object)boneNode) != null ? (IINode)(((object)boneNode) as IImplementable).Implementation : null, ((object)intMat) != null ? (IGMatrix)(((object)intMat) as IImplementable).Implementation : null);
+			var ret = this.Impl.GetInitBoneTM((boneNode) != null ? (IINode)(((object)boneNode) as IImplementable).Implementation : null, (intMat) != null ? (IGMatrix)(((object)intMat) as IImplementable).Implementation : null);
 
 			return ret;
 		}
@@ -315,7 +315,7 @@ namespace Autodesk.Max.Remoting
 		
 		void GetInitSkinTM_ImplIGameSkin(IGMatrix intMat)
 		{
-			this.Impl.GetInitSkinTM(((object)intMat) != null ? (IGMatrix)(((object)intMat) as IImplementable).Implementation : null);
+			this.Impl.GetInitSkinTM((intMat) != null ? (IGMatrix)(((object)intMat) as IImplementable).Implementation : null);
 		}
 
 
@@ -381,7 +381,7 @@ namespace Autodesk.Max.Remoting
 					return null;
 				// A new RIGameMesh is created on every read, so the initial pose mesh is wrapped
 				// afresh each time.
-				return new RIGameMesh((IIGameMesh)ret, __Sync);
+				return new RIGameMesh(ret, __Sync);
 			}
 		}
 		
@@ -416,7 +416,7 @@ namespace Autodesk.Max.Remoting
 		
 		int GetBoneIndex_ImplIGameSkin(IIGameNode boneNode, bool usedList)
 		{
-			var ret = this.Impl.GetBoneIndex(((object)boneNode) != null ? (IIGameNode)(((object)boneNode) as IImplementable).Implementation : null, usedList);
+			var ret = this.Impl.GetBoneIndex((boneNode) != null ? (IIGameNode)(((object)boneNode) as IImplementable).Implementation : null, usedList);
 
 			return ret;
 		}
@@ -442,7 +442,7 @@ namespace Autodesk.Max.Remoting
 		
 		int GetBoneIndex_ImplIGameSkin(IINode boneNode, bool usedList)
 		{
-			var ret = this.Impl.GetBoneIndex(((object)boneNode) != null ? (IINode)(((object)boneNode) as IImplementable).Implementation : null, usedList);
+			var ret = this.Impl.GetBoneIndex((boneNode) != null ? (IINode)(((object)boneNode) as IImplementable).Implementation : null, usedList);
 
 			return ret;
 		}
@@ -470,7 +470,7 @@ namespace Autodesk.Max.Remoting
 			}
 			if (ret == null)
 				return null;
-			return new RIGameNode((IIGameNode)ret, __Sync);
+			return new RIGameNode(ret, __Sync);
 		}
 		
 		IIGameNode GetIGameBone_ImplIGameSkin(int index, bool usedList)
@@ -500,7 +500,7 @@ namespace Autodesk.Max.Remoting
 			}
 			if (ret == null)
 				return null;
-			return new RINode((IINode)ret, __Sync);
+			return new RINode(ret, __Sync);
 		}
 		
 		IINode GetBone_ImplIGameSkin(int index, bool usedList)

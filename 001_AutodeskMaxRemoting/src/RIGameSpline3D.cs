@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Implementation unwraps one level through IImplementable, so a wrapped wrapper
 				// still yields the innermost native object.
-				return ((Autodesk.Max.IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 			// The other side must implement IImplementable; a plain IIGameSpline3D that does not
 			// will throw on the cast.
 			return Implementation.Equals(
-				((Autodesk.Max.IImplementable)other).Implementation);
+				other.Implementation);
 		}
 	
 		/// <summary> Get the IIGameKnot for the given index. </summary>

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{
-				return ((Autodesk.Max.IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 		{	
 			if (other == null) return false;
 			return Implementation.Equals(
-				((Autodesk.Max.IImplementable)other).Implementation);
+				other.Implementation);
 		}
 		
 		/// <summary> The tension coefficient (defaults to 0.0). </summary>
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
 			// is only seen if the wrapper writes through to the native value.
 			get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pval));var v_ = Impl.Pval; return v_ == null ? null : new RPoint3(v_, __Sync);}
 			// The setter accepts any IPoint3 or null; it is unwrapped through IImplementable.
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }Impl.Pval = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pval = value)); return; }Impl.Pval = value == null ? null : (Autodesk.Max.IPoint3)value.Implementation;}
 		}
 		/// <summary> The 4-float Position value at this knot, for use by certain controllers. </summary>
 		/// <returns> Returns The 4-float Position value at this knot, for use by certain controllers. (defaults to [0,0,0,0]). </returns>
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
 			get{ if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P4val));var v_ = Impl.P4val; return v_ == null ? null : new RPoint4(v_, __Sync);}
 			// Same rule as Pval: any IPoint4 is accepted, and its native Implementation is what
 			// gets stored.
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.P4val = value)); return; }Impl.P4val = value == null ? null : (Autodesk.Max.IPoint4)((IImplementable)value).Implementation;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.P4val = value)); return; }Impl.P4val = value == null ? null : (Autodesk.Max.IPoint4)value.Implementation;}
 		}
 		/// <summary> The Angle-Axis rotation value for this knot, for use on rotation controllers. </summary>
 		/// <returns> Returns the The Angle-Axis rotation value for this knot, for use on rotation controllers. (defaults to [0,0,0,0]). </returns>
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get{ if (InvokeRequired) return (IAngAxis)Invoke(new System.Func<IAngAxis>(() => this.Aval));var v_ = Impl.Aval; return v_ == null ? null : new RAngAxis(v_, __Sync);}
 			// Any IAngAxis can be assigned; it is unwrapped through IImplementable.
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Aval = value)); return; }Impl.Aval = value == null ? null : (Autodesk.Max.IAngAxis)((IImplementable)value).Implementation;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Aval = value)); return; }Impl.Aval = value == null ? null : (Autodesk.Max.IAngAxis)value.Implementation;}
 		}
 		/// <summary> The Scale value at this knot, for use on scaling controllers. </summary>
 		/// <returns> Returns The Scale value at this knot, for use on scaling controllers (defaults to [0,0,0,0]. </returns>
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get{ if (InvokeRequired) return (IScaleValue)Invoke(new System.Func<IScaleValue>(() => this.Sval));var v_ = Impl.Sval; return v_ == null ? null : new RScaleValue(v_, __Sync);}
 			// Any IScaleValue can be assigned; it is unwrapped through IImplementable.
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }Impl.Sval = value == null ? null : (Autodesk.Max.IScaleValue)((IImplementable)value).Implementation;}
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sval = value)); return; }Impl.Sval = value == null ? null : (Autodesk.Max.IScaleValue)value.Implementation;}
 		}
 	}
 }

@@ -8,7 +8,7 @@ public class RIGeomImp : Proxy, IImplementable, Autodesk.Max.IIGeomImp, System.I
 {
         private Autodesk.Max.IIGeomImp impl;
         public RIGeomImp(Autodesk.Max.IIGeomImp impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IIGeomImp)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IIGeomImp Impl {
@@ -17,7 +17,7 @@ public class RIGeomImp : Proxy, IImplementable, Autodesk.Max.IIGeomImp, System.I
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -32,7 +32,7 @@ public class RIGeomImp : Proxy, IImplementable, Autodesk.Max.IIGeomImp, System.I
 
         public bool Equals(Autodesk.Max.IIGeomImp other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

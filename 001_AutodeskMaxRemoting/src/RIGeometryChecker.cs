@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
 		{			
 			// Node and result table are unwrapped to their native objects before the call; both
 			// must implement IImplementable, and a null argument is passed on as null.
-			Impl.DisplayOverride_(t, (node == null) ? null : ((Autodesk.Max.IINode)((Autodesk.Max.IImplementable)node).Implementation), hwnd, (results == null) ? null : ((Autodesk.Max.ITab<int>)((Autodesk.Max.IImplementable)results).Implementation));
+			Impl.DisplayOverride_(t, (node == null) ? null : ((Autodesk.Max.IINode)node.Implementation), hwnd, (results == null) ? null : ((Autodesk.Max.ITab<int>)results.Implementation));
 		}
 		/// <summary> Returns true if the PlugIn can perform its checks on the given node, else false. </summary>
 		/// <param name="node"> A pointer to the INode instance to check. </param>
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
 		{			
 			// The node is unwrapped on the main thread inside the _Impl method, not before Invoke,
 			// so the proxy itself crosses threads.
-			return Impl.IsSupported((node == null) ? null : ((Autodesk.Max.IINode)((Autodesk.Max.IImplementable)node).Implementation));
+			return Impl.IsSupported((node == null) ? null : ((Autodesk.Max.IINode)node.Implementation));
 		}
 		/// <summary> Returns the type of entity the geometry checker will act upon: MESH, PATCH, POLY </summary>
 		/// <returns> MESH, PATCH, POLY </returns>
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting
 		{			
 			// The output object is unwrapped to its native form, so the checker writes its results
 			// into the native object behind val.
-			return Impl.GeometryCheck(t, (node == null) ? null : ((Autodesk.Max.IINode)((Autodesk.Max.IImplementable)node).Implementation), (val == null) ? null : ((Autodesk.Max.IGeometryChecker.IOutputVal)((Autodesk.Max.IImplementable)val).Implementation));
+			return Impl.GeometryCheck(t, (node == null) ? null : ((Autodesk.Max.IINode)node.Implementation), (val == null) ? null : ((Autodesk.Max.IGeometryChecker.IOutputVal)val.Implementation));
 		}
 		/// <summary> Returns the name of the plug-in. </summary>
 		/// <returns> Returns the name of the plug-in. </returns>

@@ -20,14 +20,14 @@ namespace Autodesk.Max.Remoting
         /// null.
         /// </summary>
         private int RegisterGeometryChecker_ImplIGeometryCheckerManager(Autodesk.Max.IIGeometryChecker geomChecker)
-        { return Impl.RegisterGeometryChecker(geomChecker != null ? (Autodesk.Max.IIGeometryChecker)((Autodesk.Max.IImplementable)geomChecker).Implementation : null); }
+        { return Impl.RegisterGeometryChecker(geomChecker != null ? (Autodesk.Max.IIGeometryChecker)geomChecker.Implementation : null); }
         public void UnRegisterGeometryChecker(Autodesk.Max.IIGeometryChecker geomChecker) { if (InvokeRequired) { Invoke(new UnRegisterGeometryCheckerHandler(UnRegisterGeometryChecker_ImplIGeometryCheckerManager), geomChecker); } else { UnRegisterGeometryChecker_ImplIGeometryCheckerManager(geomChecker); } }
         /// <summary>
         /// Unregistering unwraps the same way as registering, so the object passed here should be
         /// the same wrapper, or one over the same implementation, that was registered.
         /// </summary>
         private void UnRegisterGeometryChecker_ImplIGeometryCheckerManager(Autodesk.Max.IIGeometryChecker geomChecker)
-        { Impl.UnRegisterGeometryChecker(geomChecker != null ? (Autodesk.Max.IIGeometryChecker)((Autodesk.Max.IImplementable)geomChecker).Implementation : null); }
+        { Impl.UnRegisterGeometryChecker(geomChecker != null ? (Autodesk.Max.IIGeometryChecker)geomChecker.Implementation : null); }
         public int NumRegisteredGeometryCheckers { get { if (!InvokeRequired) { return NumRegisteredGeometryCheckers_ImplIGeometryCheckerManager(); } else { return (int)Invoke(new NumRegisteredGeometryCheckersHandler(NumRegisteredGeometryCheckers_ImplIGeometryCheckerManager)); } } }
         private int NumRegisteredGeometryCheckers_ImplIGeometryCheckerManager() { return Impl.NumRegisteredGeometryCheckers; }
         /// <summary>
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public Autodesk.Max.IGeometryChecker.ReturnVal GeometryCheck(int t, Autodesk.Max.IINode node, Autodesk.Max.IGeometryChecker.IOutputVal val) { if (!InvokeRequired) { return GeometryCheck_ImplIGeometryCheckerManager(t, node, val); } else { return (Autodesk.Max.IGeometryChecker.ReturnVal)Invoke(new GeometryCheckHandler(GeometryCheck_ImplIGeometryCheckerManager), t, node, val); } }
         private Autodesk.Max.IGeometryChecker.ReturnVal GeometryCheck_ImplIGeometryCheckerManager(int t, Autodesk.Max.IINode node, Autodesk.Max.IGeometryChecker.IOutputVal val)
-        { return Impl.GeometryCheck(t, node != null ? (Autodesk.Max.IINode)((Autodesk.Max.IImplementable)node).Implementation : null, val != null ? (Autodesk.Max.IGeometryChecker.IOutputVal)((Autodesk.Max.IImplementable)val).Implementation : null); }
+        { return Impl.GeometryCheck(t, node != null ? (Autodesk.Max.IINode)node.Implementation : null, val != null ? (Autodesk.Max.IGeometryChecker.IOutputVal)val.Implementation : null); }
         public void PopupMenuSelect() { if (InvokeRequired) { Invoke(new PopupMenuSelectHandler(PopupMenuSelect_ImplIGeometryCheckerManager)); } else { PopupMenuSelect_ImplIGeometryCheckerManager(); } }
         private void PopupMenuSelect_ImplIGeometryCheckerManager()
         { Impl.PopupMenuSelect(); }
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public void DisplayResults(Autodesk.Max.IColor overrideColor, int t, Autodesk.Max.IINode node, System.IntPtr hwnd, Autodesk.Max.IGeometryChecker.ReturnVal type, Autodesk.Max.ITab<int> indices) { if (InvokeRequired) { Invoke(new DisplayResultsHandler(DisplayResults_ImplIGeometryCheckerManager), overrideColor, t, node, hwnd, type, indices); } else { DisplayResults_ImplIGeometryCheckerManager(overrideColor, t, node, hwnd, type, indices); } }
         private void DisplayResults_ImplIGeometryCheckerManager(Autodesk.Max.IColor overrideColor, int t, Autodesk.Max.IINode node, System.IntPtr hwnd, Autodesk.Max.IGeometryChecker.ReturnVal type, Autodesk.Max.ITab<int> indices)
-        { Impl.DisplayResults(overrideColor != null ? (Autodesk.Max.IColor)((Autodesk.Max.IImplementable)overrideColor).Implementation : null, t, node != null ? (Autodesk.Max.IINode)((Autodesk.Max.IImplementable)node).Implementation : null, hwnd, type, indices != null ? (Autodesk.Max.ITab<int>)((Autodesk.Max.IImplementable)indices).Implementation : null); }
+        { Impl.DisplayResults(overrideColor != null ? (Autodesk.Max.IColor)overrideColor.Implementation : null, t, node != null ? (Autodesk.Max.IINode)node.Implementation : null, hwnd, type, indices != null ? (Autodesk.Max.ITab<int>)indices.Implementation : null); }
         public uint NextValidGeometryCheckerID { get { if (!InvokeRequired) { return NextValidGeometryCheckerID_ImplIGeometryCheckerManager(); } else { return (uint)Invoke(new NextValidGeometryCheckerIDHandler(NextValidGeometryCheckerID_ImplIGeometryCheckerManager)); } } }
         private uint NextValidGeometryCheckerID_ImplIGeometryCheckerManager() { return Impl.NextValidGeometryCheckerID; }
         #region delegates

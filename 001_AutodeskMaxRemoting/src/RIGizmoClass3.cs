@@ -11,11 +11,11 @@ namespace Autodesk.Max.Remoting
         { this.impl = impl; }
         internal IIGizmoClass3 Impl { get { return impl; } }
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         System.IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as IIGizmoClass3); }
-        public bool Equals(Autodesk.Max.IIGizmoClass3 other) { if (other == null) { return false; } return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
+        public bool Equals(Autodesk.Max.IIGizmoClass3 other) { if (other == null) { return false; } return this.Implementation.Equals(other.Implementation); }
         public void ResetRotationPlane() { if (InvokeRequired) { Invoke(new ResetRotationPlaneHandler(ResetRotationPlane_ImplIGizmoClass3)); } else { ResetRotationPlane_ImplIGizmoClass3(); } }
         private void ResetRotationPlane_ImplIGizmoClass3()
         { Impl.ResetRotationPlane(); }

@@ -11,11 +11,11 @@ namespace Autodesk.Max.Remoting
         { this.impl = impl; }
         internal IIGraphNode Impl { get { return impl; } }
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         System.IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as IIGraphNode); }
-        public bool Equals(Autodesk.Max.IIGraphNode other) { if (other == null) { return false; } return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
+        public bool Equals(Autodesk.Max.IIGraphNode other) { if (other == null) { return false; } return this.Implementation.Equals(other.Implementation); }
         /// <summary>
         /// The native animatable is fetched on the owning thread, then passed to Utilities.UpCast
         /// with the synchronizer to produce the returned wrapper.

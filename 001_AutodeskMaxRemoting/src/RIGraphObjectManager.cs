@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public object Implementation
 		{
-			get { return ((IImplementable) impl).Implementation; }
+			get { return impl.Implementation; }
 		} // Implementation
 	
 		IntPtr INativeObject.NativePointer
@@ -83,8 +83,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public bool Equals(IIGraphObjectManager other)
 		{
-			if ((object) other==null) return false;
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			if (other==null) return false;
+			return Implementation.Equals(other.Implementation);
 		} // Equals
 
 
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		void PushLevel_ImplIGraphObjectManager(IAnimatable anim, int id)
 		{
-			Impl.PushLevel(((IImplementable) anim)==(null)?(null):(IAnimatable)((IAnimatable)((IImplementable) anim).Implementation), id);
+			Impl.PushLevel((anim)==(null)?(null):((IAnimatable)anim.Implementation), id);
 	
 		} // PushLevel_ImplIGraphObjectManager
 	
@@ -158,8 +158,8 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		ISvGraphNodeReference AddAnimatable_ImplIGraphObjectManager(IAnimatable anim, IAnimatable owner, int id, uint flags)
 		{
-			ISvGraphNodeReference _result = Impl.AddAnimatable(((IImplementable) anim)==(null)?(null):(IAnimatable)((IAnimatable)((IImplementable) anim).Implementation), 
-															   ((IImplementable) owner)==(null)?(null):(IAnimatable)((IAnimatable)((IImplementable) owner).Implementation), id, flags);
+			ISvGraphNodeReference _result = Impl.AddAnimatable((anim)==(null)?(null):((IAnimatable)anim.Implementation), 
+															   (owner)==(null)?(null):((IAnimatable)owner.Implementation), id, flags);
 	
 			return _result;
 		} // AddAnimatable_ImplIGraphObjectManager
@@ -185,8 +185,8 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		IIGraphRef AddReference_ImplIGraphObjectManager(IIGraphNode maker, IIGraphNode target, SvReferenceType type)
 		{
-			IIGraphRef _result = Impl.AddReference(((IImplementable) maker)==(null)?(null):(IIGraphNode)((IIGraphNode)((IImplementable) maker).Implementation), 
-													   ((IImplementable) target)==(null)?(null):(IIGraphNode)((IIGraphNode)((IImplementable) target).Implementation), type);
+			IIGraphRef _result = Impl.AddReference((maker)==(null)?(null):((IIGraphNode)maker.Implementation), 
+													   (target)==(null)?(null):((IIGraphNode)target.Implementation), type);
 	
 			return _result;
 		} // AddReference_ImplIGraphObjectManager
@@ -209,8 +209,8 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		IIGraphRef AddRelationship_ImplIGraphObjectManager(IIGraphNode maker, IAnimatable target, int id, SvRelationshipType type)
 		{
-			IIGraphRef _result = Impl.AddRelationship(((IImplementable) maker)==(null)?(null):(IIGraphNode)((IIGraphNode)((IImplementable) maker).Implementation), 
-														  ((IImplementable) target)==(null)?(null):(IAnimatable)((IAnimatable)((IImplementable) target).Implementation), id, type);
+			IIGraphRef _result = Impl.AddRelationship((maker)==(null)?(null):((IIGraphNode)maker.Implementation), 
+														  (target)==(null)?(null):((IAnimatable)target.Implementation), id, type);
 	
 			return _result;
 		} // AddRelationship_ImplIGraphObjectManager
@@ -258,7 +258,7 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		void SvSelectInMaterialEditor_ImplIGraphObjectManager(IIGraphNode gNode)
 		{
-			Impl.SvSelectInMaterialEditor(((IImplementable) gNode)==(null)?(null):(IIGraphNode)((IIGraphNode)((IImplementable) gNode).Implementation));
+			Impl.SvSelectInMaterialEditor((gNode)==(null)?(null):((IIGraphNode)gNode.Implementation));
 	
 		} // SvSelectInMaterialEditor_ImplIGraphObjectManager
 	
@@ -283,7 +283,7 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		void SvSetCurEditObject_ImplIGraphObjectManager(IIGraphNode gNode)
 		{
-			Impl.SvSetCurEditObject(((IImplementable) gNode)==(null)?(null):(IIGraphNode)((IIGraphNode)((IImplementable) gNode).Implementation));
+			Impl.SvSetCurEditObject((gNode)==(null)?(null):((IIGraphNode)gNode.Implementation));
 	
 		} // SvSetCurEditObject_ImplIGraphObjectManager
 	
@@ -312,7 +312,7 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		bool SvIsCurEditObject_ImplIGraphObjectManager(IIGraphNode gNode)
 		{
-			bool _result = Impl.SvIsCurEditObject(((IImplementable) gNode)==(null)?(null):(IIGraphNode)((IIGraphNode)((IImplementable) gNode).Implementation));
+			bool _result = Impl.SvIsCurEditObject((gNode)==(null)?(null):((IIGraphNode)gNode.Implementation));
 	
 			return _result;
 		} // SvIsCurEditObject_ImplIGraphObjectManager
@@ -340,8 +340,8 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		bool ApplyModifier_ImplIGraphObjectManager(IIGraphNode gModNode, IIGraphNode gParentNode)
 		{
-			bool _result = Impl.ApplyModifier(((IImplementable) gModNode)==(null)?(null):(IIGraphNode)((IIGraphNode)((IImplementable) gModNode).Implementation), 
-												  ((IImplementable) gParentNode)==(null)?(null):(IIGraphNode)((IIGraphNode)((IImplementable) gParentNode).Implementation));
+			bool _result = Impl.ApplyModifier((gModNode)==(null)?(null):((IIGraphNode)gModNode.Implementation), 
+												  (gParentNode)==(null)?(null):((IIGraphNode)gParentNode.Implementation));
 	
 			return _result;
 		} // ApplyModifier_ImplIGraphObjectManager
@@ -369,7 +369,7 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		bool DeleteModifier_ImplIGraphObjectManager(IIGraphNode gNode)
 		{
-			bool _result = Impl.DeleteModifier(((IImplementable) gNode)==(null)?(null):(IIGraphNode)((IIGraphNode)((IImplementable) gNode).Implementation));
+			bool _result = Impl.DeleteModifier((gNode)==(null)?(null):((IIGraphNode)gNode.Implementation));
 	
 			return _result;
 		} // DeleteModifier_ImplIGraphObjectManager
@@ -393,8 +393,8 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		bool ApplyController_ImplIGraphObjectManager(IIGraphNode gSrcNode, IIGraphNode gDestNode)
 		{
-			bool _result = Impl.ApplyController(((IImplementable) gSrcNode)==(null)?(null):(IIGraphNode)((IIGraphNode)((IImplementable) gSrcNode).Implementation), 
-													((IImplementable) gDestNode)==(null)?(null):(IIGraphNode)((IIGraphNode)((IImplementable) gDestNode).Implementation));
+			bool _result = Impl.ApplyController((gSrcNode)==(null)?(null):((IIGraphNode)gSrcNode.Implementation), 
+													(gDestNode)==(null)?(null):((IIGraphNode)gDestNode.Implementation));
 	
 			return _result;
 		} // ApplyController_ImplIGraphObjectManager
@@ -443,7 +443,7 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		void SvInvalidateNode_ImplIGraphObjectManager(IIGraphNode gNode)
 		{
-			Impl.SvInvalidateNode(((IImplementable) gNode)==(null)?(null):(IIGraphNode)((IIGraphNode)((IImplementable) gNode).Implementation));
+			Impl.SvInvalidateNode((gNode)==(null)?(null):((IIGraphNode)gNode.Implementation));
 	
 		} // SvInvalidateNode_ImplIGraphObjectManager
 	

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
 	
 		public object Implementation
 		{
-			get { return ((IImplementable) impl).Implementation; }
+			get { return impl.Implementation; }
 		} // Implementation
 	
 		IntPtr INativeObject.NativePointer
@@ -59,8 +59,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public bool Equals(IIGraphRef other)
 		{
-			if ((object) other==null) return false;
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			if (other==null) return false;
+			return Implementation.Equals(other.Implementation);
 		} // Equals
 	}
 }

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		void SetGripActive_ImplIGripManager(IIBaseGrip grip)
 		{
-			Impl.SetGripActive(((IImplementable) grip)==(null)?(null):(IIBaseGrip)((IIBaseGrip)((IImplementable) grip).Implementation));
+			Impl.SetGripActive((grip)==(null)?(null):((IIBaseGrip)grip.Implementation));
 	
 		} // SetGripActive_ImplIGripManager
 	
@@ -743,7 +743,7 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		void RegisterGripChangedCallback_ImplIGripManager(IGripChangedCallback cB)
 		{
-			Impl.RegisterGripChangedCallback(((IImplementable) cB)==(null)?(null):(IGripChangedCallback)((IGripChangedCallback)((IImplementable) cB).Implementation));
+			Impl.RegisterGripChangedCallback((cB)==(null)?(null):((IGripChangedCallback)cB.Implementation));
 	
 		} // RegisterGripChangedCallback_ImplIGripManager
 	
@@ -772,7 +772,7 @@ namespace Autodesk.Max.Remoting
 		[__DocGenerated(false)]
 		void UnRegisterGripChangedCallback_ImplIGripManager(IGripChangedCallback cB)
 		{
-			Impl.UnRegisterGripChangedCallback(((IImplementable) cB)==(null)?(null):(IGripChangedCallback)((IGripChangedCallback)((IImplementable) cB).Implementation));
+			Impl.UnRegisterGripChangedCallback((cB)==(null)?(null):((IGripChangedCallback)cB.Implementation));
 	
 		} // UnRegisterGripChangedCallback_ImplIGripManager
 	

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{
 				// Throws if impl does not implement IImplementable, since the cast is unchecked.
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 			
 			// Equality compares real objects, so two proxies over one guest are equal; other must
 			// implement IImplementable.
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -98,7 +98,7 @@ private void Rsvp_ImplIGuest(IIHost  host, IIGeomImp  return_envelope, IMatrix3 
 {
    // Each non-null argument must implement IImplementable, or the as-cast yields null and the
    // member access throws; null stays null.
-   impl.Rsvp( (host != null) ? (IIHost)((host as IImplementable).Implementation) : null, (return_envelope != null) ? (IIGeomImp)((return_envelope as IImplementable).Implementation) : null, (tm != null) ? (IMatrix3)((tm as IImplementable).Implementation) : null);
+   impl.Rsvp( (host != null) ? (IIHost)(host.Implementation) : null, (return_envelope != null) ? (IIGeomImp)(return_envelope.Implementation) : null, (tm != null) ? (IMatrix3)(tm.Implementation) : null);
 }
 		#endregion
 	}

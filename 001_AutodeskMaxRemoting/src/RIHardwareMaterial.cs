@@ -81,7 +81,7 @@ private void SetDiffuseColor_ImplIHardwareMaterial(IColor  c, float  alpha)
 {
    // c must implement IImplementable if non-null, or the member access throws
    // NullReferenceException; a null c is passed on as null.
-   Impl.SetDiffuseColor( (c != null) ? (IColor)((c as IImplementable).Implementation) : null, alpha);
+   Impl.SetDiffuseColor( (c != null) ? (IColor)(c.Implementation) : null, alpha);
 }		private delegate void SetDiffuseColorHandler_ (IPoint3  c, float  alpha);
 public void SetDiffuseColor(IPoint3  c, float  alpha)
 {
@@ -97,7 +97,7 @@ private void SetDiffuseColor_ImplIHardwareMaterial(IPoint3  c, float  alpha)
 {
    // Same unwrapping rule as the IColor overload: null passes through, other values must implement
    // IImplementable.
-   Impl.SetDiffuseColor( (c != null) ? (IPoint3)((c as IImplementable).Implementation) : null, alpha);
+   Impl.SetDiffuseColor( (c != null) ? (IPoint3)(c.Implementation) : null, alpha);
 }		private delegate void SetAmbientColorHandler (IColor  c, float  alpha);
 public void SetAmbientColor(IColor  c, float  alpha)
 {
@@ -110,7 +110,7 @@ public void SetAmbientColor(IColor  c, float  alpha)
 private void SetAmbientColor_ImplIHardwareMaterial(IColor  c, float  alpha)
 {
    // The alpha float is forwarded as is; only c is unwrapped.
-   Impl.SetAmbientColor( (c != null) ? (IColor)((c as IImplementable).Implementation) : null, alpha);
+   Impl.SetAmbientColor( (c != null) ? (IColor)(c.Implementation) : null, alpha);
 }		private delegate void SetAmbientColorHandler_ (IPoint3  c, float  alpha);
 public void SetAmbientColor(IPoint3  c, float  alpha)
 {
@@ -122,7 +122,7 @@ public void SetAmbientColor(IPoint3  c, float  alpha)
 }
 private void SetAmbientColor_ImplIHardwareMaterial(IPoint3  c, float  alpha)
 {
-   Impl.SetAmbientColor( (c != null) ? (IPoint3)((c as IImplementable).Implementation) : null, alpha);
+   Impl.SetAmbientColor( (c != null) ? (IPoint3)(c.Implementation) : null, alpha);
 }		private delegate void SetSpecularColorHandler (IColor  c, float  alpha);
 public void SetSpecularColor(IColor  c, float  alpha)
 {
@@ -134,7 +134,7 @@ public void SetSpecularColor(IColor  c, float  alpha)
 }
 private void SetSpecularColor_ImplIHardwareMaterial(IColor  c, float  alpha)
 {
-   Impl.SetSpecularColor( (c != null) ? (IColor)((c as IImplementable).Implementation) : null, alpha);
+   Impl.SetSpecularColor( (c != null) ? (IColor)(c.Implementation) : null, alpha);
 }		private delegate void SetSpecularColorHandler_ (IPoint3  c, float  alpha);
 public void SetSpecularColor(IPoint3  c, float  alpha)
 {
@@ -146,7 +146,7 @@ public void SetSpecularColor(IPoint3  c, float  alpha)
 }
 private void SetSpecularColor_ImplIHardwareMaterial(IPoint3  c, float  alpha)
 {
-   Impl.SetSpecularColor( (c != null) ? (IPoint3)((c as IImplementable).Implementation) : null, alpha);
+   Impl.SetSpecularColor( (c != null) ? (IPoint3)(c.Implementation) : null, alpha);
 }		private delegate void SetEmissiveColorHandler (IColor  c, float  alpha);
 public void SetEmissiveColor(IColor  c, float  alpha)
 {
@@ -158,7 +158,7 @@ public void SetEmissiveColor(IColor  c, float  alpha)
 }
 private void SetEmissiveColor_ImplIHardwareMaterial(IColor  c, float  alpha)
 {
-   Impl.SetEmissiveColor( (c != null) ? (IColor)((c as IImplementable).Implementation) : null, alpha);
+   Impl.SetEmissiveColor( (c != null) ? (IColor)(c.Implementation) : null, alpha);
 }		private delegate void SetEmissiveColorHandler_ (IPoint3  c, float  alpha);
 public void SetEmissiveColor(IPoint3  c, float  alpha)
 {
@@ -170,7 +170,7 @@ public void SetEmissiveColor(IPoint3  c, float  alpha)
 }
 private void SetEmissiveColor_ImplIHardwareMaterial(IPoint3  c, float  alpha)
 {
-   Impl.SetEmissiveColor( (c != null) ? (IPoint3)((c as IImplementable).Implementation) : null, alpha);
+   Impl.SetEmissiveColor( (c != null) ? (IPoint3)(c.Implementation) : null, alpha);
 }		private delegate void SetSpecularPowerHandler (float  power);
 public void SetSpecularPower(float  power)
 {
@@ -417,7 +417,7 @@ private bool SetPlugin_ImplIHardwareMaterial(IBaseInterface  pPlugin)
 {
 	// A non-null pPlugin must implement IImplementable or this throws; the real plugin, not the
 	// proxy, reaches the material.
-	return Impl.SetPlugin( (pPlugin != null) ? (IBaseInterface)((pPlugin as IImplementable).Implementation) : null);
+	return Impl.SetPlugin( (pPlugin != null) ? (IBaseInterface)(pPlugin.Implementation) : null);
 }		private delegate bool SetINodeHandler (IINode  pINode);
 public bool SetINode(IINode  pINode)
 {
@@ -431,7 +431,7 @@ private bool SetINode_ImplIHardwareMaterial(IINode  pINode)
 {
 	// Same unwrapping as SetPlugin: null passes through, other nodes must implement
 	// IImplementable.
-	return Impl.SetINode( (pINode != null) ? (IINode)((pINode as IImplementable).Implementation) : null);
+	return Impl.SetINode( (pINode != null) ? (IINode)(pINode.Implementation) : null);
 }		private delegate void SetTextureFactorHandler (uint  factor);
 public void SetTextureFactor(uint  factor)
 {

@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Arguments are proxies; the real object is taken from IImplementable before the call,
 			// so a mesh that does not implement IImplementable throws InvalidCastException here.
-			this.Impl.StartObject( (mesh != null) ? (IMesh)((IImplementable)mesh).Implementation : (IMesh)null);
+			this.Impl.StartObject( (mesh != null) ? (IMesh)mesh.Implementation : null);
 		}
 		
 		public void StartObject(IMNMesh mnmesh)
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void StartObject_ImplIHardwareShader(IMNMesh mnmesh)
 		{
-			this.Impl.StartObject( (mnmesh != null) ? (IMNMesh)((IImplementable)mnmesh).Implementation : (IMNMesh)null);
+			this.Impl.StartObject( (mnmesh != null) ? (IMNMesh)mnmesh.Implementation : null);
 		}
 		
 		/// <summary>
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each reference argument is unwrapped on its own, and null is passed through as null
 			// rather than dereferenced.
-			this.Impl.InitializeShaders( (mesh != null) ? (IMesh)((IImplementable)mesh).Implementation : (IMesh)null,  (pbvs != null) ? (IBaseInterface)((IImplementable)pbvs).Implementation : (IBaseInterface)null,  (mtlArray != null) ? (IMaterial)((IImplementable)mtlArray).Implementation : (IMaterial)null,  numMtl,  fn);
+			this.Impl.InitializeShaders( (mesh != null) ? (IMesh)mesh.Implementation : null,  (pbvs != null) ? (IBaseInterface)pbvs.Implementation : null,  (mtlArray != null) ? (IMaterial)mtlArray.Implementation : null,  numMtl,  fn);
 		}
 		
 		public void InitializeShaders(IMNMesh mnmesh, IBaseInterface pbvs, IMaterial mtlArray, int numMtl, GlobalDelegates.Delegate27 fn)
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void InitializeShaders_ImplIHardwareShader(IMNMesh mnmesh, IBaseInterface pbvs, IMaterial mtlArray, int numMtl, GlobalDelegates.Delegate27 fn)
 		{
-			this.Impl.InitializeShaders( (mnmesh != null) ? (IMNMesh)((IImplementable)mnmesh).Implementation : (IMNMesh)null,  (pbvs != null) ? (IBaseInterface)((IImplementable)pbvs).Implementation : (IBaseInterface)null,  (mtlArray != null) ? (IMaterial)((IImplementable)mtlArray).Implementation : (IMaterial)null,  numMtl,  fn);
+			this.Impl.InitializeShaders( (mnmesh != null) ? (IMNMesh)mnmesh.Implementation : null,  (pbvs != null) ? (IBaseInterface)pbvs.Implementation : null,  (mtlArray != null) ? (IMaterial)mtlArray.Implementation : null,  numMtl,  fn);
 		}
 		
 		public bool CanTryStrips { 
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The proxy m is unwrapped to its implementation, so the shader stores the real
 			// material and not this wrapper.
-			this.Impl.SetMaterial( (m != null) ? (IMaterial)((IImplementable)m).Implementation : (IMaterial)null,  index);
+			this.Impl.SetMaterial( (m != null) ? (IMaterial)m.Implementation : null,  index);
 		}
 		
 		public int GetNumMultiPass(int numMtl)
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void DrawMeshStrips_ImplIHardwareShader(IMeshData data, GlobalDelegates.Delegate27 fn)
 		{
-			this.Impl.DrawMeshStrips( (data != null) ? (IMeshData)((IImplementable)data).Implementation : (IMeshData)null,  fn);
+			this.Impl.DrawMeshStrips( (data != null) ? (IMeshData)data.Implementation : null,  fn);
 		}
 		
 		public void DrawWireMesh(IWireMeshData data, GlobalDelegates.Delegate27 fn)
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void DrawWireMesh_ImplIHardwareShader(IWireMeshData data, GlobalDelegates.Delegate27 fn)
 		{
-			this.Impl.DrawWireMesh( (data != null) ? (IWireMeshData)((IImplementable)data).Implementation : (IWireMeshData)null,  fn);
+			this.Impl.DrawWireMesh( (data != null) ? (IWireMeshData)data.Implementation : null,  fn);
 		}
 		
 		public void StartLines(IWireMeshData data)
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void StartLines_ImplIHardwareShader(IWireMeshData data)
 		{
-			this.Impl.StartLines( (data != null) ? (IWireMeshData)((IImplementable)data).Implementation : (IWireMeshData)null);
+			this.Impl.StartLines( (data != null) ? (IWireMeshData)data.Implementation : null);
 		}
 		
 		/// <summary>
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void StartTriangles_ImplIHardwareShader(IMeshFaceData data)
 		{
-			this.Impl.StartTriangles( (data != null) ? (IMeshFaceData)((IImplementable)data).Implementation : (IMeshFaceData)null);
+			this.Impl.StartTriangles( (data != null) ? (IMeshFaceData)data.Implementation : null);
 		}
 		
 		/// <summary>
@@ -343,7 +343,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void EndObject_ImplIHardwareShader(IMesh mesh)
 		{
-			this.Impl.EndObject( (mesh != null) ? (IMesh)((IImplementable)mesh).Implementation : (IMesh)null);
+			this.Impl.EndObject( (mesh != null) ? (IMesh)mesh.Implementation : null);
 		}
 		
 		public void EndObject(IMNMesh mnmesh)
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void EndObject_ImplIHardwareShader(IMNMesh mnmesh)
 		{
-			this.Impl.EndObject( (mnmesh != null) ? (IMNMesh)((IImplementable)mnmesh).Implementation : (IMNMesh)null);
+			this.Impl.EndObject( (mnmesh != null) ? (IMNMesh)mnmesh.Implementation : null);
 		}
 		
 		/// <summary>

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
 		/// Implementation is taken from the wrapped object, so it is the innermost real object even
 		/// when impl is itself a proxy.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
 		/// <summary>
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override int GetHashCode() { return this.Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IIHost); }
-		public bool Equals(IIHost other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(IIHost other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
 		#endregion
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void Accomodate_ImplIHost(IIGeomImp guestrep, IMatrix3 tm, IHitRecord rec)
 		{
-			this.Impl.Accomodate( (guestrep != null) ? (IIGeomImp)((IImplementable)guestrep).Implementation : (IIGeomImp)null,  (tm != null) ? (IMatrix3)((IImplementable)tm).Implementation : (IMatrix3)null,  (rec != null) ? (IHitRecord)((IImplementable)rec).Implementation : (IHitRecord)null);
+			this.Impl.Accomodate( (guestrep != null) ? (IIGeomImp)guestrep.Implementation : null,  (tm != null) ? (IMatrix3)tm.Implementation : null,  (rec != null) ? (IHitRecord)rec.Implementation : null);
 		}
 		
 		public bool Locate(IINode host, IControl c, IMatrix3 oldP, IMatrix3 newP)
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool Locate_ImplIHost(IINode host, IControl c, IMatrix3 oldP, IMatrix3 newP)
 		{
-			return this.Impl.Locate( (host != null) ? (IINode)((IImplementable)host).Implementation : (IINode)null,  (c != null) ? (IControl)((IImplementable)c).Implementation : (IControl)null,  (oldP != null) ? (IMatrix3)((IImplementable)oldP).Implementation : (IMatrix3)null,  (newP != null) ? (IMatrix3)((IImplementable)newP).Implementation : (IMatrix3)null);
+			return this.Impl.Locate( (host != null) ? (IINode)host.Implementation : null,  (c != null) ? (IControl)c.Implementation : null,  (oldP != null) ? (IMatrix3)oldP.Implementation : null,  (newP != null) ? (IMatrix3)newP.Implementation : null);
 		}
 		
 		private delegate void AccomodateHandler(IIGeomImp guestrep, IMatrix3 tm, IHitRecord rec);

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
 		private    bool SetPathProperty_ImplIICEFlowFileBirthSetup(IINode _node, string _path) {
 			// Unwrapping runs on the owning thread, so the implementation receives its own node
 			// object.
-			return Impl.SetPathProperty((_node==null)?null:(IINode)((_node as IImplementable).Implementation), _path);
+			return Impl.SetPathProperty((_node==null)?null:(IINode)(_node.Implementation), _path);
 		}
 		#endregion // member functions
 	} 

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private    int SetShape_ImplIICEFlowShapeControl(IINode shapeLib, int shape) {
-			return Impl.SetShape((shapeLib==null)?null:(IINode)((shapeLib as IImplementable).Implementation), shape);
+			return Impl.SetShape((shapeLib==null)?null:(IINode)(shapeLib.Implementation), shape);
 		}
 		#endregion // member functions
 	} 

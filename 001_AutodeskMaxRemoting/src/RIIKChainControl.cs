@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation
         {
             // Throws if the wrapped implementation does not implement IImplementable.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         /// <summary>
@@ -80,13 +80,13 @@ namespace Autodesk.Max.Remoting
         /// <returns>whether they are equal</returns>
         public bool Equals(IIIKChainControl other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
             // Two proxies are equal when they wrap the same underlying object, so a new wrapper
             // returned for the same native controller compares equal to an earlier one. The
             // argument must implement IImplementable; another IIKChainControl that does not will
             // fail the cast and throw.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
         {
             // The interval proxy is unwrapped so the native call fills the host interval the
             // caller passed in; a null interval is forwarded as null.
-            return Impl.TwistHStartAngle(param0, param1 != null ? (Autodesk.Max.IInterval)(param1 as IImplementable).Implementation : null);
+            return Impl.TwistHStartAngle(param0, param1 != null ? (Autodesk.Max.IInterval)param1.Implementation : null);
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
 
         private float TwistHEndAngle_ImplIIKChainControl(int param0, IInterval param1)
         {
-            return Impl.TwistHEndAngle(param0, param1 != null ? (Autodesk.Max.IInterval)(param1 as IImplementable).Implementation : null);
+            return Impl.TwistHEndAngle(param0, param1 != null ? (Autodesk.Max.IInterval)param1.Implementation : null);
         }
 
         /// <summary>
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Remoting
         private IPoint3 ChainNormal_ImplIIKChainControl(int t, IInterval valid)
         {
             // A null interval is forwarded as null after the proxy is unwrapped.
-            return Impl.ChainNormal(t, valid != null ? (Autodesk.Max.IInterval)(valid as IImplementable).Implementation : null);
+            return Impl.ChainNormal(t, valid != null ? (Autodesk.Max.IInterval)valid.Implementation : null);
         }
 
         /// <summary>
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting
 
         private float SwivelAngle_ImplIIKChainControl(int param0, IInterval param1)
         {
-            return Impl.SwivelAngle(param0, param1 != null ? (Autodesk.Max.IInterval)(param1 as IImplementable).Implementation : null);
+            return Impl.SwivelAngle(param0, param1 != null ? (Autodesk.Max.IInterval)param1.Implementation : null);
         }
 
         /// <summary>
@@ -422,7 +422,7 @@ namespace Autodesk.Max.Remoting
         {
             // The interval receives the span over which the enabled state holds; a null interval
             // is forwarded as null.
-            return Impl.SolverEnabled(param0, param1 != null ? (Autodesk.Max.IInterval)(param1 as IImplementable).Implementation : null);
+            return Impl.SolverEnabled(param0, param1 != null ? (Autodesk.Max.IInterval)param1.Implementation : null);
         }
 
         /// <summary>
@@ -545,7 +545,7 @@ namespace Autodesk.Max.Remoting
             // interval or matrix is passed through as null. Each argument must implement
             // IImplementable, or the "as" yields null and the cast of Implementation throws
             // NullReferenceException.
-            return Impl.AcquireGoal(param0, param1 != null ? (Autodesk.Max.IInterval)(param1 as IImplementable).Implementation : null, parent_of_start_joint != null ? (Autodesk.Max.IMatrix3)(parent_of_start_joint as IImplementable).Implementation : null);
+            return Impl.AcquireGoal(param0, param1 != null ? (Autodesk.Max.IInterval)param1.Implementation : null, parent_of_start_joint != null ? (Autodesk.Max.IMatrix3)parent_of_start_joint.Implementation : null);
         }
 
 #region delegates

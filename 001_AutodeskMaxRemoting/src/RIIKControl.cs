@@ -33,7 +33,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		/// Forwards to the wrapped object's Implementation, so wrappers nested to any depth resolve
 		/// to the same underlying host object.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		/// <summary>
 		/// The pointer comes from the underlying host object, so every wrapper around one
 		/// controller reports the same native pointer.
@@ -54,12 +54,12 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		{
 			// The object cast avoids any overloaded == operator, so only a true null reference
 			// returns false.
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// Two wrappers are equal when they reach the same underlying object, even if they use
 			// different sync objects. The other side must implement IImplementable, or the cast
 			// yields null and throws.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		private delegate bool DofActiveHandler(Autodesk.Max.IKSys.DofAxis param0);
 		public bool DofActive(Autodesk.Max.IKSys.DofAxis param0)
@@ -74,7 +74,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private bool DofActive_ImplIIKControl(Autodesk.Max.IKSys.DofAxis param0)
 		{
-			return Impl.DofActive((Autodesk.Max.IKSys.DofAxis)param0);
+			return Impl.DofActive(param0);
 		}
 		private delegate Autodesk.Max.IKSys.IDofSet ActiveTransHandler();
 		public Autodesk.Max.IKSys.IDofSet ActiveTrans { 
@@ -132,7 +132,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private IINodeTab IKChains_ImplIIKControl(Autodesk.Max.IKSys.JointType param0)
 		{
-			return Impl.IKChains((Autodesk.Max.IKSys.JointType)param0);
+			return Impl.IKChains(param0);
 		}
 		private delegate bool DofLowerLimitedHandler(Autodesk.Max.IKSys.DofAxis param0);
 		public bool DofLowerLimited(Autodesk.Max.IKSys.DofAxis param0)
@@ -145,7 +145,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private bool DofLowerLimited_ImplIIKControl(Autodesk.Max.IKSys.DofAxis param0)
 		{
-			return Impl.DofLowerLimited((Autodesk.Max.IKSys.DofAxis)param0);
+			return Impl.DofLowerLimited(param0);
 		}
 		private delegate bool DofUpperLimitedHandler(Autodesk.Max.IKSys.DofAxis param0);
 		public bool DofUpperLimited(Autodesk.Max.IKSys.DofAxis param0)
@@ -158,7 +158,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private bool DofUpperLimited_ImplIIKControl(Autodesk.Max.IKSys.DofAxis param0)
 		{
-			return Impl.DofUpperLimited((Autodesk.Max.IKSys.DofAxis)param0);
+			return Impl.DofUpperLimited(param0);
 		}
 		private delegate IPoint2 DofLimitsHandler(Autodesk.Max.IKSys.DofAxis param0);
 		public IPoint2 DofLimits(Autodesk.Max.IKSys.DofAxis param0)
@@ -171,7 +171,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private IPoint2 DofLimits_ImplIIKControl(Autodesk.Max.IKSys.DofAxis param0)
 		{
-			return Impl.DofLimits((Autodesk.Max.IKSys.DofAxis)param0);
+			return Impl.DofLimits(param0);
 		}
 		private delegate IPoint3 TransLowerLimitsHandler();
 		public IPoint3 TransLowerLimits { 
@@ -239,7 +239,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private bool IKBound_ImplIIKControl(int t, Autodesk.Max.IKSys.JointType jt)
 		{
-			return Impl.IKBound(t, (Autodesk.Max.IKSys.JointType)jt);
+			return Impl.IKBound(t, jt);
 		}
 		private delegate IControl FKSubControllerHandler();
 		public IControl FKSubController { 
@@ -247,7 +247,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 			{
 				// Unlike the other getters, there is no direct null check here. UpCast receives
 				// the raw result, including null, and chooses the wrapper.
-				return (IControl)Utilities.UpCast((object)(InvokeRequired ? (IControl)Invoke(new FKSubControllerHandler(FKSubController_ImplIIKControl), new object[] {}) : FKSubController_ImplIIKControl()), __Sync);
+				return (IControl)Utilities.UpCast((InvokeRequired ? (IControl)Invoke(new FKSubControllerHandler(FKSubController_ImplIIKControl), new object[] {}) : FKSubController_ImplIIKControl()), __Sync);
 			}
 		}
 		private IControl FKSubController_ImplIIKControl()
@@ -283,7 +283,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 			// Wrapped arguments are unwrapped on the owning thread just before the host call. The
 			// argument must implement IImplementable, or the as-cast gives null and dereferencing
 			// it throws.
-			return Impl.PrefPosition(t, (validityInterval == null ? null : (IInterval)(validityInterval as IImplementable).Implementation));
+			return Impl.PrefPosition(t, (validityInterval == null ? null : (IInterval)validityInterval.Implementation));
 		}
 		private delegate IPoint3 PrefRotationHandler(int t, IInterval validityInterval);
 		public IPoint3 PrefRotation(int t, IInterval validityInterval)
@@ -294,7 +294,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private IPoint3 PrefRotation_ImplIIKControl(int t, IInterval validityInterval)
 		{
-			return Impl.PrefRotation(t, (validityInterval == null ? null : (IInterval)(validityInterval as IImplementable).Implementation));
+			return Impl.PrefRotation(t, (validityInterval == null ? null : (IInterval)validityInterval.Implementation));
 		}
 		private delegate IPoint3 TransValuesHandler(int param0, IInterval param1);
 		public IPoint3 TransValues(int param0, IInterval param1)
@@ -305,7 +305,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private IPoint3 TransValues_ImplIIKControl(int param0, IInterval param1)
 		{
-			return Impl.TransValues((int)param0, (param1 == null ? null : (IInterval)(param1 as IImplementable).Implementation));
+			return Impl.TransValues(param0, (param1 == null ? null : (IInterval)param1.Implementation));
 		}
 		private delegate IPoint3 RotValuesHandler(int param0, IInterval param1);
 		public IPoint3 RotValues(int param0, IInterval param1)
@@ -316,7 +316,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private IPoint3 RotValues_ImplIIKControl(int param0, IInterval param1)
 		{
-			return Impl.RotValues((int)param0, (param1 == null ? null : (IInterval)(param1 as IImplementable).Implementation));
+			return Impl.RotValues(param0, (param1 == null ? null : (IInterval)param1.Implementation));
 		}
 		private delegate void AssignTransHandler(IPoint3 param0, IInterval param1);
 		public void AssignTrans(IPoint3 param0, IInterval param1)
@@ -331,7 +331,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		{
 			// Both arguments are unwrapped on the owning thread. Either one may be null, and null
 			// is forwarded as is.
-			Impl.AssignTrans((param0 == null ? null : (IPoint3)(param0 as IImplementable).Implementation), (param1 == null ? null : (IInterval)(param1 as IImplementable).Implementation));
+			Impl.AssignTrans((param0 == null ? null : (IPoint3)param0.Implementation), (param1 == null ? null : (IInterval)param1.Implementation));
 		}
 		private delegate void AssignRotHandler(IPoint3 param0, IInterval param1);
 		public void AssignRot(IPoint3 param0, IInterval param1)
@@ -344,7 +344,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private void AssignRot_ImplIIKControl(IPoint3 param0, IInterval param1)
 		{
-			Impl.AssignRot((param0 == null ? null : (IPoint3)(param0 as IImplementable).Implementation), (param1 == null ? null : (IInterval)(param1 as IImplementable).Implementation));
+			Impl.AssignRot((param0 == null ? null : (IPoint3)param0.Implementation), (param1 == null ? null : (IInterval)param1.Implementation));
 		}
 		private delegate void AssignActiveTransHandler(IPoint3 param0, IInterval param1);
 		public void AssignActiveTrans(IPoint3 param0, IInterval param1)
@@ -357,7 +357,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private void AssignActiveTrans_ImplIIKControl(IPoint3 param0, IInterval param1)
 		{
-			Impl.AssignActiveTrans((param0 == null ? null : (IPoint3)(param0 as IImplementable).Implementation), (param1 == null ? null : (IInterval)(param1 as IImplementable).Implementation));
+			Impl.AssignActiveTrans((param0 == null ? null : (IPoint3)param0.Implementation), (param1 == null ? null : (IInterval)param1.Implementation));
 		}
 		private delegate void AssignActiveRotHandler(IPoint3 param0, IInterval param1);
 		public void AssignActiveRot(IPoint3 param0, IInterval param1)
@@ -370,7 +370,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private void AssignActiveRot_ImplIIKControl(IPoint3 param0, IInterval param1)
 		{
-			Impl.AssignActiveRot((param0 == null ? null : (IPoint3)(param0 as IImplementable).Implementation), (param1 == null ? null : (IInterval)(param1 as IImplementable).Implementation));
+			Impl.AssignActiveRot((param0 == null ? null : (IPoint3)param0.Implementation), (param1 == null ? null : (IInterval)param1.Implementation));
 		}
 		/// <summary>
 		/// The trailing underscore keeps this delegate's name apart from the two-argument
@@ -389,7 +389,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		{
 			// The float array is passed by reference without being copied. Its length and layout
 			// are left for the host to check against the DOF set.
-			Impl.AssignActiveTrans((param0 == null ? null : (Autodesk.Max.IKSys.IDofSet)(param0 as IImplementable).Implementation), (float[])param1, (param2 == null ? null : (IInterval)(param2 as IImplementable).Implementation));
+			Impl.AssignActiveTrans((param0 == null ? null : (Autodesk.Max.IKSys.IDofSet)param0.Implementation), param1, (param2 == null ? null : (IInterval)param2.Implementation));
 		}
 		/// <summary>
 		/// The trailing underscore keeps this delegate's name apart from the two-argument
@@ -406,7 +406,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private void AssignActiveRot_ImplIIKControl(Autodesk.Max.IKSys.IDofSet param0, float[] param1, IInterval param2)
 		{
-			Impl.AssignActiveRot((param0 == null ? null : (Autodesk.Max.IKSys.IDofSet)(param0 as IImplementable).Implementation), (float[])param1, (param2 == null ? null : (IInterval)(param2 as IImplementable).Implementation));
+			Impl.AssignActiveRot((param0 == null ? null : (Autodesk.Max.IKSys.IDofSet)param0.Implementation), param1, (param2 == null ? null : (IInterval)param2.Implementation));
 		}
 		/// <summary>
 		/// Fire-and-wait: Invoke blocks even though nothing is returned, so the host has applied
@@ -423,7 +423,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private void SetTransValid_ImplIIKControl(IInterval valid)
 		{
-			Impl.SetTransValid((valid == null ? null : (IInterval)(valid as IImplementable).Implementation));
+			Impl.SetTransValid((valid == null ? null : (IInterval)valid.Implementation));
 		}
 		private delegate void SetRotValidHandler(IInterval valid);
 		public void SetRotValid(IInterval valid)
@@ -436,7 +436,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private void SetRotValid_ImplIIKControl(IInterval valid)
 		{
-			Impl.SetRotValid((valid == null ? null : (IInterval)(valid as IImplementable).Implementation));
+			Impl.SetRotValid((valid == null ? null : (IInterval)valid.Implementation));
 		}
 		private delegate void SetTRValidHandler(IInterval valid);
 		public void SetTRValid(IInterval valid)
@@ -449,7 +449,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private void SetTRValid_ImplIIKControl(IInterval valid)
 		{
-			Impl.SetTRValid((valid == null ? null : (IInterval)(valid as IImplementable).Implementation));
+			Impl.SetTRValid((valid == null ? null : (IInterval)valid.Implementation));
 		}
 		private delegate void SetPrefTransHandler(IPoint3 val, int t);
 		public void SetPrefTrans(IPoint3 val, int t)
@@ -462,7 +462,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private void SetPrefTrans_ImplIIKControl(IPoint3 val, int t)
 		{
-			Impl.SetPrefTrans((val == null ? null : (IPoint3)(val as IImplementable).Implementation), (int)t);
+			Impl.SetPrefTrans((val == null ? null : (IPoint3)val.Implementation), t);
 		}
 		private delegate void SetPrefRotHandler(IPoint3 val, int t);
 		public void SetPrefRot(IPoint3 val, int t)
@@ -475,7 +475,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private void SetPrefRot_ImplIIKControl(IPoint3 val, int t)
 		{
-			Impl.SetPrefRot((val == null ? null : (IPoint3)(val as IImplementable).Implementation), (int)t);
+			Impl.SetPrefRot((val == null ? null : (IPoint3)val.Implementation), t);
 		}
 		private delegate void SetPrefTRHandler(IPoint3 trans, IPoint3 rot, int t);
 		/// <summary>
@@ -492,7 +492,7 @@ public  class RIIKControl : Proxy, IImplementable, IIIKControl, System.IEquatabl
 		}
 		private void SetPrefTR_ImplIIKControl(IPoint3 trans, IPoint3 rot, int t)
 		{
-			Impl.SetPrefTR((trans == null ? null : (IPoint3)(trans as IImplementable).Implementation), (rot == null ? null : (IPoint3)(rot as IImplementable).Implementation), (int)t);
+			Impl.SetPrefTR((trans == null ? null : (IPoint3)trans.Implementation), (rot == null ? null : (IPoint3)rot.Implementation), t);
 		}
 	}
 }

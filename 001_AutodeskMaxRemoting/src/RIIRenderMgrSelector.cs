@@ -16,6 +16,6 @@ namespace Autodesk.Max.Remoting
 		/// that does not implement IImplementable makes the as-cast yield null and the member
 		/// access throw.
 		/// </summary>
-		private bool IsSelected_ImplIIRenderMgrSelector(global::Autodesk.Max.IINode pINode) => Impl.IsSelected(pINode is null ? null : (global::Autodesk.Max.IINode)(pINode as global::Autodesk.Max.IImplementable).Implementation);
+		private bool IsSelected_ImplIIRenderMgrSelector(global::Autodesk.Max.IINode pINode) => Impl.IsSelected(pINode is null ? null : (global::Autodesk.Max.IINode)pINode.Implementation);
 	}
 }

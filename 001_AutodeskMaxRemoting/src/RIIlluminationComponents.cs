@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// illumComp is passed as its implementation, so the real object is the one that gets
 			// filled in, not this proxy.
-			return this.Impl.Illuminate( (sc != null) ? (IShadeContext)((IImplementable)sc).Implementation : (IShadeContext)null,  (normal != null) ? (IPoint3)((IImplementable)normal).Implementation : (IPoint3)null,  (illumComp != null) ? (IIlluminateComponents)((IImplementable)illumComp).Implementation : (IIlluminateComponents)null);
+			return this.Impl.Illuminate( (sc != null) ? (IShadeContext)sc.Implementation : null,  (normal != null) ? (IPoint3)normal.Implementation : null,  (illumComp != null) ? (IIlluminateComponents)illumComp.Implementation : null);
 		}
 		
 		private delegate bool IlluminateHandler(IShadeContext sc, IPoint3 normal, IIlluminateComponents illumComp);

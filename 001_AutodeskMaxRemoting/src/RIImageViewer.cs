@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting
         var result = (InvokeRequired) ? (IDADMgr)Invoke(new DADMgrHandler(delegate
         {
           return DADMgr_ImplIImageViewer();
-        })) : (IDADMgr)DADMgr_ImplIImageViewer();
+        })) : DADMgr_ImplIImageViewer();
         if (result == null)
           return null;
         // The new wrapper shares this proxy's sync object, so calls on it are marshalled to the
@@ -277,7 +277,7 @@ namespace Autodesk.Max.Remoting
       // Unwraps the caller's proxy before handing it to the viewer. A non-null value that is not
       // IImplementable becomes null through 'as' and then throws NullReferenceException. Null
       // clears the manager.
-      this.Impl.DADMgr = pDADMgr != null ? (IDADMgr)(pDADMgr as IImplementable).Implementation : null;
+      this.Impl.DADMgr = pDADMgr != null ? (IDADMgr)pDADMgr.Implementation : null;
     }
     #endregion
     #region PreEventHandlerCallback
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting
         var result = (InvokeRequired) ? (Autodesk.Max.IImageViewer.IPreEventHandlerCallback)Invoke(new PreEventHandlerCallbackHandler(delegate
         {
           return PreEventHandlerCallback_ImplIImageViewer();
-        })) : (Autodesk.Max.IImageViewer.IPreEventHandlerCallback)PreEventHandlerCallback_ImplIImageViewer();
+        })) : PreEventHandlerCallback_ImplIImageViewer();
         if (result == null)
           return null;
         return new Remoting.IImageViewer.RPreEventHandlerCallback(result, __Sync);
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Remoting
 #pragma warning disable 252,253
       // The callback must be a wrapper exposing IImplementable. The viewer receives the inner
       // object, not the proxy.
-      this.Impl.PreEventHandlerCallback = pPreEventHandlerCB != null ? (Autodesk.Max.IImageViewer.IPreEventHandlerCallback)(pPreEventHandlerCB as IImplementable).Implementation : null;
+      this.Impl.PreEventHandlerCallback = pPreEventHandlerCB != null ? (Autodesk.Max.IImageViewer.IPreEventHandlerCallback)pPreEventHandlerCB.Implementation : null;
     }
     #endregion
     #region PostDisplayCallback
@@ -332,7 +332,7 @@ namespace Autodesk.Max.Remoting
         var result = (InvokeRequired) ? (Autodesk.Max.IImageViewer.IPostDisplayCallback)Invoke(new PostDisplayCallbackHandler(delegate
         {
           return PostDisplayCallback_ImplIImageViewer();
-        })) : (Autodesk.Max.IImageViewer.IPostDisplayCallback)PostDisplayCallback_ImplIImageViewer();
+        })) : PostDisplayCallback_ImplIImageViewer();
         if (result == null)
           return null;
         return new Remoting.IImageViewer.RPostDisplayCallback(result, __Sync);
@@ -361,7 +361,7 @@ namespace Autodesk.Max.Remoting
     private void PostDisplayCallback_ImplIImageViewer(Autodesk.Max.IImageViewer.IPostDisplayCallback pPostDisplayCB)
     {
 #pragma warning disable 252,253
-      this.Impl.PostDisplayCallback = pPostDisplayCB != null ? (Autodesk.Max.IImageViewer.IPostDisplayCallback)(pPostDisplayCB as IImplementable).Implementation : null;
+      this.Impl.PostDisplayCallback = pPostDisplayCB != null ? (Autodesk.Max.IImageViewer.IPostDisplayCallback)pPostDisplayCB.Implementation : null;
     }
     #endregion
     #region GetInterface
@@ -372,7 +372,7 @@ namespace Autodesk.Max.Remoting
       var result = (InvokeRequired) ? (IBaseInterface)Invoke(new GetInterfaceHandler(delegate(IInterface_ID _id)
       {
         return GetInterface_ImplIImageViewer(_id);
-      }), new object[] { id }) : (IBaseInterface)GetInterface_ImplIImageViewer(id);
+      }), new object[] { id }) : GetInterface_ImplIImageViewer(id);
       // UpCast wraps the interface with the same sync object so the caller gets a marshalling
       // proxy back.
       return (IBaseInterface)Utilities.UpCast(result, __Sync);
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting
     {
 #pragma warning disable 252,253
       // The id is unwrapped before the lookup. Null is passed through as null.
-      var returnValue = this.Impl.GetInterface(id != null ? (IInterface_ID)(id as IImplementable).Implementation : null);
+      var returnValue = this.Impl.GetInterface(id != null ? (IInterface_ID)id.Implementation : null);
       return returnValue;
     }
     #endregion

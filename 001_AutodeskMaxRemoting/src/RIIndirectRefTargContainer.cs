@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
     {
 #pragma warning disable 252,253
       // The cast selects the IIIndirectReferenceMaker member on the wrapped object.
-      var returnValue = ((IIIndirectReferenceMaker)Impl).NumIndirectRefs;
+      var returnValue = Impl.NumIndirectRefs;
       return returnValue;
     }
 
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
       var result = (InvokeRequired) ? (IReferenceTarget)Invoke(new GetIndirectReferenceHandlerAutodesk_Max_IIIndirectReferenceMaker(delegate(int _i)
       {
         return GetIndirectReference_ImplIIndirectReferenceMaker(_i);
-      }), new object[] { i }) : (IReferenceTarget)GetIndirectReference_ImplIIndirectReferenceMaker(i);
+      }), new object[] { i }) : GetIndirectReference_ImplIIndirectReferenceMaker(i);
       // The result is rewrapped with the shared sync object, as in RIIndirectReferenceMaker.
       return (IReferenceTarget)Utilities.UpCast(result, __Sync);
     }
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
     private IReferenceTarget GetIndirectReference_ImplIIndirectReferenceMaker(int i)
     {
 #pragma warning disable 252,253
-      var returnValue = ((IIIndirectReferenceMaker)Impl).GetIndirectReference(i);
+      var returnValue = Impl.GetIndirectReference(i);
       return returnValue;
     }
 
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
     private void SetIndirectReference_ImplIIndirectReferenceMaker(int i, IReferenceTarget rtarg)
     {
 #pragma warning disable 252,253
-      ((IIIndirectReferenceMaker)Impl).SetIndirectReference(i, rtarg != null ? (IReferenceTarget)(rtarg as IImplementable).Implementation : null);
+      Impl.SetIndirectReference(i, rtarg != null ? (IReferenceTarget)rtarg.Implementation : null);
     }
 
     int IIIndirectReferenceMaker.RemapIndirectRefOnLoad(int iref)
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
     {
 #pragma warning disable 252,253
       // The remap result comes back from the wrapped object unchanged.
-      var returnValue = ((IIIndirectReferenceMaker)Impl).RemapIndirectRefOnLoad(iref);
+      var returnValue = Impl.RemapIndirectRefOnLoad(iref);
       return returnValue;
     }
 
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
     {
 #pragma warning disable 252,253
       // Unwraps the target before asking the wrapped object whether to keep it.
-      var returnValue = ((IIIndirectReferenceMaker)Impl).ShouldPersistIndirectRef(rtarg != null ? (IReferenceTarget)(rtarg as IImplementable).Implementation : null);
+      var returnValue = Impl.ShouldPersistIndirectRef(rtarg != null ? (IReferenceTarget)rtarg.Implementation : null);
       return returnValue;
     }
     #endregion

@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
       var result = (InvokeRequired) ? (IReferenceTarget)Invoke(new GetIndirectReferenceHandler(delegate(int _i)
       {
         return GetIndirectReference_ImplIIndirectReferenceMaker(_i);
-      }), new object[] { i }) : (IReferenceTarget)GetIndirectReference_ImplIIndirectReferenceMaker(i);
+      }), new object[] { i }) : GetIndirectReference_ImplIIndirectReferenceMaker(i);
       // The target is rewrapped with this proxy's sync object so later calls on it are marshalled
       // too.
       return (IReferenceTarget)Utilities.UpCast(result, __Sync);
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
 #pragma warning disable 252,253
       // The target is unwrapped before it is stored. Null is passed as null, and it must otherwise
       // be IImplementable.
-      this.Impl.SetIndirectReference(i, rtarg != null ? (IReferenceTarget)(rtarg as IImplementable).Implementation : null);
+      this.Impl.SetIndirectReference(i, rtarg != null ? (IReferenceTarget)rtarg.Implementation : null);
     }
     #endregion
     #region RemapIndirectRefOnLoad
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
     {
 #pragma warning disable 252,253
       // The wrapped object decides using the unwrapped target, never the proxy.
-      var returnValue = this.Impl.ShouldPersistIndirectRef(rtarg != null ? (IReferenceTarget)(rtarg as IImplementable).Implementation : null);
+      var returnValue = this.Impl.ShouldPersistIndirectRef(rtarg != null ? (IReferenceTarget)rtarg.Implementation : null);
       return returnValue;
     }
     #endregion

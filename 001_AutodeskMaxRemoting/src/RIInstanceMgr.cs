@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
 #pragma warning disable 252,253
       // A null table is passed through as null. A non-null table that is not IImplementable throws
       // NullReferenceException.
-      var returnValue = this.Impl.CanMakeObjectsUnique(tabNodes != null ? (IINodeTab)(tabNodes as IImplementable).Implementation : null);
+      var returnValue = this.Impl.CanMakeObjectsUnique(tabNodes != null ? (IINodeTab)tabNodes.Implementation : null);
       return returnValue;
     }
     #endregion
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
     private bool MakeObjectsUnique_ImplIInstanceMgr(IINodeTab tabNodes, int iMultiNodeOption)
     {
 #pragma warning disable 252,253
-      var returnValue = this.Impl.MakeObjectsUnique(tabNodes != null ? (IINodeTab)(tabNodes as IImplementable).Implementation : null, iMultiNodeOption);
+      var returnValue = this.Impl.MakeObjectsUnique(tabNodes != null ? (IINodeTab)tabNodes.Implementation : null, iMultiNodeOption);
       return returnValue;
     }
     #endregion
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
 #pragma warning disable 252,253
       // Both tables are unwrapped independently, so either one may be null without affecting the
       // other.
-      var returnValue = this.Impl.CanMakeModifiersUnique(tabNodes != null ? (IINodeTab)(tabNodes as IImplementable).Implementation : null, tabMods != null ? (ITab<IReferenceTarget>)(tabMods as IImplementable).Implementation : null);
+      var returnValue = this.Impl.CanMakeModifiersUnique(tabNodes != null ? (IINodeTab)tabNodes.Implementation : null, tabMods != null ? (ITab<IReferenceTarget>)tabMods.Implementation : null);
       return returnValue;
     }
     #endregion
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting
 #pragma warning disable 252,253
       // Argument order is nodes, modifiers, then option. The Invoke array above uses the same
       // order to match MakeModifiersUniqueHandler.
-      var returnValue = this.Impl.MakeModifiersUnique(tabNodes != null ? (IINodeTab)(tabNodes as IImplementable).Implementation : null, tabMods != null ? (ITab<IReferenceTarget>)(tabMods as IImplementable).Implementation : null, iMultiNodeOption);
+      var returnValue = this.Impl.MakeModifiersUnique(tabNodes != null ? (IINodeTab)tabNodes.Implementation : null, tabMods != null ? (ITab<IReferenceTarget>)tabMods.Implementation : null, iMultiNodeOption);
       return returnValue;
     }
     #endregion
@@ -180,7 +180,7 @@ namespace Autodesk.Max.Remoting
     {
 #pragma warning disable 252,253
       // Controllers follow the same unwrapping rules as modifiers.
-      var returnValue = this.Impl.CanMakeControllersUnique(tabNodes != null ? (IINodeTab)(tabNodes as IImplementable).Implementation : null, tabConts != null ? (ITab<IReferenceTarget>)(tabConts as IImplementable).Implementation : null);
+      var returnValue = this.Impl.CanMakeControllersUnique(tabNodes != null ? (IINodeTab)tabNodes.Implementation : null, tabConts != null ? (ITab<IReferenceTarget>)tabConts.Implementation : null);
       return returnValue;
     }
     #endregion
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting
     private bool MakeControllersUnique_ImplIInstanceMgr(IINodeTab tabNodes, ITab<IReferenceTarget> tabConts, int iMultiNodeOption)
     {
 #pragma warning disable 252,253
-      var returnValue = this.Impl.MakeControllersUnique(tabNodes != null ? (IINodeTab)(tabNodes as IImplementable).Implementation : null, tabConts != null ? (ITab<IReferenceTarget>)(tabConts as IImplementable).Implementation : null, iMultiNodeOption);
+      var returnValue = this.Impl.MakeControllersUnique(tabNodes != null ? (IINodeTab)tabNodes.Implementation : null, tabConts != null ? (ITab<IReferenceTarget>)tabConts.Implementation : null, iMultiNodeOption);
       return returnValue;
     }
     #endregion
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting
     {
 #pragma warning disable 252,253
       // The save stream is unwrapped so the manager writes through the underlying object.
-      var returnValue = this.Impl.Save(isave != null ? (IISave)(isave as IImplementable).Implementation : null);
+      var returnValue = this.Impl.Save(isave != null ? (IISave)isave.Implementation : null);
       return returnValue;
     }
     #endregion
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting
     {
 #pragma warning disable 252,253
       // The load stream is unwrapped before it is handed to the wrapped manager.
-      var returnValue = this.Impl.Load(iload != null ? (IILoad)(iload as IImplementable).Implementation : null);
+      var returnValue = this.Impl.Load(iload != null ? (IILoad)iload.Implementation : null);
       return returnValue;
     }
     #endregion
@@ -266,7 +266,7 @@ namespace Autodesk.Max.Remoting
     {
 #pragma warning disable 252,253
       // Both the source node and the output table are unwrapped. Either one may be null.
-      var returnValue = this.Impl.GetInstances(source != null ? (IINode)(source as IImplementable).Implementation : null, instances != null ? (IINodeTab)(instances as IImplementable).Implementation : null);
+      var returnValue = this.Impl.GetInstances(source != null ? (IINode)source.Implementation : null, instances != null ? (IINodeTab)instances.Implementation : null);
       return returnValue;
     }
     #endregion
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Remoting
 #pragma warning disable 252,253
       // The material is unwrapped before being applied. The returned count is whatever the wrapped
       // manager reports.
-      var returnValue = this.Impl.SetMtlOnInstances(source != null ? (IINode)(source as IImplementable).Implementation : null, newMtl != null ? (IMtl)(newMtl as IImplementable).Implementation : null);
+      var returnValue = this.Impl.SetMtlOnInstances(source != null ? (IINode)source.Implementation : null, newMtl != null ? (IMtl)newMtl.Implementation : null);
       return returnValue;
     }
     #endregion

@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting {
 		private    void SetIIRenderMgr_ImplIInteractiveRender(IIIRenderMgr pIIRenderMgr) {
 			// Unwrapping happens inside the owning-thread call, so only the proxy crosses threads
 			// and the implementation receives its own object.
-			Impl.SetIIRenderMgr((pIIRenderMgr==null)?null:(IIIRenderMgr)((pIIRenderMgr as IImplementable).Implementation));
+			Impl.SetIIRenderMgr((pIIRenderMgr==null)?null:(IIIRenderMgr)(pIIRenderMgr.Implementation));
 		}
 
 		// protocol GetIIRenderMgrI redirect handler
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private    IIIRenderMgr GetIIRenderMgr_ImplIInteractiveRender(IIIRenderMgr pIIRenderMgr) {
-			return Impl.GetIIRenderMgr((pIIRenderMgr==null)?null:(IIIRenderMgr)((pIIRenderMgr as IImplementable).Implementation));
+			return Impl.GetIIRenderMgr((pIIRenderMgr==null)?null:(IIIRenderMgr)(pIIRenderMgr.Implementation));
 		}
 
 		// protocol SetBitmap redirect handler
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private    void SetBitmap_ImplIInteractiveRender(IBitmap pDestBitmap) {
-			Impl.SetBitmap((pDestBitmap==null)?null:(IBitmap)((pDestBitmap as IImplementable).Implementation));
+			Impl.SetBitmap((pDestBitmap==null)?null:(IBitmap)(pDestBitmap.Implementation));
 		}
 
 		// protocol GetBitmapI redirect handler
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private    IBitmap GetBitmap_ImplIInteractiveRender(IBitmap pDestBitmap) {
-			return Impl.GetBitmap((pDestBitmap==null)?null:(IBitmap)((pDestBitmap as IImplementable).Implementation));
+			return Impl.GetBitmap((pDestBitmap==null)?null:(IBitmap)(pDestBitmap.Implementation));
 		}
 
 		// protocol SceneINode get/set redirect handler
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private    void SceneINode_ImplIInteractiveRender(IINode pSceneINode) {
-			Impl.SceneINode = (pSceneINode==null)?null:(IINode)((pSceneINode as IImplementable).Implementation);
+			Impl.SceneINode = (pSceneINode==null)?null:(IINode)(pSceneINode.Implementation);
 		}
 
 		// protocol UseViewINode get/set redirect handler
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private    void ViewINode_ImplIInteractiveRender(IINode pViewINode) {
-			Impl.ViewINode = (pViewINode==null)?null:(IINode)((pViewINode as IImplementable).Implementation);
+			Impl.ViewINode = (pViewINode==null)?null:(IINode)(pViewINode.Implementation);
 		}
 
 		// protocol ViewExp get/set redirect handler
@@ -268,7 +268,7 @@ namespace Autodesk.Max.Remoting {
 
 		private    void ViewExp_ImplIInteractiveRender(IViewExp pViewExp) {
 			// As with the other setters, a non-null value must be an IImplementable proxy.
-			Impl.ViewExp = (pViewExp==null)?null:(IViewExp)((pViewExp as IImplementable).Implementation);
+			Impl.ViewExp = (pViewExp==null)?null:(IViewExp)(pViewExp.Implementation);
 		}
 
 		// protocol Region get/set redirect handler
@@ -298,7 +298,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private    void Region_ImplIInteractiveRender(IBox2 region) {
-			Impl.Region = (region==null)?null:(IBox2)((region as IImplementable).Implementation);
+			Impl.Region = (region==null)?null:(IBox2)(region.Implementation);
 		}
 
 		// protocol SetDefaultLights redirect handler
@@ -316,7 +316,7 @@ namespace Autodesk.Max.Remoting {
 
 		private    void SetDefaultLights_ImplIInteractiveRender(IDefaultLight pDefLights, int numDefLights) {
 			// Only pDefLights is unwrapped. The count is a plain value.
-			Impl.SetDefaultLights((pDefLights==null)?null:(IDefaultLight)((pDefLights as IImplementable).Implementation), numDefLights);
+			Impl.SetDefaultLights((pDefLights==null)?null:(IDefaultLight)(pDefLights.Implementation), numDefLights);
 		}
 
 		// protocol GetDefaultLightsI redirect handler
@@ -372,7 +372,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private    void ProgressCallback_ImplIInteractiveRender(Autodesk.Max.IInteractiveRender.IIProgressCallback pProgCB) {
-			Impl.ProgressCallback = (pProgCB==null)?null:(Autodesk.Max.IInteractiveRender.IIProgressCallback)((pProgCB as IImplementable).Implementation);
+			Impl.ProgressCallback = (pProgCB==null)?null:(Autodesk.Max.IInteractiveRender.IIProgressCallback)(pProgCB.Implementation);
 		}
 
 		// protocol Render redirect handler
@@ -390,7 +390,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private    void Render_ImplIInteractiveRender(IBitmap pDestBitmap) {
-			Impl.Render((pDestBitmap==null)?null:(IBitmap)((pDestBitmap as IImplementable).Implementation));
+			Impl.Render((pDestBitmap==null)?null:(IBitmap)(pDestBitmap.Implementation));
 		}
 
 		// protocol GetNodeHandle redirect handler
@@ -422,7 +422,7 @@ namespace Autodesk.Max.Remoting {
 		private    bool GetScreenBBox_ImplIInteractiveRender(IBox2 sBBox, IINode pINode) {
 			// Both arguments are unwrapped independently, so either can be null without affecting
 			// the other.
-			return Impl.GetScreenBBox((sBBox==null)?null:(IBox2)((sBBox as IImplementable).Implementation), (pINode==null)?null:(IINode)((pINode as IImplementable).Implementation));
+			return Impl.GetScreenBBox((sBBox==null)?null:(IBox2)(sBBox.Implementation), (pINode==null)?null:(IINode)(pINode.Implementation));
 		}
 
 		// protocol ActionTableId  redirect handler

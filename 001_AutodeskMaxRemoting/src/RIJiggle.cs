@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
 		private delegate bool AddSpringHandler(global::Autodesk.Max.IINode node);
 		/// <inheritdoc cref="global::Autodesk.Max.IIJiggle.AddSpring" />
 		public bool AddSpring(global::Autodesk.Max.IINode node) => InvokeRequired ? (bool)Invoke(new AddSpringHandler(AddSpring_ImplIJiggle), node) : AddSpring_ImplIJiggle(node);
-		private bool AddSpring_ImplIJiggle(global::Autodesk.Max.IINode node) => Impl.AddSpring(node is null ? null : (global::Autodesk.Max.IINode)(node as global::Autodesk.Max.IImplementable).Implementation);
+		private bool AddSpring_ImplIJiggle(global::Autodesk.Max.IINode node) => Impl.AddSpring(node is null ? null : (global::Autodesk.Max.IINode)node.Implementation);
 		private delegate int SpringCountHandler();
 		/// <inheritdoc cref="global::Autodesk.Max.IIJiggle.SpringCount" />
 		public int SpringCount => InvokeRequired ? (int)Invoke(new SpringCountHandler(SpringCount_ImplIJiggle)) : SpringCount_ImplIJiggle();
@@ -144,6 +144,6 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Removes by node rather than by index; a null node is passed through as null.
 		/// </summary>
-		private void RemoveSpring_ImplIJiggle(global::Autodesk.Max.IINode node) => Impl.RemoveSpring(node is null ? null : (global::Autodesk.Max.IINode)(node as global::Autodesk.Max.IImplementable).Implementation);
+		private void RemoveSpring_ImplIJiggle(global::Autodesk.Max.IINode node) => Impl.RemoveSpring(node is null ? null : (global::Autodesk.Max.IINode)node.Implementation);
 	}
 }

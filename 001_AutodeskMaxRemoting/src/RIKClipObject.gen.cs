@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
       get {
         // The value the host returns is wrapped again below, so callers never receive an unwrapped
         // host object.
-        var proxyResult = (IClass_ID)(InvokeRequired ? (Autodesk.Max.IClass_ID)Invoke(new ClassIDHandler(ClassID_ImplIKClipObject), new object[ ]{}) : ClassID_ImplIKClipObject());
+        var proxyResult = (InvokeRequired ? (Autodesk.Max.IClass_ID)Invoke(new ClassIDHandler(ClassID_ImplIKClipObject), new object[ ]{}) : ClassID_ImplIKClipObject());
         // A new wrapper is made on every read. Identity comparison of two reads fails, but Equals
         // succeeds.
         proxyResult = proxyResult != null ? new RClass_ID(proxyResult, __Sync) : null;

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting {
     public Autodesk.Max.IINode CreateIKChain(Autodesk.Max.IINode start, Autodesk.Max.IINode end, string solver) {
       // The arguments go in the array in the same order as the delegate's parameters. Invoke binds
       // them by position.
-      var proxyResult = (IINode)(InvokeRequired ? (Autodesk.Max.IINode)Invoke(new CreateIKChainHandler(CreateIKChain_ImplIKCmdOps), new object[ ]{start, end, solver}) : CreateIKChain_ImplIKCmdOps(start, end, solver));
+      var proxyResult = (InvokeRequired ? (Autodesk.Max.IINode)Invoke(new CreateIKChainHandler(CreateIKChain_ImplIKCmdOps), new object[ ]{start, end, solver}) : CreateIKChain_ImplIKCmdOps(start, end, solver));
       // A null result stays null, so callers must check before use.
       proxyResult = proxyResult != null ? new RINode(proxyResult, __Sync) : null;
       return proxyResult;
@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
     private Autodesk.Max.IINode CreateIKChain_ImplIKCmdOps(Autodesk.Max.IINode start, Autodesk.Max.IINode end, string solver) {
       // Each node is unwrapped to its implementation while null passes through. The cast to
       // IImplementable throws a NullReferenceException when a node is not a proxy of this library.
-      return Impl.CreateIKChain(start != null ? (Autodesk.Max.IINode)((start as IImplementable).Implementation) : null, end != null ? (Autodesk.Max.IINode)((end as IImplementable).Implementation) : null, solver);
+      return Impl.CreateIKChain(start != null ? (Autodesk.Max.IINode)(start.Implementation) : null, end != null ? (Autodesk.Max.IINode)(end.Implementation) : null, solver);
     }
     
     public int SolverCount {

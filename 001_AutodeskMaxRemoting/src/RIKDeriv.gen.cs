@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
     /// Each call wraps a fresh point, and a null from the host stays null.
     /// </summary>
     public Autodesk.Max.IPoint3 EndEffectorPos(int index) {
-      var proxyResult = (IPoint3)(InvokeRequired ? (Autodesk.Max.IPoint3)Invoke(new EndEffectorPosHandler(EndEffectorPos_ImplIKDeriv), new object[ ]{index}) : EndEffectorPos_ImplIKDeriv(index));
+      var proxyResult = (InvokeRequired ? (Autodesk.Max.IPoint3)Invoke(new EndEffectorPosHandler(EndEffectorPos_ImplIKDeriv), new object[ ]{index}) : EndEffectorPos_ImplIKDeriv(index));
       proxyResult = proxyResult != null ? new RPoint3(proxyResult, __Sync) : null;
       return proxyResult;
     }
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
     private void Dp_ImplIKDeriv(Autodesk.Max.IPoint3 dp, int index) {
-      Impl.Dp(dp != null ? (Autodesk.Max.IPoint3)((dp as IImplementable).Implementation) : null, index);
+      Impl.Dp(dp != null ? (Autodesk.Max.IPoint3)(dp.Implementation) : null, index);
     }
     
     public void Dr(Autodesk.Max.IPoint3 dr, int index) {
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
     private void Dr_ImplIKDeriv(Autodesk.Max.IPoint3 dr, int index) {
-      Impl.Dr(dr != null ? (Autodesk.Max.IPoint3)((dr as IImplementable).Implementation) : null, index);
+      Impl.Dr(dr != null ? (Autodesk.Max.IPoint3)(dr.Implementation) : null, index);
     }
     
     /// <summary>

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Arguments must implement IImplementable, since the as-cast yields null otherwise and
 			// the Implementation access throws; a null argument is passed through as null.
-			Impl.SetInitPos((pos != null) ? (IPoint3)(pos as IImplementable).Implementation : null);
+			Impl.SetInitPos((pos != null) ? (IPoint3)pos.Implementation : null);
 		}
 
 		public void SetInitRot(IPoint3 rot)
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
 		delegate void SetInitRotHandler (IPoint3 rot);
 		private void SetInitRot_ImplIKDrivenControl(IPoint3 rot)
 		{
-			Impl.SetInitRot((rot != null) ? (IPoint3)(rot as IImplementable).Implementation : null);
+			Impl.SetInitRot((rot != null) ? (IPoint3)rot.Implementation : null);
 		}
 
 		/// <summary>
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
 		delegate void MakeEEHandler (bool onOff, uint which, IPoint3 pos, IQuat rot);
 		private void MakeEE_ImplIKDrivenControl(bool onOff, uint which, IPoint3 pos, IQuat rot)
 		{
-			Impl.MakeEE(onOff, which, (pos != null) ? (IPoint3)(pos as IImplementable).Implementation : null, (rot != null) ? (IQuat)(rot as IImplementable).Implementation : null);
+			Impl.MakeEE(onOff, which, (pos != null) ? (IPoint3)pos.Implementation : null, (rot != null) ? (IQuat)rot.Implementation : null);
 		}
     }
 }

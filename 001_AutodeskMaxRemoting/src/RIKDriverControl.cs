@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The node is unwrapped to its native object, so a non-IImplementable node throws
 			// here; null is forwarded as null.
-			Impl.AddDrivenNode((node != null) ? (IINode)(node as IImplementable).Implementation : null);
+			Impl.AddDrivenNode((node != null) ? (IINode)node.Implementation : null);
 		}
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting {
     private void Proc_ImplIKEnumCallback(Autodesk.Max.IControl c, int index) {
       // The controller must be a proxy of this library or null. Any other implementation fails the
       // IImplementable cast.
-      Impl.Proc(c != null ? (Autodesk.Max.IControl)((c as IImplementable).Implementation) : null, index);
+      Impl.Proc(c != null ? (Autodesk.Max.IControl)(c.Implementation) : null, index);
     }
     
     #region Delegates

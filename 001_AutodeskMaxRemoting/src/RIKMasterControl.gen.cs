@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
     private void AddSlaveNode_ImplIKMasterControl(Autodesk.Max.IINode node) {
-      Impl.AddSlaveNode(node != null ? (Autodesk.Max.IINode)((node as IImplementable).Implementation) : null);
+      Impl.AddSlaveNode(node != null ? (Autodesk.Max.IINode)(node.Implementation) : null);
     }
     
     /// <summary>

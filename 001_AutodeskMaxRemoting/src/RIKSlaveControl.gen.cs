@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting {
     
     public Autodesk.Max.IIKMasterControl Master {
       get {
-        var proxyResult = (IIKMasterControl)(InvokeRequired ? (Autodesk.Max.IIKMasterControl)Invoke(new MasterHandler(Master_ImplIKSlaveControl), new object[ ]{}) : Master_ImplIKSlaveControl());
+        var proxyResult = (InvokeRequired ? (Autodesk.Max.IIKMasterControl)Invoke(new MasterHandler(Master_ImplIKSlaveControl), new object[ ]{}) : Master_ImplIKSlaveControl());
         // The master is wrapped in a new master proxy on every read, with the same synchronizing
         // object.
         proxyResult = proxyResult != null ? new RIKMasterControl(proxyResult, __Sync) : null;
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
     private void SetInitPos_ImplIKSlaveControl(Autodesk.Max.IPoint3 pos) {
-      Impl.SetInitPos(pos != null ? (Autodesk.Max.IPoint3)((pos as IImplementable).Implementation) : null);
+      Impl.SetInitPos(pos != null ? (Autodesk.Max.IPoint3)(pos.Implementation) : null);
     }
     
     public void SetInitRot(Autodesk.Max.IPoint3 rot) {
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
     private void SetInitRot_ImplIKSlaveControl(Autodesk.Max.IPoint3 rot) {
-      Impl.SetInitRot(rot != null ? (Autodesk.Max.IPoint3)((rot as IImplementable).Implementation) : null);
+      Impl.SetInitRot(rot != null ? (Autodesk.Max.IPoint3)(rot.Implementation) : null);
     }
     
     /// <summary>
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting {
     }
     private void MakeEE_ImplIKSlaveControl(bool onOff, uint which, Autodesk.Max.IPoint3 pos, Autodesk.Max.IQuat rot) {
       // Each non-null pos or rot must be a proxy of this library or the cast fails.
-      Impl.MakeEE(onOff, which, pos != null ? (Autodesk.Max.IPoint3)((pos as IImplementable).Implementation) : null, rot != null ? (Autodesk.Max.IQuat)((rot as IImplementable).Implementation) : null);
+      Impl.MakeEE(onOff, which, pos != null ? (Autodesk.Max.IPoint3)(pos.Implementation) : null, rot != null ? (Autodesk.Max.IQuat)(rot.Implementation) : null);
     }
     
     #region Delegates

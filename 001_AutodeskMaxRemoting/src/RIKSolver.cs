@@ -22,7 +22,7 @@ public class RIKSolver : RBaseInterfaceServer, IIKSolver, IBaseInterfaceServer, 
 	/// there with the same synchronizer.
 	/// </summary>
 	public RIKSolver(IIKSolver impl, ISynchronizeInvoke sync)
-		: base((IBaseInterfaceServer)impl, sync)
+		: base(impl, sync)
 	{
 	}
 
@@ -275,7 +275,7 @@ public class RIKSolver : RBaseInterfaceServer, IIKSolver, IBaseInterfaceServer, 
 	{
 		// Remote wrappers are unwrapped to their native IPoint3 before the call, so the solver
 		// only ever sees underlying objects; null arguments pass through as null.
-		return this.Impl.GetZeroPlaneMap((a0 == null) ? null : ((IPoint3)(a0 as IImplementable).Implementation), (n0 == null) ? null : ((IPoint3)(n0 as IImplementable).Implementation));
+		return this.Impl.GetZeroPlaneMap((a0 == null) ? null : ((IPoint3)a0.Implementation), (n0 == null) ? null : ((IPoint3)n0.Implementation));
 	}
 
 	public float PosThreshold
@@ -396,7 +396,7 @@ public class RIKSolver : RBaseInterfaceServer, IIKSolver, IBaseInterfaceServer, 
 	{
 		// The chain is unwrapped to its implementation because the native solver cannot work on
 		// the remote wrapper; a null chain is forwarded as null.
-		return this.Impl.Solve((param0 == null) ? null : ((Autodesk.Max.IKSys.ILinkChain)(param0 as IImplementable).Implementation));
+		return this.Impl.Solve((param0 == null) ? null : ((Autodesk.Max.IKSys.ILinkChain)param0.Implementation));
 	}
 
 	/// <summary>

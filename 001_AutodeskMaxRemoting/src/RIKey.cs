@@ -15,14 +15,14 @@ namespace Autodesk.Max.Remoting
 		/// <inheritdoc />
 		public virtual void Dispose() { }
 		/// <inheritdoc cref="global::Autodesk.Max.IImplementable.Implementation" />
-		public object Implementation => ((global::Autodesk.Max.IImplementable)impl).Implementation;
+		public object Implementation => impl.Implementation;
 		nint global::Autodesk.Max.INativeObject.NativePointer => ((global::Autodesk.Max.INativeObject)Implementation).NativePointer;
 		/// <inheritdoc />
 		public override int GetHashCode() => Implementation.GetHashCode();
 		/// <inheritdoc />
 		public override bool Equals(object obj) => !(obj is null) && Equals(obj as global::Autodesk.Max.IIKey);
 		/// <inheritdoc />
-		public bool Equals(global::Autodesk.Max.IIKey other) => !(other is null) && Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
+		public bool Equals(global::Autodesk.Max.IIKey other) => !(other is null) && Implementation.Equals(other.Implementation);
 		/// <inheritdoc cref="global::Autodesk.Max.IIKey.Time" />
 		public int Time { get => InvokeRequired ? (int)Invoke(new System.Func<int>(() => this.Time)) : Impl.Time; set { if (InvokeRequired) Invoke(new System.Action(() => this.Time = value)); else Impl.Time = value; } }
 		/// <inheritdoc cref="global::Autodesk.Max.IIKey.Flags" />

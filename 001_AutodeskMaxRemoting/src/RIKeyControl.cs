@@ -11,14 +11,14 @@ namespace Autodesk.Max.Remoting
 		/// <inheritdoc />
 		public virtual void Dispose() { }
 		/// <inheritdoc cref="global::Autodesk.Max.IImplementable.Implementation" />
-		public object Implementation => ((global::Autodesk.Max.IImplementable)impl).Implementation;
+		public object Implementation => impl.Implementation;
 		nint global::Autodesk.Max.INativeObject.NativePointer => ((global::Autodesk.Max.INativeObject)Implementation).NativePointer;
 		/// <inheritdoc />
 		public override int GetHashCode() => Implementation.GetHashCode();
 		/// <inheritdoc />
 		public override bool Equals(object obj) => !(obj is null) && Equals(obj as global::Autodesk.Max.IIKeyControl);
 		/// <inheritdoc />
-		public bool Equals(global::Autodesk.Max.IIKeyControl other) => !(other is null) && Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
+		public bool Equals(global::Autodesk.Max.IIKeyControl other) => !(other is null) && Implementation.Equals(other.Implementation);
 		/// <summary>
 		/// The setter forwards the count unchanged; the controller decides how to grow or shrink
 		/// its key table.
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 			else
 				GetKey_ImplIKeyControl(i, key);
 		}
-		private void GetKey_ImplIKeyControl(int i, global::Autodesk.Max.IIKey key) => Impl.GetKey(i, key is null ? null : (global::Autodesk.Max.IIKey)(key as global::Autodesk.Max.IImplementable).Implementation);
+		private void GetKey_ImplIKeyControl(int i, global::Autodesk.Max.IIKey key) => Impl.GetKey(i, key is null ? null : (global::Autodesk.Max.IIKey)key.Implementation);
 		private delegate void SetKeyHandler(int i, global::Autodesk.Max.IIKey key);
 		/// <inheritdoc cref="global::Autodesk.Max.IIKeyControl.SetKey" />
 		public void SetKey(int i, global::Autodesk.Max.IIKey key)
@@ -62,14 +62,14 @@ namespace Autodesk.Max.Remoting
 			else
 				SetKey_ImplIKeyControl(i, key);
 		}
-		private void SetKey_ImplIKeyControl(int i, global::Autodesk.Max.IIKey key) => Impl.SetKey(i, key is null ? null : (global::Autodesk.Max.IIKey)(key as global::Autodesk.Max.IImplementable).Implementation);
+		private void SetKey_ImplIKeyControl(int i, global::Autodesk.Max.IIKey key) => Impl.SetKey(i, key is null ? null : (global::Autodesk.Max.IIKey)key.Implementation);
 		/// <summary>
 		/// The returned int comes straight from the controller and is not checked here.
 		/// </summary>
 		private delegate int AppendKeyHandler(global::Autodesk.Max.IIKey key);
 		/// <inheritdoc cref="global::Autodesk.Max.IIKeyControl.AppendKey" />
 		public int AppendKey(global::Autodesk.Max.IIKey key) => InvokeRequired ? (int)Invoke(new AppendKeyHandler(AppendKey_ImplIKeyControl), key) : AppendKey_ImplIKeyControl(key);
-		private int AppendKey_ImplIKeyControl(global::Autodesk.Max.IIKey key) => Impl.AppendKey(key is null ? null : (global::Autodesk.Max.IIKey)(key as global::Autodesk.Max.IImplementable).Implementation);
+		private int AppendKey_ImplIKeyControl(global::Autodesk.Max.IIKey key) => Impl.AppendKey(key is null ? null : (global::Autodesk.Max.IIKey)key.Implementation);
 		/// <summary>
 		/// Keys added by AppendKey or SetKey keep the order they arrived in until this runs.
 		/// </summary>

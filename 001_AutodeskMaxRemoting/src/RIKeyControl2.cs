@@ -29,6 +29,6 @@ namespace Autodesk.Max.Remoting
 		/// The property is unwrapped to its implementation first, so a proxy obtained from
 		/// GetKeyProp can be passed straight back.
 		/// </summary>
-		private bool SetKeyProp_ImplIKeyControl2(global::Autodesk.Max.IKeyProperty.PropID id, int i, global::Autodesk.Max.IIKeyProperty prop) => Impl.SetKeyProp(id, i, prop is null ? null : (global::Autodesk.Max.IIKeyProperty)(prop as global::Autodesk.Max.IImplementable).Implementation);
+		private bool SetKeyProp_ImplIKeyControl2(global::Autodesk.Max.IKeyProperty.PropID id, int i, global::Autodesk.Max.IIKeyProperty prop) => Impl.SetKeyProp(id, i, prop is null ? null : (global::Autodesk.Max.IIKeyProperty)prop.Implementation);
 	}
 }

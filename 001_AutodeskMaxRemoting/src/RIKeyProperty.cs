@@ -11,14 +11,14 @@ namespace Autodesk.Max.Remoting
 		/// <inheritdoc />
 		public virtual void Dispose() { }
 		/// <inheritdoc cref="global::Autodesk.Max.IImplementable.Implementation" />
-		public object Implementation => ((global::Autodesk.Max.IImplementable)impl).Implementation;
+		public object Implementation => impl.Implementation;
 		nint global::Autodesk.Max.INativeObject.NativePointer => ((global::Autodesk.Max.INativeObject)Implementation).NativePointer;
 		/// <inheritdoc />
 		public override int GetHashCode() => Implementation.GetHashCode();
 		/// <inheritdoc />
 		public override bool Equals(object obj) => !(obj is null) && Equals(obj as global::Autodesk.Max.IIKeyProperty);
 		/// <inheritdoc />
-		public bool Equals(global::Autodesk.Max.IIKeyProperty other) => !(other is null) && Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
+		public bool Equals(global::Autodesk.Max.IIKeyProperty other) => !(other is null) && Implementation.Equals(other.Implementation);
 		private delegate global::Autodesk.Max.IKeyProperty.PropID PropIDHandler();
 		/// <inheritdoc cref="global::Autodesk.Max.IIKeyProperty.PropID" />
 		public global::Autodesk.Max.IKeyProperty.PropID PropID => InvokeRequired ? (global::Autodesk.Max.IKeyProperty.PropID)Invoke(new PropIDHandler(PropID_ImplIKeyProperty)) : PropID_ImplIKeyProperty();

@@ -689,7 +689,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private float GetVisibility_ImplILayer(int t, IInterval valid)
         {
-            return Impl.GetVisibility(t, valid == null ? null : (IInterval) (valid as IImplementable).Implementation);
+            return Impl.GetVisibility(t, valid == null ? null : (IInterval) valid.Implementation);
         }
 
         public float GetVisibility(int t, IView view, IInterval valid)
@@ -704,7 +704,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private float GetVisibility_ImplILayer(int t, IView view, IInterval valid)
         {
-            return Impl.GetVisibility(t, view == null ? null : (IView) (view as IImplementable).Implementation, valid == null ? null : (IInterval) (valid as IImplementable).Implementation);
+            return Impl.GetVisibility(t, view == null ? null : (IView) view.Implementation, valid == null ? null : (IInterval) valid.Implementation);
         }
 
         public float GetLocalVisibility(int t, IInterval valid)
@@ -718,7 +718,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private float GetLocalVisibility_ImplILayer(int t, IInterval valid)
         {
-            return Impl.GetLocalVisibility(t, valid == null ? null : (IInterval) (valid as IImplementable).Implementation);
+            return Impl.GetLocalVisibility(t, valid == null ? null : (IInterval) valid.Implementation);
         }
 
         public void SetRenderable(bool onOff, bool propagate)
@@ -799,7 +799,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetDisplayByLayer_ImplILayer(bool onOff, IINode node)
         {
-            Impl.SetDisplayByLayer(onOff, node == null ? null : (IINode) (node as IImplementable).Implementation);
+            Impl.SetDisplayByLayer(onOff, node == null ? null : (IINode) node.Implementation);
         }
 
         public void SetRenderByLayer(bool onOff, IINode node)
@@ -812,7 +812,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetRenderByLayer_ImplILayer(bool onOff, IINode node)
         {
-            Impl.SetRenderByLayer(onOff, node == null ? null : (IINode) (node as IImplementable).Implementation);
+            Impl.SetRenderByLayer(onOff, node == null ? null : (IINode) node.Implementation);
         }
 
         public void SetMotionByLayer(bool onOff, IINode node)
@@ -825,7 +825,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetMotionByLayer_ImplILayer(bool onOff, IINode node)
         {
-            Impl.SetMotionByLayer(onOff, node == null ? null : (IINode) (node as IImplementable).Implementation);
+            Impl.SetMotionByLayer(onOff, node == null ? null : (IINode) node.Implementation);
         }
 
         public bool GetDisplayByLayer(IINode node)
@@ -835,7 +835,7 @@ namespace Autodesk.Max.Remoting
 
         private bool GetDisplayByLayer_ImplILayer(IINode node)
         {
-            return Impl.GetDisplayByLayer(node == null ? null : (IINode) (node as IImplementable).Implementation);
+            return Impl.GetDisplayByLayer(node == null ? null : (IINode) node.Implementation);
         }
 
         public bool GetRenderByLayer(IINode node)
@@ -845,7 +845,7 @@ namespace Autodesk.Max.Remoting
 
         private bool GetRenderByLayer_ImplILayer(IINode node)
         {
-            return Impl.GetRenderByLayer(node == null ? null : (IINode) (node as IImplementable).Implementation);
+            return Impl.GetRenderByLayer(node == null ? null : (IINode) node.Implementation);
         }
 
         public bool GetMotionByLayer(IINode node)
@@ -855,7 +855,7 @@ namespace Autodesk.Max.Remoting
 
         private bool GetMotionByLayer_ImplILayer(IINode node)
         {
-            return Impl.GetMotionByLayer(node == null ? null : (IINode) (node as IImplementable).Implementation);
+            return Impl.GetMotionByLayer(node == null ? null : (IINode) node.Implementation);
         }
 
         public bool AddToLayer(IINode node)
@@ -871,7 +871,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool AddToLayer_ImplILayer(IINode node)
         {
-            return Impl.AddToLayer(node == null ? null : (IINode) (node as IImplementable).Implementation);
+            return Impl.AddToLayer(node == null ? null : (IINode) node.Implementation);
         }
 
         public bool DeleteFromLayer(IINode rtarg)
@@ -885,7 +885,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool DeleteFromLayer_ImplILayer(IINode rtarg)
         {
-            return Impl.DeleteFromLayer(rtarg == null ? null : (IINode) (rtarg as IImplementable).Implementation);
+            return Impl.DeleteFromLayer(rtarg == null ? null : (IINode) rtarg.Implementation);
         }
 
         /// <summary>
@@ -918,7 +918,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool SetParentLayer_ImplILayer(IILayer parentLayer)
         {
-            return Impl.SetParentLayer(parentLayer == null ? null : (IILayer) (parentLayer as IImplementable).Implementation);
+            return Impl.SetParentLayer(parentLayer == null ? null : (IILayer) parentLayer.Implementation);
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 			// A wrapped layer is unwrapped to its underlying object before it reaches the manager;
 			// null stays null. A non-null layer that is not IImplementable makes the cast yield
 			// null and the member access throw NullReferenceException.
-			return Impl.AddLayer(((System.Object)layer == null) ? null : ((object)layer as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILayer);
+			return Impl.AddLayer((layer == null) ? null : ((object)layer as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILayer);
 		}
 
 		private delegate IILayer CreateLayerHandler();

@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Layers given by the caller are unwrapped before the call, as in AddLayer; a null
 			// layer reaches the manager as null.
-			Impl.SetCurrentLayer(((System.Object)layer == null) ? null : ((object)layer as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILayer);
+			Impl.SetCurrentLayer((layer == null) ? null : ((object)layer as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILayer);
 		}
 
 		private delegate bool CanDeleteLayerHandler(IILayer layer);
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool CanDeleteLayer_ImplILayerManagerEx(IILayer layer)
 		{
-			return Impl.CanDeleteLayer(((System.Object)layer == null) ? null : ((object)layer as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILayer);
+			return Impl.CanDeleteLayer((layer == null) ? null : ((object)layer as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILayer);
 		}
 
 		private delegate bool DeleteLayerHandler(IILayer layer);
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool DeleteLayer_ImplILayerManagerEx(IILayer layer)
 		{
-			return Impl.DeleteLayer(((System.Object)layer == null) ? null : ((object)layer as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILayer);
+			return Impl.DeleteLayer((layer == null) ? null : ((object)layer as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILayer);
 		}
 
 		private delegate int DeleteLayerHierarchyHandler(IILayer layer, bool forceDelete);
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
 
 		private int DeleteLayerHierarchy_ImplILayerManagerEx(IILayer layer, bool forceDelete)
 		{
-			return Impl.DeleteLayerHierarchy(((System.Object)layer == null) ? null : ((object)layer as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILayer, forceDelete);
+			return Impl.DeleteLayerHierarchy((layer == null) ? null : ((object)layer as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILayer, forceDelete);
 		}
 
 		private delegate bool DoesLayerHierarchyContainNodesHandler(IILayer layer);
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool DoesLayerHierarchyContainNodes_ImplILayerManagerEx(IILayer layer)
 		{
-			return Impl.DoesLayerHierarchyContainNodes(((System.Object)layer == null) ? null : ((object)layer as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILayer);
+			return Impl.DoesLayerHierarchyContainNodes((layer == null) ? null : ((object)layer as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILayer);
 		}
 	}
 }

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
       // Unwraps a proxy node before it reaches the real layer, which expects the underlying
       // object. A null node is passed on as null. A non-null argument that does not implement
       // IImplementable gives a NullReferenceException here.
-      Impl.AddNode(param0 != null ? (IINode)((param0 as IImplementable).Implementation) : null);
+      Impl.AddNode(param0 != null ? (IINode)(param0.Implementation) : null);
     }
 
     private delegate void SelectHandler(bool param0);
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting {
     {
       // The setter mirrors the getter: a wrapped colour is unwrapped before assignment, and null
       // stays null.
-      Impl.WireColor = param0 != null ? (IColor)((param0 as IImplementable).Implementation) : null;
+      Impl.WireColor = param0 != null ? (IColor)(param0.Implementation) : null;
     }
 
     private delegate bool GIIsExcludedHandler();
@@ -287,7 +287,7 @@ namespace Autodesk.Max.Remoting {
     {
       // The caller's table is unwrapped, and the real layer works on the unwrapped table, not on a
       // copy made here.
-      return Impl.Nodes(layerNodes != null ? (ITab<IINode>)((layerNodes as IImplementable).Implementation) : null);
+      return Impl.Nodes(layerNodes != null ? (ITab<IINode>)(layerNodes.Implementation) : null);
     }
 
     private delegate IILayerProperties ParentLayerPropertiesHandler();
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting {
     {
       // The parent is typed as IFPInterface, not as a layer, but it is still unwrapped the same
       // way before being passed on.
-      return Impl.SetParentLayerProperties(parentLayerProp != null ? (IFPInterface)((parentLayerProp as IImplementable).Implementation) : null);
+      return Impl.SetParentLayerProperties(parentLayerProp != null ? (IFPInterface)(parentLayerProp.Implementation) : null);
     }
 
     private delegate IILayerProperties GetChildLayerPropertiesHandler(int n);

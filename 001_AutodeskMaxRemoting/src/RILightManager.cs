@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 
     public object Implementation
     {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
 
     IntPtr INativeObject.NativePointer
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
     public bool Equals(IILightManager other)
     {
       if (other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     private delegate IILightingData GetLightingDataHandler(string paramName);

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
     {
       // Reaches through the wrapped object to its own Implementation. Equality, hashing and the
       // native pointer all key on that innermost object, not on the proxy.
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
 
     IntPtr INativeObject.NativePointer
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting {
       if (other == null) return false;
       // Two proxies compare equal when they wrap the same implementation, even if they are
       // different wrapper instances.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     private delegate float FallOffHandler();

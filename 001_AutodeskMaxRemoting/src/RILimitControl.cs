@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting {
     {
       // A wrapped controller is unwrapped to its implementation before assignment, and null clears
       // the value as null.
-      Impl.LimitedControl = in_limitedCtrl != null ? (IControl)((in_limitedCtrl as IImplementable).Implementation) : null;
+      Impl.LimitedControl = in_limitedCtrl != null ? (IControl)(in_limitedCtrl.Implementation) : null;
     }
 
     private delegate void SetUpperLimitHandler(int in_t, IntPtr in_val);

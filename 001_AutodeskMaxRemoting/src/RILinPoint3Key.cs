@@ -26,12 +26,12 @@ public class RILinPoint3Key: RIKey, Autodesk.Max.IILinPoint3Key
 	{
 		get 
 		{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Val));
-			var v_ = (Autodesk.Max.IPoint3)Impl.Val; return v_ == null ? null : new RPoint3(v_, this.__Sync);
+			var v_ = Impl.Val; return v_ == null ? null : new RPoint3(v_, this.__Sync);
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The value may be any IPoint3 or null; it is unwrapped through IImplementable.
-			Impl.Val = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
+			Impl.Val = value == null ? null : (Autodesk.Max.IPoint3)value.Implementation;
 		}
 	}
 #endregion

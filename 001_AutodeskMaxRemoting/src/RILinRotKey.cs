@@ -23,12 +23,12 @@ public class RILinRotKey: RIKey, Autodesk.Max.IILinRotKey
 	{
 		get 
 		{ if (InvokeRequired) return (Autodesk.Max.IQuat)Invoke(new System.Func<Autodesk.Max.IQuat>(() => this.Val));
-			var v_ = (Autodesk.Max.IQuat)Impl.Val; return v_ == null ? null : new RQuat(v_, this.__Sync);
+			var v_ = Impl.Val; return v_ == null ? null : new RQuat(v_, this.__Sync);
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The value may be any IQuat or null; it is unwrapped through IImplementable.
-			Impl.Val = value == null ? null : (Autodesk.Max.IQuat)((IImplementable)value).Implementation;
+			Impl.Val = value == null ? null : (Autodesk.Max.IQuat)value.Implementation;
 		}
 	}
 #endregion

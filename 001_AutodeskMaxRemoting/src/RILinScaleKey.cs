@@ -26,12 +26,12 @@ public class RILinScaleKey: RIKey, Autodesk.Max.IILinScaleKey
 	{
 		get 
 		{ if (InvokeRequired) return (Autodesk.Max.IScaleValue)Invoke(new System.Func<Autodesk.Max.IScaleValue>(() => this.Val));
-			var v_ = (Autodesk.Max.IScaleValue)Impl.Val; return v_ == null ? null : new RScaleValue(v_, this.__Sync);
+			var v_ = Impl.Val; return v_ == null ? null : new RScaleValue(v_, this.__Sync);
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The value may be any IScaleValue or null; it is unwrapped through IImplementable.
-			Impl.Val = value == null ? null : (Autodesk.Max.IScaleValue)((IImplementable)value).Implementation;
+			Impl.Val = value == null ? null : (Autodesk.Max.IScaleValue)value.Implementation;
 		}
 	}
 #endregion

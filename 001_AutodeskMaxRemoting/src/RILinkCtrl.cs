@@ -121,7 +121,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 		// scene, since the controller expects that object and not the proxy. A null node stays
 		// null. A non-null node that does not implement IImplementable throws a
 		// NullReferenceException here.
-		Impl.AddNewLink(node == null ? null : (node as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IINode, t);
+		Impl.AddNewLink(node == null ? null : node.Implementation as Autodesk.Max.IINode, t);
 	}
 
 	private delegate void AddNewLinkHandler(Autodesk.Max.IINode node, int t);
@@ -179,7 +179,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	{
 		// Same unwrapping rule as AddNewLink: null passes through, and other arguments must
 		// implement IImplementable.
-		return Impl.AddTarget(target == null ? null : (target as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IINode, frameNo);
+		return Impl.AddTarget(target == null ? null : target.Implementation as Autodesk.Max.IINode, frameNo);
 	}
 
 	private delegate bool AddTargetHandler(Autodesk.Max.IINode target, int frameNo);
@@ -229,7 +229,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	{
 		// The valid interval is unwrapped before the call; it is handed to the wrapped controller
 		// as the underlying object, not as the proxy.
-		return Impl.GetParentTM(t, valid == null ? null : (valid as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IInterval);
+		return Impl.GetParentTM(t, valid == null ? null : valid.Implementation as Autodesk.Max.IInterval);
 	}
 
 	private delegate Autodesk.Max.IMatrix3 GetParentTMHandler(int t, Autodesk.Max.IInterval valid);
@@ -245,7 +245,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private Autodesk.Max.IFPInterfaceDesc GetDescByID_ImplFPMixinInterface(Autodesk.Max.IInterface_ID id)
 	{
-		return ((Autodesk.Max.IFPMixinInterface )Impl).GetDescByID(id == null ? null : (id as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IInterface_ID);
+		return Impl.GetDescByID(id == null ? null : id.Implementation as Autodesk.Max.IInterface_ID);
 	}
 
 	private delegate Autodesk.Max.IFPInterfaceDesc GetDescByIDHandlerAutodesk_Max_IFPMixinInterface(Autodesk.Max.IInterface_ID id);
@@ -262,7 +262,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private int _DispatchFn_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams p)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl)._DispatchFn(fid, t, result == null ? null : (result as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue, p == null ? null : (p as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPParams);
+		return Impl._DispatchFn(fid, t, result == null ? null : result.Implementation as Autodesk.Max.IFPValue, p == null ? null : p.Implementation as Autodesk.Max.IFPParams);
 	}
 
 	private delegate int _DispatchFnHandlerAutodesk_Max_IFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams p);
@@ -276,7 +276,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private Autodesk.Max.IFPInterfaceDesc Desc_ImplFPInterface()
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).Desc;
+		return Impl.Desc;
 	}
 
 	private delegate Autodesk.Max.IFPInterfaceDesc DescHandlerAutodesk_Max_IFPInterface();
@@ -293,7 +293,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPParams params_)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).Invoke(fid, t, params_ == null ? null : (params_ as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPParams);
+		return Impl.Invoke(fid, t, params_ == null ? null : params_.Implementation as Autodesk.Max.IFPParams);
 	}
 
 	private delegate int InvokeHandlerAutodesk_Max_IFPInterface(short fid, int t, Autodesk.Max.IFPParams params_);
@@ -306,7 +306,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPParams params_)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).Invoke(fid, params_ == null ? null : (params_ as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPParams);
+		return Impl.Invoke(fid, params_ == null ? null : params_.Implementation as Autodesk.Max.IFPParams);
 	}
 
 	private delegate int InvokeHandlerAutodesk_Max_IFPInterface_(short fid, Autodesk.Max.IFPParams params_);
@@ -319,7 +319,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).Invoke(fid, t, result == null ? null : (result as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue, params_ == null ? null : (params_ as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPParams);
+		return Impl.Invoke(fid, t, result == null ? null : result.Implementation as Autodesk.Max.IFPValue, params_ == null ? null : params_.Implementation as Autodesk.Max.IFPParams);
 	}
 
 	private delegate int InvokeHandlerAutodesk_Max_IFPInterface__(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_);
@@ -332,7 +332,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).Invoke(fid, result == null ? null : (result as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue, params_ == null ? null : (params_ as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPParams);
+		return Impl.Invoke(fid, result == null ? null : result.Implementation as Autodesk.Max.IFPValue, params_ == null ? null : params_.Implementation as Autodesk.Max.IFPParams);
 	}
 
 	private delegate int InvokeHandlerAutodesk_Max_IFPInterface___(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_);
@@ -348,7 +348,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private short FindFn_ImplFPInterface(string name)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).FindFn(name);
+		return Impl.FindFn(name);
 	}
 
 	private delegate short FindFnHandlerAutodesk_Max_IFPInterface(string name);
@@ -361,7 +361,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private bool IsEnabled_ImplFPInterface(short actionID)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).IsEnabled(actionID);
+		return Impl.IsEnabled(actionID);
 	}
 
 	private delegate bool IsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -374,7 +374,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private bool IsChecked_ImplFPInterface(short actionID)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).IsChecked(actionID);
+		return Impl.IsChecked(actionID);
 	}
 
 	private delegate bool IsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -387,7 +387,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private bool IsVisible_ImplFPInterface(short actionID)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).IsVisible(actionID);
+		return Impl.IsVisible(actionID);
 	}
 
 	private delegate bool IsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -400,7 +400,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private short GetIsEnabled_ImplFPInterface(short actionID)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).GetIsEnabled(actionID);
+		return Impl.GetIsEnabled(actionID);
 	}
 
 	private delegate short GetIsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -413,7 +413,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private short GetIsChecked_ImplFPInterface(short actionID)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).GetIsChecked(actionID);
+		return Impl.GetIsChecked(actionID);
 	}
 
 	private delegate short GetIsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -426,7 +426,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private short GetIsVisible_ImplFPInterface(short actionID)
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).GetIsVisible(actionID);
+		return Impl.GetIsVisible(actionID);
 	}
 
 	private delegate short GetIsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -454,7 +454,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private Autodesk.Max.IActionTable ActionTable_ImplFPInterface()
 	{
-		return ((Autodesk.Max.IFPInterface )Impl).ActionTable;
+		return Impl.ActionTable;
 	}
 
 	private delegate Autodesk.Max.IActionTable ActionTableHandlerAutodesk_Max_IFPInterface();
@@ -470,7 +470,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private void EnableActions_ImplFPInterface(bool onOff)
 	{
-		((Autodesk.Max.IFPInterface )Impl).EnableActions(onOff);
+		Impl.EnableActions(onOff);
 	}
 
 	private delegate void EnableActionsHandlerAutodesk_Max_IFPInterface(bool onOff);
@@ -497,7 +497,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private Autodesk.Max.IInterface_ID Id_ImplBaseInterface()
 	{
-		return ((Autodesk.Max.IBaseInterface )Impl).Id;
+		return Impl.Id;
 	}
 
 	private delegate Autodesk.Max.IInterface_ID IdHandlerAutodesk_Max_IBaseInterface();
@@ -513,7 +513,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface()
 	{
-		return ((Autodesk.Max.IBaseInterface )Impl).LifetimeControl;
+		return Impl.LifetimeControl;
 	}
 
 	private delegate Autodesk.Max.BaseInterface.LifetimeType LifetimeControlHandlerAutodesk_Max_IBaseInterface();
@@ -528,7 +528,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	{
 		// Callbacks must be wrapped objects implementing IImplementable; only their underlying
 		// object is registered with the scene.
-		return ((Autodesk.Max.IBaseInterface )Impl).RegisterNotifyCallback(incb == null ? null : (incb as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IInterfaceNotifyCallback);
+		return Impl.RegisterNotifyCallback(incb == null ? null : incb.Implementation as Autodesk.Max.IInterfaceNotifyCallback);
 	}
 
 	private delegate bool RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb);
@@ -544,7 +544,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private void UnRegisterNotifyCallback_ImplBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb)
 	{
-		((Autodesk.Max.IBaseInterface )Impl).UnRegisterNotifyCallback(incb == null ? null : (incb as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IInterfaceNotifyCallback);
+		Impl.UnRegisterNotifyCallback(incb == null ? null : incb.Implementation as Autodesk.Max.IInterfaceNotifyCallback);
 	}
 
 	private delegate void UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb);
@@ -558,7 +558,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private Autodesk.Max.IBaseInterface AcquireInterface_ImplBaseInterface()
 	{
-		return ((Autodesk.Max.IBaseInterface )Impl).AcquireInterface;
+		return Impl.AcquireInterface;
 	}
 
 	private delegate Autodesk.Max.IBaseInterface AcquireInterfaceHandlerAutodesk_Max_IBaseInterface();
@@ -578,7 +578,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private void ReleaseInterface_ImplBaseInterface()
 	{
-		((Autodesk.Max.IBaseInterface )Impl).ReleaseInterface();
+		Impl.ReleaseInterface();
 	}
 
 	private delegate void ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface();
@@ -594,7 +594,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private void DeleteInterface_ImplBaseInterface()
 	{
-		((Autodesk.Max.IBaseInterface )Impl).DeleteInterface();
+		Impl.DeleteInterface();
 	}
 
 	private delegate void DeleteInterfaceHandlerAutodesk_Max_IBaseInterface();
@@ -608,7 +608,7 @@ public class RILinkCtrl: RControl, Autodesk.Max.IILinkCtrl
 	}
 	private Autodesk.Max.IBaseInterface CloneInterface_ImplBaseInterface(nint remapDir)
 	{
-		return ((Autodesk.Max.IBaseInterface )Impl).CloneInterface(remapDir);
+		return Impl.CloneInterface(remapDir);
 	}
 
 	private delegate Autodesk.Max.IBaseInterface CloneInterfaceHandlerAutodesk_Max_IBaseInterface(nint remapDir);

@@ -39,7 +39,7 @@ public class RILinkTMCtrl: Proxy , IImplementable, IILinkTMCtrl
 		{
 			// Returns the innermost object, so a wrapped proxy passed in is unwrapped one level
 			// further.
-			return ((IImplementable)impl).Implementation;
+			return impl.Implementation;
 		}
 	}
 	IntPtr INativeObject.NativePointer
@@ -71,9 +71,9 @@ public class RILinkTMCtrl: Proxy , IImplementable, IILinkTMCtrl
 	}
 	public bool Equals(IILinkTMCtrl other)
 	{
-		if ((object)other == null)
+		if (other == null)
 			return false;
-		return this.Implementation.Equals(((IImplementable)other).Implementation);
+		return this.Implementation.Equals(other.Implementation);
 	}
 #endregion
 
@@ -113,7 +113,7 @@ public class RILinkTMCtrl: Proxy , IImplementable, IILinkTMCtrl
 
 	private void LinkTM_ImplILinkTMCtrl(Autodesk.Max.IMatrix3 tm)
 	{
-		Impl.LinkTM = tm == null ? null : (tm as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix3;
+		Impl.LinkTM = tm == null ? null : tm.Implementation as Autodesk.Max.IMatrix3;
 	}
 
 	private delegate Autodesk.Max.IMatrix3 LinkTMHandler();

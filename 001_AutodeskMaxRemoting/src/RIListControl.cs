@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting {
             // reaching Impl, so the native object only ever sees native objects; a null argument
             // stays null. An argument that is not IImplementable would throw on the cast, since
             // only null is checked.
-            return ((IFPMixinInterface)Impl).GetDescByID((id != null ? (id as IImplementable).Implementation : null) as IInterface_ID);
+            return Impl.GetDescByID((id != null ? id.Implementation : null) as IInterface_ID);
         }
         private delegate IFPInterfaceDesc GetDescByIDHandlerAutodesk_Max_IFPMixinInterface(IInterface_ID id);
 
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting {
             // Both result and p are unwrapped the same way; result is handed to the native call as
             // the object it fills, so the caller's wrapper must sit over the same native value to
             // see the output.
-            return ((IFPInterface)Impl)._DispatchFn(fid, t, (result != null ? (result as IImplementable).Implementation : null) as IFPValue, (p != null ? (p as IImplementable).Implementation : null) as IFPParams);
+            return Impl._DispatchFn(fid, t, (result != null ? result.Implementation : null) as IFPValue, (p != null ? p.Implementation : null) as IFPParams);
         }
         private delegate int _DispatchFnHandlerAutodesk_Max_IFPInterface(short fid, int t, IFPValue result, IFPParams p);
 
@@ -180,7 +180,7 @@ namespace Autodesk.Max.Remoting {
             return (IFPInterfaceDesc)Utilities.UpCast((!InvokeRequired ? Desc_ImplFPInterface() : (IFPInterfaceDesc)Invoke(new DescHandlerAutodesk_Max_IFPInterface(Desc_ImplFPInterface))), __Sync);
         } }
         private IFPInterfaceDesc Desc_ImplFPInterface() {
-            return ((IFPInterface)Impl).Desc;
+            return Impl.Desc;
         }
         private delegate IFPInterfaceDesc DescHandlerAutodesk_Max_IFPInterface();
 
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting {
             else { return (int)Invoke(new InvokeHandlerAutodesk_Max_IFPInterface(Invoke_ImplFPInterface), fid, t, params_); }
         }
         private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_) {
-            return ((IFPInterface)Impl).Invoke(fid, t, (params_ != null ? (params_ as IImplementable).Implementation : null) as IFPParams);
+            return Impl.Invoke(fid, t, (params_ != null ? params_.Implementation : null) as IFPParams);
         }
         private delegate int InvokeHandlerAutodesk_Max_IFPInterface(short fid, int t, IFPParams params_);
 
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting {
             else { return (int)Invoke(new InvokeHandlerAutodesk_Max_IFPInterface_(Invoke_ImplFPInterface), fid, params_); }
         }
         private int Invoke_ImplFPInterface(short fid, IFPParams params_) {
-            return ((IFPInterface)Impl).Invoke(fid, (params_ != null ? (params_ as IImplementable).Implementation : null) as IFPParams);
+            return Impl.Invoke(fid, (params_ != null ? params_.Implementation : null) as IFPParams);
         }
         private delegate int InvokeHandlerAutodesk_Max_IFPInterface_(short fid, IFPParams params_);
 
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting {
             else { return (int)Invoke(new InvokeHandlerAutodesk_Max_IFPInterface__(Invoke_ImplFPInterface), fid, t, result, params_); }
         }
         private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_) {
-            return ((IFPInterface)Impl).Invoke(fid, t, (result != null ? (result as IImplementable).Implementation : null) as IFPValue, (params_ != null ? (params_ as IImplementable).Implementation : null) as IFPParams);
+            return Impl.Invoke(fid, t, (result != null ? result.Implementation : null) as IFPValue, (params_ != null ? params_.Implementation : null) as IFPParams);
         }
         private delegate int InvokeHandlerAutodesk_Max_IFPInterface__(short fid, int t, IFPValue result, IFPParams params_);
 
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting {
             else { return (int)Invoke(new InvokeHandlerAutodesk_Max_IFPInterface___(Invoke_ImplFPInterface), fid, result, params_); }
         }
         private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_) {
-            return ((IFPInterface)Impl).Invoke(fid, (result != null ? (result as IImplementable).Implementation : null) as IFPValue, (params_ != null ? (params_ as IImplementable).Implementation : null) as IFPParams);
+            return Impl.Invoke(fid, (result != null ? result.Implementation : null) as IFPValue, (params_ != null ? params_.Implementation : null) as IFPParams);
         }
         private delegate int InvokeHandlerAutodesk_Max_IFPInterface___(short fid, IFPValue result, IFPParams params_);
 
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting {
             else { return (short)Invoke(new FindFnHandlerAutodesk_Max_IFPInterface(FindFn_ImplFPInterface), name); }
         }
         private short FindFn_ImplFPInterface(string name) {
-            return ((IFPInterface)Impl).FindFn(name);
+            return Impl.FindFn(name);
         }
         private delegate short FindFnHandlerAutodesk_Max_IFPInterface(string name);
 
@@ -245,7 +245,7 @@ namespace Autodesk.Max.Remoting {
             else { return (bool)Invoke(new IsEnabledHandlerAutodesk_Max_IFPInterface(IsEnabled_ImplFPInterface), actionID); }
         }
         private bool IsEnabled_ImplFPInterface(short actionID) {
-            return ((IFPInterface)Impl).IsEnabled(actionID);
+            return Impl.IsEnabled(actionID);
         }
         private delegate bool IsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
 
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting {
             else { return (bool)Invoke(new IsCheckedHandlerAutodesk_Max_IFPInterface(IsChecked_ImplFPInterface), actionID); }
         }
         private bool IsChecked_ImplFPInterface(short actionID) {
-            return ((IFPInterface)Impl).IsChecked(actionID);
+            return Impl.IsChecked(actionID);
         }
         private delegate bool IsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
 
@@ -263,7 +263,7 @@ namespace Autodesk.Max.Remoting {
             else { return (bool)Invoke(new IsVisibleHandlerAutodesk_Max_IFPInterface(IsVisible_ImplFPInterface), actionID); }
         }
         private bool IsVisible_ImplFPInterface(short actionID) {
-            return ((IFPInterface)Impl).IsVisible(actionID);
+            return Impl.IsVisible(actionID);
         }
         private delegate bool IsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
 
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting {
             else { return (short)Invoke(new GetIsEnabledHandlerAutodesk_Max_IFPInterface(GetIsEnabled_ImplFPInterface), actionID); }
         }
         private short GetIsEnabled_ImplFPInterface(short actionID) {
-            return ((IFPInterface)Impl).GetIsEnabled(actionID);
+            return Impl.GetIsEnabled(actionID);
         }
         private delegate short GetIsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
 
@@ -281,7 +281,7 @@ namespace Autodesk.Max.Remoting {
             else { return (short)Invoke(new GetIsCheckedHandlerAutodesk_Max_IFPInterface(GetIsChecked_ImplFPInterface), actionID); }
         }
         private short GetIsChecked_ImplFPInterface(short actionID) {
-            return ((IFPInterface)Impl).GetIsChecked(actionID);
+            return Impl.GetIsChecked(actionID);
         }
         private delegate short GetIsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
 
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting {
             else { return (short)Invoke(new GetIsVisibleHandlerAutodesk_Max_IFPInterface(GetIsVisible_ImplFPInterface), actionID); }
         }
         private short GetIsVisible_ImplFPInterface(short actionID) {
-            return ((IFPInterface)Impl).GetIsVisible(actionID);
+            return Impl.GetIsVisible(actionID);
         }
         private delegate short GetIsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
 
@@ -307,7 +307,7 @@ namespace Autodesk.Max.Remoting {
             return (disc == null) ? null : new RActionTable(disc, __Sync);
         } }
         private IActionTable ActionTable_ImplFPInterface() {
-            return ((IFPInterface)Impl).ActionTable;
+            return Impl.ActionTable;
         }
         private delegate IActionTable ActionTableHandlerAutodesk_Max_IFPInterface();
 
@@ -316,7 +316,7 @@ namespace Autodesk.Max.Remoting {
             else { EnableActions_ImplFPInterface(onOff); }
         }
         private void EnableActions_ImplFPInterface(bool onOff) {
-            ((IFPInterface)Impl).EnableActions(onOff);
+            Impl.EnableActions(onOff);
         }
         private delegate void EnableActionsHandlerAutodesk_Max_IFPInterface(bool onOff);
 
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting {
             return (disc == null) ? null : new RInterface_ID(disc, __Sync);
         } }
         private IInterface_ID Id_ImplBaseInterface() {
-            return ((IBaseInterface)Impl).Id;
+            return Impl.Id;
         }
         private delegate IInterface_ID IdHandlerAutodesk_Max_IBaseInterface();
 
@@ -339,7 +339,7 @@ namespace Autodesk.Max.Remoting {
             else { return (BaseInterface.LifetimeType)Invoke(new LifetimeControlHandlerAutodesk_Max_IBaseInterface(LifetimeControl_ImplBaseInterface)); }
         } }
         private BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface() {
-            return ((IBaseInterface)Impl).LifetimeControl;
+            return Impl.LifetimeControl;
         }
         private delegate BaseInterface.LifetimeType LifetimeControlHandlerAutodesk_Max_IBaseInterface();
 
@@ -352,7 +352,7 @@ namespace Autodesk.Max.Remoting {
             else { return (bool)Invoke(new RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(RegisterNotifyCallback_ImplBaseInterface), incb); }
         }
         private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
-            return ((IBaseInterface)Impl).RegisterNotifyCallback((incb != null ? (incb as IImplementable).Implementation : null) as IInterfaceNotifyCallback);
+            return Impl.RegisterNotifyCallback((incb != null ? incb.Implementation : null) as IInterfaceNotifyCallback);
         }
         private delegate bool RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(IInterfaceNotifyCallback incb);
 
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting {
             else { UnRegisterNotifyCallback_ImplBaseInterface(incb); }
         }
         private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
-            ((IBaseInterface)Impl).UnRegisterNotifyCallback((incb != null ? (incb as IImplementable).Implementation : null) as IInterfaceNotifyCallback);
+            Impl.UnRegisterNotifyCallback((incb != null ? incb.Implementation : null) as IInterfaceNotifyCallback);
         }
         private delegate void UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(IInterfaceNotifyCallback incb);
 
@@ -375,7 +375,7 @@ namespace Autodesk.Max.Remoting {
             return (IBaseInterface)Utilities.UpCast((!InvokeRequired ? AcquireInterface_ImplBaseInterface() : (IBaseInterface)Invoke(new AcquireInterfaceHandlerAutodesk_Max_IBaseInterface(AcquireInterface_ImplBaseInterface))), __Sync);
         } }
         private IBaseInterface AcquireInterface_ImplBaseInterface() {
-            return ((IBaseInterface)Impl).AcquireInterface;
+            return Impl.AcquireInterface;
         }
         private delegate IBaseInterface AcquireInterfaceHandlerAutodesk_Max_IBaseInterface();
 
@@ -388,7 +388,7 @@ namespace Autodesk.Max.Remoting {
             else { ReleaseInterface_ImplBaseInterface(); }
         }
         private void ReleaseInterface_ImplBaseInterface() {
-            ((IBaseInterface)Impl).ReleaseInterface();
+            Impl.ReleaseInterface();
         }
         private delegate void ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface();
 
@@ -397,7 +397,7 @@ namespace Autodesk.Max.Remoting {
             else { DeleteInterface_ImplBaseInterface(); }
         }
         private void DeleteInterface_ImplBaseInterface() {
-            ((IBaseInterface)Impl).DeleteInterface();
+            Impl.DeleteInterface();
         }
         private delegate void DeleteInterfaceHandlerAutodesk_Max_IBaseInterface();
 
@@ -408,7 +408,7 @@ namespace Autodesk.Max.Remoting {
             return (IBaseInterface)Utilities.UpCast((!InvokeRequired ? CloneInterface_ImplBaseInterface(remapDir) : (IBaseInterface)Invoke(new CloneInterfaceHandlerAutodesk_Max_IBaseInterface(CloneInterface_ImplBaseInterface), remapDir)), __Sync);
         }
         private IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir) {
-            return ((IBaseInterface)Impl).CloneInterface(remapDir);
+            return Impl.CloneInterface(remapDir);
         }
         private delegate IBaseInterface CloneInterfaceHandlerAutodesk_Max_IBaseInterface(IntPtr remapDir);
     }

@@ -390,7 +390,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The native call receives the unwrapped object, never the wrapper that the caller
 			// passed in.
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IPoint2)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IPoint2)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IPoint3 buf, uint nbytes, uint nwrit) 
 		{
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IPoint3 buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IPoint3)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IPoint3)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IPoint4 buf, uint nbytes, uint nwrit) 
 		{
@@ -412,7 +412,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IPoint4 buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IPoint4)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IPoint4)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IAColor buf, uint nbytes, uint nwrit) 
 		{
@@ -423,7 +423,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IAColor buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IAColor)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IAColor)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IColor buf, uint nbytes, uint nwrit) 
 		{
@@ -434,7 +434,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IColor buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IColor)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IColor)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IMatrix2 buf, uint nbytes, uint nwrit) 
 		{
@@ -445,7 +445,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IMatrix2 buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IMatrix2)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IMatrix2)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IMatrix3 buf, uint nbytes, uint nwrit) 
 		{
@@ -456,7 +456,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IMatrix3 buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IMatrix3)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IMatrix3)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IBox2 buf, uint nbytes, uint nwrit) 
 		{
@@ -467,7 +467,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IBox2 buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IBox2)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IBox2)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IBox3 buf, uint nbytes, uint nwrit) 
 		{
@@ -478,7 +478,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IBox3 buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IBox3)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IBox3)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IMNVert buf, uint nbytes, uint nwrit) 
 		{
@@ -489,7 +489,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IMNVert buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IMNVert)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IMNVert)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(ITVPatch buf, uint nbytes, uint nwrit) 
 		{
@@ -500,7 +500,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(ITVPatch buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.ITVPatch)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.ITVPatch)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IFace buf, uint nbytes, uint nwrit) 
 		{
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IFace buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IFace)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IFace)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IClass_ID buf, uint nbytes, uint nwrit) 
 		{
@@ -522,7 +522,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IClass_ID buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IClass_ID)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IClass_ID)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IVertMove buf, uint nbytes, uint nwrit) 
 		{
@@ -533,7 +533,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IVertMove buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IVertMove)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IVertMove)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IFaceCreate buf, uint nbytes, uint nwrit) 
 		{
@@ -544,7 +544,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IFaceCreate buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IFaceCreate)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IFaceCreate)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IFaceRemap buf, uint nbytes, uint nwrit) 
 		{
@@ -555,7 +555,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IFaceRemap buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IFaceRemap)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IFaceRemap)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IFaceChange buf, uint nbytes, uint nwrit) 
 		{
@@ -566,7 +566,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IFaceChange buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IFaceChange)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IFaceChange)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IFaceSmooth buf, uint nbytes, uint nwrit) 
 		{
@@ -577,7 +577,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IFaceSmooth buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IFaceSmooth)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IFaceSmooth)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IUVVertSet buf, uint nbytes, uint nwrit) 
 		{
@@ -588,7 +588,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IUVVertSet buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IUVVertSet)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IUVVertSet)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(ITVFace buf, uint nbytes, uint nwrit) 
 		{
@@ -599,7 +599,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(ITVFace buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.ITVFace)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.ITVFace)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IInterval buf, uint nbytes, uint nwrit) 
 		{
@@ -610,7 +610,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IInterval buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IInterval)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IInterval)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IAngAxis buf, uint nbytes, uint nwrit) 
 		{
@@ -621,7 +621,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IAngAxis buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IAngAxis)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IAngAxis)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IQuat buf, uint nbytes, uint nwrit) 
 		{
@@ -632,7 +632,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IQuat buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IQuat)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IQuat)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IRay buf, uint nbytes, uint nwrit) 
 		{
@@ -643,7 +643,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IRay buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IRay)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IRay)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IScaleValue buf, uint nbytes, uint nwrit) 
 		{
@@ -654,7 +654,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IScaleValue buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IScaleValue)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IScaleValue)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IRotationValue buf, uint nbytes, uint nwrit) 
 		{
@@ -665,7 +665,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IRotationValue buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IRotationValue)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IRotationValue)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IFBox2 buf, uint nbytes, uint nwrit) 
 		{
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IFBox2 buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IFBox2)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IFBox2)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IHookPoint buf, uint nbytes, uint nwrit) 
 		{
@@ -687,7 +687,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IHookPoint buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IHookPoint)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IHookPoint)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IPolyPt buf, uint nbytes, uint nwrit) 
 		{
@@ -698,7 +698,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IPolyPt buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IPolyPt)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IPolyPt)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IbindShape buf, uint nbytes, uint nwrit) 
 		{
@@ -709,7 +709,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IbindShape buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IbindShape)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IbindShape)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IRandGenerator buf, uint nbytes, uint nwrit) 
 		{
@@ -720,7 +720,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IRandGenerator buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IRandGenerator)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IRandGenerator)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IInterface_ID buf, uint nbytes, uint nwrit) 
 		{
@@ -731,7 +731,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IInterface_ID buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IInterface_ID)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IInterface_ID)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IColor24 buf, uint nbytes, uint nwrit) 
 		{
@@ -742,7 +742,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IColor24 buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IColor24)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IColor24)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IColor48 buf, uint nbytes, uint nwrit) 
 		{
@@ -753,7 +753,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IColor48 buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IColor48)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IColor48)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IColor64 buf, uint nbytes, uint nwrit) 
 		{
@@ -764,7 +764,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IColor64 buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IColor64)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IColor64)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read________(IntPtr buf, uint nbytes, uint nwrit) 
 		{
@@ -786,7 +786,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(Autodesk.Max.MaxSDK.AssetManagement.IAssetId buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(ParamType2 buf, uint nbytes, uint nwrit) 
 		{
@@ -812,7 +812,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IParticleID buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IParticleID)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IParticleID)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IPreciseTimeValue buf, uint nbytes, uint nwrit) 
 		{
@@ -823,7 +823,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IPreciseTimeValue buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IPreciseTimeValue)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IPreciseTimeValue)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IDeviceRect buf, uint nbytes, uint nwrit) 
 		{
@@ -834,7 +834,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Read_ImplILoad(IDeviceRect buf, uint nbytes, uint nwrit) 
 		{
-			return Impl.Read( buf == null ? null : (Autodesk.Max.IDeviceRect)(buf as IImplementable).Implementation, nbytes, nwrit);
+			return Impl.Read( buf == null ? null : (Autodesk.Max.IDeviceRect)buf.Implementation, nbytes, nwrit);
 		}
 		public IOResult Read(IIPoint2 buf, uint nbytes, uint nwrit) 
 		{
@@ -922,7 +922,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A non-null cb must implement IImplementable, for the same reason as the Read
 			// overloads.
-			Impl.RegisterPostLoadCallback( cb == null ? null : (Autodesk.Max.IPostLoadCallback)(cb as IImplementable).Implementation);
+			Impl.RegisterPostLoadCallback( cb == null ? null : (Autodesk.Max.IPostLoadCallback)cb.Implementation);
 		}
 		public string GetDir(int which) 
 		{
@@ -1030,7 +1030,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The int and bool arguments pass through unchanged. Only the reference-maker and node
 			// are replaced by their Implementation.
-			return Impl.RecordNodeRefRemap( aRefMaker == null ? null : (Autodesk.Max.IReferenceMaker)(aRefMaker as IImplementable).Implementation, aRefIdx, aTargetNode == null ? null : (Autodesk.Max.IINode)(aTargetNode as IImplementable).Implementation, aIsIndirectRef);
+			return Impl.RecordNodeRefRemap( aRefMaker == null ? null : (Autodesk.Max.IReferenceMaker)aRefMaker.Implementation, aRefIdx, aTargetNode == null ? null : (Autodesk.Max.IINode)aTargetNode.Implementation, aIsIndirectRef);
 		}
 		public string FileName 
 		{

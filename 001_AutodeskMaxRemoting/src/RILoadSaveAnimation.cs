@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 			// The names tab is unwrapped to its Implementation so the inner service gets the
 			// object it produced; null is forwarded as null. A non-null tab that is not
 			// IImplementable throws NullReferenceException here.
-			return Impl.GetMultLoadAndMapFileFromDlg((names!=null)?((ITab<IntPtr>)(names as IImplementable).Implementation):null,mapName);
+			return Impl.GetMultLoadAndMapFileFromDlg((names!=null)?((ITab<IntPtr>)names.Implementation):null,mapName);
 		}
 		public bool SaveAnimation(string filename,ITab<IINode> nodes,ITab<IntPtr> userAttributes,ITab<IntPtr> userValues,uint saveFlag,IInterval segInterval)
 		{
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 			// null. A non-null argument that does not implement IImplementable makes the "as" cast
 			// yield null, and reading Implementation then throws NullReferenceException, so
 			// callers must pass wrapped collections.
-			return Impl.SaveAnimation(filename,(nodes!=null)?((ITab<IINode>)(nodes as IImplementable).Implementation):null,(userAttributes!=null)?((ITab<IntPtr>)(userAttributes as IImplementable).Implementation):null,(userValues!=null)?((ITab<IntPtr>)(userValues as IImplementable).Implementation):null,saveFlag,(segInterval!=null)?((IInterval)(segInterval as IImplementable).Implementation):null);
+			return Impl.SaveAnimation(filename,(nodes!=null)?((ITab<IINode>)nodes.Implementation):null,(userAttributes!=null)?((ITab<IntPtr>)userAttributes.Implementation):null,(userValues!=null)?((ITab<IntPtr>)userValues.Implementation):null,saveFlag,(segInterval!=null)?((IInterval)segInterval.Implementation):null);
 		}
 		public bool SaveAnimationNodeAnims(string filename,IArray<INodeAndAnims> nodeAnims,ITab<IntPtr> userAttributes,ITab<IntPtr> userValues,uint saveFlag,IInterval segInterval)
 		{
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Same unwrapping as SaveAnimation, applied to the node-anims array, both user tabs
 			// and the interval; each null is forwarded as null.
-			return Impl.SaveAnimationNodeAnims(filename,(nodeAnims!=null)?((IArray<INodeAndAnims>)(nodeAnims as IImplementable).Implementation):null,(userAttributes!=null)?((ITab<IntPtr>)(userAttributes as IImplementable).Implementation):null,(userValues!=null)?((ITab<IntPtr>)(userValues as IImplementable).Implementation):null,saveFlag,(segInterval!=null)?((IInterval)(segInterval as IImplementable).Implementation):null);
+			return Impl.SaveAnimationNodeAnims(filename,(nodeAnims!=null)?((IArray<INodeAndAnims>)nodeAnims.Implementation):null,(userAttributes!=null)?((ITab<IntPtr>)userAttributes.Implementation):null,(userValues!=null)?((ITab<IntPtr>)userValues.Implementation):null,saveFlag,(segInterval!=null)?((IInterval)segInterval.Implementation):null);
 		}
 		public bool LoadAnimation(string filename,ITab<IINode> nodes,uint loadFlag,int insertTime,bool useMapFile,string mapFileName)
 		{
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Only the node tab needs unwrapping; the load flag, insert time and map settings are
 			// value types or strings and are passed as is.
-			return Impl.LoadAnimation(filename,(nodes!=null)?((ITab<IINode>)(nodes as IImplementable).Implementation):null,loadFlag,insertTime,useMapFile,mapFileName);
+			return Impl.LoadAnimation(filename,(nodes!=null)?((ITab<IINode>)nodes.Implementation):null,loadFlag,insertTime,useMapFile,mapFileName);
 		}
 		public bool LoadAnimationNodeAnims(string filename,IArray<INodeAndAnims> nodeAnims,uint loadFlag,int insertTime,bool useMapFile,string mapFileName)
 		{
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting
 		private bool LoadAnimationNodeAnims_ImplILoadSaveAnimation(string filename,IArray<INodeAndAnims> nodeAnims,uint loadFlag,int insertTime,bool useMapFile,string mapFileName)
 		{
 			// The node-anims array is unwrapped; a null array is forwarded as null.
-			return Impl.LoadAnimationNodeAnims(filename,(nodeAnims!=null)?((IArray<INodeAndAnims>)(nodeAnims as IImplementable).Implementation):null,loadFlag,insertTime,useMapFile,mapFileName);
+			return Impl.LoadAnimationNodeAnims(filename,(nodeAnims!=null)?((IArray<INodeAndAnims>)nodeAnims.Implementation):null,loadFlag,insertTime,useMapFile,mapFileName);
 		}
 		public bool CreateMapFile(string filename,ITab<IINode> currentNodes,string incomingAnimationFile,ITab<IntPtr> userAttributes,ITab<IntPtr> userValues,ITab<ILoadSaveRetargetData> retargetData,int nodeMapType,uint mapFlag)
 		{
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The current nodes, both user tabs and the retarget data are unwrapped; the file
 			// names and the two numeric arguments pass through unchanged.
-			return Impl.CreateMapFile(filename,(currentNodes!=null)?((ITab<IINode>)(currentNodes as IImplementable).Implementation):null,incomingAnimationFile,(userAttributes!=null)?((ITab<IntPtr>)(userAttributes as IImplementable).Implementation):null,(userValues!=null)?((ITab<IntPtr>)(userValues as IImplementable).Implementation):null,(retargetData!=null)?((ITab<ILoadSaveRetargetData>)(retargetData as IImplementable).Implementation):null,nodeMapType,mapFlag);
+			return Impl.CreateMapFile(filename,(currentNodes!=null)?((ITab<IINode>)currentNodes.Implementation):null,incomingAnimationFile,(userAttributes!=null)?((ITab<IntPtr>)userAttributes.Implementation):null,(userValues!=null)?((ITab<IntPtr>)userValues.Implementation):null,(retargetData!=null)?((ITab<ILoadSaveRetargetData>)retargetData.Implementation):null,nodeMapType,mapFlag);
 		}
 		public bool CreateMapFileNodeAnims(string filename,IArray<INodeAndAnims> nodeAnims,string incomingAnimationFile,ITab<IntPtr> userAttributes,ITab<IntPtr> userValues,ITab<ILoadSaveRetargetData> retargetData,int nodeMapType,uint mapFlag)
 		{
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Same forwarding as CreateMapFile but with a node-anims array in place of the node
 			// tab.
-			return Impl.CreateMapFileNodeAnims(filename,(nodeAnims!=null)?((IArray<INodeAndAnims>)(nodeAnims as IImplementable).Implementation):null,incomingAnimationFile,(userAttributes!=null)?((ITab<IntPtr>)(userAttributes as IImplementable).Implementation):null,(userValues!=null)?((ITab<IntPtr>)(userValues as IImplementable).Implementation):null,(retargetData!=null)?((ITab<ILoadSaveRetargetData>)(retargetData as IImplementable).Implementation):null,nodeMapType,mapFlag);
+			return Impl.CreateMapFileNodeAnims(filename,(nodeAnims!=null)?((IArray<INodeAndAnims>)nodeAnims.Implementation):null,incomingAnimationFile,(userAttributes!=null)?((ITab<IntPtr>)userAttributes.Implementation):null,(userValues!=null)?((ITab<IntPtr>)userValues.Implementation):null,(retargetData!=null)?((ITab<ILoadSaveRetargetData>)retargetData.Implementation):null,nodeMapType,mapFlag);
 		}
 		public string AnimFileExtension
 		{
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The tab is unwrapped and handed on as the output collection; any entries added by
 			// the inner call land in the same underlying object the caller's wrapper holds.
-			Impl.GetAnimFileDirectories((animFileDirectories!=null)?((ITab<IntPtr>)(animFileDirectories as IImplementable).Implementation):null);
+			Impl.GetAnimFileDirectories((animFileDirectories!=null)?((ITab<IntPtr>)animFileDirectories.Implementation):null);
 		}
 		
 		public void GetMapFiles(ITab<IntPtr> mapFiles)
@@ -268,7 +268,7 @@ namespace Autodesk.Max.Remoting
 		private void GetMapFiles_ImplILoadSaveAnimation(ITab<IntPtr> mapFiles)
 		{
 			// The map-files tab is unwrapped and filled in place by the inner call.
-			Impl.GetMapFiles((mapFiles!=null)?((ITab<IntPtr>)(mapFiles as IImplementable).Implementation):null);
+			Impl.GetMapFiles((mapFiles!=null)?((ITab<IntPtr>)mapFiles.Implementation):null);
 		}
 		
 		public string AnimMapFile
@@ -310,7 +310,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both the node tab and the node-anims array are unwrapped; the three flags pass
 			// through unchanged.
-			Impl.SetUpAnimsForSave((nodeTab!=null)?((ITab<IINode>)(nodeTab as IImplementable).Implementation):null,animatedTracks,includeConstraints,keyable,(nodeAnims!=null)?((IArray<INodeAndAnims>)(nodeAnims as IImplementable).Implementation):null);
+			Impl.SetUpAnimsForSave((nodeTab!=null)?((ITab<IINode>)nodeTab.Implementation):null,animatedTracks,includeConstraints,keyable,(nodeAnims!=null)?((IArray<INodeAndAnims>)nodeAnims.Implementation):null);
 		}
 		public void SetUpAnimsForLoad(ITab<IINode> nodeTab,bool includePB2s,IArray<INodeAndAnims> nodeAnims)
 		{
@@ -324,7 +324,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps the node tab and node-anims array before forwarding together with the
 			// includePB2s flag.
-			Impl.SetUpAnimsForLoad((nodeTab!=null)?((ITab<IINode>)(nodeTab as IImplementable).Implementation):null,includePB2s,(nodeAnims!=null)?((IArray<INodeAndAnims>)(nodeAnims as IImplementable).Implementation):null);
+			Impl.SetUpAnimsForLoad((nodeTab!=null)?((ITab<IINode>)nodeTab.Implementation):null,includePB2s,(nodeAnims!=null)?((IArray<INodeAndAnims>)nodeAnims.Implementation):null);
 		}
 		public void SetUpAnimsForMap(ITab<IINode> nodeTab,IArray<INodeAndAnims> nodeAnims)
 		{
@@ -337,7 +337,7 @@ namespace Autodesk.Max.Remoting
 		private void SetUpAnimsForMap_ImplILoadSaveAnimation(ITab<IINode> nodeTab,IArray<INodeAndAnims> nodeAnims)
 		{
 			// Unwraps both collections; either may be null and is forwarded as null.
-			Impl.SetUpAnimsForMap((nodeTab!=null)?((ITab<IINode>)(nodeTab as IImplementable).Implementation):null,(nodeAnims!=null)?((IArray<INodeAndAnims>)(nodeAnims as IImplementable).Implementation):null);
+			Impl.SetUpAnimsForMap((nodeTab!=null)?((ITab<IINode>)nodeTab.Implementation):null,(nodeAnims!=null)?((IArray<INodeAndAnims>)nodeAnims.Implementation):null);
 		}
 		public bool GetUserAttributes(string filename,ITab<IntPtr> userAttributes,ITab<IntPtr> userValues)
 		{
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both output tabs are unwrapped so the inner call fills the caller's underlying
 			// collections.
-			return Impl.GetUserAttributes(filename,(userAttributes!=null)?((ITab<IntPtr>)(userAttributes as IImplementable).Implementation):null,(userValues!=null)?((ITab<IntPtr>)(userValues as IImplementable).Implementation):null);
+			return Impl.GetUserAttributes(filename,(userAttributes!=null)?((ITab<IntPtr>)userAttributes.Implementation):null,(userValues!=null)?((ITab<IntPtr>)userValues.Implementation):null);
 		}
 		public void LoadForMixing(bool flag)
 		{

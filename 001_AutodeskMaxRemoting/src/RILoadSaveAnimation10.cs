@@ -24,7 +24,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
   public RILoadSaveAnimation10(
     IILoadSaveAnimation10 impl,
     ISynchronizeInvoke sync)
-    : base((IILoadSaveAnimation) impl, sync)
+    : base(impl, sync)
   {
   }
 
@@ -39,7 +39,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
     {
       // Invoke takes its arguments as an object array; the uint flag is boxed here and unboxed by
       // the delegate, so the handler signature must match the implementation method exactly.
-      this.Invoke((Delegate) new RILoadSaveAnimation10.SetUpAnimsForSaveExtHandler(this.SetUpAnimsForSaveExt_ImplILoadSaveAnimation10), (object) nodeTab, (object) saveFlag, (object) nodeAnims);
+      this.Invoke(new RILoadSaveAnimation10.SetUpAnimsForSaveExtHandler(this.SetUpAnimsForSaveExt_ImplILoadSaveAnimation10), nodeTab, saveFlag, nodeAnims);
     }
     else
     {
@@ -58,7 +58,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
     // Each wrapped argument is replaced by its native implementation before the call, because the
     // native interface cannot accept remoting proxies; a null argument is passed on as null rather
     // than dereferenced.
-    this.Impl.SetUpAnimsForSaveExt(nodeTab != null ? (ITab<IINode>) ((IImplementable) nodeTab).Implementation : (ITab<IINode>) null, saveFlag, nodeAnims != null ? (IArray<INodeAndAnims>) ((IImplementable) nodeAnims).Implementation : (IArray<INodeAndAnims>) null);
+    this.Impl.SetUpAnimsForSaveExt(nodeTab != null ? (ITab<IINode>) nodeTab.Implementation : null, saveFlag, nodeAnims != null ? (IArray<INodeAndAnims>) nodeAnims.Implementation : null);
   }
 
   /// <summary>
@@ -69,7 +69,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
   {
     if (this.InvokeRequired)
     {
-      this.Invoke((Delegate) new RILoadSaveAnimation10.SetUpAnimsForSaveFromTracksHandler(this.SetUpAnimsForSaveFromTracks_ImplILoadSaveAnimation10), (object) res, (object) nodeAnims);
+      this.Invoke(new RILoadSaveAnimation10.SetUpAnimsForSaveFromTracksHandler(this.SetUpAnimsForSaveFromTracks_ImplILoadSaveAnimation10), res, nodeAnims);
     }
     else
     {
@@ -82,7 +82,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
     IArray<INodeAndAnims> nodeAnims)
   {
     // Both tabs are unwrapped independently, so either may be null without affecting the other.
-    this.Impl.SetUpAnimsForSaveFromTracks(res != null ? (ITab<ITrackViewPick>) ((IImplementable) res).Implementation : (ITab<ITrackViewPick>) null, nodeAnims != null ? (IArray<INodeAndAnims>) ((IImplementable) nodeAnims).Implementation : (IArray<INodeAndAnims>) null);
+    this.Impl.SetUpAnimsForSaveFromTracks(res != null ? (ITab<ITrackViewPick>) res.Implementation : null, nodeAnims != null ? (IArray<INodeAndAnims>) nodeAnims.Implementation : null);
   }
 
   /// <summary>
@@ -96,7 +96,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
   {
     if (this.InvokeRequired)
     {
-      this.Invoke((Delegate) new RILoadSaveAnimation10.SetUpAnimsForLoadExtHandler(this.SetUpAnimsForLoadExt_ImplILoadSaveAnimation10), (object) nodeTab, (object) loadFlag, (object) nodeAnims);
+      this.Invoke(new RILoadSaveAnimation10.SetUpAnimsForLoadExtHandler(this.SetUpAnimsForLoadExt_ImplILoadSaveAnimation10), nodeTab, loadFlag, nodeAnims);
     }
     else
     {
@@ -109,7 +109,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
     uint loadFlag,
     IArray<INodeAndAnims> nodeAnims)
   {
-    this.Impl.SetUpAnimsForLoadExt(nodeTab != null ? (ITab<IINode>) ((IImplementable) nodeTab).Implementation : (ITab<IINode>) null, loadFlag, nodeAnims != null ? (IArray<INodeAndAnims>) ((IImplementable) nodeAnims).Implementation : (IArray<INodeAndAnims>) null);
+    this.Impl.SetUpAnimsForLoadExt(nodeTab != null ? (ITab<IINode>) nodeTab.Implementation : null, loadFlag, nodeAnims != null ? (IArray<INodeAndAnims>) nodeAnims.Implementation : null);
   }
 
   /// <summary>
@@ -119,7 +119,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
   {
     if (this.InvokeRequired)
     {
-      this.Invoke((Delegate) new RILoadSaveAnimation10.SetUpAnimsForLoadFromTracksHandler(this.SetUpAnimsForLoadFromTracks_ImplILoadSaveAnimation10), (object) res, (object) nodeAnims);
+      this.Invoke(new RILoadSaveAnimation10.SetUpAnimsForLoadFromTracksHandler(this.SetUpAnimsForLoadFromTracks_ImplILoadSaveAnimation10), res, nodeAnims);
     }
     else
     {
@@ -131,7 +131,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
     ITab<ITrackViewPick> res,
     IArray<INodeAndAnims> nodeAnims)
   {
-    this.Impl.SetUpAnimsForLoadFromTracks(res != null ? (ITab<ITrackViewPick>) ((IImplementable) res).Implementation : (ITab<ITrackViewPick>) null, nodeAnims != null ? (IArray<INodeAndAnims>) ((IImplementable) nodeAnims).Implementation : (IArray<INodeAndAnims>) null);
+    this.Impl.SetUpAnimsForLoadFromTracks(res != null ? (ITab<ITrackViewPick>) res.Implementation : null, nodeAnims != null ? (IArray<INodeAndAnims>) nodeAnims.Implementation : null);
   }
 
   /// <summary>
@@ -141,7 +141,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
   {
     if (this.InvokeRequired)
     {
-      this.Invoke((Delegate) new RILoadSaveAnimation10.SetUpAnimsForMapExtHandler(this.SetUpAnimsForMapExt_ImplILoadSaveAnimation10), (object) nodeTab, (object) mapFlag, (object) nodeAnims);
+      this.Invoke(new RILoadSaveAnimation10.SetUpAnimsForMapExtHandler(this.SetUpAnimsForMapExt_ImplILoadSaveAnimation10), nodeTab, mapFlag, nodeAnims);
     }
     else
     {
@@ -154,7 +154,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
     uint mapFlag,
     IArray<INodeAndAnims> nodeAnims)
   {
-    this.Impl.SetUpAnimsForMapExt(nodeTab != null ? (ITab<IINode>) ((IImplementable) nodeTab).Implementation : (ITab<IINode>) null, mapFlag, nodeAnims != null ? (IArray<INodeAndAnims>) ((IImplementable) nodeAnims).Implementation : (IArray<INodeAndAnims>) null);
+    this.Impl.SetUpAnimsForMapExt(nodeTab != null ? (ITab<IINode>) nodeTab.Implementation : null, mapFlag, nodeAnims != null ? (IArray<INodeAndAnims>) nodeAnims.Implementation : null);
   }
 
   /// <summary>
@@ -164,7 +164,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
   {
     if (this.InvokeRequired)
     {
-      this.Invoke((Delegate) new RILoadSaveAnimation10.SetUpAnimsForMapFromTracksHandler(this.SetUpAnimsForMapFromTracks_ImplILoadSaveAnimation10), (object) res, (object) nodeAnims);
+      this.Invoke(new RILoadSaveAnimation10.SetUpAnimsForMapFromTracksHandler(this.SetUpAnimsForMapFromTracks_ImplILoadSaveAnimation10), res, nodeAnims);
     }
     else
     {
@@ -176,7 +176,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
     ITab<ITrackViewPick> res,
     IArray<INodeAndAnims> nodeAnims)
   {
-    this.Impl.SetUpAnimsForMapFromTracks(res != null ? (ITab<ITrackViewPick>) ((IImplementable) res).Implementation : (ITab<ITrackViewPick>) null, nodeAnims != null ? (IArray<INodeAndAnims>) ((IImplementable) nodeAnims).Implementation : (IArray<INodeAndAnims>) null);
+    this.Impl.SetUpAnimsForMapFromTracks(res != null ? (ITab<ITrackViewPick>) res.Implementation : null, nodeAnims != null ? (IArray<INodeAndAnims>) nodeAnims.Implementation : null);
   }
 
   /// <summary>
@@ -187,12 +187,12 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
   {
     // The direct branch comes first to skip a delegate allocation and boxing when already on the
     // owning thread.
-    return !this.InvokeRequired ? this.LoadAnimationDlgFromTracks_ImplILoadSaveAnimation10(res) : (string) this.Invoke((Delegate) new RILoadSaveAnimation10.LoadAnimationDlgFromTracksHandler(this.LoadAnimationDlgFromTracks_ImplILoadSaveAnimation10), (object) res);
+    return !this.InvokeRequired ? this.LoadAnimationDlgFromTracks_ImplILoadSaveAnimation10(res) : (string) this.Invoke(new RILoadSaveAnimation10.LoadAnimationDlgFromTracksHandler(this.LoadAnimationDlgFromTracks_ImplILoadSaveAnimation10), res);
   }
 
   private string LoadAnimationDlgFromTracks_ImplILoadSaveAnimation10(ITab<ITrackViewPick> res)
   {
-    return this.Impl.LoadAnimationDlgFromTracks(res != null ? (ITab<ITrackViewPick>) ((IImplementable) res).Implementation : (ITab<ITrackViewPick>) null);
+    return this.Impl.LoadAnimationDlgFromTracks(res != null ? (ITab<ITrackViewPick>) res.Implementation : null);
   }
 
   /// <summary>
@@ -200,12 +200,12 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
   /// </summary>
   public string SaveAnimationDlgFromTracks(ITab<ITrackViewPick> res)
   {
-    return !this.InvokeRequired ? this.SaveAnimationDlgFromTracks_ImplILoadSaveAnimation10(res) : (string) this.Invoke((Delegate) new RILoadSaveAnimation10.SaveAnimationDlgFromTracksHandler(this.SaveAnimationDlgFromTracks_ImplILoadSaveAnimation10), (object) res);
+    return !this.InvokeRequired ? this.SaveAnimationDlgFromTracks_ImplILoadSaveAnimation10(res) : (string) this.Invoke(new RILoadSaveAnimation10.SaveAnimationDlgFromTracksHandler(this.SaveAnimationDlgFromTracks_ImplILoadSaveAnimation10), res);
   }
 
   private string SaveAnimationDlgFromTracks_ImplILoadSaveAnimation10(ITab<ITrackViewPick> res)
   {
-    return this.Impl.SaveAnimationDlgFromTracks(res != null ? (ITab<ITrackViewPick>) ((IImplementable) res).Implementation : (ITab<ITrackViewPick>) null);
+    return this.Impl.SaveAnimationDlgFromTracks(res != null ? (ITab<ITrackViewPick>) res.Implementation : null);
   }
 
   /// <summary>
@@ -221,7 +221,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
   {
     // The bool result is boxed by Invoke and unboxed here; a null return from Invoke would throw
     // on this cast.
-    return !this.InvokeRequired ? this.ReplaceAttributesInMapFile_ImplILoadSaveAnimation10(mapFile, newMapFile, oldStrings, newStrings, mapName) : (bool) this.Invoke((Delegate) new RILoadSaveAnimation10.ReplaceAttributesInMapFileHandler(this.ReplaceAttributesInMapFile_ImplILoadSaveAnimation10), (object) mapFile, (object) newMapFile, (object) oldStrings, (object) newStrings, (object) mapName);
+    return !this.InvokeRequired ? this.ReplaceAttributesInMapFile_ImplILoadSaveAnimation10(mapFile, newMapFile, oldStrings, newStrings, mapName) : (bool) this.Invoke(new RILoadSaveAnimation10.ReplaceAttributesInMapFileHandler(this.ReplaceAttributesInMapFile_ImplILoadSaveAnimation10), mapFile, newMapFile, oldStrings, newStrings, mapName);
   }
 
   private bool ReplaceAttributesInMapFile_ImplILoadSaveAnimation10(
@@ -231,7 +231,7 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
     ITab<nint> newStrings,
     bool mapName)
   {
-    return this.Impl.ReplaceAttributesInMapFile(mapFile, newMapFile, oldStrings != null ? (ITab<nint>) ((IImplementable) oldStrings).Implementation : (ITab<nint>) null, newStrings != null ? (ITab<nint>) ((IImplementable) newStrings).Implementation : (ITab<nint>) null, mapName);
+    return this.Impl.ReplaceAttributesInMapFile(mapFile, newMapFile, oldStrings != null ? (ITab<nint>) oldStrings.Implementation : null, newStrings != null ? (ITab<nint>) newStrings.Implementation : null, mapName);
   }
 
   /// <summary>
@@ -239,12 +239,12 @@ public class RILoadSaveAnimation10 : RILoadSaveAnimation, IILoadSaveAnimation10,
   /// </summary>
   public bool CreateDefaultMapFile(ITab<IINode> nodeTab, string mapFile)
   {
-    return !this.InvokeRequired ? this.CreateDefaultMapFile_ImplILoadSaveAnimation10(nodeTab, mapFile) : (bool) this.Invoke((Delegate) new RILoadSaveAnimation10.CreateDefaultMapFileHandler(this.CreateDefaultMapFile_ImplILoadSaveAnimation10), (object) nodeTab, (object) mapFile);
+    return !this.InvokeRequired ? this.CreateDefaultMapFile_ImplILoadSaveAnimation10(nodeTab, mapFile) : (bool) this.Invoke(new RILoadSaveAnimation10.CreateDefaultMapFileHandler(this.CreateDefaultMapFile_ImplILoadSaveAnimation10), nodeTab, mapFile);
   }
 
   private bool CreateDefaultMapFile_ImplILoadSaveAnimation10(ITab<IINode> nodeTab, string mapFile)
   {
-    return this.Impl.CreateDefaultMapFile(nodeTab != null ? (ITab<IINode>) ((IImplementable) nodeTab).Implementation : (ITab<IINode>) null, mapFile);
+    return this.Impl.CreateDefaultMapFile(nodeTab != null ? (ITab<IINode>) nodeTab.Implementation : null, mapFile);
   }
 
   /// <summary>

@@ -24,7 +24,7 @@ public class RILockedContainerUpdate :
   internal IILockedContainerUpdate Impl => (IILockedContainerUpdate)this.Implementation;
 
   public RILockedContainerUpdate(IILockedContainerUpdate impl, ISynchronizeInvoke sync)
-    : base((IBaseInterface) impl, sync)
+    : base(impl, sync)
   {
   }
 
@@ -46,14 +46,14 @@ public class RILockedContainerUpdate :
       return this.PreReplacement_ImplILockedContainerUpdate(sourceNode, sourceAnim, masterNode, masterAnim, man, ref log);
     object[] args = new object[6]
     {
-      (object) sourceNode,
-      (object) sourceAnim,
-      (object) masterNode,
-      (object) masterAnim,
-      (object) man,
-      (object) log
+      sourceNode,
+      sourceAnim,
+      masterNode,
+      masterAnim,
+      man,
+      log
     };
-    bool result = (bool) this.Invoke((Delegate) new RILockedContainerUpdate.PreReplacementHandler(this.PreReplacement_ImplILockedContainerUpdate), args);
+    bool result = (bool) this.Invoke(new RILockedContainerUpdate.PreReplacementHandler(this.PreReplacement_ImplILockedContainerUpdate), args);
     log = (string) args[5];
     return result;
   }
@@ -68,7 +68,7 @@ public class RILockedContainerUpdate :
   {
     // All five wrapped arguments are unwrapped to native objects; any of them may be null and is
     // forwarded as null.
-    return this.Impl.PreReplacement(sourceNode != null ? (IINode) ((IImplementable) sourceNode).Implementation : (IINode) null, sourceAnim != null ? (IAnimatable) ((IImplementable) sourceAnim).Implementation : (IAnimatable) null, masterNode != null ? (IINode) ((IImplementable) masterNode).Implementation : (IINode) null, masterAnim != null ? (IAnimatable) ((IImplementable) masterAnim).Implementation : (IAnimatable) null, man != null ? (IIContainerUpdateReplacedNode) ((IImplementable) man).Implementation : (IIContainerUpdateReplacedNode) null, ref log);
+    return this.Impl.PreReplacement(sourceNode != null ? (IINode) sourceNode.Implementation : null, sourceAnim != null ? (IAnimatable) sourceAnim.Implementation : null, masterNode != null ? (IINode) masterNode.Implementation : null, masterAnim != null ? (IAnimatable) masterAnim.Implementation : null, man != null ? (IIContainerUpdateReplacedNode) man.Implementation : null, ref log);
   }
 
   /// <summary>
@@ -85,13 +85,13 @@ public class RILockedContainerUpdate :
       return this.PostReplacement_ImplILockedContainerUpdate(sourceNode, sourceAnim, masterNode, man, ref log);
     object[] args = new object[5]
     {
-      (object) sourceNode,
-      (object) sourceAnim,
-      (object) masterNode,
-      (object) man,
-      (object) log
+      sourceNode,
+      sourceAnim,
+      masterNode,
+      man,
+      log
     };
-    bool result = (bool) this.Invoke((Delegate) new RILockedContainerUpdate.PostReplacementHandler(this.PostReplacement_ImplILockedContainerUpdate), args);
+    bool result = (bool) this.Invoke(new RILockedContainerUpdate.PostReplacementHandler(this.PostReplacement_ImplILockedContainerUpdate), args);
     log = (string) args[4];
     return result;
   }
@@ -103,7 +103,7 @@ public class RILockedContainerUpdate :
     IIContainerUpdateReplacedNode man,
     ref string log)
   {
-    return this.Impl.PostReplacement(sourceNode != null ? (IINode) ((IImplementable) sourceNode).Implementation : (IINode) null, sourceAnim != null ? (IAnimatable) ((IImplementable) sourceAnim).Implementation : (IAnimatable) null, masterNode != null ? (IINode) ((IImplementable) masterNode).Implementation : (IINode) null, man != null ? (IIContainerUpdateReplacedNode) ((IImplementable) man).Implementation : (IIContainerUpdateReplacedNode) null, ref log);
+    return this.Impl.PostReplacement(sourceNode != null ? (IINode) sourceNode.Implementation : null, sourceAnim != null ? (IAnimatable) sourceAnim.Implementation : null, masterNode != null ? (IINode) masterNode.Implementation : null, man != null ? (IIContainerUpdateReplacedNode) man.Implementation : null, ref log);
   }
 
   private delegate bool PostReplacementHandler(

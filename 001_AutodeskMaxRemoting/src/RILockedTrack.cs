@@ -35,7 +35,7 @@ public class RILockedTrack :
   /// Reports the innermost native object, so identity is defined by what the wrapped object exposes
   /// rather than by this proxy.
   /// </summary>
-  public object Implementation => ((IImplementable) this.impl).Implementation;
+  public object Implementation => this.impl.Implementation;
 
   nint INativeObject.NativePointer => ((INativeObject) this.Implementation).NativePointer;
 
@@ -49,7 +49,7 @@ public class RILockedTrack :
 
   public bool Equals(IILockedTrack other)
   {
-    return other != null && this.Implementation.Equals(((IImplementable) other).Implementation);
+    return other != null && this.Implementation.Equals(other.Implementation);
   }
 
   /// <summary>
@@ -64,7 +64,7 @@ public class RILockedTrack :
     int subNum)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RILockedTrack.SetLockedHandler(this.SetLocked_ImplILockedTrack), (object) val, (object) lockSubanims, (object) anim, (object) client, (object) subNum);
+      this.Invoke(new RILockedTrack.SetLockedHandler(this.SetLocked_ImplILockedTrack), val, lockSubanims, anim, client, subNum);
     else
       this.SetLocked_ImplILockedTrack(val, lockSubanims, anim, client, subNum);
   }
@@ -76,7 +76,7 @@ public class RILockedTrack :
     IReferenceTarget client,
     int subNum)
   {
-    this.Impl.SetLocked(val, lockSubanims, anim != null ? (IReferenceTarget) ((IImplementable) anim).Implementation : (IReferenceTarget) null, client != null ? (IReferenceTarget) ((IImplementable) client).Implementation : (IReferenceTarget) null, subNum);
+    this.Impl.SetLocked(val, lockSubanims, anim != null ? (IReferenceTarget) anim.Implementation : null, client != null ? (IReferenceTarget) client.Implementation : null, subNum);
   }
 
   /// <summary>
@@ -85,7 +85,7 @@ public class RILockedTrack :
   /// </summary>
   public bool GetLocked(bool checkOverride)
   {
-    return !this.InvokeRequired ? this.GetLocked_ImplILockedTrack(checkOverride) : (bool) this.Invoke((Delegate) new RILockedTrack.GetLockedHandler(this.GetLocked_ImplILockedTrack), (object) checkOverride);
+    return !this.InvokeRequired ? this.GetLocked_ImplILockedTrack(checkOverride) : (bool) this.Invoke(new RILockedTrack.GetLockedHandler(this.GetLocked_ImplILockedTrack), checkOverride);
   }
 
   private bool GetLocked_ImplILockedTrack(bool checkOverride) => this.Impl.GetLocked(checkOverride);
@@ -97,7 +97,7 @@ public class RILockedTrack :
   {
     get
     {
-      return !this.InvokeRequired ? this.IsComponent_ImplILockedTrack() : (bool) this.Invoke((Delegate) new RILockedTrack.IsComponentHandler(this.IsComponent_ImplILockedTrack));
+      return !this.InvokeRequired ? this.IsComponent_ImplILockedTrack() : (bool) this.Invoke(new RILockedTrack.IsComponentHandler(this.IsComponent_ImplILockedTrack));
     }
   }
 

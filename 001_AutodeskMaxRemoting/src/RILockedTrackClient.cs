@@ -33,7 +33,7 @@ public class RILockedTrackClient :
   /// <summary>
   /// Identity, hashing and equality all go through this native object.
   /// </summary>
-  public object Implementation => ((IImplementable) this.impl).Implementation;
+  public object Implementation => this.impl.Implementation;
 
   nint INativeObject.NativePointer => ((INativeObject) this.Implementation).NativePointer;
 
@@ -46,7 +46,7 @@ public class RILockedTrackClient :
 
   public bool Equals(IILockedTrackClient other)
   {
-    return other != null && this.Implementation.Equals(((IImplementable) other).Implementation);
+    return other != null && this.Implementation.Equals(other.Implementation);
   }
 
   /// <summary>
@@ -60,7 +60,7 @@ public class RILockedTrackClient :
     int subNum)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RILockedTrackClient.SetLockedHandler(this.SetLocked_ImplILockedTrackClient), (object) val, (object) lockSubanims, (object) anim, (object) client, (object) subNum);
+      this.Invoke(new RILockedTrackClient.SetLockedHandler(this.SetLocked_ImplILockedTrackClient), val, lockSubanims, anim, client, subNum);
     else
       this.SetLocked_ImplILockedTrackClient(val, lockSubanims, anim, client, subNum);
   }
@@ -72,7 +72,7 @@ public class RILockedTrackClient :
     IReferenceTarget client,
     int subNum)
   {
-    this.Impl.SetLocked(val, lockSubanims, anim != null ? (IReferenceTarget) ((IImplementable) anim).Implementation : (IReferenceTarget) null, client != null ? (IReferenceTarget) ((IImplementable) client).Implementation : (IReferenceTarget) null, subNum);
+    this.Impl.SetLocked(val, lockSubanims, anim != null ? (IReferenceTarget) anim.Implementation : null, client != null ? (IReferenceTarget) client.Implementation : null, subNum);
   }
 
   /// <summary>
@@ -80,7 +80,7 @@ public class RILockedTrackClient :
   /// </summary>
   public bool GetLocked(int subNum, bool checkOverride)
   {
-    return !this.InvokeRequired ? this.GetLocked_ImplILockedTrackClient(subNum, checkOverride) : (bool) this.Invoke((Delegate) new RILockedTrackClient.GetLockedHandler(this.GetLocked_ImplILockedTrackClient), (object) subNum, (object) checkOverride);
+    return !this.InvokeRequired ? this.GetLocked_ImplILockedTrackClient(subNum, checkOverride) : (bool) this.Invoke(new RILockedTrackClient.GetLockedHandler(this.GetLocked_ImplILockedTrackClient), subNum, checkOverride);
   }
 
   private bool GetLocked_ImplILockedTrackClient(int subNum, bool checkOverride)
@@ -93,7 +93,7 @@ public class RILockedTrackClient :
   /// </summary>
   public bool IsLockable(int subNum)
   {
-    return !this.InvokeRequired ? this.IsLockable_ImplILockedTrackClient(subNum) : (bool) this.Invoke((Delegate) new RILockedTrackClient.IsLockableHandler(this.IsLockable_ImplILockedTrackClient), (object) subNum);
+    return !this.InvokeRequired ? this.IsLockable_ImplILockedTrackClient(subNum) : (bool) this.Invoke(new RILockedTrackClient.IsLockableHandler(this.IsLockable_ImplILockedTrackClient), subNum);
   }
 
   private bool IsLockable_ImplILockedTrackClient(int subNum) => this.Impl.IsLockable(subNum);

@@ -20,7 +20,7 @@ public class RILockedTrackImp :
   internal new IILockedTrackImp Impl => (IILockedTrackImp)this.Implementation;
 
   public RILockedTrackImp(IILockedTrackImp impl, ISynchronizeInvoke sync)
-    : base((IILockedTrack) impl, sync)
+    : base(impl, sync)
   {
   }
 }

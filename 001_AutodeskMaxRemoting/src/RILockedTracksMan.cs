@@ -24,7 +24,7 @@ public class RILockedTracksMan :
   internal IILockedTracksMan Impl => (IILockedTracksMan)this.Implementation;
 
   public RILockedTracksMan(IILockedTracksMan impl, ISynchronizeInvoke sync)
-    : base((IFPStaticInterface) impl, sync)
+    : base(impl, sync)
   {
   }
 
@@ -40,7 +40,7 @@ public class RILockedTracksMan :
     bool lockSubAnims)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RILockedTracksMan.SetLocksHandler(this.SetLocks_ImplILockedTracksMan), (object) val, (object) anims, (object) clients, (object) subNums, (object) lockSubAnims);
+      this.Invoke(new RILockedTracksMan.SetLocksHandler(this.SetLocks_ImplILockedTracksMan), val, anims, clients, subNums, lockSubAnims);
     else
       this.SetLocks_ImplILockedTracksMan(val, anims, clients, subNums, lockSubAnims);
   }
@@ -53,7 +53,7 @@ public class RILockedTracksMan :
     bool lockSubAnims)
   {
     // Every tab is replaced by its native implementation; a null tab is passed on as null.
-    this.Impl.SetLocks(val, anims != null ? (ITab<IReferenceTarget>) ((IImplementable) anims).Implementation : (ITab<IReferenceTarget>) null, clients != null ? (ITab<IReferenceTarget>) ((IImplementable) clients).Implementation : (ITab<IReferenceTarget>) null, subNums != null ? (ITab<int>) ((IImplementable) subNums).Implementation : (ITab<int>) null, lockSubAnims);
+    this.Impl.SetLocks(val, anims != null ? (ITab<IReferenceTarget>) anims.Implementation : null, clients != null ? (ITab<IReferenceTarget>) clients.Implementation : null, subNums != null ? (ITab<int>) subNums.Implementation : null, lockSubAnims);
   }
 
   /// <summary>
@@ -66,7 +66,7 @@ public class RILockedTracksMan :
     bool lockSubAnims)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RILockedTracksMan.ToggleLocksHandler(this.ToggleLocks_ImplILockedTracksMan), (object) anims, (object) clients, (object) subNums, (object) lockSubAnims);
+      this.Invoke(new RILockedTracksMan.ToggleLocksHandler(this.ToggleLocks_ImplILockedTracksMan), anims, clients, subNums, lockSubAnims);
     else
       this.ToggleLocks_ImplILockedTracksMan(anims, clients, subNums, lockSubAnims);
   }
@@ -77,7 +77,7 @@ public class RILockedTracksMan :
     ITab<int> subNums,
     bool lockSubAnims)
   {
-    this.Impl.ToggleLocks(anims != null ? (ITab<IReferenceTarget>) ((IImplementable) anims).Implementation : (ITab<IReferenceTarget>) null, clients != null ? (ITab<IReferenceTarget>) ((IImplementable) clients).Implementation : (ITab<IReferenceTarget>) null, subNums != null ? (ITab<int>) ((IImplementable) subNums).Implementation : (ITab<int>) null, lockSubAnims);
+    this.Impl.ToggleLocks(anims != null ? (ITab<IReferenceTarget>) anims.Implementation : null, clients != null ? (ITab<IReferenceTarget>) clients.Implementation : null, subNums != null ? (ITab<int>) subNums.Implementation : null, lockSubAnims);
   }
 
   /// <summary>
@@ -88,12 +88,12 @@ public class RILockedTracksMan :
   {
     get
     {
-      return !this.InvokeRequired ? this.UnLockOverride_ImplILockedTracksMan() : (bool) this.Invoke((Delegate) new RILockedTracksMan.UnLockOverrideHandler(this.UnLockOverride_ImplILockedTracksMan));
+      return !this.InvokeRequired ? this.UnLockOverride_ImplILockedTracksMan() : (bool) this.Invoke(new RILockedTracksMan.UnLockOverrideHandler(this.UnLockOverride_ImplILockedTracksMan));
     }
     set
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RILockedTracksMan.UnLockOverrideHandlerSetter(this.UnLockOverride_ImplILockedTracksMan), (object) value);
+        this.Invoke(new RILockedTracksMan.UnLockOverrideHandlerSetter(this.UnLockOverride_ImplILockedTracksMan), value);
       else
         this.UnLockOverride_ImplILockedTracksMan(value);
     }
@@ -113,7 +113,7 @@ public class RILockedTracksMan :
   public void PushUberUnLockOverride()
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RILockedTracksMan.PushUberUnLockOverrideHandler(this.PushUberUnLockOverride_ImplILockedTracksMan));
+      this.Invoke(new RILockedTracksMan.PushUberUnLockOverrideHandler(this.PushUberUnLockOverride_ImplILockedTracksMan));
     else
       this.PushUberUnLockOverride_ImplILockedTracksMan();
   }
@@ -126,7 +126,7 @@ public class RILockedTracksMan :
   public void PopUberUnLockOverride()
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RILockedTracksMan.PopUberUnLockOverrideHandler(this.PopUberUnLockOverride_ImplILockedTracksMan));
+      this.Invoke(new RILockedTracksMan.PopUberUnLockOverrideHandler(this.PopUberUnLockOverride_ImplILockedTracksMan));
     else
       this.PopUberUnLockOverride_ImplILockedTracksMan();
   }
@@ -140,7 +140,7 @@ public class RILockedTracksMan :
   {
     get
     {
-      return !this.InvokeRequired ? this.UberUnLockOverride_ImplILockedTracksMan() : (int) this.Invoke((Delegate) new RILockedTracksMan.UberUnLockOverrideHandler(this.UberUnLockOverride_ImplILockedTracksMan));
+      return !this.InvokeRequired ? this.UberUnLockOverride_ImplILockedTracksMan() : (int) this.Invoke(new RILockedTracksMan.UberUnLockOverrideHandler(this.UberUnLockOverride_ImplILockedTracksMan));
     }
   }
 
@@ -159,7 +159,7 @@ public class RILockedTracksMan :
     ITab<int> subNums)
   {
     if (this.InvokeRequired)
-      this.Invoke((Delegate) new RILockedTracksMan.FindLockedAnimsHandler(this.FindLockedAnims_ImplILockedTracksMan), (object) locked, (object) checkOverride, (object) refTarget, (object) anims, (object) clients, (object) subNums);
+      this.Invoke(new RILockedTracksMan.FindLockedAnimsHandler(this.FindLockedAnims_ImplILockedTracksMan), locked, checkOverride, refTarget, anims, clients, subNums);
     else
       this.FindLockedAnims_ImplILockedTracksMan(locked, checkOverride, refTarget, anims, clients, subNums);
   }
@@ -172,7 +172,7 @@ public class RILockedTracksMan :
     ITab<IReferenceTarget> clients,
     ITab<int> subNums)
   {
-    this.Impl.FindLockedAnims(locked, checkOverride, refTarget != null ? (IReferenceTarget) ((IImplementable) refTarget).Implementation : (IReferenceTarget) null, anims != null ? (ITab<IReferenceTarget>) ((IImplementable) anims).Implementation : (ITab<IReferenceTarget>) null, clients != null ? (ITab<IReferenceTarget>) ((IImplementable) clients).Implementation : (ITab<IReferenceTarget>) null, subNums != null ? (ITab<int>) ((IImplementable) subNums).Implementation : (ITab<int>) null);
+    this.Impl.FindLockedAnims(locked, checkOverride, refTarget != null ? (IReferenceTarget) refTarget.Implementation : null, anims != null ? (ITab<IReferenceTarget>) anims.Implementation : null, clients != null ? (ITab<IReferenceTarget>) clients.Implementation : null, subNums != null ? (ITab<int>) subNums.Implementation : null);
   }
 
   /// <summary>
@@ -180,12 +180,12 @@ public class RILockedTracksMan :
   /// </summary>
   public bool IsAnimOverrideUnlocked(IReferenceTarget anim)
   {
-    return !this.InvokeRequired ? this.IsAnimOverrideUnlocked_ImplILockedTracksMan(anim) : (bool) this.Invoke((Delegate) new RILockedTracksMan.IsAnimOverrideUnlockedHandler(this.IsAnimOverrideUnlocked_ImplILockedTracksMan), (object) anim);
+    return !this.InvokeRequired ? this.IsAnimOverrideUnlocked_ImplILockedTracksMan(anim) : (bool) this.Invoke(new RILockedTracksMan.IsAnimOverrideUnlockedHandler(this.IsAnimOverrideUnlocked_ImplILockedTracksMan), anim);
   }
 
   private bool IsAnimOverrideUnlocked_ImplILockedTracksMan(IReferenceTarget anim)
   {
-    return this.Impl.IsAnimOverrideUnlocked(anim != null ? (IReferenceTarget) ((IImplementable) anim).Implementation : (IReferenceTarget) null);
+    return this.Impl.IsAnimOverrideUnlocked(anim != null ? (IReferenceTarget) anim.Implementation : null);
   }
 
   /// <summary>
@@ -193,7 +193,7 @@ public class RILockedTracksMan :
   /// </summary>
   public bool IsLockable(IReferenceTarget anim, IReferenceTarget client, int subNum)
   {
-    return !this.InvokeRequired ? this.IsLockable_ImplILockedTracksMan(anim, client, subNum) : (bool) this.Invoke((Delegate) new RILockedTracksMan.IsLockableHandler(this.IsLockable_ImplILockedTracksMan), (object) anim, (object) client, (object) subNum);
+    return !this.InvokeRequired ? this.IsLockable_ImplILockedTracksMan(anim, client, subNum) : (bool) this.Invoke(new RILockedTracksMan.IsLockableHandler(this.IsLockable_ImplILockedTracksMan), anim, client, subNum);
   }
 
   private bool IsLockable_ImplILockedTracksMan(
@@ -201,7 +201,7 @@ public class RILockedTracksMan :
     IReferenceTarget client,
     int subNum)
   {
-    return this.Impl.IsLockable(anim != null ? (IReferenceTarget) ((IImplementable) anim).Implementation : (IReferenceTarget) null, client != null ? (IReferenceTarget) ((IImplementable) client).Implementation : (IReferenceTarget) null, subNum);
+    return this.Impl.IsLockable(anim != null ? (IReferenceTarget) anim.Implementation : null, client != null ? (IReferenceTarget) client.Implementation : null, subNum);
   }
 
   /// <summary>
@@ -214,7 +214,7 @@ public class RILockedTracksMan :
     int subNum,
     bool checkOverride)
   {
-    return !this.InvokeRequired ? this.GetLocked_ImplILockedTracksMan(anim, client, subNum, checkOverride) : (bool) this.Invoke((Delegate) new RILockedTracksMan.GetLockedHandler(this.GetLocked_ImplILockedTracksMan), (object) anim, (object) client, (object) subNum, (object) checkOverride);
+    return !this.InvokeRequired ? this.GetLocked_ImplILockedTracksMan(anim, client, subNum, checkOverride) : (bool) this.Invoke(new RILockedTracksMan.GetLockedHandler(this.GetLocked_ImplILockedTracksMan), anim, client, subNum, checkOverride);
   }
 
   private bool GetLocked_ImplILockedTracksMan(
@@ -223,7 +223,7 @@ public class RILockedTracksMan :
     int subNum,
     bool checkOverride)
   {
-    return this.Impl.GetLocked(anim != null ? (IReferenceTarget) ((IImplementable) anim).Implementation : (IReferenceTarget) null, client != null ? (IReferenceTarget) ((IImplementable) client).Implementation : (IReferenceTarget) null, subNum, checkOverride);
+    return this.Impl.GetLocked(anim != null ? (IReferenceTarget) anim.Implementation : null, client != null ? (IReferenceTarget) client.Implementation : null, subNum, checkOverride);
   }
 
   /// <summary>

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
             // that is not null must implement IImplementable. Otherwise the "as" cast yields null
             // and reading Implementation throws NullReferenceException. A null target is passed
             // through as null.
-            return Impl.AppendTarget((target != null) ? ((IINode)(target as IImplementable).Implementation) : null, weight);
+            return Impl.AppendTarget((target != null) ? ((IINode)target.Implementation) : null, weight);
         }
         private delegate bool DeleteTargetHandler(int selection);
         public bool DeleteTarget(int selection)
@@ -340,7 +340,7 @@ namespace Autodesk.Max.Remoting
         {
             // The interface ID is unwrapped the same way as other arguments, so it must be a proxy
             // implementing IImplementable or null.
-            return ((IFPMixinInterface)Impl).GetDescByID((id != null) ? ((IInterface_ID)(id as IImplementable).Implementation) : null);
+            return Impl.GetDescByID((id != null) ? ((IInterface_ID)id.Implementation) : null);
         }
         private delegate int _DispatchFnHandlerAutodesk_Max_IFPInterface(short fid, int t, IFPValue result, IFPParams p);
         int IFPInterface._DispatchFn(short fid, int t, IFPValue result, IFPParams p)
@@ -353,7 +353,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both result and p are unwrapped before dispatch. The callee therefore fills the
             // wrapped value object, and the caller sees the output through its own proxy.
-            return ((IFPInterface)Impl)._DispatchFn(fid, t, (result != null) ? ((IFPValue)(result as IImplementable).Implementation) : null, (p != null) ? ((IFPParams)(p as IImplementable).Implementation) : null);
+            return Impl._DispatchFn(fid, t, (result != null) ? ((IFPValue)result.Implementation) : null, (p != null) ? ((IFPParams)p.Implementation) : null);
         }
         private delegate IFPInterfaceDesc DescHandlerAutodesk_Max_IFPInterface();
         IFPInterfaceDesc IFPInterface.Desc
@@ -365,7 +365,7 @@ namespace Autodesk.Max.Remoting
         }
         private IFPInterfaceDesc Desc_ImplFPInterface()
         {
-            return ((IFPInterface)Impl).Desc;
+            return Impl.Desc;
         }
         private delegate int InvokeHandlerAutodesk_Max_IFPInterface(short fid, int t, IFPParams params_);
         /// <summary>
@@ -379,7 +379,7 @@ namespace Autodesk.Max.Remoting
         }
         private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_)
         {
-            return ((IFPInterface)Impl).Invoke(fid, t, (params_ != null) ? ((IFPParams)(params_ as IImplementable).Implementation) : null);
+            return Impl.Invoke(fid, t, (params_ != null) ? ((IFPParams)params_.Implementation) : null);
         }
         private delegate int InvokeHandlerAutodesk_Max_IFPInterface_(short fid, IFPParams params_);
         int IFPInterface.Invoke(short fid, IFPParams params_)
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
         }
         private int Invoke_ImplFPInterface(short fid, IFPParams params_)
         {
-            return ((IFPInterface)Impl).Invoke(fid, (params_ != null) ? ((IFPParams)(params_ as IImplementable).Implementation) : null);
+            return Impl.Invoke(fid, (params_ != null) ? ((IFPParams)params_.Implementation) : null);
         }
         private delegate int InvokeHandlerAutodesk_Max_IFPInterface__(short fid, int t, IFPValue result, IFPParams params_);
         int IFPInterface.Invoke(short fid, int t, IFPValue result, IFPParams params_)
@@ -400,7 +400,7 @@ namespace Autodesk.Max.Remoting
         }
         private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_)
         {
-            return ((IFPInterface)Impl).Invoke(fid, t, (result != null) ? ((IFPValue)(result as IImplementable).Implementation) : null, (params_ != null) ? ((IFPParams)(params_ as IImplementable).Implementation) : null);
+            return Impl.Invoke(fid, t, (result != null) ? ((IFPValue)result.Implementation) : null, (params_ != null) ? ((IFPParams)params_.Implementation) : null);
         }
         private delegate int InvokeHandlerAutodesk_Max_IFPInterface___(short fid, IFPValue result, IFPParams params_);
         int IFPInterface.Invoke(short fid, IFPValue result, IFPParams params_)
@@ -409,7 +409,7 @@ namespace Autodesk.Max.Remoting
         }
         private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_)
         {
-            return ((IFPInterface)Impl).Invoke(fid, (result != null) ? ((IFPValue)(result as IImplementable).Implementation) : null, (params_ != null) ? ((IFPParams)(params_ as IImplementable).Implementation) : null);
+            return Impl.Invoke(fid, (result != null) ? ((IFPValue)result.Implementation) : null, (params_ != null) ? ((IFPParams)params_.Implementation) : null);
         }
         private delegate short FindFnHandlerAutodesk_Max_IFPInterface(string name);
         short IFPInterface.FindFn(string name)
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting
         }
         private short FindFn_ImplFPInterface(string name)
         {
-            return ((IFPInterface)Impl).FindFn(name);
+            return Impl.FindFn(name);
         }
         private delegate bool IsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
         bool IFPInterface.IsEnabled(short actionID)
@@ -427,7 +427,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsEnabled_ImplFPInterface(short actionID)
         {
-            return ((IFPInterface)Impl).IsEnabled(actionID);
+            return Impl.IsEnabled(actionID);
         }
         private delegate bool IsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
         bool IFPInterface.IsChecked(short actionID)
@@ -436,7 +436,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsChecked_ImplFPInterface(short actionID)
         {
-            return ((IFPInterface)Impl).IsChecked(actionID);
+            return Impl.IsChecked(actionID);
         }
         private delegate bool IsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
         bool IFPInterface.IsVisible(short actionID)
@@ -445,7 +445,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsVisible_ImplFPInterface(short actionID)
         {
-            return ((IFPInterface)Impl).IsVisible(actionID);
+            return Impl.IsVisible(actionID);
         }
         private delegate short GetIsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
         short IFPInterface.GetIsEnabled(short actionID)
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting
         }
         private short GetIsEnabled_ImplFPInterface(short actionID)
         {
-            return ((IFPInterface)Impl).GetIsEnabled(actionID);
+            return Impl.GetIsEnabled(actionID);
         }
         private delegate short GetIsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
         short IFPInterface.GetIsChecked(short actionID)
@@ -463,7 +463,7 @@ namespace Autodesk.Max.Remoting
         }
         private short GetIsChecked_ImplFPInterface(short actionID)
         {
-            return ((IFPInterface)Impl).GetIsChecked(actionID);
+            return Impl.GetIsChecked(actionID);
         }
         private delegate short GetIsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
         short IFPInterface.GetIsVisible(short actionID)
@@ -472,7 +472,7 @@ namespace Autodesk.Max.Remoting
         }
         private short GetIsVisible_ImplFPInterface(short actionID)
         {
-            return ((IFPInterface)Impl).GetIsVisible(actionID);
+            return Impl.GetIsVisible(actionID);
         }
         private delegate IActionTable ActionTableHandlerAutodesk_Max_IFPInterface();
         IActionTable IFPInterface.ActionTable
@@ -487,7 +487,7 @@ namespace Autodesk.Max.Remoting
         }
         private IActionTable ActionTable_ImplFPInterface()
         {
-            return ((IFPInterface)Impl).ActionTable;
+            return Impl.ActionTable;
         }
         private delegate void EnableActionsHandlerAutodesk_Max_IFPInterface(bool onOff);
         void IFPInterface.EnableActions(bool onOff)
@@ -497,7 +497,7 @@ namespace Autodesk.Max.Remoting
         }
         private void EnableActions_ImplFPInterface(bool onOff)
         {
-            ((IFPInterface)Impl).EnableActions(onOff);
+            Impl.EnableActions(onOff);
         }
         private delegate IInterface_ID IdHandlerAutodesk_Max_IBaseInterface();
         IInterface_ID IBaseInterface.Id
@@ -512,7 +512,7 @@ namespace Autodesk.Max.Remoting
         }
         private IInterface_ID Id_ImplBaseInterface()
         {
-            return ((IBaseInterface)Impl).Id;
+            return Impl.Id;
         }
         private delegate Autodesk.Max.BaseInterface.LifetimeType LifetimeControlHandlerAutodesk_Max_IBaseInterface();
         Autodesk.Max.BaseInterface.LifetimeType IBaseInterface.LifetimeControl
@@ -525,7 +525,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface()
         {
-            return ((IBaseInterface)Impl).LifetimeControl;
+            return Impl.LifetimeControl;
         }
         private delegate bool RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(IInterfaceNotifyCallback incb);
         bool IBaseInterface.RegisterNotifyCallback(IInterfaceNotifyCallback incb)
@@ -537,7 +537,7 @@ namespace Autodesk.Max.Remoting
             // The callback is unwrapped before registration, so the wrapped object holds the inner
             // callback and not this proxy. Unregistering must pass a proxy around the same inner
             // object.
-            return ((IBaseInterface)Impl).RegisterNotifyCallback((incb != null) ? ((IInterfaceNotifyCallback)(incb as IImplementable).Implementation) : null);
+            return Impl.RegisterNotifyCallback((incb != null) ? ((IInterfaceNotifyCallback)incb.Implementation) : null);
         }
         private delegate void UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(IInterfaceNotifyCallback incb);
         void IBaseInterface.UnRegisterNotifyCallback(IInterfaceNotifyCallback incb)
@@ -547,7 +547,7 @@ namespace Autodesk.Max.Remoting
         }
         private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb)
         {
-            ((IBaseInterface)Impl).UnRegisterNotifyCallback((incb != null) ? ((IInterfaceNotifyCallback)(incb as IImplementable).Implementation) : null);
+            Impl.UnRegisterNotifyCallback((incb != null) ? ((IInterfaceNotifyCallback)incb.Implementation) : null);
         }
         private delegate IBaseInterface AcquireInterfaceHandlerAutodesk_Max_IBaseInterface();
         IBaseInterface IBaseInterface.AcquireInterface
@@ -561,7 +561,7 @@ namespace Autodesk.Max.Remoting
         }
         private IBaseInterface AcquireInterface_ImplBaseInterface()
         {
-            return ((IBaseInterface)Impl).AcquireInterface;
+            return Impl.AcquireInterface;
         }
         private delegate void ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface();
         void IBaseInterface.ReleaseInterface()
@@ -574,7 +574,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ReleaseInterface_ImplBaseInterface()
         {
-            ((IBaseInterface)Impl).ReleaseInterface();
+            Impl.ReleaseInterface();
         }
         private delegate void DeleteInterfaceHandlerAutodesk_Max_IBaseInterface();
         void IBaseInterface.DeleteInterface()
@@ -584,7 +584,7 @@ namespace Autodesk.Max.Remoting
         }
         private void DeleteInterface_ImplBaseInterface()
         {
-            ((IBaseInterface)Impl).DeleteInterface();
+            Impl.DeleteInterface();
         }
         private delegate IBaseInterface CloneInterfaceHandlerAutodesk_Max_IBaseInterface(System.IntPtr remapDir);
         IBaseInterface IBaseInterface.CloneInterface(System.IntPtr remapDir)
@@ -596,7 +596,7 @@ namespace Autodesk.Max.Remoting
         }
         private IBaseInterface CloneInterface_ImplBaseInterface(System.IntPtr remapDir)
         {
-            return ((IBaseInterface)Impl).CloneInterface(remapDir);
+            return Impl.CloneInterface(remapDir);
         }
     }
 }

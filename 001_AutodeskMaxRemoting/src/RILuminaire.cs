@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         float GetDimmer_ImplILuminaire(int time, IInterval valid )
 		{
-            return Impl.GetDimmer(time, (valid!=null) ? ((IInterval)((IImplementable)valid).Implementation) : null );
+            return Impl.GetDimmer(time, (valid!=null) ? ((IInterval)valid.Implementation) : null );
 		}
 		public float GetDimmer(int time )
 		{
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
 		}
         void SetRGBFilterColor_ImplILuminaire (IPoint3 value, ref int time )
 		{
-             Impl.SetRGBFilterColor((value!=null) ? ((IPoint3)((IImplementable)value).Implementation) : null, ref time );
+             Impl.SetRGBFilterColor((value!=null) ? ((IPoint3)value.Implementation) : null, ref time );
 		}
 		/// <summary>
 		/// The returned point is wrapped in an RPoint3 bound to the same sync object, so later
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         IPoint3 GetRGBFilterColor_ImplILuminaire(ref int time, IInterval valid )
 		{
-            return Impl.GetRGBFilterColor(ref time, (valid!=null) ? ((IInterval)((IImplementable)valid).Implementation) : null );
+            return Impl.GetRGBFilterColor(ref time, (valid!=null) ? ((IInterval)valid.Implementation) : null );
 		}
 		public IPoint3 GetRGBFilterColor(ref int time )
 		{
@@ -185,7 +185,7 @@ namespace Autodesk.Max.Remoting
 		}
         bool GetUseState_ImplILuminaire(ref int time, IInterval valid )
 		{
-            return Impl.GetUseState(ref time, (valid!=null) ? ((IInterval)((IImplementable)valid).Implementation) : null );
+            return Impl.GetUseState(ref time, (valid!=null) ? ((IInterval)valid.Implementation) : null );
 		}
 		public bool GetUseState(ref int time )
 		{

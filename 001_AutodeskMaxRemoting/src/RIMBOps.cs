@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
        return ChannelsRequired_ImplIMBOps(flags);
     }
     private uint ChannelsRequired_ImplIMBOps(uint flags) {
-      return Impl.ChannelsRequired((System.UInt32)flags);
+      return Impl.ChannelsRequired(flags);
     }
     private delegate int ApplyMotionBlurHandler(Autodesk.Max.IBitmap bm, Autodesk.Max.ICheckAbortCallback progCallback, float duration, uint flags, Autodesk.Max.IBitmap extraBM);
     /// <summary>
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
     private int ApplyMotionBlur_ImplIMBOps(Autodesk.Max.IBitmap bm, Autodesk.Max.ICheckAbortCallback progCallback, float duration, uint flags, Autodesk.Max.IBitmap extraBM) {
       // Each proxy argument is unwrapped to its Implementation before the native call. A null
       // bitmap or callback stays null through ?. and is not rejected here.
-      return Impl.ApplyMotionBlur((Autodesk.Max.IBitmap)((Autodesk.Max.IImplementable)bm)?.Implementation, (Autodesk.Max.ICheckAbortCallback)((Autodesk.Max.IImplementable)progCallback)?.Implementation, (System.Single)duration, (System.UInt32)flags, (Autodesk.Max.IBitmap)((Autodesk.Max.IImplementable)extraBM)?.Implementation);
+      return Impl.ApplyMotionBlur((Autodesk.Max.IBitmap)((Autodesk.Max.IImplementable)bm)?.Implementation, (Autodesk.Max.ICheckAbortCallback)((Autodesk.Max.IImplementable)progCallback)?.Implementation, (System.Single)duration, flags, (Autodesk.Max.IBitmap)((Autodesk.Max.IImplementable)extraBM)?.Implementation);
     }
   }
 }

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
       return _result== null?null:new RMCDeviceBinding(_result, this.__Sync);
     }
     private Autodesk.Max.IMCDeviceBinding GetDeviceBinding_ImplIMCControl(int i) {
-      return Impl.GetDeviceBinding((System.Int32)i);
+      return Impl.GetDeviceBinding(i);
     }
     private delegate void SetDeviceBindingHandler(int i, Autodesk.Max.IMCDeviceBinding b);
     public void SetDeviceBinding(int i, Autodesk.Max.IMCDeviceBinding b)
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
     }
     private void SetDeviceBinding_ImplIMCControl(int i, Autodesk.Max.IMCDeviceBinding b) {
       // The binding is unwrapped before the native call; a null binding is forwarded as null.
-      Impl.SetDeviceBinding((System.Int32)i, (Autodesk.Max.IMCDeviceBinding)((Autodesk.Max.IImplementable)b)?.Implementation);
+      Impl.SetDeviceBinding(i, (Autodesk.Max.IMCDeviceBinding)((Autodesk.Max.IImplementable)b)?.Implementation);
       
       return;
     }
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
         GetValueLive_ImplIMCControl(t, val, method);
     }
     private void GetValueLive_ImplIMCControl(int t, nint val, Autodesk.Max.GetSetMethod method) {
-      Impl.GetValueLive((System.Int32)t, val, (Autodesk.Max.GetSetMethod)method);
+      Impl.GetValueLive(t, val, method);
       
       return;
     }

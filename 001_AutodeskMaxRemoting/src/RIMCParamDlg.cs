@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Binding = value)); return; } 
         // Any IMCDeviceBinding or null is accepted; it is unwrapped through IImplementable.
-        Impl.Binding = value == null ? null : (Autodesk.Max.IMCDeviceBinding)((IImplementable)value).Implementation;
+        Impl.Binding = value == null ? null : (Autodesk.Max.IMCDeviceBinding)value.Implementation;
       }
     }
     public Autodesk.Max.IIRollupWindow IRoll
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.IRoll = value)); return; } 
         // As above, any IIRollupWindow is accepted here.
-        Impl.IRoll = value == null ? null : (Autodesk.Max.IIRollupWindow)((IImplementable)value).Implementation;
+        Impl.IRoll = value == null ? null : (Autodesk.Max.IIRollupWindow)value.Implementation;
       }
     }
   }

@@ -19,14 +19,14 @@ namespace Autodesk.Max.Remoting
     /// Identity comes from the innermost Implementation, so two proxies over the same native object
     /// compare and hash as equal.
     /// </summary>
-    public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     nint global::Autodesk.Max.INativeObject.NativePointer { get { return ((global::Autodesk.Max.INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { return obj != null ? Equals(obj as Autodesk.Max.IIMCapManager) : false; }
     /// <summary>
     /// Comparison unwraps other, so a proxy and the raw object it wraps compare as equal.
     /// </summary>
-    public bool Equals(Autodesk.Max.IIMCapManager other) { return other != null ? Implementation.Equals((object)((global::Autodesk.Max.IImplementable)other).Implementation) : false; }
+    public bool Equals(Autodesk.Max.IIMCapManager other) { return other != null ? Implementation.Equals(other.Implementation) : false; }
 
     private delegate void MidiNoteHandler(int channel, int note);
     /// <summary>
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         MidiNote_ImplIMCapManager(channel, note);
     }
     private void MidiNote_ImplIMCapManager(int channel, int note) {
-      Impl.MidiNote((System.Int32)channel, (System.Int32)note);
+      Impl.MidiNote(channel, note);
       
       return;
     }

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
   
   private @Autodesk.Max.IMNFaceExtrude.IMNFaceExtrudeVersionType @Version_ImplIMNFaceExtrude()
   {
-    return (@Autodesk.Max.IMNFaceExtrude.IMNFaceExtrudeVersionType) Impl.Version;
+    return Impl.Version;
   }
   private void @Version_ImplIMNFaceExtrude(@Autodesk.Max.IMNFaceExtrude.IMNFaceExtrudeVersionType version)
   {

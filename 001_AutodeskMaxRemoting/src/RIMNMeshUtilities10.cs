@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
     }
     private bool ChamferEdges_ImplIMNMeshUtilities10(uint in_flag, Autodesk.Max.IMNChamferData10 in_mcd, bool in_open, int in_segments) {
       // The chamfer data is unwrapped before the call, and a null stays null.
-      return Impl.ChamferEdges((System.UInt32)in_flag, (Autodesk.Max.IMNChamferData10)((Autodesk.Max.IImplementable)in_mcd)?.Implementation, (System.Boolean)in_open, (System.Int32)in_segments);
+      return Impl.ChamferEdges(in_flag, (Autodesk.Max.IMNChamferData10)((Autodesk.Max.IImplementable)in_mcd)?.Implementation, in_open, in_segments);
     }
     private delegate bool ConstrainDeltaToNormalsHandler(Autodesk.Max.ITab<Autodesk.Max.IPoint3> deltaIn, Autodesk.Max.ITab<Autodesk.Max.IPoint3> deltaOut);
     public bool ConstrainDeltaToNormals(Autodesk.Max.ITab<Autodesk.Max.IPoint3> deltaIn, Autodesk.Max.ITab<Autodesk.Max.IPoint3> deltaOut)

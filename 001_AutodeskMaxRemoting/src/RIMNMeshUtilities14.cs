@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
     private void GetExtrudeDirection_ImplIMNMeshUtilities14(Autodesk.Max.IMNChamferData mcd, uint faceFlag, float bias) {
       // The chamfer data is unwrapped so the callee works on the caller's native object; faceFlag
       // and bias are forwarded unchanged.
-      Impl.GetExtrudeDirection((Autodesk.Max.IMNChamferData)((Autodesk.Max.IImplementable)mcd)?.Implementation, (System.UInt32)faceFlag, (System.Single)bias);
+      Impl.GetExtrudeDirection((Autodesk.Max.IMNChamferData)((Autodesk.Max.IImplementable)mcd)?.Implementation, faceFlag, (System.Single)bias);
       
       return;
     }

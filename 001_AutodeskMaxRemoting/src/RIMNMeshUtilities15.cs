@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
     private void GetExtrudeDirection_ImplIMNMeshUtilities15(Autodesk.Max.IMNChamferData mcd, uint faceFlag, float bias) {
       // Same forwarding as in the version 14 wrapper; the chamfer data is unwrapped and null stays
       // null.
-      Impl.GetExtrudeDirection((Autodesk.Max.IMNChamferData)((Autodesk.Max.IImplementable)mcd)?.Implementation, (System.UInt32)faceFlag, (System.Single)bias);
+      Impl.GetExtrudeDirection((Autodesk.Max.IMNChamferData)((Autodesk.Max.IImplementable)mcd)?.Implementation, faceFlag, (System.Single)bias);
       
       return;
     }

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
     }
     private void GetExtrudeDirection_ImplIMNMeshUtilities16(Autodesk.Max.IMNChamferData mcd, uint faceFlag, float bias) {
       // The chamfer data is unwrapped; faceFlag and bias pass through unchanged.
-      Impl.GetExtrudeDirection((Autodesk.Max.IMNChamferData)((Autodesk.Max.IImplementable)mcd)?.Implementation, (System.UInt32)faceFlag, (System.Single)bias);
+      Impl.GetExtrudeDirection((Autodesk.Max.IMNChamferData)((Autodesk.Max.IImplementable)mcd)?.Implementation, faceFlag, (System.Single)bias);
       
       return;
     }

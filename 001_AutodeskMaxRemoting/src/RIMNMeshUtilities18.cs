@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
     }
     private bool ChamferEdges_ImplIMNMeshUtilities18(uint in_flag, Autodesk.Max.IMNChamferData10 in_mcd, Autodesk.Max.MN_QCHAM_TYPE in_resultType, int in_segments) {
       // The enum is forwarded as its value, so no check stops a value outside the defined range.
-      return Impl.ChamferEdges((System.UInt32)in_flag, (Autodesk.Max.IMNChamferData10)((Autodesk.Max.IImplementable)in_mcd)?.Implementation, (Autodesk.Max.MN_QCHAM_TYPE)in_resultType, (System.Int32)in_segments);
+      return Impl.ChamferEdges(in_flag, (Autodesk.Max.IMNChamferData10)((Autodesk.Max.IImplementable)in_mcd)?.Implementation, in_resultType, in_segments);
     }
     private delegate bool ChamferVerticesHandler(uint in_flag, Autodesk.Max.IMNChamferData in_mcd, Autodesk.Max.MN_QCHAM_TYPE in_resultType);
     /// <summary>
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
     }
     private bool ChamferVertices_ImplIMNMeshUtilities18(uint in_flag, Autodesk.Max.IMNChamferData in_mcd, Autodesk.Max.MN_QCHAM_TYPE in_resultType) {
       // The data is unwrapped to its native object and a null is forwarded as null.
-      return Impl.ChamferVertices((System.UInt32)in_flag, (Autodesk.Max.IMNChamferData)((Autodesk.Max.IImplementable)in_mcd)?.Implementation, (Autodesk.Max.MN_QCHAM_TYPE)in_resultType);
+      return Impl.ChamferVertices(in_flag, (Autodesk.Max.IMNChamferData)((Autodesk.Max.IImplementable)in_mcd)?.Implementation, in_resultType);
     }
   }
 }

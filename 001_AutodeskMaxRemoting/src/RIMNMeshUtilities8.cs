@@ -185,7 +185,7 @@ namespace Autodesk.Max.Remoting
 		{			
 			 // The wrapper holds the native bit array in its Implementation; only that inner
 			 // object is handed on, and null is passed through unchanged instead of being cast.
-			 Impl.SelectEdgeRingShift(in_ring_shift, io_edgeSel != null ? (IBitArray)((IImplementable) io_edgeSel).Implementation : null);
+			 Impl.SelectEdgeRingShift(in_ring_shift, io_edgeSel != null ? (IBitArray)io_edgeSel.Implementation : null);
 		}
 
 
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting
 		{			
 			 // As in the ring shift, the inner bit array is unwrapped, so the selection written by
 			 // the implementation lands in the same object the caller holds through io_edgeSel.
-			 Impl.SelectEdgeLoopShift(in_loop_shift, io_edgeSel != null ? (IBitArray)((IImplementable) io_edgeSel).Implementation : null);
+			 Impl.SelectEdgeLoopShift(in_loop_shift, io_edgeSel != null ? (IBitArray)io_edgeSel.Implementation : null);
 		}
 
 
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting
 		{			
 			 // io_edgeFlip is unwrapped to its implementation so the implementation fills the
 			 // caller's bit array; a null argument reaches the implementation as null.
-			 Impl.GetFlippedEdges(io_edgeFlip != null ? (IBitArray)((IImplementable) io_edgeFlip).Implementation : null, in_useOnlySelectedEdges);
+			 Impl.GetFlippedEdges(io_edgeFlip != null ? (IBitArray)io_edgeFlip.Implementation : null, in_useOnlySelectedEdges);
 		}
 
 
@@ -312,7 +312,7 @@ namespace Autodesk.Max.Remoting
 		{			
 			// The chamfer settings are unwrapped to the implementation object before the call; a
 			// null in_mcd is forwarded as null and is not cast.
-			return Impl.ChamferEdges(in_flag, in_mcd != null ? (IMNChamferData)((IImplementable) in_mcd).Implementation : null, in_open);
+			return Impl.ChamferEdges(in_flag, in_mcd != null ? (IMNChamferData)in_mcd.Implementation : null, in_open);
 		}
 
 
@@ -337,7 +337,7 @@ namespace Autodesk.Max.Remoting
 		private bool ChamferVertices_ImplIMNMeshUtilities8(uint flag, IMNChamferData mcd, bool in_open)
 		{			
 			// As in ChamferEdges, mcd is unwrapped to its implementation, and null stays null.
-			return Impl.ChamferVertices(flag, mcd != null ? (IMNChamferData)((IImplementable) mcd).Implementation : null, in_open);
+			return Impl.ChamferVertices(flag, mcd != null ? (IMNChamferData)mcd.Implementation : null, in_open);
 		}
 	}
 }

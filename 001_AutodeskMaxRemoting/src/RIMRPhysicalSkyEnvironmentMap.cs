@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         {
             // A non-null interval must implement IImplementable. Only its inner object reaches the
             // native getter.
-            return (Impl.GetInheritFromSky(ref t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetInheritFromSky(ref t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 
         bool GetBackgroundEnabled_ImplIMRPhysicalSkyEnvironmentMap(ref int t, Autodesk.Max.IInterval valid)
         {
-            return (Impl.GetBackgroundEnabled(ref t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetBackgroundEnabled(ref t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         public bool SetBackgroundEnabled(int t, bool enableBackground)
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
 
         float GetSunDiskIntensity_ImplIMRPhysicalSkyEnvironmentMap(ref int t, Autodesk.Max.IInterval valid)
         {
-            return (Impl.GetSunDiskIntensity(ref t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetSunDiskIntensity(ref t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         public bool SetSunDiskIntensity(int t, float sunDiskIntensity)
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
 
         float GetSunDiskScale_ImplIMRPhysicalSkyEnvironmentMap(ref int t, Autodesk.Max.IInterval valid)
         {
-            return (Impl.GetSunDiskScale(ref t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetSunDiskScale(ref t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         public bool SetSunDiskScale(int t, float sunDiskScale)
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
 
         float GetSunGlowIntensity_ImplIMRPhysicalSkyEnvironmentMap(ref int t, Autodesk.Max.IInterval valid)
         {
-            return (Impl.GetSunGlowIntensity(ref t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetSunGlowIntensity(ref t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         public bool SetSunGlowIntensity(int t, float sunGlowIntensity)
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
 
         Autodesk.Max.ITexmap GetBackground_ImplIMRPhysicalSkyEnvironmentMap(ref int t, Autodesk.Max.IInterval valid)
         {
-            return (Impl.GetBackground(ref t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetBackground(ref t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
 
         bool SetBackground_ImplIMRPhysicalSkyEnvironmentMap(int t, Autodesk.Max.ITexmap background)
         {
-            return (Impl.SetBackground(t, ((background == null) ? null : ((ITexmap)((IImplementable)background).Implementation))));
+            return (Impl.SetBackground(t, ((background == null) ? null : ((ITexmap)background.Implementation))));
         }
 
         #region Delegates

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A non-null valid must implement IImplementable; its inner object is what the
 			// implementation receives.
-			return Impl.GetShadingParameters(t, valid == null ? null : (Autodesk.Max.IInterval) (valid as IImplementable).Implementation);
+			return Impl.GetShadingParameters(t, valid == null ? null : (Autodesk.Max.IInterval) valid.Implementation);
 		}
 		#endregion
 		#region Delegates

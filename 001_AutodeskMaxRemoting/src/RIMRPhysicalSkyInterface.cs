@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
             // Scripts hold wrapper objects, but the wrapped object expects its own interval type.
             // The wrapper is therefore swapped for the object it wraps. A null interval is passed
             // on as null, so callers may omit it.
-            return this.Impl.GetMultiplier(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetMultiplier(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
         
         private float GetHaze_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
             // The interval wrapper is unwrapped before the call, and null stays null.
-            return this.Impl.GetHaze(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetHaze(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
         private delegate float GetRedBlueShiftHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private float GetRedBlueShift_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetRedBlueShift(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetRedBlueShift(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting
         private delegate float GetSaturationHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private float GetSaturation_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetSaturation(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetSaturation(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -266,7 +266,7 @@ namespace Autodesk.Max.Remoting
         private delegate IAColor GetGroundColorHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private IAColor GetGroundColor_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetGroundColor(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetGroundColor(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting
             // The script-side colour wrapper is replaced with the object it wraps, because the
             // wrapped sky interface expects its own colour type. A null colour is passed on as
             // null.
-            return this.Impl.SetGroundColor(t, ((groundColor != null) ? ((IAColor)(groundColor as IImplementable).Implementation) : null));
+            return this.Impl.SetGroundColor(t, ((groundColor != null) ? ((IAColor)groundColor.Implementation) : null));
         }
         
         /// <summary>
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Remoting
         private delegate IAColor GetNightColorHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private IAColor GetNightColor_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetNightColor(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetNightColor(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -343,7 +343,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SetNightColor_ImplIMRPhysicalSkyInterface(int /*TimeValue*/ t, IAColor nightColor) {
             // The colour wrapper is unwrapped before the call, and null stays null.
-            return this.Impl.SetNightColor(t, ((nightColor != null) ? ((IAColor)(nightColor as IImplementable).Implementation) : null));
+            return this.Impl.SetNightColor(t, ((nightColor != null) ? ((IAColor)nightColor.Implementation) : null));
         }
         
         /// <summary>
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Remoting
         private delegate float GetHorizonBlurHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private float GetHorizonBlur_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetHorizonBlur(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetHorizonBlur(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -409,7 +409,7 @@ namespace Autodesk.Max.Remoting
         private delegate float GetHorizonHeightHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private float GetHorizonHeight_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetHorizonHeight(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetHorizonHeight(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting
         private delegate bool GetAerialPerspectiveHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private bool GetAerialPerspective_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetAerialPerspective(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetAerialPerspective(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -497,7 +497,7 @@ namespace Autodesk.Max.Remoting
         private delegate float GetVisibilityDistanceHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private float GetVisibilityDistance_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetVisibilityDistance(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetVisibilityDistance(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -543,7 +543,7 @@ namespace Autodesk.Max.Remoting
         private delegate Autodesk.Max.IMRPhysicalSkyInterface.SkyModel GetSkyModelHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private Autodesk.Max.IMRPhysicalSkyInterface.SkyModel GetSkyModel_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetSkyModel(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetSkyModel(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -588,7 +588,7 @@ namespace Autodesk.Max.Remoting
         private delegate float GetPerezDiffuseHorizIlluminanceHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private float GetPerezDiffuseHorizIlluminance_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetPerezDiffuseHorizIlluminance(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetPerezDiffuseHorizIlluminance(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -633,7 +633,7 @@ namespace Autodesk.Max.Remoting
         private delegate float GetPerezDirectNormalIlluminanceHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private float GetPerezDirectNormalIlluminance_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetPerezDirectNormalIlluminance(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetPerezDirectNormalIlluminance(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -678,7 +678,7 @@ namespace Autodesk.Max.Remoting
         private delegate float GetCIEDiffuseHorizIlluminanceHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private float GetCIEDiffuseHorizIlluminance_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetCIEDiffuseHorizIlluminance(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetCIEDiffuseHorizIlluminance(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -722,7 +722,7 @@ namespace Autodesk.Max.Remoting
         private delegate Autodesk.Max.IMRPhysicalSkyInterface.CIEModel GetCIEModelHandler(ref int /*TimeValue*/ t, IInterval valid);
         
         private Autodesk.Max.IMRPhysicalSkyInterface.CIEModel GetCIEModel_ImplIMRPhysicalSkyInterface(ref int /*TimeValue*/ t, IInterval valid) {
-            return this.Impl.GetCIEModel(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetCIEModel(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>
@@ -782,7 +782,7 @@ namespace Autodesk.Max.Remoting
         private void GetPerezABCDE_ImplIMRPhysicalSkyInterface(ref float A, ref float B, ref float C, ref float D, ref float E, int /*TimeValue*/ t, IInterval valid) {
             // The interval is unwrapped before the call, and null stays null. Both branches end
             // here.
-            this.Impl.GetPerezABCDE(ref A, ref B, ref C, ref D, ref E, t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            this.Impl.GetPerezABCDE(ref A, ref B, ref C, ref D, ref E, t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
     }
 }

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         
         private float GetCIEDirectNormalIlluminance_ImplIMRPhysicalSkyInterface2(ref int /*TimeValue*/ t, IInterval valid) {
             // The interval wrapper is unwrapped before the call, and null stays null.
-            return this.Impl.GetCIEDirectNormalIlluminance(ref t, ((valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null));
+            return this.Impl.GetCIEDirectNormalIlluminance(ref t, ((valid != null) ? ((IInterval)valid.Implementation) : null));
         }
         
         /// <summary>

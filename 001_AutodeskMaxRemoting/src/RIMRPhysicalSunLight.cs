@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting {
 		/// it reaches the wrapped object, and a null interval is passed on as null.
 		/// </summary>
 		bool GetInheritFromSky_ImplIMRPhysicalSunLight(ref int t, Aut.IInterval valid) {
-			return Impl.GetInheritFromSky (ref t, valid != null ? ((Aut.IInterval)((Autodesk.Max.IImplementable)valid).Implementation) : null);
+			return Impl.GetInheritFromSky (ref t, valid != null ? ((Aut.IInterval)valid.Implementation) : null);
 		}
 		
 		/// <summary>
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		bool GetPhotonTargetEnabled_ImplIMRPhysicalSunLight(ref int t, Aut.IInterval valid) {
-			return Impl.GetPhotonTargetEnabled (ref t, valid != null ? ((Aut.IInterval)((Autodesk.Max.IImplementable)valid).Implementation) : null);
+			return Impl.GetPhotonTargetEnabled (ref t, valid != null ? ((Aut.IInterval)valid.Implementation) : null);
 		}
 		
 		public bool SetPhotonTargetEnabled(int t, bool enablePhotonTarget) {
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		float GetPhotonTarget_ImplIMRPhysicalSunLight(ref int t, Aut.IInterval valid) {
-			return Impl.GetPhotonTarget (ref t, valid != null ? ((Aut.IInterval)((Autodesk.Max.IImplementable)valid).Implementation) : null);
+			return Impl.GetPhotonTarget (ref t, valid != null ? ((Aut.IInterval)valid.Implementation) : null);
 		}
 		
 		/// <summary>
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		float GetMultiplier_ImplIMRPhysicalSunLight(ref int t, Aut.IInterval valid) {
-			return Impl.GetMultiplier (ref t, valid != null ? ((Aut.IInterval)((Autodesk.Max.IImplementable)valid).Implementation) : null);
+			return Impl.GetMultiplier (ref t, valid != null ? ((Aut.IInterval)valid.Implementation) : null);
 		}
 		
 		public bool SetMultiplier(int t, float multiplier) {
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		float GetSkyMultiplier_ImplIMRPhysicalSunLight(ref int t, Aut.IInterval valid) {
-			return Impl.GetSkyMultiplier (ref t, valid != null ? ((Aut.IInterval)((Autodesk.Max.IImplementable)valid).Implementation) : null);
+			return Impl.GetSkyMultiplier (ref t, valid != null ? ((Aut.IInterval)valid.Implementation) : null);
 		}
 		
 		public bool SetSkyMultiplier(int t, float skyMultiplier) {
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		float GetHaze_ImplIMRPhysicalSunLight(ref int t, Aut.IInterval valid) {
-			return Impl.GetHaze (ref t, valid != null ? ((Aut.IInterval)((Autodesk.Max.IImplementable)valid).Implementation) : null);
+			return Impl.GetHaze (ref t, valid != null ? ((Aut.IInterval)valid.Implementation) : null);
 		}
 		
 		public bool SetHaze(int t, float haze) {
@@ -232,7 +232,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		float GetRedBlueShift_ImplIMRPhysicalSunLight(ref int t, Aut.IInterval valid) {
-			return Impl.GetRedBlueShift (ref t, valid != null ? ((Aut.IInterval)((Autodesk.Max.IImplementable)valid).Implementation) : null);
+			return Impl.GetRedBlueShift (ref t, valid != null ? ((Aut.IInterval)valid.Implementation) : null);
 		}
 		
 		public bool SetRedBlueShift(int t, float redBlueShift) {
@@ -258,7 +258,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		float GetSaturation_ImplIMRPhysicalSunLight(ref int t, Aut.IInterval valid) {
-			return Impl.GetSaturation (ref t, valid != null ? ((Aut.IInterval)((Autodesk.Max.IImplementable)valid).Implementation) : null);
+			return Impl.GetSaturation (ref t, valid != null ? ((Aut.IInterval)valid.Implementation) : null);
 		}
 		
 		public bool SetSaturation(int t, float saturation) {
@@ -284,7 +284,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		float GetHorizonHeight_ImplIMRPhysicalSunLight(ref int t, Aut.IInterval valid) {
-			return Impl.GetHorizonHeight (ref t, valid != null ? ((Aut.IInterval)((Autodesk.Max.IImplementable)valid).Implementation) : null);
+			return Impl.GetHorizonHeight (ref t, valid != null ? ((Aut.IInterval)valid.Implementation) : null);
 		}
 		
 		public bool SetHorizonHeight(int t, float horizonHeight) {
@@ -310,7 +310,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		float GetShadowSoftness_ImplIMRPhysicalSunLight(ref int t, Aut.IInterval valid) {
-			return Impl.GetShadowSoftness (ref t, valid != null ? ((Aut.IInterval)((Autodesk.Max.IImplementable)valid).Implementation) : null);
+			return Impl.GetShadowSoftness (ref t, valid != null ? ((Aut.IInterval)valid.Implementation) : null);
 		}
 		
 		public bool SetShadowSoftness(int t, float shadowSoftness) {
@@ -339,7 +339,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		int GetShadowSamples_ImplIMRPhysicalSunLight(ref int t, Aut.IInterval valid) {
-			return Impl.GetShadowSamples (ref t, valid != null ? ((Aut.IInterval)((Autodesk.Max.IImplementable)valid).Implementation) : null);
+			return Impl.GetShadowSamples (ref t, valid != null ? ((Aut.IInterval)valid.Implementation) : null);
 		}
 		
 		public bool SetShadowSamples(int t, int shadowSamples) {

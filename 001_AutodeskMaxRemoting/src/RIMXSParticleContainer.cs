@@ -530,7 +530,7 @@ namespace Autodesk.Max.Remoting
 
         public int TimeStart
         {
-            get { return (int)(InvokeRequired ? (int)Invoke(new TimeStartHandler(TimeStart_ImplIMXSParticleContainer), new object[] { }) : TimeStart_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (int)Invoke(new TimeStartHandler(TimeStart_ImplIMXSParticleContainer), new object[] { }) : TimeStart_ImplIMXSParticleContainer()); }
         }
 
         private int TimeStart_ImplIMXSParticleContainer()
@@ -540,7 +540,7 @@ namespace Autodesk.Max.Remoting
 
         public int TimeEnd
         {
-            get { return (int)(InvokeRequired ? (int)Invoke(new TimeEndHandler(TimeEnd_ImplIMXSParticleContainer), new object[] { }) : TimeEnd_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (int)Invoke(new TimeEndHandler(TimeEnd_ImplIMXSParticleContainer), new object[] { }) : TimeEnd_ImplIMXSParticleContainer()); }
             // Marshalled like the getter. Invoke is synchronous, so the value is set before the
             // setter returns.
             set
@@ -606,7 +606,7 @@ namespace Autodesk.Max.Remoting
         {
             // Nothing is cached. Every read is a separate call to Impl.RandSign on the owning
             // thread.
-            get { return (int)(InvokeRequired ? (int)Invoke(new RandSignHandler(RandSign_ImplIMXSParticleContainer), new object[] { }) : RandSign_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (int)Invoke(new RandSignHandler(RandSign_ImplIMXSParticleContainer), new object[] { }) : RandSign_ImplIMXSParticleContainer()); }
         }
 
         private int RandSign_ImplIMXSParticleContainer()
@@ -653,7 +653,7 @@ namespace Autodesk.Max.Remoting
         {
             // `maxnum` is boxed into the argument array and passed unchanged; no range check is
             // made here.
-            return (int)(InvokeRequired ? (int)Invoke(new Rand0XHandler(Rand0X_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (int)Invoke(new Rand0XHandler(Rand0X_ImplIMXSParticleContainer),
                 new object[] { maxnum }) : Rand0X_ImplIMXSParticleContainer(maxnum));
         }
 
@@ -688,12 +688,12 @@ namespace Autodesk.Max.Remoting
         {
             // Caller-supplied points must implement IImplementable, or the cast throws
             // InvalidCastException. Null is passed on as null.
-            return Impl.RandDivergeVector(vec != null ? (IPoint3)((IImplementable)vec).Implementation : null, maxAngle);
+            return Impl.RandDivergeVector(vec != null ? (IPoint3)vec.Implementation : null, maxAngle);
         }
 
         public bool UseTime
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseTimeHandler(UseTime_ImplIMXSParticleContainer), new object[] { }) : UseTime_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseTimeHandler(UseTime_ImplIMXSParticleContainer), new object[] { }) : UseTime_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -716,7 +716,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseAge
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseAgeHandler(UseAge_ImplIMXSParticleContainer), new object[] { }) : UseAge_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseAgeHandler(UseAge_ImplIMXSParticleContainer), new object[] { }) : UseAge_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -739,7 +739,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseLifespan
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseLifespanHandler(UseLifespan_ImplIMXSParticleContainer), new object[] { }) : UseLifespan_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseLifespanHandler(UseLifespan_ImplIMXSParticleContainer), new object[] { }) : UseLifespan_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -762,7 +762,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseEventTime
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseEventTimeHandler(UseEventTime_ImplIMXSParticleContainer), new object[] { }) : UseEventTime_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseEventTimeHandler(UseEventTime_ImplIMXSParticleContainer), new object[] { }) : UseEventTime_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -785,7 +785,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UsePosition
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UsePositionHandler(UsePosition_ImplIMXSParticleContainer), new object[] { }) : UsePosition_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UsePositionHandler(UsePosition_ImplIMXSParticleContainer), new object[] { }) : UsePosition_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -808,7 +808,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseSpeed
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseSpeedHandler(UseSpeed_ImplIMXSParticleContainer), new object[] { }) : UseSpeed_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseSpeedHandler(UseSpeed_ImplIMXSParticleContainer), new object[] { }) : UseSpeed_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -831,7 +831,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseAcceleration
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseAccelerationHandler(UseAcceleration_ImplIMXSParticleContainer), new object[] { }) : UseAcceleration_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseAccelerationHandler(UseAcceleration_ImplIMXSParticleContainer), new object[] { }) : UseAcceleration_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -854,7 +854,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseOrientation
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseOrientationHandler(UseOrientation_ImplIMXSParticleContainer), new object[] { }) : UseOrientation_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseOrientationHandler(UseOrientation_ImplIMXSParticleContainer), new object[] { }) : UseOrientation_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -877,7 +877,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseSpin
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseSpinHandler(UseSpin_ImplIMXSParticleContainer), new object[] { }) : UseSpin_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseSpinHandler(UseSpin_ImplIMXSParticleContainer), new object[] { }) : UseSpin_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -900,7 +900,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseScale
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseScaleHandler(UseScale_ImplIMXSParticleContainer), new object[] { }) : UseScale_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseScaleHandler(UseScale_ImplIMXSParticleContainer), new object[] { }) : UseScale_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -923,7 +923,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseTM
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseTMHandler(UseTM_ImplIMXSParticleContainer), new object[] { }) : UseTM_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseTMHandler(UseTM_ImplIMXSParticleContainer), new object[] { }) : UseTM_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -946,7 +946,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseSelected
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseSelectedHandler(UseSelected_ImplIMXSParticleContainer), new object[] { }) : UseSelected_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseSelectedHandler(UseSelected_ImplIMXSParticleContainer), new object[] { }) : UseSelected_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -969,7 +969,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseShape
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseShapeHandler(UseShape_ImplIMXSParticleContainer), new object[] { }) : UseShape_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseShapeHandler(UseShape_ImplIMXSParticleContainer), new object[] { }) : UseShape_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -992,7 +992,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseMtlIndex
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseMtlIndexHandler(UseMtlIndex_ImplIMXSParticleContainer), new object[] { }) : UseMtlIndex_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseMtlIndexHandler(UseMtlIndex_ImplIMXSParticleContainer), new object[] { }) : UseMtlIndex_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -1015,7 +1015,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseMapping
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseMappingHandler(UseMapping_ImplIMXSParticleContainer), new object[] { }) : UseMapping_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseMappingHandler(UseMapping_ImplIMXSParticleContainer), new object[] { }) : UseMapping_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -1038,7 +1038,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseInt
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseIntHandler(UseInt_ImplIMXSParticleContainer), new object[] { }) : UseInt_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseIntHandler(UseInt_ImplIMXSParticleContainer), new object[] { }) : UseInt_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -1061,7 +1061,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseFloat
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseFloatHandler(UseFloat_ImplIMXSParticleContainer), new object[] { }) : UseFloat_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseFloatHandler(UseFloat_ImplIMXSParticleContainer), new object[] { }) : UseFloat_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -1084,7 +1084,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseVector
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseVectorHandler(UseVector_ImplIMXSParticleContainer), new object[] { }) : UseVector_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseVectorHandler(UseVector_ImplIMXSParticleContainer), new object[] { }) : UseVector_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -1107,7 +1107,7 @@ namespace Autodesk.Max.Remoting
 
         public bool UseMatrix
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new UseMatrixHandler(UseMatrix_ImplIMXSParticleContainer), new object[] { }) : UseMatrix_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new UseMatrixHandler(UseMatrix_ImplIMXSParticleContainer), new object[] { }) : UseMatrix_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -1130,7 +1130,7 @@ namespace Autodesk.Max.Remoting
 
         public int NumParticles
         {
-            get { return (int)(InvokeRequired ? (int)Invoke(new NumParticlesHandler(NumParticles_ImplIMXSParticleContainer), new object[] { }) : NumParticles_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (int)Invoke(new NumParticlesHandler(NumParticles_ImplIMXSParticleContainer), new object[] { }) : NumParticles_ImplIMXSParticleContainer()); }
         }
 
         private int NumParticles_ImplIMXSParticleContainer()
@@ -1142,7 +1142,7 @@ namespace Autodesk.Max.Remoting
         {
             // A property, but every read calls Impl.AddParticle once on the owning thread. Nothing
             // is cached, so each get is a separate call.
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new AddParticleHandler(AddParticle_ImplIMXSParticleContainer), new object[] { }) : AddParticle_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new AddParticleHandler(AddParticle_ImplIMXSParticleContainer), new object[] { }) : AddParticle_ImplIMXSParticleContainer()); }
         }
 
         private bool AddParticle_ImplIMXSParticleContainer()
@@ -1153,7 +1153,7 @@ namespace Autodesk.Max.Remoting
         public bool AddParticles(int num)
         {
             // Returns Impl's result as is; a false return is not turned into an exception.
-            return (bool)(InvokeRequired ? (bool)Invoke(new AddParticlesHandler(AddParticles_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (bool)Invoke(new AddParticlesHandler(AddParticles_ImplIMXSParticleContainer),
                 new object[] { num }) : AddParticles_ImplIMXSParticleContainer(num));
         }
 
@@ -1164,7 +1164,7 @@ namespace Autodesk.Max.Remoting
 
         public bool DeleteParticle(int index)
         {
-            return (bool)(InvokeRequired ? (bool)Invoke(new DeleteParticleHandler(DeleteParticle_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (bool)Invoke(new DeleteParticleHandler(DeleteParticle_ImplIMXSParticleContainer),
                 new object[] { index }) : DeleteParticle_ImplIMXSParticleContainer(index));
         }
 
@@ -1177,7 +1177,7 @@ namespace Autodesk.Max.Remoting
         {
             // `start` and `num` are passed unchanged; this wrapper does not check them against
             // NumParticles.
-            return (bool)(InvokeRequired ? (bool)Invoke(new DeleteParticlesHandler(DeleteParticles_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (bool)Invoke(new DeleteParticlesHandler(DeleteParticles_ImplIMXSParticleContainer),
                 new object[] { start, num }) : DeleteParticles_ImplIMXSParticleContainer(start, num));
         }
 
@@ -1188,7 +1188,7 @@ namespace Autodesk.Max.Remoting
 
         public int GetParticleBornIndex(int i)
         {
-            return (int)(InvokeRequired ? (int)Invoke(new GetParticleBornIndexHandler(GetParticleBornIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (int)Invoke(new GetParticleBornIndexHandler(GetParticleBornIndex_ImplIMXSParticleContainer),
                 new object[] { i }) : GetParticleBornIndex_ImplIMXSParticleContainer(i));
         }
 
@@ -1229,7 +1229,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public int CurrentParticleIndex
         {
-            get { return (int)(InvokeRequired ? (int)Invoke(new CurrentParticleIndexHandler(CurrentParticleIndex_ImplIMXSParticleContainer), new object[] { }) : CurrentParticleIndex_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (int)Invoke(new CurrentParticleIndexHandler(CurrentParticleIndex_ImplIMXSParticleContainer), new object[] { }) : CurrentParticleIndex_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -1252,7 +1252,7 @@ namespace Autodesk.Max.Remoting
 
         public int CurrentParticleBornIndex
         {
-            get { return (int)(InvokeRequired ? (int)Invoke(new CurrentParticleBornIndexHandler(CurrentParticleBornIndex_ImplIMXSParticleContainer), new object[] { }) : CurrentParticleBornIndex_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (int)Invoke(new CurrentParticleBornIndexHandler(CurrentParticleBornIndex_ImplIMXSParticleContainer), new object[] { }) : CurrentParticleBornIndex_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -1275,7 +1275,7 @@ namespace Autodesk.Max.Remoting
 
         public bool IsParticleNewByIndex(int index)
         {
-            return (bool)(InvokeRequired ? (bool)Invoke(new IsParticleNewByIndexHandler(IsParticleNewByIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (bool)Invoke(new IsParticleNewByIndexHandler(IsParticleNewByIndex_ImplIMXSParticleContainer),
                 new object[] { index }) : IsParticleNewByIndex_ImplIMXSParticleContainer(index));
         }
 
@@ -1286,7 +1286,7 @@ namespace Autodesk.Max.Remoting
 
         public bool IsParticleNewByBornIndex(int id)
         {
-            return (bool)(InvokeRequired ? (bool)Invoke(new IsParticleNewByBornIndexHandler(IsParticleNewByBornIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (bool)Invoke(new IsParticleNewByBornIndexHandler(IsParticleNewByBornIndex_ImplIMXSParticleContainer),
                 new object[] { id }) : IsParticleNewByBornIndex_ImplIMXSParticleContainer(id));
         }
 
@@ -1297,7 +1297,7 @@ namespace Autodesk.Max.Remoting
 
         public bool IsParticleNew
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new IsParticleNewHandler(IsParticleNew_ImplIMXSParticleContainer), new object[] { }) : IsParticleNew_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new IsParticleNewHandler(IsParticleNew_ImplIMXSParticleContainer), new object[] { }) : IsParticleNew_ImplIMXSParticleContainer()); }
         }
 
         private bool IsParticleNew_ImplIMXSParticleContainer()
@@ -1307,7 +1307,7 @@ namespace Autodesk.Max.Remoting
 
         public int GetParticleTimeByIndex(int index)
         {
-            return (int)(InvokeRequired ? (int)Invoke(new GetParticleTimeByIndexHandler(GetParticleTimeByIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (int)Invoke(new GetParticleTimeByIndexHandler(GetParticleTimeByIndex_ImplIMXSParticleContainer),
                 new object[] { index }) : GetParticleTimeByIndex_ImplIMXSParticleContainer(index));
         }
 
@@ -1318,7 +1318,7 @@ namespace Autodesk.Max.Remoting
 
         public int GetParticleTimeByBornIndex(int id)
         {
-            return (int)(InvokeRequired ? (int)Invoke(new GetParticleTimeByBornIndexHandler(GetParticleTimeByBornIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (int)Invoke(new GetParticleTimeByBornIndexHandler(GetParticleTimeByBornIndex_ImplIMXSParticleContainer),
                 new object[] { id }) : GetParticleTimeByBornIndex_ImplIMXSParticleContainer(id));
         }
 
@@ -1389,7 +1389,7 @@ namespace Autodesk.Max.Remoting
 
         public int ParticleTime
         {
-            get { return (int)(InvokeRequired ? (int)Invoke(new ParticleTimeHandler(ParticleTime_ImplIMXSParticleContainer), new object[] { }) : ParticleTime_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (int)Invoke(new ParticleTimeHandler(ParticleTime_ImplIMXSParticleContainer), new object[] { }) : ParticleTime_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -1412,7 +1412,7 @@ namespace Autodesk.Max.Remoting
 
         public int GetParticleAgeByIndex(int index)
         {
-            return (int)(InvokeRequired ? (int)Invoke(new GetParticleAgeByIndexHandler(GetParticleAgeByIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (int)Invoke(new GetParticleAgeByIndexHandler(GetParticleAgeByIndex_ImplIMXSParticleContainer),
                 new object[] { index }) : GetParticleAgeByIndex_ImplIMXSParticleContainer(index));
         }
 
@@ -1423,7 +1423,7 @@ namespace Autodesk.Max.Remoting
 
         public int GetParticleAgeByBornIndex(int id)
         {
-            return (int)(InvokeRequired ? (int)Invoke(new GetParticleAgeByBornIndexHandler(GetParticleAgeByBornIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (int)Invoke(new GetParticleAgeByBornIndexHandler(GetParticleAgeByBornIndex_ImplIMXSParticleContainer),
                 new object[] { id }) : GetParticleAgeByBornIndex_ImplIMXSParticleContainer(id));
         }
 
@@ -1462,7 +1462,7 @@ namespace Autodesk.Max.Remoting
 
         public int ParticleAge
         {
-            get { return (int)(InvokeRequired ? (int)Invoke(new ParticleAgeHandler(ParticleAge_ImplIMXSParticleContainer), new object[] { }) : ParticleAge_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (int)Invoke(new ParticleAgeHandler(ParticleAge_ImplIMXSParticleContainer), new object[] { }) : ParticleAge_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -1485,7 +1485,7 @@ namespace Autodesk.Max.Remoting
 
         public int GetParticleLifespanByIndex(int index)
         {
-            return (int)(InvokeRequired ? (int)Invoke(new GetParticleLifespanByIndexHandler(GetParticleLifespanByIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (int)Invoke(new GetParticleLifespanByIndexHandler(GetParticleLifespanByIndex_ImplIMXSParticleContainer),
                 new object[] { index }) : GetParticleLifespanByIndex_ImplIMXSParticleContainer(index));
         }
 
@@ -1496,7 +1496,7 @@ namespace Autodesk.Max.Remoting
 
         public int GetParticleLifespanByBornIndex(int id)
         {
-            return (int)(InvokeRequired ? (int)Invoke(new GetParticleLifespanByBornIndexHandler(GetParticleLifespanByBornIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (int)Invoke(new GetParticleLifespanByBornIndexHandler(GetParticleLifespanByBornIndex_ImplIMXSParticleContainer),
                 new object[] { id }) : GetParticleLifespanByBornIndex_ImplIMXSParticleContainer(id));
         }
 
@@ -1535,7 +1535,7 @@ namespace Autodesk.Max.Remoting
 
         public int ParticleLifespan
         {
-            get { return (int)(InvokeRequired ? (int)Invoke(new ParticleLifespanHandler(ParticleLifespan_ImplIMXSParticleContainer), new object[] { }) : ParticleLifespan_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (int)Invoke(new ParticleLifespanHandler(ParticleLifespan_ImplIMXSParticleContainer), new object[] { }) : ParticleLifespan_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -1558,7 +1558,7 @@ namespace Autodesk.Max.Remoting
 
         public int GetParticleEventTimeByIndex(int index)
         {
-            return (int)(InvokeRequired ? (int)Invoke(new GetParticleEventTimeByIndexHandler(GetParticleEventTimeByIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (int)Invoke(new GetParticleEventTimeByIndexHandler(GetParticleEventTimeByIndex_ImplIMXSParticleContainer),
                 new object[] { index }) : GetParticleEventTimeByIndex_ImplIMXSParticleContainer(index));
         }
 
@@ -1569,7 +1569,7 @@ namespace Autodesk.Max.Remoting
 
         public int GetParticleEventTimeByBornIndex(int id)
         {
-            return (int)(InvokeRequired ? (int)Invoke(new GetParticleEventTimeByBornIndexHandler(GetParticleEventTimeByBornIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (int)Invoke(new GetParticleEventTimeByBornIndexHandler(GetParticleEventTimeByBornIndex_ImplIMXSParticleContainer),
                 new object[] { id }) : GetParticleEventTimeByBornIndex_ImplIMXSParticleContainer(id));
         }
 
@@ -1608,7 +1608,7 @@ namespace Autodesk.Max.Remoting
 
         public int ParticleEventTime
         {
-            get { return (int)(InvokeRequired ? (int)Invoke(new ParticleEventTimeHandler(ParticleEventTime_ImplIMXSParticleContainer), new object[] { }) : ParticleEventTime_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (int)Invoke(new ParticleEventTimeHandler(ParticleEventTime_ImplIMXSParticleContainer), new object[] { }) : ParticleEventTime_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -1670,7 +1670,7 @@ namespace Autodesk.Max.Remoting
         {
             // Points from outside must be wrappers implementing IImplementable, or the cast
             // throws. Null is forwarded as null.
-            Impl.SetParticlePositionByIndex(index, pos != null ? (IPoint3)((IImplementable)pos).Implementation : null);
+            Impl.SetParticlePositionByIndex(index, pos != null ? (IPoint3)pos.Implementation : null);
         }
 
         public void SetParticlePositionByBornIndex(int id, IPoint3 pos)
@@ -1684,7 +1684,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticlePositionByBornIndex_ImplIMXSParticleContainer(int id, IPoint3 pos)
         {
-            Impl.SetParticlePositionByBornIndex(id, pos != null ? (IPoint3)((IImplementable)pos).Implementation : null);
+            Impl.SetParticlePositionByBornIndex(id, pos != null ? (IPoint3)pos.Implementation : null);
         }
 
         public IPoint3 ParticlePosition
@@ -1712,7 +1712,7 @@ namespace Autodesk.Max.Remoting
         {
             // Assigns the unwrapped point. A null value is forwarded unchanged to
             // Impl.ParticlePosition.
-            Impl.ParticlePosition = pos != null ? (IPoint3)((IImplementable)pos).Implementation : null;
+            Impl.ParticlePosition = pos != null ? (IPoint3)pos.Implementation : null;
         }
 
         public IPoint3 GetParticleSpeedByIndex(int index)
@@ -1750,7 +1750,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleSpeedByIndex_ImplIMXSParticleContainer(int index, IPoint3 speed)
         {
-            Impl.SetParticleSpeedByIndex(index, speed != null ? (IPoint3)((IImplementable)speed).Implementation : null);
+            Impl.SetParticleSpeedByIndex(index, speed != null ? (IPoint3)speed.Implementation : null);
         }
 
         public void SetParticleSpeedByBornIndex(int id, IPoint3 speed)
@@ -1764,7 +1764,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleSpeedByBornIndex_ImplIMXSParticleContainer(int id, IPoint3 speed)
         {
-            Impl.SetParticleSpeedByBornIndex(id, speed != null ? (IPoint3)((IImplementable)speed).Implementation : null);
+            Impl.SetParticleSpeedByBornIndex(id, speed != null ? (IPoint3)speed.Implementation : null);
         }
 
         public IPoint3 ParticleSpeed
@@ -1787,7 +1787,7 @@ namespace Autodesk.Max.Remoting
 
         private void ParticleSpeed_ImplIMXSParticleContainer(IPoint3 speed)
         {
-            Impl.ParticleSpeed = speed != null ? (IPoint3)((IImplementable)speed).Implementation : null;
+            Impl.ParticleSpeed = speed != null ? (IPoint3)speed.Implementation : null;
         }
 
         public IPoint3 GetParticleAccelerationByIndex(int index)
@@ -1825,7 +1825,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleAccelerationByIndex_ImplIMXSParticleContainer(int index, IPoint3 accel)
         {
-            Impl.SetParticleAccelerationByIndex(index, accel != null ? (IPoint3)((IImplementable)accel).Implementation : null);
+            Impl.SetParticleAccelerationByIndex(index, accel != null ? (IPoint3)accel.Implementation : null);
         }
 
         public void SetParticleAccelerationByBornIndex(int id, IPoint3 accel)
@@ -1839,7 +1839,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleAccelerationByBornIndex_ImplIMXSParticleContainer(int id, IPoint3 accel)
         {
-            Impl.SetParticleAccelerationByBornIndex(id, accel != null ? (IPoint3)((IImplementable)accel).Implementation : null);
+            Impl.SetParticleAccelerationByBornIndex(id, accel != null ? (IPoint3)accel.Implementation : null);
         }
 
         public IPoint3 ParticleAcceleration
@@ -1865,7 +1865,7 @@ namespace Autodesk.Max.Remoting
         private void ParticleAcceleration_ImplIMXSParticleContainer(IPoint3 speed)
         {
             // The parameter is named `speed`, but the value is assigned to ParticleAcceleration.
-            Impl.ParticleAcceleration = speed != null ? (IPoint3)((IImplementable)speed).Implementation : null;
+            Impl.ParticleAcceleration = speed != null ? (IPoint3)speed.Implementation : null;
         }
 
         public IPoint3 GetParticleOrientationByIndex(int index)
@@ -1903,7 +1903,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleOrientationByIndex_ImplIMXSParticleContainer(int index, IPoint3 orient)
         {
-            Impl.SetParticleOrientationByIndex(index, orient != null ? (IPoint3)((IImplementable)orient).Implementation : null);
+            Impl.SetParticleOrientationByIndex(index, orient != null ? (IPoint3)orient.Implementation : null);
         }
 
         public void SetParticleOrientationByBornIndex(int id, IPoint3 orient)
@@ -1917,7 +1917,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleOrientationByBornIndex_ImplIMXSParticleContainer(int id, IPoint3 orient)
         {
-            Impl.SetParticleOrientationByBornIndex(id, orient != null ? (IPoint3)((IImplementable)orient).Implementation : null);
+            Impl.SetParticleOrientationByBornIndex(id, orient != null ? (IPoint3)orient.Implementation : null);
         }
 
         public IPoint3 ParticleOrientation
@@ -1942,7 +1942,7 @@ namespace Autodesk.Max.Remoting
 
         private void ParticleOrientation_ImplIMXSParticleContainer(IPoint3 orient)
         {
-            Impl.ParticleOrientation = orient != null ? (IPoint3)((IImplementable)orient).Implementation : null;
+            Impl.ParticleOrientation = orient != null ? (IPoint3)orient.Implementation : null;
         }
 
         public IAngAxis GetParticleSpinByIndex(int index)
@@ -1984,7 +1984,7 @@ namespace Autodesk.Max.Remoting
         {
             // Angle-axis arguments are unwrapped the same way as points and must implement
             // IImplementable.
-            Impl.SetParticleSpinByIndex(index, spin != null ? (IAngAxis)((IImplementable)spin).Implementation : null);
+            Impl.SetParticleSpinByIndex(index, spin != null ? (IAngAxis)spin.Implementation : null);
         }
 
         public void SetParticleSpinByBornIndex(int id, IAngAxis spin)
@@ -1998,7 +1998,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleSpinByBornIndex_ImplIMXSParticleContainer(int id, IAngAxis spin)
         {
-            Impl.SetParticleSpinByBornIndex(id, spin != null ? (IAngAxis)((IImplementable)spin).Implementation : null);
+            Impl.SetParticleSpinByBornIndex(id, spin != null ? (IAngAxis)spin.Implementation : null);
         }
 
         public IAngAxis ParticleSpin
@@ -2021,7 +2021,7 @@ namespace Autodesk.Max.Remoting
 
         private void ParticleSpin_ImplIMXSParticleContainer(IAngAxis spin)
         {
-            Impl.ParticleSpin = spin != null ? (IAngAxis)((IImplementable)spin).Implementation : null;
+            Impl.ParticleSpin = spin != null ? (IAngAxis)spin.Implementation : null;
         }
 
         public float GetParticleScaleByIndex(int index)
@@ -2132,7 +2132,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleScaleXYZByIndex_ImplIMXSParticleContainer(int index, IPoint3 scale)
         {
-            Impl.SetParticleScaleXYZByIndex(index, scale != null ? (IPoint3)((IImplementable)scale).Implementation : null);
+            Impl.SetParticleScaleXYZByIndex(index, scale != null ? (IPoint3)scale.Implementation : null);
         }
 
         public void SetParticleScaleXYZByBornIndex(int id, IPoint3 scale)
@@ -2146,7 +2146,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleScaleXYZByBornIndex_ImplIMXSParticleContainer(int id, IPoint3 scale)
         {
-            Impl.SetParticleScaleXYZByBornIndex(id, scale != null ? (IPoint3)((IImplementable)scale).Implementation : null);
+            Impl.SetParticleScaleXYZByBornIndex(id, scale != null ? (IPoint3)scale.Implementation : null);
         }
 
         public IPoint3 ParticleScaleXYZ
@@ -2171,7 +2171,7 @@ namespace Autodesk.Max.Remoting
 
         private void ParticleScaleXYZ_ImplIMXSParticleContainer(IPoint3 scale)
         {
-            Impl.ParticleScaleXYZ = scale != null ? (IPoint3)((IImplementable)scale).Implementation : null;
+            Impl.ParticleScaleXYZ = scale != null ? (IPoint3)scale.Implementation : null;
         }
 
         public IMatrix3 GetParticleTMByIndex(int index)
@@ -2207,7 +2207,7 @@ namespace Autodesk.Max.Remoting
         private void SetParticleTMByIndex_ImplIMXSParticleContainer(int index, IMatrix3 tm)
         {
             // Matrix arguments must implement IImplementable to be unwrapped. Null is forwarded.
-            Impl.SetParticleTMByIndex(index, tm != null ? (IMatrix3)((IImplementable)tm).Implementation : null);
+            Impl.SetParticleTMByIndex(index, tm != null ? (IMatrix3)tm.Implementation : null);
         }
 
         public void SetParticleTMByBornIndex(int id, IMatrix3 tm)
@@ -2221,7 +2221,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleTMByBornIndex_ImplIMXSParticleContainer(int id, IMatrix3 tm)
         {
-            Impl.SetParticleTMByBornIndex(id, tm != null ? (IMatrix3)((IImplementable)tm).Implementation : null);
+            Impl.SetParticleTMByBornIndex(id, tm != null ? (IMatrix3)tm.Implementation : null);
         }
 
         public IMatrix3 ParticleTM
@@ -2244,12 +2244,12 @@ namespace Autodesk.Max.Remoting
 
         private void ParticleTM_ImplIMXSParticleContainer(IMatrix3 tm)
         {
-            Impl.ParticleTM = tm != null ? (IMatrix3)((IImplementable)tm).Implementation : null;
+            Impl.ParticleTM = tm != null ? (IMatrix3)tm.Implementation : null;
         }
 
         public bool GetParticleSelectedByIndex(int index)
         {
-            return (bool)(InvokeRequired ? (bool)Invoke(new GetParticleSelectedByIndexHandler(GetParticleSelectedByIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (bool)Invoke(new GetParticleSelectedByIndexHandler(GetParticleSelectedByIndex_ImplIMXSParticleContainer),
                 new object[] { index }) : GetParticleSelectedByIndex_ImplIMXSParticleContainer(index));
         }
 
@@ -2260,7 +2260,7 @@ namespace Autodesk.Max.Remoting
 
         public bool GetParticleSelectedByBornIndex(int id)
         {
-            return (bool)(InvokeRequired ? (bool)Invoke(new GetParticleSelectedByBornIndexHandler(GetParticleSelectedByBornIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (bool)Invoke(new GetParticleSelectedByBornIndexHandler(GetParticleSelectedByBornIndex_ImplIMXSParticleContainer),
                 new object[] { id }) : GetParticleSelectedByBornIndex_ImplIMXSParticleContainer(id));
         }
 
@@ -2299,7 +2299,7 @@ namespace Autodesk.Max.Remoting
 
         public bool ParticleSelected
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new ParticleSelectedHandler(ParticleSelected_ImplIMXSParticleContainer), new object[] { }) : ParticleSelected_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new ParticleSelectedHandler(ParticleSelected_ImplIMXSParticleContainer), new object[] { }) : ParticleSelected_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -2354,7 +2354,7 @@ namespace Autodesk.Max.Remoting
         {
             // Mesh arguments are unwrapped to their Implementation before reaching Impl. Null is
             // forwarded.
-            Impl.SetParticleShapeByIndex(index, shape != null ? (IMesh)((IImplementable)shape).Implementation : null);
+            Impl.SetParticleShapeByIndex(index, shape != null ? (IMesh)shape.Implementation : null);
         }
 
         public void SetParticleShapeByBornIndex(int id, IMesh shape)
@@ -2368,7 +2368,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleShapeByBornIndex_ImplIMXSParticleContainer(int id, IMesh shape)
         {
-            Impl.SetParticleShapeByBornIndex(id, shape != null ? (IMesh)((IImplementable)shape).Implementation : null);
+            Impl.SetParticleShapeByBornIndex(id, shape != null ? (IMesh)shape.Implementation : null);
         }
 
         public IMesh ParticleShape
@@ -2391,7 +2391,7 @@ namespace Autodesk.Max.Remoting
 
         private void ParticleShape_ImplIMXSParticleContainer(IMesh shape)
         {
-            Impl.ParticleShape = shape != null ? (IMesh)((IImplementable)shape).Implementation : null;
+            Impl.ParticleShape = shape != null ? (IMesh)shape.Implementation : null;
         }
 
         public void SetGlobalParticleShape(IMesh shape)
@@ -2406,7 +2406,7 @@ namespace Autodesk.Max.Remoting
         private void SetGlobalParticleShape_ImplIMXSParticleContainer(IMesh shape)
         {
             // Unwraps one mesh and passes it to the single SetGlobalParticleShape call on Impl.
-            Impl.SetGlobalParticleShape(shape != null ? (IMesh)((IImplementable)shape).Implementation : null);
+            Impl.SetGlobalParticleShape(shape != null ? (IMesh)shape.Implementation : null);
         }
 
         public void SetParticleMtlIndexByIndex(int index, int mtlIndex)
@@ -2464,7 +2464,7 @@ namespace Autodesk.Max.Remoting
         {
             // Only `mapValue` is unwrapped. `mapChannel` is passed unchanged, with no range check
             // here.
-            Impl.SetParticleMappingByIndex(index, mapChannel, mapValue != null ? (IPoint3)((IImplementable)mapValue).Implementation : null);
+            Impl.SetParticleMappingByIndex(index, mapChannel, mapValue != null ? (IPoint3)mapValue.Implementation : null);
         }
 
         public void SetParticleMappingByBornIndex(int id, int mapChannel, IPoint3 mapValue)
@@ -2478,7 +2478,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleMappingByBornIndex_ImplIMXSParticleContainer(int id, int mapChannel, IPoint3 mapValue)
         {
-            Impl.SetParticleMappingByBornIndex(id, mapChannel, mapValue != null ? (IPoint3)((IImplementable)mapValue).Implementation : null);
+            Impl.SetParticleMappingByBornIndex(id, mapChannel, mapValue != null ? (IPoint3)mapValue.Implementation : null);
         }
 
         public void SetParticleMapping(int mapChannel, IPoint3 mapValue)
@@ -2492,12 +2492,12 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleMapping_ImplIMXSParticleContainer(int mapChannel, IPoint3 mapValue)
         {
-            Impl.SetParticleMapping(mapChannel, mapValue != null ? (IPoint3)((IImplementable)mapValue).Implementation : null);
+            Impl.SetParticleMapping(mapChannel, mapValue != null ? (IPoint3)mapValue.Implementation : null);
         }
 
         public int GetParticleIntByIndex(int index)
         {
-            return (int)(InvokeRequired ? (int)Invoke(new GetParticleIntByIndexHandler(GetParticleIntByIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (int)Invoke(new GetParticleIntByIndexHandler(GetParticleIntByIndex_ImplIMXSParticleContainer),
                 new object[] { index }) : GetParticleIntByIndex_ImplIMXSParticleContainer(index));
         }
 
@@ -2508,7 +2508,7 @@ namespace Autodesk.Max.Remoting
 
         public int GetParticleIntByBornIndex(int id)
         {
-            return (int)(InvokeRequired ? (int)Invoke(new GetParticleIntByBornIndexHandler(GetParticleIntByBornIndex_ImplIMXSParticleContainer),
+            return (InvokeRequired ? (int)Invoke(new GetParticleIntByBornIndexHandler(GetParticleIntByBornIndex_ImplIMXSParticleContainer),
                 new object[] { id }) : GetParticleIntByBornIndex_ImplIMXSParticleContainer(id));
         }
 
@@ -2547,7 +2547,7 @@ namespace Autodesk.Max.Remoting
 
         public int ParticleInt
         {
-            get { return (int)(InvokeRequired ? (int)Invoke(new ParticleIntHandler(ParticleInt_ImplIMXSParticleContainer), new object[] { }) : ParticleInt_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (int)Invoke(new ParticleIntHandler(ParticleInt_ImplIMXSParticleContainer), new object[] { }) : ParticleInt_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -2674,7 +2674,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleVectorByIndex_ImplIMXSParticleContainer(int index, IPoint3 value)
         {
-            Impl.SetParticleVectorByIndex(index, value != null ? (IPoint3)((IImplementable)value).Implementation : null);
+            Impl.SetParticleVectorByIndex(index, value != null ? (IPoint3)value.Implementation : null);
         }
 
         public void SetParticleVectorByBornIndex(int id, IPoint3 value)
@@ -2688,7 +2688,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleVectorByBornIndex_ImplIMXSParticleContainer(int id, IPoint3 value)
         {
-            Impl.SetParticleVectorByBornIndex(id, value != null ? (IPoint3)((IImplementable)value).Implementation : null);
+            Impl.SetParticleVectorByBornIndex(id, value != null ? (IPoint3)value.Implementation : null);
         }
 
         public IPoint3 ParticleVector
@@ -2713,7 +2713,7 @@ namespace Autodesk.Max.Remoting
 
         private void ParticleVector_ImplIMXSParticleContainer(IPoint3 value)
         {
-            Impl.ParticleVector = value != null ? (IPoint3)((IImplementable)value).Implementation : null;
+            Impl.ParticleVector = value != null ? (IPoint3)value.Implementation : null;
         }
 
         public IMatrix3 GetParticleMatrixByIndex(int index)
@@ -2751,7 +2751,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleMatrixByIndex_ImplIMXSParticleContainer(int index, IMatrix3 value)
         {
-            Impl.SetParticleMatrixByIndex(index, value != null ? (IMatrix3)((IImplementable)value).Implementation : null);
+            Impl.SetParticleMatrixByIndex(index, value != null ? (IMatrix3)value.Implementation : null);
         }
 
         public void SetParticleMatrixByBornIndex(int id, IMatrix3 value)
@@ -2765,7 +2765,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParticleMatrixByBornIndex_ImplIMXSParticleContainer(int id, IMatrix3 value)
         {
-            Impl.SetParticleMatrixByBornIndex(id, value != null ? (IMatrix3)((IImplementable)value).Implementation : null);
+            Impl.SetParticleMatrixByBornIndex(id, value != null ? (IMatrix3)value.Implementation : null);
         }
 
         public IMatrix3 ParticleMatrix
@@ -2790,7 +2790,7 @@ namespace Autodesk.Max.Remoting
 
         private void ParticleMatrix_ImplIMXSParticleContainer(IMatrix3 value)
         {
-            Impl.ParticleMatrix = value != null ? (IMatrix3)((IImplementable)value).Implementation : null;
+            Impl.ParticleMatrix = value != null ? (IMatrix3)value.Implementation : null;
         }
 
         public void SetParticleTestStatusByIndex(int index, bool testStatus)
@@ -2823,7 +2823,7 @@ namespace Autodesk.Max.Remoting
 
         public bool ParticleTestStatus
         {
-            get { return (bool)(InvokeRequired ? (bool)Invoke(new ParticleTestStatusHandler(ParticleTestStatus_ImplIMXSParticleContainer), new object[] { }) : ParticleTestStatus_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (bool)Invoke(new ParticleTestStatusHandler(ParticleTestStatus_ImplIMXSParticleContainer), new object[] { }) : ParticleTestStatus_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)
@@ -2916,7 +2916,7 @@ namespace Autodesk.Max.Remoting
 
         public int ParticleTestTime
         {
-            get { return (int)(InvokeRequired ? (int)Invoke(new ParticleTestTimeHandler(ParticleTestTime_ImplIMXSParticleContainer), new object[] { }) : ParticleTestTime_ImplIMXSParticleContainer()); }
+            get { return (InvokeRequired ? (int)Invoke(new ParticleTestTimeHandler(ParticleTestTime_ImplIMXSParticleContainer), new object[] { }) : ParticleTestTime_ImplIMXSParticleContainer()); }
             set
             {
                 if (InvokeRequired)

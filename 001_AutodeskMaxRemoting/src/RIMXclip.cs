@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting {
             get {
                 // Unwraps through the wrapped object, so a proxy around a proxy still resolves to
                 // the innermost implementation.
-                return ((IImplementable)(this.Impl)).Implementation;
+                return ((this.Impl)).Implementation;
             }
         }
         
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting {
             // Equality compares the underlying implementations, not the proxies, so two proxies
             // around the same clip are equal. The cast requires other to also implement
             // IImplementable and throws when it does not.
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         private delegate void GetOriginalBoundsHandler(IntPtr orgstart, IntPtr orgend);

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Exposes the wrapped local object. Equals, GetHashCode and the native pointer all
                 // depend on this value.
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Equality compares the underlying implementations, not the wrappers. Two separate
             // wrappers around the same track group are therefore equal.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         
 
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Remoting
             // The interval is unwrapped to its underlying implementation before the call, so the
             // native group writes into the caller's own interval object; the caller reads the
             // result from iv afterwards. A null interval is passed on as null.
-            Impl.GetInterval(iv != null ? ((iv as IImplementable).Implementation as IInterval) : null);
+            Impl.GetInterval(iv != null ? (iv.Implementation as IInterval) : null);
         }
 
     }

@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
             // The node table is unwrapped to its implementation so the native group fills the
             // caller's table directly; the caller reads the assigned nodes from it afterwards. A
             // null table is passed on as null.
-            Impl.GetMaxFilter(nodeTab != null ? ((nodeTab as IImplementable).Implementation as IINodeTab) : null);
+            Impl.GetMaxFilter(nodeTab != null ? (nodeTab.Implementation as IINodeTab) : null);
         }
 
         private delegate void SetMaxFilterHandler(IINodeTab nodeTab);
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
         {
             // The node table is unwrapped before assignment so the native group receives the real
             // table rather than the wrapper. A null table is passed on as null.
-            Impl.SetMaxFilter(nodeTab != null ? ((nodeTab as IImplementable).Implementation as IINodeTab) : null);
+            Impl.SetMaxFilter(nodeTab != null ? (nodeTab.Implementation as IINodeTab) : null);
         }
 
     }

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 		}
         void PostTask_ImplIMainThreadTaskManager (IMainThreadTask task )
 		{
-             Impl.PostTask((task!=null) ? ((IMainThreadTask)((IImplementable)task).Implementation) : null );
+             Impl.PostTask((task!=null) ? ((IMainThreadTask)task.Implementation) : null );
 		}
 		/// <summary>
 		/// When called from another thread, this returns only after the pending tasks have run on

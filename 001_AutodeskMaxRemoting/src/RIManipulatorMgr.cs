@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
 		}
         IMesh MakeSphere_ImplIManipulatorMgr(IPoint3 pos, float radius, int segments )
 		{
-            return Impl.MakeSphere((pos!=null) ? ((IPoint3)((IImplementable)pos).Implementation) : null, radius, segments );
+            return Impl.MakeSphere((pos!=null) ? ((IPoint3)pos.Implementation) : null, radius, segments );
 		}
 		public IMesh MakeTorus(IPoint3 pos, float radius, float radius2, int segs, int sides )
 		{
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 		}
         IMesh MakeTorus_ImplIManipulatorMgr(IPoint3 pos, float radius, float radius2, int segs, int sides )
 		{
-            return Impl.MakeTorus((pos!=null) ? ((IPoint3)((IImplementable)pos).Implementation) : null, radius, radius2, segs, sides );
+            return Impl.MakeTorus((pos!=null) ? ((IPoint3)pos.Implementation) : null, radius, radius2, segs, sides );
 		}
 		/// <summary>
 		/// The dimensions and segment counts are forwarded as given. Any validation belongs to the
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
 		}
         IMesh MakeBox_ImplIManipulatorMgr(IPoint3 pos, float l, float w, float h, int lsegs, int wsegs, int hsegs )
 		{
-            return Impl.MakeBox((pos!=null) ? ((IPoint3)((IImplementable)pos).Implementation) : null, l, w, h, lsegs, wsegs, hsegs );
+            return Impl.MakeBox((pos!=null) ? ((IPoint3)pos.Implementation) : null, l, w, h, lsegs, wsegs, hsegs );
 		}
 		/// <summary>
 		/// This is a property, yet each read runs the implementation again and wraps the result in
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         IPlane MakePlane__ImplIManipulatorMgr(IPoint3 p1, IPoint3 p2, IPoint3 p3 )
 		{
-            return Impl.MakePlane_((p1!=null) ? ((IPoint3)((IImplementable)p1).Implementation) : null, (p2!=null) ? ((IPoint3)((IImplementable)p2).Implementation) : null, (p3!=null) ? ((IPoint3)((IImplementable)p3).Implementation) : null );
+            return Impl.MakePlane_((p1!=null) ? ((IPoint3)p1.Implementation) : null, (p2!=null) ? ((IPoint3)p2.Implementation) : null, (p3!=null) ? ((IPoint3)p3.Implementation) : null );
 		}
 		/// <summary>
 		/// The normal and point are unwrapped separately. Their order has to match the
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
 		}
         IPlane MakePlane__ImplIManipulatorMgr(IPoint3 normal, IPoint3 point )
 		{
-            return Impl.MakePlane_((normal!=null) ? ((IPoint3)((IImplementable)normal).Implementation) : null, (point!=null) ? ((IPoint3)((IImplementable)point).Implementation) : null );
+            return Impl.MakePlane_((normal!=null) ? ((IPoint3)normal.Implementation) : null, (point!=null) ? ((IPoint3)point.Implementation) : null );
 		}
 		/// <summary>
 		/// Each read creates a new RPlane wrapper, so two reads do not return the same wrapper
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting
 		}
         IGizmoShape MakeCircle_ImplIManipulatorMgr(IPoint3 center, float radius, int segments )
 		{
-            return Impl.MakeCircle((center!=null) ? ((IPoint3)((IImplementable)center).Implementation) : null, radius, segments );
+            return Impl.MakeCircle((center!=null) ? ((IPoint3)center.Implementation) : null, radius, segments );
 		}
 	}
 }

@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         void Mtl_ImplIMaterial(IMtlBase mtl )
 		{
-             Impl.Mtl = (mtl!=null) ? ((IMtlBase)((IImplementable)mtl).Implementation) : null;
+             Impl.Mtl = (mtl!=null) ? ((IMtlBase)mtl.Implementation) : null;
 		}
 		/// <summary>
 		/// The node is wrapped in an RINode bound to the same sync object. A null node returns
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         void INode_ImplIMaterial(IINode node )
 		{
-             Impl.INode = (node!=null) ? ((IINode)((IImplementable)node).Implementation) : null;
+             Impl.INode = (node!=null) ? ((IINode)node.Implementation) : null;
 		}
 	}
 }

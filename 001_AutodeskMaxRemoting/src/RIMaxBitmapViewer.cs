@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 public RIMaxBitmapViewer(IIMaxBitmapViewer impl, ISynchronizeInvoke sync):base(impl,sync){}
 
 	/// <summary>Bitmap information</summary>
-	public IBitmap Bitmap{get{ IBitmap bitmap = InvokeRequired ? (IBitmap)Invoke(new RIMaxBitmapViewer.BitmapHandler(Bitmap_ImplIMaxBitmapViewer)) : Bitmap_ImplIMaxBitmapViewer(); return bitmap==null?null:(IBitmap)new RBitmap(bitmap,__Sync);}set{if(InvokeRequired){Invoke(new RIMaxBitmapViewer.BitmapHandlerSetter(Bitmap_ImplIMaxBitmapViewer),new object[] {(object)value});}else{Bitmap_ImplIMaxBitmapViewer(value);}}}
+	public IBitmap Bitmap{get{ IBitmap bitmap = InvokeRequired ? (IBitmap)Invoke(new RIMaxBitmapViewer.BitmapHandler(Bitmap_ImplIMaxBitmapViewer)) : Bitmap_ImplIMaxBitmapViewer(); return bitmap==null?null:(IBitmap)new RBitmap(bitmap,__Sync);}set{if(InvokeRequired){Invoke(new RIMaxBitmapViewer.BitmapHandlerSetter(Bitmap_ImplIMaxBitmapViewer),new object[] {value});}else{Bitmap_ImplIMaxBitmapViewer(value);}}}
 	/// <summary>
 	/// Returns the raw object. The public getter wraps it in a new RBitmap on every read, so two
 	/// reads give distinct wrapper instances even when the underlying bitmap is the same.
@@ -38,9 +38,9 @@ public RIMaxBitmapViewer(IIMaxBitmapViewer impl, ISynchronizeInvoke sync):base(i
 	/// it wraps is what gets stored. Any other IBitmap makes the "as" cast yield null and the
 	/// Implementation access throw. Null clears the bitmap.
 	/// </summary>
-	private void Bitmap_ImplIMaxBitmapViewer(IBitmap pBitmap){ Impl.Bitmap = pBitmap==null?null:(IBitmap)(pBitmap as IImplementable).Implementation;}
+	private void Bitmap_ImplIMaxBitmapViewer(IBitmap pBitmap){ Impl.Bitmap = pBitmap==null?null:(IBitmap)pBitmap.Implementation;}
 	/// <summary>Crop Callback information</summary>
-	public ICropCallback CropCB{get{ ICropCallback cropCallback = InvokeRequired ? (ICropCallback)Invoke(new RIMaxBitmapViewer.CropCBHandler(CropCB_ImplIMaxBitmapViewer)) : CropCB_ImplIMaxBitmapViewer(); return cropCallback==null?null:(ICropCallback)new RCropCallback(cropCallback,__Sync);}set{if(InvokeRequired){Invoke(new RIMaxBitmapViewer.CropCBHandlerSetter(CropCB_ImplIMaxBitmapViewer),new object[] {(object)value});}else{CropCB_ImplIMaxBitmapViewer(value);}}}
+	public ICropCallback CropCB{get{ ICropCallback cropCallback = InvokeRequired ? (ICropCallback)Invoke(new RIMaxBitmapViewer.CropCBHandler(CropCB_ImplIMaxBitmapViewer)) : CropCB_ImplIMaxBitmapViewer(); return cropCallback==null?null:(ICropCallback)new RCropCallback(cropCallback,__Sync);}set{if(InvokeRequired){Invoke(new RIMaxBitmapViewer.CropCBHandlerSetter(CropCB_ImplIMaxBitmapViewer),new object[] {value});}else{CropCB_ImplIMaxBitmapViewer(value);}}}
 	/// <summary>
 	/// The public getter wraps this raw callback in a fresh RCropCallback tied to the same sync
 	/// object.
@@ -50,7 +50,7 @@ public RIMaxBitmapViewer(IIMaxBitmapViewer impl, ISynchronizeInvoke sync):base(i
 	/// Same unwrapping rule as the Bitmap setter. A callback must be an IImplementable wrapper, and
 	/// null clears it.
 	/// </summary>
-	private void CropCB_ImplIMaxBitmapViewer(ICropCallback pCropCallback){ Impl.CropCB = pCropCallback==null?null:(ICropCallback)(pCropCallback as IImplementable).Implementation;}
+	private void CropCB_ImplIMaxBitmapViewer(ICropCallback pCropCallback){ Impl.CropCB = pCropCallback==null?null:(ICropCallback)pCropCallback.Implementation;}
 	/// <summary>Get autonomous status</summary>
 	public bool Autonomous{get{ return (InvokeRequired? (bool)Invoke(new RIMaxBitmapViewer.AutonomousHandler(Autonomous_ImplIMaxBitmapViewer)) :Autonomous_ImplIMaxBitmapViewer());}set{if(InvokeRequired){Invoke(new RIMaxBitmapViewer.AutonomousHandlerSetter(Autonomous_ImplIMaxBitmapViewer),new object[] {value});}else{Autonomous_ImplIMaxBitmapViewer(value);}}}
 	/// <summary>Used to set autonomous status</summary>
@@ -61,7 +61,7 @@ public RIMaxBitmapViewer(IIMaxBitmapViewer impl, ISynchronizeInvoke sync):base(i
 	/// </summary>
 	private void Autonomous_ImplIMaxBitmapViewer(bool isAutonomous){ Impl.Autonomous = isAutonomous;}
 	/// <summary>Get window position enum</summary>
-	public Autodesk.Max.IImageViewer.WindowPosition CurrentPosition{get{ return (InvokeRequired? (Autodesk.Max.IImageViewer.WindowPosition)Invoke(new RIMaxBitmapViewer.CurrentPositionHandler(CurrentPosition_ImplIMaxBitmapViewer)) :CurrentPosition_ImplIMaxBitmapViewer());}set{if(InvokeRequired){Invoke(new RIMaxBitmapViewer.CurrentPositionHandlerSetter(CurrentPosition_ImplIMaxBitmapViewer),new object[] {(object)value});}else{CurrentPosition_ImplIMaxBitmapViewer(value);}}}
+	public Autodesk.Max.IImageViewer.WindowPosition CurrentPosition{get{ return (InvokeRequired? (Autodesk.Max.IImageViewer.WindowPosition)Invoke(new RIMaxBitmapViewer.CurrentPositionHandler(CurrentPosition_ImplIMaxBitmapViewer)) :CurrentPosition_ImplIMaxBitmapViewer());}set{if(InvokeRequired){Invoke(new RIMaxBitmapViewer.CurrentPositionHandlerSetter(CurrentPosition_ImplIMaxBitmapViewer),new object[] {value});}else{CurrentPosition_ImplIMaxBitmapViewer(value);}}}
 	/// <summary>Used to set window position enum</summary>
 	private Autodesk.Max.IImageViewer.WindowPosition CurrentPosition_ImplIMaxBitmapViewer(){ return  Impl.CurrentPosition;}
 	/// <summary>
@@ -130,28 +130,28 @@ public RIMaxBitmapViewer(IIMaxBitmapViewer impl, ISynchronizeInvoke sync):base(i
 	/// <summary>Xforms from window pixels to actual bitmap pixels</summary>
 	/// <param name="rect">Rect</param>
 	/// <returns>Xformed rect</returns>
-	public IBox2 XFormScreenToBitmap(IBox2 rect){ IBox2 box = InvokeRequired ? (IBox2)Invoke(new RIMaxBitmapViewer.XFormScreenToBitmapHandler_(XFormScreenToBitmap_ImplIMaxBitmapViewer),new object[] { (object)rect}) : XFormScreenToBitmap_ImplIMaxBitmapViewer(rect); return box==null?null:(IBox2)new RBox2(box,__Sync);}
+	public IBox2 XFormScreenToBitmap(IBox2 rect){ IBox2 box = InvokeRequired ? (IBox2)Invoke(new RIMaxBitmapViewer.XFormScreenToBitmapHandler_(XFormScreenToBitmap_ImplIMaxBitmapViewer),new object[] { rect}) : XFormScreenToBitmap_ImplIMaxBitmapViewer(rect); return box==null?null:(IBox2)new RBox2(box,__Sync);}
 	/// <summary>
 	/// The wrapper is unwrapped here on the owning thread. The result is wrapped in an RBox2 only
 	/// after Invoke returns, so callers always get a wrapper or null, never the raw box.
 	/// </summary>
-	private IBox2 XFormScreenToBitmap_ImplIMaxBitmapViewer(IBox2 rect){ return Impl.XFormScreenToBitmap(rect==null?null:(IBox2)(rect as IImplementable).Implementation);}
+	private IBox2 XFormScreenToBitmap_ImplIMaxBitmapViewer(IBox2 rect){ return Impl.XFormScreenToBitmap(rect==null?null:(IBox2)rect.Implementation);}
 
 
 	/// <summary>Xforms from bitmap pixels to window pixels</summary>
 	/// <param name="rect">Rect</param>
 	/// <returns>Xformed rect</returns>
-	public IBox2 XFormBitmapToScreen(IBox2 rect){ IBox2 box = InvokeRequired ? (IBox2)Invoke(new RIMaxBitmapViewer.XFormBitmapToScreenHandler_(XFormBitmapToScreen_ImplIMaxBitmapViewer),new object[] { (object)rect}) : XFormBitmapToScreen_ImplIMaxBitmapViewer(rect); return box==null?null:(IBox2)new RBox2(box,__Sync);}
+	public IBox2 XFormBitmapToScreen(IBox2 rect){ IBox2 box = InvokeRequired ? (IBox2)Invoke(new RIMaxBitmapViewer.XFormBitmapToScreenHandler_(XFormBitmapToScreen_ImplIMaxBitmapViewer),new object[] { rect}) : XFormBitmapToScreen_ImplIMaxBitmapViewer(rect); return box==null?null:(IBox2)new RBox2(box,__Sync);}
 	/// <summary>
 	/// Same contract as the screen-to-bitmap overload. Null is passed through as null, and a
 	/// non-wrapper box throws on the Implementation access.
 	/// </summary>
-	private IBox2 XFormBitmapToScreen_ImplIMaxBitmapViewer(IBox2 rect){ return Impl.XFormBitmapToScreen(rect==null?null:(IBox2)(rect as IImplementable).Implementation);}
+	private IBox2 XFormBitmapToScreen_ImplIMaxBitmapViewer(IBox2 rect){ return Impl.XFormBitmapToScreen(rect==null?null:(IBox2)rect.Implementation);}
 
 
 	/// <summary>Show or hide the toolbar</summary>
 	/// <param name="show">If true, the toolbar will be shown, if false, it will be hidden</param>
-	public void ShowToolbar(bool show){ if(InvokeRequired){Invoke(new RIMaxBitmapViewer.ShowToolbarHandler(ShowToolbar_ImplIMaxBitmapViewer),new object[] {(object)show});}else{ShowToolbar_ImplIMaxBitmapViewer(show);}}
+	public void ShowToolbar(bool show){ if(InvokeRequired){Invoke(new RIMaxBitmapViewer.ShowToolbarHandler(ShowToolbar_ImplIMaxBitmapViewer),new object[] {show});}else{ShowToolbar_ImplIMaxBitmapViewer(show);}}
 	/// <summary>
 	/// Show and hide are explicit here, unlike ToggleToolbar, whose result depends on the current
 	/// state.
@@ -162,19 +162,19 @@ public RIMaxBitmapViewer(IIMaxBitmapViewer impl, ISynchronizeInvoke sync):base(i
 	private void ToggleToolbar_ImplIMaxBitmapViewer(){ Impl.ToggleToolbar();}
 	/// <summary>Gets the region of the window we can draw into</summary>
 	/// <param name="drawableRect">Box2 to be filled with drawable rect</param>
-	public void GetDrawableRect(IBox2 drawableRect){ if(InvokeRequired){Invoke(new RIMaxBitmapViewer.GetDrawableRectHandler(GetDrawableRect_ImplIMaxBitmapViewer),new object[] {(object)drawableRect});}else{GetDrawableRect_ImplIMaxBitmapViewer(drawableRect);}}
+	public void GetDrawableRect(IBox2 drawableRect){ if(InvokeRequired){Invoke(new RIMaxBitmapViewer.GetDrawableRectHandler(GetDrawableRect_ImplIMaxBitmapViewer),new object[] {drawableRect});}else{GetDrawableRect_ImplIMaxBitmapViewer(drawableRect);}}
 	/// <summary>
 	/// The wrapper's underlying box is handed over, so whatever the viewer fills in shows up
 	/// through the caller's own wrapper. A null argument is forwarded as null.
 	/// </summary>
-	private void GetDrawableRect_ImplIMaxBitmapViewer(IBox2 drawableRect){ Impl.GetDrawableRect(drawableRect==null?null:(IBox2)(drawableRect as IImplementable).Implementation);}
+	private void GetDrawableRect_ImplIMaxBitmapViewer(IBox2 drawableRect){ Impl.GetDrawableRect(drawableRect==null?null:(IBox2)drawableRect.Implementation);}
 	/// <summary>Refreshes the window</summary>
 	/// <param name="pRefreshRegion"> Region to refresh</param>
-	public void RefreshWindow(IBox2 pRefreshRegion){ if(InvokeRequired){Invoke(new RIMaxBitmapViewer.RefreshWindowHandler(RefreshWindow_ImplIMaxBitmapViewer),new object[] {(object)pRefreshRegion});}else{RefreshWindow_ImplIMaxBitmapViewer(pRefreshRegion);}}
+	public void RefreshWindow(IBox2 pRefreshRegion){ if(InvokeRequired){Invoke(new RIMaxBitmapViewer.RefreshWindowHandler(RefreshWindow_ImplIMaxBitmapViewer),new object[] {pRefreshRegion});}else{RefreshWindow_ImplIMaxBitmapViewer(pRefreshRegion);}}
 	/// <summary>
 	/// Follows the same unwrapping rule as GetDrawableRect. A null region is forwarded unchanged.
 	/// </summary>
-	private void RefreshWindow_ImplIMaxBitmapViewer(IBox2 pRefreshRegion){ Impl.RefreshWindow(pRefreshRegion==null?null:(IBox2)(pRefreshRegion as IImplementable).Implementation);}
+	private void RefreshWindow_ImplIMaxBitmapViewer(IBox2 pRefreshRegion){ Impl.RefreshWindow(pRefreshRegion==null?null:(IBox2)pRefreshRegion.Implementation);}
 
 	/// <summary>
 	/// Invoke needs a concrete delegate type, so each marshalled member has one here whose

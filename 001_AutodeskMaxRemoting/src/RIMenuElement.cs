@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps through Impl's own Implementation, so a chain of proxies resolves to the
         /// innermost object; Impl must implement IImplementable or this cast throws.
         /// </summary>
-        public object Implementation { get { return ((Autodesk.Max.IImplementable)Impl).Implementation; } }
+        public object Implementation { get { return Impl.Implementation; } }
 
         #region Base Interface Implementations
 
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Equality is decided by the unwrapped objects, so two distinct proxies over one
             // element are equal; other must implement IImplementable or the cast throws.
-            return (Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation));
+            return (Implementation.Equals(other.Implementation));
         }
         #endregion
 
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IIPoint2 Origin_ImplIMenuElement()
         {
-            return ((Autodesk.Max.IIPoint2)(this.Impl.Origin));
+            return ((this.Impl.Origin));
         }
         public bool Visible { 
             get {
@@ -168,13 +168,13 @@ namespace Autodesk.Max.Remoting
         }
         private bool Visible_ImplIMenuElement()
         {
-            return ((bool)(this.Impl.Visible));
+            return ((this.Impl.Visible));
         }
         private void Visible_ImplIMenuElement(bool visible)
         {
             // A bool is never null, so this comparison is always false and the value passes
             // through unchanged.
-            this.Impl.Visible = ((visible == null) ? default(bool) : ((bool)(visible)));
+            this.Impl.Visible = ((visible == null) ? default(bool) : ((visible)));
         }
         public string Title { 
             get {
@@ -189,12 +189,12 @@ namespace Autodesk.Max.Remoting
         }
         private string Title_ImplIMenuElement()
         {
-            return ((string)(this.Impl.Title));
+            return ((this.Impl.Title));
         }
         private void Title_ImplIMenuElement(string customTitle)
         {
             // Null is passed through as null; any other string is handed on unchanged.
-            this.Impl.Title = ((customTitle == null) ? null : ((string)(customTitle)));
+            this.Impl.Title = ((customTitle == null) ? null : ((customTitle)));
         }
         public bool Enabled { 
             get {
@@ -209,11 +209,11 @@ namespace Autodesk.Max.Remoting
         }
         private bool Enabled_ImplIMenuElement()
         {
-            return ((bool)(this.Impl.Enabled));
+            return ((this.Impl.Enabled));
         }
         private void Enabled_ImplIMenuElement(bool enabled)
         {
-            this.Impl.Enabled = ((enabled == null) ? default(bool) : ((bool)(enabled)));
+            this.Impl.Enabled = ((enabled == null) ? default(bool) : ((enabled)));
         }
         public Autodesk.Max.IIPoint2 Size {
             get {
@@ -225,7 +225,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IIPoint2 Size_ImplIMenuElement()
         {
-            return ((Autodesk.Max.IIPoint2)(this.Impl.Size));
+            return ((this.Impl.Size));
         }
         public Autodesk.Max.IBox2 Rect {
             get {
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IBox2 Rect_ImplIMenuElement()
         {
-            return ((Autodesk.Max.IBox2)(this.Impl.Rect));
+            return ((this.Impl.Rect));
         }
         #endregion
 
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsInRect_ImplIMenuElement(Autodesk.Max.IIPoint2 point)
         {
-            return ((bool)(this.Impl.IsInRect(((point == null) ? null : ((Autodesk.Max.IIPoint2)((((object)point) as Autodesk.Max.IImplementable).Implementation))))));
+            return ((this.Impl.IsInRect(((point == null) ? null : ((Autodesk.Max.IIPoint2)((((object)point) as Autodesk.Max.IImplementable).Implementation))))));
         }
         #endregion
 

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps through Impl's Implementation, so nested proxies resolve to the innermost
         /// object; Impl must implement IImplementable or the cast throws.
         /// </summary>
-        public object Implementation { get { return ((Autodesk.Max.IImplementable)Impl).Implementation; } }
+        public object Implementation { get { return Impl.Implementation; } }
 
         #region Base Interface Implementations
 
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Two proxies are equal when they wrap the same underlying context; other must
             // implement IImplementable.
-            return (Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation));
+            return (Implementation.Equals(other.Implementation));
         }
         #endregion
 
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IIMenuSettings IMenuSettings_ImplIMenuGlobalContext()
         {
-            return ((Autodesk.Max.IIMenuSettings)(this.Impl.IMenuSettings));
+            return ((this.Impl.IMenuSettings));
         }
         private void IMenuSettings_ImplIMenuGlobalContext(Autodesk.Max.IIMenuSettings pIMenuSettings)
         {
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IIPoint2 CursorPosition_ImplIMenuGlobalContext()
         {
-            return ((Autodesk.Max.IIPoint2)(this.Impl.CursorPosition));
+            return ((this.Impl.CursorPosition));
         }
         public Autodesk.Max.IIPoint2 InitialCursorPosition {
             get {
@@ -278,7 +278,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IIPoint2 InitialCursorPosition_ImplIMenuGlobalContext()
         {
-            return ((Autodesk.Max.IIPoint2)(this.Impl.InitialCursorPosition));
+            return ((this.Impl.InitialCursorPosition));
         }
         private void InitialCursorPosition_ImplIMenuGlobalContext(Autodesk.Max.IIPoint2 initPos)
         {
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IIMenuTimer IMenuTimer_ImplIMenuGlobalContext()
         {
-            return ((Autodesk.Max.IIMenuTimer)(this.Impl.IMenuTimer));
+            return ((this.Impl.IMenuTimer));
         }
         private void IMenuTimer_ImplIMenuGlobalContext(Autodesk.Max.IIMenuTimer pIMenuTimer)
         {
@@ -323,13 +323,13 @@ namespace Autodesk.Max.Remoting
         }
         private System.IntPtr HDisplayWnd_ImplIMenuGlobalContext()
         {
-            return ((System.IntPtr)(this.Impl.HDisplayWnd));
+            return ((this.Impl.HDisplayWnd));
         }
         private void HDisplayWnd_ImplIMenuGlobalContext(System.IntPtr hDisplayWnd)
         {
             // IntPtr is a value type, so this comparison with null is always false and the handle
             // is stored unchanged; IntPtr.Zero passes through as it is.
-            this.Impl.HDisplayWnd = ((hDisplayWnd == null) ? default(System.IntPtr) : ((System.IntPtr)(hDisplayWnd)));
+            this.Impl.HDisplayWnd = ((hDisplayWnd == null) ? default(System.IntPtr) : ((hDisplayWnd)));
         }
         public System.IntPtr HMessageWnd {
             get {
@@ -344,13 +344,13 @@ namespace Autodesk.Max.Remoting
         }
         private System.IntPtr HMessageWnd_ImplIMenuGlobalContext()
         {
-            return ((System.IntPtr)(this.Impl.HMessageWnd));
+            return ((this.Impl.HMessageWnd));
         }
         private void HMessageWnd_ImplIMenuGlobalContext(System.IntPtr hDisplayWnd)
         {
             // The parameter is named for the display window but feeds HMessageWnd; the value
             // passes through unchanged.
-            this.Impl.HMessageWnd = ((hDisplayWnd == null) ? default(System.IntPtr) : ((System.IntPtr)(hDisplayWnd)));
+            this.Impl.HMessageWnd = ((hDisplayWnd == null) ? default(System.IntPtr) : ((hDisplayWnd)));
         }
         public System.IntPtr HDisplayDC {
             get {
@@ -365,13 +365,13 @@ namespace Autodesk.Max.Remoting
         }
         private System.IntPtr HDisplayDC_ImplIMenuGlobalContext()
         {
-            return ((System.IntPtr)(this.Impl.HDisplayDC));
+            return ((this.Impl.HDisplayDC));
         }
         private void HDisplayDC_ImplIMenuGlobalContext(System.IntPtr hDisplayDC)
         {
             // The device context handle passes through unchanged; the null branch is never taken
             // for an IntPtr.
-            this.Impl.HDisplayDC = ((hDisplayDC == null) ? default(System.IntPtr) : ((System.IntPtr)(hDisplayDC)));
+            this.Impl.HDisplayDC = ((hDisplayDC == null) ? default(System.IntPtr) : ((hDisplayDC)));
         }
         public System.IntPtr TitleHFont {
             get {
@@ -386,12 +386,12 @@ namespace Autodesk.Max.Remoting
         }
         private System.IntPtr TitleHFont_ImplIMenuGlobalContext()
         {
-            return ((System.IntPtr)(this.Impl.TitleHFont));
+            return ((this.Impl.TitleHFont));
         }
         private void TitleHFont_ImplIMenuGlobalContext(System.IntPtr hTitleFont)
         {
             // The title font handle is stored as given; the null branch is never taken.
-            this.Impl.TitleHFont = ((hTitleFont == null) ? default(System.IntPtr) : ((System.IntPtr)(hTitleFont)));
+            this.Impl.TitleHFont = ((hTitleFont == null) ? default(System.IntPtr) : ((hTitleFont)));
         }
         public System.IntPtr ItemHFont {
             get {
@@ -406,12 +406,12 @@ namespace Autodesk.Max.Remoting
         }
         private System.IntPtr ItemHFont_ImplIMenuGlobalContext()
         {
-            return ((System.IntPtr)(this.Impl.ItemHFont));
+            return ((this.Impl.ItemHFont));
         }
         private void ItemHFont_ImplIMenuGlobalContext(System.IntPtr hItemFont)
         {
             // The item font handle is stored as given; the null branch is never taken.
-            this.Impl.ItemHFont = ((hItemFont == null) ? default(System.IntPtr) : ((System.IntPtr)(hItemFont)));
+            this.Impl.ItemHFont = ((hItemFont == null) ? default(System.IntPtr) : ((hItemFont)));
         }
         public System.IntPtr AcceleratorHFont {
             get {
@@ -426,12 +426,12 @@ namespace Autodesk.Max.Remoting
         }
         private System.IntPtr AcceleratorHFont_ImplIMenuGlobalContext()
         {
-            return ((System.IntPtr)(this.Impl.AcceleratorHFont));
+            return ((this.Impl.AcceleratorHFont));
         }
         private void AcceleratorHFont_ImplIMenuGlobalContext(System.IntPtr hItemFont)
         {
             // Stores the accelerator font handle unchanged; the null branch is never taken.
-            this.Impl.AcceleratorHFont = ((hItemFont == null) ? default(System.IntPtr) : ((System.IntPtr)(hItemFont)));
+            this.Impl.AcceleratorHFont = ((hItemFont == null) ? default(System.IntPtr) : ((hItemFont)));
         }
         public Autodesk.Max.IIPoint2 UniformItemSize {
             get {
@@ -448,7 +448,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IIPoint2 UniformItemSize_ImplIMenuGlobalContext()
         {
-            return ((Autodesk.Max.IIPoint2)(this.Impl.UniformItemSize));
+            return ((this.Impl.UniformItemSize));
         }
         private void UniformItemSize_ImplIMenuGlobalContext(Autodesk.Max.IIPoint2 itemSize)
         {
@@ -465,7 +465,7 @@ namespace Autodesk.Max.Remoting
         }
         private int TitleBarHeight_ImplIMenuGlobalContext()
         {
-            return ((int)(this.Impl.TitleBarHeight));
+            return ((this.Impl.TitleBarHeight));
         }
         public Autodesk.Max.IItemID CurrentItemID {
             get {
@@ -477,7 +477,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IItemID CurrentItemID_ImplIMenuGlobalContext()
         {
-            return ((Autodesk.Max.IItemID)(this.Impl.CurrentItemID));
+            return ((this.Impl.CurrentItemID));
         }
         public Autodesk.Max.IItemID SelectionItemID {
             get {
@@ -488,7 +488,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IItemID SelectionItemID_ImplIMenuGlobalContext()
         {
-            return ((Autodesk.Max.IItemID)(this.Impl.SelectionItemID));
+            return ((this.Impl.SelectionItemID));
         }
         public bool Selection {
             get {
@@ -497,7 +497,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool Selection_ImplIMenuGlobalContext()
         {
-            return ((bool)(this.Impl.Selection));
+            return ((this.Impl.Selection));
         }
         public bool IsCurrentMenuSelected {
             get {
@@ -506,7 +506,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsCurrentMenuSelected_ImplIMenuGlobalContext()
         {
-            return ((bool)(this.Impl.IsCurrentMenuSelected));
+            return ((this.Impl.IsCurrentMenuSelected));
         }
         public bool IsCurrentItemSelected {
             get {
@@ -515,7 +515,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsCurrentItemSelected_ImplIMenuGlobalContext()
         {
-            return ((bool)(this.Impl.IsCurrentItemSelected));
+            return ((this.Impl.IsCurrentItemSelected));
         }
         public void SelectCurrentItem()
         {

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			// An incoming proxy is unwrapped to its underlying object before reaching the
 			// application; null passes through as null. The argument must implement
 			// IImplementable, or the cast throws.
-			Impl.SetIMenuLocalContext(pIMenuLocalContext == null ? null : (A.IIMenuLocalContext)((IImplementable) pIMenuLocalContext).Implementation);
+			Impl.SetIMenuLocalContext(pIMenuLocalContext == null ? null : (A.IIMenuLocalContext)pIMenuLocalContext.Implementation);
 		}
 		public A.IMenuItemNS.ActionMode ActionMode
 		{
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Setters unwrap, getters wrap: the application only ever holds underlying objects,
 			// and callers only ever see proxies.
-			Impl.ActionItem = pActionItem == null ? null : (A.IActionItem)((IImplementable) pActionItem).Implementation;
+			Impl.ActionItem = pActionItem == null ? null : (A.IActionItem)pActionItem.Implementation;
 		}
 		public Autodesk.Max.GlobalDelegates.Delegate38 ActionFn
 		{
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting
 		}
 		void SubMenu_ImplIMenuItem(A.IIMenu menu)
 		{
-			Impl.SubMenu = menu == null ? null : (A.IIMenu)((IImplementable) menu).Implementation;
+			Impl.SubMenu = menu == null ? null : (A.IIMenu)menu.Implementation;
 		}
 		public Autodesk.Max.GlobalDelegates.Delegate39 PreDisplayCB
 		{
@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting
 		}
 		void Icon_ImplIMenuItem(A.IMaxIcon pMaxIcon)
 		{
-			Impl.Icon = pMaxIcon == null ? null : (A.IMaxIcon)((IImplementable) pMaxIcon).Implementation;
+			Impl.Icon = pMaxIcon == null ? null : (A.IMaxIcon)pMaxIcon.Implementation;
 		}
 		public bool Checked
 		{
@@ -352,7 +352,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		void SetOrigin_ImplIMenuElement(A.IIPoint2 origin, Autodesk.Max.IMenuElement.OriginLocation location)
 		{
-			((A.IIMenuElement)Impl).SetOrigin(origin == null ? null : (A.IIPoint2)((IImplementable) origin).Implementation, location);
+			Impl.SetOrigin(origin == null ? null : (A.IIPoint2)((IImplementable) origin).Implementation, location);
 		}
 		A.IIPoint2 A.IIMenuElement.Origin
 		{
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Remoting
 		}
 		A.IIPoint2 Origin_ImplIMenuElement()
 		{
-			return ((A.IIMenuElement)Impl).Origin;
+			return Impl.Origin;
 		}
 		bool A.IIMenuElement.Visible
 		{
@@ -384,11 +384,11 @@ namespace Autodesk.Max.Remoting
 		}
 		bool Visible_ImplIMenuElement()
 		{
-			return ((A.IIMenuElement)Impl).Visible;
+			return Impl.Visible;
 		}
 		void Visible_ImplIMenuElement(bool visible)
 		{
-			((A.IIMenuElement)Impl).Visible = visible;
+			Impl.Visible = visible;
 		}
 		string A.IIMenuElement.Title
 		{
@@ -406,11 +406,11 @@ namespace Autodesk.Max.Remoting
 		}
 		string Title_ImplIMenuElement()
 		{
-			return ((A.IIMenuElement)Impl).Title;
+			return Impl.Title;
 		}
 		void Title_ImplIMenuElement(string customTitle)
 		{
-			((A.IIMenuElement)Impl).Title = customTitle;
+			Impl.Title = customTitle;
 		}
 		bool A.IIMenuElement.Enabled
 		{
@@ -428,11 +428,11 @@ namespace Autodesk.Max.Remoting
 		}
 		bool Enabled_ImplIMenuElement()
 		{
-			return ((A.IIMenuElement)Impl).Enabled;
+			return Impl.Enabled;
 		}
 		void Enabled_ImplIMenuElement(bool enabled)
 		{
-			((A.IIMenuElement)Impl).Enabled = enabled;
+			Impl.Enabled = enabled;
 		}
 		A.IIPoint2 A.IIMenuElement.Size
 		{
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Remoting
 		}
 		A.IIPoint2 Size_ImplIMenuElement()
 		{
-			return ((A.IIMenuElement)Impl).Size;
+			return Impl.Size;
 		}
 		A.IBox2 A.IIMenuElement.Rect
 		{
@@ -456,7 +456,7 @@ namespace Autodesk.Max.Remoting
 		}
 		A.IBox2 Rect_ImplIMenuElement()
 		{
-			return ((A.IIMenuElement)Impl).Rect;
+			return Impl.Rect;
 		}
 
 		bool A.IIMenuElement.IsInRect(A.IIPoint2 point)
@@ -468,7 +468,7 @@ namespace Autodesk.Max.Remoting
 
 		bool IsInRect_ImplIMenuElement(A.IIPoint2 point)
 		{
-			return ((A.IIMenuElement)Impl).IsInRect(point == null ? null : (A.IIPoint2)((IImplementable) point).Implementation);
+			return Impl.IsInRect(point == null ? null : (A.IIPoint2)((IImplementable) point).Implementation);
 		}
 	        /// <summary>
 	        /// Equality compares the underlying objects, so two proxies around the same item are
@@ -477,7 +477,7 @@ namespace Autodesk.Max.Remoting
 	        /// </summary>
 	        new public bool Equals(IIMenuElement other)
     {
-        return other != null && Implementation.Equals(((IImplementable) other).Implementation);
+        return other != null && Implementation.Equals(other.Implementation);
     }
 
 		/// <summary>

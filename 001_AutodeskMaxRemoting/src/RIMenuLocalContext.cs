@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         /// Implementation reaches through the stored object, so that object must implement
         /// IImplementable. Nested wrappers therefore resolve to the innermost object.
         /// </summary>
-        public Object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public Object Implementation { get { return impl.Implementation; } }
         /// <summary>
         /// The native pointer is read from the innermost object, not from this proxy.
         /// </summary>
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         }
 	    public bool Equals(A.IIMenuLocalContext other)
     {
-        return other != null && Implementation.Equals(((IImplementable) other).Implementation);
+        return other != null && Implementation.Equals(other.Implementation);
     }
 		public IntPtr HDrawDC
 		{
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The table is unwrapped to its underlying object, so the value passed in must be an
 			// IImplementable proxy.
-			Impl.LastExecutedItemPath = pExecutedItemPath == null ? null : (A.ITab<A.IIMenuItem>)((IImplementable) pExecutedItemPath).Implementation;
+			Impl.LastExecutedItemPath = pExecutedItemPath == null ? null : (A.ITab<A.IIMenuItem>)pExecutedItemPath.Implementation;
 		}
 		public A.IMenuColors MenuColors
 		{
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting
 		}
 		void MenuColors_ImplIMenuLocalContext(A.IMenuColors pMenuColors)
 		{
-			Impl.MenuColors = pMenuColors == null ? null : (A.IMenuColors)((IImplementable) pMenuColors).Implementation;
+			Impl.MenuColors = pMenuColors == null ? null : (A.IMenuColors)pMenuColors.Implementation;
 		}
 
 		/// <summary>
@@ -201,7 +201,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each reference argument is unwrapped separately, and any of them may be null. The
 			// level is an int and passes through unchanged.
-			Impl.SetIMenuGlobalContext(pIMenuGlobalContext == null ? null : (A.IIMenuGlobalContext)((IImplementable) pIMenuGlobalContext).Implementation, level, pExecutedItemPath == null ? null : (A.ITab<A.IIMenuItem>)((IImplementable) pExecutedItemPath).Implementation, pMenuColors == null ? null : (A.IMenuColors)((IImplementable) pMenuColors).Implementation);
+			Impl.SetIMenuGlobalContext(pIMenuGlobalContext == null ? null : (A.IIMenuGlobalContext)pIMenuGlobalContext.Implementation, level, pExecutedItemPath == null ? null : (A.ITab<A.IIMenuItem>)pExecutedItemPath.Implementation, pMenuColors == null ? null : (A.IMenuColors)pMenuColors.Implementation);
 		}
 	public A.IIMenuGlobalContext IMenuGlobalContext
 		{

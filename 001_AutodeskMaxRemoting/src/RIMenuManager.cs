@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
       // Only the host object may cross to the host, so the wrapper is unwrapped here. The argument
       // must implement IImplementable: any other non-null IIMenu makes the as-cast yield null and
       // the Implementation access throw. A null argument is passed through as null.
-      return Impl.RegisterMenu(pMenu != null ? (IIMenu)(pMenu as IImplementable).Implementation : (IIMenu)null, flags);
+      return Impl.RegisterMenu(pMenu != null ? (IIMenu)pMenu.Implementation : null, flags);
     }
 
     public bool UnRegisterMenu(IIMenu pMenu) {
@@ -42,11 +42,11 @@ namespace Autodesk.Max.Remoting {
     }
 
     private bool UnRegisterMenu_ImplIMenuManager(IIMenu pMenu) {
-      return Impl.UnRegisterMenu(pMenu != null ? (IIMenu)(pMenu as IImplementable).Implementation : (IIMenu)null);
+      return Impl.UnRegisterMenu(pMenu != null ? (IIMenu)pMenu.Implementation : null);
     }
 
     public IIMenu FindMenu(string pTitle) {
-      IIMenu ret = this.InvokeRequired ? (IIMenu)this.Invoke(new FindMenuHandler( FindMenu_ImplIMenuManager), pTitle) : (IIMenu)FindMenu_ImplIMenuManager(pTitle);
+      IIMenu ret = this.InvokeRequired ? (IIMenu)this.Invoke(new FindMenuHandler( FindMenu_ImplIMenuManager), pTitle) : FindMenu_ImplIMenuManager(pTitle);
       // The unwrapped host menu is rewrapped here, after the marshalled call returns, so the
       // wrapper is built with the same sync object as this manager.
       return (ret == null) ? null : new RIMenu(ret, __Sync);
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     public IIQuadMenu FindQuadMenu(string pTitle) {
-      IIQuadMenu ret = this.InvokeRequired ? (IIQuadMenu)this.Invoke(new FindQuadMenuHandler( FindQuadMenu_ImplIMenuManager), pTitle) : (IIQuadMenu)FindQuadMenu_ImplIMenuManager(pTitle);
+      IIQuadMenu ret = this.InvokeRequired ? (IIQuadMenu)this.Invoke(new FindQuadMenuHandler( FindQuadMenu_ImplIMenuManager), pTitle) : FindQuadMenu_ImplIMenuManager(pTitle);
       // Quad menus get the same treatment: null stays null, and a found menu is wrapped with this
       // manager's sync object.
       return (ret == null) ? null : new RIQuadMenu(ret, __Sync);
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     public IIMenuContext GetContextByIndex(int index) {
-      IIMenuContext ret = this.InvokeRequired ? (IIMenuContext)this.Invoke(new GetContextByIndexHandler( GetContextByIndex_ImplIMenuManager), index) : (IIMenuContext)GetContextByIndex_ImplIMenuManager(index);
+      IIMenuContext ret = this.InvokeRequired ? (IIMenuContext)this.Invoke(new GetContextByIndexHandler( GetContextByIndex_ImplIMenuManager), index) : GetContextByIndex_ImplIMenuManager(index);
       // A missing context yields null rather than a wrapper, so callers can test the result
       // against null.
       return (ret == null) ? null : new RIMenuContext(ret, __Sync);
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     public IIMenuContext GetContext(int contextId) {
-      IIMenuContext ret = this.InvokeRequired ? (IIMenuContext)this.Invoke(new GetContextHandler( GetContext_ImplIMenuManager), contextId) : (IIMenuContext)GetContext_ImplIMenuManager(contextId);
+      IIMenuContext ret = this.InvokeRequired ? (IIMenuContext)this.Invoke(new GetContextHandler( GetContext_ImplIMenuManager), contextId) : GetContext_ImplIMenuManager(contextId);
       return (ret == null) ? null : new RIMenuContext(ret, __Sync);
     }
 
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private bool SetMainMenuBar_ImplIMenuManager(IIMenu pMenu) {
-      return Impl.SetMainMenuBar(pMenu != null ? (IIMenu)(pMenu as IImplementable).Implementation : (IIMenu)null);
+      return Impl.SetMainMenuBar(pMenu != null ? (IIMenu)pMenu.Implementation : null);
     }
 
     public bool SetViewportRightClickMenu(IQuadMenuContext.RightClickContext context, IIQuadMenu pQuadMenu) {
@@ -191,11 +191,11 @@ namespace Autodesk.Max.Remoting {
     private bool SetViewportRightClickMenu_ImplIMenuManager(IQuadMenuContext.RightClickContext context, IIQuadMenu pQuadMenu) {
       // Same unwrapping rule as for menus: a non-null quad menu must implement IImplementable, and
       // null is forwarded unchanged.
-      return Impl.SetViewportRightClickMenu(context, pQuadMenu != null ? (IIQuadMenu)(pQuadMenu as IImplementable).Implementation : (IIQuadMenu)null);
+      return Impl.SetViewportRightClickMenu(context, pQuadMenu != null ? (IIQuadMenu)pQuadMenu.Implementation : null);
     }
 
     public IIQuadMenu GetViewportRightClickMenu(IQuadMenuContext.RightClickContext context) {
-      IIQuadMenu ret = this.InvokeRequired ? (IIQuadMenu)this.Invoke(new GetViewportRightClickMenuHandler( GetViewportRightClickMenu_ImplIMenuManager), context) : (IIQuadMenu)GetViewportRightClickMenu_ImplIMenuManager(context);
+      IIQuadMenu ret = this.InvokeRequired ? (IIQuadMenu)this.Invoke(new GetViewportRightClickMenuHandler( GetViewportRightClickMenu_ImplIMenuManager), context) : GetViewportRightClickMenu_ImplIMenuManager(context);
       return (ret == null) ? null : new RIQuadMenu(ret, __Sync);
     }
 
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting {
 
     private bool GetShowAllQuads_ImplIMenuManager(IIQuadMenu pQuadMenu) {
       // The quad menu is unwrapped first and the host's answer is returned unchanged.
-      return Impl.GetShowAllQuads(pQuadMenu != null ? (IIQuadMenu)(pQuadMenu as IImplementable).Implementation : (IIQuadMenu)null);
+      return Impl.GetShowAllQuads(pQuadMenu != null ? (IIQuadMenu)pQuadMenu.Implementation : null);
     }
 
     public void SetShowAllQuads(IIQuadMenu pQuadMenu, bool showAll) {
@@ -239,7 +239,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private void SetShowAllQuads_ImplIMenuManager(IIQuadMenu pQuadMenu, bool showAll) {
-      Impl.SetShowAllQuads(pQuadMenu != null ? (IIQuadMenu)(pQuadMenu as IImplementable).Implementation : (IIQuadMenu)null, showAll);
+      Impl.SetShowAllQuads(pQuadMenu != null ? (IIQuadMenu)pQuadMenu.Implementation : null, showAll);
     }
 
     public string GetQuadMenuName(IIQuadMenu pQuadMenu) {
@@ -250,7 +250,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private string GetQuadMenuName_ImplIMenuManager(IIQuadMenu pQuadMenu) {
-      return Impl.GetQuadMenuName(pQuadMenu != null ? (IIQuadMenu)(pQuadMenu as IImplementable).Implementation : (IIQuadMenu)null);
+      return Impl.GetQuadMenuName(pQuadMenu != null ? (IIQuadMenu)pQuadMenu.Implementation : null);
     }
 
     public void SetQuadMenuName(IIQuadMenu pQuadMenu, string pName) {
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private void SetQuadMenuName_ImplIMenuManager(IIQuadMenu pQuadMenu, string pName) {
-      Impl.SetQuadMenuName(pQuadMenu != null ? (IIQuadMenu)(pQuadMenu as IImplementable).Implementation : (IIQuadMenu)null, pName);
+      Impl.SetQuadMenuName(pQuadMenu != null ? (IIQuadMenu)pQuadMenu.Implementation : null, pName);
     }
 
     #region Delegate Definitions

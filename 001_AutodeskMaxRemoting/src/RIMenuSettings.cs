@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public object Implementation {
             get {
-                return ((Autodesk.Max.IImplementable)(impl)).Implementation;
+                return ((impl)).Implementation;
             }
         }
         
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
             if ((other == null)) {
                 return false;
             }
-            return Implementation.Equals(((Autodesk.Max.IImplementable)(other)).Implementation);
+            return Implementation.Equals(((other)).Implementation);
         }
         
         /// <summary>

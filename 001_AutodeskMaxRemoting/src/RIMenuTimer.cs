@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         
         public object Implementation {
             get {
-                return ((Autodesk.Max.IImplementable)(impl)).Implementation;
+                return ((impl)).Implementation;
             }
         }
         
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
             if ((other == null)) {
                 return false;
             }
-            return Implementation.Equals(((Autodesk.Max.IImplementable)(other)).Implementation);
+            return Implementation.Equals(((other)).Implementation);
         }
         
         public bool IsRunning {
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void Start_ImplIMenuTimer(Autodesk.Max.IIMenu pIMenu, Autodesk.Max.EventParam timingType) {
             Impl.Start(((pIMenu != null) 
-                            ? ((Autodesk.Max.IIMenu)(((Autodesk.Max.IImplementable)(pIMenu)).Implementation))
+                            ? ((Autodesk.Max.IIMenu)(((pIMenu)).Implementation))
                             : null), timingType);
         }
         

@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
             // the wrapped interface; a null selection list passes through as null, and an argument
             // that is not IImplementable throws InvalidCastException.
             this.Impl.SelectVertices(whichWrapMesh,
-                (selList != null ? (IBitArray)((IImplementable)selList).Implementation : null), updateViews);
+                (selList != null ? (IBitArray)selList.Implementation : null), updateViews);
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
         {
             // The scale proxy is unwrapped before the call; null is forwarded unchanged.
             this.Impl.SetPointScale(whichWrapMesh, index,
-                (scale != null ? (IPoint3)((IImplementable)scale).Implementation : null));
+                (scale != null ? (IPoint3)scale.Implementation : null));
         }
 
         /// <summary>
@@ -450,7 +450,7 @@ namespace Autodesk.Max.Remoting
         {
             // The node proxy is unwrapped to the object it holds; a null node is forwarded as
             // null.
-            return this.Impl.NumberOfVertices((node != null ? (IINode)((IImplementable)node).Implementation : null));
+            return this.Impl.NumberOfVertices((node != null ? (IINode)node.Implementation : null));
         }
 
         /// <summary>
@@ -471,7 +471,7 @@ namespace Autodesk.Max.Remoting
         delegate int VertNumberWeightsHandler(IINode node, int vindex);
         int VertNumberWeights_ImplIMeshDeformPWMod(IINode node, int vindex)
         {
-            return this.Impl.VertNumberWeights((node != null ? (IINode)((IImplementable)node).Implementation : null), vindex);
+            return this.Impl.VertNumberWeights((node != null ? (IINode)node.Implementation : null), vindex);
         }
 
         /// <summary>
@@ -495,7 +495,7 @@ namespace Autodesk.Max.Remoting
         delegate float VertGetWeightHandler(IINode node, int vindex, int windex);
         float VertGetWeight_ImplIMeshDeformPWMod(IINode node, int vindex, int windex)
         {
-            return this.Impl.VertGetWeight((node != null ? (IINode)((IImplementable)node).Implementation : null), vindex, windex);
+            return this.Impl.VertGetWeight((node != null ? (IINode)node.Implementation : null), vindex, windex);
         }
 
         /// <summary>
@@ -517,7 +517,7 @@ namespace Autodesk.Max.Remoting
         delegate float VertGetDistanceHandler(IINode node, int vindex, int windex);
         float VertGetDistance_ImplIMeshDeformPWMod(IINode node, int vindex, int windex)
         {
-            return this.Impl.VertGetDistance((node != null ? (IINode)((IImplementable)node).Implementation : null), vindex, windex);
+            return this.Impl.VertGetDistance((node != null ? (IINode)node.Implementation : null), vindex, windex);
         }
 
         /// <summary>
@@ -539,7 +539,7 @@ namespace Autodesk.Max.Remoting
         delegate int VertGetControlPointHandler(IINode node, int vindex, int windex);
         int VertGetControlPoint_ImplIMeshDeformPWMod(IINode node, int vindex, int windex)
         {
-            return this.Impl.VertGetControlPoint((node != null ? (IINode)((IImplementable)node).Implementation : null), vindex, windex);
+            return this.Impl.VertGetControlPoint((node != null ? (IINode)node.Implementation : null), vindex, windex);
         }
 
         /// <summary>
@@ -561,7 +561,7 @@ namespace Autodesk.Max.Remoting
         delegate int VertGetWrapNodeHandler(IINode node, int vindex, int windex);
         int VertGetWrapNode_ImplIMeshDeformPWMod(IINode node, int vindex, int windex)
         {
-            return this.Impl.VertGetWrapNode((node != null ? (IINode)((IImplementable)node).Implementation : null), vindex, windex);
+            return this.Impl.VertGetWrapNode((node != null ? (IINode)node.Implementation : null), vindex, windex);
         }
 
         /// <summary>

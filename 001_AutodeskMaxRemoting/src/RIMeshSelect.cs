@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
 		/// Implementation is read through the wrapped object, so nested wrappers resolve down to
 		/// the innermost object.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		System.IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		/// <summary>
 		/// Hash and equality follow the wrapped object, so two proxies around the same object
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		public bool Equals(IIMeshSelect other) {
 			if (other == null) { return false; }
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		internal IIMeshSelect Impl { get { return impl; } }

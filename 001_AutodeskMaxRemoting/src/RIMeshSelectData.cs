@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting {
 			
 		}
 		
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		System.IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) {
@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		public bool Equals(IIMeshSelectData other) {
 			if (other == null) { return false; }
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		internal IIMeshSelectData Impl { get { return impl; } }
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting {
 		void SetVertSel_ImplIMeshSelectData(IBitArray set, IIMeshSelect imod, int t) {
 			// Both the set and the modifier proxies are unwrapped; either may be null and is
 			// forwarded as null. t is passed on as given.
-			Impl.SetVertSel((set != null? (IBitArray)((IImplementable)set).Implementation: null), (imod != null? (IIMeshSelect)((IImplementable)imod).Implementation: null), t);
+			Impl.SetVertSel((set != null? (IBitArray)set.Implementation: null), (imod != null? (IIMeshSelect)imod.Implementation: null), t);
 		}
 		public void SetFaceSel(IBitArray set, IIMeshSelect imod, int t) {
 			if (this.InvokeRequired) {
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate void SetFaceSelHandler(IBitArray set, IIMeshSelect imod, int t);
 		void SetFaceSel_ImplIMeshSelectData(IBitArray set, IIMeshSelect imod, int t) {
-			Impl.SetFaceSel((set != null? (IBitArray)((IImplementable)set).Implementation: null), (imod != null? (IIMeshSelect)((IImplementable)imod).Implementation: null), t);
+			Impl.SetFaceSel((set != null? (IBitArray)set.Implementation: null), (imod != null? (IIMeshSelect)imod.Implementation: null), t);
 		}
 		public void SetEdgeSel(IBitArray set, IIMeshSelect imod, int t) {
 			if (this.InvokeRequired) {
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		delegate void SetEdgeSelHandler(IBitArray set, IIMeshSelect imod, int t);
 		void SetEdgeSel_ImplIMeshSelectData(IBitArray set, IIMeshSelect imod, int t) {
-			Impl.SetEdgeSel((set != null? (IBitArray)((IImplementable)set).Implementation: null), (imod != null? (IIMeshSelect)((IImplementable)imod).Implementation: null), t);
+			Impl.SetEdgeSel((set != null? (IBitArray)set.Implementation: null), (imod != null? (IIMeshSelect)imod.Implementation: null), t);
 		}
 		public IGenericNamedSelSetList NamedVertSelList {
 			get {
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting {
 		delegate void SetWeightedVertSelHandler(int nv, IntPtr sel, IIMeshSelect imod, int t);
 		void SetWeightedVertSel_ImplIMeshSelectData(int nv, IntPtr sel, IIMeshSelect imod, int t) {
 			// Only the modifier is unwrapped; nv, the pointer and t go through as they are.
-			Impl.SetWeightedVertSel(nv, sel, (imod != null? (IIMeshSelect)((IImplementable)imod).Implementation: null), t);
+			Impl.SetWeightedVertSel(nv, sel, (imod != null? (IIMeshSelect)imod.Implementation: null), t);
 		}
 	}
 }

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
                 // The wrapped object must itself implement IImplementable. Implementation
                 // therefore reaches one level deeper than Impl, and it is that inner object that
                 // equality, hashing and the native pointer use.
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -91,11 +91,11 @@ namespace Autodesk.Max.Remoting
 
         public bool Equals(Autodesk.Max.IMeshWrapper.IIMeshWrapper other)
         {
-            if ((object)other == null) return false;
+            if (other == null) return false;
             // Equality compares the innermost implementations, so two separate wrappers around the
             // same object are equal. This matches GetHashCode, which also hashes the
             // implementation.
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         /// <inheritdocs />
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
         {
             // A non-null value must be a wrapper that implements IImplementable. Otherwise the
             // as-cast yields null and the member access throws. A null value is passed on as null.
-            this.Impl.Tm = tm == null ? null : (Autodesk.Max.IMatrix3)(tm as global::Autodesk.Max.IImplementable).Implementation;
+            this.Impl.Tm = tm == null ? null : (Autodesk.Max.IMatrix3)tm.Implementation;
         }
 
         /// <inheritdocs />
@@ -188,7 +188,7 @@ namespace Autodesk.Max.Remoting
         {
             // Only the inner object is handed to the implementation, so the implementation fills
             // that object. The caller sees the result through the wrapper it passed in.
-            this.Impl.GetTriPoints(triIndex, triPoints == null ? null : (Autodesk.Max.IGenTriPoints)(triPoints as global::Autodesk.Max.IImplementable).Implementation);
+            this.Impl.GetTriPoints(triIndex, triPoints == null ? null : (Autodesk.Max.IGenTriPoints)triPoints.Implementation);
         }
 
         /// <inheritdocs />
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting
 
         private void GetMapTriPoints_ImplIMeshWrapper(int triIndex, int mapChannel, Autodesk.Max.IGenTriPoints triPoints)
         {
-            this.Impl.GetMapTriPoints(triIndex, mapChannel, triPoints == null ? null : (Autodesk.Max.IGenTriPoints)(triPoints as global::Autodesk.Max.IImplementable).Implementation);
+            this.Impl.GetMapTriPoints(triIndex, mapChannel, triPoints == null ? null : (Autodesk.Max.IGenTriPoints)triPoints.Implementation);
         }
 
         /// <inheritdocs />
@@ -368,7 +368,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both point arguments are unwrapped separately, and either may be null. The second
             // one receives the result through its inner object.
-            this.Impl.GetPoint(triIndex, triBary == null ? null : (Autodesk.Max.IPoint3)(triBary as global::Autodesk.Max.IImplementable).Implementation, point == null ? null : (Autodesk.Max.IPoint3)(point as global::Autodesk.Max.IImplementable).Implementation);
+            this.Impl.GetPoint(triIndex, triBary == null ? null : (Autodesk.Max.IPoint3)triBary.Implementation, point == null ? null : (Autodesk.Max.IPoint3)point.Implementation);
         }
 
         /// <inheritdocs />
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting
         {
             // The barycentric point and the uvw point are unwrapped separately. The map channel is
             // forwarded unchanged.
-            this.Impl.GetMapPoint(triIndex, triBary == null ? null : (Autodesk.Max.IPoint3)(triBary as global::Autodesk.Max.IImplementable).Implementation, mapChannel, uvw == null ? null : (Autodesk.Max.IPoint3)(uvw as global::Autodesk.Max.IImplementable).Implementation);
+            this.Impl.GetMapPoint(triIndex, triBary == null ? null : (Autodesk.Max.IPoint3)triBary.Implementation, mapChannel, uvw == null ? null : (Autodesk.Max.IPoint3)uvw.Implementation);
         }
 
         /// <inheritdocs />
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting
 
         private void GetNormal_ImplIMeshWrapper(int triIndex, Autodesk.Max.IPoint3 triBary, Autodesk.Max.IPoint3 point)
         {
-            this.Impl.GetNormal(triIndex, triBary == null ? null : (Autodesk.Max.IPoint3)(triBary as global::Autodesk.Max.IImplementable).Implementation, point == null ? null : (Autodesk.Max.IPoint3)(point as global::Autodesk.Max.IImplementable).Implementation);
+            this.Impl.GetNormal(triIndex, triBary == null ? null : (Autodesk.Max.IPoint3)triBary.Implementation, point == null ? null : (Autodesk.Max.IPoint3)point.Implementation);
         }
 
         /// <inheritdocs />
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
 
         private void GetTangentBasis_ImplIMeshWrapper(int triIndex, Autodesk.Max.IPoint3 triBary, int mapChannel, Autodesk.Max.ITangentBasis tangentBasis)
         {
-            this.Impl.GetTangentBasis(triIndex, triBary == null ? null : (Autodesk.Max.IPoint3)(triBary as global::Autodesk.Max.IImplementable).Implementation, mapChannel, tangentBasis == null ? null : (Autodesk.Max.ITangentBasis)(tangentBasis as global::Autodesk.Max.IImplementable).Implementation);
+            this.Impl.GetTangentBasis(triIndex, triBary == null ? null : (Autodesk.Max.IPoint3)triBary.Implementation, mapChannel, tangentBasis == null ? null : (Autodesk.Max.ITangentBasis)tangentBasis.Implementation);
         }
 
         private delegate bool GetChannelSupportHandler(int mapChannel);

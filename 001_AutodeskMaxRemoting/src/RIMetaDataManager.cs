@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         {
             // The two strings and the IntPtr go through unchanged. Only the parameter tab is
             // unwrapped, and a null tab stays null.
-            return this.Impl.CreateMetaDataDefinition(in_custAttribSetName, in_rollOutName, in_paramDefs == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IMetaDataManager.IParamDescriptor>)(in_paramDefs as global::Autodesk.Max.IImplementable).Implementation, out_errMsg);
+            return this.Impl.CreateMetaDataDefinition(in_custAttribSetName, in_rollOutName, in_paramDefs == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IMetaDataManager.IParamDescriptor>)in_paramDefs.Implementation, out_errMsg);
         }
 
         /// <inheritdocs />
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.ICustAttrib AddMetaDataToAnimatable_ImplIMetaDataManager(Autodesk.Max.IClass_ID in_metaDataID, Autodesk.Max.IAnimatable in_animatable, int in_rank)
         {
-            return this.Impl.AddMetaDataToAnimatable(in_metaDataID == null ? null : (Autodesk.Max.IClass_ID)(in_metaDataID as global::Autodesk.Max.IImplementable).Implementation, in_animatable == null ? null : (Autodesk.Max.IAnimatable)(in_animatable as global::Autodesk.Max.IImplementable).Implementation, in_rank);
+            return this.Impl.AddMetaDataToAnimatable(in_metaDataID == null ? null : (Autodesk.Max.IClass_ID)in_metaDataID.Implementation, in_animatable == null ? null : (Autodesk.Max.IAnimatable)in_animatable.Implementation, in_rank);
         }
 
         /// <inheritdocs />
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each wrapper argument is unwrapped on its own, so the implementation fills the inner
             // out_metaData tab. The caller reads that tab through its own wrapper.
-            this.Impl.AddMetaDataToAnimatables(in_metaDataID == null ? null : (Autodesk.Max.IClass_ID)(in_metaDataID as global::Autodesk.Max.IImplementable).Implementation, in_animatables == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IAnimatable>)(in_animatables as global::Autodesk.Max.IImplementable).Implementation, out_metaData == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ICustAttrib>)(out_metaData as global::Autodesk.Max.IImplementable).Implementation, in_shared, in_rank);
+            this.Impl.AddMetaDataToAnimatables(in_metaDataID == null ? null : (Autodesk.Max.IClass_ID)in_metaDataID.Implementation, in_animatables == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IAnimatable>)in_animatables.Implementation, out_metaData == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ICustAttrib>)out_metaData.Implementation, in_shared, in_rank);
         }
 
         /// <inheritdocs />
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null ID or null animatable is forwarded as null. Any non-null argument must
             // implement IImplementable.
-            return this.Impl.RemoveMetaDataFromAnimatable(in_metaDataID == null ? null : (Autodesk.Max.IClass_ID)(in_metaDataID as global::Autodesk.Max.IImplementable).Implementation, in_animatable == null ? null : (Autodesk.Max.IAnimatable)(in_animatable as global::Autodesk.Max.IImplementable).Implementation);
+            return this.Impl.RemoveMetaDataFromAnimatable(in_metaDataID == null ? null : (Autodesk.Max.IClass_ID)in_metaDataID.Implementation, in_animatable == null ? null : (Autodesk.Max.IAnimatable)in_animatable.Implementation);
         }
 
         /// <inheritdocs />
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
         {
             // The out_owners tab is unwrapped, so the owners are written into the caller's
             // underlying tab. Null arguments stay null.
-            this.Impl.GetAllMetaDataOwners(in_ID == null ? null : (Autodesk.Max.IClass_ID)(in_ID as global::Autodesk.Max.IImplementable).Implementation, out_owners == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IAnimatable>)(out_owners as global::Autodesk.Max.IImplementable).Implementation);
+            this.Impl.GetAllMetaDataOwners(in_ID == null ? null : (Autodesk.Max.IClass_ID)in_ID.Implementation, out_owners == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IAnimatable>)out_owners.Implementation);
         }
 
         /// <inheritdocs />
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
 
         private bool IsMetaDataDefined_ImplIMetaDataManager(Autodesk.Max.IClass_ID in_ID)
         {
-            return this.Impl.IsMetaDataDefined(in_ID == null ? null : (Autodesk.Max.IClass_ID)(in_ID as global::Autodesk.Max.IImplementable).Implementation);
+            return this.Impl.IsMetaDataDefined(in_ID == null ? null : (Autodesk.Max.IClass_ID)in_ID.Implementation);
         }
 
         /// <inheritdocs />
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument order here is animatable first and ID second, which is the reverse of
             // the Add and Remove methods.
-            return this.Impl.GetMetaData(in_animatable == null ? null : (Autodesk.Max.IAnimatable)(in_animatable as global::Autodesk.Max.IImplementable).Implementation, in_ID == null ? null : (Autodesk.Max.IClass_ID)(in_ID as global::Autodesk.Max.IImplementable).Implementation);
+            return this.Impl.GetMetaData(in_animatable == null ? null : (Autodesk.Max.IAnimatable)in_animatable.Implementation, in_ID == null ? null : (Autodesk.Max.IClass_ID)in_ID.Implementation);
         }
 
         /// <inheritdocs />
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
         {
             // The implementation writes into the unwrapped out_metaData tab. A null tab is
             // forwarded as null.
-            this.Impl.GetAllMetaData(in_animatable == null ? null : (Autodesk.Max.IAnimatable)(in_animatable as global::Autodesk.Max.IImplementable).Implementation, out_metaData == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ICustAttrib>)(out_metaData as global::Autodesk.Max.IImplementable).Implementation);
+            this.Impl.GetAllMetaData(in_animatable == null ? null : (Autodesk.Max.IAnimatable)in_animatable.Implementation, out_metaData == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ICustAttrib>)out_metaData.Implementation);
         }
 
         private delegate Autodesk.Max.ICustAttrib AddMetaDataToAnimatableHandler(Autodesk.Max.IClass_ID in_metaDataID, Autodesk.Max.IAnimatable in_animatable, int in_rank);

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
         {
         }
 
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
 		/// <summary>
@@ -50,8 +50,8 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IIMixDriven other)
 		{
-			if ((object)other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			if (other == null) return false;
+			return Implementation.Equals(other.Implementation);
 		}
 	
         public IControl ProxyControl { get {

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // Hands back the innermost object, even when impl is itself a proxy.
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Equal when both proxies wrap the same underlying implementation. other must
             // implement IImplementable.
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         #endregion

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
                 // Returns the wrapped object's own Implementation rather than the wrapped object
                 // itself. So if impl is another proxy, callers still get the innermost object, and
                 // equality and unwrapping compare like with like.
-                return ((IImplementable)this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
 
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Compares underlying implementations, so two separate proxies over one mixer are
             // equal. other must implement IImplementable, or the cast throws.
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         #endregion

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 	/// <summary>
 	/// Throws InvalidCastException if the wrapped object does not implement IImplementable.
 	/// </summary>
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 	IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
       /// <summary>
       /// Hashing and equality go through the underlying implementation, so two proxies around the
@@ -44,9 +44,9 @@ namespace Autodesk.Max.Remoting {
          return Equals(obj as IIMoFlow);
       }
       public bool Equals(IIMoFlow other) {
-         if ((object)other == null) return false;
+         if (other == null) return false;
          // The other side must implement IImplementable, or this throws InvalidCastException.
-         return Implementation.Equals(((IImplementable)other).Implementation);
+         return Implementation.Equals(other.Implementation);
       }
 
 
@@ -101,7 +101,7 @@ private void ActiveScript_ImplIMoFlow( IScript scr )
 {
 	// The application expects its own object, so the wrapper is stripped first. A value that does
 	// not implement IImplementable makes the "as" cast null and throws NullReferenceException.
-	Impl.ActiveScript = scr==null?null:(IScript)(scr as IImplementable).Implementation;
+	Impl.ActiveScript = scr==null?null:(IScript)scr.Implementation;
 }
 
 	public  int GetScriptIndex( IScript theSCR ) {
@@ -111,7 +111,7 @@ private int GetScriptIndex_ImplIMoFlow( IScript theSCR)
 {
 	// The index lookup is done against the unwrapped script, since the application knows nothing
 	// of the wrapper.
-	return Impl.GetScriptIndex( theSCR==null?null:(IScript)(theSCR as IImplementable).Implementation );
+	return Impl.GetScriptIndex( theSCR==null?null:(IScript)theSCR.Implementation );
 }
 
 	public  int AddScript( string newscriptname , bool activate ) {
@@ -129,7 +129,7 @@ private int AddScript_ImplIMoFlow( string newscriptname, bool activate)
 private delegate void DeleteScriptHandler( IScript delSCR );
 private void DeleteScript_ImplIMoFlow( IScript delSCR )
 {
-	Impl.DeleteScript( delSCR==null?null:(IScript)(delSCR as IImplementable).Implementation );
+	Impl.DeleteScript( delSCR==null?null:(IScript)delSCR.Implementation );
 }
 
 	public  void DeleteScript( int ind ) {
@@ -176,7 +176,7 @@ private void Selected_ImplIMoFlow( IBitArray sel )
 {
 	// The setter unwraps a wrapped bit array back to the application's object before handing it
 	// over.
-	Impl.Selected = sel==null?null:(IBitArray)(sel as IImplementable).Implementation;
+	Impl.Selected = sel==null?null:(IBitArray)sel.Implementation;
 }
 
 	public  ISnippet GetSnip( int index ) {
@@ -206,7 +206,7 @@ private ISnippet GetSnip_ImplIMoFlow( string str)
 private delegate int GetIndexHandler( ISnippet theSN);
 private int GetIndex_ImplIMoFlow( ISnippet theSN)
 {
-	return Impl.GetIndex( theSN==null?null:(ISnippet)(theSN as IImplementable).Implementation );
+	return Impl.GetIndex( theSN==null?null:(ISnippet)theSN.Implementation );
 }
 
 	public  int LoadSnippetFiles( bool UpdateTheUI , int ErrorType , bool UpdateSNLengths ) {
@@ -301,7 +301,7 @@ private ISnippet NewSnippet_ImplIMoFlow( string fname, ref System.Drawing.Point 
 private delegate void DeleteSnipHandler( ISnippet DelSnip );
 private void DeleteSnip_ImplIMoFlow( ISnippet DelSnip )
 {
-	Impl.DeleteSnip( DelSnip==null?null:(ISnippet)(DelSnip as IImplementable).Implementation );
+	Impl.DeleteSnip( DelSnip==null?null:(ISnippet)DelSnip.Implementation );
 }
 
 	public  void RedrawGraphWnd() {

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         private void FnAddBone_ImplIMorphByBone(Autodesk.Max.IINode node) {
             // The inner interface gets the raw node, never this wrapper. Every Impl call in this
             // class follows the same unwrap-or-null rule.
-            this.Impl.FnAddBone(((node == null) ? null : (IINode)(node as IImplementable).Implementation));
+            this.Impl.FnAddBone(((node == null) ? null : (IINode)node.Implementation));
         }
         
         /// <summary>
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
             this.FnRemoveBone_ImplIMorphByBone(node);
         }
         private void FnRemoveBone_ImplIMorphByBone(Autodesk.Max.IINode node) {
-            this.Impl.FnRemoveBone(((node == null) ? null : (IINode)(node as IImplementable).Implementation));
+            this.Impl.FnRemoveBone(((node == null) ? null : (IINode)node.Implementation));
         }
         
         /// <summary>
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
             this.FnSelectBone_ImplIMorphByBone(node, morphName);
         }
         private void FnSelectBone_ImplIMorphByBone(Autodesk.Max.IINode node, string morphName) {
-            this.Impl.FnSelectBone(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphName);
+            this.Impl.FnSelectBone(((node == null) ? null : (IINode)node.Implementation), morphName);
         }
         
         /// <summary>
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
         private void FnSelectVertices_ImplIMorphByBone(Autodesk.Max.IINode node, Autodesk.Max.IBitArray sel) {
             // Both arguments are unwrapped on their own. Either may be null, and a non-null one
             // must implement IImplementable.
-            this.Impl.FnSelectVertices(((node == null) ? null : (IINode)(node as IImplementable).Implementation), ((sel == null) ? null : (IBitArray)(sel as IImplementable).Implementation));
+            this.Impl.FnSelectVertices(((node == null) ? null : (IINode)node.Implementation), ((sel == null) ? null : (IBitArray)sel.Implementation));
         }
         
         /// <summary>
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting
         private bool FnIsSelectedVertex_ImplIMorphByBone(Autodesk.Max.IINode node, int index) {
             // The index is a plain int passed through unchecked. Its range is up to the inner
             // interface.
-            return this.Impl.FnIsSelectedVertex(((node == null) ? null : (IINode)(node as IImplementable).Implementation), index);
+            return this.Impl.FnIsSelectedVertex(((node == null) ? null : (IINode)node.Implementation), index);
         }
         
         /// <summary>
@@ -242,7 +242,7 @@ namespace Autodesk.Max.Remoting
             this.FnCreateMorph_ImplIMorphByBone(node);
         }
         private void FnCreateMorph_ImplIMorphByBone(Autodesk.Max.IINode node) {
-            this.Impl.FnCreateMorph(((node == null) ? null : (IINode)(node as IImplementable).Implementation));
+            this.Impl.FnCreateMorph(((node == null) ? null : (IINode)node.Implementation));
         }
         
         /// <summary>
@@ -258,7 +258,7 @@ namespace Autodesk.Max.Remoting
             this.FnRemoveMorph_ImplIMorphByBone(node, name);
         }
         private void FnRemoveMorph_ImplIMorphByBone(Autodesk.Max.IINode node, string name) {
-            this.Impl.FnRemoveMorph(((node == null) ? null : (IINode)(node as IImplementable).Implementation), name);
+            this.Impl.FnRemoveMorph(((node == null) ? null : (IINode)node.Implementation), name);
         }
         
         /// <summary>
@@ -318,7 +318,7 @@ namespace Autodesk.Max.Remoting
             this.FnResetOrientation_ImplIMorphByBone(node, name);
         }
         private void FnResetOrientation_ImplIMorphByBone(Autodesk.Max.IINode node, string name) {
-            this.Impl.FnResetOrientation(((node == null) ? null : (IINode)(node as IImplementable).Implementation), name);
+            this.Impl.FnResetOrientation(((node == null) ? null : (IINode)node.Implementation), name);
         }
         
         /// <summary>
@@ -334,7 +334,7 @@ namespace Autodesk.Max.Remoting
             this.FnReloadTarget_ImplIMorphByBone(node, name);
         }
         private void FnReloadTarget_ImplIMorphByBone(Autodesk.Max.IINode node, string name) {
-            this.Impl.FnReloadTarget(((node == null) ? null : (IINode)(node as IImplementable).Implementation), name);
+            this.Impl.FnReloadTarget(((node == null) ? null : (IINode)node.Implementation), name);
         }
         
         /// <summary>
@@ -349,7 +349,7 @@ namespace Autodesk.Max.Remoting
             this.FnMirrorPaste_ImplIMorphByBone(node);
         }
         private void FnMirrorPaste_ImplIMorphByBone(Autodesk.Max.IINode node) {
-            this.Impl.FnMirrorPaste(((node == null) ? null : (IINode)(node as IImplementable).Implementation));
+            this.Impl.FnMirrorPaste(((node == null) ? null : (IINode)node.Implementation));
         }
         
         /// <summary>
@@ -365,7 +365,7 @@ namespace Autodesk.Max.Remoting
             this.FnEditFalloffGraph_ImplIMorphByBone(node, name);
         }
         private void FnEditFalloffGraph_ImplIMorphByBone(Autodesk.Max.IINode node, string name) {
-            this.Impl.FnEditFalloffGraph(((node == null) ? null : (IINode)(node as IImplementable).Implementation), name);
+            this.Impl.FnEditFalloffGraph(((node == null) ? null : (IINode)node.Implementation), name);
         }
         
         /// <summary>
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting
             this.FnSetExternalNode_ImplIMorphByBone(node, name, exnode);
         }
         private void FnSetExternalNode_ImplIMorphByBone(Autodesk.Max.IINode node, string name, Autodesk.Max.IINode exnode) {
-            this.Impl.FnSetExternalNode(((node == null) ? null : (IINode)(node as IImplementable).Implementation), name, ((exnode == null) ? null : (IINode)(exnode as IImplementable).Implementation));
+            this.Impl.FnSetExternalNode(((node == null) ? null : (IINode)node.Implementation), name, ((exnode == null) ? null : (IINode)exnode.Implementation));
         }
         
         /// <summary>
@@ -399,7 +399,7 @@ namespace Autodesk.Max.Remoting
         private void FnMoveVerts_ImplIMorphByBone(Autodesk.Max.IPoint3 vec) {
             // The vector is unwrapped on the owning thread. A non-null vec must implement
             // IImplementable.
-            this.Impl.FnMoveVerts(((vec == null) ? null : (IPoint3)(vec as IImplementable).Implementation));
+            this.Impl.FnMoveVerts(((vec == null) ? null : (IPoint3)vec.Implementation));
         }
         
         /// <summary>
@@ -416,7 +416,7 @@ namespace Autodesk.Max.Remoting
         }
         private void FnTransFormVerts_ImplIMorphByBone(Autodesk.Max.IMatrix3 a, Autodesk.Max.IMatrix3 b) {
             // Both matrices are unwrapped independently, a then b, and either may be null.
-            this.Impl.FnTransFormVerts(((a == null) ? null : (IMatrix3)(a as IImplementable).Implementation), ((b == null) ? null : (IMatrix3)(b as IImplementable).Implementation));
+            this.Impl.FnTransFormVerts(((a == null) ? null : (IMatrix3)a.Implementation), ((b == null) ? null : (IMatrix3)b.Implementation));
         }
         
         /// <summary>
@@ -448,7 +448,7 @@ namespace Autodesk.Max.Remoting
             return new RMatrix3(_imp, this.__Sync);
         }
         private Autodesk.Max.IMatrix3 FnBoneGetInitialNodeTM_ImplIMorphByBone(Autodesk.Max.IINode node) {
-            return this.Impl.FnBoneGetInitialNodeTM(((node == null) ? null : (IINode)(node as IImplementable).Implementation));
+            return this.Impl.FnBoneGetInitialNodeTM(((node == null) ? null : (IINode)node.Implementation));
         }
         
         /// <summary>
@@ -466,7 +466,7 @@ namespace Autodesk.Max.Remoting
         private void FnBoneSetInitialNodeTM_ImplIMorphByBone(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 tm) {
             // Node and matrix are unwrapped separately. Passing a null matrix sends null to the
             // inner setter.
-            this.Impl.FnBoneSetInitialNodeTM(((node == null) ? null : (IINode)(node as IImplementable).Implementation), ((tm == null) ? null : (IMatrix3)(tm as IImplementable).Implementation));
+            this.Impl.FnBoneSetInitialNodeTM(((node == null) ? null : (IINode)node.Implementation), ((tm == null) ? null : (IMatrix3)tm.Implementation));
         }
         
         /// <summary>
@@ -481,7 +481,7 @@ namespace Autodesk.Max.Remoting
             return new RMatrix3(_imp, this.__Sync);
         }
         private Autodesk.Max.IMatrix3 FnBoneGetInitialObjectTM_ImplIMorphByBone(Autodesk.Max.IINode node) {
-            return this.Impl.FnBoneGetInitialObjectTM(((node == null) ? null : (IINode)(node as IImplementable).Implementation));
+            return this.Impl.FnBoneGetInitialObjectTM(((node == null) ? null : (IINode)node.Implementation));
         }
         
         /// <summary>
@@ -497,7 +497,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetInitialObjectTM_ImplIMorphByBone(node, tm);
         }
         private void FnBoneSetInitialObjectTM_ImplIMorphByBone(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 tm) {
-            this.Impl.FnBoneSetInitialObjectTM(((node == null) ? null : (IINode)(node as IImplementable).Implementation), ((tm == null) ? null : (IMatrix3)(tm as IImplementable).Implementation));
+            this.Impl.FnBoneSetInitialObjectTM(((node == null) ? null : (IINode)node.Implementation), ((tm == null) ? null : (IMatrix3)tm.Implementation));
         }
         
         /// <summary>
@@ -512,7 +512,7 @@ namespace Autodesk.Max.Remoting
             return new RMatrix3(_imp, this.__Sync);
         }
         private Autodesk.Max.IMatrix3 FnBoneGetInitialParentTM_ImplIMorphByBone(Autodesk.Max.IINode node) {
-            return this.Impl.FnBoneGetInitialParentTM(((node == null) ? null : (IINode)(node as IImplementable).Implementation));
+            return this.Impl.FnBoneGetInitialParentTM(((node == null) ? null : (IINode)node.Implementation));
         }
         
         /// <summary>
@@ -528,7 +528,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetInitialParentTM_ImplIMorphByBone(node, tm);
         }
         private void FnBoneSetInitialParentTM_ImplIMorphByBone(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 tm) {
-            this.Impl.FnBoneSetInitialParentTM(((node == null) ? null : (IINode)(node as IImplementable).Implementation), ((tm == null) ? null : (IMatrix3)(tm as IImplementable).Implementation));
+            this.Impl.FnBoneSetInitialParentTM(((node == null) ? null : (IINode)node.Implementation), ((tm == null) ? null : (IMatrix3)tm.Implementation));
         }
         
         /// <summary>
@@ -540,7 +540,7 @@ namespace Autodesk.Max.Remoting
                             node})) : FnBoneGetNumberOfMorphs_ImplIMorphByBone(node);
         }
         private int FnBoneGetNumberOfMorphs_ImplIMorphByBone(Autodesk.Max.IINode node) {
-            return this.Impl.FnBoneGetNumberOfMorphs(((node == null) ? null : (IINode)(node as IImplementable).Implementation));
+            return this.Impl.FnBoneGetNumberOfMorphs(((node == null) ? null : (IINode)node.Implementation));
         }
         
         /// <summary>
@@ -552,7 +552,7 @@ namespace Autodesk.Max.Remoting
                             morphIndex})) : FnBoneGetMorphName_ImplIMorphByBone(node, morphIndex);
         }
         private string FnBoneGetMorphName_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex) {
-            return this.Impl.FnBoneGetMorphName(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex);
+            return this.Impl.FnBoneGetMorphName(((node == null) ? null : (IINode)node.Implementation), morphIndex);
         }
         
         /// <summary>
@@ -569,7 +569,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetMorphName_ImplIMorphByBone(node, morphIndex, name);
         }
         private void FnBoneSetMorphName_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, string name) {
-            this.Impl.FnBoneSetMorphName(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, name);
+            this.Impl.FnBoneSetMorphName(((node == null) ? null : (IINode)node.Implementation), morphIndex, name);
         }
         
         /// <summary>
@@ -583,7 +583,7 @@ namespace Autodesk.Max.Remoting
                             morphIndex})) : FnBoneGetMorphAngle_ImplIMorphByBone(node, morphIndex);
         }
         private float FnBoneGetMorphAngle_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex) {
-            return this.Impl.FnBoneGetMorphAngle(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex);
+            return this.Impl.FnBoneGetMorphAngle(((node == null) ? null : (IINode)node.Implementation), morphIndex);
         }
         
         /// <summary>
@@ -600,7 +600,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetMorphAngle_ImplIMorphByBone(node, morphIndex, angle);
         }
         private void FnBoneSetMorphAngle_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, float angle) {
-            this.Impl.FnBoneSetMorphAngle(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, angle);
+            this.Impl.FnBoneSetMorphAngle(((node == null) ? null : (IINode)node.Implementation), morphIndex, angle);
         }
         
         /// <summary>
@@ -618,7 +618,7 @@ namespace Autodesk.Max.Remoting
             return new RMatrix3(_imp, this.__Sync);
         }
         private Autodesk.Max.IMatrix3 FnBoneGetMorphTM_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex) {
-            return this.Impl.FnBoneGetMorphTM(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex);
+            return this.Impl.FnBoneGetMorphTM(((node == null) ? null : (IINode)node.Implementation), morphIndex);
         }
         
         /// <summary>
@@ -635,7 +635,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetMorphTM_ImplIMorphByBone(node, morphIndex, tm);
         }
         private void FnBoneSetMorphTM_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, Autodesk.Max.IMatrix3 tm) {
-            this.Impl.FnBoneSetMorphTM(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, ((tm == null) ? null : (IMatrix3)(tm as IImplementable).Implementation));
+            this.Impl.FnBoneSetMorphTM(((node == null) ? null : (IINode)node.Implementation), morphIndex, ((tm == null) ? null : (IMatrix3)tm.Implementation));
         }
         
         /// <summary>
@@ -651,7 +651,7 @@ namespace Autodesk.Max.Remoting
             return new RMatrix3(_imp, this.__Sync);
         }
         private Autodesk.Max.IMatrix3 FnBoneGetMorphParentTM_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex) {
-            return this.Impl.FnBoneGetMorphParentTM(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex);
+            return this.Impl.FnBoneGetMorphParentTM(((node == null) ? null : (IINode)node.Implementation), morphIndex);
         }
         
         /// <summary>
@@ -668,7 +668,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetMorphParentTM_ImplIMorphByBone(node, morphIndex, tm);
         }
         private void FnBoneSetMorphParentTM_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, Autodesk.Max.IMatrix3 tm) {
-            this.Impl.FnBoneSetMorphParentTM(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, ((tm == null) ? null : (IMatrix3)(tm as IImplementable).Implementation));
+            this.Impl.FnBoneSetMorphParentTM(((node == null) ? null : (IINode)node.Implementation), morphIndex, ((tm == null) ? null : (IMatrix3)tm.Implementation));
         }
         
         /// <summary>
@@ -680,7 +680,7 @@ namespace Autodesk.Max.Remoting
                             morphIndex})) : FnBoneGetMorphIsDead_ImplIMorphByBone(node, morphIndex);
         }
         private bool FnBoneGetMorphIsDead_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex) {
-            return this.Impl.FnBoneGetMorphIsDead(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex);
+            return this.Impl.FnBoneGetMorphIsDead(((node == null) ? null : (IINode)node.Implementation), morphIndex);
         }
         
         /// <summary>
@@ -697,7 +697,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetMorphSetDead_ImplIMorphByBone(node, morphIndex, dead);
         }
         private void FnBoneSetMorphSetDead_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, bool dead) {
-            this.Impl.FnBoneSetMorphSetDead(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, dead);
+            this.Impl.FnBoneSetMorphSetDead(((node == null) ? null : (IINode)node.Implementation), morphIndex, dead);
         }
         
         /// <summary>
@@ -711,7 +711,7 @@ namespace Autodesk.Max.Remoting
                             morphIndex})) : FnBoneGetMorphNumPoints_ImplIMorphByBone(node, morphIndex);
         }
         private int FnBoneGetMorphNumPoints_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex) {
-            return this.Impl.FnBoneGetMorphNumPoints(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex);
+            return this.Impl.FnBoneGetMorphNumPoints(((node == null) ? null : (IINode)node.Implementation), morphIndex);
         }
         
         /// <summary>
@@ -728,7 +728,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetMorphNumPoints_ImplIMorphByBone(node, morphIndex, numberPoints);
         }
         private void FnBoneSetMorphNumPoints_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, int numberPoints) {
-            this.Impl.FnBoneSetMorphNumPoints(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, numberPoints);
+            this.Impl.FnBoneSetMorphNumPoints(((node == null) ? null : (IINode)node.Implementation), morphIndex, numberPoints);
         }
         
         /// <summary>
@@ -741,7 +741,7 @@ namespace Autodesk.Max.Remoting
                             ithIndex})) : FnBoneGetMorphVertID_ImplIMorphByBone(node, morphIndex, ithIndex);
         }
         private int FnBoneGetMorphVertID_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, int ithIndex) {
-            return this.Impl.FnBoneGetMorphVertID(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, ithIndex);
+            return this.Impl.FnBoneGetMorphVertID(((node == null) ? null : (IINode)node.Implementation), morphIndex, ithIndex);
         }
         
         /// <summary>
@@ -759,7 +759,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetMorphVertID_ImplIMorphByBone(node, morphIndex, ithIndex, vertIndex);
         }
         private void FnBoneSetMorphVertID_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, int ithIndex, int vertIndex) {
-            this.Impl.FnBoneSetMorphVertID(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, ithIndex, vertIndex);
+            this.Impl.FnBoneSetMorphVertID(((node == null) ? null : (IINode)node.Implementation), morphIndex, ithIndex, vertIndex);
         }
         
         /// <summary>
@@ -777,7 +777,7 @@ namespace Autodesk.Max.Remoting
             return new RPoint3(_imp, this.__Sync);
         }
         private Autodesk.Max.IPoint3 FnBoneGetMorphVec_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, int ithIndex) {
-            return this.Impl.FnBoneGetMorphVec(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, ithIndex);
+            return this.Impl.FnBoneGetMorphVec(((node == null) ? null : (IINode)node.Implementation), morphIndex, ithIndex);
         }
         
         /// <summary>
@@ -796,7 +796,7 @@ namespace Autodesk.Max.Remoting
         }
         private void FnBoneSetMorphVec_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, int ithIndex, Autodesk.Max.IPoint3 vec) {
             // A null vec is passed to the inner setter as null.
-            this.Impl.FnBoneSetMorphVec(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, ithIndex, ((vec == null) ? null : (IPoint3)(vec as IImplementable).Implementation));
+            this.Impl.FnBoneSetMorphVec(((node == null) ? null : (IINode)node.Implementation), morphIndex, ithIndex, ((vec == null) ? null : (IPoint3)vec.Implementation));
         }
         
         /// <summary>
@@ -813,7 +813,7 @@ namespace Autodesk.Max.Remoting
             return new RPoint3(_imp, this.__Sync);
         }
         private Autodesk.Max.IPoint3 FnBoneGetMorphPVec_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, int ithIndex) {
-            return this.Impl.FnBoneGetMorphPVec(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, ithIndex);
+            return this.Impl.FnBoneGetMorphPVec(((node == null) ? null : (IINode)node.Implementation), morphIndex, ithIndex);
         }
         
         /// <summary>
@@ -831,7 +831,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetMorphPVec_ImplIMorphByBone(node, morphIndex, ithIndex, vec);
         }
         private void FnBoneSetMorphPVec_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, int ithIndex, Autodesk.Max.IPoint3 vec) {
-            this.Impl.FnBoneSetMorphPVec(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, ithIndex, ((vec == null) ? null : (IPoint3)(vec as IImplementable).Implementation));
+            this.Impl.FnBoneSetMorphPVec(((node == null) ? null : (IINode)node.Implementation), morphIndex, ithIndex, ((vec == null) ? null : (IPoint3)vec.Implementation));
         }
         
         /// <summary>
@@ -848,7 +848,7 @@ namespace Autodesk.Max.Remoting
             return new RPoint3(_imp, this.__Sync);
         }
         private Autodesk.Max.IPoint3 FnBoneGetMorphOP_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, int ithIndex) {
-            return this.Impl.FnBoneGetMorphOP(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, ithIndex);
+            return this.Impl.FnBoneGetMorphOP(((node == null) ? null : (IINode)node.Implementation), morphIndex, ithIndex);
         }
         
         /// <summary>
@@ -866,7 +866,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetMorphOP_ImplIMorphByBone(node, morphIndex, ithIndex, vec);
         }
         private void FnBoneSetMorphOP_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, int ithIndex, Autodesk.Max.IPoint3 vec) {
-            this.Impl.FnBoneSetMorphOP(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, ithIndex, ((vec == null) ? null : (IPoint3)(vec as IImplementable).Implementation));
+            this.Impl.FnBoneSetMorphOP(((node == null) ? null : (IINode)node.Implementation), morphIndex, ithIndex, ((vec == null) ? null : (IPoint3)vec.Implementation));
         }
         
         /// <summary>
@@ -885,7 +885,7 @@ namespace Autodesk.Max.Remoting
             return new RINode(_imp, this.__Sync);
         }
         private Autodesk.Max.IINode FnBoneGetMorphOwner_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, int ithIndex) {
-            return this.Impl.FnBoneGetMorphOwner(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, ithIndex);
+            return this.Impl.FnBoneGetMorphOwner(((node == null) ? null : (IINode)node.Implementation), morphIndex, ithIndex);
         }
         
         /// <summary>
@@ -904,7 +904,7 @@ namespace Autodesk.Max.Remoting
         }
         private void FnBoneSetMorphOwner_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, int ithIndex, Autodesk.Max.IINode onode) {
             // Both the bone node and the owner node are unwrapped. Either may be null.
-            this.Impl.FnBoneSetMorphOwner(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, ithIndex, ((onode == null) ? null : (IINode)(onode as IImplementable).Implementation));
+            this.Impl.FnBoneSetMorphOwner(((node == null) ? null : (IINode)node.Implementation), morphIndex, ithIndex, ((onode == null) ? null : (IINode)onode.Implementation));
         }
         
         /// <summary>
@@ -916,7 +916,7 @@ namespace Autodesk.Max.Remoting
                             morphIndex})) : FnBoneGetMorphFalloff_ImplIMorphByBone(node, morphIndex);
         }
         private int FnBoneGetMorphFalloff_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex) {
-            return this.Impl.FnBoneGetMorphFalloff(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex);
+            return this.Impl.FnBoneGetMorphFalloff(((node == null) ? null : (IINode)node.Implementation), morphIndex);
         }
         
         /// <summary>
@@ -936,7 +936,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetMorphFalloff_ImplIMorphByBone(node, morphIndex, falloff);
         }
         private void FnBoneSetMorphFalloff_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, int falloff) {
-            this.Impl.FnBoneSetMorphFalloff(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, falloff);
+            this.Impl.FnBoneSetMorphFalloff(((node == null) ? null : (IINode)node.Implementation), morphIndex, falloff);
         }
         
         /// <summary>
@@ -949,7 +949,7 @@ namespace Autodesk.Max.Remoting
                             node})) : FnBoneGetJointType_ImplIMorphByBone(node);
         }
         private int FnBoneGetJointType_ImplIMorphByBone(Autodesk.Max.IINode node) {
-            return this.Impl.FnBoneGetJointType(((node == null) ? null : (IINode)(node as IImplementable).Implementation));
+            return this.Impl.FnBoneGetJointType(((node == null) ? null : (IINode)node.Implementation));
         }
         
         /// <summary>
@@ -965,7 +965,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetJointType_ImplIMorphByBone(node, jointType);
         }
         private void FnBoneSetJointType_ImplIMorphByBone(Autodesk.Max.IINode node, int jointType) {
-            this.Impl.FnBoneSetJointType(((node == null) ? null : (IINode)(node as IImplementable).Implementation), jointType);
+            this.Impl.FnBoneSetJointType(((node == null) ? null : (IINode)node.Implementation), jointType);
         }
         
         /// <summary>
@@ -993,7 +993,7 @@ namespace Autodesk.Max.Remoting
                             name})) : FnGetWeight_ImplIMorphByBone(node, name);
         }
         private float FnGetWeight_ImplIMorphByBone(Autodesk.Max.IINode node, string name) {
-            return this.Impl.FnGetWeight(((node == null) ? null : (IINode)(node as IImplementable).Implementation), name);
+            return this.Impl.FnGetWeight(((node == null) ? null : (IINode)node.Implementation), name);
         }
         
         /// <summary>
@@ -1005,7 +1005,7 @@ namespace Autodesk.Max.Remoting
                             morphIndex})) : FnBoneGetMorphEnabled_ImplIMorphByBone(node, morphIndex);
         }
         private bool FnBoneGetMorphEnabled_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex) {
-            return this.Impl.FnBoneGetMorphEnabled(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex);
+            return this.Impl.FnBoneGetMorphEnabled(((node == null) ? null : (IINode)node.Implementation), morphIndex);
         }
         
         /// <summary>
@@ -1022,7 +1022,7 @@ namespace Autodesk.Max.Remoting
             this.FnBoneSetMorphEnabled_ImplIMorphByBone(node, morphIndex, enabled);
         }
         private void FnBoneSetMorphEnabled_ImplIMorphByBone(Autodesk.Max.IINode node, int morphIndex, bool enabled) {
-            this.Impl.FnBoneSetMorphEnabled(((node == null) ? null : (IINode)(node as IImplementable).Implementation), morphIndex, enabled);
+            this.Impl.FnBoneSetMorphEnabled(((node == null) ? null : (IINode)node.Implementation), morphIndex, enabled);
         }
         
         /// <summary>

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
 		delegate bool AddProgressiveMorphHandler (int pChnlId, IINode pShapeTarget);
 		private bool AddProgressiveMorph_ImplIMorpher(int pChnlId, IINode pShapeTarget)
 		{
-			return Impl.AddProgressiveMorph(pChnlId, (pShapeTarget != null) ? (IINode)(pShapeTarget as IImplementable).Implementation : null);
+			return Impl.AddProgressiveMorph(pChnlId, (pShapeTarget != null) ? (IINode)pShapeTarget.Implementation : null);
 		}
 
         public void DeleteAllChannels()
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
 		delegate void SetMaxInterfaceHandler (IIObjParam pMaxInterface);
 		private void SetMaxInterface_ImplIMorpher(IIObjParam pMaxInterface)
 		{
-			Impl.SetMaxInterface((pMaxInterface != null) ? (IIObjParam)(pMaxInterface as IImplementable).Implementation : null);
+			Impl.SetMaxInterface((pMaxInterface != null) ? (IIObjParam)pMaxInterface.Implementation : null);
 		}
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
 		delegate bool MakeCacheHandler (IObject pObj);
 		private bool MakeCache_ImplIMorpher(IObject pObj)
 		{
-			return Impl.MakeCache((pObj != null) ? (IObject)(pObj as IImplementable).Implementation : null);
+			return Impl.MakeCache((pObj != null) ? (IObject)pObj.Implementation : null);
 		}
 
         public void NukeCache()

@@ -188,7 +188,7 @@ namespace Autodesk.Max.Remoting
 		delegate void SetPointHandler (int pId, IPoint3 pPoint);
 		private void SetPoint_ImplIMorpherChannel(int pId, IPoint3 pPoint)
 		{
-			Impl.SetPoint(pId, (pPoint != null) ? (IPoint3)(pPoint as IImplementable).Implementation : null);
+			Impl.SetPoint(pId, (pPoint != null) ? (IPoint3)pPoint.Implementation : null);
 		}
 
         public IPoint3 GetDelta(int pId) {
@@ -219,7 +219,7 @@ namespace Autodesk.Max.Remoting
 		delegate void SetDeltaHandler (int pId, IPoint3 pPoint);
 		private void SetDelta_ImplIMorpherChannel(int pId, IPoint3 pPoint)
 		{
-			Impl.SetDelta(pId, (pPoint != null) ? (IPoint3)(pPoint as IImplementable).Implementation : null);
+			Impl.SetDelta(pId, (pPoint != null) ? (IPoint3)pPoint.Implementation : null);
 		}
 
         public double InitPercent { get {
@@ -295,7 +295,7 @@ namespace Autodesk.Max.Remoting
 		delegate void ConnectionHandlerSetter (IINode pNode);
 		private void Connection_ImplIMorpherChannel(IINode pNode)
 		{
-			Impl.Connection = (pNode != null) ? (IINode)(pNode as IImplementable).Implementation : null;
+			Impl.Connection = (pNode != null) ? (IINode)pNode.Implementation : null;
 		}
 
         public IControl Control { get {
@@ -375,7 +375,7 @@ namespace Autodesk.Max.Remoting
 		delegate bool GetBaseDeltasHandler (ITab<IPoint3> deltas);
 		private bool GetBaseDeltas_ImplIMorpherChannel(ITab<IPoint3> deltas)
 		{
-			return Impl.GetBaseDeltas((deltas != null) ? (ITab<IPoint3>)(deltas as IImplementable).Implementation : null);
+			return Impl.GetBaseDeltas((deltas != null) ? (ITab<IPoint3>)deltas.Implementation : null);
 		}
 
         public bool GetProgressiveTargetDeltas(int pTargetIndex, ITab<IPoint3> deltas)
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Remoting
 		delegate bool GetProgressiveTargetDeltasHandler (int pTargetIndex, ITab<IPoint3> deltas);
 		private bool GetProgressiveTargetDeltas_ImplIMorpherChannel(int pTargetIndex, ITab<IPoint3> deltas)
 		{
-			return Impl.GetProgressiveTargetDeltas(pTargetIndex, (deltas != null) ? (ITab<IPoint3>)(deltas as IImplementable).Implementation : null);
+			return Impl.GetProgressiveTargetDeltas(pTargetIndex, (deltas != null) ? (ITab<IPoint3>)deltas.Implementation : null);
 		}
 
         /// <summary>
@@ -414,7 +414,7 @@ namespace Autodesk.Max.Remoting
 		delegate bool GetAnimationKeysDataHandler (ITab<int> vKeyTime, ITab<float> vKeyValue);
 		private bool GetAnimationKeysData_ImplIMorpherChannel(ITab<int> vKeyTime, ITab<float> vKeyValue)
 		{
-			return Impl.GetAnimationKeysData((vKeyTime != null) ? (ITab<int>)(vKeyTime as IImplementable).Implementation : null, (vKeyValue != null) ? (ITab<float>)(vKeyValue as IImplementable).Implementation : null);
+			return Impl.GetAnimationKeysData((vKeyTime != null) ? (ITab<int>)vKeyTime.Implementation : null, (vKeyValue != null) ? (ITab<float>)vKeyValue.Implementation : null);
 		}
     }
 }

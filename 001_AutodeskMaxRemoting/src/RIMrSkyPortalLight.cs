@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
             // A non-null interval must implement IImplementable, because its wrapped object is
             // what the native call receives. Passing any other IInterval throws
             // InvalidCastException here. A null interval is forwarded as null.
-            return (Impl.GetMultiplier(t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetMultiplier(t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         public bool SetMultiplier(int t, float multiplier)
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting
 
         Autodesk.Max.IAColor GetFilterColor_ImplIMrSkyPortalLight(int t, Autodesk.Max.IInterval valid)
         {
-            return (Impl.GetFilterColor(t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetFilterColor(t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwrapping happens inside the _Impl method, so it runs on the owning thread on both
             // the direct path and the marshalled path.
-            return (Impl.SetFilterColor(t, ((color == null) ? null : ((IAColor)((IImplementable)color).Implementation))));
+            return (Impl.SetFilterColor(t, ((color == null) ? null : ((IAColor)color.Implementation))));
         }
 
         public bool CastShadowsFromOutdoors
@@ -226,7 +226,7 @@ namespace Autodesk.Max.Remoting
 
         int GetShadowSamples_ImplIMrSkyPortalLight(int t, Autodesk.Max.IInterval valid)
         {
-            return (Impl.GetShadowSamples(t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetShadowSamples(t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         public bool SetShadowSamples(int t, int shadowSamples)
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting
 
         float GetLength_ImplIMrSkyPortalLight(int t, Autodesk.Max.IInterval valid)
         {
-            return (Impl.GetLength(t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetLength(t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         public bool SetLength(int t, float length)
@@ -282,7 +282,7 @@ namespace Autodesk.Max.Remoting
 
         float GetWidth_ImplIMrSkyPortalLight(int t, Autodesk.Max.IInterval valid)
         {
-            return (Impl.GetWidth(t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetWidth(t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         public bool SetWidth(int t, float width)
@@ -310,7 +310,7 @@ namespace Autodesk.Max.Remoting
 
         bool GetVisibleInRendering_ImplIMrSkyPortalLight(int t, Autodesk.Max.IInterval valid)
         {
-            return (Impl.GetVisibleInRendering(t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetVisibleInRendering(t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         /// <summary>
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting
 
         Autodesk.Max.IAColor GetTransparencyColor_ImplIMrSkyPortalLight(int t, Autodesk.Max.IInterval valid)
         {
-            return (Impl.GetTransparencyColor(t, ((valid == null) ? null : ((IInterval)((IImplementable)valid).Implementation))));
+            return (Impl.GetTransparencyColor(t, ((valid == null) ? null : ((IInterval)valid.Implementation))));
         }
 
         public bool SetTransparencyColor(int t, Autodesk.Max.IAColor color)
@@ -365,7 +365,7 @@ namespace Autodesk.Max.Remoting
 
         bool SetTransparencyColor_ImplIMrSkyPortalLight(int t, Autodesk.Max.IAColor color)
         {
-            return (Impl.SetTransparencyColor(t, ((color == null) ? null : ((IAColor)((IImplementable)color).Implementation))));
+            return (Impl.SetTransparencyColor(t, ((color == null) ? null : ((IAColor)color.Implementation))));
         }
 
         /// <summary>
@@ -402,7 +402,7 @@ namespace Autodesk.Max.Remoting
 
         bool SetIlluminationMap_ImplIMrSkyPortalLight(Autodesk.Max.ITexmap illumColorMap)
         {
-            return (Impl.SetIlluminationMap(((illumColorMap == null) ? null : ((ITexmap)((IImplementable)illumColorMap).Implementation))));
+            return (Impl.SetIlluminationMap(((illumColorMap == null) ? null : ((ITexmap)illumColorMap.Implementation))));
         }
 
 

@@ -64,7 +64,7 @@ private delegate bool IncludeHandler( IMtlBase mtlBase, uint flags);
 private bool Include_ImplIMtlBrowserFilter( IMtlBase mtlBase, uint flags)
 {
 	// A null material goes through as null; a non-null one must implement IImplementable.
-	return Impl.Include( mtlBase==null?null:(IMtlBase)(mtlBase as IImplementable).Implementation, flags );
+	return Impl.Include( mtlBase==null?null:(IMtlBase)mtlBase.Implementation, flags );
 }
 
 	public  bool Include( IClassDesc classDesc , uint flags ) {
@@ -74,7 +74,7 @@ private bool Include_ImplIMtlBrowserFilter( IMtlBase mtlBase, uint flags)
 private delegate bool IncludeHandler_( IClassDesc classDesc, uint flags);
 private bool Include_ImplIMtlBrowserFilter( IClassDesc classDesc, uint flags)
 {
-	return Impl.Include( classDesc==null?null:(IClassDesc)(classDesc as IImplementable).Implementation, flags );
+	return Impl.Include( classDesc==null?null:(IClassDesc)classDesc.Implementation, flags );
 }
 
       }

@@ -18,7 +18,7 @@ private bool AddFilter_ImplIMtlBrowserFilter_Manager( IIMtlBrowserFilter filter)
 {
 	// A null filter goes through as null, and what the application does with it decides the
 	// result.
-	return Impl.AddFilter( filter==null?null:(IIMtlBrowserFilter)(filter as IImplementable).Implementation );
+	return Impl.AddFilter( filter==null?null:(IIMtlBrowserFilter)filter.Implementation );
 }
 
 	public  bool RemoveFilter( IIMtlBrowserFilter filter ) {
@@ -28,7 +28,7 @@ private bool RemoveFilter_ImplIMtlBrowserFilter_Manager( IIMtlBrowserFilter filt
 {
 	// Removal goes through the same unwrapping as AddFilter; a proxy is matched by the object it
 	// wraps.
-	return Impl.RemoveFilter( filter==null?null:(IIMtlBrowserFilter)(filter as IImplementable).Implementation );
+	return Impl.RemoveFilter( filter==null?null:(IIMtlBrowserFilter)filter.Implementation );
 }
 
 	public  int NumberFilters {
@@ -86,7 +86,7 @@ private string GetFilterName_ImplIMtlBrowserFilter_Manager( uint i)
 private delegate bool IncludeHandler( IMtlBase mtlBase, uint flags);
 private bool Include_ImplIMtlBrowserFilter_Manager( IMtlBase mtlBase, uint flags)
 {
-	return Impl.Include( mtlBase==null?null:(IMtlBase)(mtlBase as IImplementable).Implementation, flags );
+	return Impl.Include( mtlBase==null?null:(IMtlBase)mtlBase.Implementation, flags );
 }
 
 	public  bool Include( IClassDesc classDesc , uint flags ) {
@@ -94,7 +94,7 @@ private bool Include_ImplIMtlBrowserFilter_Manager( IMtlBase mtlBase, uint flags
 private delegate bool IncludeHandler_( IClassDesc classDesc, uint flags);
 private bool Include_ImplIMtlBrowserFilter_Manager( IClassDesc classDesc, uint flags)
 {
-	return Impl.Include( classDesc==null?null:(IClassDesc)(classDesc as IImplementable).Implementation, flags );
+	return Impl.Include( classDesc==null?null:(IClassDesc)classDesc.Implementation, flags );
 }
 
       }

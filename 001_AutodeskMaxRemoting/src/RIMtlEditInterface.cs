@@ -45,7 +45,7 @@ private void PutMtlToMtlEditor_ImplIMtlEditInterface( IMtlBase mtlBase, int slot
 {
 	// A null material goes through as null; a non-null one that does not implement IImplementable
 	// throws NullReferenceException.
-	Impl.PutMtlToMtlEditor( mtlBase==null?null:(IMtlBase)(mtlBase as IImplementable).Implementation, slot );
+	Impl.PutMtlToMtlEditor( mtlBase==null?null:(IMtlBase)mtlBase.Implementation, slot );
 }
 
 	public  IMtlBase GetTopMtlSlot( int slot ) {
@@ -66,7 +66,7 @@ private bool OkMtlForScene_ImplIMtlEditInterface( IMtlBase m)
 {
 	// The check runs on the unwrapped material, since the application checks its own object and
 	// not the proxy.
-	return Impl.OkMtlForScene( m==null?null:(IMtlBase)(m as IImplementable).Implementation );
+	return Impl.OkMtlForScene( m==null?null:(IMtlBase)m.Implementation );
 }
 
 	public  void UpdateMtlEditorBrackets() {

@@ -259,7 +259,7 @@ public class RIMtlParams : RInterfaceServer, IIMtlParams {
 		// The native side needs the wrapped object, not the proxy. A non-null tc must implement
 		// IImplementable, or the as-cast yields null and reading Implementation throws
 		// NullReferenceException. A null tc is passed on as null.
-		Impl.RegisterTimeChangeCallback(tc != null ? (ITimeChangeCallback)(object)(tc as IImplementable).Implementation: default(ITimeChangeCallback));
+		Impl.RegisterTimeChangeCallback(tc != null ? (ITimeChangeCallback)tc.Implementation: default(ITimeChangeCallback));
 	}
 	
 	/// <summary>
@@ -278,7 +278,7 @@ public class RIMtlParams : RInterfaceServer, IIMtlParams {
 	private void UnRegisterTimeChangeCallback_ImplIMtlParams(ITimeChangeCallback tc) {
 		// Unwraps the proxy the same way as registration, so the native side receives the same
 		// underlying object that was registered.
-		Impl.UnRegisterTimeChangeCallback(tc != null ? (ITimeChangeCallback)(object)(tc as IImplementable).Implementation: default(ITimeChangeCallback));
+		Impl.UnRegisterTimeChangeCallback(tc != null ? (ITimeChangeCallback)tc.Implementation: default(ITimeChangeCallback));
 	}
 	
 	/// <summary>
@@ -355,7 +355,7 @@ public class RIMtlParams : RInterfaceServer, IIMtlParams {
 	private void SetPickMode_ImplIMtlParams(IPickObjectProc proc) {
 		// A non-null proc must implement IImplementable; its Implementation is what enters pick
 		// mode. Null is forwarded as null.
-		Impl.SetPickMode(proc != null ? (IPickObjectProc)(object)(proc as IImplementable).Implementation: default(IPickObjectProc));
+		Impl.SetPickMode(proc != null ? (IPickObjectProc)proc.Implementation: default(IPickObjectProc));
 	}
 	
 	/// <summary>

@@ -56,7 +56,7 @@ public class RIMtlRender_Compatibility_MtlBase : RFPStaticInterface, IIMtlRender
 		// The class descriptor is unwrapped before it reaches the native side. A non-null
 		// classDesc must implement IImplementable, or reading Implementation throws
 		// NullReferenceException. Null passes through.
-		Impl.Init(classDesc != null ? (IClassDesc)(object)(classDesc as IImplementable).Implementation: default(IClassDesc));
+		Impl.Init(classDesc != null ? (IClassDesc)classDesc.Implementation: default(IClassDesc));
 	}
 	
 	/// <summary>
@@ -74,7 +74,7 @@ public class RIMtlRender_Compatibility_MtlBase : RFPStaticInterface, IIMtlRender
 	private bool IsCompatibleWithRenderer_ImplIMtlRender_Compatibility_MtlBase(IClassDesc rendererClassDesc) {
 		// Unwraps the renderer descriptor under the same rule: a non-null argument must be an
 		// IImplementable proxy.
-		return Impl.IsCompatibleWithRenderer(rendererClassDesc != null ? (IClassDesc)(object)(rendererClassDesc as IImplementable).Implementation: default(IClassDesc));
+		return Impl.IsCompatibleWithRenderer(rendererClassDesc != null ? (IClassDesc)rendererClassDesc.Implementation: default(IClassDesc));
 	}
 	
 	/// <summary>

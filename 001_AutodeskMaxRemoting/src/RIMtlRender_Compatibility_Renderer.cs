@@ -53,7 +53,7 @@ public class RIMtlRender_Compatibility_Renderer : RFPStaticInterface, IIMtlRende
 	private void Init_ImplIMtlRender_Compatibility_Renderer(IClassDesc classDesc) {
 		// A non-null classDesc must implement IImplementable, or this line throws
 		// NullReferenceException. Null is forwarded as null.
-		Impl.Init(classDesc != null ? (IClassDesc)(object)(classDesc as IImplementable).Implementation: default(IClassDesc));
+		Impl.Init(classDesc != null ? (IClassDesc)classDesc.Implementation: default(IClassDesc));
 	}
 	
 	/// <summary>
@@ -69,7 +69,7 @@ public class RIMtlRender_Compatibility_Renderer : RFPStaticInterface, IIMtlRende
 	
 	private bool IsCompatibleWithMtlBase_ImplIMtlRender_Compatibility_Renderer(IClassDesc mtlBaseClassDesc) {
 		// Unwraps the mtlBase descriptor the same way before the native compatibility check.
-		return Impl.IsCompatibleWithMtlBase(mtlBaseClassDesc != null ? (IClassDesc)(object)(mtlBaseClassDesc as IImplementable).Implementation: default(IClassDesc));
+		return Impl.IsCompatibleWithMtlBase(mtlBaseClassDesc != null ? (IClassDesc)mtlBaseClassDesc.Implementation: default(IClassDesc));
 	}
 	
 } // IMtlRender_Compatibility_Renderer

@@ -32,7 +32,7 @@ public class RIMultiMenu : Proxy, IImplementable, IIMultiMenu {
 	/// <summary>
 	/// Returns the stored field with no extra conversion.
 	/// </summary>
-	internal IIMultiMenu Impl { get { return (IIMultiMenu) impl; } }
+	internal IIMultiMenu Impl { get { return impl; } }
 
 	/// <summary>
 	/// Dispose does nothing, so disposing this proxy leaves the wrapped menu untouched.
@@ -43,7 +43,7 @@ public class RIMultiMenu : Proxy, IImplementable, IIMultiMenu {
 	/// Delegates to the wrapped object, so the value is the innermost native wrapper, not impl
 	/// itself.
 	/// </summary>
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 	/// <summary>
 	/// The native pointer is read through Implementation, which must implement INativeObject for
 	/// this cast to succeed.
@@ -68,11 +68,11 @@ public class RIMultiMenu : Proxy, IImplementable, IIMultiMenu {
 	/// <see cref="Autodesk.Max.IMultiMenu.Equals(Autodesk.Max.IMultiMenu)">IMultiMenu.Equals(Autodesk.Max.IMultiMenu)</see>
 	/// </summary>
 	public bool Equals(IIMultiMenu other) {
-		if ((object)other == null) return false;
+		if (other == null) return false;
 		
 		// Compares inner implementations, so separate proxy instances created for the same menu
 		// are equal. other must implement IImplementable.
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	
 	
@@ -176,7 +176,7 @@ public class RIMultiMenu : Proxy, IImplementable, IIMultiMenu {
 	private void AddMenu_ImplIMultiMenu(IIMenu menu, int pos) {
 		// The proxy is replaced by its implementation before insertion. A non-null menu must
 		// implement IImplementable, or this throws NullReferenceException.
-		Impl.AddMenu(menu != null ? (IIMenu)(object)(menu as IImplementable).Implementation: default(IIMenu), pos);
+		Impl.AddMenu(menu != null ? (IIMenu)menu.Implementation: default(IIMenu), pos);
 	}
 	
 	/// <summary>
@@ -223,7 +223,7 @@ public class RIMultiMenu : Proxy, IImplementable, IIMultiMenu {
 	private void RemoveMenu_ImplIMultiMenu(IIMenu menu) {
 		// Unwraps to the same inner object that AddMenu stored, so the native side can match the
 		// menu. A null menu is forwarded as null.
-		Impl.RemoveMenu(menu != null ? (IIMenu)(object)(menu as IImplementable).Implementation: default(IIMenu));
+		Impl.RemoveMenu(menu != null ? (IIMenu)menu.Implementation: default(IIMenu));
 	}
 	
 	/// <summary>

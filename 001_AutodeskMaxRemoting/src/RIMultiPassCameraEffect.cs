@@ -51,7 +51,7 @@ public class RIMultiPassCameraEffect : RReferenceTarget, IIMultiPassCameraEffect
 	private bool IsCompatible_ImplIMultiPassCameraEffect(ICameraObject pCameraObject) {
 		// A non-null camera object must implement IImplementable. Its inner implementation is what
 		// the native check sees.
-		return Impl.IsCompatible(pCameraObject != null ? (ICameraObject)(object)(pCameraObject as IImplementable).Implementation: default(ICameraObject));
+		return Impl.IsCompatible(pCameraObject != null ? (ICameraObject)pCameraObject.Implementation: default(ICameraObject));
 	}
 	
 	/// <summary>
@@ -140,7 +140,7 @@ public class RIMultiPassCameraEffect : RReferenceTarget, IIMultiPassCameraEffect
 	private IViewParams Apply_ImplIMultiPassCameraEffect(IINode pCameraNode, ICameraObject pCameraObject, int passNum, ref int overrideRenderTime) {
 		// Both the node and the camera object are unwrapped. Each must implement IImplementable
 		// when non-null, and null is forwarded as null.
-		return Impl.Apply(pCameraNode != null ? (IINode)(object)(pCameraNode as IImplementable).Implementation: default(IINode), pCameraObject != null ? (ICameraObject)(object)(pCameraObject as IImplementable).Implementation: default(ICameraObject), passNum, ref overrideRenderTime);
+		return Impl.Apply(pCameraNode != null ? (IINode)pCameraNode.Implementation: default(IINode), pCameraObject != null ? (ICameraObject)pCameraObject.Implementation: default(ICameraObject), passNum, ref overrideRenderTime);
 	}
 	
 	/// <summary>
@@ -171,7 +171,7 @@ public class RIMultiPassCameraEffect : RReferenceTarget, IIMultiPassCameraEffect
 	private void AccumulateBitmap_ImplIMultiPassCameraEffect(IBitmap pDest, IBitmap pSrc, int passNum, int renderTime) {
 		// pDest and pSrc are each unwrapped to their implementations. Null is forwarded as null
 		// for either one.
-		Impl.AccumulateBitmap(pDest != null ? (IBitmap)(object)(pDest as IImplementable).Implementation: default(IBitmap), pSrc != null ? (IBitmap)(object)(pSrc as IImplementable).Implementation: default(IBitmap), passNum, renderTime);
+		Impl.AccumulateBitmap(pDest != null ? (IBitmap)pDest.Implementation: default(IBitmap), pSrc != null ? (IBitmap)pSrc.Implementation: default(IBitmap), passNum, renderTime);
 	}
 	
 	/// <summary>

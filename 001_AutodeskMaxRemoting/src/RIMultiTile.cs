@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
        return GetFilePatternFormat_ImplIMultiTile(filePath);
     }
     private Autodesk.Max.TilePatternFormat GetFilePatternFormat_ImplIMultiTile(string filePath) {
-      return Impl.GetFilePatternFormat((System.String)filePath);
+      return Impl.GetFilePatternFormat(filePath);
     }
     private delegate Autodesk.Max.ViewportQuality ViewportQualityHandler();
     public Autodesk.Max.ViewportQuality ViewportQuality
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
        return SetPatternedImageFile_ImplIMultiTile(filePath);
     }
     private bool SetPatternedImageFile_ImplIMultiTile(string filePath) {
-      return Impl.SetPatternedImageFile((System.String)filePath);
+      return Impl.SetPatternedImageFile(filePath);
     }
     private delegate bool SetImageFileHandler(int tileIndex, string filePath);
     public bool SetImageFile(int tileIndex, string filePath)
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
        return SetImageFile_ImplIMultiTile(tileIndex, filePath);
     }
     private bool SetImageFile_ImplIMultiTile(int tileIndex, string filePath) {
-      return Impl.SetImageFile((System.Int32)tileIndex, (System.String)filePath);
+      return Impl.SetImageFile(tileIndex, filePath);
     }
     private delegate string PatternedFilePrefixHandler();
     public string PatternedFilePrefix
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
        return SetUVOffset_ImplIMultiTile(tileIndex, uOffset, vOffset);
     }
     private bool SetUVOffset_ImplIMultiTile(int tileIndex, int uOffset, int vOffset) {
-      return Impl.SetUVOffset((System.Int32)tileIndex, (System.Int32)uOffset, (System.Int32)vOffset);
+      return Impl.SetUVOffset(tileIndex, uOffset, vOffset);
     }
     private delegate bool GetUVOffsetHandler(int tileIndex, nint uOffset, nint vOffset);
     /// <summary>
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
     private bool GetUVOffset_ImplIMultiTile(int tileIndex, nint uOffset, nint vOffset) {
       // The pointers are not converted, only forwarded, so the caller keeps ownership of the
       // memory they address.
-      return Impl.GetUVOffset((System.Int32)tileIndex, uOffset, vOffset);
+      return Impl.GetUVOffset(tileIndex, uOffset, vOffset);
     }
     private delegate void AddTileHandler();
     public void AddTile()
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting
         DeleteTile_ImplIMultiTile(Index);
     }
     private void DeleteTile_ImplIMultiTile(uint Index) {
-      Impl.DeleteTile((System.UInt32)Index);
+      Impl.DeleteTile(Index);
       
       return;
     }

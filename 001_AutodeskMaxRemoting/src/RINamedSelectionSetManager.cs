@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private bool AddNewNamedSelSet_ImplINamedSelectionSetManager(ITab<IINode> nodes, ref string name)
 		{
-			return Impl.AddNewNamedSelSet(nodes != null ? ((ITab<IINode>) (nodes as IImplementable).Implementation) : ((ITab<IINode>) null), ref name);
+			return Impl.AddNewNamedSelSet(nodes != null ? ((ITab<IINode>) nodes.Implementation) : (null), ref name);
 		}
 
 		public bool RemoveNamedSelSet(ref string name)
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool GetNamedSelSetList_ImplINamedSelectionSetManager(ITab<IINode> nodes, int setNum)
 		{
-			return Impl.GetNamedSelSetList(nodes != null ? ((ITab<IINode>) (nodes as IImplementable).Implementation) : ((ITab<IINode>) null), setNum);
+			return Impl.GetNamedSelSetList(nodes != null ? ((ITab<IINode>) nodes.Implementation) : (null), setNum);
 		}
 
 		public bool SetNamedSelSetName(int setNum, ref string name)
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool ReplaceNamedSelSet_ImplINamedSelectionSetManager(ITab<IINode> nodes, int setNum)
 		{
-			return Impl.ReplaceNamedSelSet(nodes != null ? ((ITab<IINode>) (nodes as IImplementable).Implementation) : ((ITab<IINode>) null), setNum);
+			return Impl.ReplaceNamedSelSet(nodes != null ? ((ITab<IINode>) nodes.Implementation) : (null), setNum);
 		}
 
 		/// <summary>
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool ReplaceNamedSelSet_ImplINamedSelectionSetManager(ITab<IINode> nodes, ref string name)
 		{
-			return Impl.ReplaceNamedSelSet(nodes != null ? ((ITab<IINode>) (nodes as IImplementable).Implementation) : ((ITab<IINode>) null), ref name);
+			return Impl.ReplaceNamedSelSet(nodes != null ? ((ITab<IINode>) nodes.Implementation) : (null), ref name);
 		}
 
 		public int NumNamedSelSets

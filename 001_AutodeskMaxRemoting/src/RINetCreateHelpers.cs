@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private void NetCreateJob_ImplINetCreateHelpers(IJob nj, ICJobText jobText)
 		{
-			Impl.NetCreateJob(nj != null ? ((IJob) (nj as IImplementable).Implementation) : ((IJob) null), jobText != null ? ((ICJobText) (jobText as IImplementable).Implementation) : ((ICJobText) null));
+			Impl.NetCreateJob(nj != null ? ((IJob) nj.Implementation) : (null), jobText != null ? ((ICJobText) jobText.Implementation) : (null));
 		}
 
 		public bool NetCreateArchive(IJob nj, string archivename)
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private bool NetCreateArchive_ImplINetCreateHelpers(IJob nj, string archivename)
 		{
-			return Impl.NetCreateArchive(nj != null ? ((IJob) (nj as IImplementable).Implementation) : ((IJob) null), archivename);
+			return Impl.NetCreateArchive(nj != null ? ((IJob) nj.Implementation) : (null), archivename);
 		}
 
 		private delegate bool NetCreateArchiveHandler(IJob nj, string archivename);

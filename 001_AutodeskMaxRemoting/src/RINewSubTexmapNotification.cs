@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 		private void NewSubTexmapAdded_ImplINewSubTexmapNotification(int i, ITexmap m)
 		{
 			// The index i is passed through as is. The texmap must be a remoting wrapper or null.
-			Impl.NewSubTexmapAdded(i, m != null ? ((ITexmap) (m as IImplementable).Implementation) : ((ITexmap) null));
+			Impl.NewSubTexmapAdded(i, m != null ? ((ITexmap) m.Implementation) : (null));
 		}
 
 		private delegate void NewSubTexmapAddedHandler(int i, ITexmap m);

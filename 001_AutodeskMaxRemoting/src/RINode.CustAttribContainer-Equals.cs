@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         private IICustAttribContainer CustAttribContainer_ImplAnimatable() {
         
-                return ((Autodesk.Max.IAnimatable) Impl).CustAttribContainer;
+                return Impl.CustAttribContainer;
         }
         void Autodesk.Max.IAnimatable.AllocCustAttribContainer() {
         // The return after Invoke is required. Without it, the implementation would run a second
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting {
 
         private void AllocCustAttribContainer_ImplAnimatable() {
         
-                ((Autodesk.Max.IAnimatable) Impl).AllocCustAttribContainer();
+                Impl.AllocCustAttribContainer();
         }
         /// <summary>
         /// Same routing as AllocCustAttribContainer. The call must not run off the owning thread.
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting {
 
         private void DeleteCustAttribContainer_ImplAnimatable() {
         
-                ((Autodesk.Max.IAnimatable) Impl).DeleteCustAttribContainer();
+                Impl.DeleteCustAttribContainer();
         }
         void Autodesk.Max.IAnimatable.FreeCaches() {
         if (InvokeRequired) {
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting {
 
         private void FreeCaches_ImplAnimatable() {
         
-                ((Autodesk.Max.IAnimatable) Impl).FreeCaches();
+                Impl.FreeCaches();
         }
         int Autodesk.Max.IAnimatable.NumChildren {
         
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Remoting {
         }
         private int NumChildren_ImplAnimatable() {
         
-                return ((Autodesk.Max.IAnimatable) Impl).NumChildren;
+                return Impl.NumChildren;
         }
         [return: MarshalAs(UnmanagedType.Interface)]
         Autodesk.Max.IAnimatable Autodesk.Max.IAnimatable.ChildAnim(int i ) {
@@ -280,7 +280,7 @@ namespace Autodesk.Max.Remoting {
         
                 // Returns the raw child. Wrapping is left to the public member so that it happens
                 // after the cross-thread call.
-                return ((Autodesk.Max.IAnimatable) Impl).ChildAnim(i);
+                return Impl.ChildAnim(i);
         }
         string Autodesk.Max.IAnimatable.NodeName {
         
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting {
         }
         private string NodeName_ImplAnimatable() {
         
-                return ((Autodesk.Max.IAnimatable) Impl).NodeName;
+                return Impl.NodeName;
         }
         void Autodesk.Max.IAnimatable.EditTrack() {
         if (InvokeRequired) {
@@ -302,7 +302,7 @@ namespace Autodesk.Max.Remoting {
 
         private void EditTrack_ImplAnimatable() {
         
-                ((Autodesk.Max.IAnimatable) Impl).EditTrack();
+                Impl.EditTrack();
         }
         /// <summary>
         /// The subNum index is handed to the node unchecked. Any range rule is the node's own.
@@ -317,7 +317,7 @@ namespace Autodesk.Max.Remoting {
 
         private bool SubAnimSetKeyBufferPresent_ImplAnimatable(int subNum) {
         
-                return ((Autodesk.Max.IAnimatable) Impl).SubAnimSetKeyBufferPresent(subNum);
+                return Impl.SubAnimSetKeyBufferPresent(subNum);
         }
         bool Autodesk.Max.IAnimatable.SetKeyBufferPresent {
         
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting {
         }
         private bool SetKeyBufferPresent_ImplAnimatable() {
         
-                return ((Autodesk.Max.IAnimatable) Impl).SetKeyBufferPresent;
+                return Impl.SetKeyBufferPresent;
         }
         /// <summary>
         /// The arguments are boxed in the same order as the _Impl parameters, time first, then the
@@ -345,7 +345,7 @@ namespace Autodesk.Max.Remoting {
 
         private void SubAnimCommitSetKeyBuffer_ImplAnimatable(int t, int subNum) {
         
-                ((Autodesk.Max.IAnimatable) Impl).SubAnimCommitSetKeyBuffer(t, subNum);
+                Impl.SubAnimCommitSetKeyBuffer(t, subNum);
         }
         void Autodesk.Max.IAnimatable.CommitSetKeyBuffer( int t ) {
         if (InvokeRequired) {
@@ -359,7 +359,7 @@ namespace Autodesk.Max.Remoting {
 
         private void CommitSetKeyBuffer_ImplAnimatable(int t) {
         
-                ((Autodesk.Max.IAnimatable) Impl).CommitSetKeyBuffer(t);
+                Impl.CommitSetKeyBuffer(t);
         }
         void Autodesk.Max.IAnimatable.SubAnimRevertSetKeyBuffer( int subNum ) {
         if (InvokeRequired) {
@@ -373,7 +373,7 @@ namespace Autodesk.Max.Remoting {
 
         private void SubAnimRevertSetKeyBuffer_ImplAnimatable(int subNum) {
         
-                ((Autodesk.Max.IAnimatable) Impl).SubAnimRevertSetKeyBuffer(subNum);
+                Impl.SubAnimRevertSetKeyBuffer(subNum);
         }
         void Autodesk.Max.IAnimatable.RevertSetKeyBuffer() {
         if (InvokeRequired) {
@@ -385,7 +385,7 @@ namespace Autodesk.Max.Remoting {
 
         private void RevertSetKeyBuffer_ImplAnimatable() {
         
-                ((Autodesk.Max.IAnimatable) Impl).RevertSetKeyBuffer();
+                Impl.RevertSetKeyBuffer();
         }
         /// <summary>
         /// These marshalling attributes keep the window-procedure arguments pointer-sized or 32-bit
@@ -406,7 +406,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         private IntPtr TrackViewWinProc_ImplAnimatable(IntPtr hwnd, uint message, UIntPtr wParam, IntPtr lParam) {
         
-                return ((Autodesk.Max.IAnimatable) Impl).TrackViewWinProc(hwnd, message, wParam, lParam);
+                return Impl.TrackViewWinProc(hwnd, message, wParam, lParam);
         }
         bool Autodesk.Max.IAnimatable.IsRefMaker {
         
@@ -416,7 +416,7 @@ namespace Autodesk.Max.Remoting {
         }
         private bool IsRefMaker_ImplAnimatable() {
         
-                return ((Autodesk.Max.IAnimatable) Impl).IsRefMaker;
+                return Impl.IsRefMaker;
         }
         bool Autodesk.Max.IAnimatable.IsParamBlockDesc2Used( [MarshalAs(UnmanagedType.Interface)] Autodesk.Max.IParamBlockDesc2 desc ) {
         return InvokeRequired
@@ -428,7 +428,7 @@ namespace Autodesk.Max.Remoting {
 
         private bool IsParamBlockDesc2Used_ImplAnimatable(Autodesk.Max.IParamBlockDesc2 desc) {
         
-                return ((Autodesk.Max.IAnimatable) Impl).IsParamBlockDesc2Used((desc as IImplementable)?.Implementation as global::Autodesk.Max.IParamBlockDesc2);
+                return Impl.IsParamBlockDesc2Used((desc as IImplementable)?.Implementation as global::Autodesk.Max.IParamBlockDesc2);
         }
         /// <summary>
         /// The ref argument cannot cross Invoke directly, so it travels in an object array. The
@@ -452,7 +452,7 @@ namespace Autodesk.Max.Remoting {
 
         private bool GetMacroRecorderName_ImplAnimatable(bool used_as_rhs_value,  [MarshalAs(UnmanagedType.Interface)] ref global::System.String objectSpecifiedName) {
         
-                return ((Autodesk.Max.IAnimatable) Impl).GetMacroRecorderName(used_as_rhs_value, ref objectSpecifiedName);
+                return Impl.GetMacroRecorderName(used_as_rhs_value, ref objectSpecifiedName);
         }
 
         /// <summary>
@@ -462,7 +462,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public bool Equals(INoncopyable other) {
             if(other == null) return false;
-            return Implementation.Equals(((IImplementable) other).Implementation);
+            return Implementation.Equals(other.Implementation);
          }
     }
 }

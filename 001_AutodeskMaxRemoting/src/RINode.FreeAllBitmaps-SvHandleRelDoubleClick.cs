@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void FreeAllBitmaps_ImplAnimatable()
         {
-            ((IAnimatable)Impl).FreeAllBitmaps();
+            Impl.FreeAllBitmaps();
         }
         
         void IAnimatable.GetSystemNodes(IINodeTab nodes, SysNodeContext Context)
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void GetSystemNodes_ImplAnimatable(IINodeTab nodes, SysNodeContext Context)
         {
-            (((IAnimatable)Impl)).GetSystemNodes(((nodes != null ? (IINodeTab)((IImplementable)nodes).Implementation : null)), Context);
+            ((Impl)).GetSystemNodes(((nodes != null ? (IINodeTab)nodes.Implementation : null)), Context);
         }
         
         bool IAnimatable.IsSubClassOf(IClass_ID classID)
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
         {
             // The class ID is unwrapped to its Implementation before the comparison. Null stays
             // null instead of being dereferenced.
-            return ((IAnimatable)Impl).IsSubClassOf(((classID != null ? (IClass_ID)((IImplementable)classID).Implementation : null)));
+            return Impl.IsSubClassOf(((classID != null ? (IClass_ID)classID.Implementation : null)));
         }
         
         void IAnimatable.MouseCycleCompleted(int t)
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
         
         private void MouseCycleCompleted_ImplAnimatable(int t)
         {
-            ((IAnimatable)Impl).MouseCycleCompleted(t);
+            Impl.MouseCycleCompleted(t);
         }
         
         void IAnimatable.MouseCycleStarted(int t)
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting
         
         private void MouseCycleStarted_ImplAnimatable(int t)
         {
-            ((IAnimatable)Impl).MouseCycleStarted(t);
+            Impl.MouseCycleStarted(t);
         }
         
         /// <summary>
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting
         
         private int NumParamBlocks_ImplAnimatable()
         {
-            return ((IAnimatable)Impl).NumParamBlocks;
+            return Impl.NumParamBlocks;
         }
         
         /// <summary>
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
         
         private IIParamBlock2 GetParamBlock_ImplAnimatable(int i)
         {
-            return ((IAnimatable)Impl).GetParamBlock(i);
+            return Impl.GetParamBlock(i);
         }
         
         IIParamBlock2 IAnimatable.GetParamBlockByID(System.Int16 id)
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting
         
         private IIParamBlock2 GetParamBlockByID_ImplAnimatable(System.Int16 id)
         {
-            return ((IAnimatable)Impl).GetParamBlockByID(id);
+            return Impl.GetParamBlockByID(id);
         }
         
         /// <summary>
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting
         {
             // The save object is unwrapped so Impl writes through the underlying stream object
             // rather than the proxy.
-            return ((IAnimatable)Impl).SvSaveData(((isave != null ? (IISave)((IImplementable)isave).Implementation : null)), id);
+            return Impl.SvSaveData(((isave != null ? (IISave)isave.Implementation : null)), id);
         }
         
         bool IAnimatable.SvLoadData(IILoad iLoad)
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting
         {
             // The load object is unwrapped in the same way as the save object in SvSaveData. Null
             // is forwarded as null.
-            return ((IAnimatable)Impl).SvLoadData(((iLoad != null ? (IILoad)((IImplementable)iLoad).Implementation : null)));
+            return Impl.SvLoadData(((iLoad != null ? (IILoad)iLoad.Implementation : null)));
         }
         
         /// <summary>
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting
         
         private uint SvGetRefIndex_ImplAnimatable()
         {
-            return ((IAnimatable)Impl).SvGetRefIndex;
+            return Impl.SvGetRefIndex;
         }
         
         /// <summary>
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting
         
         private void SvSetRefIndex_ImplAnimatable(uint i)
         {
-            ((IAnimatable)Impl).SvSetRefIndex(i);
+            Impl.SvSetRefIndex(i);
         }
         
         /// <summary>
@@ -263,7 +263,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvDeleteRefIndex_ImplAnimatable()
         {
-            return ((IAnimatable)Impl).SvDeleteRefIndex;
+            return Impl.SvDeleteRefIndex;
         }
         
         /// <summary>
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Remoting
             // Both the graph object manager and the owner are unwrapped. The owner is typed
             // IAnimatable, so it must also implement IImplementable when it is non-null. The id
             // and flags are forwarded unchanged.
-            return ((IAnimatable)Impl).SvTraverseAnimGraph(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((owner != null ? (IAnimatable)((IImplementable)owner).Implementation : null)), id, flags);
+            return Impl.SvTraverseAnimGraph(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((owner != null ? (IAnimatable)owner.Implementation : null)), id, flags);
         }
         
         /// <summary>
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
         private ISvGraphNodeReference SvStdTraverseAnimGraph_ImplAnimatable(IIGraphObjectManager gom, IAnimatable owner, int id, uint flags)
         {
             // The same unwrapping rules apply as in SvTraverseAnimGraph_ImplAnimatable.
-            return ((IAnimatable)Impl).SvStdTraverseAnimGraph(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((owner != null ? (IAnimatable)((IImplementable)owner).Implementation : null)), id, flags);
+            return Impl.SvStdTraverseAnimGraph(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((owner != null ? (IAnimatable)owner.Implementation : null)), id, flags);
         }
         
         /// <summary>
@@ -326,7 +326,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvCanInitiateLink_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvCanInitiateLink(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvCanInitiateLink(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         /// <summary>
@@ -344,7 +344,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvCanConcludeLink_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeChild)
         {
-            return ((IAnimatable)Impl).SvCanConcludeLink(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)), ((gNodeChild != null ? (IIGraphNode)((IImplementable)gNodeChild).Implementation : null)));
+            return Impl.SvCanConcludeLink(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)), ((gNodeChild != null ? (IIGraphNode)gNodeChild.Implementation : null)));
         }
         
         /// <summary>
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting
         
         private string SvGetName_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, bool isBeingEdited)
         {
-            return ((IAnimatable)Impl).SvGetName(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)), isBeingEdited);
+            return Impl.SvGetName(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)), isBeingEdited);
         }
         
         bool IAnimatable.SvCanSetName(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -376,7 +376,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvCanSetName_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvCanSetName(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvCanSetName(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         /// <summary>
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvSetName_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, string name)
         {
-            return ((IAnimatable)Impl).SvSetName(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)), name);
+            return Impl.SvSetName(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)), name);
         }
         
         bool IAnimatable.SvCanRemoveThis(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -408,7 +408,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvCanRemoveThis_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvCanRemoveThis(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvCanRemoveThis(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         bool IAnimatable.SvRemoveThis(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -422,7 +422,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvRemoveThis_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvRemoveThis(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvRemoveThis(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         bool IAnimatable.SvIsSelected(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -436,7 +436,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvIsSelected_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvIsSelected(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvIsSelected(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         bool IAnimatable.SvIsHighlighted(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -450,7 +450,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvIsHighlighted_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvIsHighlighted(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvIsHighlighted(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         /// <summary>
@@ -468,7 +468,7 @@ namespace Autodesk.Max.Remoting
         
         private System.Drawing.Color SvHighlightColor_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvHighlightColor(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvHighlightColor(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         /// <summary>
@@ -485,7 +485,7 @@ namespace Autodesk.Max.Remoting
         
         private System.Drawing.Color SvGetSwatchColor_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvGetSwatchColor(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvGetSwatchColor(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         bool IAnimatable.SvIsInactive(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -499,7 +499,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvIsInactive_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvIsInactive(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvIsInactive(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         /// <summary>
@@ -517,7 +517,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvLinkChild_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeThis, IIGraphNode gNodeChild)
         {
-            return ((IAnimatable)Impl).SvLinkChild(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNodeThis != null ? (IIGraphNode)((IImplementable)gNodeThis).Implementation : null)), ((gNodeChild != null ? (IIGraphNode)((IImplementable)gNodeChild).Implementation : null)));
+            return Impl.SvLinkChild(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNodeThis != null ? (IIGraphNode)gNodeThis.Implementation : null)), ((gNodeChild != null ? (IIGraphNode)gNodeChild.Implementation : null)));
         }
         
         bool IAnimatable.SvHandleDoubleClick(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -531,7 +531,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvHandleDoubleClick_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvHandleDoubleClick(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvHandleDoubleClick(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         /// <summary>
@@ -552,7 +552,7 @@ namespace Autodesk.Max.Remoting
         
         private IMultiSelectCallback SvGetMultiSelectCallback_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvGetMultiSelectCallback(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvGetMultiSelectCallback(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         bool IAnimatable.SvCanSelect(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -566,7 +566,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvCanSelect_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvCanSelect(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvCanSelect(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         bool IAnimatable.SvEditProperties(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -580,7 +580,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvEditProperties_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvEditProperties(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvEditProperties(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         string IAnimatable.SvGetTip(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -594,7 +594,7 @@ namespace Autodesk.Max.Remoting
         
         private string SvGetTip_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvGetTip(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvGetTip(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         /// <summary>
@@ -612,7 +612,7 @@ namespace Autodesk.Max.Remoting
         
         private string SvGetRefTip_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode, IIGraphNode gNodeMaker)
         {
-            return ((IAnimatable)Impl).SvGetRefTip(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)), ((gNodeMaker != null ? (IIGraphNode)((IImplementable)gNodeMaker).Implementation : null)));
+            return Impl.SvGetRefTip(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)), ((gNodeMaker != null ? (IIGraphNode)gNodeMaker.Implementation : null)));
         }
         
         bool IAnimatable.SvCanDetach(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -626,7 +626,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvCanDetach_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvCanDetach(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvCanDetach(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         bool IAnimatable.SvDetach(IIGraphObjectManager gom, IIGraphNode gNode)
@@ -640,7 +640,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvDetach_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNode)
         {
-            return ((IAnimatable)Impl).SvDetach(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNode != null ? (IIGraphNode)((IImplementable)gNode).Implementation : null)));
+            return Impl.SvDetach(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNode != null ? (IIGraphNode)gNode.Implementation : null)));
         }
         
         /// <summary>
@@ -658,7 +658,7 @@ namespace Autodesk.Max.Remoting
         
         private string SvGetRelTip_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
         {
-            return ((IAnimatable)Impl).SvGetRelTip(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNodeTarget != null ? (IIGraphNode)((IImplementable)gNodeTarget).Implementation : null)), id, ((gNodeMaker != null ? (IIGraphNode)((IImplementable)gNodeMaker).Implementation : null)));
+            return Impl.SvGetRelTip(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNodeTarget != null ? (IIGraphNode)gNodeTarget.Implementation : null)), id, ((gNodeMaker != null ? (IIGraphNode)gNodeMaker.Implementation : null)));
         }
         
         /// <summary>
@@ -675,7 +675,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvCanDetachRel_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
         {
-            return ((IAnimatable)Impl).SvCanDetachRel(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNodeTarget != null ? (IIGraphNode)((IImplementable)gNodeTarget).Implementation : null)), id, ((gNodeMaker != null ? (IIGraphNode)((IImplementable)gNodeMaker).Implementation : null)));
+            return Impl.SvCanDetachRel(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNodeTarget != null ? (IIGraphNode)gNodeTarget.Implementation : null)), id, ((gNodeMaker != null ? (IIGraphNode)gNodeMaker.Implementation : null)));
         }
         
         /// <summary>
@@ -692,7 +692,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvDetachRel_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
         {
-            return ((IAnimatable)Impl).SvDetachRel(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNodeTarget != null ? (IIGraphNode)((IImplementable)gNodeTarget).Implementation : null)), id, ((gNodeMaker != null ? (IIGraphNode)((IImplementable)gNodeMaker).Implementation : null)));
+            return Impl.SvDetachRel(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNodeTarget != null ? (IIGraphNode)gNodeTarget.Implementation : null)), id, ((gNodeMaker != null ? (IIGraphNode)gNodeMaker.Implementation : null)));
         }
         
         /// <summary>
@@ -710,7 +710,7 @@ namespace Autodesk.Max.Remoting
         
         private bool SvHandleRelDoubleClick_ImplAnimatable(IIGraphObjectManager gom, IIGraphNode gNodeTarget, int id, IIGraphNode gNodeMaker)
         {
-            return ((IAnimatable)Impl).SvHandleRelDoubleClick(((gom != null ? (IIGraphObjectManager)((IImplementable)gom).Implementation : null)), ((gNodeTarget != null ? (IIGraphNode)((IImplementable)gNodeTarget).Implementation : null)), id, ((gNodeMaker != null ? (IIGraphNode)((IImplementable)gNodeMaker).Implementation : null)));
+            return Impl.SvHandleRelDoubleClick(((gom != null ? (IIGraphObjectManager)gom.Implementation : null)), ((gNodeTarget != null ? (IIGraphNode)gNodeTarget.Implementation : null)), id, ((gNodeMaker != null ? (IIGraphNode)gNodeMaker.Implementation : null)));
         }
     }
 }

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		void AddAppDataChunk_ImplAnimatable(Autodesk.Max.IClass_ID cid, Autodesk.Max.SClass_ID sid, uint sbid, byte[] data)
 		{
-			(Impl).AddAppDataChunk((cid==null?null:(Autodesk.Max.IClass_ID)((cid as IImplementable).Implementation)), sid, sbid, data);
+			Impl.AddAppDataChunk((cid==null?null:(Autodesk.Max.IClass_ID)(cid.Implementation)), sid, sbid, data);
 		}
 		/// <summary>
 		/// The raw chunk from the node is wrapped in an RAppDataChunk that shares __Sync, so later
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 		
 		Autodesk.Max.IAppDataChunk GetAppDataChunk_ImplAnimatable(Autodesk.Max.IClass_ID cid, Autodesk.Max.SClass_ID sid, uint sbid)
 		{
-			return (Impl).GetAppDataChunk((cid==null?null:(Autodesk.Max.IClass_ID)((cid as IImplementable).Implementation)), sid, sbid);
+			return Impl.GetAppDataChunk((cid==null?null:(Autodesk.Max.IClass_ID)(cid.Implementation)), sid, sbid);
 		}
 		/// <summary>
 		/// The return value is unboxed from Invoke's object result, so the handler must return
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 		
 		bool RemoveAppDataChunk_ImplAnimatable(Autodesk.Max.IClass_ID cid, Autodesk.Max.SClass_ID sid, uint sbid)
 		{
-			return (Impl).RemoveAppDataChunk((cid==null?null:(Autodesk.Max.IClass_ID)((cid as IImplementable).Implementation)), sid, sbid);
+			return Impl.RemoveAppDataChunk((cid==null?null:(Autodesk.Max.IClass_ID)(cid.Implementation)), sid, sbid);
 		}
 		/// <summary>
 		/// Invoke is given an empty argument array because the handler takes no parameters. The
@@ -259,7 +259,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// dim follows the same unwrap rule as other proxy arguments: null is passed through,
 			// and anything else must implement IImplementable.
-			return (Impl).GetSubFCurveExtents(subNum, (dim==null?null:(Autodesk.Max.IParamDimensionBase)((dim as IImplementable).Implementation)), ref min, ref max, flags);
+			return Impl.GetSubFCurveExtents(subNum, (dim==null?null:(Autodesk.Max.IParamDimensionBase)(dim.Implementation)), ref min, ref max, flags);
 		}
 		/// <summary>
 		/// A null dimension is returned as null. Anything else is wrapped in an RParamDimension
@@ -469,7 +469,7 @@ namespace Autodesk.Max.Remoting
 		
 		int GetKeyTimes_ImplAnimatable(Autodesk.Max.ITab<int> times, Autodesk.Max.IInterval range, uint flags)
 		{
-			return (Impl).GetKeyTimes((times==null?null:(Autodesk.Max.ITab<int>)((times as IImplementable).Implementation)), (range==null?null:(Autodesk.Max.IInterval)((range as IImplementable).Implementation)), flags);
+			return Impl.GetKeyTimes((times==null?null:(Autodesk.Max.ITab<int>)(times.Implementation)), (range==null?null:(Autodesk.Max.IInterval)(range.Implementation)), flags);
 		}
 		/// <summary>
 		/// sel is unwrapped the same way, so selection bits are written into the BitArray behind
@@ -484,7 +484,7 @@ namespace Autodesk.Max.Remoting
 		
 		int GetKeySelState_ImplAnimatable(Autodesk.Max.IBitArray sel, Autodesk.Max.IInterval range, uint flags)
 		{
-			return (Impl).GetKeySelState((sel==null?null:(Autodesk.Max.IBitArray)((sel as IImplementable).Implementation)), (range==null?null:(Autodesk.Max.IInterval)((range as IImplementable).Implementation)), flags);
+			return Impl.GetKeySelState((sel==null?null:(Autodesk.Max.IBitArray)(sel.Implementation)), (range==null?null:(Autodesk.Max.IInterval)(range.Implementation)), flags);
 		}
 		void Autodesk.Max.IAnimatable.OpenTreeEntry(int type, uint tv)
 		{
@@ -596,7 +596,7 @@ namespace Autodesk.Max.Remoting
 		
 		bool AssignController_ImplAnimatable(Autodesk.Max.IAnimatable control, int subAnim)
 		{
-			return (Impl).AssignController((control==null?null:(Autodesk.Max.IAnimatable)((control as IImplementable).Implementation)), subAnim);
+			return Impl.AssignController((control==null?null:(Autodesk.Max.IAnimatable)(control.Implementation)), subAnim);
 		}
 		bool Autodesk.Max.IAnimatable.CanAssignController(int subAnim)
 		{
@@ -635,7 +635,7 @@ namespace Autodesk.Max.Remoting
 		
 		int EnumAnimTree_ImplAnimatable(Autodesk.Max.IAnimEnum animEnum, Autodesk.Max.IAnimatable client, int subNum)
 		{
-			return (Impl).EnumAnimTree((animEnum==null?null:(Autodesk.Max.IAnimEnum)((animEnum as IImplementable).Implementation)), (client==null?null:(Autodesk.Max.IAnimatable)((client as IImplementable).Implementation)), subNum);
+			return Impl.EnumAnimTree((animEnum==null?null:(Autodesk.Max.IAnimEnum)(animEnum.Implementation)), (client==null?null:(Autodesk.Max.IAnimatable)(client.Implementation)), subNum);
 		}
 		/// <summary>
 		/// The callback is unwrapped and invoked by the node on the owning thread, so the callback
@@ -655,7 +655,7 @@ namespace Autodesk.Max.Remoting
 
 		void EnumAuxFiles_ImplAnimatable(Autodesk.Max.IAssetEnumCallback assetEnum, uint flags)
 		{
-			(Impl).EnumAuxFiles((assetEnum==null?null:(Autodesk.Max.IAssetEnumCallback)((assetEnum as IImplementable).Implementation)), flags);
+			Impl.EnumAuxFiles((assetEnum==null?null:(Autodesk.Max.IAssetEnumCallback)(assetEnum.Implementation)), flags);
 		}
 		/// <summary>
 		/// RenderBegin and RenderEnd are marshalled separately, so a caller pairing them gets both
@@ -718,7 +718,7 @@ namespace Autodesk.Max.Remoting
 
 		void EditTimeRange_ImplAnimatable(Autodesk.Max.IInterval range, uint flags)
 		{
-			(Impl).EditTimeRange((range==null?null:(Autodesk.Max.IInterval)((range as IImplementable).Implementation)), flags);
+			Impl.EditTimeRange((range==null?null:(Autodesk.Max.IInterval)(range.Implementation)), flags);
 		}
 		/// <summary>
 		/// iv is unwrapped like other interval arguments. The time operations below follow the same
@@ -738,7 +738,7 @@ namespace Autodesk.Max.Remoting
 
 		void DeleteTime_ImplAnimatable(Autodesk.Max.IInterval iv, uint flags)
 		{
-			(Impl).DeleteTime((iv==null?null:(Autodesk.Max.IInterval)((iv as IImplementable).Implementation)), flags);
+			Impl.DeleteTime((iv==null?null:(Autodesk.Max.IInterval)(iv.Implementation)), flags);
 		}
 		void Autodesk.Max.IAnimatable.ReverseTime(Autodesk.Max.IInterval iv, uint flags)
 		{
@@ -754,7 +754,7 @@ namespace Autodesk.Max.Remoting
 
 		void ReverseTime_ImplAnimatable(Autodesk.Max.IInterval iv, uint flags)
 		{
-			(Impl).ReverseTime((iv==null?null:(Autodesk.Max.IInterval)((iv as IImplementable).Implementation)), flags);
+			Impl.ReverseTime((iv==null?null:(Autodesk.Max.IInterval)(iv.Implementation)), flags);
 		}
 		/// <summary>
 		/// The scale factor s is forwarded as given. Zero or negative values are left to the node.
@@ -773,7 +773,7 @@ namespace Autodesk.Max.Remoting
 
 		void ScaleTime_ImplAnimatable(Autodesk.Max.IInterval iv, float s)
 		{
-			(Impl).ScaleTime((iv==null?null:(Autodesk.Max.IInterval)((iv as IImplementable).Implementation)), s);
+			Impl.ScaleTime((iv==null?null:(Autodesk.Max.IInterval)(iv.Implementation)), s);
 		}
 		/// <summary>
 		/// Both arguments are plain ints and are forwarded without validation.
@@ -825,7 +825,7 @@ namespace Autodesk.Max.Remoting
 
 		void MapKeys_ImplAnimatable(Autodesk.Max.ITimeMap map, uint flags)
 		{
-			(Impl).MapKeys((map==null?null:(Autodesk.Max.ITimeMap)((map as IImplementable).Implementation)), flags);
+			Impl.MapKeys((map==null?null:(Autodesk.Max.ITimeMap)(map.Implementation)), flags);
 		}
 		void Autodesk.Max.IAnimatable.DeleteKeys(uint flags)
 		{
@@ -880,7 +880,7 @@ namespace Autodesk.Max.Remoting
 
 		void SelectKeys_ImplAnimatable(Autodesk.Max.ITab<Autodesk.Max.ITrackHitRecord> sel, uint flags)
 		{
-			(Impl).SelectKeys((sel==null?null:(Autodesk.Max.ITab<Autodesk.Max.ITrackHitRecord>)((sel as IImplementable).Implementation)), flags);
+			Impl.SelectKeys((sel==null?null:(Autodesk.Max.ITab<Autodesk.Max.ITrackHitRecord>)(sel.Implementation)), flags);
 		}
 		/// <summary>
 		/// Same unwrap rule as SelectKeys; subNum is passed through unchanged.
@@ -899,7 +899,7 @@ namespace Autodesk.Max.Remoting
 
 		void SelectSubKeys_ImplAnimatable(int subNum, Autodesk.Max.ITab<Autodesk.Max.ITrackHitRecord> sel, uint flags)
 		{
-			(Impl).SelectSubKeys(subNum, (sel==null?null:(Autodesk.Max.ITab<Autodesk.Max.ITrackHitRecord>)((sel as IImplementable).Implementation)), flags);
+			Impl.SelectSubKeys(subNum, (sel==null?null:(Autodesk.Max.ITab<Autodesk.Max.ITrackHitRecord>)(sel.Implementation)), flags);
 		}
 		void Autodesk.Max.IAnimatable.SelectSubCurve(int subNum, bool sel)
 		{

@@ -263,7 +263,7 @@ namespace Autodesk.Max.Remoting
 			// the native side needs its own objects, not RAssetUser wrappers; a null file is
 			// passed through as null, but a non-null argument that is not IImplementable makes the
 			// "as" cast yield null and the dereference throw.
-			Impl.SetXRefFile(i, file != null ? (IAssetUser)(file as IImplementable).Implementation : null, reload);
+			Impl.SetXRefFile(i, file != null ? (IAssetUser)file.Implementation : null, reload);
 		}
 		public int XRefFileCount
 		{
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool AddNewXRefFile_ImplINode(IAssetUser file, bool loadNow, bool hideInManagerUI)
 		{
-			return Impl.AddNewXRefFile(file != null ? (IAssetUser)(file as IImplementable).Implementation : null, loadNow, hideInManagerUI);
+			return Impl.AddNewXRefFile(file != null ? (IAssetUser)file.Implementation : null, loadNow, hideInManagerUI);
 		}
 		public bool DeleteXRefFile(int i)
 		{
@@ -390,7 +390,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The parent proxy is unwrapped to its native node before the call; passing null keeps
 			// null, which the native call receives as is.
-			Impl.SetXRefParent(i, par != null ? (IINode)(par as IImplementable).Implementation : null, autoOffset);
+			Impl.SetXRefParent(i, par != null ? (IINode)par.Implementation : null, autoOffset);
 		}
 		public bool FindUnresolvedXRefs(ITab<IntPtr> fnames)
 		{
@@ -402,7 +402,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The tab proxy is unwrapped so the native call fills the caller's underlying tab;
 			// results are read back through the same fnames proxy.
-			return Impl.FindUnresolvedXRefs(fnames != null ? (ITab<IntPtr>)(fnames as IImplementable).Implementation : null);
+			return Impl.FindUnresolvedXRefs(fnames != null ? (ITab<IntPtr>)fnames.Implementation : null);
 		}
 		public void AttemptToResolveUnresolvedXRefs()
 		{
@@ -660,7 +660,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IMatrix3 GetStretchTM_ImplINode(int t, IInterval valid)
 		{
-			return Impl.GetStretchTM(t, valid != null ? (IInterval)(valid as IImplementable).Implementation : null);
+			return Impl.GetStretchTM(t, valid != null ? (IInterval)valid.Implementation : null);
 		}
 		public bool WasLoadedByLastMerge
 		{
@@ -807,7 +807,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private RefResult AutoDelete_ImplReferenceTarget()
 		{
-			return (Impl as IReferenceTarget).AutoDelete();
+			return Impl.AutoDelete();
 		}
 		RefResult IReferenceTarget.MaybeAutoDelete()
 		{
@@ -817,7 +817,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private RefResult MaybeAutoDelete_ImplReferenceTarget()
 		{
-			return (Impl as IReferenceTarget).MaybeAutoDelete();
+			return Impl.MaybeAutoDelete();
 		}
 		RefResult IReferenceTarget.TestForLoop(IInterval refInterval, IReferenceMaker hmaker)
 		{
@@ -829,7 +829,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both arguments are unwrapped independently, and either may be null without affecting
 			// the other.
-			return (Impl as IReferenceTarget).TestForLoop(refInterval != null ? (IInterval)(refInterval as IImplementable).Implementation : null, hmaker != null ? (IReferenceMaker)(hmaker as IImplementable).Implementation : null);
+			return Impl.TestForLoop(refInterval != null ? (IInterval)refInterval.Implementation : null, hmaker != null ? (IReferenceMaker)hmaker.Implementation : null);
 		}
 		bool IReferenceTarget.Dependents
 		{
@@ -842,7 +842,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool Dependents_ImplReferenceTarget()
 		{
-			return (Impl as IReferenceTarget).Dependents;
+			return Impl.Dependents;
 		}
 		bool IReferenceTarget.RealDependents
 		{
@@ -855,7 +855,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool RealDependents_ImplReferenceTarget()
 		{
-			return (Impl as IReferenceTarget).RealDependents;
+			return Impl.RealDependents;
 		}
 		/// <summary>
 		/// BeginDependencyTest and EndDependencyTest are separate calls that may each be marshalled
@@ -872,7 +872,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void BeginDependencyTest_ImplReferenceTarget()
 		{
-			(Impl as IReferenceTarget).BeginDependencyTest();
+			Impl.BeginDependencyTest();
 		}
 		bool IReferenceTarget.EndDependencyTest
 		{
@@ -885,7 +885,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool EndDependencyTest_ImplReferenceTarget()
 		{
-			return (Impl as IReferenceTarget).EndDependencyTest;
+			return Impl.EndDependencyTest;
 		}
 		void IReferenceTarget.RefAdded(IReferenceMaker rm)
 		{
@@ -898,7 +898,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void RefAdded_ImplReferenceTarget(IReferenceMaker rm)
 		{
-			(Impl as IReferenceTarget).RefAdded(rm != null ? (IReferenceMaker)(rm as IImplementable).Implementation : null);
+			Impl.RefAdded(rm != null ? (IReferenceMaker)rm.Implementation : null);
 		}
 		void IReferenceTarget.RefAddedUndoRedo(IReferenceMaker rm)
 		{
@@ -911,7 +911,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void RefAddedUndoRedo_ImplReferenceTarget(IReferenceMaker rm)
 		{
-			(Impl as IReferenceTarget).RefAddedUndoRedo(rm != null ? (IReferenceMaker)(rm as IImplementable).Implementation : null);
+			Impl.RefAddedUndoRedo(rm != null ? (IReferenceMaker)rm.Implementation : null);
 		}
 		void IReferenceTarget.RefDeleted()
 		{
@@ -924,7 +924,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void RefDeleted_ImplReferenceTarget()
 		{
-			(Impl as IReferenceTarget).RefDeleted();
+			Impl.RefDeleted();
 		}
 		void IReferenceTarget.RefDeletedUndoRedo()
 		{
@@ -937,7 +937,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void RefDeletedUndoRedo_ImplReferenceTarget()
 		{
-			(Impl as IReferenceTarget).RefDeletedUndoRedo();
+			Impl.RefDeletedUndoRedo();
 		}
 		#endregion
 	}

@@ -486,7 +486,7 @@ namespace Autodesk.Max.Remoting
             // A wrapper argument is unwrapped to its underlying node before it reaches Impl, and
             // null is passed on as null. A non-null from must implement IImplementable; otherwise
             // the as-cast yields null and reading Implementation throws NullReferenceException.
-            Impl.CopyProperties(from != null ? (Autodesk.Max.IINode)(from as IImplementable).Implementation : null);
+            Impl.CopyProperties(from != null ? (Autodesk.Max.IINode)from.Implementation : null);
         }
 
 
@@ -593,7 +593,7 @@ namespace Autodesk.Max.Remoting
                     // returned as null rather than wrapped.
                     var ret = Target_ImplINode();
                     if (ret == null)
-                        return (IINode)null;
+                        return null;
                     // Every read builds a fresh wrapper, so two reads of Target give different
                     // object references even for the same underlying node. Compare the results by
                     // content, not with ==.
@@ -605,7 +605,7 @@ namespace Autodesk.Max.Remoting
                     // RINode wrapper is built afterwards on the calling thread.
                     var ret = (IINode)Invoke(new TargetHandler(Target_ImplINode));
                     if (ret == null)
-                        return (IINode)null;
+                        return null;
                     return new RINode(ret, __Sync);
                 }
             }
@@ -630,14 +630,14 @@ namespace Autodesk.Max.Remoting
                 {
                     var ret = LookatNode_ImplINode();
                     if (ret == null)
-                        return (IINode)null;
+                        return null;
                     return new RINode(ret, __Sync);
                 }
                 else
                 {
                     var ret = (IINode)Invoke(new LookatNodeHandler(LookatNode_ImplINode));
                     if (ret == null)
-                        return (IINode)null;
+                        return null;
                     return new RINode(ret, __Sync);
                 }
             }
@@ -662,7 +662,7 @@ namespace Autodesk.Max.Remoting
             {
                 var ret = GetParentTM_ImplINode(t);
                 if (ret == null)
-                    return (IMatrix3)null;
+                    return null;
                 return new RMatrix3(ret, __Sync);
             }
             else
@@ -670,7 +670,7 @@ namespace Autodesk.Max.Remoting
                 // t is boxed into Invoke as the single argument of GetParentTMHandler.
                 var ret = (IMatrix3)Invoke(new GetParentTMHandler(GetParentTM_ImplINode), t);
                 if (ret == null)
-                    return (IMatrix3)null;
+                    return null;
                 return new RMatrix3(ret, __Sync);
             }
         }
@@ -714,7 +714,7 @@ namespace Autodesk.Max.Remoting
         {
             // A non-null m must implement IImplementable; otherwise the as-cast yields null and
             // reading Implementation throws NullReferenceException.
-            return Impl.GetTargetTM(t, m != null ? (Autodesk.Max.IMatrix3)(m as IImplementable).Implementation : null);
+            return Impl.GetTargetTM(t, m != null ? (Autodesk.Max.IMatrix3)m.Implementation : null);
         }
 
 
@@ -763,7 +763,7 @@ namespace Autodesk.Max.Remoting
             // Assigning a wrapper passes its underlying object to Impl, and null is passed on as
             // null. Any other IObject must implement IImplementable or this line throws
             // NullReferenceException.
-            Impl.ObjectRef = o != null ? (Autodesk.Max.IObject)(o as IImplementable).Implementation : null;
+            Impl.ObjectRef = o != null ? (Autodesk.Max.IObject)o.Implementation : null;
         }
 
 
@@ -840,7 +840,7 @@ namespace Autodesk.Max.Remoting
         {
             // The bool from Impl is returned unchanged. A non-null m3cont must implement
             // IImplementable or the unwrap throws NullReferenceException.
-            return Impl.SetTMController(m3cont != null ? (Autodesk.Max.IControl)(m3cont as IImplementable).Implementation : null);
+            return Impl.SetTMController(m3cont != null ? (Autodesk.Max.IControl)m3cont.Implementation : null);
         }
 
 
@@ -878,7 +878,7 @@ namespace Autodesk.Max.Remoting
         private void VisController_ImplINode(IControl cont)
         {
             // Setting null passes null to Impl. A non-null cont must implement IImplementable.
-            Impl.VisController = cont != null ? (Autodesk.Max.IControl)(cont as IImplementable).Implementation : null;
+            Impl.VisController = cont != null ? (Autodesk.Max.IControl)cont.Implementation : null;
         }
 
 
@@ -909,7 +909,7 @@ namespace Autodesk.Max.Remoting
         {
             // valid receives the time range for which the returned visibility holds. Keep the
             // wrapper you pass in if you need that range afterwards.
-            return Impl.GetVisibility(t, valid != null ? (Autodesk.Max.IInterval)(valid as IImplementable).Implementation : null);
+            return Impl.GetVisibility(t, valid != null ? (Autodesk.Max.IInterval)valid.Implementation : null);
         }
 
 
@@ -948,7 +948,7 @@ namespace Autodesk.Max.Remoting
             // view and valid are unwrapped independently, and each may be null on its own. A
             // non-null argument must implement IImplementable, otherwise the as-cast yields null
             // and reading Implementation throws NullReferenceException.
-            return Impl.GetVisibility(t, view != null ? (Autodesk.Max.IView)(view as IImplementable).Implementation : null, valid != null ? (Autodesk.Max.IInterval)(valid as IImplementable).Implementation : null);
+            return Impl.GetVisibility(t, view != null ? (Autodesk.Max.IView)view.Implementation : null, valid != null ? (Autodesk.Max.IInterval)valid.Implementation : null);
         }
 
 
@@ -1013,7 +1013,7 @@ namespace Autodesk.Max.Remoting
         private float GetLocalVisibility_ImplINode(int t, IInterval valid)
         {
             // Same unwrap as GetVisibility: a non-null valid must implement IImplementable.
-            return Impl.GetLocalVisibility(t, valid != null ? (Autodesk.Max.IInterval)(valid as IImplementable).Implementation : null);
+            return Impl.GetLocalVisibility(t, valid != null ? (Autodesk.Max.IInterval)valid.Implementation : null);
         }
 
 
@@ -1097,7 +1097,7 @@ namespace Autodesk.Max.Remoting
         {
             // A non-null matl must implement IImplementable; null is passed on and reaches Impl as
             // no material.
-            Impl.Mtl = matl != null ? (Autodesk.Max.IMtl)(matl as IImplementable).Implementation : null;
+            Impl.Mtl = matl != null ? (Autodesk.Max.IMtl)matl.Implementation : null;
         }
 
 
@@ -1112,7 +1112,7 @@ namespace Autodesk.Max.Remoting
                 {
                     var ret = Mtls_ImplINode();
                     if (ret == null)
-                        return (IMaterial)null;
+                        return null;
                     // The result is wrapped in RMaterial, an IMaterial. This is a different type
                     // from the IMtl that the Mtl property returns, so the two cannot be used in
                     // place of each other.
@@ -1122,7 +1122,7 @@ namespace Autodesk.Max.Remoting
                 {
                     var ret = (IMaterial)Invoke(new MtlsHandler(Mtls_ImplINode));
                     if (ret == null)
-                        return (IMaterial)null;
+                        return null;
                     return new RMaterial(ret, __Sync);
                 }
             }
@@ -1190,14 +1190,14 @@ namespace Autodesk.Max.Remoting
                     // offset, assign the property so the setter passes a Point3 to Impl.
                     var ret = ObjOffsetPos_ImplINode();
                     if (ret == null)
-                        return (IPoint3)null;
+                        return null;
                     return new RPoint3(ret, __Sync);
                 }
                 else
                 {
                     var ret = (IPoint3)Invoke(new ObjOffsetPosHandler(ObjOffsetPos_ImplINode));
                     if (ret == null)
-                        return (IPoint3)null;
+                        return null;
                     return new RPoint3(ret, __Sync);
                 }
             }
@@ -1228,7 +1228,7 @@ namespace Autodesk.Max.Remoting
         {
             // A non-null p must implement IImplementable or the unwrap throws
             // NullReferenceException.
-            Impl.ObjOffsetPos = p != null ? (Autodesk.Max.IPoint3)(p as IImplementable).Implementation : null;
+            Impl.ObjOffsetPos = p != null ? (Autodesk.Max.IPoint3)p.Implementation : null;
         }
 
 
@@ -1249,7 +1249,7 @@ namespace Autodesk.Max.Remoting
                 {
                     var ret = ObjOffsetRot_ImplINode();
                     if (ret == null)
-                        return (IQuat)null;
+                        return null;
                     // Wrapped in a new RQuat sharing __Sync, with the same per-read wrapper rule
                     // as ObjOffsetPos.
                     return new RQuat(ret, __Sync);
@@ -1258,7 +1258,7 @@ namespace Autodesk.Max.Remoting
                 {
                     var ret = (IQuat)Invoke(new ObjOffsetRotHandler(ObjOffsetRot_ImplINode));
                     if (ret == null)
-                        return (IQuat)null;
+                        return null;
                     return new RQuat(ret, __Sync);
                 }
             }
@@ -1284,7 +1284,7 @@ namespace Autodesk.Max.Remoting
         // implements IINode::ObjOffsetRot(Quat& q)
         private void ObjOffsetRot_ImplINode(IQuat q)
         {
-            Impl.ObjOffsetRot = q != null ? (Autodesk.Max.IQuat)(q as IImplementable).Implementation : null;
+            Impl.ObjOffsetRot = q != null ? (Autodesk.Max.IQuat)q.Implementation : null;
         }
 
 
@@ -1305,7 +1305,7 @@ namespace Autodesk.Max.Remoting
                 {
                     var ret = ObjOffsetScale_ImplINode();
                     if (ret == null)
-                        return (IScaleValue)null;
+                        return null;
                     // Wrapped in a new RScaleValue sharing __Sync, with the same per-read wrapper
                     // rule as ObjOffsetPos.
                     return new RScaleValue(ret, __Sync);
@@ -1314,7 +1314,7 @@ namespace Autodesk.Max.Remoting
                 {
                     var ret = (IScaleValue)Invoke(new ObjOffsetScaleHandler(ObjOffsetScale_ImplINode));
                     if (ret == null)
-                        return (IScaleValue)null;
+                        return null;
                     return new RScaleValue(ret, __Sync);
                 }
             }
@@ -1340,7 +1340,7 @@ namespace Autodesk.Max.Remoting
         // implements IINode::ObjOffsetScale(ScaleValue& sv)
         private void ObjOffsetScale_ImplINode(IScaleValue sv)
         {
-            Impl.ObjOffsetScale = sv != null ? (Autodesk.Max.IScaleValue)(sv as IImplementable).Implementation : null;
+            Impl.ObjOffsetScale = sv != null ? (Autodesk.Max.IScaleValue)sv.Implementation : null;
         }
 
 
@@ -1650,7 +1650,7 @@ namespace Autodesk.Max.Remoting
                 {
                     var ret = RenderData_ImplINode();
                     if (ret == null)
-                        return (IRenderData)null;
+                        return null;
                     // Each read builds a new RRenderData sharing __Sync. A null result means there
                     // is no render-time data, and it is returned as null.
                     return new RRenderData(ret, __Sync);
@@ -1659,7 +1659,7 @@ namespace Autodesk.Max.Remoting
                 {
                     var ret = (IRenderData)Invoke(new RenderDataHandler(RenderData_ImplINode));
                     if (ret == null)
-                        return (IRenderData)null;
+                        return null;
                     return new RRenderData(ret, __Sync);
                 }
             }
@@ -1687,7 +1687,7 @@ namespace Autodesk.Max.Remoting
         {
             // A non-null rd must implement IImplementable or the unwrap throws
             // NullReferenceException. Null clears the render-time data as far as Impl treats null.
-            Impl.RenderData = rd != null ? (Autodesk.Max.IRenderData)(rd as IImplementable).Implementation : null;
+            Impl.RenderData = rd != null ? (Autodesk.Max.IRenderData)rd.Implementation : null;
         }
 
 

@@ -186,7 +186,7 @@ namespace Autodesk.Max.Remoting {
       // null interval is passed as null. A non-null argument that does not derive from
       // ImplementableObject throws InvalidCastException here, on the owning thread, and Invoke
       // then propagates the exception to the caller.
-      return Impl.GetNodeTM(t, valid== null ? null : (Autodesk.Max.IInterval)((ImplementableObject)valid).Implementation);
+      return Impl.GetNodeTM(t, valid== null ? null : (Autodesk.Max.IInterval)valid.Implementation);
     }
 
 
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting {
     private void SetNodeTM_ImplINode(int t, IMatrix3 tm) {
       // The caller's matrix is expected to be a wrapper. It is unwrapped on the owning thread,
       // just before the node reads it.
-      Impl.SetNodeTM(t, tm== null ? null : (Autodesk.Max.IMatrix3)((ImplementableObject)tm).Implementation);
+      Impl.SetNodeTM(t, tm== null ? null : (Autodesk.Max.IMatrix3)tm.Implementation);
     }
 
 
@@ -225,7 +225,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private IMatrix3 GetObjectTM_ImplINode(int time, IInterval valid) {
-      return Impl.GetObjectTM(time, valid== null ? null : (Autodesk.Max.IInterval)((ImplementableObject)valid).Implementation);
+      return Impl.GetObjectTM(time, valid== null ? null : (Autodesk.Max.IInterval)valid.Implementation);
     }
 
 
@@ -247,7 +247,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private IMatrix3 GetObjTMBeforeWSM_ImplINode(int time, IInterval valid) {
-      return Impl.GetObjTMBeforeWSM(time, valid== null ? null : (Autodesk.Max.IInterval)((ImplementableObject)valid).Implementation);
+      return Impl.GetObjTMBeforeWSM(time, valid== null ? null : (Autodesk.Max.IInterval)valid.Implementation);
     }
 
 
@@ -269,7 +269,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private IMatrix3 GetObjTMAfterWSM_ImplINode(int time, IInterval valid) {
-      return Impl.GetObjTMAfterWSM(time, valid== null ? null : (Autodesk.Max.IInterval)((ImplementableObject)valid).Implementation);
+      return Impl.GetObjTMAfterWSM(time, valid== null ? null : (Autodesk.Max.IInterval)valid.Implementation);
     }
 
 
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Remoting {
 
     private void Move_ImplINode(int t, IMatrix3 tmAxis, IPoint3 val, bool localOrigin, bool affectKids, int pivMode, bool ignoreLocks) {
       // tmAxis and val are each unwrapped separately, so either one may be null on its own.
-      Impl.Move(t, tmAxis== null ? null : (Autodesk.Max.IMatrix3)((ImplementableObject)tmAxis).Implementation, val== null ? null : (Autodesk.Max.IPoint3)((ImplementableObject)val).Implementation, localOrigin, affectKids, pivMode, ignoreLocks);
+      Impl.Move(t, tmAxis== null ? null : (Autodesk.Max.IMatrix3)tmAxis.Implementation, val== null ? null : (Autodesk.Max.IPoint3)val.Implementation, localOrigin, affectKids, pivMode, ignoreLocks);
     }
 
 
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private void Rotate_ImplINode(int t, IMatrix3 tmAxis, IAngAxis val, bool localOrigin, bool affectKids, int pivMode, bool ignoreLocks) {
-      Impl.Rotate(t, tmAxis== null ? null : (Autodesk.Max.IMatrix3)((ImplementableObject)tmAxis).Implementation, val== null ? null : (Autodesk.Max.IAngAxis)((ImplementableObject)val).Implementation, localOrigin, affectKids, pivMode, ignoreLocks);
+      Impl.Rotate(t, tmAxis== null ? null : (Autodesk.Max.IMatrix3)tmAxis.Implementation, val== null ? null : (Autodesk.Max.IAngAxis)val.Implementation, localOrigin, affectKids, pivMode, ignoreLocks);
     }
 
 
@@ -357,7 +357,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private void Rotate_ImplINode(int t, IMatrix3 tmAxis, IQuat val, bool localOrigin, bool affectKids, int pivMode, bool ignoreLocks) {
-      Impl.Rotate(t, tmAxis== null ? null : (Autodesk.Max.IMatrix3)((ImplementableObject)tmAxis).Implementation, val== null ? null : (Autodesk.Max.IQuat)((ImplementableObject)val).Implementation, localOrigin, affectKids, pivMode, ignoreLocks);
+      Impl.Rotate(t, tmAxis== null ? null : (Autodesk.Max.IMatrix3)tmAxis.Implementation, val== null ? null : (Autodesk.Max.IQuat)val.Implementation, localOrigin, affectKids, pivMode, ignoreLocks);
     }
 
 
@@ -372,7 +372,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private void Scale_ImplINode(int t, IMatrix3 tmAxis, IPoint3 val, bool localOrigin, bool affectKids, int pivMode, bool ignoreLocks) {
-      Impl.Scale(t, tmAxis== null ? null : (Autodesk.Max.IMatrix3)((ImplementableObject)tmAxis).Implementation, val== null ? null : (Autodesk.Max.IPoint3)((ImplementableObject)val).Implementation, localOrigin, affectKids, pivMode, ignoreLocks);
+      Impl.Scale(t, tmAxis== null ? null : (Autodesk.Max.IMatrix3)tmAxis.Implementation, val== null ? null : (Autodesk.Max.IPoint3)val.Implementation, localOrigin, affectKids, pivMode, ignoreLocks);
     }
 
 
@@ -490,7 +490,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private void AttachChild_ImplINode(IINode node, bool keepTM) {
-      Impl.AttachChild(node== null ? null : (Autodesk.Max.IINode)((ImplementableObject)node).Implementation, keepTM);
+      Impl.AttachChild(node== null ? null : (Autodesk.Max.IINode)node.Implementation, keepTM);
     }
 
 
@@ -1164,7 +1164,7 @@ namespace Autodesk.Max.Remoting {
     private void ImageBlurMultController_ImplINode(IControl cont) {
       // The setter unwraps the controller in the same way as the other arguments. A null
       // controller is passed to the node as null.
-      Impl.ImageBlurMultController = cont== null ? null : (Autodesk.Max.IControl)((ImplementableObject)cont).Implementation;
+      Impl.ImageBlurMultController = cont== null ? null : (Autodesk.Max.IControl)cont.Implementation;
     }
 
 
@@ -1224,7 +1224,7 @@ namespace Autodesk.Max.Remoting {
     private void MotBlurOnOffController_ImplINode(IControl cont) {
       // The controller must be a remoting wrapper or null. Any other IControl fails at the
       // ImplementableObject cast on the owning thread.
-      Impl.MotBlurOnOffController = cont== null ? null : (Autodesk.Max.IControl)((ImplementableObject)cont).Implementation;
+      Impl.MotBlurOnOffController = cont== null ? null : (Autodesk.Max.IControl)cont.Implementation;
     }
 
 

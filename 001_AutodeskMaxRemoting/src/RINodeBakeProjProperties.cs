@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
             // Implementation before being stored; a value that does not implement it makes the
             // "as" cast yield null and the member access throws. Null is passed straight through
             // to clear the setting.
-            Impl.ProjMod = (refTarg == null) ? null : (IReferenceTarget)(refTarg as IImplementable).Implementation;
+            Impl.ProjMod = (refTarg == null) ? null : (IReferenceTarget)refTarg.Implementation;
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace Autodesk.Max.Remoting
         {
             // The incoming colour is unwrapped to its Implementation, so it must be a proxy that
             // implements IImplementable; null clears the colour without unwrapping.
-            Impl.RayMissColor = (c == null) ? null : (IColor)(c as IImplementable).Implementation;
+            Impl.RayMissColor = (c == null) ? null : (IColor)c.Implementation;
         }
 
         /// <summary>

@@ -464,7 +464,7 @@ namespace Autodesk.Max.Remoting
             // argument that does not implement IImplementable makes the `as` yield null, which
             // throws NullReferenceException on .Implementation. A null argument is passed through
             // as null.
-            return this.Impl.AddBakeElement(((pEle != null) ? ((Autodesk.Max.IMaxBakeElement)(((pEle as IImplementable)).Implementation)) : null));
+            return this.Impl.AddBakeElement(((pEle != null) ? ((Autodesk.Max.IMaxBakeElement)(pEle.Implementation)) : null));
         }
 
 
@@ -489,7 +489,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwraps the same way as in AddBakeElement, so the element must be a wrapper that
             // implements IImplementable, or null.
-            return this.Impl.RemoveBakeElement(((pEle != null) ? ((Autodesk.Max.IMaxBakeElement)(((pEle as IImplementable)).Implementation)) : null));
+            return this.Impl.RemoveBakeElement(((pEle != null) ? ((Autodesk.Max.IMaxBakeElement)(pEle.Implementation)) : null));
         }
 
 
@@ -704,7 +704,7 @@ namespace Autodesk.Max.Remoting
         {
             // The setter needs a wrapped IFBox2 so it can reach the native box. A null region is
             // passed through as null.
-            this.Impl.ActiveRegion = ((region != null) ? ((Autodesk.Max.IFBox2)(((region as IImplementable)).Implementation)) : null);
+            this.Impl.ActiveRegion = ((region != null) ? ((Autodesk.Max.IFBox2)(region.Implementation)) : null);
         }
     }
 }

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         {
             // The callback has to implement IImplementable, or .Implementation throws. A null
             // callback is forwarded as null.
-            this.Impl.RegisterNodeDisplayCallback(((cb != null) ? ((Autodesk.Max.INodeDisplayCallback)(((cb as IImplementable)).Implementation)) : null));
+            this.Impl.RegisterNodeDisplayCallback(((cb != null) ? ((Autodesk.Max.INodeDisplayCallback)(cb.Implementation)) : null));
         }
 
 
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unregistering passes the unwrapped native callback, so the native side matches it
             // against the object that was registered, not against the wrapper.
-            this.Impl.UnRegisterNodeDisplayCallback(((cb != null) ? ((Autodesk.Max.INodeDisplayCallback)(((cb as IImplementable)).Implementation)) : null));
+            this.Impl.UnRegisterNodeDisplayCallback(((cb != null) ? ((Autodesk.Max.INodeDisplayCallback)(cb.Implementation)) : null));
         }
 
 
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwraps the hook the same way as registration does. The bool result comes from the
             // native call.
-            return this.Impl.SetNodeCallback(((hook != null) ? ((Autodesk.Max.INodeDisplayCallback)(((hook as IImplementable)).Implementation)) : null));
+            return this.Impl.SetNodeCallback(((hook != null) ? ((Autodesk.Max.INodeDisplayCallback)(hook.Implementation)) : null));
         }
 
 

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 			 // null and reading Implementation throws. Null passes through as null. The cast to
 			 // object makes the null test a plain reference comparison, so no overloaded equality
 			 // operator on the table type can change it.
-			 Impl.Added((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.Added(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void DeletedHandler(ITab<nuint> nodes);
 		public void Deleted(ITab<nuint> nodes)
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void Deleted_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.Deleted((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.Deleted(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void LinkChangedHandler(ITab<nuint> nodes);
 		public void LinkChanged(ITab<nuint> nodes)
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void LinkChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.LinkChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.LinkChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void LayerChangedHandler(ITab<nuint> nodes);
 		public void LayerChanged(ITab<nuint> nodes)
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void LayerChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.LayerChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.LayerChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void GroupChangedHandler(ITab<nuint> nodes);
 		public void GroupChanged(ITab<nuint> nodes)
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void GroupChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.GroupChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.GroupChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void HierarchyOtherEventHandler(ITab<nuint> nodes);
 		public void HierarchyOtherEvent(ITab<nuint> nodes)
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void HierarchyOtherEvent_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.HierarchyOtherEvent((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.HierarchyOtherEvent(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void ModelStructuredHandler(ITab<nuint> nodes);
 		public void ModelStructured(ITab<nuint> nodes)
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ModelStructured_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.ModelStructured((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.ModelStructured(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void GeometryChangedHandler(ITab<nuint> nodes);
 		public void GeometryChanged(ITab<nuint> nodes)
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void GeometryChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.GeometryChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.GeometryChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void TopologyChangedHandler(ITab<nuint> nodes);
 		public void TopologyChanged(ITab<nuint> nodes)
@@ -192,7 +192,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void TopologyChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.TopologyChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.TopologyChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void MappingChangedHandler(ITab<nuint> nodes);
 		public void MappingChanged(ITab<nuint> nodes)
@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void MappingChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.MappingChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.MappingChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void ExtentionChannelChangedHandler(ITab<nuint> nodes);
 		/// <summary>
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ExtentionChannelChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.ExtentionChannelChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.ExtentionChannelChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void ModelOtherEventHandler(ITab<nuint> nodes);
 		public void ModelOtherEvent(ITab<nuint> nodes)
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ModelOtherEvent_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.ModelOtherEvent((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.ModelOtherEvent(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void MaterialStructuredHandler(ITab<nuint> nodes);
 		public void MaterialStructured(ITab<nuint> nodes)
@@ -260,7 +260,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void MaterialStructured_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.MaterialStructured((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.MaterialStructured(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void MaterialOtherEventHandler(ITab<nuint> nodes);
 		public void MaterialOtherEvent(ITab<nuint> nodes)
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void MaterialOtherEvent_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.MaterialOtherEvent((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.MaterialOtherEvent(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void ControllerStructuredHandler(ITab<nuint> nodes);
 		public void ControllerStructured(ITab<nuint> nodes)
@@ -292,7 +292,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ControllerStructured_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.ControllerStructured((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.ControllerStructured(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void ControllerOtherEventHandler(ITab<nuint> nodes);
 		public void ControllerOtherEvent(ITab<nuint> nodes)
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ControllerOtherEvent_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.ControllerOtherEvent((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.ControllerOtherEvent(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void NameChangedHandler(ITab<nuint> nodes);
 		public void NameChanged(ITab<nuint> nodes)
@@ -324,7 +324,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void NameChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.NameChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.NameChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void WireColorChangedHandler(ITab<nuint> nodes);
 		public void WireColorChanged(ITab<nuint> nodes)
@@ -340,7 +340,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void WireColorChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.WireColorChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.WireColorChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void RenderPropertiesChangedHandler(ITab<nuint> nodes);
 		public void RenderPropertiesChanged(ITab<nuint> nodes)
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void RenderPropertiesChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.RenderPropertiesChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.RenderPropertiesChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void DisplayPropertiesChangedHandler(ITab<nuint> nodes);
 		public void DisplayPropertiesChanged(ITab<nuint> nodes)
@@ -372,7 +372,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void DisplayPropertiesChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.DisplayPropertiesChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.DisplayPropertiesChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void UserPropertiesChangedHandler(ITab<nuint> nodes);
 		public void UserPropertiesChanged(ITab<nuint> nodes)
@@ -388,7 +388,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void UserPropertiesChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.UserPropertiesChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.UserPropertiesChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void PropertiesOtherEventHandler(ITab<nuint> nodes);
 		public void PropertiesOtherEvent(ITab<nuint> nodes)
@@ -404,7 +404,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void PropertiesOtherEvent_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.PropertiesOtherEvent((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.PropertiesOtherEvent(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void SubobjectSelectionChangedHandler(ITab<nuint> nodes);
 		public void SubobjectSelectionChanged(ITab<nuint> nodes)
@@ -420,7 +420,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SubobjectSelectionChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.SubobjectSelectionChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.SubobjectSelectionChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void SelectionChangedHandler(ITab<nuint> nodes);
 		public void SelectionChanged(ITab<nuint> nodes)
@@ -436,7 +436,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SelectionChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.SelectionChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.SelectionChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void HideChangedHandler(ITab<nuint> nodes);
 		public void HideChanged(ITab<nuint> nodes)
@@ -452,7 +452,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void HideChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.HideChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.HideChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void FreezeChangedHandler(ITab<nuint> nodes);
 		public void FreezeChanged(ITab<nuint> nodes)
@@ -468,7 +468,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void FreezeChanged_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.FreezeChanged((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.FreezeChanged(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void DisplayOtherEventHandler(ITab<nuint> nodes);
 		public void DisplayOtherEvent(ITab<nuint> nodes)
@@ -484,7 +484,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void DisplayOtherEvent_ImplINodeEventCallback(ITab<nuint> nodes)
 		{
-			 Impl.DisplayOtherEvent((object)nodes != null ? (ITab<nuint>)(object)(nodes as IImplementable).Implementation : null);
+			 Impl.DisplayOtherEvent(nodes != null ? (ITab<nuint>)nodes.Implementation : null);
 		}
 		private delegate void CallbackBeginHandler();
 		/// <summary>

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
       // A null source is passed through unchanged. A non-null source must implement
       // IImplementable, otherwise the "as" cast yields null and the member access throws
       // NullReferenceException.
-      Impl.CopyGIPropertiesFrom(source == null ? null : (IINodeGIProperties2)(source as IImplementable).Implementation);
+      Impl.CopyGIPropertiesFrom(source == null ? null : (IINodeGIProperties2)source.Implementation);
     }
     public bool GIUseAdaptiveSubdivision
     {

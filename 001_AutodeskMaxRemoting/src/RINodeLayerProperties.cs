@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
     {
       // A null argument is forwarded as null. A non-null argument that does not implement
       // IImplementable makes the "as" cast yield null and throws NullReferenceException.
-      Impl.SetLayer(param0 == null ? null : (IFPInterface)(param0 as IImplementable).Implementation);
+      Impl.SetLayer(param0 == null ? null : (IFPInterface)param0.Implementation);
     }
     public bool DisplayByLayer
     {

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
     {
       // Null is passed through as null. A non-null source must implement IImplementable, otherwise
       // dereferencing the null from the "as" cast throws.
-      Impl.CopyMentalRayPropertiesFrom(source == null ? null : (IINodeMentalRayProperties)(source as IImplementable).Implementation);
+      Impl.CopyMentalRayPropertiesFrom(source == null ? null : (IINodeMentalRayProperties)source.Implementation);
     }
     /// <summary>
     /// Exposed as a read-only property paired with an explicit setter method, keeping the shape of

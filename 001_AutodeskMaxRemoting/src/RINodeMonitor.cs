@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
     {
       // The node is unwrapped before being stored on the underlying monitor, so the underlying
       // monitor never holds a wrapper. A non-null value must implement IImplementable.
-      Impl.Node = theNode == null ? null : (IINode)(theNode as IImplementable).Implementation;
+      Impl.Node = theNode == null ? null : (IINode)theNode.Implementation;
     }
 
     private delegate IINode NodeHandler();

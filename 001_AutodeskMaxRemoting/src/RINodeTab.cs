@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         private int IndexOf_ImplINodeTab(Autodesk.Max.IINode node) {
             // A non-null node must implement IImplementable or this cast throws; a null node is
             // passed through as null.
-            return Impl.IndexOf((node != null) ? (Autodesk.Max.IINode)((IImplementable)node).Implementation : null);
+            return Impl.IndexOf((node != null) ? (Autodesk.Max.IINode)node.Implementation : null);
         }
 
         public bool Contains(Autodesk.Max.IINode node) {
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private bool Contains_ImplINodeTab(Autodesk.Max.IINode node) {
-            return Impl.Contains((node != null) ? (Autodesk.Max.IINode)((IImplementable)node).Implementation : null);
+            return Impl.Contains((node != null) ? (Autodesk.Max.IINode)node.Implementation : null);
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private int AppendNode_ImplINodeTab(Autodesk.Max.IINode node, bool allowDups, int allocExtra) {
-            return Impl.AppendNode((node != null) ? (Autodesk.Max.IINode)((IImplementable)node).Implementation : null, allowDups, allocExtra);
+            return Impl.AppendNode((node != null) ? (Autodesk.Max.IINode)node.Implementation : null, allowDups, allocExtra);
         }
 
         public int InsertNode(Autodesk.Max.IINode node, int at, bool allowDups) {
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private int InsertNode_ImplINodeTab(Autodesk.Max.IINode node, int at, bool allowDups) {
-            return Impl.InsertNode((node != null) ? (Autodesk.Max.IINode)((IImplementable)node).Implementation : null, at, allowDups);
+            return Impl.InsertNode((node != null) ? (Autodesk.Max.IINode)node.Implementation : null, at, allowDups);
         }
 
         public bool RemoveNode(Autodesk.Max.IINode n) {
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
         private bool RemoveNode_ImplINodeTab(Autodesk.Max.IINode n) {
             // Unwraps the node the same way as the lookup calls, so a wrapper and its raw node
             // count as the same entry.
-            return Impl.RemoveNode((n != null) ? (Autodesk.Max.IINode)((IImplementable)n).Implementation : null);
+            return Impl.RemoveNode((n != null) ? (Autodesk.Max.IINode)n.Implementation : null);
         }
 
         private delegate int AppendNodeHandler(Autodesk.Max.IINode node, bool allowDups, int allocExtra);

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 
         private void Node_ImplINodeTransformMonitor(Autodesk.Max.IINode theNode) {
             // Stores the underlying node, so the monitor never holds a wrapper; null clears it.
-            Impl.Node = (theNode != null) ? (Autodesk.Max.IINode)((IImplementable)theNode).Implementation : null;
+            Impl.Node = (theNode != null) ? (Autodesk.Max.IINode)theNode.Implementation : null;
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (bool)  IsKeySelected_ImplAnimatable(i);
+                return IsKeySelected_ImplAnimatable(i);
             }
 
         }
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool IsKeySelected_ImplAnimatable(int i)
         {
-            return ((IAnimatable)Impl).IsKeySelected(i);
+            return Impl.IsKeySelected(i);
         }
 
         void IAnimatable.FlagKey(ITrackHitRecord hit)
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void FlagKey_ImplAnimatable(ITrackHitRecord hit)
         {
-            ((IAnimatable)Impl).FlagKey(hit != null ? (ITrackHitRecord) (((IImplementable)hit).Implementation)  : null);
+            Impl.FlagKey(hit != null ? (ITrackHitRecord) (hit.Implementation)  : null);
         }
 
         int IAnimatable.FlagKeyIndex
@@ -118,14 +118,14 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)  FlagKeyIndex_ImplAnimatable();
+                    return FlagKeyIndex_ImplAnimatable();
                 }
 
             }
         }
         private int FlagKeyIndex_ImplAnimatable()
         {
-            return ((IAnimatable)Impl).FlagKeyIndex;
+            return Impl.FlagKeyIndex;
         }
 
         int IAnimatable.NumSelKeys
@@ -138,14 +138,14 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)  NumSelKeys_ImplAnimatable();
+                    return NumSelKeys_ImplAnimatable();
                 }
 
             }
         }
         private int NumSelKeys_ImplAnimatable()
         {
-            return ((IAnimatable)Impl).NumSelKeys;
+            return Impl.NumSelKeys;
         }
 
         void IAnimatable.CloneSelectedKeys(bool offset)
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Remoting
         }
         private void CloneSelectedKeys_ImplAnimatable(bool offset)
         {
-            ((IAnimatable)Impl).CloneSelectedKeys(offset);
+            Impl.CloneSelectedKeys(offset);
         }
 
         void IAnimatable.AddNewKey(int t, uint flags)
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting
         }
         private void AddNewKey_ImplAnimatable(int t, uint flags)
         {
-            ((IAnimatable)Impl).AddNewKey(t, flags);
+            Impl.AddNewKey(t, flags);
         }
 
         void IAnimatable.MoveKeys(IParamDimensionBase dim, float delta, uint flags)
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void MoveKeys_ImplAnimatable(IParamDimensionBase dim, float delta, uint flags)
         {
-            ((IAnimatable)Impl).MoveKeys(dim != null ? (IParamDimensionBase) (((IImplementable)dim).Implementation)  : null, delta, flags);
+            Impl.MoveKeys(dim != null ? (IParamDimensionBase) (dim.Implementation)  : null, delta, flags);
         }
 
         void IAnimatable.ScaleKeyValues(IParamDimensionBase dim, float origin, float scale, uint flags)
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void ScaleKeyValues_ImplAnimatable(IParamDimensionBase dim, float origin, float scale, uint flags)
         {
-            ((IAnimatable)Impl).ScaleKeyValues(dim != null ? (IParamDimensionBase) (((IImplementable)dim).Implementation)  : null, origin, scale, flags);
+            Impl.ScaleKeyValues(dim != null ? (IParamDimensionBase) (dim.Implementation)  : null, origin, scale, flags);
         }
 
         void IAnimatable.SelectCurve(bool sel)
@@ -239,7 +239,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SelectCurve_ImplAnimatable(bool sel)
         {
-            ((IAnimatable)Impl).SelectCurve(sel);
+            Impl.SelectCurve(sel);
         }
 
         bool IAnimatable.IsCurveSelected
@@ -252,14 +252,14 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (bool)  IsCurveSelected_ImplAnimatable();
+                    return IsCurveSelected_ImplAnimatable();
                 }
 
             }
         }
         private bool IsCurveSelected_ImplAnimatable()
         {
-            return ((IAnimatable)Impl).IsCurveSelected;
+            return Impl.IsCurveSelected;
         }
 
         bool IAnimatable.IsSubCurveSelected(int subNum)
@@ -270,13 +270,13 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (bool)  IsSubCurveSelected_ImplAnimatable(subNum);
+                return IsSubCurveSelected_ImplAnimatable(subNum);
             }
 
         }
         private bool IsSubCurveSelected_ImplAnimatable(int subNum)
         {
-            return ((IAnimatable)Impl).IsSubCurveSelected(subNum);
+            return Impl.IsSubCurveSelected(subNum);
         }
 
         int IAnimatable.GetSelKeyCoords(ref int t, ref float val, uint flags)
@@ -291,7 +291,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (int)  GetSelKeyCoords_ImplAnimatable(ref t, ref val, flags);
+                return GetSelKeyCoords_ImplAnimatable(ref t, ref val, flags);
             }
 
         }
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int GetSelKeyCoords_ImplAnimatable(ref int t, ref float val, uint flags)
         {
-            return ((IAnimatable)Impl).GetSelKeyCoords(ref t, ref val, flags);
+            return Impl.GetSelKeyCoords(ref t, ref val, flags);
         }
 
         void IAnimatable.SetSelKeyCoords(int t, float val, uint flags)
@@ -318,7 +318,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetSelKeyCoords_ImplAnimatable(int t, float val, uint flags)
         {
-            ((IAnimatable)Impl).SetSelKeyCoords(t, val, flags);
+            Impl.SetSelKeyCoords(t, val, flags);
         }
 
         int IAnimatable.SetSelKeyCoordsExpr(IParamDimension dim, string timeExpr, string valExpr, uint flags)
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (int)  SetSelKeyCoordsExpr_ImplAnimatable(dim, timeExpr, valExpr, flags);
+                return SetSelKeyCoordsExpr_ImplAnimatable(dim, timeExpr, valExpr, flags);
             }
 
         }
@@ -339,7 +339,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int SetSelKeyCoordsExpr_ImplAnimatable(IParamDimension dim, string timeExpr, string valExpr, uint flags)
         {
-            return ((IAnimatable)Impl).SetSelKeyCoordsExpr(dim != null ? (IParamDimension) (((IImplementable)dim).Implementation)  : null, timeExpr, valExpr, flags);
+            return Impl.SetSelKeyCoordsExpr(dim != null ? (IParamDimension) (dim.Implementation)  : null, timeExpr, valExpr, flags);
         }
 
         void IAnimatable.AdjustTangents(ITrackHitRecord hit, IParamDimensionBase dim, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, int dx, int dy, uint flags)
@@ -360,7 +360,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void AdjustTangents_ImplAnimatable(ITrackHitRecord hit, IParamDimensionBase dim, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, int dx, int dy, uint flags)
         {
-            ((IAnimatable)Impl).AdjustTangents(hit != null ? (ITrackHitRecord) (((IImplementable)hit).Implementation)  : null, dim != null ? (IParamDimensionBase) (((IImplementable)dim).Implementation)  : null, rcGraph != null ? (IBox2) (((IImplementable)rcGraph).Implementation)  : null, tzoom, tscroll, vzoom, vscroll, dx, dy, flags);
+            Impl.AdjustTangents(hit != null ? (ITrackHitRecord) (hit.Implementation)  : null, dim != null ? (IParamDimensionBase) (dim.Implementation)  : null, rcGraph != null ? (IBox2) (rcGraph.Implementation)  : null, tzoom, tscroll, vzoom, vscroll, dx, dy, flags);
         }
 
         void IAnimatable.AdjustTangents(ITrackHitRecord hit, IParamDimensionBase dim, float angle, float length, uint flags)
@@ -381,7 +381,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void AdjustTangents_ImplAnimatable(ITrackHitRecord hit, IParamDimensionBase dim, float angle, float length, uint flags)
         {
-            ((IAnimatable)Impl).AdjustTangents(hit != null ? (ITrackHitRecord) (((IImplementable)hit).Implementation)  : null, dim != null ? (IParamDimensionBase) (((IImplementable)dim).Implementation)  : null, angle, length, flags);
+            Impl.AdjustTangents(hit != null ? (ITrackHitRecord) (hit.Implementation)  : null, dim != null ? (IParamDimensionBase) (dim.Implementation)  : null, angle, length, flags);
         }
 
         bool IAnimatable.IsAnimated
@@ -394,14 +394,14 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (bool)  IsAnimated_ImplAnimatable();
+                    return IsAnimated_ImplAnimatable();
                 }
 
             }
         }
         private bool IsAnimated_ImplAnimatable()
         {
-            return ((IAnimatable)Impl).IsAnimated;
+            return Impl.IsAnimated;
         }
 
         bool IAnimatable.CanCopyTrack(IInterval iv, uint flags)
@@ -412,7 +412,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (bool)  CanCopyTrack_ImplAnimatable(iv, flags);
+                return CanCopyTrack_ImplAnimatable(iv, flags);
             }
 
         }
@@ -420,7 +420,7 @@ namespace Autodesk.Max.Remoting
         {
             // iv is unwrapped before the check, so Impl tests the underlying interval rather than
             // the wrapper.
-            return ((IAnimatable)Impl).CanCopyTrack(iv != null ? (IInterval) (((IImplementable)iv).Implementation)  : null, flags);
+            return Impl.CanCopyTrack(iv != null ? (IInterval) (iv.Implementation)  : null, flags);
         }
 
         bool IAnimatable.CanPasteTrack(ITrackClipObject cobj, IInterval iv, uint flags)
@@ -431,7 +431,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (bool)  CanPasteTrack_ImplAnimatable(cobj, iv, flags);
+                return CanPasteTrack_ImplAnimatable(cobj, iv, flags);
             }
 
         }
@@ -439,7 +439,7 @@ namespace Autodesk.Max.Remoting
         {
             // cobj and iv are unwrapped independently. A clip object returned by CopyTrack is an
             // RTrackClipObject, and its Implementation is what reaches Impl here.
-            return ((IAnimatable)Impl).CanPasteTrack(cobj != null ? (ITrackClipObject) (((IImplementable)cobj).Implementation)  : null, iv != null ? (IInterval) (((IImplementable)iv).Implementation)  : null, flags);
+            return Impl.CanPasteTrack(cobj != null ? (ITrackClipObject) (cobj.Implementation)  : null, iv != null ? (IInterval) (iv.Implementation)  : null, flags);
         }
 
         ITrackClipObject IAnimatable.CopyTrack(IInterval iv, uint flags)
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Remoting
         }
         private ITrackClipObject CopyTrack_ImplAnimatable(IInterval iv, uint flags)
         {
-            return ((IAnimatable)Impl).CopyTrack(iv != null ? (IInterval) (((IImplementable)iv).Implementation)  : null, flags);
+            return Impl.CopyTrack(iv != null ? (IInterval) (iv.Implementation)  : null, flags);
         }
 
         void IAnimatable.PasteTrack(ITrackClipObject cobj, IInterval iv, uint flags)
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void PasteTrack_ImplAnimatable(ITrackClipObject cobj, IInterval iv, uint flags)
         {
-            ((IAnimatable)Impl).PasteTrack(cobj != null ? (ITrackClipObject) (((IImplementable)cobj).Implementation)  : null, iv != null ? (IInterval) (((IImplementable)iv).Implementation)  : null, flags);
+            Impl.PasteTrack(cobj != null ? (ITrackClipObject) (cobj.Implementation)  : null, iv != null ? (IInterval) (iv.Implementation)  : null, flags);
         }
 
         bool IAnimatable.CanCopySubTrack(int subNum, IInterval iv, uint flags)
@@ -493,14 +493,14 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (bool)  CanCopySubTrack_ImplAnimatable(subNum, iv, flags);
+                return CanCopySubTrack_ImplAnimatable(subNum, iv, flags);
             }
 
         }
         private bool CanCopySubTrack_ImplAnimatable(int subNum, IInterval iv, uint flags)
         {
             // subNum is forwarded without a range check. Any bounds handling belongs to Impl.
-            return ((IAnimatable)Impl).CanCopySubTrack(subNum, iv != null ? (IInterval) (((IImplementable)iv).Implementation)  : null, flags);
+            return Impl.CanCopySubTrack(subNum, iv != null ? (IInterval) (iv.Implementation)  : null, flags);
         }
 
         bool IAnimatable.CanPasteSubTrack(int subNum, ITrackClipObject cobj, IInterval iv, uint flags)
@@ -511,13 +511,13 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (bool)  CanPasteSubTrack_ImplAnimatable(subNum, cobj, iv, flags);
+                return CanPasteSubTrack_ImplAnimatable(subNum, cobj, iv, flags);
             }
 
         }
         private bool CanPasteSubTrack_ImplAnimatable(int subNum, ITrackClipObject cobj, IInterval iv, uint flags)
         {
-            return ((IAnimatable)Impl).CanPasteSubTrack(subNum, cobj != null ? (ITrackClipObject) (((IImplementable)cobj).Implementation)  : null, iv != null ? (IInterval) (((IImplementable)iv).Implementation)  : null, flags);
+            return Impl.CanPasteSubTrack(subNum, cobj != null ? (ITrackClipObject) (cobj.Implementation)  : null, iv != null ? (IInterval) (iv.Implementation)  : null, flags);
         }
 
         ITrackClipObject IAnimatable.CopySubTrack(int subNum, IInterval iv, uint flags)
@@ -537,7 +537,7 @@ namespace Autodesk.Max.Remoting
         }
         private ITrackClipObject CopySubTrack_ImplAnimatable(int subNum, IInterval iv, uint flags)
         {
-            return ((IAnimatable)Impl).CopySubTrack(subNum, iv != null ? (IInterval) (((IImplementable)iv).Implementation)  : null, flags);
+            return Impl.CopySubTrack(subNum, iv != null ? (IInterval) (iv.Implementation)  : null, flags);
         }
 
         void IAnimatable.PasteSubTrack(int subNum, ITrackClipObject cobj, IInterval iv, uint flags)
@@ -554,7 +554,7 @@ namespace Autodesk.Max.Remoting
         }
         private void PasteSubTrack_ImplAnimatable(int subNum, ITrackClipObject cobj, IInterval iv, uint flags)
         {
-            ((IAnimatable)Impl).PasteSubTrack(subNum, cobj != null ? (ITrackClipObject) (((IImplementable)cobj).Implementation)  : null, iv != null ? (IInterval) (((IImplementable)iv).Implementation)  : null, flags);
+            Impl.PasteSubTrack(subNum, cobj != null ? (ITrackClipObject) (cobj.Implementation)  : null, iv != null ? (IInterval) (iv.Implementation)  : null, flags);
         }
 
         int IAnimatable.GetTrackVSpace(int lineHeight)
@@ -565,7 +565,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (int)  GetTrackVSpace_ImplAnimatable(lineHeight);
+                return GetTrackVSpace_ImplAnimatable(lineHeight);
             }
 
         }
@@ -573,7 +573,7 @@ namespace Autodesk.Max.Remoting
         {
             // lineHeight passes through unchanged, and the result is Impl's value, unboxed on the
             // Invoke path.
-            return ((IAnimatable)Impl).GetTrackVSpace(lineHeight);
+            return Impl.GetTrackVSpace(lineHeight);
         }
 
         int IAnimatable.HitTestTrack(ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcTrack, float zoom, int scroll, uint flags)
@@ -584,7 +584,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (int)  HitTestTrack_ImplAnimatable(hits, rcHit, rcTrack, zoom, scroll, flags);
+                return HitTestTrack_ImplAnimatable(hits, rcHit, rcTrack, zoom, scroll, flags);
             }
 
         }
@@ -594,7 +594,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int HitTestTrack_ImplAnimatable(ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcTrack, float zoom, int scroll, uint flags)
         {
-            return ((IAnimatable)Impl).HitTestTrack(hits != null ? (ITab<ITrackHitRecord>) (((IImplementable)hits).Implementation)  : null, rcHit != null ? (IBox2) (((IImplementable)rcHit).Implementation)  : null, rcTrack != null ? (IBox2) (((IImplementable)rcTrack).Implementation)  : null, zoom, scroll, flags);
+            return Impl.HitTestTrack(hits != null ? (ITab<ITrackHitRecord>) (hits.Implementation)  : null, rcHit != null ? (IBox2) (rcHit.Implementation)  : null, rcTrack != null ? (IBox2) (rcTrack.Implementation)  : null, zoom, scroll, flags);
         }
 
         int IAnimatable.PaintTrack(IParamDimensionBase dim, IntPtr hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags)
@@ -605,7 +605,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (int)  PaintTrack_ImplAnimatable(dim, hdc, rcTrack, rcPaint, zoom, scroll, flags);
+                return PaintTrack_ImplAnimatable(dim, hdc, rcTrack, rcPaint, zoom, scroll, flags);
             }
 
         }
@@ -615,7 +615,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int PaintTrack_ImplAnimatable(IParamDimensionBase dim, IntPtr hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags)
         {
-            return ((IAnimatable)Impl).PaintTrack(dim != null ? (IParamDimensionBase) (((IImplementable)dim).Implementation)  : null, hdc, rcTrack != null ? (IBox2) (((IImplementable)rcTrack).Implementation)  : null, rcPaint != null ? (IBox2) (((IImplementable)rcPaint).Implementation)  : null, zoom, scroll, flags);
+            return Impl.PaintTrack(dim != null ? (IParamDimensionBase) (dim.Implementation)  : null, hdc, rcTrack != null ? (IBox2) (rcTrack.Implementation)  : null, rcPaint != null ? (IBox2) (rcPaint.Implementation)  : null, zoom, scroll, flags);
         }
 
         int IAnimatable.PaintSubTrack(int subNum, IParamDimensionBase dim, IntPtr hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags)
@@ -626,7 +626,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (int)  PaintSubTrack_ImplAnimatable(subNum, dim, hdc, rcTrack, rcPaint, zoom, scroll, flags);
+                return PaintSubTrack_ImplAnimatable(subNum, dim, hdc, rcTrack, rcPaint, zoom, scroll, flags);
             }
 
         }
@@ -635,7 +635,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int PaintSubTrack_ImplAnimatable(int subNum, IParamDimensionBase dim, IntPtr hdc, IBox2 rcTrack, IBox2 rcPaint, float zoom, int scroll, uint flags)
         {
-            return ((IAnimatable)Impl).PaintSubTrack(subNum, dim != null ? (IParamDimensionBase) (((IImplementable)dim).Implementation)  : null, hdc, rcTrack != null ? (IBox2) (((IImplementable)rcTrack).Implementation)  : null, rcPaint != null ? (IBox2) (((IImplementable)rcPaint).Implementation)  : null, zoom, scroll, flags);
+            return Impl.PaintSubTrack(subNum, dim != null ? (IParamDimensionBase) (dim.Implementation)  : null, hdc, rcTrack != null ? (IBox2) (rcTrack.Implementation)  : null, rcPaint != null ? (IBox2) (rcPaint.Implementation)  : null, zoom, scroll, flags);
         }
 
         int IAnimatable.PaintFCurves(IParamDimensionBase dim, IntPtr hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
@@ -646,7 +646,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (int)  PaintFCurves_ImplAnimatable(dim, hdc, rcGraph, rcPaint, tzoom, tscroll, vzoom, vscroll, flags);
+                return PaintFCurves_ImplAnimatable(dim, hdc, rcGraph, rcPaint, tzoom, tscroll, vzoom, vscroll, flags);
             }
 
         }
@@ -656,7 +656,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int PaintFCurves_ImplAnimatable(IParamDimensionBase dim, IntPtr hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
         {
-            return ((IAnimatable)Impl).PaintFCurves(dim != null ? (IParamDimensionBase) (((IImplementable)dim).Implementation)  : null, hdc, rcGraph != null ? (IBox2) (((IImplementable)rcGraph).Implementation)  : null, rcPaint != null ? (IBox2) (((IImplementable)rcPaint).Implementation)  : null, tzoom, tscroll, vzoom, vscroll, flags);
+            return Impl.PaintFCurves(dim != null ? (IParamDimensionBase) (dim.Implementation)  : null, hdc, rcGraph != null ? (IBox2) (rcGraph.Implementation)  : null, rcPaint != null ? (IBox2) (rcPaint.Implementation)  : null, tzoom, tscroll, vzoom, vscroll, flags);
         }
 
         int IAnimatable.HitTestFCurves(IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
@@ -667,7 +667,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (int)  HitTestFCurves_ImplAnimatable(dim, hits, rcHit, rcGraph, tzoom, tscroll, vzoom, vscroll, flags);
+                return HitTestFCurves_ImplAnimatable(dim, hits, rcHit, rcGraph, tzoom, tscroll, vzoom, vscroll, flags);
             }
 
         }
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int HitTestFCurves_ImplAnimatable(IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
         {
-            return ((IAnimatable)Impl).HitTestFCurves(dim != null ? (IParamDimensionBase) (((IImplementable)dim).Implementation)  : null, hits != null ? (ITab<ITrackHitRecord>) (((IImplementable)hits).Implementation)  : null, rcHit != null ? (IBox2) (((IImplementable)rcHit).Implementation)  : null, rcGraph != null ? (IBox2) (((IImplementable)rcGraph).Implementation)  : null, tzoom, tscroll, vzoom, vscroll, flags);
+            return Impl.HitTestFCurves(dim != null ? (IParamDimensionBase) (dim.Implementation)  : null, hits != null ? (ITab<ITrackHitRecord>) (hits.Implementation)  : null, rcHit != null ? (IBox2) (rcHit.Implementation)  : null, rcGraph != null ? (IBox2) (rcGraph.Implementation)  : null, tzoom, tscroll, vzoom, vscroll, flags);
         }
 
         int IAnimatable.PaintSubFCurves(int subNum, IParamDimensionBase dim, IntPtr hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
@@ -687,7 +687,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (int)  PaintSubFCurves_ImplAnimatable(subNum, dim, hdc, rcGraph, rcPaint, tzoom, tscroll, vzoom, vscroll, flags);
+                return PaintSubFCurves_ImplAnimatable(subNum, dim, hdc, rcGraph, rcPaint, tzoom, tscroll, vzoom, vscroll, flags);
             }
 
         }
@@ -696,7 +696,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int PaintSubFCurves_ImplAnimatable(int subNum, IParamDimensionBase dim, IntPtr hdc, IBox2 rcGraph, IBox2 rcPaint, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
         {
-            return ((IAnimatable)Impl).PaintSubFCurves(subNum, dim != null ? (IParamDimensionBase) (((IImplementable)dim).Implementation)  : null, hdc, rcGraph != null ? (IBox2) (((IImplementable)rcGraph).Implementation)  : null, rcPaint != null ? (IBox2) (((IImplementable)rcPaint).Implementation)  : null, tzoom, tscroll, vzoom, vscroll, flags);
+            return Impl.PaintSubFCurves(subNum, dim != null ? (IParamDimensionBase) (dim.Implementation)  : null, hdc, rcGraph != null ? (IBox2) (rcGraph.Implementation)  : null, rcPaint != null ? (IBox2) (rcPaint.Implementation)  : null, tzoom, tscroll, vzoom, vscroll, flags);
         }
 
         int IAnimatable.HitTestSubFCurves(int subNum, IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
@@ -707,7 +707,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (int)  HitTestSubFCurves_ImplAnimatable(subNum, dim, hits, rcHit, rcGraph, tzoom, tscroll, vzoom, vscroll, flags);
+                return HitTestSubFCurves_ImplAnimatable(subNum, dim, hits, rcHit, rcGraph, tzoom, tscroll, vzoom, vscroll, flags);
             }
 
         }
@@ -717,7 +717,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int HitTestSubFCurves_ImplAnimatable(int subNum, IParamDimensionBase dim, ITab<ITrackHitRecord> hits, IBox2 rcHit, IBox2 rcGraph, float tzoom, int tscroll, float vzoom, int vscroll, uint flags)
         {
-            return ((IAnimatable)Impl).HitTestSubFCurves(subNum, dim != null ? (IParamDimensionBase) (((IImplementable)dim).Implementation)  : null, hits != null ? (ITab<ITrackHitRecord>) (((IImplementable)hits).Implementation)  : null, rcHit != null ? (IBox2) (((IImplementable)rcHit).Implementation)  : null, rcGraph != null ? (IBox2) (((IImplementable)rcGraph).Implementation)  : null, tzoom, tscroll, vzoom, vscroll, flags);
+            return Impl.HitTestSubFCurves(subNum, dim != null ? (IParamDimensionBase) (dim.Implementation)  : null, hits != null ? (ITab<ITrackHitRecord>) (hits.Implementation)  : null, rcHit != null ? (IBox2) (rcHit.Implementation)  : null, rcGraph != null ? (IBox2) (rcGraph.Implementation)  : null, tzoom, tscroll, vzoom, vscroll, flags);
         }
 
         void IAnimatable.EditTrackParams(int t, IParamDimensionBase dim, string pname, IntPtr hParent, IIObjParam ip, EditTrackFlags flags)
@@ -738,7 +738,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void EditTrackParams_ImplAnimatable(int t, IParamDimensionBase dim, string pname, IntPtr hParent, IIObjParam ip, EditTrackFlags flags)
         {
-            ((IAnimatable)Impl).EditTrackParams(t, dim != null ? (IParamDimensionBase) (((IImplementable)dim).Implementation)  : null, pname, hParent, ip != null ? (IIObjParam) (((IImplementable)ip).Implementation)  : null, flags);
+            Impl.EditTrackParams(t, dim != null ? (IParamDimensionBase) (dim.Implementation)  : null, pname, hParent, ip != null ? (IIObjParam) (ip.Implementation)  : null, flags);
         }
 
         TrackParamsFlags IAnimatable.TrackParamsType
@@ -753,14 +753,14 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (TrackParamsFlags)  TrackParamsType_ImplAnimatable();
+                    return TrackParamsType_ImplAnimatable();
                 }
 
             }
         }
         private TrackParamsFlags TrackParamsType_ImplAnimatable()
         {
-            return ((IAnimatable)Impl).TrackParamsType;
+            return Impl.TrackParamsType;
         }
 
         bool IAnimatable.GetFCurveExtents(IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags)
@@ -775,7 +775,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return (bool)  GetFCurveExtents_ImplAnimatable(dim, ref min, ref max, flags);
+                return GetFCurveExtents_ImplAnimatable(dim, ref min, ref max, flags);
             }
 
         }
@@ -785,7 +785,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool GetFCurveExtents_ImplAnimatable(IParamDimensionBase dim, ref float min, ref float max, DisplayCurveFlags flags)
         {
-            return ((IAnimatable)Impl).GetFCurveExtents(dim != null ? (IParamDimensionBase) (((IImplementable)dim).Implementation)  : null, ref min, ref max, flags);
+            return Impl.GetFCurveExtents(dim != null ? (IParamDimensionBase) (dim.Implementation)  : null, ref min, ref max, flags);
         }
 
         void IAnimatable.AddNoteTrack(INoteTrack note)
@@ -806,7 +806,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void AddNoteTrack_ImplAnimatable(INoteTrack note)
         {
-            ((IAnimatable)Impl).AddNoteTrack(note != null ? (INoteTrack) (((IImplementable)note).Implementation)  : null);
+            Impl.AddNoteTrack(note != null ? (INoteTrack) (note.Implementation)  : null);
         }
 
         void IAnimatable.DeleteNoteTrack(INoteTrack note, bool delNote)
@@ -826,7 +826,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void DeleteNoteTrack_ImplAnimatable(INoteTrack note, bool delNote)
         {
-            ((IAnimatable)Impl).DeleteNoteTrack(note != null ? (INoteTrack) (((IImplementable)note).Implementation)  : null, delNote);
+            Impl.DeleteNoteTrack(note != null ? (INoteTrack) (note.Implementation)  : null, delNote);
         }
 
         bool IAnimatable.NoteTracks
@@ -839,14 +839,14 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (bool)  NoteTracks_ImplAnimatable();
+                    return NoteTracks_ImplAnimatable();
                 }
 
             }
         }
         private bool NoteTracks_ImplAnimatable()
         {
-            return ((IAnimatable)Impl).NoteTracks;
+            return Impl.NoteTracks;
         }
 
         int IAnimatable.NumNoteTracks
@@ -859,7 +859,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)  NumNoteTracks_ImplAnimatable();
+                    return NumNoteTracks_ImplAnimatable();
                 }
 
             }
@@ -870,7 +870,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int NumNoteTracks_ImplAnimatable()
         {
-            return ((IAnimatable)Impl).NumNoteTracks;
+            return Impl.NumNoteTracks;
         }
 
         INoteTrack IAnimatable.GetNoteTrack(int i)
@@ -894,7 +894,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private INoteTrack GetNoteTrack_ImplAnimatable(int i)
         {
-            return ((IAnimatable)Impl).GetNoteTrack(i);
+            return Impl.GetNoteTrack(i);
         }
     }
 }

@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting
 
         private void StrengthController_ImplINoiseControl(Autodesk.Max.IControl c) {
             // Null clears the strength controller instead of throwing.
-            Impl.StrengthController = (c != null) ? (Autodesk.Max.IControl)((IImplementable)c).Implementation : null;
+            Impl.StrengthController = (c != null) ? (Autodesk.Max.IControl)c.Implementation : null;
         }
 
         private delegate bool FractalHandler();

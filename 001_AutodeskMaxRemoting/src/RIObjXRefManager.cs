@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private System.Int32 GetNumXRefObjects_ImplIObjXRefManager(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser asset){
 			return Impl.GetNumXRefObjects(
-				(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset != null ? ((asset as IImplementable)).Implementation : null));
+				(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset != null ? asset.Implementation : null));
 			
 		}
 		private delegate Autodesk.Max.IIXRefObject GetXRefObjectHandler(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser asset, System.Int32 i);
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private Autodesk.Max.IIXRefObject GetXRefObject_ImplIObjXRefManager(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser asset, System.Int32 i){
 			return Impl.GetXRefObject(
-				(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset != null ? ((asset as IImplementable)).Implementation : null), i);
+				(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset != null ? asset.Implementation : null), i);
 			
 		}
 		/// <summary>
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private Autodesk.Max.IIXRefObject AddXRefObject_ImplIObjXRefManager(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser asset, System.String obname, System.Int32 xFlags){
 			return Impl.AddXRefObject(
-				(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset != null ? ((asset as IImplementable)).Implementation : null), 
+				(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset != null ? asset.Implementation : null), 
 				obname, xFlags);
 			
 		}
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private System.Boolean ReloadFile_ImplIObjXRefManager(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser asset){
 			return Impl.ReloadFile(
-				(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset != null ? ((asset as IImplementable)).Implementation : null));
+				(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset != null ? asset.Implementation : null));
 			
 		}
 		private delegate System.Boolean IsFileUnresolvedHandler(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser asset);
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private System.Boolean IsFileUnresolved_ImplIObjXRefManager(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser asset){
 			return Impl.IsFileUnresolved(
-				(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset != null ? ((asset as IImplementable)).Implementation : null));
+				(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset != null ? asset.Implementation : null));
 			
 		}
 		private delegate System.Boolean IsFileDisabledHandler(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser asset);
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private System.Boolean IsFileDisabled_ImplIObjXRefManager(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser asset){
 			return Impl.IsFileDisabled(
-				(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset != null ? ((asset as IImplementable)).Implementation : null));
+				(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset != null ? asset.Implementation : null));
 			
 		}
 		/// <summary>
@@ -185,7 +185,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void GetAllXRefObjects_ImplIObjXRefManager(Autodesk.Max.ITab<Autodesk.Max.IIXRefObject> objs){
 			Impl.GetAllXRefObjects(
-				(Autodesk.Max.ITab<Autodesk.Max.IIXRefObject>)(objs != null ? ((objs as IImplementable)).Implementation : null));
+				(Autodesk.Max.ITab<Autodesk.Max.IIXRefObject>)(objs != null ? objs.Implementation : null));
 			
 		}
 	}

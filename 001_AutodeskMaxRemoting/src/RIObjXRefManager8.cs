@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
             // Each record argument must be a proxy that implements IImplementable. A non-null
             // argument that is not one makes the `as` cast yield null, and reading Implementation
             // then throws a NullReferenceException. A null argument is passed on as null.
-            return Impl.CanCombineRecords((firstRecord == null) ? null : (IIObjXRefRecord)(firstRecord as IImplementable).Implementation, (secondRecord == null) ? null : (IIObjXRefRecord)(secondRecord as IImplementable).Implementation);
+            return Impl.CanCombineRecords((firstRecord == null) ? null : (IIObjXRefRecord)firstRecord.Implementation, (secondRecord == null) ? null : (IIObjXRefRecord)secondRecord.Implementation);
         }
         
         private delegate bool CanCombineRecordsHandler(IIObjXRefRecord firstRecord, IIObjXRefRecord secondRecord);
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
             // The whole tab is unwrapped as one object, not item by item. The caller must pass a
             // proxy tab whose Implementation is the native tab. The records inside it are not
             // unwrapped here.
-            return Impl.CombineRecords((xrefRecords == null) ? null : (ITab<IIObjXRefRecord>)(xrefRecords as IImplementable).Implementation);
+            return Impl.CombineRecords((xrefRecords == null) ? null : (ITab<IIObjXRefRecord>)xrefRecords.Implementation);
         }
         
         private delegate IIObjXRefRecord CombineRecordsHandler(ITab<IIObjXRefRecord> xrefRecords);
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
         {
             // Removal is decided by the native manager. The bool result is returned as is, without
             // further checks here.
-            return Impl.RemoveRecordFromScene((xrefRecord == null) ? null : (IIObjXRefRecord)(xrefRecord as IImplementable).Implementation);
+            return Impl.RemoveRecordFromScene((xrefRecord == null) ? null : (IIObjXRefRecord)xrefRecord.Implementation);
         }
         
         private delegate bool RemoveRecordFromSceneHandler(IIObjXRefRecord xrefRecord);
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
         {
             // Merging is forwarded as is. Whether transforms, materials and modifiers are merged
             // depends on the merge properties below, which should be set first, on any thread.
-            return Impl.MergeRecordIntoScene((xrefRecord == null) ? null : (IIObjXRefRecord)(xrefRecord as IImplementable).Implementation);
+            return Impl.MergeRecordIntoScene((xrefRecord == null) ? null : (IIObjXRefRecord)xrefRecord.Implementation);
         }
         
         private delegate bool MergeRecordIntoSceneHandler(IIObjXRefRecord xrefRecord);
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both the record and the asset user are unwrapped independently. Either one may be
             // null on its own and is forwarded as null.
-            return Impl.SetRecordSrcFile((xrefRecord == null) ? null : (IIObjXRefRecord)(xrefRecord as IImplementable).Implementation, (srcFileName == null) ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(srcFileName as IImplementable).Implementation);
+            return Impl.SetRecordSrcFile((xrefRecord == null) ? null : (IIObjXRefRecord)xrefRecord.Implementation, (srcFileName == null) ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)srcFileName.Implementation);
         }
         
         private delegate bool SetRecordSrcFileHandler(IIObjXRefRecord xrefRecord, Autodesk.Max.MaxSDK.AssetManagement.IAssetUser srcFileName);
@@ -216,7 +216,7 @@ namespace Autodesk.Max.Remoting
         {
             // Only the asset user and the name tab are unwrapped. The flag and the option bits are
             // value types and are forwarded unchanged.
-            return Impl.AddXRefItemsFromFile((srcFileName == null) ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(srcFileName as IImplementable).Implementation, promptObjNames, (objNames == null) ? null : (ITab<string>)(objNames as IImplementable).Implementation, xrefOptions);
+            return Impl.AddXRefItemsFromFile((srcFileName == null) ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)srcFileName.Implementation, promptObjNames, (objNames == null) ? null : (ITab<string>)objNames.Implementation, xrefOptions);
         }
         
         private delegate IIObjXRefRecord AddXRefItemsFromFileHandler(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser srcFileName, bool promptObjNames, ITab<string> objNames, uint xrefOptions);
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting
         {
             // The record and the name tab are unwrapped separately. A null tab reaches the native
             // call as null, not as an empty tab.
-            return Impl.AddXRefItemsToXRefRecord((xrefRecord == null) ? null : (IIObjXRefRecord)(xrefRecord as IImplementable).Implementation, promptObjNames, (objNames == null) ? null : (ITab<string>)(objNames as IImplementable).Implementation);
+            return Impl.AddXRefItemsToXRefRecord((xrefRecord == null) ? null : (IIObjXRefRecord)xrefRecord.Implementation, promptObjNames, (objNames == null) ? null : (ITab<string>)objNames.Implementation);
         }
         
         private delegate bool AddXRefItemsToXRefRecordHandler(IIObjXRefRecord xrefRecord, bool promptObjNames, ITab<string> objNames);
@@ -258,7 +258,7 @@ namespace Autodesk.Max.Remoting
         {
             // The tab of reference targets is unwrapped as a single object. The caller must pass
             // the proxy tab, not a plain list.
-            return Impl.RemoveXRefItemsFromScene((xrefItems == null) ? null : (ITab<IReferenceTarget>)(xrefItems as IImplementable).Implementation);
+            return Impl.RemoveXRefItemsFromScene((xrefItems == null) ? null : (ITab<IReferenceTarget>)xrefItems.Implementation);
         }
         
         private delegate bool RemoveXRefItemsFromSceneHandler(ITab<IReferenceTarget> xrefItems);
@@ -277,7 +277,7 @@ namespace Autodesk.Max.Remoting
         
         private bool MergeXRefItemsIntoScene_ImplIObjXRefManager8(ITab<IReferenceTarget> xrefItems)
         {
-            return Impl.MergeXRefItemsIntoScene((xrefItems == null) ? null : (ITab<IReferenceTarget>)(xrefItems as IImplementable).Implementation);
+            return Impl.MergeXRefItemsIntoScene((xrefItems == null) ? null : (ITab<IReferenceTarget>)xrefItems.Implementation);
         }
         
         private delegate bool MergeXRefItemsIntoSceneHandler(ITab<IReferenceTarget> xrefItems);
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting
         {
             // This call has no return value. Both the marshalled path and the direct path discard
             // nothing and return once the native call has finished.
-            Impl.ApplyXRefMaterialsToXRefObjects((objectXRefItems == null) ? null : (ITab<IReferenceTarget>)(objectXRefItems as IImplementable).Implementation);
+            Impl.ApplyXRefMaterialsToXRefObjects((objectXRefItems == null) ? null : (ITab<IReferenceTarget>)objectXRefItems.Implementation);
         }
         
         private delegate void ApplyXRefMaterialsToXRefObjectsHandler(ITab<IReferenceTarget> objectXRefItems);
@@ -319,7 +319,7 @@ namespace Autodesk.Max.Remoting
         
         private void ApplyXRefControllersToXRefObjects_ImplIObjXRefManager8(ITab<IReferenceTarget> objectXRefItems)
         {
-            Impl.ApplyXRefControllersToXRefObjects((objectXRefItems == null) ? null : (ITab<IReferenceTarget>)(objectXRefItems as IImplementable).Implementation);
+            Impl.ApplyXRefControllersToXRefObjects((objectXRefItems == null) ? null : (ITab<IReferenceTarget>)objectXRefItems.Implementation);
         }
         
         private delegate void ApplyXRefControllersToXRefObjectsHandler(ITab<IReferenceTarget> objectXRefItems);
@@ -340,7 +340,7 @@ namespace Autodesk.Max.Remoting
         {
             // A single reference target is unwrapped the same way as records. It must be a proxy
             // implementing IImplementable unless it is null.
-            return Impl.CanResetXRefControllersPRSOffset((inXRefItem == null) ? null : (IReferenceTarget)(inXRefItem as IImplementable).Implementation);
+            return Impl.CanResetXRefControllersPRSOffset((inXRefItem == null) ? null : (IReferenceTarget)inXRefItem.Implementation);
         }
         
         private delegate bool CanResetXRefControllersPRSOffsetHandler(IReferenceTarget inXRefItem);
@@ -360,7 +360,7 @@ namespace Autodesk.Max.Remoting
         private bool ResetXRefControllersPRSOffset_ImplIObjXRefManager8(ITab<IReferenceTarget> inXRefItems)
         {
             // The whole tab is unwrapped once. A null tab is forwarded as null.
-            return Impl.ResetXRefControllersPRSOffset((inXRefItems == null) ? null : (ITab<IReferenceTarget>)(inXRefItems as IImplementable).Implementation);
+            return Impl.ResetXRefControllersPRSOffset((inXRefItems == null) ? null : (ITab<IReferenceTarget>)inXRefItems.Implementation);
         }
         
         private delegate bool ResetXRefControllersPRSOffsetHandler(ITab<IReferenceTarget> inXRefItems);
@@ -381,7 +381,7 @@ namespace Autodesk.Max.Remoting
         {
             // Strings cross threads unchanged because they are immutable and have no native
             // wrapper. Only the target is unwrapped.
-            return Impl.SetXRefItemSrcName((xrefItem == null) ? null : (IReferenceTarget)(xrefItem as IImplementable).Implementation, srcItemName);
+            return Impl.SetXRefItemSrcName((xrefItem == null) ? null : (IReferenceTarget)xrefItem.Implementation, srcItemName);
         }
         
         private delegate bool SetXRefItemSrcNameHandler(IReferenceTarget xrefItem, string srcItemName);
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Remoting
         private bool SetProxyItemSrcName_ImplIObjXRefManager8(IReferenceTarget xrefProxy, string proxyName)
         {
             // The proxy target is unwrapped. The new name string is forwarded without checks.
-            return Impl.SetProxyItemSrcName((xrefProxy == null) ? null : (IReferenceTarget)(xrefProxy as IImplementable).Implementation, proxyName);
+            return Impl.SetProxyItemSrcName((xrefProxy == null) ? null : (IReferenceTarget)xrefProxy.Implementation, proxyName);
         }
         
         private delegate bool SetProxyItemSrcNameHandler(IReferenceTarget xrefProxy, string proxyName);
@@ -422,7 +422,7 @@ namespace Autodesk.Max.Remoting
         {
             // The asset user is unwrapped, unlike the string-based FPSetXRefItemSrcFile overload,
             // which forwards a plain file name.
-            return Impl.SetXRefItemSrcFile((xrefItem == null) ? null : (IReferenceTarget)(xrefItem as IImplementable).Implementation, (srcAsset == null) ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(srcAsset as IImplementable).Implementation);
+            return Impl.SetXRefItemSrcFile((xrefItem == null) ? null : (IReferenceTarget)xrefItem.Implementation, (srcAsset == null) ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)srcAsset.Implementation);
         }
         
         private delegate bool SetXRefItemSrcFileHandler(IReferenceTarget xrefItem, Autodesk.Max.MaxSDK.AssetManagement.IAssetUser srcAsset);
@@ -443,7 +443,7 @@ namespace Autodesk.Max.Remoting
         {
             // The target and the asset user are unwrapped independently. Null in either one is
             // forwarded as null.
-            return Impl.SetProxyItemSrcFile((xrefProxy == null) ? null : (IReferenceTarget)(xrefProxy as IImplementable).Implementation, (proxyAsset == null) ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(proxyAsset as IImplementable).Implementation);
+            return Impl.SetProxyItemSrcFile((xrefProxy == null) ? null : (IReferenceTarget)xrefProxy.Implementation, (proxyAsset == null) ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)proxyAsset.Implementation);
         }
         
         private delegate bool SetProxyItemSrcFileHandler(IReferenceTarget xrefProxy, Autodesk.Max.MaxSDK.AssetManagement.IAssetUser proxyAsset);
@@ -555,7 +555,7 @@ namespace Autodesk.Max.Remoting
         {
             // The node must be a proxy implementing IImplementable. It is unwrapped on the owning
             // thread before the native query runs.
-            return Impl.IsNodeXRefed((node == null) ? null : (IINode)(node as IImplementable).Implementation);
+            return Impl.IsNodeXRefed((node == null) ? null : (IINode)node.Implementation);
         }
         
         private delegate IIXRefObject8 IsNodeXRefedHandler(IINode node);
@@ -836,7 +836,7 @@ namespace Autodesk.Max.Remoting
         
         private bool FPSetXRefItemSrcFile_ImplIObjXRefManager8(IReferenceTarget xrefItem, string fname)
         {
-            return Impl.FPSetXRefItemSrcFile((xrefItem == null) ? null : (IReferenceTarget)(xrefItem as IImplementable).Implementation, fname);
+            return Impl.FPSetXRefItemSrcFile((xrefItem == null) ? null : (IReferenceTarget)xrefItem.Implementation, fname);
         }
         
         private delegate bool FPSetXRefItemSrcFileHandler(IReferenceTarget xrefItem, string fname);
@@ -857,7 +857,7 @@ namespace Autodesk.Max.Remoting
         {
             // The proxy target is unwrapped, while the file name is forwarded as given. A null
             // name passes through unchanged.
-            return Impl.FPSetProxyItemSrcFile((xrefProxy == null) ? null : (IReferenceTarget)(xrefProxy as IImplementable).Implementation, fname);
+            return Impl.FPSetProxyItemSrcFile((xrefProxy == null) ? null : (IReferenceTarget)xrefProxy.Implementation, fname);
         }
         
         private delegate bool FPSetProxyItemSrcFileHandler(IReferenceTarget xrefProxy, string fname);

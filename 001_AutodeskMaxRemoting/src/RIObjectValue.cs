@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IIObject Iobj {
             get { if (InvokeRequired) return (Autodesk.Max.IIObject)Invoke(new System.Func<Autodesk.Max.IIObject>(() => this.Iobj)); var v_ = Impl.Iobj; return v_ == null ? null : new RIObject(v_, __Sync); }
             // Any IIObject can be assigned here; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Iobj = value)); return; } Impl.Iobj = value == null ? null : (Autodesk.Max.IIObject)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Iobj = value)); return; } Impl.Iobj = value == null ? null : (Autodesk.Max.IIObject)value.Implementation; }
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private Autodesk.Max.IValue ClassOfVf_ImplIObjectValue(Autodesk.Max.IValue arg_list, int count) {
-            return Impl.ClassOfVf((arg_list != null) ? (Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null, count);
+            return Impl.ClassOfVf((arg_list != null) ? (Autodesk.Max.IValue)arg_list.Implementation : null, count);
         }
 
         public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, int count) {
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private Autodesk.Max.IValue SuperClassOfVf_ImplIObjectValue(Autodesk.Max.IValue arg_list, int count) {
-            return Impl.SuperClassOfVf((arg_list != null) ? (Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null, count);
+            return Impl.SuperClassOfVf((arg_list != null) ? (Autodesk.Max.IValue)arg_list.Implementation : null, count);
         }
 
         public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, int count) {
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private Autodesk.Max.IValue IsKindOfVf_ImplIObjectValue(Autodesk.Max.IValue arg_list, int count) {
-            return Impl.IsKindOfVf((arg_list != null) ? (Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null, count);
+            return Impl.IsKindOfVf((arg_list != null) ? (Autodesk.Max.IValue)arg_list.Implementation : null, count);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private Autodesk.Max.IValue ShowInterfacesVf_ImplIObjectValue(Autodesk.Max.IValue arglist, int arg_count) {
-            return Impl.ShowInterfacesVf((arglist != null) ? (Autodesk.Max.IValue)((IImplementable)arglist).Implementation : null, arg_count);
+            return Impl.ShowInterfacesVf((arglist != null) ? (Autodesk.Max.IValue)arglist.Implementation : null, arg_count);
         }
 
         public Autodesk.Max.IValue GetInterfacesVf(Autodesk.Max.IValue arglist, int arg_count) {
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private Autodesk.Max.IValue GetInterfacesVf_ImplIObjectValue(Autodesk.Max.IValue arglist, int arg_count) {
-            return Impl.GetInterfacesVf((arglist != null) ? (Autodesk.Max.IValue)((IImplementable)arglist).Implementation : null, arg_count);
+            return Impl.GetInterfacesVf((arglist != null) ? (Autodesk.Max.IValue)arglist.Implementation : null, arg_count);
         }
 
         public Autodesk.Max.IValue GetInterfaceVf(Autodesk.Max.IValue arglist, int arg_count) {
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private Autodesk.Max.IValue GetInterfaceVf_ImplIObjectValue(Autodesk.Max.IValue arglist, int arg_count) {
-            return Impl.GetInterfaceVf((arglist != null) ? (Autodesk.Max.IValue)((IImplementable)arglist).Implementation : null, arg_count);
+            return Impl.GetInterfaceVf((arglist != null) ? (Autodesk.Max.IValue)arglist.Implementation : null, arg_count);
         }
 
         /// <summary>

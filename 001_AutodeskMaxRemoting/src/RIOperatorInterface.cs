@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
       {
         // Implementation is taken from impl's own Implementation, so impl must itself be
         // IImplementable.
-        return ((IImplementable)impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
     {
       if (other == null)
         return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     private delegate int NPOpInterfaceHandler(Int32 t, Autodesk.Max.IParticleData part, Single dt, Autodesk.Max.IINode node, Int32 index);
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 
     private int NPOpInterface_ImplIOperatorInterface(Int32 t, Autodesk.Max.IParticleData part, Single dt, Autodesk.Max.IINode node, Int32 index)
     {
-      return Impl.NPOpInterface(t, part != null? ((Autodesk.Max.IParticleData)((part as IImplementable).Implementation)) : null, dt, node != null? ((Autodesk.Max.IINode)((node as IImplementable).Implementation)) : null, index);
+      return Impl.NPOpInterface(t, part != null? ((Autodesk.Max.IParticleData)(part.Implementation)) : null, dt, node != null? ((Autodesk.Max.IINode)(node.Implementation)) : null, index);
     }
 
     private delegate int UseOtherPodHandler();

@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
 		/// IImplementable makes the as-cast null, and reading Implementation then throws
 		/// NullReferenceException.
 		/// </summary>
-		private bool AppendTarget_ImplIOrientConstRotation(IINode target, float weight) { 			return Impl.AppendTarget((target != null) ? (IINode) (target as IImplementable).Implementation : null, weight);		}
+		private bool AppendTarget_ImplIOrientConstRotation(IINode target, float weight) { 			return Impl.AppendTarget((target != null) ? (IINode) target.Implementation : null, weight);		}
 		private delegate bool AppendTargetHandler(IINode target, float weight); 		public bool DeleteTarget(int selection) { if (InvokeRequired) return (bool) Invoke(new DeleteTargetHandler(DeleteTarget_ImplIOrientConstRotation), new object[]{selection}); else return DeleteTarget_ImplIOrientConstRotation(selection); }
 		private bool DeleteTarget_ImplIOrientConstRotation(int selection) { 			return Impl.DeleteTarget(selection);		}
 		private delegate bool DeleteTargetHandler(int selection); 
@@ -77,42 +77,42 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// The id is unwrapped before use, so the underlying interface never sees a wrapper.
 		/// </summary>
-		private IFPInterfaceDesc GetDescByID_ImplFPMixinInterface(IInterface_ID id) {			return ((IFPMixinInterface) Impl).GetDescByID((id != null) ? (IInterface_ID) (id as IImplementable).Implementation : null);		}
+		private IFPInterfaceDesc GetDescByID_ImplFPMixinInterface(IInterface_ID id) {			return Impl.GetDescByID((id != null) ? (IInterface_ID) id.Implementation : null);		}
 		/// <summary>
 		/// Both result and p are unwrapped, so Impl writes into the underlying value that the
 		/// caller's wrapper holds.
 		/// </summary>
 		int IFPInterface._DispatchFn(short fid, int t, IFPValue result, IFPParams p) {			if (InvokeRequired) { return (int) Invoke(new _DispatchFnHandlerAutodesk_Max_IFPInterface(_DispatchFn_ImplFPInterface), new object[]{fid, t, result, p}); } else { return _DispatchFn_ImplFPInterface(fid, t, result, p); } }
-		private int _DispatchFn_ImplFPInterface(short fid, int t, IFPValue result, IFPParams p) {			return ((IFPInterface) Impl)._DispatchFn(fid, t, (result != null) ? (IFPValue) (result as IImplementable).Implementation : null, (p != null) ? (IFPParams) (p as IImplementable).Implementation : null);		}
+		private int _DispatchFn_ImplFPInterface(short fid, int t, IFPValue result, IFPParams p) {			return Impl._DispatchFn(fid, t, (result != null) ? (IFPValue) result.Implementation : null, (p != null) ? (IFPParams) p.Implementation : null);		}
 		private delegate int _DispatchFnHandlerAutodesk_Max_IFPInterface(short fid, int t, IFPValue result, IFPParams p);
 		IFPInterfaceDesc IFPInterface.Desc {get { return (IFPInterfaceDesc) Utilities.UpCast((InvokeRequired) ? (IFPInterfaceDesc) Invoke(new DescHandlerAutodesk_Max_IFPInterface(Desc_ImplFPInterface)) : Desc_ImplFPInterface(), __Sync);}}
-		private IFPInterfaceDesc Desc_ImplFPInterface() {			return ((IFPInterface) Impl).Desc;		}
+		private IFPInterfaceDesc Desc_ImplFPInterface() {			return Impl.Desc;		}
 		/// <summary>
 		/// The four explicit Invoke overloads differ only in which of t and result they pass. Each
 		/// needs its own handler delegate because Invoke binds by the delegate's signature.
 		/// </summary>
 		int IFPInterface.Invoke(short fid, int t, IFPParams params_) {			if (InvokeRequired) { return (int) Invoke(new InvokeHandlerAutodesk_Max_IFPInterface(Invoke_ImplFPInterface), new object[]{fid, t, params_}); } else { return Invoke_ImplFPInterface(fid, t, params_); } }
-		private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_) {			return ((IFPInterface) Impl).Invoke(fid, t, (params_ != null) ? (IFPParams) (params_ as IImplementable).Implementation : null);		}
+		private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_) {			return Impl.Invoke(fid, t, (params_ != null) ? (IFPParams) params_.Implementation : null);		}
 		int IFPInterface.Invoke(short fid, IFPParams params_) {			if (InvokeRequired) { return (int) Invoke(new InvokeHandlerAutodesk_Max_IFPInterface_(Invoke_ImplFPInterface), new object[]{fid, params_}); } else { return Invoke_ImplFPInterface(fid, params_); } }
-		private int Invoke_ImplFPInterface(short fid, IFPParams params_) {			return ((IFPInterface) Impl).Invoke(fid, (params_ != null) ? (IFPParams) (params_ as IImplementable).Implementation : null);		}
+		private int Invoke_ImplFPInterface(short fid, IFPParams params_) {			return Impl.Invoke(fid, (params_ != null) ? (IFPParams) params_.Implementation : null);		}
 		int IFPInterface.Invoke(short fid, int t, IFPValue result, IFPParams params_) {			if (InvokeRequired) { return (int) Invoke(new InvokeHandlerAutodesk_Max_IFPInterface__(Invoke_ImplFPInterface), new object[]{fid, t, result, params_}); } else { return Invoke_ImplFPInterface(fid, t, result, params_); } }
-		private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_) {			return ((IFPInterface) Impl).Invoke(fid, t, (result != null) ? (IFPValue) (result as IImplementable).Implementation : null, (params_ != null) ? (IFPParams) (params_ as IImplementable).Implementation : null);		}
+		private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_) {			return Impl.Invoke(fid, t, (result != null) ? (IFPValue) result.Implementation : null, (params_ != null) ? (IFPParams) params_.Implementation : null);		}
 		int IFPInterface.Invoke(short fid, IFPValue result, IFPParams params_) {			if (InvokeRequired) { return (int) Invoke(new InvokeHandlerAutodesk_Max_IFPInterface___(Invoke_ImplFPInterface), new object[]{fid, result, params_}); } else { return Invoke_ImplFPInterface(fid, result, params_); } }
-		private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_) {			return ((IFPInterface) Impl).Invoke(fid, (result != null) ? (IFPValue) (result as IImplementable).Implementation : null, (params_ != null) ? (IFPParams) (params_ as IImplementable).Implementation : null);		}
+		private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_) {			return Impl.Invoke(fid, (result != null) ? (IFPValue) result.Implementation : null, (params_ != null) ? (IFPParams) params_.Implementation : null);		}
 		short IFPInterface.FindFn(string name) {			if (InvokeRequired) { return (short) Invoke(new FindFnHandlerAutodesk_Max_IFPInterface(FindFn_ImplFPInterface), new object[]{name}); } else { return FindFn_ImplFPInterface(name); } }
-		private short FindFn_ImplFPInterface(string name) {			return ((IFPInterface) Impl).FindFn(name);		}
+		private short FindFn_ImplFPInterface(string name) {			return Impl.FindFn(name);		}
 		bool IFPInterface.IsEnabled(short actionID) {			if (InvokeRequired) { return (bool) Invoke(new IsEnabledHandlerAutodesk_Max_IFPInterface(IsEnabled_ImplFPInterface), new object[]{actionID}); } else { return IsEnabled_ImplFPInterface(actionID); } }
-		private bool IsEnabled_ImplFPInterface(short actionID) {			return ((IFPInterface) Impl).IsEnabled(actionID);		}
+		private bool IsEnabled_ImplFPInterface(short actionID) {			return Impl.IsEnabled(actionID);		}
 		bool IFPInterface.IsChecked(short actionID) {			if (InvokeRequired) { return (bool) Invoke(new IsCheckedHandlerAutodesk_Max_IFPInterface(IsChecked_ImplFPInterface), new object[]{actionID}); } else { return IsChecked_ImplFPInterface(actionID); } }
-		private bool IsChecked_ImplFPInterface(short actionID) {			return ((IFPInterface) Impl).IsChecked(actionID);		}
+		private bool IsChecked_ImplFPInterface(short actionID) {			return Impl.IsChecked(actionID);		}
 		bool IFPInterface.IsVisible(short actionID) {			if (InvokeRequired) { return (bool) Invoke(new IsVisibleHandlerAutodesk_Max_IFPInterface(IsVisible_ImplFPInterface), new object[]{actionID}); } else { return IsVisible_ImplFPInterface(actionID); } }
-		private bool IsVisible_ImplFPInterface(short actionID) {			return ((IFPInterface) Impl).IsVisible(actionID);		}
+		private bool IsVisible_ImplFPInterface(short actionID) {			return Impl.IsVisible(actionID);		}
 		short IFPInterface.GetIsEnabled(short actionID) {			if (InvokeRequired) { return (short) Invoke(new GetIsEnabledHandlerAutodesk_Max_IFPInterface(GetIsEnabled_ImplFPInterface), new object[]{actionID}); } else { return GetIsEnabled_ImplFPInterface(actionID); } }
-		private short GetIsEnabled_ImplFPInterface(short actionID) {			return ((IFPInterface) Impl).GetIsEnabled(actionID);		}
+		private short GetIsEnabled_ImplFPInterface(short actionID) {			return Impl.GetIsEnabled(actionID);		}
 		short IFPInterface.GetIsChecked(short actionID) {			if (InvokeRequired) { return (short) Invoke(new GetIsCheckedHandlerAutodesk_Max_IFPInterface(GetIsChecked_ImplFPInterface), new object[]{actionID}); } else { return GetIsChecked_ImplFPInterface(actionID); } }
-		private short GetIsChecked_ImplFPInterface(short actionID) {			return ((IFPInterface) Impl).GetIsChecked(actionID);		}
+		private short GetIsChecked_ImplFPInterface(short actionID) {			return Impl.GetIsChecked(actionID);		}
 		short IFPInterface.GetIsVisible(short actionID) {			if (InvokeRequired) { return (short) Invoke(new GetIsVisibleHandlerAutodesk_Max_IFPInterface(GetIsVisible_ImplFPInterface), new object[]{actionID}); } else { return GetIsVisible_ImplFPInterface(actionID); } }
-		private short GetIsVisible_ImplFPInterface(short actionID) {			return ((IFPInterface) Impl).GetIsVisible(actionID);		}
+		private short GetIsVisible_ImplFPInterface(short actionID) {			return Impl.GetIsVisible(actionID);		}
 		/// <summary>
 		/// Explicit interface members are reached only through an IFPInterface-typed reference, yet
 		/// they marshal and wrap results in the same way as the public members.
@@ -122,39 +122,39 @@ namespace Autodesk.Max.Remoting {
 				: ActionTable_ImplFPInterface();
 			if (__result == null) return null;
 			return new RActionTable(__result, __Sync);}}
-		private IActionTable ActionTable_ImplFPInterface() {			return ((IFPInterface) Impl).ActionTable;		}
+		private IActionTable ActionTable_ImplFPInterface() {			return Impl.ActionTable;		}
 		void IFPInterface.EnableActions(bool onOff) {			if (InvokeRequired) { Invoke(new EnableActionsHandlerAutodesk_Max_IFPInterface(EnableActions_ImplFPInterface), new object[]{onOff}); } else { EnableActions_ImplFPInterface(onOff); }}
-		private void EnableActions_ImplFPInterface(bool onOff) {			((IFPInterface) Impl).EnableActions(onOff);		}
+		private void EnableActions_ImplFPInterface(bool onOff) {			Impl.EnableActions(onOff);		}
 		IInterface_ID IBaseInterface.Id {get { IInterface_ID __result = (InvokeRequired)
 				? (IInterface_ID) Invoke(new IdHandlerAutodesk_Max_IBaseInterface(Id_ImplBaseInterface))
 				: Id_ImplBaseInterface();
 			if (__result == null) return null;
 			return new RInterface_ID(__result, __Sync);}}
-		private IInterface_ID Id_ImplBaseInterface() {			return ((IBaseInterface) Impl).Id;		}
+		private IInterface_ID Id_ImplBaseInterface() {			return Impl.Id;		}
 		LifetimeType IBaseInterface.LifetimeControl {get {if (InvokeRequired)	return (LifetimeType) Invoke(new LifetimeControlHandlerAutodesk_Max_IBaseInterface(LifetimeControl_ImplBaseInterface)); else return LifetimeControl_ImplBaseInterface();}}
-		private LifetimeType LifetimeControl_ImplBaseInterface() {			return ((IBaseInterface) Impl).LifetimeControl;		}
+		private LifetimeType LifetimeControl_ImplBaseInterface() {			return Impl.LifetimeControl;		}
 		/// <summary>
 		/// The callback is unwrapped before registration. Unregistering below unwraps it the same
 		/// way, so the same underlying object is the one removed.
 		/// </summary>
 		bool IBaseInterface.RegisterNotifyCallback(IInterfaceNotifyCallback incb) {			if (InvokeRequired) { return (bool) Invoke(new RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(RegisterNotifyCallback_ImplBaseInterface), new object[]{incb}); } else { return RegisterNotifyCallback_ImplBaseInterface(incb); } }
-		private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {			return ((IBaseInterface) Impl).RegisterNotifyCallback((incb != null) ? (IInterfaceNotifyCallback) (incb as IImplementable).Implementation : null);		}
+		private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {			return Impl.RegisterNotifyCallback((incb != null) ? (IInterfaceNotifyCallback) incb.Implementation : null);		}
 		void IBaseInterface.UnRegisterNotifyCallback(IInterfaceNotifyCallback incb) {			if (InvokeRequired) { Invoke(new UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(UnRegisterNotifyCallback_ImplBaseInterface), new object[]{incb}); } else { UnRegisterNotifyCallback_ImplBaseInterface(incb); }}
-		private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {			((IBaseInterface) Impl).UnRegisterNotifyCallback((incb != null) ? (IInterfaceNotifyCallback) (incb as IImplementable).Implementation : null);		}
+		private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {			Impl.UnRegisterNotifyCallback((incb != null) ? (IInterfaceNotifyCallback) incb.Implementation : null);		}
 		IBaseInterface IBaseInterface.AcquireInterface {get {return (IBaseInterface) Utilities.UpCast((InvokeRequired) ? (IBaseInterface) Invoke(new AcquireInterfaceHandlerAutodesk_Max_IBaseInterface(AcquireInterface_ImplBaseInterface)) : AcquireInterface_ImplBaseInterface(), __Sync);}}
-		private IBaseInterface AcquireInterface_ImplBaseInterface() {			return ((IBaseInterface) Impl).AcquireInterface;		}
+		private IBaseInterface AcquireInterface_ImplBaseInterface() {			return Impl.AcquireInterface;		}
 		/// <summary>
 		/// Release and delete are marshalled like every other call, so the underlying interface is
 		/// torn down on its owning thread.
 		/// </summary>
 		void IBaseInterface.ReleaseInterface() {			if (InvokeRequired) { Invoke(new ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface(ReleaseInterface_ImplBaseInterface)); } else { ReleaseInterface_ImplBaseInterface(); }}
-		private void ReleaseInterface_ImplBaseInterface() {			((IBaseInterface) Impl).ReleaseInterface();		}
+		private void ReleaseInterface_ImplBaseInterface() {			Impl.ReleaseInterface();		}
 		void IBaseInterface.DeleteInterface() {			if (InvokeRequired) { Invoke(new DeleteInterfaceHandlerAutodesk_Max_IBaseInterface(DeleteInterface_ImplBaseInterface)); } else { DeleteInterface_ImplBaseInterface(); }}
-		private void DeleteInterface_ImplBaseInterface() {			((IBaseInterface) Impl).DeleteInterface();		}
+		private void DeleteInterface_ImplBaseInterface() {			Impl.DeleteInterface();		}
 		/// <summary>
 		/// remapDir is an IntPtr and is passed through as is, with no unwrapping.
 		/// </summary>
 		IBaseInterface IBaseInterface.CloneInterface(IntPtr remapDir) {			return (IBaseInterface) Utilities.UpCast((InvokeRequired) ? (IBaseInterface) Invoke(new CloneInterfaceHandlerAutodesk_Max_IBaseInterface(CloneInterface_ImplBaseInterface), new object[]{remapDir}) : CloneInterface_ImplBaseInterface(remapDir), __Sync);}
-		private IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir) {			return ((IBaseInterface) Impl).CloneInterface(remapDir);		}
+		private IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir) {			return Impl.CloneInterface(remapDir);		}
 	}
 }

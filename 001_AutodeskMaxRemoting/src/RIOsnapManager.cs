@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
 		/// call, so whatever RecordHit does is finished when this returns.
 		/// </summary>
 		private delegate bool AxisConstraintHandler(); 		public void RecordHit(IOsnapHit somehit) { if (InvokeRequired) { Invoke(new RecordHitHandler(RecordHit_ImplIOsnapManager), new object[]{somehit}); return; } RecordHit_ImplIOsnapManager(somehit); }
-		private void RecordHit_ImplIOsnapManager(IOsnapHit somehit) { 			Impl.RecordHit((somehit != null) ? (IOsnapHit) (somehit as IImplementable).Implementation : null);		}
+		private void RecordHit_ImplIOsnapManager(IOsnapHit somehit) { 			Impl.RecordHit((somehit != null) ? (IOsnapHit) somehit.Implementation : null);		}
 		private delegate void RecordHitHandler(IOsnapHit somehit); 		public bool OKForRelativeSnap { get { if (InvokeRequired) return (bool) Invoke(new OKForRelativeSnapHandler(OKForRelativeSnap_ImplIOsnapManager)); else return OKForRelativeSnap_ImplIOsnapManager(); } }
 		private bool OKForRelativeSnap_ImplIOsnapManager() { 			return Impl.OKForRelativeSnap;		}
 		private delegate bool OKForRelativeSnapHandler(); 		public bool RefPointWasSnapped { get { if (InvokeRequired) return (bool) Invoke(new RefPointWasSnappedHandler(RefPointWasSnapped_ImplIOsnapManager)); else return RefPointWasSnapped_ImplIOsnapManager(); } }
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
 		/// Vpt goes through UpCast rather than a fixed wrapper, the same path used for
 		/// interface-typed results in the constraint wrapper.
 		/// </summary>
-		private delegate IOsnapHit HitHandler(); 		public IViewExp Vpt { get {return (IViewExp) Utilities.UpCast((InvokeRequired) ? (IViewExp) Invoke(new VptHandler(Vpt_ImplIOsnapManager)) : Vpt_ImplIOsnapManager(), __Sync);} }
+		private delegate IOsnapHit HitHandler(); 		public IViewExp Vpt { get {return Utilities.UpCast((InvokeRequired) ? (IViewExp) Invoke(new VptHandler(Vpt_ImplIOsnapManager)) : Vpt_ImplIOsnapManager(), __Sync);} }
 		private IViewExp Vpt_ImplIOsnapManager() { 			return Impl.Vpt;		}
 		private delegate IViewExp VptHandler(); 		public IINode Node { get { 			IINode __result = (InvokeRequired)
 				? (IINode) Invoke(new NodeHandler(Node_ImplIOsnapManager))
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting {
 		/// that outpt wraps, and the caller sees the result through that same wrapper.
 		/// </summary>
 		private delegate int TimeHandler(); 		public void WTranspoint(IPoint3 inpt, IIPoint3 outpt) { if (InvokeRequired) { Invoke(new WTranspointHandler(WTranspoint_ImplIOsnapManager), new object[]{inpt, outpt}); return; } WTranspoint_ImplIOsnapManager(inpt, outpt); }
-		private void WTranspoint_ImplIOsnapManager(IPoint3 inpt, IIPoint3 outpt) { 			Impl.WTranspoint((inpt != null) ? (IPoint3) (inpt as IImplementable).Implementation : null, (outpt != null) ? (IIPoint3) (outpt as IImplementable).Implementation : null);		}
+		private void WTranspoint_ImplIOsnapManager(IPoint3 inpt, IIPoint3 outpt) { 			Impl.WTranspoint((inpt != null) ? (IPoint3) inpt.Implementation : null, (outpt != null) ? (IIPoint3) (outpt as IImplementable).Implementation : null);		}
 		private delegate void WTranspointHandler(IPoint3 inpt, IIPoint3 outpt); 		public void Reset() { if (InvokeRequired) { Invoke(new ResetHandler(Reset_ImplIOsnapManager)); return; } Reset_ImplIOsnapManager(); }
 		private void Reset_ImplIOsnapManager() { 			Impl.Reset();		}
 		/// <summary>

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void SnapPreviewRadiusHandlerSetter(int nVal);
 		private void SnapPreviewRadius_ImplIOsnapManager7(int nVal)
 		{
-			Impl.SnapPreviewRadius = (int)nVal;
+			Impl.SnapPreviewRadius = nVal;
 		}
 		
 		public int SnapRadius 
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void SnapRadiusHandlerSetter(int nVal);
 		private void SnapRadius_ImplIOsnapManager7(int nVal)
 		{
-			Impl.SnapRadius = (int)nVal;
+			Impl.SnapRadius = nVal;
 		}
 		
 		public bool DisplaySnapRubberBand 
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void DisplaySnapRubberBandHandlerSetter(bool bDisplayRubberBand);
 		private void DisplaySnapRubberBand_ImplIOsnapManager7(bool bDisplayRubberBand)
 		{
-			Impl.DisplaySnapRubberBand = (bool)bDisplayRubberBand;
+			Impl.DisplaySnapRubberBand = bDisplayRubberBand;
 		}
 
 		public void SetAxisConstraint(bool bUseAxisConstraint)
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Passes the native object behind the proxy, not the proxy itself; a null argument
 			// stays null. The argument must implement IImplementable or the cast throws.
-			return Impl.GetSnapInfo(si != null ? (ISnapInfo)(((IImplementable)si).Implementation) : null);
+			return Impl.GetSnapInfo(si != null ? (ISnapInfo)(si.Implementation) : null);
 		}
 		
 		public IOsnap SnapOverride 
@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps the colour proxy to its native point before the host sees it; null is passed
 			// through unchanged.
-			Impl.Sethilite(col != null ? (IPoint3)(((IImplementable)col).Implementation) : null);
+			Impl.Sethilite(col != null ? (IPoint3)(col.Implementation) : null);
 		}
 		
 		public IPoint3 Gethilite 
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void SnapToFrozenHandlerSetter(bool state);
 		private void SnapToFrozen_ImplIOsnapManager7(bool state)
 		{
-			Impl.SnapToFrozen = (bool)state;
+			Impl.SnapToFrozen = state;
 		}
 
 		public IOsnap Enumerate(int FLAGS)

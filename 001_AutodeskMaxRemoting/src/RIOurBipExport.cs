@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Reports the object behind the wrapped interface, not the wrapped interface itself,
 			// so equality and hashing reach the innermost object.
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		#region INativeObject Members
@@ -70,12 +70,12 @@ namespace Autodesk.Max.Remoting
 		
 		public bool Equals(IIOurBipExport other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// Compares the innermost objects, so a proxy equals another proxy or a plain
 			// implementation over the same object, provided the other side implements
 			// IImplementable.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		#region Methods
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The node proxy is unwrapped to its native node; a null node is passed as null and
 			// its handling is left to the host.
-			return Impl.GetBipedScale(t, node != null ? (IINode)(((IImplementable)node).Implementation) : null);
+			return Impl.GetBipedScale(t, node != null ? (IINode)(node.Implementation) : null);
 		}
 
 		public IPoint3 GetBipedPosition(int t, IINode node)
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 		private delegate IPoint3 GetBipedPositionHandler(int t, IINode node);
 		private IPoint3 GetBipedPosition_ImplIOurBipExport(int t, IINode node)
 		{
-			return Impl.GetBipedPosition(t, node != null ? (IINode)(((IImplementable)node).Implementation) : null);
+			return Impl.GetBipedPosition(t, node != null ? (IINode)(node.Implementation) : null);
 		}
 
 		public IQuat GetBipedRotation(int t, IINode node)
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
 		private delegate IQuat GetBipedRotationHandler(int t, IINode node);
 		private IQuat GetBipedRotation_ImplIOurBipExport(int t, IINode node)
 		{
-			return Impl.GetBipedRotation(t, node != null ? (IINode)(((IImplementable)node).Implementation) : null);
+			return Impl.GetBipedRotation(t, node != null ? (IINode)(node.Implementation) : null);
 		}
 
 		public void SetBipedScale(IScaleValue scale, int t, IINode node)
@@ -210,7 +210,7 @@ namespace Autodesk.Max.Remoting
 			// All object arguments are unwrapped to their native objects, while the time and value
 			// types pass through unchanged. Each object argument must implement IImplementable
 			// when not null.
-			Impl.SetBipedScale(scale != null ? (IScaleValue)(((IImplementable)scale).Implementation) : null, t, node != null ? (IINode)(((IImplementable)node).Implementation) : null);
+			Impl.SetBipedScale(scale != null ? (IScaleValue)(scale.Implementation) : null, t, node != null ? (IINode)(node.Implementation) : null);
 		}
 
 		public void SetBipedPosition(IPoint3 p, int t, IINode node)
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void SetBipedPositionHandler(IPoint3 p, int t, IINode node);
 		private void SetBipedPosition_ImplIOurBipExport(IPoint3 p, int t, IINode node)
 		{
-			Impl.SetBipedPosition(p != null ? (IPoint3)(((IImplementable)p).Implementation) : null, t, node != null ? (IINode)(((IImplementable)node).Implementation) : null);
+			Impl.SetBipedPosition(p != null ? (IPoint3)(p.Implementation) : null, t, node != null ? (IINode)(node.Implementation) : null);
 		}
 
 		public void SetBipedRotation(IQuat q, int t, IINode node, int global_reference)
@@ -240,7 +240,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// global_reference is forwarded as an int with no checking here; its meaning and range
 			// are set by the host.
-			Impl.SetBipedRotation(q != null ? (IQuat)(((IImplementable)q).Implementation) : null, t, node != null ? (IINode)(((IImplementable)node).Implementation) : null, global_reference);
+			Impl.SetBipedRotation(q != null ? (IQuat)(q.Implementation) : null, t, node != null ? (IINode)(node.Implementation) : null, global_reference);
 		}
 
 		public void ScaleBiped(float scale)
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void GetVelocityHandler(int frame, IPoint3 vel);
 		private void GetVelocity_ImplIOurBipExport(int frame, IPoint3 vel)
 		{
-			Impl.GetVelocity(frame, vel != null ? (IPoint3)(((IImplementable)vel).Implementation) : null);
+			Impl.GetVelocity(frame, vel != null ? (IPoint3)(vel.Implementation) : null);
 		}
 
 		public void GetProjectedVel(int frame, IPoint3 vel)
@@ -302,7 +302,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void GetProjectedVelHandler(int frame, IPoint3 vel);
 		private void GetProjectedVel_ImplIOurBipExport(int frame, IPoint3 vel)
 		{
-			Impl.GetProjectedVel(frame, vel != null ? (IPoint3)(((IImplementable)vel).Implementation) : null);
+			Impl.GetProjectedVel(frame, vel != null ? (IPoint3)(vel.Implementation) : null);
 		}
 
 		public void SendDesiredProperties(int frame, IPoint3 pos, IPoint3 vel, IPoint3 goal, int goal_exists, int stop_needed, int stop_time, float stop_distance, float speed_change)
@@ -318,7 +318,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each of the three points is unwrapped separately, and any of them may be null
 			// independently.
-			Impl.SendDesiredProperties(frame, pos != null ? (IPoint3)(((IImplementable)pos).Implementation) : null, vel != null ? (IPoint3)(((IImplementable)vel).Implementation) : null, goal != null ? (IPoint3)(((IImplementable)goal).Implementation) : null, goal_exists, stop_needed, stop_time, stop_distance, speed_change);
+			Impl.SendDesiredProperties(frame, pos != null ? (IPoint3)(pos.Implementation) : null, vel != null ? (IPoint3)(vel.Implementation) : null, goal != null ? (IPoint3)(goal.Implementation) : null, goal_exists, stop_needed, stop_time, stop_distance, speed_change);
 		}
 
 		public void GetRedirectedVel(int frame, IPoint3 desiredVel, IPoint3 vel, IPoint3 biped_skel_dir, int after_avoid_pass_flag, int avoid_needed)
@@ -334,7 +334,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// desiredVel, vel and biped_skel_dir are all unwrapped the same way; which of them the
 			// host reads or writes is decided by the host.
-			Impl.GetRedirectedVel(frame, desiredVel != null ? (IPoint3)(((IImplementable)desiredVel).Implementation) : null, vel != null ? (IPoint3)(((IImplementable)vel).Implementation) : null, biped_skel_dir != null ? (IPoint3)(((IImplementable)biped_skel_dir).Implementation) : null, after_avoid_pass_flag, avoid_needed);
+			Impl.GetRedirectedVel(frame, desiredVel != null ? (IPoint3)(desiredVel.Implementation) : null, vel != null ? (IPoint3)(vel.Implementation) : null, biped_skel_dir != null ? (IPoint3)(biped_skel_dir.Implementation) : null, after_avoid_pass_flag, avoid_needed);
 		}
 
 		public void SetAfterAvoidVel(int frame, IPoint3 vel, IPoint3 bip_vel_before_avoid, IPoint3 bip_vel_after_avoid)
@@ -348,7 +348,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void SetAfterAvoidVelHandler(int frame, IPoint3 vel, IPoint3 bip_vel_before_avoid, IPoint3 bip_vel_after_avoid);
 		private void SetAfterAvoidVel_ImplIOurBipExport(int frame, IPoint3 vel, IPoint3 bip_vel_before_avoid, IPoint3 bip_vel_after_avoid)
 		{
-			Impl.SetAfterAvoidVel(frame, vel != null ? (IPoint3)(((IImplementable)vel).Implementation) : null, bip_vel_before_avoid != null ? (IPoint3)(((IImplementable)bip_vel_before_avoid).Implementation) : null, bip_vel_after_avoid != null ? (IPoint3)(((IImplementable)bip_vel_after_avoid).Implementation) : null);
+			Impl.SetAfterAvoidVel(frame, vel != null ? (IPoint3)(vel.Implementation) : null, bip_vel_before_avoid != null ? (IPoint3)(bip_vel_before_avoid.Implementation) : null, bip_vel_after_avoid != null ? (IPoint3)(bip_vel_after_avoid.Implementation) : null);
 		}
 
 		public void EndFlow(int end_frame)
@@ -380,7 +380,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void InitializeFlowHandler(IPoint3 pos, IPoint3 vel, IntPtr max_speed, int start_frame, int use_random_start);
 		private void InitializeFlow_ImplIOurBipExport(IPoint3 pos, IPoint3 vel, IntPtr max_speed, int start_frame, int use_random_start)
 		{
-			Impl.InitializeFlow(pos != null ? (IPoint3)(((IImplementable)pos).Implementation) : null, vel != null ? (IPoint3)(((IImplementable)vel).Implementation) : null, max_speed, start_frame, use_random_start);
+			Impl.InitializeFlow(pos != null ? (IPoint3)(pos.Implementation) : null, vel != null ? (IPoint3)(vel.Implementation) : null, max_speed, start_frame, use_random_start);
 		}
 
 		public void FinishBacktrack()
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// pos works like vel in GetVelocity, as an output point filled through its unwrapped
 			// native object.
-			Impl.GetPosition(frame, pos != null ? (IPoint3)(((IImplementable)pos).Implementation) : null);
+			Impl.GetPosition(frame, pos != null ? (IPoint3)(pos.Implementation) : null);
 		}
 
 		public void SetFlowHeight(int frame, float height)

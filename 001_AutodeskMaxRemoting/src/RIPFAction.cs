@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each proxy argument is swapped for its Implementation, including the two tab
             // collections, because the native call accepts only native objects.
-            return Impl.Init((pCont != null) ? (Autodesk.Max.IIObject)(((Autodesk.Max.IImplementable)pCont).Implementation) : null, (pSystem != null) ? (Autodesk.Max.IObject)(((Autodesk.Max.IImplementable)pSystem).Implementation) : null, (node != null) ? (Autodesk.Max.IINode)(((Autodesk.Max.IImplementable)node).Implementation) : null, (actions != null) ? (Autodesk.Max.ITab<Autodesk.Max.IObject>)(((Autodesk.Max.IImplementable)actions).Implementation) : null, (actionNodes != null) ? (Autodesk.Max.ITab<Autodesk.Max.IINode>)(((Autodesk.Max.IImplementable)actionNodes).Implementation) : null);
+            return Impl.Init((pCont != null) ? (Autodesk.Max.IIObject)(pCont.Implementation) : null, (pSystem != null) ? (Autodesk.Max.IObject)(pSystem.Implementation) : null, (node != null) ? (Autodesk.Max.IINode)(node.Implementation) : null, (actions != null) ? (Autodesk.Max.ITab<Autodesk.Max.IObject>)(actions.Implementation) : null, (actionNodes != null) ? (Autodesk.Max.ITab<Autodesk.Max.IINode>)(actionNodes.Implementation) : null);
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 
         private bool Release_ImplIPFAction(Autodesk.Max.IIObject pCont)
         {
-            return Impl.Release((pCont != null) ? (Autodesk.Max.IIObject)(((Autodesk.Max.IImplementable)pCont).Implementation) : null);
+            return Impl.Release((pCont != null) ? (Autodesk.Max.IIObject)(pCont.Implementation) : null);
         }
 
         /// <summary>
@@ -57,12 +57,12 @@ namespace Autodesk.Max.Remoting
                     ChannelsUsed_ImplIPFAction(time);
             if (ret == null)
                 return null;
-            return new RParticleChannelMask((Autodesk.Max.IParticleChannelMask)ret, __Sync);
+            return new RParticleChannelMask(ret, __Sync);
         }
 
         private Autodesk.Max.IParticleChannelMask ChannelsUsed_ImplIPFAction(Autodesk.Max.IInterval time)
         {
-            return Impl.ChannelsUsed((time != null) ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)time).Implementation) : null);
+            return Impl.ChannelsUsed((time != null) ? (Autodesk.Max.IInterval)(time.Implementation) : null);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 
         private void ChannelsUsed_ImplIPFAction(Autodesk.Max.IInterval time, Autodesk.Max.IFPValue channels)
         {
-            Impl.ChannelsUsed((time != null) ? (Autodesk.Max.IInterval)(((Autodesk.Max.IImplementable)time).Implementation) : null, (channels != null) ? (Autodesk.Max.IFPValue)(((Autodesk.Max.IImplementable)channels).Implementation) : null);
+            Impl.ChannelsUsed((time != null) ? (Autodesk.Max.IInterval)(time.Implementation) : null, (channels != null) ? (Autodesk.Max.IFPValue)(channels.Implementation) : null);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
                     ActivityInterval_ImplIPFAction();
                 if (ret == null)
                     return null;
-                return new RInterval((Autodesk.Max.IInterval)ret, __Sync);
+                return new RInterval(ret, __Sync);
             }
         }
 
@@ -280,7 +280,7 @@ namespace Autodesk.Max.Remoting
 
         private bool SetMaterial_ImplIPFAction(Autodesk.Max.IMtl mtl)
         {
-            return Impl.SetMaterial((mtl != null) ? (Autodesk.Max.IMtl)(((Autodesk.Max.IImplementable)mtl).Implementation) : null);
+            return Impl.SetMaterial((mtl != null) ? (Autodesk.Max.IMtl)(mtl.Implementation) : null);
         }
 
         public bool SupportScriptWiring
@@ -369,12 +369,12 @@ namespace Autodesk.Max.Remoting
                     GetCurrentState_ImplIPFAction(pContainer);
             if (ret == null)
                 return null;
-            return new RIObject((Autodesk.Max.IIObject)ret, __Sync);
+            return new RIObject(ret, __Sync);
         }
 
         private Autodesk.Max.IIObject GetCurrentState_ImplIPFAction(Autodesk.Max.IIObject pContainer)
         {
-            return Impl.GetCurrentState((pContainer != null) ? (Autodesk.Max.IIObject)(((Autodesk.Max.IImplementable)pContainer).Implementation) : null);
+            return Impl.GetCurrentState((pContainer != null) ? (Autodesk.Max.IIObject)(pContainer.Implementation) : null);
         }
 
         /// <summary>
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetCurrentState_ImplIPFAction(Autodesk.Max.IIObject actionState, Autodesk.Max.IIObject pContainer)
         {
-            Impl.SetCurrentState((actionState != null) ? (Autodesk.Max.IIObject)(((Autodesk.Max.IImplementable)actionState).Implementation) : null, (pContainer != null) ? (Autodesk.Max.IIObject)(((Autodesk.Max.IImplementable)pContainer).Implementation) : null);
+            Impl.SetCurrentState((actionState != null) ? (Autodesk.Max.IIObject)(actionState.Implementation) : null, (pContainer != null) ? (Autodesk.Max.IIObject)(pContainer.Implementation) : null);
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool InteruptUpdate_ImplIPFActionExt(IIObject pCont)
         {
-            return Impl.InteruptUpdate((pCont != null ? (IIObject)(((IImplementable)pCont).Implementation) : null));
+            return Impl.InteruptUpdate((pCont != null ? (IIObject)(pCont.Implementation) : null));
         }
 
         #region "InteruptUpdate" delegate

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool AppendAction_ImplIPFActionList(IINode action)
         {
-            return Impl.AppendAction((action != null ? (IINode)(((IImplementable)action).Implementation) : null));
+            return Impl.AppendAction((action != null ? (IINode)(action.Implementation) : null));
         }
 
         #region "AppendAction" delegate
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool InsertAction_ImplIPFActionList(IINode action, int indexAt)
         {
-            return Impl.InsertAction((action != null ? (IINode)(((IImplementable)action).Implementation) : null), indexAt);
+            return Impl.InsertAction((action != null ? (IINode)(action.Implementation) : null), indexAt);
         }
 
         #region "InsertAction" delegate
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool HasAction_ImplIPFActionList(IINode action, ref int index)
         {
-            return Impl.HasAction((action != null ? (IINode)(((IImplementable)action).Implementation) : null), ref index);
+            return Impl.HasAction((action != null ? (IINode)(action.Implementation) : null), ref index);
         }
 
         #region "HasAction" delegate

@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool SetMaterial_ImplIPFActionListMaterialHolder(IMtl mtl)
         {
-            return Impl.SetMaterial((mtl != null ? (IMtl)(((IImplementable)mtl).Implementation) : null));
+            return Impl.SetMaterial((mtl != null ? (IMtl)(mtl.Implementation) : null));
         }
 
         #region "SetMaterial" delegate

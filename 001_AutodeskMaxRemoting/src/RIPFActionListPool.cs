@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool HasActionList_ImplIPFActionListPool(IINode node)
         {
-            return Impl.HasActionList((node != null ? (IINode)(((IImplementable)node).Implementation) : null));
+            return Impl.HasActionList((node != null ? (IINode)(node.Implementation) : null));
         }
 
         #region "HasActionList" delegate

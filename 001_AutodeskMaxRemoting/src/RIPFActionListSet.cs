@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool AppendActionList_ImplIPFActionListSet(IINode alist)
         {
-            return Impl.AppendActionList((alist != null ? (IINode)(((IImplementable)alist).Implementation) : null));
+            return Impl.AppendActionList((alist != null ? (IINode)(alist.Implementation) : null));
         }
 
         #region "AppendActionList" delegate
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool InsertActionList_ImplIPFActionListSet(IINode alist, int indexAt)
         {
-            return Impl.InsertActionList((alist != null ? (IINode)(((IImplementable)alist).Implementation) : null), indexAt);
+            return Impl.InsertActionList((alist != null ? (IINode)(alist.Implementation) : null), indexAt);
         }
 
         #region "InsertActionList" delegate
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool HasActionList_ImplIPFActionListSet(IINode alist, ref int index)
         {
-            return Impl.HasActionList((alist != null ? (IINode)(((IImplementable)alist).Implementation) : null), ref index);
+            return Impl.HasActionList((alist != null ? (IINode)(alist.Implementation) : null), ref index);
         }
 
         #region "HasActionList" delegate

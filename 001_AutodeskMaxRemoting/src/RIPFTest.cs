@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting {
 			// null is passed on as null. A non-null argument must implement IImplementable: if it
 			// does not, the "as" cast yields null and reading Implementation throws
 			// NullReferenceException.
-			return Impl.Proceed((pCont != null ? ((Autodesk.Max.IIObject)(pCont as Autodesk.Max.IImplementable).Implementation) : null), (timeStart != null ? ((Autodesk.Max.IPreciseTimeValue)(timeStart as Autodesk.Max.IImplementable).Implementation) : null), (timeEnd != null ? ((Autodesk.Max.IPreciseTimeValue)(timeEnd as Autodesk.Max.IImplementable).Implementation) : null), (pSystem != null ? ((Autodesk.Max.IObject)(pSystem as Autodesk.Max.IImplementable).Implementation) : null), (pNode != null ? ((Autodesk.Max.IINode)(pNode as Autodesk.Max.IImplementable).Implementation) : null), (actionNode != null ? ((Autodesk.Max.IINode)(actionNode as Autodesk.Max.IImplementable).Implementation) : null), (integrator != null ? ((Autodesk.Max.IIPFIntegrator)(integrator as Autodesk.Max.IImplementable).Implementation) : null), (testResult != null ? ((Autodesk.Max.IBitArray)(testResult as Autodesk.Max.IImplementable).Implementation) : null), (testTime != null ? ((Autodesk.Max.ITab<float>)(testTime as Autodesk.Max.IImplementable).Implementation) : null));
+			return Impl.Proceed((pCont != null ? ((Autodesk.Max.IIObject)pCont.Implementation) : null), (timeStart != null ? ((Autodesk.Max.IPreciseTimeValue)timeStart.Implementation) : null), (timeEnd != null ? ((Autodesk.Max.IPreciseTimeValue)timeEnd.Implementation) : null), (pSystem != null ? ((Autodesk.Max.IObject)pSystem.Implementation) : null), (pNode != null ? ((Autodesk.Max.IINode)pNode.Implementation) : null), (actionNode != null ? ((Autodesk.Max.IINode)actionNode.Implementation) : null), (integrator != null ? ((Autodesk.Max.IIPFIntegrator)integrator.Implementation) : null), (testResult != null ? ((Autodesk.Max.IBitArray)testResult.Implementation) : null), (testTime != null ? ((Autodesk.Max.ITab<float>)testTime.Implementation) : null));
 		}
 
 		/// <summary></summary>
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting {
 		private void ProceedStep1_ImplIPFTest(Autodesk.Max.IIObject pCont, Autodesk.Max.IObject pSystem, Autodesk.Max.IINode pNode, Autodesk.Max.IINode actionNode, Autodesk.Max.IFPInterface integrator) {
 			// Same unwrapping rule as in Proceed. Null stays null, and every non-null argument
 			// must be an IImplementable wrapper.
-			Impl.ProceedStep1((pCont != null ? ((Autodesk.Max.IIObject)(pCont as Autodesk.Max.IImplementable).Implementation) : null), (pSystem != null ? ((Autodesk.Max.IObject)(pSystem as Autodesk.Max.IImplementable).Implementation) : null), (pNode != null ? ((Autodesk.Max.IINode)(pNode as Autodesk.Max.IImplementable).Implementation) : null), (actionNode != null ? ((Autodesk.Max.IINode)(actionNode as Autodesk.Max.IImplementable).Implementation) : null), (integrator != null ? ((Autodesk.Max.IFPInterface)(integrator as Autodesk.Max.IImplementable).Implementation) : null));
+			Impl.ProceedStep1((pCont != null ? ((Autodesk.Max.IIObject)pCont.Implementation) : null), (pSystem != null ? ((Autodesk.Max.IObject)pSystem.Implementation) : null), (pNode != null ? ((Autodesk.Max.IINode)pNode.Implementation) : null), (actionNode != null ? ((Autodesk.Max.IINode)actionNode.Implementation) : null), (integrator != null ? ((Autodesk.Max.IFPInterface)integrator.Implementation) : null));
 		}
 
 		/// <summary></summary>
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting {
 		private bool ProceedStep2_ImplIPFTest(int timeStartTick, float timeStartFraction, ref int timeEndTick, ref float timeEndFraction, Autodesk.Max.IBitArray testResult, Autodesk.Max.ITab<float> testTime) {
 			// The ref time values are passed straight to the host's ProceedStep2, so any change it
 			// makes lands in this method's ref parameters.
-			return Impl.ProceedStep2(timeStartTick, timeStartFraction, ref timeEndTick, ref timeEndFraction, ((testResult != null )? ((Autodesk.Max.IBitArray)(testResult as Autodesk.Max.IImplementable).Implementation) : null), ((testTime != null )? ((Autodesk.Max.ITab<float>)(testTime as Autodesk.Max.IImplementable).Implementation) : null));
+			return Impl.ProceedStep2(timeStartTick, timeStartFraction, ref timeEndTick, ref timeEndFraction, ((testResult != null )? ((Autodesk.Max.IBitArray)testResult.Implementation) : null), ((testTime != null )? ((Autodesk.Max.ITab<float>)testTime.Implementation) : null));
 		}
 
 		/// <summary></summary>
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting {
 		private Autodesk.Max.IINode GetNextActionList_ImplIPFTest(Autodesk.Max.IINode test, bool linkActive) {
 			// The linkActive flag is a value type and goes through unchanged. Only the node is
 			// unwrapped.
-			return Impl.GetNextActionList((test != null ? ((Autodesk.Max.IINode)(test as Autodesk.Max.IImplementable).Implementation) : null), linkActive);
+			return Impl.GetNextActionList((test != null ? ((Autodesk.Max.IINode)test.Implementation) : null), linkActive);
 		}
 
 		/// <summary></summary>
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting {
 		private bool SetNextActionList_ImplIPFTest(Autodesk.Max.IINode nextAL, Autodesk.Max.IINode test) {
 			// Both nodes are unwrapped independently, and either one may be null. A non-null node
 			// must be an IImplementable wrapper.
-			return Impl.SetNextActionList((nextAL != null ? ((Autodesk.Max.IINode)(nextAL as Autodesk.Max.IImplementable).Implementation) : null), (test != null ? ((Autodesk.Max.IINode)(test as Autodesk.Max.IImplementable).Implementation) : null));
+			return Impl.SetNextActionList((nextAL != null ? ((Autodesk.Max.IINode)nextAL.Implementation) : null), (test != null ? ((Autodesk.Max.IINode)test.Implementation) : null));
 		}
 
 		/// <summary></summary>
@@ -190,7 +190,7 @@ namespace Autodesk.Max.Remoting {
 		/// <returns></returns>
 		private bool SetNextActionListMXS_ImplIPFTest(Autodesk.Max.IINode nextAL, Autodesk.Max.IINode test) {
 			// Same unwrapping rule as SetNextActionList. Each non-null node must be a wrapper.
-			return Impl.SetNextActionListMXS((nextAL != null ? ((Autodesk.Max.IINode)(nextAL as Autodesk.Max.IImplementable).Implementation) : null), (test != null ? ((Autodesk.Max.IINode)(test as Autodesk.Max.IImplementable).Implementation) : null));
+			return Impl.SetNextActionListMXS((nextAL != null ? ((Autodesk.Max.IINode)nextAL.Implementation) : null), (test != null ? ((Autodesk.Max.IINode)test.Implementation) : null));
 		}
 
 		/// <summary></summary>
@@ -210,7 +210,7 @@ namespace Autodesk.Max.Remoting {
 		/// <returns></returns>
 		private bool SetLinkActive_ImplIPFTest(bool active, Autodesk.Max.IINode test) {
 			// Only the node needs unwrapping, because active is a plain bool.
-			return Impl.SetLinkActive(active, (test != null ? ((Autodesk.Max.IINode)(test as Autodesk.Max.IImplementable).Implementation) : null));
+			return Impl.SetLinkActive(active, (test != null ? ((Autodesk.Max.IINode)test.Implementation) : null));
 		}
 
 		/// <summary></summary>
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting {
 		/// <returns></returns>
 		private bool ClearNextActionList_ImplIPFTest(Autodesk.Max.IINode test) {
 			// A null test node is passed to the host as null, not rejected here.
-			return Impl.ClearNextActionList((test != null ? ((Autodesk.Max.IINode)(test as Autodesk.Max.IImplementable).Implementation) : null));
+			return Impl.ClearNextActionList((test != null ? ((Autodesk.Max.IINode)test.Implementation) : null));
 		}
 
 		/// <summary></summary>
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting {
 		/// <param name="nextAL">see cref="IINode"/></param>
 		private void UpdateNextActionListValue_ImplIPFTest(Autodesk.Max.IINode nextAL) {
 			// A non-null node must be an IImplementable wrapper, or reading Implementation throws.
-			Impl.UpdateNextActionListValue((nextAL != null ? ((Autodesk.Max.IINode)(nextAL as Autodesk.Max.IImplementable).Implementation) : null));
+			Impl.UpdateNextActionListValue((nextAL != null ? ((Autodesk.Max.IINode)nextAL.Implementation) : null));
 		}
 
 		/// <summary></summary>
@@ -263,7 +263,7 @@ namespace Autodesk.Max.Remoting {
 		/// <param name="arrow">see cref="IObject"/></param>
 		private void UpdateArrowValue_ImplIPFTest(Autodesk.Max.IObject arrow) {
 			// The arrow object is unwrapped to the host object. Null stays null.
-			Impl.UpdateArrowValue((arrow != null ? ((Autodesk.Max.IObject)(arrow as Autodesk.Max.IImplementable).Implementation) : null));
+			Impl.UpdateArrowValue((arrow != null ? ((Autodesk.Max.IObject)arrow.Implementation) : null));
 		}
 
 		/// <summary></summary>

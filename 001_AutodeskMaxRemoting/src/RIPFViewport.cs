@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting {
 			// The time and flags values are ints and pass through as they are. Each non-null
 			// wrapped argument must implement IImplementable, or reading Implementation throws
 			// NullReferenceException.
-			return Impl.Display((pCont != null ? ((Autodesk.Max.IIObject)(pCont as Autodesk.Max.IImplementable).Implementation) : null), time, (pSystem != null ? ((Autodesk.Max.IObject)(pSystem as Autodesk.Max.IImplementable).Implementation) : null), (psNode != null ? ((Autodesk.Max.IINode)(psNode as Autodesk.Max.IImplementable).Implementation) : null), (pgNode != null ? ((Autodesk.Max.IINode)(pgNode as Autodesk.Max.IImplementable).Implementation) : null), (vpt != null ? ((Autodesk.Max.IViewExp)(vpt as Autodesk.Max.IImplementable).Implementation) : null), flags);
+			return Impl.Display((pCont != null ? ((Autodesk.Max.IIObject)pCont.Implementation) : null), time, (pSystem != null ? ((Autodesk.Max.IObject)pSystem.Implementation) : null), (psNode != null ? ((Autodesk.Max.IINode)psNode.Implementation) : null), (pgNode != null ? ((Autodesk.Max.IINode)pgNode.Implementation) : null), (vpt != null ? ((Autodesk.Max.IViewExp)vpt.Implementation) : null), flags);
 		}
 
 		/// <summary></summary>
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting {
 		private int HitTest_ImplIPFViewport(Autodesk.Max.IIObject pCont, int time, Autodesk.Max.IObject pSystem, Autodesk.Max.IINode psNode, Autodesk.Max.IINode pgNode, int type, int crossing, int flags, Autodesk.Max.IIPoint2 p, Autodesk.Max.IViewExp vpt) {
 			// The point p is unwrapped like the other objects. The plain ints type, crossing and
 			// flags pass through unchanged.
-			return Impl.HitTest((pCont != null ? ((Autodesk.Max.IIObject)(pCont as Autodesk.Max.IImplementable).Implementation) : null), time, (pSystem != null ? ((Autodesk.Max.IObject)(pSystem as Autodesk.Max.IImplementable).Implementation) : null), (psNode != null ? ((Autodesk.Max.IINode)(psNode as Autodesk.Max.IImplementable).Implementation) : null), (pgNode != null ? ((Autodesk.Max.IINode)(pgNode as Autodesk.Max.IImplementable).Implementation) : null), type, crossing, flags, (p != null ? ((Autodesk.Max.IIPoint2)(p as Autodesk.Max.IImplementable).Implementation) : null), (vpt != null ? ((Autodesk.Max.IViewExp)(vpt as Autodesk.Max.IImplementable).Implementation) : null));
+			return Impl.HitTest((pCont != null ? ((Autodesk.Max.IIObject)pCont.Implementation) : null), time, (pSystem != null ? ((Autodesk.Max.IObject)pSystem.Implementation) : null), (psNode != null ? ((Autodesk.Max.IINode)psNode.Implementation) : null), (pgNode != null ? ((Autodesk.Max.IINode)pgNode.Implementation) : null), type, crossing, flags, (p != null ? ((Autodesk.Max.IIPoint2)(p as Autodesk.Max.IImplementable).Implementation) : null), (vpt != null ? ((Autodesk.Max.IViewExp)vpt.Implementation) : null));
 		}
 
 		/// <summary></summary>
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting {
 		private void GetWorldBoundBox_ImplIPFViewport(Autodesk.Max.IIObject pCont, int time, Autodesk.Max.IObject pSystem, Autodesk.Max.IINode pgNode, Autodesk.Max.IViewExp vp, Autodesk.Max.IBox3 box) {
 			// Box is unwrapped, so the host works on the same object the caller's wrapper holds,
 			// not on a copy made here.
-			Impl.GetWorldBoundBox((pCont != null ? ((Autodesk.Max.IIObject)(pCont as Autodesk.Max.IImplementable).Implementation) : null), time, (pSystem != null ? ((Autodesk.Max.IObject)(pSystem as Autodesk.Max.IImplementable).Implementation) : null), (pgNode != null ? ((Autodesk.Max.IINode)(pgNode as Autodesk.Max.IImplementable).Implementation) : null), (vp != null ? ((Autodesk.Max.IViewExp)(vp as Autodesk.Max.IImplementable).Implementation) : null), (box != null ? ((Autodesk.Max.IBox3)(box as Autodesk.Max.IImplementable).Implementation) : null));
+			Impl.GetWorldBoundBox((pCont != null ? ((Autodesk.Max.IIObject)pCont.Implementation) : null), time, (pSystem != null ? ((Autodesk.Max.IObject)pSystem.Implementation) : null), (pgNode != null ? ((Autodesk.Max.IINode)pgNode.Implementation) : null), (vp != null ? ((Autodesk.Max.IViewExp)vp.Implementation) : null), (box != null ? ((Autodesk.Max.IBox3)box.Implementation) : null));
 		}
 
 		/// <summary></summary>
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting {
 		/// <param name="box">see cref="IBox3"/></param>
 		private void GetLocalBoundBox_ImplIPFViewport(Autodesk.Max.IIObject pCont, int time, Autodesk.Max.IObject pSystem, Autodesk.Max.IINode pgNode, Autodesk.Max.IViewExp vp, Autodesk.Max.IBox3 box) {
 			// Same unwrapping rule. A non-null argument that is not a wrapper throws.
-			Impl.GetLocalBoundBox((pCont != null ? ((Autodesk.Max.IIObject)(pCont as Autodesk.Max.IImplementable).Implementation) : null), time, (pSystem != null ? ((Autodesk.Max.IObject)(pSystem as Autodesk.Max.IImplementable).Implementation) : null), (pgNode != null ? ((Autodesk.Max.IINode)(pgNode as Autodesk.Max.IImplementable).Implementation) : null), (vp != null ? ((Autodesk.Max.IViewExp)(vp as Autodesk.Max.IImplementable).Implementation) : null), (box != null ? ((Autodesk.Max.IBox3)(box as Autodesk.Max.IImplementable).Implementation) : null));
+			Impl.GetLocalBoundBox((pCont != null ? ((Autodesk.Max.IIObject)pCont.Implementation) : null), time, (pSystem != null ? ((Autodesk.Max.IObject)pSystem.Implementation) : null), (pgNode != null ? ((Autodesk.Max.IINode)pgNode.Implementation) : null), (vp != null ? ((Autodesk.Max.IViewExp)vp.Implementation) : null), (box != null ? ((Autodesk.Max.IBox3)box.Implementation) : null));
 		}
 
 		/// <summary>
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting {
 		/// <param name="rect">see cref="IBox2"/></param>
 		private void MaybeEnlargeViewportRect_ImplIPFViewport(Autodesk.Max.IIObject pCont, int time, Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IBox2 rect) {
 			// The graphics window and the rectangle are unwrapped. Null stays null.
-			Impl.MaybeEnlargeViewportRect((pCont != null ? ((Autodesk.Max.IIObject)(pCont as Autodesk.Max.IImplementable).Implementation) : null), time, (gw != null ? ((Autodesk.Max.IGraphicsWindow)(gw as Autodesk.Max.IImplementable).Implementation) : null), (rect != null ? ((Autodesk.Max.IBox2)(rect as Autodesk.Max.IImplementable).Implementation) : null));
+			Impl.MaybeEnlargeViewportRect((pCont != null ? ((Autodesk.Max.IIObject)pCont.Implementation) : null), time, (gw != null ? ((Autodesk.Max.IGraphicsWindow)gw.Implementation) : null), (rect != null ? ((Autodesk.Max.IBox2)rect.Implementation) : null));
 		}
 	
 		/// <summary>

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 		private bool PrepareDisplay_ImplIPFViewportExtension2(Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext generateRenderItemsContext) {
 			// The context is unwrapped to the host's object. A non-null context that is not an
 			// IImplementable wrapper throws NullReferenceException.
-			return Impl.PrepareDisplay((generateRenderItemsContext != null ? ((Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext)(generateRenderItemsContext as Autodesk.Max.IImplementable).Implementation) : null));
+			return Impl.PrepareDisplay((generateRenderItemsContext != null ? ((Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext)generateRenderItemsContext.Implementation) : null));
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting {
 			// All seven arguments are unwrapped independently, and any of them may be null. The
 			// container is unwrapped, so the host fills in the same object the caller's wrapper
 			// refers to.
-			return Impl.UpdatePerNodeItems((generateRenderItemsContext != null ? ((Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext)(generateRenderItemsContext as Autodesk.Max.IImplementable).Implementation) : null), (updateDisplayContext != null ? ((Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext)(updateDisplayContext as Autodesk.Max.IImplementable).Implementation) : null), (nodeContext != null ? ((Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext)(nodeContext as Autodesk.Max.IImplementable).Implementation) : null), (targetRenderItemContainer != null ? ((Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)(targetRenderItemContainer as Autodesk.Max.IImplementable).Implementation) : null), (pCont != null ? ((Autodesk.Max.IIObject)(pCont as Autodesk.Max.IImplementable).Implementation) : null), (pSystem != null ? ((Autodesk.Max.IObject)(pSystem as Autodesk.Max.IImplementable).Implementation) : null), (psNode != null ? ((Autodesk.Max.IINode)(psNode as Autodesk.Max.IImplementable).Implementation) : null));
+			return Impl.UpdatePerNodeItems((generateRenderItemsContext != null ? ((Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext)generateRenderItemsContext.Implementation) : null), (updateDisplayContext != null ? ((Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext)updateDisplayContext.Implementation) : null), (nodeContext != null ? ((Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext)nodeContext.Implementation) : null), (targetRenderItemContainer != null ? ((Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)targetRenderItemContainer.Implementation) : null), (pCont != null ? ((Autodesk.Max.IIObject)pCont.Implementation) : null), (pSystem != null ? ((Autodesk.Max.IObject)pSystem.Implementation) : null), (psNode != null ? ((Autodesk.Max.IINode)psNode.Implementation) : null));
 		}
 	
 		/// <summary>

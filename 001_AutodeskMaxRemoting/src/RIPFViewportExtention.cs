@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
     {
       // param6 is a generic ITab. It is unwrapped through IImplementable like the others, so the
       // proxy passed in must expose its underlying tab.
-      return Impl.UpdateDisplay(param0, param1 != null? ((Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)((param1 as IImplementable).Implementation)) : null, param2, param3 != null? ((Autodesk.Max.IIObject)((param3 as IImplementable).Implementation)) : null, param4 != null? ((Autodesk.Max.IObject)((param4 as IImplementable).Implementation)) : null, param5 != null? ((Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleArray)((param5 as IImplementable).Implementation)) : null, param6 != null? ((Autodesk.Max.ITab<Autodesk.Max.IMatrix3>)((param6 as IImplementable).Implementation)) : null);
+      return Impl.UpdateDisplay(param0, param1 != null? ((Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)(param1.Implementation)) : null, param2, param3 != null? ((Autodesk.Max.IIObject)(param3.Implementation)) : null, param4 != null? ((Autodesk.Max.IObject)(param4.Implementation)) : null, param5 != null? ((Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleArray)(param5.Implementation)) : null, param6 != null? ((Autodesk.Max.ITab<Autodesk.Max.IMatrix3>)(param6.Implementation)) : null);
     }
 
   }

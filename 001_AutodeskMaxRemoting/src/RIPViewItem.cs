@@ -120,7 +120,7 @@ namespace Autodesk.Max.Remoting
             // The caller passes a wrapper; the native object underneath is unwrapped before it
             // reaches the item. A non-null map that does not implement IImplementable makes the
             // as-cast yield null and throws here.
-            Impl.AddPViewParamMap((map == null ? (IIParamMap2)null : (IIParamMap2)(map as IImplementable).Implementation));
+            Impl.AddPViewParamMap((map == null ? null : (IIParamMap2)map.Implementation));
         }
         
         private delegate void RemovePViewParamMapHandler(IIParamMap2 map);
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
         private void RemovePViewParamMap_ImplIPViewItem(IIParamMap2 map) {
             // Unwrapping must match AddPViewParamMap so that the native object removed is the same
             // one that was added.
-            Impl.RemovePViewParamMap((map == null ? (IIParamMap2)null : (IIParamMap2)(map as IImplementable).Implementation));
+            Impl.RemovePViewParamMap((map == null ? null : (IIParamMap2)map.Implementation));
         }
         
         // Custom Icons
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Remoting
         private bool HasComments_ImplIPViewItem(IINode itemNode) {
             // A null node passes through as null; any other node must be a wrapper that implements
             // IImplementable.
-            return Impl.HasComments((itemNode == null ? (IINode)null : (IINode)(itemNode as IImplementable).Implementation));
+            return Impl.HasComments((itemNode == null ? null : (IINode)itemNode.Implementation));
         }
         
         // This method returns the item's comments.
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting
             }
         }
         private string GetComments_ImplIPViewItem(IINode itemNode) {
-            return Impl.GetComments((itemNode == null ? (IINode)null : (IINode)(itemNode as IImplementable).Implementation));
+            return Impl.GetComments((itemNode == null ? null : (IINode)itemNode.Implementation));
         }
         
         // This method stores the comments passed in the item.
@@ -352,7 +352,7 @@ namespace Autodesk.Max.Remoting
             }
         }
         private void SetComments_ImplIPViewItem(IINode itemNode, string comments) {
-            Impl.SetComments((itemNode == null ? (IINode)null : (IINode)(itemNode as IImplementable).Implementation), comments);
+            Impl.SetComments((itemNode == null ? null : (IINode)itemNode.Implementation), comments);
         }
         
         // This method lets the user edit the item's comments.
@@ -379,7 +379,7 @@ namespace Autodesk.Max.Remoting
         }
         private void EditComments_ImplIPViewItem(IINode itemNode, nint parentWnd, int x, int y)
         {
-            Impl.EditComments((itemNode == null ? (IINode)null : (IINode)(itemNode as IImplementable).Implementation), parentWnd, x, y);
+            Impl.EditComments((itemNode == null ? null : (IINode)itemNode.Implementation), parentWnd, x, y);
         }
         
         // Returns TRUE if the item's name has a dynamic extension.

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         private bool CreateItem_ImplIPViewItemCreator(int pviewX, int pviewY, ITab<IINode> anchorNodes, ITab<IINode> showNodes) {
             // Each tab is unwrapped independently, so either one may be null while the other is
             // still unwrapped and passed.
-            return Impl.CreateItem(pviewX, pviewY, (anchorNodes == null ? (ITab<IINode>)null : (ITab<IINode>)(anchorNodes as IImplementable).Implementation), (showNodes == null ? (ITab<IINode>)null : (ITab<IINode>)(showNodes as IImplementable).Implementation));
+            return Impl.CreateItem(pviewX, pviewY, (anchorNodes == null ? null : (ITab<IINode>)anchorNodes.Implementation), (showNodes == null ? null : (ITab<IINode>)showNodes.Implementation));
         }
     }
 }

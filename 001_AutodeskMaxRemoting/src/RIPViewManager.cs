@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         private bool OpenParticleView_ImplIPViewManager(IObject engine) {
             // The engine wrapper is unwrapped on the owning thread, so the native call always sees
             // the native object or null.
-            return Impl.OpenParticleView((engine == null ? (IObject)null : (IObject)(engine as IImplementable).Implementation));
+            return Impl.OpenParticleView((engine == null ? null : (IObject)engine.Implementation));
         }
         
         // Updates the particle views.
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
             }
         }
         private void ActionProceedBegin_ImplIPViewManager(IINode actionNode) {
-            Impl.ActionProceedBegin((actionNode == null ? (IINode)null : (IINode)(actionNode as IImplementable).Implementation));
+            Impl.ActionProceedBegin((actionNode == null ? null : (IINode)actionNode.Implementation));
         }
         
         private delegate void ActionProceedEndHandler(IINode actionNode);
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
             }
         }
         private void ActionProceedEnd_ImplIPViewManager(IINode actionNode) {
-            Impl.ActionProceedEnd((actionNode == null ? (IINode)null : (IINode)(actionNode as IImplementable).Implementation));
+            Impl.ActionProceedEnd((actionNode == null ? null : (IINode)actionNode.Implementation));
         }
         
         // Returns whether a particle view window is the foreground window.
@@ -240,7 +240,7 @@ namespace Autodesk.Max.Remoting
         private void KeepMaterial_ImplIPViewManager(IMtl mtl) {
             // A null material is forwarded as null; non-null materials must be wrappers that
             // implement IImplementable.
-            Impl.KeepMaterial((mtl == null ? (IMtl)null : (IMtl)(mtl as IImplementable).Implementation));
+            Impl.KeepMaterial((mtl == null ? null : (IMtl)mtl.Implementation));
         }
         
         // Releases the manager.

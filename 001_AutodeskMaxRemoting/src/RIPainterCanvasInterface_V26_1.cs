@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
   }
   
   /// <summary>Get the actual .NET object behind this proxy.</summary>
-  public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+  public object Implementation { get { return impl.Implementation; } }
   /// <summary>
   /// Native pointer comes from the innermost object, so it requires that object to implement
   /// INativeObject.
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
   {if (other == null) return false;
    // Equality compares innermost objects, so two proxies over the same object are equal, matching
    // GetHashCode.
-   return this.Implementation.Equals(((IImplementable)other).Implementation);}
+   return this.Implementation.Equals(other.Implementation);}
 
   /// <summary>Invokes a method on the object on the thread on which it (the object the method it refers to) was created.</summary>
   public bool IsGeometryConstant

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 		/// Unwraps one level through IImplementable, so impl must implement IImplementable or this
 		/// cast throws.
 		/// </summary>
-		public object Implementation => ((IImplementable)impl).Implementation;
+		public object Implementation => impl.Implementation;
 		
 		/// <summary>
 		/// Needs the unwrapped object to be an INativeObject; the cast throws otherwise.
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
 			if (null == other) return false;
 			// Two proxies are equal when they wrap the same underlying object, even if they use
 			// different sync objects; other must implement IImplementable.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		private delegate void PainterDisplayHandler(int t, IViewExp vpt, int flags);
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
 		/// stays null; an argument that is non-null but not IImplementable causes a
 		/// NullReferenceException, not a null.
 		/// </summary>
-		bool PaintStroke_ImplIPainterCanvasInterface_V5(bool hit, IIPoint2 mousePos, IPoint3 worldPoint, IPoint3 worldNormal, IPoint3 localPoint, IPoint3 localNormal, IPoint3 bary, int index, bool shift, bool ctrl, bool alt, float radius, float str, float pressure, IINode node, bool mirrorOn, IPoint3 worldMirrorPoint, IPoint3 worldMirrorNormal, IPoint3 localMirrorPoint, IPoint3 localMirrorNormal) => Impl.PaintStroke(hit, mousePos != null ? (IIPoint2)((mousePos as IImplementable).Implementation) : null, worldPoint != null ? (IPoint3)((worldPoint as IImplementable).Implementation) : null, worldNormal != null ? (IPoint3)((worldNormal as IImplementable).Implementation) : null, localPoint != null ? (IPoint3)((localPoint as IImplementable).Implementation) : null, localNormal != null ? (IPoint3)((localNormal as IImplementable).Implementation) : null, bary != null ? (IPoint3)((bary as IImplementable).Implementation) : null, index, shift, ctrl, alt, radius, str, pressure, node != null ? (IINode)((node as IImplementable).Implementation) : null, mirrorOn, worldMirrorPoint != null ? (IPoint3)((worldMirrorPoint as IImplementable).Implementation) : null, worldMirrorNormal != null ? (IPoint3)((worldMirrorNormal as IImplementable).Implementation) : null, localMirrorPoint != null ? (IPoint3)((localMirrorPoint as IImplementable).Implementation) : null, localMirrorNormal != null ? (IPoint3)((localMirrorNormal as IImplementable).Implementation) : null);
+		bool PaintStroke_ImplIPainterCanvasInterface_V5(bool hit, IIPoint2 mousePos, IPoint3 worldPoint, IPoint3 worldNormal, IPoint3 localPoint, IPoint3 localNormal, IPoint3 bary, int index, bool shift, bool ctrl, bool alt, float radius, float str, float pressure, IINode node, bool mirrorOn, IPoint3 worldMirrorPoint, IPoint3 worldMirrorNormal, IPoint3 localMirrorPoint, IPoint3 localMirrorNormal) => Impl.PaintStroke(hit, mousePos != null ? (IIPoint2)((mousePos as IImplementable).Implementation) : null, worldPoint != null ? (IPoint3)(worldPoint.Implementation) : null, worldNormal != null ? (IPoint3)(worldNormal.Implementation) : null, localPoint != null ? (IPoint3)(localPoint.Implementation) : null, localNormal != null ? (IPoint3)(localNormal.Implementation) : null, bary != null ? (IPoint3)(bary.Implementation) : null, index, shift, ctrl, alt, radius, str, pressure, node != null ? (IINode)(node.Implementation) : null, mirrorOn, worldMirrorPoint != null ? (IPoint3)(worldMirrorPoint.Implementation) : null, worldMirrorNormal != null ? (IPoint3)(worldMirrorNormal.Implementation) : null, localMirrorPoint != null ? (IPoint3)(localMirrorPoint.Implementation) : null, localMirrorNormal != null ? (IPoint3)(localMirrorNormal.Implementation) : null);
 		
 		private delegate bool PaintStrokeHandler(bool hit, IIPoint2 mousePos, IPoint3 worldPoint, IPoint3 worldNormal, IPoint3 localPoint, IPoint3 localNormal, IPoint3 bary, int index, bool shift, bool ctrl, bool alt, float radius, float str, float pressure, IINode node, bool mirrorOn, IPoint3 worldMirrorPoint, IPoint3 worldMirrorNormal, IPoint3 localMirrorPoint, IPoint3 localMirrorNormal);
 
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
 		/// Same unwrapping rule as PaintStroke: ct, the IntPtr values and mirrorOn go through as
 		/// they are, and every wrapped point or node becomes its Implementation.
 		/// </summary>
-		bool EndStroke__ImplIPainterCanvasInterface_V5(int ct, IntPtr hit, IIPoint2 mousePos, IPoint3 worldPoint, IPoint3 worldNormal, IPoint3 localPoint, IPoint3 localNormal, IPoint3 bary, IntPtr index, IntPtr shift, IntPtr ctrl, IntPtr alt, IntPtr radius, IntPtr str, IntPtr pressure, IINode node, bool mirrorOn, IPoint3 worldMirrorPoint, IPoint3 worldMirrorNormal, IPoint3 localMirrorPoint, IPoint3 localMirrorNormal) => Impl.EndStroke_(ct, hit, mousePos != null ? (IIPoint2)((mousePos as IImplementable).Implementation) : null, worldPoint != null ? (IPoint3)((worldPoint as IImplementable).Implementation) : null, worldNormal != null ? (IPoint3)((worldNormal as IImplementable).Implementation) : null, localPoint != null ? (IPoint3)((localPoint as IImplementable).Implementation) : null, localNormal != null ? (IPoint3)((localNormal as IImplementable).Implementation) : null, bary != null ? (IPoint3)((bary as IImplementable).Implementation) : null, index, shift, ctrl, alt, radius, str, pressure, node != null ? (IINode)((node as IImplementable).Implementation) : null, mirrorOn, worldMirrorPoint != null ? (IPoint3)((worldMirrorPoint as IImplementable).Implementation) : null, worldMirrorNormal != null ? (IPoint3)((worldMirrorNormal as IImplementable).Implementation) : null, localMirrorPoint != null ? (IPoint3)((localMirrorPoint as IImplementable).Implementation) : null, localMirrorNormal != null ? (IPoint3)((localMirrorNormal as IImplementable).Implementation) : null);
+		bool EndStroke__ImplIPainterCanvasInterface_V5(int ct, IntPtr hit, IIPoint2 mousePos, IPoint3 worldPoint, IPoint3 worldNormal, IPoint3 localPoint, IPoint3 localNormal, IPoint3 bary, IntPtr index, IntPtr shift, IntPtr ctrl, IntPtr alt, IntPtr radius, IntPtr str, IntPtr pressure, IINode node, bool mirrorOn, IPoint3 worldMirrorPoint, IPoint3 worldMirrorNormal, IPoint3 localMirrorPoint, IPoint3 localMirrorNormal) => Impl.EndStroke_(ct, hit, mousePos != null ? (IIPoint2)((mousePos as IImplementable).Implementation) : null, worldPoint != null ? (IPoint3)(worldPoint.Implementation) : null, worldNormal != null ? (IPoint3)(worldNormal.Implementation) : null, localPoint != null ? (IPoint3)(localPoint.Implementation) : null, localNormal != null ? (IPoint3)(localNormal.Implementation) : null, bary != null ? (IPoint3)(bary.Implementation) : null, index, shift, ctrl, alt, radius, str, pressure, node != null ? (IINode)(node.Implementation) : null, mirrorOn, worldMirrorPoint != null ? (IPoint3)(worldMirrorPoint.Implementation) : null, worldMirrorNormal != null ? (IPoint3)(worldMirrorNormal.Implementation) : null, localMirrorPoint != null ? (IPoint3)(localMirrorPoint.Implementation) : null, localMirrorNormal != null ? (IPoint3)(localMirrorNormal.Implementation) : null);
 		
 		private delegate bool EndStroke_Handler(int ct, IntPtr hit, IIPoint2 mousePos, IPoint3 worldPoint, IPoint3 worldNormal, IPoint3 localPoint, IPoint3 localNormal, IPoint3 bary, IntPtr index, IntPtr shift, IntPtr ctrl, IntPtr alt, IntPtr radius, IntPtr str, IntPtr pressure, IINode node, bool mirrorOn, IPoint3 worldMirrorPoint, IPoint3 worldMirrorNormal, IPoint3 localMirrorPoint, IPoint3 localMirrorNormal);
 
@@ -187,6 +187,6 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// Only vpt is unwrapped; t and flags are passed on unchanged.
 		/// </summary>
-		void PainterDisplay_ImplIPainterCanvasInterface_V5(int t, IViewExp vpt, int flags) => Impl.PainterDisplay(t, vpt != null ? (IViewExp)((vpt as IImplementable).Implementation) : null, flags);
+		void PainterDisplay_ImplIPainterCanvasInterface_V5(int t, IViewExp vpt, int flags) => Impl.PainterDisplay(t, vpt != null ? (IViewExp)(vpt.Implementation) : null, flags);
 	}
 }

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 		{
 		}
 		
-		public object Implementation => ((IImplementable)impl).Implementation;
+		public object Implementation => impl.Implementation;
 		
 		IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 		
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (null == other) return false;
 			// Equality and hashing go by the unwrapped target, not by this proxy instance.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		public void CanvasStartPaint()

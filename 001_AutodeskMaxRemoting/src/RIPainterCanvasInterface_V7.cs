@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 		{
 		}
 		
-		public object Implementation => ((IImplementable)impl).Implementation;
+		public object Implementation => impl.Implementation;
 		
 		IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 		
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 		public bool Equals(IIPainterCanvasInterface_V7 other)
 		{
 			if (null == other) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		public void OnPaintBrushChanged()

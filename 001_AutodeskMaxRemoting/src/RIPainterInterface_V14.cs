@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 		/// A null node is passed on as null; otherwise its unwrapped Implementation is passed, and
 		/// the bool result comes from the target.
 		/// </summary>
-		bool SetSplineConstraintNode_ImplIPainterInterface_V14(IINode snode) => Impl.SetSplineConstraintNode(snode != null ? (IINode)((snode as IImplementable).Implementation) : null);
+		bool SetSplineConstraintNode_ImplIPainterInterface_V14(IINode snode) => Impl.SetSplineConstraintNode(snode != null ? (IINode)(snode.Implementation) : null);
 		
 		private delegate bool SetSplineConstraintNodeHandler(IINode snode);
 

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 			// Each list is unwrapped to its native implementation before it is handed over, and
 			// null is passed through as null. A non-null list that is not IImplementable throws
 			// NullReferenceException.
-			return Impl.InitializeNodesByObjState(flags, (nodeList == null) ? null : (ITab<IINode>)((nodeList as IImplementable).Implementation), (objList == null) ? null : (ITab<IObjectState>)((objList as IImplementable).Implementation));
+			return Impl.InitializeNodesByObjState(flags, (nodeList == null) ? null : (ITab<IINode>)(nodeList.Implementation), (objList == null) ? null : (ITab<IObjectState>)(objList.Implementation));
 		}
 
 		private delegate bool UpdateMeshesByObjStateHandler(bool updatePointGather, ITab<IObjectState> objList);
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool UpdateMeshesByObjState_ImplIPainterInterface_V7(bool updatePointGather, ITab<IObjectState> objList)
 		{
-			return Impl.UpdateMeshesByObjState(updatePointGather, (objList == null) ? null : (ITab<IObjectState>)((objList as IImplementable).Implementation));
+			return Impl.UpdateMeshesByObjState(updatePointGather, (objList == null) ? null : (ITab<IObjectState>)(objList.Implementation));
 		}
 
 		private delegate void GetPatchFaceDataHandler(IPatchMesh patch, ITab<IFaceDataFromPatch> faceData);
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both arguments are unwrapped separately, so either one may be null independently of
 			// the other.
-			Impl.GetPatchFaceData((patch == null) ? null : (IPatchMesh)((patch as IImplementable).Implementation), (faceData == null) ? null : (ITab<IFaceDataFromPatch>)((faceData as IImplementable).Implementation));
+			Impl.GetPatchFaceData((patch == null) ? null : (IPatchMesh)(patch.Implementation), (faceData == null) ? null : (ITab<IFaceDataFromPatch>)(faceData.Implementation));
 		}
 
 		private delegate bool StartPaintSession_Handler(IIPainterRightClickHandler rightClicker);
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool StartPaintSession__ImplIPainterInterface_V7(IIPainterRightClickHandler rightClicker)
 		{
-			return Impl.StartPaintSession_((rightClicker == null) ? null : (IIPainterRightClickHandler)((rightClicker as IImplementable).Implementation));
+			return Impl.StartPaintSession_((rightClicker == null) ? null : (IIPainterRightClickHandler)(rightClicker.Implementation));
 		}
 
 		private delegate float StrDragLimitMinHandler();

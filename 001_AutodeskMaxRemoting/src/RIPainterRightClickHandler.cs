@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Returns the inner object's own Implementation, so nested wrappers resolve to the
 			// same native object.
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		System.IntPtr INativeObject.NativePointer
@@ -52,13 +52,13 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IIPainterRightClickHandler other)
 		{
-			if ((object)other == null)
+			if (other == null)
 			{
 				return false;
 			}
 			// Two wrappers around the same native object compare equal. This agrees with
 			// GetHashCode, which uses the same object.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate void RightClickHandler();

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		System.IntPtr INativeObject.NativePointer
@@ -50,11 +50,11 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IIParamArray other)
 		{
-			if ((object)other == null)
+			if (other == null)
 			{
 				return false;
 			}
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate bool SetValueHandler(int i, int t, float v);
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
 		private bool SetValue_ImplIParamArray(int i, int t, IPoint3 v)
 		{
 			// The point is unwrapped before the call. A null point is passed on as null.
-			return Impl.SetValue(i, t, (v == null) ? null : (IPoint3)((v as IImplementable).Implementation));
+			return Impl.SetValue(i, t, (v == null) ? null : (IPoint3)(v.Implementation));
 		}
 
 		private delegate bool GetValueHandler(int i, int t, ref float v, IInterval ivalid);
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private bool GetValue_ImplIParamArray(int i, int t, ref float v, IInterval ivalid)
 		{
-			return Impl.GetValue(i, t, ref v, (ivalid == null) ? null : (IInterval)((ivalid as IImplementable).Implementation));
+			return Impl.GetValue(i, t, ref v, (ivalid == null) ? null : (IInterval)(ivalid.Implementation));
 		}
 
 		private delegate bool GetValueHandler_(int i, int t, ref int v, IInterval ivalid);
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool GetValue_ImplIParamArray(int i, int t, ref int v, IInterval ivalid)
 		{
-			return Impl.GetValue(i, t, ref v, (ivalid == null) ? null : (IInterval)((ivalid as IImplementable).Implementation));
+			return Impl.GetValue(i, t, ref v, (ivalid == null) ? null : (IInterval)(ivalid.Implementation));
 		}
 
 		private delegate bool GetValueHandler__(int i, int t, IPoint3 v, IInterval ivalid);
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The point and the interval are each unwrapped separately, and either one may be
 			// null.
-			return Impl.GetValue(i, t, (v == null) ? null : (IPoint3)((v as IImplementable).Implementation), (ivalid == null) ? null : (IInterval)((ivalid as IImplementable).Implementation));
+			return Impl.GetValue(i, t, (v == null) ? null : (IPoint3)(v.Implementation), (ivalid == null) ? null : (IInterval)(ivalid.Implementation));
 		}
 
 		private delegate IIParamBlock ParamBlockHandler();

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting {
 			// wrapper from this library. Any other IColor fails the cast with an
 			// InvalidCastException. Only the native object inside the wrapper reaches the native
 			// block, and null is passed on as null.
-			return Impl.SetValue(i,t, (v == null) ? null : ((IColor)((IImplementable)v).Implementation));
+			return Impl.SetValue(i,t, (v == null) ? null : ((IColor)v.Implementation));
 		}
 		/// <see cref="Autodesk.Max.IIParamBlock.GetValue(System.Int32,System.Int32,Autodesk.Max.IColor,Autodesk.Max.IInterval)"/>
 		public bool GetValue(int i, int t, IColor v, IInterval ivalid) {
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting {
 			// Both reference arguments are unwrapped to their native objects, so the native call
 			// fills the caller's underlying color and interval directly. Null stays null for
 			// either one.
-			return Impl.GetValue(i,t, (v == null) ? null : ((IColor)((IImplementable)v).Implementation), (ivalid == null) ? null : ((IInterval)((IImplementable)ivalid).Implementation));
+			return Impl.GetValue(i,t, (v == null) ? null : ((IColor)v.Implementation), (ivalid == null) ? null : ((IInterval)ivalid.Implementation));
 		}
 		/// <see cref="Autodesk.Max.IIParamBlock.GetColor(System.Int32,System.Int32)"/>
 		public IColor GetColor(int i, int t) {
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting {
 		private void SetController_ImplIParamBlock(int i, IControl c, bool preserveFrame0Value) {
 			// The controller is unwrapped to its native object before it is handed over. A null
 			// controller is passed through unchanged.
-			Impl.SetController(i, (c == null) ? null : ((IControl)((IImplementable)c).Implementation), preserveFrame0Value);
+			Impl.SetController(i, (c == null) ? null : ((IControl)c.Implementation), preserveFrame0Value);
 		}
 		/// <see cref="Autodesk.Max.IIParamBlock.SwapControllers(System.Int32,System.Int32)"/>
 		public void SwapControllers(int j, int k) {
@@ -274,7 +274,7 @@ namespace Autodesk.Max.Remoting {
 		private bool SetValue_ImplIParamArray(int i, int t, float v) {
 			// The native object implements IIParamArray members separately, so the cast is needed
 			// to pick the interface overload rather than the IIParamBlock one.
-			return ((IIParamArray)Impl).SetValue(i,t,v);
+			return Impl.SetValue(i,t,v);
 		}
 		/// <see cref="Autodesk.Max.IIParamArray.SetValue(System.Int32,System.Int32,System.Int32)"/>
 		bool IIParamArray.SetValue(int i, int t, int v) {
@@ -284,7 +284,7 @@ namespace Autodesk.Max.Remoting {
 				: SetValue_ImplIParamArray(i,t,v);
 		}
 		private bool SetValue_ImplIParamArray(int i, int t, int v) {
-			return ((IIParamArray)Impl).SetValue(i,t,v);
+			return Impl.SetValue(i,t,v);
 		}
 		/// <see cref="Autodesk.Max.IIParamArray.SetValue(System.Int32,System.Int32,Autodesk.Max.IPoint3)"/>
 		bool IIParamArray.SetValue(int i, int t, IPoint3 v) {
@@ -296,7 +296,7 @@ namespace Autodesk.Max.Remoting {
 		private bool SetValue_ImplIParamArray(int i, int t, IPoint3 v) {
 			// The point is unwrapped to its native object before the native call. Null passes
 			// through as null.
-			return ((IIParamArray)Impl).SetValue(i,t, (v == null) ? null : ((IPoint3)((IImplementable)v).Implementation));
+			return Impl.SetValue(i,t, (v == null) ? null : ((IPoint3)v.Implementation));
 		}
 		/// <see cref="Autodesk.Max.IIParamArray.GetValue(System.Int32,System.Int32,System.Single,Autodesk.Max.IInterval)"/>
 		bool IIParamArray.GetValue(int i, int t, ref float v, IInterval ivalid) {
@@ -309,7 +309,7 @@ namespace Autodesk.Max.Remoting {
 			return GetValue_ImplIParamArray(i,t,ref v,ivalid);
 		}
 		private bool GetValue_ImplIParamArray(int i, int t, ref float v, IInterval ivalid) {
-			return ((IIParamArray)Impl).GetValue(i,t,ref v, (ivalid == null) ? null : ((IInterval)((IImplementable)ivalid).Implementation));
+			return Impl.GetValue(i,t,ref v, (ivalid == null) ? null : ((IInterval)ivalid.Implementation));
 		}
 		/// <see cref="Autodesk.Max.IIParamArray.GetValue(System.Int32,System.Int32,System.Int32,Autodesk.Max.IInterval)"/>
 		bool IIParamArray.GetValue(int i, int t, ref int v, IInterval ivalid) {
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Remoting {
 			return GetValue_ImplIParamArray(i,t,ref v,ivalid);
 		}
 		private bool GetValue_ImplIParamArray(int i, int t, ref int v, IInterval ivalid) {
-			return ((IIParamArray)Impl).GetValue(i,t,ref v, (ivalid == null) ? null : ((IInterval)((IImplementable)ivalid).Implementation));
+			return Impl.GetValue(i,t,ref v, (ivalid == null) ? null : ((IInterval)ivalid.Implementation));
 		}
 		/// <see cref="Autodesk.Max.IIParamArray.GetValue(System.Int32,System.Int32,Autodesk.Max.IPoint3,Autodesk.Max.IInterval)"/>
 		bool IIParamArray.GetValue(int i, int t, IPoint3 v, IInterval ivalid) {
@@ -334,7 +334,7 @@ namespace Autodesk.Max.Remoting {
 		private bool GetValue_ImplIParamArray(int i, int t, IPoint3 v, IInterval ivalid) {
 			// Both the point and the interval are unwrapped, so the native call writes into the
 			// caller's underlying objects.
-			return ((IIParamArray)Impl).GetValue(i,t, (v == null) ? null : ((IPoint3)((IImplementable)v).Implementation), (ivalid == null) ? null : ((IInterval)((IImplementable)ivalid).Implementation));
+			return Impl.GetValue(i,t, (v == null) ? null : ((IPoint3)v.Implementation), (ivalid == null) ? null : ((IInterval)ivalid.Implementation));
 		}
 		/// <see cref="Autodesk.Max.IIParamArray.ParamBlock"/>
 		/// <value>
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private IIParamBlock ParamBlock_ImplIParamArray() {
-			return ((IIParamArray)Impl).ParamBlock;
+			return Impl.ParamBlock;
 		}
 		/// <see cref="Autodesk.Max.IIParamArray.KeyFrameAtTime(System.Int32,System.Int32)"/>
 		bool IIParamArray.KeyFrameAtTime(int i, int t) {
@@ -361,14 +361,14 @@ namespace Autodesk.Max.Remoting {
 				: KeyFrameAtTime_ImplIParamArray(i,t);
 		}
 		private bool KeyFrameAtTime_ImplIParamArray(int i, int t) {
-			return ((IIParamArray)Impl).KeyFrameAtTime(i,t);
+			return Impl.KeyFrameAtTime(i,t);
 		}
 		/// <see cref="Autodesk.Max.IIParamArray.Equals(Autodesk.Max.IIParamArray)"/>
 		public bool Equals(IIParamArray other) {
 			// Two wrappers are equal when they hold the same native object, even if the wrappers
 			// are different instances. A null argument gives false without reaching the native
 			// side. No thread switch is made here.
-			return (other == null) ? false : (Implementation.Equals(((IImplementable) other).Implementation));
+			return (other == null) ? false : (Implementation.Equals(other.Implementation));
 		}
 		#endregion
 		#endregion

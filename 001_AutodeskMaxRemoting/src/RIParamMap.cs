@@ -23,7 +23,7 @@ public class RIParamMap : Proxy, IImplementable, IIParamMap, IEquatable<IIParamM
       {
       }
 
-public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         /// <summary>
         /// Hashing and equality use the underlying implementation, so two wrappers around the same
@@ -40,7 +40,7 @@ public object Implementation { get { return ((IImplementable)impl).Implementatio
             if (other == null) return false;
             // The other side must implement IImplementable; both sides are compared by their
             // underlying objects, not by wrapper identity.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
   public void Invalidate()
@@ -83,7 +83,7 @@ public object Implementation { get { return ((IImplementable)impl).Implementatio
           // A wrapped procedure is unwrapped to its implementation before it is stored, so the
           // application never holds a wrapper; null clears it. A non-null value that is not
           // IImplementable throws NullReferenceException.
-          Impl.UserDlgProc = proc != null ? (IParamMapUserDlgProc)(proc as IImplementable).Implementation : null;
+          Impl.UserDlgProc = proc != null ? (IParamMapUserDlgProc)proc.Implementation : null;
         }
 
         private delegate IParamMapUserDlgProc UserDlgProcHandler();
@@ -143,7 +143,7 @@ public object Implementation { get { return ((IImplementable)impl).Implementatio
         {
           // The parameter array is unwrapped the same way as the dialog procedure; null is passed
           // on as null.
-          Impl.ParamBlock = pb != null ? (IIParamArray)(pb as IImplementable).Implementation : null;
+          Impl.ParamBlock = pb != null ? (IIParamArray)pb.Implementation : null;
         }
 
         private delegate IIParamArray ParamBlockHandler();

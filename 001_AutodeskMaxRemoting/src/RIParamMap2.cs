@@ -110,7 +110,7 @@ public class RIParamMap2 : RInterfaceServer , IIParamMap2
           // Both arguments are unwrapped independently, so either may be null without affecting
           // the other; a non-null argument that is not IImplementable throws
           // NullReferenceException.
-          Impl.SetParamBlock(pb != null ? (IIParamBlock2)(pb as IImplementable).Implementation : null, owner != null ? (IReferenceMaker)(owner as IImplementable).Implementation : null);
+          Impl.SetParamBlock(pb != null ? (IIParamBlock2)pb.Implementation : null, owner != null ? (IReferenceMaker)owner.Implementation : null);
         }
 
   public  short MapID
@@ -154,7 +154,7 @@ public class RIParamMap2 : RInterfaceServer , IIParamMap2
         private void UserDlgProc_ImplIParamMap2(IParamMap2UserDlgProc proc)
         {
           // The stored procedure is the unwrapped implementation, and null clears it.
-          Impl.UserDlgProc = proc != null ? (IParamMap2UserDlgProc)(proc as IImplementable).Implementation : null;
+          Impl.UserDlgProc = proc != null ? (IParamMap2UserDlgProc)proc.Implementation : null;
         }
 
         private delegate IParamMap2UserDlgProc UserDlgProcHandler();
@@ -230,7 +230,7 @@ public class RIParamMap2 : RInterfaceServer , IIParamMap2
         {
           // The block is unwrapped before it is assigned, so the map holds the application object
           // and not this wrapper.
-          Impl.ParamBlock = pb != null ? (IIParamBlock2)(pb as IImplementable).Implementation : null;
+          Impl.ParamBlock = pb != null ? (IIParamBlock2)pb.Implementation : null;
         }
 
         private delegate IIParamBlock2 ParamBlockHandler();
@@ -387,7 +387,7 @@ public class RIParamMap2 : RInterfaceServer , IIParamMap2
         private void SetThing_ImplIParamMap2(IReferenceTarget m)
         {
           // The target is unwrapped before it is passed on; null is forwarded as null.
-          Impl.SetThing(m != null ? (IReferenceTarget)(m as IImplementable).Implementation : null);
+          Impl.SetThing(m != null ? (IReferenceTarget)m.Implementation : null);
         }
 
       }

@@ -36,7 +36,7 @@ public class RIParamPubMgr : RFPStaticInterface , IIParamPubMgr
         {
           // Only the parent is unwrapped; subNum is passed through unchanged, and a null parent
           // reaches the implementation as null.
-          Impl.AddParameter(parent != null ? (IReferenceTarget)(parent as IImplementable).Implementation : null, subNum);
+          Impl.AddParameter(parent != null ? (IReferenceTarget)parent.Implementation : null, subNum);
         }
 
       }

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
       // Proxies passed in are unwrapped to their native object before reaching Impl. A null
       // argument stays null, but a non-null argument that is not IImplementable makes the as-cast
       // yield null and the member access throw NullReferenceException.
-      Impl.EditParams((leftParent == null ? null : (IReferenceTarget)((leftParent as IImplementable).Implementation)), leftSubNum, (rightParent == null ? null : (IReferenceTarget)((rightParent as IImplementable).Implementation)), rightSubNum);
+      Impl.EditParams((leftParent == null ? null : (IReferenceTarget)(leftParent.Implementation)), leftSubNum, (rightParent == null ? null : (IReferenceTarget)(rightParent.Implementation)), rightSubNum);
     }
 
     private delegate void EditParamHandler(IReferenceTarget parent, int subNum);
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting
 
     private void EditParam_ImplIParamWireMgr(IReferenceTarget parent, int subNum)
     {
-      Impl.EditParam((parent == null ? null : (IReferenceTarget)((parent as IImplementable).Implementation)), subNum);
+      Impl.EditParam((parent == null ? null : (IReferenceTarget)(parent.Implementation)), subNum);
     }
 
     private delegate void EditControllersHandler(IControl leftWire, IControl rightWire);
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 
     private void EditControllers_ImplIParamWireMgr(IControl leftWire, IControl rightWire)
     {
-      Impl.EditControllers((leftWire == null ? null : (IControl)((leftWire as IImplementable).Implementation)), (rightWire == null ? null : (IControl)((rightWire as IImplementable).Implementation)));
+      Impl.EditControllers((leftWire == null ? null : (IControl)(leftWire.Implementation)), (rightWire == null ? null : (IControl)(rightWire.Implementation)));
     }
 
     private delegate void EditControllerHandler(IControl wire);
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
 
     private void EditController_ImplIParamWireMgr(IControl wire)
     {
-      Impl.EditController((wire == null ? null : (IControl)((wire as IImplementable).Implementation)));
+      Impl.EditController((wire == null ? null : (IControl)(wire.Implementation)));
     }
 
     private delegate bool ConnectHandler(IReferenceTarget fromParent, int fromSubNum, IReferenceTarget toParent, int toSubNum, string toExpr);
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
     {
       // Both parents are unwrapped independently, so either one may be null on its own; toExpr is
       // passed through unchanged.
-      return Impl.Connect((fromParent == null ? null : (IReferenceTarget)((fromParent as IImplementable).Implementation)), fromSubNum, (toParent == null ? null : (IReferenceTarget)((toParent as IImplementable).Implementation)), toSubNum, toExpr);
+      return Impl.Connect((fromParent == null ? null : (IReferenceTarget)(fromParent.Implementation)), fromSubNum, (toParent == null ? null : (IReferenceTarget)(toParent.Implementation)), toSubNum, toExpr);
     }
 
     private delegate bool Connect2WayHandler(IReferenceTarget leftParent, int leftSubNum, IReferenceTarget rightParent, int rightSubNum, string leftExpr, string rightExpr);
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
     {
       // Left and right sides are unwrapped separately and passed in the same order as received;
       // swapping arguments here would swap the wire direction.
-      return Impl.Connect2Way((leftParent == null ? null : (IReferenceTarget)((leftParent as IImplementable).Implementation)), leftSubNum, (rightParent == null ? null : (IReferenceTarget)((rightParent as IImplementable).Implementation)), rightSubNum, leftExpr, rightExpr);
+      return Impl.Connect2Way((leftParent == null ? null : (IReferenceTarget)(leftParent.Implementation)), leftSubNum, (rightParent == null ? null : (IReferenceTarget)(rightParent.Implementation)), rightSubNum, leftExpr, rightExpr);
     }
 
     private delegate bool DisconnectHandler(IControl wireController);
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting
 
     private bool Disconnect_ImplIParamWireMgr(IControl wireController)
     {
-      return Impl.Disconnect((wireController == null ? null : (IControl)((wireController as IImplementable).Implementation)));
+      return Impl.Disconnect((wireController == null ? null : (IControl)(wireController.Implementation)));
     }
 
     private delegate bool Disconnect2WayHandler(IControl wireController1, IControl wireController2);
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
     {
       // Each controller is unwrapped on its own, so one null and one proxy is passed as null plus
       // the native controller.
-      return Impl.Disconnect2Way((wireController1 == null ? null : (IControl)((wireController1 as IImplementable).Implementation)), (wireController2 == null ? null : (IControl)((wireController2 as IImplementable).Implementation)));
+      return Impl.Disconnect2Way((wireController1 == null ? null : (IControl)(wireController1.Implementation)), (wireController2 == null ? null : (IControl)(wireController2.Implementation)));
     }
 
     private delegate Autodesk.Max.IAnimatable ParamWireMenuHandler(IReferenceTarget pTarget, int iSubNum, int iFlags, IntPtr hWnd, Autodesk.Max.IIPoint2 pPt);
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting
     {
       // pPt is a proxy like the other object arguments and is unwrapped the same way; the integer
       // and handle arguments pass through.
-      return Impl.ParamWireMenu((pTarget == null ? null : (IReferenceTarget)((pTarget as IImplementable).Implementation)), iSubNum, iFlags, hWnd, (pPt == null ? null : (Autodesk.Max.IIPoint2)((pPt as IImplementable).Implementation)));
+      return Impl.ParamWireMenu((pTarget == null ? null : (IReferenceTarget)(pTarget.Implementation)), iSubNum, iFlags, hWnd, (pPt == null ? null : (Autodesk.Max.IIPoint2)((pPt as IImplementable).Implementation)));
     }
 
   }

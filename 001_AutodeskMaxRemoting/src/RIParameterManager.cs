@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 		public object Implementation
 		{
 			// Calling this on an impl that is not IImplementable throws InvalidCastException.
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		System.IntPtr INativeObject.NativePointer
@@ -51,13 +51,13 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals(IIParameterManager other)
 		{
-			if ((object)other == null)
+			if (other == null)
 			{
 				return false;
 			}
 			// Wrappers are equal when their underlying implementations are equal, whichever thread
 			// they were created for.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate int NumberOfParamsHandler();

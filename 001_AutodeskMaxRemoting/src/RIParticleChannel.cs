@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
     private Autodesk.Max.IOResult Save_ImplIParticleChannel(IISave isave)
     {
       // The save context is unwrapped before the native call; a null isave is passed as null.
-      return Impl.Save((isave == null ? null : (IISave)((isave as IImplementable).Implementation)));
+      return Impl.Save((isave == null ? null : (IISave)(isave.Implementation)));
     }
 
     private delegate Autodesk.Max.IOResult LoadHandler(IILoad iload);
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 
     private Autodesk.Max.IOResult Load_ImplIParticleChannel(IILoad iload)
     {
-      return Impl.Load((iload == null ? null : (IILoad)((iload as IImplementable).Implementation)));
+      return Impl.Load((iload == null ? null : (IILoad)(iload.Implementation)));
     }
 
     private delegate bool IsSimilarChannelHandler(Autodesk.Max.IIObject channel);
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
     {
       // The channel to compare with is unwrapped first, so a proxy and its native object reach
       // Impl the same way.
-      return Impl.IsSimilarChannel((channel == null ? null : (IIObject)((channel as IImplementable).Implementation)));
+      return Impl.IsSimilarChannel((channel == null ? null : (IIObject)(channel.Implementation)));
     }
 
     public bool IsTransferable
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
     {
       // A null owner clears the native value; a non-null owner must be IImplementable or this
       // throws.
-      Impl.PrivateOwner = (action == null ? null : (IObject)((action as IImplementable).Implementation));
+      Impl.PrivateOwner = (action == null ? null : (IObject)(action.Implementation));
     }
 
     private delegate IObject PrivateOwnerHandler();
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting
 
     private void CreatorAction_ImplIParticleChannel(IINode actionNode)
     {
-      Impl.CreatorAction = (actionNode == null ? null : (IINode)((actionNode as IImplementable).Implementation));
+      Impl.CreatorAction = (actionNode == null ? null : (IINode)(actionNode.Implementation));
     }
 
     private delegate IINode CreatorActionHandler();
@@ -368,7 +368,7 @@ namespace Autodesk.Max.Remoting
     private void ReadID_ImplIParticleChannel(IInterface_ID id)
     {
       // The ID proxy is unwrapped before assignment; null is passed through as null.
-      Impl.ReadID = (id == null ? null : (IInterface_ID)((id as IImplementable).Implementation));
+      Impl.ReadID = (id == null ? null : (IInterface_ID)(id.Implementation));
     }
 
     private delegate IInterface_ID ReadIDHandler();
@@ -402,7 +402,7 @@ namespace Autodesk.Max.Remoting
 
     private void WriteID_ImplIParticleChannel(IInterface_ID id)
     {
-      Impl.WriteID = (id == null ? null : (IInterface_ID)((id as IImplementable).Implementation));
+      Impl.WriteID = (id == null ? null : (IInterface_ID)(id.Implementation));
     }
 
     private delegate IInterface_ID WriteIDHandler();
@@ -422,7 +422,7 @@ namespace Autodesk.Max.Remoting
     private void CloneChannelCore_ImplIParticleChannel(Autodesk.Max.IIParticleChannel getFrom)
     {
       // The source channel is unwrapped to its native object before copying.
-      Impl.CloneChannelCore((getFrom == null ? null : (IIParticleChannel)((getFrom as IImplementable).Implementation)));
+      Impl.CloneChannelCore((getFrom == null ? null : (IIParticleChannel)(getFrom.Implementation)));
     }
 
     private delegate void UpdateCreatorHandleHandler(Autodesk.Max.IIMergeManager pMM);
@@ -439,7 +439,7 @@ namespace Autodesk.Max.Remoting
     private void UpdateCreatorHandle_ImplIParticleChannel(Autodesk.Max.IIMergeManager pMM)
     {
       // The merge manager proxy is unwrapped; null passes as null.
-      Impl.UpdateCreatorHandle((pMM == null ? null : (IIMergeManager)((pMM as IImplementable).Implementation)));
+      Impl.UpdateCreatorHandle((pMM == null ? null : (IIMergeManager)(pMM.Implementation)));
     }
 
     public int MemoryUsed

@@ -59,12 +59,12 @@ namespace Autodesk.Max.Remoting {
       // The native call needs the unwrapped object, so the wrapper is swapped for its
       // Implementation. Null passes through as null. An argument that does not implement
       // IImplementable fails here.
-      return Impl.Delete(toRemove!=null?(IBitArray)((toRemove) as IImplementable).Implementation:null);
+      return Impl.Delete(toRemove!=null?(IBitArray)toRemove.Implementation:null);
     }
     public IIObject Split(IBitArray toSplit) {
       // The native result is wrapped only after marshalling returns, so the new RIObject shares
       // this wrapper's sync target.
-      IIObject _result = (IIObject)(InvokeRequired?(IIObject)Invoke(new SplitHandler(Split_ImplIParticleChannelAmountW),new object[]{toSplit}):Split_ImplIParticleChannelAmountW(toSplit));
+      IIObject _result = (InvokeRequired?(IIObject)Invoke(new SplitHandler(Split_ImplIParticleChannelAmountW),new object[]{toSplit}):Split_ImplIParticleChannelAmountW(toSplit));
       // A null native result stays null rather than becoming a wrapper around null.
       return (_result==null) ? null : new RIObject(_result,__Sync);
     }
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting {
     private IIObject Split_ImplIParticleChannelAmountW(IBitArray toSplit) {
       // As with Delete, the bit array is unwrapped to its native Implementation before the call,
       // and null stays null.
-      return Impl.Split(toSplit!=null?(IBitArray)((toSplit) as IImplementable).Implementation:null);
+      return Impl.Split(toSplit!=null?(IBitArray)toSplit.Implementation:null);
     }
     public bool Spawn(ITab<int> spawnTable) {
       if(InvokeRequired) return (bool)Invoke(new SpawnHandler(Spawn_ImplIParticleChannelAmountW),new object[]{spawnTable});
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting {
     private bool Spawn_ImplIParticleChannelAmountW(ITab<int> spawnTable) {
       // The spawn table is unwrapped the same way, so a managed tab that does not implement
       // IImplementable fails here.
-      return Impl.Spawn(spawnTable!=null?(ITab<int>)((spawnTable) as IImplementable).Implementation:null);
+      return Impl.Spawn(spawnTable!=null?(ITab<int>)spawnTable.Implementation:null);
     }
     public bool AppendNum(int num) {
       if(InvokeRequired) return (bool)Invoke(new AppendNumHandler(AppendNum_ImplIParticleChannelAmountW),new object[]{num});
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting {
     private delegate bool AppendHandler(IIObject obj);
 
     private bool Append_ImplIParticleChannelAmountW(IIObject obj) {
-      return Impl.Append(obj!=null?(IIObject)((obj) as IImplementable).Implementation:null);
+      return Impl.Append(obj!=null?(IIObject)obj.Implementation:null);
     }
     public void ResetAddedAmount() {
       if (InvokeRequired) {  Invoke(new ResetAddedAmountHandler(ResetAddedAmount_ImplIParticleChannelAmountW),new object[]{});  return;} 

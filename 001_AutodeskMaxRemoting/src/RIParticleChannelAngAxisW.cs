@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
     private void SetValue_ImplIParticleChannelAngAxisW(int index,IAngAxis v) {
       // The wrapped AngAxis is unwrapped to its native Implementation before the call, and null
       // stays null.
-      Impl.SetValue(index,v!=null?(IAngAxis)((v) as IImplementable).Implementation:null);
+      Impl.SetValue(index,v!=null?(IAngAxis)v.Implementation:null);
     }
     public void SetValue(IAngAxis v) {
       if (InvokeRequired) {  Invoke(new SetValueHandler_(SetValue_ImplIParticleChannelAngAxisW),new object[]{v});  return;} 
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
 
     private void SetValue_ImplIParticleChannelAngAxisW(IAngAxis v) {
       // Same unwrapping as the indexed overload.
-      Impl.SetValue(v!=null?(IAngAxis)((v) as IImplementable).Implementation:null);
+      Impl.SetValue(v!=null?(IAngAxis)v.Implementation:null);
     }
   }
 }

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
     private bool Append_ImplIParticleChannelExt(IIObject obj) {
       // The object is unwrapped to its native Implementation before the call, and null passes
       // through as null.
-      return Impl.Append(obj!=null?(IIObject)((obj) as IImplementable).Implementation:null);
+      return Impl.Append(obj!=null?(IIObject)obj.Implementation:null);
     }
     public bool Copy(IIObject obj) {
       if(InvokeRequired) return (bool)Invoke(new CopyHandler(Copy_ImplIParticleChannelExt),new object[]{obj});
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
 
     private bool Copy_ImplIParticleChannelExt(IIObject obj) {
       // The same unwrapping as Append applies to the Copy source.
-      return Impl.Copy(obj!=null?(IIObject)((obj) as IImplementable).Implementation:null);
+      return Impl.Copy(obj!=null?(IIObject)obj.Implementation:null);
     }
   }
 }

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
     public IParticleID GetID(int index) {
       // The native ID is wrapped only after marshalling, sharing this wrapper's sync target. Null
       // stays null.
-      IParticleID _result = (IParticleID)(InvokeRequired?(IParticleID)Invoke(new GetIDHandler_(GetID_ImplIParticleChannelIDR),new object[]{index}):GetID_ImplIParticleChannelIDR(index));
+      IParticleID _result = (InvokeRequired?(IParticleID)Invoke(new GetIDHandler_(GetID_ImplIParticleChannelIDR),new object[]{index}):GetID_ImplIParticleChannelIDR(index));
       return (_result==null) ? null : new RParticleID(_result,__Sync);
     }
     private delegate IParticleID GetIDHandler_(int index);

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
 
     private void SetID_ImplIParticleChannelIDW(int index,IParticleID id) {
       // The wrapped ID is unwrapped to its native Implementation, and null stays null.
-      Impl.SetID(index,id!=null?(IParticleID)((id) as IImplementable).Implementation:null);
+      Impl.SetID(index,id!=null?(IParticleID)id.Implementation:null);
     }
   }
 }

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
             // A null argument stays null. A non-null argument that does not implement
             // IImplementable makes "as" give null, and the dereference then throws
             // NullReferenceException.
-            return Impl.SetUVVert(particleIndex, (object)value != null ? (IPoint3)((object)value as IImplementable).Implementation : null);
+            return Impl.SetUVVert(particleIndex, value != null ? (IPoint3)((object)value as IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         public bool SetUVVert(int particleIndex, ITab<IPoint3> tab) { return InvokeRequired ? (bool)Invoke(new SetUVVertHandler_(SetUVVert_ImplIParticleChannelMapW), particleIndex, tab) : SetUVVert_ImplIParticleChannelMapW(particleIndex, tab); }
         private bool SetUVVert_ImplIParticleChannelMapW(int particleIndex, ITab<IPoint3> tab)
         {
-            return Impl.SetUVVert(particleIndex, (object)tab != null ? (ITab<IPoint3>)((object)tab as IImplementable).Implementation : null);
+            return Impl.SetUVVert(particleIndex, tab != null ? (ITab<IPoint3>)((object)tab as IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -52,13 +52,13 @@ namespace Autodesk.Max.Remoting
         public bool SetUVVert(ITab<int> particleIndices, IPoint3 value) { return InvokeRequired ? (bool)Invoke(new SetUVVertHandler__(SetUVVert_ImplIParticleChannelMapW), particleIndices, value) : SetUVVert_ImplIParticleChannelMapW(particleIndices, value); }
         private bool SetUVVert_ImplIParticleChannelMapW(ITab<int> particleIndices, IPoint3 value)
         {
-            return Impl.SetUVVert((object)particleIndices != null ? (ITab<int>)((object)particleIndices as IImplementable).Implementation : null, (object)value != null ? (IPoint3)((object)value as IImplementable).Implementation : null);
+            return Impl.SetUVVert(particleIndices != null ? (ITab<int>)((object)particleIndices as IImplementable).Implementation : null, value != null ? (IPoint3)((object)value as IImplementable).Implementation : null);
         }
 
         public bool SetUVVert(ITab<int> particleIndices, ITab<IPoint3> tab) { return InvokeRequired ? (bool)Invoke(new SetUVVertHandler___(SetUVVert_ImplIParticleChannelMapW), particleIndices, tab) : SetUVVert_ImplIParticleChannelMapW(particleIndices, tab); }
         private bool SetUVVert_ImplIParticleChannelMapW(ITab<int> particleIndices, ITab<IPoint3> tab)
         {
-            return Impl.SetUVVert((object)particleIndices != null ? (ITab<int>)((object)particleIndices as IImplementable).Implementation : null, (object)tab != null ? (ITab<IPoint3>)((object)tab as IImplementable).Implementation : null);
+            return Impl.SetUVVert(particleIndices != null ? (ITab<int>)((object)particleIndices as IImplementable).Implementation : null, tab != null ? (ITab<IPoint3>)((object)tab as IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -68,13 +68,13 @@ namespace Autodesk.Max.Remoting
         public bool SetUVVert(IPoint3 value) { return InvokeRequired ? (bool)Invoke(new SetUVVertHandler____(SetUVVert_ImplIParticleChannelMapW), value) : SetUVVert_ImplIParticleChannelMapW(value); }
         private bool SetUVVert_ImplIParticleChannelMapW(IPoint3 value)
         {
-            return Impl.SetUVVert((object)value != null ? (IPoint3)((object)value as IImplementable).Implementation : null);
+            return Impl.SetUVVert(value != null ? (IPoint3)((object)value as IImplementable).Implementation : null);
         }
 
         public bool SetUVVert(ITab<IPoint3> tab) { return InvokeRequired ? (bool)Invoke(new SetUVVertHandler_____(SetUVVert_ImplIParticleChannelMapW), tab) : SetUVVert_ImplIParticleChannelMapW(tab); }
         private bool SetUVVert_ImplIParticleChannelMapW(ITab<IPoint3> tab)
         {
-            return Impl.SetUVVert((object)tab != null ? (ITab<IPoint3>)((object)tab as IImplementable).Implementation : null);
+            return Impl.SetUVVert(tab != null ? (ITab<IPoint3>)((object)tab as IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
         public bool CopyUVVert(int fromParticle, ITab<int> toParticles) { return InvokeRequired ? (bool)Invoke(new CopyUVVertHandler_(CopyUVVert_ImplIParticleChannelMapW), fromParticle, toParticles) : CopyUVVert_ImplIParticleChannelMapW(fromParticle, toParticles); }
         private bool CopyUVVert_ImplIParticleChannelMapW(int fromParticle, ITab<int> toParticles)
         {
-            return Impl.CopyUVVert(fromParticle, (object)toParticles != null ? (ITab<int>)((object)toParticles as IImplementable).Implementation : null);
+            return Impl.CopyUVVert(fromParticle, toParticles != null ? (ITab<int>)((object)toParticles as IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -110,19 +110,19 @@ namespace Autodesk.Max.Remoting
         public bool SetTVFace(int particleIndex, ITab<ITVFace> tab) { return InvokeRequired ? (bool)Invoke(new SetTVFaceHandler(SetTVFace_ImplIParticleChannelMapW), particleIndex, tab) : SetTVFace_ImplIParticleChannelMapW(particleIndex, tab); }
         private bool SetTVFace_ImplIParticleChannelMapW(int particleIndex, ITab<ITVFace> tab)
         {
-            return Impl.SetTVFace(particleIndex, (object)tab != null ? (ITab<ITVFace>)((object)tab as IImplementable).Implementation : null);
+            return Impl.SetTVFace(particleIndex, tab != null ? (ITab<ITVFace>)((object)tab as IImplementable).Implementation : null);
         }
 
         public bool SetTVFace(ITab<int> particleIndices, ITab<ITVFace> tab) { return InvokeRequired ? (bool)Invoke(new SetTVFaceHandler_(SetTVFace_ImplIParticleChannelMapW), particleIndices, tab) : SetTVFace_ImplIParticleChannelMapW(particleIndices, tab); }
         private bool SetTVFace_ImplIParticleChannelMapW(ITab<int> particleIndices, ITab<ITVFace> tab)
         {
-            return Impl.SetTVFace((object)particleIndices != null ? (ITab<int>)((object)particleIndices as IImplementable).Implementation : null, (object)tab != null ? (ITab<ITVFace>)((object)tab as IImplementable).Implementation : null);
+            return Impl.SetTVFace(particleIndices != null ? (ITab<int>)((object)particleIndices as IImplementable).Implementation : null, tab != null ? (ITab<ITVFace>)((object)tab as IImplementable).Implementation : null);
         }
 
         public bool SetTVFace(ITab<ITVFace> tab) { return InvokeRequired ? (bool)Invoke(new SetTVFaceHandler__(SetTVFace_ImplIParticleChannelMapW), tab) : SetTVFace_ImplIParticleChannelMapW(tab); }
         private bool SetTVFace_ImplIParticleChannelMapW(ITab<ITVFace> tab)
         {
-            return Impl.SetTVFace((object)tab != null ? (ITab<ITVFace>)((object)tab as IImplementable).Implementation : null);
+            return Impl.SetTVFace(tab != null ? (ITab<ITVFace>)((object)tab as IImplementable).Implementation : null);
         }
 
         public bool CopyTVFace(int fromParticle, int toParticle) { return InvokeRequired ? (bool)Invoke(new CopyTVFaceHandler(CopyTVFace_ImplIParticleChannelMapW), fromParticle, toParticle) : CopyTVFace_ImplIParticleChannelMapW(fromParticle, toParticle); }
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
         public bool CopyTVFace(int fromParticle, ITab<int> toParticles) { return InvokeRequired ? (bool)Invoke(new CopyTVFaceHandler_(CopyTVFace_ImplIParticleChannelMapW), fromParticle, toParticles) : CopyTVFace_ImplIParticleChannelMapW(fromParticle, toParticles); }
         private bool CopyTVFace_ImplIParticleChannelMapW(int fromParticle, ITab<int> toParticles)
         {
-            return Impl.CopyTVFace(fromParticle, (object)toParticles != null ? (ITab<int>)((object)toParticles as IImplementable).Implementation : null);
+            return Impl.CopyTVFace(fromParticle, toParticles != null ? (ITab<int>)((object)toParticles as IImplementable).Implementation : null);
         }
 
         public bool CopyTVFace(int fromParticle) { return InvokeRequired ? (bool)Invoke(new CopyTVFaceHandler__(CopyTVFace_ImplIParticleChannelMapW), fromParticle) : CopyTVFace_ImplIParticleChannelMapW(fromParticle); }
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
         public bool SetMap(int particleIndex, IPoint3 value) { return InvokeRequired ? (bool)Invoke(new SetMapHandler(SetMap_ImplIParticleChannelMapW), particleIndex, value) : SetMap_ImplIParticleChannelMapW(particleIndex, value); }
         private bool SetMap_ImplIParticleChannelMapW(int particleIndex, IPoint3 value)
         {
-            return Impl.SetMap(particleIndex, (object)value != null ? (IPoint3)((object)value as IImplementable).Implementation : null);
+            return Impl.SetMap(particleIndex, value != null ? (IPoint3)((object)value as IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -175,13 +175,13 @@ namespace Autodesk.Max.Remoting
         public bool SetMap(int particleIndex, ITab<IPoint3> tabUVVert, ITab<ITVFace> tabTVFace) { return InvokeRequired ? (bool)Invoke(new SetMapHandler_(SetMap_ImplIParticleChannelMapW), particleIndex, tabUVVert, tabTVFace) : SetMap_ImplIParticleChannelMapW(particleIndex, tabUVVert, tabTVFace); }
         private bool SetMap_ImplIParticleChannelMapW(int particleIndex, ITab<IPoint3> tabUVVert, ITab<ITVFace> tabTVFace)
         {
-            return Impl.SetMap(particleIndex, (object)tabUVVert != null ? (ITab<IPoint3>)((object)tabUVVert as IImplementable).Implementation : null, (object)tabTVFace != null ? (ITab<ITVFace>)((object)tabTVFace as IImplementable).Implementation : null);
+            return Impl.SetMap(particleIndex, tabUVVert != null ? (ITab<IPoint3>)((object)tabUVVert as IImplementable).Implementation : null, tabTVFace != null ? (ITab<ITVFace>)((object)tabTVFace as IImplementable).Implementation : null);
         }
 
         public bool SetMap(ITab<int> particleIndices, IPoint3 value) { return InvokeRequired ? (bool)Invoke(new SetMapHandler__(SetMap_ImplIParticleChannelMapW), particleIndices, value) : SetMap_ImplIParticleChannelMapW(particleIndices, value); }
         private bool SetMap_ImplIParticleChannelMapW(ITab<int> particleIndices, IPoint3 value)
         {
-            return Impl.SetMap((object)particleIndices != null ? (ITab<int>)((object)particleIndices as IImplementable).Implementation : null, (object)value != null ? (IPoint3)((object)value as IImplementable).Implementation : null);
+            return Impl.SetMap(particleIndices != null ? (ITab<int>)((object)particleIndices as IImplementable).Implementation : null, value != null ? (IPoint3)((object)value as IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -191,13 +191,13 @@ namespace Autodesk.Max.Remoting
         public bool SetMap(ITab<int> particleIndices, ITab<IPoint3> tabUVVert, ITab<ITVFace> tabTVFace) { return InvokeRequired ? (bool)Invoke(new SetMapHandler___(SetMap_ImplIParticleChannelMapW), particleIndices, tabUVVert, tabTVFace) : SetMap_ImplIParticleChannelMapW(particleIndices, tabUVVert, tabTVFace); }
         private bool SetMap_ImplIParticleChannelMapW(ITab<int> particleIndices, ITab<IPoint3> tabUVVert, ITab<ITVFace> tabTVFace)
         {
-            return Impl.SetMap((object)particleIndices != null ? (ITab<int>)((object)particleIndices as IImplementable).Implementation : null, (object)tabUVVert != null ? (ITab<IPoint3>)((object)tabUVVert as IImplementable).Implementation : null, (object)tabTVFace != null ? (ITab<ITVFace>)((object)tabTVFace as IImplementable).Implementation : null);
+            return Impl.SetMap(particleIndices != null ? (ITab<int>)((object)particleIndices as IImplementable).Implementation : null, tabUVVert != null ? (ITab<IPoint3>)((object)tabUVVert as IImplementable).Implementation : null, tabTVFace != null ? (ITab<ITVFace>)((object)tabTVFace as IImplementable).Implementation : null);
         }
 
         public bool SetMap(IPoint3 value) { return InvokeRequired ? (bool)Invoke(new SetMapHandler____(SetMap_ImplIParticleChannelMapW), value) : SetMap_ImplIParticleChannelMapW(value); }
         private bool SetMap_ImplIParticleChannelMapW(IPoint3 value)
         {
-            return Impl.SetMap((object)value != null ? (IPoint3)((object)value as IImplementable).Implementation : null);
+            return Impl.SetMap(value != null ? (IPoint3)((object)value as IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
         public bool SetMap(ITab<IPoint3> tabUVVert, ITab<ITVFace> tabTVFace) { return InvokeRequired ? (bool)Invoke(new SetMapHandler_____(SetMap_ImplIParticleChannelMapW), tabUVVert, tabTVFace) : SetMap_ImplIParticleChannelMapW(tabUVVert, tabTVFace); }
         private bool SetMap_ImplIParticleChannelMapW(ITab<IPoint3> tabUVVert, ITab<ITVFace> tabTVFace)
         {
-            return Impl.SetMap((object)tabUVVert != null ? (ITab<IPoint3>)((object)tabUVVert as IImplementable).Implementation : null, (object)tabTVFace != null ? (ITab<ITVFace>)((object)tabTVFace as IImplementable).Implementation : null);
+            return Impl.SetMap(tabUVVert != null ? (ITab<IPoint3>)((object)tabUVVert as IImplementable).Implementation : null, tabTVFace != null ? (ITab<ITVFace>)((object)tabTVFace as IImplementable).Implementation : null);
         }
 
         public bool CopyMap(int fromParticle, int toParticle) { return InvokeRequired ? (bool)Invoke(new CopyMapHandler(CopyMap_ImplIParticleChannelMapW), fromParticle, toParticle) : CopyMap_ImplIParticleChannelMapW(fromParticle, toParticle); }
@@ -218,7 +218,7 @@ namespace Autodesk.Max.Remoting
         public bool CopyMap(int fromParticle, ITab<int> toParticles) { return InvokeRequired ? (bool)Invoke(new CopyMapHandler_(CopyMap_ImplIParticleChannelMapW), fromParticle, toParticles) : CopyMap_ImplIParticleChannelMapW(fromParticle, toParticles); }
         private bool CopyMap_ImplIParticleChannelMapW(int fromParticle, ITab<int> toParticles)
         {
-            return Impl.CopyMap(fromParticle, (object)toParticles != null ? (ITab<int>)((object)toParticles as IImplementable).Implementation : null);
+            return Impl.CopyMap(fromParticle, toParticles != null ? (ITab<int>)((object)toParticles as IImplementable).Implementation : null);
         }
 
         public bool CopyMap(int fromParticle) { return InvokeRequired ? (bool)Invoke(new CopyMapHandler__(CopyMap_ImplIParticleChannelMapW), fromParticle) : CopyMap_ImplIParticleChannelMapW(fromParticle); }

@@ -21,13 +21,13 @@ namespace Autodesk.Max.Remoting
         public void SetValue(int index, IMatrix3 v) { if (InvokeRequired) Invoke(new SetValueHandler(SetValue_ImplIParticleChannelMatrix3W), index, v); else SetValue_ImplIParticleChannelMatrix3W(index, v); }
         private void SetValue_ImplIParticleChannelMatrix3W(int index, IMatrix3 v)
         {
-            Impl.SetValue(index, (object)v != null ? (IMatrix3)((object)v as IImplementable).Implementation : null);
+            Impl.SetValue(index, v != null ? (IMatrix3)((object)v as IImplementable).Implementation : null);
         }
 
         public void SetValue(IMatrix3 v) { if (InvokeRequired) Invoke(new SetValueHandler_(SetValue_ImplIParticleChannelMatrix3W), v); else SetValue_ImplIParticleChannelMatrix3W(v); }
         private void SetValue_ImplIParticleChannelMatrix3W(IMatrix3 v)
         {
-            Impl.SetValue((object)v != null ? (IMatrix3)((object)v as IImplementable).Implementation : null);
+            Impl.SetValue(v != null ? (IMatrix3)((object)v as IImplementable).Implementation : null);
         }
 
         private delegate void SetValueHandler(int index, IMatrix3 v);

@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting
         {
             // Wrapped points are unwrapped to their implementation before crossing into the native
             // interface. Null is passed through unchanged.
-            this.Impl.GetMaxBoundingBox((corner1 != null) ? (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)corner1).Implementation : null, (corner2 != null) ? (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)corner2).Implementation : null);
+            this.Impl.GetMaxBoundingBox((corner1 != null) ? (Autodesk.Max.IPoint3)corner1.Implementation : null, (corner2 != null) ? (Autodesk.Max.IPoint3)corner2.Implementation : null);
         }
     }
 }

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool SetValue_ImplIParticleChannelMeshW(int particleIndex, Autodesk.Max.IMesh mesh)
         {
-            return this.Impl.SetValue(particleIndex, (mesh != null) ? (Autodesk.Max.IMesh)((Autodesk.Max.IImplementable)mesh).Implementation : null);
+            return this.Impl.SetValue(particleIndex, (mesh != null) ? (Autodesk.Max.IMesh)mesh.Implementation : null);
         }
         /// <summary>
         /// The trailing underscores only keep the delegate names distinct between overloads.
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
         {
             // The index table is unwrapped through IImplementable like the mesh. A non-null table
             // that does not implement IImplementable fails the cast.
-            return this.Impl.SetValue((particleIndices != null) ? (ITab<int>)((Autodesk.Max.IImplementable)particleIndices).Implementation : null, (mesh != null) ? (Autodesk.Max.IMesh)((Autodesk.Max.IImplementable)mesh).Implementation : null);
+            return this.Impl.SetValue((particleIndices != null) ? (ITab<int>)particleIndices.Implementation : null, (mesh != null) ? (Autodesk.Max.IMesh)mesh.Implementation : null);
         }
         private delegate bool SetValueHandler__(Autodesk.Max.IMesh mesh);
         public bool SetValue(Autodesk.Max.IMesh mesh)
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool SetValue_ImplIParticleChannelMeshW(Autodesk.Max.IMesh mesh)
         {
-            return this.Impl.SetValue((mesh != null) ? (Autodesk.Max.IMesh)((Autodesk.Max.IImplementable)mesh).Implementation : null);
+            return this.Impl.SetValue((mesh != null) ? (Autodesk.Max.IMesh)mesh.Implementation : null);
         }
         
         private delegate bool CopyValueHandler(int fromParticle, int toParticle);
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool CopyValue_ImplIParticleChannelMeshW(int fromParticle, ITab<int> toParticles)
         {
-            return this.Impl.CopyValue(fromParticle, (toParticles != null) ? (ITab<int>)((Autodesk.Max.IImplementable)toParticles).Implementation : null);
+            return this.Impl.CopyValue(fromParticle, (toParticles != null) ? (ITab<int>)toParticles.Implementation : null);
         }
         private delegate bool CopyValueHandler__(int fromParticle);
         public bool CopyValue(int fromParticle)

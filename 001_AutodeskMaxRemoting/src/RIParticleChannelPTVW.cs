@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
         private void SetValue_ImplIParticleChannelPTVW(int index, Autodesk.Max.IPreciseTimeValue time)
         {
             // The time object is unwrapped to its implementation. Null passes through unchanged.
-            this.Impl.SetValue(index, (time != null) ? (Autodesk.Max.IPreciseTimeValue)((Autodesk.Max.IImplementable)time).Implementation : null);
+            this.Impl.SetValue(index, (time != null) ? (Autodesk.Max.IPreciseTimeValue)time.Implementation : null);
         }
         private delegate void SetValueHandler_(Autodesk.Max.IPreciseTimeValue time);
         public void SetValue(Autodesk.Max.IPreciseTimeValue time)
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetValue_ImplIParticleChannelPTVW(Autodesk.Max.IPreciseTimeValue time)
         {
-            this.Impl.SetValue((time != null) ? (Autodesk.Max.IPreciseTimeValue)((Autodesk.Max.IImplementable)time).Implementation : null);
+            this.Impl.SetValue((time != null) ? (Autodesk.Max.IPreciseTimeValue)time.Implementation : null);
         }
     }
 }

@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
         }
         private void GetBoundingBox_ImplIParticleChannelPoint3R(Autodesk.Max.IPoint3 corner1, Autodesk.Max.IPoint3 corner2)
         {
-            this.Impl.GetBoundingBox((corner1 != null) ? (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)corner1).Implementation : null, (corner2 != null) ? (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)corner2).Implementation : null);
+            this.Impl.GetBoundingBox((corner1 != null) ? (Autodesk.Max.IPoint3)corner1.Implementation : null, (corner2 != null) ? (Autodesk.Max.IPoint3)corner2.Implementation : null);
         }
         
         /// <summary>

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null point is passed through rather than rejected. What happens next is up to the
             // implementation.
-            this.Impl.SetValue(index, (v != null) ? (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)v).Implementation : null);
+            this.Impl.SetValue(index, (v != null) ? (Autodesk.Max.IPoint3)v.Implementation : null);
         }
         private delegate void SetValueHandler_(Autodesk.Max.IPoint3 v);
         public void SetValue(Autodesk.Max.IPoint3 v)
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetValue_ImplIParticleChannelPoint3W(Autodesk.Max.IPoint3 v)
         {
-            this.Impl.SetValue((v != null) ? (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)v).Implementation : null);
+            this.Impl.SetValue((v != null) ? (Autodesk.Max.IPoint3)v.Implementation : null);
         }
         
         /// <summary>

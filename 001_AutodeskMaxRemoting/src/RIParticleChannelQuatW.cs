@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetValue_ImplIParticleChannelQuatW(System.Int32 index, Autodesk.Max.IQuat v)
         {
-            Impl.SetValue(index, v != null ? (Autodesk.Max.IQuat )(v as Autodesk.Max.IImplementable).Implementation : null);
+            Impl.SetValue(index, v != null ? (Autodesk.Max.IQuat )v.Implementation : null);
         }
 
         public void SetValue(Autodesk.Max.IQuat v)
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetValue_ImplIParticleChannelQuatW(Autodesk.Max.IQuat v)
         {
-            Impl.SetValue(v != null ? (Autodesk.Max.IQuat )(v as Autodesk.Max.IImplementable).Implementation : null);
+            Impl.SetValue(v != null ? (Autodesk.Max.IQuat )v.Implementation : null);
         }
 
     }

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private System.Boolean SetValue_ImplIParticleChannelTabTVFaceW(System.Int32 particleIndex, Autodesk.Max.ITab<Autodesk.Max.ITVFace> value)
         {
-            return Impl.SetValue(particleIndex, value != null ? (Autodesk.Max.ITab<Autodesk.Max.ITVFace> )(value as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.SetValue(particleIndex, value != null ? (Autodesk.Max.ITab<Autodesk.Max.ITVFace> )value.Implementation : null);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both arguments are unwrapped on the host thread, after marshalling, so the inner
             // objects are only touched there.
-            return Impl.SetValue(particleIndices != null ? (Autodesk.Max.ITab<System.Int32> )(particleIndices as Autodesk.Max.IImplementable).Implementation : null, value != null ? (Autodesk.Max.ITab<Autodesk.Max.ITVFace> )(value as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.SetValue(particleIndices != null ? (Autodesk.Max.ITab<System.Int32> )particleIndices.Implementation : null, value != null ? (Autodesk.Max.ITab<Autodesk.Max.ITVFace> )value.Implementation : null);
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
         private delegate System.Boolean SetValueHandler__(Autodesk.Max.ITab<Autodesk.Max.ITVFace> value);
         private System.Boolean SetValue_ImplIParticleChannelTabTVFaceW(Autodesk.Max.ITab<Autodesk.Max.ITVFace> value)
         {
-            return Impl.SetValue(value != null ? (Autodesk.Max.ITab<Autodesk.Max.ITVFace> )(value as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.SetValue(value != null ? (Autodesk.Max.ITab<Autodesk.Max.ITVFace> )value.Implementation : null);
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
         private delegate System.Boolean CopyValueHandler_(System.Int32 fromParticle, Autodesk.Max.ITab<System.Int32> toParticles);
         private System.Boolean CopyValue_ImplIParticleChannelTabTVFaceW(System.Int32 fromParticle, Autodesk.Max.ITab<System.Int32> toParticles)
         {
-            return Impl.CopyValue(fromParticle, toParticles != null ? (Autodesk.Max.ITab<System.Int32> )(toParticles as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.CopyValue(fromParticle, toParticles != null ? (Autodesk.Max.ITab<System.Int32> )toParticles.Implementation : null);
         }
 
         public System.Boolean CopyValue(System.Int32 fromParticle)

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         {
             // A non-null table must implement IImplementable, because the host stores its inner
             // table. Null is passed on as null.
-            return Impl.SetValue(particleIndex, value != null ? (Autodesk.Max.ITab<Autodesk.Max.IPoint3> )(value as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.SetValue(particleIndex, value != null ? (Autodesk.Max.ITab<Autodesk.Max.IPoint3> )value.Implementation : null);
         }
         
         /// <summary>
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
         private delegate System.Boolean SetValueHandler_(System.Int32 particleIndex, Autodesk.Max.IPoint3 value);
         private System.Boolean SetValue_ImplIParticleChannelTabUVVertW(System.Int32 particleIndex, Autodesk.Max.IPoint3 value)
         {
-            return Impl.SetValue(particleIndex, value != null ? (Autodesk.Max.IPoint3 )(value as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.SetValue(particleIndex, value != null ? (Autodesk.Max.IPoint3 )value.Implementation : null);
         }
         
         /// <summary>
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
         private delegate System.Boolean SetValueHandler__(Autodesk.Max.ITab<System.Int32> particleIndices, Autodesk.Max.ITab<Autodesk.Max.IPoint3> value);
         private System.Boolean SetValue_ImplIParticleChannelTabUVVertW(Autodesk.Max.ITab<System.Int32> particleIndices, Autodesk.Max.ITab<Autodesk.Max.IPoint3> value)
         {
-            return Impl.SetValue(particleIndices != null ? (Autodesk.Max.ITab<System.Int32> )(particleIndices as Autodesk.Max.IImplementable).Implementation : null, value != null ? (Autodesk.Max.ITab<Autodesk.Max.IPoint3> )(value as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.SetValue(particleIndices != null ? (Autodesk.Max.ITab<System.Int32> )particleIndices.Implementation : null, value != null ? (Autodesk.Max.ITab<Autodesk.Max.IPoint3> )value.Implementation : null);
         }
         
         /// <summary>
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
         private delegate System.Boolean SetValueHandler___(Autodesk.Max.ITab<System.Int32> particleIndices, Autodesk.Max.IPoint3 value);
         private System.Boolean SetValue_ImplIParticleChannelTabUVVertW(Autodesk.Max.ITab<System.Int32> particleIndices, Autodesk.Max.IPoint3 value)
         {
-            return Impl.SetValue(particleIndices != null ? (Autodesk.Max.ITab<System.Int32> )(particleIndices as Autodesk.Max.IImplementable).Implementation : null, value != null ? (Autodesk.Max.IPoint3 )(value as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.SetValue(particleIndices != null ? (Autodesk.Max.ITab<System.Int32> )particleIndices.Implementation : null, value != null ? (Autodesk.Max.IPoint3 )value.Implementation : null);
         }
         
         /// <summary>
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
         private delegate System.Boolean SetValueHandler____(Autodesk.Max.ITab<Autodesk.Max.IPoint3> value);
         private System.Boolean SetValue_ImplIParticleChannelTabUVVertW(Autodesk.Max.ITab<Autodesk.Max.IPoint3> value)
         {
-            return Impl.SetValue(value != null ? (Autodesk.Max.ITab<Autodesk.Max.IPoint3> )(value as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.SetValue(value != null ? (Autodesk.Max.ITab<Autodesk.Max.IPoint3> )value.Implementation : null);
         }
         
         /// <summary>
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
         private delegate System.Boolean SetValueHandler_____(Autodesk.Max.IPoint3 value);
         private System.Boolean SetValue_ImplIParticleChannelTabUVVertW(Autodesk.Max.IPoint3 value)
         {
-            return Impl.SetValue(value != null ? (Autodesk.Max.IPoint3 )(value as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.SetValue(value != null ? (Autodesk.Max.IPoint3 )value.Implementation : null);
         }
         
         /// <summary>
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting
         private delegate System.Boolean CopyValueHandler_(System.Int32 fromParticle, Autodesk.Max.ITab<System.Int32> toParticles);
         private System.Boolean CopyValue_ImplIParticleChannelTabUVVertW(System.Int32 fromParticle, Autodesk.Max.ITab<System.Int32> toParticles)
         {
-            return Impl.CopyValue(fromParticle, toParticles != null ? (Autodesk.Max.ITab<System.Int32> )(toParticles as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.CopyValue(fromParticle, toParticles != null ? (Autodesk.Max.ITab<System.Int32> )toParticles.Implementation : null);
         }
         
         /// <summary>

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
             }
         }
         private string IObjectName_ImplIObject() {
-            return ((IIObject)Impl).IObjectName;
+            return Impl.IObjectName;
         }
         void Autodesk.Max.IIObject.AcquireIObject() {
             if (InvokeRequired) {
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
             AcquireIObject_ImplIObject();
         }
         private void AcquireIObject_ImplIObject() {
-            ((IIObject)Impl).AcquireIObject();
+            Impl.AcquireIObject();
         }
         void Autodesk.Max.IIObject.ReleaseIObject() {
             if (InvokeRequired) {
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
             ReleaseIObject_ImplIObject();
         }
         private void ReleaseIObject_ImplIObject() {
-            ((IIObject)Impl).ReleaseIObject();
+            Impl.ReleaseIObject();
         }
         void Autodesk.Max.IIObject.DeleteIObject() {
             if (InvokeRequired) {
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting {
             DeleteIObject_ImplIObject();
         }
         private void DeleteIObject_ImplIObject() {
-            ((IIObject)Impl).DeleteIObject();
+            Impl.DeleteIObject();
         }
         int IBaseInterfaceServer.NumInterfaces {
             get {
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting {
             }
         }
         private int NumInterfaces_ImplBaseInterfaceServer() {
-            return ((IBaseInterfaceServer)Impl).NumInterfaces;
+            return Impl.NumInterfaces;
         }
         Autodesk.Max.IBaseInterface IBaseInterfaceServer.GetInterfaceAt(int i) {
             // The interface comes back from the native side unwrapped. UpCast gets the sync object
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting {
             return (Autodesk.Max.IBaseInterface)Utilities.UpCast(InvokeRequired ? ((Autodesk.Max.IBaseInterface)Invoke(new GetInterfaceAtHandlerAutodesk_Max_IBaseInterfaceServer(GetInterfaceAt_ImplBaseInterfaceServer), new object[] { i })) : GetInterfaceAt_ImplBaseInterfaceServer(i), __Sync);
         }
         private Autodesk.Max.IBaseInterface GetInterfaceAt_ImplBaseInterfaceServer(int i) {
-            return ((IBaseInterfaceServer)Impl).GetInterfaceAt(i);
+            return Impl.GetInterfaceAt(i);
         }
         Autodesk.Max.IClass_ID Autodesk.Max.IIChannelContainer.ClassID {
             get {
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting {
             }
         }
         private Autodesk.Max.IClass_ID ClassID_ImplIChannelContainer() {
-            return ((IIChannelContainer)Impl).ClassID;
+            return Impl.ClassID;
         }
         int Autodesk.Max.IIChannelContainer.NumChannels {
             get {
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting {
             }
         }
         private int NumChannels_ImplIChannelContainer() {
-            return ((IIChannelContainer)Impl).NumChannels;
+            return Impl.NumChannels;
         }
         Autodesk.Max.IIObject Autodesk.Max.IIChannelContainer.GetChannel(int i) {
             Autodesk.Max.IIObject a = InvokeRequired ? (Autodesk.Max.IIObject)Invoke(new GetChannelHandlerAutodesk_Max_IIChannelContainer(GetChannel_ImplIChannelContainer), new object[] { i }) : GetChannel_ImplIChannelContainer(i);
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting {
             return new RIObject(a, __Sync);
         }
         private Autodesk.Max.IIObject GetChannel_ImplIChannelContainer(int i) {
-            return ((IIChannelContainer)Impl).GetChannel(i);
+            return Impl.GetChannel(i);
         }
         Autodesk.Max.IIObject Autodesk.Max.IIChannelContainer.GetChannel(Autodesk.Max.IInterface_ID id, Autodesk.Max.IObject privateOwner, Autodesk.Max.IINode creatorAction) {
             // The delegate with the trailing underscore selects the three-argument overload of
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting {
         private Autodesk.Max.IIObject GetChannel_ImplIChannelContainer(Autodesk.Max.IInterface_ID id, Autodesk.Max.IObject privateOwner, Autodesk.Max.IINode creatorAction) {
             // Each proxy argument must implement IImplementable or the "as" cast yields null and
             // dereferencing it throws. A null argument is passed to the native call as null.
-            return ((IIChannelContainer)Impl).GetChannel(id != null ? (Autodesk.Max.IInterface_ID)(id as IImplementable).Implementation : null, privateOwner != null ? (Autodesk.Max.IObject)(privateOwner as IImplementable).Implementation : null, creatorAction != null ? (Autodesk.Max.IINode)(creatorAction as IImplementable).Implementation : null);
+            return Impl.GetChannel(id != null ? (Autodesk.Max.IInterface_ID)id.Implementation : null, privateOwner != null ? (Autodesk.Max.IObject)privateOwner.Implementation : null, creatorAction != null ? (Autodesk.Max.IINode)creatorAction.Implementation : null);
         }
         /// <summary>
         /// The two int parts are plain values and go to the native call unchanged. Only object
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting {
             return new RIObject(a, __Sync);
         }
         private Autodesk.Max.IIObject GetPublicChannel_ImplIChannelContainer(int id_PartA, int id_PartB) {
-            return ((IIChannelContainer)Impl).GetPublicChannel(id_PartA, id_PartB);
+            return Impl.GetPublicChannel(id_PartA, id_PartB);
         }
         Autodesk.Max.IIObject Autodesk.Max.IIChannelContainer.GetPrivateChannel(int id_PartA, int id_PartB, Autodesk.Max.IObject privateOwner, Autodesk.Max.IINode creatorAction) {
             Autodesk.Max.IIObject a = InvokeRequired ? (Autodesk.Max.IIObject)Invoke(new GetPrivateChannelHandlerAutodesk_Max_IIChannelContainer(GetPrivateChannel_ImplIChannelContainer), new object[] { id_PartA, id_PartB, privateOwner, creatorAction }) : GetPrivateChannel_ImplIChannelContainer(id_PartA, id_PartB, privateOwner, creatorAction);
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting {
         }
         private Autodesk.Max.IIObject GetPrivateChannel_ImplIChannelContainer(int id_PartA, int id_PartB, Autodesk.Max.IObject privateOwner, Autodesk.Max.IINode creatorAction) {
             // Only the owner and the action are unwrapped here. The id parts are ints.
-            return ((IIChannelContainer)Impl).GetPrivateChannel(id_PartA, id_PartB, privateOwner != null ? (Autodesk.Max.IObject)(privateOwner as IImplementable).Implementation : null, creatorAction != null ? (Autodesk.Max.IINode)(creatorAction as IImplementable).Implementation : null);
+            return Impl.GetPrivateChannel(id_PartA, id_PartB, privateOwner != null ? (Autodesk.Max.IObject)privateOwner.Implementation : null, creatorAction != null ? (Autodesk.Max.IINode)creatorAction.Implementation : null);
         }
         bool Autodesk.Max.IIChannelContainer.AddChannel(Autodesk.Max.IIObject channel) {
             if (!InvokeRequired) {
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting {
         private bool AddChannel_ImplIChannelContainer(Autodesk.Max.IIObject channel) {
             // The native container receives the unwrapped channel, never the proxy, so the native
             // side does not hold a managed wrapper.
-            return ((IIChannelContainer)Impl).AddChannel(channel != null ? (Autodesk.Max.IIObject)(channel as IImplementable).Implementation : null);
+            return Impl.AddChannel(channel != null ? (Autodesk.Max.IIObject)channel.Implementation : null);
         }
         Autodesk.Max.IIObject Autodesk.Max.IIChannelContainer.EnsureChannel(Autodesk.Max.IInterface_ID iChanID, Autodesk.Max.IClass_ID channelClassID, bool isWrapper, Autodesk.Max.IInterface_ID wrappingReadID, Autodesk.Max.IInterface_ID wrappingWriteID, bool isTransferable, Autodesk.Max.IINode creatorAction, Autodesk.Max.IObject privateOwner, bool initChannel) {
             // The nine arguments are boxed into the array in the same order as the delegate
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting {
         private Autodesk.Max.IIObject EnsureChannel_ImplIChannelContainer(Autodesk.Max.IInterface_ID iChanID, Autodesk.Max.IClass_ID channelClassID, bool isWrapper, Autodesk.Max.IInterface_ID wrappingReadID, Autodesk.Max.IInterface_ID wrappingWriteID, bool isTransferable, Autodesk.Max.IINode creatorAction, Autodesk.Max.IObject privateOwner, bool initChannel) {
             // The two bools and initChannel pass through unchanged. Every ID, node and owner
             // argument is unwrapped, and any that is null stays null.
-            return ((IIChannelContainer)Impl).EnsureChannel(iChanID != null ? (Autodesk.Max.IInterface_ID)(iChanID as IImplementable).Implementation : null, channelClassID != null ? (Autodesk.Max.IClass_ID)(channelClassID as IImplementable).Implementation : null, isWrapper, wrappingReadID != null ? (Autodesk.Max.IInterface_ID)(wrappingReadID as IImplementable).Implementation : null, wrappingWriteID != null ? (Autodesk.Max.IInterface_ID)(wrappingWriteID as IImplementable).Implementation : null, isTransferable, creatorAction != null ? (Autodesk.Max.IINode)(creatorAction as IImplementable).Implementation : null, privateOwner != null ? (Autodesk.Max.IObject)(privateOwner as IImplementable).Implementation : null, initChannel);
+            return Impl.EnsureChannel(iChanID != null ? (Autodesk.Max.IInterface_ID)iChanID.Implementation : null, channelClassID != null ? (Autodesk.Max.IClass_ID)channelClassID.Implementation : null, isWrapper, wrappingReadID != null ? (Autodesk.Max.IInterface_ID)wrappingReadID.Implementation : null, wrappingWriteID != null ? (Autodesk.Max.IInterface_ID)wrappingWriteID.Implementation : null, isTransferable, creatorAction != null ? (Autodesk.Max.IINode)creatorAction.Implementation : null, privateOwner != null ? (Autodesk.Max.IObject)privateOwner.Implementation : null, initChannel);
         }
         Autodesk.Max.IBaseInterface Autodesk.Max.IIChannelContainer.EnsureInterface(Autodesk.Max.IInterface_ID iChanID, Autodesk.Max.IClass_ID channelClassID, bool isWrapper, Autodesk.Max.IInterface_ID wrappingReadID, Autodesk.Max.IInterface_ID wrappingWriteID, bool isTransferable, Autodesk.Max.IINode creatorAction, Autodesk.Max.IObject privateOwner, bool initChannel) {
             // Same argument handling as EnsureChannel, but the result is an interface, so it goes
@@ -197,13 +197,13 @@ namespace Autodesk.Max.Remoting {
             return (Autodesk.Max.IBaseInterface)Utilities.UpCast(InvokeRequired ? ((Autodesk.Max.IBaseInterface)Invoke(new EnsureInterfaceHandlerAutodesk_Max_IIChannelContainer(EnsureInterface_ImplIChannelContainer), new object[] { iChanID, channelClassID, isWrapper, wrappingReadID, wrappingWriteID, isTransferable, creatorAction, privateOwner, initChannel })) : EnsureInterface_ImplIChannelContainer(iChanID, channelClassID, isWrapper, wrappingReadID, wrappingWriteID, isTransferable, creatorAction, privateOwner, initChannel), __Sync);
         }
         private Autodesk.Max.IBaseInterface EnsureInterface_ImplIChannelContainer(Autodesk.Max.IInterface_ID iChanID, Autodesk.Max.IClass_ID channelClassID, bool isWrapper, Autodesk.Max.IInterface_ID wrappingReadID, Autodesk.Max.IInterface_ID wrappingWriteID, bool isTransferable, Autodesk.Max.IINode creatorAction, Autodesk.Max.IObject privateOwner, bool initChannel) {
-            return ((IIChannelContainer)Impl).EnsureInterface(iChanID != null ? (Autodesk.Max.IInterface_ID)(iChanID as IImplementable).Implementation : null, channelClassID != null ? (Autodesk.Max.IClass_ID)(channelClassID as IImplementable).Implementation : null, isWrapper, wrappingReadID != null ? (Autodesk.Max.IInterface_ID)(wrappingReadID as IImplementable).Implementation : null, wrappingWriteID != null ? (Autodesk.Max.IInterface_ID)(wrappingWriteID as IImplementable).Implementation : null, isTransferable, creatorAction != null ? (Autodesk.Max.IINode)(creatorAction as IImplementable).Implementation : null, privateOwner != null ? (Autodesk.Max.IObject)(privateOwner as IImplementable).Implementation : null, initChannel);
+            return Impl.EnsureInterface(iChanID != null ? (Autodesk.Max.IInterface_ID)iChanID.Implementation : null, channelClassID != null ? (Autodesk.Max.IClass_ID)channelClassID.Implementation : null, isWrapper, wrappingReadID != null ? (Autodesk.Max.IInterface_ID)wrappingReadID.Implementation : null, wrappingWriteID != null ? (Autodesk.Max.IInterface_ID)wrappingWriteID.Implementation : null, isTransferable, creatorAction != null ? (Autodesk.Max.IINode)creatorAction.Implementation : null, privateOwner != null ? (Autodesk.Max.IObject)privateOwner.Implementation : null, initChannel);
         }
         Autodesk.Max.IBaseInterface Autodesk.Max.IIChannelContainer.GetPrivateInterface(Autodesk.Max.IInterface_ID id, Autodesk.Max.IObject privateOwner) {
             return (Autodesk.Max.IBaseInterface)Utilities.UpCast(InvokeRequired ? ((Autodesk.Max.IBaseInterface)Invoke(new GetPrivateInterfaceHandlerAutodesk_Max_IIChannelContainer(GetPrivateInterface_ImplIChannelContainer), new object[] { id, privateOwner })) : GetPrivateInterface_ImplIChannelContainer(id, privateOwner), __Sync);
         }
         private Autodesk.Max.IBaseInterface GetPrivateInterface_ImplIChannelContainer(Autodesk.Max.IInterface_ID id, Autodesk.Max.IObject privateOwner) {
-            return ((IIChannelContainer)Impl).GetPrivateInterface(id != null ? (Autodesk.Max.IInterface_ID)(id as IImplementable).Implementation : null, privateOwner != null ? (Autodesk.Max.IObject)(privateOwner as IImplementable).Implementation : null);
+            return Impl.GetPrivateInterface(id != null ? (Autodesk.Max.IInterface_ID)id.Implementation : null, privateOwner != null ? (Autodesk.Max.IObject)privateOwner.Implementation : null);
         }
         int Autodesk.Max.IIChannelContainer.RemoveNonTransferableChannels(Autodesk.Max.IINode nextParticleGroup) {
             if (!InvokeRequired) {
@@ -213,7 +213,7 @@ namespace Autodesk.Max.Remoting {
         }
         private int RemoveNonTransferableChannels_ImplIChannelContainer(Autodesk.Max.IINode nextParticleGroup) {
             // The returned count comes straight from the native call.
-            return ((IIChannelContainer)Impl).RemoveNonTransferableChannels(nextParticleGroup != null ? (Autodesk.Max.IINode)(nextParticleGroup as IImplementable).Implementation : null);
+            return Impl.RemoveNonTransferableChannels(nextParticleGroup != null ? (Autodesk.Max.IINode)nextParticleGroup.Implementation : null);
         }
         Autodesk.Max.IIObject Autodesk.Max.IIChannelContainer.Clone {
             get {
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting {
             }
         }
         private Autodesk.Max.IIObject Clone_ImplIChannelContainer() {
-            return ((IIChannelContainer)Impl).Clone;
+            return Impl.Clone;
         }
         bool Autodesk.Max.IIChannelContainer.Copy(Autodesk.Max.IIObject container) {
             if (!InvokeRequired) {
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting {
         }
         private bool Copy_ImplIChannelContainer(Autodesk.Max.IIObject container) {
             // The source container must be a proxy, and its native object is what gets copied.
-            return ((IIChannelContainer)Impl).Copy(container != null ? (Autodesk.Max.IIObject)(container as IImplementable).Implementation : null);
+            return Impl.Copy(container != null ? (Autodesk.Max.IIObject)container.Implementation : null);
         }
         Autodesk.Max.IOResult Autodesk.Max.IIChannelContainer.Save(Autodesk.Max.IISave isave) {
             if (!InvokeRequired) {
@@ -248,7 +248,7 @@ namespace Autodesk.Max.Remoting {
         private Autodesk.Max.IOResult Save_ImplIChannelContainer(Autodesk.Max.IISave isave) {
             // The save and load handles are unwrapped too, so a stream proxy can be handed in from
             // any thread.
-            return ((IIChannelContainer)Impl).Save(isave != null ? (Autodesk.Max.IISave)(isave as IImplementable).Implementation : null);
+            return Impl.Save(isave != null ? (Autodesk.Max.IISave)isave.Implementation : null);
         }
         Autodesk.Max.IOResult Autodesk.Max.IIChannelContainer.Load(Autodesk.Max.IILoad iload) {
             if (!InvokeRequired) {
@@ -257,7 +257,7 @@ namespace Autodesk.Max.Remoting {
             return (Autodesk.Max.IOResult)Invoke(new LoadHandlerAutodesk_Max_IIChannelContainer(Load_ImplIChannelContainer), new object[] { iload });
         }
         private Autodesk.Max.IOResult Load_ImplIChannelContainer(Autodesk.Max.IILoad iload) {
-            return ((IIChannelContainer)Impl).Load(iload != null ? (Autodesk.Max.IILoad)(iload as IImplementable).Implementation : null);
+            return Impl.Load(iload != null ? (Autodesk.Max.IILoad)iload.Implementation : null);
         }
         int Autodesk.Max.IIChannelContainer.MemoryUsed {
             get {
@@ -268,7 +268,7 @@ namespace Autodesk.Max.Remoting {
             }
         }
         private int MemoryUsed_ImplIChannelContainer() {
-            return ((IIChannelContainer)Impl).MemoryUsed;
+            return Impl.MemoryUsed;
         }
         /// <summary>
         /// This re-implements the count from the base type explicitly, so a call made through this
@@ -283,7 +283,7 @@ namespace Autodesk.Max.Remoting {
             }
         }
         private int Count_ImplIParticleChannelAmountR() {
-            return ((IIParticleChannelAmountR)Impl).Count;
+            return Impl.Count;
         }
         /// <summary>
         /// These delegates exist only to marshal through Invoke. Each signature must match its

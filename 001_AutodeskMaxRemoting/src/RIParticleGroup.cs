@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 		private void ParticleSystem_ImplIParticleGroup(IINode pSystem)
 		{
 		  // Null passes through as null, which clears the system node.
-		  this.Impl.ParticleSystem = pSystem == null ? null : (IINode)(pSystem as IImplementable).Implementation;
+		  this.Impl.ParticleSystem = pSystem == null ? null : (IINode)pSystem.Implementation;
 				
 		}
 
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private void ActionList_ImplIParticleGroup(IINode aList)
 		{
-		  this.Impl.ActionList = aList == null ? null : (IINode)(aList as IImplementable).Implementation;
+		  this.Impl.ActionList = aList == null ? null : (IINode)aList.Implementation;
 				
 		}
 
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private void ValidityInterval_ImplIParticleGroup(IInterval validInterval)
 		{
-		  this.Impl.ValidityInterval = validInterval == null ? null : (IInterval)(validInterval as IImplementable).Implementation;
+		  this.Impl.ValidityInterval = validInterval == null ? null : (IInterval)validInterval.Implementation;
 				
 		}
 
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting
 		{
 		  // The container unwraps before it reaches the underlying group. A non-null argument must
 		  // implement IImplementable, and null passes as null.
-		  return this.Impl.AppendSurplusContainer(pCont == null ? null : (IIObject)(pCont as IImplementable).Implementation);
+		  return this.Impl.AppendSurplusContainer(pCont == null ? null : (IIObject)pCont.Implementation);
 
 		}
 

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
         /// The inner object is handed to the base as a mixin interface. sync decides which thread
         /// each call runs on.
         /// </summary>
-        public RIParticleObjectExt(IIParticleObjectExt impl, ISynchronizeInvoke sync) : base((IFPMixinInterface)impl, sync)
+        public RIParticleObjectExt(IIParticleObjectExt impl, ISynchronizeInvoke sync) : base(impl, sync)
         {
         }
 
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
             // as null. A non-null argument that does not implement IImplementable makes the "as"
             // cast yield null, and reading Implementation on it then throws a
             // NullReferenceException.
-            return Impl.GetRenderMeshVertexSpeed(t, inode is null ? null : (IINode)(inode as IImplementable).Implementation, view is null ? null : (IView)(view as IImplementable).Implementation, speed is null ? null : (ITab<IPoint3>)(speed as IImplementable).Implementation);
+            return Impl.GetRenderMeshVertexSpeed(t, inode is null ? null : (IINode)inode.Implementation, view is null ? null : (IView)view.Implementation, speed is null ? null : (ITab<IPoint3>)speed.Implementation);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
         }
         private int NumberOfRenderMeshes_ImplIParticleObjectExt(int t, IINode inode, IView view)
         {
-            return Impl.NumberOfRenderMeshes(t, inode is null ? null : (IINode)(inode as IImplementable).Implementation, view is null ? null : (IView)(view as IImplementable).Implementation);
+            return Impl.NumberOfRenderMeshes(t, inode is null ? null : (IINode)inode.Implementation, view is null ? null : (IView)view.Implementation);
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool GetMultipleRenderMeshVertexSpeed_ImplIParticleObjectExt(int t, IINode inode, IView view, int meshNumber, ITab<IPoint3> speed)
         {
-            return Impl.GetMultipleRenderMeshVertexSpeed(t, inode is null ? null : (IINode)(inode as IImplementable).Implementation, view is null ? null : (IView)(view as IImplementable).Implementation, meshNumber, speed is null ? null : (ITab<IPoint3>)(speed as IImplementable).Implementation);
+            return Impl.GetMultipleRenderMeshVertexSpeed(t, inode is null ? null : (IINode)inode.Implementation, view is null ? null : (IView)view.Implementation, meshNumber, speed is null ? null : (ITab<IPoint3>)speed.Implementation);
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
         }
         private void UpdateParticles_ImplIParticleObjectExt(IINode node, int t)
         {
-            Impl.UpdateParticles(node is null ? null : (IINode)(node as IImplementable).Implementation, t);
+            Impl.UpdateParticles(node is null ? null : (IINode)node.Implementation, t);
         }
 
         /// <summary>
@@ -690,7 +690,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticlePositionByIndex_ImplIParticleObjectExt(int index, IPoint3 pos)
         {
-            Impl.SetParticlePositionByIndex(index, pos is null ? null : (IPoint3)(pos as IImplementable).Implementation);
+            Impl.SetParticlePositionByIndex(index, pos is null ? null : (IPoint3)pos.Implementation);
         }
 
         public void SetParticlePositionByBornIndex(int id, IPoint3 pos)
@@ -702,7 +702,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticlePositionByBornIndex_ImplIParticleObjectExt(int id, IPoint3 pos)
         {
-            Impl.SetParticlePositionByBornIndex(id, pos is null ? null : (IPoint3)(pos as IImplementable).Implementation);
+            Impl.SetParticlePositionByBornIndex(id, pos is null ? null : (IPoint3)pos.Implementation);
         }
 
         public IPoint3 ParticlePosition
@@ -734,7 +734,7 @@ namespace Autodesk.Max.Remoting
         {
             // The wrapper is taken apart before it is stored, so the inner object only ever holds
             // the raw point.
-            Impl.ParticlePosition = pos is null ? null : (IPoint3)(pos as IImplementable).Implementation;
+            Impl.ParticlePosition = pos is null ? null : (IPoint3)pos.Implementation;
         }
 
         public IPoint3 GetParticleSpeedByIndex(int index)
@@ -768,7 +768,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticleSpeedByIndex_ImplIParticleObjectExt(int index, IPoint3 speed)
         {
-            Impl.SetParticleSpeedByIndex(index, speed is null ? null : (IPoint3)(speed as IImplementable).Implementation);
+            Impl.SetParticleSpeedByIndex(index, speed is null ? null : (IPoint3)speed.Implementation);
         }
 
         public void SetParticleSpeedByBornIndex(int id, IPoint3 speed)
@@ -780,7 +780,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticleSpeedByBornIndex_ImplIParticleObjectExt(int id, IPoint3 speed)
         {
-            Impl.SetParticleSpeedByBornIndex(id, speed is null ? null : (IPoint3)(speed as IImplementable).Implementation);
+            Impl.SetParticleSpeedByBornIndex(id, speed is null ? null : (IPoint3)speed.Implementation);
         }
 
         public IPoint3 ParticleSpeed
@@ -805,7 +805,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ParticleSpeed_ImplIParticleObjectExt(IPoint3 speed)
         {
-            Impl.ParticleSpeed = speed is null ? null : (IPoint3)(speed as IImplementable).Implementation;
+            Impl.ParticleSpeed = speed is null ? null : (IPoint3)speed.Implementation;
         }
 
         public IPoint3 GetParticleOrientationByIndex(int index)
@@ -839,7 +839,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticleOrientationByIndex_ImplIParticleObjectExt(int index, IPoint3 orient)
         {
-            Impl.SetParticleOrientationByIndex(index, orient is null ? null : (IPoint3)(orient as IImplementable).Implementation);
+            Impl.SetParticleOrientationByIndex(index, orient is null ? null : (IPoint3)orient.Implementation);
         }
 
         public void SetParticleOrientationByBornIndex(int id, IPoint3 orient)
@@ -851,7 +851,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticleOrientationByBornIndex_ImplIParticleObjectExt(int id, IPoint3 orient)
         {
-            Impl.SetParticleOrientationByBornIndex(id, orient is null ? null : (IPoint3)(orient as IImplementable).Implementation);
+            Impl.SetParticleOrientationByBornIndex(id, orient is null ? null : (IPoint3)orient.Implementation);
         }
 
         public IPoint3 ParticleOrientation
@@ -876,7 +876,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ParticleOrientation_ImplIParticleObjectExt(IPoint3 orient)
         {
-            Impl.ParticleOrientation = orient is null ? null : (IPoint3)(orient as IImplementable).Implementation;
+            Impl.ParticleOrientation = orient is null ? null : (IPoint3)orient.Implementation;
         }
 
         public IAngAxis GetParticleSpinByIndex(int index)
@@ -912,7 +912,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticleSpinByIndex_ImplIParticleObjectExt(int index, IAngAxis spin)
         {
-            Impl.SetParticleSpinByIndex(index, spin is null ? null : (IAngAxis)(spin as IImplementable).Implementation);
+            Impl.SetParticleSpinByIndex(index, spin is null ? null : (IAngAxis)spin.Implementation);
         }
 
         public void SetParticleSpinByBornIndex(int id, IAngAxis spin)
@@ -924,7 +924,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticleSpinByBornIndex_ImplIParticleObjectExt(int id, IAngAxis spin)
         {
-            Impl.SetParticleSpinByBornIndex(id, spin is null ? null : (IAngAxis)(spin as IImplementable).Implementation);
+            Impl.SetParticleSpinByBornIndex(id, spin is null ? null : (IAngAxis)spin.Implementation);
         }
 
         public IAngAxis ParticleSpin
@@ -949,7 +949,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ParticleSpin_ImplIParticleObjectExt(IAngAxis spin)
         {
-            Impl.ParticleSpin = spin is null ? null : (IAngAxis)(spin as IImplementable).Implementation;
+            Impl.ParticleSpin = spin is null ? null : (IAngAxis)spin.Implementation;
         }
 
         /// <summary>
@@ -1064,7 +1064,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticleScaleXYZByIndex_ImplIParticleObjectExt(int index, IPoint3 scale)
         {
-            Impl.SetParticleScaleXYZByIndex(index, scale is null ? null : (IPoint3)(scale as IImplementable).Implementation);
+            Impl.SetParticleScaleXYZByIndex(index, scale is null ? null : (IPoint3)scale.Implementation);
         }
 
         public void SetParticleScaleXYZByBornIndex(int id, IPoint3 scale)
@@ -1076,7 +1076,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticleScaleXYZByBornIndex_ImplIParticleObjectExt(int id, IPoint3 scale)
         {
-            Impl.SetParticleScaleXYZByBornIndex(id, scale is null ? null : (IPoint3)(scale as IImplementable).Implementation);
+            Impl.SetParticleScaleXYZByBornIndex(id, scale is null ? null : (IPoint3)scale.Implementation);
         }
 
         public IPoint3 ParticleScaleXYZ
@@ -1101,7 +1101,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ParticleScaleXYZ_ImplIParticleObjectExt(IPoint3 scale)
         {
-            Impl.ParticleScaleXYZ = scale is null ? null : (IPoint3)(scale as IImplementable).Implementation;
+            Impl.ParticleScaleXYZ = scale is null ? null : (IPoint3)scale.Implementation;
         }
 
         public IMatrix3 GetParticleTMByIndex(int index)
@@ -1137,7 +1137,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticleTMByIndex_ImplIParticleObjectExt(int index, IMatrix3 tm)
         {
-            Impl.SetParticleTMByIndex(index, tm is null ? null : (IMatrix3)(tm as IImplementable).Implementation);
+            Impl.SetParticleTMByIndex(index, tm is null ? null : (IMatrix3)tm.Implementation);
         }
 
         public void SetParticleTMByBornIndex(int id, IMatrix3 tm)
@@ -1149,7 +1149,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticleTMByBornIndex_ImplIParticleObjectExt(int id, IMatrix3 tm)
         {
-            Impl.SetParticleTMByBornIndex(id, tm is null ? null : (IMatrix3)(tm as IImplementable).Implementation);
+            Impl.SetParticleTMByBornIndex(id, tm is null ? null : (IMatrix3)tm.Implementation);
         }
 
         public IMatrix3 ParticleTM
@@ -1174,7 +1174,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ParticleTM_ImplIParticleObjectExt(IMatrix3 tm)
         {
-            Impl.ParticleTM = tm is null ? null : (IMatrix3)(tm as IImplementable).Implementation;
+            Impl.ParticleTM = tm is null ? null : (IMatrix3)tm.Implementation;
         }
 
         /// <summary>
@@ -1286,7 +1286,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticleShapeByIndex_ImplIParticleObjectExt(int index, IMesh shape)
         {
-            Impl.SetParticleShapeByIndex(index, shape is null ? null : (IMesh)(shape as IImplementable).Implementation);
+            Impl.SetParticleShapeByIndex(index, shape is null ? null : (IMesh)shape.Implementation);
         }
 
         public void SetParticleShapeByBornIndex(int id, IMesh shape)
@@ -1298,7 +1298,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetParticleShapeByBornIndex_ImplIParticleObjectExt(int id, IMesh shape)
         {
-            Impl.SetParticleShapeByBornIndex(id, shape is null ? null : (IMesh)(shape as IImplementable).Implementation);
+            Impl.SetParticleShapeByBornIndex(id, shape is null ? null : (IMesh)shape.Implementation);
         }
 
         public IMesh ParticleShape
@@ -1323,7 +1323,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ParticleShape_ImplIParticleObjectExt(IMesh shape)
         {
-            Impl.ParticleShape = shape is null ? null : (IMesh)(shape as IImplementable).Implementation;
+            Impl.ParticleShape = shape is null ? null : (IMesh)shape.Implementation;
         }
 
         /// <summary>
@@ -1338,7 +1338,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetGlobalParticleShape_ImplIParticleObjectExt(IMesh shape)
         {
-            Impl.SetGlobalParticleShape(shape is null ? null : (IMesh)(shape as IImplementable).Implementation);
+            Impl.SetGlobalParticleShape(shape is null ? null : (IMesh)shape.Implementation);
         }
 
         #region Delegates

@@ -709,7 +709,7 @@ namespace Autodesk.Max.Remoting
       // A non-null argument must implement IImplementable, or the cast throws
       // InvalidCastException. The implementation receives the inner IPath, never the wrapper. A
       // null argument is forwarded as null.
-      return Impl.SetCurrentProjectFolder(aDirectory == null ? null : ((IPath)((IImplementable)aDirectory).Implementation));
+      return Impl.SetCurrentProjectFolder(aDirectory == null ? null : ((IPath)aDirectory.Implementation));
     }
 
     private delegate bool SetSessionProjectFolderHandler(IPath aDirectory);
@@ -727,7 +727,7 @@ namespace Autodesk.Max.Remoting
 
     private bool SetSessionProjectFolder_ImplIPathConfigMgr(IPath aDirectory)
     {
-      return Impl.SetSessionProjectFolder(aDirectory == null ? null : ((IPath)((IImplementable)aDirectory).Implementation));
+      return Impl.SetSessionProjectFolder(aDirectory == null ? null : ((IPath)aDirectory.Implementation));
     }
 
     private delegate bool DoProjectSetupStepsHandler();
@@ -768,7 +768,7 @@ namespace Autodesk.Max.Remoting
     {
       // Same unwrapping rule: non-null arguments must be IImplementable wrappers, and null passes
       // through unchanged.
-      return Impl.DoProjectSetupStepsUsingDirectory(aDirectory == null ? null : ((IPath)((IImplementable)aDirectory).Implementation));
+      return Impl.DoProjectSetupStepsUsingDirectory(aDirectory == null ? null : ((IPath)aDirectory.Implementation));
     }
 
     private delegate bool IsProjectFolderHandler(IPath aDirectoryToCheck);
@@ -786,7 +786,7 @@ namespace Autodesk.Max.Remoting
 
     private bool IsProjectFolder_ImplIPathConfigMgr(IPath aDirectoryToCheck)
     {
-      return Impl.IsProjectFolder(aDirectoryToCheck == null ? null : ((IPath)((IImplementable)aDirectoryToCheck).Implementation));
+      return Impl.IsProjectFolder(aDirectoryToCheck == null ? null : ((IPath)aDirectoryToCheck.Implementation));
     }
 
     private delegate IPath GetProjectFolderPathHandler(IPath aProjectRoot);
@@ -801,7 +801,7 @@ namespace Autodesk.Max.Remoting
 
     private IPath GetProjectFolderPath_ImplIPathConfigMgr(IPath aProjectRoot)
     {
-      return Impl.GetProjectFolderPath(aProjectRoot == null ? null : ((IPath)((IImplementable)aProjectRoot).Implementation));
+      return Impl.GetProjectFolderPath(aProjectRoot == null ? null : ((IPath)aProjectRoot.Implementation));
     }
 
     private delegate IPath CurrentProjectFolderPathHandler();
@@ -836,7 +836,7 @@ namespace Autodesk.Max.Remoting
     {
       // The implementation acts on the inner IPath. Any change it makes is visible through the
       // caller's wrapper only if that wrapper reads from the same inner object.
-      Impl.MakePathRelativeToProjectFolder(aPath == null ? null : ((IPath)((IImplementable)aPath).Implementation));
+      Impl.MakePathRelativeToProjectFolder(aPath == null ? null : ((IPath)aPath.Implementation));
     }
 
     private delegate bool CreateDirectoryHierarchyHandler(IPath aPath);
@@ -854,7 +854,7 @@ namespace Autodesk.Max.Remoting
 
     private bool CreateDirectoryHierarchy_ImplIPathConfigMgr(IPath aPath)
     {
-      return Impl.CreateDirectoryHierarchy(aPath == null ? null : ((IPath)((IImplementable)aPath).Implementation));
+      return Impl.CreateDirectoryHierarchy(aPath == null ? null : ((IPath)aPath.Implementation));
     }
 
     private delegate bool DoesFileExistHandler(IPath aPath);
@@ -874,7 +874,7 @@ namespace Autodesk.Max.Remoting
     {
       // The file check runs on the owning thread. Its answer can be out of date by the time the
       // caller acts on it.
-      return Impl.DoesFileExist(aPath == null ? null : ((IPath)((IImplementable)aPath).Implementation));
+      return Impl.DoesFileExist(aPath == null ? null : ((IPath)aPath.Implementation));
     }
 
     private delegate void NormalizePathAccordingToSettingsHandler(IPath aPath);
@@ -892,7 +892,7 @@ namespace Autodesk.Max.Remoting
 
     private void NormalizePathAccordingToSettings_ImplIPathConfigMgr(IPath aPath)
     {
-      Impl.NormalizePathAccordingToSettings(aPath == null ? null : ((IPath)((IImplementable)aPath).Implementation));
+      Impl.NormalizePathAccordingToSettings(aPath == null ? null : ((IPath)aPath.Implementation));
     }
 
     private delegate void RecordInputAssetHandler(IAssetUser originalPath, IAssetEnumCallback nameEnum, uint vflags);
@@ -915,7 +915,7 @@ namespace Autodesk.Max.Remoting
       // Both the asset user and the callback are unwrapped, so the implementation calls back into
       // the inner callback directly, not through its wrapper. Each non-null argument must
       // implement IImplementable. vflags is passed through unchanged.
-      Impl.RecordInputAsset(originalPath == null ? null : ((IAssetUser)((IImplementable)originalPath).Implementation), nameEnum == null ? null : ((IAssetEnumCallback)((IImplementable)nameEnum).Implementation), vflags);
+      Impl.RecordInputAsset(originalPath == null ? null : ((IAssetUser)originalPath.Implementation), nameEnum == null ? null : ((IAssetEnumCallback)nameEnum.Implementation), vflags);
     }
 
     private delegate void RecordOutputAssetHandler(IAssetUser originalAsset, IAssetEnumCallback nameEnum, uint vflags);
@@ -934,7 +934,7 @@ namespace Autodesk.Max.Remoting
     private void RecordOutputAsset_ImplIPathConfigMgr(IAssetUser originalAsset, IAssetEnumCallback nameEnum, uint vflags)
     {
       // Same unwrapping as for input assets. Null for either object is forwarded as null.
-      Impl.RecordOutputAsset(originalAsset == null ? null : ((IAssetUser)((IImplementable)originalAsset).Implementation), nameEnum == null ? null : ((IAssetEnumCallback)((IImplementable)nameEnum).Implementation), vflags);
+      Impl.RecordOutputAsset(originalAsset == null ? null : ((IAssetUser)originalAsset.Implementation), nameEnum == null ? null : ((IAssetEnumCallback)nameEnum.Implementation), vflags);
     }
 
     private delegate int ProjectSubDirectoryCountHandler();

@@ -39,7 +39,7 @@ public class RIPathConfigMgrEx : RIPathConfigMgr, IIPathConfigMgrEx, IIPathConfi
 		// The caller's tab wrapper is swapped for the native tab it wraps, so the native call
 		// fills that underlying tab. A null tab is passed on as null. A non-null argument must
 		// implement IImplementable, or the member access throws.
-		Impl.GetProjectDirectoryCreateFilters((filterIDs != null) ? ((ITab<int>)(object)(filterIDs as IImplementable).Implementation) : null);
+		Impl.GetProjectDirectoryCreateFilters((filterIDs != null) ? ((ITab<int>)filterIDs.Implementation) : null);
 	}
 
 	/// <summary>

@@ -36,7 +36,7 @@ public class RIPathConfigMgrEx2 : RIPathConfigMgrEx, IIPathConfigMgrEx2, IIPathC
 	{
 		// The path wrapper is unwrapped to its native path. Null stays null, and any non-null path
 		// must implement IImplementable. The cache flag is passed through unchanged.
-		return Impl.DoesFileExist((aPath != null) ? ((IPath)(object)(aPath as IImplementable).Implementation) : null, ignoreMissingPathCache);
+		return Impl.DoesFileExist((aPath != null) ? ((IPath)aPath.Implementation) : null, ignoreMissingPathCache);
 	}
 
 	private delegate bool DoesFileExistHandler(IPath aPath, bool ignoreMissingPathCache);

@@ -108,7 +108,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 	{
 		// The target node wrapper must implement IImplementable. Its native node is what gets
 		// appended, and a null target is forwarded as null.
-		return Impl.AppendTarget((target != null) ? ((IINode)(object)(target as IImplementable).Implementation) : null, weight);
+		return Impl.AppendTarget((target != null) ? ((IINode)target.Implementation) : null, weight);
 	}
 
 	public bool DeleteTarget(int selection)
@@ -481,7 +481,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 	{
 		// The interface id wrapper is unwrapped to its native id before the lookup. Null stays
 		// null.
-		return ((IFPMixinInterface)(object)Impl).GetDescByID((id != null) ? ((IInterface_ID)(object)(id as IImplementable).Implementation) : null);
+		return ((IFPMixinInterface)(object)Impl).GetDescByID((id != null) ? ((IInterface_ID)id.Implementation) : null);
 	}
 
 	/// <summary>
@@ -501,7 +501,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 	{
 		// Both result and p are unwrapped independently, and either may be null. The native call
 		// writes into the unwrapped result object that the caller's wrapper refers to.
-		return ((IFPInterface)Impl)._DispatchFn(fid, t, (result != null) ? ((IFPValue)(object)(result as IImplementable).Implementation) : null, (p != null) ? ((IFPParams)(object)(p as IImplementable).Implementation) : null);
+		return Impl._DispatchFn(fid, t, (result != null) ? ((IFPValue)result.Implementation) : null, (p != null) ? ((IFPParams)p.Implementation) : null);
 	}
 
 	IFPInterfaceDesc IFPInterface.Desc
@@ -514,7 +514,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private IFPInterfaceDesc Desc_ImplFPInterface()
 	{
-		return ((IFPInterface)Impl).Desc;
+		return Impl.Desc;
 	}
 
 	/// <summary>
@@ -535,7 +535,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_)
 	{
-		return ((IFPInterface)Impl).Invoke(fid, t, (params_ != null) ? ((IFPParams)(object)(params_ as IImplementable).Implementation) : null);
+		return Impl.Invoke(fid, t, (params_ != null) ? ((IFPParams)params_.Implementation) : null);
 	}
 
 	int IFPInterface.Invoke(short fid, IFPParams params_)
@@ -549,7 +549,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private int Invoke_ImplFPInterface(short fid, IFPParams params_)
 	{
-		return ((IFPInterface)Impl).Invoke(fid, (params_ != null) ? ((IFPParams)(object)(params_ as IImplementable).Implementation) : null);
+		return Impl.Invoke(fid, (params_ != null) ? ((IFPParams)params_.Implementation) : null);
 	}
 
 	int IFPInterface.Invoke(short fid, int t, IFPValue result, IFPParams params_)
@@ -563,7 +563,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_)
 	{
-		return ((IFPInterface)Impl).Invoke(fid, t, (result != null) ? ((IFPValue)(object)(result as IImplementable).Implementation) : null, (params_ != null) ? ((IFPParams)(object)(params_ as IImplementable).Implementation) : null);
+		return Impl.Invoke(fid, t, (result != null) ? ((IFPValue)result.Implementation) : null, (params_ != null) ? ((IFPParams)params_.Implementation) : null);
 	}
 
 	int IFPInterface.Invoke(short fid, IFPValue result, IFPParams params_)
@@ -577,7 +577,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_)
 	{
-		return ((IFPInterface)Impl).Invoke(fid, (result != null) ? ((IFPValue)(object)(result as IImplementable).Implementation) : null, (params_ != null) ? ((IFPParams)(object)(params_ as IImplementable).Implementation) : null);
+		return Impl.Invoke(fid, (result != null) ? ((IFPValue)result.Implementation) : null, (params_ != null) ? ((IFPParams)params_.Implementation) : null);
 	}
 
 	short IFPInterface.FindFn(string name)
@@ -592,7 +592,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private short FindFn_ImplFPInterface(string name)
 	{
-		return ((IFPInterface)Impl).FindFn(name);
+		return Impl.FindFn(name);
 	}
 
 	bool IFPInterface.IsEnabled(short actionID)
@@ -606,7 +606,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private bool IsEnabled_ImplFPInterface(short actionID)
 	{
-		return ((IFPInterface)Impl).IsEnabled(actionID);
+		return Impl.IsEnabled(actionID);
 	}
 
 	bool IFPInterface.IsChecked(short actionID)
@@ -620,7 +620,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private bool IsChecked_ImplFPInterface(short actionID)
 	{
-		return ((IFPInterface)Impl).IsChecked(actionID);
+		return Impl.IsChecked(actionID);
 	}
 
 	bool IFPInterface.IsVisible(short actionID)
@@ -634,7 +634,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private bool IsVisible_ImplFPInterface(short actionID)
 	{
-		return ((IFPInterface)Impl).IsVisible(actionID);
+		return Impl.IsVisible(actionID);
 	}
 
 	short IFPInterface.GetIsEnabled(short actionID)
@@ -648,7 +648,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private short GetIsEnabled_ImplFPInterface(short actionID)
 	{
-		return ((IFPInterface)Impl).GetIsEnabled(actionID);
+		return Impl.GetIsEnabled(actionID);
 	}
 
 	short IFPInterface.GetIsChecked(short actionID)
@@ -662,7 +662,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private short GetIsChecked_ImplFPInterface(short actionID)
 	{
-		return ((IFPInterface)Impl).GetIsChecked(actionID);
+		return Impl.GetIsChecked(actionID);
 	}
 
 	short IFPInterface.GetIsVisible(short actionID)
@@ -676,7 +676,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private short GetIsVisible_ImplFPInterface(short actionID)
 	{
-		return ((IFPInterface)Impl).GetIsVisible(actionID);
+		return Impl.GetIsVisible(actionID);
 	}
 
 	IActionTable IFPInterface.ActionTable
@@ -696,7 +696,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private IActionTable ActionTable_ImplFPInterface()
 	{
-		return ((IFPInterface)Impl).ActionTable;
+		return Impl.ActionTable;
 	}
 
 	void IFPInterface.EnableActions(bool onOff)
@@ -713,7 +713,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private void EnableActions_ImplFPInterface(bool onOff)
 	{
-		((IFPInterface)Impl).EnableActions(onOff);
+		Impl.EnableActions(onOff);
 	}
 
 	IInterface_ID IBaseInterface.Id
@@ -733,7 +733,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private IInterface_ID Id_ImplBaseInterface()
 	{
-		return ((IBaseInterface)Impl).Id;
+		return Impl.Id;
 	}
 
 	BaseInterface.LifetimeType IBaseInterface.LifetimeControl
@@ -751,7 +751,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface()
 	{
-		return ((IBaseInterface)Impl).LifetimeControl;
+		return Impl.LifetimeControl;
 	}
 
 	bool IBaseInterface.RegisterNotifyCallback(IInterfaceNotifyCallback incb)
@@ -767,7 +767,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 	{
 		// The callback wrapper must implement IImplementable, and its native callback is what gets
 		// registered. Unregistering needs a wrapper around the same native callback.
-		return ((IBaseInterface)Impl).RegisterNotifyCallback((incb != null) ? ((IInterfaceNotifyCallback)(object)(incb as IImplementable).Implementation) : null);
+		return Impl.RegisterNotifyCallback((incb != null) ? ((IInterfaceNotifyCallback)incb.Implementation) : null);
 	}
 
 	void IBaseInterface.UnRegisterNotifyCallback(IInterfaceNotifyCallback incb)
@@ -784,7 +784,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb)
 	{
-		((IBaseInterface)Impl).UnRegisterNotifyCallback((incb != null) ? ((IInterfaceNotifyCallback)(object)(incb as IImplementable).Implementation) : null);
+		Impl.UnRegisterNotifyCallback((incb != null) ? ((IInterfaceNotifyCallback)incb.Implementation) : null);
 	}
 
 	IBaseInterface IBaseInterface.AcquireInterface
@@ -799,7 +799,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private IBaseInterface AcquireInterface_ImplBaseInterface()
 	{
-		return ((IBaseInterface)Impl).AcquireInterface;
+		return Impl.AcquireInterface;
 	}
 
 	void IBaseInterface.ReleaseInterface()
@@ -818,7 +818,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private void ReleaseInterface_ImplBaseInterface()
 	{
-		((IBaseInterface)Impl).ReleaseInterface();
+		Impl.ReleaseInterface();
 	}
 
 	void IBaseInterface.DeleteInterface()
@@ -836,7 +836,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private void DeleteInterface_ImplBaseInterface()
 	{
-		((IBaseInterface)Impl).DeleteInterface();
+		Impl.DeleteInterface();
 	}
 
 	IBaseInterface IBaseInterface.CloneInterface(IntPtr remapDir)
@@ -848,7 +848,7 @@ public class RIPathPosition : RControl, IIPathPosition, IControl, IReferenceTarg
 
 	private IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir)
 	{
-		return ((IBaseInterface)Impl).CloneInterface(remapDir);
+		return Impl.CloneInterface(remapDir);
 	}
 
 	/// <summary>

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
             // The real object expects its own params object, not a proxy, so a wrapped param is
             // unwrapped first. Null passes through as null. A non-null param that is not
             // IImplementable makes the "as" yield null and throws NullReferenceException.
-            Impl.GetPerezParamsFromIlluminances(dayNumber, atmWaterContent, solarZenithAngle, diffuseHorizontalIllumiance, directNormalIlluminance, param != null ? (Autodesk.Max.IPerezAllWeather.IPerezParams)(param as IImplementable).Implementation : null);
+            Impl.GetPerezParamsFromIlluminances(dayNumber, atmWaterContent, solarZenithAngle, diffuseHorizontalIllumiance, directNormalIlluminance, param != null ? (Autodesk.Max.IPerezAllWeather.IPerezParams)param.Implementation : null);
         }
 
         public void GetPerezParamsFromIrradiances(int dayNumber, float solarZenithAngle, float diffuseHorizontalIrradiance, float directNormalIrradiance, Autodesk.Max.IPerezAllWeather.IPerezParams param)
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwraps param the same way as the illuminance overload, so results land in the
             // underlying params object that the proxy wraps.
-            Impl.GetPerezParamsFromIrradiances(dayNumber, solarZenithAngle, diffuseHorizontalIrradiance, directNormalIrradiance, param != null ? (Autodesk.Max.IPerezAllWeather.IPerezParams)(param as IImplementable).Implementation : null);
+            Impl.GetPerezParamsFromIrradiances(dayNumber, solarZenithAngle, diffuseHorizontalIrradiance, directNormalIrradiance, param != null ? (Autodesk.Max.IPerezAllWeather.IPerezParams)param.Implementation : null);
         }
 
         public void CalcModelCoefficients(float skyBrightness, float skyClearness, float solarZenithAngle, Autodesk.Max.IPerezAllWeather.IPerezParams param)
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
         {
             // The coefficients are written into the unwrapped params object. A caller reads them
             // back through its own proxy for that same object.
-            Impl.CalcModelCoefficients(skyBrightness, skyClearness, solarZenithAngle, param != null ? (Autodesk.Max.IPerezAllWeather.IPerezParams)(param as IImplementable).Implementation : null);
+            Impl.CalcModelCoefficients(skyBrightness, skyClearness, solarZenithAngle, param != null ? (Autodesk.Max.IPerezAllWeather.IPerezParams)param.Implementation : null);
         }
 
         public float CalcSkyBrightness(int dayNumber, float solarZenithAngle, float diffuseHorizontalIrradiance, float normalDirectIrradiance)

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         {
             // The node is unwrapped before the call; null passes through. The weight is forwarded
             // unchanged, so any range or normalization is up to the implementation.
-            return Impl.SetWeightedNode(nodePtr != null ? (IINode) (nodePtr as IImplementable).Implementation : null, weight, init);
+            return Impl.SetWeightedNode(nodePtr != null ? (IINode) nodePtr.Implementation : null, weight, init);
         }
 
         private delegate int SetWeightedNodeHandler(IINode nodePtr, float weight, bool init);

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
         /// Identity comes from the innermost implementation, so two proxies around the same object
         /// count as equal.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode()
         {
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
             if (other == null) return false;
             // Compares the unwrapped implementations on both sides. This requires other to
             // implement IImplementable.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         /// <summary>
         /// Does nothing. The proxy owns no resources of its own, and the wrapped object is not
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwraps the proxy so the native side receives the object it handed out. A null
             // argument is passed on as null.
-            Impl.ReleaseVertexInterface(vertexExport != null ? (IIPhyVertexExport)(vertexExport as IImplementable).Implementation : null);
+            Impl.ReleaseVertexInterface(vertexExport != null ? (IIPhyVertexExport)vertexExport.Implementation : null);
             return;
         }
         public IntPtr Execute(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3)

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         /// Equality and hashing use the innermost implementation, so separate proxies around the
         /// same object compare equal.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode()
         {
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IIPhyContextImport other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         /// <summary>
         /// Does nothing. The wrapped object's lifetime is not managed by this proxy.
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
         {
             // The native side needs the object it created, not this proxy. Null passes through as
             // null.
-            Impl.ReleaseVertexInterface(vertexImport != null ? (IIPhyVertexImport)(vertexImport as IImplementable).Implementation : null);
+            Impl.ReleaseVertexInterface(vertexImport != null ? (IIPhyVertexImport)vertexImport.Implementation : null);
             return;
         }
         public IntPtr Execute(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3)

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
             bool retValue;
             // Unwraps the node proxy for the native call. This requires that a non-null node
             // implements IImplementable.
-            retValue = Impl.SetNode(nodePtr != null ? (IINode)(nodePtr as IImplementable).Implementation : null);
+            retValue = Impl.SetNode(nodePtr != null ? (IINode)nodePtr.Implementation : null);
             return retValue;
         }
         delegate bool SetNodeHandler(IINode nodePtr);

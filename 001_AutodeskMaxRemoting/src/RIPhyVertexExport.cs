@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Equality, hashing and NativePointer all use this innermost implementation.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode()
         {
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IIPhyVertexExport other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         /// <summary>
         /// Virtual so that subclasses can add cleanup. This class releases nothing.

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         /// Identity comes from this innermost implementation, so proxies around the same object are
         /// equal.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode()
         {
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IIPhyVertexImport other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         /// <summary>
         /// Does nothing. The vertex is released through the context's ReleaseVertexInterface, not

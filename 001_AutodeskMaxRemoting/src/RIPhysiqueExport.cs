@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps twice: impl is itself IImplementable, and its Implementation is the object that
         /// equality, hashing and NativePointer are based on.
         /// </summary>
-        public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject) this.Implementation).NativePointer; } }
 
@@ -52,12 +52,12 @@ namespace Autodesk.Max.Remoting
 
         public bool Equals(IIPhysiqueExport other)
         {
-            if ((object) other == null)
+            if (other == null)
             {
                 return false;
             }
             // Assumes other is IImplementable. If it is not, the cast throws.
-            return this.Implementation.Equals(((IImplementable) other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         public IIPhyContextExport GetContextInterface(IINode nodePtr)
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 
         private IIPhyContextExport GetContextInterface_ImplIPhysiqueExport(IINode nodePtr)
         {
-            return Impl.GetContextInterface(nodePtr != null ? (IINode) (nodePtr as IImplementable).Implementation : null);
+            return Impl.GetContextInterface(nodePtr != null ? (IINode) nodePtr.Implementation : null);
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
 
         private void ReleaseContextInterface_ImplIPhysiqueExport(IIPhyContextExport contextExport)
         {
-            Impl.ReleaseContextInterface(contextExport != null ? (IIPhyContextExport) (contextExport as IImplementable).Implementation : null);
+            Impl.ReleaseContextInterface(contextExport != null ? (IIPhyContextExport) contextExport.Implementation : null);
         }
 
         public int GetInitNodeTM(IINode node, IMatrix3 initNodeTM)
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both arguments are unwrapped. The initNodeTM matrix is passed as the underlying
             // object, so the real call fills the matrix that the caller's proxy wraps.
-            return Impl.GetInitNodeTM(node != null ? (IINode) (node as IImplementable).Implementation : null, initNodeTM != null ? (IMatrix3) (initNodeTM as IImplementable).Implementation : null);
+            return Impl.GetInitNodeTM(node != null ? (IINode) node.Implementation : null, initNodeTM != null ? (IMatrix3) initNodeTM.Implementation : null);
         }
 
         public IntPtr Execute(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3)

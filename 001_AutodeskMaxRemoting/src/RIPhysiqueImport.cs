@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
         {
         }
 
-        public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject) this.Implementation).NativePointer; } }
 
@@ -46,11 +46,11 @@ namespace Autodesk.Max.Remoting
 
         public bool Equals(IIPhysiqueImport other)
         {
-            if ((object) other == null)
+            if (other == null)
             {
                 return false;
             }
-            return this.Implementation.Equals(((IImplementable) other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         public IIPhyContextImport GetContextInterface(IINode nodePtr)
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 
         private IIPhyContextImport GetContextInterface_ImplIPhysiqueImport(IINode nodePtr)
         {
-            return Impl.GetContextInterface(nodePtr != null ? (IINode) (nodePtr as IImplementable).Implementation : null);
+            return Impl.GetContextInterface(nodePtr != null ? (IINode) nodePtr.Implementation : null);
         }
 
         public void ReleaseContextInterface(IIPhyContextImport contextImport)
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
         {
             // Expects a context obtained from GetContextInterface. The proxy is unwrapped here
             // before release.
-            Impl.ReleaseContextInterface(contextImport != null ? (IIPhyContextImport) (contextImport as IImplementable).Implementation : null);
+            Impl.ReleaseContextInterface(contextImport != null ? (IIPhyContextImport) contextImport.Implementation : null);
         }
 
         public bool AttachRootNode(IINode nodePtr, int t)
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
 
         private bool AttachRootNode_ImplIPhysiqueImport(IINode nodePtr, int t)
         {
-            return Impl.AttachRootNode(nodePtr != null ? (IINode) (nodePtr as IImplementable).Implementation : null, t);
+            return Impl.AttachRootNode(nodePtr != null ? (IINode) nodePtr.Implementation : null, t);
         }
 
         public bool InitializePhysique(IINode nodePtr, int t)
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Remoting
 
         private bool InitializePhysique_ImplIPhysiqueImport(IINode nodePtr, int t)
         {
-            return Impl.InitializePhysique(nodePtr != null ? (IINode) (nodePtr as IImplementable).Implementation : null, t);
+            return Impl.InitializePhysique(nodePtr != null ? (IINode) nodePtr.Implementation : null, t);
         }
 
         public IntPtr Execute(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3)

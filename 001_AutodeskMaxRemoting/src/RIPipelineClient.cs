@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         {
             // A non-null source must implement IImplementable, or the unwrap fails. channels is a
             // bit mask that is passed on unchanged.
-            Impl.ShallowCopy(from != null ? (IIPipelineClient)(from as IImplementable).Implementation : null,channels);
+            Impl.ShallowCopy(from != null ? (IIPipelineClient)from.Implementation : null,channels);
             return;
         }
         public void DeepCopy(IIPipelineClient from, uint channels)
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         void DeepCopy_ImplIPipelineClient(IIPipelineClient from, uint channels)
         {
             // Unwrapped like ShallowCopy so that the native side sees the real source object.
-            Impl.DeepCopy(from != null ? (IIPipelineClient)(from as IImplementable).Implementation : null,channels);
+            Impl.DeepCopy(from != null ? (IIPipelineClient)from.Implementation : null,channels);
             return;
         }
         public void NewAndCopyChannels(uint channels)
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
         void AppendAllChannels_ImplIPipelineClient(IIPipelineClient from)
         {
             // A null source is passed on as null rather than unwrapped.
-            Impl.AppendAllChannels(from != null ? (IIPipelineClient)(from as IImplementable).Implementation : null);
+            Impl.AppendAllChannels(from != null ? (IIPipelineClient)from.Implementation : null);
             return;
         }
         delegate void AppendAllChannelsHandler(IIPipelineClient from);

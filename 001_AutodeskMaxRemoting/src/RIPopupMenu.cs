@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting {
 			/// The inner menu gets the unwrapped implementation rather than the proxy itself; null
 			/// clears the menu.
 			/// </summary>
-			private void Menu_ImplIPopupMenu(Autodesk.Max.IIMenu menu) { Impl.Menu = menu != null ? (Autodesk.Max.IIMenu)(menu as Autodesk.Max.IImplementable).Implementation : null; }
+			private void Menu_ImplIPopupMenu(Autodesk.Max.IIMenu menu) { Impl.Menu = menu != null ? (Autodesk.Max.IIMenu)menu.Implementation : null; }
 			
 			
 			

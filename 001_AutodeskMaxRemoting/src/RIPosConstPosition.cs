@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
         private bool AppendTarget_ImplIPosConstPosition(IINode target, float weight) {
             // The wrapped object cannot be passed on as it is; its Implementation is what the
             // inner object receives. A null target is forwarded as null rather than cast.
-            return Impl.AppendTarget((target==null ? null : (IINode)((IImplementable)target).Implementation), weight);
+            return Impl.AppendTarget((target==null ? null : (IINode)target.Implementation), weight);
         }
         /// <summary>
         /// Deletes the selection's target from the list
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
         }
         private IFPInterfaceDesc GetDescByID_ImplFPMixinInterface(IInterface_ID id) {
             // The interface id is unwrapped before the call; a null id is passed on as null.
-            return ((IFPMixinInterface)Impl).GetDescByID((id==null ? null : (IInterface_ID)((IImplementable)id).Implementation));
+            return Impl.GetDescByID((id==null ? null : (IInterface_ID)id.Implementation));
         }
 
 
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
             return (int)Invoke(new _DispatchFnHandlerAutodesk_Max_IFPInterface(_DispatchFn_ImplFPInterface), new object[]{fid, t, result, p});
         }
         private int _DispatchFn_ImplFPInterface(short fid, int t, IFPValue result, IFPParams p) {
-            return ((IFPInterface)Impl)._DispatchFn(fid, t, (result==null ? null : (IFPValue)((IImplementable)result).Implementation), (p==null ? null : (IFPParams)((IImplementable)p).Implementation));
+            return Impl._DispatchFn(fid, t, (result==null ? null : (IFPValue)result.Implementation), (p==null ? null : (IFPParams)p.Implementation));
         }
         IFPInterfaceDesc IFPInterface.Desc
         {
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
             }
         }
         private IFPInterfaceDesc Desc_ImplFPInterface() {
-            return ((IFPInterface)Impl).Desc;
+            return Impl.Desc;
         }
         /// <summary>
         /// This and the next three overloads differ only in which of t and result they take. Each
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting
             return (int)Invoke(new InvokeHandlerAutodesk_Max_IFPInterface(Invoke_ImplFPInterface), new object[]{fid, t, params_});
         }
         private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_) {
-            return ((IFPInterface)Impl).Invoke(fid, t, (params_==null ? null : (IFPParams)((IImplementable)params_).Implementation));
+            return Impl.Invoke(fid, t, (params_==null ? null : (IFPParams)params_.Implementation));
         }
         /// <summary>
         /// The no-time form; it is kept separate from the timed form because the inner interface
@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting
             return (int)Invoke(new InvokeHandlerAutodesk_Max_IFPInterface_(Invoke_ImplFPInterface), new object[]{fid, params_});
         }
         private int Invoke_ImplFPInterface(short fid, IFPParams params_) {
-            return ((IFPInterface)Impl).Invoke(fid, (params_==null ? null : (IFPParams)((IImplementable)params_).Implementation));
+            return Impl.Invoke(fid, (params_==null ? null : (IFPParams)params_.Implementation));
         }
         /// <summary>
         /// The result holder is unwrapped before it reaches the inner object, so any value written
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
             return (int)Invoke(new InvokeHandlerAutodesk_Max_IFPInterface__(Invoke_ImplFPInterface), new object[]{fid, t, result, params_});
         }
         private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_) {
-            return ((IFPInterface)Impl).Invoke(fid, t, (result==null ? null : (IFPValue)((IImplementable)result).Implementation), (params_==null ? null : (IFPParams)((IImplementable)params_).Implementation));
+            return Impl.Invoke(fid, t, (result==null ? null : (IFPValue)result.Implementation), (params_==null ? null : (IFPParams)params_.Implementation));
         }
         int IFPInterface.Invoke(short fid,IFPValue result,IFPParams params_)
         {
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting
             return (int)Invoke(new InvokeHandlerAutodesk_Max_IFPInterface___(Invoke_ImplFPInterface), new object[]{fid, result, params_});
         }
         private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_) {
-            return ((IFPInterface)Impl).Invoke(fid, (result==null ? null : (IFPValue)((IImplementable)result).Implementation), (params_==null ? null : (IFPParams)((IImplementable)params_).Implementation));
+            return Impl.Invoke(fid, (result==null ? null : (IFPValue)result.Implementation), (params_==null ? null : (IFPParams)params_.Implementation));
         }
         /// <summary>
         /// A string needs no unwrapping and is passed through unchanged.
@@ -225,7 +225,7 @@ namespace Autodesk.Max.Remoting
             return (short)Invoke(new FindFnHandlerAutodesk_Max_IFPInterface(FindFn_ImplFPInterface), new object[]{name});
         }
         private short FindFn_ImplFPInterface(string name) {
-            return ((IFPInterface)Impl).FindFn(name);
+            return Impl.FindFn(name);
         }
         bool IFPInterface.IsEnabled(short actionID)
         {
@@ -233,7 +233,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new IsEnabledHandlerAutodesk_Max_IFPInterface(IsEnabled_ImplFPInterface), new object[]{actionID});
         }
         private bool IsEnabled_ImplFPInterface(short actionID) {
-            return ((IFPInterface)Impl).IsEnabled(actionID);
+            return Impl.IsEnabled(actionID);
         }
         bool IFPInterface.IsChecked(short actionID)
         {
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new IsCheckedHandlerAutodesk_Max_IFPInterface(IsChecked_ImplFPInterface), new object[]{actionID});
         }
         private bool IsChecked_ImplFPInterface(short actionID) {
-            return ((IFPInterface)Impl).IsChecked(actionID);
+            return Impl.IsChecked(actionID);
         }
         bool IFPInterface.IsVisible(short actionID)
         {
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new IsVisibleHandlerAutodesk_Max_IFPInterface(IsVisible_ImplFPInterface), new object[]{actionID});
         }
         private bool IsVisible_ImplFPInterface(short actionID) {
-            return ((IFPInterface)Impl).IsVisible(actionID);
+            return Impl.IsVisible(actionID);
         }
         /// <summary>
         /// Returns the short form of the enabled state, as distinct from the bool IsEnabled above;
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Remoting
             return (short)Invoke(new GetIsEnabledHandlerAutodesk_Max_IFPInterface(GetIsEnabled_ImplFPInterface), new object[]{actionID});
         }
         private short GetIsEnabled_ImplFPInterface(short actionID) {
-            return ((IFPInterface)Impl).GetIsEnabled(actionID);
+            return Impl.GetIsEnabled(actionID);
         }
         short IFPInterface.GetIsChecked(short actionID)
         {
@@ -269,7 +269,7 @@ namespace Autodesk.Max.Remoting
             return (short)Invoke(new GetIsCheckedHandlerAutodesk_Max_IFPInterface(GetIsChecked_ImplFPInterface), new object[]{actionID});
         }
         private short GetIsChecked_ImplFPInterface(short actionID) {
-            return ((IFPInterface)Impl).GetIsChecked(actionID);
+            return Impl.GetIsChecked(actionID);
         }
         short IFPInterface.GetIsVisible(short actionID)
         {
@@ -277,7 +277,7 @@ namespace Autodesk.Max.Remoting
             return (short)Invoke(new GetIsVisibleHandlerAutodesk_Max_IFPInterface(GetIsVisible_ImplFPInterface), new object[]{actionID});
         }
         private short GetIsVisible_ImplFPInterface(short actionID) {
-            return ((IFPInterface)Impl).GetIsVisible(actionID);
+            return Impl.GetIsVisible(actionID);
         }
         IActionTable IFPInterface.ActionTable
         {
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting
             }
         }
         private IActionTable ActionTable_ImplFPInterface() {
-            return ((IFPInterface)Impl).ActionTable;
+            return Impl.ActionTable;
         }
         void IFPInterface.EnableActions(bool onOff)
         {
@@ -304,7 +304,7 @@ namespace Autodesk.Max.Remoting
             EnableActions_ImplFPInterface(onOff);
         }
         private void EnableActions_ImplFPInterface(bool onOff) {
-            ((IFPInterface)Impl).EnableActions(onOff);
+            Impl.EnableActions(onOff);
         }
         #endregion
         #region IBaseInterface Functions
@@ -320,7 +320,7 @@ namespace Autodesk.Max.Remoting
             }
         }
         private IInterface_ID Id_ImplBaseInterface() {
-            return ((IBaseInterface)Impl).Id;
+            return Impl.Id;
         }
         Autodesk.Max.BaseInterface.LifetimeType IBaseInterface.LifetimeControl
         {
@@ -331,7 +331,7 @@ namespace Autodesk.Max.Remoting
             }
         }
         private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface() {
-            return ((IBaseInterface)Impl).LifetimeControl;
+            return Impl.LifetimeControl;
         }
         bool IBaseInterface.RegisterNotifyCallback(IInterfaceNotifyCallback incb)
         {
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Remoting
         private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
             // The callback is unwrapped, so the inner object registers the underlying callback
             // rather than this wrapper.
-            return ((IBaseInterface)Impl).RegisterNotifyCallback((incb==null ? null : (IInterfaceNotifyCallback)((IImplementable)incb).Implementation));
+            return Impl.RegisterNotifyCallback((incb==null ? null : (IInterfaceNotifyCallback)incb.Implementation));
         }
         void IBaseInterface.UnRegisterNotifyCallback(IInterfaceNotifyCallback incb)
         {
@@ -353,7 +353,7 @@ namespace Autodesk.Max.Remoting
             UnRegisterNotifyCallback_ImplBaseInterface(incb);
         }
         private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
-            ((IBaseInterface)Impl).UnRegisterNotifyCallback((incb==null ? null : (IInterfaceNotifyCallback)((IImplementable)incb).Implementation));
+            Impl.UnRegisterNotifyCallback((incb==null ? null : (IInterfaceNotifyCallback)incb.Implementation));
         }
         IBaseInterface IBaseInterface.AcquireInterface
         {
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Remoting
             }
         }
         private IBaseInterface AcquireInterface_ImplBaseInterface() {
-            return ((IBaseInterface)Impl).AcquireInterface;
+            return Impl.AcquireInterface;
         }
         void IBaseInterface.ReleaseInterface()
         {
@@ -380,7 +380,7 @@ namespace Autodesk.Max.Remoting
             ReleaseInterface_ImplBaseInterface();
         }
         private void ReleaseInterface_ImplBaseInterface() {
-            ((IBaseInterface)Impl).ReleaseInterface();
+            Impl.ReleaseInterface();
         }
         void IBaseInterface.DeleteInterface()
         {
@@ -392,7 +392,7 @@ namespace Autodesk.Max.Remoting
             DeleteInterface_ImplBaseInterface();
         }
         private void DeleteInterface_ImplBaseInterface() {
-            ((IBaseInterface)Impl).DeleteInterface();
+            Impl.DeleteInterface();
         }
         /// <summary>
         /// The remap pointer is passed as a raw IntPtr with no unwrapping.
@@ -404,7 +404,7 @@ namespace Autodesk.Max.Remoting
                 : CloneInterface_ImplBaseInterface(remapDir), __Sync);
         }
         private IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir) {
-            return ((IBaseInterface)Impl).CloneInterface(remapDir);
+            return Impl.CloneInterface(remapDir);
         }
         #endregion
 

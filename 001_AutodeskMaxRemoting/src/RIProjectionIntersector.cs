@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Gives the innermost implementation, so nested wrappers unwrap to the same object.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer {
             get { return ((INativeObject)Implementation).NativePointer; }
         }
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The other object must implement IImplementable, or the cast throws.
         /// </summary>
-        public bool Equals(IIProjectionIntersector other){ return (other==null ? false : Implementation.Equals(((IImplementable)other).Implementation)); }
+        public bool Equals(IIProjectionIntersector other){ return (other==null ? false : Implementation.Equals(other.Implementation)); }
 
         #region Functions
 
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new InitRootHandler(InitRoot_ImplIProjectionIntersector), new object[]{root, cage, objectToWorldTM});
         }
         private bool InitRoot_ImplIProjectionIntersector(IMNMesh root, IMNMesh cage, IMatrix3 objectToWorldTM) {
-            return Impl.InitRoot((root==null ? null : (IMNMesh)((IImplementable)root).Implementation), (cage==null ? null : (IMNMesh)((IImplementable)cage).Implementation), (objectToWorldTM==null ? null : (IMatrix3)((IImplementable)objectToWorldTM).Implementation));
+            return Impl.InitRoot((root==null ? null : (IMNMesh)root.Implementation), (cage==null ? null : (IMNMesh)cage.Implementation), (objectToWorldTM==null ? null : (IMatrix3)objectToWorldTM.Implementation));
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new InitRootHandler_(InitRoot_ImplIProjectionIntersector), new object[]{root, cage, objectToWorldTM});
         }
         private bool InitRoot_ImplIProjectionIntersector(IObjectWrapper root, IObjectWrapper cage, IMatrix3 objectToWorldTM) {
-            return Impl.InitRoot((root==null ? null : (IObjectWrapper)((IImplementable)root).Implementation), (cage==null ? null : (IObjectWrapper)((IImplementable)cage).Implementation), (objectToWorldTM==null ? null : (IMatrix3)((IImplementable)objectToWorldTM).Implementation));
+            return Impl.InitRoot((root==null ? null : (IObjectWrapper)root.Implementation), (cage==null ? null : (IObjectWrapper)cage.Implementation), (objectToWorldTM==null ? null : (IMatrix3)objectToWorldTM.Implementation));
         }
         /// <summary>
         /// Returns true if the projection intersector's root is valid.</br>
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new InitLeafHandler(InitLeaf_ImplIProjectionIntersector), new object[]{leaf, objectToWorldTM});
         }
         private bool InitLeaf_ImplIProjectionIntersector(IMNMesh leaf, IMatrix3 objectToWorldTM) {
-            return Impl.InitLeaf((leaf==null ? null : (IMNMesh)((IImplementable)leaf).Implementation), (objectToWorldTM==null ? null : (IMatrix3)((IImplementable)objectToWorldTM).Implementation));
+            return Impl.InitLeaf((leaf==null ? null : (IMNMesh)leaf.Implementation), (objectToWorldTM==null ? null : (IMatrix3)objectToWorldTM.Implementation));
         }
 
         public bool InitLeaf(IObjectWrapper leaf,IMatrix3 objectToWorldTM)
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new InitLeafHandler_(InitLeaf_ImplIProjectionIntersector), new object[]{leaf, objectToWorldTM});
         }
         private bool InitLeaf_ImplIProjectionIntersector(IObjectWrapper leaf, IMatrix3 objectToWorldTM) {
-            return Impl.InitLeaf((leaf==null ? null : (IObjectWrapper)((IImplementable)leaf).Implementation), (objectToWorldTM==null ? null : (IMatrix3)((IImplementable)objectToWorldTM).Implementation));
+            return Impl.InitLeaf((leaf==null ? null : (IObjectWrapper)leaf.Implementation), (objectToWorldTM==null ? null : (IMatrix3)objectToWorldTM.Implementation));
         }
         /// <summary>
         /// Returns true if the projection intersector's leaf is valid.</br>
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting
         private bool RootClosestFace_ImplIProjectionIntersector(IRay pointAndNormal, int flags, ref float dist, ref uint rootFaceIndex, ITab<float> rootFaceBary) {
             // rootFaceBary is an output the inner object fills. It is unwrapped so the writes land
             // in the underlying list.
-            return Impl.RootClosestFace((pointAndNormal==null ? null : (IRay)((IImplementable)pointAndNormal).Implementation), flags, ref dist, ref rootFaceIndex, (rootFaceBary==null ? null : (ITab<float>)((IImplementable)rootFaceBary).Implementation));
+            return Impl.RootClosestFace((pointAndNormal==null ? null : (IRay)pointAndNormal.Implementation), flags, ref dist, ref rootFaceIndex, (rootFaceBary==null ? null : (ITab<float>)rootFaceBary.Implementation));
         }
         /// <summary>
         /// Closest face on the leaf along the ray.  Ray must be 3d-space.<br>
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Remoting
             return found;
         }
         private bool LeafIntersectRay_ImplIProjectionIntersector(IRay ray, ref float dist, ref uint leafFaceIndex, ITab<float> leafFaceBary) {
-            return Impl.LeafIntersectRay((ray==null ? null : (IRay)((IImplementable)ray).Implementation), ref dist, ref leafFaceIndex, (leafFaceBary==null ? null : (ITab<float>)((IImplementable)leafFaceBary).Implementation));
+            return Impl.LeafIntersectRay((ray==null ? null : (IRay)ray.Implementation), ref dist, ref leafFaceIndex, (leafFaceBary==null ? null : (ITab<float>)leafFaceBary.Implementation));
         }
 
         public bool LeafIntersectRay(uint rootFaceIndex,IPoint3 rootFaceBary,ref float dist,ref uint leafFaceIndex,ITab<float> leafFaceBary)
@@ -245,7 +245,7 @@ namespace Autodesk.Max.Remoting
             return found;
         }
         private bool LeafIntersectRay_ImplIProjectionIntersector(uint rootFaceIndex, IPoint3 rootFaceBary, ref float dist, ref uint leafFaceIndex, ITab<float> leafFaceBary) {
-            return Impl.LeafIntersectRay(rootFaceIndex, (rootFaceBary==null ? null : (IPoint3)((IImplementable)rootFaceBary).Implementation), ref dist, ref leafFaceIndex, (leafFaceBary==null ? null : (ITab<float>)((IImplementable)leafFaceBary).Implementation));
+            return Impl.LeafIntersectRay(rootFaceIndex, (rootFaceBary==null ? null : (IPoint3)rootFaceBary.Implementation), ref dist, ref leafFaceIndex, (leafFaceBary==null ? null : (ITab<float>)leafFaceBary.Implementation));
         }
 
         #endregion

@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting
       // The caller's node must be a wrapper that implements IImplementable. Its inner
       // Implementation is what reaches Impl, and any other IINode causes an InvalidCastException
       // here. A null node is forwarded as null.
-      return Impl.GetProjectionModData(pNode != null ? (IINode) ((IImplementable)(IINode)pNode).Implementation : null);
+      return Impl.GetProjectionModData(pNode != null ? (IINode) pNode.Implementation : null);
     }
     
     public bool IsValidObject(IINode pNode) {
@@ -285,7 +285,7 @@ namespace Autodesk.Max.Remoting
     }
     
     private bool IsValidObject_ImplIProjectionMod(IINode pNode) {
-      return Impl.IsValidObject(pNode != null ? (IINode) ((IImplementable)(IINode)pNode).Implementation : null);
+      return Impl.IsValidObject(pNode != null ? (IINode) pNode.Implementation : null);
     }
     
     public bool AddObjectNode(IINode pNode) {
@@ -296,7 +296,7 @@ namespace Autodesk.Max.Remoting
     }
     
     private bool AddObjectNode_ImplIProjectionMod(IINode pNode) {
-      return Impl.AddObjectNode(pNode != null ? (IINode) ((IImplementable)(IINode)pNode).Implementation : null);
+      return Impl.AddObjectNode(pNode != null ? (IINode) pNode.Implementation : null);
     }
     
     public void DeleteAll() {
@@ -411,7 +411,7 @@ namespace Autodesk.Max.Remoting
       // Both the node and the tab must be IImplementable wrappers, and each is unwrapped to its
       // inner object before reaching Impl. Null for either is forwarded as null. The iIndex value
       // is passed unchanged.
-      return Impl.FpGetObjectSelMtlIDs(pNode != null ? (IINode) ((IImplementable)(IINode)pNode).Implementation : null, iIndex, mtlIDs != null ? (ITab<int>) ((IImplementable)(ITab<int>)mtlIDs).Implementation : null);
+      return Impl.FpGetObjectSelMtlIDs(pNode != null ? (IINode) pNode.Implementation : null, iIndex, mtlIDs != null ? (ITab<int>) mtlIDs.Implementation : null);
     }
     
     public int FpGetGeomSelMtlIDs(IINode pNode, int iSelIndex, ITab<int> mtlIDs) {
@@ -422,7 +422,7 @@ namespace Autodesk.Max.Remoting
     }
 
     private int FpGetGeomSelMtlIDs_ImplIProjectionMod(IINode pNode, int iSelIndex, ITab<int> mtlIDs) {
-      return Impl.FpGetGeomSelMtlIDs(pNode != null ? (IINode) ((IImplementable)(IINode)pNode).Implementation : null, iSelIndex, mtlIDs != null ? (ITab<int>) ((IImplementable)(ITab<int>)mtlIDs).Implementation : null);
+      return Impl.FpGetGeomSelMtlIDs(pNode != null ? (IINode) pNode.Implementation : null, iSelIndex, mtlIDs != null ? (ITab<int>) mtlIDs.Implementation : null);
     }
     
     public float FpGetGeomSelFaceArea(IINode pNode, int iSelIndex) {
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting
     }
 
     private float FpGetGeomSelFaceArea_ImplIProjectionMod(IINode pNode, int iSelIndex) {
-      return Impl.FpGetGeomSelFaceArea(pNode != null ? (IINode) ((IImplementable)(IINode)pNode).Implementation : null, iSelIndex);
+      return Impl.FpGetGeomSelFaceArea(pNode != null ? (IINode) pNode.Implementation : null, iSelIndex);
     }
     
     public int FpCheckDuplicateMatIDs(IINode pNode, IBitArray bitFaceDups) {
@@ -446,7 +446,7 @@ namespace Autodesk.Max.Remoting
     private int FpCheckDuplicateMatIDs_ImplIProjectionMod(IINode pNode, IBitArray bitFaceDups) {
       // The bit array is unwrapped like the node, so whatever Impl does to it acts on the inner
       // array that the caller's wrapper holds.
-      return Impl.FpCheckDuplicateMatIDs(pNode != null ? (IINode) ((IImplementable)(IINode)pNode).Implementation : null, bitFaceDups != null ? (IBitArray) ((IImplementable)(IBitArray)bitFaceDups).Implementation : null);
+      return Impl.FpCheckDuplicateMatIDs(pNode != null ? (IINode) pNode.Implementation : null, bitFaceDups != null ? (IBitArray) bitFaceDups.Implementation : null);
     }
     
     public int FpCheckDuplicateSels(IINode pNode, IBitArray bitFaceDups) {
@@ -457,7 +457,7 @@ namespace Autodesk.Max.Remoting
     }
 
     private int FpCheckDuplicateSels_ImplIProjectionMod(IINode pNode, IBitArray bitFaceDups) {
-      return Impl.FpCheckDuplicateSels(pNode != null ? (IINode) ((IImplementable)(IINode)pNode).Implementation : null, bitFaceDups != null ? (IBitArray) ((IImplementable)(IBitArray)bitFaceDups).Implementation : null);
+      return Impl.FpCheckDuplicateSels(pNode != null ? (IINode) pNode.Implementation : null, bitFaceDups != null ? (IBitArray) bitFaceDups.Implementation : null);
     }
     
     public void FpSelectByMtlID(int iMtlID) {
@@ -588,7 +588,7 @@ namespace Autodesk.Max.Remoting
     }
 
     private void FpGetRegisteredProjectionTypeClassID_ImplIProjectionMod(int iIndex, ITab<int> classid) {
-      Impl.FpGetRegisteredProjectionTypeClassID(iIndex, classid != null ? (ITab<int>) ((IImplementable)(ITab<int>)classid).Implementation : null);
+      Impl.FpGetRegisteredProjectionTypeClassID(iIndex, classid != null ? (ITab<int>) classid.Implementation : null);
     }
     
     public void FpShowAlignment() {

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
     private bool ImportCageMesh_ImplIProjectionMod10(IINode importNode) {
       // importNode must be an IImplementable wrapper; its inner node is what reaches Impl. A null
       // node is forwarded as null.
-      return Impl.ImportCageMesh(importNode != null ? (IINode) ((IImplementable)(IINode)importNode).Implementation : null);
+      return Impl.ImportCageMesh(importNode != null ? (IINode) importNode.Implementation : null);
     }
     
     public bool ExportCageMesh(string exportNodeName) {

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
                 return null;
             // The wrapper shares this proxy's synchronizing object, so the handler is bound to the
             // same owning thread.
-            return new RIProjectionRenderHandler((Autodesk.Max.IIProjectionRenderHandler)ret, __Sync);
+            return new RIProjectionRenderHandler(ret, __Sync);
         }
 
         private Autodesk.Max.IIProjectionRenderHandler CreateProjectionRenderHandler_ImplIProjectionRenderMgr()

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
                 // check for it.
                 if (ret == null)
                     return null;
-                return new RRenderInstance((Autodesk.Max.IRenderInstance)ret, __Sync);
+                return new RRenderInstance(ret, __Sync);
             }
         }
 
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
                     OrigNormal_ImplIProjection_WorkingModelInfo();
                 if (ret == null)
                     return null;
-                return new RPoint3((Autodesk.Max.IPoint3)ret, __Sync);
+                return new RPoint3(ret, __Sync);
             }
         }
 
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
         {
             // The native method only accepts native objects, so the proxy is replaced by its
             // Implementation. A null argument is passed through as null.
-            Impl.GetBarycentricCoords((bary != null) ? (Autodesk.Max.IPoint3)(((Autodesk.Max.IImplementable)bary).Implementation) : null);
+            Impl.GetBarycentricCoords((bary != null) ? (Autodesk.Max.IPoint3)(bary.Implementation) : null);
         }
 
         public void GetBarycentricCoords(ref float b0, ref float b1, ref float b2)
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
                     Point_ImplIProjection_WorkingModelInfo();
                 if (ret == null)
                     return null;
-                return new RPoint3((Autodesk.Max.IPoint3)ret, __Sync);
+                return new RPoint3(ret, __Sync);
             }
         }
 
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
                     ViewDir_ImplIProjection_WorkingModelInfo();
                 if (ret == null)
                     return null;
-                return new RPoint3((Autodesk.Max.IPoint3)ret, __Sync);
+                return new RPoint3(ret, __Sync);
             }
         }
 
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting
                     OriginalViewDir_ImplIProjection_WorkingModelInfo();
                 if (ret == null)
                     return null;
-                return new RPoint3((Autodesk.Max.IPoint3)ret, __Sync);
+                return new RPoint3(ret, __Sync);
             }
         }
 

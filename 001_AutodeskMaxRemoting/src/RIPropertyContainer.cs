@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps through the held object, so a proxy wrapping another proxy still exposes the
         /// innermost native object.
         /// </summary>
-        public object Implementation => ((Autodesk.Max.IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         /// <summary>
         /// The native pointer comes from the unwrapped implementation, so every proxy of the same
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 
             // The other object is expected to implement IImplementable; equality compares the
             // native objects.
-            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
 
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
                     QueryProperty_ImplIPropertyContainer(PropID);
             if (ret == null)
                 return null;
-            return new RIGameProperty((Autodesk.Max.IIGameProperty)ret, __Sync);
+            return new RIGameProperty(ret, __Sync);
         }
 
         private Autodesk.Max.IIGameProperty QueryProperty_ImplIPropertyContainer(uint PropID)
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
                     GetProperty_ImplIPropertyContainer(index);
             if (ret == null)
                 return null;
-            return new RIGameProperty((Autodesk.Max.IIGameProperty)ret, __Sync);
+            return new RIGameProperty(ret, __Sync);
         }
 
         private Autodesk.Max.IIGameProperty GetProperty_ImplIPropertyContainer(int index)
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
                     QueryProperty_ImplIPropertyContainer(propName);
             if (ret == null)
                 return null;
-            return new RIGameProperty((Autodesk.Max.IIGameProperty)ret, __Sync);
+            return new RIGameProperty(ret, __Sync);
         }
 
         private Autodesk.Max.IIGameProperty QueryProperty_ImplIPropertyContainer(string propName)
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
 
         private void EnumerateProperties_ImplIPropertyContainer(Autodesk.Max.IPropertyEnum Enum)
         {
-            Impl.EnumerateProperties((Enum != null) ? (Autodesk.Max.IPropertyEnum)(((Autodesk.Max.IImplementable)Enum).Implementation) : null);
+            Impl.EnumerateProperties((Enum != null) ? (Autodesk.Max.IPropertyEnum)(Enum.Implementation) : null);
         }
 
         private delegate void EnumeratePropertiesHandler(Autodesk.Max.IPropertyEnum Enum);

@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
 
         private bool SetPublishedParameterControl_ImplIPublishedCustAttrib(int index, Autodesk.Max.IControl pControl)
         {
-            return Impl.SetPublishedParameterControl(index, (pControl != null) ? (Autodesk.Max.IControl)(((Autodesk.Max.IImplementable)pControl).Implementation) : null);
+            return Impl.SetPublishedParameterControl(index, (pControl != null) ? (Autodesk.Max.IControl)(pControl.Implementation) : null);
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
             if (other == null)
                 return false;
 
-            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
 

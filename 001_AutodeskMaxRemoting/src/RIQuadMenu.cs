@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
             }
         }
         private void AddMenu_ImplIMultiMenu(IIMenu menu, int pos) {
-            Impl.AddMenu((menu == null ? (IIMenu)null : (IIMenu)(menu as IImplementable).Implementation), pos);
+            Impl.AddMenu((menu == null ? null : (IIMenu)menu.Implementation), pos);
         }
         
         // Parameters:
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
             }
         }
         private void RemoveMenu_ImplIMultiMenu(IIMenu menu) {
-            Impl.RemoveMenu((menu == null ? (IIMenu)null : (IIMenu)(menu as IImplementable).Implementation));
+            Impl.RemoveMenu((menu == null ? null : (IIMenu)menu.Implementation));
         }
         
         // access to the titles and titling options
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting
 
             // If other is not an IImplementable the as-cast yields null and dereferencing it
             // throws, so only wrappers should be compared.
-            return Implementation.Equals((other as IImplementable).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

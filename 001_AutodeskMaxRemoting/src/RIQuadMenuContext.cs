@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
             // the object it holds before the call. A null menu is passed through as null. The menu
             // must implement IImplementable; any other non-null object makes the cast yield null
             // and the member access throws.
-            return Impl.AddQuadMenu((pMenu != null) ? (IIQuadMenu)(pMenu as IImplementable).Implementation : null, pName);
+            return Impl.AddQuadMenu((pMenu != null) ? (IIQuadMenu)pMenu.Implementation : null, pName);
         }
 
         public void SetMenu(Int32 index, IIQuadMenu pMenu, System.String pName)
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwrapped the same way as AddQuadMenu, so a wrapper returned by GetMenu can be
             // passed straight back here.
-            Impl.SetMenu((Int32)index, (pMenu != null) ? (IIQuadMenu)(pMenu as IImplementable).Implementation : null, pName);
+            Impl.SetMenu(index, (pMenu != null) ? (IIQuadMenu)pMenu.Implementation : null, pName);
         }
 
         public void RemoveMenu(Int32 index)
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
         private delegate void RemoveMenuHandler(Int32 index);
         private void RemoveMenu_ImplIQuadMenuContext(Int32 index)
         {
-            Impl.RemoveMenu((Int32)index);
+            Impl.RemoveMenu(index);
         }
 
         public System.Int32 MenuCount
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
         private delegate IIQuadMenu GetMenuHandler(Int32 index);
         private IIQuadMenu GetMenu_ImplIQuadMenuContext(Int32 index)
         {
-            return Impl.GetMenu((Int32)index);
+            return Impl.GetMenu(index);
         }
 
         public System.Int32 CurrentMenuIndex
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
         private delegate Boolean GetShowAllQuadsHandler(Int32 index);
         private Boolean GetShowAllQuads_ImplIQuadMenuContext(Int32 index)
         {
-            return Impl.GetShowAllQuads((Int32)index);
+            return Impl.GetShowAllQuads(index);
         }
 
         public void SetShowAllQuads(Int32 index, Boolean showAll)
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
         private delegate void SetShowAllQuadsHandler(Int32 index, Boolean showAll);
         private void SetShowAllQuads_ImplIQuadMenuContext(Int32 index, Boolean showAll)
         {
-            Impl.SetShowAllQuads((Int32)index, showAll);
+            Impl.SetShowAllQuads(index, showAll);
         }
 
         public Autodesk.Max.IQuadMenuContext.RightClickContext RightClickContext
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
         private delegate IIQuadMenu GetRightClickMenuHandler(Autodesk.Max.IQuadMenuContext.RightClickContext context);
         private IIQuadMenu GetRightClickMenu_ImplIQuadMenuContext(Autodesk.Max.IQuadMenuContext.RightClickContext context)
         {
-            return Impl.GetRightClickMenu((Autodesk.Max.IQuadMenuContext.RightClickContext)context);
+            return Impl.GetRightClickMenu(context);
         }
 
         public void SetRightClickMenu(Autodesk.Max.IQuadMenuContext.RightClickContext context, IIQuadMenu pMenu)
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Remoting
         private void SetRightClickMenu_ImplIQuadMenuContext(Autodesk.Max.IQuadMenuContext.RightClickContext context, IIQuadMenu pMenu)
         {
             // Passing null here forwards null to the application for that context.
-            Impl.SetRightClickMenu((Autodesk.Max.IQuadMenuContext.RightClickContext)context, (pMenu != null) ? (IIQuadMenu)(pMenu as IImplementable).Implementation : null);
+            Impl.SetRightClickMenu(context, (pMenu != null) ? (IIQuadMenu)pMenu.Implementation : null);
         }
 
         public Int32 FindMenu(IIQuadMenu pMenu)
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
         {
             // The lookup compares against the unwrapped object, so two different wrappers around
             // one menu find the same index.
-            return Impl.FindMenu((pMenu != null) ? (IIQuadMenu)(pMenu as IImplementable).Implementation : null);
+            return Impl.FindMenu((pMenu != null) ? (IIQuadMenu)pMenu.Implementation : null);
         }
 
         public IIQuadMenu FindMenuByTitle(System.String pTitle)

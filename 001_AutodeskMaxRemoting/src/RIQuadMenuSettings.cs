@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
 		/// NullReferenceException. If its Implementation is not an IColor, the wrapped object
 		/// receives null.
 		/// </summary>
-		private void SetTitleBarBackgroundColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetTitleBarBackgroundColor(quadNum, color != null ? ((color as IImplementable).Implementation as Autodesk.Max.IColor) : null); }
+		private void SetTitleBarBackgroundColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetTitleBarBackgroundColor(quadNum, color != null ? (color.Implementation as Autodesk.Max.IColor) : null); }
 		/// <summary>
 		/// Wrapping in RColor keeps later calls on the colour object on the owning thread. A null
 		/// result is returned as null.
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
 		/// Same unwrap rule as the other colour setters: null passes through, and a non-null value
 		/// must implement IImplementable.
 		/// </summary>
-		private void SetTitleBarTextColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetTitleBarTextColor(quadNum, color != null ? ((color as IImplementable).Implementation as Autodesk.Max.IColor) : null); }
+		private void SetTitleBarTextColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetTitleBarTextColor(quadNum, color != null ? (color.Implementation as Autodesk.Max.IColor) : null); }
 		public Autodesk.Max.IColor GetTitleBarTextColor(int quadNum) { var result = InvokeRequired ? (Autodesk.Max.IColor)Invoke(new GetTitleBarTextColorHandler(GetTitleBarTextColor_ImplIQuadMenuSettings), quadNum) : GetTitleBarTextColor_ImplIQuadMenuSettings(quadNum); if(result == null) { return null; } return new RColor(result, __Sync);}
 		private Autodesk.Max.IColor GetTitleBarTextColor_ImplIQuadMenuSettings(int quadNum) { return Impl.GetTitleBarTextColor(quadNum); }
 		public Color GetTitleBarTextColorRef(int quadNum) { if(!InvokeRequired) {return GetTitleBarTextColorRef_ImplIQuadMenuSettings(quadNum);} return (Color)Invoke(new GetTitleBarTextColorRefHandler(GetTitleBarTextColorRef_ImplIQuadMenuSettings), quadNum); }
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
 		/// Same unwrap rule as the other colour setters: null passes through, and a non-null value
 		/// must implement IImplementable.
 		/// </summary>
-		private void SetItemBackgroundColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetItemBackgroundColor(quadNum, color != null ? ((color as IImplementable).Implementation as Autodesk.Max.IColor) : null); }
+		private void SetItemBackgroundColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetItemBackgroundColor(quadNum, color != null ? (color.Implementation as Autodesk.Max.IColor) : null); }
 		public Autodesk.Max.IColor GetItemBackgroundColor(int quadNum) { var result = InvokeRequired ? (Autodesk.Max.IColor)Invoke(new GetItemBackgroundColorHandler(GetItemBackgroundColor_ImplIQuadMenuSettings), quadNum) : GetItemBackgroundColor_ImplIQuadMenuSettings(quadNum); if(result == null) { return null; } return new RColor(result, __Sync);}
 		private Autodesk.Max.IColor GetItemBackgroundColor_ImplIQuadMenuSettings(int quadNum) { return Impl.GetItemBackgroundColor(quadNum); }
 		public Color GetItemBackgroundColorRef(int quadNum) { if(!InvokeRequired) {return GetItemBackgroundColorRef_ImplIQuadMenuSettings(quadNum);} return (Color)Invoke(new GetItemBackgroundColorRefHandler(GetItemBackgroundColorRef_ImplIQuadMenuSettings), quadNum); }
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
 		/// Same unwrap rule as the other colour setters: null passes through, and a non-null value
 		/// must implement IImplementable.
 		/// </summary>
-		private void SetItemTextColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetItemTextColor(quadNum, color != null ? ((color as IImplementable).Implementation as Autodesk.Max.IColor) : null); }
+		private void SetItemTextColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetItemTextColor(quadNum, color != null ? (color.Implementation as Autodesk.Max.IColor) : null); }
 		public Autodesk.Max.IColor GetItemTextColor(int quadNum) { var result = InvokeRequired ? (Autodesk.Max.IColor)Invoke(new GetItemTextColorHandler(GetItemTextColor_ImplIQuadMenuSettings), quadNum) : GetItemTextColor_ImplIQuadMenuSettings(quadNum); if(result == null) { return null; } return new RColor(result, __Sync);}
 		private Autodesk.Max.IColor GetItemTextColor_ImplIQuadMenuSettings(int quadNum) { return Impl.GetItemTextColor(quadNum); }
 		public Color GetItemTextColorRef(int quadNum) { if(!InvokeRequired) {return GetItemTextColorRef_ImplIQuadMenuSettings(quadNum);} return (Color)Invoke(new GetItemTextColorRefHandler(GetItemTextColorRef_ImplIQuadMenuSettings), quadNum); }
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Remoting
 		/// Same unwrap rule as the other colour setters: null passes through, and a non-null value
 		/// must implement IImplementable.
 		/// </summary>
-		private void SetLastExecutedItemTextColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetLastExecutedItemTextColor(quadNum, color != null ? ((color as IImplementable).Implementation as Autodesk.Max.IColor) : null); }
+		private void SetLastExecutedItemTextColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetLastExecutedItemTextColor(quadNum, color != null ? (color.Implementation as Autodesk.Max.IColor) : null); }
 		public Autodesk.Max.IColor GetLastExecutedItemTextColor(int quadNum) { var result = InvokeRequired ? (Autodesk.Max.IColor)Invoke(new GetLastExecutedItemTextColorHandler(GetLastExecutedItemTextColor_ImplIQuadMenuSettings), quadNum) : GetLastExecutedItemTextColor_ImplIQuadMenuSettings(quadNum); if(result == null) { return null; } return new RColor(result, __Sync);}
 		private Autodesk.Max.IColor GetLastExecutedItemTextColor_ImplIQuadMenuSettings(int quadNum) { return Impl.GetLastExecutedItemTextColor(quadNum); }
 		public Color GetLastExecutedItemTextColorRef(int quadNum) { if(!InvokeRequired) {return GetLastExecutedItemTextColorRef_ImplIQuadMenuSettings(quadNum);} return (Color)Invoke(new GetLastExecutedItemTextColorRefHandler(GetLastExecutedItemTextColorRef_ImplIQuadMenuSettings), quadNum); }
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
 		/// Same unwrap rule as the other colour setters: null passes through, and a non-null value
 		/// must implement IImplementable.
 		/// </summary>
-		private void SetHighlightedItemBackgroundColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetHighlightedItemBackgroundColor(quadNum, color != null ? ((color as IImplementable).Implementation as Autodesk.Max.IColor) : null); }
+		private void SetHighlightedItemBackgroundColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetHighlightedItemBackgroundColor(quadNum, color != null ? (color.Implementation as Autodesk.Max.IColor) : null); }
 		public Autodesk.Max.IColor GetHighlightedItemBackgroundColor(int quadNum) { var result = InvokeRequired ? (Autodesk.Max.IColor)Invoke(new GetHighlightedItemBackgroundColorHandler(GetHighlightedItemBackgroundColor_ImplIQuadMenuSettings), quadNum) : GetHighlightedItemBackgroundColor_ImplIQuadMenuSettings(quadNum); if(result == null) { return null; } return new RColor(result, __Sync);}
 		private Autodesk.Max.IColor GetHighlightedItemBackgroundColor_ImplIQuadMenuSettings(int quadNum) { return Impl.GetHighlightedItemBackgroundColor(quadNum); }
 		public Color GetHighlightedItemBackgroundColorRef(int quadNum) { if(!InvokeRequired) {return GetHighlightedItemBackgroundColorRef_ImplIQuadMenuSettings(quadNum);} return (Color)Invoke(new GetHighlightedItemBackgroundColorRefHandler(GetHighlightedItemBackgroundColorRef_ImplIQuadMenuSettings), quadNum); }
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting
 		/// Same unwrap rule as the other colour setters: null passes through, and a non-null value
 		/// must implement IImplementable.
 		/// </summary>
-		private void SetHighlightedItemTextColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetHighlightedItemTextColor(quadNum, color != null ? ((color as IImplementable).Implementation as Autodesk.Max.IColor) : null); }
+		private void SetHighlightedItemTextColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetHighlightedItemTextColor(quadNum, color != null ? (color.Implementation as Autodesk.Max.IColor) : null); }
 		public Autodesk.Max.IColor GetHighlightedItemTextColor(int quadNum) { var result = InvokeRequired ? (Autodesk.Max.IColor)Invoke(new GetHighlightedItemTextColorHandler(GetHighlightedItemTextColor_ImplIQuadMenuSettings), quadNum) : GetHighlightedItemTextColor_ImplIQuadMenuSettings(quadNum); if(result == null) { return null; } return new RColor(result, __Sync);}
 		private Autodesk.Max.IColor GetHighlightedItemTextColor_ImplIQuadMenuSettings(int quadNum) { return Impl.GetHighlightedItemTextColor(quadNum); }
 		public Color GetHighlightedItemTextColorRef(int quadNum) { if(!InvokeRequired) {return GetHighlightedItemTextColorRef_ImplIQuadMenuSettings(quadNum);} return (Color)Invoke(new GetHighlightedItemTextColorRefHandler(GetHighlightedItemTextColorRef_ImplIQuadMenuSettings), quadNum); }
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting
 		/// Same unwrap rule as the other colour setters: null passes through, and a non-null value
 		/// must implement IImplementable.
 		/// </summary>
-		private void SetBorderColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetBorderColor(quadNum, color != null ? ((color as IImplementable).Implementation as Autodesk.Max.IColor) : null); }
+		private void SetBorderColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetBorderColor(quadNum, color != null ? (color.Implementation as Autodesk.Max.IColor) : null); }
 		public Autodesk.Max.IColor GetBorderColor(int quadNum) { var result = InvokeRequired ? (Autodesk.Max.IColor)Invoke(new GetBorderColorHandler(GetBorderColor_ImplIQuadMenuSettings), quadNum) : GetBorderColor_ImplIQuadMenuSettings(quadNum); if(result == null) { return null; } return new RColor(result, __Sync);}
 		private Autodesk.Max.IColor GetBorderColor_ImplIQuadMenuSettings(int quadNum) { return Impl.GetBorderColor(quadNum); }
 		public Color GetBorderColorRef(int quadNum) { if(!InvokeRequired) {return GetBorderColorRef_ImplIQuadMenuSettings(quadNum);} return (Color)Invoke(new GetBorderColorRefHandler(GetBorderColorRef_ImplIQuadMenuSettings), quadNum); }
@@ -188,7 +188,7 @@ namespace Autodesk.Max.Remoting
 		/// Same unwrap rule as the other colour setters: null passes through, and a non-null value
 		/// must implement IImplementable.
 		/// </summary>
-		private void SetDisabledShadowColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetDisabledShadowColor(quadNum, color != null ? ((color as IImplementable).Implementation as Autodesk.Max.IColor) : null); }
+		private void SetDisabledShadowColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetDisabledShadowColor(quadNum, color != null ? (color.Implementation as Autodesk.Max.IColor) : null); }
 		public Autodesk.Max.IColor GetDisabledShadowColor(int quadNum) { var result = InvokeRequired ? (Autodesk.Max.IColor)Invoke(new GetDisabledShadowColorHandler(GetDisabledShadowColor_ImplIQuadMenuSettings), quadNum) : GetDisabledShadowColor_ImplIQuadMenuSettings(quadNum); if(result == null) { return null; } return new RColor(result, __Sync);}
 		private Autodesk.Max.IColor GetDisabledShadowColor_ImplIQuadMenuSettings(int quadNum) { return Impl.GetDisabledShadowColor(quadNum); }
 		public Color GetDisabledShadowColorRef(int quadNum) { if(!InvokeRequired) {return GetDisabledShadowColorRef_ImplIQuadMenuSettings(quadNum);} return (Color)Invoke(new GetDisabledShadowColorRefHandler(GetDisabledShadowColorRef_ImplIQuadMenuSettings), quadNum); }
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting
 		/// Same unwrap rule as the other colour setters: null passes through, and a non-null value
 		/// must implement IImplementable.
 		/// </summary>
-		private void SetDisabledHighlightColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetDisabledHighlightColor(quadNum, color != null ? ((color as IImplementable).Implementation as Autodesk.Max.IColor) : null); }
+		private void SetDisabledHighlightColor_ImplIQuadMenuSettings(int quadNum, Autodesk.Max.IColor color) { Impl.SetDisabledHighlightColor(quadNum, color != null ? (color.Implementation as Autodesk.Max.IColor) : null); }
 		public Autodesk.Max.IColor GetDisabledHighlightColor(int quadNum) { var result = InvokeRequired ? (Autodesk.Max.IColor)Invoke(new GetDisabledHighlightColorHandler(GetDisabledHighlightColor_ImplIQuadMenuSettings), quadNum) : GetDisabledHighlightColor_ImplIQuadMenuSettings(quadNum); if(result == null) { return null; } return new RColor(result, __Sync);}
 		private Autodesk.Max.IColor GetDisabledHighlightColor_ImplIQuadMenuSettings(int quadNum) { return Impl.GetDisabledHighlightColor(quadNum); }
 		public Color GetDisabledHighlightColorRef(int quadNum) { if(!InvokeRequired) {return GetDisabledHighlightColorRef_ImplIQuadMenuSettings(quadNum);} return (Color)Invoke(new GetDisabledHighlightColorRefHandler(GetDisabledHighlightColorRef_ImplIQuadMenuSettings), quadNum); }
@@ -214,110 +214,110 @@ namespace Autodesk.Max.Remoting
 		/// The `as` cast yields null if Impl does not also implement IIMenuSettings, and the call
 		/// would then throw NullReferenceException. The same holds for every member in this region.
 		/// </summary>
-		private bool IsTokenValid_ImplIMenuSettings(System.UInt32 token) { return (Impl as Autodesk.Max.IIMenuSettings).IsTokenValid(token); }
+		private bool IsTokenValid_ImplIMenuSettings(System.UInt32 token) { return Impl.IsTokenValid(token); }
 		/// <summary>
 		/// The token is passed by reference. On the direct path the wrapped object's change reaches
 		/// the caller's variable.
 		/// </summary>
 		void Autodesk.Max.IIMenuSettings.UpdateValidityToken(ref System.UInt32 token) { if(InvokeRequired) {object[] args = new object[] { token };Invoke(new UpdateValidityTokenHandlerAutodesk_Max_IIMenuSettings(UpdateValidityToken_ImplIMenuSettings), args);token = (System.UInt32)args[0];return;}UpdateValidityToken_ImplIMenuSettings(ref token);}
-		private void UpdateValidityToken_ImplIMenuSettings(ref System.UInt32 token) { (Impl as Autodesk.Max.IIMenuSettings).UpdateValidityToken(ref token); }
+		private void UpdateValidityToken_ImplIMenuSettings(ref System.UInt32 token) { Impl.UpdateValidityToken(ref token); }
 		/// <summary>
 		/// Runs ResetDefaults on the owning thread. Colour wrappers handed out earlier keep
 		/// wrapping whatever objects they were given.
 		/// </summary>
 		void Autodesk.Max.IIMenuSettings.ResetDefaults() { if(InvokeRequired) {Invoke(new ResetDefaultsHandlerAutodesk_Max_IIMenuSettings(ResetDefaults_ImplIMenuSettings));return;}ResetDefaults_ImplIMenuSettings();}
-		private void ResetDefaults_ImplIMenuSettings() { (Impl as Autodesk.Max.IIMenuSettings).ResetDefaults(); }
+		private void ResetDefaults_ImplIMenuSettings() { Impl.ResetDefaults(); }
 		/// <summary>
 		/// Setters in this region forward the value unchanged. Validation, if any, happens in the
 		/// wrapped object.
 		/// </summary>
 		int Autodesk.Max.IIMenuSettings.BorderSz { get { if(!InvokeRequired) {return BorderSz_ImplIMenuSettings();} return (int)Invoke(new BorderSzHandlerAutodesk_Max_IIMenuSettings(BorderSz_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new BorderSzHandlerAutodesk_Max_IIMenuSettingsSetter(BorderSz_ImplIMenuSettings), value);return;}BorderSz_ImplIMenuSettings(value);}}
-		private int BorderSz_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).BorderSz; }
-		private void BorderSz_ImplIMenuSettings(int borderSz) { (Impl as Autodesk.Max.IIMenuSettings).BorderSz = borderSz; }
+		private int BorderSz_ImplIMenuSettings() { return Impl.BorderSz; }
+		private void BorderSz_ImplIMenuSettings(int borderSz) { Impl.BorderSz = borderSz; }
 		int Autodesk.Max.IIMenuSettings.HorizontalMarginInPoints { get { if(!InvokeRequired) {return HorizontalMarginInPoints_ImplIMenuSettings();} return (int)Invoke(new HorizontalMarginInPointsHandlerAutodesk_Max_IIMenuSettings(HorizontalMarginInPoints_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new HorizontalMarginInPointsHandlerAutodesk_Max_IIMenuSettingsSetter(HorizontalMarginInPoints_ImplIMenuSettings), value);return;}HorizontalMarginInPoints_ImplIMenuSettings(value);}}
-		private int HorizontalMarginInPoints_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).HorizontalMarginInPoints; }
-		private void HorizontalMarginInPoints_ImplIMenuSettings(int horizontalMarginInPoints) { (Impl as Autodesk.Max.IIMenuSettings).HorizontalMarginInPoints = horizontalMarginInPoints; }
+		private int HorizontalMarginInPoints_ImplIMenuSettings() { return Impl.HorizontalMarginInPoints; }
+		private void HorizontalMarginInPoints_ImplIMenuSettings(int horizontalMarginInPoints) { Impl.HorizontalMarginInPoints = horizontalMarginInPoints; }
 		int Autodesk.Max.IIMenuSettings.VerticalMarginInPoints { get { if(!InvokeRequired) {return VerticalMarginInPoints_ImplIMenuSettings();} return (int)Invoke(new VerticalMarginInPointsHandlerAutodesk_Max_IIMenuSettings(VerticalMarginInPoints_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new VerticalMarginInPointsHandlerAutodesk_Max_IIMenuSettingsSetter(VerticalMarginInPoints_ImplIMenuSettings), value);return;}VerticalMarginInPoints_ImplIMenuSettings(value);}}
-		private int VerticalMarginInPoints_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).VerticalMarginInPoints; }
-		private void VerticalMarginInPoints_ImplIMenuSettings(int verticalMarginInPoints) { (Impl as Autodesk.Max.IIMenuSettings).VerticalMarginInPoints = verticalMarginInPoints; }
+		private int VerticalMarginInPoints_ImplIMenuSettings() { return Impl.VerticalMarginInPoints; }
+		private void VerticalMarginInPoints_ImplIMenuSettings(int verticalMarginInPoints) { Impl.VerticalMarginInPoints = verticalMarginInPoints; }
 		/// <summary>
 		/// hDC is a raw device-context handle and is passed through untouched. It must stay valid
 		/// until the call returns, and when marshalled that is after the owning thread has run the
 		/// call.
 		/// </summary>
 		int Autodesk.Max.IIMenuSettings.GetHorizontalMargin(IntPtr hDC) { if(!InvokeRequired) {return GetHorizontalMargin_ImplIMenuSettings(hDC);} return (int)Invoke(new GetHorizontalMarginHandlerAutodesk_Max_IIMenuSettings(GetHorizontalMargin_ImplIMenuSettings), hDC); }
-		private int GetHorizontalMargin_ImplIMenuSettings(IntPtr hDC) { return (Impl as Autodesk.Max.IIMenuSettings).GetHorizontalMargin(hDC); }
+		private int GetHorizontalMargin_ImplIMenuSettings(IntPtr hDC) { return Impl.GetHorizontalMargin(hDC); }
 		/// <summary>
 		/// Same handle rule as GetHorizontalMargin: hDC must remain valid while the call runs on
 		/// the owning thread.
 		/// </summary>
 		int Autodesk.Max.IIMenuSettings.GetVerticalMargin(IntPtr hDC) { if(!InvokeRequired) {return GetVerticalMargin_ImplIMenuSettings(hDC);} return (int)Invoke(new GetVerticalMarginHandlerAutodesk_Max_IIMenuSettings(GetVerticalMargin_ImplIMenuSettings), hDC); }
-		private int GetVerticalMargin_ImplIMenuSettings(IntPtr hDC) { return (Impl as Autodesk.Max.IIMenuSettings).GetVerticalMargin(hDC); }
+		private int GetVerticalMargin_ImplIMenuSettings(IntPtr hDC) { return Impl.GetVerticalMargin(hDC); }
 		/// <summary>
 		/// Strings are reference types, so Invoke returns the same string instance. Null is passed
 		/// both ways with no check here.
 		/// </summary>
 		string Autodesk.Max.IIMenuSettings.ItemFontFace { get { if(!InvokeRequired) {return ItemFontFace_ImplIMenuSettings();} return (string)Invoke(new ItemFontFaceHandlerAutodesk_Max_IIMenuSettings(ItemFontFace_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new ItemFontFaceHandlerAutodesk_Max_IIMenuSettingsSetter(ItemFontFace_ImplIMenuSettings), value);return;}ItemFontFace_ImplIMenuSettings(value);}}
-		private string ItemFontFace_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).ItemFontFace; }
-		private void ItemFontFace_ImplIMenuSettings(string szItemFontFace) { (Impl as Autodesk.Max.IIMenuSettings).ItemFontFace = szItemFontFace; }
+		private string ItemFontFace_ImplIMenuSettings() { return Impl.ItemFontFace; }
+		private void ItemFontFace_ImplIMenuSettings(string szItemFontFace) { Impl.ItemFontFace = szItemFontFace; }
 		string Autodesk.Max.IIMenuSettings.TitleFontFace { get { if(!InvokeRequired) {return TitleFontFace_ImplIMenuSettings();} return (string)Invoke(new TitleFontFaceHandlerAutodesk_Max_IIMenuSettings(TitleFontFace_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new TitleFontFaceHandlerAutodesk_Max_IIMenuSettingsSetter(TitleFontFace_ImplIMenuSettings), value);return;}TitleFontFace_ImplIMenuSettings(value);}}
-		private string TitleFontFace_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).TitleFontFace; }
-		private void TitleFontFace_ImplIMenuSettings(string szTitleFontFace) { (Impl as Autodesk.Max.IIMenuSettings).TitleFontFace = szTitleFontFace; }
+		private string TitleFontFace_ImplIMenuSettings() { return Impl.TitleFontFace; }
+		private void TitleFontFace_ImplIMenuSettings(string szTitleFontFace) { Impl.TitleFontFace = szTitleFontFace; }
 		int Autodesk.Max.IIMenuSettings.ItemFontSize { get { if(!InvokeRequired) {return ItemFontSize_ImplIMenuSettings();} return (int)Invoke(new ItemFontSizeHandlerAutodesk_Max_IIMenuSettings(ItemFontSize_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new ItemFontSizeHandlerAutodesk_Max_IIMenuSettingsSetter(ItemFontSize_ImplIMenuSettings), value);return;}ItemFontSize_ImplIMenuSettings(value);}}
-		private int ItemFontSize_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).ItemFontSize; }
-		private void ItemFontSize_ImplIMenuSettings(int itemFontSize) { (Impl as Autodesk.Max.IIMenuSettings).ItemFontSize = itemFontSize; }
+		private int ItemFontSize_ImplIMenuSettings() { return Impl.ItemFontSize; }
+		private void ItemFontSize_ImplIMenuSettings(int itemFontSize) { Impl.ItemFontSize = itemFontSize; }
 		int Autodesk.Max.IIMenuSettings.TitleFontSize { get { if(!InvokeRequired) {return TitleFontSize_ImplIMenuSettings();} return (int)Invoke(new TitleFontSizeHandlerAutodesk_Max_IIMenuSettings(TitleFontSize_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new TitleFontSizeHandlerAutodesk_Max_IIMenuSettingsSetter(TitleFontSize_ImplIMenuSettings), value);return;}TitleFontSize_ImplIMenuSettings(value);}}
-		private int TitleFontSize_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).TitleFontSize; }
-		private void TitleFontSize_ImplIMenuSettings(int titleFontSize) { (Impl as Autodesk.Max.IIMenuSettings).TitleFontSize = titleFontSize; }
+		private int TitleFontSize_ImplIMenuSettings() { return Impl.TitleFontSize; }
+		private void TitleFontSize_ImplIMenuSettings(int titleFontSize) { Impl.TitleFontSize = titleFontSize; }
 		bool Autodesk.Max.IIMenuSettings.UseUniformItemHeight { get { if(!InvokeRequired) {return UseUniformItemHeight_ImplIMenuSettings();} return (bool)Invoke(new UseUniformItemHeightHandlerAutodesk_Max_IIMenuSettings(UseUniformItemHeight_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new UseUniformItemHeightHandlerAutodesk_Max_IIMenuSettingsSetter(UseUniformItemHeight_ImplIMenuSettings), value);return;}UseUniformItemHeight_ImplIMenuSettings(value);}}
-		private bool UseUniformItemHeight_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).UseUniformItemHeight; }
-		private void UseUniformItemHeight_ImplIMenuSettings(bool useUniformItemHeight) { (Impl as Autodesk.Max.IIMenuSettings).UseUniformItemHeight = useUniformItemHeight; }
+		private bool UseUniformItemHeight_ImplIMenuSettings() { return Impl.UseUniformItemHeight; }
+		private void UseUniformItemHeight_ImplIMenuSettings(bool useUniformItemHeight) { Impl.UseUniformItemHeight = useUniformItemHeight; }
 		bool Autodesk.Max.IIMenuSettings.UseUniformItemHeightBOOL { get { if(!InvokeRequired) {return UseUniformItemHeightBOOL_ImplIMenuSettings();} return (bool)Invoke(new UseUniformItemHeightBOOLHandlerAutodesk_Max_IIMenuSettings(UseUniformItemHeightBOOL_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new UseUniformItemHeightBOOLHandlerAutodesk_Max_IIMenuSettingsSetter(UseUniformItemHeightBOOL_ImplIMenuSettings), value);return;}UseUniformItemHeightBOOL_ImplIMenuSettings(value);}}
-		private bool UseUniformItemHeightBOOL_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).UseUniformItemHeightBOOL; }
-		private void UseUniformItemHeightBOOL_ImplIMenuSettings(bool useUniformItemHeight) { (Impl as Autodesk.Max.IIMenuSettings).UseUniformItemHeightBOOL = useUniformItemHeight; }
+		private bool UseUniformItemHeightBOOL_ImplIMenuSettings() { return Impl.UseUniformItemHeightBOOL; }
+		private void UseUniformItemHeightBOOL_ImplIMenuSettings(bool useUniformItemHeight) { Impl.UseUniformItemHeightBOOL = useUniformItemHeight; }
 		/// <summary>
 		/// The float is forwarded as is. Out-of-range values are not rejected at this level.
 		/// </summary>
 		float Autodesk.Max.IIMenuSettings.Opacity { get { if(!InvokeRequired) {return Opacity_ImplIMenuSettings();} return (float)Invoke(new OpacityHandlerAutodesk_Max_IIMenuSettings(Opacity_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new OpacityHandlerAutodesk_Max_IIMenuSettingsSetter(Opacity_ImplIMenuSettings), value);return;}Opacity_ImplIMenuSettings(value);}}
-		private float Opacity_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).Opacity; }
-		private void Opacity_ImplIMenuSettings(float opacity) { (Impl as Autodesk.Max.IIMenuSettings).Opacity = opacity; }
+		private float Opacity_ImplIMenuSettings() { return Impl.Opacity; }
+		private void Opacity_ImplIMenuSettings(float opacity) { Impl.Opacity = opacity; }
 		Autodesk.Max.DisplayMethod Autodesk.Max.IIMenuSettings.DisplayMethod { get { if(!InvokeRequired) {return DisplayMethod_ImplIMenuSettings();} return (Autodesk.Max.DisplayMethod)Invoke(new DisplayMethodHandlerAutodesk_Max_IIMenuSettings(DisplayMethod_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new DisplayMethodHandlerAutodesk_Max_IIMenuSettingsSetter(DisplayMethod_ImplIMenuSettings), value);return;}DisplayMethod_ImplIMenuSettings(value);}}
-		private Autodesk.Max.DisplayMethod DisplayMethod_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).DisplayMethod; }
-		private void DisplayMethod_ImplIMenuSettings(Autodesk.Max.DisplayMethod displayMethod) { (Impl as Autodesk.Max.IIMenuSettings).DisplayMethod = displayMethod; }
+		private Autodesk.Max.DisplayMethod DisplayMethod_ImplIMenuSettings() { return Impl.DisplayMethod; }
+		private void DisplayMethod_ImplIMenuSettings(Autodesk.Max.DisplayMethod displayMethod) { Impl.DisplayMethod = displayMethod; }
 		/// <summary>
 		/// UInt32 keeps negative counts from being expressed, but zero passes through unchanged.
 		/// </summary>
 		System.UInt32 Autodesk.Max.IIMenuSettings.AnimatedSteps { get { if(!InvokeRequired) {return AnimatedSteps_ImplIMenuSettings();} return (System.UInt32)Invoke(new AnimatedStepsHandlerAutodesk_Max_IIMenuSettings(AnimatedSteps_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new AnimatedStepsHandlerAutodesk_Max_IIMenuSettingsSetter(AnimatedSteps_ImplIMenuSettings), value);return;}AnimatedSteps_ImplIMenuSettings(value);}}
-		private System.UInt32 AnimatedSteps_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).AnimatedSteps; }
-		private void AnimatedSteps_ImplIMenuSettings(System.UInt32 steps) { (Impl as Autodesk.Max.IIMenuSettings).AnimatedSteps = steps; }
+		private System.UInt32 AnimatedSteps_ImplIMenuSettings() { return Impl.AnimatedSteps; }
+		private void AnimatedSteps_ImplIMenuSettings(System.UInt32 steps) { Impl.AnimatedSteps = steps; }
 		/// <summary>
 		/// Like AnimatedSteps and SubMenuPauseTime, this is an unsigned value forwarded without a
 		/// range check.
 		/// </summary>
 		System.UInt32 Autodesk.Max.IIMenuSettings.AnimatedStepTime { get { if(!InvokeRequired) {return AnimatedStepTime_ImplIMenuSettings();} return (System.UInt32)Invoke(new AnimatedStepTimeHandlerAutodesk_Max_IIMenuSettings(AnimatedStepTime_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new AnimatedStepTimeHandlerAutodesk_Max_IIMenuSettingsSetter(AnimatedStepTime_ImplIMenuSettings), value);return;}AnimatedStepTime_ImplIMenuSettings(value);}}
-		private System.UInt32 AnimatedStepTime_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).AnimatedStepTime; }
-		private void AnimatedStepTime_ImplIMenuSettings(System.UInt32 ms) { (Impl as Autodesk.Max.IIMenuSettings).AnimatedStepTime = ms; }
+		private System.UInt32 AnimatedStepTime_ImplIMenuSettings() { return Impl.AnimatedStepTime; }
+		private void AnimatedStepTime_ImplIMenuSettings(System.UInt32 ms) { Impl.AnimatedStepTime = ms; }
 		System.UInt32 Autodesk.Max.IIMenuSettings.SubMenuPauseTime { get { if(!InvokeRequired) {return SubMenuPauseTime_ImplIMenuSettings();} return (System.UInt32)Invoke(new SubMenuPauseTimeHandlerAutodesk_Max_IIMenuSettings(SubMenuPauseTime_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new SubMenuPauseTimeHandlerAutodesk_Max_IIMenuSettingsSetter(SubMenuPauseTime_ImplIMenuSettings), value);return;}SubMenuPauseTime_ImplIMenuSettings(value);}}
-		private System.UInt32 SubMenuPauseTime_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).SubMenuPauseTime; }
-		private void SubMenuPauseTime_ImplIMenuSettings(System.UInt32 ms) { (Impl as Autodesk.Max.IIMenuSettings).SubMenuPauseTime = ms; }
+		private System.UInt32 SubMenuPauseTime_ImplIMenuSettings() { return Impl.SubMenuPauseTime; }
+		private void SubMenuPauseTime_ImplIMenuSettings(System.UInt32 ms) { Impl.SubMenuPauseTime = ms; }
 		bool Autodesk.Max.IIMenuSettings.UseLastExecutedItem { get { if(!InvokeRequired) {return UseLastExecutedItem_ImplIMenuSettings();} return (bool)Invoke(new UseLastExecutedItemHandlerAutodesk_Max_IIMenuSettings(UseLastExecutedItem_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new UseLastExecutedItemHandlerAutodesk_Max_IIMenuSettingsSetter(UseLastExecutedItem_ImplIMenuSettings), value);return;}UseLastExecutedItem_ImplIMenuSettings(value);}}
-		private bool UseLastExecutedItem_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).UseLastExecutedItem; }
-		private void UseLastExecutedItem_ImplIMenuSettings(bool useLastExecutedItem) { (Impl as Autodesk.Max.IIMenuSettings).UseLastExecutedItem = useLastExecutedItem; }
+		private bool UseLastExecutedItem_ImplIMenuSettings() { return Impl.UseLastExecutedItem; }
+		private void UseLastExecutedItem_ImplIMenuSettings(bool useLastExecutedItem) { Impl.UseLastExecutedItem = useLastExecutedItem; }
 		bool Autodesk.Max.IIMenuSettings.UseLastExecutedItemBOOL { get { if(!InvokeRequired) {return UseLastExecutedItemBOOL_ImplIMenuSettings();} return (bool)Invoke(new UseLastExecutedItemBOOLHandlerAutodesk_Max_IIMenuSettings(UseLastExecutedItemBOOL_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new UseLastExecutedItemBOOLHandlerAutodesk_Max_IIMenuSettingsSetter(UseLastExecutedItemBOOL_ImplIMenuSettings), value);return;}UseLastExecutedItemBOOL_ImplIMenuSettings(value);}}
-		private bool UseLastExecutedItemBOOL_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).UseLastExecutedItemBOOL; }
-		private void UseLastExecutedItemBOOL_ImplIMenuSettings(bool useLastExecutedItem) { (Impl as Autodesk.Max.IIMenuSettings).UseLastExecutedItemBOOL = useLastExecutedItem; }
+		private bool UseLastExecutedItemBOOL_ImplIMenuSettings() { return Impl.UseLastExecutedItemBOOL; }
+		private void UseLastExecutedItemBOOL_ImplIMenuSettings(bool useLastExecutedItem) { Impl.UseLastExecutedItemBOOL = useLastExecutedItem; }
 		bool Autodesk.Max.IIMenuSettings.RepositionWhenClipped { get { if(!InvokeRequired) {return RepositionWhenClipped_ImplIMenuSettings();} return (bool)Invoke(new RepositionWhenClippedHandlerAutodesk_Max_IIMenuSettings(RepositionWhenClipped_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new RepositionWhenClippedHandlerAutodesk_Max_IIMenuSettingsSetter(RepositionWhenClipped_ImplIMenuSettings), value);return;}RepositionWhenClipped_ImplIMenuSettings(value);}}
-		private bool RepositionWhenClipped_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).RepositionWhenClipped; }
-		private void RepositionWhenClipped_ImplIMenuSettings(bool repositionWhenClipped) { (Impl as Autodesk.Max.IIMenuSettings).RepositionWhenClipped = repositionWhenClipped; }
+		private bool RepositionWhenClipped_ImplIMenuSettings() { return Impl.RepositionWhenClipped; }
+		private void RepositionWhenClipped_ImplIMenuSettings(bool repositionWhenClipped) { Impl.RepositionWhenClipped = repositionWhenClipped; }
 		bool Autodesk.Max.IIMenuSettings.RepositionWhenClippedBOOL { get { if(!InvokeRequired) {return RepositionWhenClippedBOOL_ImplIMenuSettings();} return (bool)Invoke(new RepositionWhenClippedBOOLHandlerAutodesk_Max_IIMenuSettings(RepositionWhenClippedBOOL_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new RepositionWhenClippedBOOLHandlerAutodesk_Max_IIMenuSettingsSetter(RepositionWhenClippedBOOL_ImplIMenuSettings), value);return;}RepositionWhenClippedBOOL_ImplIMenuSettings(value);}}
-		private bool RepositionWhenClippedBOOL_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).RepositionWhenClippedBOOL; }
-		private void RepositionWhenClippedBOOL_ImplIMenuSettings(bool repositionWhenClipped) { (Impl as Autodesk.Max.IIMenuSettings).RepositionWhenClippedBOOL = repositionWhenClipped; }
+		private bool RepositionWhenClippedBOOL_ImplIMenuSettings() { return Impl.RepositionWhenClippedBOOL; }
+		private void RepositionWhenClippedBOOL_ImplIMenuSettings(bool repositionWhenClipped) { Impl.RepositionWhenClippedBOOL = repositionWhenClipped; }
 		bool Autodesk.Max.IIMenuSettings.RemoveRedundantSeparators { get { if(!InvokeRequired) {return RemoveRedundantSeparators_ImplIMenuSettings();} return (bool)Invoke(new RemoveRedundantSeparatorsHandlerAutodesk_Max_IIMenuSettings(RemoveRedundantSeparators_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new RemoveRedundantSeparatorsHandlerAutodesk_Max_IIMenuSettingsSetter(RemoveRedundantSeparators_ImplIMenuSettings), value);return;}RemoveRedundantSeparators_ImplIMenuSettings(value);}}
-		private bool RemoveRedundantSeparators_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).RemoveRedundantSeparators; }
-		private void RemoveRedundantSeparators_ImplIMenuSettings(bool removeRedundantSeparators) { (Impl as Autodesk.Max.IIMenuSettings).RemoveRedundantSeparators = removeRedundantSeparators; }
+		private bool RemoveRedundantSeparators_ImplIMenuSettings() { return Impl.RemoveRedundantSeparators; }
+		private void RemoveRedundantSeparators_ImplIMenuSettings(bool removeRedundantSeparators) { Impl.RemoveRedundantSeparators = removeRedundantSeparators; }
 		bool Autodesk.Max.IIMenuSettings.RemoveRedundantSeparatorsBOOL { get { if(!InvokeRequired) {return RemoveRedundantSeparatorsBOOL_ImplIMenuSettings();} return (bool)Invoke(new RemoveRedundantSeparatorsBOOLHandlerAutodesk_Max_IIMenuSettings(RemoveRedundantSeparatorsBOOL_ImplIMenuSettings)); } set { if(InvokeRequired) {Invoke(new RemoveRedundantSeparatorsBOOLHandlerAutodesk_Max_IIMenuSettingsSetter(RemoveRedundantSeparatorsBOOL_ImplIMenuSettings), value);return;}RemoveRedundantSeparatorsBOOL_ImplIMenuSettings(value);}}
-		private bool RemoveRedundantSeparatorsBOOL_ImplIMenuSettings() { return (Impl as Autodesk.Max.IIMenuSettings).RemoveRedundantSeparatorsBOOL; }
-		private void RemoveRedundantSeparatorsBOOL_ImplIMenuSettings(bool removeRedundantSeparators) { (Impl as Autodesk.Max.IIMenuSettings).RemoveRedundantSeparatorsBOOL = removeRedundantSeparators; }
+		private bool RemoveRedundantSeparatorsBOOL_ImplIMenuSettings() { return Impl.RemoveRedundantSeparatorsBOOL; }
+		private void RemoveRedundantSeparatorsBOOL_ImplIMenuSettings(bool removeRedundantSeparators) { Impl.RemoveRedundantSeparatorsBOOL = removeRedundantSeparators; }
 		#endregion
 		
 		/// <summary>
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Remoting
 		/// one object compare equal. A null argument gives false. A non-null argument must
 		/// implement IImplementable, or the cast throws InvalidCastException.
 		/// </summary>
-		public bool Equals(Autodesk.Max.IIMenuSettings other) { if(other == null) { return false; } return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation); }
+		public bool Equals(Autodesk.Max.IIMenuSettings other) { if(other == null) { return false; } return Implementation.Equals(other.Implementation); }
 
 		/// <summary>
 		/// ISynchronizeInvoke.Invoke accepts only a Delegate, so each marshalled call needs a

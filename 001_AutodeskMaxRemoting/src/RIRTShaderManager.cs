@@ -22,7 +22,7 @@ public class RIRTShaderManager : Proxy, Autodesk.Max.IImplementable, Autodesk.Ma
     public object Implementation
     {
         // Unwraps one level, so nested proxies all resolve to the same underlying object.
-        get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
+        get { return impl.Implementation; }
     }
     System.IntPtr Autodesk.Max.INativeObject.NativePointer
     {
@@ -47,7 +47,7 @@ public class RIRTShaderManager : Proxy, Autodesk.Max.IImplementable, Autodesk.Ma
         if (other == null)
             return false;
         // The other object must implement IImplementable, or the cast fails.
-        return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
     private delegate Autodesk.Max.IIRTShaderNode __AddShaderNodeHandler(Autodesk.Max.IAnimatable anim);
     public Autodesk.Max.IIRTShaderNode AddShaderNode(Autodesk.Max.IAnimatable anim)
@@ -62,7 +62,7 @@ public class RIRTShaderManager : Proxy, Autodesk.Max.IImplementable, Autodesk.Ma
     {
         // Proxy arguments are unwrapped before reaching the native manager; a non-null argument
         // that is not IImplementable causes a NullReferenceException.
-        return (Impl.AddShaderNode(anim != null ? (Autodesk.Max.IAnimatable)(anim as Autodesk.Max.IImplementable).Implementation : null));
+        return (Impl.AddShaderNode(anim != null ? (Autodesk.Max.IAnimatable)anim.Implementation : null));
     }
     private delegate void __RemoveShaderNodeHandler(Autodesk.Max.IIRTShaderNode shadeNode);
     public void RemoveShaderNode(Autodesk.Max.IIRTShaderNode shadeNode)
@@ -73,7 +73,7 @@ public class RIRTShaderManager : Proxy, Autodesk.Max.IImplementable, Autodesk.Ma
     {
         // The node being removed is unwrapped too, so the manager sees the raw object it handed
         // out before wrapping.
-        Impl.RemoveShaderNode(shadeNode != null ? (Autodesk.Max.IIRTShaderNode)(shadeNode as Autodesk.Max.IImplementable).Implementation : null);
+        Impl.RemoveShaderNode(shadeNode != null ? (Autodesk.Max.IIRTShaderNode)shadeNode.Implementation : null);
     }
     private delegate Autodesk.Max.IIRTShaderNode __FindShaderNodeHandler(Autodesk.Max.IAnimatable anim);
     public Autodesk.Max.IIRTShaderNode FindShaderNode(Autodesk.Max.IAnimatable anim)
@@ -86,6 +86,6 @@ public class RIRTShaderManager : Proxy, Autodesk.Max.IImplementable, Autodesk.Ma
     }
     private Autodesk.Max.IIRTShaderNode FindShaderNode_ImplIRTShaderManager(Autodesk.Max.IAnimatable anim)
     {
-        return (Impl.FindShaderNode(anim != null ? (Autodesk.Max.IAnimatable)(anim as Autodesk.Max.IImplementable).Implementation : null));
+        return (Impl.FindShaderNode(anim != null ? (Autodesk.Max.IAnimatable)anim.Implementation : null));
     }
 }

@@ -21,6 +21,6 @@ public class RIRTShaderManager2 : RIRTShaderManager, Autodesk.Max.IIRTShaderMana
     private string GetShaderCode_ImplIRTShaderManager2(Autodesk.Max.IAnimatable anim)
     {
         // The animatable is unwrapped in the same way as in the base class.
-        return (Impl.GetShaderCode(anim != null ? (Autodesk.Max.IAnimatable)(anim as Autodesk.Max.IImplementable).Implementation : null));
+        return (Impl.GetShaderCode(anim != null ? (Autodesk.Max.IAnimatable)anim.Implementation : null));
     }
 }

@@ -18,7 +18,7 @@ public class RIRTShaderNode : Proxy, Autodesk.Max.IImplementable, Autodesk.Max.I
     public virtual void Dispose() { }
     public object Implementation
     {
-        get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
+        get { return impl.Implementation; }
     }
     System.IntPtr Autodesk.Max.INativeObject.NativePointer
     {
@@ -38,7 +38,7 @@ public class RIRTShaderNode : Proxy, Autodesk.Max.IImplementable, Autodesk.Max.I
     {
         if (other == null)
             return false;
-        return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
     private delegate bool __SetRenderObjectsHandler(Autodesk.Max.IINode node, Autodesk.Max.IMesh mesh);
     public bool SetRenderObjects(Autodesk.Max.IINode node, Autodesk.Max.IMesh mesh)
@@ -50,7 +50,7 @@ public class RIRTShaderNode : Proxy, Autodesk.Max.IImplementable, Autodesk.Max.I
     private bool SetRenderObjects_ImplIRTShaderNode(Autodesk.Max.IINode node, Autodesk.Max.IMesh mesh)
     {
         // Node and mesh are unwrapped separately; either may be null and is passed on as null.
-        return (Impl.SetRenderObjects(node != null ? (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation : null, mesh != null ? (Autodesk.Max.IMesh)(mesh as Autodesk.Max.IImplementable).Implementation : null));
+        return (Impl.SetRenderObjects(node != null ? (Autodesk.Max.IINode)node.Implementation : null, mesh != null ? (Autodesk.Max.IMesh)mesh.Implementation : null));
     }
     /// <summary>
     /// The trailing underscore keeps this delegate name distinct from the IMesh overload.
@@ -64,7 +64,7 @@ public class RIRTShaderNode : Proxy, Autodesk.Max.IImplementable, Autodesk.Max.I
     }
     private bool SetRenderObjects_ImplIRTShaderNode(Autodesk.Max.IINode node, Autodesk.Max.IMNMesh mnmesh)
     {
-        return (Impl.SetRenderObjects(node != null ? (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation : null, mnmesh != null ? (Autodesk.Max.IMNMesh)(mnmesh as Autodesk.Max.IImplementable).Implementation : null));
+        return (Impl.SetRenderObjects(node != null ? (Autodesk.Max.IINode)node.Implementation : null, mnmesh != null ? (Autodesk.Max.IMNMesh)mnmesh.Implementation : null));
     }
     private delegate bool __DrawObjectsHandler();
     public bool DrawObjects

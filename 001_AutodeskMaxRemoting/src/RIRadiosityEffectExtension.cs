@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
 			// A wrapper argument is unwrapped to its inner implementation before reaching Impl,
 			// and null stays null. An argument that is not IImplementable throws an invalid cast,
 			// and one whose implementation is not an IDefaultLight arrives as null.
-			return Impl.UseDefaultLight((defLight == null) ? null : ((IImplementable) defLight).Implementation as IDefaultLight,recalcSolution);
+			return Impl.UseDefaultLight((defLight == null) ? null : defLight.Implementation as IDefaultLight,recalcSolution);
 		}
 
 		/// <summary>

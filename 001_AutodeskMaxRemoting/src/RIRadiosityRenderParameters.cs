@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
 		{ 
 			// The interval wrapper is unwrapped so the callee works on the underlying object; an
 			// interval that is not IImplementable makes the cast throw.
-			return Impl.GetReuseDirectIllumination(in_time,(valid == null) ? null : ((IImplementable) valid).Implementation as IInterval);
+			return Impl.GetReuseDirectIllumination(in_time,(valid == null) ? null : valid.Implementation as IInterval);
 		}
 		/// <summary>
 		/// Setters take the value first and the time second, the reverse of the getters' argument
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting {
 		delegate bool GetRegatherHandler (int in_time,IInterval valid);
 		bool GetRegather_ImplIRadiosityRenderParameters (int in_time,IInterval valid)
 		{ 
-			return Impl.GetRegather(in_time,(valid == null) ? null : ((IImplementable) valid).Implementation as IInterval);
+			return Impl.GetRegather(in_time,(valid == null) ? null : valid.Implementation as IInterval);
 		}
 		public void SetRegather(bool in_gather, int in_time) {
 			if (InvokeRequired) Invoke(new SetRegatherHandler(SetRegather_ImplIRadiosityRenderParameters), new object[] { in_gather,in_time });
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting {
 		delegate int GetRaysPerSampleHandler (int in_time,IInterval valid);
 		int GetRaysPerSample_ImplIRadiosityRenderParameters (int in_time,IInterval valid)
 		{ 
-			return Impl.GetRaysPerSample(in_time,(valid == null) ? null : ((IImplementable) valid).Implementation as IInterval);
+			return Impl.GetRaysPerSample(in_time,(valid == null) ? null : valid.Implementation as IInterval);
 		}
 		public void SetRaysPerSample(int in_raysPerSample, int in_time) {
 			if (InvokeRequired) Invoke(new SetRaysPerSampleHandler(SetRaysPerSample_ImplIRadiosityRenderParameters), new object[] { in_raysPerSample,in_time });
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting {
 		delegate float GetFilterRadiusHandler (int in_time,IInterval valid);
 		float GetFilterRadius_ImplIRadiosityRenderParameters (int in_time,IInterval valid)
 		{ 
-			return Impl.GetFilterRadius(in_time,(valid == null) ? null : ((IImplementable) valid).Implementation as IInterval);
+			return Impl.GetFilterRadius(in_time,(valid == null) ? null : valid.Implementation as IInterval);
 		}
 		public void SetFilterRadius(float in_radius, int in_time) {
 			if (InvokeRequired) Invoke(new SetFilterRadiusHandler(SetFilterRadius_ImplIRadiosityRenderParameters), new object[] { in_radius,in_time });
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting {
 		delegate bool GetClampEnabledHandler (int in_time,IInterval valid);
 		bool GetClampEnabled_ImplIRadiosityRenderParameters (int in_time,IInterval valid)
 		{ 
-			return Impl.GetClampEnabled(in_time,(valid == null) ? null : ((IImplementable) valid).Implementation as IInterval);
+			return Impl.GetClampEnabled(in_time,(valid == null) ? null : valid.Implementation as IInterval);
 		}
 		public void SetClampEnabled(bool in_clamp, int in_time) {
 			if (InvokeRequired) Invoke(new SetClampEnabledHandler(SetClampEnabled_ImplIRadiosityRenderParameters), new object[] { in_clamp,in_time });
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting {
 		delegate float GetClampValueHandler (int in_time,IInterval valid);
 		float GetClampValue_ImplIRadiosityRenderParameters (int in_time,IInterval valid)
 		{ 
-			return Impl.GetClampValue(in_time,(valid == null) ? null : ((IImplementable) valid).Implementation as IInterval);
+			return Impl.GetClampValue(in_time,(valid == null) ? null : valid.Implementation as IInterval);
 		}
 		public void SetClampValue(float in_clampValue, int in_time) {
 			if (InvokeRequired) Invoke(new SetClampValueHandler(SetClampValue_ImplIRadiosityRenderParameters), new object[] { in_clampValue,in_time });
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting {
 		delegate bool GetAdaptiveEnabledHandler (int in_time,IInterval valid);
 		bool GetAdaptiveEnabled_ImplIRadiosityRenderParameters (int in_time,IInterval valid)
 		{ 
-			return Impl.GetAdaptiveEnabled(in_time,(valid == null) ? null : ((IImplementable) valid).Implementation as IInterval);
+			return Impl.GetAdaptiveEnabled(in_time,(valid == null) ? null : valid.Implementation as IInterval);
 		}
 		public void SetAdaptiveEnabled(bool in_adaptive, int in_time) {
 			if (InvokeRequired) Invoke(new SetAdaptiveEnabledHandler(SetAdaptiveEnabled_ImplIRadiosityRenderParameters), new object[] { in_adaptive,in_time });
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Remoting {
 		delegate int GetSampleSpacingHandler (int in_time,IInterval valid);
 		int GetSampleSpacing_ImplIRadiosityRenderParameters (int in_time,IInterval valid)
 		{ 
-			return Impl.GetSampleSpacing(in_time,(valid == null) ? null : ((IImplementable) valid).Implementation as IInterval);
+			return Impl.GetSampleSpacing(in_time,(valid == null) ? null : valid.Implementation as IInterval);
 		}
 		public void SetSampleSpacing(int in_sampleSpacing, int in_time) {
 			if (InvokeRequired) Invoke(new SetSampleSpacingHandler(SetSampleSpacing_ImplIRadiosityRenderParameters), new object[] { in_sampleSpacing,in_time });
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting {
 		delegate float GetSubdivionContrastHandler (int in_time,IInterval valid);
 		float GetSubdivionContrast_ImplIRadiosityRenderParameters (int in_time,IInterval valid)
 		{ 
-			return Impl.GetSubdivionContrast(in_time,(valid == null) ? null : ((IImplementable) valid).Implementation as IInterval);
+			return Impl.GetSubdivionContrast(in_time,(valid == null) ? null : valid.Implementation as IInterval);
 		}
 		public void SetSubdivionContrast(float in_contrast, int in_time) {
 			if (InvokeRequired) Invoke(new SetSubdivionContrastHandler(SetSubdivionContrast_ImplIRadiosityRenderParameters), new object[] { in_contrast,in_time });
@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting {
 		delegate int GetMinSampleSpacingHandler (int in_time,IInterval valid);
 		int GetMinSampleSpacing_ImplIRadiosityRenderParameters (int in_time,IInterval valid)
 		{ 
-			return Impl.GetMinSampleSpacing(in_time,(valid == null) ? null : ((IImplementable) valid).Implementation as IInterval);
+			return Impl.GetMinSampleSpacing(in_time,(valid == null) ? null : valid.Implementation as IInterval);
 		}
 		public void SetMinSampleSpacing(int in_minSpacing, int in_time) {
 			if (InvokeRequired) Invoke(new SetMinSampleSpacingHandler(SetMinSampleSpacing_ImplIRadiosityRenderParameters), new object[] { in_minSpacing,in_time });
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting {
 		delegate bool GetShowSamplesHandler (int in_time,IInterval valid);
 		bool GetShowSamples_ImplIRadiosityRenderParameters (int in_time,IInterval valid)
 		{ 
-			return Impl.GetShowSamples(in_time,(valid == null) ? null : ((IImplementable) valid).Implementation as IInterval);
+			return Impl.GetShowSamples(in_time,(valid == null) ? null : valid.Implementation as IInterval);
 		}
 		public void SetShowSamples(bool in_show, int in_time) {
 			if (InvokeRequired) Invoke(new SetShowSamplesHandler(SetShowSamples_ImplIRadiosityRenderParameters), new object[] { in_show,in_time });

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 		{ 
 			// The target is unwrapped before the check so the callee sees the underlying reference
 			// target, not this layer's wrapper. A null target is passed on as null.
-			return Impl.IsRefTargetInstanced((refTarget == null) ? null : ((IImplementable) refTarget).Implementation as IReferenceTarget);
+			return Impl.IsRefTargetInstanced((refTarget == null) ? null : refTarget.Implementation as IReferenceTarget);
 		}
 
 		#endregion

@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting {
           // Arguments are unwrapped to their Implementation before they reach the native
           // container. A non-null ref_ must therefore implement IImplementable, or the cast
           // throws. A null ref_ is passed through as null.
-          return Impl.AppendItem(ref_!=null ? ((Autodesk.Max.IReferenceTarget)((Autodesk.Max.IImplementable)ref_).Implementation):null);
+          return Impl.AppendItem(ref_!=null ? ((Autodesk.Max.IReferenceTarget)ref_.Implementation):null);
         }
       /// <summary>
       /// Sets the item at the specified index.
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
             SetItem_ImplIRefTargContainer(i, ref_);
         }
         private void SetItem_ImplIRefTargContainer(int i, Autodesk.Max.IReferenceTarget ref_) {
-          Impl.SetItem(i, ref_!=null ? ((Autodesk.Max.IReferenceTarget)((Autodesk.Max.IImplementable)ref_).Implementation):null);
+          Impl.SetItem(i, ref_!=null ? ((Autodesk.Max.IReferenceTarget)ref_.Implementation):null);
         }
       /// <summary>
       /// Inserts an item at index \p i.
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting {
             return InvokeRequired ? (int)Invoke(new InsertItemHandler(this.InsertItem_ImplIRefTargContainer), new object[] { i, ref_ }) : InsertItem_ImplIRefTargContainer(i, ref_);
         }
         private int InsertItem_ImplIRefTargContainer(int i, Autodesk.Max.IReferenceTarget ref_) {
-          return Impl.InsertItem(i, ref_!=null ? ((Autodesk.Max.IReferenceTarget)((Autodesk.Max.IImplementable)ref_).Implementation):null);
+          return Impl.InsertItem(i, ref_!=null ? ((Autodesk.Max.IReferenceTarget)ref_.Implementation):null);
         }
       /// <summary>
       /// Removes the item at the specified index.
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting {
         private int FindFirstItem_ImplIRefTargContainer(Autodesk.Max.IReferenceTarget refTargToFind) {
           // The search compares the unwrapped Implementation, so two different proxies over the
           // same object find the same item.
-          return Impl.FindFirstItem(refTargToFind!=null ? ((Autodesk.Max.IReferenceTarget)((Autodesk.Max.IImplementable)refTargToFind).Implementation):null);
+          return Impl.FindFirstItem(refTargToFind!=null ? ((Autodesk.Max.IReferenceTarget)refTargToFind.Implementation):null);
         }
       /// <summary>
       /// The weak references attribute. This attribute when set true, means all references

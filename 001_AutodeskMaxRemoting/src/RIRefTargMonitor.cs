@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting {
       /// </summary>
 
         public object Implementation {
-            get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
       /// <summary>
       /// Returns the native pointer.
@@ -56,10 +56,10 @@ namespace Autodesk.Max.Remoting {
         }
 
         public bool Equals(Autodesk.Max.IIRefTargMonitor other) {
-            if ((object)other == null) return false;
+            if (other == null) return false;
             // Only the Implementation values are compared. The other object must also be
             // IImplementable.
-            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
       /// <summary>
       /// Processes the messages sent to a monitored object.
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting {
         private Autodesk.Max.RefResult ProcessRefTargMonitorMsg_ImplIRefTargMonitor(Autodesk.Max.IInterval changeInt, Autodesk.Max.IReferenceTarget hTarget, ref nuint partID, Autodesk.Max.RefMessage message, bool fromMonitoredTarget, bool propagate, Autodesk.Max.IRefTargMonitorRefMaker caller) {
           // Every reference argument is unwrapped separately, and each one may be null on its own.
           // The enum, bool and partID arguments pass through unchanged.
-          return Impl.ProcessRefTargMonitorMsg(changeInt!=null ? ((Autodesk.Max.IInterval)((Autodesk.Max.IImplementable)changeInt).Implementation):null, hTarget!=null ? ((Autodesk.Max.IReferenceTarget)((Autodesk.Max.IImplementable)hTarget).Implementation):null, ref partID, message, fromMonitoredTarget, propagate, caller!=null ? ((Autodesk.Max.IRefTargMonitorRefMaker)((Autodesk.Max.IImplementable)caller).Implementation):null);
+          return Impl.ProcessRefTargMonitorMsg(changeInt!=null ? ((Autodesk.Max.IInterval)changeInt.Implementation):null, hTarget!=null ? ((Autodesk.Max.IReferenceTarget)hTarget.Implementation):null, ref partID, message, fromMonitoredTarget, propagate, caller!=null ? ((Autodesk.Max.IRefTargMonitorRefMaker)caller.Implementation):null);
         }
       /// <summary>
       /// Enumerates the dependents of a RefTargMonitor.
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting {
         private int ProcessEnumDependents_ImplIRefTargMonitor(Autodesk.Max.IDependentEnumProc dep) {
           // The callback is unwrapped before it is passed on, so the implementation sees the
           // underlying enumerator and not this proxy.
-          return Impl.ProcessEnumDependents(dep!=null ? ((Autodesk.Max.IDependentEnumProc)((Autodesk.Max.IImplementable)dep).Implementation):null);
+          return Impl.ProcessEnumDependents(dep!=null ? ((Autodesk.Max.IDependentEnumProc)dep.Implementation):null);
         }
       
  }

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting {
         }
         private void RefTarg_ImplIRefTargMonitorClass(Autodesk.Max.IReferenceTarget theRefTarg) {
           // A null target clears the monitored reference; a non-null one must be IImplementable.
-          Impl.RefTarg = theRefTarg!=null ? ((Autodesk.Max.IReferenceTarget)((Autodesk.Max.IImplementable)theRefTarg).Implementation):null;
+          Impl.RefTarg = theRefTarg!=null ? ((Autodesk.Max.IReferenceTarget)theRefTarg.Implementation):null;
         }
       /// <summary>
       /// Read/write the 'persist' state of the RefTargMonitor.

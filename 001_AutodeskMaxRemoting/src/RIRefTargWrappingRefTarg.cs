@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
       /// </summary>
 
         public object Implementation {
-            get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
       /// <summary>
       /// Returns the native pointer.
@@ -49,8 +49,8 @@ namespace Autodesk.Max.Remoting {
         }
 
         public bool Equals(Autodesk.Max.IIRefTargWrappingRefTarg other) {
-            if ((object)other == null) return false;
-            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            if (other == null) return false;
+            return Implementation.Equals(other.Implementation);
         }
       /// <summary>
       /// returns the wrapped reference target.

@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting {
         }
         private void SetEffect_ImplIRenderEffectsMgr(int index, Autodesk.Max.IEffect effect) {
           // The effect is unwrapped before it is stored. Passing null forwards null at that index.
-          Impl.SetEffect(index, effect!=null ? ((Autodesk.Max.IEffect)((Autodesk.Max.IImplementable)effect).Implementation):null);
+          Impl.SetEffect(index, effect!=null ? ((Autodesk.Max.IEffect)effect.Implementation):null);
         }
       /// <summary>
       /// Adds the specified Effect.
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting {
             AddEffect_ImplIRenderEffectsMgr(effect);
         }
         private void AddEffect_ImplIRenderEffectsMgr(Autodesk.Max.IEffect effect) {
-          Impl.AddEffect(effect!=null ? ((Autodesk.Max.IEffect)((Autodesk.Max.IImplementable)effect).Implementation):null);
+          Impl.AddEffect(effect!=null ? ((Autodesk.Max.IEffect)effect.Implementation):null);
         }
       /// <summary>
       /// Returns true if any of the effects is active/enabled.

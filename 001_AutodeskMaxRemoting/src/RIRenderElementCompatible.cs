@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 		/// Unwraps one level: it returns the inner implementation of the wrapped object, not the
 		/// wrapped object itself.
 		/// </summary>
-		public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		
 		IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
 		
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
 				return false;
 			// Two proxies are equal when their implementations are equal, whatever their
 			// synchronizers.
-			return Implementation.Equals (((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals (other.Implementation);
 		}
 		
 		public bool IsCompatible(Aut.IIRenderElement pIRenderElement) {
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting {
 		bool IsCompatible_ImplIRenderElementCompatible(Aut.IIRenderElement pIRenderElement) {
 			// A proxied render element is unwrapped before the call. A null element is passed
 			// through as null.
-			return Impl.IsCompatible (pIRenderElement != null ? ((Aut.IIRenderElement)((Autodesk.Max.IImplementable)pIRenderElement).Implementation) : null);
+			return Impl.IsCompatible (pIRenderElement != null ? ((Aut.IIRenderElement)pIRenderElement.Implementation) : null);
 		}
 		
 		private delegate bool IsCompatibleHandler (Aut.IIRenderElement pIRenderElement);

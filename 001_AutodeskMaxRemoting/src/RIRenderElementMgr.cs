@@ -347,32 +347,32 @@ namespace Autodesk.Max.Remoting
 		{
 			// The argument must implement IImplementable; any other non-null object makes the
 			// as-cast yield null and the Implementation access throws.
-			return Impl.AppendMergedRenderElement(pRenderElement == null ? null : (Autodesk.Max.IIRenderElement)(pRenderElement as IImplementable).Implementation);
+			return Impl.AppendMergedRenderElement(pRenderElement == null ? null : (Autodesk.Max.IIRenderElement)pRenderElement.Implementation);
 		}
 
 		private bool  AppendMergedRenderElement_ImplIRenderElementMgr(Autodesk.Max.IReferenceTarget pRenderElement)
 		{
-			return Impl.AppendMergedRenderElement(pRenderElement == null ? null : (Autodesk.Max.IReferenceTarget)(pRenderElement as IImplementable).Implementation);
+			return Impl.AppendMergedRenderElement(pRenderElement == null ? null : (Autodesk.Max.IReferenceTarget)pRenderElement.Implementation);
 		}
 
 		private bool  AddRenderElement_ImplIRenderElementMgr(Autodesk.Max.IIRenderElement pRenderElement)
 		{
-			return Impl.AddRenderElement(pRenderElement == null ? null : (Autodesk.Max.IIRenderElement)(pRenderElement as IImplementable).Implementation);
+			return Impl.AddRenderElement(pRenderElement == null ? null : (Autodesk.Max.IIRenderElement)pRenderElement.Implementation);
 		}
 
 		private bool  AddRenderElement_ImplIRenderElementMgr(Autodesk.Max.IReferenceTarget pRenderElement)
 		{
-			return Impl.AddRenderElement(pRenderElement == null ? null : (Autodesk.Max.IReferenceTarget)(pRenderElement as IImplementable).Implementation);
+			return Impl.AddRenderElement(pRenderElement == null ? null : (Autodesk.Max.IReferenceTarget)pRenderElement.Implementation);
 		}
 
 		private bool  RemoveRenderElement_ImplIRenderElementMgr(Autodesk.Max.IIRenderElement pRenderElement)
 		{
-			return Impl.RemoveRenderElement(pRenderElement == null ? null : (Autodesk.Max.IIRenderElement)(pRenderElement as IImplementable).Implementation);
+			return Impl.RemoveRenderElement(pRenderElement == null ? null : (Autodesk.Max.IIRenderElement)pRenderElement.Implementation);
 		}
 
 		private bool  RemoveRenderElement_ImplIRenderElementMgr(Autodesk.Max.IReferenceTarget pRenderElement)
 		{
-			return Impl.RemoveRenderElement(pRenderElement == null ? null : (Autodesk.Max.IReferenceTarget)(pRenderElement as IImplementable).Implementation);
+			return Impl.RemoveRenderElement(pRenderElement == null ? null : (Autodesk.Max.IReferenceTarget)pRenderElement.Implementation);
 		}
 
 		private void  RemoveAllRenderElements_ImplIRenderElementMgr()
@@ -429,7 +429,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps the asset user so the host receives its own object, not the wrapper; null
 			// clears the output.
-			Impl.CombustionOutput = combustionOutputPath == null ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(combustionOutputPath as IImplementable).Implementation;
+			Impl.CombustionOutput = combustionOutputPath == null ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)combustionOutputPath.Implementation;
 		}
 #endregion
 

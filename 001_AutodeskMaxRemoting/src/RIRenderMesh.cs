@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Returns the host object beneath the wrapped one, so nested wrappers resolve to
                 // the same underlying instance.
-                return ((Autodesk.Max.IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
         #endregion
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
 
             // Equality compares host objects, not wrappers; the other side must implement
             // IImplementable or the cast throws.
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         #endregion
 
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The mesh is unwrapped to its host object; the device handle is a raw pointer and is
 			// passed through unchanged.
-			return Impl.Evaluate(Device, aMesh == null ? null : (Autodesk.Max.IMesh)(aMesh as IImplementable).Implementation, MatIndex, NegScale);
+			return Impl.Evaluate(Device, aMesh == null ? null : (Autodesk.Max.IMesh)aMesh.Implementation, MatIndex, NegScale);
 		}
 
 		/// <remarks>
@@ -196,7 +196,7 @@ namespace Autodesk.Max.Remoting
 		private void  SetMappingData_ImplIRenderMesh(Autodesk.Max.ITab<int> map)
 		{
 			// The tab wrapper is unwrapped so the host gets its own tab object.
-			Impl.SetMappingData(map == null ? null : (Autodesk.Max.ITab<int>)(map as IImplementable).Implementation);
+			Impl.SetMappingData(map == null ? null : (Autodesk.Max.ITab<int>)map.Implementation);
 		}
 
 		/// <remarks>

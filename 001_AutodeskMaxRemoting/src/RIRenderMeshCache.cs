@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
         #endregion
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
             if (Object.ReferenceEquals(other, null))
                 return false;
 
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         #endregion
 
@@ -146,8 +146,8 @@ namespace Autodesk.Max.Remoting
 		private int  SetCachedMNMesh_ImplIRenderMeshCache(Autodesk.Max.IMNMesh mnMesh, Autodesk.Max.IINode node, int time, ref bool meshChanged)
 		{
 			// Mesh and node are both unwrapped; either may be null and is then passed as null.
-			return Impl.SetCachedMNMesh(mnMesh == null ? null : (Autodesk.Max.IMNMesh)(mnMesh as IImplementable).Implementation,
-				node == null ? null : (Autodesk.Max.IINode)(node as IImplementable).Implementation, time, ref meshChanged);
+			return Impl.SetCachedMNMesh(mnMesh == null ? null : (Autodesk.Max.IMNMesh)mnMesh.Implementation,
+				node == null ? null : (Autodesk.Max.IINode)node.Implementation, time, ref meshChanged);
 		}
 
 		/// <remarks>
@@ -173,8 +173,8 @@ namespace Autodesk.Max.Remoting
 
 		private int  SetCachedMesh_ImplIRenderMeshCache(Autodesk.Max.IMesh mesh, Autodesk.Max.IINode node, int time, ref bool meshChanged)
 		{
-			return Impl.SetCachedMesh(mesh == null ? null : (Autodesk.Max.IMesh)(mesh as IImplementable).Implementation,
-				node == null ? null : (Autodesk.Max.IINode)(node as IImplementable).Implementation, time, ref meshChanged);
+			return Impl.SetCachedMesh(mesh == null ? null : (Autodesk.Max.IMesh)mesh.Implementation,
+				node == null ? null : (Autodesk.Max.IINode)node.Implementation, time, ref meshChanged);
 		}
 
 		/// <remarks>
@@ -345,7 +345,7 @@ namespace Autodesk.Max.Remoting
 		private void  DeleteRenderMeshCache_ImplIRenderMeshCache(Autodesk.Max.IINode node)
 		{
 			// The node is unwrapped so the host matches its cached entry by its own node object.
-			Impl.DeleteRenderMeshCache(node == null ? null : (Autodesk.Max.IINode)(node as IImplementable).Implementation);
+			Impl.DeleteRenderMeshCache(node == null ? null : (Autodesk.Max.IINode)node.Implementation);
 		}
 		
         #region Delegates

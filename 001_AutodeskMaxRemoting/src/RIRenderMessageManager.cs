@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
             {
                 // impl must also implement IImplementable, otherwise this cast throws
                 // InvalidCastException; equality, hashing and the native pointer all depend on it.
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
             }
             // Compares the implementations, not the wrappers, so two proxies of one manager are
             // equal; other must implement IImplementable or the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>

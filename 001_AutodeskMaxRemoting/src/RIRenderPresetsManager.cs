@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // impl must implement IImplementable or this cast throws.
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             }
             // Two wrappers are equal when they wrap the same implementation.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
             // A wrapped bit array is unwrapped to its implementation before it reaches the native
             // manager; null passes through as null, and a non-null argument must implement
             // IImplementable or the cast throws.
-            return Impl.Save(rendSpecifier, fileName, saveCategories == null ? null : (IBitArray)((IImplementable)saveCategories).Implementation);
+            return Impl.Save(rendSpecifier, fileName, saveCategories == null ? null : (IBitArray)saveCategories.Implementation);
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
         private int Load_ImplIRenderPresetsManager(IRenderPresetsManager.RendererSpecifier rendSpecifier, System.String fileName, IBitArray loadCategories, IRenderPresetsManager.NodeRefAction nodeRefAction)
         {
             // Unwraps loadCategories the same way Save does, with null passed through unchanged.
-            return Impl.Load(rendSpecifier, fileName, loadCategories == null ? null : (IBitArray)((IImplementable)loadCategories).Implementation, nodeRefAction);
+            return Impl.Load(rendSpecifier, fileName, loadCategories == null ? null : (IBitArray)loadCategories.Implementation, nodeRefAction);
         }
 
         /// <summary>

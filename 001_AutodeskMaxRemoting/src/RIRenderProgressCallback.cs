@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting {
 		void ProgressLineColor_ImplIRenderProgressCallback(Aut.IColor color) {
 			// The incoming colour is unwrapped to its implementation. A null value is passed on as
 			// null.
-			Impl.ProgressLineColor = color != null ? ((Aut.IColor)((Autodesk.Max.IImplementable)color).Implementation) : null;
+			Impl.ProgressLineColor = color != null ? ((Aut.IColor)color.Implementation) : null;
 		}
 		
 		

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // impl must implement IImplementable or this cast throws.
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             }
             // Equal only when both wrap the same implementation.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #region IIRenderSSEControl Members
 

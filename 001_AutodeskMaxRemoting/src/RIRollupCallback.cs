@@ -36,7 +36,7 @@ public class RIRollupCallback : RInterfaceServer, IIRollupCallback, IInterfaceSe
     
     private bool HandleDrop_ImplIRollupCallback(IIRollupPanel src, IIRollupPanel targ, bool before)
     {
-    	return Impl.HandleDrop((src != null)?(IIRollupPanel)((IImplementable)src).Implementation :null, (targ != null)?(IIRollupPanel)((IImplementable)targ).Implementation :null, before);
+    	return Impl.HandleDrop((src != null)?(IIRollupPanel)src.Implementation :null, (targ != null)?(IIRollupPanel)targ.Implementation :null, before);
     }
  
     /// <summary>
@@ -64,7 +64,7 @@ public class RIRollupCallback : RInterfaceServer, IIRollupCallback, IInterfaceSe
     {
     	// The class ID is unwrapped to its native object, and a null class ID is passed on as
     	// null.
-    	return Impl.GetEditObjClassID(ref sid, (cid != null)?(IClass_ID)((IImplementable)cid).Implementation :null);
+    	return Impl.GetEditObjClassID(ref sid, (cid != null)?(IClass_ID)cid.Implementation :null);
     }
  
     public bool HandleOpenAll

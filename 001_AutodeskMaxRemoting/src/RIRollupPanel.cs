@@ -76,7 +76,7 @@ public class RIRollupPanel : RInterfaceServer, IIRollupPanel, IInterfaceServer, 
     {
     	// Any non-null argument must implement IImplementable or this cast throws; null is passed
     	// through as null.
-    	return Impl.OperatorEquals((id != null)?(IIRollupPanel)((IImplementable)id).Implementation :null);
+    	return Impl.OperatorEquals((id != null)?(IIRollupPanel)id.Implementation :null);
     }    
  
     public Int32 Category

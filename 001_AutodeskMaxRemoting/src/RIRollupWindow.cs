@@ -421,7 +421,7 @@ public class RIRollupWindow : RICustomControl, IIRollupWindow, IICustomControl, 
     private void MoveRollupPanelFrom_ImplIRollupWindow(IIRollupWindow from, IntPtr hPanel, bool top)
     {
     	// A non-null source that is not IImplementable makes the cast throw.
-    	Impl.MoveRollupPanelFrom((from != null)?(IIRollupWindow)((IImplementable)from).Implementation :null, hPanel, top);
+    	Impl.MoveRollupPanelFrom((from != null)?(IIRollupWindow)from.Implementation :null, hPanel, top);
     }
  
     public Int32 GetPanelHeight(Int32 index)
@@ -518,7 +518,7 @@ public class RIRollupWindow : RICustomControl, IIRollupWindow, IICustomControl, 
 
     private void RegisterRollupCallback_ImplIRollupWindow(IIRollupCallback callb)
     {
-    	Impl.RegisterRollupCallback((callb != null)?(IIRollupCallback)((IImplementable)callb).Implementation :null);
+    	Impl.RegisterRollupCallback((callb != null)?(IIRollupCallback)callb.Implementation :null);
     }
   
     /// <summary>
@@ -539,7 +539,7 @@ public class RIRollupWindow : RICustomControl, IIRollupWindow, IICustomControl, 
 
     private void UnRegisterRollupCallback_ImplIRollupWindow(IIRollupCallback callb)
     {
-    	Impl.UnRegisterRollupCallback((callb != null)?(IIRollupCallback)((IImplementable)callb).Implementation :null);
+    	Impl.UnRegisterRollupCallback((callb != null)?(IIRollupCallback)callb.Implementation :null);
     }
   
     /// <summary>
@@ -559,7 +559,7 @@ public class RIRollupWindow : RICustomControl, IIRollupWindow, IICustomControl, 
 
     private void RegisterRCMenuItem_ImplIRollupWindow(IIRollupRCMenuItem item)
     {
-    	Impl.RegisterRCMenuItem((item != null)?(IIRollupRCMenuItem)((IImplementable)item).Implementation :null);
+    	Impl.RegisterRCMenuItem((item != null)?(IIRollupRCMenuItem)item.Implementation :null);
     }
   
     public void UnRegisterRCMenuItem(IIRollupRCMenuItem item)
@@ -576,7 +576,7 @@ public class RIRollupWindow : RICustomControl, IIRollupWindow, IICustomControl, 
 
     private void UnRegisterRCMenuItem_ImplIRollupWindow(IIRollupRCMenuItem item)
     {
-    	Impl.UnRegisterRCMenuItem((item != null)?(IIRollupRCMenuItem)((IImplementable)item).Implementation :null);
+    	Impl.UnRegisterRCMenuItem((item != null)?(IIRollupRCMenuItem)item.Implementation :null);
     }
   
     public void ResetCategories(bool update)

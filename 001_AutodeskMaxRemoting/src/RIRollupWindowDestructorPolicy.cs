@@ -14,7 +14,7 @@ public  class RIRollupWindowDestructorPolicy : Proxy, IImplementable, IIRollupWi
 {
     internal IIRollupWindowDestructorPolicy Impl { get => impl; }
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     /// <summary>
     /// The native pointer is read from the unwrapped object, which must itself implement
     /// INativeObject.
@@ -40,7 +40,7 @@ public  class RIRollupWindowDestructorPolicy : Proxy, IImplementable, IIRollupWi
     {
         if (other == null) 
             return false;
-        return ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+        return ((IImplementable)this).Implementation.Equals(other.Implementation);
     }
 
     public RIRollupWindowDestructorPolicy(IIRollupWindowDestructorPolicy impl, ISynchronizeInvoke sync) : base(sync) 

@@ -408,7 +408,7 @@ namespace Autodesk.Max.Remoting
 			// buf is forwarded as null. A non-null buf must implement IImplementable: otherwise
 			// the as cast yields null and reading Implementation throws NullReferenceException.
 			// The object it exposes must also be castable to IPoint2.
-			return Impl.Write(buf != null ? (IPoint2)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IPoint2)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler______(IPoint3 buf, uint nbytes, uint nwrit);
@@ -427,7 +427,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Same unwrapping rule as the IPoint2 overload: null passes through, and any other
 			// value must be an IImplementable whose Implementation is an IPoint3.
-			return Impl.Write(buf != null ? (IPoint3)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IPoint3)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_______(IPoint4 buf, uint nbytes, uint nwrit);
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IPoint4 buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IPoint4)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IPoint4)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler________(IAColor buf, uint nbytes, uint nwrit);
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IAColor buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IAColor)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IAColor)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_________(IColor buf, uint nbytes, uint nwrit);
@@ -478,7 +478,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IColor buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IColor)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IColor)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler__________(IMatrix2 buf, uint nbytes, uint nwrit);
@@ -495,7 +495,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IMatrix2 buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IMatrix2)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IMatrix2)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler___________(IMatrix3 buf, uint nbytes, uint nwrit);
@@ -512,7 +512,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IMatrix3 buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IMatrix3)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IMatrix3)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler____________(IBox2 buf, uint nbytes, uint nwrit);
@@ -529,7 +529,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IBox2 buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IBox2)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IBox2)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_____________(IBox3 buf, uint nbytes, uint nwrit);
@@ -546,7 +546,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IBox3 buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IBox3)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IBox3)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler______________(IMNVert buf, uint nbytes, uint nwrit);
@@ -563,7 +563,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IMNVert buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IMNVert)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IMNVert)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_______________(ITVPatch buf, uint nbytes, uint nwrit);
@@ -580,7 +580,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(ITVPatch buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (ITVPatch)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (ITVPatch)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler________________(IFace buf, uint nbytes, uint nwrit);
@@ -597,7 +597,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IFace buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IFace)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IFace)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		/// <summary>
@@ -618,7 +618,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IClass_ID buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IClass_ID)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IClass_ID)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler__________________(IVertMove buf, uint nbytes, uint nwrit);
@@ -635,7 +635,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IVertMove buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IVertMove)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IVertMove)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler___________________(IFaceCreate buf, uint nbytes, uint nwrit);
@@ -652,7 +652,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IFaceCreate buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IFaceCreate)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IFaceCreate)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler____________________(IFaceRemap buf, uint nbytes, uint nwrit);
@@ -669,7 +669,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IFaceRemap buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IFaceRemap)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IFaceRemap)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_____________________(IFaceChange buf, uint nbytes, uint nwrit);
@@ -686,7 +686,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IFaceChange buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IFaceChange)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IFaceChange)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler______________________(IFaceSmooth buf, uint nbytes, uint nwrit);
@@ -703,7 +703,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IFaceSmooth buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IFaceSmooth)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IFaceSmooth)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_______________________(IUVVertSet buf, uint nbytes, uint nwrit);
@@ -720,7 +720,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IUVVertSet buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IUVVertSet)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IUVVertSet)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler________________________(ITVFace buf, uint nbytes, uint nwrit);
@@ -737,7 +737,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(ITVFace buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (ITVFace)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (ITVFace)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_________________________(IInterval buf, uint nbytes, uint nwrit);
@@ -754,7 +754,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IInterval buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IInterval)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IInterval)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler__________________________(IAngAxis buf, uint nbytes, uint nwrit);
@@ -771,7 +771,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IAngAxis buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IAngAxis)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IAngAxis)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler___________________________(IQuat buf, uint nbytes, uint nwrit);
@@ -788,7 +788,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IQuat buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IQuat)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IQuat)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler____________________________(IRay buf, uint nbytes, uint nwrit);
@@ -805,7 +805,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IRay buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IRay)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IRay)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_____________________________(IScaleValue buf, uint nbytes, uint nwrit);
@@ -822,7 +822,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IScaleValue buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IScaleValue)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IScaleValue)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler______________________________(IRotationValue buf, uint nbytes, uint nwrit);
@@ -839,7 +839,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IRotationValue buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IRotationValue)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IRotationValue)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_______________________________(IFBox2 buf, uint nbytes, uint nwrit);
@@ -856,7 +856,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IFBox2 buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IFBox2)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IFBox2)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler________________________________(IHookPoint buf, uint nbytes, uint nwrit);
@@ -873,7 +873,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IHookPoint buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IHookPoint)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IHookPoint)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_________________________________(IPolyPt buf, uint nbytes, uint nwrit);
@@ -890,7 +890,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IPolyPt buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IPolyPt)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IPolyPt)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler__________________________________(IbindShape buf, uint nbytes, uint nwrit);
@@ -907,7 +907,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IbindShape buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IbindShape)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IbindShape)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler___________________________________(IRandGenerator buf, uint nbytes, uint nwrit);
@@ -924,7 +924,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IRandGenerator buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IRandGenerator)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IRandGenerator)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler____________________________________(IInterface_ID buf, uint nbytes, uint nwrit);
@@ -941,7 +941,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IInterface_ID buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IInterface_ID)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IInterface_ID)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_____________________________________(IColor24 buf, uint nbytes, uint nwrit);
@@ -958,7 +958,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IColor24 buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IColor24)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IColor24)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler______________________________________(IColor48 buf, uint nbytes, uint nwrit);
@@ -975,7 +975,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IColor48 buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IColor48)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IColor48)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_______________________________________(IColor64 buf, uint nbytes, uint nwrit);
@@ -992,7 +992,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IColor64 buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IColor64)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IColor64)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult Write________Handler(IntPtr buf, uint nbytes, uint nwrit);
@@ -1030,7 +1030,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IAssetId buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IAssetId)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IAssetId)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_________________________________________(ParamType2 buf, uint nbytes, uint nwrit);
@@ -1067,7 +1067,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IParticleID buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IParticleID)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IParticleID)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler___________________________________________(IPreciseTimeValue buf, uint nbytes, uint nwrit);
@@ -1084,7 +1084,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IPreciseTimeValue buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IPreciseTimeValue)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IPreciseTimeValue)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler____________________________________________(IDeviceRect buf, uint nbytes, uint nwrit);
@@ -1101,7 +1101,7 @@ namespace Autodesk.Max.Remoting
 		}
 		IOResult Write_ImplISave(IDeviceRect buf, uint nbytes, uint nwrit)
 		{
-			return Impl.Write(buf != null ? (IDeviceRect)(buf as IImplementable).Implementation : null, nbytes, nwrit);
+			return Impl.Write(buf != null ? (IDeviceRect)buf.Implementation : null, nbytes, nwrit);
 		}
 
 		private delegate IOResult WriteHandler_____________________________________________(IIPoint2 buf, uint nbytes, uint nwrit);
@@ -1253,7 +1253,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The reference maker is unwrapped the same way as write arguments. A non-null rm must
 			// be IImplementable.
-			return Impl.GetClassDescID(rm != null ? (IReferenceMaker)(rm as IImplementable).Implementation : null);
+			return Impl.GetClassDescID(rm != null ? (IReferenceMaker)rm.Implementation : null);
 		}
 
 		private delegate IntPtr ExecuteHandler(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3);
@@ -1316,7 +1316,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A null assetId is forwarded as null. A non-null one must be IImplementable, or
 			// reading Implementation throws.
-			return Impl.SaveAssetMetaData(assetId != null ? (IAssetId)(assetId as IImplementable).Implementation : null);
+			return Impl.SaveAssetMetaData(assetId != null ? (IAssetId)assetId.Implementation : null);
 		}
 
 		private delegate bool SaveAssetAsAssetIDGuidHandler();

@@ -481,7 +481,7 @@ public class RIScanRenderer : RRenderer, IIScanRenderer, IRenderer, IReferenceTa
 		// the wrapper is unwrapped before assignment; null clears the filter. A kernel that does
 		// not implement IImplementable throws a NullReferenceException here, and it does so on the
 		// owning thread when the call was marshalled.
-		Impl.AntiAliasFilter = pKernel != null ? (IFilterKernel)(pKernel as IImplementable).Implementation : null;
+		Impl.AntiAliasFilter = pKernel != null ? (IFilterKernel)pKernel.Implementation : null;
 	}
 
 	/// <summary>

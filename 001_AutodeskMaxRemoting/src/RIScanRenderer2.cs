@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
             // IImplementable before it is passed on. A null argument stays null. A non-null
             // argument that does not implement IImplementable would fail here with a
             // NullReferenceException, so callers must pass wrappers.
-            Impl.SetAntiAliasFilterRT(op != null ? (IReferenceTarget)(op as IImplementable).Implementation : null);
+            Impl.SetAntiAliasFilterRT(op != null ? (IReferenceTarget)op.Implementation : null);
         }
 
         public float WireThickness
@@ -540,7 +540,7 @@ namespace Autodesk.Max.Remoting
         {
             // The explicit cast selects the IFPMixinInterface member of the wrapped object. The id
             // is unwrapped from its remoting wrapper first, and a null id stays null.
-            return ((IFPMixinInterface)Impl).GetDescByID(id != null ? (IInterface_ID)(id as IImplementable).Implementation : null);
+            return Impl.GetDescByID(id != null ? (IInterface_ID)id.Implementation : null);
         }
 
         /// <summary>
@@ -560,7 +560,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each wrapper argument is unwrapped on its own. Either one can be null and is then
             // passed on as null.
-            return ((IFPInterface)Impl)._DispatchFn(fid, t, result != null ? (IFPValue)(result as IImplementable).Implementation : null, p != null ? (IFPParams)(p as IImplementable).Implementation : null);
+            return Impl._DispatchFn(fid, t, result != null ? (IFPValue)result.Implementation : null, p != null ? (IFPParams)p.Implementation : null);
         }
 
         IFPInterfaceDesc IFPInterface.Desc
@@ -574,7 +574,7 @@ namespace Autodesk.Max.Remoting
         }
         private IFPInterfaceDesc Desc_ImplFPInterface()
         {
-            return ((IFPInterface)Impl).Desc;
+            return Impl.Desc;
         }
 
         /// <summary>
@@ -597,7 +597,7 @@ namespace Autodesk.Max.Remoting
         {
             // Only params_ is a wrapper that needs unwrapping. fid and t are value types and pass
             // through as they are.
-            return ((IFPInterface)Impl).Invoke(fid, t, params_ != null ? (IFPParams)(params_ as IImplementable).Implementation : null);
+            return Impl.Invoke(fid, t, params_ != null ? (IFPParams)params_.Implementation : null);
         }
 
         int IFPInterface.Invoke(short fid, IFPParams params_)
@@ -613,7 +613,7 @@ namespace Autodesk.Max.Remoting
         }
         private int Invoke_ImplFPInterface(short fid, IFPParams params_)
         {
-            return ((IFPInterface)Impl).Invoke(fid, params_ != null ? (IFPParams)(params_ as IImplementable).Implementation : null);
+            return Impl.Invoke(fid, params_ != null ? (IFPParams)params_.Implementation : null);
         }
 
         int IFPInterface.Invoke(short fid, int t, IFPValue result, IFPParams params_)
@@ -628,7 +628,7 @@ namespace Autodesk.Max.Remoting
         }
         private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_)
         {
-            return ((IFPInterface)Impl).Invoke(fid, t, result != null ? (IFPValue)(result as IImplementable).Implementation : null, params_ != null ? (IFPParams)(params_ as IImplementable).Implementation : null);
+            return Impl.Invoke(fid, t, result != null ? (IFPValue)result.Implementation : null, params_ != null ? (IFPParams)params_.Implementation : null);
         }
 
         int IFPInterface.Invoke(short fid, IFPValue result, IFPParams params_)
@@ -641,7 +641,7 @@ namespace Autodesk.Max.Remoting
         }
         private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_)
         {
-            return ((IFPInterface)Impl).Invoke(fid, result != null ? (IFPValue)(result as IImplementable).Implementation : null, params_ != null ? (IFPParams)(params_ as IImplementable).Implementation : null);
+            return Impl.Invoke(fid, result != null ? (IFPValue)result.Implementation : null, params_ != null ? (IFPParams)params_.Implementation : null);
         }
 
         short IFPInterface.FindFn(string name)
@@ -656,7 +656,7 @@ namespace Autodesk.Max.Remoting
         }
         private short FindFn_ImplFPInterface(string name)
         {
-            return ((IFPInterface)Impl).FindFn(name);
+            return Impl.FindFn(name);
         }
 
         bool IFPInterface.IsEnabled(short actionID)
@@ -669,7 +669,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsEnabled_ImplFPInterface(short actionID)
         {
-            return ((IFPInterface)Impl).IsEnabled(actionID);
+            return Impl.IsEnabled(actionID);
         }
 
         bool IFPInterface.IsChecked(short actionID)
@@ -682,7 +682,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsChecked_ImplFPInterface(short actionID)
         {
-            return ((IFPInterface)Impl).IsChecked(actionID);
+            return Impl.IsChecked(actionID);
         }
 
         bool IFPInterface.IsVisible(short actionID)
@@ -695,7 +695,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsVisible_ImplFPInterface(short actionID)
         {
-            return ((IFPInterface)Impl).IsVisible(actionID);
+            return Impl.IsVisible(actionID);
         }
 
         short IFPInterface.GetIsEnabled(short actionID)
@@ -708,7 +708,7 @@ namespace Autodesk.Max.Remoting
         }
         private short GetIsEnabled_ImplFPInterface(short actionID)
         {
-            return ((IFPInterface)Impl).GetIsEnabled(actionID);
+            return Impl.GetIsEnabled(actionID);
         }
 
         short IFPInterface.GetIsChecked(short actionID)
@@ -721,7 +721,7 @@ namespace Autodesk.Max.Remoting
         }
         private short GetIsChecked_ImplFPInterface(short actionID)
         {
-            return ((IFPInterface)Impl).GetIsChecked(actionID);
+            return Impl.GetIsChecked(actionID);
         }
 
         short IFPInterface.GetIsVisible(short actionID)
@@ -734,7 +734,7 @@ namespace Autodesk.Max.Remoting
         }
         private short GetIsVisible_ImplFPInterface(short actionID)
         {
-            return ((IFPInterface)Impl).GetIsVisible(actionID);
+            return Impl.GetIsVisible(actionID);
         }
 
         IActionTable IFPInterface.ActionTable
@@ -752,7 +752,7 @@ namespace Autodesk.Max.Remoting
         }
         private IActionTable ActionTable_ImplFPInterface()
         {
-            return ((IFPInterface)Impl).ActionTable;
+            return Impl.ActionTable;
         }
         /// <summary>
         /// Returns nothing, so once the call has been marshalled the method returns without calling
@@ -769,7 +769,7 @@ namespace Autodesk.Max.Remoting
         }
         private void EnableActions_ImplFPInterface(bool onOff)
         {
-            ((IFPInterface)Impl).EnableActions(onOff);
+            Impl.EnableActions(onOff);
         }
 
         IInterface_ID IBaseInterface.Id
@@ -786,7 +786,7 @@ namespace Autodesk.Max.Remoting
         }
         private IInterface_ID Id_ImplBaseInterface()
         {
-            return ((IBaseInterface)Impl).Id;
+            return Impl.Id;
         }
 
         Autodesk.Max.BaseInterface.LifetimeType IBaseInterface.LifetimeControl
@@ -804,7 +804,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface()
         {
-            return ((IBaseInterface)Impl).LifetimeControl;
+            return Impl.LifetimeControl;
         }
 
         bool IBaseInterface.RegisterNotifyCallback(IInterfaceNotifyCallback incb)
@@ -822,7 +822,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null callback stays null. A non-null one must implement IImplementable or the
             // unwrap fails.
-            return ((IBaseInterface)Impl).RegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)(incb as IImplementable).Implementation : null);
+            return Impl.RegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)incb.Implementation : null);
         }
 
         void IBaseInterface.UnRegisterNotifyCallback(IInterfaceNotifyCallback incb)
@@ -838,7 +838,7 @@ namespace Autodesk.Max.Remoting
         }
         private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb)
         {
-            ((IBaseInterface)Impl).UnRegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)(incb as IImplementable).Implementation : null);
+            Impl.UnRegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)incb.Implementation : null);
         }
 
         IBaseInterface IBaseInterface.AcquireInterface
@@ -852,7 +852,7 @@ namespace Autodesk.Max.Remoting
         }
         private IBaseInterface AcquireInterface_ImplBaseInterface()
         {
-            return ((IBaseInterface)Impl).AcquireInterface;
+            return Impl.AcquireInterface;
         }
 
         void IBaseInterface.ReleaseInterface()
@@ -869,7 +869,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ReleaseInterface_ImplBaseInterface()
         {
-            ((IBaseInterface)Impl).ReleaseInterface();
+            Impl.ReleaseInterface();
         }
 
         void IBaseInterface.DeleteInterface()
@@ -883,7 +883,7 @@ namespace Autodesk.Max.Remoting
         }
         private void DeleteInterface_ImplBaseInterface()
         {
-            ((IBaseInterface)Impl).DeleteInterface();
+            Impl.DeleteInterface();
         }
 
         IBaseInterface IBaseInterface.CloneInterface(nint remapDir)
@@ -894,7 +894,7 @@ namespace Autodesk.Max.Remoting
         }
         private IBaseInterface CloneInterface_ImplBaseInterface(nint remapDir)
         {
-            return ((IBaseInterface)Impl).CloneInterface(remapDir);
+            return Impl.CloneInterface(remapDir);
         }
 
         /// <summary>

@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
             // The callback is unwrapped to its underlying implementation before it is handed over;
             // a null proc is passed through as null, while a non-null proc that is not
             // IImplementable throws here.
-            return (int)(Impl.EnumTree(((proc != null)?((IITreeEnumProc)(( proc as IImplementable).Implementation)):null), bIncludeXRef, bIgnoreRoot));
+            return (Impl.EnumTree(((proc != null)?((IITreeEnumProc)(( proc).Implementation)):null), bIncludeXRef, bIgnoreRoot));
         }
         
         private delegate void FlagFGSelectedHandler(int t);
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
         {
             // obj is unwrapped the same way as in EnumTree, so a proxy object can be passed in
             // place of the native one.
-            Impl.FlagFGDependent(t, ((obj != null)?((IBaseObject)(( obj as IImplementable).Implementation)):null));
+            Impl.FlagFGDependent(t, ((obj != null)?((IBaseObject)(( obj).Implementation)):null));
         }
     }
 }

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
         
         private Int32 Priority_ImplISceneCallbackPriority()
         {
-            return (Int32)(Impl.Priority);
+            return Impl.Priority;
         }
         
     }

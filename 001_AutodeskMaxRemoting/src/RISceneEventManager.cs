@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
         {
             // The manager receives the underlying callback, not this proxy, so it is the unwrapped
             // object that is registered and that GetKeyByCallback must be given.
-            return (UInt32)(Impl.RegisterCallback(((callback != null)?((IISceneEventCallback)(( callback as IImplementable).Implementation)):null), polling, delayMilliseconds, mouseUp));
+            return (Impl.RegisterCallback(((callback != null)?((IISceneEventCallback)(( callback).Implementation)):null), polling, delayMilliseconds, mouseUp));
         }
         
         private delegate void UnRegisterCallbackHandler(UInt32 callbackKey);
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwrapping here matches what RegisterCallback stored, so passing the proxy used at
             // registration finds the same key.
-            return (UInt32)(Impl.GetKeyByCallback(((callback != null)?((IISceneEventCallback)(( callback as IImplementable).Implementation)):null)));
+            return (Impl.GetKeyByCallback(((callback != null)?((IISceneEventCallback)(( callback).Implementation)):null)));
         }
         
         private delegate void TriggerMessagesHandler(UInt32 callbackKey);

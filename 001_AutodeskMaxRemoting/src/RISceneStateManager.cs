@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         
         private Int32 SceneStateCount_ImplISceneStateManager()
         {
-            return (Int32)(Impl.SceneStateCount);
+            return Impl.SceneStateCount;
         }
         
         private delegate String GetSceneStateHandler(Int32 index);
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null parts mask is passed through as null; a non-null one is unwrapped to its
             // native bit array first.
-            return (bool)(Impl.CaptureState(name, ((parts != null)?((IBitArray)(( parts as IImplementable).Implementation)):null)));
+            return (Impl.CaptureState(name, ((parts != null)?((IBitArray)(( parts).Implementation)):null)));
         }
         
         private delegate bool RestoreStateHandler(String name);
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
         
         private bool RestoreState_ImplISceneStateManager(String name, IBitArray parts)
         {
-            return (bool)(Impl.RestoreState(name, ((parts != null)?((IBitArray)(( parts as IImplementable).Implementation)):null)));
+            return (Impl.RestoreState(name, ((parts != null)?((IBitArray)(( parts).Implementation)):null)));
         }
         
         private delegate bool DeleteStateHandler(String name);
@@ -250,7 +250,7 @@ namespace Autodesk.Max.Remoting
         {
             // The asset callback is unwrapped before the enumeration, so the underlying object
             // receives the calls, not this proxy.
-            Impl.EnumAuxFiles(((assetEnum != null)?((IAssetEnumCallback)(( assetEnum as IImplementable).Implementation)):null), flags);
+            Impl.EnumAuxFiles(((assetEnum != null)?((IAssetEnumCallback)(( assetEnum).Implementation)):null), flags);
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         {
             // The viewport is unwrapped to its implementation; a null viewport is passed through
             // unchanged while context is an enum value and needs no wrapping.
-            return Impl.GetIterator(((vpt != null)?((IViewExp)(( vpt as IImplementable).Implementation)):null), context);
+            return Impl.GetIterator(((vpt != null)?((IViewExp)(( vpt).Implementation)):null), context);
         }
     }
 }

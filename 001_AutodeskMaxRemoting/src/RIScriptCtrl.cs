@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 		/// sync to decide when calls must be marshalled.
 		/// </summary>
 		public RIScriptCtrl(IIScriptCtrl impl, System.ComponentModel.ISynchronizeInvoke sync) :
-			 base((IFPMixinInterface)impl, sync)
+			 base(impl, sync)
 		{
 		}
 
@@ -240,7 +240,7 @@ namespace Autodesk.Max.Remoting
 		{
 			 // Any non-null val must implement IImplementable, or the cast throws
 			 // InvalidCastException on the owning thread, which Invoke then raises to the caller.
-			 return Impl.AddConstant(ref name, val != null ? (IFPValue)((IImplementable)val).Implementation : null); 
+			 return Impl.AddConstant(ref name, val != null ? (IFPValue)val.Implementation : null); 
 		}
 
 		/// <summary>
@@ -266,7 +266,7 @@ namespace Autodesk.Max.Remoting
 		{
 			 // Convert.ToInt32 on an Int32 returns the same value, so ticks reaches the native
 			 // call unchanged.
-			 return Impl.AddTarget(ref name, target != null ? (IValue)((IImplementable)target).Implementation : null, Convert.ToInt32(ticks), owner != null ? (IValue)((IImplementable)owner).Implementation : null); 
+			 return Impl.AddTarget(ref name, target != null ? (IValue)target.Implementation : null, Convert.ToInt32(ticks), owner != null ? (IValue)owner.Implementation : null); 
 		}
 
 		public bool AddObject(ref string name, IValue obj)
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting
     
 		private bool AddObject_ImplIScriptCtrl(ref string name, IValue obj)
 		{
-			 return Impl.AddObject(ref name, obj != null ? (IValue)((IImplementable)obj).Implementation : null); 
+			 return Impl.AddObject(ref name, obj != null ? (IValue)obj.Implementation : null); 
 		}
 
 		public bool AddNode(ref string name, IINode theNode)
@@ -306,7 +306,7 @@ namespace Autodesk.Max.Remoting
     
 		private bool AddNode_ImplIScriptCtrl(ref string name, IINode theNode)
 		{
-			 return Impl.AddNode(ref name, theNode != null ? (IINode)((IImplementable)theNode).Implementation : null); 
+			 return Impl.AddNode(ref name, theNode != null ? (IINode)theNode.Implementation : null); 
 		}
 
 		/// <summary>
@@ -326,7 +326,7 @@ namespace Autodesk.Max.Remoting
     
 		private bool SetConstant_ImplIScriptCtrl(IValue which, IFPValue val)
 		{
-			 return Impl.SetConstant(which != null ? (IValue)((IImplementable)which).Implementation : null, val != null ? (IFPValue)((IImplementable)val).Implementation : null); 
+			 return Impl.SetConstant(which != null ? (IValue)which.Implementation : null, val != null ? (IFPValue)val.Implementation : null); 
 		}
 
 		public bool SetTarget(IValue which, IValue target, IValue owner)
@@ -343,7 +343,7 @@ namespace Autodesk.Max.Remoting
     
 		private bool SetTarget_ImplIScriptCtrl(IValue which, IValue target, IValue owner)
 		{
-			 return Impl.SetTarget(which != null ? (IValue)((IImplementable)which).Implementation : null, target != null ? (IValue)((IImplementable)target).Implementation : null, owner != null ? (IValue)((IImplementable)owner).Implementation : null); 
+			 return Impl.SetTarget(which != null ? (IValue)which.Implementation : null, target != null ? (IValue)target.Implementation : null, owner != null ? (IValue)owner.Implementation : null); 
 		}
 
 		public bool SetObject(IValue which, IValue obj)
@@ -360,7 +360,7 @@ namespace Autodesk.Max.Remoting
     
 		private bool SetObject_ImplIScriptCtrl(IValue which, IValue obj)
 		{
-			 return Impl.SetObject(which != null ? (IValue)((IImplementable)which).Implementation : null, obj != null ? (IValue)((IImplementable)obj).Implementation : null); 
+			 return Impl.SetObject(which != null ? (IValue)which.Implementation : null, obj != null ? (IValue)obj.Implementation : null); 
 		}
 
 		public bool SetNode(IValue which, IINode theNode)
@@ -377,7 +377,7 @@ namespace Autodesk.Max.Remoting
     
 		private bool SetNode_ImplIScriptCtrl(IValue which, IINode theNode)
 		{
-			 return Impl.SetNode(which != null ? (IValue)((IImplementable)which).Implementation : null, theNode != null ? (IINode)((IImplementable)theNode).Implementation : null); 
+			 return Impl.SetNode(which != null ? (IValue)which.Implementation : null, theNode != null ? (IINode)theNode.Implementation : null); 
 		}
 
 		/// <summary>
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Remoting
     
 		private IFPValue GetConstant_ImplIScriptCtrl(IValue which, Int32 t)
 		{
-			 return Impl.GetConstant(which != null ? (IValue)((IImplementable)which).Implementation : null, Convert.ToInt32(t)); 
+			 return Impl.GetConstant(which != null ? (IValue)which.Implementation : null, Convert.ToInt32(t)); 
 		}
 
 		public IValue GetTarget(IValue which, bool asObject)
@@ -420,7 +420,7 @@ namespace Autodesk.Max.Remoting
     
 		private IValue GetTarget_ImplIScriptCtrl(IValue which, bool asObject)
 		{
-			 return Impl.GetTarget(which != null ? (IValue)((IImplementable)which).Implementation : null, asObject); 
+			 return Impl.GetTarget(which != null ? (IValue)which.Implementation : null, asObject); 
 		}
 
 		/// <summary>
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Remoting
     
 		private IReferenceTarget GetObject_ImplIScriptCtrl(IValue which)
 		{
-			 return Impl.GetObject(which != null ? (IValue)((IImplementable)which).Implementation : null); 
+			 return Impl.GetObject(which != null ? (IValue)which.Implementation : null); 
 		}
 
 		/// <summary>
@@ -463,7 +463,7 @@ namespace Autodesk.Max.Remoting
     
 		private IINode GetNode_ImplIScriptCtrl(IValue which)
 		{
-			 return Impl.GetNode(which != null ? (IValue)((IImplementable)which).Implementation : null); 
+			 return Impl.GetNode(which != null ? (IValue)which.Implementation : null); 
 		}
 
 		/// <summary>
@@ -486,7 +486,7 @@ namespace Autodesk.Max.Remoting
     
 		private IValue GetVariable_ImplIScriptCtrl(IValue which, bool asObject, Int32 t)
 		{
-			 return Impl.GetVariable(which != null ? (IValue)((IImplementable)which).Implementation : null, asObject, Convert.ToInt32(t)); 
+			 return Impl.GetVariable(which != null ? (IValue)which.Implementation : null, asObject, Convert.ToInt32(t)); 
 		}
 
 		/// <summary>
@@ -527,7 +527,7 @@ namespace Autodesk.Max.Remoting
     
 		private bool DeleteVariable_ImplIScriptCtrl(IValue which)
 		{
-			 return Impl.DeleteVariable(which != null ? (IValue)((IImplementable)which).Implementation : null); 
+			 return Impl.DeleteVariable(which != null ? (IValue)which.Implementation : null); 
 		}
 
 		/// <summary>
@@ -571,7 +571,7 @@ namespace Autodesk.Max.Remoting
     
 		private bool RenameVariable_ImplIScriptCtrl(IValue which, ref string name)
 		{
-			 return Impl.RenameVariable(which != null ? (IValue)((IImplementable)which).Implementation : null, ref name); 
+			 return Impl.RenameVariable(which != null ? (IValue)which.Implementation : null, ref name); 
 		}
 
 		/// <summary>
@@ -591,7 +591,7 @@ namespace Autodesk.Max.Remoting
     
 		private Int32 GetOffset_ImplIScriptCtrl(IValue which)
 		{
-			 return Impl.GetOffset(which != null ? (IValue)((IImplementable)which).Implementation : null); 
+			 return Impl.GetOffset(which != null ? (IValue)which.Implementation : null); 
 		}
 
 		public bool SetOffset(IValue which, Int32 tick)
@@ -608,7 +608,7 @@ namespace Autodesk.Max.Remoting
     
 		private bool SetOffset_ImplIScriptCtrl(IValue which, Int32 tick)
 		{
-			 return Impl.SetOffset(which != null ? (IValue)((IImplementable)which).Implementation : null, Convert.ToInt32(tick)); 
+			 return Impl.SetOffset(which != null ? (IValue)which.Implementation : null, Convert.ToInt32(tick)); 
 		}
 
 		public IValue GetVarValue(IValue which, Int32 t)
@@ -627,7 +627,7 @@ namespace Autodesk.Max.Remoting
     
 		private IValue GetVarValue_ImplIScriptCtrl(IValue which, Int32 t)
 		{
-			 return Impl.GetVarValue(which != null ? (IValue)((IImplementable)which).Implementation : null, Convert.ToInt32(t)); 
+			 return Impl.GetVarValue(which != null ? (IValue)which.Implementation : null, Convert.ToInt32(t)); 
 		}
 
 		public Int32 GetVarType(IValue which)
@@ -644,7 +644,7 @@ namespace Autodesk.Max.Remoting
     
 		private Int32 GetVarType_ImplIScriptCtrl(IValue which)
 		{
-			 return Impl.GetVarType(which != null ? (IValue)((IImplementable)which).Implementation : null); 
+			 return Impl.GetVarType(which != null ? (IValue)which.Implementation : null); 
 		}
 
 		/// <summary>

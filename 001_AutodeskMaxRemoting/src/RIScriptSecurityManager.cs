@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
 		internal IIScriptSecurityManager Impl => (IIScriptSecurityManager)Implementation;
 
 		public RIScriptSecurityManager(IIScriptSecurityManager impl, System.ComponentModel.ISynchronizeInvoke sync) :
-			 base((IFPStaticInterface)impl, sync)
+			 base(impl, sync)
 		{
 		}
 
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting
 				return false;
 			// other must implement IImplementable, or this cast throws.
 			return Implementation.Equals(
-				((IImplementable)other).Implementation);
+				other.Implementation);
 		}
 	}
 }

@@ -30,7 +30,7 @@ public class RISect : Proxy, IImplementable, IISect {
         get {
             // Unwraps through the wrapped object's own Implementation. Nested proxies therefore
             // all report the same innermost object, which equality and hashing rely on.
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -65,11 +65,11 @@ public class RISect : Proxy, IImplementable, IISect {
 
     public bool Equals(IISect other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
         // Compares innermost objects, so separate wrappers over one object are equal. The other
         // side must implement IImplementable or the cast throws.
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -89,20 +89,20 @@ public class RISect : Proxy, IImplementable, IISect {
     
     public Boolean Exit {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Exit));
-            return (Boolean)(Impl.Exit);
+            return Impl.Exit;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Exit = value)); return; }
-            Impl.Exit = (Boolean)(value);
+            Impl.Exit = (value);
         }
     }
 
     
     public Boolean BackFace {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.BackFace));
-            return (Boolean)(Impl.BackFace);
+            return Impl.BackFace;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackFace = value)); return; }
-            Impl.BackFace = (Boolean)(value);
+            Impl.BackFace = (value);
         }
     }
 
@@ -115,17 +115,17 @@ public class RISect : Proxy, IImplementable, IISect {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; }
             // The setter accepts any IRenderInstance or null, unwrapped through IImplementable.
-            Impl.Inst = value == null ? null : (IRenderInstance)(((IImplementable)value).Implementation);
+            Impl.Inst = value == null ? null : (IRenderInstance)(value.Implementation);
         }
     }
 
     
     public int Fnum {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Fnum));
-            return (int)(Impl.Fnum);
+            return Impl.Fnum;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fnum = value)); return; }
-            Impl.Fnum = (int)(value);
+            Impl.Fnum = (value);
         }
     }
 
@@ -135,7 +135,7 @@ public class RISect : Proxy, IImplementable, IISect {
             var v_ = Impl.Bc; return v_ == null ? null : (IPoint3)(new RPoint3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bc = value)); return; }
-            Impl.Bc = value == null ? null : (IPoint3)(((IImplementable)value).Implementation);
+            Impl.Bc = value == null ? null : (IPoint3)(value.Implementation);
         }
     }
 
@@ -145,7 +145,7 @@ public class RISect : Proxy, IImplementable, IISect {
             var v_ = Impl.P; return v_ == null ? null : (IPoint3)(new RPoint3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-            Impl.P = value == null ? null : (IPoint3)(((IImplementable)value).Implementation);
+            Impl.P = value == null ? null : (IPoint3)(value.Implementation);
         }
     }
 
@@ -155,27 +155,27 @@ public class RISect : Proxy, IImplementable, IISect {
             var v_ = Impl.Pc; return v_ == null ? null : (IPoint3)(new RPoint3(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pc = value)); return; }
-            Impl.Pc = value == null ? null : (IPoint3)(((IImplementable)value).Implementation);
+            Impl.Pc = value == null ? null : (IPoint3)(value.Implementation);
         }
     }
 
     
     public UInt32 Matreq {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Matreq));
-            return (UInt32)(Impl.Matreq);
+            return Impl.Matreq;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Matreq = value)); return; }
-            Impl.Matreq = (UInt32)(value);
+            Impl.Matreq = (value);
         }
     }
 
     
     public int MtlNum {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MtlNum));
-            return (int)(Impl.MtlNum);
+            return Impl.MtlNum;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlNum = value)); return; }
-            Impl.MtlNum = (int)(value);
+            Impl.MtlNum = (value);
         }
     }
 
@@ -187,7 +187,7 @@ public class RISect : Proxy, IImplementable, IISect {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
             // Stores the innermost object, not the wrapper. Reading Next back therefore gives a
             // new RISect.
-            Impl.Next = value == null ? null : (IISect)(((IImplementable)value).Implementation);
+            Impl.Next = value == null ? null : (IISect)(value.Implementation);
         }
     }
 

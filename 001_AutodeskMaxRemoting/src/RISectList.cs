@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get => ((IImplementable)impl).Implementation;
+			get => impl.Implementation;
 		}
 
 		IntPtr Autodesk.Max.INativeObject.NativePointer
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null)
 				return false;
 			return Implementation.Equals(
-				((IImplementable)other).Implementation);
+				other.Implementation);
 		}
 
 		public IISect First
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.First = value)); return; }
 				// The setter accepts any IISect and stores its native object.
-				Impl.First = value == null ? null : (IISect)((IImplementable)value).Implementation;
+				Impl.First = value == null ? null : (IISect)value.Implementation;
 			}
 		}
 		public bool IsEmpty
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
     
 		private void Add_ImplISectList(IISect is_)
 		{
-			 Impl.Add(is_ != null ? (IISect)((IImplementable)is_).Implementation : null);
+			 Impl.Add(is_ != null ? (IISect)is_.Implementation : null);
 			 
 		}
 

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 		internal IISetIKKeyProp Impl => (IISetIKKeyProp)Implementation;
 
 		public RISetIKKeyProp(IISetIKKeyProp impl, System.ComponentModel.ISynchronizeInvoke sync) :
-			 base((IIIKKeyProp)impl, sync)
+			 base(impl, sync)
 		{
 		}
 

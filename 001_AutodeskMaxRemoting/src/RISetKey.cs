@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get => ((IImplementable)impl).Implementation;
+			get => impl.Implementation;
 		}
 
 		IntPtr Autodesk.Max.INativeObject.NativePointer
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null)
 				return false;
 			return Implementation.Equals(
-				((IImplementable)other).Implementation);
+				other.Implementation);
 		}
 
 		public void SetKeyWithoutBuffer(Int32 t)

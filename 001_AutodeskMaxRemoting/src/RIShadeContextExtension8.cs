@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting
 		internal IIShadeContextExtension8 Impl => (IIShadeContextExtension8)Implementation;
 
 		public RIShadeContextExtension8(IIShadeContextExtension8 impl, System.ComponentModel.ISynchronizeInvoke sync) :
-			 base((IBaseInterface)impl, sync)
+			 base(impl, sync)
 		{
 		}
 

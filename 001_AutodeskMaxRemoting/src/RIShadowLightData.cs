@@ -31,7 +31,7 @@ internal Autodesk.Max.IIShadowLightData Impl {get {return impl;}}
     
    // We are required to implement the Implementable interface so that he work
    // we do in script to wrap 3ds max objects works.
-   public object Implementation {get {return ((IImplementable)impl).Implementation;}}
+   public object Implementation {get {return impl.Implementation;}}
    /// <summary>
    /// Delegates through Implementation, so the wrapped object must also implement INativeObject or
    /// the cast throws.
@@ -52,10 +52,10 @@ internal Autodesk.Max.IIShadowLightData Impl {get {return impl;}}
 
    public bool Equals(IIShadowLightData other)
    {
-     if ((object)other == null) return false; 
+     if (other == null) return false; 
      // Compares unwrapped objects, so proxies are equal when they wrap the same object; other must
      // implement IImplementable.
-     return this.Implementation.Equals(((IImplementable)other).Implementation);
+     return this.Implementation.Equals(other.Implementation);
    }
 
     /// <summary>See <see cref='IIShadowLightData.UpdateShadowParam'/>.</summary>

@@ -155,7 +155,7 @@ internal Autodesk.Max.IISimpleFaceDataChannel Impl {get {return (Autodesk.Max.II
     {
           // Proxies are unwrapped before crossing to the native call; pVal must implement
           // IImplementable or the cast yields null and throws.
-          return Impl.SetValue(face, pVal != null ? (Autodesk.Max.IValue)((pVal as Autodesk.Max.IImplementable).Implementation) : null); 
+          return Impl.SetValue(face, pVal != null ? (Autodesk.Max.IValue)(pVal.Implementation) : null); 
     }
 
     // ------------------------------------------------------------
@@ -186,7 +186,7 @@ internal Autodesk.Max.IISimpleFaceDataChannel Impl {get {return (Autodesk.Max.II
     }
     private bool SetValues_ImplISimpleFaceDataChannel(IValue pVal) 
     {
-          return Impl.SetValues(pVal != null ? (Autodesk.Max.IValue)((pVal as Autodesk.Max.IImplementable).Implementation) : null); 
+          return Impl.SetValues(pVal != null ? (Autodesk.Max.IValue)(pVal.Implementation) : null); 
     }
 
     // ------------------------------------------------------------
@@ -203,7 +203,7 @@ internal Autodesk.Max.IISimpleFaceDataChannel Impl {get {return (Autodesk.Max.II
     {
           // A null selection is forwarded as null; what that means is left to the wrapped
           // implementation.
-          return Impl.GetValueBySelection(pFaces != null ? (Autodesk.Max.IBitArray)((pFaces as Autodesk.Max.IImplementable).Implementation) : null); 
+          return Impl.GetValueBySelection(pFaces != null ? (Autodesk.Max.IBitArray)(pFaces.Implementation) : null); 
     }
 
     /// <summary>See <see cref='IISimpleFaceDataChannel.SetValueBySelection'/>.</summary>
@@ -218,7 +218,7 @@ internal Autodesk.Max.IISimpleFaceDataChannel Impl {get {return (Autodesk.Max.II
     private bool SetValueBySelection_ImplISimpleFaceDataChannel(IBitArray pFaces, IValue pVal) 
     {
           // Both arguments are unwrapped independently, and either may be null.
-          return Impl.SetValueBySelection(pFaces != null ? (Autodesk.Max.IBitArray)((pFaces as Autodesk.Max.IImplementable).Implementation) : null, pVal != null ? (Autodesk.Max.IValue)((pVal as Autodesk.Max.IImplementable).Implementation) : null); 
+          return Impl.SetValueBySelection(pFaces != null ? (Autodesk.Max.IBitArray)(pFaces.Implementation) : null, pVal != null ? (Autodesk.Max.IValue)(pVal.Implementation) : null); 
     }
 
     #endregion

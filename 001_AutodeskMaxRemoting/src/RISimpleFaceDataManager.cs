@@ -42,7 +42,7 @@ internal Autodesk.Max.IISimpleFaceDataManager Impl {get {return (Autodesk.Max.II
     {
           // Each proxy argument is unwrapped to its implementation; a non-null argument lacking
           // IImplementable throws NullReferenceException.
-          return Impl.AddChannel(pObj != null ? (Autodesk.Max.IObject)((pObj as Autodesk.Max.IImplementable).Implementation) : null, type, pChannelID != null ? (Autodesk.Max.IClass_ID)((pChannelID as Autodesk.Max.IImplementable).Implementation) : null, pChannelName); 
+          return Impl.AddChannel(pObj != null ? (Autodesk.Max.IObject)(pObj.Implementation) : null, type, pChannelID != null ? (Autodesk.Max.IClass_ID)(pChannelID.Implementation) : null, pChannelName); 
     }
 
     /// <summary>See <see cref='IISimpleFaceDataManager.AddChannel_'/>.</summary>
@@ -56,7 +56,7 @@ internal Autodesk.Max.IISimpleFaceDataManager Impl {get {return (Autodesk.Max.II
     }
     private Autodesk.Max.IISimpleFaceDataChannel AddChannel_ImplISimpleFaceDataManager(Autodesk.Max.IObject pObj, int type, Autodesk.Max.ITab<uint> pChannelID, string pChannelName) 
     {
-          return Impl.AddChannel(pObj != null ? (Autodesk.Max.IObject)((pObj as Autodesk.Max.IImplementable).Implementation) : null, type, pChannelID != null ? (Autodesk.Max.ITab<uint>)((pChannelID as Autodesk.Max.IImplementable).Implementation) : null, pChannelName); 
+          return Impl.AddChannel(pObj != null ? (Autodesk.Max.IObject)(pObj.Implementation) : null, type, pChannelID != null ? (Autodesk.Max.ITab<uint>)(pChannelID.Implementation) : null, pChannelName); 
     }
 
     /// <summary>See <see cref='IISimpleFaceDataManager.RemoveChannel'/>.</summary>
@@ -71,7 +71,7 @@ internal Autodesk.Max.IISimpleFaceDataManager Impl {get {return (Autodesk.Max.II
     }
     private void RemoveChannel_ImplISimpleFaceDataManager(IObject pObj, IClass_ID channelID) 
     {
-          Impl.RemoveChannel(pObj != null ? (Autodesk.Max.IObject)((pObj as Autodesk.Max.IImplementable).Implementation) : null, channelID != null ? (Autodesk.Max.IClass_ID)((channelID as Autodesk.Max.IImplementable).Implementation) : null); 
+          Impl.RemoveChannel(pObj != null ? (Autodesk.Max.IObject)(pObj.Implementation) : null, channelID != null ? (Autodesk.Max.IClass_ID)(channelID.Implementation) : null); 
     }
 
     /// <summary>See <see cref='IISimpleFaceDataManager.RemoveChannel_'/>.</summary>
@@ -88,7 +88,7 @@ internal Autodesk.Max.IISimpleFaceDataManager Impl {get {return (Autodesk.Max.II
     }
     private void RemoveChannel_ImplISimpleFaceDataManager(IObject pObj, ITab<uint> pChannelID) 
     {
-          Impl.RemoveChannel(pObj != null ? (Autodesk.Max.IObject)((pObj as Autodesk.Max.IImplementable).Implementation) : null, pChannelID != null ? (Autodesk.Max.ITab<uint>)((pChannelID as Autodesk.Max.IImplementable).Implementation) : null); 
+          Impl.RemoveChannel(pObj != null ? (Autodesk.Max.IObject)(pObj.Implementation) : null, pChannelID != null ? (Autodesk.Max.ITab<uint>)(pChannelID.Implementation) : null); 
     }
 
     /// <summary>See <see cref='IISimpleFaceDataManager.GetChannel'/>.</summary>
@@ -102,7 +102,7 @@ internal Autodesk.Max.IISimpleFaceDataManager Impl {get {return (Autodesk.Max.II
     }
     private Autodesk.Max.IISimpleFaceDataChannel GetChannel_ImplISimpleFaceDataManager(Autodesk.Max.IObject pObj, Autodesk.Max.ITab<uint> pChannelID) 
     {
-          return Impl.GetChannel(pObj != null ? (Autodesk.Max.IObject)((pObj as Autodesk.Max.IImplementable).Implementation) : null, pChannelID != null ? (Autodesk.Max.ITab<uint>)((pChannelID as Autodesk.Max.IImplementable).Implementation) : null); 
+          return Impl.GetChannel(pObj != null ? (Autodesk.Max.IObject)(pObj.Implementation) : null, pChannelID != null ? (Autodesk.Max.ITab<uint>)(pChannelID.Implementation) : null); 
     }
 
     /// <summary>See <see cref='IISimpleFaceDataManager.GetChannel_'/>.</summary>
@@ -114,7 +114,7 @@ internal Autodesk.Max.IISimpleFaceDataManager Impl {get {return (Autodesk.Max.II
     }
     private Autodesk.Max.IISimpleFaceDataChannel GetChannel_ImplISimpleFaceDataManager(Autodesk.Max.IObject pObj, Autodesk.Max.IClass_ID channelID) 
     {
-          return Impl.GetChannel(pObj != null ? (Autodesk.Max.IObject)((pObj as Autodesk.Max.IImplementable).Implementation) : null, channelID != null ? (Autodesk.Max.IClass_ID)((channelID as Autodesk.Max.IImplementable).Implementation) : null); 
+          return Impl.GetChannel(pObj != null ? (Autodesk.Max.IObject)(pObj.Implementation) : null, channelID != null ? (Autodesk.Max.IClass_ID)(channelID.Implementation) : null); 
     }
 
     /// <summary>See <see cref='IISimpleFaceDataManager.GetChannels'/>.</summary>
@@ -127,7 +127,7 @@ internal Autodesk.Max.IISimpleFaceDataManager Impl {get {return (Autodesk.Max.II
     }
     private ITab<IISimpleFaceDataChannel> GetChannels_ImplISimpleFaceDataManager(IObject pObj) 
     {
-          return Impl.GetChannels(pObj != null ? (Autodesk.Max.IObject)((pObj as Autodesk.Max.IImplementable).Implementation) : null); 
+          return Impl.GetChannels(pObj != null ? (Autodesk.Max.IObject)(pObj.Implementation) : null); 
     }
 
     #endregion

@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
       {
         // Invoke is synchronous here, so any exception thrown by the wrapped call is surfaced to
         // this caller rather than lost.
-        this.Invoke((Delegate) new RISimpleManipulator.ClearPolyShapesHandler(this.ClearPolyShapes_ImplISimpleManipulator));
+        this.Invoke(new RISimpleManipulator.ClearPolyShapesHandler(this.ClearPolyShapes_ImplISimpleManipulator));
       }
       else
         this.ClearPolyShapes_ImplISimpleManipulator();
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
       {
         // Arguments are boxed in the delegate's parameter order; changing the handler signature
         // without changing this list breaks the call at run time, not at compile time.
-        this.Invoke((Delegate) new RISimpleManipulator.AppendPolyShapeHandler(this.AppendPolyShape_ImplISimpleManipulator), (object) pPolyShape, (object) flags, (object) unselColor, (object) selColor);
+        this.Invoke(new RISimpleManipulator.AppendPolyShapeHandler(this.AppendPolyShape_ImplISimpleManipulator), pPolyShape, flags, unselColor, selColor);
       }
       else
         this.AppendPolyShape_ImplISimpleManipulator(pPolyShape, flags, unselColor, selColor);
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
       // manipulator, and a null argument stays null. An argument that does not implement
       // IImplementable makes the "as" result null and the member access throws a
       // NullReferenceException.
-      this.Impl.AppendPolyShape(pPolyShape != null ? (IPolyShape) ((IImplementable) pPolyShape as IImplementable).Implementation : (IPolyShape) null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor as IImplementable).Implementation : (IPoint3) null, selColor != null ? (IPoint3) ((IImplementable) selColor as IImplementable).Implementation : (IPoint3) null);
+      this.Impl.AppendPolyShape(pPolyShape != null ? (IPolyShape) ((IImplementable) pPolyShape).Implementation : null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor).Implementation : null, selColor != null ? (IPoint3) ((IImplementable) selColor).Implementation : null);
     }
 
     public void AppendGizmo(
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RISimpleManipulator.AppendGizmoHandler(this.AppendGizmo_ImplISimpleManipulator), (object) pGizmoShape, (object) flags, (object) unselColor, (object) selColor);
+        this.Invoke(new RISimpleManipulator.AppendGizmoHandler(this.AppendGizmo_ImplISimpleManipulator), pGizmoShape, flags, unselColor, selColor);
       }
       else
         this.AppendGizmo_ImplISimpleManipulator(pGizmoShape, flags, unselColor, selColor);
@@ -130,14 +130,14 @@ namespace Autodesk.Max.Remoting
       IPoint3 unselColor,
       IPoint3 selColor)
     {
-      this.Impl.AppendGizmo(pGizmoShape != null ? (IGizmoShape) ((IImplementable) pGizmoShape as IImplementable).Implementation : (IGizmoShape) null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor as IImplementable).Implementation : (IPoint3) null, selColor != null ? (IPoint3) ((IImplementable) selColor as IImplementable).Implementation : (IPoint3) null);
+      this.Impl.AppendGizmo(pGizmoShape != null ? (IGizmoShape) ((IImplementable) pGizmoShape).Implementation : null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor).Implementation : null, selColor != null ? (IPoint3) ((IImplementable) selColor).Implementation : null);
     }
 
     public void AppendMesh(IMesh pMesh, uint flags, IPoint3 unselColor, IPoint3 selColor)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RISimpleManipulator.AppendMeshHandler(this.AppendMesh_ImplISimpleManipulator), (object) pMesh, (object) flags, (object) unselColor, (object) selColor);
+        this.Invoke(new RISimpleManipulator.AppendMeshHandler(this.AppendMesh_ImplISimpleManipulator), pMesh, flags, unselColor, selColor);
       }
       else
         this.AppendMesh_ImplISimpleManipulator(pMesh, flags, unselColor, selColor);
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
       IPoint3 unselColor,
       IPoint3 selColor)
     {
-      this.Impl.AppendMesh(pMesh != null ? (IMesh) ((IImplementable) pMesh as IImplementable).Implementation : (IMesh) null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor as IImplementable).Implementation : (IPoint3) null, selColor != null ? (IPoint3) ((IImplementable) selColor as IImplementable).Implementation : (IPoint3) null);
+      this.Impl.AppendMesh(pMesh != null ? (IMesh) ((IImplementable) pMesh).Implementation : null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor).Implementation : null, selColor != null ? (IPoint3) ((IImplementable) selColor).Implementation : null);
     }
 
     public void AppendMarker(
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting
       {
         // The enum is boxed like any other argument, and the target thread unboxes it back to
         // MarkerType.
-        this.Invoke((Delegate) new RISimpleManipulator.AppendMarkerHandler(this.AppendMarker_ImplISimpleManipulator), (object) markerType, (object) position, (object) flags, (object) unselColor, (object) selColor);
+        this.Invoke(new RISimpleManipulator.AppendMarkerHandler(this.AppendMarker_ImplISimpleManipulator), markerType, position, flags, unselColor, selColor);
       }
       else
         this.AppendMarker_ImplISimpleManipulator(markerType, position, flags, unselColor, selColor);
@@ -178,14 +178,14 @@ namespace Autodesk.Max.Remoting
     {
       // The marker type passes through as a value, while the three point arguments are unwrapped
       // the same way as elsewhere.
-      this.Impl.AppendMarker(markerType, position != null ? (IPoint3) ((IImplementable) position as IImplementable).Implementation : (IPoint3) null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor as IImplementable).Implementation : (IPoint3) null, selColor != null ? (IPoint3) ((IImplementable) selColor as IImplementable).Implementation : (IPoint3) null);
+      this.Impl.AppendMarker(markerType, position != null ? (IPoint3) ((IImplementable) position).Implementation : null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor).Implementation : null, selColor != null ? (IPoint3) ((IImplementable) selColor).Implementation : null);
     }
 
     public void AppendText(string pText, IPoint3 position, uint flags, IPoint3 unselColor, IPoint3 selColor)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RISimpleManipulator.AppendTextHandler(this.AppendText_ImplISimpleManipulator), (object) pText, (object) position, (object) flags, (object) unselColor, (object) selColor);
+        this.Invoke(new RISimpleManipulator.AppendTextHandler(this.AppendText_ImplISimpleManipulator), pText, position, flags, unselColor, selColor);
       }
       else
         this.AppendText_ImplISimpleManipulator(pText, position, flags, unselColor, selColor);
@@ -198,13 +198,13 @@ namespace Autodesk.Max.Remoting
       IPoint3 unselColor,
       IPoint3 selColor)
     {
-      this.Impl.AppendText(pText, position != null ? (IPoint3) ((IImplementable) position as IImplementable).Implementation : (IPoint3) null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor as IImplementable).Implementation : (IPoint3) null, selColor != null ? (IPoint3) ((IImplementable) selColor as IImplementable).Implementation : (IPoint3) null);
+      this.Impl.AppendText(pText, position != null ? (IPoint3) ((IImplementable) position).Implementation : null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor).Implementation : null, selColor != null ? (IPoint3) ((IImplementable) selColor).Implementation : null);
     }
 
     /// <summary>
     /// Getter-only property: the Invoke result comes back as object and is unboxed to MouseState.
     /// </summary>
-    public MouseState MouseState => !this.InvokeRequired ? this.MouseState_ImplISimpleManipulator() : (MouseState) this.Invoke((Delegate) new RISimpleManipulator.MouseStateHandler(this.MouseState_ImplISimpleManipulator));
+    public MouseState MouseState => !this.InvokeRequired ? this.MouseState_ImplISimpleManipulator() : (MouseState) this.Invoke(new RISimpleManipulator.MouseStateHandler(this.MouseState_ImplISimpleManipulator));
 
     private MouseState MouseState_ImplISimpleManipulator() => this.Impl.MouseState;
 
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting
       {
         // The ray is filled in place by the wrapped call, so the caller must pass an existing IRay
         // wrapper; a null ray is passed through as null.
-        this.Invoke((Delegate) new RISimpleManipulator.GetLocalViewRayHandler(this.GetLocalViewRay_ImplISimpleManipulator), (object) pVpt, (object) m, (object) viewRay);
+        this.Invoke(new RISimpleManipulator.GetLocalViewRayHandler(this.GetLocalViewRay_ImplISimpleManipulator), pVpt, m, viewRay);
       }
       else
         this.GetLocalViewRay_ImplISimpleManipulator(pVpt, m, viewRay);
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting
 
     private void GetLocalViewRay_ImplISimpleManipulator(IViewExp pVpt, IIPoint2 m, IRay viewRay)
     {
-      this.Impl.GetLocalViewRay(pVpt != null ? (IViewExp) ((IImplementable) pVpt as IImplementable).Implementation : (IViewExp) null, m != null ? (IIPoint2) ((IImplementable) m as IImplementable).Implementation : (IIPoint2) null, viewRay != null ? (IRay) ((IImplementable) viewRay as IImplementable).Implementation : (IRay) null);
+      this.Impl.GetLocalViewRay(pVpt != null ? (IViewExp) ((IImplementable) pVpt).Implementation : null, m != null ? (IIPoint2) ((IImplementable) m).Implementation : null, viewRay != null ? (IRay) ((IImplementable) viewRay).Implementation : null);
     }
 
     /// <summary>
@@ -237,10 +237,10 @@ namespace Autodesk.Max.Remoting
         // and is copied back from there to the caller's variable.
         object[] args = new object[2]
         {
-          (object) t,
-          (object) toolTip
+          t,
+          toolTip
         };
-        this.Invoke((Delegate) new RISimpleManipulator.UpdateShapesHandler(this.UpdateShapes_ImplISimpleManipulator), args);
+        this.Invoke(new RISimpleManipulator.UpdateShapesHandler(this.UpdateShapes_ImplISimpleManipulator), args);
         toolTip = (string) args[1];
       }
       else
@@ -255,7 +255,7 @@ namespace Autodesk.Max.Remoting
       {
         // The time value t and the flags are passed unchanged; only the object arguments are
         // unwrapped.
-        this.Invoke((Delegate) new RISimpleManipulator.OnMouseMoveHandler(this.OnMouseMove_ImplISimpleManipulator), (object) t, (object) pVpt, (object) m, (object) flags, (object) pHitData);
+        this.Invoke(new RISimpleManipulator.OnMouseMoveHandler(this.OnMouseMove_ImplISimpleManipulator), t, pVpt, m, flags, pHitData);
       }
       else
         this.OnMouseMove_ImplISimpleManipulator(t, pVpt, m, flags, pHitData);
@@ -268,26 +268,26 @@ namespace Autodesk.Max.Remoting
       uint flags,
       IManipHitData pHitData)
     {
-      this.Impl.OnMouseMove(t, pVpt != null ? (IViewExp) ((IImplementable) pVpt as IImplementable).Implementation : (IViewExp) null, m != null ? (IIPoint2) ((IImplementable) m as IImplementable).Implementation : (IIPoint2) null, flags, pHitData != null ? (IManipHitData) ((IImplementable) pHitData as IImplementable).Implementation : (IManipHitData) null);
+      this.Impl.OnMouseMove(t, pVpt != null ? (IViewExp) ((IImplementable) pVpt).Implementation : null, m != null ? (IIPoint2) ((IImplementable) m).Implementation : null, flags, pHitData != null ? (IManipHitData) ((IImplementable) pHitData).Implementation : null);
     }
 
     public IRay FPGetLocalViewRay(IPoint2 m)
     {
       // Fetched on the owning thread, the ray is returned unwrapped from the wrapped call and is
       // wrapped below on whichever thread called.
-      IRay ray = !this.InvokeRequired ? this.FPGetLocalViewRay_ImplISimpleManipulator(m) : (IRay) this.Invoke((Delegate) new RISimpleManipulator.FPGetLocalViewRayHandler(this.FPGetLocalViewRay_ImplISimpleManipulator), (object) m);
+      IRay ray = !this.InvokeRequired ? this.FPGetLocalViewRay_ImplISimpleManipulator(m) : (IRay) this.Invoke(new RISimpleManipulator.FPGetLocalViewRayHandler(this.FPGetLocalViewRay_ImplISimpleManipulator), m);
       // The result is wrapped in RRay with the same sync object, so later calls on the ray are
       // also marshalled; a null result stays null.
-      return ray != null ? (IRay) new RRay(ray, this.__Sync) : (IRay) null;
+      return ray != null ? new RRay(ray, this.__Sync) : null;
     }
 
-    private IRay FPGetLocalViewRay_ImplISimpleManipulator(IPoint2 m) => this.Impl.FPGetLocalViewRay(m != null ? (IPoint2) ((IImplementable) m as IImplementable).Implementation : (IPoint2) null);
+    private IRay FPGetLocalViewRay_ImplISimpleManipulator(IPoint2 m) => this.Impl.FPGetLocalViewRay(m != null ? (IPoint2) ((IImplementable) m).Implementation : null);
 
     public void FPAppendMesh(IMesh pMesh, uint flags, IPoint3 unselColor, IPoint3 selColor)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RISimpleManipulator.FPAppendMeshHandler(this.FPAppendMesh_ImplISimpleManipulator), (object) pMesh, (object) flags, (object) unselColor, (object) selColor);
+        this.Invoke(new RISimpleManipulator.FPAppendMeshHandler(this.FPAppendMesh_ImplISimpleManipulator), pMesh, flags, unselColor, selColor);
       }
       else
         this.FPAppendMesh_ImplISimpleManipulator(pMesh, flags, unselColor, selColor);
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Remoting
       IPoint3 unselColor,
       IPoint3 selColor)
     {
-      this.Impl.FPAppendMesh(pMesh != null ? (IMesh) ((IImplementable) pMesh as IImplementable).Implementation : (IMesh) null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor as IImplementable).Implementation : (IPoint3) null, selColor != null ? (IPoint3) ((IImplementable) selColor as IImplementable).Implementation : (IPoint3) null);
+      this.Impl.FPAppendMesh(pMesh != null ? (IMesh) ((IImplementable) pMesh).Implementation : null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor).Implementation : null, selColor != null ? (IPoint3) ((IImplementable) selColor).Implementation : null);
     }
 
     public void FPAppendGizmo(IFPInterface pGizmo, uint flags, IPoint3 unselColor, IPoint3 selColor)
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
       {
         // The gizmo is typed as IFPInterface, so it must be a wrapper implementing IImplementable
         // like the other arguments.
-        this.Invoke((Delegate) new RISimpleManipulator.FPAppendGizmoHandler(this.FPAppendGizmo_ImplISimpleManipulator), (object) pGizmo, (object) flags, (object) unselColor, (object) selColor);
+        this.Invoke(new RISimpleManipulator.FPAppendGizmoHandler(this.FPAppendGizmo_ImplISimpleManipulator), pGizmo, flags, unselColor, selColor);
       }
       else
         this.FPAppendGizmo_ImplISimpleManipulator(pGizmo, flags, unselColor, selColor);
@@ -320,7 +320,7 @@ namespace Autodesk.Max.Remoting
       IPoint3 unselColor,
       IPoint3 selColor)
     {
-      this.Impl.FPAppendGizmo(pGizmo != null ? (IFPInterface) ((IImplementable) pGizmo as IImplementable).Implementation : (IFPInterface) null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor as IImplementable).Implementation : (IPoint3) null, selColor != null ? (IPoint3) ((IImplementable) selColor as IImplementable).Implementation : (IPoint3) null);
+      this.Impl.FPAppendGizmo(pGizmo != null ? (IFPInterface) ((IImplementable) pGizmo).Implementation : null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor).Implementation : null, selColor != null ? (IPoint3) ((IImplementable) selColor).Implementation : null);
     }
 
     public void FPAppendMarker(
@@ -332,7 +332,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RISimpleManipulator.FPAppendMarkerHandler(this.FPAppendMarker_ImplISimpleManipulator), (object) markerType, (object) position, (object) flags, (object) unselColor, (object) selColor);
+        this.Invoke(new RISimpleManipulator.FPAppendMarkerHandler(this.FPAppendMarker_ImplISimpleManipulator), markerType, position, flags, unselColor, selColor);
       }
       else
         this.FPAppendMarker_ImplISimpleManipulator(markerType, position, flags, unselColor, selColor);
@@ -345,18 +345,18 @@ namespace Autodesk.Max.Remoting
       IPoint3 unselColor,
       IPoint3 selColor)
     {
-      this.Impl.FPAppendMarker(markerType, position != null ? (IPoint3) ((IImplementable) position as IImplementable).Implementation : (IPoint3) null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor as IImplementable).Implementation : (IPoint3) null, selColor != null ? (IPoint3) ((IImplementable) selColor as IImplementable).Implementation : (IPoint3) null);
+      this.Impl.FPAppendMarker(markerType, position != null ? (IPoint3) ((IImplementable) position).Implementation : null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor).Implementation : null, selColor != null ? (IPoint3) ((IImplementable) selColor).Implementation : null);
     }
 
     public IRay FPGetLocalViewRayEx(IPoint2 m, bool applyUIScaling)
     {
       // Both arguments go through Invoke; applyUIScaling is boxed as a bool.
-      IRay ray = !this.InvokeRequired ? this.FPGetLocalViewRayEx_ImplISimpleManipulator(m, applyUIScaling) : (IRay) this.Invoke((Delegate) new RISimpleManipulator.FPGetLocalViewRayExHandler(this.FPGetLocalViewRayEx_ImplISimpleManipulator), (object) m, (object) applyUIScaling);
+      IRay ray = !this.InvokeRequired ? this.FPGetLocalViewRayEx_ImplISimpleManipulator(m, applyUIScaling) : (IRay) this.Invoke(new RISimpleManipulator.FPGetLocalViewRayExHandler(this.FPGetLocalViewRayEx_ImplISimpleManipulator), m, applyUIScaling);
       // The result is wrapped the same way as in FPGetLocalViewRay.
-      return ray != null ? (IRay) new RRay(ray, this.__Sync) : (IRay) null;
+      return ray != null ? new RRay(ray, this.__Sync) : null;
     }
 
-    private IRay FPGetLocalViewRayEx_ImplISimpleManipulator(IPoint2 m, bool applyUIScaling) => this.Impl.FPGetLocalViewRayEx(m != null ? (IPoint2) ((IImplementable) m as IImplementable).Implementation : (IPoint2) null, applyUIScaling);
+    private IRay FPGetLocalViewRayEx_ImplISimpleManipulator(IPoint2 m, bool applyUIScaling) => this.Impl.FPGetLocalViewRayEx(m != null ? (IPoint2) ((IImplementable) m).Implementation : null, applyUIScaling);
 
     public void FPAppendMeshEx(
       IMesh pMesh,
@@ -370,7 +370,7 @@ namespace Autodesk.Max.Remoting
       {
         // Six boxed arguments in declaration order; gizmoSize and applyUIScaling are passed
         // unchanged.
-        this.Invoke((Delegate) new RISimpleManipulator.FPAppendMeshExHandler(this.FPAppendMeshEx_ImplISimpleManipulator), (object) pMesh, (object) flags, (object) unselColor, (object) selColor, (object) applyUIScaling, (object) gizmoSize);
+        this.Invoke(new RISimpleManipulator.FPAppendMeshExHandler(this.FPAppendMeshEx_ImplISimpleManipulator), pMesh, flags, unselColor, selColor, applyUIScaling, gizmoSize);
       }
       else
         this.FPAppendMeshEx_ImplISimpleManipulator(pMesh, flags, unselColor, selColor, applyUIScaling, gizmoSize);
@@ -384,7 +384,7 @@ namespace Autodesk.Max.Remoting
       bool applyUIScaling,
       int gizmoSize)
     {
-      this.Impl.FPAppendMeshEx(pMesh != null ? (IMesh) ((IImplementable) pMesh as IImplementable).Implementation : (IMesh) null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor as IImplementable).Implementation : (IPoint3) null, selColor != null ? (IPoint3) ((IImplementable) selColor as IImplementable).Implementation : (IPoint3) null, applyUIScaling, gizmoSize);
+      this.Impl.FPAppendMeshEx(pMesh != null ? (IMesh) ((IImplementable) pMesh).Implementation : null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor).Implementation : null, selColor != null ? (IPoint3) ((IImplementable) selColor).Implementation : null, applyUIScaling, gizmoSize);
     }
 
     public void FPAppendGizmoEx(
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RISimpleManipulator.FPAppendGizmoExHandler(this.FPAppendGizmoEx_ImplISimpleManipulator), (object) pGizmo, (object) flags, (object) unselColor, (object) selColor, (object) applyUIScaling);
+        this.Invoke(new RISimpleManipulator.FPAppendGizmoExHandler(this.FPAppendGizmoEx_ImplISimpleManipulator), pGizmo, flags, unselColor, selColor, applyUIScaling);
       }
       else
         this.FPAppendGizmoEx_ImplISimpleManipulator(pGizmo, flags, unselColor, selColor, applyUIScaling);
@@ -409,7 +409,7 @@ namespace Autodesk.Max.Remoting
       IPoint3 selColor,
       bool applyUIScaling)
     {
-      this.Impl.FPAppendGizmoEx(pGizmo != null ? (IFPInterface) ((IImplementable) pGizmo as IImplementable).Implementation : (IFPInterface) null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor as IImplementable).Implementation : (IPoint3) null, selColor != null ? (IPoint3) ((IImplementable) selColor as IImplementable).Implementation : (IPoint3) null, applyUIScaling);
+      this.Impl.FPAppendGizmoEx(pGizmo != null ? (IFPInterface) ((IImplementable) pGizmo).Implementation : null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor).Implementation : null, selColor != null ? (IPoint3) ((IImplementable) selColor).Implementation : null, applyUIScaling);
     }
 
     public void FPAppendMarkerEx(
@@ -422,7 +422,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RISimpleManipulator.FPAppendMarkerExHandler(this.FPAppendMarkerEx_ImplISimpleManipulator), (object) markerType, (object) position, (object) flags, (object) unselColor, (object) selColor, (object) applyUIScaling);
+        this.Invoke(new RISimpleManipulator.FPAppendMarkerExHandler(this.FPAppendMarkerEx_ImplISimpleManipulator), markerType, position, flags, unselColor, selColor, applyUIScaling);
       }
       else
         this.FPAppendMarkerEx_ImplISimpleManipulator(markerType, position, flags, unselColor, selColor, applyUIScaling);
@@ -436,7 +436,7 @@ namespace Autodesk.Max.Remoting
       IPoint3 selColor,
       bool applyUIScaling)
     {
-      this.Impl.FPAppendMarkerEx(markerType, position != null ? (IPoint3) ((IImplementable) position as IImplementable).Implementation : (IPoint3) null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor as IImplementable).Implementation : (IPoint3) null, selColor != null ? (IPoint3) ((IImplementable) selColor as IImplementable).Implementation : (IPoint3) null, applyUIScaling);
+      this.Impl.FPAppendMarkerEx(markerType, position != null ? (IPoint3) ((IImplementable) position).Implementation : null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor).Implementation : null, selColor != null ? (IPoint3) ((IImplementable) selColor).Implementation : null, applyUIScaling);
     }
 
     public void FPAppendTextEx(
@@ -449,7 +449,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RISimpleManipulator.FPAppendTextExHandler(this.FPAppendTextEx_ImplISimpleManipulator), (object) pText, (object) position, (object) flags, (object) unselColor, (object) selColor, (object) applyUIScaling);
+        this.Invoke(new RISimpleManipulator.FPAppendTextExHandler(this.FPAppendTextEx_ImplISimpleManipulator), pText, position, flags, unselColor, selColor, applyUIScaling);
       }
       else
         this.FPAppendTextEx_ImplISimpleManipulator(pText, position, flags, unselColor, selColor, applyUIScaling);
@@ -463,7 +463,7 @@ namespace Autodesk.Max.Remoting
       IPoint3 selColor,
       bool applyUIScaling)
     {
-      this.Impl.FPAppendTextEx(pText, position != null ? (IPoint3) ((IImplementable) position as IImplementable).Implementation : (IPoint3) null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor as IImplementable).Implementation : (IPoint3) null, selColor != null ? (IPoint3) ((IImplementable) selColor as IImplementable).Implementation : (IPoint3) null, applyUIScaling);
+      this.Impl.FPAppendTextEx(pText, position != null ? (IPoint3) ((IImplementable) position).Implementation : null, flags, unselColor != null ? (IPoint3) ((IImplementable) unselColor).Implementation : null, selColor != null ? (IPoint3) ((IImplementable) selColor).Implementation : null, applyUIScaling);
     }
   }
 }

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
     /// This unwraps one more level, returning the implementation behind the wrapped object rather
     /// than the wrapped object itself.
     /// </summary>
-    public object Implementation => ((IImplementable) this.impl).Implementation;
+    public object Implementation => this.impl.Implementation;
 
     /// <summary>
     /// The native pointer comes from that inner implementation, so it throws if the implementation
@@ -90,53 +90,53 @@ namespace Autodesk.Max.Remoting
       if (other == null)
         return false;
       // other must implement IImplementable, or the cast throws.
-      return this.Implementation.Equals(((IImplementable) other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
 
     /// <summary>
     /// InitTM is filled by the wrapped call, and the int return value comes back boxed and is
     /// unboxed here.
     /// </summary>
-    public int GetBoneInitTM(IINode pNode, IMatrix3 InitTM, bool bObjOffset) => !this.InvokeRequired ? this.GetBoneInitTM_ImplISkin(pNode, InitTM, bObjOffset) : (int) this.Invoke((Delegate) new RISkin.GetBoneInitTMHandler(this.GetBoneInitTM_ImplISkin), (object) pNode, (object) InitTM, (object) bObjOffset);
+    public int GetBoneInitTM(IINode pNode, IMatrix3 InitTM, bool bObjOffset) => !this.InvokeRequired ? this.GetBoneInitTM_ImplISkin(pNode, InitTM, bObjOffset) : (int) this.Invoke(new RISkin.GetBoneInitTMHandler(this.GetBoneInitTM_ImplISkin), pNode, InitTM, bObjOffset);
 
-    private int GetBoneInitTM_ImplISkin(IINode pNode, IMatrix3 InitTM, bool bObjOffset) => this.Impl.GetBoneInitTM(pNode != null ? (IINode) ((IImplementable) pNode as IImplementable).Implementation : (IINode) null, InitTM != null ? (IMatrix3) ((IImplementable) InitTM as IImplementable).Implementation : (IMatrix3) null, bObjOffset);
+    private int GetBoneInitTM_ImplISkin(IINode pNode, IMatrix3 InitTM, bool bObjOffset) => this.Impl.GetBoneInitTM(pNode != null ? (IINode) ((IImplementable) pNode).Implementation : null, InitTM != null ? (IMatrix3) ((IImplementable) InitTM).Implementation : null, bObjOffset);
 
-    public int GetSkinInitTM(IINode pNode, IMatrix3 InitTM, bool bObjOffset) => !this.InvokeRequired ? this.GetSkinInitTM_ImplISkin(pNode, InitTM, bObjOffset) : (int) this.Invoke((Delegate) new RISkin.GetSkinInitTMHandler(this.GetSkinInitTM_ImplISkin), (object) pNode, (object) InitTM, (object) bObjOffset);
+    public int GetSkinInitTM(IINode pNode, IMatrix3 InitTM, bool bObjOffset) => !this.InvokeRequired ? this.GetSkinInitTM_ImplISkin(pNode, InitTM, bObjOffset) : (int) this.Invoke(new RISkin.GetSkinInitTMHandler(this.GetSkinInitTM_ImplISkin), pNode, InitTM, bObjOffset);
 
-    private int GetSkinInitTM_ImplISkin(IINode pNode, IMatrix3 InitTM, bool bObjOffset) => this.Impl.GetSkinInitTM(pNode != null ? (IINode) ((IImplementable) pNode as IImplementable).Implementation : (IINode) null, InitTM != null ? (IMatrix3) ((IImplementable) InitTM as IImplementable).Implementation : (IMatrix3) null, bObjOffset);
+    private int GetSkinInitTM_ImplISkin(IINode pNode, IMatrix3 InitTM, bool bObjOffset) => this.Impl.GetSkinInitTM(pNode != null ? (IINode) ((IImplementable) pNode).Implementation : null, InitTM != null ? (IMatrix3) ((IImplementable) InitTM).Implementation : null, bObjOffset);
 
-    public int NumBones => !this.InvokeRequired ? this.NumBones_ImplISkin() : (int) this.Invoke((Delegate) new RISkin.NumBonesHandler(this.NumBones_ImplISkin));
+    public int NumBones => !this.InvokeRequired ? this.NumBones_ImplISkin() : (int) this.Invoke(new RISkin.NumBonesHandler(this.NumBones_ImplISkin));
 
     private int NumBones_ImplISkin() => this.Impl.NumBones;
 
     public IINode GetBone(int idx)
     {
-      IINode ret = !this.InvokeRequired ? this.GetBone_ImplISkin(idx) : (IINode) this.Invoke((Delegate) new RISkin.GetBoneHandler(this.GetBone_ImplISkin), (object) idx);
+      IINode ret = !this.InvokeRequired ? this.GetBone_ImplISkin(idx) : (IINode) this.Invoke(new RISkin.GetBoneHandler(this.GetBone_ImplISkin), idx);
       // Each call creates a new RINode, so repeated calls with the same index return distinct
       // wrappers that still compare by what they wrap.
-      return ret != null ? (IINode) new RINode(ret, this.__Sync) : (IINode) null;
+      return ret != null ? new RINode(ret, this.__Sync) : null;
     }
 
     private IINode GetBone_ImplISkin(int idx) => this.Impl.GetBone(idx);
 
-    public uint GetBoneProperty(int idx) => !this.InvokeRequired ? this.GetBoneProperty_ImplISkin(idx) : (uint) this.Invoke((Delegate) new RISkin.GetBonePropertyHandler(this.GetBoneProperty_ImplISkin), (object) idx);
+    public uint GetBoneProperty(int idx) => !this.InvokeRequired ? this.GetBoneProperty_ImplISkin(idx) : (uint) this.Invoke(new RISkin.GetBonePropertyHandler(this.GetBoneProperty_ImplISkin), idx);
 
     private uint GetBoneProperty_ImplISkin(int idx) => this.Impl.GetBoneProperty(idx);
 
     public IISkinContextData GetContextInterface(IINode pNode)
     {
-      IISkinContextData contextDataEx = !this.InvokeRequired ? this.GetContextInterface_ImplISkin(pNode) : (IISkinContextData) this.Invoke((Delegate) new RISkin.GetContextInterfaceHandler(this.GetContextInterface_ImplISkin), (object) pNode);
+      IISkinContextData contextDataEx = !this.InvokeRequired ? this.GetContextInterface_ImplISkin(pNode) : (IISkinContextData) this.Invoke(new RISkin.GetContextInterfaceHandler(this.GetContextInterface_ImplISkin), pNode);
       // Context data is wrapped so calls on it are marshalled with the same sync object.
-      return contextDataEx != null ? (IISkinContextData) new RISkinContextData(contextDataEx, this.__Sync) : (IISkinContextData) null;
+      return contextDataEx != null ? new RISkinContextData(contextDataEx, this.__Sync) : null;
     }
 
-    private IISkinContextData GetContextInterface_ImplISkin(IINode pNode) => this.Impl.GetContextInterface(pNode != null ? (IINode) ((IImplementable) pNode as IImplementable).Implementation : (IINode) null);
+    private IISkinContextData GetContextInterface_ImplISkin(IINode pNode) => this.Impl.GetContextInterface(pNode != null ? (IINode) ((IImplementable) pNode).Implementation : null);
 
-    public string GetBoneName(int index) => !this.InvokeRequired ? this.GetBoneName_ImplISkin(index) : (string) this.Invoke((Delegate) new RISkin.GetBoneNameHandler(this.GetBoneName_ImplISkin), (object) index);
+    public string GetBoneName(int index) => !this.InvokeRequired ? this.GetBoneName_ImplISkin(index) : (string) this.Invoke(new RISkin.GetBoneNameHandler(this.GetBoneName_ImplISkin), index);
 
     private string GetBoneName_ImplISkin(int index) => this.Impl.GetBoneName(index);
 
-    public int SelectedBone => !this.InvokeRequired ? this.SelectedBone_ImplISkin() : (int) this.Invoke((Delegate) new RISkin.SelectedBoneHandler(this.SelectedBone_ImplISkin));
+    public int SelectedBone => !this.InvokeRequired ? this.SelectedBone_ImplISkin() : (int) this.Invoke(new RISkin.SelectedBoneHandler(this.SelectedBone_ImplISkin));
 
     private int SelectedBone_ImplISkin() => this.Impl.SelectedBone;
 
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RISkin.UpdateGizmoListHandler(this.UpdateGizmoList_ImplISkin));
+        this.Invoke(new RISkin.UpdateGizmoListHandler(this.UpdateGizmoList_ImplISkin));
       }
       else
         this.UpdateGizmoList_ImplISkin();
@@ -157,42 +157,42 @@ namespace Autodesk.Max.Remoting
       if (this.InvokeRequired)
       {
         // l1 and l2 receive the end points in place, so they must be existing wrappers.
-        this.Invoke((Delegate) new RISkin.GetEndPointsHandler(this.GetEndPoints_ImplISkin), (object) id, (object) l1, (object) l2);
+        this.Invoke(new RISkin.GetEndPointsHandler(this.GetEndPoints_ImplISkin), id, l1, l2);
       }
       else
         this.GetEndPoints_ImplISkin(id, l1, l2);
     }
 
-    private void GetEndPoints_ImplISkin(int id, IPoint3 l1, IPoint3 l2) => this.Impl.GetEndPoints(id, l1 != null ? (IPoint3) ((IImplementable) l1 as IImplementable).Implementation : (IPoint3) null, l2 != null ? (IPoint3) ((IImplementable) l2 as IImplementable).Implementation : (IPoint3) null);
+    private void GetEndPoints_ImplISkin(int id, IPoint3 l1, IPoint3 l2) => this.Impl.GetEndPoints(id, l1 != null ? (IPoint3) ((IImplementable) l1).Implementation : null, l2 != null ? (IPoint3) ((IImplementable) l2).Implementation : null);
 
     public IMatrix3 GetBoneTm(int id)
     {
-      IMatrix3 boneTm = !this.InvokeRequired ? this.GetBoneTm_ImplISkin(id) : (IMatrix3) this.Invoke((Delegate) new RISkin.GetBoneTmHandler(this.GetBoneTm_ImplISkin), (object) id);
+      IMatrix3 boneTm = !this.InvokeRequired ? this.GetBoneTm_ImplISkin(id) : (IMatrix3) this.Invoke(new RISkin.GetBoneTmHandler(this.GetBoneTm_ImplISkin), id);
       // The returned matrix is wrapped in RMatrix3 so later use is marshalled too.
-      return boneTm != null ? (IMatrix3) new RMatrix3(boneTm, this.__Sync) : (IMatrix3) null;
+      return boneTm != null ? new RMatrix3(boneTm, this.__Sync) : null;
     }
 
     private IMatrix3 GetBoneTm_ImplISkin(int id) => this.Impl.GetBoneTm(id);
 
     public IINode GetBoneFlat(int idx)
     {
-      IINode ret = !this.InvokeRequired ? this.GetBoneFlat_ImplISkin(idx) : (IINode) this.Invoke((Delegate) new RISkin.GetBoneFlatHandler(this.GetBoneFlat_ImplISkin), (object) idx);
-      return ret != null ? (IINode) new RINode(ret, this.__Sync) : (IINode) null;
+      IINode ret = !this.InvokeRequired ? this.GetBoneFlat_ImplISkin(idx) : (IINode) this.Invoke(new RISkin.GetBoneFlatHandler(this.GetBoneFlat_ImplISkin), idx);
+      return ret != null ? new RINode(ret, this.__Sync) : null;
     }
 
     private IINode GetBoneFlat_ImplISkin(int idx) => this.Impl.GetBoneFlat(idx);
 
-    public int NumBonesFlat => !this.InvokeRequired ? this.NumBonesFlat_ImplISkin() : (int) this.Invoke((Delegate) new RISkin.NumBonesFlatHandler(this.NumBonesFlat_ImplISkin));
+    public int NumBonesFlat => !this.InvokeRequired ? this.NumBonesFlat_ImplISkin() : (int) this.Invoke(new RISkin.NumBonesFlatHandler(this.NumBonesFlat_ImplISkin));
 
     private int NumBonesFlat_ImplISkin() => this.Impl.NumBonesFlat;
 
-    public int RefFrame => !this.InvokeRequired ? this.RefFrame_ImplISkin() : (int) this.Invoke((Delegate) new RISkin.RefFrameHandler(this.RefFrame_ImplISkin));
+    public int RefFrame => !this.InvokeRequired ? this.RefFrame_ImplISkin() : (int) this.Invoke(new RISkin.RefFrameHandler(this.RefFrame_ImplISkin));
 
     private int RefFrame_ImplISkin() => this.Impl.RefFrame;
 
     public bool DQBlending
     {
-      get => !this.InvokeRequired ? this.DQBlending_ImplISkin() : (bool) this.Invoke((Delegate) new RISkin.DQBlendingHandler(this.DQBlending_ImplISkin));
+      get => !this.InvokeRequired ? this.DQBlending_ImplISkin() : (bool) this.Invoke(new RISkin.DQBlendingHandler(this.DQBlending_ImplISkin));
       // The setter uses a separate delegate type because the getter and setter implementations
       // share one name and differ only by overload.
       set
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting
         if (this.InvokeRequired)
         {
           // Invoke blocks until the value has been set on the owning thread.
-          this.Invoke((Delegate) new RISkin.DQBlendingHandlerSetter(this.DQBlending_ImplISkin), (object) value);
+          this.Invoke(new RISkin.DQBlendingHandlerSetter(this.DQBlending_ImplISkin), value);
         }
         else
           this.DQBlending_ImplISkin(value);

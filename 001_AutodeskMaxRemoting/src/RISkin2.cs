@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 		
 		public object Implementation {
 			get {
-				return ((IImplementable)(impl)).Implementation;
+				return ((impl)).Implementation;
 			}
 		}
 		
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			// Two proxies are equal when they wrap the same underlying object, which keeps hashing
 			// and equality consistent with GetHashCode.
-			return Implementation.Equals(((IImplementable)(other)).Implementation);
+			return Implementation.Equals(((other)).Implementation);
 		}
 		
 		private delegate bool SetBoneStretchTmHandler(IINode boneNode, IMatrix3 stretchTm);
@@ -74,10 +74,10 @@ namespace Autodesk.Max.Remoting {
 			// Each argument must be a proxy implementing IImplementable; a null stays null, but
 			// any other object fails the cast inside the unwrap.
 			return Impl.SetBoneStretchTm(((boneNode==null) 
-							? ((IINode)(null)) 
-							: ((IINode)(((IImplementable)((boneNode as IImplementable))).Implementation))), ((stretchTm==null) 
-							? ((IMatrix3)(null)) 
-							: ((IMatrix3)(((IImplementable)((stretchTm as IImplementable))).Implementation))));
+							? ((null)) 
+							: ((IINode)((((boneNode as IImplementable))).Implementation))), ((stretchTm==null) 
+							? ((null)) 
+							: ((IMatrix3)((((stretchTm as IImplementable))).Implementation))));
 		}
 		
 		private delegate IMatrix3 GetBoneStretchTmHandler(IINode boneNode);
@@ -103,8 +103,8 @@ namespace Autodesk.Max.Remoting {
 		
 		private IMatrix3 GetBoneStretchTm_ImplISkin2(IINode boneNode) {
 			return Impl.GetBoneStretchTm(((boneNode==null) 
-							? ((IINode)(null)) 
-							: ((IINode)(((IImplementable)((boneNode as IImplementable))).Implementation))));
+							? ((null)) 
+							: ((IINode)((((boneNode as IImplementable))).Implementation))));
 		}
 		
 		private delegate void GetVertexSelectionHandler(IINode skinNode, IBitArray sel);
@@ -125,10 +125,10 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		private void GetVertexSelection_ImplISkin2(IINode skinNode, IBitArray sel) {
 			Impl.GetVertexSelection(((skinNode==null) 
-							? ((IINode)(null)) 
-							: ((IINode)(((IImplementable)((skinNode as IImplementable))).Implementation))), ((sel==null) 
-							? ((IBitArray)(null)) 
-							: ((IBitArray)(((IImplementable)((sel as IImplementable))).Implementation))));
+							? ((null)) 
+							: ((IINode)((((skinNode as IImplementable))).Implementation))), ((sel==null) 
+							? ((null)) 
+							: ((IBitArray)((((sel as IImplementable))).Implementation))));
 		}
 		
 		private delegate void SetVertexSelectionHandler(IINode skinNode, IBitArray sel);
@@ -145,10 +145,10 @@ namespace Autodesk.Max.Remoting {
 		
 		private void SetVertexSelection_ImplISkin2(IINode skinNode, IBitArray sel) {
 			Impl.SetVertexSelection(((skinNode==null) 
-							? ((IINode)(null)) 
-							: ((IINode)(((IImplementable)((skinNode as IImplementable))).Implementation))), ((sel==null) 
-							? ((IBitArray)(null)) 
-							: ((IBitArray)(((IImplementable)((sel as IImplementable))).Implementation))));
+							? ((null)) 
+							: ((IINode)((((skinNode as IImplementable))).Implementation))), ((sel==null) 
+							? ((null)) 
+							: ((IBitArray)((((sel as IImplementable))).Implementation))));
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 		
 		public object Implementation {
 			get {
-				return ((IImplementable)(impl)).Implementation;
+				return ((impl)).Implementation;
 			}
 		}
 		
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			// Equality and hash both come from the wrapped object, so distinct proxies over one
 			// object compare equal.
-			return Implementation.Equals(((IImplementable)(other)).Implementation);
+			return Implementation.Equals(((other)).Implementation);
 		}
 		
 		private delegate int NumPointsHandler();

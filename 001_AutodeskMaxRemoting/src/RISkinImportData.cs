@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 		
 		public object Implementation {
 			get {
-				return ((IImplementable)(impl)).Implementation;
+				return ((impl)).Implementation;
 			}
 		}
 		
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
 			if ((other==null)) {
 				return false;
 			}
-			return Implementation.Equals(((IImplementable)(other)).Implementation);
+			return Implementation.Equals(((other)).Implementation);
 		}
 		
 		private delegate bool AddBoneExHandler(IINode boneNode, bool update);
@@ -69,8 +69,8 @@ namespace Autodesk.Max.Remoting {
 		
 		private bool AddBoneEx_ImplISkinImportData(IINode boneNode, bool update) {
 			return Impl.AddBoneEx(((boneNode==null) 
-							? ((IINode)(null)) 
-							: ((IINode)(((IImplementable)((boneNode as IImplementable))).Implementation))), update);
+							? ((null)) 
+							: ((IINode)((((boneNode as IImplementable))).Implementation))), update);
 		}
 		
 		private delegate bool SetSkinTmHandler(IINode skinNode, IMatrix3 objectTm, IMatrix3 nodeTm);
@@ -91,12 +91,12 @@ namespace Autodesk.Max.Remoting {
 			// Each of the three arguments is unwrapped independently, so any one may be null while
 			// the others are passed as real objects.
 			return Impl.SetSkinTm(((skinNode==null) 
-							? ((IINode)(null)) 
-							: ((IINode)(((IImplementable)((skinNode as IImplementable))).Implementation))), ((objectTm==null) 
-							? ((IMatrix3)(null)) 
-							: ((IMatrix3)(((IImplementable)((objectTm as IImplementable))).Implementation))), ((nodeTm==null) 
-							? ((IMatrix3)(null)) 
-							: ((IMatrix3)(((IImplementable)((nodeTm as IImplementable))).Implementation))));
+							? ((null)) 
+							: ((IINode)((((skinNode as IImplementable))).Implementation))), ((objectTm==null) 
+							? ((null)) 
+							: ((IMatrix3)((((objectTm as IImplementable))).Implementation))), ((nodeTm==null) 
+							? ((null)) 
+							: ((IMatrix3)((((nodeTm as IImplementable))).Implementation))));
 		}
 		
 		private delegate bool SetBoneTmHandler(IINode boneNode, IMatrix3 objectTm, IMatrix3 nodeTm);
@@ -115,12 +115,12 @@ namespace Autodesk.Max.Remoting {
 		
 		private bool SetBoneTm_ImplISkinImportData(IINode boneNode, IMatrix3 objectTm, IMatrix3 nodeTm) {
 			return Impl.SetBoneTm(((boneNode==null) 
-							? ((IINode)(null)) 
-							: ((IINode)(((IImplementable)((boneNode as IImplementable))).Implementation))), ((objectTm==null) 
-							? ((IMatrix3)(null)) 
-							: ((IMatrix3)(((IImplementable)((objectTm as IImplementable))).Implementation))), ((nodeTm==null) 
-							? ((IMatrix3)(null)) 
-							: ((IMatrix3)(((IImplementable)((nodeTm as IImplementable))).Implementation))));
+							? ((null)) 
+							: ((IINode)((((boneNode as IImplementable))).Implementation))), ((objectTm==null) 
+							? ((null)) 
+							: ((IMatrix3)((((objectTm as IImplementable))).Implementation))), ((nodeTm==null) 
+							? ((null)) 
+							: ((IMatrix3)((((nodeTm as IImplementable))).Implementation))));
 		}
 		
 		/// <summary>
@@ -146,12 +146,12 @@ namespace Autodesk.Max.Remoting {
 			// Both tabs must be proxies implementing IImplementable; the host receives the real
 			// tabs, not copies made here, and vertexID is passed through unchanged.
 			return Impl.AddWeights(((skinNode==null) 
-							? ((IINode)(null)) 
-							: ((IINode)(((IImplementable)((skinNode as IImplementable))).Implementation))), vertexID, ((boneNodeList==null) 
-							? ((ITab<IINode>)(null)) 
-							: ((ITab<IINode>)(((IImplementable)((boneNodeList as IImplementable))).Implementation))), ((weights==null) 
-							? ((ITab<float>)(null)) 
-							: ((ITab<float>)(((IImplementable)((weights as IImplementable))).Implementation))));
+							? ((null)) 
+							: ((IINode)((((skinNode as IImplementable))).Implementation))), vertexID, ((boneNodeList==null) 
+							? ((null)) 
+							: ((ITab<IINode>)((((boneNodeList as IImplementable))).Implementation))), ((weights==null) 
+							? ((null)) 
+							: ((ITab<float>)((((weights as IImplementable))).Implementation))));
 		}
 	}
 }

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps the proxy to its underlying object before handing it on; a null value passes
 			// through as null. The argument must implement IImplementable or the cast throws.
-			Impl.SkinPos = (param0 != null ? (global::Autodesk.Max.IPoint3)((global::Autodesk.Max.IImplementable)param0).Implementation : null);
+			Impl.SkinPos = (param0 != null ? (global::Autodesk.Max.IPoint3)param0.Implementation : null);
 		}
 		public global::Autodesk.Max.IRotationValue SkinRot 
 		{ 
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Same unwrapping as the position setter: null stays null, any other value must be
 			// IImplementable.
-			Impl.SkinRot = (global::Autodesk.Max.IRotationValue)(param0 != null ? (global::Autodesk.Max.IRotationValue)((global::Autodesk.Max.IImplementable)param0).Implementation : null);
+			Impl.SkinRot = (param0 != null ? (global::Autodesk.Max.IRotationValue)param0.Implementation : null);
 		}
 		public global::Autodesk.Max.IScaleValue SkinScale 
 		{ 
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 		private void  SkinScale_ImplISkinPose(global::Autodesk.Max.IScaleValue sv)
 		{
 			// Same unwrapping rule, applied to a scale value.
-			Impl.SkinScale = (global::Autodesk.Max.IScaleValue)(sv != null ? (global::Autodesk.Max.IScaleValue)((global::Autodesk.Max.IImplementable)sv).Implementation : null);
+			Impl.SkinScale = (sv != null ? (global::Autodesk.Max.IScaleValue)sv.Implementation : null);
 		}
 		public void SetSkinRot(global::Autodesk.Max.IPoint3 param0)
 		{
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SetSkinRot_ImplISkinPose(global::Autodesk.Max.IPoint3 param0)
 		{
-			Impl.SetSkinRot((param0 != null ? (global::Autodesk.Max.IPoint3)((global::Autodesk.Max.IImplementable)param0).Implementation : null));
+			Impl.SetSkinRot((param0 != null ? (global::Autodesk.Max.IPoint3)param0.Implementation : null));
 		}
 		public bool IsSkinPosEnabled 
 		{ 
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SkinPoseMode_ImplISkinPose(bool param0)
 		{
-			Impl.SkinPoseMode = (bool)param0;
+			Impl.SkinPoseMode = param0;
 		}
 		public void EnableSkinPos(bool param0)
 		{
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  EnableSkinPos_ImplISkinPose(bool param0)
 		{
-			Impl.EnableSkinPos((bool)param0);
+			Impl.EnableSkinPos(param0);
 		}
 		public void EnableSkinRot(bool param0)
 		{
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  EnableSkinRot_ImplISkinPose(bool param0)
 		{
-			Impl.EnableSkinRot((bool)param0);
+			Impl.EnableSkinRot(param0);
 		}
 		public void EnableSkinScale(bool param0)
 		{
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  EnableSkinScale_ImplISkinPose(bool param0)
 		{
-			Impl.EnableSkinScale((bool)param0);
+			Impl.EnableSkinScale(param0);
 		}
 		/// <summary>
 		/// The int is passed through unchanged; its meaning and valid range are left to the
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SetSkinPose_ImplISkinPose(int param0)
 		{
-			Impl.SetSkinPose((int)param0);
+			Impl.SetSkinPose(param0);
 		}
 		public void AssumeSkinPose(int param0)
 		{
@@ -213,7 +213,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  AssumeSkinPose_ImplISkinPose(int param0)
 		{
-			Impl.AssumeSkinPose((int)param0);
+			Impl.AssumeSkinPose(param0);
 		}
 		public void TMSetValue(int param0, global::Autodesk.Max.ISetXFormPacket param1)
 		{
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting
 		private void  TMSetValue_ImplISkinPose(int param0, global::Autodesk.Max.ISetXFormPacket param1)
 		{
 			// Only the packet is unwrapped; the int goes through as is.
-			Impl.TMSetValue((int)param0, (param1 != null ? (global::Autodesk.Max.ISetXFormPacket)((global::Autodesk.Max.IImplementable)param1).Implementation : null));
+			Impl.TMSetValue(param0, (param1 != null ? (global::Autodesk.Max.ISetXFormPacket)param1.Implementation : null));
 		}
 		public global::Autodesk.Max.IPoint3 SkinRotAngles 
 		{ 
@@ -245,7 +245,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SkinRotAngles_ImplISkinPose(global::Autodesk.Max.IPoint3 param0)
 		{
-			Impl.SkinRotAngles = (param0 != null ? (global::Autodesk.Max.IPoint3)((global::Autodesk.Max.IImplementable)param0).Implementation : null);
+			Impl.SkinRotAngles = (param0 != null ? (global::Autodesk.Max.IPoint3)param0.Implementation : null);
 		}
 		public global::Autodesk.Max.IPoint3 SkinScaleFactors 
 		{ 
@@ -267,7 +267,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SkinScaleFactors_ImplISkinPose(global::Autodesk.Max.IPoint3 param0)
 		{
-			Impl.SkinScaleFactors = (param0 != null ? (global::Autodesk.Max.IPoint3)((global::Autodesk.Max.IImplementable)param0).Implementation : null);
+			Impl.SkinScaleFactors = (param0 != null ? (global::Autodesk.Max.IPoint3)param0.Implementation : null);
 		}
 		public global::Autodesk.Max.IQuat SkinScaleOrient 
 		{ 
@@ -291,7 +291,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SkinScaleOrient_ImplISkinPose(global::Autodesk.Max.IQuat param0)
 		{
-			Impl.SkinScaleOrient = (param0 != null ? (global::Autodesk.Max.IQuat)((global::Autodesk.Max.IImplementable)param0).Implementation : null);
+			Impl.SkinScaleOrient = (param0 != null ? (global::Autodesk.Max.IQuat)param0.Implementation : null);
 		}
 		public bool ShowSkinPos 
 		{ 
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private global::Autodesk.Max.IOResult  Save_ImplISkinPose(global::Autodesk.Max.IISave param0)
 		{
-			return Impl.Save((param0 != null ? (global::Autodesk.Max.IISave)((global::Autodesk.Max.IImplementable)param0).Implementation : null));
+			return Impl.Save((param0 != null ? (global::Autodesk.Max.IISave)param0.Implementation : null));
 		}
 		public global::Autodesk.Max.IOResult Load(global::Autodesk.Max.IILoad param0)
 		{
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private global::Autodesk.Max.IOResult  Load_ImplISkinPose(global::Autodesk.Max.IILoad param0)
 		{
-			return Impl.Load((param0 != null ? (global::Autodesk.Max.IILoad)((global::Autodesk.Max.IImplementable)param0).Implementation : null));
+			return Impl.Load((param0 != null ? (global::Autodesk.Max.IILoad)param0.Implementation : null));
 		}
 		public void Copy(global::Autodesk.Max.IISkinPose param0)
 		{
@@ -375,7 +375,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The source pose must be IImplementable, such as another proxy, so the underlying
 			// object receives its own kind of object.
-			Impl.Copy((param0 != null ? (global::Autodesk.Max.IISkinPose)((global::Autodesk.Max.IImplementable)param0).Implementation : null));
+			Impl.Copy((param0 != null ? (global::Autodesk.Max.IISkinPose)param0.Implementation : null));
 		}
 		public IntPtr ObjectOf(IntPtr param0)
 		{
@@ -384,7 +384,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IntPtr  ObjectOf_ImplISkinPose(IntPtr param0)
 		{
-			return Impl.ObjectOf((IntPtr)param0);
+			return Impl.ObjectOf(param0);
 		}
 		#region Delegate definitions
 		/// <summary>

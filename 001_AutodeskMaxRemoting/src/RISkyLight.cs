@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each reference argument is unwrapped on its own; any of them may be null and passes
 			// through as null.
-			return Impl.CreateSkyEval((int)t, (node != null ? (global::Autodesk.Max.IINode)((global::Autodesk.Max.IImplementable)node).Implementation : null), (tm != null ? (global::Autodesk.Max.IMatrix3)((global::Autodesk.Max.IImplementable)tm).Implementation : null));
+			return Impl.CreateSkyEval(t, (node != null ? (global::Autodesk.Max.IINode)node.Implementation : null), (tm != null ? (global::Autodesk.Max.IMatrix3)tm.Implementation : null));
 		}
 		public bool IsIntensityInMAXUnits 
 		{ 

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SetNumSegs_ImplISliderControl(int num)
 		{
-			Impl.SetNumSegs((int)num);
+			Impl.SetNumSegs(num);
 		}
 		/// <summary>
 		/// float and int overloads need separate delegate types, SetValueHandler and
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SetValue_ImplISliderControl(float v, int notify)
 		{
-			Impl.SetValue((float)v, (int)notify);
+			Impl.SetValue((float)v, notify);
 		}
 		public void SetValue(int v, int notify)
 		{
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SetValue_ImplISliderControl(int v, int notify)
 		{
-			Impl.SetValue((int)v, (int)notify);
+			Impl.SetValue(v, notify);
 		}
 		/// <summary>
 		/// min, max and limitCurValue are forwarded unchecked; ordering of min and max is not
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SetLimits_ImplISliderControl(int min, int max, int limitCurValue)
 		{
-			Impl.SetLimits((int)min, (int)max, (int)limitCurValue);
+			Impl.SetLimits(min, max, limitCurValue);
 		}
 		public void SetLimits(float min, float max, int limitCurValue)
 		{
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SetLimits_ImplISliderControl(float min, float max, int limitCurValue)
 		{
-			Impl.SetLimits((float)min, (float)max, (int)limitCurValue);
+			Impl.SetLimits((float)min, (float)max, limitCurValue);
 		}
 		/// <summary>
 		/// The window handle is forwarded as a raw pointer; the proxy neither checks nor owns it.
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  LinkToEdit_ImplISliderControl(IntPtr hEdit, global::Autodesk.Max.EditSpinnerType type)
 		{
-			Impl.LinkToEdit((IntPtr)hEdit, type);
+			Impl.LinkToEdit(hEdit, type);
 		}
 		public void SetIndeterminate(bool i)
 		{
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SetIndeterminate_ImplISliderControl(bool i)
 		{
-			Impl.SetIndeterminate((bool)i);
+			Impl.SetIndeterminate(i);
 		}
 		public bool IsIndeterminate 
 		{ 
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SetResetValue_ImplISliderControl(int v)
 		{
-			Impl.SetResetValue((int)v);
+			Impl.SetResetValue(v);
 		}
 		public void SetKeyBrackets(bool onOff)
 		{
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  SetKeyBrackets_ImplISliderControl(bool onOff)
 		{
-			Impl.SetKeyBrackets((bool)onOff);
+			Impl.SetKeyBrackets(onOff);
 		}
 		#region Delegate definitions
 		private delegate float FValHandler();

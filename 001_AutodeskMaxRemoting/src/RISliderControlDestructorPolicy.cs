@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 		/// Reads through the wrapped object, so equality and hashing follow the innermost native
 		/// object, not this proxy.
 		/// </summary>
-		public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode () 
 		{
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 			if(other == null) return false;
 			// Equal when both unwrap to equal underlying objects; the other must implement
 			// IImplementable.
-			return Implementation.Equals(((global::Autodesk.Max.IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 	}

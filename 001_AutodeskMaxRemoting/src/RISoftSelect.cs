@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 		/// Identity is taken from the underlying object, so two proxies over it compare equal and
 		/// hash alike.
 		/// </summary>
-		public object Implementation { get { return ((global::Autodesk.Max.IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode () 
 		{
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 		public bool Equals(global::Autodesk.Max.IISoftSelect other) 
 		{ 
 			if(other == null) return false;
-			return Implementation.Equals(((global::Autodesk.Max.IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 		#region Methods
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void  ComputeWeights_ImplISoftSelect(int range, float falloff)
 		{
-			Impl.ComputeWeights((int)range, (float)falloff);
+			Impl.ComputeWeights(range, (float)falloff);
 		}
 		public float GetWeight(int i)
 		{
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private float  GetWeight_ImplISoftSelect(int i)
 		{
-			return Impl.GetWeight((int)i);
+			return Impl.GetWeight(i);
 		}
 		/// <summary>
 		/// Runs on the owning thread like the others; weights read after release depend on the

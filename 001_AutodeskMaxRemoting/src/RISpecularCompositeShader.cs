@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The render context is unwrapped to its underlying object, and null passes through as
 			// null.
-			Impl.ChooseSpecularMethod((int)t, (rgc != null ? (global::Autodesk.Max.IRenderGlobalContext)((global::Autodesk.Max.IImplementable)rgc).Implementation : null));
+			Impl.ChooseSpecularMethod(t, (rgc != null ? (global::Autodesk.Max.IRenderGlobalContext)rgc.Implementation : null));
 		}
 		#region Delegate definitions
 		private delegate void  ChooseSpecularMethodHandler(int t, global::Autodesk.Max.IRenderGlobalContext rgc);

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation{
 			get{
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 			// Compares underlying implementations, so distinct proxies over one object are equal.
 			// This assumes other implements IImplementable; otherwise a null reference is
 			// dereferenced.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 	}
 }

@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
 			// A proxy argument is unwrapped to its implementation before it reaches the wrapped
 			// object, and null stays null. An argument that is not IImplementable makes the `as`
 			// yield null, which then throws on access.
-			return ((Autodesk.Max.IFPMixinInterface)Impl).GetDescByID((id != null ? ((Autodesk.Max.IInterface_ID)((id as IImplementable).Implementation)) : null));
+			return Impl.GetDescByID((id != null ? ((Autodesk.Max.IInterface_ID)(id.Implementation)) : null));
 		}
 	}
 	public partial class RISplineIKControl : Autodesk.Max.IFPInterface
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Remoting
 		private delegate int _DispatchFnHandlerAutodesk_Max_IFPInterface(short fid, int t, IFPValue result, IFPParams p);
 		
 		private int _DispatchFn_ImplFPInterface(short fid, int t, IFPValue result, IFPParams p) {
-			return (int)((Autodesk.Max.IFPInterface)Impl)._DispatchFn(fid, t, (result != null ? ((Autodesk.Max.IFPValue)((result as IImplementable).Implementation)) : null), (p != null ? ((Autodesk.Max.IFPParams)((p as IImplementable).Implementation)) : null));
+			return Impl._DispatchFn(fid, t, (result != null ? ((Autodesk.Max.IFPValue)(result.Implementation)) : null), (p != null ? ((Autodesk.Max.IFPParams)(p.Implementation)) : null));
 		}
 
 		IFPInterfaceDesc IFPInterface.Desc {
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting
 		private delegate IFPInterfaceDesc DescHandlerAutodesk_Max_IFPInterface();
 		
 		private IFPInterfaceDesc Desc_ImplFPInterface() {
-			return ((Autodesk.Max.IFPInterface)Impl).Desc;
+			return Impl.Desc;
 		}
 		/// <summary>
 		/// The four Invoke overloads share the name Invoke_ImplFPInterface. Each one gets a
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting
 		private delegate int InvokeHandlerAutodesk_Max_IFPInterface(short fid, int t, IFPParams params_);
 		
 		private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_) {
-			return (int)((Autodesk.Max.IFPInterface)Impl).Invoke(fid, t, (params_ != null ? ((Autodesk.Max.IFPParams)((params_ as IImplementable).Implementation)) : null));
+			return Impl.Invoke(fid, t, (params_ != null ? ((Autodesk.Max.IFPParams)(params_.Implementation)) : null));
 		}
 		int IFPInterface.Invoke(short fid, IFPParams params_) {
 			return (int)(InvokeRequired ? 
@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting
 		private delegate int InvokeHandlerAutodesk_Max_IFPInterface_(short fid, IFPParams params_);
 		
 		private int Invoke_ImplFPInterface(short fid, IFPParams params_) {
-			return (int)((Autodesk.Max.IFPInterface)Impl).Invoke(fid, (params_ != null ? ((Autodesk.Max.IFPParams)((params_ as IImplementable).Implementation)) : null));
+			return Impl.Invoke(fid, (params_ != null ? ((Autodesk.Max.IFPParams)(params_.Implementation)) : null));
 		}
 		int IFPInterface.Invoke(short fid, int t, IFPValue result, IFPParams params_) {
 			return (int)(InvokeRequired ? 
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
 		private delegate int InvokeHandlerAutodesk_Max_IFPInterface__(short fid, int t, IFPValue result, IFPParams params_);
 		
 		private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_) {
-			return (int)((Autodesk.Max.IFPInterface)Impl).Invoke(fid, t, (result != null ? ((Autodesk.Max.IFPValue)((result as IImplementable).Implementation)) : null), (params_ != null ? ((Autodesk.Max.IFPParams)((params_ as IImplementable).Implementation)) : null));
+			return Impl.Invoke(fid, t, (result != null ? ((Autodesk.Max.IFPValue)(result.Implementation)) : null), (params_ != null ? ((Autodesk.Max.IFPParams)(params_.Implementation)) : null));
 		}
 		int IFPInterface.Invoke(short fid, IFPValue result, IFPParams params_) {
 			return (int)(InvokeRequired ? 
@@ -218,7 +218,7 @@ namespace Autodesk.Max.Remoting
 		private delegate int InvokeHandlerAutodesk_Max_IFPInterface___(short fid, IFPValue result, IFPParams params_);
 		
 		private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_) {
-			return (int)((Autodesk.Max.IFPInterface)Impl).Invoke(fid, (result != null ? ((Autodesk.Max.IFPValue)((result as IImplementable).Implementation)) : null), (params_ != null ? ((Autodesk.Max.IFPParams)((params_ as IImplementable).Implementation)) : null));
+			return Impl.Invoke(fid, (result != null ? ((Autodesk.Max.IFPValue)(result.Implementation)) : null), (params_ != null ? ((Autodesk.Max.IFPParams)(params_.Implementation)) : null));
 		}
 		/// <summary>
 		/// The name is forwarded as is, including null.
@@ -233,7 +233,7 @@ namespace Autodesk.Max.Remoting
 		private delegate short FindFnHandlerAutodesk_Max_IFPInterface(string name);
 		
 		private short FindFn_ImplFPInterface(string name) {
-			return (short)((Autodesk.Max.IFPInterface)Impl).FindFn(name);
+			return Impl.FindFn(name);
 		}
 		bool IFPInterface.IsEnabled(short actionID) {
 			return (bool)(InvokeRequired ? 
@@ -245,7 +245,7 @@ namespace Autodesk.Max.Remoting
 		private delegate bool IsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
 		
 		private bool IsEnabled_ImplFPInterface(short actionID) {
-			return (bool)((Autodesk.Max.IFPInterface)Impl).IsEnabled(actionID);
+			return Impl.IsEnabled(actionID);
 		}
 		bool IFPInterface.IsChecked(short actionID) {
 			return (bool)(InvokeRequired ? 
@@ -257,7 +257,7 @@ namespace Autodesk.Max.Remoting
 		private delegate bool IsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
 		
 		private bool IsChecked_ImplFPInterface(short actionID) {
-			return (bool)((Autodesk.Max.IFPInterface)Impl).IsChecked(actionID);
+			return Impl.IsChecked(actionID);
 		}
 		bool IFPInterface.IsVisible(short actionID) {
 			return (bool)(InvokeRequired ? 
@@ -269,7 +269,7 @@ namespace Autodesk.Max.Remoting
 		private delegate bool IsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
 		
 		private bool IsVisible_ImplFPInterface(short actionID) {
-			return (bool)((Autodesk.Max.IFPInterface)Impl).IsVisible(actionID);
+			return Impl.IsVisible(actionID);
 		}
 		/// <summary>
 		/// Unlike IsEnabled, this returns the short reported by the wrapped object unchanged. It is
@@ -285,7 +285,7 @@ namespace Autodesk.Max.Remoting
 		private delegate short GetIsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
 		
 		private short GetIsEnabled_ImplFPInterface(short actionID) {
-			return (short)((Autodesk.Max.IFPInterface)Impl).GetIsEnabled(actionID);
+			return Impl.GetIsEnabled(actionID);
 		}
 		short IFPInterface.GetIsChecked(short actionID) {
 			return (short)(InvokeRequired ? 
@@ -297,7 +297,7 @@ namespace Autodesk.Max.Remoting
 		private delegate short GetIsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
 		
 		private short GetIsChecked_ImplFPInterface(short actionID) {
-			return (short)((Autodesk.Max.IFPInterface)Impl).GetIsChecked(actionID);
+			return Impl.GetIsChecked(actionID);
 		}
 		short IFPInterface.GetIsVisible(short actionID) {
 			return (short)(InvokeRequired ? 
@@ -309,7 +309,7 @@ namespace Autodesk.Max.Remoting
 		private delegate short GetIsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
 		
 		private short GetIsVisible_ImplFPInterface(short actionID) {
-			return (short)((Autodesk.Max.IFPInterface)Impl).GetIsVisible(actionID);
+			return Impl.GetIsVisible(actionID);
 		}
 		Autodesk.Max.IActionTable IFPInterface.ActionTable {
 			get {
@@ -321,13 +321,13 @@ namespace Autodesk.Max.Remoting
 											: 			ActionTable_ImplFPInterface()
 											);							
 				// A null table stays null instead of being wrapped in a proxy.
-				return (IActionTable)((raw_ret == null ? null : new RActionTable(raw_ret, __Sync)));
+				return ((raw_ret == null ? null : new RActionTable(raw_ret, __Sync)));
 			}
 		}
 		private delegate IActionTable ActionTableHandlerAutodesk_Max_IFPInterface();
 		
 		private IActionTable ActionTable_ImplFPInterface() {
-			return ((Autodesk.Max.IFPInterface)Impl).ActionTable;
+			return Impl.ActionTable;
 		}
 		void IFPInterface.EnableActions(bool onOff) {
 			if (InvokeRequired){
@@ -340,7 +340,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void EnableActionsHandlerAutodesk_Max_IFPInterface(bool onOff);
 		
 		private void EnableActions_ImplFPInterface(bool onOff) {
-			((Autodesk.Max.IFPInterface)Impl).EnableActions(onOff);
+			Impl.EnableActions(onOff);
 		}
 	}
 	public partial class RISplineIKControl : Autodesk.Max.IBaseInterface
@@ -354,13 +354,13 @@ namespace Autodesk.Max.Remoting
 											null)
 											: 			Id_ImplBaseInterface()
 											);							
-				return (IInterface_ID)((raw_ret == null ? null : new RInterface_ID(raw_ret, __Sync)));
+				return ((raw_ret == null ? null : new RInterface_ID(raw_ret, __Sync)));
 			}
 		}
 		private delegate IInterface_ID IdHandlerAutodesk_Max_IBaseInterface();
 		
 		private IInterface_ID Id_ImplBaseInterface() {
-			return ((Autodesk.Max.IBaseInterface)Impl).Id;
+			return Impl.Id;
 		}
 		Autodesk.Max.BaseInterface.LifetimeType IBaseInterface.LifetimeControl {
 			get {
@@ -375,7 +375,7 @@ namespace Autodesk.Max.Remoting
 		private delegate Autodesk.Max.BaseInterface.LifetimeType LifetimeControlHandlerAutodesk_Max_IBaseInterface();
 		
 		private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface() {
-			return ((Autodesk.Max.IBaseInterface)Impl).LifetimeControl;
+			return Impl.LifetimeControl;
 		}
 		/// <summary>
 		/// The callback proxy is unwrapped, so the wrapped object registers the underlying
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
 		private delegate bool RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(IInterfaceNotifyCallback incb);
 		
 		private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
-			return (bool)((Autodesk.Max.IBaseInterface)Impl).RegisterNotifyCallback((incb != null ? ((Autodesk.Max.IInterfaceNotifyCallback)((incb as IImplementable).Implementation)) : null));
+			return Impl.RegisterNotifyCallback((incb != null ? ((Autodesk.Max.IInterfaceNotifyCallback)(incb.Implementation)) : null));
 		}
 		void IBaseInterface.UnRegisterNotifyCallback(IInterfaceNotifyCallback incb) {
 			if (InvokeRequired){
@@ -408,7 +408,7 @@ namespace Autodesk.Max.Remoting
 		/// holds can be matched when it is removed.
 		/// </summary>
 		private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
-			((Autodesk.Max.IBaseInterface)Impl).UnRegisterNotifyCallback((incb != null ? ((Autodesk.Max.IInterfaceNotifyCallback)((incb as IImplementable).Implementation)) : null));
+			Impl.UnRegisterNotifyCallback((incb != null ? ((Autodesk.Max.IInterfaceNotifyCallback)(incb.Implementation)) : null));
 		}
 		Autodesk.Max.IBaseInterface IBaseInterface.AcquireInterface {
 			get {
@@ -422,7 +422,7 @@ namespace Autodesk.Max.Remoting
 		private delegate IBaseInterface AcquireInterfaceHandlerAutodesk_Max_IBaseInterface();
 		
 		private IBaseInterface AcquireInterface_ImplBaseInterface() {
-			return ((Autodesk.Max.IBaseInterface)Impl).AcquireInterface;
+			return Impl.AcquireInterface;
 		}
 		void IBaseInterface.ReleaseInterface() {
 			if (InvokeRequired){
@@ -435,7 +435,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface();
 		
 		private void ReleaseInterface_ImplBaseInterface() {
-			((Autodesk.Max.IBaseInterface)Impl).ReleaseInterface();
+			Impl.ReleaseInterface();
 		}
 		/// <summary>
 		/// Forwards deletion to the wrapped object. This proxy remains reachable afterwards, and
@@ -452,7 +452,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void DeleteInterfaceHandlerAutodesk_Max_IBaseInterface();
 		
 		private void DeleteInterface_ImplBaseInterface() {
-			((Autodesk.Max.IBaseInterface)Impl).DeleteInterface();
+			Impl.DeleteInterface();
 		}
 		/// <summary>
 		/// remapDir is a raw pointer passed without checks. The clone is wrapped by UpCast for the
@@ -468,7 +468,7 @@ namespace Autodesk.Max.Remoting
 		private delegate IBaseInterface CloneInterfaceHandlerAutodesk_Max_IBaseInterface(IntPtr remapDir);
 		
 		private IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir) {
-			return ((Autodesk.Max.IBaseInterface)Impl).CloneInterface(remapDir);
+			return Impl.CloneInterface(remapDir);
 		}
 	}
 }

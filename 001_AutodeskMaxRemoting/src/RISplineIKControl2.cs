@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
 		private delegate void GetHelperNodesHandler(IINodeTab helperNodes);
 		
 		private void GetHelperNodes_ImplISplineIKControl2(IINodeTab helperNodes){
-			Impl.GetHelperNodes((helperNodes != null ? ((Autodesk.Max.IINodeTab)((helperNodes as IImplementable).Implementation)) : null));
+			Impl.GetHelperNodes((helperNodes != null ? ((Autodesk.Max.IINodeTab)(helperNodes.Implementation)) : null));
 		}
 	}
 }

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps one level through the wrapped object, so equality, hashing and the native
         /// pointer all refer to the underlying object rather than to this proxy.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer
         {
             get { return ((INativeObject)Implementation).NativePointer; }
@@ -55,10 +55,10 @@ namespace Autodesk.Max.Remoting
         }
         public bool Equals(Autodesk.Max.IISplineOps other)
         {
-        if ((object)other == null){return false;}
+        if (other == null){return false;}
         // Equality compares the underlying objects, so two separate proxies wrapping the same
         // object are equal.
-        return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
         }
 		#region IISplineOps Method Wrappers
 		/// <summary>

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
         {
         }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer
         {
             get { return ((INativeObject)Implementation).NativePointer; }
@@ -43,8 +43,8 @@ namespace Autodesk.Max.Remoting
         }
         public bool Equals(Autodesk.Max.IISplineSelect other)
         {
-        if ((object)other == null){return false;}
-        return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        if (other == null){return false;}
+        return Implementation.Equals(other.Implementation);
         }
 		/// <summary>
 		/// A getter and a setter need separate delegate types, because one returns the level and

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         {
         }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer
         {
             get { return ((INativeObject)Implementation).NativePointer; }
@@ -44,8 +44,8 @@ namespace Autodesk.Max.Remoting
         }
         public bool Equals(Autodesk.Max.IISplineSelectData other)
         {
-        if ((object)other == null){return false;}
-        return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        if (other == null){return false;}
+        return Implementation.Equals(other.Implementation);
         }
 		#region IISplineSelectData Method Wrappers
 		private delegate IBitArray VertSelHandler();
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
         {
 		// Either argument may be null, and it is passed on as null. A non-null argument must
 		// implement IImplementable, or the cast throws.
-		Impl.SetVertSel(set != null ? (IBitArray)((IImplementable)set).Implementation : null, imod != null ? (IISplineSelect)((IImplementable)imod).Implementation : null,t);
+		Impl.SetVertSel(set != null ? (IBitArray)set.Implementation : null, imod != null ? (IISplineSelect)imod.Implementation : null,t);
         		
         }
 
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
         }
 		private void SetSegmentSel_ImplISplineSelectData(Autodesk.Max.IBitArray set,Autodesk.Max.IISplineSelect imod,int t)
         {
-		Impl.SetSegmentSel(set != null ? (IBitArray)((IImplementable)set).Implementation : null, imod != null ? (IISplineSelect)((IImplementable)imod).Implementation : null,t);
+		Impl.SetSegmentSel(set != null ? (IBitArray)set.Implementation : null, imod != null ? (IISplineSelect)imod.Implementation : null,t);
         		
         }
 
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting
         }
 		private void SetSplineSel_ImplISplineSelectData(Autodesk.Max.IBitArray set,Autodesk.Max.IISplineSelect imod,int t)
         {
-		Impl.SetSplineSel(set != null ? (IBitArray)((IImplementable)set).Implementation : null, imod != null ? (IISplineSelect)((IImplementable)imod).Implementation : null,t);
+		Impl.SetSplineSel(set != null ? (IBitArray)set.Implementation : null, imod != null ? (IISplineSelect)imod.Implementation : null,t);
         		
         }
 

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
         {
 		// The callback is unwrapped before it is passed on, so the wrapped object holds the
 		// underlying callback and not this proxy.
-		Impl.SetCallback(callback != null ? (IIStdDualVSCallback)((IImplementable)callback).Implementation : null);
+		Impl.SetCallback(callback != null ? (IIStdDualVSCallback)callback.Implementation : null);
         		
         }
 
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
         {
 		// A null node is passed on as null; what index comes back in that case depends on the
 		// wrapped object.
-		return Impl.FindNodeIndex(node != null ? (IINode)((IImplementable)node).Implementation : null);
+		return Impl.FindNodeIndex(node != null ? (IINode)node.Implementation : null);
         		
         }
 
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
         {
 		// Impl is cast to IIVertexShader so the call reaches the vertex-shader Initialize of the
 		// wrapped object.
-		return ((IIVertexShader)Impl).Initialize(mesh != null ? (IMesh)((IImplementable)mesh).Implementation : null, node != null ? (IINode)((IImplementable)node).Implementation : null);
+		return Impl.Initialize(mesh != null ? (IMesh)mesh.Implementation : null, node != null ? (IINode)node.Implementation : null);
         		
         }
 
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
         }
 		private int Initialize_ImplIVertexShader(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node)
         {
-		return ((IIVertexShader)Impl).Initialize(mnmesh != null ? (IMNMesh)((IImplementable)mnmesh).Implementation : null, node != null ? (IINode)((IImplementable)node).Implementation : null);
+		return Impl.Initialize(mnmesh != null ? (IMNMesh)mnmesh.Implementation : null, node != null ? (IINode)node.Implementation : null);
         		
         }
 		/// <summary>
@@ -106,8 +106,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public bool Equals(Autodesk.Max.IIVertexShader other)
         {
-        if ((object)other == null){return false;}
-        return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        if (other == null){return false;}
+        return Implementation.Equals(other.Implementation);
         }
 		#endregion
     }

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         {
         }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer
         {
             get { return ((INativeObject)Implementation).NativePointer; }
@@ -44,8 +44,8 @@ namespace Autodesk.Max.Remoting
         }
         public bool Equals(Autodesk.Max.IIStdDualVSCallback other)
         {
-        if ((object)other == null){return false;}
-        return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        if (other == null){return false;}
+        return Implementation.Equals(other.Implementation);
         }
 		private delegate Autodesk.Max.IReferenceTarget RefTargHandler();
         public Autodesk.Max.IReferenceTarget RefTarg
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
         {
 		// Mesh and node are unwrapped to their underlying objects; null arguments are passed on as
 		// null.
-		return Impl.InitValid(mesh != null ? (IMesh)((IImplementable)mesh).Implementation : null, node != null ? (IINode)((IImplementable)node).Implementation : null);
+		return Impl.InitValid(mesh != null ? (IMesh)mesh.Implementation : null, node != null ? (IINode)node.Implementation : null);
         		
         }
 
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
         }
 		private System.Int32 InitValid_ImplIStdDualVSCallback(Autodesk.Max.IMNMesh mnmesh, Autodesk.Max.IINode node)
         {
-		return Impl.InitValid(mnmesh != null ? (IMNMesh)((IImplementable)mnmesh).Implementation : null, node != null ? (IINode)((IImplementable)node).Implementation : null);
+		return Impl.InitValid(mnmesh != null ? (IMNMesh)mnmesh.Implementation : null, node != null ? (IINode)node.Implementation : null);
         		
         }
 
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
         }
 		private void DeleteRenderMeshCache_ImplIStdDualVSCallback(Autodesk.Max.IINode node)
         {
-		Impl.DeleteRenderMeshCache(node != null ? (IINode)((IImplementable)node).Implementation : null);
+		Impl.DeleteRenderMeshCache(node != null ? (IINode)node.Implementation : null);
         		
         }
 

@@ -8,7 +8,7 @@ public class RIStorage : Proxy, IImplementable, Autodesk.Max.IIStorage, System.I
 {
         private Autodesk.Max.IIStorage impl;
         public RIStorage(Autodesk.Max.IIStorage impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IIStorage)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IIStorage Impl {
@@ -17,7 +17,7 @@ public class RIStorage : Proxy, IImplementable, Autodesk.Max.IIStorage, System.I
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class RIStorage : Proxy, IImplementable, Autodesk.Max.IIStorage, System.I
 
         public bool Equals(Autodesk.Max.IIStorage other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         {
         }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer
         {
             get { return ((INativeObject)Implementation).NativePointer; }
@@ -44,8 +44,8 @@ namespace Autodesk.Max.Remoting
         }
         public bool Equals(Autodesk.Max.IISubMap other)
         {
-        if ((object)other == null){return false;}
-        return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        if (other == null){return false;}
+        return Implementation.Equals(other.Implementation);
         }
 		private delegate System.Int32 NumSubTexmapsHandler();
         public System.Int32 NumSubTexmaps
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
         {
 		// A null texmap is passed on as null; a non-null one is unwrapped to its underlying
 		// object.
-		Impl.SetSubTexmap(i, m != null ? (ITexmap)((IImplementable)m).Implementation : null);
+		Impl.SetSubTexmap(i, m != null ? (ITexmap)m.Implementation : null);
         		
         }
 
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting
         {
 		// The dialog is unwrapped to its underlying object before the call; the result is unboxed
 		// from the object that Invoke returns.
-		return Impl.SetDlgThing(dlg != null ? (IParamDlg)((IImplementable)dlg).Implementation : null);
+		return Impl.SetDlgThing(dlg != null ? (IParamDlg)dlg.Implementation : null);
         		
         }
 

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Assumes impl also implements IImplementable; an impl lacking it makes this cast
                 // throw, and so does every member that relies on Implementation.
-                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         IntPtr  Autodesk.Max.INativeObject.NativePointer
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
             }
             // The other side is unwrapped too, so it must implement IImplementable or the cast
             // throws.
-            return this.Implementation.Equals(((Autodesk.Max.IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
 
         // ImplISubMtlAPI Code
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
         {
             // The wrapped API expects the unwrapped context, so a proxied mc is replaced by its
             // Implementation; null passes through as null.
-            return this.Impl.GetNextAvailMtlID(mc != null ? (Autodesk.Max.IModContext) (mc as Autodesk.Max.IImplementable).Implementation : null);
+            return this.Impl.GetNextAvailMtlID(mc != null ? (Autodesk.Max.IModContext) mc.Implementation : null);
         }
 
         public bool HasFaceSelection(Autodesk.Max.IModContext mc)
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
         
         private bool HasFaceSelection_ImplISubMtlAPI(Autodesk.Max.IModContext mc)
         {
-            return this.Impl.HasFaceSelection(mc != null ? (Autodesk.Max.IModContext) (mc as Autodesk.Max.IImplementable).Implementation : null);
+            return this.Impl.HasFaceSelection(mc != null ? (Autodesk.Max.IModContext) mc.Implementation : null);
         }
 
         public void SetSelFaceMtlID(Autodesk.Max.IModContext mc, ushort id, bool bResetUnsel)
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
         
         private void SetSelFaceMtlID_ImplISubMtlAPI(Autodesk.Max.IModContext mc, ushort id, bool bResetUnsel)
         {
-            this.Impl.SetSelFaceMtlID(mc != null ? (Autodesk.Max.IModContext) (mc as Autodesk.Max.IImplementable).Implementation : null, id, bResetUnsel);
+            this.Impl.SetSelFaceMtlID(mc != null ? (Autodesk.Max.IModContext) mc.Implementation : null, id, bResetUnsel);
         }
 
         public int GetSelFaceUniqueMtlID(Autodesk.Max.IModContext mc)
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
         
         private int GetSelFaceUniqueMtlID_ImplISubMtlAPI(Autodesk.Max.IModContext mc)
         {
-            return this.Impl.GetSelFaceUniqueMtlID(mc != null ? (Autodesk.Max.IModContext) (mc as Autodesk.Max.IImplementable).Implementation : null);
+            return this.Impl.GetSelFaceUniqueMtlID(mc != null ? (Autodesk.Max.IModContext) mc.Implementation : null);
         }
 
         public int GetSelFaceAnyMtlID(Autodesk.Max.IModContext mc)
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
         
         private int GetSelFaceAnyMtlID_ImplISubMtlAPI(Autodesk.Max.IModContext mc)
         {
-            return this.Impl.GetSelFaceAnyMtlID(mc != null ? (Autodesk.Max.IModContext) (mc as Autodesk.Max.IImplementable).Implementation : null);
+            return this.Impl.GetSelFaceAnyMtlID(mc != null ? (Autodesk.Max.IModContext) mc.Implementation : null);
         }
 
         public int GetMaxMtlID(Autodesk.Max.IModContext mc)
@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting
         
         private int GetMaxMtlID_ImplISubMtlAPI(Autodesk.Max.IModContext mc)
         {
-            return this.Impl.GetMaxMtlID(mc != null ? (Autodesk.Max.IModContext) (mc as Autodesk.Max.IImplementable).Implementation : null);
+            return this.Impl.GetMaxMtlID(mc != null ? (Autodesk.Max.IModContext) mc.Implementation : null);
         }
 
         /// <summary>

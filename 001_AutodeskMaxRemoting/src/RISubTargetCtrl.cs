@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         IntPtr  Autodesk.Max.INativeObject.NativePointer
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Implementation.Equals(((Autodesk.Max.IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
 
         // ImplISubTargetCtrl Code
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
         
         private void AssignTMController_ImplISubTargetCtrl(Autodesk.Max.IControl tm)
         {
-            this.Impl.AssignTMController(tm != null ? (Autodesk.Max.IControl) (tm as Autodesk.Max.IImplementable).Implementation : null);
+            this.Impl.AssignTMController(tm != null ? (Autodesk.Max.IControl) tm.Implementation : null);
         }
 
         public Autodesk.Max.IControl TMController

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         {
             // The node is unwrapped to its Implementation before it reaches the wrapped
             // controller; null clears nothing here and is passed through as null.
-            this.Impl.SetSurface(node != null ? (Autodesk.Max.IINode) (node as Autodesk.Max.IImplementable).Implementation : null);
+            this.Impl.SetSurface(node != null ? (Autodesk.Max.IINode) node.Implementation : null);
         }
         
         // PROPERTIES 

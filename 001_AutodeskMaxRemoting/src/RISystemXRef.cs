@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         IntPtr  Autodesk.Max.INativeObject.NativePointer
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Implementation.Equals(((Autodesk.Max.IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
 
         // ImplISystemXRef Code
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
         
         private void SystemUpdated_ImplISystemXRef(Autodesk.Max.IINode headNode)
         {
-            this.Impl.SystemUpdated(headNode != null ? (Autodesk.Max.IINode) (headNode as Autodesk.Max.IImplementable).Implementation : null);
+            this.Impl.SystemUpdated(headNode != null ? (Autodesk.Max.IINode) headNode.Implementation : null);
         }
 
         private delegate void SystemIsObjectXRefHandler();

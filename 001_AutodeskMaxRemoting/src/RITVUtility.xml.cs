@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
       // The argument must itself be a wrapper implementing IImplementable; its underlying object
       // is passed on so the native side never receives a wrapper. A non-null argument that is not
       // IImplementable makes the cast yield null and throws NullReferenceException.
-      Impl.TVUtilClosing(util != null ? (ITrackViewUtility)(util as IImplementable).Implementation : null);
+      Impl.TVUtilClosing(util != null ? (ITrackViewUtility)util.Implementation : null);
     }
 
     public IITreeView TVInterface

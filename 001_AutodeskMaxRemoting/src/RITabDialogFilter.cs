@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
 		
 		private Int32 AcceptTab_ImplITabDialogFilter( Autodesk.Max.IITabDialogPluginTab tab)
 		{
-			var managed_result = Impl.AcceptTab( tab != null ? ((Autodesk.Max.IITabDialogPluginTab)((IImplementable)tab).Implementation) : null);
+			var managed_result = Impl.AcceptTab( tab != null ? ((Autodesk.Max.IITabDialogPluginTab)tab.Implementation) : null);
 			return managed_result;
 		}
 
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 		
 		private Int32 LaunchDialog_ImplITabDialogFilter( Autodesk.Max.IClass_ID page)
 		{
-			var managed_result = Impl.LaunchDialog( page != null ? ((Autodesk.Max.IClass_ID)((IImplementable)page).Implementation) : null);
+			var managed_result = Impl.LaunchDialog( page != null ? ((Autodesk.Max.IClass_ID)page.Implementation) : null);
 			return managed_result;
 		}
 
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IBaseInterface GetInterface__ImplITabDialogFilter( Autodesk.Max.IInterface_ID id)
 		{
-			return Impl.GetInterface_( id != null ? ((Autodesk.Max.IInterface_ID)((IImplementable)id).Implementation) : null);
+			return Impl.GetInterface_( id != null ? ((Autodesk.Max.IInterface_ID)id.Implementation) : null);
 		}
 		
 		#endregion

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 		
 		private Autodesk.Max.IITabbedDialog CreateTabbedDialog_ImplITabDialogManager( IntPtr parent, IntPtr instance, String dlg, Autodesk.Max.IITabDialogProc mainProc, Boolean multiline, UInt32 helpID, Int32 tabID, Autodesk.Max.IClass_ID dialogID)
 		{
-			return Impl.CreateTabbedDialog( parent, instance, dlg, mainProc != null ? ((Autodesk.Max.IITabDialogProc)((IImplementable)mainProc).Implementation) : null, multiline, helpID, tabID, dialogID != null ? ((Autodesk.Max.IClass_ID)((IImplementable)dialogID).Implementation) : null);
+			return Impl.CreateTabbedDialog( parent, instance, dlg, mainProc != null ? ((Autodesk.Max.IITabDialogProc)mainProc.Implementation) : null, multiline, helpID, tabID, dialogID != null ? ((Autodesk.Max.IClass_ID)dialogID.Implementation) : null);
 
 		}
 
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
 		
 		private Boolean RegisterTab_ImplITabDialogManager( Autodesk.Max.IClass_ID dialogID, Autodesk.Max.IITabDialogPluginTab tab)
 		{
-			var managed_result = Impl.RegisterTab( dialogID != null ? ((Autodesk.Max.IClass_ID)((IImplementable)dialogID).Implementation) : null, tab != null ? ((Autodesk.Max.IITabDialogPluginTab)((IImplementable)tab).Implementation) : null);
+			var managed_result = Impl.RegisterTab( dialogID != null ? ((Autodesk.Max.IClass_ID)dialogID.Implementation) : null, tab != null ? ((Autodesk.Max.IITabDialogPluginTab)tab.Implementation) : null);
 			return managed_result;
 		}
 
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void UnRegisterTab_ImplITabDialogManager( Autodesk.Max.IClass_ID dialogID, Autodesk.Max.IITabDialogPluginTab tab)
 		{
-			Impl.UnRegisterTab( dialogID != null ? ((Autodesk.Max.IClass_ID)((IImplementable)dialogID).Implementation) : null, tab != null ? ((Autodesk.Max.IITabDialogPluginTab)((IImplementable)tab).Implementation) : null);
+			Impl.UnRegisterTab( dialogID != null ? ((Autodesk.Max.IClass_ID)dialogID.Implementation) : null, tab != null ? ((Autodesk.Max.IITabDialogPluginTab)tab.Implementation) : null);
 		}
 
 		/// <summary>
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void SetTabFilter_ImplITabDialogManager( Autodesk.Max.IClass_ID dialogID, Autodesk.Max.IITabDialogFilter filter)
 		{
-			Impl.SetTabFilter( dialogID != null ? ((Autodesk.Max.IClass_ID)((IImplementable)dialogID).Implementation) : null, filter != null ? ((Autodesk.Max.IITabDialogFilter)((IImplementable)filter).Implementation) : null);
+			Impl.SetTabFilter( dialogID != null ? ((Autodesk.Max.IClass_ID)dialogID.Implementation) : null, filter != null ? ((Autodesk.Max.IITabDialogFilter)filter.Implementation) : null);
 		}
 
 		public IITabDialogFilter GetTabFilter( Autodesk.Max.IClass_ID dialogID)
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
 		
 		private Autodesk.Max.IITabDialogFilter GetTabFilter_ImplITabDialogManager( Autodesk.Max.IClass_ID dialogID)
 		{
-			return Impl.GetTabFilter( dialogID != null ? ((Autodesk.Max.IClass_ID)((IImplementable)dialogID).Implementation) : null);
+			return Impl.GetTabFilter( dialogID != null ? ((Autodesk.Max.IClass_ID)dialogID.Implementation) : null);
 
 		}
 
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
 		
 		private Autodesk.Max.IITabbedDialog GetTabbedDialog_ImplITabDialogManager( Autodesk.Max.IClass_ID dialogID)
 		{
-			return Impl.GetTabbedDialog( dialogID != null ? ((Autodesk.Max.IClass_ID)((IImplementable)dialogID).Implementation) : null);
+			return Impl.GetTabbedDialog( dialogID != null ? ((Autodesk.Max.IClass_ID)dialogID.Implementation) : null);
 
 		}
 		

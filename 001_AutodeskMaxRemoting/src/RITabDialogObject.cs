@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A dialog argument must implement IImplementable, as RITabbedDialog does, or the cast
 			// throws.
-			Impl.Activate( dialog != null ? ((Autodesk.Max.IITabbedDialog)((IImplementable)dialog).Implementation) : null);
+			Impl.Activate( dialog != null ? ((Autodesk.Max.IITabbedDialog)dialog.Implementation) : null);
 
 		}
 
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void Deactivate_ImplITabDialogObject( Autodesk.Max.IITabbedDialog dialog)
 		{
-			Impl.Deactivate( dialog != null ? ((Autodesk.Max.IITabbedDialog)((IImplementable)dialog).Implementation) : null);
+			Impl.Deactivate( dialog != null ? ((Autodesk.Max.IITabbedDialog)dialog.Implementation) : null);
 
 		}
 
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
 		private void AddTabToDialog_ImplITabDialogObject( Autodesk.Max.IITabbedDialog dialog, Autodesk.Max.IITabDialogPluginTab tab)
 		{
 			// Both arguments are unwrapped independently, so either one may be null.
-			Impl.AddTabToDialog( dialog != null ? ((Autodesk.Max.IITabbedDialog)((IImplementable)dialog).Implementation) : null, tab != null ? ((Autodesk.Max.IITabDialogPluginTab)((IImplementable)tab).Implementation) : null);
+			Impl.AddTabToDialog( dialog != null ? ((Autodesk.Max.IITabbedDialog)dialog.Implementation) : null, tab != null ? ((Autodesk.Max.IITabDialogPluginTab)tab.Implementation) : null);
 		}
 
 		/// <summary>
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 		
 		private Int32 AcceptTab_ImplITabDialogObject( Autodesk.Max.IITabDialogPluginTab tab)
 		{
-			var managed_result = Impl.AcceptTab( tab != null ? ((Autodesk.Max.IITabDialogPluginTab)((IImplementable)tab).Implementation) : null);
+			var managed_result = Impl.AcceptTab( tab != null ? ((Autodesk.Max.IITabDialogPluginTab)tab.Implementation) : null);
 			return managed_result;
 		}
 		

@@ -18,13 +18,13 @@ namespace Autodesk.Max.Remoting
         public void AddTabToDialog(IITabbedDialog dialog)
         { if (InvokeRequired) { Invoke(new AddTabToDialogHandler(AddTabToDialog_ImplITabDialogPluginTab), new object[] { dialog }); return; } AddTabToDialog_ImplITabDialogPluginTab(dialog); }
         private void AddTabToDialog_ImplITabDialogPluginTab(IITabbedDialog dialog)
-        { Impl.AddTabToDialog(dialog != null ? (IITabbedDialog)(dialog as IImplementable).Implementation : null); }
+        { Impl.AddTabToDialog(dialog != null ? (IITabbedDialog)dialog.Implementation : null); }
     
         private delegate int AcceptDialogHandler(IITabDialogFilter filter);
         public int AcceptDialog(IITabDialogFilter filter)
         { if (InvokeRequired) return (int)Invoke(new AcceptDialogHandler(AcceptDialog_ImplITabDialogPluginTab), new object[] { filter }); return AcceptDialog_ImplITabDialogPluginTab(filter); }
         private int AcceptDialog_ImplITabDialogPluginTab(IITabDialogFilter filter)
-        { return Impl.AcceptDialog(filter != null ? (IITabDialogFilter)(filter as IImplementable).Implementation : null); }
+        { return Impl.AcceptDialog(filter != null ? (IITabDialogFilter)filter.Implementation : null); }
     
         private delegate IReferenceMaker ReferenceMakerHandler();
         public IReferenceMaker ReferenceMaker
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         public IBaseInterface GetInterface_(IInterface_ID id)
         { return (IBaseInterface)Autodesk.Max.Remoting.Utilities.UpCast((InvokeRequired) ? (IBaseInterface)Invoke(new GetInterface_Handler(GetInterface__ImplITabDialogPluginTab), new object[] { id }) : GetInterface__ImplITabDialogPluginTab(id), __Sync); }
         private IBaseInterface GetInterface__ImplITabDialogPluginTab(IInterface_ID id)
-        { return Impl.GetInterface_(id != null ? (IInterface_ID)(id as IImplementable).Implementation : null); }
+        { return Impl.GetInterface_(id != null ? (IInterface_ID)id.Implementation : null); }
     
     }
 }

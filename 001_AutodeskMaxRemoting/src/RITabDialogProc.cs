@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         private IITabbedDialog TabDialog_ImplITabDialogProc()
         { return Impl.TabDialog; }
         private void TabDialog_ImplITabDialogProc(IITabbedDialog dlg)
-        { Impl.TabDialog = dlg != null ? (IITabbedDialog)(dlg as IImplementable).Implementation : null; }
+        { Impl.TabDialog = dlg != null ? (IITabbedDialog)dlg.Implementation : null; }
     
         private delegate nint InitDialogHandler(nint focus);
         /// <summary>
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
         public IBaseInterface GetInterface_(IInterface_ID id)
         { return (IBaseInterface)Autodesk.Max.Remoting.Utilities.UpCast((InvokeRequired) ? (IBaseInterface)Invoke(new GetInterface_Handler(GetInterface__ImplITabDialogProc), new object[] { id }) : GetInterface__ImplITabDialogProc(id), __Sync); }
         private IBaseInterface GetInterface__ImplITabDialogProc(IInterface_ID id)
-        { return Impl.GetInterface_(id != null ? (IInterface_ID)(id as IImplementable).Implementation : null); }
+        { return Impl.GetInterface_(id != null ? (IInterface_ID)id.Implementation : null); }
     
     }
 }

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
         /// A null newProc is passed on as null; a non-null one must implement IImplementable.
         /// </summary>
         private IITabPageProc SetProc_ImplITabPage(IITabPageProc newProc)
-        { return Impl.SetProc(newProc != null ? (IITabPageProc)(newProc as IImplementable).Implementation : null); }
+        { return Impl.SetProc(newProc != null ? (IITabPageProc)newProc.Implementation : null); }
     
         private delegate IITabDialogPluginTab PluginHandler();
         /// <summary>

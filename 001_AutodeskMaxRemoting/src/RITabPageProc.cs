@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
         /// This unwraps one more level through the stored object's own Implementation, so the
         /// stored object must implement IImplementable.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         /// <summary>
         /// The hash follows Implementation, so two proxies over the same implementation hash the
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         /// Equality compares the underlying implementations, not the proxy references; other must
         /// implement IImplementable.
         /// </summary>
-        public bool Equals(IITabPageProc other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IITabPageProc other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
     
         private delegate IITabPage TabPageHandler();
         private delegate void TabPageHandlerSetter(IITabPage page);
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
         private IITabPage TabPage_ImplITabPageProc()
         { return Impl.TabPage; }
         private void TabPage_ImplITabPageProc(IITabPage page)
-        { Impl.TabPage = page != null ? (IITabPage)(page as IImplementable).Implementation : null; }
+        { Impl.TabPage = page != null ? (IITabPage)page.Implementation : null; }
     
         private delegate nint InitPageHandler(nint focus, nint lparam);
         public nint InitPage(nint focus, nint lparam)

@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 		/// Reaches the underlying object through the wrapped dialog, so nested proxies resolve to
 		/// the innermost implementation.
 		/// </summary>
-		public Object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public Object Implementation { get { return impl.Implementation; } }
 
 		#endregion
 
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null) return false;
 			// Compares underlying objects, so a proxy equals any other IImplementable wrapping the
 			// same dialog. A non-IImplementable IITabbedDialog makes the cast throw.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Every proxy argument must implement IImplementable or the cast throws. Null
 			// arguments are passed on as null.
-			return Impl.AddPage(text,instance,tmplt,proc != null ? ((Autodesk.Max.IITabPageProc)((IImplementable)proc).Implementation) : null,pageID != null ? ((Autodesk.Max.IClass_ID)((IImplementable)pageID).Implementation) : null,plugin != null ? ((Autodesk.Max.IITabDialogPluginTab)((IImplementable)plugin).Implementation) : null,helpID,order,image);
+			return Impl.AddPage(text,instance,tmplt,proc != null ? ((Autodesk.Max.IITabPageProc)proc.Implementation) : null,pageID != null ? ((Autodesk.Max.IClass_ID)pageID.Implementation) : null,plugin != null ? ((Autodesk.Max.IITabDialogPluginTab)plugin.Implementation) : null,helpID,order,image);
 		}
 
 		/// <summary>
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IITabPage AddRollout_ImplITabbedDialog(String text, Autodesk.Max.IITabPageProc proc, Autodesk.Max.IClass_ID pageID, Autodesk.Max.IITabDialogPluginTab plugin, Int32 controlID, Int32 width, Int32 bottomMargin, UInt32 helpID, Int32 order, Int32 image)
 		{
-			return Impl.AddRollout(text,proc != null ? ((Autodesk.Max.IITabPageProc)((IImplementable)proc).Implementation) : null,pageID != null ? ((Autodesk.Max.IClass_ID)((IImplementable)pageID).Implementation) : null,plugin != null ? ((Autodesk.Max.IITabDialogPluginTab)((IImplementable)plugin).Implementation) : null,controlID,width,bottomMargin,helpID,order,image);
+			return Impl.AddRollout(text,proc != null ? ((Autodesk.Max.IITabPageProc)proc.Implementation) : null,pageID != null ? ((Autodesk.Max.IClass_ID)pageID.Implementation) : null,plugin != null ? ((Autodesk.Max.IITabDialogPluginTab)plugin.Implementation) : null,controlID,width,bottomMargin,helpID,order,image);
 		}
 
 		public  void SyncRegisteredTabs()
@@ -232,7 +232,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The dialog receives the unwrapped proc, not this proxy. Later reads of Proc return a
 			// fresh wrapper instead of the object passed here.
-			return Impl.SetProc(newProc != null ? ((Autodesk.Max.IITabDialogProc)((IImplementable)newProc).Implementation) : null);
+			return Impl.SetProc(newProc != null ? ((Autodesk.Max.IITabDialogProc)newProc.Implementation) : null);
 		}
 
 		/// <summary>
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
 
 		private IntPtr DoModal_ImplITabbedDialog(Autodesk.Max.IClass_ID page)
 		{
-			return Impl.DoModal(page != null ? ((Autodesk.Max.IClass_ID)((IImplementable)page).Implementation) : null);
+			return Impl.DoModal(page != null ? ((Autodesk.Max.IClass_ID)page.Implementation) : null);
 		}
 
 		public  Boolean DoFloater(Autodesk.Max.IClass_ID page)
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting
 
 		private Boolean DoFloater_ImplITabbedDialog(Autodesk.Max.IClass_ID page)
 		{
-			return Impl.DoFloater(page != null ? ((Autodesk.Max.IClass_ID)((IImplementable)page).Implementation) : null);
+			return Impl.DoFloater(page != null ? ((Autodesk.Max.IClass_ID)page.Implementation) : null);
 		}
 
 		public  void Switch(Autodesk.Max.IClass_ID page)
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Switch_ImplITabbedDialog(Autodesk.Max.IClass_ID page)
 		{
-			Impl.Switch(page != null ? ((Autodesk.Max.IClass_ID)((IImplementable)page).Implementation) : null);
+			Impl.Switch(page != null ? ((Autodesk.Max.IClass_ID)page.Implementation) : null);
 		}
 
 		public  void Invalidate()
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IITabPage GetPage_ImplITabbedDialog(Autodesk.Max.IClass_ID id)
 		{
-			return Impl.GetPage(id != null ? ((Autodesk.Max.IClass_ID)((IImplementable)id).Implementation) : null);
+			return Impl.GetPage(id != null ? ((Autodesk.Max.IClass_ID)id.Implementation) : null);
 		}
 
 		public  IntPtr Hwnd

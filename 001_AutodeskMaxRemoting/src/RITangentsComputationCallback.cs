@@ -14,11 +14,11 @@ namespace Autodesk.Max.Remoting
         internal IITangentsComputationCallback Impl { get { return impl; } }
         public RITangentsComputationCallback(IITangentsComputationCallback impl, ISynchronizeInvoke sync):base(sync){this.impl = impl; }
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IITangentsComputationCallback); }
-        public bool Equals(IITangentsComputationCallback other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IITangentsComputationCallback other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
     
         private delegate int NumberOfFacesHandler();
         public int NumberOfFaces
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         public void GetVertex(IPoint3 vertex, int faceIndex, int vertexIndex)
         { if (InvokeRequired) { Invoke(new GetVertexHandler(GetVertex_ImplITangentsComputationCallback), new object[] { vertex, faceIndex, vertexIndex }); return; } GetVertex_ImplITangentsComputationCallback(vertex, faceIndex, vertexIndex); }
         private void GetVertex_ImplITangentsComputationCallback(IPoint3 vertex, int faceIndex, int vertexIndex)
-        { Impl.GetVertex(vertex != null ? (IPoint3)(vertex as IImplementable).Implementation : null, faceIndex, vertexIndex); }
+        { Impl.GetVertex(vertex != null ? (IPoint3)vertex.Implementation : null, faceIndex, vertexIndex); }
     
         private delegate void GetNormalHandler(IPoint3 normal, int faceIndex, int vertexIndex);
         /// <summary>
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         public void GetNormal(IPoint3 normal, int faceIndex, int vertexIndex)
         { if (InvokeRequired) { Invoke(new GetNormalHandler(GetNormal_ImplITangentsComputationCallback), new object[] { normal, faceIndex, vertexIndex }); return; } GetNormal_ImplITangentsComputationCallback(normal, faceIndex, vertexIndex); }
         private void GetNormal_ImplITangentsComputationCallback(IPoint3 normal, int faceIndex, int vertexIndex)
-        { Impl.GetNormal(normal != null ? (IPoint3)(normal as IImplementable).Implementation : null, faceIndex, vertexIndex); }
+        { Impl.GetNormal(normal != null ? (IPoint3)normal.Implementation : null, faceIndex, vertexIndex); }
     
         private delegate void GetTextureHandler(IPoint2 texture, int faceIndex, int vertexIndex);
         public void GetTexture(IPoint2 texture, int faceIndex, int vertexIndex)
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
         /// A null texture point is passed through as null, not replaced.
         /// </summary>
         private void GetTexture_ImplITangentsComputationCallback(IPoint2 texture, int faceIndex, int vertexIndex)
-        { Impl.GetTexture(texture != null ? (IPoint2)(texture as IImplementable).Implementation : null, faceIndex, vertexIndex); }
+        { Impl.GetTexture(texture != null ? (IPoint2)texture.Implementation : null, faceIndex, vertexIndex); }
     
         private delegate void SetTangentHandler(IPoint3 tangent, IPoint3 binormal, float handedness, int faceIndex, int vertexIndex);
         /// <summary>
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
         /// The handedness float and the two indices are passed through unchanged.
         /// </summary>
         private void SetTangent_ImplITangentsComputationCallback(IPoint3 tangent, IPoint3 binormal, float handedness, int faceIndex, int vertexIndex)
-        { Impl.SetTangent(tangent != null ? (IPoint3)(tangent as IImplementable).Implementation : null, binormal != null ? (IPoint3)(binormal as IImplementable).Implementation : null, handedness, faceIndex, vertexIndex); }
+        { Impl.SetTangent(tangent != null ? (IPoint3)tangent.Implementation : null, binormal != null ? (IPoint3)binormal.Implementation : null, handedness, faceIndex, vertexIndex); }
     
     }
 }

@@ -14,11 +14,11 @@ namespace Autodesk.Max.Remoting
         internal IITargetedIO Impl { get { return impl; } }
         public RITargetedIO(IITargetedIO impl, ISynchronizeInvoke sync):base(sync){this.impl = impl; }
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IITargetedIO); }
-        public bool Equals(IITargetedIO other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IITargetedIO other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
     
         private delegate void AddSaveTargetHandler(int targetIndex, IReferenceTarget rt);
         public void AddSaveTarget(int targetIndex, IReferenceTarget rt)
@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         /// back by the same index.
         /// </summary>
         private void AddSaveTarget_ImplITargetedIO(int targetIndex, IReferenceTarget rt)
-        { Impl.AddSaveTarget(targetIndex, rt != null ? (IReferenceTarget)(rt as IImplementable).Implementation : null); }
+        { Impl.AddSaveTarget(targetIndex, rt != null ? (IReferenceTarget)rt.Implementation : null); }
     
         private delegate IReferenceTarget GetSaveTargetHandler(int targetIndex);
         /// <summary>
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
         public void Store(int targetIndex, IReferenceTarget rt)
         { if (InvokeRequired) { Invoke(new StoreHandler(Store_ImplITargetedIO), new object[] { targetIndex, rt }); return; } Store_ImplITargetedIO(targetIndex, rt); }
         private void Store_ImplITargetedIO(int targetIndex, IReferenceTarget rt)
-        { Impl.Store(targetIndex, rt != null ? (IReferenceTarget)(rt as IImplementable).Implementation : null); }
+        { Impl.Store(targetIndex, rt != null ? (IReferenceTarget)rt.Implementation : null); }
     
         private delegate IReferenceTarget RetrieveHandler(int targetIndex);
         /// <summary>

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return ((IImplementable)impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
     {
       if (other == null)
         return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     private delegate int NPTestInterfaceHandler(Int32 t, bool UpdatePastCollide, Autodesk.Max.IParticleData part, Single dt, Autodesk.Max.IINode node, Int32 index);
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 
     private int NPTestInterface_ImplITestInterface(Int32 t, bool UpdatePastCollide, Autodesk.Max.IParticleData part, Single dt, Autodesk.Max.IINode node, Int32 index)
     {
-      return Impl.NPTestInterface(t, UpdatePastCollide, part != null? ((Autodesk.Max.IParticleData)((part as IImplementable).Implementation)) : null, dt, node != null? ((Autodesk.Max.IINode)((node as IImplementable).Implementation)) : null, index);
+      return Impl.NPTestInterface(t, UpdatePastCollide, part != null? ((Autodesk.Max.IParticleData)(part.Implementation)) : null, dt, node != null? ((Autodesk.Max.IINode)(node.Implementation)) : null, index);
     }
 
   }

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 
 
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         /// <summary>
         /// Hashes the innermost implementation, so two wrappers around the same object land in the
         /// same bucket, matching Equals below.
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 
             // Compares the unwrapped implementations, so a wrapper equals a different wrapper of
             // the same object; the other side must implement IImplementable or the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         IntPtr INativeObject.NativePointer

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
         {
             // A wrapped argument is unwrapped to its implementation before reaching the real
             // converter; null stays null.
-            return Impl.ConvertWithTime(t, from == null ? (IObject)null : (IObject)(from as IImplementable).Implementation);
+            return Impl.ConvertWithTime(t, from == null ? null : (IObject)from.Implementation);
         }
 
         delegate IObject ConvertWithTimeHandler(int t, IObject from);

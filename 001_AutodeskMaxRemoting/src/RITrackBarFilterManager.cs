@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
         {
             // The filter ID is unwrapped to its implementation; a non-null ID that is not
             // IImplementable would throw NullReferenceException here.
-            return Impl.RegisterFilter(callbackFilter, callbackAddition, name, filterID == null ? (IClass_ID)null : (IClass_ID)(filterID as IImplementable).Implementation, active, stopTraversal);
+            return Impl.RegisterFilter(callbackFilter, callbackAddition, name, filterID == null ? null : (IClass_ID)filterID.Implementation, active, stopTraversal);
         }
 
         public void UnRegisterFilter(int index)
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
         }
         private void UnRegisterFilter_ImplITrackBarFilterManager(IClass_ID filterID)
         {
-            Impl.UnRegisterFilter(filterID == null ? (IClass_ID)null : (IClass_ID)(filterID as IImplementable).Implementation);
+            Impl.UnRegisterFilter(filterID == null ? null : (IClass_ID)filterID.Implementation);
         }
 
         delegate int RegisterFilterHandler(GlobalDelegates.Delegate40 callbackFilter, GlobalDelegates.Delegate41 callbackAddition, string name, IClass_ID filterID, bool active, bool stopTraversal);
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
         {
             // The raw ID is fetched on the owning thread and wrapped afterwards; a null result is
             // returned as null, not wrapped.
-            IClass_ID ret = (!InvokeRequired ? (IClass_ID)GetFilterID_ImplITrackBarFilterManager(index) : (IClass_ID)Invoke(new GetFilterIDHandler(GetFilterID_ImplITrackBarFilterManager), new object[]{index}));
+            IClass_ID ret = (!InvokeRequired ? GetFilterID_ImplITrackBarFilterManager(index) : (IClass_ID)Invoke(new GetFilterIDHandler(GetFilterID_ImplITrackBarFilterManager), new object[]{index}));
             if(ret == null)
                 return null;
             // Each call creates a new RClass_ID wrapper, so repeated calls for one index return
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
         }
         private int RegisterFilter_ImplITrackBarFilterManager(IValue callbackFilter, IValue callbackAddition, string name, int id, bool active, bool stopTraversal)
         {
-            return Impl.RegisterFilter(callbackFilter == null ? (IValue)null : (IValue)(callbackFilter as IImplementable).Implementation, callbackAddition == null ? (IValue)null : (IValue)(callbackAddition as IImplementable).Implementation, name, id, active, stopTraversal);
+            return Impl.RegisterFilter(callbackFilter == null ? null : (IValue)callbackFilter.Implementation, callbackAddition == null ? null : (IValue)callbackAddition.Implementation, name, id, active, stopTraversal);
         }
 
         delegate int RegisterFilterHandler_(IValue callbackFilter, IValue callbackAddition, string name, int id, bool active, bool stopTraversal);

@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
             // Arguments that are proxies are unwrapped to their backing objects before they reach
             // Impl, and null passes through as null. An argument that does not implement
             // IImplementable throws a NullReferenceException, because the "as" cast yields null.
-            Impl.AddNode(((object)node != null)? (IITrackViewNode)((node as IImplementable)).Implementation : null, name, ((object)cid != null)? (IClass_ID)((cid as IImplementable)).Implementation : null, pos);
+            Impl.AddNode((node != null)? (IITrackViewNode)node.Implementation : null, name, (cid != null)? (IClass_ID)cid.Implementation : null, pos);
         }
         public void AddController(IControl c, string name, IClass_ID cid, int pos) {
             if (InvokeRequired) {
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate void AddControllerHandler(IControl c, string name, IClass_ID cid, int pos);
         void AddController_ImplITrackViewNode(IControl c, string name, IClass_ID cid, int pos) {
-            Impl.AddController(((object)c != null)? (IControl)((c as IImplementable)).Implementation : null, name, ((object)cid != null)? (IClass_ID)((cid as IImplementable)).Implementation : null, pos);
+            Impl.AddController((c != null)? (IControl)c.Implementation : null, name, (cid != null)? (IClass_ID)cid.Implementation : null, pos);
         }
         /// <summary>
         /// Invoke returns object, so the int result is boxed on the way back and unboxed by the
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate int FindItemHandler(IClass_ID cid);
         int FindItem_ImplITrackViewNode(IClass_ID cid) {
-            return Impl.FindItem(((object)cid != null)? (IClass_ID)((cid as IImplementable)).Implementation : null);
+            return Impl.FindItem((cid != null)? (IClass_ID)cid.Implementation : null);
         }
         public void RemoveItem(int i) {
             if (InvokeRequired) {
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate void RemoveItemHandler_(IClass_ID cid);
         void RemoveItem_ImplITrackViewNode(IClass_ID cid) {
-            Impl.RemoveItem(((object)cid != null)? (IClass_ID)((cid as IImplementable)).Implementation : null);
+            Impl.RemoveItem((cid != null)? (IClass_ID)cid.Implementation : null);
         }
         /// <summary>
         /// The result is passed through Utilities.UpCast with the same sync object, so the caller
@@ -136,18 +136,18 @@ namespace Autodesk.Max.Remoting {
 
         delegate IControl GetControllerHandler_(IClass_ID cid);
         IControl GetController_ImplITrackViewNode(IClass_ID cid) {
-            return Impl.GetController(((object)cid != null)? (IClass_ID)((cid as IImplementable)).Implementation : null);
+            return Impl.GetController((cid != null)? (IClass_ID)cid.Implementation : null);
         }
         /// <summary>
         /// A returned node is wrapped in a new RITrackViewNode on every call. Two calls for the
         /// same child therefore give different proxy instances over the same backing node.
         /// </summary>
         public IITrackViewNode GetNode(int i) {
-            IITrackViewNode ret = (IITrackViewNode)(InvokeRequired? (IITrackViewNode)Invoke((GetNodeHandler)GetNode_ImplITrackViewNode, 
+            IITrackViewNode ret = (InvokeRequired? (IITrackViewNode)Invoke((GetNodeHandler)GetNode_ImplITrackViewNode, 
                 i) : 
                 GetNode_ImplITrackViewNode(i));
             // A missing child stays null rather than becoming a proxy around null.
-            if ((object)ret == null)
+            if (ret == null)
                 return null;
             return new RITrackViewNode(ret, __Sync);
         }
@@ -157,17 +157,17 @@ namespace Autodesk.Max.Remoting {
             return Impl.GetNode(i);
         }
         public IITrackViewNode GetNode(IClass_ID cid) {
-            IITrackViewNode ret = (IITrackViewNode)(InvokeRequired? (IITrackViewNode)Invoke((GetNodeHandler_)GetNode_ImplITrackViewNode, 
+            IITrackViewNode ret = (InvokeRequired? (IITrackViewNode)Invoke((GetNodeHandler_)GetNode_ImplITrackViewNode, 
                 cid) : 
                 GetNode_ImplITrackViewNode(cid));
-            if ((object)ret == null)
+            if (ret == null)
                 return null;
             return new RITrackViewNode(ret, __Sync);
         }
 
         delegate IITrackViewNode GetNodeHandler_(IClass_ID cid);
         IITrackViewNode GetNode_ImplITrackViewNode(IClass_ID cid) {
-            return Impl.GetNode(((object)cid != null)? (IClass_ID)((cid as IImplementable)).Implementation : null);
+            return Impl.GetNode((cid != null)? (IClass_ID)cid.Implementation : null);
         }
 
         /// <summary>
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate void RegisterTVNodeNotifyHandler(ITVNodeNotify notify);
         void RegisterTVNodeNotify_ImplITrackViewNode(ITVNodeNotify notify) {
-            Impl.RegisterTVNodeNotify(((object)notify != null)? (ITVNodeNotify)((notify as IImplementable)).Implementation : null);
+            Impl.RegisterTVNodeNotify((notify != null)? (ITVNodeNotify)notify.Implementation : null);
         }
         public void UnRegisterTVNodeNotify(ITVNodeNotify notify) {
             if (InvokeRequired) {
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate void UnRegisterTVNodeNotifyHandler(ITVNodeNotify notify);
         void UnRegisterTVNodeNotify_ImplITrackViewNode(ITVNodeNotify notify) {
-            Impl.UnRegisterTVNodeNotify(((object)notify != null)? (ITVNodeNotify)((notify as IImplementable)).Implementation : null);
+            Impl.UnRegisterTVNodeNotify((notify != null)? (ITVNodeNotify)notify.Implementation : null);
         }
         public void HideChildren(bool chide) {
             if (InvokeRequired) {

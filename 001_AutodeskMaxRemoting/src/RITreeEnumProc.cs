@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
         IITreeEnumProc {
 
         private IITreeEnumProc impl;
-        internal IITreeEnumProc Impl { get { return (IITreeEnumProc)impl; } }
+        internal IITreeEnumProc Impl { get { return impl; } }
 
         public RITreeEnumProc(IITreeEnumProc impl, ISynchronizeInvoke sync)
                 : base(sync) {
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
         public object Implementation {
             // Throws InvalidCastException if the wrapped object does not implement IImplementable,
             // so this proxy never exposes itself as the implementation.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         nint INativeObject.NativePointer {
@@ -61,9 +61,9 @@ namespace Autodesk.Max.Remoting {
         } // Equals(object)
 
         public bool Equals(IITreeEnumProc other) {
-            if ((object)other == null)
+            if (other == null)
                 return false;
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         } // Equals(IITreeEnumProc)
 
         //===========================================================
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate int CallbackHandler(IINode node);
         int Callback_ImplITreeEnumProc(IINode node) {
-            return Impl.Callback(((object)node != null)? (IINode)((node as IImplementable)).Implementation : null);
+            return Impl.Callback((node != null)? (IINode)node.Implementation : null);
         } // Callback()
     } // RITreeEnumProc
 

@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate void SetTreeRootHandler(IReferenceTarget root, IReferenceTarget client, int subNum);
         void SetTreeRoot_ImplITreeView(IReferenceTarget root, IReferenceTarget client, int subNum) {
-            Impl.SetTreeRoot(((object)root != null)? (IReferenceTarget)((root as IImplementable)).Implementation : null, ((object)client != null)? (IReferenceTarget)((client as IImplementable)).Implementation : null, subNum);
+            Impl.SetTreeRoot((root != null)? (IReferenceTarget)root.Implementation : null, (client != null)? (IReferenceTarget)client.Implementation : null, subNum);
         }
         public void SetLabelOnly(bool only) {
             if (InvokeRequired) {
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate void SetSelFilterHandler(ITrackViewFilter f);
         void SetSelFilter_ImplITreeView(ITrackViewFilter f) {
-            Impl.SetSelFilter(((object)f != null)? (ITrackViewFilter)((f as IImplementable)).Implementation : null);
+            Impl.SetSelFilter((f != null)? (ITrackViewFilter)f.Implementation : null);
         }
         public void SetActive(bool active) {
             if (InvokeRequired) {
@@ -274,7 +274,7 @@ namespace Autodesk.Max.Remoting {
             // This cast assumes the wrapped tree view also implements IIObject. If it does not, an
             // InvalidCastException is thrown on the owning thread and comes back to the caller
             // through Invoke.
-            return ((IIObject)Impl).IObjectName;
+            return Impl.IObjectName;
         }
 
        /// <summary>
@@ -291,7 +291,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate void AcquireIObjectHandlerAutodesk_Max_IIObject();
         void AcquireIObject_ImplIObject() {
-            ((IIObject)Impl).AcquireIObject();
+            Impl.AcquireIObject();
         }
 
        void IIObject.ReleaseIObject() {
@@ -304,7 +304,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate void ReleaseIObjectHandlerAutodesk_Max_IIObject();
         void ReleaseIObject_ImplIObject() {
-            ((IIObject)Impl).ReleaseIObject();
+            Impl.ReleaseIObject();
         }
 
        void IIObject.DeleteIObject() {
@@ -317,7 +317,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate void DeleteIObjectHandlerAutodesk_Max_IIObject();
         void DeleteIObject_ImplIObject() {
-            ((IIObject)Impl).DeleteIObject();
+            Impl.DeleteIObject();
         }
 
         int IBaseInterfaceServer.NumInterfaces {
@@ -331,7 +331,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate int NumInterfacesHandlerAutodesk_Max_IBaseInterfaceServer();
         int NumInterfaces_ImplBaseInterfaceServer() {
-            return ((IBaseInterfaceServer)Impl).NumInterfaces;
+            return Impl.NumInterfaces;
         }
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Remoting {
 
         delegate IBaseInterface GetInterfaceAtHandlerAutodesk_Max_IBaseInterfaceServer(int i);
         IBaseInterface GetInterfaceAt_ImplBaseInterfaceServer(int i) {
-            return ((IBaseInterfaceServer)Impl).GetInterfaceAt(i);
+            return Impl.GetInterfaceAt(i);
         }
     } // Proxy
 

@@ -318,7 +318,7 @@ namespace Autodesk.Max.Remoting
 			// A non-null owner must implement IImplementable. Otherwise the `as` cast gives null
 			// and reading Implementation throws NullReferenceException. A null owner passes
 			// through as null.
-			Impl.ZoomOn(owner != null ? (IAnimatable)((owner as IImplementable).Implementation) : null,subnum);
+			Impl.ZoomOn(owner != null ? (IAnimatable)(owner.Implementation) : null,subnum);
 		}
 
 		private delegate void ZoomSelectedHandler();
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Same rule as ZoomOn. anim must be null or an IImplementable wrapper, and the index
 			// is looked up on the inner object.
-			return Impl.GetIndex(anim != null ? (IAnimatable)((anim as IImplementable).Implementation) : null);
+			return Impl.GetIndex(anim != null ? (IAnimatable)(anim.Implementation) : null);
 		}
 
 		private delegate void SelectTrackByIndexHandler(System.Int32  index, System.Boolean  clearSelection);
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Same unwrapping rule. A non-null anim that is not IImplementable throws instead of
 			// selecting anything.
-			Impl.SelectTrack(anim != null ? (IAnimatable)((anim as IImplementable).Implementation) : null,clearSelection);
+			Impl.SelectTrack(anim != null ? (IAnimatable)(anim.Implementation) : null,clearSelection);
 		}
 
 		private delegate System.Boolean  AssignControllerToSelectedHandler(IAnimatable ctrl);
@@ -416,7 +416,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// ctrl is unwrapped the same way, so it must be null or implement IImplementable. The
 			// Boolean comes straight back from the wrapped call.
-			return Impl.AssignControllerToSelected(ctrl != null ? (IAnimatable)((ctrl as IImplementable).Implementation) : null);
+			return Impl.AssignControllerToSelected(ctrl != null ? (IAnimatable)(ctrl.Implementation) : null);
 		}
 
 		public System.Int32  EditMode
@@ -584,7 +584,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A non-null parameter block must implement IImplementable, because only its inner
 			// implementation reaches the wrapped call.
-			return Impl.FpSetFilter(val != null ? (IFPParams)((val as IImplementable).Implementation) : null);
+			return Impl.FpSetFilter(val != null ? (IFPParams)(val.Implementation) : null);
 		}
 
 		private delegate System.Boolean  FpClearFilterHandler(IFPParams val);
@@ -603,7 +603,7 @@ namespace Autodesk.Max.Remoting
 		private System.Boolean  FpClearFilter_ImplITreeViewOps (IFPParams val)
 		{
 			// Same unwrapping rule as FpSetFilter.
-			return Impl.FpClearFilter(val != null ? (IFPParams)((val as IImplementable).Implementation) : null);
+			return Impl.FpClearFilter(val != null ? (IFPParams)(val.Implementation) : null);
 		}
 
 		private delegate System.Boolean  FpTestFilterHandler(IFPParams val);
@@ -622,7 +622,7 @@ namespace Autodesk.Max.Remoting
 		private System.Boolean  FpTestFilter_ImplITreeViewOps (IFPParams val)
 		{
 			// Same unwrapping rule as FpSetFilter. The test result comes back unchanged.
-			return Impl.FpTestFilter(val != null ? (IFPParams)((val as IImplementable).Implementation) : null);
+			return Impl.FpTestFilter(val != null ? (IFPParams)(val.Implementation) : null);
 		}
 
 		private delegate void FpSelectTrackByIndexHandler(System.Int32  index, System.Boolean  clearSelection);
@@ -1747,7 +1747,7 @@ namespace Autodesk.Max.Remoting
 				{
 					// The root track is upcast and tied to __Sync on both branches, the same as
 					// GetAnim.
-					return (IReferenceTarget)Utilities.UpCast ((IReferenceTarget)
+					return (IReferenceTarget)Utilities.UpCast (
 					RootTrack_ImplITreeViewOps(),__Sync);
 				}
 				else
@@ -1774,7 +1774,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The setter unwraps the root before assigning it. A non-null value must implement
 			// IImplementable or this throws. Null goes through as null.
-			Impl.RootTrack = root != null ? (IReferenceTarget)((root as IImplementable).Implementation) : null;
+			Impl.RootTrack = root != null ? (IReferenceTarget)(root.Implementation) : null;
 		}
 
 		private delegate void RestoreDefaultRootTrackHandler();

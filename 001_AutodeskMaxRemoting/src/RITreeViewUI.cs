@@ -724,7 +724,7 @@ namespace Autodesk.Max.Remoting {
 			// A proxy argument is unwrapped to its underlying object before reaching the native
 			// call, and null is forwarded as null. A non-null value that does not implement
 			// IImplementable makes the as-cast yield null and throws a NullReferenceException.
-			return Impl.FpDeleteToolbar(val != null ? (IFPValue)(val as IImplementable).Implementation : null);
+			return Impl.FpDeleteToolbar(val != null ? (IFPValue)val.Implementation : null);
 		}
 
 	}

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 		{
 		   // Unwraps one level; a proxy built around another proxy gives the innermost object that
 		   // proxy exposes.
-		   get { return ((IImplementable)impl).Implementation; }
+		   get { return impl.Implementation; }
 		}
 	
 		IntPtr INativeObject.NativePointer
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 		   if(other == null)
 			  return false;
    
-		   return Implementation.Equals(((IImplementable)other).Implementation);
+		   return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
         }
         private  IControl ReplacementClone_ImplIUnReplaceableControl()
         {
-            return (IControl)Impl.ReplacementClone;
+            return Impl.ReplacementClone;
         }
 	}
 }

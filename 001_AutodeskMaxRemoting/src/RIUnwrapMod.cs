@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting
                 {
                     // The cast is a no-op on this path. It is kept so both branches of the getter
                     // have the same shape.
-                    return (int)this.FnGetMapChannel_ImplIUnwrapMod();
+                    return this.FnGetMapChannel_ImplIUnwrapMod();
                 }
 
             }
@@ -213,7 +213,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)this.FnGetProjectionType_ImplIUnwrapMod();
+                    return this.FnGetProjectionType_ImplIUnwrapMod();
                 }
 
             }
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (bool)this.FnGetVC_ImplIUnwrapMod();
+                    return this.FnGetVC_ImplIUnwrapMod();
                 }
 
             }
@@ -508,7 +508,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)this.FnGetFalloffType_ImplIUnwrapMod();
+                    return this.FnGetFalloffType_ImplIUnwrapMod();
                 }
 
             }
@@ -551,7 +551,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)this.FnGetFalloffSpace_ImplIUnwrapMod();
+                    return this.FnGetFalloffSpace_ImplIUnwrapMod();
                 }
 
             }
@@ -713,7 +713,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (bool)this.FnIsMapDisplayed_ImplIUnwrapMod();
+                    return this.FnIsMapDisplayed_ImplIUnwrapMod();
                 }
 
             }
@@ -756,7 +756,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)this.FnGetUVSpace_ImplIUnwrapMod();
+                    return this.FnGetUVSpace_ImplIUnwrapMod();
                 }
 
             }
@@ -1027,7 +1027,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)this.FnGetCurrentMap_ImplIUnwrapMod();
+                    return this.FnGetCurrentMap_ImplIUnwrapMod();
                 }
 
             }
@@ -1070,7 +1070,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)this.FnNumberMaps_ImplIUnwrapMod();
+                    return this.FnNumberMaps_ImplIUnwrapMod();
                 }
 
             }
@@ -1129,7 +1129,7 @@ namespace Autodesk.Max.Remoting
             // Incoming wrapper arguments are unwrapped to the object inside before they reach the
             // modifier. A null argument stays null. An argument that is not IImplementable fails
             // with a NullReferenceException here, on the owning thread, rather than at the caller.
-            Impl.FnSetLineColor(color == null ? null : ((color as IImplementable).Implementation) as Autodesk.Max.IPoint3);
+            Impl.FnSetLineColor(color == null ? null : (color.Implementation) as Autodesk.Max.IPoint3);
         }
 
         public IPoint3 FnGetSelColor
@@ -1165,7 +1165,7 @@ namespace Autodesk.Max.Remoting
         
         private void FnSetSelColor_ImplIUnwrapMod(IPoint3 color)
         {
-            Impl.FnSetSelColor(color == null ? null : ((color as IImplementable).Implementation) as Autodesk.Max.IPoint3);
+            Impl.FnSetSelColor(color == null ? null : (color.Implementation) as Autodesk.Max.IPoint3);
         }
 
         public void FnSetRenderWidth(int dist)
@@ -1197,7 +1197,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)this.FnGetRenderWidth_ImplIUnwrapMod();
+                    return this.FnGetRenderWidth_ImplIUnwrapMod();
                 }
 
             }
@@ -1240,7 +1240,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)this.FnGetRenderHeight_ImplIUnwrapMod();
+                    return this.FnGetRenderHeight_ImplIUnwrapMod();
                 }
 
             }
@@ -1326,7 +1326,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (bool)this.FnGetUseBitmapRes_ImplIUnwrapMod();
+                    return this.FnGetUseBitmapRes_ImplIUnwrapMod();
                 }
 
             }
@@ -1350,7 +1350,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (bool)this.FnGetConstantUpdate_ImplIUnwrapMod();
+                    return this.FnGetConstantUpdate_ImplIUnwrapMod();
                 }
 
             }
@@ -1393,7 +1393,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (bool)this.FnGetShowSelectedVertices_ImplIUnwrapMod();
+                    return this.FnGetShowSelectedVertices_ImplIUnwrapMod();
                 }
 
             }
@@ -1436,7 +1436,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (bool)this.FnGetPixelCenterSnape_ImplIUnwrapMod();
+                    return this.FnGetPixelCenterSnape_ImplIUnwrapMod();
                 }
 
             }
@@ -1479,7 +1479,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)this.FnGetMatID_ImplIUnwrapMod();
+                    return this.FnGetMatID_ImplIUnwrapMod();
                 }
 
             }
@@ -1522,7 +1522,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)this.FnNumberMatIDs_ImplIUnwrapMod();
+                    return this.FnNumberMatIDs_ImplIUnwrapMod();
                 }
 
             }
@@ -1573,7 +1573,7 @@ namespace Autodesk.Max.Remoting
         {
             // Selection bit arrays are unwrapped like points. A bit array built outside this
             // remoting layer must still implement IImplementable, or this line throws.
-            Impl.FnSelectVerts(sel == null ? null : ((sel as IImplementable).Implementation) as Autodesk.Max.IBitArray);
+            Impl.FnSelectVerts(sel == null ? null : (sel.Implementation) as Autodesk.Max.IBitArray);
         }
 
         public bool FnIsVertexSelected(int index)
@@ -1606,7 +1606,7 @@ namespace Autodesk.Max.Remoting
         
         private void FnMoveSelectedVertices_ImplIUnwrapMod(IPoint3 offset)
         {
-            Impl.FnMoveSelectedVertices(offset == null ? null : ((offset as IImplementable).Implementation) as Autodesk.Max.IPoint3);
+            Impl.FnMoveSelectedVertices(offset == null ? null : (offset.Implementation) as Autodesk.Max.IPoint3);
         }
 
         public void FnRotateSelectedVertices(float angle)
@@ -1647,7 +1647,7 @@ namespace Autodesk.Max.Remoting
         
         private void FnRotateSelectedVertices_ImplIUnwrapMod(float angle, IPoint3 axis)
         {
-            Impl.FnRotateSelectedVertices(angle, axis == null ? null : ((axis as IImplementable).Implementation) as Autodesk.Max.IPoint3);
+            Impl.FnRotateSelectedVertices(angle, axis == null ? null : (axis.Implementation) as Autodesk.Max.IPoint3);
         }
 
         public void FnScaleSelectedVertices(float scale, int dir)
@@ -1685,7 +1685,7 @@ namespace Autodesk.Max.Remoting
         
         private void FnScaleSelectedVertices_ImplIUnwrapMod(float scale, int dir, IPoint3 axis)
         {
-            Impl.FnScaleSelectedVertices(scale, dir, axis == null ? null : ((axis as IImplementable).Implementation) as Autodesk.Max.IPoint3);
+            Impl.FnScaleSelectedVertices(scale, dir, axis == null ? null : (axis.Implementation) as Autodesk.Max.IPoint3);
         }
 
         public IPoint3 FnGetVertexPosition(int t, int index)
@@ -1713,7 +1713,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)this.FnNumberVertices_ImplIUnwrapMod();
+                    return this.FnNumberVertices_ImplIUnwrapMod();
                 }
 
             }
@@ -1817,7 +1817,7 @@ namespace Autodesk.Max.Remoting
         
         private void FnSelectPolygons_ImplIUnwrapMod(IBitArray sel)
         {
-            Impl.FnSelectPolygons(sel == null ? null : ((sel as IImplementable).Implementation) as Autodesk.Max.IBitArray);
+            Impl.FnSelectPolygons(sel == null ? null : (sel.Implementation) as Autodesk.Max.IBitArray);
         }
 
         public bool FnIsPolygonSelected(int index)
@@ -1842,7 +1842,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (int)this.FnNumberPolygons_ImplIUnwrapMod();
+                    return this.FnNumberPolygons_ImplIUnwrapMod();
                 }
 
             }
@@ -1923,7 +1923,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (bool)this.FnGetLockAspect_ImplIUnwrapMod();
+                    return this.FnGetLockAspect_ImplIUnwrapMod();
                 }
 
             }
@@ -2074,7 +2074,7 @@ namespace Autodesk.Max.Remoting
         
         private void FnSetVertexPosition_ImplIUnwrapMod(int t, int index, IPoint3 pos)
         {
-            Impl.FnSetVertexPosition(t, index, pos == null ? null : ((pos as IImplementable).Implementation) as Autodesk.Max.IPoint3);
+            Impl.FnSetVertexPosition(t, index, pos == null ? null : (pos.Implementation) as Autodesk.Max.IPoint3);
         }
 
         public void FnMarkAsDead(int index)
@@ -2198,7 +2198,7 @@ namespace Autodesk.Max.Remoting
         {
             // Only the point argument is unwrapped. The index and flag arguments are plain values
             // and are forwarded as they are.
-            Impl.FnAddPoint(pos == null ? null : ((pos as IImplementable).Implementation) as Autodesk.Max.IPoint3, fIndex, ithV, sel);
+            Impl.FnAddPoint(pos == null ? null : (pos.Implementation) as Autodesk.Max.IPoint3, fIndex, ithV, sel);
         }
 
         public void FnAddHandle(IPoint3 pos, int fIndex, int ithV, bool sel)
@@ -2217,7 +2217,7 @@ namespace Autodesk.Max.Remoting
         
         private void FnAddHandle_ImplIUnwrapMod(IPoint3 pos, int fIndex, int ithV, bool sel)
         {
-            Impl.FnAddHandle(pos == null ? null : ((pos as IImplementable).Implementation) as Autodesk.Max.IPoint3, fIndex, ithV, sel);
+            Impl.FnAddHandle(pos == null ? null : (pos.Implementation) as Autodesk.Max.IPoint3, fIndex, ithV, sel);
         }
 
         public void FnAddInterior(IPoint3 pos, int fIndex, int ithV, bool sel)
@@ -2236,7 +2236,7 @@ namespace Autodesk.Max.Remoting
         
         private void FnAddInterior_ImplIUnwrapMod(IPoint3 pos, int fIndex, int ithV, bool sel)
         {
-            Impl.FnAddInterior(pos == null ? null : ((pos as IImplementable).Implementation) as Autodesk.Max.IPoint3, fIndex, ithV, sel);
+            Impl.FnAddInterior(pos == null ? null : (pos.Implementation) as Autodesk.Max.IPoint3, fIndex, ithV, sel);
         }
 
         public void FnSetFaceVertexIndex(int fIndex, int ithV, int vIndex)
@@ -2350,7 +2350,7 @@ namespace Autodesk.Max.Remoting
         {
             // This explicit implementation reaches the mixin's GetDescByID by casting Impl. The
             // interface ID argument is unwrapped before the call.
-            return ((Autodesk.Max.IFPMixinInterface)Impl).GetDescByID(id == null ? null : ((id as IImplementable).Implementation) as Autodesk.Max.IInterface_ID);
+            return Impl.GetDescByID(id == null ? null : (id.Implementation) as Autodesk.Max.IInterface_ID);
         }
 
         //
@@ -2369,7 +2369,7 @@ namespace Autodesk.Max.Remoting
         {
             // Either wrapper argument may be null. Each one is unwrapped on its own, so one being
             // null does not affect the other.
-            return ((Autodesk.Max.IFPInterface)Impl)._DispatchFn(fid, t, result == null ? null : ((result as IImplementable).Implementation) as Autodesk.Max.IFPValue, p == null ? null : ((p as IImplementable).Implementation) as Autodesk.Max.IFPParams);
+            return Impl._DispatchFn(fid, t, result == null ? null : (result.Implementation) as Autodesk.Max.IFPValue, p == null ? null : (p.Implementation) as Autodesk.Max.IFPParams);
         }
 
         Autodesk.Max.IFPInterfaceDesc Autodesk.Max.IFPInterface.Desc
@@ -2387,7 +2387,7 @@ namespace Autodesk.Max.Remoting
         
         private Autodesk.Max.IFPInterfaceDesc Desc_ImplFPInterface()
         {
-            return ((Autodesk.Max.IFPInterface)Impl).Desc;
+            return Impl.Desc;
         }
 
         int Autodesk.Max.IFPInterface.Invoke(short fid, int t, IFPParams params_)
@@ -2402,7 +2402,7 @@ namespace Autodesk.Max.Remoting
         
         private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_)
         {
-            return ((Autodesk.Max.IFPInterface)Impl).Invoke(fid, t, params_ == null ? null : ((params_ as IImplementable).Implementation) as Autodesk.Max.IFPParams);
+            return Impl.Invoke(fid, t, params_ == null ? null : (params_.Implementation) as Autodesk.Max.IFPParams);
         }
 
         int Autodesk.Max.IFPInterface.Invoke(short fid, IFPParams params_)
@@ -2415,7 +2415,7 @@ namespace Autodesk.Max.Remoting
         
         private int Invoke_ImplFPInterface(short fid, IFPParams params_)
         {
-            return ((Autodesk.Max.IFPInterface)Impl).Invoke(fid, params_ == null ? null : ((params_ as IImplementable).Implementation) as Autodesk.Max.IFPParams);
+            return Impl.Invoke(fid, params_ == null ? null : (params_.Implementation) as Autodesk.Max.IFPParams);
         }
 
         int Autodesk.Max.IFPInterface.Invoke(short fid, int t, IFPValue result, IFPParams params_)
@@ -2427,7 +2427,7 @@ namespace Autodesk.Max.Remoting
         
         private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_)
         {
-            return ((Autodesk.Max.IFPInterface)Impl).Invoke(fid, t, result == null ? null : ((result as IImplementable).Implementation) as Autodesk.Max.IFPValue, params_ == null ? null : ((params_ as IImplementable).Implementation) as Autodesk.Max.IFPParams);
+            return Impl.Invoke(fid, t, result == null ? null : (result.Implementation) as Autodesk.Max.IFPValue, params_ == null ? null : (params_.Implementation) as Autodesk.Max.IFPParams);
         }
 
         int Autodesk.Max.IFPInterface.Invoke(short fid, IFPValue result, IFPParams params_)
@@ -2439,7 +2439,7 @@ namespace Autodesk.Max.Remoting
         
         private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_)
         {
-            return ((Autodesk.Max.IFPInterface)Impl).Invoke(fid, result == null ? null : ((result as IImplementable).Implementation) as Autodesk.Max.IFPValue, params_ == null ? null : ((params_ as IImplementable).Implementation) as Autodesk.Max.IFPParams);
+            return Impl.Invoke(fid, result == null ? null : (result.Implementation) as Autodesk.Max.IFPValue, params_ == null ? null : (params_.Implementation) as Autodesk.Max.IFPParams);
         }
 
         short Autodesk.Max.IFPInterface.FindFn(string name)
@@ -2453,7 +2453,7 @@ namespace Autodesk.Max.Remoting
         
         private short FindFn_ImplFPInterface(string name)
         {
-            return ((Autodesk.Max.IFPInterface)Impl).FindFn(name);
+            return Impl.FindFn(name);
         }
 
         bool Autodesk.Max.IFPInterface.IsEnabled(short actionID)
@@ -2465,7 +2465,7 @@ namespace Autodesk.Max.Remoting
         
         private bool IsEnabled_ImplFPInterface(short actionID)
         {
-            return ((Autodesk.Max.IFPInterface)Impl).IsEnabled(actionID);
+            return Impl.IsEnabled(actionID);
         }
 
         bool Autodesk.Max.IFPInterface.IsChecked(short actionID)
@@ -2477,7 +2477,7 @@ namespace Autodesk.Max.Remoting
         
         private bool IsChecked_ImplFPInterface(short actionID)
         {
-            return ((Autodesk.Max.IFPInterface)Impl).IsChecked(actionID);
+            return Impl.IsChecked(actionID);
         }
 
         bool Autodesk.Max.IFPInterface.IsVisible(short actionID)
@@ -2489,7 +2489,7 @@ namespace Autodesk.Max.Remoting
         
         private bool IsVisible_ImplFPInterface(short actionID)
         {
-            return ((Autodesk.Max.IFPInterface)Impl).IsVisible(actionID);
+            return Impl.IsVisible(actionID);
         }
 
         short Autodesk.Max.IFPInterface.GetIsEnabled(short actionID)
@@ -2504,7 +2504,7 @@ namespace Autodesk.Max.Remoting
         
         private short GetIsEnabled_ImplFPInterface(short actionID)
         {
-            return ((Autodesk.Max.IFPInterface)Impl).GetIsEnabled(actionID);
+            return Impl.GetIsEnabled(actionID);
         }
 
         short Autodesk.Max.IFPInterface.GetIsChecked(short actionID)
@@ -2516,7 +2516,7 @@ namespace Autodesk.Max.Remoting
         
         private short GetIsChecked_ImplFPInterface(short actionID)
         {
-            return ((Autodesk.Max.IFPInterface)Impl).GetIsChecked(actionID);
+            return Impl.GetIsChecked(actionID);
         }
 
         short Autodesk.Max.IFPInterface.GetIsVisible(short actionID)
@@ -2528,7 +2528,7 @@ namespace Autodesk.Max.Remoting
         
         private short GetIsVisible_ImplFPInterface(short actionID)
         {
-            return ((Autodesk.Max.IFPInterface)Impl).GetIsVisible(actionID);
+            return Impl.GetIsVisible(actionID);
         }
 
         IActionTable Autodesk.Max.IFPInterface.ActionTable
@@ -2547,7 +2547,7 @@ namespace Autodesk.Max.Remoting
         
         private Autodesk.Max.IActionTable ActionTable_ImplFPInterface()
         {
-            return ((Autodesk.Max.IFPInterface)Impl).ActionTable;
+            return Impl.ActionTable;
         }
 
         void Autodesk.Max.IFPInterface.EnableActions(bool onOff)
@@ -2567,7 +2567,7 @@ namespace Autodesk.Max.Remoting
         
         private void EnableActions_ImplFPInterface(bool onOff)
         {
-            ((Autodesk.Max.IFPInterface)Impl).EnableActions(onOff);
+            Impl.EnableActions(onOff);
         }
 
         //
@@ -2588,7 +2588,7 @@ namespace Autodesk.Max.Remoting
         
         private Autodesk.Max.IInterface_ID Id_ImplBaseInterface()
         {
-            return ((Autodesk.Max.IBaseInterface)Impl).Id;
+            return Impl.Id;
         }
 
         Autodesk.Max.BaseInterface.LifetimeType Autodesk.Max.IBaseInterface.LifetimeControl
@@ -2603,7 +2603,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    return (Autodesk.Max.BaseInterface.LifetimeType)this.LifetimeControl_ImplBaseInterface();
+                    return this.LifetimeControl_ImplBaseInterface();
                 }
 
             }
@@ -2614,7 +2614,7 @@ namespace Autodesk.Max.Remoting
         
         private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface()
         {
-            return ((Autodesk.Max.IBaseInterface)Impl).LifetimeControl;
+            return Impl.LifetimeControl;
         }
 
         bool Autodesk.Max.IBaseInterface.RegisterNotifyCallback(IInterfaceNotifyCallback incb)
@@ -2628,7 +2628,7 @@ namespace Autodesk.Max.Remoting
         {
             // The callback wrapper is unwrapped before it is registered, so the modifier holds the
             // object inside rather than the wrapper.
-            return ((Autodesk.Max.IBaseInterface)Impl).RegisterNotifyCallback(incb == null ? null : ((incb as IImplementable).Implementation) as Autodesk.Max.IInterfaceNotifyCallback);
+            return Impl.RegisterNotifyCallback(incb == null ? null : (incb.Implementation) as Autodesk.Max.IInterfaceNotifyCallback);
         }
 
         void Autodesk.Max.IBaseInterface.UnRegisterNotifyCallback(IInterfaceNotifyCallback incb)
@@ -2647,7 +2647,7 @@ namespace Autodesk.Max.Remoting
         
         private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb)
         {
-            ((Autodesk.Max.IBaseInterface)Impl).UnRegisterNotifyCallback(incb == null ? null : ((incb as IImplementable).Implementation) as Autodesk.Max.IInterfaceNotifyCallback);
+            Impl.UnRegisterNotifyCallback(incb == null ? null : (incb.Implementation) as Autodesk.Max.IInterfaceNotifyCallback);
         }
 
         IBaseInterface Autodesk.Max.IBaseInterface.AcquireInterface
@@ -2665,7 +2665,7 @@ namespace Autodesk.Max.Remoting
         
         private Autodesk.Max.IBaseInterface AcquireInterface_ImplBaseInterface()
         {
-            return ((Autodesk.Max.IBaseInterface)Impl).AcquireInterface;
+            return Impl.AcquireInterface;
         }
 
         void Autodesk.Max.IBaseInterface.ReleaseInterface()
@@ -2686,7 +2686,7 @@ namespace Autodesk.Max.Remoting
         
         private void ReleaseInterface_ImplBaseInterface()
         {
-            ((Autodesk.Max.IBaseInterface)Impl).ReleaseInterface();
+            Impl.ReleaseInterface();
         }
 
         void Autodesk.Max.IBaseInterface.DeleteInterface()
@@ -2707,7 +2707,7 @@ namespace Autodesk.Max.Remoting
         
         private void DeleteInterface_ImplBaseInterface()
         {
-            ((Autodesk.Max.IBaseInterface)Impl).DeleteInterface();
+            Impl.DeleteInterface();
         }
 
         IBaseInterface Autodesk.Max.IBaseInterface.CloneInterface(IntPtr remapDir)
@@ -2721,7 +2721,7 @@ namespace Autodesk.Max.Remoting
         
         private Autodesk.Max.IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir)
         {
-            return ((Autodesk.Max.IBaseInterface)Impl).CloneInterface(remapDir);
+            return Impl.CloneInterface(remapDir);
         }
 
     }

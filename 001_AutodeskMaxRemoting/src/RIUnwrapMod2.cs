@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private void FnSelectPolygonsUpdate_ImplIUnwrapMod2(IBitArray sel, bool update) {
       Impl.FnSelectPolygonsUpdate
-          (sel != null ? (IBitArray)(sel as IImplementable).Implementation : null, update);
+          (sel != null ? (IBitArray)sel.Implementation : null, update);
     }
     
     /// <summary>
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private void FnSelectFacesByNormal_ImplIUnwrapMod2(IPoint3 Normal, float angleThreshold, bool update) {
       Impl.FnSelectFacesByNormal
-          (Normal != null ? (IPoint3)(Normal as IImplementable).Implementation : null, angleThreshold, update);
+          (Normal != null ? (IPoint3)Normal.Implementation : null, angleThreshold, update);
     }
     
     /// <summary>
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private void FnFlattenMap_ImplIUnwrapMod2(float angleThreshold, ITab<IPoint3> normaList, float spacing, bool normalize, int layoutType, bool rotateClusters, bool alignWidth) {
       Impl.FnFlattenMap
-          (angleThreshold, normaList != null ? (ITab<IPoint3>)(normaList as IImplementable).Implementation : null, spacing, normalize, layoutType, rotateClusters, alignWidth);
+          (angleThreshold, normaList != null ? (ITab<IPoint3>)normaList.Implementation : null, spacing, normalize, layoutType, rotateClusters, alignWidth);
     }
     
     /// <summary>
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnNormalMap_ImplIUnwrapMod2(ITab<IPoint3> normaList, float spacing, bool normalize, int layoutType, bool rotateClusters, bool alignWidth) {
       Impl.FnNormalMap
-          (normaList != null ? (ITab<IPoint3>)(normaList as IImplementable).Implementation : null, spacing, normalize, layoutType, rotateClusters, alignWidth);
+          (normaList != null ? (ITab<IPoint3>)normaList.Implementation : null, spacing, normalize, layoutType, rotateClusters, alignWidth);
     }
     
     /// <summary>
@@ -1208,7 +1208,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnSelectFaces_ImplIUnwrapMod2(IBitArray sel) {
       Impl.FnSelectFaces
-          (sel != null ? (IBitArray)(sel as IImplementable).Implementation : null);
+          (sel != null ? (IBitArray)sel.Implementation : null);
     }
     
     public bool FnIsFaceSelected(int index) {
@@ -1265,7 +1265,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnMoveSelected_ImplIUnwrapMod2(IPoint3 offset) {
       Impl.FnMoveSelected
-          (offset != null ? (IPoint3)(offset as IImplementable).Implementation : null);
+          (offset != null ? (IPoint3)offset.Implementation : null);
     }
     
     /// <summary>
@@ -1304,7 +1304,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private void FnRotateSelected_ImplIUnwrapMod2(float angle, IPoint3 axis) {
       Impl.FnRotateSelected
-          (angle, axis != null ? (IPoint3)(axis as IImplementable).Implementation : null);
+          (angle, axis != null ? (IPoint3)axis.Implementation : null);
     }
     
     /// <summary>
@@ -1339,7 +1339,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnScaleSelected_ImplIUnwrapMod2(float scale, int dir, IPoint3 axis) {
       Impl.FnScaleSelected
-          (scale, dir, axis != null ? (IPoint3)(axis as IImplementable).Implementation : null);
+          (scale, dir, axis != null ? (IPoint3)axis.Implementation : null);
     }
     
     /// <summary>
@@ -1376,7 +1376,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnSelectEdges_ImplIUnwrapMod2(IBitArray sel) {
       Impl.FnSelectEdges
-          (sel != null ? (IBitArray)(sel as IImplementable).Implementation : null);
+          (sel != null ? (IBitArray)sel.Implementation : null);
     }
     
     public bool FnIsEdgeSelected(int index) {
@@ -1457,7 +1457,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnSetOpenEdgeColor_ImplIUnwrapMod2(IPoint3 color) {
       Impl.FnSetOpenEdgeColor
-          (color != null ? (IPoint3)(color as IImplementable).Implementation : null);
+          (color != null ? (IPoint3)color.Implementation : null);
     }
     
     public bool FnGetUVEdgeMode {
@@ -1682,7 +1682,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnSetHandleColor_ImplIUnwrapMod2(IPoint3 color) {
       Impl.FnSetHandleColor
-          (color != null ? (IPoint3)(color as IImplementable).Implementation : null);
+          (color != null ? (IPoint3)color.Implementation : null);
     }
     
     public bool FnGetFreeFormMode {
@@ -1742,7 +1742,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnSetFreeFormColor_ImplIUnwrapMod2(IPoint3 color) {
       Impl.FnSetFreeFormColor
-          (color != null ? (IPoint3)(color as IImplementable).Implementation : null);
+          (color != null ? (IPoint3)color.Implementation : null);
     }
     
     public void FnScaleSelectedXY(float scaleX, float scaleY, IPoint3 axis) {
@@ -1756,7 +1756,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnScaleSelectedXY_ImplIUnwrapMod2(float scaleX, float scaleY, IPoint3 axis) {
       Impl.FnScaleSelectedXY
-          (scaleX, scaleY, axis != null ? (IPoint3)(axis as IImplementable).Implementation : null);
+          (scaleX, scaleY, axis != null ? (IPoint3)axis.Implementation : null);
     }
     
     public void FnSnapPivot(int pos) {
@@ -1805,7 +1805,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnSetPivotOffset_ImplIUnwrapMod2(IPoint3 color) {
       Impl.FnSetPivotOffset
-          (color != null ? (IPoint3)(color as IImplementable).Implementation : null);
+          (color != null ? (IPoint3)color.Implementation : null);
     }
     
     /// <summary>
@@ -1843,7 +1843,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnSketch_ImplIUnwrapMod2(ITab<int> indexList, ITab<IPoint3> positionList) {
       Impl.FnSketch
-          (indexList != null ? (ITab<int>)(indexList as IImplementable).Implementation : null, positionList != null ? (ITab<IPoint3>)(positionList as IImplementable).Implementation : null);
+          (indexList != null ? (ITab<int>)indexList.Implementation : null, positionList != null ? (ITab<IPoint3>)positionList.Implementation : null);
     }
     
     public void FnSketchNoParams() {
@@ -2054,7 +2054,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnSetSharedColor_ImplIUnwrapMod2(IPoint3 color) {
       Impl.FnSetSharedColor
-          (color != null ? (IPoint3)(color as IImplementable).Implementation : null);
+          (color != null ? (IPoint3)color.Implementation : null);
     }
     
     public IPoint3 FnGetSharedColor {
@@ -2186,7 +2186,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnSetBackgroundColor_ImplIUnwrapMod2(IPoint3 color) {
       Impl.FnSetBackgroundColor
-          (color != null ? (IPoint3)(color as IImplementable).Implementation : null);
+          (color != null ? (IPoint3)color.Implementation : null);
     }
     
     public void FnUpdateMenuBar() {
@@ -2489,7 +2489,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnSetGridColor_ImplIUnwrapMod2(IPoint3 color) {
       Impl.FnSetGridColor
-          (color != null ? (IPoint3)(color as IImplementable).Implementation : null);
+          (color != null ? (IPoint3)color.Implementation : null);
     }
     
     public float FnGetSnapStrength {
@@ -2797,7 +2797,7 @@ namespace Autodesk.Max.Remoting
     
     private void FnSetVertexPosition2_ImplIUnwrapMod2(int t, int index, IPoint3 pos, bool hold, bool update) {
       Impl.FnSetVertexPosition2
-          (t, index, pos != null ? (IPoint3)(pos as IImplementable).Implementation : null, hold, update);
+          (t, index, pos != null ? (IPoint3)pos.Implementation : null, hold, update);
     }
     
     /// <summary>

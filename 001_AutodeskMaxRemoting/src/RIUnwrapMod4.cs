@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting
 		private void  FnAddMap_ImplIUnwrapMod4(ITexmap map)
 		{
 		 // A null map stays null; any other map must implement IImplementable or the cast throws.
-		 Impl.FnAddMap(map != null ? (ITexmap)((IImplementable)map).Implementation : null);
+		 Impl.FnAddMap(map != null ? (ITexmap)map.Implementation : null);
 		}
 
 
@@ -270,7 +270,7 @@ namespace Autodesk.Max.Remoting
 		private void  FnGetArea_ImplIUnwrapMod4(IBitArray faceSelection, ref float x, ref float y, ref float width, ref float height, ref float uvArea, ref float geomArea)
 		{
 		 // The face selection is unwrapped the same way; null is passed through unchanged.
-		 Impl.FnGetArea(faceSelection != null ? (IBitArray)((IImplementable)faceSelection).Implementation : null,ref x,ref y,ref width,ref height,ref uvArea,ref geomArea);
+		 Impl.FnGetArea(faceSelection != null ? (IBitArray)faceSelection.Implementation : null,ref x,ref y,ref width,ref height,ref uvArea,ref geomArea);
 		}
 
 

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-		   get { return ((IImplementable)impl).Implementation; }
+		   get { return impl.Implementation; }
 		}
 	
 		IntPtr INativeObject.NativePointer
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 		   if(other == null)
 			  return false;
    
-		   return Implementation.Equals(((IImplementable)other).Implementation);
+		   return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 		{
 		 // The class descriptor is unwrapped to its implementation; null is passed through as
 		 // null.
-		 return Impl.OpenUtility(param0 !=null ? (IClassDesc)((IImplementable)param0).Implementation : null);
+		 return Impl.OpenUtility(param0 !=null ? (IClassDesc)param0.Implementation : null);
 		}
 
 

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 		
 		public object Implementation
 		{
-		   get { return ((IImplementable)impl).Implementation; }
+		   get { return impl.Implementation; }
 		}
 		
 		IntPtr INativeObject.NativePointer
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
 		   if(other == null)
 			  return false;
 
-		   return Implementation.Equals(((IImplementable)other).Implementation);
+		   return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 		{
 		 // Node and viewport are unwrapped separately; either may be null, and a non-null one must
 		 // implement IImplementable.
-		 return impl.NodeValid(node !=null ? (IINode)((IImplementable)node).Implementation : null, vpt !=null ? (IViewExp)((IImplementable)vpt).Implementation : null);
+		 return impl.NodeValid(node !=null ? (IINode)node.Implementation : null, vpt !=null ? (IViewExp)vpt.Implementation : null);
 		}
 		
 		
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
 
 		private void NodeSort_ImplIValidateNodeCallback(ITab<IINode> nodeList)
 		{
-		 impl.NodeSort(nodeList !=null ? (ITab<IINode>)((IImplementable)nodeList).Implementation : null);
+		 impl.NodeSort(nodeList !=null ? (ITab<IINode>)nodeList.Implementation : null);
 		}
 		#endregion
 	}

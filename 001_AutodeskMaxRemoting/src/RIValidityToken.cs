@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
 		public virtual void Dispose() {
 		}
 		
-		public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		
 		IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
 		
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
 		public bool Equals(IIValidityToken other) {
 			if (Object.ReferenceEquals (other, null))
 				return false;
-			return Implementation.Equals (((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals (other.Implementation);
 		}
 		
 		/// <summary>

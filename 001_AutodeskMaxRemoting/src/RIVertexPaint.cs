@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
 		private int  SetColors_ImplIVertexPaint(IINode node, ITab<IColor> vertColors)
 		{
 		 // Node and color list are each unwrapped; null passes through as null.
-		 return Impl.SetColors(node !=null ? (IINode)((IImplementable)node).Implementation : null, vertColors !=null ? (ITab<IColor>)((IImplementable)vertColors).Implementation : null);
+		 return Impl.SetColors(node !=null ? (IINode)node.Implementation : null, vertColors !=null ? (ITab<IColor>)vertColors.Implementation : null);
 		}
 
 		public int SetColors(IINode node, ITab<Autodesk.Max.IVertexPaint.IFaceColor> faceColors)
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 
 		private int  SetColors_ImplIVertexPaint(IINode node, ITab<Autodesk.Max.IVertexPaint.IFaceColor> faceColors)
 		{
-		 return Impl.SetColors(node !=null ? (IINode)((IImplementable)node).Implementation : null, faceColors !=null ? (ITab<Autodesk.Max.IVertexPaint.IFaceColor>)((IImplementable)faceColors).Implementation : null);
+		 return Impl.SetColors(node !=null ? (IINode)node.Implementation : null, faceColors !=null ? (ITab<Autodesk.Max.IVertexPaint.IFaceColor>)faceColors.Implementation : null);
 		}
 
 
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private void  GetOptions_ImplIVertexPaint(Autodesk.Max.IAssignVertexColors.IOptions options)
 		{
-		 Impl.GetOptions(options != null ? (Autodesk.Max.IAssignVertexColors.IOptions)((IImplementable)options).Implementation : null);
+		 Impl.GetOptions(options != null ? (Autodesk.Max.IAssignVertexColors.IOptions)options.Implementation : null);
 		}
 
 
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
 
 		private void  SetOptions_ImplIVertexPaint(Autodesk.Max.IAssignVertexColors.IOptions options)
 		{
-		 Impl.SetOptions(options != null ? (Autodesk.Max.IAssignVertexColors.IOptions)((IImplementable)options).Implementation : null);
+		 Impl.SetOptions(options != null ? (Autodesk.Max.IAssignVertexColors.IOptions)options.Implementation : null);
 		}
 
 		#endregion

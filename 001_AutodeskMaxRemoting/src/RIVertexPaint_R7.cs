@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 
 		private void  GetOptions2_ImplIVertexPaint_R7(Autodesk.Max.IAssignVertexColors_R7.IOptions2 options)
 		{
-		 Impl.GetOptions2(options != null ? (Autodesk.Max.IAssignVertexColors_R7.IOptions2)((IImplementable)options).Implementation : null);
+		 Impl.GetOptions2(options != null ? (Autodesk.Max.IAssignVertexColors_R7.IOptions2)options.Implementation : null);
 		}
 
 
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 
 		private void  SetOptions2_ImplIVertexPaint_R7(Autodesk.Max.IAssignVertexColors_R7.IOptions2 options)
 		{
-		 Impl.SetOptions2(options != null ? (Autodesk.Max.IAssignVertexColors_R7.IOptions2)((IImplementable)options).Implementation : null);
+		 Impl.SetOptions2(options != null ? (Autodesk.Max.IAssignVertexColors_R7.IOptions2)options.Implementation : null);
 		}
 
 		#endregion

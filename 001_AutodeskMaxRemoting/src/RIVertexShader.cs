@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-		   get { return ((IImplementable)impl).Implementation; }
+		   get { return impl.Implementation; }
 		}
 	
 		IntPtr INativeObject.NativePointer
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
 		   if(other == null)
 			  return false;
    
-		   return Implementation.Equals(((IImplementable)other).Implementation);
+		   return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
 
         private  int Initialize_ImplIVertexShader(IMesh mesh, IINode node)
         {
-         return Impl.Initialize(mesh !=null ? (IMesh)((IImplementable)mesh).Implementation : null, node !=null ? (IINode)((IImplementable)node).Implementation : null);
+         return Impl.Initialize(mesh !=null ? (IMesh)mesh.Implementation : null, node !=null ? (IINode)node.Implementation : null);
         }
 
         public int Initialize(IMNMesh mnmesh, IINode node)
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
         private  int Initialize_ImplIVertexShader(IMNMesh mnmesh, IINode node)
         {
          // Mesh and node are unwrapped separately; null is passed through as null for either.
-         return Impl.Initialize(mnmesh !=null ? (IMNMesh)((IImplementable)mnmesh).Implementation : null, node !=null ? (IINode)((IImplementable)node).Implementation : null);
+         return Impl.Initialize(mnmesh !=null ? (IMNMesh)mnmesh.Implementation : null, node !=null ? (IINode)node.Implementation : null);
         }
 	}
 }

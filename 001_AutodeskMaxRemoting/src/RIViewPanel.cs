@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
     }
 
     public RIViewPanel(IIViewPanel impl, System.ComponentModel.ISynchronizeInvoke sync)
-      : base((IBaseInterface) impl, sync)
+      : base(impl, sync)
     {
     }
 
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
           return this.NumberOfViewports_ImplIViewPanel();
         // The count is unsigned, so the boxed result must be unboxed as uint; casting it to int
         // would throw.
-        return (uint) this.Invoke((Delegate) new RIViewPanel.NumberOfViewportsHandler(this.NumberOfViewports_ImplIViewPanel), Array.Empty<object>());
+        return (uint) this.Invoke(new RIViewPanel.NumberOfViewportsHandler(this.NumberOfViewports_ImplIViewPanel), Array.Empty<object>());
       }
     }
 
@@ -47,14 +47,14 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.Layout_ImplIViewPanel();
-        return (int) this.Invoke((Delegate) new RIViewPanel.LayoutHandler(this.Layout_ImplIViewPanel), Array.Empty<object>());
+        return (int) this.Invoke(new RIViewPanel.LayoutHandler(this.Layout_ImplIViewPanel), Array.Empty<object>());
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIViewPanel.LayoutHandlerSetter(this.Layout_ImplIViewPanel), new object[1]
+          this.Invoke(new RIViewPanel.LayoutHandlerSetter(this.Layout_ImplIViewPanel), new object[1]
           {
-            (object) value
+            value
           });
         else
           this.Layout_ImplIViewPanel(value);
@@ -78,10 +78,10 @@ namespace Autodesk.Max.Remoting
     public void SetLayout(int layout, bool forceSettings)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIViewPanel.SetLayoutHandler(this.SetLayout_ImplIViewPanel), new object[2]
+        this.Invoke(new RIViewPanel.SetLayoutHandler(this.SetLayout_ImplIViewPanel), new object[2]
         {
-          (object) layout,
-          (object) forceSettings
+          layout,
+          forceSettings
         });
       else
         this.SetLayout_ImplIViewPanel(layout, forceSettings);
@@ -99,9 +99,9 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GetViewportIndex_ImplIViewPanel(hwnd);
-      return (int) this.Invoke((Delegate) new RIViewPanel.GetViewportIndexHandler(this.GetViewportIndex_ImplIViewPanel), new object[1]
+      return (int) this.Invoke(new RIViewPanel.GetViewportIndexHandler(this.GetViewportIndex_ImplIViewPanel), new object[1]
       {
-        (object) hwnd
+        hwnd
       });
     }
 
@@ -114,9 +114,9 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.SetActiveViewport_ImplIViewPanel(index);
-      return (bool) this.Invoke((Delegate) new RIViewPanel.SetActiveViewportHandler(this.SetActiveViewport_ImplIViewPanel), new object[1]
+      return (bool) this.Invoke(new RIViewPanel.SetActiveViewportHandler(this.SetActiveViewport_ImplIViewPanel), new object[1]
       {
-        (object) index
+        index
       });
     }
 
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.ActiveViewportIndex_ImplIViewPanel();
-        return (int) this.Invoke((Delegate) new RIViewPanel.ActiveViewportIndexHandler(this.ActiveViewportIndex_ImplIViewPanel), Array.Empty<object>());
+        return (int) this.Invoke(new RIViewPanel.ActiveViewportIndexHandler(this.ActiveViewportIndex_ImplIViewPanel), Array.Empty<object>());
       }
     }
 
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Remoting
           return this.HWnd_ImplIViewPanel();
         // The handle is read on the owning thread; it is returned as a plain IntPtr with no
         // wrapping.
-        return (IntPtr) this.Invoke((Delegate) new RIViewPanel.HWndHandler(this.HWnd_ImplIViewPanel), Array.Empty<object>());
+        return (IntPtr) this.Invoke(new RIViewPanel.HWndHandler(this.HWnd_ImplIViewPanel), Array.Empty<object>());
       }
     }
 
@@ -164,14 +164,14 @@ namespace Autodesk.Max.Remoting
         if (!this.InvokeRequired)
           return this.ViewPanelName_ImplIViewPanel();
         // Strings need no rewrapping; a null name from the implementation is returned as null.
-        return (string) this.Invoke((Delegate) new RIViewPanel.ViewPanelNameHandler(this.ViewPanelName_ImplIViewPanel), Array.Empty<object>());
+        return (string) this.Invoke(new RIViewPanel.ViewPanelNameHandler(this.ViewPanelName_ImplIViewPanel), Array.Empty<object>());
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIViewPanel.ViewPanelNameHandlerSetter(this.ViewPanelName_ImplIViewPanel), new object[1]
+          this.Invoke(new RIViewPanel.ViewPanelNameHandlerSetter(this.ViewPanelName_ImplIViewPanel), new object[1]
           {
-            (object) value
+            value
           });
         else
           this.ViewPanelName_ImplIViewPanel(value);
@@ -192,9 +192,9 @@ namespace Autodesk.Max.Remoting
     {
       // The returned view is wrapped with UpCast for the same synchronizer so later calls on it
       // are also marshalled.
-      return Autodesk.Max.Remoting.Utilities.UpCast<IViewExp>(this.InvokeRequired ? (IViewExp) this.Invoke((Delegate) new RIViewPanel.GetViewExpByIndexHandler(this.GetViewExpByIndex_ImplIViewPanel), new object[1]
+      return Autodesk.Max.Remoting.Utilities.UpCast<IViewExp>(this.InvokeRequired ? (IViewExp) this.Invoke(new RIViewPanel.GetViewExpByIndexHandler(this.GetViewExpByIndex_ImplIViewPanel), new object[1]
       {
-        (object) index
+        index
       }) : this.GetViewExpByIndex_ImplIViewPanel(index), this.__Sync);
     }
 
@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.IsViewPanelFloating_ImplIViewPanel();
-        return (bool) this.Invoke((Delegate) new RIViewPanel.IsViewPanelFloatingHandler(this.IsViewPanelFloating_ImplIViewPanel), Array.Empty<object>());
+        return (bool) this.Invoke(new RIViewPanel.IsViewPanelFloatingHandler(this.IsViewPanelFloating_ImplIViewPanel), Array.Empty<object>());
       }
     }
 
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.IsViewPanelVisible_ImplIViewPanel();
-        return (bool) this.Invoke((Delegate) new RIViewPanel.IsViewPanelVisibleHandler(this.IsViewPanelVisible_ImplIViewPanel), Array.Empty<object>());
+        return (bool) this.Invoke(new RIViewPanel.IsViewPanelVisibleHandler(this.IsViewPanelVisible_ImplIViewPanel), Array.Empty<object>());
       }
     }
 

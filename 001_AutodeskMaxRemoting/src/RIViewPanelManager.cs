@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
         /// InvalidCastException on the target thread. Its Implementation is passed, so a wrapper
         /// and the raw object it wraps give the same index. A null argument is forwarded as null.
         /// </summary>
-        private int GetViewPanelIndex_ImplIViewPanelManager(IIViewPanel pViewPanel) { return Impl.GetViewPanelIndex(pViewPanel == null? default(IIViewPanel) : (IIViewPanel)((Autodesk.Max.IImplementable)pViewPanel).Implementation); }
+        private int GetViewPanelIndex_ImplIViewPanelManager(IIViewPanel pViewPanel) { return Impl.GetViewPanelIndex(pViewPanel == null? default(IIViewPanel) : (IIViewPanel)pViewPanel.Implementation); }
         public int ViewPanelCount { get { return InvokeRequired ? (int)Invoke(new ViewPanelCountHandler(ViewPanelCount_ImplIViewPanelManager), new object[]{}) : ViewPanelCount_ImplIViewPanelManager(); } }
         private delegate int ViewPanelCountHandler();
         private int ViewPanelCount_ImplIViewPanelManager() { return Impl.ViewPanelCount; }

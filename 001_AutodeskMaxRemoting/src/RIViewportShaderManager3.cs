@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
     }
 
     public RIViewportShaderManager3(IIViewportShaderManager3 impl, System.ComponentModel.ISynchronizeInvoke sync)
-      : base((IIViewportShaderManager2) impl, sync)
+      : base(impl, sync)
     {
     }
 
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
         if (!this.InvokeRequired)
           return this.IsCurrentEffectEnabled_ImplIViewportShaderManager3();
         // Invoke returns object, so the bool result comes back boxed and is unboxed here.
-        return (bool) this.Invoke((Delegate) new RIViewportShaderManager3.IsCurrentEffectEnabledHandler(this.IsCurrentEffectEnabled_ImplIViewportShaderManager3), Array.Empty<object>());
+        return (bool) this.Invoke(new RIViewportShaderManager3.IsCurrentEffectEnabledHandler(this.IsCurrentEffectEnabled_ImplIViewportShaderManager3), Array.Empty<object>());
       }
     }
 
@@ -52,9 +52,9 @@ namespace Autodesk.Max.Remoting
         return this.SetCurrentEffectEnabled_ImplIViewportShaderManager3(enabled);
       // Arguments travel as an object array in the same order as the handler's parameters; the
       // handler signature must match or Invoke throws at run time.
-      return (bool) this.Invoke((Delegate) new RIViewportShaderManager3.SetCurrentEffectEnabledHandler(this.SetCurrentEffectEnabled_ImplIViewportShaderManager3), new object[1]
+      return (bool) this.Invoke(new RIViewportShaderManager3.SetCurrentEffectEnabledHandler(this.SetCurrentEffectEnabled_ImplIViewportShaderManager3), new object[1]
       {
-        (object) enabled
+        enabled
       });
     }
 
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.IsDxStdMtlSupported_ImplIViewportShaderManager3();
-        return (bool) this.Invoke((Delegate) new RIViewportShaderManager3.IsDxStdMtlSupportedHandler(this.IsDxStdMtlSupported_ImplIViewportShaderManager3), Array.Empty<object>());
+        return (bool) this.Invoke(new RIViewportShaderManager3.IsDxStdMtlSupportedHandler(this.IsDxStdMtlSupported_ImplIViewportShaderManager3), Array.Empty<object>());
       }
     }
 
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.IsSaveFxSupported_ImplIViewportShaderManager3();
-        return (bool) this.Invoke((Delegate) new RIViewportShaderManager3.IsSaveFxSupportedHandler(this.IsSaveFxSupported_ImplIViewportShaderManager3), Array.Empty<object>());
+        return (bool) this.Invoke(new RIViewportShaderManager3.IsSaveFxSupportedHandler(this.IsSaveFxSupported_ImplIViewportShaderManager3), Array.Empty<object>());
       }
     }
 
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.IsCurrentEffectSupported_ImplIViewportShaderManager3();
-        return (bool) this.Invoke((Delegate) new RIViewportShaderManager3.IsCurrentEffectSupportedHandler(this.IsCurrentEffectSupported_ImplIViewportShaderManager3), Array.Empty<object>());
+        return (bool) this.Invoke(new RIViewportShaderManager3.IsCurrentEffectSupportedHandler(this.IsCurrentEffectSupported_ImplIViewportShaderManager3), Array.Empty<object>());
       }
     }
 
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
       {
         // The material is wrapped again with UpCast so callers get an object bound to the same
         // synchronizer rather than the raw native one.
-        return (IMtlBase) Autodesk.Max.Remoting.Utilities.UpCast((object) (this.InvokeRequired ? (IMtlBase) this.Invoke((Delegate) new RIViewportShaderManager3.FindOwnerMaterialHandler(this.FindOwnerMaterial_ImplIViewportShaderManager3), Array.Empty<object>()) : this.FindOwnerMaterial_ImplIViewportShaderManager3()), this.__Sync);
+        return (IMtlBase) Autodesk.Max.Remoting.Utilities.UpCast((this.InvokeRequired ? (IMtlBase) this.Invoke(new RIViewportShaderManager3.FindOwnerMaterialHandler(this.FindOwnerMaterial_ImplIViewportShaderManager3), Array.Empty<object>()) : this.FindOwnerMaterial_ImplIViewportShaderManager3()), this.__Sync);
       }
     }
 

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
     }
 
     public RIViewportShadingMgr(IIViewportShadingMgr impl, System.ComponentModel.ISynchronizeInvoke sync)
-      : base((IFPStaticInterface) impl, sync)
+      : base(impl, sync)
     {
     }
 
@@ -29,10 +29,10 @@ namespace Autodesk.Max.Remoting
       // A void call still uses the blocking Invoke, so the setting is applied before this method
       // returns and any exception surfaces to the caller.
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIViewportShadingMgr.SetViewportShadingLimitsHandler(this.SetViewportShadingLimits_ImplIViewportShadingMgr), new object[2]
+        this.Invoke(new RIViewportShadingMgr.SetViewportShadingLimitsHandler(this.SetViewportShadingLimits_ImplIViewportShadingMgr), new object[2]
         {
-          (object) limit,
-          (object) bQuiet
+          limit,
+          bQuiet
         });
       else
         this.SetViewportShadingLimits_ImplIViewportShadingMgr(limit, bQuiet);
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.ViewportShadingLimits_ImplIViewportShadingMgr();
-        return (int) this.Invoke((Delegate) new RIViewportShadingMgr.ViewportShadingLimitsHandler(this.ViewportShadingLimits_ImplIViewportShadingMgr), Array.Empty<object>());
+        return (int) this.Invoke(new RIViewportShadingMgr.ViewportShadingLimitsHandler(this.ViewportShadingLimits_ImplIViewportShadingMgr), Array.Empty<object>());
       }
     }
 
@@ -68,16 +68,16 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.AutoDisplayOfSelLights_ImplIViewportShadingMgr();
-        return (bool) this.Invoke((Delegate) new RIViewportShadingMgr.AutoDisplayOfSelLightsHandler(this.AutoDisplayOfSelLights_ImplIViewportShadingMgr), Array.Empty<object>());
+        return (bool) this.Invoke(new RIViewportShadingMgr.AutoDisplayOfSelLightsHandler(this.AutoDisplayOfSelLights_ImplIViewportShadingMgr), Array.Empty<object>());
       }
       // Setters marshal the same way as getters, so a value written from any thread is applied on
       // the owning thread before the setter returns.
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIViewportShadingMgr.AutoDisplayOfSelLightsHandlerSetter(this.AutoDisplayOfSelLights_ImplIViewportShadingMgr), new object[1]
+          this.Invoke(new RIViewportShadingMgr.AutoDisplayOfSelLightsHandlerSetter(this.AutoDisplayOfSelLights_ImplIViewportShadingMgr), new object[1]
           {
-            (object) value
+            value
           });
         else
           this.AutoDisplayOfSelLights_ImplIViewportShadingMgr(value);
@@ -104,14 +104,14 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.CastShadowDefaultLights_ImplIViewportShadingMgr();
-        return (bool) this.Invoke((Delegate) new RIViewportShadingMgr.CastShadowDefaultLightsHandler(this.CastShadowDefaultLights_ImplIViewportShadingMgr), Array.Empty<object>());
+        return (bool) this.Invoke(new RIViewportShadingMgr.CastShadowDefaultLightsHandler(this.CastShadowDefaultLights_ImplIViewportShadingMgr), Array.Empty<object>());
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIViewportShadingMgr.CastShadowDefaultLightsHandlerSetter(this.CastShadowDefaultLights_ImplIViewportShadingMgr), new object[1]
+          this.Invoke(new RIViewportShadingMgr.CastShadowDefaultLightsHandlerSetter(this.CastShadowDefaultLights_ImplIViewportShadingMgr), new object[1]
           {
-            (object) value
+            value
           });
         else
           this.CastShadowDefaultLights_ImplIViewportShadingMgr(value);
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
     public void DisplayOnlySelectedLights()
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIViewportShadingMgr.DisplayOnlySelectedLightsHandler(this.DisplayOnlySelectedLights_ImplIViewportShadingMgr), Array.Empty<object>());
+        this.Invoke(new RIViewportShadingMgr.DisplayOnlySelectedLightsHandler(this.DisplayOnlySelectedLights_ImplIViewportShadingMgr), Array.Empty<object>());
       else
         this.DisplayOnlySelectedLights_ImplIViewportShadingMgr();
     }
@@ -144,9 +144,9 @@ namespace Autodesk.Max.Remoting
     public void LockSelectedLights(bool bSet)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIViewportShadingMgr.LockSelectedLightsHandler(this.LockSelectedLights_ImplIViewportShadingMgr), new object[1]
+        this.Invoke(new RIViewportShadingMgr.LockSelectedLightsHandler(this.LockSelectedLights_ImplIViewportShadingMgr), new object[1]
         {
-          (object) bSet
+          bSet
         });
       else
         this.LockSelectedLights_ImplIViewportShadingMgr(bSet);
@@ -164,10 +164,10 @@ namespace Autodesk.Max.Remoting
     public void GetViewportShadingLights(ITab<IINode> lightList, int type)
     {
       if (this.InvokeRequired)
-        this.Invoke((Delegate) new RIViewportShadingMgr.GetViewportShadingLightsHandler(this.GetViewportShadingLights_ImplIViewportShadingMgr), new object[2]
+        this.Invoke(new RIViewportShadingMgr.GetViewportShadingLightsHandler(this.GetViewportShadingLights_ImplIViewportShadingMgr), new object[2]
         {
-          (object) lightList,
-          (object) type
+          lightList,
+          type
         });
       else
         this.GetViewportShadingLights_ImplIViewportShadingMgr(lightList, type);
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting
       // The wrapper is stripped so native code receives the underlying ITab; null passes through
       // as null. A non-null argument that does not implement IImplementable would make the as-cast
       // yield null and throw on .Implementation.
-      this.Impl.GetViewportShadingLights(lightList != null ? (ITab<IINode>) ((object) lightList as IImplementable).Implementation : (ITab<IINode>) null, type);
+      this.Impl.GetViewportShadingLights(lightList != null ? (ITab<IINode>) ((object) lightList as IImplementable).Implementation : null, type);
     }
 
     public float GlobalShadowIntensity
@@ -189,14 +189,14 @@ namespace Autodesk.Max.Remoting
           return this.GlobalShadowIntensity_ImplIViewportShadingMgr();
         // float results come back boxed from Invoke; the cast must be to float exactly, as
         // unboxing to another numeric type throws.
-        return (float) this.Invoke((Delegate) new RIViewportShadingMgr.GlobalShadowIntensityHandler(this.GlobalShadowIntensity_ImplIViewportShadingMgr), Array.Empty<object>());
+        return (float) this.Invoke(new RIViewportShadingMgr.GlobalShadowIntensityHandler(this.GlobalShadowIntensity_ImplIViewportShadingMgr), Array.Empty<object>());
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIViewportShadingMgr.GlobalShadowIntensityHandlerSetter(this.GlobalShadowIntensity_ImplIViewportShadingMgr), new object[1]
+          this.Invoke(new RIViewportShadingMgr.GlobalShadowIntensityHandlerSetter(this.GlobalShadowIntensity_ImplIViewportShadingMgr), new object[1]
           {
-            (object) value
+            value
           });
         else
           this.GlobalShadowIntensity_ImplIViewportShadingMgr(value);
@@ -219,14 +219,14 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.UseTransparencyInShadows_ImplIViewportShadingMgr();
-        return (bool) this.Invoke((Delegate) new RIViewportShadingMgr.UseTransparencyInShadowsHandler(this.UseTransparencyInShadows_ImplIViewportShadingMgr), Array.Empty<object>());
+        return (bool) this.Invoke(new RIViewportShadingMgr.UseTransparencyInShadowsHandler(this.UseTransparencyInShadows_ImplIViewportShadingMgr), Array.Empty<object>());
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIViewportShadingMgr.UseTransparencyInShadowsHandlerSetter(this.UseTransparencyInShadows_ImplIViewportShadingMgr), new object[1]
+          this.Invoke(new RIViewportShadingMgr.UseTransparencyInShadowsHandlerSetter(this.UseTransparencyInShadows_ImplIViewportShadingMgr), new object[1]
           {
-            (object) value
+            value
           });
         else
           this.UseTransparencyInShadows_ImplIViewportShadingMgr(value);
@@ -249,14 +249,14 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.UpdateShadowInActiveViewOnly_ImplIViewportShadingMgr();
-        return (bool) this.Invoke((Delegate) new RIViewportShadingMgr.UpdateShadowInActiveViewOnlyHandler(this.UpdateShadowInActiveViewOnly_ImplIViewportShadingMgr), Array.Empty<object>());
+        return (bool) this.Invoke(new RIViewportShadingMgr.UpdateShadowInActiveViewOnlyHandler(this.UpdateShadowInActiveViewOnly_ImplIViewportShadingMgr), Array.Empty<object>());
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIViewportShadingMgr.UpdateShadowInActiveViewOnlyHandlerSetter(this.UpdateShadowInActiveViewOnly_ImplIViewportShadingMgr), new object[1]
+          this.Invoke(new RIViewportShadingMgr.UpdateShadowInActiveViewOnlyHandlerSetter(this.UpdateShadowInActiveViewOnly_ImplIViewportShadingMgr), new object[1]
           {
-            (object) value
+            value
           });
         else
           this.UpdateShadowInActiveViewOnly_ImplIViewportShadingMgr(value);
@@ -277,9 +277,9 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.IsShadingLimitValid_ImplIViewportShadingMgr(limit);
-      return (bool) this.Invoke((Delegate) new RIViewportShadingMgr.IsShadingLimitValidHandler(this.IsShadingLimitValid_ImplIViewportShadingMgr), new object[1]
+      return (bool) this.Invoke(new RIViewportShadingMgr.IsShadingLimitValidHandler(this.IsShadingLimitValid_ImplIViewportShadingMgr), new object[1]
       {
-        (object) limit
+        limit
       });
     }
 
@@ -292,21 +292,21 @@ namespace Autodesk.Max.Remoting
     {
       // The light node is handed over still wrapped; the unwrap happens inside the _Impl method,
       // after marshalling to the owning thread.
-      IColor color = this.InvokeRequired ? (IColor) this.Invoke((Delegate) new RIViewportShadingMgr.GetLightIconColorHandler(this.GetLightIconColor_ImplIViewportShadingMgr), new object[1]
+      IColor color = this.InvokeRequired ? (IColor) this.Invoke(new RIViewportShadingMgr.GetLightIconColorHandler(this.GetLightIconColor_ImplIViewportShadingMgr), new object[1]
       {
-        (object) lightNode
+        lightNode
       }) : this.GetLightIconColor_ImplIViewportShadingMgr(lightNode);
       // A null colour is returned as null instead of being wrapped, so callers must check for it.
       if (color == null)
-        return (IColor) null;
+        return null;
       // A non-null colour is wrapped in an RColor bound to the same synchronizer, so reading it
       // later from a background thread is also marshalled.
-      return (IColor) new RColor(color, this.__Sync);
+      return new RColor(color, this.__Sync);
     }
 
     private IColor GetLightIconColor_ImplIViewportShadingMgr(IINode lightNode)
     {
-      return this.Impl.GetLightIconColor(lightNode != null ? (IINode) ((object) lightNode as IImplementable).Implementation : (IINode) null);
+      return this.Impl.GetLightIconColor(lightNode != null ? (IINode) ((object) lightNode as IImplementable).Implementation : null);
     }
 
     public bool UseTransparencyInGI
@@ -315,14 +315,14 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.UseTransparencyInGI_ImplIViewportShadingMgr();
-        return (bool) this.Invoke((Delegate) new RIViewportShadingMgr.UseTransparencyInGIHandler(this.UseTransparencyInGI_ImplIViewportShadingMgr), Array.Empty<object>());
+        return (bool) this.Invoke(new RIViewportShadingMgr.UseTransparencyInGIHandler(this.UseTransparencyInGI_ImplIViewportShadingMgr), Array.Empty<object>());
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIViewportShadingMgr.UseTransparencyInGIHandlerSetter(this.UseTransparencyInGI_ImplIViewportShadingMgr), new object[1]
+          this.Invoke(new RIViewportShadingMgr.UseTransparencyInGIHandlerSetter(this.UseTransparencyInGI_ImplIViewportShadingMgr), new object[1]
           {
-            (object) value
+            value
           });
         else
           this.UseTransparencyInGI_ImplIViewportShadingMgr(value);
@@ -345,14 +345,14 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.ShadowFilterSize_ImplIViewportShadingMgr();
-        return (float) this.Invoke((Delegate) new RIViewportShadingMgr.ShadowFilterSizeHandler(this.ShadowFilterSize_ImplIViewportShadingMgr), Array.Empty<object>());
+        return (float) this.Invoke(new RIViewportShadingMgr.ShadowFilterSizeHandler(this.ShadowFilterSize_ImplIViewportShadingMgr), Array.Empty<object>());
       }
       set
       {
         if (this.InvokeRequired)
-          this.Invoke((Delegate) new RIViewportShadingMgr.ShadowFilterSizeHandlerSetter(this.ShadowFilterSize_ImplIViewportShadingMgr), new object[1]
+          this.Invoke(new RIViewportShadingMgr.ShadowFilterSizeHandlerSetter(this.ShadowFilterSize_ImplIViewportShadingMgr), new object[1]
           {
-            (object) value
+            value
           });
         else
           this.ShadowFilterSize_ImplIViewportShadingMgr(value);

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
     }
 
     public RIViewportShadingMgr2(IIViewportShadingMgr2 impl, System.ComponentModel.ISynchronizeInvoke sync)
-      : base((IIViewportShadingMgr) impl, sync)
+      : base(impl, sync)
     {
     }
 
@@ -30,9 +30,9 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.IsHWShadingEnabled_ImplIViewportShadingMgr2(bCurrentlyTraversed);
-      return (bool) this.Invoke((Delegate) new RIViewportShadingMgr2.IsHWShadingEnabledHandler(this.IsHWShadingEnabled_ImplIViewportShadingMgr2), new object[1]
+      return (bool) this.Invoke(new RIViewportShadingMgr2.IsHWShadingEnabledHandler(this.IsHWShadingEnabled_ImplIViewportShadingMgr2), new object[1]
       {
-        (object) bCurrentlyTraversed
+        bCurrentlyTraversed
       });
     }
 
@@ -47,9 +47,9 @@ namespace Autodesk.Max.Remoting
         return this.IsHWShadingEnabled_ImplIViewportShadingMgr2(view);
       // The trailing underscore in the handler name separates the IViewExp overload's delegate
       // from the bool one, as both return bool.
-      return (bool) this.Invoke((Delegate) new RIViewportShadingMgr2.IsHWShadingEnabledHandler_(this.IsHWShadingEnabled_ImplIViewportShadingMgr2), new object[1]
+      return (bool) this.Invoke(new RIViewportShadingMgr2.IsHWShadingEnabledHandler_(this.IsHWShadingEnabled_ImplIViewportShadingMgr2), new object[1]
       {
-        (object) view
+        view
       });
     }
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
     {
       // The view wrapper is replaced by its native implementation before the call; null is passed
       // on unchanged.
-      return this.Impl.IsHWShadingEnabled(view != null ? (IViewExp) ((object) view as IImplementable).Implementation : (IViewExp) null);
+      return this.Impl.IsHWShadingEnabled(view != null ? (IViewExp) ((object) view as IImplementable).Implementation : null);
     }
 
     private delegate bool IsHWShadingEnabledHandler(bool bCurrentlyTraversed);

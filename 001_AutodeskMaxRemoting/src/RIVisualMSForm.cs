@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         /// Its Implementation is what the real form keeps, not the wrapper. A null cb is forwarded
         /// as null.
         /// </summary>
-        private void Open_ImplIVisualMSForm(IIVisualMSCallback cb, string source) { Impl.Open(cb == null? default(IIVisualMSCallback) : (IIVisualMSCallback)((Autodesk.Max.IImplementable)cb).Implementation, source); }
+        private void Open_ImplIVisualMSForm(IIVisualMSCallback cb, string source) { Impl.Open(cb == null? default(IIVisualMSCallback) : (IIVisualMSCallback)cb.Implementation, source); }
         public void Close() { if (InvokeRequired) { Invoke(new CloseHandler(Close_ImplIVisualMSForm), new object[]{}); return; } Close_ImplIVisualMSForm(); }
         private delegate void CloseHandler();
         private void Close_ImplIVisualMSForm() { Impl.Close(); }

@@ -44,19 +44,19 @@ namespace Autodesk.Max.Remoting
         /// A non-null pt must implement IImplementable, or the cast throws InvalidCastException.
         /// Its Implementation is passed to the real item, and a null pt is forwarded as null.
         /// </summary>
-        private void SetPropery_ImplIVisualMSItem(string propName, IPoint2 pt) { Impl.SetPropery(propName, pt == null ? default(IPoint2) : (IPoint2)((Autodesk.Max.IImplementable)pt).Implementation); }
+        private void SetPropery_ImplIVisualMSItem(string propName, IPoint2 pt) { Impl.SetPropery(propName, pt == null ? default(IPoint2) : (IPoint2)pt.Implementation); }
         public void SetPropery(string propName, IPoint3 pt) { if (InvokeRequired) { Invoke(new SetProperyHandler_____(SetPropery_ImplIVisualMSItem), new object[]{ propName, pt }); return; } SetPropery_ImplIVisualMSItem(propName, pt); }
         private delegate void SetProperyHandler_____(string propName, IPoint3 pt);
         /// <summary>
         /// This applies the same unwrapping rule as the IPoint2 overload.
         /// </summary>
-        private void SetPropery_ImplIVisualMSItem(string propName, IPoint3 pt) { Impl.SetPropery(propName, pt == null ? default(IPoint3) : (IPoint3)((Autodesk.Max.IImplementable)pt).Implementation); }
+        private void SetPropery_ImplIVisualMSItem(string propName, IPoint3 pt) { Impl.SetPropery(propName, pt == null ? default(IPoint3) : (IPoint3)pt.Implementation); }
         public void SetPropery(string propName, ITab<string> sa) { if (InvokeRequired) { Invoke(new SetProperyHandler______(SetPropery_ImplIVisualMSItem), new object[]{ propName, sa }); return; } SetPropery_ImplIVisualMSItem(propName, sa); }
         private delegate void SetProperyHandler______(string propName, ITab<string> sa);
         /// <summary>
         /// The tab is unwrapped like the point overloads, and a null sa is forwarded as null.
         /// </summary>
-        private void SetPropery_ImplIVisualMSItem(string propName, ITab<string> sa) { Impl.SetPropery(propName, sa == null ? default(ITab<string>) : (ITab<string>)((Autodesk.Max.IImplementable)sa).Implementation); }
+        private void SetPropery_ImplIVisualMSItem(string propName, ITab<string> sa) { Impl.SetPropery(propName, sa == null ? default(ITab<string>) : (ITab<string>)sa.Implementation); }
         /// <summary>
         /// The four offsets are passed through unchecked. Their relation to source is left to the
         /// real item.

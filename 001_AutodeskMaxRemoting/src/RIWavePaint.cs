@@ -24,7 +24,7 @@ public class RIWavePaint : Proxy, IImplementable, IIWavePaint
     {
         // A caller may hand in another proxy, so the interval is unwrapped to its underlying
         // object before reaching the painter; null passes through as null.
-        Impl.PaintWave(hdc, rect, i != null ? (IInterval)((IImplementable)i).Implementation : null);
+        Impl.PaintWave(hdc, rect, i != null ? (IInterval)i.Implementation : null);
     }
     public void PaintWave(nint hdc, Rectangle rect, IInterval i)
     {
@@ -38,7 +38,7 @@ public class RIWavePaint : Proxy, IImplementable, IIWavePaint
         PaintWave_ImplIWavePaint(hdc, rect, i);
     }
     private delegate void PaintWaveHandler(nint hdc, Rectangle rect, IInterval i);
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     /// <summary>
     /// Hash and equality use the underlying object, so two proxies around the same object compare
@@ -55,6 +55,6 @@ public class RIWavePaint : Proxy, IImplementable, IIWavePaint
     {
         if (other == null)
             return false;
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 }

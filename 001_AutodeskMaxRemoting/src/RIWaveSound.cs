@@ -35,7 +35,7 @@ public class RIWaveSound : Proxy, IImplementable, IIWaveSound
     {
         // The incoming asset user must implement IImplementable, otherwise the cast throws; null
         // is forwarded as null.
-        return Impl.SetSoundFile(name != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((IImplementable)name).Implementation : null);
+        return Impl.SetSoundFile(name != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)name.Implementation : null);
     }
     public bool SetSoundFile(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser name)
     {
@@ -89,7 +89,7 @@ public class RIWaveSound : Proxy, IImplementable, IIWaveSound
     }
 
     private delegate int EndTimeHandler();
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj)
@@ -102,6 +102,6 @@ public class RIWaveSound : Proxy, IImplementable, IIWaveSound
     {
         if (other == null)
             return false;
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 }

@@ -186,7 +186,7 @@ public class RIWorkingPivot : RFPStaticInterface, IIWorkingPivot
     {
         // A matrix from this side may be a proxy, so it is unwrapped before it is stored; null is
         // forwarded as null.
-        Impl.Tm = mat != null ? (IMatrix3)((IImplementable)mat).Implementation : null;
+        Impl.Tm = mat != null ? (IMatrix3)mat.Implementation : null;
     }
     public IMatrix3 Tm
     {
@@ -329,7 +329,7 @@ public class RIWorkingPivot : RFPStaticInterface, IIWorkingPivot
     /// </summary>
     private void ResetTM_ImplIWorkingPivot(IINode node)
     {
-        Impl.ResetTM(node != null ? (IINode)((IImplementable)node).Implementation : null);
+        Impl.ResetTM(node != null ? (IINode)node.Implementation : null);
     }
     public void ResetTM(IINode node)
     {
@@ -347,7 +347,7 @@ public class RIWorkingPivot : RFPStaticInterface, IIWorkingPivot
     {
         // The save and load streams are unwrapped so the pivot writes to and reads from the
         // underlying stream objects.
-        return Impl.Save(iSave != null ? (IISave)((IImplementable)iSave).Implementation : null);
+        return Impl.Save(iSave != null ? (IISave)iSave.Implementation : null);
     }
     public IOResult Save(IISave iSave)
     {
@@ -357,7 +357,7 @@ public class RIWorkingPivot : RFPStaticInterface, IIWorkingPivot
     private delegate IOResult SaveHandler(IISave iSave);
     private IOResult Load_ImplIWorkingPivot(IILoad iLoad)
     {
-        return Impl.Load(iLoad != null ? (IILoad)((IImplementable)iLoad).Implementation : null);
+        return Impl.Load(iLoad != null ? (IILoad)iLoad.Implementation : null);
     }
     public IOResult Load(IILoad iLoad)
     {

@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
             // A null id passes through as null. A non-null id must implement IImplementable,
             // because the as-cast would otherwise yield null and reading Implementation would
             // throw. The real object is given the unwrapped id, never the wrapper.
-            return ((Autodesk.Max.IFPMixinInterface)this.Impl).GetDescByID((id != null) ? (Autodesk.Max.IInterface_ID)(id as IImplementable).Implementation : null); 
+            return this.Impl.GetDescByID((id != null) ? (Autodesk.Max.IInterface_ID)id.Implementation : null); 
         }
     }
 
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
         { 
             // Both result and p are unwrapped to their underlying objects before the call. The
             // real object then works on those underlying instances rather than on the wrappers.
-            return ((Autodesk.Max.IFPInterface)this.Impl)._DispatchFn(fid, t, (result != null) ? (Autodesk.Max.IFPValue)(result as IImplementable).Implementation : null, (p != null) ? (Autodesk.Max.IFPParams)(p as IImplementable).Implementation : null); 
+            return this.Impl._DispatchFn(fid, t, (result != null) ? (Autodesk.Max.IFPValue)result.Implementation : null, (p != null) ? (Autodesk.Max.IFPParams)p.Implementation : null); 
         }
     }
 
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.IFPInterfaceDesc Desc_ImplFPInterface()
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).Desc;
+            return this.Impl.Desc;
         }
     }
 
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting
 
         private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPParams params_)
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).Invoke(fid, t, (params_ != null) ? (Autodesk.Max.IFPParams)(params_ as IImplementable).Implementation : null); 
+            return this.Impl.Invoke(fid, t, (params_ != null) ? (Autodesk.Max.IFPParams)params_.Implementation : null); 
         }
     }
 
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting
 
         private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPParams params_)
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).Invoke(fid, (params_ != null) ? (Autodesk.Max.IFPParams)(params_ as IImplementable).Implementation : null); 
+            return this.Impl.Invoke(fid, (params_ != null) ? (Autodesk.Max.IFPParams)params_.Implementation : null); 
         }
     }
 
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting
 
         private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_)
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).Invoke(fid, t, (result != null) ? (Autodesk.Max.IFPValue)(result as IImplementable).Implementation : null, (params_ != null) ? (Autodesk.Max.IFPParams)(params_ as IImplementable).Implementation : null); 
+            return this.Impl.Invoke(fid, t, (result != null) ? (Autodesk.Max.IFPValue)result.Implementation : null, (params_ != null) ? (Autodesk.Max.IFPParams)params_.Implementation : null); 
         }
     }
 
@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting
 
         private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_)
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).Invoke(fid, (result != null) ? (Autodesk.Max.IFPValue)(result as IImplementable).Implementation : null, (params_ != null) ? (Autodesk.Max.IFPParams)(params_ as IImplementable).Implementation : null); 
+            return this.Impl.Invoke(fid, (result != null) ? (Autodesk.Max.IFPValue)result.Implementation : null, (params_ != null) ? (Autodesk.Max.IFPParams)params_.Implementation : null); 
         }
     }
 
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting
 
         private short FindFn_ImplFPInterface(string name)
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).FindFn(name); 
+            return this.Impl.FindFn(name); 
         }
     }
 
@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting
 
         private bool IsEnabled_ImplFPInterface(short actionID)
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).IsEnabled(actionID); 
+            return this.Impl.IsEnabled(actionID); 
         }
     }
 
@@ -245,7 +245,7 @@ namespace Autodesk.Max.Remoting
 
         private bool IsChecked_ImplFPInterface(short actionID)
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).IsChecked(actionID); 
+            return this.Impl.IsChecked(actionID); 
         }
     }
 
@@ -259,7 +259,7 @@ namespace Autodesk.Max.Remoting
 
         private bool IsVisible_ImplFPInterface(short actionID)
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).IsVisible(actionID); 
+            return this.Impl.IsVisible(actionID); 
         }
     }
 
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting
 
         private short GetIsEnabled_ImplFPInterface(short actionID)
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).GetIsEnabled(actionID); 
+            return this.Impl.GetIsEnabled(actionID); 
         }
     }
 
@@ -287,7 +287,7 @@ namespace Autodesk.Max.Remoting
 
         private short GetIsChecked_ImplFPInterface(short actionID)
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).GetIsChecked(actionID); 
+            return this.Impl.GetIsChecked(actionID); 
         }
     }
 
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Remoting
 
         private short GetIsVisible_ImplFPInterface(short actionID)
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).GetIsVisible(actionID); 
+            return this.Impl.GetIsVisible(actionID); 
         }
     }
 
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.IActionTable ActionTable_ImplFPInterface()
         { 
-            return ((Autodesk.Max.IFPInterface)this.Impl).ActionTable;
+            return this.Impl.ActionTable;
         }
     }
 
@@ -342,7 +342,7 @@ namespace Autodesk.Max.Remoting
 
         private void EnableActions_ImplFPInterface(bool onOff)
         { 
-            ((Autodesk.Max.IFPInterface)this.Impl).EnableActions(onOff); 
+            this.Impl.EnableActions(onOff); 
         }
     }
 
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.IInterface_ID Id_ImplBaseInterface()
         { 
-            return ((Autodesk.Max.IBaseInterface)this.Impl).Id;
+            return this.Impl.Id;
         }
     }
 
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface()
         { 
-            return ((Autodesk.Max.IBaseInterface)this.Impl).LifetimeControl;
+            return this.Impl.LifetimeControl;
         }
     }
 
@@ -426,7 +426,7 @@ namespace Autodesk.Max.Remoting
         { 
             // The underlying callback is registered, not the wrapper. To remove it later,
             // UnRegisterNotifyCallback must be given a wrapper over that same underlying callback.
-            return ((Autodesk.Max.IBaseInterface)this.Impl).RegisterNotifyCallback((incb != null) ? (Autodesk.Max.IInterfaceNotifyCallback)(incb as IImplementable).Implementation : null); 
+            return this.Impl.RegisterNotifyCallback((incb != null) ? (Autodesk.Max.IInterfaceNotifyCallback)incb.Implementation : null); 
         }
     }
 
@@ -446,7 +446,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void UnRegisterNotifyCallback_ImplBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb)
         { 
-            ((Autodesk.Max.IBaseInterface)this.Impl).UnRegisterNotifyCallback((incb != null) ? (Autodesk.Max.IInterfaceNotifyCallback)(incb as IImplementable).Implementation : null); 
+            this.Impl.UnRegisterNotifyCallback((incb != null) ? (Autodesk.Max.IInterfaceNotifyCallback)incb.Implementation : null); 
         }
     }
 
@@ -472,7 +472,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.IBaseInterface AcquireInterface_ImplBaseInterface()
         { 
-            return ((Autodesk.Max.IBaseInterface)this.Impl).AcquireInterface;
+            return this.Impl.AcquireInterface;
         }
     }
 
@@ -492,7 +492,7 @@ namespace Autodesk.Max.Remoting
 
         private void ReleaseInterface_ImplBaseInterface()
         { 
-            ((Autodesk.Max.IBaseInterface)this.Impl).ReleaseInterface(); 
+            this.Impl.ReleaseInterface(); 
         }
     }
 
@@ -512,7 +512,7 @@ namespace Autodesk.Max.Remoting
 
         private void DeleteInterface_ImplBaseInterface()
         { 
-            ((Autodesk.Max.IBaseInterface)this.Impl).DeleteInterface(); 
+            this.Impl.DeleteInterface(); 
         }
     }
 
@@ -530,7 +530,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.IBaseInterface CloneInterface_ImplBaseInterface(System.IntPtr remapDir)
         { 
-            return ((Autodesk.Max.IBaseInterface)this.Impl).CloneInterface(remapDir); 
+            return this.Impl.CloneInterface(remapDir); 
         }
     }
 

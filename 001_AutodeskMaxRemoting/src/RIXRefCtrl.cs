@@ -34,21 +34,21 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 				// Utilities.UpCast rewraps the raw IControl with __Sync, so the result can also be
 				// used from other threads. Without it the caller would hold an object that is not
 				// marshalled.
-				return (IControl)Utilities.UpCast((InvokeRequired ? ((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new GetSourceCtrlHandler(((Autodesk.Max.Remoting.RIXRefCtrl)this).GetSourceCtrl_ImplIXRefCtrl), new object[] {resolveNestedXRef}) : ((Autodesk.Max.Remoting.RIXRefCtrl)this).GetSourceCtrl_ImplIXRefCtrl(resolveNestedXRef)) as IControl, ((Autodesk.Max.Remoting.RIXRefCtrl)this).__Sync);
+				return (IControl)Utilities.UpCast((InvokeRequired ? this.Invoke(new GetSourceCtrlHandler(this.GetSourceCtrl_ImplIXRefCtrl), new object[] {resolveNestedXRef}) : this.GetSourceCtrl_ImplIXRefCtrl(resolveNestedXRef)) as IControl, this.__Sync);
 			}
 			private IControl GetSourceCtrl_ImplIXRefCtrl(bool resolveNestedXRef) {
-				return ((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl.GetSourceCtrl(resolveNestedXRef) as Autodesk.Max.IControl;
+				return this.Impl.GetSourceCtrl(resolveNestedXRef);
 			}
 			private delegate IFPInterfaceDesc IXRefCtrlDescHandler();
 			public IFPInterfaceDesc IXRefCtrlDesc {
 				get {
 					// Runs on the owning thread like every other member, and the descriptor is
 					// rewrapped with the same sync object.
-					return (IFPInterfaceDesc)Utilities.UpCast((InvokeRequired ? ((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new IXRefCtrlDescHandler(((Autodesk.Max.Remoting.RIXRefCtrl)this).IXRefCtrlDesc_ImplIXRefCtrl), new object[] {}) : ((Autodesk.Max.Remoting.RIXRefCtrl)this).IXRefCtrlDesc_ImplIXRefCtrl()) as IFPInterfaceDesc, ((Autodesk.Max.Remoting.RIXRefCtrl)this).__Sync);
+					return (IFPInterfaceDesc)Utilities.UpCast((InvokeRequired ? this.Invoke(new IXRefCtrlDescHandler(this.IXRefCtrlDesc_ImplIXRefCtrl), new object[] {}) : this.IXRefCtrlDesc_ImplIXRefCtrl()) as IFPInterfaceDesc, this.__Sync);
 				}
 			}
 			private IFPInterfaceDesc IXRefCtrlDesc_ImplIXRefCtrl() {
-				return ((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl.IXRefCtrlDesc as Autodesk.Max.IFPInterfaceDesc;
+				return this.Impl.IXRefCtrlDesc;
 			}
 			private delegate void ResetOffsetTMHandler();
 			/// <summary>
@@ -59,11 +59,11 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 				// blocks until the reset finishes, so callers see the new offset as soon as it
 				// returns.
 				if (InvokeRequired) 
-					((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new ResetOffsetTMHandler(((Autodesk.Max.Remoting.RIXRefCtrl)this).ResetOffsetTM_ImplIXRefCtrl), new object[] {});
-				else ((Autodesk.Max.Remoting.RIXRefCtrl)this).ResetOffsetTM_ImplIXRefCtrl();
+					this.Invoke(new ResetOffsetTMHandler(this.ResetOffsetTM_ImplIXRefCtrl), new object[] {});
+				else this.ResetOffsetTM_ImplIXRefCtrl();
 			}
 			private void ResetOffsetTM_ImplIXRefCtrl() {
-			((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl.ResetOffsetTM();
+			this.Impl.ResetOffsetTM();
 		}
 
 			/// <summary>
@@ -76,13 +76,13 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// reference, not through RIXRefCtrl itself.
 			/// </summary>
 			Autodesk.Max.IFPInterfaceDesc Autodesk.Max.IFPMixinInterface.GetDescByID(Autodesk.Max.IInterface_ID id) {
-				return (Autodesk.Max.IFPInterfaceDesc)Utilities.UpCast((InvokeRequired ? ((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new GetDescByIDHandlerAutodesk_Max_IFPMixinInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).GetDescByID_ImplFPMixinInterface), new object[] {id}) : ((Autodesk.Max.Remoting.RIXRefCtrl)this).GetDescByID_ImplFPMixinInterface(id)) as Autodesk.Max.IFPInterfaceDesc, ((Autodesk.Max.Remoting.RIXRefCtrl)this).__Sync);
+				return (Autodesk.Max.IFPInterfaceDesc)Utilities.UpCast((InvokeRequired ? this.Invoke(new GetDescByIDHandlerAutodesk_Max_IFPMixinInterface(this.GetDescByID_ImplFPMixinInterface), new object[] {id}) : this.GetDescByID_ImplFPMixinInterface(id)) as Autodesk.Max.IFPInterfaceDesc, this.__Sync);
 			}
 			private Autodesk.Max.IFPInterfaceDesc GetDescByID_ImplFPMixinInterface(Autodesk.Max.IInterface_ID id) {
 				// Arguments go the opposite way to results: a remoting wrapper is unwrapped to its
 				// Implementation before reaching native code. A value that is not IImplementable
 				// becomes null through the "as" casts, and so does a null id.
-				return ((Autodesk.Max.IFPMixinInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).GetDescByID(((System.Object)id as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IInterface_ID) as Autodesk.Max.IFPInterfaceDesc;
+				return (this.Impl).GetDescByID(((System.Object)id as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IInterface_ID);
 			}
 
 			private delegate int _DispatchFnHandlerAutodesk_Max_IFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams p);
@@ -92,13 +92,13 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// </summary>
 			int Autodesk.Max.IFPInterface._DispatchFn(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams p) {
 				if (InvokeRequired)
-					return (int)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new _DispatchFnHandlerAutodesk_Max_IFPInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this)._DispatchFn_ImplFPInterface), new object[] {fid,t,result,p});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this)._DispatchFn_ImplFPInterface(fid,t,result,p);
+					return (int)this.Invoke(new _DispatchFnHandlerAutodesk_Max_IFPInterface(this._DispatchFn_ImplFPInterface), new object[] {fid,t,result,p});
+				else return this._DispatchFn_ImplFPInterface(fid,t,result,p);
 			}
 			private int _DispatchFn_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams p) {
 				// result and p are unwrapped separately, and either one can reach the native call
 				// as null.
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl)._DispatchFn(fid,t,((System.Object)result as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPValue,((System.Object)p as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPParams);
+				return (this.Impl)._DispatchFn(fid,t,((System.Object)result as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPValue,((System.Object)p as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPParams);
 			}
 
 			private delegate Autodesk.Max.IFPInterfaceDesc DescHandlerAutodesk_Max_IFPInterface();
@@ -108,11 +108,11 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// </summary>
 			Autodesk.Max.IFPInterfaceDesc Autodesk.Max.IFPInterface.Desc {
 				get {
-					return (Autodesk.Max.IFPInterfaceDesc)Utilities.UpCast((InvokeRequired ? ((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new DescHandlerAutodesk_Max_IFPInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).Desc_ImplFPInterface), new object[] {}) : ((Autodesk.Max.Remoting.RIXRefCtrl)this).Desc_ImplFPInterface()) as Autodesk.Max.IFPInterfaceDesc, ((Autodesk.Max.Remoting.RIXRefCtrl)this).__Sync);
+					return (Autodesk.Max.IFPInterfaceDesc)Utilities.UpCast((InvokeRequired ? this.Invoke(new DescHandlerAutodesk_Max_IFPInterface(this.Desc_ImplFPInterface), new object[] {}) : this.Desc_ImplFPInterface()) as Autodesk.Max.IFPInterfaceDesc, this.__Sync);
 				}
 			}
 			private Autodesk.Max.IFPInterfaceDesc Desc_ImplFPInterface() {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).Desc as Autodesk.Max.IFPInterfaceDesc;
+				return (this.Impl).Desc;
 			}
 
 			private delegate int InvokeHandlerAutodesk_Max_IFPInterface(short fid, int t, Autodesk.Max.IFPParams params_);
@@ -123,11 +123,11 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// </summary>
 			int Autodesk.Max.IFPInterface.Invoke(short fid, int t, Autodesk.Max.IFPParams params_) {
 				if (InvokeRequired)
-					return (int)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new InvokeHandlerAutodesk_Max_IFPInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke_ImplFPInterface), new object[] {fid,t,params_});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke_ImplFPInterface(fid,t,params_);
+					return (int)this.Invoke(new InvokeHandlerAutodesk_Max_IFPInterface(this.Invoke_ImplFPInterface), new object[] {fid,t,params_});
+				else return this.Invoke_ImplFPInterface(fid,t,params_);
 			}
 			private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPParams params_) {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).Invoke(fid,t,((System.Object)params_ as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPParams);
+				return (this.Impl).Invoke(fid,t,((System.Object)params_ as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPParams);
 			}
 
 			private delegate int InvokeHandlerAutodesk_Max_IFPInterface_(short fid, Autodesk.Max.IFPParams params_);
@@ -138,35 +138,35 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// </summary>
 			int Autodesk.Max.IFPInterface.Invoke(short fid, Autodesk.Max.IFPParams params_) {
 				if (InvokeRequired)
-					return (int)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new InvokeHandlerAutodesk_Max_IFPInterface_(((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke_ImplFPInterface), new object[] {fid,params_});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke_ImplFPInterface(fid,params_);
+					return (int)this.Invoke(new InvokeHandlerAutodesk_Max_IFPInterface_(this.Invoke_ImplFPInterface), new object[] {fid,params_});
+				else return this.Invoke_ImplFPInterface(fid,params_);
 			}
 			/// <summary>
 			/// Overload resolution picks the right _Impl twin from the argument list. A new
 			/// overload needs a matching private twin and delegate.
 			/// </summary>
 			private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPParams params_) {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).Invoke(fid,((System.Object)params_ as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPParams);
+				return (this.Impl).Invoke(fid,((System.Object)params_ as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPParams);
 			}
 
 			private delegate int InvokeHandlerAutodesk_Max_IFPInterface__(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_);
 			int Autodesk.Max.IFPInterface.Invoke(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_) {
 				if (InvokeRequired)
-					return (int)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new InvokeHandlerAutodesk_Max_IFPInterface__(((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke_ImplFPInterface), new object[] {fid,t,result,params_});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke_ImplFPInterface(fid,t,result,params_);
+					return (int)this.Invoke(new InvokeHandlerAutodesk_Max_IFPInterface__(this.Invoke_ImplFPInterface), new object[] {fid,t,result,params_});
+				else return this.Invoke_ImplFPInterface(fid,t,result,params_);
 			}
 			private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_) {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).Invoke(fid,t,((System.Object)result as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPValue,((System.Object)params_ as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPParams);
+				return (this.Impl).Invoke(fid,t,((System.Object)result as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPValue,((System.Object)params_ as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPParams);
 			}
 
 			private delegate int InvokeHandlerAutodesk_Max_IFPInterface___(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_);
 			int Autodesk.Max.IFPInterface.Invoke(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_) {
 				if (InvokeRequired)
-					return (int)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new InvokeHandlerAutodesk_Max_IFPInterface___(((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke_ImplFPInterface), new object[] {fid,result,params_});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke_ImplFPInterface(fid,result,params_);
+					return (int)this.Invoke(new InvokeHandlerAutodesk_Max_IFPInterface___(this.Invoke_ImplFPInterface), new object[] {fid,result,params_});
+				else return this.Invoke_ImplFPInterface(fid,result,params_);
 			}
 			private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_) {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).Invoke(fid,((System.Object)result as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPValue,((System.Object)params_ as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPParams);
+				return (this.Impl).Invoke(fid,((System.Object)result as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPValue,((System.Object)params_ as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IFPParams);
 			}
 
 			private delegate short FindFnHandlerAutodesk_Max_IFPInterface(string name);
@@ -176,11 +176,11 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// </summary>
 			short Autodesk.Max.IFPInterface.FindFn(string name) {
 				if (InvokeRequired)
-					return (short)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new FindFnHandlerAutodesk_Max_IFPInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).FindFn_ImplFPInterface), new object[] {name});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).FindFn_ImplFPInterface(name);
+					return (short)this.Invoke(new FindFnHandlerAutodesk_Max_IFPInterface(this.FindFn_ImplFPInterface), new object[] {name});
+				else return this.FindFn_ImplFPInterface(name);
 			}
 			private short FindFn_ImplFPInterface(string name) {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).FindFn(name);
+				return (this.Impl).FindFn(name);
 			}
 
 			private delegate bool IsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
@@ -190,61 +190,61 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// </summary>
 			bool Autodesk.Max.IFPInterface.IsEnabled(short actionID) {
 				if (InvokeRequired)
-					return (bool)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new IsEnabledHandlerAutodesk_Max_IFPInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).IsEnabled_ImplFPInterface), new object[] {actionID});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).IsEnabled_ImplFPInterface(actionID);
+					return (bool)this.Invoke(new IsEnabledHandlerAutodesk_Max_IFPInterface(this.IsEnabled_ImplFPInterface), new object[] {actionID});
+				else return this.IsEnabled_ImplFPInterface(actionID);
 			}
 			private bool IsEnabled_ImplFPInterface(short actionID) {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).IsEnabled(actionID);
+				return (this.Impl).IsEnabled(actionID);
 			}
 
 			private delegate bool IsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
 			bool Autodesk.Max.IFPInterface.IsChecked(short actionID) {
 				if (InvokeRequired)
-					return (bool)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new IsCheckedHandlerAutodesk_Max_IFPInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).IsChecked_ImplFPInterface), new object[] {actionID});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).IsChecked_ImplFPInterface(actionID);
+					return (bool)this.Invoke(new IsCheckedHandlerAutodesk_Max_IFPInterface(this.IsChecked_ImplFPInterface), new object[] {actionID});
+				else return this.IsChecked_ImplFPInterface(actionID);
 			}
 			private bool IsChecked_ImplFPInterface(short actionID) {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).IsChecked(actionID);
+				return (this.Impl).IsChecked(actionID);
 			}
 
 			private delegate bool IsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
 			bool Autodesk.Max.IFPInterface.IsVisible(short actionID) {
 				if (InvokeRequired)
-					return (bool)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new IsVisibleHandlerAutodesk_Max_IFPInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).IsVisible_ImplFPInterface), new object[] {actionID});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).IsVisible_ImplFPInterface(actionID);
+					return (bool)this.Invoke(new IsVisibleHandlerAutodesk_Max_IFPInterface(this.IsVisible_ImplFPInterface), new object[] {actionID});
+				else return this.IsVisible_ImplFPInterface(actionID);
 			}
 			private bool IsVisible_ImplFPInterface(short actionID) {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).IsVisible(actionID);
+				return (this.Impl).IsVisible(actionID);
 			}
 
 			private delegate short GetIsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
 			short Autodesk.Max.IFPInterface.GetIsEnabled(short actionID) {
 				if (InvokeRequired)
-					return (short)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new GetIsEnabledHandlerAutodesk_Max_IFPInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).GetIsEnabled_ImplFPInterface), new object[] {actionID});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).GetIsEnabled_ImplFPInterface(actionID);
+					return (short)this.Invoke(new GetIsEnabledHandlerAutodesk_Max_IFPInterface(this.GetIsEnabled_ImplFPInterface), new object[] {actionID});
+				else return this.GetIsEnabled_ImplFPInterface(actionID);
 			}
 			private short GetIsEnabled_ImplFPInterface(short actionID) {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).GetIsEnabled(actionID);
+				return (this.Impl).GetIsEnabled(actionID);
 			}
 
 			private delegate short GetIsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
 			short Autodesk.Max.IFPInterface.GetIsChecked(short actionID) {
 				if (InvokeRequired)
-					return (short)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new GetIsCheckedHandlerAutodesk_Max_IFPInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).GetIsChecked_ImplFPInterface), new object[] {actionID});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).GetIsChecked_ImplFPInterface(actionID);
+					return (short)this.Invoke(new GetIsCheckedHandlerAutodesk_Max_IFPInterface(this.GetIsChecked_ImplFPInterface), new object[] {actionID});
+				else return this.GetIsChecked_ImplFPInterface(actionID);
 			}
 			private short GetIsChecked_ImplFPInterface(short actionID) {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).GetIsChecked(actionID);
+				return (this.Impl).GetIsChecked(actionID);
 			}
 
 			private delegate short GetIsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
 			short Autodesk.Max.IFPInterface.GetIsVisible(short actionID) {
 				if (InvokeRequired)
-					return (short)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new GetIsVisibleHandlerAutodesk_Max_IFPInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).GetIsVisible_ImplFPInterface), new object[] {actionID});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).GetIsVisible_ImplFPInterface(actionID);
+					return (short)this.Invoke(new GetIsVisibleHandlerAutodesk_Max_IFPInterface(this.GetIsVisible_ImplFPInterface), new object[] {actionID});
+				else return this.GetIsVisible_ImplFPInterface(actionID);
 			}
 			private short GetIsVisible_ImplFPInterface(short actionID) {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).GetIsVisible(actionID);
+				return (this.Impl).GetIsVisible(actionID);
 			}
 
 			private delegate Autodesk.Max.IActionTable ActionTableHandlerAutodesk_Max_IFPInterface();
@@ -254,24 +254,24 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// </summary>
 			Autodesk.Max.IActionTable Autodesk.Max.IFPInterface.ActionTable {
 			get {
-					Autodesk.Max.IActionTable res = (Autodesk.Max.IActionTable)(InvokeRequired ? ((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new ActionTableHandlerAutodesk_Max_IFPInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).ActionTable_ImplFPInterface), new object[] {}) : ((Autodesk.Max.Remoting.RIXRefCtrl)this).ActionTable_ImplFPInterface());
+					Autodesk.Max.IActionTable res = (Autodesk.Max.IActionTable)(InvokeRequired ? this.Invoke(new ActionTableHandlerAutodesk_Max_IFPInterface(this.ActionTable_ImplFPInterface), new object[] {}) : this.ActionTable_ImplFPInterface());
 						// Without this check a null table would produce a wrapper around null.
 						if (res == null) return null;
-						return new Autodesk.Max.Remoting.RActionTable(res, ((Autodesk.Max.Remoting.RIXRefCtrl)this).__Sync);
+						return new Autodesk.Max.Remoting.RActionTable(res, this.__Sync);
 					}
 			}
 			private Autodesk.Max.IActionTable ActionTable_ImplFPInterface() {
-				return ((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).ActionTable as Autodesk.Max.IActionTable;
+				return (this.Impl).ActionTable;
 			}
 
 			private delegate void EnableActionsHandlerAutodesk_Max_IFPInterface(bool onOff);
 			void Autodesk.Max.IFPInterface.EnableActions(bool onOff) {
 				if (InvokeRequired) 
-					((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new EnableActionsHandlerAutodesk_Max_IFPInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).EnableActions_ImplFPInterface), new object[] {onOff});
-				else ((Autodesk.Max.Remoting.RIXRefCtrl)this).EnableActions_ImplFPInterface(onOff);
+					this.Invoke(new EnableActionsHandlerAutodesk_Max_IFPInterface(this.EnableActions_ImplFPInterface), new object[] {onOff});
+				else this.EnableActions_ImplFPInterface(onOff);
 			}
 			private void EnableActions_ImplFPInterface(bool onOff) {
-			((Autodesk.Max.IFPInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).EnableActions(onOff);
+			(this.Impl).EnableActions(onOff);
 		}
 
 			private delegate Autodesk.Max.IInterface_ID IdHandlerAutodesk_Max_IBaseInterface();
@@ -281,13 +281,13 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// </summary>
 			Autodesk.Max.IInterface_ID Autodesk.Max.IBaseInterface.Id {
 			get {
-					Autodesk.Max.IInterface_ID res = (Autodesk.Max.IInterface_ID)(InvokeRequired ? ((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new IdHandlerAutodesk_Max_IBaseInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).Id_ImplBaseInterface), new object[] {}) : ((Autodesk.Max.Remoting.RIXRefCtrl)this).Id_ImplBaseInterface());
+					Autodesk.Max.IInterface_ID res = (Autodesk.Max.IInterface_ID)(InvokeRequired ? this.Invoke(new IdHandlerAutodesk_Max_IBaseInterface(this.Id_ImplBaseInterface), new object[] {}) : this.Id_ImplBaseInterface());
 						if (res == null) return null;
-						return new Autodesk.Max.Remoting.RInterface_ID(res, ((Autodesk.Max.Remoting.RIXRefCtrl)this).__Sync);
+						return new Autodesk.Max.Remoting.RInterface_ID(res, this.__Sync);
 					}
 			}
 			private Autodesk.Max.IInterface_ID Id_ImplBaseInterface() {
-				return ((Autodesk.Max.IBaseInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).Id;
+				return (this.Impl).Id;
 			}
 
 			private delegate Autodesk.Max.BaseInterface.LifetimeType LifetimeControlHandlerAutodesk_Max_IBaseInterface();
@@ -297,12 +297,12 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			Autodesk.Max.BaseInterface.LifetimeType Autodesk.Max.IBaseInterface.LifetimeControl {
 				get {
 					if (InvokeRequired)
-						return (Autodesk.Max.BaseInterface.LifetimeType)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new LifetimeControlHandlerAutodesk_Max_IBaseInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).LifetimeControl_ImplBaseInterface), new object[] {});
-					else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).LifetimeControl_ImplBaseInterface();
+						return (Autodesk.Max.BaseInterface.LifetimeType)this.Invoke(new LifetimeControlHandlerAutodesk_Max_IBaseInterface(this.LifetimeControl_ImplBaseInterface), new object[] {});
+					else return this.LifetimeControl_ImplBaseInterface();
 				}
 			}
 			private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface() {
-				return ((Autodesk.Max.IBaseInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).LifetimeControl;
+				return (this.Impl).LifetimeControl;
 			}
 
 			private delegate bool RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb);
@@ -312,11 +312,11 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// </summary>
 			bool Autodesk.Max.IBaseInterface.RegisterNotifyCallback(Autodesk.Max.IInterfaceNotifyCallback incb) {
 				if (InvokeRequired)
-					return (bool)((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).RegisterNotifyCallback_ImplBaseInterface), new object[] {incb});
-				else return ((Autodesk.Max.Remoting.RIXRefCtrl)this).RegisterNotifyCallback_ImplBaseInterface(incb);
+					return (bool)this.Invoke(new RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(this.RegisterNotifyCallback_ImplBaseInterface), new object[] {incb});
+				else return this.RegisterNotifyCallback_ImplBaseInterface(incb);
 			}
 			private bool RegisterNotifyCallback_ImplBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb) {
-				return ((Autodesk.Max.IBaseInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).RegisterNotifyCallback(((System.Object)incb as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IInterfaceNotifyCallback);
+				return (this.Impl).RegisterNotifyCallback(((System.Object)incb as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IInterfaceNotifyCallback);
 			}
 
 			private delegate void UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb);
@@ -326,11 +326,11 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// </summary>
 			void Autodesk.Max.IBaseInterface.UnRegisterNotifyCallback(Autodesk.Max.IInterfaceNotifyCallback incb) {
 				if (InvokeRequired) 
-					((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).UnRegisterNotifyCallback_ImplBaseInterface), new object[] {incb});
-				else ((Autodesk.Max.Remoting.RIXRefCtrl)this).UnRegisterNotifyCallback_ImplBaseInterface(incb);
+					this.Invoke(new UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(this.UnRegisterNotifyCallback_ImplBaseInterface), new object[] {incb});
+				else this.UnRegisterNotifyCallback_ImplBaseInterface(incb);
 			}
 			private void UnRegisterNotifyCallback_ImplBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb) {
-			((Autodesk.Max.IBaseInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).UnRegisterNotifyCallback(((System.Object)incb as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IInterfaceNotifyCallback);
+			(this.Impl).UnRegisterNotifyCallback(((System.Object)incb as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IInterfaceNotifyCallback);
 		}
 
 			private delegate Autodesk.Max.IBaseInterface AcquireInterfaceHandlerAutodesk_Max_IBaseInterface();
@@ -340,11 +340,11 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// </summary>
 			Autodesk.Max.IBaseInterface Autodesk.Max.IBaseInterface.AcquireInterface {
 				get {
-					return (Autodesk.Max.IBaseInterface)Utilities.UpCast((InvokeRequired ? ((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new AcquireInterfaceHandlerAutodesk_Max_IBaseInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).AcquireInterface_ImplBaseInterface), new object[] {}) : ((Autodesk.Max.Remoting.RIXRefCtrl)this).AcquireInterface_ImplBaseInterface()) as Autodesk.Max.IBaseInterface, ((Autodesk.Max.Remoting.RIXRefCtrl)this).__Sync);
+					return (Autodesk.Max.IBaseInterface)Utilities.UpCast((InvokeRequired ? this.Invoke(new AcquireInterfaceHandlerAutodesk_Max_IBaseInterface(this.AcquireInterface_ImplBaseInterface), new object[] {}) : this.AcquireInterface_ImplBaseInterface()) as Autodesk.Max.IBaseInterface, this.__Sync);
 				}
 			}
 			private Autodesk.Max.IBaseInterface AcquireInterface_ImplBaseInterface() {
-				return ((Autodesk.Max.IBaseInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).AcquireInterface as Autodesk.Max.IBaseInterface;
+				return (this.Impl).AcquireInterface;
 			}
 
 			private delegate void ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface();
@@ -354,11 +354,11 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			void Autodesk.Max.IBaseInterface.ReleaseInterface() {
 				// Release runs on the owning thread, and Invoke blocks until it completes.
 				if (InvokeRequired) 
-					((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).ReleaseInterface_ImplBaseInterface), new object[] {});
-				else ((Autodesk.Max.Remoting.RIXRefCtrl)this).ReleaseInterface_ImplBaseInterface();
+					this.Invoke(new ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface(this.ReleaseInterface_ImplBaseInterface), new object[] {});
+				else this.ReleaseInterface_ImplBaseInterface();
 			}
 			private void ReleaseInterface_ImplBaseInterface() {
-			((Autodesk.Max.IBaseInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).ReleaseInterface();
+			(this.Impl).ReleaseInterface();
 		}
 
 			private delegate void DeleteInterfaceHandlerAutodesk_Max_IBaseInterface();
@@ -369,11 +369,11 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 				// Deletion is forwarded like any other call. After it returns, this wrapper still
 				// references the deleted object.
 				if (InvokeRequired) 
-					((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new DeleteInterfaceHandlerAutodesk_Max_IBaseInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).DeleteInterface_ImplBaseInterface), new object[] {});
-				else ((Autodesk.Max.Remoting.RIXRefCtrl)this).DeleteInterface_ImplBaseInterface();
+					this.Invoke(new DeleteInterfaceHandlerAutodesk_Max_IBaseInterface(this.DeleteInterface_ImplBaseInterface), new object[] {});
+				else this.DeleteInterface_ImplBaseInterface();
 			}
 			private void DeleteInterface_ImplBaseInterface() {
-			((Autodesk.Max.IBaseInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).DeleteInterface();
+			(this.Impl).DeleteInterface();
 		}
 
 			private delegate Autodesk.Max.IBaseInterface CloneInterfaceHandlerAutodesk_Max_IBaseInterface(System.IntPtr remapDir);
@@ -382,10 +382,10 @@ public class RIXRefCtrl : Autodesk.Max.Remoting.RControl, IIXRefCtrl, System.IDi
 			/// back rewrapped by UpCast.
 			/// </summary>
 			Autodesk.Max.IBaseInterface Autodesk.Max.IBaseInterface.CloneInterface(System.IntPtr remapDir) {
-				return (Autodesk.Max.IBaseInterface)Utilities.UpCast((InvokeRequired ? ((Autodesk.Max.Remoting.RIXRefCtrl)this).Invoke(new CloneInterfaceHandlerAutodesk_Max_IBaseInterface(((Autodesk.Max.Remoting.RIXRefCtrl)this).CloneInterface_ImplBaseInterface), new object[] {remapDir}) : ((Autodesk.Max.Remoting.RIXRefCtrl)this).CloneInterface_ImplBaseInterface(remapDir)) as Autodesk.Max.IBaseInterface, ((Autodesk.Max.Remoting.RIXRefCtrl)this).__Sync);
+				return (Autodesk.Max.IBaseInterface)Utilities.UpCast((InvokeRequired ? this.Invoke(new CloneInterfaceHandlerAutodesk_Max_IBaseInterface(this.CloneInterface_ImplBaseInterface), new object[] {remapDir}) : this.CloneInterface_ImplBaseInterface(remapDir)) as Autodesk.Max.IBaseInterface, this.__Sync);
 			}
 			private Autodesk.Max.IBaseInterface CloneInterface_ImplBaseInterface(System.IntPtr remapDir) {
-				return ((Autodesk.Max.IBaseInterface)((Autodesk.Max.Remoting.RIXRefCtrl)this).Impl).CloneInterface(remapDir) as Autodesk.Max.IBaseInterface;
+				return (this.Impl).CloneInterface(remapDir);
 			}
 		}
 }

@@ -24,60 +24,60 @@ public class RIXRefItem : Autodesk.Max.Remoting.RFPMixinInterface, IIXRefItem, S
 				get {
 					// The asset user is wrapped in RAssetUser with this item's sync object. A null
 					// asset user is returned as null.
-					Autodesk.Max.MaxSDK.AssetManagement.IAssetUser res = (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(InvokeRequired ? ((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new SrcFileHandler(((Autodesk.Max.Remoting.RIXRefItem)this).SrcFile_ImplIXRefItem), new object[] {}) : ((Autodesk.Max.Remoting.RIXRefItem)this).SrcFile_ImplIXRefItem());
+					Autodesk.Max.MaxSDK.AssetManagement.IAssetUser res = (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(InvokeRequired ? this.Invoke(new SrcFileHandler(this.SrcFile_ImplIXRefItem), new object[] {}) : this.SrcFile_ImplIXRefItem());
 					if (res == null) return null;
-					return new Autodesk.Max.Remoting.MaxSDK.AssetManagement.RAssetUser(res, ((Autodesk.Max.Remoting.RIXRefItem)this).__Sync);
+					return new Autodesk.Max.Remoting.MaxSDK.AssetManagement.RAssetUser(res, this.__Sync);
 				}
 			}
 			private Autodesk.Max.MaxSDK.AssetManagement.IAssetUser SrcFile_ImplIXRefItem() {
-				return ((Autodesk.Max.Remoting.RIXRefItem)this).Impl.SrcFile;
+				return this.Impl.SrcFile;
 			}
 
 			private delegate string SrcItemNameHandler();
 			public string SrcItemName {
 				get {
 					if (InvokeRequired)
-						return (string)((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new SrcItemNameHandler(((Autodesk.Max.Remoting.RIXRefItem)this).SrcItemName_ImplIXRefItem), new object[] {});
-					else return ((Autodesk.Max.Remoting.RIXRefItem)this).SrcItemName_ImplIXRefItem();
+						return (string)this.Invoke(new SrcItemNameHandler(this.SrcItemName_ImplIXRefItem), new object[] {});
+					else return this.SrcItemName_ImplIXRefItem();
 				}
 			}
 			private string SrcItemName_ImplIXRefItem() {
-				return ((Autodesk.Max.Remoting.RIXRefItem)this).Impl.SrcItemName;
+				return this.Impl.SrcItemName;
 			}
 
 			private delegate IReferenceTarget GetSrcItemHandler(bool resolveNested);
 			public IReferenceTarget GetSrcItem(bool resolveNested) {
 				// The source item is rewrapped through UpCast. resolveNested is passed to the
 				// native call unchanged.
-				return (IReferenceTarget)Utilities.UpCast((InvokeRequired ? ((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new GetSrcItemHandler(((Autodesk.Max.Remoting.RIXRefItem)this).GetSrcItem_ImplIXRefItem), new object[] {resolveNested}) : ((Autodesk.Max.Remoting.RIXRefItem)this).GetSrcItem_ImplIXRefItem(resolveNested)) as IReferenceTarget, ((Autodesk.Max.Remoting.RIXRefItem)this).__Sync);
+				return (IReferenceTarget)Utilities.UpCast((InvokeRequired ? this.Invoke(new GetSrcItemHandler(this.GetSrcItem_ImplIXRefItem), new object[] {resolveNested}) : this.GetSrcItem_ImplIXRefItem(resolveNested)) as IReferenceTarget, this.__Sync);
 			}
 			private IReferenceTarget GetSrcItem_ImplIXRefItem(bool resolveNested) {
-				return ((Autodesk.Max.Remoting.RIXRefItem)this).Impl.GetSrcItem(resolveNested) as Autodesk.Max.IReferenceTarget;
+				return this.Impl.GetSrcItem(resolveNested);
 			}
 
 			private delegate bool IsUnresolvedHandler();
 			public bool IsUnresolved {
 				get {
 					if (InvokeRequired)
-						return (bool)((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new IsUnresolvedHandler(((Autodesk.Max.Remoting.RIXRefItem)this).IsUnresolved_ImplIXRefItem), new object[] {});
-					else return ((Autodesk.Max.Remoting.RIXRefItem)this).IsUnresolved_ImplIXRefItem();
+						return (bool)this.Invoke(new IsUnresolvedHandler(this.IsUnresolved_ImplIXRefItem), new object[] {});
+					else return this.IsUnresolved_ImplIXRefItem();
 				}
 			}
 			private bool IsUnresolved_ImplIXRefItem() {
-				return ((Autodesk.Max.Remoting.RIXRefItem)this).Impl.IsUnresolved;
+				return this.Impl.IsUnresolved;
 			}
 
 			private delegate IIObjXRefRecord XRefRecordHandler();
 			public IIObjXRefRecord XRefRecord {
 				get {
 					// A null record returns null, not a wrapper around null.
-					IIObjXRefRecord res = (IIObjXRefRecord)(InvokeRequired ? ((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new XRefRecordHandler(((Autodesk.Max.Remoting.RIXRefItem)this).XRefRecord_ImplIXRefItem), new object[] {}) : ((Autodesk.Max.Remoting.RIXRefItem)this).XRefRecord_ImplIXRefItem());
+					IIObjXRefRecord res = (IIObjXRefRecord)(InvokeRequired ? this.Invoke(new XRefRecordHandler(this.XRefRecord_ImplIXRefItem), new object[] {}) : this.XRefRecord_ImplIXRefItem());
 					if (res == null) return null;
-					return new Autodesk.Max.Remoting.RIObjXRefRecord(res, ((Autodesk.Max.Remoting.RIXRefItem)this).__Sync);
+					return new Autodesk.Max.Remoting.RIObjXRefRecord(res, this.__Sync);
 				}
 			}
 			private IIObjXRefRecord XRefRecord_ImplIXRefItem() {
-				return ((Autodesk.Max.Remoting.RIXRefItem)this).Impl.XRefRecord;
+				return this.Impl.XRefRecord;
 			}
 
 			private delegate void GetNodesHandler(IINodeTab xrefNodes);
@@ -87,11 +87,11 @@ public class RIXRefItem : Autodesk.Max.Remoting.RFPMixinInterface, IIXRefItem, S
 			/// </summary>
 			public void GetNodes(IINodeTab xrefNodes) {
 				if (InvokeRequired) 
-					((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new GetNodesHandler(((Autodesk.Max.Remoting.RIXRefItem)this).GetNodes_ImplIXRefItem), new object[] {xrefNodes});
-				else ((Autodesk.Max.Remoting.RIXRefItem)this).GetNodes_ImplIXRefItem(xrefNodes);
+					this.Invoke(new GetNodesHandler(this.GetNodes_ImplIXRefItem), new object[] {xrefNodes});
+				else this.GetNodes_ImplIXRefItem(xrefNodes);
 			}
 			private void GetNodes_ImplIXRefItem(IINodeTab xrefNodes) {
-			((Autodesk.Max.Remoting.RIXRefItem)this).Impl.GetNodes(((System.Object)xrefNodes as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IINodeTab);
+			this.Impl.GetNodes(((System.Object)xrefNodes as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.IINodeTab);
 		}
 
 			private delegate uint GetParentItemsHandler(ITab<IReferenceTarget> parentItems);
@@ -101,11 +101,11 @@ public class RIXRefItem : Autodesk.Max.Remoting.RFPMixinInterface, IIXRefItem, S
 			/// </summary>
 			public uint GetParentItems(ITab<IReferenceTarget> parentItems) {
 				if (InvokeRequired)
-					return (uint)((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new GetParentItemsHandler(((Autodesk.Max.Remoting.RIXRefItem)this).GetParentItems_ImplIXRefItem), new object[] {parentItems});
-				else return ((Autodesk.Max.Remoting.RIXRefItem)this).GetParentItems_ImplIXRefItem(parentItems);
+					return (uint)this.Invoke(new GetParentItemsHandler(this.GetParentItems_ImplIXRefItem), new object[] {parentItems});
+				else return this.GetParentItems_ImplIXRefItem(parentItems);
 			}
 			private uint GetParentItems_ImplIXRefItem(ITab<IReferenceTarget> parentItems) {
-				return ((Autodesk.Max.Remoting.RIXRefItem)this).Impl.GetParentItems(((System.Object)parentItems as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.ITab<Autodesk.Max.IReferenceTarget>);
+				return this.Impl.GetParentItems(((System.Object)parentItems as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.ITab<Autodesk.Max.IReferenceTarget>);
 			}
 
 			private delegate uint GetChildItemsHandler(ITab<IReferenceTarget> childItems);
@@ -114,11 +114,11 @@ public class RIXRefItem : Autodesk.Max.Remoting.RFPMixinInterface, IIXRefItem, S
 			/// </summary>
 			public uint GetChildItems(ITab<IReferenceTarget> childItems) {
 				if (InvokeRequired)
-					return (uint)((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new GetChildItemsHandler(((Autodesk.Max.Remoting.RIXRefItem)this).GetChildItems_ImplIXRefItem), new object[] {childItems});
-				else return ((Autodesk.Max.Remoting.RIXRefItem)this).GetChildItems_ImplIXRefItem(childItems);
+					return (uint)this.Invoke(new GetChildItemsHandler(this.GetChildItems_ImplIXRefItem), new object[] {childItems});
+				else return this.GetChildItems_ImplIXRefItem(childItems);
 			}
 			private uint GetChildItems_ImplIXRefItem(ITab<IReferenceTarget> childItems) {
-				return ((Autodesk.Max.Remoting.RIXRefItem)this).Impl.GetChildItems(((System.Object)childItems as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.ITab<Autodesk.Max.IReferenceTarget>);
+				return this.Impl.GetChildItems(((System.Object)childItems as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.ITab<Autodesk.Max.IReferenceTarget>);
 			}
 
 			private delegate uint GetRootItemsHandler(ITab<IReferenceTarget> rootItems);
@@ -127,23 +127,23 @@ public class RIXRefItem : Autodesk.Max.Remoting.RFPMixinInterface, IIXRefItem, S
 			/// </summary>
 			public uint GetRootItems(ITab<IReferenceTarget> rootItems) {
 				if (InvokeRequired)
-					return (uint)((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new GetRootItemsHandler(((Autodesk.Max.Remoting.RIXRefItem)this).GetRootItems_ImplIXRefItem), new object[] {rootItems});
-				else return ((Autodesk.Max.Remoting.RIXRefItem)this).GetRootItems_ImplIXRefItem(rootItems);
+					return (uint)this.Invoke(new GetRootItemsHandler(this.GetRootItems_ImplIXRefItem), new object[] {rootItems});
+				else return this.GetRootItems_ImplIXRefItem(rootItems);
 			}
 			private uint GetRootItems_ImplIXRefItem(ITab<IReferenceTarget> rootItems) {
-				return ((Autodesk.Max.Remoting.RIXRefItem)this).Impl.GetRootItems(((System.Object)rootItems as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.ITab<Autodesk.Max.IReferenceTarget>);
+				return this.Impl.GetRootItems(((System.Object)rootItems as Autodesk.Max.IImplementable)?.Implementation as Autodesk.Max.ITab<Autodesk.Max.IReferenceTarget>);
 			}
 
 			private delegate bool IsNestedHandler();
 			public bool IsNested {
 				get {
 					if (InvokeRequired)
-						return (bool)((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new IsNestedHandler(((Autodesk.Max.Remoting.RIXRefItem)this).IsNested_ImplIXRefItem), new object[] {});
-					else return ((Autodesk.Max.Remoting.RIXRefItem)this).IsNested_ImplIXRefItem();
+						return (bool)this.Invoke(new IsNestedHandler(this.IsNested_ImplIXRefItem), new object[] {});
+					else return this.IsNested_ImplIXRefItem();
 				}
 			}
 			private bool IsNested_ImplIXRefItem() {
-				return ((Autodesk.Max.Remoting.RIXRefItem)this).Impl.IsNested;
+				return this.Impl.IsNested;
 			}
 
 			private delegate void FPSetSrcFileNameHandler(string fileName);
@@ -154,23 +154,23 @@ public class RIXRefItem : Autodesk.Max.Remoting.RFPMixinInterface, IIXRefItem, S
 			/// </summary>
 			public void FPSetSrcFileName(string fileName) {
 				if (InvokeRequired) 
-					((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new FPSetSrcFileNameHandler(((Autodesk.Max.Remoting.RIXRefItem)this).FPSetSrcFileName_ImplIXRefItem), new object[] {fileName});
-				else ((Autodesk.Max.Remoting.RIXRefItem)this).FPSetSrcFileName_ImplIXRefItem(fileName);
+					this.Invoke(new FPSetSrcFileNameHandler(this.FPSetSrcFileName_ImplIXRefItem), new object[] {fileName});
+				else this.FPSetSrcFileName_ImplIXRefItem(fileName);
 			}
 			private void FPSetSrcFileName_ImplIXRefItem(string fileName) {
-			((Autodesk.Max.Remoting.RIXRefItem)this).Impl.FPSetSrcFileName(fileName);
+			this.Impl.FPSetSrcFileName(fileName);
 		}
 
 			private delegate string FPGetSrcFileNameHandler();
 			public string FPGetSrcFileName {
 				get {
 					if (InvokeRequired)
-						return (string)((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new FPGetSrcFileNameHandler(((Autodesk.Max.Remoting.RIXRefItem)this).FPGetSrcFileName_ImplIXRefItem), new object[] {});
-					else return ((Autodesk.Max.Remoting.RIXRefItem)this).FPGetSrcFileName_ImplIXRefItem();
+						return (string)this.Invoke(new FPGetSrcFileNameHandler(this.FPGetSrcFileName_ImplIXRefItem), new object[] {});
+					else return this.FPGetSrcFileName_ImplIXRefItem();
 				}
 			}
 			private string FPGetSrcFileName_ImplIXRefItem() {
-				return ((Autodesk.Max.Remoting.RIXRefItem)this).Impl.FPGetSrcFileName;
+				return this.Impl.FPGetSrcFileName;
 			}
 
 			private delegate void FPSetSrcItemNameHandler(string itemName);
@@ -180,11 +180,11 @@ public class RIXRefItem : Autodesk.Max.Remoting.RFPMixinInterface, IIXRefItem, S
 			/// </summary>
 			public void FPSetSrcItemName(string itemName) {
 				if (InvokeRequired) 
-					((Autodesk.Max.Remoting.RIXRefItem)this).Invoke(new FPSetSrcItemNameHandler(((Autodesk.Max.Remoting.RIXRefItem)this).FPSetSrcItemName_ImplIXRefItem), new object[] {itemName});
-				else ((Autodesk.Max.Remoting.RIXRefItem)this).FPSetSrcItemName_ImplIXRefItem(itemName);
+					this.Invoke(new FPSetSrcItemNameHandler(this.FPSetSrcItemName_ImplIXRefItem), new object[] {itemName});
+				else this.FPSetSrcItemName_ImplIXRefItem(itemName);
 			}
 			private void FPSetSrcItemName_ImplIXRefItem(string itemName) {
-			((Autodesk.Max.Remoting.RIXRefItem)this).Impl.FPSetSrcItemName(itemName);
+			this.Impl.FPSetSrcItemName(itemName);
 		}
 	}
 }

@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting {
 		/// must implement IImplementable, or the as-cast yields null and the dereference throws. A
 		/// null id is passed through as null.
 		/// </summary>
-		private IFPInterfaceDesc GetDescByID_ImplFPMixinInterface(IInterface_ID id) {return ((IFPMixinInterface)Impl).GetDescByID(id != null ? (IInterface_ID)((id as IImplementable).Implementation) : (IInterface_ID)null);}
+		private IFPInterfaceDesc GetDescByID_ImplFPMixinInterface(IInterface_ID id) {return Impl.GetDescByID(id != null ? (IInterface_ID)(id.Implementation) : null);}
 		#endregion
 		#region IFPInterface Members
 		/// <summary>
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting {
 		/// native result, and the wrapper the caller passed sees that write only through its
 		/// underlying object.
 		/// </summary>
-		private int _DispatchFn_ImplFPInterface(short fid, int t, IFPValue result, IFPParams p) {return ((IFPInterface)Impl)._DispatchFn(fid, t, result != null ? (IFPValue)((result as IImplementable).Implementation) : (IFPValue)null, p != null ? (IFPParams)((p as IImplementable).Implementation) : (IFPParams)null);}
+		private int _DispatchFn_ImplFPInterface(short fid, int t, IFPValue result, IFPParams p) {return Impl._DispatchFn(fid, t, result != null ? (IFPValue)(result.Implementation) : null, p != null ? (IFPParams)(p.Implementation) : null);}
 		#endregion
 		#region IFPInterface Members
 
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IFPInterfaceDesc IFPInterface.Desc {get { return (IFPInterfaceDesc)Utilities.UpCast(InvokeRequired ? (IFPInterfaceDesc)Invoke(new DescHandlerAutodesk_Max_IFPInterface(Desc_ImplFPInterface)): Desc_ImplFPInterface(), __Sync); }}
         private delegate IFPInterfaceDesc DescHandlerAutodesk_Max_IFPInterface();
-		private IFPInterfaceDesc Desc_ImplFPInterface(){ return ((IFPInterface)Impl).Desc;}
+		private IFPInterfaceDesc Desc_ImplFPInterface(){ return Impl.Desc;}
 		#endregion
 		#region IFPInterface Members
 
@@ -110,21 +110,21 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// The time value t is forwarded unchanged; only params_ is unwrapped.
 		/// </summary>
-		private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_) {return ((IFPInterface)Impl).Invoke(fid, t, params_ != null ? (IFPParams)((params_ as IImplementable).Implementation) : (IFPParams)null);}
+		private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_) {return Impl.Invoke(fid, t, params_ != null ? (IFPParams)(params_.Implementation) : null);}
 
 		int IFPInterface.Invoke(short fid, IFPParams params_) {return InvokeRequired ? (int)Invoke(new InvokeHandlerAutodesk_Max_IFPInterface_(Invoke_ImplFPInterface), fid, params_) : Invoke_ImplFPInterface(fid, params_);}
         private delegate int InvokeHandlerAutodesk_Max_IFPInterface_(short fid, IFPParams params_);
 		/// <summary>
 		/// With no time argument, the native overload picks its own time.
 		/// </summary>
-		private int Invoke_ImplFPInterface(short fid, IFPParams params_) {return ((IFPInterface)Impl).Invoke(fid, params_ != null ? (IFPParams)((params_ as IImplementable).Implementation) : (IFPParams)null);}
+		private int Invoke_ImplFPInterface(short fid, IFPParams params_) {return Impl.Invoke(fid, params_ != null ? (IFPParams)(params_.Implementation) : null);}
 
 		int IFPInterface.Invoke(short fid, int t, IFPValue result, IFPParams params_) {return InvokeRequired ? (int)Invoke(new InvokeHandlerAutodesk_Max_IFPInterface__(Invoke_ImplFPInterface), fid, t, result, params_) : Invoke_ImplFPInterface(fid, t, result, params_);}
         private delegate int InvokeHandlerAutodesk_Max_IFPInterface__(short fid, int t, IFPValue result, IFPParams params_);
-		private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_) {return ((IFPInterface)Impl).Invoke(fid, t, result != null ? (IFPValue)((result as IImplementable).Implementation) : (IFPValue)null, params_ != null ? (IFPParams)((params_ as IImplementable).Implementation) : (IFPParams)null);}
+		private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_) {return Impl.Invoke(fid, t, result != null ? (IFPValue)(result.Implementation) : null, params_ != null ? (IFPParams)(params_.Implementation) : null);}
 		int IFPInterface.Invoke(short fid, IFPValue result, IFPParams params_) {return InvokeRequired ? (int)Invoke(new InvokeHandlerAutodesk_Max_IFPInterface___(Invoke_ImplFPInterface), fid, result, params_) : Invoke_ImplFPInterface(fid, result, params_);}
         private delegate int InvokeHandlerAutodesk_Max_IFPInterface___(short fid, IFPValue result, IFPParams params_);
-		private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_) {return ((IFPInterface)Impl).Invoke(fid, result != null ? (IFPValue)((result as IImplementable).Implementation) : (IFPValue)null, params_ != null ? (IFPParams)((params_ as IImplementable).Implementation) : (IFPParams)null);}
+		private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_) {return Impl.Invoke(fid, result != null ? (IFPValue)(result.Implementation) : null, params_ != null ? (IFPParams)(params_.Implementation) : null);}
 
 		#endregion
 		#region IFPInterface Members
@@ -135,43 +135,43 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		short IFPInterface.FindFn(string name) {return InvokeRequired ? (short)Invoke(new FindFnHandlerAutodesk_Max_IFPInterface(FindFn_ImplFPInterface), name) : FindFn_ImplFPInterface(name);}
         private delegate short FindFnHandlerAutodesk_Max_IFPInterface(string name);
-		private short FindFn_ImplFPInterface(string name) {return ((IFPInterface)Impl).FindFn(name);}
+		private short FindFn_ImplFPInterface(string name) {return Impl.FindFn(name);}
 		#endregion
 		#region IFPInterface Members
 
 		bool IFPInterface.IsEnabled(short actionID) {return InvokeRequired ? (bool)Invoke(new IsEnabledHandlerAutodesk_Max_IFPInterface(IsEnabled_ImplFPInterface), actionID) : IsEnabled_ImplFPInterface(actionID);}
         private delegate bool IsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
-		private bool IsEnabled_ImplFPInterface(short actionID) {return ((IFPInterface)Impl).IsEnabled(actionID);}
+		private bool IsEnabled_ImplFPInterface(short actionID) {return Impl.IsEnabled(actionID);}
 		#endregion
 		#region IFPInterface Members
 
 		bool IFPInterface.IsChecked(short actionID) {return InvokeRequired ? (bool)Invoke(new IsCheckedHandlerAutodesk_Max_IFPInterface(IsChecked_ImplFPInterface), actionID) : IsChecked_ImplFPInterface(actionID);}
         private delegate bool IsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
-		private bool IsChecked_ImplFPInterface(short actionID) {return ((IFPInterface)Impl).IsChecked(actionID);}
+		private bool IsChecked_ImplFPInterface(short actionID) {return Impl.IsChecked(actionID);}
 		#endregion
 		#region IFPInterface Members
 
 		bool IFPInterface.IsVisible(short actionID) {return InvokeRequired ? (bool)Invoke(new IsVisibleHandlerAutodesk_Max_IFPInterface(IsVisible_ImplFPInterface), actionID) : IsVisible_ImplFPInterface(actionID);}
         private delegate bool IsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
-		private bool IsVisible_ImplFPInterface(short actionID) {return ((IFPInterface)Impl).IsVisible(actionID);}
+		private bool IsVisible_ImplFPInterface(short actionID) {return Impl.IsVisible(actionID);}
 		#endregion
 		#region IFPInterface Members
 
 		short IFPInterface.GetIsEnabled(short actionID) {return InvokeRequired ? (short)Invoke(new GetIsEnabledHandlerAutodesk_Max_IFPInterface(GetIsEnabled_ImplFPInterface), actionID) : GetIsEnabled_ImplFPInterface(actionID);}
         private delegate short GetIsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
-		private short GetIsEnabled_ImplFPInterface(short actionID) {return ((IFPInterface)Impl).GetIsEnabled(actionID);}
+		private short GetIsEnabled_ImplFPInterface(short actionID) {return Impl.GetIsEnabled(actionID);}
 		#endregion
 		#region IFPInterface Members
 
 		short IFPInterface.GetIsChecked(short actionID) {return InvokeRequired ? (short)Invoke(new GetIsCheckedHandlerAutodesk_Max_IFPInterface(GetIsChecked_ImplFPInterface), actionID) : GetIsChecked_ImplFPInterface(actionID);}
         private delegate short GetIsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
-		private short GetIsChecked_ImplFPInterface(short actionID) {return ((IFPInterface)Impl).GetIsChecked(actionID);}
+		private short GetIsChecked_ImplFPInterface(short actionID) {return Impl.GetIsChecked(actionID);}
 		#endregion
 		#region IFPInterface Members
 
 		short IFPInterface.GetIsVisible(short actionID) {return InvokeRequired ? (short)Invoke(new GetIsVisibleHandlerAutodesk_Max_IFPInterface(GetIsVisible_ImplFPInterface), actionID) : GetIsVisible_ImplFPInterface(actionID);}
         private delegate short GetIsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
-		private short GetIsVisible_ImplFPInterface(short actionID) {return ((IFPInterface)Impl).GetIsVisible(actionID);}
+		private short GetIsVisible_ImplFPInterface(short actionID) {return Impl.GetIsVisible(actionID);}
 		#endregion
 		#region IFPInterface Members
 
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IActionTable IFPInterface.ActionTable {get { var item = InvokeRequired ? (IActionTable)Invoke(new ActionTableHandlerAutodesk_Max_IFPInterface(ActionTable_ImplFPInterface)): ActionTable_ImplFPInterface(); return item != null ? new RActionTable(item, __Sync) : null; }}
         private delegate IActionTable ActionTableHandlerAutodesk_Max_IFPInterface();
-		private IActionTable ActionTable_ImplFPInterface(){ return ((IFPInterface)Impl).ActionTable;}
+		private IActionTable ActionTable_ImplFPInterface(){ return Impl.ActionTable;}
 		#endregion
 		#region IFPInterface Members
 
@@ -192,7 +192,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		void IFPInterface.EnableActions(bool onOff) {if(InvokeRequired) { Invoke(new EnableActionsHandlerAutodesk_Max_IFPInterface(EnableActions_ImplFPInterface), onOff); } else { EnableActions_ImplFPInterface(onOff); }}
         private delegate void EnableActionsHandlerAutodesk_Max_IFPInterface(bool onOff);
-		private void EnableActions_ImplFPInterface(bool onOff) {((IFPInterface)Impl).EnableActions(onOff);}
+		private void EnableActions_ImplFPInterface(bool onOff) {Impl.EnableActions(onOff);}
 
 		#endregion
 		#region IBaseInterface Members
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IInterface_ID IBaseInterface.Id {get { var item = InvokeRequired ? (IInterface_ID)Invoke(new IdHandlerAutodesk_Max_IBaseInterface(Id_ImplBaseInterface)): Id_ImplBaseInterface(); return item != null ? new RInterface_ID(item, __Sync) : null; }}
         private delegate IInterface_ID IdHandlerAutodesk_Max_IBaseInterface();
-		private IInterface_ID Id_ImplBaseInterface(){ return ((IBaseInterface)Impl).Id;}
+		private IInterface_ID Id_ImplBaseInterface(){ return Impl.Id;}
 		#endregion
 		#region IBaseInterface Members
 
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		Autodesk.Max.BaseInterface.LifetimeType IBaseInterface.LifetimeControl {get { return InvokeRequired ? (Autodesk.Max.BaseInterface.LifetimeType)Invoke(new LifetimeControlHandlerAutodesk_Max_IBaseInterface(LifetimeControl_ImplBaseInterface)): LifetimeControl_ImplBaseInterface(); }}
         private delegate Autodesk.Max.BaseInterface.LifetimeType LifetimeControlHandlerAutodesk_Max_IBaseInterface();
-		private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface(){ return ((IBaseInterface)Impl).LifetimeControl;}
+		private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface(){ return Impl.LifetimeControl;}
 		#endregion
 		#region IBaseInterface Members
 
@@ -223,11 +223,11 @@ namespace Autodesk.Max.Remoting {
 		/// is what gets registered, so UnRegisterNotifyCallback must be given a wrapper over the
 		/// same native callback for the two to match.
 		/// </summary>
-		private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {return ((IBaseInterface)Impl).RegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)((incb as IImplementable).Implementation) : (IInterfaceNotifyCallback)null);}
+		private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {return Impl.RegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)(incb.Implementation) : null);}
 
 		void IBaseInterface.UnRegisterNotifyCallback(IInterfaceNotifyCallback incb) {if(InvokeRequired) { Invoke(new UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(UnRegisterNotifyCallback_ImplBaseInterface), incb); } else { UnRegisterNotifyCallback_ImplBaseInterface(incb); }}
         private delegate void UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(IInterfaceNotifyCallback incb);
-		private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {((IBaseInterface)Impl).UnRegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)((incb as IImplementable).Implementation) : (IInterfaceNotifyCallback)null);}
+		private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {Impl.UnRegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)(incb.Implementation) : null);}
 
 		#endregion
 		#region IBaseInterface Members
@@ -238,7 +238,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IBaseInterface IBaseInterface.AcquireInterface {get { return (IBaseInterface)Utilities.UpCast(InvokeRequired ? (IBaseInterface)Invoke(new AcquireInterfaceHandlerAutodesk_Max_IBaseInterface(AcquireInterface_ImplBaseInterface)): AcquireInterface_ImplBaseInterface(), __Sync); }}
         private delegate IBaseInterface AcquireInterfaceHandlerAutodesk_Max_IBaseInterface();
-		private IBaseInterface AcquireInterface_ImplBaseInterface(){ return ((IBaseInterface)Impl).AcquireInterface;}
+		private IBaseInterface AcquireInterface_ImplBaseInterface(){ return Impl.AcquireInterface;}
 		#endregion
 		#region IBaseInterface Members
 
@@ -247,14 +247,14 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		void IBaseInterface.ReleaseInterface() {if(InvokeRequired) { Invoke(new ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface(ReleaseInterface_ImplBaseInterface)); } else { ReleaseInterface_ImplBaseInterface(); }}
         private delegate void ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface();
-		private void ReleaseInterface_ImplBaseInterface(){ ((IBaseInterface)Impl).ReleaseInterface();}
+		private void ReleaseInterface_ImplBaseInterface(){ Impl.ReleaseInterface();}
 
 		#endregion
 		#region IBaseInterface Members
 
 		void IBaseInterface.DeleteInterface() {if(InvokeRequired) { Invoke(new DeleteInterfaceHandlerAutodesk_Max_IBaseInterface(DeleteInterface_ImplBaseInterface)); } else { DeleteInterface_ImplBaseInterface(); }}
         private delegate void DeleteInterfaceHandlerAutodesk_Max_IBaseInterface();
-		private void DeleteInterface_ImplBaseInterface(){ ((IBaseInterface)Impl).DeleteInterface();}
+		private void DeleteInterface_ImplBaseInterface(){ Impl.DeleteInterface();}
 
 		#endregion
 		#region IBaseInterface Members
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IBaseInterface IBaseInterface.CloneInterface(IntPtr remapDir) {return (IBaseInterface)Utilities.UpCast(InvokeRequired ? (IBaseInterface)Invoke(new CloneInterfaceHandlerAutodesk_Max_IBaseInterface(CloneInterface_ImplBaseInterface), remapDir) : CloneInterface_ImplBaseInterface(remapDir), __Sync);}
         private delegate IBaseInterface CloneInterfaceHandlerAutodesk_Max_IBaseInterface(IntPtr remapDir);
-		private IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir) {return ((IBaseInterface)Impl).CloneInterface(remapDir);}
+		private IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir) {return Impl.CloneInterface(remapDir);}
 		#endregion
 	}
 #pragma warning restore 108

@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting {
 		/// Null clears the override; a non-null value must implement IImplementable, or the as-cast
 		/// yields null and the dereference throws.
 		/// </summary>
-		private void OverrideMaterial_ImplIXRefMaterial18(IMtl mtl) {Impl.OverrideMaterial = (mtl != null ? (IMtl)((mtl as IImplementable).Implementation) : (IMtl)null);}
+		private void OverrideMaterial_ImplIXRefMaterial18(IMtl mtl) {Impl.OverrideMaterial = (mtl != null ? (IMtl)(mtl.Implementation) : null);}
 		#endregion
         #region Property ActiveMaterial
 		/// <summary>Returns a pointer to the active material: the sub-object of the reference with animation applied.</summary>

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting {
 			// non-null argument that does not implement IImplementable becomes null after the "as"
 			// cast, and reading Implementation then throws NullReferenceException. A null argument
 			// is passed to the native call as null.
-			Impl.Init(asset != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(((asset as IImplementable).Implementation)) : null, oname, ob != null ? (Autodesk.Max.IObject)(((ob as IImplementable).Implementation)) : null, asProxy);
+			Impl.Init(asset != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((asset.Implementation)) : null, oname, ob != null ? (Autodesk.Max.IObject)((ob.Implementation)) : null, asProxy);
 		}
 		private delegate void SetFileHandler(IAssetUser asset, bool proxy, bool update);
 		public void SetFile(IAssetUser asset, bool proxy, bool update) {
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting {
 		private void SetFile_ImplIXRefObject(IAssetUser asset, bool proxy, bool update) {
 			// The asset is unwrapped here, on the owning thread, so the marshalled delegate only
 			// ever carries wrapper objects.
-			Impl.SetFile(asset != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(((asset as IImplementable).Implementation)) : null, proxy, update);
+			Impl.SetFile(asset != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((asset.Implementation)) : null, proxy, update);
 		}
 		private delegate void SetObjNameHandler(string name, bool proxy);
 		public void SetObjName(string name, bool proxy) {
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting {
 		private void CurFile_ImplIXRefObject(IAssetUser param0) {
 			// Setting null clears the native current file. A non-null value must be a wrapper that
 			// exposes its native asset.
-			Impl.CurFile = param0 != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(((param0 as IImplementable).Implementation)) : null;
+			Impl.CurFile = param0 != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((param0.Implementation)) : null;
 		}
 		private delegate string CurObjNameHandler();
 		private delegate void CurObjNameHandlerSetter(string name);

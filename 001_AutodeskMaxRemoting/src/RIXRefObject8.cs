@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting {
 		private Autodesk.Max.IObject GetSourceObject_ImplIXRefObject8(bool resolveNested, ITab<Autodesk.Max.IModifier> modifiers) {
 			// The modifier table is unwrapped the same way as other arguments. Any modifiers the
 			// native call adds end up in the native table that the wrapper exposes.
-			return Impl.GetSourceObject(resolveNested, modifiers != null ? (ITab<Autodesk.Max.IModifier>)(((modifiers as IImplementable).Implementation)) : null);
+			return Impl.GetSourceObject(resolveNested, modifiers != null ? (ITab<Autodesk.Max.IModifier>)((modifiers.Implementation)) : null);
 		}
 		private delegate IIObjXRefRecord ActiveRecordHandler();
 		public IIObjXRefRecord ActiveRecord {
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting {
 		private IFPInterfaceDesc GetDescByID_ImplFPMixinInterface(IInterface_ID id) {
 			// The id wrapper is unwrapped before the lookup, so the native side always compares
 			// native interface ids.
-			return ((IFPMixinInterface)Impl).GetDescByID(id != null ? (IInterface_ID)(((id as IImplementable).Implementation)) : null);
+			return Impl.GetDescByID(id != null ? (IInterface_ID)((id.Implementation)) : null);
 		}
 
 		#endregion
@@ -112,14 +112,14 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private int _DispatchFn_ImplFPInterface(short fid, int t, IFPValue result, IFPParams p) {
-			return ((IFPInterface)Impl)._DispatchFn(fid, t, result != null ? (IFPValue)(((result as IImplementable).Implementation)) : null, p != null ? (IFPParams)(((p as IImplementable).Implementation)) : null);
+			return Impl._DispatchFn(fid, t, result != null ? (IFPValue)((result.Implementation)) : null, p != null ? (IFPParams)((p.Implementation)) : null);
 		}
 		private delegate IFPInterfaceDesc DescHandlerAutodesk_Max_IFPInterface();
 		IFPInterfaceDesc IFPInterface.Desc {
 			get { return (IFPInterfaceDesc)(Autodesk.Max.Remoting.Utilities.UpCast((this.InvokeRequired ? (IFPInterfaceDesc)this.Invoke(new DescHandlerAutodesk_Max_IFPInterface(Desc_ImplFPInterface), null) : Desc_ImplFPInterface()), __Sync)); }
 		}
 		private IFPInterfaceDesc Desc_ImplFPInterface() {
-			return ((IFPInterface)Impl).Desc;
+			return Impl.Desc;
 		}
 		/// <summary>
 		/// There are four Invoke overloads. Each has its own delegate type with trailing
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_) {
-			return ((IFPInterface)Impl).Invoke(fid, t, params_ != null ? (IFPParams)(((params_ as IImplementable).Implementation)) : null);
+			return Impl.Invoke(fid, t, params_ != null ? (IFPParams)((params_.Implementation)) : null);
 		}
 		private delegate int InvokeHandlerAutodesk_Max_IFPInterface_(short fid, IFPParams params_);
 		/// <summary>
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private int Invoke_ImplFPInterface(short fid, IFPParams params_) {
-			return ((IFPInterface)Impl).Invoke(fid, params_ != null ? (IFPParams)(((params_ as IImplementable).Implementation)) : null);
+			return Impl.Invoke(fid, params_ != null ? (IFPParams)((params_.Implementation)) : null);
 		}
 		private delegate int InvokeHandlerAutodesk_Max_IFPInterface__(short fid, int t, IFPValue result, IFPParams params_);
 		/// <summary>
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_) {
-			return ((IFPInterface)Impl).Invoke(fid, t, result != null ? (IFPValue)(((result as IImplementable).Implementation)) : null, params_ != null ? (IFPParams)(((params_ as IImplementable).Implementation)) : null);
+			return Impl.Invoke(fid, t, result != null ? (IFPValue)((result.Implementation)) : null, params_ != null ? (IFPParams)((params_.Implementation)) : null);
 		}
 		private delegate int InvokeHandlerAutodesk_Max_IFPInterface___(short fid, IFPValue result, IFPParams params_);
 		int IFPInterface.Invoke(short fid, IFPValue result, IFPParams params_) {
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_) {
-			return ((IFPInterface)Impl).Invoke(fid, result != null ? (IFPValue)(((result as IImplementable).Implementation)) : null, params_ != null ? (IFPParams)(((params_ as IImplementable).Implementation)) : null);
+			return Impl.Invoke(fid, result != null ? (IFPValue)((result.Implementation)) : null, params_ != null ? (IFPParams)((params_.Implementation)) : null);
 		}
 		private delegate short FindFnHandlerAutodesk_Max_IFPInterface(string name);
 		/// <summary>
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private short FindFn_ImplFPInterface(string name) {
-			return ((IFPInterface)Impl).FindFn(name);
+			return Impl.FindFn(name);
 		}
 		private delegate bool IsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
 		bool IFPInterface.IsEnabled(short actionID) {
@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private bool IsEnabled_ImplFPInterface(short actionID) {
-			return ((IFPInterface)Impl).IsEnabled(actionID);
+			return Impl.IsEnabled(actionID);
 		}
 		private delegate bool IsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
 		bool IFPInterface.IsChecked(short actionID) {
@@ -219,7 +219,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private bool IsChecked_ImplFPInterface(short actionID) {
-			return ((IFPInterface)Impl).IsChecked(actionID);
+			return Impl.IsChecked(actionID);
 		}
 		private delegate bool IsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
 		bool IFPInterface.IsVisible(short actionID) {
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private bool IsVisible_ImplFPInterface(short actionID) {
-			return ((IFPInterface)Impl).IsVisible(actionID);
+			return Impl.IsVisible(actionID);
 		}
 		private delegate short GetIsEnabledHandlerAutodesk_Max_IFPInterface(short actionID);
 		short IFPInterface.GetIsEnabled(short actionID) {
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private short GetIsEnabled_ImplFPInterface(short actionID) {
-			return ((IFPInterface)Impl).GetIsEnabled(actionID);
+			return Impl.GetIsEnabled(actionID);
 		}
 		private delegate short GetIsCheckedHandlerAutodesk_Max_IFPInterface(short actionID);
 		short IFPInterface.GetIsChecked(short actionID) {
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private short GetIsChecked_ImplFPInterface(short actionID) {
-			return ((IFPInterface)Impl).GetIsChecked(actionID);
+			return Impl.GetIsChecked(actionID);
 		}
 		private delegate short GetIsVisibleHandlerAutodesk_Max_IFPInterface(short actionID);
 		short IFPInterface.GetIsVisible(short actionID) {
@@ -263,7 +263,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private short GetIsVisible_ImplFPInterface(short actionID) {
-			return ((IFPInterface)Impl).GetIsVisible(actionID);
+			return Impl.GetIsVisible(actionID);
 		}
 		private delegate IActionTable ActionTableHandlerAutodesk_Max_IFPInterface();
 		IActionTable IFPInterface.ActionTable {
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting {
 			get { var ret = this.InvokeRequired ? (IActionTable)this.Invoke(new ActionTableHandlerAutodesk_Max_IFPInterface(ActionTable_ImplFPInterface), null) : ActionTable_ImplFPInterface(); if(ret == null) return null; return new RActionTable(ret, __Sync); }
 		}
 		private IActionTable ActionTable_ImplFPInterface() {
-			return ((IFPInterface)Impl).ActionTable;
+			return Impl.ActionTable;
 		}
 		private delegate void EnableActionsHandlerAutodesk_Max_IFPInterface(bool onOff);
 		void IFPInterface.EnableActions(bool onOff) {
@@ -283,7 +283,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private void EnableActions_ImplFPInterface(bool onOff) {
-			((IFPInterface)Impl).EnableActions(onOff);
+			Impl.EnableActions(onOff);
 		}
 
 		#endregion
@@ -296,7 +296,7 @@ namespace Autodesk.Max.Remoting {
 			get { var ret = this.InvokeRequired ? (IInterface_ID)this.Invoke(new IdHandlerAutodesk_Max_IBaseInterface(Id_ImplBaseInterface), null) : Id_ImplBaseInterface(); if(ret == null) return null; return new RInterface_ID(ret, __Sync); }
 		}
 		private IInterface_ID Id_ImplBaseInterface() {
-			return ((IBaseInterface)Impl).Id;
+			return Impl.Id;
 		}
 		private delegate Autodesk.Max.BaseInterface.LifetimeType LifetimeControlHandlerAutodesk_Max_IBaseInterface();
 		/// <summary>
@@ -312,7 +312,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface() {
-			return ((IBaseInterface)Impl).LifetimeControl;
+			return Impl.LifetimeControl;
 		}
 		private delegate bool RegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(IInterfaceNotifyCallback incb);
 		/// <summary>
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
-			return ((IBaseInterface)Impl).RegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)(((incb as IImplementable).Implementation)) : null);
+			return Impl.RegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)((incb.Implementation)) : null);
 		}
 		private delegate void UnRegisterNotifyCallbackHandlerAutodesk_Max_IBaseInterface(IInterfaceNotifyCallback incb);
 		/// <summary>
@@ -342,7 +342,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
-			((IBaseInterface)Impl).UnRegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)(((incb as IImplementable).Implementation)) : null);
+			Impl.UnRegisterNotifyCallback(incb != null ? (IInterfaceNotifyCallback)((incb.Implementation)) : null);
 		}
 		private delegate IBaseInterface AcquireInterfaceHandlerAutodesk_Max_IBaseInterface();
 		IBaseInterface IBaseInterface.AcquireInterface {
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting {
 			get { return (IBaseInterface)(Autodesk.Max.Remoting.Utilities.UpCast((this.InvokeRequired ? (IBaseInterface)this.Invoke(new AcquireInterfaceHandlerAutodesk_Max_IBaseInterface(AcquireInterface_ImplBaseInterface), null) : AcquireInterface_ImplBaseInterface()), __Sync)); }
 		}
 		private IBaseInterface AcquireInterface_ImplBaseInterface() {
-			return ((IBaseInterface)Impl).AcquireInterface;
+			return Impl.AcquireInterface;
 		}
 		private delegate void ReleaseInterfaceHandlerAutodesk_Max_IBaseInterface();
 		/// <summary>
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private void ReleaseInterface_ImplBaseInterface() {
-			((IBaseInterface)Impl).ReleaseInterface();
+			Impl.ReleaseInterface();
 		}
 		private delegate void DeleteInterfaceHandlerAutodesk_Max_IBaseInterface();
 		/// <summary>
@@ -381,7 +381,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private void DeleteInterface_ImplBaseInterface() {
-			((IBaseInterface)Impl).DeleteInterface();
+			Impl.DeleteInterface();
 		}
 		private delegate IBaseInterface CloneInterfaceHandlerAutodesk_Max_IBaseInterface(IntPtr remapDir);
 		/// <summary>
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Remoting {
 			return (IBaseInterface)(Autodesk.Max.Remoting.Utilities.UpCast((this.InvokeRequired ? (IBaseInterface)this.Invoke(new CloneInterfaceHandlerAutodesk_Max_IBaseInterface(CloneInterface_ImplBaseInterface), new object[] {remapDir}) : CloneInterface_ImplBaseInterface(remapDir)), __Sync));
 		}
 		private IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir) {
-			return ((IBaseInterface)Impl).CloneInterface(remapDir);
+			return Impl.CloneInterface(remapDir);
 		}
 
 		#endregion

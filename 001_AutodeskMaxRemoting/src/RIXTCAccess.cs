@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
             // The argument is unwrapped to the object it holds before it is passed on. Null is
             // passed through as null. A non-null pObj must implement IImplementable, or the cast
             // throws InvalidCastException.
-            Impl.AddXTCObject(((IImplementable)pObj)==null ? null : (IXTCObject)((IImplementable)pObj).Implementation, priority, branchID);
+            Impl.AddXTCObject((pObj)==null ? null : (IXTCObject)pObj.Implementation, priority, branchID);
         }
         private delegate void AddXTCObjectHandler(IXTCObject pObj, int priority, int branchID);
         public int NumXTCObjects {
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
         void MergeAdditionalChannels_ImplIXTCAccess(IObject from, int branchID) {
             // A non-null from must implement IImplementable, or the cast throws. A null from is
             // passed on as null.
-            Impl.MergeAdditionalChannels(((IImplementable)from)==null ? null : (IObject)((IImplementable)from).Implementation, branchID);
+            Impl.MergeAdditionalChannels((from)==null ? null : (IObject)from.Implementation, branchID);
         }
         private delegate void MergeAdditionalChannelsHandler(IObject from, int branchID);
         public void BranchDeleted(int branchID, bool reorderChannels) {
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting
         void CopyAdditionalChannels_ImplIXTCAccess(IObject from, bool deleteOld, bool bShallowCopy) {
             // The same unwrapping rule applies as in MergeAdditionalChannels: null stays null, and
             // any other value must implement IImplementable.
-            Impl.CopyAdditionalChannels(((IImplementable)from)==null ? null : (IObject)((IImplementable)from).Implementation, deleteOld, bShallowCopy);
+            Impl.CopyAdditionalChannels((from)==null ? null : (IObject)from.Implementation, deleteOld, bShallowCopy);
         }
         private delegate void CopyAdditionalChannelsHandler(IObject from, bool deleteOld, bool bShallowCopy);
         public void DeleteAllAdditionalChannels() {

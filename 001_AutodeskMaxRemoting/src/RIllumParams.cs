@@ -278,13 +278,13 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 			// Arguments travel boxed in an object array, so the result comes back boxed and is
 			// unboxed by the cast; the delegate signature must match the target method or Invoke
 			// fails at run time.
-			return (int)Invoke((Delegate)new NUserIllumChannelsHandler(NUserIllumChannels_ImplIllumParams), new object[0]);
+			return (int)Invoke(new NUserIllumChannelsHandler(NUserIllumChannels_ImplIllumParams), new object[0]);
 		}
 	}
 
 	private int NUserIllumChannels_ImplIllumParams()
 	{
-		return ((IIllumParams)Impl).NUserIllumChannels;
+		return Impl.NUserIllumChannels;
 	}
 
 	public string GetUserIllumName(int n)
@@ -295,12 +295,12 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		}
 		// n is boxed into the argument array; its range is checked, if at all, by the native call,
 		// not here.
-		return (string)Invoke((Delegate)new GetUserIllumNameHandler(GetUserIllumName_ImplIllumParams), new object[1] { n });
+		return (string)Invoke(new GetUserIllumNameHandler(GetUserIllumName_ImplIllumParams), new object[1] { n });
 	}
 
 	private string GetUserIllumName_ImplIllumParams(int n)
 	{
-		return ((IIllumParams)Impl).GetUserIllumName(n);
+		return Impl.GetUserIllumName(n);
 	}
 
 	public int FindUserIllumName(string name)
@@ -309,12 +309,12 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		{
 			return FindUserIllumName_ImplIllumParams(name);
 		}
-		return (int)Invoke((Delegate)new FindUserIllumNameHandler(FindUserIllumName_ImplIllumParams), new object[1] { name });
+		return (int)Invoke(new FindUserIllumNameHandler(FindUserIllumName_ImplIllumParams), new object[1] { name });
 	}
 
 	private int FindUserIllumName_ImplIllumParams(string name)
 	{
-		return ((IIllumParams)Impl).FindUserIllumName(name);
+		return Impl.FindUserIllumName(name);
 	}
 
 	public void SetUserIllumOutput(int n, IColor out_)
@@ -323,7 +323,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 		{
 			// Invoke blocks until the owning thread has run the call, so the colour is set when
 			// this returns.
-			Invoke((Delegate)new SetUserIllumOutputHandler(SetUserIllumOutput_ImplIllumParams), new object[2] { n, out_ });
+			Invoke(new SetUserIllumOutputHandler(SetUserIllumOutput_ImplIllumParams), new object[2] { n, out_ });
 		}
 		else
 		{
@@ -333,14 +333,14 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 
 	private void SetUserIllumOutput_ImplIllumParams(int n, IColor out_)
 	{
-		((IIllumParams)Impl).SetUserIllumOutput(n, (object)out_ != null ? ((IColor)(object)((IImplementable)((out_ as IImplementable) ?? null)).Implementation) : null);
+		Impl.SetUserIllumOutput(n, out_ != null ? ((IColor)(((out_ as IImplementable) ?? null)).Implementation) : null);
 	}
 
 	public void SetUserIllumOutput(string name, IColor out_)
 	{
 		if (InvokeRequired)
 		{
-			Invoke((Delegate)new SetUserIllumOutputHandler_(SetUserIllumOutput_ImplIllumParams), new object[2] { name, out_ });
+			Invoke(new SetUserIllumOutputHandler_(SetUserIllumOutput_ImplIllumParams), new object[2] { name, out_ });
 		}
 		else
 		{
@@ -350,14 +350,14 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 
 	private void SetUserIllumOutput_ImplIllumParams(string name, IColor out_)
 	{
-		((IIllumParams)Impl).SetUserIllumOutput(name, (object)out_ != null ? ((IColor)(object)((IImplementable)((out_ as IImplementable) ?? null)).Implementation) : null);
+		Impl.SetUserIllumOutput(name, out_ != null ? ((IColor)(((out_ as IImplementable) ?? null)).Implementation) : null);
 	}
 
 	public IColor GetUserIllumOutput(int n)
 	{
 		// The raw native result is unwrapped first and only wrapped in RColor afterwards, so the
 		// proxy is created on the calling thread, whichever thread produced the value.
-		IColor val = (IColor)(InvokeRequired ? Invoke((Delegate)new GetUserIllumOutputHandler(GetUserIllumOutput_ImplIllumParams), new object[1] { n }) : GetUserIllumOutput_ImplIllumParams(n));
+		IColor val = (IColor)(InvokeRequired ? Invoke(new GetUserIllumOutputHandler(GetUserIllumOutput_ImplIllumParams), new object[1] { n }) : GetUserIllumOutput_ImplIllumParams(n));
 		// A null from the native side stays null instead of becoming a wrapper around null.
 		if (val != null)
 		{
@@ -368,13 +368,13 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 
 	private IColor GetUserIllumOutput_ImplIllumParams(int n)
 	{
-		return ((IIllumParams)Impl).GetUserIllumOutput(n);
+		return Impl.GetUserIllumOutput(n);
 	}
 
 	public IColor GetUserIllumOutput(string name, int n)
 	{
 		// Same pattern as GetUserIllumOutput(int): null passes through, non-null is wrapped.
-		IColor val = (IColor)(InvokeRequired ? Invoke((Delegate)new GetUserIllumOutputHandler_(GetUserIllumOutput_ImplIllumParams), new object[2] { name, n }) : GetUserIllumOutput_ImplIllumParams(name, n));
+		IColor val = (IColor)(InvokeRequired ? Invoke(new GetUserIllumOutputHandler_(GetUserIllumOutput_ImplIllumParams), new object[2] { name, n }) : GetUserIllumOutput_ImplIllumParams(name, n));
 		if (val != null)
 		{
 			return new RColor(val, __Sync);
@@ -384,14 +384,14 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 
 	private IColor GetUserIllumOutput_ImplIllumParams(string name, int n)
 	{
-		return ((IIllumParams)Impl).GetUserIllumOutput(name, n);
+		return Impl.GetUserIllumOutput(name, n);
 	}
 
 	public void ClearOutputs()
 	{
 		if (InvokeRequired)
 		{
-			Invoke((Delegate)new ClearOutputsHandler(ClearOutputs_ImplIllumParams), new object[0]);
+			Invoke(new ClearOutputsHandler(ClearOutputs_ImplIllumParams), new object[0]);
 		}
 		else
 		{
@@ -401,14 +401,14 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 
 	private void ClearOutputs_ImplIllumParams()
 	{
-		((IIllumParams)Impl).ClearOutputs();
+		Impl.ClearOutputs();
 	}
 
 	public void ClearInputs()
 	{
 		if (InvokeRequired)
 		{
-			Invoke((Delegate)new ClearInputsHandler(ClearInputs_ImplIllumParams), new object[0]);
+			Invoke(new ClearInputsHandler(ClearInputs_ImplIllumParams), new object[0]);
 		}
 		else
 		{
@@ -418,7 +418,7 @@ public class RIllumParams : RBaseInterfaceServer, IIllumParams, IBaseInterfaceSe
 
 	private void ClearInputs_ImplIllumParams()
 	{
-		((IIllumParams)Impl).ClearInputs();
+		Impl.ClearInputs();
 	}
 
 	private delegate void ClearInputsHandler();

@@ -38,13 +38,13 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 			{
 				return Description_ImplImageFilter();
 			}
-			return (string)Invoke((Delegate)new DescriptionHandler(Description_ImplImageFilter), new object[0]);
+			return (string)Invoke(new DescriptionHandler(Description_ImplImageFilter), new object[0]);
 		}
 	}
 
 	private string Description_ImplImageFilter()
 	{
-		return ((IImageFilter)impl).Description;
+		return impl.Description;
 	}
 
 	public string AuthorName
@@ -55,13 +55,13 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 			{
 				return AuthorName_ImplImageFilter();
 			}
-			return (string)Invoke((Delegate)new AuthorNameHandler(AuthorName_ImplImageFilter), new object[0]);
+			return (string)Invoke(new AuthorNameHandler(AuthorName_ImplImageFilter), new object[0]);
 		}
 	}
 
 	private string AuthorName_ImplImageFilter()
 	{
-		return ((IImageFilter)impl).AuthorName;
+		return impl.AuthorName;
 	}
 
 	public string CopyrightMessage
@@ -72,13 +72,13 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 			{
 				return CopyrightMessage_ImplImageFilter();
 			}
-			return (string)Invoke((Delegate)new CopyrightMessageHandler(CopyrightMessage_ImplImageFilter), new object[0]);
+			return (string)Invoke(new CopyrightMessageHandler(CopyrightMessage_ImplImageFilter), new object[0]);
 		}
 	}
 
 	private string CopyrightMessage_ImplImageFilter()
 	{
-		return ((IImageFilter)impl).CopyrightMessage;
+		return impl.CopyrightMessage;
 	}
 
 	public uint Version
@@ -89,13 +89,13 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 			{
 				return Version_ImplImageFilter();
 			}
-			return (uint)Invoke((Delegate)new VersionHandler(Version_ImplImageFilter), new object[0]);
+			return (uint)Invoke(new VersionHandler(Version_ImplImageFilter), new object[0]);
 		}
 	}
 
 	private uint Version_ImplImageFilter()
 	{
-		return ((IImageFilter)impl).Version;
+		return impl.Version;
 	}
 
 	public uint Capability
@@ -106,13 +106,13 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 			{
 				return Capability_ImplImageFilter();
 			}
-			return (uint)Invoke((Delegate)new CapabilityHandler(Capability_ImplImageFilter), new object[0]);
+			return (uint)Invoke(new CapabilityHandler(Capability_ImplImageFilter), new object[0]);
 		}
 	}
 
 	private uint Capability_ImplImageFilter()
 	{
-		return ((IImageFilter)impl).Capability;
+		return impl.Capability;
 	}
 
 	public RImageFilter(IImageFilter impl, ISynchronizeInvoke sync)
@@ -159,7 +159,7 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 	{
 		if (InvokeRequired)
 		{
-			Invoke((Delegate)new ShowAboutHandler(ShowAbout_ImplImageFilter), new object[1] { hWnd });
+			Invoke(new ShowAboutHandler(ShowAbout_ImplImageFilter), new object[1] { hWnd });
 		}
 		else
 		{
@@ -169,7 +169,7 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 
 	private void ShowAbout_ImplImageFilter(IntPtr hWnd)
 	{
-		((IImageFilter)impl).ShowAbout(hWnd);
+		impl.ShowAbout(hWnd);
 	}
 
 	public bool ShowControl(IntPtr hWnd)
@@ -178,12 +178,12 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 		{
 			return ShowControl_ImplImageFilter(hWnd);
 		}
-		return (bool)Invoke((Delegate)new ShowControlHandler(ShowControl_ImplImageFilter), new object[1] { hWnd });
+		return (bool)Invoke(new ShowControlHandler(ShowControl_ImplImageFilter), new object[1] { hWnd });
 	}
 
 	private bool ShowControl_ImplImageFilter(IntPtr hWnd)
 	{
-		return ((IImageFilter)impl).ShowControl(hWnd);
+		return impl.ShowControl(hWnd);
 	}
 
 	public bool Render(IntPtr hWnd)
@@ -192,12 +192,12 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 		{
 			return Render_ImplImageFilter(hWnd);
 		}
-		return (bool)Invoke((Delegate)new RenderHandler(Render_ImplImageFilter), new object[1] { hWnd });
+		return (bool)Invoke(new RenderHandler(Render_ImplImageFilter), new object[1] { hWnd });
 	}
 
 	private bool Render_ImplImageFilter(IntPtr hWnd)
 	{
-		return ((IImageFilter)impl).Render(hWnd);
+		return impl.Render(hWnd);
 	}
 
 	public IInterface Max
@@ -206,7 +206,7 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 		{
 			// Max and the track-view members wrap their result in a proxy only when it is
 			// non-null.
-			IInterface val = (IInterface)(InvokeRequired ? Invoke((Delegate)new MaxHandler(Max_ImplImageFilter), new object[0]) : Max_ImplImageFilter());
+			IInterface val = (IInterface)(InvokeRequired ? Invoke(new MaxHandler(Max_ImplImageFilter), new object[0]) : Max_ImplImageFilter());
 			if (val != null)
 			{
 				return new RInterface(val, __Sync);
@@ -217,7 +217,7 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 
 	private IInterface Max_ImplImageFilter()
 	{
-		return ((IImageFilter)impl).Max;
+		return impl.Max;
 	}
 
 	public int Lerp(int a, int b, int l)
@@ -226,12 +226,12 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 		{
 			return Lerp_ImplImageFilter(a, b, l);
 		}
-		return (int)Invoke((Delegate)new LerpHandler(Lerp_ImplImageFilter), new object[3] { a, b, l });
+		return (int)Invoke(new LerpHandler(Lerp_ImplImageFilter), new object[3] { a, b, l });
 	}
 
 	private int Lerp_ImplImageFilter(int a, int b, int l)
 	{
-		return ((IImageFilter)impl).Lerp(a, b, l);
+		return impl.Lerp(a, b, l);
 	}
 
 	public int Lerp(int a, int b, float f)
@@ -242,12 +242,12 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 		}
 		// The float overload needs its own delegate type; reusing LerpHandler would pick the int
 		// overload and box a float where an int is expected.
-		return (int)Invoke((Delegate)new LerpHandler_(Lerp_ImplImageFilter), new object[3] { a, b, f });
+		return (int)Invoke(new LerpHandler_(Lerp_ImplImageFilter), new object[3] { a, b, f });
 	}
 
 	private int Lerp_ImplImageFilter(int a, int b, float f)
 	{
-		return ((IImageFilter)impl).Lerp(a, b, f);
+		return impl.Lerp(a, b, f);
 	}
 
 	public uint EvaluateConfigure
@@ -258,13 +258,13 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 			{
 				return EvaluateConfigure_ImplImageFilter();
 			}
-			return (uint)Invoke((Delegate)new EvaluateConfigureHandler(EvaluateConfigure_ImplImageFilter), new object[0]);
+			return (uint)Invoke(new EvaluateConfigureHandler(EvaluateConfigure_ImplImageFilter), new object[0]);
 		}
 	}
 
 	private uint EvaluateConfigure_ImplImageFilter()
 	{
-		return ((IImageFilter)impl).EvaluateConfigure;
+		return impl.EvaluateConfigure;
 	}
 
 	/// <summary>
@@ -277,12 +277,12 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 		{
 			return LoadConfigure_ImplImageFilter(ptr, piDataSize);
 		}
-		return (bool)Invoke((Delegate)new LoadConfigureHandler(LoadConfigure_ImplImageFilter), new object[2] { ptr, piDataSize });
+		return (bool)Invoke(new LoadConfigureHandler(LoadConfigure_ImplImageFilter), new object[2] { ptr, piDataSize });
 	}
 
 	private bool LoadConfigure_ImplImageFilter(IntPtr ptr, uint piDataSize)
 	{
-		return ((IImageFilter)impl).LoadConfigure(ptr, piDataSize);
+		return impl.LoadConfigure(ptr, piDataSize);
 	}
 
 	public bool SaveConfigure(IntPtr ptr)
@@ -291,12 +291,12 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 		{
 			return SaveConfigure_ImplImageFilter(ptr);
 		}
-		return (bool)Invoke((Delegate)new SaveConfigureHandler(SaveConfigure_ImplImageFilter), new object[1] { ptr });
+		return (bool)Invoke(new SaveConfigureHandler(SaveConfigure_ImplImageFilter), new object[1] { ptr });
 	}
 
 	private bool SaveConfigure_ImplImageFilter(IntPtr ptr)
 	{
-		return ((IImageFilter)impl).SaveConfigure(ptr);
+		return impl.SaveConfigure(ptr);
 	}
 
 	public bool CreatePreview(IntPtr hWnd, IBitmap back, int frame, int width, int height, float aspect, IBitmap fore, uint flag)
@@ -307,13 +307,13 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 		}
 		// Eight arguments are boxed in declaration order; reordering either this array or the
 		// delegate parameters breaks Invoke at run time.
-		return (bool)Invoke((Delegate)new CreatePreviewHandler(CreatePreview_ImplImageFilter), new object[8] { hWnd, back, frame, width, height, aspect, fore, flag });
+		return (bool)Invoke(new CreatePreviewHandler(CreatePreview_ImplImageFilter), new object[8] { hWnd, back, frame, width, height, aspect, fore, flag });
 	}
 
 	private bool CreatePreview_ImplImageFilter(IntPtr hWnd, IBitmap back, int frame, int width, int height, float aspect, IBitmap fore, uint flag)
 	{
 		// back and fore are each unwrapped to their native bitmaps, and either may be null.
-		return ((IImageFilter)impl).CreatePreview(hWnd, (object)back != null ? ((IBitmap)(object)((IImplementable)((back as IImplementable) ?? null)).Implementation) : null, frame, width, height, aspect, (object)fore != null ? ((IBitmap)(object)((IImplementable)((fore as IImplementable) ?? null)).Implementation) : null, flag);
+		return impl.CreatePreview(hWnd, back != null ? ((IBitmap)(((back as IImplementable) ?? null)).Implementation) : null, frame, width, height, aspect, fore != null ? ((IBitmap)(((fore as IImplementable) ?? null)).Implementation) : null, flag);
 	}
 
 	public uint ChannelsRequired
@@ -324,20 +324,20 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 			{
 				return ChannelsRequired_ImplImageFilter();
 			}
-			return (uint)Invoke((Delegate)new ChannelsRequiredHandler(ChannelsRequired_ImplImageFilter), new object[0]);
+			return (uint)Invoke(new ChannelsRequiredHandler(ChannelsRequired_ImplImageFilter), new object[0]);
 		}
 	}
 
 	private uint ChannelsRequired_ImplImageFilter()
 	{
-		return ((IImageFilter)impl).ChannelsRequired;
+		return impl.ChannelsRequired;
 	}
 
 	public void MakeDlgInteractive(IntPtr hWnd)
 	{
 		if (InvokeRequired)
 		{
-			Invoke((Delegate)new MakeDlgInteractiveHandler(MakeDlgInteractive_ImplImageFilter), new object[1] { hWnd });
+			Invoke(new MakeDlgInteractiveHandler(MakeDlgInteractive_ImplImageFilter), new object[1] { hWnd });
 		}
 		else
 		{
@@ -347,7 +347,7 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 
 	private void MakeDlgInteractive_ImplImageFilter(IntPtr hWnd)
 	{
-		((IImageFilter)impl).MakeDlgInteractive(hWnd);
+		impl.MakeDlgInteractive(hWnd);
 	}
 
 	public bool IsInteractive
@@ -358,20 +358,20 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 			{
 				return IsInteractive_ImplImageFilter();
 			}
-			return (bool)Invoke((Delegate)new IsInteractiveHandler(IsInteractive_ImplImageFilter), new object[0]);
+			return (bool)Invoke(new IsInteractiveHandler(IsInteractive_ImplImageFilter), new object[0]);
 		}
 	}
 
 	private bool IsInteractive_ImplImageFilter()
 	{
-		return ((IImageFilter)impl).IsInteractive;
+		return impl.IsInteractive;
 	}
 
 	public void FilterUpdate()
 	{
 		if (InvokeRequired)
 		{
-			Invoke((Delegate)new FilterUpdateHandler(FilterUpdate_ImplImageFilter), new object[0]);
+			Invoke(new FilterUpdateHandler(FilterUpdate_ImplImageFilter), new object[0]);
 		}
 		else
 		{
@@ -381,12 +381,12 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 
 	private void FilterUpdate_ImplImageFilter()
 	{
-		((IImageFilter)impl).FilterUpdate();
+		impl.FilterUpdate();
 	}
 
 	public IITrackViewNode CreateNode()
 	{
-		IITrackViewNode val = (IITrackViewNode)(InvokeRequired ? Invoke((Delegate)new CreateNodeHandler(CreateNode_ImplImageFilter), new object[0]) : CreateNode_ImplImageFilter());
+		IITrackViewNode val = (IITrackViewNode)(InvokeRequired ? Invoke(new CreateNodeHandler(CreateNode_ImplImageFilter), new object[0]) : CreateNode_ImplImageFilter());
 		if (val != null)
 		{
 			return new RITrackViewNode(val, __Sync);
@@ -396,14 +396,14 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 
 	private IITrackViewNode CreateNode_ImplImageFilter()
 	{
-		return ((IImageFilter)impl).CreateNode();
+		return impl.CreateNode();
 	}
 
 	public IITrackViewNode Node
 	{
 		get
 		{
-			IITrackViewNode val = (IITrackViewNode)(InvokeRequired ? Invoke((Delegate)new NodeHandler(Node_ImplImageFilter), new object[0]) : Node_ImplImageFilter());
+			IITrackViewNode val = (IITrackViewNode)(InvokeRequired ? Invoke(new NodeHandler(Node_ImplImageFilter), new object[0]) : Node_ImplImageFilter());
 			if (val != null)
 			{
 				return new RITrackViewNode(val, __Sync);
@@ -414,14 +414,14 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 
 	private IITrackViewNode Node_ImplImageFilter()
 	{
-		return ((IImageFilter)impl).Node;
+		return impl.Node;
 	}
 
 	public ITimeChange TimeChange
 	{
 		get
 		{ if (InvokeRequired) return (ITimeChange)Invoke(new System.Func<ITimeChange>(() => this.TimeChange));
-			var v_ = ((IImageFilter)impl).TimeChange; return v_ == null ? null : new RTimeChange(v_, __Sync);
+			var v_ = impl.TimeChange; return v_ == null ? null : new RTimeChange(v_, __Sync);
 		}
 	}
 
@@ -429,11 +429,11 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 	{
 		get
 		{ if (InvokeRequired) return (IUndoNotify)Invoke(new System.Func<IUndoNotify>(() => this.Undonotify));
-			var v_ = ((IImageFilter)impl).Undonotify; return v_ == null ? null : new RUndoNotify(v_, __Sync);
+			var v_ = impl.Undonotify; return v_ == null ? null : new RUndoNotify(v_, __Sync);
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Undonotify = value)); return; }
-			((IImageFilter)impl).Undonotify = value == null ? null : (IUndoNotify)((RUndoNotify)(object)value).Implementation;
+			impl.Undonotify = value == null ? null : (IUndoNotify)((RUndoNotify)(object)value).Implementation;
 		}
 	}
 
@@ -441,7 +441,7 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 	{
 		if (InvokeRequired)
 		{
-			Invoke((Delegate)new SetSourceHandler(SetSource_ImplImageFilter), new object[1] { map });
+			Invoke(new SetSourceHandler(SetSource_ImplImageFilter), new object[1] { map });
 		}
 		else
 		{
@@ -451,14 +451,14 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 
 	private void SetSource_ImplImageFilter(IBitmap map)
 	{
-		((IImageFilter)impl).SetSource((object)map != null ? ((IBitmap)(object)((IImplementable)((map as IImplementable) ?? null)).Implementation) : null);
+		impl.SetSource(map != null ? ((IBitmap)(((map as IImplementable) ?? null)).Implementation) : null);
 	}
 
 	public void SetForeground(IBitmap map)
 	{
 		if (InvokeRequired)
 		{
-			Invoke((Delegate)new SetForegroundHandler(SetForeground_ImplImageFilter), new object[1] { map });
+			Invoke(new SetForegroundHandler(SetForeground_ImplImageFilter), new object[1] { map });
 		}
 		else
 		{
@@ -468,14 +468,14 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 
 	private void SetForeground_ImplImageFilter(IBitmap map)
 	{
-		((IImageFilter)impl).SetForeground((object)map != null ? ((IBitmap)(object)((IImplementable)((map as IImplementable) ?? null)).Implementation) : null);
+		impl.SetForeground(map != null ? ((IBitmap)(((map as IImplementable) ?? null)).Implementation) : null);
 	}
 
 	public void SetMask(IBitmap map)
 	{
 		if (InvokeRequired)
 		{
-			Invoke((Delegate)new SetMaskHandler(SetMask_ImplImageFilter), new object[1] { map });
+			Invoke(new SetMaskHandler(SetMask_ImplImageFilter), new object[1] { map });
 		}
 		else
 		{
@@ -485,14 +485,14 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 
 	private void SetMask_ImplImageFilter(IBitmap map)
 	{
-		((IImageFilter)impl).SetMask((object)map != null ? ((IBitmap)(object)((IImplementable)((map as IImplementable) ?? null)).Implementation) : null);
+		impl.SetMask(map != null ? ((IBitmap)(((map as IImplementable) ?? null)).Implementation) : null);
 	}
 
 	public void SetFilterInfo(IImageFilterInfo i)
 	{
 		if (InvokeRequired)
 		{
-			Invoke((Delegate)new SetFilterInfoHandler(SetFilterInfo_ImplImageFilter), new object[1] { i });
+			Invoke(new SetFilterInfoHandler(SetFilterInfo_ImplImageFilter), new object[1] { i });
 		}
 		else
 		{
@@ -502,7 +502,7 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 
 	private void SetFilterInfo_ImplImageFilter(IImageFilterInfo i)
 	{
-		((IImageFilter)impl).SetFilterInfo((object)i != null ? ((IImageFilterInfo)(object)((IImplementable)((i as IImplementable) ?? null)).Implementation) : null);
+		impl.SetFilterInfo(i != null ? ((IImageFilterInfo)(((i as IImplementable) ?? null)).Implementation) : null);
 	}
 
 	public bool ValidatePiData(IImageFilterInfo fi, IILoad iload)
@@ -511,13 +511,13 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 		{
 			return ValidatePiData_ImplImageFilter(fi, iload);
 		}
-		return (bool)Invoke((Delegate)new ValidatePiDataHandler(ValidatePiData_ImplImageFilter), new object[2] { fi, iload });
+		return (bool)Invoke(new ValidatePiDataHandler(ValidatePiData_ImplImageFilter), new object[2] { fi, iload });
 	}
 
 	private bool ValidatePiData_ImplImageFilter(IImageFilterInfo fi, IILoad iload)
 	{
 		// Both arguments are unwrapped separately, so either one may be null independently.
-		return ((IImageFilter)impl).ValidatePiData((object)fi != null ? ((IImageFilterInfo)(object)((IImplementable)((fi as IImplementable) ?? null)).Implementation) : null, (object)iload != null ? ((IILoad)(object)((IImplementable)((iload as IImplementable) ?? null)).Implementation) : null);
+		return impl.ValidatePiData(fi != null ? ((IImageFilterInfo)(((fi as IImplementable) ?? null)).Implementation) : null, iload != null ? ((IILoad)(((iload as IImplementable) ?? null)).Implementation) : null);
 	}
 
 	public IntPtr DlgHandle
@@ -528,13 +528,13 @@ public class RImageFilter : Proxy, IImplementable, IImageFilter, IEquatable<IIma
 			{
 				return DlgHandle_ImplImageFilter();
 			}
-			return (IntPtr)Invoke((Delegate)new DlgHandleHandler(DlgHandle_ImplImageFilter), new object[0]);
+			return (IntPtr)Invoke(new DlgHandleHandler(DlgHandle_ImplImageFilter), new object[0]);
 		}
 	}
 
 	private IntPtr DlgHandle_ImplImageFilter()
 	{
-		return ((IImageFilter)impl).DlgHandle;
+		return impl.DlgHandle;
 	}
 
 	private delegate string AuthorNameHandler();

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public object Implementation
         {
-            get { return ((IImplementable)impl_).Implementation; }
+            get { return impl_.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer
@@ -95,11 +95,11 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IImageFilterInfo other)
         {
             // Casts to object so the null test cannot go through an overloaded == operator.
-            if ((object)other == null)
+            if (other == null)
                 return false;
             // Compares inner implementations, not proxies. The other object must implement
             // IImplementable.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
         #endregion
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mask = value)); return; }
                 // The cast accepts any IBitmapInfo as value. The wrapped object is given the
                 // inner implementation, never the proxy.
-                Impl.Mask = value == null ? null : (Autodesk.Max.IBitmapInfo)((IImplementable)value).Implementation;
+                Impl.Mask = value == null ? null : (Autodesk.Max.IBitmapInfo)value.Implementation;
             }
         }
 
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.ImgQueue = value)); return; }
-                Impl.ImgQueue = value == null ? null : (Autodesk.Max.IBitmapInfo)((IImplementable)value).Implementation;
+                Impl.ImgQueue = value == null ? null : (Autodesk.Max.IBitmapInfo)value.Implementation;
             }
         }
 
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.QueueRange = value)); return; }
-                Impl.QueueRange = value == null ? null : (Autodesk.Max.IFrameRange)((IImplementable)value).Implementation;
+                Impl.QueueRange = value == null ? null : (Autodesk.Max.IFrameRange)value.Implementation;
             }
         }
 
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.ExecutionRange = value)); return; }
-                Impl.ExecutionRange = value == null ? null : (Autodesk.Max.IFrameRange)((IImplementable)value).Implementation;
+                Impl.ExecutionRange = value == null ? null : (Autodesk.Max.IFrameRange)value.Implementation;
             }
         }
 
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.FilterRange = value)); return; }
-                Impl.FilterRange = value == null ? null : (Autodesk.Max.IFrameRange)((IImplementable)value).Implementation;
+                Impl.FilterRange = value == null ? null : (Autodesk.Max.IFrameRange)value.Implementation;
             }
         }
 
@@ -256,30 +256,30 @@ namespace Autodesk.Max.Remoting
         /// A null from is passed on as null. A non-null from must implement IImplementable, or the
         /// "as" cast yields null and the member access throws.
         /// </summary>
-        private Autodesk.Max.IImageFilterInfo Assign_ImplImageFilterInfo(Autodesk.Max.IImageFilterInfo from) { return Impl.Assign(from != null ? (Autodesk.Max.IImageFilterInfo)(from as IImplementable).Implementation : null); }
+        private Autodesk.Max.IImageFilterInfo Assign_ImplImageFilterInfo(Autodesk.Max.IImageFilterInfo from) { return Impl.Assign(from != null ? (Autodesk.Max.IImageFilterInfo)from.Implementation : null); }
         public Autodesk.Max.IOResult Save(Autodesk.Max.IISave isave) {if (!InvokeRequired) { return Save_ImplImageFilterInfo(isave);} else { return (Autodesk.Max.IOResult)Invoke(new SaveHandler(Save_ImplImageFilterInfo), isave);}}
         /// <summary>
         /// Unwraps isave to its inner implementation before the call. A null isave stays null.
         /// </summary>
-        private Autodesk.Max.IOResult Save_ImplImageFilterInfo(Autodesk.Max.IISave isave) { return Impl.Save(isave != null ? (Autodesk.Max.IISave)(isave as IImplementable).Implementation : null); }
+        private Autodesk.Max.IOResult Save_ImplImageFilterInfo(Autodesk.Max.IISave isave) { return Impl.Save(isave != null ? (Autodesk.Max.IISave)isave.Implementation : null); }
         public Autodesk.Max.IOResult Load(Autodesk.Max.IILoad iload, Autodesk.Max.IInterface max) {if (!InvokeRequired) { return Load_ImplImageFilterInfo(iload, max);} else { return (Autodesk.Max.IOResult)Invoke(new LoadHandler(Load_ImplImageFilterInfo), iload, max);}}
         /// <summary>
         /// Unwraps both arguments on their own, so either may be null.
         /// </summary>
-        private Autodesk.Max.IOResult Load_ImplImageFilterInfo(Autodesk.Max.IILoad iload, Autodesk.Max.IInterface max) { return Impl.Load(iload != null ? (Autodesk.Max.IILoad)(iload as IImplementable).Implementation : null, max != null ? (Autodesk.Max.IInterface)(max as IImplementable).Implementation : null); }
+        private Autodesk.Max.IOResult Load_ImplImageFilterInfo(Autodesk.Max.IILoad iload, Autodesk.Max.IInterface max) { return Impl.Load(iload != null ? (Autodesk.Max.IILoad)iload.Implementation : null, max != null ? (Autodesk.Max.IInterface)max.Implementation : null); }
         /// <summary>
         /// The getter wraps a non-null node in a new RITrackViewNode. The setter sends the proxy to
         /// the owning thread, and the private setter unwraps it there.
         /// </summary>
         public Autodesk.Max.IITrackViewNode Node { get { Autodesk.Max.IITrackViewNode retval = InvokeRequired ? (Autodesk.Max.IITrackViewNode)Invoke(new NodeHandler(Node_ImplImageFilterInfo)) : Node_ImplImageFilterInfo(); return (retval == null) ? null : new Autodesk.Max.Remoting.RITrackViewNode(retval, __Sync); } set { if (InvokeRequired) { Invoke(new NodeHandlerSetter(Node_ImplImageFilterInfo), value); } else {  Node_ImplImageFilterInfo(value); } } }
         private Autodesk.Max.IITrackViewNode Node_ImplImageFilterInfo() { return Impl.Node; }
-        private void Node_ImplImageFilterInfo(Autodesk.Max.IITrackViewNode n) { Impl.Node = n != null ? (Autodesk.Max.IITrackViewNode)(n as IImplementable).Implementation : null; }
+        private void Node_ImplImageFilterInfo(Autodesk.Max.IITrackViewNode n) { Impl.Node = n != null ? (Autodesk.Max.IITrackViewNode)n.Implementation : null; }
         /// <summary>
         /// Same wrap and unwrap rule as Node, here using RClass_ID.
         /// </summary>
         public Autodesk.Max.IClass_ID NodeID { get { Autodesk.Max.IClass_ID retval = InvokeRequired ? (Autodesk.Max.IClass_ID)Invoke(new NodeIDHandler(NodeID_ImplImageFilterInfo)) : NodeID_ImplImageFilterInfo(); return (retval == null) ? null : new Autodesk.Max.Remoting.RClass_ID(retval, __Sync); } set { if (InvokeRequired) { Invoke(new NodeIDHandlerSetter(NodeID_ImplImageFilterInfo), value); } else {  NodeID_ImplImageFilterInfo(value); } } }
         private Autodesk.Max.IClass_ID NodeID_ImplImageFilterInfo() { return Impl.NodeID; }
-        private void NodeID_ImplImageFilterInfo(Autodesk.Max.IClass_ID id) { Impl.NodeID = id != null ? (Autodesk.Max.IClass_ID)(id as IImplementable).Implementation : null; }
+        private void NodeID_ImplImageFilterInfo(Autodesk.Max.IClass_ID id) { Impl.NodeID = id != null ? (Autodesk.Max.IClass_ID)id.Implementation : null; }
         public string UserLabel { get { if (!InvokeRequired) { return UserLabel_ImplImageFilterInfo();} else { return (string)Invoke(new UserLabelHandler(UserLabel_ImplImageFilterInfo));}} set { if (InvokeRequired) { Invoke(new UserLabelHandlerSetter(UserLabel_ImplImageFilterInfo), value); } else {  UserLabel_ImplImageFilterInfo(value); } } }
         private string UserLabel_ImplImageFilterInfo() { return Impl.UserLabel; }
         private void UserLabel_ImplImageFilterInfo(string l) { Impl.UserLabel = l; }

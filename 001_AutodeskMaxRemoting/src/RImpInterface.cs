@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         {
             // Returns the innermost implementation, not impl_. Equality, hashing and NativePointer
             // are keyed on it.
-            get { return ((IImplementable)impl_).Implementation; }
+            get { return impl_.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer
@@ -84,11 +84,11 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IImpInterface other)
         {
             // Casts to object so the null test bypasses any == overload.
-            if ((object)other == null)
+            if (other == null)
                 return false;
             // Proxies compare equal when their inner implementations are equal. The other object
             // must implement IImplementable.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
         #endregion
@@ -129,46 +129,46 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// classid is unwrapped on the owning thread. Null is passed on as null.
         /// </summary>
-        private IntPtr Create_ImplImpInterface(SClass_ID sclass, Autodesk.Max.IClass_ID classid) { return Impl.Create(sclass, classid != null ? (Autodesk.Max.IClass_ID)(classid as IImplementable).Implementation : null); }
+        private IntPtr Create_ImplImpInterface(SClass_ID sclass, Autodesk.Max.IClass_ID classid) { return Impl.Create(sclass, classid != null ? (Autodesk.Max.IClass_ID)classid.Implementation : null); }
         public int BindToTarget(Autodesk.Max.IImpNode laNode, Autodesk.Max.IImpNode targNode) {if (!InvokeRequired) { return BindToTarget_ImplImpInterface(laNode, targNode);} else { return (int)Invoke(new BindToTargetHandler(BindToTarget_ImplImpInterface), laNode, targNode);}}
         /// <summary>
         /// Each node is unwrapped separately, so either may be null. The int result is passed back
         /// unchanged.
         /// </summary>
-        private int BindToTarget_ImplImpInterface(Autodesk.Max.IImpNode laNode, Autodesk.Max.IImpNode targNode) { return Impl.BindToTarget(laNode != null ? (Autodesk.Max.IImpNode)(laNode as IImplementable).Implementation : null, targNode != null ? (Autodesk.Max.IImpNode)(targNode as IImplementable).Implementation : null); }
+        private int BindToTarget_ImplImpInterface(Autodesk.Max.IImpNode laNode, Autodesk.Max.IImpNode targNode) { return Impl.BindToTarget(laNode != null ? (Autodesk.Max.IImpNode)laNode.Implementation : null, targNode != null ? (Autodesk.Max.IImpNode)targNode.Implementation : null); }
         /// <summary>
         /// The node must be a proxy that implements IImplementable, such as the one CreateNode
         /// returns. The inner node is what gets added.
         /// </summary>
         public  void AddNodeToScene(Autodesk.Max.IImpNode node) {if (InvokeRequired) { Invoke(new AddNodeToSceneHandler(AddNodeToScene_ImplImpInterface), node); } else {  AddNodeToScene_ImplImpInterface(node); } }
-        private void AddNodeToScene_ImplImpInterface(Autodesk.Max.IImpNode node) { Impl.AddNodeToScene(node != null ? (Autodesk.Max.IImpNode)(node as IImplementable).Implementation : null); }
+        private void AddNodeToScene_ImplImpInterface(Autodesk.Max.IImpNode node) { Impl.AddNodeToScene(node != null ? (Autodesk.Max.IImpNode)node.Implementation : null); }
         /// <summary>
         /// The getter wraps a non-null interval in a new RInterval on every read. The setter
         /// marshals the proxy, and the private setter unwraps it on the owning thread.
         /// </summary>
         public Autodesk.Max.IInterval AnimRange { get { Autodesk.Max.IInterval retval = InvokeRequired ? (Autodesk.Max.IInterval)Invoke(new AnimRangeHandler(AnimRange_ImplImpInterface)) : AnimRange_ImplImpInterface(); return (retval == null) ? null : new Autodesk.Max.Remoting.RInterval(retval, __Sync); } set { if (InvokeRequired) { Invoke(new AnimRangeHandlerSetter(AnimRange_ImplImpInterface), value); } else {  AnimRange_ImplImpInterface(value); } } }
         private Autodesk.Max.IInterval AnimRange_ImplImpInterface() { return Impl.AnimRange; }
-        private void AnimRange_ImplImpInterface(Autodesk.Max.IInterval range) { Impl.AnimRange = range != null ? (Autodesk.Max.IInterval)(range as IImplementable).Implementation : null; }
+        private void AnimRange_ImplImpInterface(Autodesk.Max.IInterval range) { Impl.AnimRange = range != null ? (Autodesk.Max.IInterval)range.Implementation : null; }
         public  void SetEnvironmentMap(Autodesk.Max.ITexmap txm) {if (InvokeRequired) { Invoke(new SetEnvironmentMapHandler(SetEnvironmentMap_ImplImpInterface), txm); } else {  SetEnvironmentMap_ImplImpInterface(txm); } }
-        private void SetEnvironmentMap_ImplImpInterface(Autodesk.Max.ITexmap txm) { Impl.SetEnvironmentMap(txm != null ? (Autodesk.Max.ITexmap)(txm as IImplementable).Implementation : null); }
+        private void SetEnvironmentMap_ImplImpInterface(Autodesk.Max.ITexmap txm) { Impl.SetEnvironmentMap(txm != null ? (Autodesk.Max.ITexmap)txm.Implementation : null); }
         /// <summary>
         /// t is passed through as given, with no conversion. col is unwrapped to its inner IPoint3,
         /// and null passes as null.
         /// </summary>
         public  void SetAmbient(int t, Autodesk.Max.IPoint3 col) {if (InvokeRequired) { Invoke(new SetAmbientHandler(SetAmbient_ImplImpInterface), t, col); } else {  SetAmbient_ImplImpInterface(t, col); } }
-        private void SetAmbient_ImplImpInterface(int t, Autodesk.Max.IPoint3 col) { Impl.SetAmbient(t, col != null ? (Autodesk.Max.IPoint3)(col as IImplementable).Implementation : null); }
+        private void SetAmbient_ImplImpInterface(int t, Autodesk.Max.IPoint3 col) { Impl.SetAmbient(t, col != null ? (Autodesk.Max.IPoint3)col.Implementation : null); }
         /// <summary>
         /// Same argument handling as SetAmbient.
         /// </summary>
         public  void SetBackGround(int t, Autodesk.Max.IPoint3 col) {if (InvokeRequired) { Invoke(new SetBackGroundHandler(SetBackGround_ImplImpInterface), t, col); } else {  SetBackGround_ImplImpInterface(t, col); } }
-        private void SetBackGround_ImplImpInterface(int t, Autodesk.Max.IPoint3 col) { Impl.SetBackGround(t, col != null ? (Autodesk.Max.IPoint3)(col as IImplementable).Implementation : null); }
+        private void SetBackGround_ImplImpInterface(int t, Autodesk.Max.IPoint3 col) { Impl.SetBackGround(t, col != null ? (Autodesk.Max.IPoint3)col.Implementation : null); }
         public  void SetUseMap(bool onoff) {if (InvokeRequired) { Invoke(new SetUseMapHandler(SetUseMap_ImplImpInterface), onoff); } else {  SetUseMap_ImplImpInterface(onoff); } }
         private void SetUseMap_ImplImpInterface(bool onoff) { Impl.SetUseMap(onoff); }
         /// <summary>
         /// atmos is unwrapped before the call. A null atmos is passed on as null.
         /// </summary>
         public  void AddAtmosphere(Autodesk.Max.IAtmospheric atmos) {if (InvokeRequired) { Invoke(new AddAtmosphereHandler(AddAtmosphere_ImplImpInterface), atmos); } else {  AddAtmosphere_ImplImpInterface(atmos); } }
-        private void AddAtmosphere_ImplImpInterface(Autodesk.Max.IAtmospheric atmos) { Impl.AddAtmosphere(atmos != null ? (Autodesk.Max.IAtmospheric)(atmos as IImplementable).Implementation : null); }
+        private void AddAtmosphere_ImplImpInterface(Autodesk.Max.IAtmospheric atmos) { Impl.AddAtmosphere(atmos != null ? (Autodesk.Max.IAtmospheric)atmos.Implementation : null); }
         /// <summary>
         /// Read-only. The value is unboxed from the object that Invoke returns.
         /// </summary>

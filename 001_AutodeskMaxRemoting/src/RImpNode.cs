@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 		/// Casts impl to IImplementable, so an impl that does not implement it throws
 		/// InvalidCastException here and in every member that relies on identity.
 		/// </summary>
-		public  object Implementation => ((IImplementable)impl).Implementation;
+		public  object Implementation => impl.Implementation;
 
 		IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 		/// <summary>
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (other is null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Arguments are unwrapped before reaching the real node, which expects its own
 			// objects, not proxies; null passes through as null.
-			return Impl.Reference(obj != null ? (IObject)(obj as IImplementable).Implementation : null);
+			return Impl.Reference(obj != null ? (IObject)obj.Implementation : null);
 		}
 		/// <summary>
 		/// Marshals to the owning thread when needed; the matrix is unwrapped on that thread before
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A non-null tm that is not IImplementable makes the as-cast yield null and throws
 			// NullReferenceException.
-			Impl.SetTransform(t, tm != null ? (IMatrix3)(tm as IImplementable).Implementation : null);
+			Impl.SetTransform(t, tm != null ? (IMatrix3)tm.Implementation : null);
 		}
 		/// <summary>
 		/// Strings and bools cross threads unchanged, so no unwrapping is needed.
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetPivot_ImplImpNode(IPoint3 p)
 		{
-			Impl.SetPivot(p != null ? (IPoint3)(p as IImplementable).Implementation : null);
+			Impl.SetPivot(p != null ? (IPoint3)p.Implementation : null);
 		}
 
 		/// <summary>

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue SetTarget_ImplIndexThunk(IValue targ)
 		{
-			return Impl.SetTarget(targ != null ? (IValue)(targ as IImplementable).Implementation : null);
+			return Impl.SetTarget(targ != null ? (IValue)targ.Implementation : null);
 		}
 
 		delegate IValue SetTargetHandler(IValue targ);

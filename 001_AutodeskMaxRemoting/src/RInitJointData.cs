@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 		{
 		}
 
-		public  object Implementation => ((IImplementable)impl).Implementation;
+		public  object Implementation => impl.Implementation;
 
 		IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 		public override int GetHashCode()
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (other is null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>
@@ -62,19 +62,19 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 Min
 		{
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Min)); var v_ = Impl.Min; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { if (InvokeRequired) Invoke(new System.Action(() => this.Min = value)); else Impl.Min = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Min = value)); else Impl.Min = value == null ? null : (IPoint3)value.Implementation; }
 		}
 
 		public IPoint3 Max
 		{
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Max)); var v_ = Impl.Max; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { if (InvokeRequired) Invoke(new System.Action(() => this.Max = value)); else Impl.Max = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Max = value)); else Impl.Max = value == null ? null : (IPoint3)value.Implementation; }
 		}
 
 		public IPoint3 Damping
 		{
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Damping)); var v_ = Impl.Damping; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { if (InvokeRequired) Invoke(new System.Action(() => this.Damping = value)); else Impl.Damping = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Damping = value)); else Impl.Damping = value == null ? null : (IPoint3)value.Implementation; }
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 PreferredAngle
 		{
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.PreferredAngle)); var v_ = Impl.PreferredAngle; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { if (InvokeRequired) Invoke(new System.Action(() => this.PreferredAngle = value)); else Impl.PreferredAngle = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.PreferredAngle = value)); else Impl.PreferredAngle = value == null ? null : (IPoint3)value.Implementation; }
 		}
 
 		public uint Flags

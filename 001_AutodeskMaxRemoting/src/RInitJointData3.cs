@@ -28,13 +28,13 @@ namespace Autodesk.Max.Remoting
 		public IPoint3 Spring
 		{
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Spring)); var v_ = Impl.Spring; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { if (InvokeRequired) Invoke(new System.Action(() => this.Spring = value)); else Impl.Spring = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.Spring = value)); else Impl.Spring = value == null ? null : (IPoint3)value.Implementation; }
 		}
 
 		public IPoint3 SpringTension
 		{
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.SpringTension)); var v_ = Impl.SpringTension; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { if (InvokeRequired) Invoke(new System.Action(() => this.SpringTension = value)); else Impl.SpringTension = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) Invoke(new System.Action(() => this.SpringTension = value)); else Impl.SpringTension = value == null ? null : (IPoint3)value.Implementation; }
 		}
 	}
 }

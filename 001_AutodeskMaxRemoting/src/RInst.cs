@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 		{
 		}
 
-		public  object Implementation => ((IImplementable)impl).Implementation;
+		public  object Implementation => impl.Implementation;
 
 		IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 		public override int GetHashCode()
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (other is null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>

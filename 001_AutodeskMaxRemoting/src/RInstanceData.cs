@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Objectptr = value)); return; }
-                Impl.Objectptr = value == null ? null : (IINode)((IImplementable)value).Implementation;
+                Impl.Objectptr = value == null ? null : (IINode)value.Implementation;
             }
         }
         #endregion
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Spinaxis = value)); return; }
-                ((IMSpin)Impl).Spinaxis = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                ((IMSpin)Impl).Spinaxis = value == null ? null : (IPoint3)value.Implementation;
             }
         }
         ///<summary> The amount an object can stretch if it is cloth or bends if it is made of steel.
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

@@ -19,11 +19,11 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => ((IParticleMatData)this).Mtltbl));
-                return ((IParticleMatData)Impl).Mtltbl;
+                return Impl.Mtltbl;
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleMatData)this).Mtltbl = value)); return; }
-                ((IParticleMatData)Impl).Mtltbl = value;
+                Impl.Mtltbl = value;
             }
         }
 
@@ -32,11 +32,11 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => ((IParticleMatData)this).Matid));
-                return ((IParticleMatData)Impl).Matid;
+                return Impl.Matid;
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleMatData)this).Matid = value)); return; }
-                ((IParticleMatData)Impl).Matid = value;
+                Impl.Matid = value;
             }
         }
         #endregion
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

@@ -22,7 +22,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private void SetAtmospheric_ImplInterface(int i, IAtmospheric a)
     {
-        Impl.SetAtmospheric(i, a != null ? (IAtmospheric)(a as IImplementable).Implementation : null);
+        Impl.SetAtmospheric(i, a != null ? (IAtmospheric)a.Implementation : null);
     }
 
     public void AddAtmosphere(IAtmospheric atmos)
@@ -38,7 +38,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private void AddAtmosphere_ImplInterface(IAtmospheric atmos)
     {
-        Impl.AddAtmosphere(atmos != null ? (IAtmospheric)(atmos as IImplementable).Implementation : null);
+        Impl.AddAtmosphere(atmos != null ? (IAtmospheric)atmos.Implementation : null);
     }
 
     public void DeleteAtmosphere(int i)
@@ -71,8 +71,8 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
     private void EditAtmosphere_ImplInterface(IAtmospheric a, IINode gizmo)
     {
         Impl.EditAtmosphere(
-            a != null ? (IAtmospheric)(a as IImplementable).Implementation : null,
-            gizmo != null ? (IINode)(gizmo as IImplementable).Implementation : null);
+            a != null ? (IAtmospheric)a.Implementation : null,
+            gizmo != null ? (IINode)gizmo.Implementation : null);
     }
 
     public IPoint3 GetBackGround(int t, IInterval valid)
@@ -90,7 +90,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private IPoint3 GetBackGround_ImplInterface(int t, IInterval valid)
     {
-        return Impl.GetBackGround(t, valid != null ? (IInterval)(valid as IImplementable).Implementation : null);
+        return Impl.GetBackGround(t, valid != null ? (IInterval)valid.Implementation : null);
     }
 
     public void SetBackGround(int t, IPoint3 col)
@@ -106,7 +106,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private void SetBackGround_ImplInterface(int t, IPoint3 col)
     {
-        Impl.SetBackGround(t, col != null ? (IPoint3)(col as IImplementable).Implementation : null);
+        Impl.SetBackGround(t, col != null ? (IPoint3)col.Implementation : null);
     }
 
     public IControl BackGroundController
@@ -136,7 +136,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private void BackGroundController_ImplInterface(IControl c)
     {
-        Impl.BackGroundController = c != null ? (IControl)(c as IImplementable).Implementation : null;
+        Impl.BackGroundController = c != null ? (IControl)c.Implementation : null;
     }
 
     public int NumEffects => InvokeRequired ? (int)Invoke(new NumEffectsHandler(NumEffects_ImplInterface)) : NumEffects_ImplInterface();
@@ -171,7 +171,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private void SetEffect_ImplInterface(int i, IEffect e)
     {
-        Impl.SetEffect(i, e != null ? (IEffect)(e as IImplementable).Implementation : null);
+        Impl.SetEffect(i, e != null ? (IEffect)e.Implementation : null);
     }
 
     public void AddEffect(IEffect eff)
@@ -187,7 +187,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private void AddEffect_ImplInterface(IEffect eff)
     {
-        Impl.AddEffect(eff != null ? (IEffect)(eff as IImplementable).Implementation : null);
+        Impl.AddEffect(eff != null ? (IEffect)eff.Implementation : null);
     }
 
     public void DeleteEffect(int i)
@@ -219,8 +219,8 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private void EditEffect_ImplInterface(IEffect e, IINode gizmo)
     {
-        Impl.EditEffect(e != null ? (IEffect)(e as IImplementable).Implementation : null,
-            gizmo != null ? (IINode)(gizmo as IImplementable).Implementation : null);
+        Impl.EditEffect(e != null ? (IEffect)e.Implementation : null,
+            gizmo != null ? (IINode)gizmo.Implementation : null);
     }
 
     public ISoundObj SoundObject
@@ -256,7 +256,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private void SoundObject_ImplInterface(ISoundObj snd)
     {
-        Impl.SoundObject = snd != null ? (ISoundObj)(snd as IImplementable).Implementation : null;
+        Impl.SoundObject = snd != null ? (ISoundObj)snd.Implementation : null;
     }
 
     public ILogSys Log
@@ -409,7 +409,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
         int open)
     {
         return Impl.CreateTreeViewChild(
-            root != null ? (IReferenceTarget)(root as IImplementable).Implementation : null, hParent, style, id, open);
+            root != null ? (IReferenceTarget)root.Implementation : null, hParent, style, id, open);
     }
 
     public void FreeSceneBitmaps()
@@ -441,7 +441,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private void EnumAuxFiles_ImplInterface(IAssetEnumCallback assetEnum, uint vflags)
     {
-        Impl.EnumAuxFiles(assetEnum != null ? (IAssetEnumCallback)(assetEnum as IImplementable).Implementation : null,
+        Impl.EnumAuxFiles(assetEnum != null ? (IAssetEnumCallback)assetEnum.Implementation : null,
             vflags);
     }
 
@@ -460,8 +460,8 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
     private void RenderTexmap_ImplInterface(ITexmap tex, IBitmap bm, float scale3d, bool filter, bool display, float z,
         int t, bool bake)
     {
-        Impl.RenderTexmap(tex != null ? (ITexmap)(tex as IImplementable).Implementation : null,
-            bm != null ? (IBitmap)(bm as IImplementable).Implementation : null, scale3d, filter, display, z, t, bake);
+        Impl.RenderTexmap(tex != null ? (ITexmap)tex.Implementation : null,
+            bm != null ? (IBitmap)bm.Implementation : null, scale3d, filter, display, z, t, bake);
     }
 
     public bool CanImportBitmap(string filename)
@@ -487,7 +487,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
     private bool CaptureSubObjectRegistration_ImplInterface(bool OnOff, IClass_ID cid)
     {
         return Impl.CaptureSubObjectRegistration(OnOff,
-            cid != null ? (IClass_ID)(cid as IImplementable).Implementation : null);
+            cid != null ? (IClass_ID)cid.Implementation : null);
     }
 
     public bool DownloadUrl(nint hwnd, string url, string filename, uint downloadFlags)
@@ -811,7 +811,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
     private int HitTestTransformGizmo_ImplInterface(IIPoint2 p, IViewExp vpt, int axisFlags)
     {
         return Impl.HitTestTransformGizmo(p != null ? (IIPoint2)(p as IImplementable).Implementation : null,
-            vpt != null ? (IViewExp)(vpt as IImplementable).Implementation : null, axisFlags);
+            vpt != null ? (IViewExp)vpt.Implementation : null, axisFlags);
     }
 
     public void DeactivateTransformGizmo()
@@ -837,7 +837,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private int AddClass_ImplInterface(IClassDesc pCD)
     {
-        return Impl.AddClass(pCD != null ? (IClassDesc)(pCD as IImplementable).Implementation : null);
+        return Impl.AddClass(pCD != null ? (IClassDesc)pCD.Implementation : null);
     }
 
     public int DeleteClass(IClassDesc pCD)
@@ -847,7 +847,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private int DeleteClass_ImplInterface(IClassDesc pCD)
     {
-        return Impl.DeleteClass(pCD != null ? (IClassDesc)(pCD as IImplementable).Implementation : null);
+        return Impl.DeleteClass(pCD != null ? (IClassDesc)pCD.Implementation : null);
     }
 
     public int GetNumProperties(int PropertySet)
@@ -932,7 +932,7 @@ public partial class RInterface : RFPStaticInterface, IInterface, IFPStaticInter
 
     private bool IsSceneXRefNode_ImplInterface(IINode node)
     {
-        return Impl.IsSceneXRefNode(node != null ? (IINode)(node as IImplementable).Implementation : null);
+        return Impl.IsSceneXRefNode(node != null ? (IINode)node.Implementation : null);
     }
 
     public bool IsTrialLicense

@@ -34,7 +34,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 		// The host matrix is wrapped in a proxy that shares this object's __Sync, so later calls
 		// on the matrix are marshalled the same way as calls made here. A null result stays null
 		// instead of becoming a proxy around nothing.
-		return new RMatrix3((IMatrix3)result, __Sync);
+		return new RMatrix3(result, __Sync);
 	} //GetTransformAxis
 	
 	private IMatrix3? GetTransformAxis_ImplInterface(IINode node, int subIndex, IntPtr local)
@@ -42,7 +42,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 		// The host only understands its own objects, so the proxy passed in is unwrapped to its
 		// Implementation before the call. A null node is passed on as null rather than failing the
 		// cast.
-		return Impl.GetTransformAxis(node is not null ? (IINode)((IImplementable)(IINode)node).Implementation : null, subIndex, local);
+		return Impl.GetTransformAxis(node is not null ? (IINode)node.Implementation : null, subIndex, local);
 	} //GetTransformAxis_ImplInterface
 
 	public int NumAxis
@@ -118,7 +118,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 			// distinct wrapper objects, even when the host returns the same manager.
 			var result = InvokeRequired ? (IIActionManager?)Invoke(new ActionManagerHandler(ActionManager_ImplInterface)) : ActionManager_ImplInterface();
 			if (result is null) return null;
-			return new RIActionManager((IIActionManager)result, __Sync);
+			return new RIActionManager(result, __Sync);
 		}
 	} //ActionManager
 	
@@ -133,7 +133,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 		{ 
 			var result = InvokeRequired ? (IIMenuManager?)Invoke(new MenuManagerHandler(MenuManager_ImplInterface)) : MenuManager_ImplInterface();
 			if (result is null) return null;
-			return new RIMenuManager((IIMenuManager)result, __Sync);
+			return new RIMenuManager(result, __Sync);
 		}
 	} //MenuManager
 	
@@ -148,7 +148,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 		{ 
 			var result = InvokeRequired ? (IRightClickMenuManager?)Invoke(new RightClickMenuManagerHandler(RightClickMenuManager_ImplInterface)) : RightClickMenuManager_ImplInterface();
 			if (result is null) return null;
-			return new RRightClickMenuManager((IRightClickMenuManager)result, __Sync);
+			return new RRightClickMenuManager(result, __Sync);
 		}
 	} //RightClickMenuManager
 	
@@ -169,7 +169,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	{
 		// Registration and unregistration both unwrap the event user. The host therefore sees the
 		// inner object, not the proxy the caller holds.
-		Impl.RegisterDeleteUser(user is not null ? (IEventUser)((IImplementable)(IEventUser)user).Implementation : null);
+		Impl.RegisterDeleteUser(user is not null ? (IEventUser)user.Implementation : null);
 	} //RegisterDeleteUser_ImplInterface
 
 	public void UnRegisterDeleteUser(IEventUser user)
@@ -182,7 +182,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	
 	private void UnRegisterDeleteUser_ImplInterface(IEventUser user)
 	{
-		Impl.UnRegisterDeleteUser(user is not null ? (IEventUser)((IImplementable)(IEventUser)user).Implementation : null);
+		Impl.UnRegisterDeleteUser(user is not null ? (IEventUser)user.Implementation : null);
 	} //UnRegisterDeleteUser_ImplInterface
 
 	public void MakeNameUnique(ref string name)
@@ -210,7 +210,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 		if (result is null) return null;
 		// The name maker proxy shares __Sync with this interface, so its own calls are marshalled
 		// in the same way.
-		return new RNameMaker((INameMaker)result, __Sync);
+		return new RNameMaker(result, __Sync);
 	} //NewNameMaker
 	
 	private INameMaker? NewNameMaker_ImplInterface(bool initFromScene)
@@ -222,19 +222,19 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	{
 		var result = InvokeRequired ? (IINode?)Invoke(new CreateObjectNodeHandler(CreateObjectNode_ImplInterface), new object[]{ obj }) : CreateObjectNode_ImplInterface(obj);
 		if (result is null) return null;
-		return new RINode((IINode)result, __Sync);
+		return new RINode(result, __Sync);
 	} //CreateObjectNode
 	
 	private IINode? CreateObjectNode_ImplInterface(IObject obj)
 	{
-		return Impl.CreateObjectNode(obj is not null ? (IObject)((IImplementable)(IObject)obj).Implementation : null);
+		return Impl.CreateObjectNode(obj is not null ? (IObject)obj.Implementation : null);
 	} //CreateObjectNode_ImplInterface
 
 	public IGenCamera? CreateCameraObject(int type)
 	{
 		var result = InvokeRequired ? (IGenCamera?)Invoke(new CreateCameraObjectHandler(CreateCameraObject_ImplInterface), new object[]{ type }) : CreateCameraObject_ImplInterface(type);
 		if (result is null) return null;
-		return new RGenCamera((IGenCamera)result, __Sync);
+		return new RGenCamera(result, __Sync);
 	} //CreateCameraObject
 	
 	private IGenCamera? CreateCameraObject_ImplInterface(int type)
@@ -260,7 +260,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	{
 		var result = InvokeRequired ? (IGenLight?)Invoke(new CreateLightObjectHandler(CreateLightObject_ImplInterface), new object[]{ type }) : CreateLightObject_ImplInterface(type);
 		if (result is null) return null;
-		return new RGenLight((IGenLight)result, __Sync);
+		return new RGenLight(result, __Sync);
 	} //CreateLightObject
 	
 	private IGenLight? CreateLightObject_ImplInterface(int type)
@@ -284,7 +284,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 		// proxy type can be chosen for that super class, and the wrapping happens here on the host
 		// thread, before the value is returned. classID is optional, and null goes through to the
 		// host unchanged.
-		return Utilities.UpCast(superID, Impl.CreateInstance(superID, classID is not null ? (IClass_ID)((IImplementable)(IClass_ID)classID).Implementation : null), __Sync);
+		return Utilities.UpCast(superID, Impl.CreateInstance(superID, classID is not null ? (IClass_ID)classID.Implementation : null), __Sync);
 	} //CreateInstance_ImplInterface
 
 	public int BindToTarget(IINode laNode, IINode targNode)
@@ -296,7 +296,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	{
 		// Both nodes are unwrapped independently. Either one may be null, and a null is forwarded
 		// to the host as is.
-		return Impl.BindToTarget(laNode is not null ? (IINode)((IImplementable)(IINode)laNode).Implementation : null, targNode is not null ? (IINode)((IImplementable)(IINode)targNode).Implementation : null);
+		return Impl.BindToTarget(laNode is not null ? (IINode)laNode.Implementation : null, targNode is not null ? (IINode)targNode.Implementation : null);
 	} //BindToTarget_ImplInterface
 
 	public void StopCreating()
@@ -324,7 +324,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	{
 		// A null transform is forwarded as null. Otherwise the matrix proxy is unwrapped so the
 		// host receives its own Matrix3.
-		return Impl.NonMouseCreate(tm is not null ? (IMatrix3)((IImplementable)(IMatrix3)tm).Implementation : null);
+		return Impl.NonMouseCreate(tm is not null ? (IMatrix3)tm.Implementation : null);
 	} //NonMouseCreate_ImplInterface
 
 	public void NonMouseCreateFinish(IMatrix3? tm)
@@ -337,7 +337,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	
 	private void NonMouseCreateFinish_ImplInterface(IMatrix3? tm)
 	{
-		Impl.NonMouseCreateFinish(tm is not null ? (IMatrix3)((IImplementable)(IMatrix3)tm).Implementation : null);
+		Impl.NonMouseCreateFinish(tm is not null ? (IMatrix3)tm.Implementation : null);
 	} //NonMouseCreateFinish_ImplInterface
 
 	public uint DeleteNode(IINode node, bool redraw, bool overrideSlaves)
@@ -349,7 +349,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	
 	private uint DeleteNode_ImplInterface(IINode node, bool redraw, bool overrideSlaves)
 	{
-		return Impl.DeleteNode(node is not null ? (IINode)((IImplementable)(IINode)node).Implementation : null, redraw, overrideSlaves);
+		return Impl.DeleteNode(node is not null ? (IINode)node.Implementation : null, redraw, overrideSlaves);
 	} //DeleteNode_ImplInterface
 
 	public IINode? RootNode
@@ -359,7 +359,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 			var result = InvokeRequired ? (IINode?)Invoke(new RootNodeHandler(RootNode_ImplInterface)) : RootNode_ImplInterface();
 			if (result is null) return null;
 			// The root node gets a fresh RINode on each read, sharing __Sync with this interface.
-			return new RINode((IINode)result, __Sync);
+			return new RINode(result, __Sync);
 		}
 	} //RootNode
 	
@@ -380,7 +380,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	{
 		// The node and the matrix are unwrapped separately. Each may be null, and null is handed
 		// to the host unchanged.
-		Impl.SetNodeTMRelConstPlane(node is not null ? (IINode)((IImplementable)(IINode)node).Implementation : null, mat is not null ? (IMatrix3)((IImplementable)(IMatrix3)mat).Implementation : null);
+		Impl.SetNodeTMRelConstPlane(node is not null ? (IINode)node.Implementation : null, mat is not null ? (IMatrix3)mat.Implementation : null);
 	} //SetNodeTMRelConstPlane_ImplInterface
 
 	public IINode? GetINodeByName(string name)
@@ -389,7 +389,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 		// is wrapped.
 		var result = InvokeRequired ? (IINode?)Invoke(new GetINodeByNameHandler(GetINodeByName_ImplInterface), new object[]{ name }) : GetINodeByName_ImplInterface(name);
 		if (result is null) return null;
-		return new RINode((IINode)result, __Sync);
+		return new RINode(result, __Sync);
 	} //GetINodeByName
 	
 	private IINode? GetINodeByName_ImplInterface(string name)
@@ -401,7 +401,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	{
 		var result = InvokeRequired ? (IINode?)Invoke(new GetINodeByHandleHandler(GetINodeByHandle_ImplInterface), new object[]{ handle }) : GetINodeByHandle_ImplInterface(handle);
 		if (result is null) return null;
-		return new RINode((IINode)result, __Sync);
+		return new RINode(result, __Sync);
 	} //GetINodeByHandle
 	
 	private IINode? GetINodeByHandle_ImplInterface(uint handle)
@@ -419,7 +419,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	
 	private void AddLightToScene_ImplInterface(IINode node)
 	{
-		Impl.AddLightToScene(node is not null ? (IINode)((IImplementable)(IINode)node).Implementation : null);
+		Impl.AddLightToScene(node is not null ? (IINode)node.Implementation : null);
 	} //AddLightToScene_ImplInterface
 
 	public float LightConeConstraint
@@ -538,7 +538,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 			if (result is null) return null;
 			// Both the scene material list and the material library are wrapped in RMtlBaseLib, so
 			// later edits to the libraries are also marshalled to the host thread.
-			return new RMtlBaseLib((IMtlBaseLib)result, __Sync);
+			return new RMtlBaseLib(result, __Sync);
 		}
 	} //SceneMtls
 	
@@ -554,7 +554,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	
 	private bool OkMtlForScene_ImplInterface(IMtlBase? m)
 	{
-		return Impl.OkMtlForScene(m is not null ? (IMtlBase)((IImplementable)(IMtlBase)m).Implementation : null);
+		return Impl.OkMtlForScene(m is not null ? (IMtlBase)m.Implementation : null);
 	} //OkMtlForScene_ImplInterface
 
 	public IMtlBaseLib? MaterialLibrary
@@ -563,7 +563,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 		{ 
 			var result = InvokeRequired ? (IMtlBaseLib?)Invoke(new MaterialLibraryHandler(MaterialLibrary_ImplInterface)) : MaterialLibrary_ImplInterface();
 			if (result is null) return null;
-			return new RMtlBaseLib((IMtlBaseLib)result, __Sync);
+			return new RMtlBaseLib(result, __Sync);
 		}
 	} //MaterialLibrary
 	
@@ -584,7 +584,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	{
 		// The texture, and the material when one is given, are unwrapped before the call. mtl may
 		// be null, and subNum is passed through unchecked.
-		Impl.DeActivateTexture(tx is not null ? (IMtlBase)((IImplementable)(IMtlBase)tx).Implementation : null, mtl is not null ? (IMtl)((IImplementable)(IMtl)mtl).Implementation : null, subNum);
+		Impl.DeActivateTexture(tx is not null ? (IMtlBase)tx.Implementation : null, mtl is not null ? (IMtl)mtl.Implementation : null, subNum);
 	} //DeActivateTexture_ImplInterface
 
 	public void ActivateTexture(IMtlBase tx, IMtl? mtl, int subNum)
@@ -597,7 +597,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	
 	private void ActivateTexture_ImplInterface(IMtlBase tx, IMtl? mtl, int subNum)
 	{
-		Impl.ActivateTexture(tx is not null ? (IMtlBase)((IImplementable)(IMtlBase)tx).Implementation : null, mtl is not null ? (IMtl)((IImplementable)(IMtl)mtl).Implementation : null, subNum);
+		Impl.ActivateTexture(tx is not null ? (IMtlBase)tx.Implementation : null, mtl is not null ? (IMtl)mtl.Implementation : null, subNum);
 	} //ActivateTexture_ImplInterface
 
 	public void AssignNewName(IMtl? m)
@@ -610,7 +610,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	
 	private void AssignNewName_ImplInterface(IMtl? m)
 	{
-		Impl.AssignNewName(m is not null ? (IMtl)((IImplementable)(IMtl)m).Implementation : null);
+		Impl.AssignNewName(m is not null ? (IMtl)m.Implementation : null);
 	} //AssignNewName_ImplInterface
 
 	public void AssignNewName(ITexmap? m)
@@ -626,7 +626,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	
 	private void AssignNewName_ImplInterface(ITexmap? m)
 	{
-		Impl.AssignNewName(m is not null ? (ITexmap)((IImplementable)(ITexmap)m).Implementation : null);
+		Impl.AssignNewName(m is not null ? (ITexmap)m.Implementation : null);
 	} //AssignNewName_ImplInterface
 
 	public void UpdateMtlEditorBrackets()
@@ -660,7 +660,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	{
 		// Each of the five object arguments is unwrapped on its own. The value arguments, and
 		// needDecal by reference, go straight through.
-		Impl.ConvertMtl(t, gm is not null ? (IMaterial)((IImplementable)(IMaterial)gm).Implementation : null, mtl is not null ? (IMtl)((IImplementable)(IMtl)mtl).Implementation : null, doTex, subNum, vis, ref needDecal, node is not null ? (IINode)((IImplementable)(IINode)node).Implementation : null, needTex is not null ? (IBitArray)((IImplementable)(IBitArray)needTex).Implementation : null, gw is not null ? (IGraphicsWindow)((IImplementable)(IGraphicsWindow)gw).Implementation : null);
+		Impl.ConvertMtl(t, gm is not null ? (IMaterial)gm.Implementation : null, mtl is not null ? (IMtl)mtl.Implementation : null, doTex, subNum, vis, ref needDecal, node is not null ? (IINode)node.Implementation : null, needTex is not null ? (IBitArray)needTex.Implementation : null, gw is not null ? (IGraphicsWindow)gw.Implementation : null);
 	} //ConvertMtl_ImplInterface
 
 	public string CurFileName
@@ -908,7 +908,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	{
 		// The node table proxy is unwrapped so the host receives its own table. The file name
 		// string is passed through directly.
-		Impl.FileSaveNodes(nodes is not null ? (IINodeTab)((IImplementable)(IINodeTab)nodes).Implementation : null, fname);
+		Impl.FileSaveNodes(nodes is not null ? (IINodeTab)nodes.Implementation : null, fname);
 	} //FileSaveNodes_ImplInterface
 
 	public int LoadMaterialLib(string name, IMtlBaseLib lib)
@@ -920,7 +920,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	{
 		// The library proxy is unwrapped before the load or save. The host therefore fills or
 		// reads its own library object, not the wrapper.
-		return Impl.LoadMaterialLib(name, lib is not null ? (IMtlBaseLib)((IImplementable)(IMtlBaseLib)lib).Implementation : null);
+		return Impl.LoadMaterialLib(name, lib is not null ? (IMtlBaseLib)lib.Implementation : null);
 	} //LoadMaterialLib_ImplInterface
 
 	public int SaveMaterialLib(string name, IMtlBaseLib lib)
@@ -930,7 +930,7 @@ public partial class RInterface : RFPStaticInterface, IInterface
 	
 	private int SaveMaterialLib_ImplInterface(string name, IMtlBaseLib lib)
 	{
-		return Impl.SaveMaterialLib(name, lib is not null ? (IMtlBaseLib)((IImplementable)(IMtlBaseLib)lib).Implementation : null);
+		return Impl.SaveMaterialLib(name, lib is not null ? (IMtlBaseLib)lib.Implementation : null);
 	} //SaveMaterialLib_ImplInterface
 #endregion
 } //RInterface

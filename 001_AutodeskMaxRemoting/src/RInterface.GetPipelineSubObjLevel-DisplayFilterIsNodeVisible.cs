@@ -6,7 +6,7 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	{
 		// A null wrapper is passed on as null; any other argument must implement IImplementable,
 		// or the cast throws InvalidCastException before the inner call is made.
-		Impl.GetPipelineSubObjLevel(levels == null ? default : (Autodesk.Max.IDWORDTab)((Autodesk.Max.IImplementable)levels).Implementation);
+		Impl.GetPipelineSubObjLevel(levels == null ? default : (Autodesk.Max.IDWORDTab)levels.Implementation);
 	}
 	/// <summary>(internal use only)</summary>
 	/// <returns>int</returns>
@@ -40,7 +40,7 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	{
 		// Each wrapper argument is swapped for the object it wraps, because the inner interface
 		// expects the underlying objects and not the remoting wrappers.
-		return Impl.SubObHitTest(t, type, crossing, vflags, p == null ? default : (Autodesk.Max.IIPoint2)((Autodesk.Max.IImplementable)p).Implementation, vpt == null ? default : (Autodesk.Max.IViewExp)((Autodesk.Max.IImplementable)vpt).Implementation);
+		return Impl.SubObHitTest(t, type, crossing, vflags, p == null ? default : (Autodesk.Max.IIPoint2)((Autodesk.Max.IImplementable)p).Implementation, vpt == null ? default : (Autodesk.Max.IViewExp)vpt.Implementation);
 	}
 	/// <summary>Return the named selection set with the passed name (internal use only)</summary>
 	/// <returns>void</returns>
@@ -149,7 +149,7 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	{
 		// The list is filled in place through its underlying object, so the caller sees the
 		// results through the same wrapper it passed in.
-		Impl.GetModContexts(list == null ? default : (Autodesk.Max.IModContextList)((Autodesk.Max.IImplementable)list).Implementation, nodes == null ? default : (Autodesk.Max.IINodeTab)((Autodesk.Max.IImplementable)nodes).Implementation);
+		Impl.GetModContexts(list == null ? default : (Autodesk.Max.IModContextList)list.Implementation, nodes == null ? default : (Autodesk.Max.IINodeTab)nodes.Implementation);
 	}
 	/// <summary>The object that is currently being edited.</summary>
 	///
@@ -284,7 +284,7 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	private void SelectNode_ImplInterface(Autodesk.Max.IINode node, bool clearSel)
 	{
 		// A null node reaches the inner SelectNode call as null; clearSel is passed on unchanged.
-		Impl.SelectNode(node == null ? default : (Autodesk.Max.IINode)((Autodesk.Max.IImplementable)node).Implementation, clearSel);
+		Impl.SelectNode(node == null ? default : (Autodesk.Max.IINode)node.Implementation, clearSel);
 	}
 	/// <summary>De-Selects the specified node from the selection set.</summary>
 	/// <returns>void</returns>
@@ -300,7 +300,7 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	}
 	private void DeSelectNode_ImplInterface(Autodesk.Max.IINode node)
 	{
-		Impl.DeSelectNode(node == null ? default : (Autodesk.Max.IINode)((Autodesk.Max.IImplementable)node).Implementation);
+		Impl.DeSelectNode(node == null ? default : (Autodesk.Max.IINode)node.Implementation);
 	}
 	/// <summary>Operation</summary>
 	///
@@ -321,7 +321,7 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	}
 	private void SelectNodeTab_ImplInterface(Autodesk.Max.IINodeTab nodes, bool sel, bool redraw)
 	{
-		Impl.SelectNodeTab(nodes == null ? default : (Autodesk.Max.IINodeTab)((Autodesk.Max.IImplementable)nodes).Implementation, sel, redraw);
+		Impl.SelectNodeTab(nodes == null ? default : (Autodesk.Max.IINodeTab)nodes.Implementation, sel, redraw);
 	}
 	/// <summary>De-Selects all currently selected nodes from the selection set.</summary>
 	/// <returns>void</returns>
@@ -356,7 +356,7 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	}
 	private void GetSelectionWorldBox_ImplInterface(int t, Autodesk.Max.IBox3 box)
 	{
-		Impl.GetSelectionWorldBox(t, box == null ? default : (Autodesk.Max.IBox3)((Autodesk.Max.IImplementable)box).Implementation);
+		Impl.GetSelectionWorldBox(t, box == null ? default : (Autodesk.Max.IBox3)box.Implementation);
 	}
 	/// <summary>Operation</summary>
 	///
@@ -391,7 +391,7 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	{
 		// Null result tables stay null after unwrapping, which lets the inner call skip recording
 		// the source and target nodes.
-		return Impl.CloneNodes(nodes == null ? default : (Autodesk.Max.IINodeTab)((Autodesk.Max.IImplementable)nodes).Implementation, offset == null ? default : (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)offset).Implementation, expandHierarchies, cloneType, resultSource == null ? default : (Autodesk.Max.IINodeTab)((Autodesk.Max.IImplementable)resultSource).Implementation, resultTarget == null ? default : (Autodesk.Max.IINodeTab)((Autodesk.Max.IImplementable)resultTarget).Implementation);
+		return Impl.CloneNodes(nodes == null ? default : (Autodesk.Max.IINodeTab)nodes.Implementation, offset == null ? default : (Autodesk.Max.IPoint3)offset.Implementation, expandHierarchies, cloneType, resultSource == null ? default : (Autodesk.Max.IINodeTab)resultSource.Implementation, resultTarget == null ? default : (Autodesk.Max.IINodeTab)resultTarget.Implementation);
 	}
 	/// <summary>Collapse a node to its first object - This method collapses the stack on the specified node, discarding all modifiers above the bottom object on the stack. A Christmas tree is displayed in MAX to warn you that this operation is undoable.</summary>
 	/// <returns>void</returns>
@@ -410,7 +410,7 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	}
 	private void CollapseNode_ImplInterface(Autodesk.Max.IINode node, bool noWarning)
 	{
-		Impl.CollapseNode(node == null ? default : (Autodesk.Max.IINode)((Autodesk.Max.IImplementable)node).Implementation, noWarning);
+		Impl.CollapseNode(node == null ? default : (Autodesk.Max.IINode)node.Implementation, noWarning);
 	}
 	/// <summary>Collapse a node to a specified modifier - This method collapses the stack on the specified node, discarding all modifiers above the specified modifier.</summary>
 	/// <returns>bool</returns>
@@ -433,7 +433,7 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	{
 		// modIndex is passed on without a range check, so out-of-range values are handled by the
 		// inner interface.
-		return Impl.CollapseNodeTo(node == null ? default : (Autodesk.Max.IINode)((Autodesk.Max.IImplementable)node).Implementation, modIndex, noWarning);
+		return Impl.CollapseNodeTo(node == null ? default : (Autodesk.Max.IINode)node.Implementation, modIndex, noWarning);
 	}
 	/// <summary>Converts an object to a different superclass type.</summary>
 	///
@@ -454,7 +454,7 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	private bool ConvertNode_ImplInterface(Autodesk.Max.IINode node, Autodesk.Max.IClass_ID cid)
 	{
 		// A null class id is passed on as null; it is not replaced by any default id.
-		return Impl.ConvertNode(node == null ? default : (Autodesk.Max.IINode)((Autodesk.Max.IImplementable)node).Implementation, cid == null ? default : (Autodesk.Max.IClass_ID)((Autodesk.Max.IImplementable)cid).Implementation);
+		return Impl.ConvertNode(node == null ? default : (Autodesk.Max.IINode)node.Implementation, cid == null ? default : (Autodesk.Max.IClass_ID)cid.Implementation);
 	}
 	/// <summary>Returns Interface for the preset manager.</summary>
 	///
@@ -1013,7 +1013,7 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	{
 		// A null range is assigned as null to the inner property; any other value must implement
 		// IImplementable, or the cast throws.
-		Impl.AnimRange = range == null ? default : (Autodesk.Max.IInterval)((Autodesk.Max.IImplementable)range).Implementation;
+		Impl.AnimRange = range == null ? default : (Autodesk.Max.IInterval)range.Implementation;
 	}
 	/// <summary>Dictates whether animation playbacks happen on a frame-by-frame basis, or use real time durations.</summary>
 	///
@@ -1400,6 +1400,6 @@ public partial class RInterface : Autodesk.Max.Remoting.RFPStaticInterface
 	{
 		// Both the class id and the node are unwrapped, and a null for either is passed on as
 		// null.
-		return Impl.DisplayFilterIsNodeVisible(index, sid, cid == null ? default : (Autodesk.Max.IClass_ID)((Autodesk.Max.IImplementable)cid).Implementation, node == null ? default : (Autodesk.Max.IINode)((Autodesk.Max.IImplementable)node).Implementation);
+		return Impl.DisplayFilterIsNodeVisible(index, sid, cid == null ? default : (Autodesk.Max.IClass_ID)cid.Implementation, node == null ? default : (Autodesk.Max.IINode)node.Implementation);
 	}
 }

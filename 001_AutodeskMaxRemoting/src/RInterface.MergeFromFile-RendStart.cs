@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
             // The native call takes the wrapped native name table, not the proxy, so the proxy's
             // Implementation is passed in. The returned count is 0 both when the merge is canceled
             // and when nothing was merged, so callers cannot tell those two cases apart.
-            return (int)Impl.MergeFromFile(name, mergeAll, selMerged, refresh, dupAction, mrgList == null ? null : (Autodesk.Max.INameTab)(mrgList as Autodesk.Max.IImplementable).Implementation, dupMtlAction, reparentAction, includeFullGroup);
+            return Impl.MergeFromFile(name, mergeAll, selMerged, refresh, dupAction, mrgList == null ? null : (Autodesk.Max.INameTab)mrgList.Implementation, dupMtlAction, reparentAction, includeFullGroup);
         }
         /// <summary>
         ///  Test to see if the current file should be saved</summary>
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool CheckForSave_ImplInterface()
         {
-            return (bool)Impl.CheckForSave;
+            return Impl.CheckForSave;
         }
         /// <summary>
         ///  Set a file open dialog. This lets the file open dialog allow or reject a name when it's filled in.</summary><param name="dlg">the file open dialog</param>
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
         {
             // The dialog proxy is unwrapped to its native implementation so that the native
             // interface receives the object it knows. A null dialog is forwarded as null.
-            Impl.SetMAXFileOpenDlg(dlg == null ? null : (Autodesk.Max.IMAXFileOpenDialog)(dlg as Autodesk.Max.IImplementable).Implementation);
+            Impl.SetMAXFileOpenDlg(dlg == null ? null : (Autodesk.Max.IMAXFileOpenDialog)dlg.Implementation);
         }
         /// <summary>
         ///  Set a file save dialog. This lets the file save dialog allow or reject a name when it's filled in.</summary><param name="dlg">the file save dialog</param>
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
         {
             // This has the same unwrapping rule as the open dialog: the proxy becomes its
             // Implementation, and null stays null.
-            Impl.SetMAXFileSaveDlg(dlg == null ? null : (Autodesk.Max.IMAXFileSaveDialog)(dlg as Autodesk.Max.IImplementable).Implementation);
+            Impl.SetMAXFileSaveDlg(dlg == null ? null : (Autodesk.Max.IMAXFileSaveDialog)dlg.Implementation);
         }
         /// <summary>
         ///  Determine whether the given filename is a 3D Studio MAX file, e.g. whether it has the extension .max</summary><param name="filename">the name of the file to check, including the extension (e.g. .max)</param><returns>TRUE if the file has the .max extension, FALSE otherwise</returns>
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsMaxFile_ImplInterface(string filename)
         {
-            return (bool)Impl.IsMaxFile(filename);
+            return Impl.IsMaxFile(filename);
         }
         /// <summary>
         ///  Determine whether the given filename is a cached file, e.g. sitting in the cache directory that's maintained when getting files via the internet</summary><param name="filename">the name of the file to check, including the extension (e.g. .max)</param><returns>TRUE if the file is cached file, FALSE otherwise</returns>
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool IsInternetCachedFile_ImplInterface(string filename)
         {
-            return (bool)Impl.IsInternetCachedFile(filename);
+            return Impl.IsInternetCachedFile(filename);
         }
         /// <summary>
         ///  True if viewports should be refrehses after the var viewports are done.
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool FileImport_ImplInterface()
         {
-            return (bool)Impl.FileImport;
+            return Impl.FileImport;
         }
         /// <summary>
         ///  State set by file export.</summary>
@@ -180,7 +180,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool FileExport_ImplInterface()
         {
-            return (bool)Impl.FileExport;
+            return Impl.FileExport;
         }
         /// <summary>
         /// Import from file without merging into the scene (clear scene, usually).
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
         {
             // The importer class ID is a wrapped object, so its Implementation is passed to the
             // native call. Passing null forwards null and does not fail here.
-            return (bool)Impl.ImportFromFile(name, suppressPrompts, importerID == null ? null : (Autodesk.Max.IClass_ID)(importerID as Autodesk.Max.IImplementable).Implementation);
+            return Impl.ImportFromFile(name, suppressPrompts, importerID == null ? null : (Autodesk.Max.IClass_ID)importerID.Implementation);
         }
         /// <summary>
         ///  Export to a  file sceneonly)
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting
         {
             // The exporter class ID is unwrapped the same way. The options flags pass through
             // unchanged as a uint.
-            return (bool)Impl.ExportToFile(name, suppressPrompts, options, exporterID == null ? null : (Autodesk.Max.IClass_ID)(exporterID as Autodesk.Max.IImplementable).Implementation);
+            return Impl.ExportToFile(name, suppressPrompts, options, exporterID == null ? null : (Autodesk.Max.IClass_ID)exporterID.Implementation);
         }
         /// <summary>
         /// Whether or not, after a file import, zoom extents should be performed.</summary>
@@ -263,7 +263,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool ImportZoomExtents_ImplInterface()
         {
-            return (bool)Impl.ImportZoomExtents;
+            return Impl.ImportZoomExtents;
         }
         private void ImportZoomExtents_ImplInterface(bool onOff)
         {
@@ -287,7 +287,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool CanImportFile_ImplInterface(string filename)
         {
-            return (bool)Impl.CanImportFile(filename);
+            return Impl.CanImportFile(filename);
         }
         /// <summary>
         /// Group provided nodes into a group</summary><param name="nodes">nodes to group</param><param name="name">name of group</param><param name="selGroup">determines whether to select the group</param>
@@ -295,7 +295,7 @@ namespace Autodesk.Max.Remoting
         {
             // The native group node is wrapped in an RINode that carries this object's __Sync, so
             // calls on the returned node are marshalled to the same owning thread.
-            Autodesk.Max.IINode ret_ = (Autodesk.Max.IINode)(InvokeRequired ? (Autodesk.Max.IINode)Invoke(new GroupNodesHandler(GroupNodes_ImplInterface), nodes, name, selGroup) : GroupNodes_ImplInterface(nodes, name, selGroup));
+            Autodesk.Max.IINode ret_ = (InvokeRequired ? (Autodesk.Max.IINode)Invoke(new GroupNodesHandler(GroupNodes_ImplInterface), nodes, name, selGroup) : GroupNodes_ImplInterface(nodes, name, selGroup));
             // A null native result is returned as null and is never wrapped, so callers must check
             // for null rather than expect an empty proxy.
             if (ret_ == null) { return null; }
@@ -306,7 +306,7 @@ namespace Autodesk.Max.Remoting
         {
             // The name is passed as a raw IntPtr and is not converted. The caller owns the memory
             // it points to, and that memory must stay valid until this synchronous call returns.
-            return (Autodesk.Max.IINode)Impl.GroupNodes(nodes == null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation, name, selGroup);
+            return Impl.GroupNodes(nodes == null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation, name, selGroup);
         }
         /// <summary>
         /// Ungroup provided nodes into a group</summary><param name="nodes">nodes to ungroup</param>
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Remoting
         {
             // The node table proxy is unwrapped before the native call. A null table is forwarded
             // as null.
-            Impl.UngroupNodes(nodes == null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation);
+            Impl.UngroupNodes(nodes == null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation);
         }
         /// <summary>
         ///  Explode provided nodes into a group. So the nodes will be exploded with all its children.</summary><param name="nodes">nodes to expload</param>
@@ -340,7 +340,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ExplodeNodes_ImplInterface(Autodesk.Max.IINodeTab nodes)
         {
-            Impl.ExplodeNodes(nodes == null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation);
+            Impl.ExplodeNodes(nodes == null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation);
         }
         /// <summary>
         /// Open (expand open nodes) into a group</summary><param name="nodes">nodes to open</param><param name="clearSel">determines whether to clear the selection</param>
@@ -355,7 +355,7 @@ namespace Autodesk.Max.Remoting
         }
         private void OpenGroup_ImplInterface(Autodesk.Max.IINodeTab nodes, bool clearSel)
         {
-            Impl.OpenGroup(nodes == null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation, clearSel);
+            Impl.OpenGroup(nodes == null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation, clearSel);
         }
         /// <summary>
         /// Close (contract open nodes) into a group</summary><param name="nodes">nodes to close</param><param name="selGroup">determines whether to select the group after close</param>
@@ -370,7 +370,7 @@ namespace Autodesk.Max.Remoting
         }
         private void CloseGroup_ImplInterface(Autodesk.Max.IINodeTab nodes, bool selGroup)
         {
-            Impl.CloseGroup(nodes == null ? null : (Autodesk.Max.IINodeTab)(nodes as Autodesk.Max.IImplementable).Implementation, selGroup);
+            Impl.CloseGroup(nodes == null ? null : (Autodesk.Max.IINodeTab)nodes.Implementation, selGroup);
         }
         /// <summary>
         ///  retrieves true if 3ds max should check for messages in the message queue while waiting for processes that should not be interrupted.</summary>
@@ -390,7 +390,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool CheckMAXMessages_ImplInterface()
         {
-            return (bool)Impl.CheckMAXMessages;
+            return Impl.CheckMAXMessages;
         }
         /// <summary>
         ///  Change the background image asset
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
         {
             // This returns false when the native side rejects the asset. The caller still has to
             // set the aspect and playback settings afterwards; this method does not set them.
-            return (bool)Impl.SetBkgImageAsset(asset == null ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset as Autodesk.Max.IImplementable).Implementation);
+            return Impl.SetBkgImageAsset(asset == null ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)asset.Implementation);
         }
         /// <summary>
         /// the background image asset.</summary>
@@ -420,7 +420,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The native asset user is fetched on the owning thread, then wrapped here on the
                 // calling thread with the shared __Sync.
-                Autodesk.Max.MaxSDK.AssetManagement.IAssetUser ret_ = (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(InvokeRequired ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)Invoke(new BkgImageAssetHandler(BkgImageAsset_ImplInterface)) : BkgImageAsset_ImplInterface());
+                Autodesk.Max.MaxSDK.AssetManagement.IAssetUser ret_ = (InvokeRequired ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)Invoke(new BkgImageAssetHandler(BkgImageAsset_ImplInterface)) : BkgImageAsset_ImplInterface());
                 if (ret_ == null) { return null; }
                 // Each read builds a new RAssetUser wrapper, so two reads return different proxy
                 // objects even when they wrap the same native asset.
@@ -430,7 +430,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.MaxSDK.AssetManagement.IAssetUser BkgImageAsset_ImplInterface()
         {
-            return (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)Impl.BkgImageAsset;
+            return Impl.BkgImageAsset;
         }
         /// <summary>
         /// the background image aspect ratio behavior.</summary>
@@ -463,7 +463,7 @@ namespace Autodesk.Max.Remoting
         }
         private int BkgImageAspect_ImplInterface()
         {
-            return (int)Impl.BkgImageAspect;
+            return Impl.BkgImageAspect;
         }
         private void BkgImageAspect_ImplInterface(int t)
         {
@@ -498,7 +498,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool BkgImageAnimate_ImplInterface()
         {
-            return (bool)Impl.BkgImageAnimate;
+            return Impl.BkgImageAnimate;
         }
         private void BkgImageAnimate_ImplInterface(bool onOff)
         {
@@ -540,7 +540,7 @@ namespace Autodesk.Max.Remoting
         }
         private int GetBkgFrameRangeVal_ImplInterface(int which)
         {
-            return (int)Impl.GetBkgFrameRangeVal(which);
+            return Impl.GetBkgFrameRangeVal(which);
         }
         /// <summary>
         ///  Sets the cycle behavior for displaying background frames from bitmap file.</summary><param name="which">Could be any of the ORT_BEFORE, ORT_AFTER, or ORT_MIDDLE.</param><param name="type">ORT_CONSTANT - Holds frame in the range as border color.
@@ -577,7 +577,7 @@ namespace Autodesk.Max.Remoting
         }
         private int GetBkgORType_ImplInterface(int which)
         {
-            return (int)Impl.GetBkgORType(which);
+            return Impl.GetBkgORType(which);
         }
         /// <summary>
         /// the background image start frame.</summary>
@@ -608,7 +608,7 @@ namespace Autodesk.Max.Remoting
         }
         private int BkgStartTime_ImplInterface()
         {
-            return (int)Impl.BkgStartTime;
+            return Impl.BkgStartTime;
         }
         private void BkgStartTime_ImplInterface(int t)
         {
@@ -643,7 +643,7 @@ namespace Autodesk.Max.Remoting
         }
         private int BkgSyncFrame_ImplInterface()
         {
-            return (int)Impl.BkgSyncFrame;
+            return Impl.BkgSyncFrame;
         }
         private void BkgSyncFrame_ImplInterface(int f)
         {
@@ -666,7 +666,7 @@ namespace Autodesk.Max.Remoting
         }
         private int GetBkgFrameNum_ImplInterface(int t)
         {
-            return (int)Impl.GetBkgFrameNum(t);
+            return Impl.GetBkgFrameNum(t);
         }
         /// <summary>
         /// the background color of the viewport.</summary>
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The getter returns a new RPoint3 proxy on each read. Changing that proxy is not
                 // known to change the viewport color, so write back through the setter.
-                Autodesk.Max.IPoint3 ret_ = (Autodesk.Max.IPoint3)(InvokeRequired ? (Autodesk.Max.IPoint3)Invoke(new ViewportBGColorHandler(ViewportBGColor_ImplInterface)) : ViewportBGColor_ImplInterface());
+                Autodesk.Max.IPoint3 ret_ = (InvokeRequired ? (Autodesk.Max.IPoint3)Invoke(new ViewportBGColorHandler(ViewportBGColor_ImplInterface)) : ViewportBGColor_ImplInterface());
                 if (ret_ == null) { return null; }
                 return new RPoint3(ret_, __Sync);
             }
@@ -695,13 +695,13 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.IPoint3 ViewportBGColor_ImplInterface()
         {
-            return (Autodesk.Max.IPoint3)Impl.ViewportBGColor;
+            return Impl.ViewportBGColor;
         }
         private void ViewportBGColor_ImplInterface(Autodesk.Max.IPoint3 color)
         {
             // The incoming color is unwrapped to its native Point3 before it is assigned.
             // Assigning null forwards null.
-            Impl.ViewportBGColor = color == null ? null : (Autodesk.Max.IPoint3)(color as Autodesk.Max.IImplementable).Implementation;
+            Impl.ViewportBGColor = color == null ? null : (Autodesk.Max.IPoint3)color.Implementation;
         }
         /// <summary>
         ///  Open and initialize a renderer. This can only be called from the main
@@ -723,7 +723,7 @@ namespace Autodesk.Max.Remoting
         {
             // Every reference argument is unwrapped on its own, and any of them may be null. The
             // render type and the sizes pass through as they are.
-            return (int)Impl.OpenRenderer(pRenderer == null ? null : (Autodesk.Max.IRenderer)(pRenderer as Autodesk.Max.IImplementable).Implementation, camNode == null ? null : (Autodesk.Max.IINode)(camNode as Autodesk.Max.IImplementable).Implementation, view == null ? null : (Autodesk.Max.IViewExp)(view as Autodesk.Max.IImplementable).Implementation, type, w, h);
+            return Impl.OpenRenderer(pRenderer == null ? null : (Autodesk.Max.IRenderer)pRenderer.Implementation, camNode == null ? null : (Autodesk.Max.IINode)camNode.Implementation, view == null ? null : (Autodesk.Max.IViewExp)view.Implementation, type, w, h);
         }
         /// <summary>
         ///  This method is called when rendering from another plug-in, for example a node viewer.  In some
@@ -745,7 +745,7 @@ namespace Autodesk.Max.Remoting
         }
         private int OpenRenderer_ImplInterface(Autodesk.Max.IRenderer pRenderer, Autodesk.Max.IViewParams vpar, Autodesk.Max.RendType type, int w, int h)
         {
-            return (int)Impl.OpenRenderer(pRenderer == null ? null : (Autodesk.Max.IRenderer)(pRenderer as Autodesk.Max.IImplementable).Implementation, vpar == null ? null : (Autodesk.Max.IViewParams)(vpar as Autodesk.Max.IImplementable).Implementation, type, w, h);
+            return Impl.OpenRenderer(pRenderer == null ? null : (Autodesk.Max.IRenderer)pRenderer.Implementation, vpar == null ? null : (Autodesk.Max.IViewParams)vpar.Implementation, type, w, h);
         }
         /// <summary>
         ///  Renders a given frame of an animation, at the frame time instead of at the start time.
@@ -769,7 +769,7 @@ namespace Autodesk.Max.Remoting
         {
             // The region rectangle is a value type and is passed by copy. The bitmap, the progress
             // callback and the view params are unwrapped when they are non-null.
-            return (int)Impl.RendererRenderFrame(pRenderer == null ? null : (Autodesk.Max.IRenderer)(pRenderer as Autodesk.Max.IImplementable).Implementation, t, bm == null ? null : (Autodesk.Max.IBitmap)(bm as Autodesk.Max.IImplementable).Implementation, prog == null ? null : (Autodesk.Max.IRendProgressCallback)(prog as Autodesk.Max.IImplementable).Implementation, frameDur, vp == null ? null : (Autodesk.Max.IViewParams)(vp as Autodesk.Max.IImplementable).Implementation, regionRect);
+            return Impl.RendererRenderFrame(pRenderer == null ? null : (Autodesk.Max.IRenderer)pRenderer.Implementation, t, bm == null ? null : (Autodesk.Max.IBitmap)bm.Implementation, prog == null ? null : (Autodesk.Max.IRendProgressCallback)prog.Implementation, frameDur, vp == null ? null : (Autodesk.Max.IViewParams)vp.Implementation, regionRect);
         }
         /// <summary>
         ///  Closes the renderer and cleans up. Can only be called from the main thread.</summary><param name="pRenderer">The renderer to close.</param>
@@ -784,7 +784,7 @@ namespace Autodesk.Max.Remoting
         }
         private void CloseRenderer_ImplInterface(Autodesk.Max.IRenderer pRenderer)
         {
-            Impl.CloseRenderer(pRenderer == null ? null : (Autodesk.Max.IRenderer)(pRenderer as Autodesk.Max.IImplementable).Implementation);
+            Impl.CloseRenderer(pRenderer == null ? null : (Autodesk.Max.IRenderer)pRenderer.Implementation);
         }
         /// <summary>
         ///  Gets the current renderer from the Scene</summary><param name="createRendererIfItDoesntExist">If true and the renderer doesnt already exist, it will be instantiated.</param><returns>the current renderer</returns>
@@ -797,7 +797,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IRenderer GetCurrentRenderer_ImplInterface(bool createRendererIfItDoesntExist)
         {
-            return (Autodesk.Max.IRenderer)Impl.GetCurrentRenderer(createRendererIfItDoesntExist);
+            return Impl.GetCurrentRenderer(createRendererIfItDoesntExist);
         }
         /// <summary>
         ///  Gets the Production renderer from the Scene</summary><param name="createRendererIfItDoesntExist">If true and the renderer doesnt already exist, it will be instantiated.</param><returns>the production renderer</returns>
@@ -809,7 +809,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IRenderer GetProductionRenderer_ImplInterface(bool createRendererIfItDoesntExist)
         {
-            return (Autodesk.Max.IRenderer)Impl.GetProductionRenderer(createRendererIfItDoesntExist);
+            return Impl.GetProductionRenderer(createRendererIfItDoesntExist);
         }
         /// <summary>
         ///  Gets the Draft renderer from the Scene</summary><param name="createRendererIfItDoesntExist">If true and the renderer doesnt already exist, it will be instantiated.</param><returns>the draft renderer</returns>
@@ -819,7 +819,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IRenderer GetDraftRenderer_ImplInterface(bool createRendererIfItDoesntExist)
         {
-            return (Autodesk.Max.IRenderer)Impl.GetDraftRenderer(createRendererIfItDoesntExist);
+            return Impl.GetDraftRenderer(createRendererIfItDoesntExist);
         }
         /// <summary>
         ///  Gets the Production or Draft renderer from the Scene, depending on the mode specified.</summary><param name="renderSettingID">RenderSettingID::Production or RenderSettingID::Draft</param><param name="createRendererIfItDoesntExist">If true and the renderer doesnt already exist, it will be instantiated.</param><returns>the Production or Draft renderer from the Scene</returns>
@@ -831,7 +831,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IRenderer GetRenderer_ImplInterface(Autodesk.Max.RenderSettingID renderSettingID, bool createRendererIfItDoesntExist)
         {
-            return (Autodesk.Max.IRenderer)Impl.GetRenderer(renderSettingID, createRendererIfItDoesntExist);
+            return Impl.GetRenderer(renderSettingID, createRendererIfItDoesntExist);
         }
         /// <summary>
         ///  Assigns to the Scene the current renderer (e.g. via my_interface->GetCurrentRenderer()), it is the the renderer being used for "production" or "draft" (depending on the preferences)</summary><param name="rend">The interface to the new current renderer.</param>
@@ -848,7 +848,7 @@ namespace Autodesk.Max.Remoting
         {
             // The renderer proxy is unwrapped so that the scene is given the native renderer.
             // Passing null forwards null to the native assign.
-            Impl.AssignCurRenderer(rend == null ? null : (Autodesk.Max.IRenderer)(rend as Autodesk.Max.IImplementable).Implementation);
+            Impl.AssignCurRenderer(rend == null ? null : (Autodesk.Max.IRenderer)rend.Implementation);
         }
         /// <summary>
         ///  Assigns to the Scene the Production renderer</summary><param name="rend">The interface to the new Production renderer.</param>
@@ -863,7 +863,7 @@ namespace Autodesk.Max.Remoting
         }
         private void AssignProductionRenderer_ImplInterface(Autodesk.Max.IRenderer rend)
         {
-            Impl.AssignProductionRenderer(rend == null ? null : (Autodesk.Max.IRenderer)(rend as Autodesk.Max.IImplementable).Implementation);
+            Impl.AssignProductionRenderer(rend == null ? null : (Autodesk.Max.IRenderer)rend.Implementation);
         }
         /// <summary>
         ///  Assigns to the Scene the Draft renderer</summary><param name="rend">The interface to the new Draft renderer.</param>
@@ -878,7 +878,7 @@ namespace Autodesk.Max.Remoting
         }
         private void AssignDraftRenderer_ImplInterface(Autodesk.Max.IRenderer rend)
         {
-            Impl.AssignDraftRenderer(rend == null ? null : (Autodesk.Max.IRenderer)(rend as Autodesk.Max.IImplementable).Implementation);
+            Impl.AssignDraftRenderer(rend == null ? null : (Autodesk.Max.IRenderer)rend.Implementation);
         }
         /// <summary>
         ///  Assigns to the Scene the Production or Draft renderer, depending on the mode specified.</summary><param name="renderSettingID">RenderSettingID::Production or RenderSettingID::Draft</param><param name="rend">The interface to the new Production or Draft renderer.</param>
@@ -893,7 +893,7 @@ namespace Autodesk.Max.Remoting
         }
         private void AssignRenderer_ImplInterface(Autodesk.Max.RenderSettingID renderSettingID, Autodesk.Max.IRenderer rend)
         {
-            Impl.AssignRenderer(renderSettingID, rend == null ? null : (Autodesk.Max.IRenderer)(rend as Autodesk.Max.IImplementable).Implementation);
+            Impl.AssignRenderer(renderSettingID, rend == null ? null : (Autodesk.Max.IRenderer)rend.Implementation);
         }
         /// <summary>
         ///  Indicates whether the draft renderer is being used or not for rendering</summary>
@@ -924,7 +924,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool UseDraftRenderer_ImplInterface()
         {
-            return (bool)Impl.UseDraftRenderer;
+            return Impl.UseDraftRenderer;
         }
         private void UseDraftRenderer_ImplInterface(bool b)
         {
@@ -965,7 +965,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.RenderSettingID CurrentRenderSetting_ImplInterface()
         {
-            return (Autodesk.Max.RenderSettingID)Impl.CurrentRenderSetting;
+            return Impl.CurrentRenderSetting;
         }
         /// <summary>
         /// Gets the list of enabled Render Elements for the current renderer.</summary>
@@ -975,7 +975,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The element manager is wrapped with __Sync so that later calls on it are
                 // marshalled too. A null manager is returned as null.
-                Autodesk.Max.IIRenderElementMgr ret_ = (Autodesk.Max.IIRenderElementMgr)(InvokeRequired ? (Autodesk.Max.IIRenderElementMgr)Invoke(new CurRenderElementMgrHandler(CurRenderElementMgr_ImplInterface)) : CurRenderElementMgr_ImplInterface());
+                Autodesk.Max.IIRenderElementMgr ret_ = (InvokeRequired ? (Autodesk.Max.IIRenderElementMgr)Invoke(new CurRenderElementMgrHandler(CurRenderElementMgr_ImplInterface)) : CurRenderElementMgr_ImplInterface());
                 if (ret_ == null) { return null; }
                 return new RIRenderElementMgr(ret_, __Sync);
             }
@@ -983,21 +983,21 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.IIRenderElementMgr CurRenderElementMgr_ImplInterface()
         {
-            return (Autodesk.Max.IIRenderElementMgr)Impl.CurRenderElementMgr;
+            return Impl.CurRenderElementMgr;
         }
         /// <summary>
         ///  Returns the draft or production list of enabled Render Elements for the current renderer depending on the mode specified.</summary><param name="renderSettingID">RenderSettingID::Production or RenderSettingID::Draft</param><returns>the draft or production list of enabled Render Elements for the current renderer depending on the mode specified.</returns>
         public Autodesk.Max.IIRenderElementMgr GetRenderElementMgr(Autodesk.Max.RenderSettingID renderSettingID)
         {
             // The per-setting manager is fetched and wrapped the same way as CurRenderElementMgr.
-            Autodesk.Max.IIRenderElementMgr ret_ = (Autodesk.Max.IIRenderElementMgr)(InvokeRequired ? (Autodesk.Max.IIRenderElementMgr)Invoke(new GetRenderElementMgrHandler(GetRenderElementMgr_ImplInterface), renderSettingID) : GetRenderElementMgr_ImplInterface(renderSettingID));
+            Autodesk.Max.IIRenderElementMgr ret_ = (InvokeRequired ? (Autodesk.Max.IIRenderElementMgr)Invoke(new GetRenderElementMgrHandler(GetRenderElementMgr_ImplInterface), renderSettingID) : GetRenderElementMgr_ImplInterface(renderSettingID));
             if (ret_ == null) { return null; }
             return new RIRenderElementMgr(ret_, __Sync);
         }
 
         private Autodesk.Max.IIRenderElementMgr GetRenderElementMgr_ImplInterface(Autodesk.Max.RenderSettingID renderSettingID)
         {
-            return (Autodesk.Max.IIRenderElementMgr)Impl.GetRenderElementMgr(renderSettingID);
+            return Impl.GetRenderElementMgr(renderSettingID);
         }
         /// <summary>
         ///  Common setup method to ready rend params for drawing viewports and rendering to get around
@@ -1015,7 +1015,7 @@ namespace Autodesk.Max.Remoting
         {
             // rp is filled in place through its native implementation, so the caller's proxy must
             // wrap that same native object for the changes to show.
-            Impl.SetupRendParams(rp == null ? null : (Autodesk.Max.IRendParams)(rp as Autodesk.Max.IImplementable).Implementation, vpt == null ? null : (Autodesk.Max.IViewExp)(vpt as Autodesk.Max.IImplementable).Implementation, t);
+            Impl.SetupRendParams(rp == null ? null : (Autodesk.Max.IRendParams)rp.Implementation, vpt == null ? null : (Autodesk.Max.IViewExp)vpt.Implementation, t);
         }
         /// <summary>
         /// Initialize a ViewParams object from a node, used to set up
@@ -1034,7 +1034,7 @@ namespace Autodesk.Max.Remoting
         {
             // vp is an output parameter filled through its unwrapped native object. The node and
             // the time t are only read.
-            Impl.GetViewParamsFromNode(vnode == null ? null : (Autodesk.Max.IINode)(vnode as Autodesk.Max.IImplementable).Implementation, vp == null ? null : (Autodesk.Max.IViewParams)(vp as Autodesk.Max.IImplementable).Implementation, t);
+            Impl.GetViewParamsFromNode(vnode == null ? null : (Autodesk.Max.IINode)vnode.Implementation, vp == null ? null : (Autodesk.Max.IViewParams)vp.Implementation, t);
         }
         /// <summary>
         ///  returns true if render abort command has been issued.</summary>
@@ -1054,7 +1054,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool CheckForRenderAbort_ImplInterface()
         {
-            return (bool)Impl.CheckForRenderAbort;
+            return Impl.CheckForRenderAbort;
         }
         /// <summary>
         ///  Aborts a render in progress.</summary>
@@ -1101,7 +1101,7 @@ namespace Autodesk.Max.Remoting
         }
         private int RendTimeType_ImplInterface()
         {
-            return (int)Impl.RendTimeType;
+            return Impl.RendTimeType;
         }
         private void RendTimeType_ImplInterface(int type)
         {
@@ -1136,7 +1136,7 @@ namespace Autodesk.Max.Remoting
         }
         private int RendStart_ImplInterface()
         {
-            return (int)Impl.RendStart;
+            return Impl.RendStart;
         }
         private void RendStart_ImplInterface(int start)
         {

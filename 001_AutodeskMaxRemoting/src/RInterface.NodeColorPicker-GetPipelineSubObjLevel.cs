@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting {
 		/// body. A null callback passes through as null.
 		/// </summary>
 		bool DoSpaceArrayDialog_ImplInterface(Autodesk.Max.ISpaceArrayCallback sacb) =>
-			Impl.DoSpaceArrayDialog(sacb != null ? (Autodesk.Max.ISpaceArrayCallback)(sacb as IImplementable).Implementation : null);
+			Impl.DoSpaceArrayDialog(sacb != null ? (Autodesk.Max.ISpaceArrayCallback)sacb.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_PushCommandMode"]/*' />
 		public void PushCommandMode(Autodesk.Max.ICommandMode m)
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting {
 		/// IImplementable fails with NullReferenceException, not with an invalid-cast error.
 		/// </summary>
 		void PushCommandMode_ImplInterface(Autodesk.Max.ICommandMode m) =>
-			Impl.PushCommandMode(m != null ? (Autodesk.Max.ICommandMode)(m as IImplementable).Implementation : null);
+			Impl.PushCommandMode(m != null ? (Autodesk.Max.ICommandMode)m.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_PopCommandMode"]/*' />
 		public void PopCommandMode()
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting {
 		/// Null clears the mode. Any other value must implement IImplementable.
 		/// </summary>
 		void CommandMode_ImplInterface(Autodesk.Max.ICommandMode m) =>
-			Impl.CommandMode = m != null ? (Autodesk.Max.ICommandMode)(m as IImplementable).Implementation : null;
+			Impl.CommandMode = m != null ? (Autodesk.Max.ICommandMode)m.Implementation : null;
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_SetStdCommandMode"]/*' />
 		public void SetStdCommandMode(int cid)
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Remoting {
 			RemoveMode_ImplInterface(m);
 		}
 		void RemoveMode_ImplInterface(Autodesk.Max.ICommandMode m) =>
-			Impl.RemoveMode(m != null ? (Autodesk.Max.ICommandMode)(m as IImplementable).Implementation : null);
+			Impl.RemoveMode(m != null ? (Autodesk.Max.ICommandMode)m.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_DeleteMode"]/*' />
 		public void DeleteMode(Autodesk.Max.ICommandMode m)
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting {
 			DeleteMode_ImplInterface(m);
 		}
 		void DeleteMode_ImplInterface(Autodesk.Max.ICommandMode m) =>
-			Impl.DeleteMode(m != null ? (Autodesk.Max.ICommandMode)(m as IImplementable).Implementation : null);
+			Impl.DeleteMode(m != null ? (Autodesk.Max.ICommandMode)m.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_CommandStackSize"]/*' />
 		public int CommandStackSize
@@ -309,7 +309,7 @@ namespace Autodesk.Max.Remoting {
 		/// A non-null point must implement IImplementable for the unwrap to succeed.
 		/// </summary>
 		void SetStatusXYZ_ImplInterface(Autodesk.Max.IPoint3 xyz, int type) =>
-			Impl.SetStatusXYZ(xyz != null ? (Autodesk.Max.IPoint3)(xyz as IImplementable).Implementation : null, type);
+			Impl.SetStatusXYZ(xyz != null ? (Autodesk.Max.IPoint3)xyz.Implementation : null, type);
 
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_SetStatusXYZ_"]/*' />
 		public void SetStatusXYZ(Autodesk.Max.IAngAxis aa)
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting {
 		/// rule applies.
 		/// </summary>
 		void SetStatusXYZ_ImplInterface(Autodesk.Max.IAngAxis aa) =>
-			Impl.SetStatusXYZ(aa != null ? (Autodesk.Max.IAngAxis)(aa as IImplementable).Implementation : null);
+			Impl.SetStatusXYZ(aa != null ? (Autodesk.Max.IAngAxis)aa.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_AutoBackupTime"]/*' />
 		public float AutoBackupTime
@@ -468,7 +468,7 @@ namespace Autodesk.Max.Remoting {
 		/// A non-null pvp must implement IImplementable.
 		/// </summary>
 		void CreatePreview_ImplInterface(Autodesk.Max.IPreviewParams pvp, System.IntPtr filename, System.IntPtr snippet) =>
-			Impl.CreatePreview(pvp != null ? (Autodesk.Max.IPreviewParams)(pvp as IImplementable).Implementation : null, filename, snippet);
+			Impl.CreatePreview(pvp != null ? (Autodesk.Max.IPreviewParams)pvp.Implementation : null, filename, snippet);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_GridSpacing"]/*' />
 		public float GridSpacing
@@ -508,7 +508,7 @@ namespace Autodesk.Max.Remoting {
 			AddGridToScene_ImplInterface(node);
 		}
 		void AddGridToScene_ImplInterface(Autodesk.Max.IINode node) =>
-			Impl.AddGridToScene(node != null ? (Autodesk.Max.IINode)(node as IImplementable).Implementation : null);
+			Impl.AddGridToScene(node != null ? (Autodesk.Max.IINode)node.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_ActiveGrid"]/*' />
 		public Autodesk.Max.IINode ActiveGrid
@@ -539,7 +539,7 @@ namespace Autodesk.Max.Remoting {
 		/// Assigning null is passed through as null. Any other node must implement IImplementable.
 		/// </summary>
 		void ActiveGrid_ImplInterface(Autodesk.Max.IINode node) =>
-			Impl.ActiveGrid = node != null ? (Autodesk.Max.IINode)(node as IImplementable).Implementation : null;
+			Impl.ActiveGrid = node != null ? (Autodesk.Max.IINode)node.Implementation : null;
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_ExtendedDisplayMode"]/*' />
 		public int ExtendedDisplayMode
@@ -836,7 +836,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		int InitSnapInfo_ImplInterface(Autodesk.Max.ISnapInfo info) =>
-			Impl.InitSnapInfo(info != null ? (Autodesk.Max.ISnapInfo)(info as IImplementable).Implementation : null);
+			Impl.InitSnapInfo(info != null ? (Autodesk.Max.ISnapInfo)info.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_SetPickMode"]/*' />
 		public void SetPickMode(Autodesk.Max.IPickModeCallback pCB)
@@ -851,7 +851,7 @@ namespace Autodesk.Max.Remoting {
 		/// Null is passed through as null. Any other callback must implement IImplementable.
 		/// </summary>
 		void SetPickMode_ImplInterface(Autodesk.Max.IPickModeCallback pCB) =>
-			Impl.SetPickMode(pCB != null ? (Autodesk.Max.IPickModeCallback)(pCB as IImplementable).Implementation : null);
+			Impl.SetPickMode(pCB != null ? (Autodesk.Max.IPickModeCallback)pCB.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_ClearPickMode"]/*' />
 		public void ClearPickMode()
@@ -881,7 +881,7 @@ namespace Autodesk.Max.Remoting {
 		/// IImplementable.
 		/// </summary>
 		Autodesk.Max.IINode PickNode_ImplInterface(System.IntPtr hWnd, Autodesk.Max.IIPoint2 pt, Autodesk.Max.IPickNodeCallback filt) =>
-			Impl.PickNode(hWnd, pt != null ? (Autodesk.Max.IIPoint2)(pt as IImplementable).Implementation : null, filt != null ? (Autodesk.Max.IPickNodeCallback)(filt as IImplementable).Implementation : null);
+			Impl.PickNode(hWnd, pt != null ? (Autodesk.Max.IIPoint2)(pt as IImplementable).Implementation : null, filt != null ? (Autodesk.Max.IPickNodeCallback)filt.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_BoxPickNode"]/*' />
 		public void BoxPickNode(Autodesk.Max.IViewExp vpt, Autodesk.Max.IIPoint2 pt, bool crossing, Autodesk.Max.IPickNodeCallback filt)
@@ -896,7 +896,7 @@ namespace Autodesk.Max.Remoting {
 		/// vpt, pt and filt are each unwrapped on their own. crossing passes through unchanged.
 		/// </summary>
 		void BoxPickNode_ImplInterface(Autodesk.Max.IViewExp vpt, Autodesk.Max.IIPoint2 pt, bool crossing, Autodesk.Max.IPickNodeCallback filt) =>
-			Impl.BoxPickNode(vpt != null ? (Autodesk.Max.IViewExp)(vpt as IImplementable).Implementation : null, pt != null ? (Autodesk.Max.IIPoint2)(pt as IImplementable).Implementation : null, crossing, filt != null ? (Autodesk.Max.IPickNodeCallback)(filt as IImplementable).Implementation : null);
+			Impl.BoxPickNode(vpt != null ? (Autodesk.Max.IViewExp)vpt.Implementation : null, pt != null ? (Autodesk.Max.IIPoint2)(pt as IImplementable).Implementation : null, crossing, filt != null ? (Autodesk.Max.IPickNodeCallback)filt.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_CirclePickNode"]/*' />
 		public void CirclePickNode(Autodesk.Max.IViewExp vpt, Autodesk.Max.IIPoint2 pt, bool crossing, Autodesk.Max.IPickNodeCallback filt)
@@ -908,7 +908,7 @@ namespace Autodesk.Max.Remoting {
 			CirclePickNode_ImplInterface(vpt, pt, crossing, filt);
 		}
 		void CirclePickNode_ImplInterface(Autodesk.Max.IViewExp vpt, Autodesk.Max.IIPoint2 pt, bool crossing, Autodesk.Max.IPickNodeCallback filt) =>
-			Impl.CirclePickNode(vpt != null ? (Autodesk.Max.IViewExp)(vpt as IImplementable).Implementation : null, pt != null ? (Autodesk.Max.IIPoint2)(pt as IImplementable).Implementation : null, crossing, filt != null ? (Autodesk.Max.IPickNodeCallback)(filt as IImplementable).Implementation : null);
+			Impl.CirclePickNode(vpt != null ? (Autodesk.Max.IViewExp)vpt.Implementation : null, pt != null ? (Autodesk.Max.IIPoint2)(pt as IImplementable).Implementation : null, crossing, filt != null ? (Autodesk.Max.IPickNodeCallback)filt.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_FencePickNode"]/*' />
 		public void FencePickNode(Autodesk.Max.IViewExp vpt, Autodesk.Max.IIPoint2 pt, bool crossing, Autodesk.Max.IPickNodeCallback filt)
@@ -924,7 +924,7 @@ namespace Autodesk.Max.Remoting {
 		/// different.
 		/// </summary>
 		void FencePickNode_ImplInterface(Autodesk.Max.IViewExp vpt, Autodesk.Max.IIPoint2 pt, bool crossing, Autodesk.Max.IPickNodeCallback filt) =>
-			Impl.FencePickNode(vpt != null ? (Autodesk.Max.IViewExp)(vpt as IImplementable).Implementation : null, pt != null ? (Autodesk.Max.IIPoint2)(pt as IImplementable).Implementation : null, crossing, filt != null ? (Autodesk.Max.IPickNodeCallback)(filt as IImplementable).Implementation : null);
+			Impl.FencePickNode(vpt != null ? (Autodesk.Max.IViewExp)vpt.Implementation : null, pt != null ? (Autodesk.Max.IIPoint2)(pt as IImplementable).Implementation : null, crossing, filt != null ? (Autodesk.Max.IPickNodeCallback)filt.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_FlashNodes"]/*' />
 		public void FlashNodes(Autodesk.Max.IINodeTab nodes)
@@ -939,7 +939,7 @@ namespace Autodesk.Max.Remoting {
 		/// A non-null node table must implement IImplementable.
 		/// </summary>
 		void FlashNodes_ImplInterface(Autodesk.Max.IINodeTab nodes) =>
-			Impl.FlashNodes(nodes != null ? (Autodesk.Max.IINodeTab)(nodes as IImplementable).Implementation : null);
+			Impl.FlashNodes(nodes != null ? (Autodesk.Max.IINodeTab)nodes.Implementation : null);
 	
 		/// <include file='pathname' path='doc/InterfaceMethod[@name="RInterface_RegisterSubObjectTypes"]/*' />
 		public void RegisterSubObjectTypes(string types, int count, int startIndex)

@@ -740,7 +740,7 @@ namespace Autodesk.Max.Remoting {
 				// The raw result goes to Utilities.UpCast with __Sync instead of being wrapped
 				// here. There is no null check on this path, so a null result goes to UpCast as it
 				// is. The outer cast requires UpCast to return an ITexmap.
-				return (Autodesk.Max.ITexmap)Utilities.UpCast((object)(InvokeRequired ? (Autodesk.Max.ITexmap)Invoke(new EnvironmentMapHandler(EnvironmentMap_ImplInterface), new object[] {}) : EnvironmentMap_ImplInterface()), __Sync);
+				return (Autodesk.Max.ITexmap)Utilities.UpCast((InvokeRequired ? (Autodesk.Max.ITexmap)Invoke(new EnvironmentMapHandler(EnvironmentMap_ImplInterface), new object[] {}) : EnvironmentMap_ImplInterface()), __Sync);
 			}
 			set {
 				if (InvokeRequired) {
@@ -758,7 +758,7 @@ namespace Autodesk.Max.Remoting {
 			// _ImplInterface body, so the unwrap runs on the owning thread after Invoke. A null
 			// map is passed on as null. A non-null value that is not IImplementable makes the 'as'
 			// cast yield null and then throws NullReferenceException.
-			Impl.EnvironmentMap = (map != null) ? (Autodesk.Max.ITexmap)(((map) as Autodesk.Max.IImplementable).Implementation) : null;
+			Impl.EnvironmentMap = (map != null) ? (Autodesk.Max.ITexmap)(map.Implementation) : null;
 		}
 		/// <inheritdoc cref="Autodesk.Max.IInterface.UseEnvironmentMap"/>
 		public bool UseEnvironmentMap {
@@ -793,7 +793,7 @@ namespace Autodesk.Max.Remoting {
 		private Autodesk.Max.IPoint3 GetAmbient_ImplInterface(int t, Autodesk.Max.IInterval valid) {
 			// A null interval is forwarded as null. Any other interval must be IImplementable, or
 			// the 'as' cast yields null and reading Implementation throws.
-			return Impl.GetAmbient(t, (valid != null) ? (Autodesk.Max.IInterval)(((valid) as Autodesk.Max.IImplementable).Implementation) : null);
+			return Impl.GetAmbient(t, (valid != null) ? (Autodesk.Max.IInterval)(valid.Implementation) : null);
 		}
 		/// <inheritdoc cref="Autodesk.Max.IInterface.SetAmbient(int, Autodesk.Max.IPoint3)"/>
 		public void SetAmbient(int t, Autodesk.Max.IPoint3 col) {
@@ -808,13 +808,13 @@ namespace Autodesk.Max.Remoting {
 		private void SetAmbient_ImplInterface(int t, Autodesk.Max.IPoint3 col) {
 			// A null colour is forwarded as null. A non-IImplementable colour throws
 			// NullReferenceException.
-			Impl.SetAmbient(t, (col != null) ? (Autodesk.Max.IPoint3)(((col) as Autodesk.Max.IImplementable).Implementation) : null);
+			Impl.SetAmbient(t, (col != null) ? (Autodesk.Max.IPoint3)(col.Implementation) : null);
 		}
 		/// <inheritdoc cref="Autodesk.Max.IInterface.AmbientController"/>
 		public Autodesk.Max.IControl AmbientController {
 			get {
 				// The controller read follows the UpCast path with __Sync, like EnvironmentMap.
-				return (Autodesk.Max.IControl)Utilities.UpCast((object)(InvokeRequired ? (Autodesk.Max.IControl)Invoke(new AmbientControllerHandler(AmbientController_ImplInterface), new object[] {}) : AmbientController_ImplInterface()), __Sync);
+				return (Autodesk.Max.IControl)Utilities.UpCast((InvokeRequired ? (Autodesk.Max.IControl)Invoke(new AmbientControllerHandler(AmbientController_ImplInterface), new object[] {}) : AmbientController_ImplInterface()), __Sync);
 			}
 			set {
 				if (InvokeRequired) {
@@ -830,7 +830,7 @@ namespace Autodesk.Max.Remoting {
 		private void AmbientController_ImplInterface(Autodesk.Max.IControl c) {
 			// Controllers are unwrapped to their Implementation before assignment, and null clears
 			// the controller.
-			Impl.AmbientController = (c != null) ? (Autodesk.Max.IControl)(((c) as Autodesk.Max.IImplementable).Implementation) : null;
+			Impl.AmbientController = (c != null) ? (Autodesk.Max.IControl)(c.Implementation) : null;
 		}
 		/// <inheritdoc cref="Autodesk.Max.IInterface.GetLightTint(int, Autodesk.Max.IInterval)"/>
 		public Autodesk.Max.IPoint3 GetLightTint(int t, Autodesk.Max.IInterval valid) {
@@ -839,7 +839,7 @@ namespace Autodesk.Max.Remoting {
 			return (tmp == null) ? null : new Autodesk.Max.Remoting.RPoint3(tmp, __Sync);
 		}
 		private Autodesk.Max.IPoint3 GetLightTint_ImplInterface(int t, Autodesk.Max.IInterval valid) {
-			return Impl.GetLightTint(t, (valid != null) ? (Autodesk.Max.IInterval)(((valid) as Autodesk.Max.IImplementable).Implementation) : null);
+			return Impl.GetLightTint(t, (valid != null) ? (Autodesk.Max.IInterval)(valid.Implementation) : null);
 		}
 		/// <inheritdoc cref="Autodesk.Max.IInterface.SetLightTint(int, Autodesk.Max.IPoint3)"/>
 		public void SetLightTint(int t, Autodesk.Max.IPoint3 col) {
@@ -852,12 +852,12 @@ namespace Autodesk.Max.Remoting {
 		private void SetLightTint_ImplInterface(int t, Autodesk.Max.IPoint3 col) {
 			// A null colour is forwarded as null. A non-IImplementable colour throws
 			// NullReferenceException.
-			Impl.SetLightTint(t, (col != null) ? (Autodesk.Max.IPoint3)(((col) as Autodesk.Max.IImplementable).Implementation) : null);
+			Impl.SetLightTint(t, (col != null) ? (Autodesk.Max.IPoint3)(col.Implementation) : null);
 		}
 		/// <inheritdoc cref="Autodesk.Max.IInterface.LightTintController"/>
 		public Autodesk.Max.IControl LightTintController {
 			get {
-				return (Autodesk.Max.IControl)Utilities.UpCast((object)(InvokeRequired ? (Autodesk.Max.IControl)Invoke(new LightTintControllerHandler(LightTintController_ImplInterface), new object[] {}) : LightTintController_ImplInterface()), __Sync);
+				return (Autodesk.Max.IControl)Utilities.UpCast((InvokeRequired ? (Autodesk.Max.IControl)Invoke(new LightTintControllerHandler(LightTintController_ImplInterface), new object[] {}) : LightTintController_ImplInterface()), __Sync);
 			}
 			set {
 				if (InvokeRequired) {
@@ -872,7 +872,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private void LightTintController_ImplInterface(Autodesk.Max.IControl c) {
 			// The unwrap and null rules here are the same as for AmbientController.
-			Impl.LightTintController = (c != null) ? (Autodesk.Max.IControl)(((c) as Autodesk.Max.IImplementable).Implementation) : null;
+			Impl.LightTintController = (c != null) ? (Autodesk.Max.IControl)(c.Implementation) : null;
 		}
 		/// <inheritdoc cref="Autodesk.Max.IInterface.GetLightLevel(int, Autodesk.Max.IInterval)"/>
 		public float GetLightLevel(int t, Autodesk.Max.IInterval valid) {
@@ -882,7 +882,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private float GetLightLevel_ImplInterface(int t, Autodesk.Max.IInterval valid) {
 			// The interval argument is unwrapped the same way as in GetAmbient.
-			return Impl.GetLightLevel(t, (valid != null) ? (Autodesk.Max.IInterval)(((valid) as Autodesk.Max.IImplementable).Implementation) : null);
+			return Impl.GetLightLevel(t, (valid != null) ? (Autodesk.Max.IInterval)(valid.Implementation) : null);
 		}
 		/// <inheritdoc cref="Autodesk.Max.IInterface.SetLightLevel(int, float)"/>
 		public void SetLightLevel(int t, float lev) {
@@ -898,7 +898,7 @@ namespace Autodesk.Max.Remoting {
 		/// <inheritdoc cref="Autodesk.Max.IInterface.LightLevelController"/>
 		public Autodesk.Max.IControl LightLevelController {
 			get {
-				return (Autodesk.Max.IControl)Utilities.UpCast((object)(InvokeRequired ? (Autodesk.Max.IControl)Invoke(new LightLevelControllerHandler(LightLevelController_ImplInterface), new object[] {}) : LightLevelController_ImplInterface()), __Sync);
+				return (Autodesk.Max.IControl)Utilities.UpCast((InvokeRequired ? (Autodesk.Max.IControl)Invoke(new LightLevelControllerHandler(LightLevelController_ImplInterface), new object[] {}) : LightLevelController_ImplInterface()), __Sync);
 			}
 			set {
 				if (InvokeRequired) {
@@ -913,7 +913,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private void LightLevelController_ImplInterface(Autodesk.Max.IControl c) {
 			// The unwrap and null rules here are the same as for AmbientController.
-			Impl.LightLevelController = (c != null) ? (Autodesk.Max.IControl)(((c) as Autodesk.Max.IImplementable).Implementation) : null;
+			Impl.LightLevelController = (c != null) ? (Autodesk.Max.IControl)(c.Implementation) : null;
 		}
 		/// <inheritdoc cref="Autodesk.Max.IInterface.NumAtmospheric"/>
 		public int NumAtmospheric {
@@ -934,7 +934,7 @@ namespace Autodesk.Max.Remoting {
 		public Autodesk.Max.IAtmospheric GetAtmospheric(int i) {
 			// The index is passed as it stands, with no range check in this wrapper. The result
 			// follows the UpCast path with __Sync.
-			return (Autodesk.Max.IAtmospheric)Utilities.UpCast((object)(InvokeRequired ? (Autodesk.Max.IAtmospheric)Invoke(new GetAtmosphericHandler(GetAtmospheric_ImplInterface), new object[] {i}) : GetAtmospheric_ImplInterface(i)), __Sync);
+			return (Autodesk.Max.IAtmospheric)Utilities.UpCast((InvokeRequired ? (Autodesk.Max.IAtmospheric)Invoke(new GetAtmosphericHandler(GetAtmospheric_ImplInterface), new object[] {i}) : GetAtmospheric_ImplInterface(i)), __Sync);
 		}
 	}
 }

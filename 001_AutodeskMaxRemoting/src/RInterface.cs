@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting {
 		/// the "as" yield null, and reading Implementation then throws NullReferenceException.
 		/// Every other unwrapping in this class follows the same rule.
 		/// </summary>
-		private void RedrawViews_ImplInterface(int t, Autodesk.Max.RedrawFlags vpFlags, Autodesk.Max.IReferenceTarget change) { Impl.RedrawViews(t, vpFlags, (change==null)?null:(Autodesk.Max.IReferenceTarget)(((Autodesk.Max.IReferenceTarget)change) as Autodesk.Max.IImplementable).Implementation); }
+		private void RedrawViews_ImplInterface(int t, Autodesk.Max.RedrawFlags vpFlags, Autodesk.Max.IReferenceTarget change) { Impl.RedrawViews(t, vpFlags, (change==null)?null:(Autodesk.Max.IReferenceTarget)((change)).Implementation); }
 		public bool SetActiveViewport(IntPtr hwnd) {
 			if (InvokeRequired)
 				return (bool) Invoke(new SetActiveViewportHandler(SetActiveViewport_ImplInterface), new object[]{hwnd});
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting {
 		/// The returned view comes back through Utilities.UpCast with __Sync, so the caller gets an
 		/// object tied to the same owning thread. The fetch itself is marshalled first when needed.
 		/// </summary>
-		public Autodesk.Max.IViewExp ActiveViewExp { get { return (Autodesk.Max.IViewExp)Utilities.UpCast((InvokeRequired)?((Autodesk.Max.IViewExp) Invoke(new ActiveViewExpHandler(ActiveViewExp_ImplInterface), new object[]{})):ActiveViewExp_ImplInterface(), __Sync); } }
+		public Autodesk.Max.IViewExp ActiveViewExp { get { return Utilities.UpCast((InvokeRequired)?((Autodesk.Max.IViewExp) Invoke(new ActiveViewExpHandler(ActiveViewExp_ImplInterface), new object[]{})):ActiveViewExp_ImplInterface(), __Sync); } }
 		private Autodesk.Max.IViewExp ActiveViewExp_ImplInterface() { return Impl.ActiveViewExp; }
 		public void ForceCompleteRedraw(bool doDisabled) {
 			if (InvokeRequired)
@@ -169,19 +169,19 @@ namespace Autodesk.Max.Remoting {
 				Invoke(new ZoomToBoundsHandler(ZoomToBounds_ImplInterface), new object[]{doAll, box});
 			else
 				ZoomToBounds_ImplInterface(doAll, box); }
-		private void ZoomToBounds_ImplInterface(bool doAll, Autodesk.Max.IBox3 box) { Impl.ZoomToBounds(doAll, (box==null)?null:(Autodesk.Max.IBox3)(((Autodesk.Max.IBox3)box) as Autodesk.Max.IImplementable).Implementation); }
+		private void ZoomToBounds_ImplInterface(bool doAll, Autodesk.Max.IBox3 box) { Impl.ZoomToBounds(doAll, (box==null)?null:(Autodesk.Max.IBox3)((box)).Implementation); }
 		public bool RegisterViewWindow(Autodesk.Max.IViewWindow vw) {
 			if (InvokeRequired)
 				return (bool) Invoke(new RegisterViewWindowHandler(RegisterViewWindow_ImplInterface), new object[]{vw});
 			else
 				return RegisterViewWindow_ImplInterface(vw); }
-		private bool RegisterViewWindow_ImplInterface(Autodesk.Max.IViewWindow vw) { return Impl.RegisterViewWindow((vw==null)?null:(Autodesk.Max.IViewWindow)(((Autodesk.Max.IViewWindow)vw) as Autodesk.Max.IImplementable).Implementation); }
+		private bool RegisterViewWindow_ImplInterface(Autodesk.Max.IViewWindow vw) { return Impl.RegisterViewWindow((vw==null)?null:(Autodesk.Max.IViewWindow)((vw)).Implementation); }
 		public bool UnRegisterViewWindow(Autodesk.Max.IViewWindow vw) {
 			if (InvokeRequired)
 				return (bool) Invoke(new UnRegisterViewWindowHandler(UnRegisterViewWindow_ImplInterface), new object[]{vw});
 			else
 				return UnRegisterViewWindow_ImplInterface(vw); }
-		private bool UnRegisterViewWindow_ImplInterface(Autodesk.Max.IViewWindow vw) { return Impl.UnRegisterViewWindow((vw==null)?null:(Autodesk.Max.IViewWindow)(((Autodesk.Max.IViewWindow)vw) as Autodesk.Max.IImplementable).Implementation); }
+		private bool UnRegisterViewWindow_ImplInterface(Autodesk.Max.IViewWindow vw) { return Impl.UnRegisterViewWindow((vw==null)?null:(Autodesk.Max.IViewWindow)((vw)).Implementation); }
 		/// <summary>
 		/// A null result stays null. Anything else is wrapped in RIObjCreate with the same sync
 		/// object, so calls on the result are marshalled too.
@@ -234,13 +234,13 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// Both camNode and view are unwrapped independently, so either may be null on its own.
 		/// </summary>
-		private int OpenCurRenderer_ImplInterface(Autodesk.Max.IINode camNode, Autodesk.Max.IViewExp view, Autodesk.Max.RendType t, int w, int h) { return Impl.OpenCurRenderer((camNode==null)?null:(Autodesk.Max.IINode)(((Autodesk.Max.IINode)camNode) as Autodesk.Max.IImplementable).Implementation, (view==null)?null:(Autodesk.Max.IViewExp)(((Autodesk.Max.IViewExp)view) as Autodesk.Max.IImplementable).Implementation, t, w, h); }
+		private int OpenCurRenderer_ImplInterface(Autodesk.Max.IINode camNode, Autodesk.Max.IViewExp view, Autodesk.Max.RendType t, int w, int h) { return Impl.OpenCurRenderer((camNode==null)?null:(Autodesk.Max.IINode)((camNode)).Implementation, (view==null)?null:(Autodesk.Max.IViewExp)((view)).Implementation, t, w, h); }
 		public int OpenCurRenderer(Autodesk.Max.IViewParams vpar, Autodesk.Max.RendType t, int w, int h) {
 			if (InvokeRequired)
 				return (int) Invoke(new OpenCurRendererHandler_(OpenCurRenderer_ImplInterface), new object[]{vpar, t, w, h});
 			else
 				return OpenCurRenderer_ImplInterface(vpar, t, w, h); }
-		private int OpenCurRenderer_ImplInterface(Autodesk.Max.IViewParams vpar, Autodesk.Max.RendType t, int w, int h) { return Impl.OpenCurRenderer((vpar==null)?null:(Autodesk.Max.IViewParams)(((Autodesk.Max.IViewParams)vpar) as Autodesk.Max.IImplementable).Implementation, t, w, h); }
+		private int OpenCurRenderer_ImplInterface(Autodesk.Max.IViewParams vpar, Autodesk.Max.RendType t, int w, int h) { return Impl.OpenCurRenderer((vpar==null)?null:(Autodesk.Max.IViewParams)((vpar)).Implementation, t, w, h); }
 		/// <summary>
 		/// Opening, rendering and closing are each one marshalled call. A sequence started from a
 		/// worker can interleave with other work on the owning thread between steps.
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Remoting {
 				return (int) Invoke(new CurRendererRenderFrameHandler(CurRendererRenderFrame_ImplInterface), new object[]{t, bm, prog, frameDur, vp, regionRect});
 			else
 				return CurRendererRenderFrame_ImplInterface(t, bm, prog, frameDur, vp, regionRect); }
-		private int CurRendererRenderFrame_ImplInterface(int t, Autodesk.Max.IBitmap bm, Autodesk.Max.IRendProgressCallback prog, float frameDur, Autodesk.Max.IViewParams vp, System.Drawing.Rectangle regionRect) { return Impl.CurRendererRenderFrame(t, (bm==null)?null:(Autodesk.Max.IBitmap)(((Autodesk.Max.IBitmap)bm) as Autodesk.Max.IImplementable).Implementation, (prog==null)?null:(Autodesk.Max.IRendProgressCallback)(((Autodesk.Max.IRendProgressCallback)prog) as Autodesk.Max.IImplementable).Implementation, frameDur, (vp==null)?null:(Autodesk.Max.IViewParams)(((Autodesk.Max.IViewParams)vp) as Autodesk.Max.IImplementable).Implementation, regionRect); }
+		private int CurRendererRenderFrame_ImplInterface(int t, Autodesk.Max.IBitmap bm, Autodesk.Max.IRendProgressCallback prog, float frameDur, Autodesk.Max.IViewParams vp, System.Drawing.Rectangle regionRect) { return Impl.CurRendererRenderFrame(t, (bm==null)?null:(Autodesk.Max.IBitmap)((bm)).Implementation, (prog==null)?null:(Autodesk.Max.IRendProgressCallback)((prog)).Implementation, frameDur, (vp==null)?null:(Autodesk.Max.IViewParams)((vp)).Implementation, regionRect); }
 		/// <summary>
 		/// The new renderer is wrapped in RIScanRenderer bound to __Sync. A null result is returned
 		/// as null.
@@ -285,73 +285,73 @@ namespace Autodesk.Max.Remoting {
 				Invoke(new RegisterRedrawViewsCallbackHandler(RegisterRedrawViewsCallback_ImplInterface), new object[]{cb});
 			else
 				RegisterRedrawViewsCallback_ImplInterface(cb); }
-		private void RegisterRedrawViewsCallback_ImplInterface(Autodesk.Max.IRedrawViewsCallback cb) { Impl.RegisterRedrawViewsCallback((cb==null)?null:(Autodesk.Max.IRedrawViewsCallback)(((Autodesk.Max.IRedrawViewsCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void RegisterRedrawViewsCallback_ImplInterface(Autodesk.Max.IRedrawViewsCallback cb) { Impl.RegisterRedrawViewsCallback((cb==null)?null:(Autodesk.Max.IRedrawViewsCallback)((cb)).Implementation); }
 		public void UnRegisterRedrawViewsCallback(Autodesk.Max.IRedrawViewsCallback cb) {
 			if (InvokeRequired)
 				Invoke(new UnRegisterRedrawViewsCallbackHandler(UnRegisterRedrawViewsCallback_ImplInterface), new object[]{cb});
 			else
 				UnRegisterRedrawViewsCallback_ImplInterface(cb); }
-		private void UnRegisterRedrawViewsCallback_ImplInterface(Autodesk.Max.IRedrawViewsCallback cb) { Impl.UnRegisterRedrawViewsCallback((cb==null)?null:(Autodesk.Max.IRedrawViewsCallback)(((Autodesk.Max.IRedrawViewsCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void UnRegisterRedrawViewsCallback_ImplInterface(Autodesk.Max.IRedrawViewsCallback cb) { Impl.UnRegisterRedrawViewsCallback((cb==null)?null:(Autodesk.Max.IRedrawViewsCallback)((cb)).Implementation); }
 		public void RegisterSelectFilterCallback(Autodesk.Max.ISelectFilterCallback cb) {
 			if (InvokeRequired)
 				Invoke(new RegisterSelectFilterCallbackHandler(RegisterSelectFilterCallback_ImplInterface), new object[]{cb});
 			else
 				RegisterSelectFilterCallback_ImplInterface(cb); }
-		private void RegisterSelectFilterCallback_ImplInterface(Autodesk.Max.ISelectFilterCallback cb) { Impl.RegisterSelectFilterCallback((cb==null)?null:(Autodesk.Max.ISelectFilterCallback)(((Autodesk.Max.ISelectFilterCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void RegisterSelectFilterCallback_ImplInterface(Autodesk.Max.ISelectFilterCallback cb) { Impl.RegisterSelectFilterCallback((cb==null)?null:(Autodesk.Max.ISelectFilterCallback)((cb)).Implementation); }
 		public void UnRegisterSelectFilterCallback(Autodesk.Max.ISelectFilterCallback cb) {
 			if (InvokeRequired)
 				Invoke(new UnRegisterSelectFilterCallbackHandler(UnRegisterSelectFilterCallback_ImplInterface), new object[]{cb});
 			else
 				UnRegisterSelectFilterCallback_ImplInterface(cb); }
-		private void UnRegisterSelectFilterCallback_ImplInterface(Autodesk.Max.ISelectFilterCallback cb) { Impl.UnRegisterSelectFilterCallback((cb==null)?null:(Autodesk.Max.ISelectFilterCallback)(((Autodesk.Max.ISelectFilterCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void UnRegisterSelectFilterCallback_ImplInterface(Autodesk.Max.ISelectFilterCallback cb) { Impl.UnRegisterSelectFilterCallback((cb==null)?null:(Autodesk.Max.ISelectFilterCallback)((cb)).Implementation); }
 		public void RegisterDisplayFilterCallback(Autodesk.Max.IDisplayFilterCallback cb) {
 			if (InvokeRequired)
 				Invoke(new RegisterDisplayFilterCallbackHandler(RegisterDisplayFilterCallback_ImplInterface), new object[]{cb});
 			else
 				RegisterDisplayFilterCallback_ImplInterface(cb); }
-		private void RegisterDisplayFilterCallback_ImplInterface(Autodesk.Max.IDisplayFilterCallback cb) { Impl.RegisterDisplayFilterCallback((cb==null)?null:(Autodesk.Max.IDisplayFilterCallback)(((Autodesk.Max.IDisplayFilterCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void RegisterDisplayFilterCallback_ImplInterface(Autodesk.Max.IDisplayFilterCallback cb) { Impl.RegisterDisplayFilterCallback((cb==null)?null:(Autodesk.Max.IDisplayFilterCallback)((cb)).Implementation); }
 		public void UnRegisterDisplayFilterCallback(Autodesk.Max.IDisplayFilterCallback cb) {
 			if (InvokeRequired)
 				Invoke(new UnRegisterDisplayFilterCallbackHandler(UnRegisterDisplayFilterCallback_ImplInterface), new object[]{cb});
 			else
 				UnRegisterDisplayFilterCallback_ImplInterface(cb); }
-		private void UnRegisterDisplayFilterCallback_ImplInterface(Autodesk.Max.IDisplayFilterCallback cb) { Impl.UnRegisterDisplayFilterCallback((cb==null)?null:(Autodesk.Max.IDisplayFilterCallback)(((Autodesk.Max.IDisplayFilterCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void UnRegisterDisplayFilterCallback_ImplInterface(Autodesk.Max.IDisplayFilterCallback cb) { Impl.UnRegisterDisplayFilterCallback((cb==null)?null:(Autodesk.Max.IDisplayFilterCallback)((cb)).Implementation); }
 		public void RegisterAxisChangeCallback(Autodesk.Max.IAxisChangeCallback cb) {
 			if (InvokeRequired)
 				Invoke(new RegisterAxisChangeCallbackHandler(RegisterAxisChangeCallback_ImplInterface), new object[]{cb});
 			else
 				RegisterAxisChangeCallback_ImplInterface(cb); }
-		private void RegisterAxisChangeCallback_ImplInterface(Autodesk.Max.IAxisChangeCallback cb) { Impl.RegisterAxisChangeCallback((cb==null)?null:(Autodesk.Max.IAxisChangeCallback)(((Autodesk.Max.IAxisChangeCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void RegisterAxisChangeCallback_ImplInterface(Autodesk.Max.IAxisChangeCallback cb) { Impl.RegisterAxisChangeCallback((cb==null)?null:(Autodesk.Max.IAxisChangeCallback)((cb)).Implementation); }
 		public void UnRegisterAxisChangeCallback(Autodesk.Max.IAxisChangeCallback cb) {
 			if (InvokeRequired)
 				Invoke(new UnRegisterAxisChangeCallbackHandler(UnRegisterAxisChangeCallback_ImplInterface), new object[]{cb});
 			else
 				UnRegisterAxisChangeCallback_ImplInterface(cb); }
-		private void UnRegisterAxisChangeCallback_ImplInterface(Autodesk.Max.IAxisChangeCallback cb) { Impl.UnRegisterAxisChangeCallback((cb==null)?null:(Autodesk.Max.IAxisChangeCallback)(((Autodesk.Max.IAxisChangeCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void UnRegisterAxisChangeCallback_ImplInterface(Autodesk.Max.IAxisChangeCallback cb) { Impl.UnRegisterAxisChangeCallback((cb==null)?null:(Autodesk.Max.IAxisChangeCallback)((cb)).Implementation); }
 		public void RegisterTimeChangeCallback(Autodesk.Max.ITimeChangeCallback tc) {
 			if (InvokeRequired)
 				Invoke(new RegisterTimeChangeCallbackHandler(RegisterTimeChangeCallback_ImplInterface), new object[]{tc});
 			else
 				RegisterTimeChangeCallback_ImplInterface(tc); }
-		private void RegisterTimeChangeCallback_ImplInterface(Autodesk.Max.ITimeChangeCallback tc) { Impl.RegisterTimeChangeCallback((tc==null)?null:(Autodesk.Max.ITimeChangeCallback)(((Autodesk.Max.ITimeChangeCallback)tc) as Autodesk.Max.IImplementable).Implementation); }
+		private void RegisterTimeChangeCallback_ImplInterface(Autodesk.Max.ITimeChangeCallback tc) { Impl.RegisterTimeChangeCallback((tc==null)?null:(Autodesk.Max.ITimeChangeCallback)((tc)).Implementation); }
 		public void UnRegisterTimeChangeCallback(Autodesk.Max.ITimeChangeCallback tc) {
 			if (InvokeRequired)
 				Invoke(new UnRegisterTimeChangeCallbackHandler(UnRegisterTimeChangeCallback_ImplInterface), new object[]{tc});
 			else
 				UnRegisterTimeChangeCallback_ImplInterface(tc); }
-		private void UnRegisterTimeChangeCallback_ImplInterface(Autodesk.Max.ITimeChangeCallback tc) { Impl.UnRegisterTimeChangeCallback((tc==null)?null:(Autodesk.Max.ITimeChangeCallback)(((Autodesk.Max.ITimeChangeCallback)tc) as Autodesk.Max.IImplementable).Implementation); }
+		private void UnRegisterTimeChangeCallback_ImplInterface(Autodesk.Max.ITimeChangeCallback tc) { Impl.UnRegisterTimeChangeCallback((tc==null)?null:(Autodesk.Max.ITimeChangeCallback)((tc)).Implementation); }
 		public void RegisterCommandModeChangedCallback(Autodesk.Max.ICommandModeChangedCallback cb) {
 			if (InvokeRequired)
 				Invoke(new RegisterCommandModeChangedCallbackHandler(RegisterCommandModeChangedCallback_ImplInterface), new object[]{cb});
 			else
 				RegisterCommandModeChangedCallback_ImplInterface(cb); }
-		private void RegisterCommandModeChangedCallback_ImplInterface(Autodesk.Max.ICommandModeChangedCallback cb) { Impl.RegisterCommandModeChangedCallback((cb==null)?null:(Autodesk.Max.ICommandModeChangedCallback)(((Autodesk.Max.ICommandModeChangedCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void RegisterCommandModeChangedCallback_ImplInterface(Autodesk.Max.ICommandModeChangedCallback cb) { Impl.RegisterCommandModeChangedCallback((cb==null)?null:(Autodesk.Max.ICommandModeChangedCallback)((cb)).Implementation); }
 		public void UnRegisterCommandModeChangedCallback(Autodesk.Max.ICommandModeChangedCallback cb) {
 			if (InvokeRequired)
 				Invoke(new UnRegisterCommandModeChangedCallbackHandler(UnRegisterCommandModeChangedCallback_ImplInterface), new object[]{cb});
 			else
 				UnRegisterCommandModeChangedCallback_ImplInterface(cb); }
-		private void UnRegisterCommandModeChangedCallback_ImplInterface(Autodesk.Max.ICommandModeChangedCallback cb) { Impl.UnRegisterCommandModeChangedCallback((cb==null)?null:(Autodesk.Max.ICommandModeChangedCallback)(((Autodesk.Max.ICommandModeChangedCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void UnRegisterCommandModeChangedCallback_ImplInterface(Autodesk.Max.ICommandModeChangedCallback cb) { Impl.UnRegisterCommandModeChangedCallback((cb==null)?null:(Autodesk.Max.ICommandModeChangedCallback)((cb)).Implementation); }
 		/// <summary>
 		/// preScene is forwarded as given to both register and unregister. Removal should use the
 		/// same preScene value used at registration.
@@ -361,13 +361,13 @@ namespace Autodesk.Max.Remoting {
 				Invoke(new RegisterViewportDisplayCallbackHandler(RegisterViewportDisplayCallback_ImplInterface), new object[]{preScene, cb});
 			else
 				RegisterViewportDisplayCallback_ImplInterface(preScene, cb); }
-		private void RegisterViewportDisplayCallback_ImplInterface(bool preScene, Autodesk.Max.IViewportDisplayCallback cb) { Impl.RegisterViewportDisplayCallback(preScene, (cb==null)?null:(Autodesk.Max.IViewportDisplayCallback)(((Autodesk.Max.IViewportDisplayCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void RegisterViewportDisplayCallback_ImplInterface(bool preScene, Autodesk.Max.IViewportDisplayCallback cb) { Impl.RegisterViewportDisplayCallback(preScene, (cb==null)?null:(Autodesk.Max.IViewportDisplayCallback)((cb)).Implementation); }
 		public void UnRegisterViewportDisplayCallback(bool preScene, Autodesk.Max.IViewportDisplayCallback cb) {
 			if (InvokeRequired)
 				Invoke(new UnRegisterViewportDisplayCallbackHandler(UnRegisterViewportDisplayCallback_ImplInterface), new object[]{preScene, cb});
 			else
 				UnRegisterViewportDisplayCallback_ImplInterface(preScene, cb); }
-		private void UnRegisterViewportDisplayCallback_ImplInterface(bool preScene, Autodesk.Max.IViewportDisplayCallback cb) { Impl.UnRegisterViewportDisplayCallback(preScene, (cb==null)?null:(Autodesk.Max.IViewportDisplayCallback)(((Autodesk.Max.IViewportDisplayCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void UnRegisterViewportDisplayCallback_ImplInterface(bool preScene, Autodesk.Max.IViewportDisplayCallback cb) { Impl.UnRegisterViewportDisplayCallback(preScene, (cb==null)?null:(Autodesk.Max.IViewportDisplayCallback)((cb)).Implementation); }
 		/// <summary>
 		/// This uses the same unwrapping as register and unregister, so cb must be the wrapper that
 		/// was registered, or one over the same Implementation.
@@ -377,19 +377,19 @@ namespace Autodesk.Max.Remoting {
 				Invoke(new NotifyViewportDisplayCallbackChangedHandler(NotifyViewportDisplayCallbackChanged_ImplInterface), new object[]{preScene, cb});
 			else
 				NotifyViewportDisplayCallbackChanged_ImplInterface(preScene, cb); }
-		private void NotifyViewportDisplayCallbackChanged_ImplInterface(bool preScene, Autodesk.Max.IViewportDisplayCallback cb) { Impl.NotifyViewportDisplayCallbackChanged(preScene, (cb==null)?null:(Autodesk.Max.IViewportDisplayCallback)(((Autodesk.Max.IViewportDisplayCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void NotifyViewportDisplayCallbackChanged_ImplInterface(bool preScene, Autodesk.Max.IViewportDisplayCallback cb) { Impl.NotifyViewportDisplayCallbackChanged(preScene, (cb==null)?null:(Autodesk.Max.IViewportDisplayCallback)((cb)).Implementation); }
 		public void RegisterExitMAXCallback(Autodesk.Max.IExitMAXCallback cb) {
 			if (InvokeRequired)
 				Invoke(new RegisterExitMAXCallbackHandler(RegisterExitMAXCallback_ImplInterface), new object[]{cb});
 			else
 				RegisterExitMAXCallback_ImplInterface(cb); }
-		private void RegisterExitMAXCallback_ImplInterface(Autodesk.Max.IExitMAXCallback cb) { Impl.RegisterExitMAXCallback((cb==null)?null:(Autodesk.Max.IExitMAXCallback)(((Autodesk.Max.IExitMAXCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void RegisterExitMAXCallback_ImplInterface(Autodesk.Max.IExitMAXCallback cb) { Impl.RegisterExitMAXCallback((cb==null)?null:(Autodesk.Max.IExitMAXCallback)((cb)).Implementation); }
 		public void UnRegisterExitMAXCallback(Autodesk.Max.IExitMAXCallback cb) {
 			if (InvokeRequired)
 				Invoke(new UnRegisterExitMAXCallbackHandler(UnRegisterExitMAXCallback_ImplInterface), new object[]{cb});
 			else
 				UnRegisterExitMAXCallback_ImplInterface(cb); }
-		private void UnRegisterExitMAXCallback_ImplInterface(Autodesk.Max.IExitMAXCallback cb) { Impl.UnRegisterExitMAXCallback((cb==null)?null:(Autodesk.Max.IExitMAXCallback)(((Autodesk.Max.IExitMAXCallback)cb) as Autodesk.Max.IImplementable).Implementation); }
+		private void UnRegisterExitMAXCallback_ImplInterface(Autodesk.Max.IExitMAXCallback cb) { Impl.UnRegisterExitMAXCallback((cb==null)?null:(Autodesk.Max.IExitMAXCallback)((cb)).Implementation); }
 		/// <summary>
 		/// Both res and filter are unwrapped, and hParent and pickTrackFlags pass through
 		/// unchanged. Because Invoke blocks, a worker thread waits here for as long as the dialog
@@ -400,7 +400,7 @@ namespace Autodesk.Max.Remoting {
 				return (bool) Invoke(new TrackViewPickDlgHandler(TrackViewPickDlg_ImplInterface), new object[]{hParent, res, filter, pickTrackFlags});
 			else
 				return TrackViewPickDlg_ImplInterface(hParent, res, filter, pickTrackFlags); }
-		private bool TrackViewPickDlg_ImplInterface(System.IntPtr hParent, Autodesk.Max.ITrackViewPick res, Autodesk.Max.ITrackViewFilter filter, uint pickTrackFlags) { return Impl.TrackViewPickDlg(hParent, (res==null)?null:(Autodesk.Max.ITrackViewPick)(((Autodesk.Max.ITrackViewPick)res) as Autodesk.Max.IImplementable).Implementation, (filter==null)?null:(Autodesk.Max.ITrackViewFilter)(((Autodesk.Max.ITrackViewFilter)filter) as Autodesk.Max.IImplementable).Implementation, pickTrackFlags); }
+		private bool TrackViewPickDlg_ImplInterface(System.IntPtr hParent, Autodesk.Max.ITrackViewPick res, Autodesk.Max.ITrackViewFilter filter, uint pickTrackFlags) { return Impl.TrackViewPickDlg(hParent, (res==null)?null:(Autodesk.Max.ITrackViewPick)((res)).Implementation, (filter==null)?null:(Autodesk.Max.ITrackViewFilter)((filter)).Implementation, pickTrackFlags); }
 		/// <summary>
 		/// The array wrapper must itself implement IImplementable, because it is unwrapped the same
 		/// way as single objects.
@@ -410,13 +410,13 @@ namespace Autodesk.Max.Remoting {
 				return (bool) Invoke(new TrackViewPickMultiDlgHandler(TrackViewPickMultiDlg_ImplInterface), new object[]{hParent, res, filter, pickTrackFlags});
 			else
 				return TrackViewPickMultiDlg_ImplInterface(hParent, res, filter, pickTrackFlags); }
-		private bool TrackViewPickMultiDlg_ImplInterface(System.IntPtr hParent, Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITrackViewPick> res, Autodesk.Max.ITrackViewFilter filter, uint pickTrackFlags) { return Impl.TrackViewPickMultiDlg(hParent, (res==null)?null:(Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITrackViewPick>)(((Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITrackViewPick>)res) as Autodesk.Max.IImplementable).Implementation, (filter==null)?null:(Autodesk.Max.ITrackViewFilter)(((Autodesk.Max.ITrackViewFilter)filter) as Autodesk.Max.IImplementable).Implementation, pickTrackFlags); }
+		private bool TrackViewPickMultiDlg_ImplInterface(System.IntPtr hParent, Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITrackViewPick> res, Autodesk.Max.ITrackViewFilter filter, uint pickTrackFlags) { return Impl.TrackViewPickMultiDlg(hParent, (res==null)?null:(Autodesk.Max.MaxSDK.IArray<Autodesk.Max.ITrackViewPick>)((res)).Implementation, (filter==null)?null:(Autodesk.Max.ITrackViewFilter)((filter)).Implementation, pickTrackFlags); }
 		public bool DoHitByNameDialog(Autodesk.Max.IHitByNameDlgCallback hbncb) {
 			if (InvokeRequired)
 				return (bool) Invoke(new DoHitByNameDialogHandler(DoHitByNameDialog_ImplInterface), new object[]{hbncb});
 			else
 				return DoHitByNameDialog_ImplInterface(hbncb); }
-		private bool DoHitByNameDialog_ImplInterface(Autodesk.Max.IHitByNameDlgCallback hbncb) { return Impl.DoHitByNameDialog((hbncb==null)?null:(Autodesk.Max.IHitByNameDlgCallback)(((Autodesk.Max.IHitByNameDlgCallback)hbncb) as Autodesk.Max.IImplementable).Implementation); }
+		private bool DoHitByNameDialog_ImplInterface(Autodesk.Max.IHitByNameDlgCallback hbncb) { return Impl.DoHitByNameDialog((hbncb==null)?null:(Autodesk.Max.IHitByNameDlgCallback)((hbncb)).Implementation); }
 		/// <summary>
 		/// The strings are passed unchanged. The call returns nothing, so nothing here reports what
 		/// was chosen.
@@ -432,13 +432,13 @@ namespace Autodesk.Max.Remoting {
 				return (int) Invoke(new DoExclusionListDialogHandler(DoExclusionListDialog_ImplInterface), new object[]{nl, doShadows});
 			else
 				return DoExclusionListDialog_ImplInterface(nl, doShadows); }
-		private int DoExclusionListDialog_ImplInterface(Autodesk.Max.IExclList nl, bool doShadows) { return Impl.DoExclusionListDialog((nl==null)?null:(Autodesk.Max.IExclList)(((Autodesk.Max.IExclList)nl) as Autodesk.Max.IImplementable).Implementation, doShadows); }
+		private int DoExclusionListDialog_ImplInterface(Autodesk.Max.IExclList nl, bool doShadows) { return Impl.DoExclusionListDialog((nl==null)?null:(Autodesk.Max.IExclList)((nl)).Implementation, doShadows); }
 		public void ConvertNameTabToExclList(Autodesk.Max.INameTab nt, Autodesk.Max.IExclList excList) {
 			if (InvokeRequired)
 				Invoke(new ConvertNameTabToExclListHandler(ConvertNameTabToExclList_ImplInterface), new object[]{nt, excList});
 			else
 				ConvertNameTabToExclList_ImplInterface(nt, excList); }
-		private void ConvertNameTabToExclList_ImplInterface(Autodesk.Max.INameTab nt, Autodesk.Max.IExclList excList) { Impl.ConvertNameTabToExclList((nt==null)?null:(Autodesk.Max.INameTab)(((Autodesk.Max.INameTab)nt) as Autodesk.Max.IImplementable).Implementation, (excList==null)?null:(Autodesk.Max.IExclList)(((Autodesk.Max.IExclList)excList) as Autodesk.Max.IImplementable).Implementation); }
+		private void ConvertNameTabToExclList_ImplInterface(Autodesk.Max.INameTab nt, Autodesk.Max.IExclList excList) { Impl.ConvertNameTabToExclList((nt==null)?null:(Autodesk.Max.INameTab)((nt)).Implementation, (excList==null)?null:(Autodesk.Max.IExclList)((excList)).Implementation); }
 		/// <summary>
 		/// The result comes back through Utilities.UpCast with __Sync. The ref arguments are passed
 		/// through to the wrapped call on the direct path.
@@ -463,6 +463,6 @@ namespace Autodesk.Max.Remoting {
 				Invoke(new PutMtlToMtlEditorHandler(PutMtlToMtlEditor_ImplInterface), new object[]{mb, slot});
 			else
 				PutMtlToMtlEditor_ImplInterface(mb, slot); }
-		private void PutMtlToMtlEditor_ImplInterface(Autodesk.Max.IMtlBase mb, int slot) { Impl.PutMtlToMtlEditor((mb==null)?null:(Autodesk.Max.IMtlBase)(((Autodesk.Max.IMtlBase)mb) as Autodesk.Max.IImplementable).Implementation, slot); }
+		private void PutMtlToMtlEditor_ImplInterface(Autodesk.Max.IMtlBase mb, int slot) { Impl.PutMtlToMtlEditor((mb==null)?null:(Autodesk.Max.IMtlBase)((mb)).Implementation, slot); }
 	}
 }

@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting
         {
             // The inner lists are handed to the host, not the wrappers. Whatever the host writes
             // into foundNodes lands in the object the caller's wrapper already wraps.
-            Impl.FindNodes(templateNodes != null ? (ITab<IINode>)(templateNodes as IImplementable).Implementation : null, foundNodes != null ? (ITab<IINode>)(foundNodes as IImplementable).Implementation : null, nodePropsToMatch);
+            Impl.FindNodes(templateNodes != null ? (ITab<IINode>)templateNodes.Implementation : null, foundNodes != null ? (ITab<IINode>)foundNodes.Implementation : null, nodePropsToMatch);
         }
 
         /// <summary>

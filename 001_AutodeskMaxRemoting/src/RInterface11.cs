@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 
         private int OpenMAXStorageFile_ImplInterface11(string filename, IIStorage pIStorage)
         {
-            return Impl.OpenMAXStorageFile(filename, pIStorage != null ? (IIStorage)(pIStorage as IImplementable).Implementation : null);
+            return Impl.OpenMAXStorageFile(filename, pIStorage != null ? (IIStorage)pIStorage.Implementation : null);
         }
 
         public bool RendUseActiveView

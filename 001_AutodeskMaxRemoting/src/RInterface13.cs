@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 
         private IClassDesc DoPickClassDlg_ImplInterface13(IntPtr hParent, string title, SClass_ID super, IPickClassCallback pPickClassCB)
         {
-            return Impl.DoPickClassDlg(hParent, title, super, pPickClassCB != null ? (IPickClassCallback)(pPickClassCB as IImplementable).Implementation : null);
+            return Impl.DoPickClassDlg(hParent, title, super, pPickClassCB != null ? (IPickClassCallback)pPickClassCB.Implementation : null);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
 
         private int DoMultiplePickClassDlg_ImplInterface13(IntPtr hParent, string title, SClass_ID super, IPickClassCallback pPickClassCB, ITab<IClassDesc> classDescTab)
         {
-            return Impl.DoMultiplePickClassDlg(hParent, title, super, pPickClassCB != null ? (IPickClassCallback)(pPickClassCB as IImplementable).Implementation : null, classDescTab != null ? (ITab<IClassDesc>)(classDescTab as IImplementable).Implementation : null);
+            return Impl.DoMultiplePickClassDlg(hParent, title, super, pPickClassCB != null ? (IPickClassCallback)pPickClassCB.Implementation : null, classDescTab != null ? (ITab<IClassDesc>)classDescTab.Implementation : null);
         }
 
         public bool RendUseIterative
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
 
         private bool SaveNodesAsVersion_ImplInterface13(string fname, IINodeTab nodes, uint saveAsVersion)
         {
-            return Impl.SaveNodesAsVersion(fname, nodes != null ? (IINodeTab)(nodes as IImplementable).Implementation : null, saveAsVersion);
+            return Impl.SaveNodesAsVersion(fname, nodes != null ? (IINodeTab)nodes.Implementation : null, saveAsVersion);
         }
 
         public bool SaveSelectedNodesAsVersion(string fname, uint saveAsVersion)

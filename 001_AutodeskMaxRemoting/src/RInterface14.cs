@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
             // Each wrapper argument is replaced by its Implementation so the host receives its own
             // objects, and a null argument is passed on as null. Every non-null argument must
             // implement IImplementable, or the cast throws.
-            Impl.ConvertAppDataChunksContainingStringToUTF8((anim != null ? (IAnimatable)((IImplementable)anim).Implementation : null), (classID != null ? (IClass_ID)((IImplementable)classID).Implementation : null), superClassID, (subIDs != null ? (ITab<uint>)((IImplementable)subIDs).Implementation : null), codePage);
+            Impl.ConvertAppDataChunksContainingStringToUTF8((anim != null ? (IAnimatable)anim.Implementation : null), (classID != null ? (IClass_ID)classID.Implementation : null), superClassID, (subIDs != null ? (ITab<uint>)subIDs.Implementation : null), codePage);
         }
         public uint DefaultTextLoadCodePage
         {

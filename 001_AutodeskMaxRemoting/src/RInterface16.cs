@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
                     OverrideRenderSettingMtl_ImplInterface16();
                 // The object cast selects the non-generic UpCast, and its result is cast back to
                 // IMtlBase.
-                return (IMtlBase)Utilities.UpCast((object)result, __Sync);
+                return (IMtlBase)Utilities.UpCast(result, __Sync);
             }
             set
             {
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
         {
             // The host stores the unwrapped material, and null clears the override. A non-null
             // value that does not implement IImplementable throws InvalidCastException.
-            Impl.OverrideRenderSettingMtl = (pOverrideRenderSettingMtl != null ? (IMtlBase)((IImplementable)pOverrideRenderSettingMtl).Implementation : null);
+            Impl.OverrideRenderSettingMtl = (pOverrideRenderSettingMtl != null ? (IMtlBase)pOverrideRenderSettingMtl.Implementation : null);
         }
     }
 }

@@ -27,9 +27,9 @@ public class RInterface19 : RInterface18, IInterface19
         // replaced by its Implementation, and null stays null. An argument that does not implement
         // IImplementable throws NullReferenceException.
         Impl.RenderTexmapRange((
-            tex is null ? null : (ITexmap)(tex as IImplementable).Implementation),
-            (bm is null ? null : (IBitmap)(bm as IImplementable).Implementation),
-            (range is null ? null : (IFBox2)(range as IImplementable).Implementation), t, scale3d, filter, display, bake, name, z, mono, disableBitmapProxies
+            tex is null ? null : (ITexmap)tex.Implementation),
+            (bm is null ? null : (IBitmap)bm.Implementation),
+            (range is null ? null : (IFBox2)range.Implementation), t, scale3d, filter, display, bake, name, z, mono, disableBitmapProxies
         );
     }
 

@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
 			// The unwrap runs inside the private method, so when the call is marshalled it happens
 			// on the owning thread. An argument that fails the IImplementable cast therefore fails
 			// inside Invoke.
-			this.Impl.GetSelNodeTab((selectedNodes != null) ? (IINodeTab)(((IImplementable)selectedNodes).Implementation) : null);
+			this.Impl.GetSelNodeTab((selectedNodes != null) ? (IINodeTab)(selectedNodes.Implementation) : null);
 		}
 		public Autodesk.Max.Interface7.PivotMode PivotMode {
 			get 
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting {
 		    this.AddRefCoordNode_ImplInterface7(node);
 		}
 		private void AddRefCoordNode_ImplInterface7(IINode node) {
-			this.Impl.AddRefCoordNode((node != null) ? (IINode)(((IImplementable)node).Implementation) : null);
+			this.Impl.AddRefCoordNode((node != null) ? (IINode)(node.Implementation) : null);
 		}
 		public IINode RefCoordNode {
 			get 
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting {
 		private void SetupFrameRendParams_ImplInterface7(IFrameRendParams frp, IRendParams rp, IViewExp vx, Rectangle r) {
 			// Each of frp, rp and vx is unwrapped on its own, so any subset may be null. Whether
 			// the native call accepts a null for a given argument is not checked here.
-			this.Impl.SetupFrameRendParams((frp != null) ? (IFrameRendParams)(((IImplementable)frp).Implementation) : null, (rp != null) ? (IRendParams)(((IImplementable)rp).Implementation) : null, (vx != null) ? (IViewExp)(((IImplementable)vx).Implementation) : null, r);
+			this.Impl.SetupFrameRendParams((frp != null) ? (IFrameRendParams)(frp.Implementation) : null, (rp != null) ? (IRendParams)(rp.Implementation) : null, (vx != null) ? (IViewExp)(vx.Implementation) : null, r);
 		}
 		public void SetupFrameRendParamsMxs(IFrameRendParams frp, IRendParams rp, IViewExp vx, Rectangle r, bool useSelBox)
 		{
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting {
 		    this.SetupFrameRendParamsMxs_ImplInterface7(frp, rp, vx, r, useSelBox);
 		}
 		private void SetupFrameRendParamsMxs_ImplInterface7(IFrameRendParams frp, IRendParams rp, IViewExp vx, Rectangle r, bool useSelBox) {
-			this.Impl.SetupFrameRendParamsMxs((frp != null) ? (IFrameRendParams)(((IImplementable)frp).Implementation) : null, (rp != null) ? (IRendParams)(((IImplementable)rp).Implementation) : null, (vx != null) ? (IViewExp)(((IImplementable)vx).Implementation) : null, r, useSelBox);
+			this.Impl.SetupFrameRendParamsMxs((frp != null) ? (IFrameRendParams)(frp.Implementation) : null, (rp != null) ? (IRendParams)(rp.Implementation) : null, (vx != null) ? (IViewExp)(vx.Implementation) : null, r, useSelBox);
 		}
 		/// <summary>
 		/// The int result comes back boxed through Invoke when marshalled. maxn and the flags pass
@@ -218,7 +218,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.InitDefaultLights_ImplInterface7(dl, maxn, applyGlobalLevel, vx, forRenderer);
 		}
 		private int InitDefaultLights_ImplInterface7(IDefaultLight dl, int maxn, bool applyGlobalLevel, IViewExp vx, bool forRenderer) {
-			return this.Impl.InitDefaultLights((dl != null) ? (IDefaultLight)(((IImplementable)dl).Implementation) : null, maxn, applyGlobalLevel, (vx != null) ? (IViewExp)(((IImplementable)vx).Implementation) : null, forRenderer);
+			return this.Impl.InitDefaultLights((dl != null) ? (IDefaultLight)(dl.Implementation) : null, maxn, applyGlobalLevel, (vx != null) ? (IViewExp)(vx.Implementation) : null, forRenderer);
 		}
 		/// <summary>
 		/// IncrRenderActive and DecrRenderActive are forwarded one by one. This wrapper keeps no
@@ -467,7 +467,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.OpenTrackViewWindow_ImplInterface7(tv_name, layoutName, pos, width, height, dock);
 		}
 		private bool OpenTrackViewWindow_ImplInterface7(string tv_name, string layoutName, IPoint2 pos, int width, int height, int dock) {
-			return this.Impl.OpenTrackViewWindow(tv_name, layoutName, (pos != null) ? (IPoint2)(((IImplementable)pos).Implementation) : null, width, height, dock);
+			return this.Impl.OpenTrackViewWindow(tv_name, layoutName, (pos != null) ? (IPoint2)(pos.Implementation) : null, width, height, dock);
 		}
 		
 		public bool BringTrackViewWindowToTop(string tv_name)
@@ -503,7 +503,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.TrackViewZoomOn_ImplInterface7(tv_name, parent, subNum);
 		}
 		private bool TrackViewZoomOn_ImplInterface7(string tv_name, IAnimatable parent, int subNum) {
-			return this.Impl.TrackViewZoomOn(tv_name, (parent != null) ? (IAnimatable)(((IImplementable)parent).Implementation) : null, subNum);
+			return this.Impl.TrackViewZoomOn(tv_name, (parent != null) ? (IAnimatable)(parent.Implementation) : null, subNum);
 		}
 		
 		public bool CloseTrackView(string tv_name)
@@ -648,7 +648,7 @@ namespace Autodesk.Max.Remoting {
 		    this.SetCurEditObject_ImplInterface7(obj, hintNode);
 		}
 		private void SetCurEditObject_ImplInterface7(IBaseObject obj, IINode hintNode) {
-			this.Impl.SetCurEditObject((obj != null) ? (IBaseObject)(((IImplementable)obj).Implementation) : null, (hintNode != null) ? (IINode)(((IImplementable)hintNode).Implementation) : null);
+			this.Impl.SetCurEditObject((obj != null) ? (IBaseObject)(obj.Implementation) : null, (hintNode != null) ? (IINode)(hintNode.Implementation) : null);
 		}
 		public void AddModToSelection(IModifier mod)
 		{
@@ -660,7 +660,7 @@ namespace Autodesk.Max.Remoting {
 		    this.AddModToSelection_ImplInterface7(mod);
 		}
 		private void AddModToSelection_ImplInterface7(IModifier mod) {
-			this.Impl.AddModToSelection((mod != null) ? (IModifier)(((IImplementable)mod).Implementation) : null);
+			this.Impl.AddModToSelection((mod != null) ? (IModifier)(mod.Implementation) : null);
 		}
 		public void InvalidateObCache(IINode node)
 		{
@@ -672,7 +672,7 @@ namespace Autodesk.Max.Remoting {
 		    this.InvalidateObCache_ImplInterface7(node);
 		}
 		private void InvalidateObCache_ImplInterface7(IINode node) {
-			this.Impl.InvalidateObCache((node != null) ? (IINode)(((IImplementable)node).Implementation) : null);
+			this.Impl.InvalidateObCache((node != null) ? (IINode)(node.Implementation) : null);
 		}
 		/// <summary>
 		/// The result is wrapped in a new RINode per call. A null result means the native call
@@ -687,7 +687,7 @@ namespace Autodesk.Max.Remoting {
 			return new RINode(item, this.__Sync);
 		}
 		private IINode FindNodeFromBaseObject_ImplInterface7(IReferenceTarget obj) {
-			return this.Impl.FindNodeFromBaseObject((obj != null) ? (IReferenceTarget)(((IImplementable)obj).Implementation) : null);
+			return this.Impl.FindNodeFromBaseObject((obj != null) ? (IReferenceTarget)(obj.Implementation) : null);
 		}
 		public void SelectedHistoryChanged()
 		{
@@ -792,7 +792,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.AddClass_ImplInterface7(cdesc, dllNum, index, load);
 		}
 		private int AddClass_ImplInterface7(IClassDesc cdesc, int dllNum, int index, bool load) {
-			return this.Impl.AddClass((cdesc != null) ? (IClassDesc)(((IImplementable)cdesc).Implementation) : null, dllNum, index, load);
+			return this.Impl.AddClass((cdesc != null) ? (IClassDesc)(cdesc.Implementation) : null, dllNum, index, load);
 		}
 		public void ReBuildSuperList()
 		{
@@ -842,7 +842,7 @@ namespace Autodesk.Max.Remoting {
 		    this.StartCreatingObject_ImplInterface7(pCD);
 		}
 		private void StartCreatingObject_ImplInterface7(IClassDesc pCD) {
-			this.Impl.StartCreatingObject((pCD != null) ? (IClassDesc)(((IImplementable)pCD).Implementation) : null);
+			this.Impl.StartCreatingObject((pCD != null) ? (IClassDesc)(pCD.Implementation) : null);
 		}
 		public bool IsCreatingObject(IClass_ID id)
 		{
@@ -853,7 +853,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.IsCreatingObject_ImplInterface7(id);
 		}
 		private bool IsCreatingObject_ImplInterface7(IClass_ID id) {
-			return this.Impl.IsCreatingObject((id != null) ? (IClass_ID)(((IImplementable)id).Implementation) : null);
+			return this.Impl.IsCreatingObject((id != null) ? (IClass_ID)(id.Implementation) : null);
 		}
 		/// <summary>
 		/// The trailing underscore separates this parameterless property from the
@@ -898,7 +898,7 @@ namespace Autodesk.Max.Remoting {
 			return new RINode(item, this.__Sync);
 		}
 		private IINode CreateObjectNode_ImplInterface7(IObject obj, string name) {
-			return this.Impl.CreateObjectNode((obj != null) ? (IObject)(((IImplementable)obj).Implementation) : null, name);
+			return this.Impl.CreateObjectNode((obj != null) ? (IObject)(obj.Implementation) : null, name);
 		}
 		
 		public bool SetDir(int which, string dir)
@@ -1193,7 +1193,7 @@ namespace Autodesk.Max.Remoting {
 		    this.SetMtlSlot_ImplInterface7(i, m);
 		}
 		private void SetMtlSlot_ImplInterface7(int i, IMtlBase m) {
-			this.Impl.SetMtlSlot(i, (m != null) ? (IMtlBase)(((IImplementable)m).Implementation) : null);
+			this.Impl.SetMtlSlot(i, (m != null) ? (IMtlBase)(m.Implementation) : null);
 		}
 		public int ActiveMtlSlot {
 			get 
@@ -1266,7 +1266,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.IsMtlInstanced_ImplInterface7(m);
 		}
 		private bool IsMtlInstanced_ImplInterface7(IMtlBase m) {
-			return this.Impl.IsMtlInstanced((m != null) ? (IMtlBase)(((IImplementable)m).Implementation) : null);
+			return this.Impl.IsMtlInstanced((m != null) ? (IMtlBase)(m.Implementation) : null);
 		}
 		/// <summary>
 		/// name is copied into a local because an argument passed by reference cannot be stored in
@@ -1312,7 +1312,7 @@ namespace Autodesk.Max.Remoting {
 		    this.PutMaterial_ImplInterface7(mtl, oldMtl, delOld, skipThis);
 		}
 		private void PutMaterial_ImplInterface7(IMtlBase mtl, IMtlBase oldMtl, bool delOld, IReferenceMaker skipThis) {
-			this.Impl.PutMaterial((mtl != null) ? (IMtlBase)(((IImplementable)mtl).Implementation) : null, (oldMtl != null) ? (IMtlBase)(((IImplementable)oldMtl).Implementation) : null, delOld, (skipThis != null) ? (IReferenceMaker)(((IImplementable)skipThis).Implementation) : null);
+			this.Impl.PutMaterial((mtl != null) ? (IMtlBase)(mtl.Implementation) : null, (oldMtl != null) ? (IMtlBase)(oldMtl.Implementation) : null, delOld, (skipThis != null) ? (IReferenceMaker)(skipThis.Implementation) : null);
 		}
 		public bool IsMtlDlgShowing {
 			get 
@@ -1414,9 +1414,9 @@ namespace Autodesk.Max.Remoting {
 		{
 			if (this.InvokeRequired)
 			{
-				return (IViewExp)Utilities.UpCast((IViewExp)this.Invoke(new GetViewExpHandler(this.GetViewExp_ImplInterface7), i), this.__Sync);
+				return Utilities.UpCast((IViewExp)this.Invoke(new GetViewExpHandler(this.GetViewExp_ImplInterface7), i), this.__Sync);
 			}
-		    return (IViewExp)Utilities.UpCast(this.GetViewExp_ImplInterface7(i), this.__Sync);
+		    return Utilities.UpCast(this.GetViewExp_ImplInterface7(i), this.__Sync);
 		}
 		private IViewExp GetViewExp_ImplInterface7(int i) {
 			return this.Impl.GetViewExp(i);
@@ -1471,7 +1471,7 @@ namespace Autodesk.Max.Remoting {
 		    this.SetRegionRect_ImplInterface7(index, r);
 		}
 		private void SetRegionRect_ImplInterface7(int index, IBox2 r) {
-			this.Impl.SetRegionRect(index, (r != null) ? (IBox2)(((IImplementable)r).Implementation) : null);
+			this.Impl.SetRegionRect(index, (r != null) ? (IBox2)(r.Implementation) : null);
 		}
 		/// <summary>
 		/// GetRegionRect and the other rectangle getters return a new RBox2 per call, or null when
@@ -1498,7 +1498,7 @@ namespace Autodesk.Max.Remoting {
 		    this.SetBlowupRect_ImplInterface7(index, r);
 		}
 		private void SetBlowupRect_ImplInterface7(int index, IBox2 r) {
-			this.Impl.SetBlowupRect(index, (r != null) ? (IBox2)(((IImplementable)r).Implementation) : null);
+			this.Impl.SetBlowupRect(index, (r != null) ? (IBox2)(r.Implementation) : null);
 		}
 		public IBox2 GetBlowupRect(int index)
 		{
@@ -1521,7 +1521,7 @@ namespace Autodesk.Max.Remoting {
 		    this.SetRegionRect2_ImplInterface7(index, r);
 		}
 		private void SetRegionRect2_ImplInterface7(int index, IBox2 r) {
-			this.Impl.SetRegionRect2(index, (r != null) ? (IBox2)(((IImplementable)r).Implementation) : null);
+			this.Impl.SetRegionRect2(index, (r != null) ? (IBox2)(r.Implementation) : null);
 		}
 		public IBox2 GetRegionRect2(int index)
 		{
@@ -1544,7 +1544,7 @@ namespace Autodesk.Max.Remoting {
 		    this.SetBlowupRect2_ImplInterface7(index, r);
 		}
 		private void SetBlowupRect2_ImplInterface7(int index, IBox2 r) {
-			this.Impl.SetBlowupRect2(index, (r != null) ? (IBox2)(((IImplementable)r).Implementation) : null);
+			this.Impl.SetBlowupRect2(index, (r != null) ? (IBox2)(r.Implementation) : null);
 		}
 		public IBox2 GetBlowupRect2(int index)
 		{
@@ -1959,7 +1959,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.IsViewportCommandMode_ImplInterface7(m);
 		}
 		private bool IsViewportCommandMode_ImplInterface7(ICommandMode m) {
-			return this.Impl.IsViewportCommandMode((m != null) ? (ICommandMode)(((IImplementable)m).Implementation) : null);
+			return this.Impl.IsViewportCommandMode((m != null) ? (ICommandMode)(m.Implementation) : null);
 		}
 		/// <summary>
 		/// fname, rootNode and nodes are unwrapped, including the generic ITab&lt;IINode&gt;. Each
@@ -1975,7 +1975,7 @@ namespace Autodesk.Max.Remoting {
 		    this.ConvertFlagedNodesToXRefs_ImplInterface7(fname, rootNode, nodes, xFlags);
 		}
 		private void ConvertFlagedNodesToXRefs_ImplInterface7(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser fname, IINode rootNode, ITab<IINode> nodes, int xFlags) {
-			this.Impl.ConvertFlagedNodesToXRefs((fname != null) ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(((IImplementable)fname).Implementation) : null, (rootNode != null) ? (IINode)(((IImplementable)rootNode).Implementation) : null, (nodes != null) ? (ITab<IINode>)(((IImplementable)nodes).Implementation) : null, xFlags);
+			this.Impl.ConvertFlagedNodesToXRefs((fname != null) ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(fname.Implementation) : null, (rootNode != null) ? (IINode)(rootNode.Implementation) : null, (nodes != null) ? (ITab<IINode>)(nodes.Implementation) : null, xFlags);
 		}
 		/// <summary>
 		/// index, the flag bits and onOff go through unchanged.
@@ -2197,7 +2197,7 @@ namespace Autodesk.Max.Remoting {
 		    this.SetNodeAttribute_ImplInterface7(nodes, whatAttrib, onOff);
 		}
 		private void SetNodeAttribute_ImplInterface7(IINodeTab nodes, int whatAttrib, int onOff) {
-			this.Impl.SetNodeAttribute((nodes != null) ? (IINodeTab)(((IImplementable)nodes).Implementation) : null, whatAttrib, onOff);
+			this.Impl.SetNodeAttribute((nodes != null) ? (IINodeTab)(nodes.Implementation) : null, whatAttrib, onOff);
 		}
 		/// <summary>
 		/// The trailing-underscore handler exists only to tell this overload's delegate apart from
@@ -2213,7 +2213,7 @@ namespace Autodesk.Max.Remoting {
 		    this.SetNodeAttribute_ImplInterface7(node, whatAttrib, onOff);
 		}
 		private void SetNodeAttribute_ImplInterface7(IINode node, int whatAttrib, int onOff) {
-			this.Impl.SetNodeAttribute((node != null) ? (IINode)(((IImplementable)node).Implementation) : null, whatAttrib, onOff);
+			this.Impl.SetNodeAttribute((node != null) ? (IINode)(node.Implementation) : null, whatAttrib, onOff);
 		}
 		public int ExpertMode {
 			get 
@@ -2336,7 +2336,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.GetDefaultImageListBaseIndex_ImplInterface7(sid, cid);
 		}
 		private int GetDefaultImageListBaseIndex_ImplInterface7(SClass_ID sid, IClass_ID cid) {
-			return this.Impl.GetDefaultImageListBaseIndex(sid, (cid != null) ? (IClass_ID)(((IImplementable)cid).Implementation) : null);
+			return this.Impl.GetDefaultImageListBaseIndex(sid, (cid != null) ? (IClass_ID)(cid.Implementation) : null);
 		}
 		/// <summary>
 		/// The returned IntPtr is handed back unchanged. This wrapper neither reads nor frees the
@@ -2351,7 +2351,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.GetDefaultImageListFilePrefix_ImplInterface7(sid, cid);
 		}
 		private IntPtr GetDefaultImageListFilePrefix_ImplInterface7(SClass_ID sid, IClass_ID cid) {
-			return this.Impl.GetDefaultImageListFilePrefix(sid, (cid != null) ? (IClass_ID)(((IImplementable)cid).Implementation) : null);
+			return this.Impl.GetDefaultImageListFilePrefix(sid, (cid != null) ? (IClass_ID)(cid.Implementation) : null);
 		}
 		public float GridIntens {
 			get 
@@ -2496,7 +2496,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.GetTabPageTitle_ImplInterface7(page);
 		}
 		private string GetTabPageTitle_ImplInterface7(IITabPage page) {
-			return this.Impl.GetTabPageTitle((page != null) ? (IITabPage)(((IImplementable)page).Implementation) : null);
+			return this.Impl.GetTabPageTitle((page != null) ? (IITabPage)(page.Implementation) : null);
 		}
 		/// <summary>
 		/// The file-dialog methods copy fileName into a local because a by-reference argument
@@ -2607,7 +2607,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.IsValidModForSelection_ImplInterface7(ce);
 		}
 		private bool IsValidModForSelection_ImplInterface7(IClassEntry ce) {
-			return this.Impl.IsValidModForSelection((ce != null) ? (IClassEntry)(((IImplementable)ce).Implementation) : null);
+			return this.Impl.IsValidModForSelection((ce != null) ? (IClassEntry)(ce.Implementation) : null);
 		}
 		public bool IsValidModifier(IINode node, IModifier mod)
 		{
@@ -2618,7 +2618,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.IsValidModifier_ImplInterface7(node, mod);
 		}
 		private bool IsValidModifier_ImplInterface7(IINode node, IModifier mod) {
-			return this.Impl.IsValidModifier((node != null) ? (IINode)(((IImplementable)node).Implementation) : null, (mod != null) ? (IModifier)(((IImplementable)mod).Implementation) : null);
+			return this.Impl.IsValidModifier((node != null) ? (IINode)(node.Implementation) : null, (mod != null) ? (IModifier)(mod.Implementation) : null);
 		}
 		/// <summary>
 		/// The ResCode result comes back boxed from Invoke and is unboxed by the cast. node and mod
@@ -2633,7 +2633,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.AddModifier_ImplInterface7(node, mod, beforeIdx);
 		}
 		private ResCode AddModifier_ImplInterface7(IINode node, IModifier mod, int beforeIdx) {
-			return this.Impl.AddModifier((node != null) ? (IINode)(((IImplementable)node).Implementation) : null, (mod != null) ? (IModifier)(((IImplementable)mod).Implementation) : null, beforeIdx);
+			return this.Impl.AddModifier((node != null) ? (IINode)(node.Implementation) : null, (mod != null) ? (IModifier)(mod.Implementation) : null, beforeIdx);
 		}
 		public ResCode DeleteModifier(IINode node, IModifier mod)
 		{
@@ -2644,7 +2644,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.DeleteModifier_ImplInterface7(node, mod);
 		}
 		private ResCode DeleteModifier_ImplInterface7(IINode node, IModifier mod) {
-			return this.Impl.DeleteModifier((node != null) ? (IINode)(((IImplementable)node).Implementation) : null, (mod != null) ? (IModifier)(((IImplementable)mod).Implementation) : null);
+			return this.Impl.DeleteModifier((node != null) ? (IINode)(node.Implementation) : null, (mod != null) ? (IModifier)(mod.Implementation) : null);
 		}
 		/// <summary>
 		/// This overload takes an index where the other takes a modifier object. The underscore
@@ -2659,7 +2659,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.DeleteModifier_ImplInterface7(node, modIdx);
 		}
 		private ResCode DeleteModifier_ImplInterface7(IINode node, int modIdx) {
-			return this.Impl.DeleteModifier((node != null) ? (IINode)(((IImplementable)node).Implementation) : null, modIdx);
+			return this.Impl.DeleteModifier((node != null) ? (IINode)(node.Implementation) : null, modIdx);
 		}
 		/// <summary>
 		/// Both index arguments are copied into locals because by-reference arguments cannot go
@@ -2689,7 +2689,7 @@ namespace Autodesk.Max.Remoting {
 			return (IIDerivedObject)Utilities.UpCast(result, this.__Sync);
 		}
 		private IIDerivedObject FindModifier_ImplInterface7(IINode node, IModifier mod, ref int modStackIdx, ref int derivedObjIdx) {
-			return this.Impl.FindModifier((node != null) ? (IINode)(((IImplementable)node).Implementation) : null, (mod != null) ? (IModifier)(((IImplementable)mod).Implementation) : null, ref modStackIdx, ref derivedObjIdx);
+			return this.Impl.FindModifier((node != null) ? (IINode)(node.Implementation) : null, (mod != null) ? (IModifier)(mod.Implementation) : null, ref modStackIdx, ref derivedObjIdx);
 		}
 		/// <summary>
 		/// mod is a by-reference interface argument. On the direct branch the native call receives
@@ -2716,7 +2716,7 @@ namespace Autodesk.Max.Remoting {
 			return (IIDerivedObject)Utilities.UpCast(result, this.__Sync);
 		}
 		private IIDerivedObject FindModifier_ImplInterface7(IINode node, int modIdx, ref int idx, ref IModifier mod) {
-			return this.Impl.FindModifier((node != null) ? (IINode)(((IImplementable)node).Implementation) : null, modIdx, ref idx, ref mod);
+			return this.Impl.FindModifier((node != null) ? (IINode)(node.Implementation) : null, modIdx, ref idx, ref mod);
 		}
 		/// <summary>
 		/// mc is unwrapped like node and mod. The two by-reference indices use the same copy-in,
@@ -2741,7 +2741,7 @@ namespace Autodesk.Max.Remoting {
 			return (IIDerivedObject)Utilities.UpCast(result, this.__Sync);
 		}
 		private IIDerivedObject FindModifier_ImplInterface7(IINode node, IModifier mod, IModContext mc, ref int modStackIdx, ref int dobjidx) {
-			return this.Impl.FindModifier((node != null) ? (IINode)(((IImplementable)node).Implementation) : null, (mod != null) ? (IModifier)(((IImplementable)mod).Implementation) : null, (mc != null) ? (IModContext)(((IImplementable)mc).Implementation) : null, ref modStackIdx, ref dobjidx);
+			return this.Impl.FindModifier((node != null) ? (IINode)(node.Implementation) : null, (mod != null) ? (IModifier)(mod.Implementation) : null, (mc != null) ? (IModContext)(mc.Implementation) : null, ref modStackIdx, ref dobjidx);
 		}
 		/// <summary>
 		/// dobj is expected to be a wrapper, for example one returned by FindModifier, because it
@@ -2756,7 +2756,7 @@ namespace Autodesk.Max.Remoting {
 		    return this.DoDeleteModifier_ImplInterface7(node, dobj, idx);
 		}
 		private ResCode DoDeleteModifier_ImplInterface7(IINode node, IIDerivedObject dobj, int idx) {
-			return this.Impl.DoDeleteModifier((node != null) ? (IINode)(((IImplementable)node).Implementation) : null, (dobj != null) ? (IIDerivedObject)(((IImplementable)dobj).Implementation) : null, idx);
+			return this.Impl.DoDeleteModifier((node != null) ? (IINode)(node.Implementation) : null, (dobj != null) ? (IIDerivedObject)(dobj.Implementation) : null, idx);
 		}
 		/// <summary>
 		/// Both branches pass the result through Utilities.UpCast, because the concrete type of the
@@ -2771,7 +2771,7 @@ namespace Autodesk.Max.Remoting {
 		    return (IObject)Utilities.UpCast(this.GetReplaceableObjRef_ImplInterface7(node), this.__Sync);
 		}
 		private IObject GetReplaceableObjRef_ImplInterface7(IINode node) {
-			return this.Impl.GetReplaceableObjRef((node != null) ? (IINode)(((IImplementable)node).Implementation) : null);
+			return this.Impl.GetReplaceableObjRef((node != null) ? (IINode)(node.Implementation) : null);
 		}
 		public void OpenEnvEffectsDialog()
 		{

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         int QuickRender_ImplInterface8(int t, IBitmap rendbm, IRendProgressCallback prog)
         {
-            return Impl.QuickRender(t, (rendbm != null) ? (IBitmap)((IImplementable)rendbm).Implementation : null, (prog != null) ? (IRendProgressCallback)((IImplementable)prog).Implementation : null);
+            return Impl.QuickRender(t, (rendbm != null) ? (IBitmap)rendbm.Implementation : null, (prog != null) ? (IRendProgressCallback)prog.Implementation : null);
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
         }
         void GetRendFrameList_ImplInterface8(ITab<int> frameNums)
         {
-            Impl.GetRendFrameList((frameNums != null) ? (ITab<int>)((IImplementable)frameNums).Implementation : null);
+            Impl.GetRendFrameList((frameNums != null) ? (ITab<int>)frameNums.Implementation : null);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         void RendProgressCallback_ImplInterface8(IRendProgressCallback prog)
         {
-            Impl.RendProgressCallback = (prog != null) ? (IRendProgressCallback)((IImplementable)prog).Implementation : null;
+            Impl.RendProgressCallback = (prog != null) ? (IRendProgressCallback)prog.Implementation : null;
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         void RendCamNode_ImplInterface8(IINode camNode)
         {
-            Impl.RendCamNode = (camNode != null) ? (IINode)((IImplementable)camNode).Implementation : null;
+            Impl.RendCamNode = (camNode != null) ? (IINode)camNode.Implementation : null;
         }
 
         public bool RendUseImgSeq
@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting
         }
         void CreateRendImgSeq_ImplInterface8(ICreateRendImgSeqCallback cb)
         {
-            Impl.CreateRendImgSeq((cb != null) ? (ICreateRendImgSeqCallback)((IImplementable)cb).Implementation : null);
+            Impl.CreateRendImgSeq((cb != null) ? (ICreateRendImgSeqCallback)cb.Implementation : null);
         }
 
         /// <summary>
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting
         }
         void PreRendScriptAsset_ImplInterface8(IAssetUser script)
         {
-            Impl.PreRendScriptAsset = (script != null) ? (IAssetUser)((IImplementable)script).Implementation : null;
+            Impl.PreRendScriptAsset = (script != null) ? (IAssetUser)script.Implementation : null;
         }
 
         public bool UsePreRendScript
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Remoting
         }
         void PostRendScriptAsset_ImplInterface8(IAssetUser script)
         {
-            Impl.PostRendScriptAsset = (script != null) ? (IAssetUser)((IImplementable)script).Implementation : null;
+            Impl.PostRendScriptAsset = (script != null) ? (IAssetUser)script.Implementation : null;
         }
 
         public bool UsePostRendScript
@@ -462,7 +462,7 @@ namespace Autodesk.Max.Remoting
         }
         void ColorById_ImplInterface8(uint id, IColor c)
         {
-            Impl.ColorById(id, (c != null) ? (IColor)((IImplementable)c).Implementation : null);
+            Impl.ColorById(id, (c != null) ? (IColor)c.Implementation : null);
         }
 
         /// <summary>
@@ -478,7 +478,7 @@ namespace Autodesk.Max.Remoting
         }
         void RegisterExitMAXCallback_ImplInterface8(IExitMAXCallback2 cb)
         {
-            Impl.RegisterExitMAXCallback((cb != null) ? (IExitMAXCallback2)((IImplementable)cb).Implementation : null);
+            Impl.RegisterExitMAXCallback((cb != null) ? (IExitMAXCallback2)cb.Implementation : null);
         }
 
         /// <summary>
@@ -493,7 +493,7 @@ namespace Autodesk.Max.Remoting
         }
         void UnRegisterExitMAXCallback_ImplInterface8(IExitMAXCallback2 cb)
         {
-            Impl.UnRegisterExitMAXCallback((cb != null) ? (IExitMAXCallback2)((IImplementable)cb).Implementation : null);
+            Impl.UnRegisterExitMAXCallback((cb != null) ? (IExitMAXCallback2)cb.Implementation : null);
         }
 
         /// <summary>
@@ -519,7 +519,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         bool DoMaxSaveAsDialog_ImplInterface8(IntPtr parentWnd, string title, ref string filename, ref string initialDir, IFilterList extensionList)
         {
-            return Impl.DoMaxSaveAsDialog(parentWnd, title, ref filename, ref initialDir, (extensionList != null) ? (IFilterList)((IImplementable)extensionList).Implementation : null);
+            return Impl.DoMaxSaveAsDialog(parentWnd, title, ref filename, ref initialDir, (extensionList != null) ? (IFilterList)extensionList.Implementation : null);
         }
 
         /// <summary>
@@ -540,7 +540,7 @@ namespace Autodesk.Max.Remoting
         }
         bool DoMaxOpenDialog_ImplInterface8(IntPtr parentWnd, string title, ref string filename, ref string initialDir, IFilterList extensionList)
         {
-            return Impl.DoMaxOpenDialog(parentWnd, title, ref filename, ref initialDir, (extensionList != null) ? (IFilterList)((IImplementable)extensionList).Implementation : null);
+            return Impl.DoMaxOpenDialog(parentWnd, title, ref filename, ref initialDir, (extensionList != null) ? (IFilterList)extensionList.Implementation : null);
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
         }
         uint DeleteNodes_ImplInterface9(IINodeTab aNodes, bool aKeepChildTM, bool aRedraw, bool overrideSlaveTM)
         {
-            return Impl.DeleteNodes((aNodes != null) ? (IINodeTab)((IImplementable)aNodes).Implementation : null, aKeepChildTM, aRedraw, overrideSlaveTM);
+            return Impl.DeleteNodes((aNodes != null) ? (IINodeTab)aNodes.Implementation : null, aKeepChildTM, aRedraw, overrideSlaveTM);
         }
 
         /// <summary>

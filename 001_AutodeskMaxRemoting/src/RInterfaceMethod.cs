@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (IFPMixinInterfaceValue)Invoke(new System.Func<IFPMixinInterfaceValue>(() => this.Fpiv)); var v_ = Impl.Fpiv; return v_ == null ? null : new RFPMixinInterfaceValue(v_, __Sync); }
             // Accepts any IFPMixinInterfaceValue or null; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpiv = value)); return; } Impl.Fpiv = value == null ? null : (IFPMixinInterfaceValue)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fpiv = value)); return; } Impl.Fpiv = value == null ? null : (IFPMixinInterfaceValue)value.Implementation; }
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         IValue IsDeletedVf_ImplInterfaceMethod(IValue arglist, int arg_count)
         {
             // arg_count is forwarded as given and is not checked against arglist.
-            return Impl.IsDeletedVf((arglist != null) ? (IValue)((IImplementable)arglist).Implementation : null, arg_count);
+            return Impl.IsDeletedVf((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
         }
 
         delegate IValue IsDeletedVfHandler(IValue arglist, int arg_count);

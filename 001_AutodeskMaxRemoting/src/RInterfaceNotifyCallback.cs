@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         {
             // Reaches through impl to its own Implementation, so impl must implement
             // IImplementable.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null) return false;
             // Other must implement IImplementable, or the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public void InterfaceDeleted(IBaseInterface bi)
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
         }
         void InterfaceDeleted_ImplInterfaceNotifyCallback(IBaseInterface bi)
         {
-            Impl.InterfaceDeleted((bi != null) ? (IBaseInterface)((IImplementable)bi).Implementation : null);
+            Impl.InterfaceDeleted((bi != null) ? (IBaseInterface)bi.Implementation : null);
         }
 
         public IBaseInterface GetInterface(IInterface_ID id)
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
         IBaseInterface GetInterface_ImplInterfaceNotifyCallback(IInterface_ID id)
         {
             // A null id is passed on as null. Otherwise it is unwrapped to its native id.
-            return Impl.GetInterface((id != null) ? (IInterface_ID)((IImplementable)id).Implementation : null);
+            return Impl.GetInterface((id != null) ? (IInterface_ID)id.Implementation : null);
         }
 
         delegate IBaseInterface GetInterfaceHandler(IInterface_ID id);

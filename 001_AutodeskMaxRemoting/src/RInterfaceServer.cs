@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting {
 /// </summary>
 public class RInterfaceServer :  Proxy, IImplementable, IInterfaceServer{
 internal IInterfaceServer Impl{
-		get {return (IInterfaceServer) impl;}
+		get {return impl;}
 }
 IInterfaceServer impl;
 public RInterfaceServer( IInterfaceServer impl, ISynchronizeInvoke sync ) : base(sync) {
@@ -20,7 +20,7 @@ public RInterfaceServer( IInterfaceServer impl, ISynchronizeInvoke sync ) : base
 public virtual void Dispose() {
 }
 public   object Implementation{
-	get{ return ((IImplementable) impl).Implementation;}
+	get{ return impl.Implementation;}
 }
 
 nint INativeObject.NativePointer{
@@ -39,7 +39,7 @@ public bool Equals( IInterfaceServer other){
 		return false;
 	}
 	// A non-null argument must implement IImplementable, otherwise the cast throws.
-	return Implementation.Equals( ((IImplementable) other).Implementation );
+	return Implementation.Equals( other.Implementation );
 }
 private delegate IBaseInterface GetInterfaceHandler( IInterface_ID id );
 /// <summary>
@@ -51,6 +51,6 @@ public IBaseInterface GetInterface(  IInterface_ID id  ){ return (IBaseInterface
 /// Proxy arguments are unwrapped to their Implementation before reaching the wrapped object; null
 /// passes through as null.
 /// </summary>
-private IBaseInterface GetInterface_ImplInterfaceServer(  IInterface_ID id  ){ return Impl.GetInterface(  (id!=null)? ((IInterface_ID)(id as IImplementable).Implementation) : null  );
+private IBaseInterface GetInterface_ImplInterfaceServer(  IInterface_ID id  ){ return Impl.GetInterface(  (id!=null)? ((IInterface_ID)id.Implementation) : null  );
 }
 }}

@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting {
 /// </summary>
 public class RInterface_ID :  Proxy, IImplementable, IInterface_ID{
 internal IInterface_ID Impl{
-		get {return (IInterface_ID) impl;}
+		get {return impl;}
 }
 IInterface_ID impl;
 public RInterface_ID( IInterface_ID impl, ISynchronizeInvoke sync ) : base(sync) {
@@ -20,7 +20,7 @@ public RInterface_ID( IInterface_ID impl, ISynchronizeInvoke sync ) : base(sync)
 public virtual void Dispose() {
 }
 public   object Implementation{
-	get{ return ((IImplementable) impl).Implementation;}
+	get{ return impl.Implementation;}
 }
 
 nint INativeObject.NativePointer{
@@ -42,7 +42,7 @@ public bool Equals( IInterface_ID other){
 	if (other == null) {
 		return false;
 	}
-	return Implementation.Equals( ((IImplementable) other).Implementation );
+	return Implementation.Equals( other.Implementation );
 }
 private delegate uint PartAHandler();
 private delegate void PartAHandlerSetter( uint aa );
@@ -70,25 +70,25 @@ public bool OperatorEquals(  IInterface_ID iid  ){ return InvokeRequired? (bool)
 /// The comparison runs on the unwrapped identifiers; passing a wrapper here without unwrapping
 /// would hand a proxy to the wrapped object.
 /// </summary>
-private bool OperatorEquals_ImplInterface_ID(  IInterface_ID iid  ){ return Impl.OperatorEquals(  (iid!=null)? ((IInterface_ID)(iid as IImplementable).Implementation) : null  );
+private bool OperatorEquals_ImplInterface_ID(  IInterface_ID iid  ){ return Impl.OperatorEquals(  (iid!=null)? ((IInterface_ID)iid.Implementation) : null  );
 }
 private delegate bool OperatorNotEqualsHandler( IInterface_ID iid );
 public bool OperatorNotEquals(  IInterface_ID iid  ){ return InvokeRequired? (bool) Invoke( new OperatorNotEqualsHandler(OperatorNotEquals_ImplInterface_ID), new object[] { iid } ): OperatorNotEquals_ImplInterface_ID( iid );}
-private bool OperatorNotEquals_ImplInterface_ID(  IInterface_ID iid  ){ return Impl.OperatorNotEquals(  (iid!=null)? ((IInterface_ID)(iid as IImplementable).Implementation) : null  );
+private bool OperatorNotEquals_ImplInterface_ID(  IInterface_ID iid  ){ return Impl.OperatorNotEquals(  (iid!=null)? ((IInterface_ID)iid.Implementation) : null  );
 }
 private delegate IInterface_ID AssignHandler( IInterface_ID iid );
 /// <summary>
 /// The result is wrapped again with this proxy's sync, so the caller never holds the raw returned
 /// identifier; a null result stays null.
 /// </summary>
-public IInterface_ID Assign(  IInterface_ID iid  ){ var __r = (InvokeRequired? (IInterface_ID) Invoke( new AssignHandler(Assign_ImplInterface_ID), new object[] { iid } ): Assign_ImplInterface_ID( iid )); return (__r==null)? null : new RInterface_ID( (IInterface_ID) __r, this.__Sync);}
-private IInterface_ID Assign_ImplInterface_ID(  IInterface_ID iid  ){ return Impl.Assign(  (iid!=null)? ((IInterface_ID)(iid as IImplementable).Implementation) : null  );
+public IInterface_ID Assign(  IInterface_ID iid  ){ var __r = (InvokeRequired? (IInterface_ID) Invoke( new AssignHandler(Assign_ImplInterface_ID), new object[] { iid } ): Assign_ImplInterface_ID( iid )); return (__r==null)? null : new RInterface_ID( __r, this.__Sync);}
+private IInterface_ID Assign_ImplInterface_ID(  IInterface_ID iid  ){ return Impl.Assign(  (iid!=null)? ((IInterface_ID)iid.Implementation) : null  );
 }
 private delegate bool LessThanHandler( IInterface_ID rhs );
 /// <summary>
 /// LessThan gives an ordering of identifiers, so sorted collections can use it as their comparison.
 /// </summary>
 public bool LessThan(  IInterface_ID rhs  ){ return InvokeRequired? (bool) Invoke( new LessThanHandler(LessThan_ImplInterface_ID), new object[] { rhs } ): LessThan_ImplInterface_ID( rhs );}
-private bool LessThan_ImplInterface_ID(  IInterface_ID rhs  ){ return Impl.LessThan(  (rhs!=null)? ((IInterface_ID)(rhs as IImplementable).Implementation) : null  );
+private bool LessThan_ImplInterface_ID(  IInterface_ID rhs  ){ return Impl.LessThan(  (rhs!=null)? ((IInterface_ID)rhs.Implementation) : null  );
 }
 }}

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting {
 /// </summary>
 public class RIntersectionCallback2D :  Proxy, IImplementable, IIntersectionCallback2D{
 internal IIntersectionCallback2D Impl{
-		get {return (IIntersectionCallback2D) impl;}
+		get {return impl;}
 }
 IIntersectionCallback2D impl;
 public RIntersectionCallback2D( IIntersectionCallback2D impl, ISynchronizeInvoke sync ) : base(sync) {
@@ -19,7 +19,7 @@ public RIntersectionCallback2D( IIntersectionCallback2D impl, ISynchronizeInvoke
 public virtual void Dispose() {
 }
 public   object Implementation{
-	get{ return ((IImplementable) impl).Implementation;}
+	get{ return impl.Implementation;}
 }
 
 nint INativeObject.NativePointer{
@@ -37,7 +37,7 @@ public bool Equals( IIntersectionCallback2D other){
 	if (other == null) {
 		return false;
 	}
-	return Implementation.Equals( ((IImplementable) other).Implementation );
+	return Implementation.Equals( other.Implementation );
 }
 private delegate bool IntersectHandler( IPoint2 p, int piece );
 /// <summary>
@@ -48,6 +48,6 @@ public bool Intersect(  IPoint2 p, int piece  ){ return InvokeRequired? (bool) I
 /// <summary>
 /// A null point is passed as null; a non-null point must implement IImplementable.
 /// </summary>
-private bool Intersect_ImplIntersectionCallback2D(  IPoint2 p, int piece  ){ return Impl.Intersect(  (p!=null)? ((IPoint2)(p as IImplementable).Implementation) : null, piece  );
+private bool Intersect_ImplIntersectionCallback2D(  IPoint2 p, int piece  ){ return Impl.Intersect(  (p!=null)? ((IPoint2)p.Implementation) : null, piece  );
 }
 }}

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting {
 /// </summary>
 public class RIntersectionCallback3D :  Proxy, IImplementable, IIntersectionCallback3D{
 internal IIntersectionCallback3D Impl{
-		get {return (IIntersectionCallback3D) impl;}
+		get {return impl;}
 }
 IIntersectionCallback3D impl;
 public RIntersectionCallback3D( IIntersectionCallback3D impl, ISynchronizeInvoke sync ) : base(sync) {
@@ -19,7 +19,7 @@ public RIntersectionCallback3D( IIntersectionCallback3D impl, ISynchronizeInvoke
 public virtual void Dispose() {
 }
 public   object Implementation{
-	get{ return ((IImplementable) impl).Implementation;}
+	get{ return impl.Implementation;}
 }
 
 nint INativeObject.NativePointer{
@@ -37,7 +37,7 @@ public bool Equals( IIntersectionCallback3D other){
 	if (other == null) {
 		return false;
 	}
-	return Implementation.Equals( ((IImplementable) other).Implementation );
+	return Implementation.Equals( other.Implementation );
 }
 private delegate bool IntersectHandler( IPoint3 p, int piece );
 /// <summary>
@@ -48,6 +48,6 @@ public bool Intersect(  IPoint3 p, int piece  ){ return InvokeRequired? (bool) I
 /// <summary>
 /// A null point is passed as null; a non-null point must implement IImplementable.
 /// </summary>
-private bool Intersect_ImplIntersectionCallback3D(  IPoint3 p, int piece  ){ return Impl.Intersect(  (p!=null)? ((IPoint3)(p as IImplementable).Implementation) : null, piece  );
+private bool Intersect_ImplIntersectionCallback3D(  IPoint3 p, int piece  ){ return Impl.Intersect(  (p!=null)? ((IPoint3)p.Implementation) : null, piece  );
 }
 }}

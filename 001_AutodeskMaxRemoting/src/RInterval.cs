@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting {
 /// </summary>
 public class RInterval :  Proxy, IImplementable, IInterval{
 internal IInterval Impl{
-		get {return (IInterval) impl;}
+		get {return impl;}
 }
 IInterval impl;
 public RInterval( IInterval impl, ISynchronizeInvoke sync ) : base(sync) {
@@ -20,7 +20,7 @@ public RInterval( IInterval impl, ISynchronizeInvoke sync ) : base(sync) {
 public virtual void Dispose() {
 }
 public   object Implementation{
-	get{ return ((IImplementable) impl).Implementation;}
+	get{ return impl.Implementation;}
 }
 
 nint INativeObject.NativePointer{
@@ -38,7 +38,7 @@ public bool Equals( IInterval other){
 	if (other == null) {
 		return false;
 	}
-	return Implementation.Equals( ((IImplementable) other).Implementation );
+	return Implementation.Equals( other.Implementation );
 }
 private delegate int OperatorEqualsHandler( IInterval i );
 /// <summary>
@@ -46,11 +46,11 @@ private delegate int OperatorEqualsHandler( IInterval i );
 /// against zero.
 /// </summary>
 public int OperatorEquals(  IInterval i  ){ return InvokeRequired? (int) Invoke( new OperatorEqualsHandler(OperatorEquals_ImplInterval), new object[] { i } ): OperatorEquals_ImplInterval( i );}
-private int OperatorEquals_ImplInterval(  IInterval i  ){ return Impl.OperatorEquals(  (i!=null)? ((IInterval)(i as IImplementable).Implementation) : null  );
+private int OperatorEquals_ImplInterval(  IInterval i  ){ return Impl.OperatorEquals(  (i!=null)? ((IInterval)i.Implementation) : null  );
 }
 private delegate bool OperatorNotEqualsHandler( IInterval i );
 public bool OperatorNotEquals(  IInterval i  ){ return InvokeRequired? (bool) Invoke( new OperatorNotEqualsHandler(OperatorNotEquals_ImplInterval), new object[] { i } ): OperatorNotEquals_ImplInterval( i );}
-private bool OperatorNotEquals_ImplInterval(  IInterval i  ){ return Impl.OperatorNotEquals(  (i!=null)? ((IInterval)(i as IImplementable).Implementation) : null  );
+private bool OperatorNotEquals_ImplInterval(  IInterval i  ){ return Impl.OperatorNotEquals(  (i!=null)? ((IInterval)i.Implementation) : null  );
 }
 private delegate int InIntervalHandler( int t );
 /// <summary>
@@ -66,15 +66,15 @@ private delegate int InIntervalHandler_( IInterval interval );
 /// Passing null goes through as null, and the wrapped interval decides what that means.
 /// </summary>
 public int InInterval(  IInterval interval  ){ return InvokeRequired? (int) Invoke( new InIntervalHandler_(InInterval_ImplInterval), new object[] { interval } ): InInterval_ImplInterval( interval );}
-private int InInterval_ImplInterval(  IInterval interval  ){ return Impl.InInterval(  (interval!=null)? ((IInterval)(interval as IImplementable).Implementation) : null  );
+private int InInterval_ImplInterval(  IInterval interval  ){ return Impl.InInterval(  (interval!=null)? ((IInterval)interval.Implementation) : null  );
 }
 private delegate bool IsSubsetHandler( IInterval subset );
 public bool IsSubset(  IInterval subset  ){ return InvokeRequired? (bool) Invoke( new IsSubsetHandler(IsSubset_ImplInterval), new object[] { subset } ): IsSubset_ImplInterval( subset );}
-private bool IsSubset_ImplInterval(  IInterval subset  ){ return Impl.IsSubset(  (subset!=null)? ((IInterval)(subset as IImplementable).Implementation) : null  );
+private bool IsSubset_ImplInterval(  IInterval subset  ){ return Impl.IsSubset(  (subset!=null)? ((IInterval)subset.Implementation) : null  );
 }
 private delegate bool IntersectsHandler( IInterval other );
 public bool Intersects(  IInterval other  ){ return InvokeRequired? (bool) Invoke( new IntersectsHandler(Intersects_ImplInterval), new object[] { other } ): Intersects_ImplInterval( other );}
-private bool Intersects_ImplInterval(  IInterval other  ){ return Impl.Intersects(  (other!=null)? ((IInterval)(other as IImplementable).Implementation) : null  );
+private bool Intersects_ImplInterval(  IInterval other  ){ return Impl.Intersects(  (other!=null)? ((IInterval)other.Implementation) : null  );
 }
 private delegate int EmptyHandler();
 public   int Empty{
@@ -134,22 +134,22 @@ private delegate IInterval BitwiseAndHandler( IInterval i );
 /// The wrapped result comes back as a new RInterval on the same sync; a null result is returned as
 /// null.
 /// </summary>
-public IInterval BitwiseAnd(  IInterval i  ){ var __r = (InvokeRequired? (IInterval) Invoke( new BitwiseAndHandler(BitwiseAnd_ImplInterval), new object[] { i } ): BitwiseAnd_ImplInterval( i )); return (__r==null)? null : new RInterval( (IInterval) __r, this.__Sync);}
-private IInterval BitwiseAnd_ImplInterval(  IInterval i  ){ return Impl.BitwiseAnd(  (i!=null)? ((IInterval)(i as IImplementable).Implementation) : null  );
+public IInterval BitwiseAnd(  IInterval i  ){ var __r = (InvokeRequired? (IInterval) Invoke( new BitwiseAndHandler(BitwiseAnd_ImplInterval), new object[] { i } ): BitwiseAnd_ImplInterval( i )); return (__r==null)? null : new RInterval( __r, this.__Sync);}
+private IInterval BitwiseAnd_ImplInterval(  IInterval i  ){ return Impl.BitwiseAnd(  (i!=null)? ((IInterval)i.Implementation) : null  );
 }
 private delegate IInterval BitwiseAndWithHandler( IInterval i );
 /// <summary>
 /// Compared with BitwiseAnd, this one's name suggests it changes this interval; the returned value
 /// is still wrapped anew.
 /// </summary>
-public IInterval BitwiseAndWith(  IInterval i  ){ var __r = (InvokeRequired? (IInterval) Invoke( new BitwiseAndWithHandler(BitwiseAndWith_ImplInterval), new object[] { i } ): BitwiseAndWith_ImplInterval( i )); return (__r==null)? null : new RInterval( (IInterval) __r, this.__Sync);}
-private IInterval BitwiseAndWith_ImplInterval(  IInterval i  ){ return Impl.BitwiseAndWith(  (i!=null)? ((IInterval)(i as IImplementable).Implementation) : null  );
+public IInterval BitwiseAndWith(  IInterval i  ){ var __r = (InvokeRequired? (IInterval) Invoke( new BitwiseAndWithHandler(BitwiseAndWith_ImplInterval), new object[] { i } ): BitwiseAndWith_ImplInterval( i )); return (__r==null)? null : new RInterval( __r, this.__Sync);}
+private IInterval BitwiseAndWith_ImplInterval(  IInterval i  ){ return Impl.BitwiseAndWith(  (i!=null)? ((IInterval)i.Implementation) : null  );
 }
 private delegate IInterval IncreaseByHandler( int t );
 /// <summary>
 /// The result is wrapped as a new RInterval; it is not this instance.
 /// </summary>
-public IInterval IncreaseBy(  int t  ){ var __r = (InvokeRequired? (IInterval) Invoke( new IncreaseByHandler(IncreaseBy_ImplInterval), new object[] { t } ): IncreaseBy_ImplInterval( t )); return (__r==null)? null : new RInterval( (IInterval) __r, this.__Sync);}
+public IInterval IncreaseBy(  int t  ){ var __r = (InvokeRequired? (IInterval) Invoke( new IncreaseByHandler(IncreaseBy_ImplInterval), new object[] { t } ): IncreaseBy_ImplInterval( t )); return (__r==null)? null : new RInterval( __r, this.__Sync);}
 private IInterval IncreaseBy_ImplInterval(  int t  ){ return Impl.IncreaseBy(  t  );
 }
 private delegate void ApplyOffsetHandler( int offset );

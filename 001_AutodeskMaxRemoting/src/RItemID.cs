@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting {
 /// </summary>
 public class RItemID :  Proxy, IImplementable, IItemID{
 internal IItemID Impl{
-		get {return (IItemID) impl;}
+		get {return impl;}
 }
 IItemID impl;
 public RItemID( IItemID impl, ISynchronizeInvoke sync ) : base(sync) {
@@ -19,7 +19,7 @@ public RItemID( IItemID impl, ISynchronizeInvoke sync ) : base(sync) {
 public virtual void Dispose() {
 }
 public   object Implementation{
-	get{ return ((IImplementable) impl).Implementation;}
+	get{ return impl.Implementation;}
 }
 
 nint INativeObject.NativePointer{
@@ -37,18 +37,18 @@ public bool Equals( IItemID other){
 	if (other == null) {
 		return false;
 	}
-	return Implementation.Equals( ((IImplementable) other).Implementation );
+	return Implementation.Equals( other.Implementation );
 }
 public   IIMenu MpMenu{
 	// A fresh RIMenu is built on every read, even when the wrapped menu is the same.
 	get{ if (InvokeRequired) return (IIMenu)Invoke(new System.Func<IIMenu>(() => this.MpMenu)); var v_ = Impl.MpMenu; return v_ == null ? null : new RIMenu(v_, this.__Sync);}
 	// The value may be any IIMenu; it is unwrapped through IImplementable.
-	set{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpMenu = value)); return; } Impl.MpMenu = value == null ? null : (IIMenu)((IImplementable)value).Implementation;}
+	set{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpMenu = value)); return; } Impl.MpMenu = value == null ? null : (IIMenu)value.Implementation;}
 }
 public   IIMenuItem MpItem{
 	get{ if (InvokeRequired) return (IIMenuItem)Invoke(new System.Func<IIMenuItem>(() => this.MpItem)); var v_ = Impl.MpItem; return v_ == null ? null : new RIMenuItem(v_, this.__Sync);}
 	// The value may be any IIMenuItem; it is unwrapped through IImplementable.
-	set{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpItem = value)); return; } Impl.MpItem = value == null ? null : (IIMenuItem)((IImplementable)value).Implementation;}
+	set{ if (InvokeRequired) { Invoke(new System.Action(() => this.MpItem = value)); return; } Impl.MpItem = value == null ? null : (IIMenuItem)value.Implementation;}
 }
 private delegate void NullHandler();
 /// <summary>

@@ -28,7 +28,7 @@ public class RJOBFRAMES : Proxy, IImplementable, IJOBFRAMES {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -59,9 +59,9 @@ public class RJOBFRAMES : Proxy, IImplementable, IJOBFRAMES {
 
     public bool Equals(IJOBFRAMES other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -72,20 +72,20 @@ public class RJOBFRAMES : Proxy, IImplementable, IJOBFRAMES {
     
     public Char State {
         get { if (InvokeRequired) return (Char)Invoke(new System.Func<Char>(() => this.State));
-            return (Char)(Impl.State);
+            return Impl.State;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.State = value)); return; }
-            Impl.State = (Char)(value);
+            Impl.State = (value);
         }
     }
 
     
     public int Frame {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Frame));
-            return (int)(Impl.Frame);
+            return Impl.Frame;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frame = value)); return; }
-            Impl.Frame = (int)(value);
+            Impl.Frame = (value);
         }
     }
 
@@ -97,17 +97,17 @@ public class RJOBFRAMES : Proxy, IImplementable, IJOBFRAMES {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
             // Any IHSERVER or null is accepted.
-            Impl.HServer = value == null ? null : (IHSERVER)(((IImplementable)value).Implementation);
+            Impl.HServer = value == null ? null : (IHSERVER)(value.Implementation);
         }
     }
 
     
     public UInt32 Elapsed {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Elapsed));
-            return (UInt32)(Impl.Elapsed);
+            return Impl.Elapsed;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Elapsed = value)); return; }
-            Impl.Elapsed = (UInt32)(value);
+            Impl.Elapsed = (value);
         }
     }
 

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jp = value)); return; }
                 // The value may be any IJointParams; it is unwrapped through IImplementable.
-                Impl.Jp = value == null ? null : (IJointParams)((IImplementable)value).Implementation;
+                Impl.Jp = value == null ? null : (IJointParams)value.Implementation;
             }
         }
         public float[] Umin {

@@ -29,7 +29,7 @@ public class RJob : Proxy, IImplementable, IJob {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -60,10 +60,10 @@ public class RJob : Proxy, IImplementable, IJob {
 
     public bool Equals(IJob other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
         // Two wrappers are equal when they unwrap to the same innermost object.
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -74,50 +74,50 @@ public class RJob : Proxy, IImplementable, IJob {
     
     public UInt32 Size {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Size));
-            return (UInt32)(Impl.Size);
+            return Impl.Size;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; }
-            Impl.Size = (UInt32)(value);
+            Impl.Size = (value);
         }
     }
 
     
     public UInt32 Version {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Version));
-            return (UInt32)(Impl.Version);
+            return Impl.Version;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Version = value)); return; }
-            Impl.Version = (UInt32)(value);
+            Impl.Version = (value);
         }
     }
 
     
     public UInt32 ServerPid {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.ServerPid));
-            return (UInt32)(Impl.ServerPid);
+            return Impl.ServerPid;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ServerPid = value)); return; }
-            Impl.ServerPid = (UInt32)(value);
+            Impl.ServerPid = (value);
         }
     }
 
     
     public UInt32 Flags {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Flags));
-            return (UInt32)(Impl.Flags);
+            return Impl.Flags;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; }
-            Impl.Flags = (UInt32)(value);
+            Impl.Flags = (value);
         }
     }
 
     
     public UInt32 HJob {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.HJob));
-            return (UInt32)(Impl.HJob);
+            return Impl.HJob;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HJob = value)); return; }
-            Impl.HJob = (UInt32)(value);
+            Impl.HJob = (value);
         }
     }
 
@@ -128,67 +128,67 @@ public class RJob : Proxy, IImplementable, IJob {
     /// </summary>
     public char[] Name {
         get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Name));
-            return (char[])(Impl.Name);
+            return Impl.Name;
         }
     }
 
     
     public UInt32 Filesize {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Filesize));
-            return (UInt32)(Impl.Filesize);
+            return Impl.Filesize;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Filesize = value)); return; }
-            Impl.Filesize = (UInt32)(value);
+            Impl.Filesize = (value);
         }
     }
 
     
     public UInt32 Filesizeextracted {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Filesizeextracted));
-            return (UInt32)(Impl.Filesizeextracted);
+            return Impl.Filesizeextracted;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Filesizeextracted = value)); return; }
-            Impl.Filesizeextracted = (UInt32)(value);
+            Impl.Filesizeextracted = (value);
         }
     }
 
     
     public DateTime Submission {
         get { if (InvokeRequired) return (DateTime)Invoke(new System.Func<DateTime>(() => this.Submission));
-            return (DateTime)(Impl.Submission);
+            return Impl.Submission;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Submission = value)); return; }
-            Impl.Submission = (DateTime)(value);
+            Impl.Submission = (value);
         }
     }
 
     
     public DateTime Startjob {
         get { if (InvokeRequired) return (DateTime)Invoke(new System.Func<DateTime>(() => this.Startjob));
-            return (DateTime)(Impl.Startjob);
+            return Impl.Startjob;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Startjob = value)); return; }
-            Impl.Startjob = (DateTime)(value);
+            Impl.Startjob = (value);
         }
     }
 
     
     public DateTime Endjob {
         get { if (InvokeRequired) return (DateTime)Invoke(new System.Func<DateTime>(() => this.Endjob));
-            return (DateTime)(Impl.Endjob);
+            return Impl.Endjob;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Endjob = value)); return; }
-            Impl.Endjob = (DateTime)(value);
+            Impl.Endjob = (value);
         }
     }
 
     
     public int Servercount {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Servercount));
-            return (int)(Impl.Servercount);
+            return Impl.Servercount;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Servercount = value)); return; }
-            Impl.Servercount = (int)(value);
+            Impl.Servercount = (value);
         }
     }
 
@@ -207,87 +207,87 @@ public class RJob : Proxy, IImplementable, IJob {
     
     public int Jobtextcount {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Jobtextcount));
-            return (int)(Impl.Jobtextcount);
+            return Impl.Jobtextcount;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jobtextcount = value)); return; }
-            Impl.Jobtextcount = (int)(value);
+            Impl.Jobtextcount = (value);
         }
     }
 
     
     public int Firstframe {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Firstframe));
-            return (int)(Impl.Firstframe);
+            return Impl.Firstframe;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Firstframe = value)); return; }
-            Impl.Firstframe = (int)(value);
+            Impl.Firstframe = (value);
         }
     }
 
     
     public int Lastframe {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Lastframe));
-            return (int)(Impl.Lastframe);
+            return Impl.Lastframe;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Lastframe = value)); return; }
-            Impl.Lastframe = (int)(value);
+            Impl.Lastframe = (value);
         }
     }
 
     
     public int Step {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Step));
-            return (int)(Impl.Step);
+            return Impl.Step;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Step = value)); return; }
-            Impl.Step = (int)(value);
+            Impl.Step = (value);
         }
     }
 
     
     public int Width {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Width));
-            return (int)(Impl.Width);
+            return Impl.Width;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Width = value)); return; }
-            Impl.Width = (int)(value);
+            Impl.Width = (value);
         }
     }
 
     
     public int Height {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Height));
-            return (int)(Impl.Height);
+            return Impl.Height;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Height = value)); return; }
-            Impl.Height = (int)(value);
+            Impl.Height = (value);
         }
     }
 
     
     public int FramesCompleted {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FramesCompleted));
-            return (int)(Impl.FramesCompleted);
+            return Impl.FramesCompleted;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.FramesCompleted = value)); return; }
-            Impl.FramesCompleted = (int)(value);
+            Impl.FramesCompleted = (value);
         }
     }
 
     
     public Char Priority {
         get { if (InvokeRequired) return (Char)Invoke(new System.Func<Char>(() => this.Priority));
-            return (Char)(Impl.Priority);
+            return Impl.Priority;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Priority = value)); return; }
-            Impl.Priority = (Char)(value);
+            Impl.Priority = (value);
         }
     }
 
     
     public char[] Reserved {
         get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Reserved));
-            return (char[])(Impl.Reserved);
+            return Impl.Reserved;
         }
     }
 
@@ -299,7 +299,7 @@ public class RJob : Proxy, IImplementable, IJob {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxJob = value)); return; }
             // The value may be any IMaxJob or null.
-            Impl.MaxJob = value == null ? null : (IMaxJob)(((IImplementable)value).Implementation);
+            Impl.MaxJob = value == null ? null : (IMaxJob)(value.Implementation);
         }
     }
 
@@ -310,7 +310,7 @@ public class RJob : Proxy, IImplementable, IJob {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.CombustionJob = value)); return; }
             // The value may be any ICombustionJob; it is unwrapped through IImplementable.
-            Impl.CombustionJob = value == null ? null : (ICombustionJob)(((IImplementable)value).Implementation);
+            Impl.CombustionJob = value == null ? null : (ICombustionJob)(value.Implementation);
         }
     }
 

@@ -28,7 +28,7 @@ public class RJobList : Proxy, IImplementable, IJobList {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -59,9 +59,9 @@ public class RJobList : Proxy, IImplementable, IJobList {
 
     public bool Equals(IJobList other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -77,27 +77,27 @@ public class RJobList : Proxy, IImplementable, IJobList {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Job = value)); return; }
             // Accepts any IJob; the innermost object is stored.
-            Impl.Job = value == null ? null : (IJob)(((IImplementable)value).Implementation);
+            Impl.Job = value == null ? null : (IJob)(value.Implementation);
         }
     }
 
     
     public UInt32 HJob {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.HJob));
-            return (UInt32)(Impl.HJob);
+            return Impl.HJob;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HJob = value)); return; }
-            Impl.HJob = (UInt32)(value);
+            Impl.HJob = (value);
         }
     }
 
     
     public UInt16 State {
         get { if (InvokeRequired) return (UInt16)Invoke(new System.Func<UInt16>(() => this.State));
-            return (UInt16)(Impl.State);
+            return Impl.State;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.State = value)); return; }
-            Impl.State = (UInt16)(value);
+            Impl.State = (value);
         }
     }
 

@@ -28,7 +28,7 @@ public class RJobRenderElement : Proxy, IImplementable, IJobRenderElement {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -59,10 +59,10 @@ public class RJobRenderElement : Proxy, IImplementable, IJobRenderElement {
 
     public bool Equals(IJobRenderElement other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
         // The other side must implement IImplementable or the cast throws.
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -71,40 +71,40 @@ public class RJobRenderElement : Proxy, IImplementable, IJobRenderElement {
     
     public Boolean Enabled {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Enabled));
-            return (Boolean)(Impl.Enabled);
+            return Impl.Enabled;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enabled = value)); return; }
-            Impl.Enabled = (Boolean)(value);
+            Impl.Enabled = (value);
         }
     }
 
     
     public Boolean Filterenabled {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Filterenabled));
-            return (Boolean)(Impl.Filterenabled);
+            return Impl.Filterenabled;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Filterenabled = value)); return; }
-            Impl.Filterenabled = (Boolean)(value);
+            Impl.Filterenabled = (value);
         }
     }
 
     
     public Boolean AtmosphereApplied {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.AtmosphereApplied));
-            return (Boolean)(Impl.AtmosphereApplied);
+            return Impl.AtmosphereApplied;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.AtmosphereApplied = value)); return; }
-            Impl.AtmosphereApplied = (Boolean)(value);
+            Impl.AtmosphereApplied = (value);
         }
     }
 
     
     public Boolean ShadowsApplied {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.ShadowsApplied));
-            return (Boolean)(Impl.ShadowsApplied);
+            return Impl.ShadowsApplied;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShadowsApplied = value)); return; }
-            Impl.ShadowsApplied = (Boolean)(value);
+            Impl.ShadowsApplied = (value);
         }
     }
 
@@ -113,7 +113,7 @@ public class RJobRenderElement : Proxy, IImplementable, IJobRenderElement {
         get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Name));
             // Returns the array held by Impl with no setter, so callers edit it in place if at
             // all.
-            return (char[])(Impl.Name);
+            return Impl.Name;
         }
     }
 
@@ -121,7 +121,7 @@ public class RJobRenderElement : Proxy, IImplementable, IJobRenderElement {
     public char[] Output {
         get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Output));
             // Like Name, Output is read-only here and handed back as is.
-            return (char[])(Impl.Output);
+            return Impl.Output;
         }
     }
 

@@ -28,7 +28,7 @@ public class RJobServer : Proxy, IImplementable, IJobServer {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -59,9 +59,9 @@ public class RJobServer : Proxy, IImplementable, IJobServer {
 
     public bool Equals(IJobServer other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -77,47 +77,47 @@ public class RJobServer : Proxy, IImplementable, IJobServer {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
             // Any IHSERVER or null is accepted.
-            Impl.HServer = value == null ? null : (IHSERVER)(((IImplementable)value).Implementation);
+            Impl.HServer = value == null ? null : (IHSERVER)(value.Implementation);
         }
     }
 
     
     public Char Status {
         get { if (InvokeRequired) return (Char)Invoke(new System.Func<Char>(() => this.Status));
-            return (Char)(Impl.Status);
+            return Impl.Status;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Status = value)); return; }
-            Impl.Status = (Char)(value);
+            Impl.Status = (value);
         }
     }
 
     
     public Boolean Failed {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Failed));
-            return (Boolean)(Impl.Failed);
+            return Impl.Failed;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Failed = value)); return; }
-            Impl.Failed = (Boolean)(value);
+            Impl.Failed = (value);
         }
     }
 
     
     public Boolean Active {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Active));
-            return (Boolean)(Impl.Active);
+            return Impl.Active;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Active = value)); return; }
-            Impl.Active = (Boolean)(value);
+            Impl.Active = (value);
         }
     }
 
     
     public int CurFrame {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CurFrame));
-            return (int)(Impl.CurFrame);
+            return Impl.CurFrame;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurFrame = value)); return; }
-            Impl.CurFrame = (int)(value);
+            Impl.CurFrame = (value);
         }
     }
 
@@ -134,10 +134,10 @@ public class RJobServer : Proxy, IImplementable, IJobServer {
     
     public int Frames {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Frames));
-            return (int)(Impl.Frames);
+            return Impl.Frames;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frames = value)); return; }
-            Impl.Frames = (int)(value);
+            Impl.Frames = (value);
         }
     }
 

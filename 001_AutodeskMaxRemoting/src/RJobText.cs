@@ -29,7 +29,7 @@ public class RJobText : Proxy, IImplementable, IJobText {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -60,9 +60,9 @@ public class RJobText : Proxy, IImplementable, IJobText {
 
     public bool Equals(IJobText other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -71,17 +71,17 @@ public class RJobText : Proxy, IImplementable, IJobText {
     
     public JOB_TEXT_TYPE Type {
         get { if (InvokeRequired) return (JOB_TEXT_TYPE)Invoke(new System.Func<JOB_TEXT_TYPE>(() => this.Type));
-            return (JOB_TEXT_TYPE)(Impl.Type);
+            return Impl.Type;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
-            Impl.Type = (JOB_TEXT_TYPE)(value);
+            Impl.Type = (value);
         }
     }
 
     
     public char[] Text {
         get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Text));
-            return (char[])(Impl.Text);
+            return Impl.Text;
         }
     }
 
@@ -92,7 +92,7 @@ public class RJobText : Proxy, IImplementable, IJobText {
             var v_ = Impl.Output; return v_ == null ? null : (ITextBufferOutput)(new RTextBufferOutput(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Output = value)); return; }
-            Impl.Output = value == null ? null : (ITextBufferOutput)(((IImplementable)value).Implementation);
+            Impl.Output = value == null ? null : (ITextBufferOutput)(value.Implementation);
         }
     }
 
@@ -103,7 +103,7 @@ public class RJobText : Proxy, IImplementable, IJobText {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Re = value)); return; }
             // Any IJobRenderElement is accepted; its innermost object is stored.
-            Impl.Re = value == null ? null : (IJobRenderElement)(((IImplementable)value).Implementation);
+            Impl.Re = value == null ? null : (IJobRenderElement)(value.Implementation);
         }
     }
 

@@ -25,13 +25,13 @@ namespace Autodesk.Max.Remoting
             // Ui returns a new wrapper on every read, sharing __Sync.
             get { if (InvokeRequired) return (IInterpCtrlUI)Invoke(new System.Func<IInterpCtrlUI>(() => this.Ui)); var v_ = Impl.Ui; return v_ == null ? null : new RInterpCtrlUI(v_, __Sync); }
             // The setter accepts any IInterpCtrlUI; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ui = value)); return; } Impl.Ui = value == null ? null : (IInterpCtrlUI)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ui = value)); return; } Impl.Ui = value == null ? null : (IInterpCtrlUI)value.Implementation; }
         }
 
         public IJointParams Jp {
             get { if (InvokeRequired) return (IJointParams)Invoke(new System.Func<IJointParams>(() => this.Jp)); var v_ = Impl.Jp; return v_ == null ? null : new RJointParams(v_, __Sync); }
             // Jp may be given as any IJointParams; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jp = value)); return; } Impl.Jp = value == null ? null : (IJointParams)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jp = value)); return; } Impl.Jp = value == null ? null : (IJointParams)value.Implementation; }
         }
 
         #endregion // IJointDlgData Members
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         public object Implementation {
             // This unwraps one level further, returning the object held by impl rather than impl
             // itself.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         #endregion // IImplementable Members
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
             if (other == null)
                 return false;
             // Equality compares the wrapped objects, so separate wrappers of one object are equal.
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         #endregion // IEquatable<IJointDlgData> Members

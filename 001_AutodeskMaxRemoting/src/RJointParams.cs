@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public IntPtr Min {
             get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Min));
-                return (IntPtr)Impl.Min;
+                return Impl.Min;
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
                 Impl.Min = value;
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
         }
         public IntPtr Max {
             get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Max));
-                return (IntPtr)Impl.Max;
+                return Impl.Max;
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
                 Impl.Max = value;
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         }
         public IntPtr Damping {
             get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Damping));
-                return (IntPtr)Impl.Damping;
+                return Impl.Damping;
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Damping = value)); return; }
                 Impl.Damping = value;
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
         }
         public IntPtr Spring {
             get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Spring));
-                return (IntPtr)Impl.Spring;
+                return Impl.Spring;
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Spring = value)); return; }
                 Impl.Spring = value;
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
         }
         public IntPtr Stens {
             get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.Stens));
-                return (IntPtr)Impl.Stens;
+                return Impl.Stens;
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stens = value)); return; }
                 Impl.Stens = value;
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
         IJointParams Assign_ImplJointParams(IJointParams j) {
             // A non-null j must implement IImplementable. It is unwrapped so that the
             // implementation receives the object j holds, not the wrapper.
-            return Impl.Assign(((IImplementable)j)==null ? null : (IJointParams)((IImplementable)j).Implementation);
+            return Impl.Assign((j)==null ? null : (IJointParams)j.Implementation);
         }
         private delegate IJointParams AssignHandler(IJointParams j);
         public bool IsDefault {
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
         }
         IOResult Save_ImplJointParams(IISave isave) {
             // The save context is unwrapped before it reaches the implementation. Null stays null.
-            return Impl.Save(((IImplementable)isave)==null ? null : (IISave)((IImplementable)isave).Implementation);
+            return Impl.Save((isave)==null ? null : (IISave)isave.Implementation);
         }
         private delegate IOResult SaveHandler(IISave isave);
         public IOResult Load(IILoad iload) {
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
         }
         IOResult Load_ImplJointParams(IILoad iload) {
             // The load context is unwrapped in the same way as the save context.
-            return Impl.Load(((IImplementable)iload)==null ? null : (IILoad)((IImplementable)iload).Implementation);
+            return Impl.Load((iload)==null ? null : (IILoad)iload.Implementation);
         }
         private delegate IOResult LoadHandler(IILoad iload);
         /// <summary>
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting
             // Both ui and spin are unwrapped. Null stays null, and any non-null value must
             // implement IImplementable or the cast throws. The id and interactive values pass
             // through unchanged.
-            Impl.SpinnerChange(((IImplementable)ui)==null ? null : (IInterpCtrlUI)((IImplementable)ui).Implementation, id, ((IImplementable)spin)==null ? null : (IISpinnerControl)((IImplementable)spin).Implementation, interactive);
+            Impl.SpinnerChange((ui)==null ? null : (IInterpCtrlUI)ui.Implementation, id, (spin)==null ? null : (IISpinnerControl)spin.Implementation, interactive);
         }
         private delegate void SpinnerChangeHandler(IInterpCtrlUI ui, ushort id, IISpinnerControl spin, bool interactive);
         public void InitDialog(IInterpCtrlUI ui) {
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting
         }
         void InitDialog_ImplJointParams(IInterpCtrlUI ui) {
             // The dialog UI is unwrapped before it is passed on. Null is passed as null.
-            Impl.InitDialog(((IImplementable)ui)==null ? null : (IInterpCtrlUI)((IImplementable)ui).Implementation);
+            Impl.InitDialog((ui)==null ? null : (IInterpCtrlUI)ui.Implementation);
         }
         private delegate void InitDialogHandler(IInterpCtrlUI ui);
         public void EndDialog(IInterpCtrlUI ui, bool dontDel) {
@@ -347,7 +347,7 @@ namespace Autodesk.Max.Remoting
         }
         void EndDialog_ImplJointParams(IInterpCtrlUI ui, bool dontDel) {
             // The dontDel flag is forwarded unchanged along with the unwrapped ui.
-            Impl.EndDialog(((IImplementable)ui)==null ? null : (IInterpCtrlUI)((IImplementable)ui).Implementation, dontDel);
+            Impl.EndDialog((ui)==null ? null : (IInterpCtrlUI)ui.Implementation, dontDel);
         }
         private delegate void EndDialogHandler(IInterpCtrlUI ui, bool dontDel);
         public void SpinnerDown(IInterpCtrlUI ui, ushort id, IISpinnerControl spin) {
@@ -359,7 +359,7 @@ namespace Autodesk.Max.Remoting
         }
         void SpinnerDown_ImplJointParams(IInterpCtrlUI ui, ushort id, IISpinnerControl spin) {
             // The same unwrapping rules apply as in SpinnerChange.
-            Impl.SpinnerDown(((IImplementable)ui)==null ? null : (IInterpCtrlUI)((IImplementable)ui).Implementation, id, ((IImplementable)spin)==null ? null : (IISpinnerControl)((IImplementable)spin).Implementation);
+            Impl.SpinnerDown((ui)==null ? null : (IInterpCtrlUI)ui.Implementation, id, (spin)==null ? null : (IISpinnerControl)spin.Implementation);
         }
         private delegate void SpinnerDownHandler(IInterpCtrlUI ui, ushort id, IISpinnerControl spin);
         public void SpinnerUp(IInterpCtrlUI ui, ushort id, IISpinnerControl spin, bool accept) {
@@ -371,7 +371,7 @@ namespace Autodesk.Max.Remoting
         }
         void SpinnerUp_ImplJointParams(IInterpCtrlUI ui, ushort id, IISpinnerControl spin, bool accept) {
             // The accept flag is forwarded unchanged along with the unwrapped ui and spin.
-            Impl.SpinnerUp(((IImplementable)ui)==null ? null : (IInterpCtrlUI)((IImplementable)ui).Implementation, id, ((IImplementable)spin)==null ? null : (IISpinnerControl)((IImplementable)spin).Implementation, accept);
+            Impl.SpinnerUp((ui)==null ? null : (IInterpCtrlUI)ui.Implementation, id, (spin)==null ? null : (IISpinnerControl)spin.Implementation, accept);
         }
         private delegate void SpinnerUpHandler(IInterpCtrlUI ui, ushort id, IISpinnerControl spin, bool accept);
         public void Command(IInterpCtrlUI ui, ushort notify, ushort id, IntPtr hCtrl) {
@@ -384,7 +384,7 @@ namespace Autodesk.Max.Remoting
         void Command_ImplJointParams(IInterpCtrlUI ui, ushort notify, ushort id, IntPtr hCtrl) {
             // The notify code, id and control handle are passed through as they are. Only ui is
             // unwrapped.
-            Impl.Command(((IImplementable)ui)==null ? null : (IInterpCtrlUI)((IImplementable)ui).Implementation, notify, id, hCtrl);
+            Impl.Command((ui)==null ? null : (IInterpCtrlUI)ui.Implementation, notify, id, hCtrl);
         }
         private delegate void CommandHandler(IInterpCtrlUI ui, ushort notify, ushort id, IntPtr hCtrl);
         public void EnableDisable(IInterpCtrlUI ui) {
@@ -395,7 +395,7 @@ namespace Autodesk.Max.Remoting
                 EnableDisable_ImplJointParams(ui);
         }
         void EnableDisable_ImplJointParams(IInterpCtrlUI ui) {
-            Impl.EnableDisable(((IImplementable)ui)==null ? null : (IInterpCtrlUI)((IImplementable)ui).Implementation);
+            Impl.EnableDisable((ui)==null ? null : (IInterpCtrlUI)ui.Implementation);
         }
         private delegate void EnableDisableHandler(IInterpCtrlUI ui);
         /// <summary>

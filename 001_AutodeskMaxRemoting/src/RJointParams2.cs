@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         }
         public IntPtr PreferredAngle {
             get { if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.PreferredAngle));
-                return (IntPtr)Impl.PreferredAngle;
+                return Impl.PreferredAngle;
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.PreferredAngle = value)); return; }
                 Impl.PreferredAngle = value;

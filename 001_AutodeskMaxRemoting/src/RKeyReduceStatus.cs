@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
 		/// refer to the underlying object, not to this proxy.
 		/// </summary>
 		public object Implementation {
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		#endregion
 
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
 		public bool Equals (IKeyReduceStatus other) {
 			if (other == null) { return false; }
 			// The other side must also implement IImplementable, otherwise the cast throws.
-			return Implementation.Equals (((IImplementable)other).Implementation);
+			return Implementation.Equals (other.Implementation);
 		}
 		#endregion
 

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
 			get { if (InvokeRequired) return (ITab<IEdgeBondage>)Invoke(new System.Func<ITab<IEdgeBondage>>(() => this.EdgeSprings)); var v_ = Impl.EdgeSprings; return v_ == null ? null : new RTab<IEdgeBondage> (v_, __Sync); }
 			// The table setters accept any ITab of the matching type or null; like the other
 			// setters, they unwrap any implementation through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSprings = value)); return; } Impl.EdgeSprings = value == null ? null : (ITab<IEdgeBondage>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSprings = value)); return; } Impl.EdgeSprings = value == null ? null : (ITab<IEdgeBondage>)value.Implementation; }
 		}
 
 		public int Id {
@@ -28,17 +28,17 @@ namespace Autodesk.Max.Remoting {
 
 		public IINode SelfNode {
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.SelfNode)); var v_ = Impl.SelfNode; return v_ == null ? null : new RINode(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelfNode = value)); return; } Impl.SelfNode = value == null ? null : (IINode)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelfNode = value)); return; } Impl.SelfNode = value == null ? null : (IINode)value.Implementation; }
 		}
 
 		public ITab<ISpringClass> SpringList {
 			get { if (InvokeRequired) return (ITab<ISpringClass>)Invoke(new System.Func<ITab<ISpringClass>>(() => this.SpringList)); var v_ = Impl.SpringList; return v_ == null ? null : new RTab<ISpringClass> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpringList = value)); return; } Impl.SpringList = value == null ? null : (ITab<ISpringClass>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SpringList = value)); return; } Impl.SpringList = value == null ? null : (ITab<ISpringClass>)value.Implementation; }
 		}
 
 		public ITab<ICacheClass> WholeFrameCache {
 			get { if (InvokeRequired) return (ITab<ICacheClass>)Invoke(new System.Func<ITab<ICacheClass>>(() => this.WholeFrameCache)); var v_ = Impl.WholeFrameCache; return v_ == null ? null : new RTab<ICacheClass> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.WholeFrameCache = value)); return; } Impl.WholeFrameCache = value == null ? null : (ITab<ICacheClass>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.WholeFrameCache = value)); return; } Impl.WholeFrameCache = value == null ? null : (ITab<ICacheClass>)value.Implementation; }
 		}
 
 		/// <summary>
@@ -46,23 +46,23 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public ITab<byte> Esel {
 			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Esel)); var v_ = Impl.Esel; return v_ == null ? null : new RTab<byte> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Esel = value)); return; } Impl.Esel = value == null ? null : (ITab<byte>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Esel = value)); return; } Impl.Esel = value == null ? null : (ITab<byte>)value.Implementation; }
 		}
 
 		public ITab<byte> Wsel {
 			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Wsel)); var v_ = Impl.Wsel; return v_ == null ? null : new RTab<byte> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Wsel = value)); return; } Impl.Wsel = value == null ? null : (ITab<byte>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Wsel = value)); return; } Impl.Wsel = value == null ? null : (ITab<byte>)value.Implementation; }
 		}
 
 		public ITab<byte> Psel {
 			get { if (InvokeRequired) return (ITab<byte>)Invoke(new System.Func<ITab<byte>>(() => this.Psel)); var v_ = Impl.Psel; return v_ == null ? null : new RTab<byte> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Psel = value)); return; } Impl.Psel = value == null ? null : (ITab<byte>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Psel = value)); return; } Impl.Psel = value == null ? null : (ITab<byte>)value.Implementation; }
 		}
 
 		public IMatrix3 InverseTM {
 			// The returned RMatrix3 is bound to the same sync object as this wrapper.
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.InverseTM)); var v_ = Impl.InverseTM; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.InverseTM = value)); return; } Impl.InverseTM = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.InverseTM = value)); return; } Impl.InverseTM = value == null ? null : (IMatrix3)value.Implementation; }
 		}
 
 		public bool IsMesh {
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting {
 
 		public IPoint3 HitPoint {
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.HitPoint)); var v_ = Impl.HitPoint; return v_ == null ? null : new RPoint3(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitPoint = value)); return; } Impl.HitPoint = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HitPoint = value)); return; } Impl.HitPoint = value == null ? null : (IPoint3)value.Implementation; }
 		}
 
 		public bool IsHit {
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting {
 
 		public ITab<IPoint3> PointCache {
 			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.PointCache)); var v_ = Impl.PointCache; return v_ == null ? null : new RTab<IPoint3> (v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PointCache = value)); return; } Impl.PointCache = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PointCache = value)); return; } Impl.PointCache = value == null ? null : (ITab<IPoint3>)value.Implementation; }
 		}
 		#endregion
 	}

@@ -8,7 +8,7 @@ public class RLayer : Proxy, IImplementable, Autodesk.Max.ILayer, System.IEquata
 {
         private Autodesk.Max.ILayer impl;
         public RLayer(Autodesk.Max.ILayer impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.ILayer)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.ILayer Impl {
@@ -17,7 +17,7 @@ public class RLayer : Proxy, IImplementable, Autodesk.Max.ILayer, System.IEquata
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class RLayer : Proxy, IImplementable, Autodesk.Max.ILayer, System.IEquata
 
         public bool Equals(Autodesk.Max.ILayer other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

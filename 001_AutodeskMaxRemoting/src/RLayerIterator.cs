@@ -8,7 +8,7 @@ public class RLayerIterator : Proxy, IImplementable, Autodesk.Max.ILayerIterator
 {
         private Autodesk.Max.ILayerIterator impl;
         public RLayerIterator(Autodesk.Max.ILayerIterator impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.ILayerIterator)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.ILayerIterator Impl {
@@ -17,7 +17,7 @@ public class RLayerIterator : Proxy, IImplementable, Autodesk.Max.ILayerIterator
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class RLayerIterator : Proxy, IImplementable, Autodesk.Max.ILayerIterator
 
         public bool Equals(Autodesk.Max.ILayerIterator other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

@@ -28,7 +28,7 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -59,9 +59,9 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
 
     public bool Equals(ILayerParentChange other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -76,7 +76,7 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.LayerChanged = value)); return; }
             // Accepts any IILayer, and stores its innermost object.
-            Impl.LayerChanged = value == null ? null : (IILayer)(((IImplementable)value).Implementation);
+            Impl.LayerChanged = value == null ? null : (IILayer)(value.Implementation);
         }
     }
 
@@ -86,7 +86,7 @@ public class RLayerParentChange : Proxy, IImplementable, ILayerParentChange {
             var v_ = Impl.OldParent; return v_ == null ? null : (IILayer)(new RILayer(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.OldParent = value)); return; }
-            Impl.OldParent = value == null ? null : (IILayer)(((IImplementable)value).Implementation);
+            Impl.OldParent = value == null ? null : (IILayer)(value.Implementation);
         }
     }
 

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 
     private void SetProperty_ImplLayerProperty(Autodesk.Max.IPoint3 d)
     {
-      Impl.SetProperty(d != null? ((Autodesk.Max.IPoint3)((d as IImplementable).Implementation)) : null);
+      Impl.SetProperty(d != null? ((Autodesk.Max.IPoint3)(d.Implementation)) : null);
     }
 
     private delegate void SetPropertyHandler___(ref string d);
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
 
     private bool GetProperty_ImplLayerProperty(Autodesk.Max.IPoint3 p)
     {
-      return Impl.GetProperty(p != null? ((Autodesk.Max.IPoint3)((p as IImplementable).Implementation)) : null);
+      return Impl.GetProperty(p != null? ((Autodesk.Max.IPoint3)(p.Implementation)) : null);
     }
 
     private delegate bool GetPropertyHandler___(ref string n);

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
   }
   
   /// <summary>Get the actual .NET object behind this proxy.</summary>
-  public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+  public object Implementation { get { return impl.Implementation; } }
 
   /// <summary>Serves as a hash function for a particular type.</summary>
   public override int GetHashCode() { return Implementation.GetHashCode(); }
@@ -40,6 +40,6 @@ namespace Autodesk.Max.Remoting
   public bool Equals(ILeakedObjectInstances<Obj> other)
   {if (other == null) return false;
    // The other side must implement IImplementable, or this cast throws.
-   return this.Implementation.Equals(((IImplementable)other).Implementation);}
+   return this.Implementation.Equals(other.Implementation);}
 }
 }

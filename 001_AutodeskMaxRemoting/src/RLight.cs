@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
             // reference.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Color)); var v_ = Impl.Color; return v_ == null ? null : new RPoint3(v_, __Sync); }
             // The value may be any IPoint3; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; } Impl.Color = value == null ? null : (IPoint3)value.Implementation; }
         }
 
         /// <summary>

@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
 			// native call, and each null argument is passed on as null. A non-null argument that
 			// does not implement IImplementable makes the "as" cast yield null, and the member
 			// access then throws a NullReferenceException.
-			return Impl.Illuminate(sc != null ? (IShadeContext)((sc as IImplementable).Implementation) : null, normal != null ? (IPoint3)((normal as IImplementable).Implementation) : null, color != null ? (IColor)((color as IImplementable).Implementation) : null, dir != null ? (IPoint3)((dir as IImplementable).Implementation) : null, ref dot_nl, ref diffuseCoef);
+			return Impl.Illuminate(sc != null ? (IShadeContext)(sc.Implementation) : null, normal != null ? (IPoint3)(normal.Implementation) : null, color != null ? (IColor)(color.Implementation) : null, dir != null ? (IPoint3)(dir.Implementation) : null, ref dot_nl, ref diffuseCoef);
 		}
 		// 
 		// Returns the position, in view space, of the light. Return the traget position for a target light, the camera position

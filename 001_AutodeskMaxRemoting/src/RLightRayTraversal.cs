@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting{
 		/// </summary>
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting{
 		}
 		public bool Equals(ILightRayTraversal other) {
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#region ILightRayTraversal methods
 
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting{
 		private bool Step_ImplLightRayTraversal(float t0,float t1,IColor illum,float distAtten) {
 			// illum is unwrapped to its implementation before the call, so it must be a proxy
 			// implementing IImplementable; null passes through as null.
-			return Impl.Step(t0,t1,illum==null?null:(IColor)((IImplementable)illum).Implementation,distAtten);
+			return Impl.Step(t0,t1,illum==null?null:(IColor)illum.Implementation,distAtten);
 		}
 		#endregion
 	}

@@ -30,7 +30,7 @@ public class RLightState : Proxy, IImplementable, ILightState {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -61,9 +61,9 @@ public class RLightState : Proxy, IImplementable, ILightState {
 
     public bool Equals(ILightState other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -74,10 +74,10 @@ public class RLightState : Proxy, IImplementable, ILightState {
     
     public LightType Type {
         get { if (InvokeRequired) return (LightType)Invoke(new System.Func<LightType>(() => this.Type));
-            return (LightType)(Impl.Type);
+            return Impl.Type;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
-            Impl.Type = (LightType)(value);
+            Impl.Type = (value);
         }
     }
 
@@ -90,7 +90,7 @@ public class RLightState : Proxy, IImplementable, ILightState {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
             // Accepts any IMatrix3; it is unwrapped through IImplementable.
-            Impl.Tm = value == null ? null : (IMatrix3)(((IImplementable)value).Implementation);
+            Impl.Tm = value == null ? null : (IMatrix3)(value.Implementation);
         }
     }
 
@@ -102,7 +102,7 @@ public class RLightState : Proxy, IImplementable, ILightState {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; }
             // Accepts any IColor or null.
-            Impl.Color = value == null ? null : (IColor)(((IImplementable)value).Implementation);
+            Impl.Color = value == null ? null : (IColor)(value.Implementation);
         }
     }
 
@@ -140,10 +140,10 @@ public class RLightState : Proxy, IImplementable, ILightState {
     public int UseNearAtten {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UseNearAtten));
             // This flag is an int rather than a Boolean and is passed through unchanged.
-            return (int)(Impl.UseNearAtten);
+            return Impl.UseNearAtten;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseNearAtten = value)); return; }
-            Impl.UseNearAtten = (int)(value);
+            Impl.UseNearAtten = (value);
         }
     }
 
@@ -171,10 +171,10 @@ public class RLightState : Proxy, IImplementable, ILightState {
     public int UseAtten {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UseAtten));
             // Like UseNearAtten, this is an int flag passed through as is.
-            return (int)(Impl.UseAtten);
+            return Impl.UseAtten;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.UseAtten = value)); return; }
-            Impl.UseAtten = (int)(value);
+            Impl.UseAtten = (value);
         }
     }
 
@@ -201,10 +201,10 @@ public class RLightState : Proxy, IImplementable, ILightState {
     
     public int Shape {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Shape));
-            return (int)(Impl.Shape);
+            return Impl.Shape;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-            Impl.Shape = (int)(value);
+            Impl.Shape = (value);
         }
     }
 
@@ -221,70 +221,70 @@ public class RLightState : Proxy, IImplementable, ILightState {
     
     public Boolean Overshoot {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Overshoot));
-            return (Boolean)(Impl.Overshoot);
+            return Impl.Overshoot;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Overshoot = value)); return; }
-            Impl.Overshoot = (Boolean)(value);
+            Impl.Overshoot = (value);
         }
     }
 
     
     public Boolean Shadow {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Shadow));
-            return (Boolean)(Impl.Shadow);
+            return Impl.Shadow;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shadow = value)); return; }
-            Impl.Shadow = (Boolean)(value);
+            Impl.Shadow = (value);
         }
     }
 
     
     public Boolean On {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.On));
-            return (Boolean)(Impl.On);
+            return Impl.On;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.On = value)); return; }
-            Impl.On = (Boolean)(value);
+            Impl.On = (value);
         }
     }
 
     
     public Boolean AffectDiffuse {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.AffectDiffuse));
-            return (Boolean)(Impl.AffectDiffuse);
+            return Impl.AffectDiffuse;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.AffectDiffuse = value)); return; }
-            Impl.AffectDiffuse = (Boolean)(value);
+            Impl.AffectDiffuse = (value);
         }
     }
 
     
     public Boolean AffectSpecular {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.AffectSpecular));
-            return (Boolean)(Impl.AffectSpecular);
+            return Impl.AffectSpecular;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.AffectSpecular = value)); return; }
-            Impl.AffectSpecular = (Boolean)(value);
+            Impl.AffectSpecular = (value);
         }
     }
 
     
     public Boolean AmbientOnly {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.AmbientOnly));
-            return (Boolean)(Impl.AmbientOnly);
+            return Impl.AmbientOnly;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.AmbientOnly = value)); return; }
-            Impl.AmbientOnly = (Boolean)(value);
+            Impl.AmbientOnly = (value);
         }
     }
 
     
     public UInt32 Extra {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Extra));
-            return (UInt32)(Impl.Extra);
+            return Impl.Extra;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Extra = value)); return; }
-            Impl.Extra = (UInt32)(value);
+            Impl.Extra = (value);
         }
     }
 

@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
             // IImplementable before the call. A null interval is passed on as null. A non-null
             // argument must implement IImplementable; otherwise the 'as' gives null and reading
             // Implementation throws.
-            return Impl.GetFlux(t, valid!=null ? ((valid as IImplementable).Implementation as Autodesk.Max.IInterval) : null);
+            return Impl.GetFlux(t, valid!=null ? (valid.Implementation as Autodesk.Max.IInterval) : null);
         }
 
 
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting
         {
             // The colour point is unwrapped to its native object before the call. A null point is
             // passed through as null.
-            Impl.SetRGBFilter(t, rgb != null ? ((rgb as IImplementable).Implementation as Autodesk.Max.IPoint3) : null);
+            Impl.SetRGBFilter(t, rgb != null ? (rgb.Implementation as Autodesk.Max.IPoint3) : null);
         }
 
 
@@ -157,10 +157,10 @@ namespace Autodesk.Max.Remoting
             // The native point returned here must not reach the caller bare. It is wrapped with
             // the same synchronizer so that later use of the point is also sent to the owning
             // thread.
-            Autodesk.Max.IPoint3 ret = Impl.GetRGBFilter(t, valid != null ? ((valid as IImplementable).Implementation as Autodesk.Max.IInterval) : null);
+            Autodesk.Max.IPoint3 ret = Impl.GetRGBFilter(t, valid != null ? (valid.Implementation as Autodesk.Max.IInterval) : null);
             // A null result stays null rather than becoming a wrapper around nothing, so callers
             // can test the result for null.
-            if (ret == null) return ret as IPoint3;
+            if (ret == null) return ret;
             return new RPoint3(ret , __Sync);
         }
 
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting
             Autodesk.Max.IPoint3 ret = Impl.GetRGBFilter(t);
             // The native point returned by the short form is wrapped with the synchronizer in the
             // same way as by the interval form.
-            if (ret == null) return ret as IPoint3;
+            if (ret == null) return ret;
             return new RPoint3(ret , __Sync);
         }
 
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting
         void SetHSVFilter_ImplLightscapeLight(int t, IPoint3 hsv)
         {
             // The HSV point is unwrapped in the same way as the RGB filter point.
-            Impl.SetHSVFilter(t, hsv != null ? ((hsv as IImplementable).Implementation as Autodesk.Max.IPoint3) : null);
+            Impl.SetHSVFilter(t, hsv != null ? (hsv.Implementation as Autodesk.Max.IPoint3) : null);
         }
 
 
@@ -193,8 +193,8 @@ namespace Autodesk.Max.Remoting
         {
             // The HSV point returned here is wrapped with the synchronizer, and a null result
             // stays null, the same as for GetRGBFilter.
-            Autodesk.Max.IPoint3 ret = Impl.GetHSVFilter(t, valid != null ? ((valid as IImplementable).Implementation as Autodesk.Max.IInterval) : null);
-            if (ret == null) return ret as IPoint3;
+            Autodesk.Max.IPoint3 ret = Impl.GetHSVFilter(t, valid != null ? (valid.Implementation as Autodesk.Max.IInterval) : null);
+            if (ret == null) return ret;
             return new RPoint3(ret , __Sync);
         }
 
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting
         IPoint3 GetHSVFilter_ImplLightscapeLight(int t)
         {
             Autodesk.Max.IPoint3 ret = Impl.GetHSVFilter(t);
-            if (ret == null) return ret as IPoint3;
+            if (ret == null) return ret;
             return new RPoint3(ret , __Sync);
         }
 
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Remoting
             // The controller must be a remote wrapper; its native controller is what gets
             // attached. A null controller is passed as null, and the native boolean result is
             // returned unchanged.
-            return Impl.SetKelvinControl(kelvin!=null ? ((kelvin as IImplementable).Implementation as Autodesk.Max.IControl) : null);
+            return Impl.SetKelvinControl(kelvin!=null ? (kelvin.Implementation as Autodesk.Max.IControl) : null);
         }
 
 
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting
         bool SetFilterControl_ImplLightscapeLight(IControl filter)
         {
             // The same unwrapping rule as SetKelvinControl applies to the filter controller.
-            return Impl.SetFilterControl(filter!=null ? ((filter as IImplementable).Implementation as Autodesk.Max.IControl) : null);
+            return Impl.SetFilterControl(filter!=null ? (filter.Implementation as Autodesk.Max.IControl) : null);
         }
 
 
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
         delegate float GetKelvinHandler(int t, IInterval v);
         float GetKelvin_ImplLightscapeLight(int t, IInterval v)
         {
-            return Impl.GetKelvin(t, v!=null ? ((v as IImplementable).Implementation as Autodesk.Max.IInterval) : null);
+            return Impl.GetKelvin(t, v!=null ? (v.Implementation as Autodesk.Max.IInterval) : null);
         }
 
 
@@ -354,14 +354,14 @@ namespace Autodesk.Max.Remoting
             // The asset returned by the native light is wrapped in a remote asset wrapper tied to
             // the same synchronizer. A null asset stays null.
             Autodesk.Max.MaxSDK.AssetManagement.IAssetUser ret = Impl.WebFile;
-            if (ret == null) return ret as IAssetUser;
+            if (ret == null) return ret;
             return new Remoting.MaxSDK.AssetManagement.RAssetUser(ret , __Sync);
         }
         void WebFile_ImplLightscapeLight(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser file)
         {
             // Assigning a wrapper stores its native asset; assigning null clears the web file
             // through the native setter.
-            Impl.WebFile = file!=null ? ((file as IImplementable).Implementation as Autodesk.Max.MaxSDK.AssetManagement.IAssetUser) : null;
+            Impl.WebFile = file!=null ? (file.Implementation as Autodesk.Max.MaxSDK.AssetManagement.IAssetUser) : null;
         }
 
 
@@ -424,7 +424,7 @@ namespace Autodesk.Max.Remoting
         delegate float GetDimmerValueHandler(int t, IInterval valid);
         float GetDimmerValue_ImplLightscapeLight(int t, IInterval valid)
         {
-            return Impl.GetDimmerValue(t, valid!=null ? ((valid as IImplementable).Implementation as Autodesk.Max.IInterval) : null);
+            return Impl.GetDimmerValue(t, valid!=null ? (valid.Implementation as Autodesk.Max.IInterval) : null);
         }
 
 
@@ -485,7 +485,7 @@ namespace Autodesk.Max.Remoting
         delegate float GetResultingIntensityHandler(int t, IInterval valid);
         float GetResultingIntensity_ImplLightscapeLight(int t, IInterval valid)
         {
-            return Impl.GetResultingIntensity(t, valid!=null ? ((valid as IImplementable).Implementation as Autodesk.Max.IInterval) : null);
+            return Impl.GetResultingIntensity(t, valid!=null ? (valid.Implementation as Autodesk.Max.IInterval) : null);
         }
 
 
@@ -505,7 +505,7 @@ namespace Autodesk.Max.Remoting
         delegate float GetResultingFluxHandler(int t, IInterval valid);
         float GetResultingFlux_ImplLightscapeLight(int t, IInterval valid)
         {
-            return Impl.GetResultingFlux(t, valid!=null ? ((valid as IImplementable).Implementation as Autodesk.Max.IInterval) : null);
+            return Impl.GetResultingFlux(t, valid!=null ? (valid.Implementation as Autodesk.Max.IInterval) : null);
         }
 
 
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting
         delegate float GetRadiusHandler(int t, IInterval valid);
         float GetRadius_ImplLightscapeLight(int t, IInterval valid)
         {
-            return Impl.GetRadius(t, valid!=null ? ((valid as IImplementable).Implementation as Autodesk.Max.IInterval) : null);
+            return Impl.GetRadius(t, valid!=null ? (valid.Implementation as Autodesk.Max.IInterval) : null);
         }
 
 
@@ -546,7 +546,7 @@ namespace Autodesk.Max.Remoting
         delegate float GetLengthHandler(int t, IInterval valid);
         float GetLength_ImplLightscapeLight(int t, IInterval valid)
         {
-            return Impl.GetLength(t, valid!=null ? ((valid as IImplementable).Implementation as Autodesk.Max.IInterval) : null);
+            return Impl.GetLength(t, valid!=null ? (valid.Implementation as Autodesk.Max.IInterval) : null);
         }
 
 
@@ -571,7 +571,7 @@ namespace Autodesk.Max.Remoting
         delegate float GetWidthHandler(int t, IInterval valid);
         float GetWidth_ImplLightscapeLight(int t, IInterval valid)
         {
-            return Impl.GetWidth(t, valid!=null ? ((valid as IImplementable).Implementation as Autodesk.Max.IInterval) : null);
+            return Impl.GetWidth(t, valid!=null ? (valid.Implementation as Autodesk.Max.IInterval) : null);
         }
 
 
@@ -601,7 +601,7 @@ namespace Autodesk.Max.Remoting
         delegate void SetShapeHandler(int count, IPoint3 pointsIn);
         void SetShape_ImplLightscapeLight(int count, IPoint3 pointsIn)
         {
-            Impl.SetShape(count, pointsIn != null ? ((pointsIn as IImplementable).Implementation as Autodesk.Max.IPoint3) : null);
+            Impl.SetShape(count, pointsIn != null ? (pointsIn.Implementation as Autodesk.Max.IPoint3) : null);
         }
 
 
@@ -614,7 +614,7 @@ namespace Autodesk.Max.Remoting
         delegate int GetShapeHandler(IPoint3 pointsOut, int bufSize);
         int GetShape_ImplLightscapeLight(IPoint3 pointsOut, int bufSize)
         {
-            return Impl.GetShape(pointsOut!=null ? ((pointsOut as IImplementable).Implementation as Autodesk.Max.IPoint3) : null, bufSize);
+            return Impl.GetShape(pointsOut!=null ? (pointsOut.Implementation as Autodesk.Max.IPoint3) : null, bufSize);
         }
 
 
@@ -685,7 +685,7 @@ namespace Autodesk.Max.Remoting
         IPoint3 Center_ImplLightscapeLight()
         {
             Autodesk.Max.IPoint3 ret = Impl.Center;
-            if (ret == null) return ret as IPoint3;
+            if (ret == null) return ret;
             return new RPoint3(ret , __Sync);
         }
 

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps the remoting wrapper so the native call gets the underlying array. A null
 			// array is passed on as null.
-			return Impl.BakeWebDistribution(bakedDistribution != null ? (IArray<float>)((bakedDistribution as IImplementable).Implementation) : null, ref bakedWidth, ref bakedHeight);
+			return Impl.BakeWebDistribution(bakedDistribution != null ? (IArray<float>)(bakedDistribution.Implementation) : null, ref bakedWidth, ref bakedHeight);
 		}
 	}
 }

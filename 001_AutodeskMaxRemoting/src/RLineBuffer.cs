@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting{
 		}		
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting{
 		}
 		public bool Equals(ILineBuffer other) {
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#region ILineBuffer properties
 
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting{
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
 					// Any IPoint3 is accepted; it is unwrapped through IImplementable.
-					Impl.Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+					Impl.Position = value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting{
 				return Impl.Color;
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Color = value)); return; }
-					Impl.Color = (UInt32)value;
+					Impl.Color = value;
 			}
 		}
 		#endregion

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.Shape; return v_ == null ? null : new RPolyShape(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-					Impl.Shape = value == null ? null : (IPolyShape)((IImplementable)value).Implementation;
+					Impl.Shape = value == null ? null : (IPolyShape)value.Implementation;
 			}
 		}
 		#endregion
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting{
 		private ILinearShape Assign_ImplLinearShape(ILinearShape from) {
 			// from is unwrapped before the call, so it must be a proxy implementing
 			// IImplementable.
-			return Impl.Assign(from==null?null:(ILinearShape)((IImplementable)from).Implementation);
+			return Impl.Assign(from==null?null:(ILinearShape)from.Implementation);
 		}
 		public IInterval ConvertValidity(int t) {
 			IInterval result = InvokeRequired ?  (IInterval)Invoke(new ConvertValidityHandler(ConvertValidity_ImplLinearShape), t ) : ConvertValidity_ImplLinearShape(t);
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting{
 
 		delegate void NotifyMeHandler (IAnimatable subAnim,int message);
 		private void NotifyMe_ImplLinearShape(IAnimatable subAnim,int message) {
-			Impl.NotifyMe(subAnim==null?null:(IAnimatable)((IImplementable)subAnim).Implementation,message);
+			Impl.NotifyMe(subAnim==null?null:(IAnimatable)subAnim.Implementation,message);
 		}
 		#endregion
 		#region IAnimatable properties

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.ItemArray; return v_ == null ? null : new RArray(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ItemArray = value)); return; }
-					Impl.ItemArray = value == null ? null : (IArray)((IImplementable)value).Implementation;
+					Impl.ItemArray = value == null ? null : (IArray)value.Implementation;
 			}
 		}
 

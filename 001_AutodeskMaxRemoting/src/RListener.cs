@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting{
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EditStream = value)); return; }
 					// The setter accepts any IWindowStream; it is unwrapped through IImplementable.
-					Impl.EditStream = value == null ? null : (IWindowStream)((IImplementable)value).Implementation;
+					Impl.EditStream = value == null ? null : (IWindowStream)value.Implementation;
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.MacrorecStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MacrorecStream = value)); return; }
-					Impl.MacrorecStream = value == null ? null : (IWindowStream)((IImplementable)value).Implementation;
+					Impl.MacrorecStream = value == null ? null : (IWindowStream)value.Implementation;
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.MiniEditStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MiniEditStream = value)); return; }
-					Impl.MiniEditStream = value == null ? null : (IWindowStream)((IImplementable)value).Implementation;
+					Impl.MiniEditStream = value == null ? null : (IWindowStream)value.Implementation;
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.MiniMacrorecStream; return v_ == null ? null : new RWindowStream(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MiniMacrorecStream = value)); return; }
-					Impl.MiniMacrorecStream = value == null ? null : (IWindowStream)((IImplementable)value).Implementation;
+					Impl.MiniMacrorecStream = value == null ? null : (IWindowStream)value.Implementation;
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting{
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourcePipe = value)); return; }
 					// Any IPipe is accepted; it is unwrapped through IImplementable.
-					Impl.SourcePipe = value == null ? null : (IPipe)((IImplementable)value).Implementation;
+					Impl.SourcePipe = value == null ? null : (IPipe)value.Implementation;
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting{
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Lvw = value)); return; }
 					// Any IListenerViewWindow is accepted; it is unwrapped through IImplementable.
-					Impl.Lvw = value == null ? null : (IListenerViewWindow)((IImplementable)value).Implementation;
+					Impl.Lvw = value == null ? null : (IListenerViewWindow)value.Implementation;
 			}
 		}
 

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting{
 		}		
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting{
 		}
 		public bool Equals(IListenerMessageData other) {
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#region IListenerMessageData properties
 

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting{
 		}		
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting{
 		}
 		public bool Equals(ILoadSaveRetargetData other) {
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#region ILoadSaveRetargetData properties
 
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting{
 				var v_ = Impl.Scale; return v_ == null ? null : new RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Scale = value)); return; }
-					Impl.Scale = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+					Impl.Scale = value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 

@@ -28,7 +28,7 @@ public class RLoadSubAnimInfo : Proxy, IImplementable, ILoadSubAnimInfo {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -59,9 +59,9 @@ public class RLoadSubAnimInfo : Proxy, IImplementable, ILoadSubAnimInfo {
 
     public bool Equals(ILoadSubAnimInfo other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -73,17 +73,17 @@ public class RLoadSubAnimInfo : Proxy, IImplementable, ILoadSubAnimInfo {
     public char[] Name {
         get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Name));
             // Returns Impl's array itself, with no copy and no setter.
-            return (char[])(Impl.Name);
+            return Impl.Name;
         }
     }
 
     
     public int Type {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Type));
-            return (int)(Impl.Type);
+            return Impl.Type;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
-            Impl.Type = (int)(value);
+            Impl.Type = (value);
         }
     }
 

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting{
 
 		delegate void SetLockedHandlerAutodesk_Max_IILockedTrack (bool val,bool lockSubanims,IReferenceTarget anim,IReferenceTarget client,int subNum);
 		private void SetLocked_ImplILockedTrack(bool val,bool lockSubanims,IReferenceTarget anim,IReferenceTarget client,int subNum) {
-			((IILockedTrack)Impl).SetLocked(val,lockSubanims,anim==null?null:(IReferenceTarget)((IImplementable)anim).Implementation,client==null?null:(IReferenceTarget)((IImplementable)client).Implementation,subNum);
+			Impl.SetLocked(val,lockSubanims,anim==null?null:(IReferenceTarget)anim.Implementation,client==null?null:(IReferenceTarget)client.Implementation,subNum);
 		}
 		/// <summary>
 		/// Blocks until the read completes on the owning thread, then casts the boxed result to
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting{
 
 		delegate bool GetLockedHandlerAutodesk_Max_IILockedTrack (bool checkOverride);
 		private bool GetLocked_ImplILockedTrack(bool checkOverride) {
-			return ((IILockedTrack)Impl).GetLocked(checkOverride);
+			return Impl.GetLocked(checkOverride);
 		}
 
 		/// <summary>
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting{
 
 		delegate bool IsComponentHandlerAutodesk_Max_IILockedTrack ();
 		private bool IsComponent_ImplILockedTrack() {
-			return ((IILockedTrack)Impl).IsComponent;
+			return Impl.IsComponent;
 		}
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting{
 		/// </summary>
 		public bool Equals(IILockedTrack other) {
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion	
 	}

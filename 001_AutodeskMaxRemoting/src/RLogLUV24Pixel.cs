@@ -28,7 +28,7 @@ public class RLogLUV24Pixel : Proxy, IImplementable, ILogLUV24Pixel {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -59,9 +59,9 @@ public class RLogLUV24Pixel : Proxy, IImplementable, ILogLUV24Pixel {
 
     public bool Equals(ILogLUV24Pixel other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -85,7 +85,7 @@ public class RLogLUV24Pixel : Proxy, IImplementable, ILogLUV24Pixel {
     public byte[] Value {
         get { if (InvokeRequired) return (byte[])Invoke(new System.Func<byte[]>(() => this.Value));
             // Returns Impl's byte array as is; there is no setter.
-            return (byte[])(Impl.Value);
+            return Impl.Value;
         }
     }
 

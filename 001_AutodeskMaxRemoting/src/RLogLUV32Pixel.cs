@@ -29,7 +29,7 @@ public class RLogLUV32Pixel : Proxy, IImplementable, ILogLUV32Pixel {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -60,9 +60,9 @@ public class RLogLUV32Pixel : Proxy, IImplementable, ILogLUV32Pixel {
 
     public bool Equals(ILogLUV32Pixel other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -85,10 +85,10 @@ public class RLogLUV32Pixel : Proxy, IImplementable, ILogLUV32Pixel {
     
     public uint Value {
         get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Value));
-            return (uint)(Impl.Value);
+            return Impl.Value;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
-            Impl.Value = (uint)(value);
+            Impl.Value = (value);
         }
     }
 

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 		/// This unwraps one level: it returns the wrapped object's own Implementation, not the
 		/// wrapped object. Equality, hashing and the native pointer all go through it.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		IntPtr INativeObject.NativePointer{ get {return ((INativeObject)Implementation).NativePointer;}}
 		/// <summary>
 		/// The hash comes from the underlying object, so two proxies over the same object hash
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 		/// Both sides are compared by their underlying objects. The other side must implement
 		/// IImplementable, or the cast throws instead of returning false.
 		/// </summary>
-		public bool Equals(ILogSys other) { if(other == null) {return false;} return Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(ILogSys other) { if(other == null) {return false;} return Implementation.Equals(other.Implementation); }
 		public int Longevity
 		{
 			get
@@ -82,8 +82,8 @@ namespace Autodesk.Max.Remoting
 		/// Getter and setter share one name and differ only by their parameter, so the delegate
 		/// type picks which overload is bound.
 		/// </summary>
-		private int Longevity_ImplLogSys() { return ((ILogSys)Impl).Longevity; }
-		private void Longevity_ImplLogSys(int type) { ((ILogSys)Impl).Longevity = type; }
+		private int Longevity_ImplLogSys() { return Impl.Longevity; }
+		private void Longevity_ImplLogSys(int type) { Impl.Longevity = type; }
 		public uint LogDays
 		{
 			get
@@ -111,8 +111,8 @@ namespace Autodesk.Max.Remoting
 		}
 		delegate uint LogDaysHandler();
 		delegate void LogDaysHandlerSetter(uint days);
-		private uint LogDays_ImplLogSys() { return ((ILogSys)Impl).LogDays; }
-		private void LogDays_ImplLogSys(uint days) { ((ILogSys)Impl).LogDays = days; }
+		private uint LogDays_ImplLogSys() { return Impl.LogDays; }
+		private void LogDays_ImplLogSys(uint days) { Impl.LogDays = days; }
 		public uint LogSize
 		{
 			get
@@ -140,8 +140,8 @@ namespace Autodesk.Max.Remoting
 		}
 		delegate uint LogSizeHandler();
 		delegate void LogSizeHandlerSetter(uint size);
-		private uint LogSize_ImplLogSys() { return ((ILogSys)Impl).LogSize; }
-		private void LogSize_ImplLogSys(uint size) { ((ILogSys)Impl).LogSize = size; }
+		private uint LogSize_ImplLogSys() { return Impl.LogSize; }
+		private void LogSize_ImplLogSys(uint size) { Impl.LogSize = size; }
 		public void SaveState()
 		{
 			if(InvokeRequired)
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 		delegate void SaveStateHandler();
-		private void SaveState_ImplLogSys() { ((ILogSys)Impl).SaveState(); }
+		private void SaveState_ImplLogSys() { Impl.SaveState(); }
 		public void LoadState()
 		{
 			if(InvokeRequired)
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 		delegate void LoadStateHandler();
-		private void LoadState_ImplLogSys() { ((ILogSys)Impl).LoadState(); }
+		private void LoadState_ImplLogSys() { Impl.LoadState(); }
 		public uint LogTypes
 		{
 			get
@@ -195,8 +195,8 @@ namespace Autodesk.Max.Remoting
 		}
 		delegate uint LogTypesHandler();
 		delegate void LogTypesHandlerSetter(uint types);
-		private uint LogTypes_ImplLogSys() { return ((ILogSys)Impl).LogTypes; }
-		private void LogTypes_ImplLogSys(uint types) { ((ILogSys)Impl).LogTypes = types; }
+		private uint LogTypes_ImplLogSys() { return Impl.LogTypes; }
+		private void LogTypes_ImplLogSys(uint types) { Impl.LogTypes = types; }
 		public void LogEntry(uint type, bool dialogue, string title, string format, params object[] param4)
 		{
 			if(InvokeRequired)
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting
 		/// arguments.
 		/// </summary>
 		delegate void LogEntryHandler(uint type, bool dialogue, string title, string format, params object[] param4);
-		private void LogEntry_ImplLogSys(uint type, bool dialogue, string title, string format, params object[] param4) { ((ILogSys)Impl).LogEntry(type, dialogue, title, format, param4); }
+		private void LogEntry_ImplLogSys(uint type, bool dialogue, string title, string format, params object[] param4) { Impl.LogEntry(type, dialogue, title, format, param4); }
 		public bool QuietMode
 		{
 			get
@@ -243,8 +243,8 @@ namespace Autodesk.Max.Remoting
 		}
 		delegate bool QuietModeHandler();
 		delegate void QuietModeHandlerSetter(bool quiet);
-		private bool QuietMode_ImplLogSys() { return ((ILogSys)Impl).QuietMode; }
-		private void QuietMode_ImplLogSys(bool quiet) { ((ILogSys)Impl).QuietMode = quiet; }
+		private bool QuietMode_ImplLogSys() { return Impl.QuietMode; }
+		private void QuietMode_ImplLogSys(bool quiet) { Impl.QuietMode = quiet; }
 		public bool EnabledMode
 		{
 			get
@@ -272,8 +272,8 @@ namespace Autodesk.Max.Remoting
 		}
 		delegate bool EnabledModeHandler();
 		delegate void EnabledModeHandlerSetter(bool enabled);
-		private bool EnabledMode_ImplLogSys() { return ((ILogSys)Impl).EnabledMode; }
-		private void EnabledMode_ImplLogSys(bool enabled) { ((ILogSys)Impl).EnabledMode = enabled; }
+		private bool EnabledMode_ImplLogSys() { return Impl.EnabledMode; }
+		private void EnabledMode_ImplLogSys(bool enabled) { Impl.EnabledMode = enabled; }
 		public string SessionLogName
 		{
 			get
@@ -301,8 +301,8 @@ namespace Autodesk.Max.Remoting
 		}
 		delegate string SessionLogNameHandler();
 		delegate void SessionLogNameHandlerSetter(string logName);
-		private string SessionLogName_ImplLogSys() { return ((ILogSys)Impl).SessionLogName; }
-		private void SessionLogName_ImplLogSys(string logName) { ((ILogSys)Impl).SessionLogName = logName; }
+		private string SessionLogName_ImplLogSys() { return Impl.SessionLogName; }
+		private void SessionLogName_ImplLogSys(string logName) { Impl.SessionLogName = logName; }
 		public string NetLogName
 		{
 			get
@@ -318,6 +318,6 @@ namespace Autodesk.Max.Remoting
 			}
 		}
 		delegate string NetLogNameHandler();
-		private string NetLogName_ImplLogSys() { return ((ILogSys)Impl).NetLogName; }
+		private string NetLogName_ImplLogSys() { return Impl.NetLogName; }
 	}
 }

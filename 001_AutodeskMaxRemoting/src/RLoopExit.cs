@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LoopResult = value)); return; }
 				// The value may be any IValueHolderMember. Only its underlying object is stored.
-				Impl.LoopResult = value == null ? null : (IValueHolderMember)((IImplementable)value).Implementation;
+				Impl.LoopResult = value == null ? null : (IValueHolderMember)value.Implementation;
 			}
 		}
 	}

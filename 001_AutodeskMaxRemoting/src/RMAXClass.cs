@@ -14,11 +14,11 @@ namespace Autodesk.Max.Remoting {
         public IValue Name {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = this.Impl.Name; return v_ == null ? null : new RValue(v_, this.__Sync); }
             // The setter unwraps the value through IImplementable, so any IValue is accepted.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } this.Impl.Name = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } this.Impl.Name = value == null ? null : (IValue)value.Implementation; }
         }
         public IClass_ID ClassId {
             get { if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.ClassId)); var v_ = this.Impl.ClassId; return v_ == null ? null : new RClass_ID(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassId = value)); return; } this.Impl.ClassId = value == null ? null : (IClass_ID)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassId = value)); return; } this.Impl.ClassId = value == null ? null : (IClass_ID)value.Implementation; }
         }
         /// <summary>
         /// SClass_ID is passed through as is, without a wrapper.
@@ -26,11 +26,11 @@ namespace Autodesk.Max.Remoting {
         public SClass_ID SclassId { get { if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.SclassId)); return this.Impl.SclassId; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SclassId = value)); return; } this.Impl.SclassId = value; } }
         public IClassDesc Cd {
             get { if (InvokeRequired) return (IClassDesc)Invoke(new System.Func<IClassDesc>(() => this.Cd)); var v_ = this.Impl.Cd; return v_ == null ? null : new RClassDesc(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } this.Impl.Cd = value == null ? null : (IClassDesc)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd = value)); return; } this.Impl.Cd = value == null ? null : (IClassDesc)value.Implementation; }
         }
         public IClassDesc2 Cd2 {
             get { if (InvokeRequired) return (IClassDesc2)Invoke(new System.Func<IClassDesc2>(() => this.Cd2)); var v_ = this.Impl.Cd2; return v_ == null ? null : new RClassDesc2(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd2 = value)); return; } this.Impl.Cd2 = value == null ? null : (IClassDesc2)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cd2 = value)); return; } this.Impl.Cd2 = value == null ? null : (IClassDesc2)value.Implementation; }
         }
         public short MdFlags { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.MdFlags)); return this.Impl.MdFlags; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MdFlags = value)); return; } this.Impl.MdFlags = value; } }
         public int NParms { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NParms)); return this.Impl.NParms; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NParms = value)); return; } this.Impl.NParms = value; } }
@@ -41,16 +41,16 @@ namespace Autodesk.Max.Remoting {
         }
         public IMAXSuperClass Superclass {
             get { if (InvokeRequired) return (IMAXSuperClass)Invoke(new System.Func<IMAXSuperClass>(() => this.Superclass)); var v_ = this.Impl.Superclass; return v_ == null ? null : new RMAXSuperClass(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Superclass = value)); return; } this.Impl.Superclass = value == null ? null : (IMAXSuperClass)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Superclass = value)); return; } this.Impl.Superclass = value == null ? null : (IMAXSuperClass)value.Implementation; }
         }
         public short ParamblockRefNo { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.ParamblockRefNo)); return this.Impl.ParamblockRefNo; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParamblockRefNo = value)); return; } this.Impl.ParamblockRefNo = value; } }
         public IValue Category {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Category)); var v_ = this.Impl.Category; return v_ == null ? null : new RValue(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Category = value)); return; } this.Impl.Category = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Category = value)); return; } this.Impl.Category = value == null ? null : (IValue)value.Implementation; }
         }
         public IHashTable Interfaces {
             get { if (InvokeRequired) return (IHashTable)Invoke(new System.Func<IHashTable>(() => this.Interfaces)); var v_ = this.Impl.Interfaces; return v_ == null ? null : new RHashTable(v_, this.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Interfaces = value)); return; } this.Impl.Interfaces = value == null ? null : (IHashTable)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Interfaces = value)); return; } this.Impl.Interfaces = value == null ? null : (IHashTable)value.Implementation; }
         }
 
         private delegate bool BuildParmDescsHandler(IReferenceTarget ref_);
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// Passes the unwrapped reference target to the native call; null stays null.
         /// </summary>
-        private bool BuildParmDescs_ImplMAXClass(IReferenceTarget ref_) { return this.Impl.BuildParmDescs(ref_ == null ? null : (IReferenceTarget)((IImplementable)ref_).Implementation); }
+        private bool BuildParmDescs_ImplMAXClass(IReferenceTarget ref_) { return this.Impl.BuildParmDescs(ref_ == null ? null : (IReferenceTarget)ref_.Implementation); }
 
         private delegate void ApplyKeywordParmsHandler(IReferenceTarget ref_, IValue key_arg_list, int count);
         /// <summary>
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting {
         /// Both proxy arguments are unwrapped to their implementations before forwarding; count is
         /// passed unchanged.
         /// </summary>
-        private void ApplyKeywordParms_ImplMAXClass(IReferenceTarget ref_, IValue key_arg_list, int count) { this.Impl.ApplyKeywordParms(ref_ == null ? null : (IReferenceTarget)((IImplementable)ref_).Implementation, key_arg_list == null ? null : (IValue)((IImplementable)key_arg_list).Implementation, count); }
+        private void ApplyKeywordParms_ImplMAXClass(IReferenceTarget ref_, IValue key_arg_list, int count) { this.Impl.ApplyKeywordParms(ref_ == null ? null : (IReferenceTarget)ref_.Implementation, key_arg_list == null ? null : (IValue)key_arg_list.Implementation, count); }
 
         private delegate void InitializeObjectHandler(IReferenceTarget ref_);
         /// <summary>
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// The target is unwrapped, so the native side never receives a proxy.
         /// </summary>
-        private void InitializeObject_ImplMAXClass(IReferenceTarget ref_) { this.Impl.InitializeObject(ref_ == null ? null : (IReferenceTarget)((IImplementable)ref_).Implementation); }
+        private void InitializeObject_ImplMAXClass(IReferenceTarget ref_) { this.Impl.InitializeObject(ref_ == null ? null : (IReferenceTarget)ref_.Implementation); }
 
         private delegate IValue GetPropsVfHandler(IValue arglist, int arg_count);
         /// <summary>
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// The argument list proxy is unwrapped before it reaches the native call.
         /// </summary>
-        private IValue GetPropsVf_ImplMAXClass(IValue arglist, int arg_count) { return this.Impl.GetPropsVf(arglist == null ? null : (IValue)((IImplementable)arglist).Implementation, arg_count); }
+        private IValue GetPropsVf_ImplMAXClass(IValue arglist, int arg_count) { return this.Impl.GetPropsVf(arglist == null ? null : (IValue)arglist.Implementation, arg_count); }
 
         private delegate IValue CreateInstanceVfHandler(IValue arglist, int arg_count);
         /// <summary>
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting {
             var rv = this.InvokeRequired ? (IValue)this.Invoke(new CreateInstanceVfHandler(this.CreateInstanceVf_ImplMAXClass), new object[] { arglist, arg_count }) : this.CreateInstanceVf_ImplMAXClass(arglist, arg_count);
             return rv == null ? null : new RValue(rv, this.__Sync);
         }
-        private IValue CreateInstanceVf_ImplMAXClass(IValue arglist, int arg_count) { return this.Impl.CreateInstanceVf(arglist == null ? null : (IValue)((IImplementable)arglist).Implementation, arg_count); }
+        private IValue CreateInstanceVf_ImplMAXClass(IValue arglist, int arg_count) { return this.Impl.CreateInstanceVf(arglist == null ? null : (IValue)arglist.Implementation, arg_count); }
 
         private delegate IValue ShowInterfacesVfHandler(IValue arglist, int arg_count);
         /// <summary>
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting {
             var rv = this.InvokeRequired ? (IValue)this.Invoke(new ShowInterfacesVfHandler(this.ShowInterfacesVf_ImplMAXClass), new object[] { arglist, arg_count }) : this.ShowInterfacesVf_ImplMAXClass(arglist, arg_count);
             return rv == null ? null : new RValue(rv, this.__Sync);
         }
-        private IValue ShowInterfacesVf_ImplMAXClass(IValue arglist, int arg_count) { return this.Impl.ShowInterfacesVf(arglist == null ? null : (IValue)((IImplementable)arglist).Implementation, arg_count); }
+        private IValue ShowInterfacesVf_ImplMAXClass(IValue arglist, int arg_count) { return this.Impl.ShowInterfacesVf(arglist == null ? null : (IValue)arglist.Implementation, arg_count); }
 
         private delegate IValue GetInterfacesVfHandler(IValue arglist, int arg_count);
         /// <summary>
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting {
             var rv = this.InvokeRequired ? (IValue)this.Invoke(new GetInterfacesVfHandler(this.GetInterfacesVf_ImplMAXClass), new object[] { arglist, arg_count }) : this.GetInterfacesVf_ImplMAXClass(arglist, arg_count);
             return rv == null ? null : new RValue(rv, this.__Sync);
         }
-        private IValue GetInterfacesVf_ImplMAXClass(IValue arglist, int arg_count) { return this.Impl.GetInterfacesVf(arglist == null ? null : (IValue)((IImplementable)arglist).Implementation, arg_count); }
+        private IValue GetInterfacesVf_ImplMAXClass(IValue arglist, int arg_count) { return this.Impl.GetInterfacesVf(arglist == null ? null : (IValue)arglist.Implementation, arg_count); }
         private delegate IValue GetInterfaceVfHandler(IValue arglist, int arg_count);
         /// <summary>
         /// Called by the GetInterface member.
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting {
             var rv = this.InvokeRequired ? (IValue)this.Invoke(new GetInterfaceVfHandler(this.GetInterfaceVf_ImplMAXClass), new object[] { arglist, arg_count }) : this.GetInterfaceVf_ImplMAXClass(arglist, arg_count);
             return rv == null ? null : new RValue(rv, this.__Sync);
         }
-        private IValue GetInterfaceVf_ImplMAXClass(IValue arglist, int arg_count) { return this.Impl.GetInterfaceVf(arglist == null ? null : (IValue)((IImplementable)arglist).Implementation, arg_count); }
+        private IValue GetInterfaceVf_ImplMAXClass(IValue arglist, int arg_count) { return this.Impl.GetInterfaceVf(arglist == null ? null : (IValue)arglist.Implementation, arg_count); }
 
         private delegate IValue GetCategoryHandler(IValue arg_list, int count);
         /// <summary>
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting {
             var rv = this.InvokeRequired ? (IValue)this.Invoke(new GetCategoryHandler(this.GetCategory_ImplMAXClass), new object[] { arg_list, count }) : this.GetCategory_ImplMAXClass(arg_list, count);
             return rv == null ? null : new RValue(rv, this.__Sync);
         }
-        private IValue GetCategory_ImplMAXClass(IValue arg_list, int count) { return this.Impl.GetCategory(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count); }
+        private IValue GetCategory_ImplMAXClass(IValue arg_list, int count) { return this.Impl.GetCategory(arg_list == null ? null : (IValue)arg_list.Implementation, count); }
 
         private delegate IValue SetCategoryHandler(IValue arg_list, int count);
         /// <summary>
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting {
             var rv = this.InvokeRequired ? (IValue)this.Invoke(new SetCategoryHandler(this.SetCategory_ImplMAXClass), new object[] { arg_list, count }) : this.SetCategory_ImplMAXClass(arg_list, count);
             return rv == null ? null : new RValue(rv, this.__Sync);
         }
-        private IValue SetCategory_ImplMAXClass(IValue arg_list, int count) { return this.Impl.SetCategory(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count); }
+        private IValue SetCategory_ImplMAXClass(IValue arg_list, int count) { return this.Impl.SetCategory(arg_list == null ? null : (IValue)arg_list.Implementation, count); }
 
         private delegate IValue GetClassIDHandler(IValue arg_list, int count);
         /// <summary>
@@ -216,7 +216,7 @@ namespace Autodesk.Max.Remoting {
             var rv = this.InvokeRequired ? (IValue)this.Invoke(new GetClassIDHandler(this.GetClassID_ImplMAXClass), new object[] { arg_list, count }) : this.GetClassID_ImplMAXClass(arg_list, count);
             return rv == null ? null : new RValue(rv, this.__Sync);
         }
-        private IValue GetClassID_ImplMAXClass(IValue arg_list, int count) { return this.Impl.GetClassID(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count); }
+        private IValue GetClassID_ImplMAXClass(IValue arg_list, int count) { return this.Impl.GetClassID(arg_list == null ? null : (IValue)arg_list.Implementation, count); }
 
         private delegate IValue GetSuperclassIDHandler(IValue arg_list, int count);
         /// <summary>
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting {
             var rv = this.InvokeRequired ? (IValue)this.Invoke(new GetSuperclassIDHandler(this.GetSuperclassID_ImplMAXClass), new object[] { arg_list, count }) : this.GetSuperclassID_ImplMAXClass(arg_list, count);
             return rv == null ? null : new RValue(rv, this.__Sync);
         }
-        private IValue GetSuperclassID_ImplMAXClass(IValue arg_list, int count) { return this.Impl.GetSuperclassID(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count); }
+        private IValue GetSuperclassID_ImplMAXClass(IValue arg_list, int count) { return this.Impl.GetSuperclassID(arg_list == null ? null : (IValue)arg_list.Implementation, count); }
 
         private delegate IValue GetCreatableHandler(IValue arg_list, int count);
         /// <summary>
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Remoting {
             var rv = this.InvokeRequired ? (IValue)this.Invoke(new GetCreatableHandler(this.GetCreatable_ImplMAXClass), new object[] { arg_list, count }) : this.GetCreatable_ImplMAXClass(arg_list, count);
             return rv == null ? null : new RValue(rv, this.__Sync);
         }
-        private IValue GetCreatable_ImplMAXClass(IValue arg_list, int count) { return this.Impl.GetCreatable(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count); }
+        private IValue GetCreatable_ImplMAXClass(IValue arg_list, int count) { return this.Impl.GetCreatable(arg_list == null ? null : (IValue)arg_list.Implementation, count); }
 
         private delegate IValue SetCreatableHandler(IValue arg_list, int count);
         /// <summary>
@@ -254,6 +254,6 @@ namespace Autodesk.Max.Remoting {
             var rv = this.InvokeRequired ? (IValue)this.Invoke(new SetCreatableHandler(this.SetCreatable_ImplMAXClass), new object[] { arg_list, count }) : this.SetCreatable_ImplMAXClass(arg_list, count);
             return rv == null ? null : new RValue(rv, this.__Sync);
         }
-        private IValue SetCreatable_ImplMAXClass(IValue arg_list, int count) { return this.Impl.SetCreatable(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count); }
+        private IValue SetCreatable_ImplMAXClass(IValue arg_list, int count) { return this.Impl.SetCreatable(arg_list == null ? null : (IValue)arg_list.Implementation, count); }
     }
 }

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting {
 
         public virtual void Dispose() {}
 
-        public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+        public object Implementation { get { return this.impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)((IImplementable)this).Implementation).NativePointer; } }
 
@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public override int GetHashCode() { return ((IImplementable)this).Implementation.GetHashCode(); }
         public override bool Equals(object obj) { return (obj != null) && this.Equals(obj as IMAXException); }
-        public bool Equals(IMAXException other) { return (other != null) && ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IMAXException other) { return (other != null) && ((IImplementable)this).Implementation.Equals(other.Implementation); }
         #endregion
 
         /// <summary>

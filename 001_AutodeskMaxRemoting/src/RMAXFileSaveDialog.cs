@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting {
 
         public virtual void Dispose() {}
 
-        public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+        public object Implementation { get { return this.impl.Implementation; } }
 
         /// <summary>
         /// The native pointer is taken from the innermost implementation.
@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
 
         public override int GetHashCode() { return ((IImplementable)this).Implementation.GetHashCode(); }
         public override bool Equals(object obj) { return (obj != null) && this.Equals(obj as IMAXFileSaveDialog); }
-        public bool Equals(IMAXFileSaveDialog other) { return (other != null) && ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IMAXFileSaveDialog other) { return (other != null) && ((IImplementable)this).Implementation.Equals(other.Implementation); }
         #endregion
 
         /// <summary>

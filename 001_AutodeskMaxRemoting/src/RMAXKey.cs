@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting{
         private IValue ClassOfVf_ImplMAXKey(IValue arg_list, int count) { 
             // An argument that does not implement IImplementable makes the as-cast yield null, and
             // reading Implementation on it throws NullReferenceException.
-            return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.ClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue SuperClassOfVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue SuperClassOfVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.SuperClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue IsKindOfVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue IsKindOfVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.IsKindOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         /// <summary>
         /// Returns RIKey rather than RValue, so the result keeps its key-specific interface across
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting{
         private IIKey SetupKeyAccess_ImplMAXKey(IAnyKey ak, IIKeyControl kip) { 
             // Both arguments are unwrapped independently; either may be null without affecting the
             // other.
-            return Impl.SetupKeyAccess(ak != null ? (IAnyKey)(ak as global::Autodesk.Max.IImplementable).Implementation : null, kip != null ? (IIKeyControl)(kip as global::Autodesk.Max.IImplementable).Implementation : null); 
+            return Impl.SetupKeyAccess(ak != null ? (IAnyKey)ak.Implementation : null, kip != null ? (IIKeyControl)kip.Implementation : null); 
         }
         /// <summary>
         /// Same marshal, unwrap and rewrap pattern as ClassOfVf; count is passed unchanged.
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue DeleteTimeVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.DeleteTimeVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.DeleteTimeVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue ReverseTimeVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue ReverseTimeVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.ReverseTimeVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.ReverseTimeVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue ScaleTimeVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue ScaleTimeVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.ScaleTimeVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.ScaleTimeVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue InsertTimeVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue InsertTimeVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.InsertTimeVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.InsertTimeVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue SetTimeRangeVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue SetTimeRangeVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.SetTimeRangeVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.SetTimeRangeVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         /// <summary>
         /// Follows the same pattern; the result is wrapped as a plain RValue whatever its concrete
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue AddNewKeyVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.AddNewKeyVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.AddNewKeyVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue DeleteKeysVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue DeleteKeysVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.DeleteKeysVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.DeleteKeysVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue SelectKeysVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue SelectKeysVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.SelectKeysVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.SelectKeysVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue DeselectKeysVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue DeselectKeysVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.DeselectKeysVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.DeselectKeysVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue MoveKeysVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue MoveKeysVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.MoveKeysVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.MoveKeysVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue MapKeysVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue MapKeysVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.MapKeysVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.MapKeysVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue SortKeysVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue SortKeysVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.SortKeysVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.SortKeysVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue ReduceKeysVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue ReduceKeysVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.ReduceKeysVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.ReduceKeysVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue AddEaseCurveVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue AddEaseCurveVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.AddEaseCurveVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.AddEaseCurveVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue DeleteEaseCurveVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue DeleteEaseCurveVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.DeleteEaseCurveVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.DeleteEaseCurveVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue SetBeforeORTVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -218,7 +218,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue SetBeforeORTVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.SetBeforeORTVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.SetBeforeORTVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue SetAfterORTVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue SetAfterORTVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.SetAfterORTVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.SetAfterORTVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue EnableORTsVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue EnableORTsVf_ImplMAXKey(IValue arg_list, int count) { 
-            return Impl.EnableORTsVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.EnableORTsVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
 
         /// <summary>

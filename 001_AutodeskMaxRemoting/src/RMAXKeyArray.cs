@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting{
         private IValue ClassOfVf_ImplMAXKeyArray(IValue arg_list, int count) { 
             // Proxy arguments are unwrapped to their implementation before the native call; null
             // passes through as null.
-            return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.ClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue SuperClassOfVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue SuperClassOfVf_ImplMAXKeyArray(IValue arg_list, int count) { 
-            return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.SuperClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue IsKindOfVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue IsKindOfVf_ImplMAXKeyArray(IValue arg_list, int count) { 
-            return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.IsKindOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting{
 
         public new IMtl Mat { 
             get { if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.Mat)); var v_ = Impl.Mat; return v_ == null ? null : new RMtl(v_, __Sync); } 
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mat = value)); return; } Impl.Mat = value == null ? null : (global::Autodesk.Max.IMtl)((IImplementable)value).Implementation; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mat = value)); return; } Impl.Mat = value == null ? null : (global::Autodesk.Max.IMtl)value.Implementation; } 
         }
     }
 }

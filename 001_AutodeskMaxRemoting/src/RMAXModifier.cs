@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting{
         /// </summary>
         public new IModifier Mod { 
             get { if (InvokeRequired) return (IModifier)Invoke(new System.Func<IModifier>(() => this.Mod)); var v_ = Impl.Mod; return v_ == null ? null : new RModifier(v_, __Sync); } 
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mod = value)); return; } Impl.Mod = value == null ? null : (global::Autodesk.Max.IModifier)((IImplementable)value).Implementation; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mod = value)); return; } Impl.Mod = value == null ? null : (global::Autodesk.Max.IModifier)value.Implementation; } 
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting{
 
         public IMAXNode Node { 
             get { if (InvokeRequired) return (IMAXNode)Invoke(new System.Func<IMAXNode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RMAXNode(v_, __Sync); } 
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (global::Autodesk.Max.IMAXNode)((IImplementable)value).Implementation; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (global::Autodesk.Max.IMAXNode)value.Implementation; } 
         }
         /// <summary>
         /// When InvokeRequired, the call blocks on the owning thread; a non-null result comes back
@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting{
         }
         private IValue ClassOfVf_ImplMAXModifierArray(IValue arg_list, int count) { 
             // The argument is unwrapped to its implementation; null passes through unchanged.
-            return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.ClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue SuperClassOfVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue SuperClassOfVf_ImplMAXModifierArray(IValue arg_list, int count) { 
-            return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.SuperClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
         public IValue IsKindOfVf(IValue arg_list, int count) { 
             IValue _ret = InvokeRequired ? 
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting{
             return _ret == null ? null : new RValue(_ret, __Sync);
         }
         private IValue IsKindOfVf_ImplMAXModifierArray(IValue arg_list, int count) { 
-            return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list as global::Autodesk.Max.IImplementable).Implementation : null, count); 
+            return Impl.IsKindOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count); 
         }
 
         /// <summary>

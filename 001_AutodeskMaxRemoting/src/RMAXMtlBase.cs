@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting{
         /// </summary>
         public new IMtlBase Mtl { 
             get { if (InvokeRequired) return (IMtlBase)Invoke(new System.Func<IMtlBase>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new RMtlBase(v_, __Sync); } 
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; } Impl.Mtl = value == null ? null : (global::Autodesk.Max.IMtlBase)((IImplementable)value).Implementation; } 
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; } Impl.Mtl = value == null ? null : (global::Autodesk.Max.IMtlBase)value.Implementation; } 
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The argument must be a proxy implementing IImplementable so the native object can be
 			// passed on. A null argument is passed through as null.
-			return Impl.ClassOfVf((arg_list != null)?(IValue)(arg_list as IImplementable).Implementation:null, count);
+			return Impl.ClassOfVf((arg_list != null)?(IValue)arg_list.Implementation:null, count);
 		}
 
         public new IValue SuperClassOfVf(IValue arg_list, int  count) 
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 		delegate IValue SuperClassOfVfHandler(IValue arg_list, int  count);
         IValue SuperClassOfVf_ImplMAXNamedSet(IValue arg_list, int  count) 
 		{
-			return Impl.SuperClassOfVf((arg_list != null)?(IValue)(arg_list as IImplementable).Implementation:null, count);
+			return Impl.SuperClassOfVf((arg_list != null)?(IValue)arg_list.Implementation:null, count);
 		}
 
         public new IValue IsKindOfVf(IValue arg_list, int  count) 
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 		delegate IValue IsKindOfVfHandler(IValue arg_list, int  count);
         IValue IsKindOfVf_ImplMAXNamedSet(IValue arg_list, int  count) 
 		{
-			return Impl.IsKindOfVf((arg_list != null)?(IValue)(arg_list as IImplementable).Implementation:null, count);
+			return Impl.IsKindOfVf((arg_list != null)?(IValue)arg_list.Implementation:null, count);
 		}
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
         public new bool Equals(ICollection other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
     }

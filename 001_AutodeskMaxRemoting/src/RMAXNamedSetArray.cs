@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The argument is unwrapped to its native object before the call. A non-null argument
 			// that is not IImplementable fails with NullReferenceException.
-			return Impl.ClassOfVf((arg_list != null)?(IValue)(arg_list as IImplementable).Implementation:null, count);
+			return Impl.ClassOfVf((arg_list != null)?(IValue)arg_list.Implementation:null, count);
 		}
 
         public new IValue SuperClassOfVf(IValue arg_list, int  count) 
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 		delegate IValue SuperClassOfVfHandler(IValue arg_list, int  count);
         IValue SuperClassOfVf_ImplMAXNamedSetArray(IValue arg_list, int  count) 
 		{
-			return Impl.SuperClassOfVf((arg_list != null)?(IValue)(arg_list as IImplementable).Implementation:null, count);
+			return Impl.SuperClassOfVf((arg_list != null)?(IValue)arg_list.Implementation:null, count);
 		}
 
         public new IValue IsKindOfVf(IValue arg_list, int  count) 
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 		delegate IValue IsKindOfVfHandler(IValue arg_list, int  count);
         IValue IsKindOfVf_ImplMAXNamedSetArray(IValue arg_list, int  count) 
 		{
-			return Impl.IsKindOfVf((arg_list != null)?(IValue)(arg_list as IImplementable).Implementation:null, count);
+			return Impl.IsKindOfVf((arg_list != null)?(IValue)arg_list.Implementation:null, count);
 		}
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
         public new bool Equals(ICollection other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

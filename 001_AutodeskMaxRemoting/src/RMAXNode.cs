@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
         /// Each get builds a new RINode, so repeated reads return distinct proxies that compare
         /// equal only through their underlying object. A set accepts any IINode.
         /// </summary>
-        public IINode Node { get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (IINode)((IImplementable)value).Implementation; } }
+        public IINode Node { get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.Node)); var v_ = Impl.Node; return v_ == null ? null : new RINode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; } Impl.Node = value == null ? null : (IINode)value.Implementation; } }
 
         /// <summary>
         /// The call is marshalled to the owning thread when required and returns nothing, so it
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A null scale value is forwarded as null. A non-null value must be an IImplementable
 			// proxy.
-			Impl.WorldToCurrentCoordsys((s != null)?(IScaleValue)(s as IImplementable).Implementation:null);
+			Impl.WorldToCurrentCoordsys((s != null)?(IScaleValue)s.Implementation:null);
 		}
 
         public void WorldFromCurrentCoordsys(IScaleValue s) 
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 		delegate void WorldFromCurrentCoordsysHandler(IScaleValue s);
         void WorldFromCurrentCoordsys_ImplMAXNode(IScaleValue s) 
 		{
-			Impl.WorldFromCurrentCoordsys((s != null)?(IScaleValue)(s as IImplementable).Implementation:null);
+			Impl.WorldFromCurrentCoordsys((s != null)?(IScaleValue)s.Implementation:null);
 		}
 
     }

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The setter accepts any IMAXNode instance.
         /// </summary>
-        public IMAXNode Parent { get { if (InvokeRequired) return (IMAXNode)Invoke(new System.Func<IMAXNode>(() => this.Parent)); var v_ = Impl.Parent; return v_ == null ? null : new RMAXNode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parent = value)); return; } Impl.Parent = value == null ? null : (IMAXNode)((IImplementable)value).Implementation; } }
+        public IMAXNode Parent { get { if (InvokeRequired) return (IMAXNode)Invoke(new System.Func<IMAXNode>(() => this.Parent)); var v_ = Impl.Parent; return v_ == null ? null : new RMAXNode(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Parent = value)); return; } Impl.Parent = value == null ? null : (IMAXNode)value.Implementation; } }
 
         /// <summary>
         /// The call is marshalled when InvokeRequired. A non-null result is rewrapped as a basic
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Proxy arguments are unwrapped before the native call, because the native side
 			// expects its own objects, not proxies.
-			return Impl.ClassOfVf((arg_list != null)?(IValue)(arg_list as IImplementable).Implementation:null, count);
+			return Impl.ClassOfVf((arg_list != null)?(IValue)arg_list.Implementation:null, count);
 		}
 
         public new IValue SuperClassOfVf(IValue arg_list, int  count) 
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
 		delegate IValue SuperClassOfVfHandler(IValue arg_list, int  count);
         IValue SuperClassOfVf_ImplMAXNodeChildrenArray(IValue arg_list, int  count) 
 		{
-			return Impl.SuperClassOfVf((arg_list != null)?(IValue)(arg_list as IImplementable).Implementation:null, count);
+			return Impl.SuperClassOfVf((arg_list != null)?(IValue)arg_list.Implementation:null, count);
 		}
 
         public new IValue IsKindOfVf(IValue arg_list, int  count) 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 		delegate IValue IsKindOfVfHandler(IValue arg_list, int  count);
         IValue IsKindOfVf_ImplMAXNodeChildrenArray(IValue arg_list, int  count) 
 		{
-			return Impl.IsKindOfVf((arg_list != null)?(IValue)(arg_list as IImplementable).Implementation:null, count);
+			return Impl.IsKindOfVf((arg_list != null)?(IValue)arg_list.Implementation:null, count);
 		}
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
         public new bool Equals(ICollection other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
     }

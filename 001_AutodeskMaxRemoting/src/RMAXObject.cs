@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Each read wraps the object in a fresh RObject. A write accepts any IObject instance.
         /// </summary>
-        public IObject Obj { get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IObject)((IImplementable)value).Implementation; } }
+        public IObject Obj { get { if (InvokeRequired) return (IObject)Invoke(new System.Func<IObject>(() => this.Obj)); var v_ = Impl.Obj; return v_ == null ? null : new RObject(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; } Impl.Obj = value == null ? null : (IObject)value.Implementation; } }
 
     }
 }

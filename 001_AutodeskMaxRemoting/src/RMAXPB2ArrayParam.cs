@@ -17,8 +17,8 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Each setter accepts any implementation of its interface, IIParamBlock2 or IParamDef.
         /// </summary>
-        public IIParamBlock2 Pblock { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)((IImplementable)value).Implementation; } }
-        public IParamDef Pdef { get { if (InvokeRequired) return (IParamDef)Invoke(new System.Func<IParamDef>(() => this.Pdef)); var v_ = Impl.Pdef; return v_ == null ? null : new RParamDef(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pdef = value)); return; } Impl.Pdef = value == null ? null : (IParamDef)((IImplementable)value).Implementation; } }
+        public IIParamBlock2 Pblock { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)value.Implementation; } }
+        public IParamDef Pdef { get { if (InvokeRequired) return (IParamDef)Invoke(new System.Func<IParamDef>(() => this.Pdef)); var v_ = Impl.Pdef; return v_ == null ? null : new RParamDef(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pdef = value)); return; } Impl.Pdef = value == null ? null : (IParamDef)value.Implementation; } }
 
         /// <summary>
         /// The call runs on the owning thread when required. A non-null result is wrapped as a
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         IValue InsertItem_ImplMAXPB2ArrayParam(IValue arg_list, int  count) 
 		{
 			// arg_list is unwrapped to its native object; null passes through unchanged.
-			return Impl.InsertItem((arg_list != null)?(IValue)(arg_list as IImplementable).Implementation:null, count);
+			return Impl.InsertItem((arg_list != null)?(IValue)arg_list.Implementation:null, count);
 		}
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
         public new bool Equals(ICollection other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public virtual void Dispose() { }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IMAXScriptException); }
-        public bool Equals(IMAXScriptException other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IMAXScriptException other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
         #region IMAXScriptException Members
 
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 		delegate void Sprin1Handler(ICharStream s);
         void Sprin1_ImplMAXScriptException(ICharStream s) 
 		{
-			Impl.Sprin1((s != null)?(ICharStream)(s as IImplementable).Implementation:null);
+			Impl.Sprin1((s != null)?(ICharStream)s.Implementation:null);
 		}
 
         /// <summary>

@@ -24,12 +24,12 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public virtual void Dispose() { }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IMAXScriptPrefs); }
-        public bool Equals(IMAXScriptPrefs other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IMAXScriptPrefs other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
         #region IMAXScriptPrefs Members
 

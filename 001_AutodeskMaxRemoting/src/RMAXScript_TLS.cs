@@ -25,7 +25,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 
 	#region Implementation of IImplementable
 
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 
 	#endregion
 
@@ -54,10 +54,10 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	}
 
 	public bool Equals(IMAXScript_TLS other) {
-	    if ((object)other == null)
+	    if (other == null)
 	        return false;
 	    
-	    return Implementation.Equals(((IImplementable)other).Implementation);
+	    return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 
@@ -70,12 +70,12 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 		get { if (InvokeRequired) return (IMAXScript_TLS)Invoke(new System.Func<IMAXScript_TLS>(() => this.Next)); var v_ = Impl.Next; return v_ == null ? null : new RMAXScript_TLS(v_, __Sync); }
 		// Setters of object-typed fields accept any implementation of the field's interface, or
 		// null: it is unwrapped through IImplementable.
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = value == null ? null : (IMAXScript_TLS)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } Impl.Next = value == null ? null : (IMAXScript_TLS)value.Implementation; }
 	}
 	
 	public IMAXScript_TLS Prev {
 		get { if (InvokeRequired) return (IMAXScript_TLS)Invoke(new System.Func<IMAXScript_TLS>(() => this.Prev)); var v_ = Impl.Prev; return v_ == null ? null : new RMAXScript_TLS(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; } Impl.Prev = value == null ? null : (IMAXScript_TLS)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; } Impl.Prev = value == null ? null : (IMAXScript_TLS)value.Implementation; }
 	}
 	
 	public IntPtr MyThread {
@@ -97,19 +97,19 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 		// Same pattern as Next: reading wraps the stored item in a new proxy, and writing unwraps
 		// any implementation of the matching interface.
 		get { if (InvokeRequired) return (INewCollectableLinkedListItem)Invoke(new System.Func<INewCollectableLinkedListItem>(() => this.LastNewCollectable)); var v_ = Impl.LastNewCollectable; return v_ == null ? null : new RNewCollectableLinkedListItem(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastNewCollectable = value)); return; } Impl.LastNewCollectable = value == null ? null : (INewCollectableLinkedListItem)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastNewCollectable = value)); return; } Impl.LastNewCollectable = value == null ? null : (INewCollectableLinkedListItem)value.Implementation; }
 	}
 	
 	public ICharStream CurrentStdout {
 		// The setter accepts any ICharStream; it is unwrapped through IImplementable.
 		get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.CurrentStdout)); var v_ = Impl.CurrentStdout; return v_ == null ? null : new RCharStream(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentStdout = value)); return; } Impl.CurrentStdout = value == null ? null : (ICharStream)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentStdout = value)); return; } Impl.CurrentStdout = value == null ? null : (ICharStream)value.Implementation; }
 	}
 	
 	public IString UndoLabel {
 		// Any IString is accepted; its Implementation is what gets stored.
 		get { if (InvokeRequired) return (IString)Invoke(new System.Func<IString>(() => this.UndoLabel)); var v_ = Impl.UndoLabel; return v_ == null ? null : new RString(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.UndoLabel = value)); return; } Impl.UndoLabel = value == null ? null : (IString)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.UndoLabel = value)); return; } Impl.UndoLabel = value == null ? null : (IString)value.Implementation; }
 	}
 	
 	public bool ForceListenerOpen {
@@ -120,27 +120,27 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	public IValue CurrentFrame {
 		// The IValue fields all take any IValue on write and return new RValue wrappers on read.
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentFrame)); var v_ = Impl.CurrentFrame; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentFrame = value)); return; } Impl.CurrentFrame = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentFrame = value)); return; } Impl.CurrentFrame = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	public IValue CurrentScanFrame {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentScanFrame)); var v_ = Impl.CurrentScanFrame; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentScanFrame = value)); return; } Impl.CurrentScanFrame = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentScanFrame = value)); return; } Impl.CurrentScanFrame = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	public IValue CurrentLocalsFrame {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentLocalsFrame)); var v_ = Impl.CurrentLocalsFrame; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentLocalsFrame = value)); return; } Impl.CurrentLocalsFrame = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentLocalsFrame = value)); return; } Impl.CurrentLocalsFrame = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	public IValue CurrentResult {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentResult)); var v_ = Impl.CurrentResult; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentResult = value)); return; } Impl.CurrentResult = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentResult = value)); return; } Impl.CurrentResult = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	public IValue LastNewHeapValue {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.LastNewHeapValue)); var v_ = Impl.LastNewHeapValue; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastNewHeapValue = value)); return; } Impl.LastNewHeapValue = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastNewHeapValue = value)); return; } Impl.LastNewHeapValue = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	public int StackLimit {
@@ -155,12 +155,12 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IStruct CurrentStruct {
 		get { if (InvokeRequired) return (IStruct)Invoke(new System.Func<IStruct>(() => this.CurrentStruct)); var v_ = Impl.CurrentStruct; return v_ == null ? null : new RStruct(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentStruct = value)); return; } Impl.CurrentStruct = value == null ? null : (IStruct)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentStruct = value)); return; } Impl.CurrentStruct = value == null ? null : (IStruct)value.Implementation; }
 	}
 	
 	public IValue CurrentContainer {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentContainer)); var v_ = Impl.CurrentContainer; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentContainer = value)); return; } Impl.CurrentContainer = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentContainer = value)); return; } Impl.CurrentContainer = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	public int ContainerIndex {
@@ -170,17 +170,17 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IValue ContainerProp {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.ContainerProp)); var v_ = Impl.ContainerProp; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ContainerProp = value)); return; } Impl.ContainerProp = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ContainerProp = value)); return; } Impl.ContainerProp = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	public IValue CurrentProp {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentProp)); var v_ = Impl.CurrentProp; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentProp = value)); return; } Impl.CurrentProp = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentProp = value)); return; } Impl.CurrentProp = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	public IValue SourceFile {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.SourceFile)); var v_ = Impl.SourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourceFile = value)); return; } Impl.SourceFile = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourceFile = value)); return; } Impl.SourceFile = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	/// <summary>
@@ -218,7 +218,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IValue CurrentLevel {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentLevel)); var v_ = Impl.CurrentLevel; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentLevel = value)); return; } Impl.CurrentLevel = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentLevel = value)); return; } Impl.CurrentLevel = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	public Boolean UseTimeContext {
@@ -233,12 +233,12 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IValue CurrentCoordsys {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentCoordsys)); var v_ = Impl.CurrentCoordsys; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentCoordsys = value)); return; } Impl.CurrentCoordsys = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentCoordsys = value)); return; } Impl.CurrentCoordsys = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	public IValue CenterMode {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CenterMode)); var v_ = Impl.CenterMode; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CenterMode = value)); return; } Impl.CenterMode = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CenterMode = value)); return; } Impl.CenterMode = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	public int RandAccum {
@@ -260,7 +260,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 		get { if (InvokeRequired) return (IMSZipPackage)Invoke(new System.Func<IMSZipPackage>(() => this.CurrentPkg)); var v_ = Impl.CurrentPkg; return v_ == null ? null : new RMSZipPackage(v_, __Sync); }
 		// The setter accepts any IMSZipPackage; the getter returns a new RMSZipPackage proxy on
 		// every read.
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentPkg = value)); return; } Impl.CurrentPkg = value == null ? null : (IMSZipPackage)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentPkg = value)); return; } Impl.CurrentPkg = value == null ? null : (IMSZipPackage)value.Implementation; }
 	}
 	
 	/// <summary>
@@ -284,7 +284,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	public IControl CurrentController {
 		// Any IControl can be assigned here.
 		get { if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.CurrentController)); var v_ = Impl.CurrentController; return v_ == null ? null : new RControl(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentController = value)); return; } Impl.CurrentController = value == null ? null : (IControl)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentController = value)); return; } Impl.CurrentController = value == null ? null : (IControl)value.Implementation; }
 	}
 	
 	public Boolean TryMode {
@@ -296,12 +296,12 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 		// Exception fields take any implementation and return proxies of the exact R type, just
 		// like the other object-typed fields.
 		get { if (InvokeRequired) return (IMAXScriptException)Invoke(new System.Func<IMAXScriptException>(() => this.CurrentException)); var v_ = Impl.CurrentException; return v_ == null ? null : new RMAXScriptException(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentException = value)); return; } Impl.CurrentException = value == null ? null : (IMAXScriptException)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentException = value)); return; } Impl.CurrentException = value == null ? null : (IMAXScriptException)value.Implementation; }
 	}
 	
 	public IUnknownSystemException CurrentUnknownSystemException {
 		get { if (InvokeRequired) return (IUnknownSystemException)Invoke(new System.Func<IUnknownSystemException>(() => this.CurrentUnknownSystemException)); var v_ = Impl.CurrentUnknownSystemException; return v_ == null ? null : new RUnknownSystemException(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentUnknownSystemException = value)); return; } Impl.CurrentUnknownSystemException = value == null ? null : (IUnknownSystemException)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentUnknownSystemException = value)); return; } Impl.CurrentUnknownSystemException = value == null ? null : (IUnknownSystemException)value.Implementation; }
 	}
 	
 	public Boolean ThreadNotActive {
@@ -316,7 +316,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IValue ErrSourceFile {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.ErrSourceFile)); var v_ = Impl.ErrSourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ErrSourceFile = value)); return; } Impl.ErrSourceFile = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ErrSourceFile = value)); return; } Impl.ErrSourceFile = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	public UIntPtr ErrSourcePos {
@@ -331,7 +331,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	
 	public IValue CurrentFrameOwner {
 		get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.CurrentFrameOwner)); var v_ = Impl.CurrentFrameOwner; return v_ == null ? null : new RValue(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentFrameOwner = value)); return; } Impl.CurrentFrameOwner = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentFrameOwner = value)); return; } Impl.CurrentFrameOwner = value == null ? null : (IValue)value.Implementation; }
 	}
 	
 	/// <summary>
@@ -360,7 +360,7 @@ public class RMAXScript_TLS : Proxy, IImplementable, IMAXScript_TLS
 	public IStringStream ResourceValueReader {
 		// Any IStringStream can be assigned.
 		get { if (InvokeRequired) return (IStringStream)Invoke(new System.Func<IStringStream>(() => this.ResourceValueReader)); var v_ = Impl.ResourceValueReader; return v_ == null ? null : new RStringStream(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ResourceValueReader = value)); return; } Impl.ResourceValueReader = value == null ? null : (IStringStream)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ResourceValueReader = value)); return; } Impl.ResourceValueReader = value == null ? null : (IStringStream)value.Implementation; }
 	}
 	
 #endregion

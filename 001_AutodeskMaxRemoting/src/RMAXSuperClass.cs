@@ -27,12 +27,12 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// The setter unwraps through IImplementable, so any IValue is accepted.
 		/// </summary>
-		public IValue Name { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }Impl.Name = value == null ? null : (IValue)((IImplementable)value).Implementation;}}
+		public IValue Name { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }Impl.Name = value == null ? null : (IValue)value.Implementation;}}
 		public SClass_ID SclassId { get { if (InvokeRequired) return (SClass_ID)Invoke(new System.Func<SClass_ID>(() => this.SclassId)); return Impl.SclassId; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SclassId = value)); return; }Impl.SclassId = value;}}
 		/// <summary>
 		/// Same wrapping rule as Name: the setter accepts any IValue.
 		/// </summary>
-		public IValue Superclass { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Superclass)); var v_ = Impl.Superclass; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Superclass = value)); return; }Impl.Superclass = value == null ? null : (IValue)((IImplementable)value).Implementation;}}
+		public IValue Superclass { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Superclass)); var v_ = Impl.Superclass; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Superclass = value)); return; }Impl.Superclass = value == null ? null : (IValue)value.Implementation;}}
 		public GlobalDelegates.Delegate24 Maker { get { if (InvokeRequired) return (GlobalDelegates.Delegate24)Invoke(new System.Func<GlobalDelegates.Delegate24>(() => this.Maker)); return Impl.Maker; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Maker = value)); return; }Impl.Maker = value;}}
 		public short NParms { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.NParms)); return Impl.NParms; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NParms = value)); return; }Impl.NParms = value;}}
 		public short Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; }Impl.Flags_ = value;}}
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
 			
 			// Null arguments pass through as null; a non-null argument that is not IImplementable
 			// makes the "as" yield null and throws a NullReferenceException.
-			Impl.ApplyKeywordParms(obj!=null ? (IReferenceTarget)(obj as IImplementable).Implementation:(IReferenceTarget) null, key_arg_list!=null ? (IValue)(key_arg_list as IImplementable).Implementation:(IValue) null, count);
+			Impl.ApplyKeywordParms(obj!=null ? (IReferenceTarget)obj.Implementation:null, key_arg_list!=null ? (IValue)key_arg_list.Implementation:null, count);
 		}
 		
 		/// <summary>
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
 		IValue GetPropsVf_ImplMAXSuperClass(IValue arglist, int arg_count)
 		{
 			
-			return Impl.GetPropsVf(arglist!=null ? (IValue)(arglist as IImplementable).Implementation:(IValue) null, arg_count);
+			return Impl.GetPropsVf(arglist!=null ? (IValue)arglist.Implementation:null, arg_count);
 		}
 		
 		public IValue ShowInterfacesVf(IValue arglist, int arg_count)
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
 		IValue ShowInterfacesVf_ImplMAXSuperClass(IValue arglist, int arg_count)
 		{
 			
-			return Impl.ShowInterfacesVf(arglist!=null ? (IValue)(arglist as IImplementable).Implementation:(IValue) null, arg_count);
+			return Impl.ShowInterfacesVf(arglist!=null ? (IValue)arglist.Implementation:null, arg_count);
 		}
 		
 		public IValue GetInterfacesVf(IValue arglist, int arg_count)
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
 		IValue GetInterfacesVf_ImplMAXSuperClass(IValue arglist, int arg_count)
 		{
 			
-			return Impl.GetInterfacesVf(arglist!=null ? (IValue)(arglist as IImplementable).Implementation:(IValue) null, arg_count);
+			return Impl.GetInterfacesVf(arglist!=null ? (IValue)arglist.Implementation:null, arg_count);
 		}
 		
 		public IValue GetInterfaceVf(IValue arglist, int arg_count)
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting
 		IValue GetInterfaceVf_ImplMAXSuperClass(IValue arglist, int arg_count)
 		{
 			
-			return Impl.GetInterfaceVf(arglist!=null ? (IValue)(arglist as IImplementable).Implementation:(IValue) null, arg_count);
+			return Impl.GetInterfaceVf(arglist!=null ? (IValue)arglist.Implementation:null, arg_count);
 		}
 		
 		public IValue GetCategories(IValue arg_list, int count)
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting
 		IValue GetCategories_ImplMAXSuperClass(IValue arg_list, int count)
 		{
 			
-			return Impl.GetCategories(arg_list!=null ? (IValue)(arg_list as IImplementable).Implementation:(IValue) null, count);
+			return Impl.GetCategories(arg_list!=null ? (IValue)arg_list.Implementation:null, count);
 		}
 		
 		/// <summary>
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 		IValue SetCategories_ImplMAXSuperClass(IValue arg_list, int count)
 		{
 			
-			return Impl.SetCategories(arg_list!=null ? (IValue)(arg_list as IImplementable).Implementation:(IValue) null, count);
+			return Impl.SetCategories(arg_list!=null ? (IValue)arg_list.Implementation:null, count);
 		}
 		
 		public IValue GetClasses(IValue arg_list, int count)
@@ -186,7 +186,7 @@ namespace Autodesk.Max.Remoting
 		IValue GetClasses_ImplMAXSuperClass(IValue arg_list, int count)
 		{
 			
-			return Impl.GetClasses(arg_list!=null ? (IValue)(arg_list as IImplementable).Implementation:(IValue) null, count);
+			return Impl.GetClasses(arg_list!=null ? (IValue)arg_list.Implementation:null, count);
 		}
 		
 		public IValue SetClasses(IValue arg_list, int count)
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting
 		IValue SetClasses_ImplMAXSuperClass(IValue arg_list, int count)
 		{
 			
-			return Impl.SetClasses(arg_list!=null ? (IValue)(arg_list as IImplementable).Implementation:(IValue) null, count);
+			return Impl.SetClasses(arg_list!=null ? (IValue)arg_list.Implementation:null, count);
 		}
 		
 		#endregion

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 	
 		#region Properties
 
-		public ITexmap Map { get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.Map)); var v_ = Impl.Map; return v_ == null ? null : new RTexmap(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Map = value)); return; }Impl.Map = value == null ? null : (ITexmap)((IImplementable)value).Implementation;}}
+		public ITexmap Map { get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.Map)); var v_ = Impl.Map; return v_ == null ? null : new RTexmap(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Map = value)); return; }Impl.Map = value == null ? null : (ITexmap)value.Implementation;}}
 
 		#endregion
 	}

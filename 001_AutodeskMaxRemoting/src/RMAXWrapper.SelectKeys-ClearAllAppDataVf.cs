@@ -24,8 +24,8 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.SelectKeys((anim != null ? (IAnimatable)((IImplementable)anim).Implementation : null), 
-			(arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.SelectKeys((anim != null ? (IAnimatable)anim.Implementation : null), 
+			(arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -55,8 +55,8 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.DeselectKeys((anim != null ? (IAnimatable)((IImplementable)anim).Implementation : null), 
-			(arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.DeselectKeys((anim != null ? (IAnimatable)anim.Implementation : null), 
+			(arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -76,8 +76,8 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.MoveKeys((anim != null ? (IAnimatable)((IImplementable)anim).Implementation : null), 
-			(arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.MoveKeys((anim != null ? (IAnimatable)anim.Implementation : null), 
+			(arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -94,8 +94,8 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.MapKeys((anim != null ? (IAnimatable)((IImplementable)anim).Implementation : null), 
-			(arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.MapKeys((anim != null ? (IAnimatable)anim.Implementation : null), 
+			(arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -112,8 +112,8 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.SortKeys((anim != null ? (IAnimatable)((IImplementable)anim).Implementation : null), 
-			(arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.SortKeys((anim != null ? (IAnimatable)anim.Implementation : null), 
+			(arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -134,8 +134,8 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.ReduceKeys((anim != null ? (IAnimatable)((IImplementable)anim).Implementation : null), 
-			(arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.ReduceKeys((anim != null ? (IAnimatable)anim.Implementation : null), 
+			(arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -152,8 +152,8 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.AddEaseCurve((anim != null ? (IAnimatable)((IImplementable)anim).Implementation : null), 
-			(arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.AddEaseCurve((anim != null ? (IAnimatable)anim.Implementation : null), 
+			(arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -170,8 +170,8 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.DeleteEaseCurve((anim != null ? (IAnimatable)((IImplementable)anim).Implementation : null), 
-			(arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.DeleteEaseCurve((anim != null ? (IAnimatable)anim.Implementation : null), 
+			(arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -192,8 +192,8 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.SetBeforeORT((anim != null ? (IAnimatable)((IImplementable)anim).Implementation : null), 
-			(arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.SetBeforeORT((anim != null ? (IAnimatable)anim.Implementation : null), 
+			(arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -210,8 +210,8 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.SetAfterORT((anim != null ? (IAnimatable)((IImplementable)anim).Implementation : null), 
-			(arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.SetAfterORT((anim != null ? (IAnimatable)anim.Implementation : null), 
+			(arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -228,8 +228,8 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.EnableORTs((anim != null ? (IAnimatable)((IImplementable)anim).Implementation : null), 
-			(arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.EnableORTs((anim != null ? (IAnimatable)anim.Implementation : null), 
+			(arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -253,7 +253,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 		
 		// Only owner is unwrapped; the value types need no translation.
 		return Impl.SetUpMeshAccess(access, 
-			(owner != null ? (IReferenceTarget)((IImplementable)owner).Implementation : null));
+			(owner != null ? (IReferenceTarget)owner.Implementation : null));
 	}
 
 	/// <summary>
@@ -277,7 +277,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IReferenceTarget	owner) {
 		
 		return Impl.SetUpMeshFaceAccess(index, access, 
-			(owner != null ? (IReferenceTarget)((IImplementable)owner).Implementation : null));
+			(owner != null ? (IReferenceTarget)owner.Implementation : null));
 	}
 
 	public IMesh SetUpMeshVertexAccess(
@@ -297,7 +297,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IReferenceTarget	owner) {
 		
 		return Impl.SetUpMeshVertexAccess(index, access, 
-			(owner != null ? (IReferenceTarget)((IImplementable)owner).Implementation : null));
+			(owner != null ? (IReferenceTarget)owner.Implementation : null));
 	}
 
 	/// <summary>
@@ -318,7 +318,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IReferenceTarget	owner) {
 		
 		return Impl.SetUpMnmeshAccess(access, 
-			(owner != null ? (IReferenceTarget)((IImplementable)owner).Implementation : null));
+			(owner != null ? (IReferenceTarget)owner.Implementation : null));
 	}
 
 	/// <summary>
@@ -342,7 +342,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IReferenceTarget	owner) {
 		
 		return Impl.SetUpMnmeshFaceAccess(index, access, 
-			(owner != null ? (IReferenceTarget)((IImplementable)owner).Implementation : null));
+			(owner != null ? (IReferenceTarget)owner.Implementation : null));
 	}
 
 	public IMNMesh SetUpMnmeshVertexAccess(
@@ -362,7 +362,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IReferenceTarget	owner) {
 		
 		return Impl.SetUpMnmeshVertexAccess(index, access, 
-			(owner != null ? (IReferenceTarget)((IImplementable)owner).Implementation : null));
+			(owner != null ? (IReferenceTarget)owner.Implementation : null));
 	}
 
 	/// <summary>
@@ -398,7 +398,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	/// </summary>
 	private void _Vertsel_ImplMAXWrapper(IBitArray sel) 
 	{
-		Impl._Vertsel = (sel != null ? (IBitArray)((IImplementable)sel).Implementation : null);
+		Impl._Vertsel = (sel != null ? (IBitArray)sel.Implementation : null);
 	}
 	/// <summary>
 	/// Same get and set pattern as _Vertsel, for face selection.
@@ -427,7 +427,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 
 	private void _Facesel_ImplMAXWrapper(IBitArray sel) 
 	{
-		Impl._Facesel = (sel != null ? (IBitArray)((IImplementable)sel).Implementation : null);
+		Impl._Facesel = (sel != null ? (IBitArray)sel.Implementation : null);
 	}
 	/// <summary>
 	/// Same get and set pattern as _Vertsel, for edge selection.
@@ -456,7 +456,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 
 	private void _Edgesel_ImplMAXWrapper(IBitArray sel) 
 	{
-		Impl._Edgesel = (sel != null ? (IBitArray)((IImplementable)sel).Implementation : null);
+		Impl._Edgesel = (sel != null ? (IBitArray)sel.Implementation : null);
 	}
 	/// <summary>
 	/// Read-only. There is no setter, so the named selection set list can only be reached through
@@ -562,7 +562,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IReferenceTarget	owner) {
 		
 		return Impl.SetUpIMeshSelectDataAccess(access, 
-			(owner != null ? (IReferenceTarget)((IImplementable)owner).Implementation : null));
+			(owner != null ? (IReferenceTarget)owner.Implementation : null));
 	}
 
 	/// <summary>
@@ -598,7 +598,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IReferenceTarget	owner) {
 		
 		return Impl.SetUpPatchAccess(access, 
-			(owner != null ? (IReferenceTarget)((IImplementable)owner).Implementation : null));
+			(owner != null ? (IReferenceTarget)owner.Implementation : null));
 	}
 
 	/// <summary>
@@ -621,7 +621,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IReferenceTarget	owner) {
 		
 		return Impl.SetUpPatchFaceAccess(index, access, 
-			(owner != null ? (IReferenceTarget)((IImplementable)owner).Implementation : null));
+			(owner != null ? (IReferenceTarget)owner.Implementation : null));
 	}
 
 	public IPatchObject SetUpPatchVertexAccess(
@@ -641,7 +641,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IReferenceTarget	owner) {
 		
 		return Impl.SetUpPatchVertexAccess(index, access, 
-			(owner != null ? (IReferenceTarget)((IImplementable)owner).Implementation : null));
+			(owner != null ? (IReferenceTarget)owner.Implementation : null));
 	}
 
 	/// <summary>
@@ -662,7 +662,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IReferenceTarget	owner) {
 		
 		return Impl.SetUpIPatchSelectDataAccess(access, 
-			(owner != null ? (IReferenceTarget)((IImplementable)owner).Implementation : null));
+			(owner != null ? (IReferenceTarget)owner.Implementation : null));
 	}
 
 	/// <summary>
@@ -680,7 +680,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arg_list,
 	int	count) {
 		
-		return Impl.GetCategory((arg_list != null ? (IValue)((IImplementable)arg_list).Implementation : null), 
+		return Impl.GetCategory((arg_list != null ? (IValue)arg_list.Implementation : null), 
 			count);
 	}
 
@@ -699,7 +699,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arg_list,
 	int	count) {
 		
-		return Impl.SetCategory((arg_list != null ? (IValue)((IImplementable)arg_list).Implementation : null), 
+		return Impl.SetCategory((arg_list != null ? (IValue)arg_list.Implementation : null), 
 			count);
 	}
 
@@ -718,7 +718,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arg_list,
 	int	count) {
 		
-		return Impl.GetClassID((arg_list != null ? (IValue)((IImplementable)arg_list).Implementation : null), 
+		return Impl.GetClassID((arg_list != null ? (IValue)arg_list.Implementation : null), 
 			count);
 	}
 
@@ -734,7 +734,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arg_list,
 	int	count) {
 		
-		return Impl.GetSuperclassID((arg_list != null ? (IValue)((IImplementable)arg_list).Implementation : null), 
+		return Impl.GetSuperclassID((arg_list != null ? (IValue)arg_list.Implementation : null), 
 			count);
 	}
 
@@ -754,7 +754,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.GetVf((arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.GetVf((arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -770,7 +770,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.GetSubAnimVf((arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.GetSubAnimVf((arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -786,7 +786,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.GetSubAnimNameVf((arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.GetSubAnimNameVf((arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -802,7 +802,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.GetSubAnimNamesVf((arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.GetSubAnimNamesVf((arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -822,7 +822,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.GetAppDataVf((arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.GetAppDataVf((arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -838,7 +838,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.SetAppDataVf((arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.SetAppDataVf((arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -854,7 +854,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.DeleteAppDataVf((arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.DeleteAppDataVf((arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 
@@ -873,7 +873,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper {
 	IValue	arglist,
 	int	arg_count) {
 		
-		return Impl.ClearAllAppDataVf((arglist != null ? (IValue)((IImplementable)arglist).Implementation : null), 
+		return Impl.ClearAllAppDataVf((arglist != null ? (IValue)arglist.Implementation : null), 
 			arg_count);
 	}
 

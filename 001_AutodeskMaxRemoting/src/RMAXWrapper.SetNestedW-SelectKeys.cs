@@ -18,7 +18,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		/// because the "as" cast yields null.
 		/// </summary>
 		IValue SetNestedW_ImplMAXWrapper (IValue arg_list, int count)
-				=> Impl.SetNestedW ((arg_list != null) ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+				=> Impl.SetNestedW ((arg_list != null) ? (IValue)arg_list.Implementation : null, count);
 
 		#region IMAXWrapper memebers
 
@@ -40,7 +40,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		/// each wrapped parameter.
 		/// </summary>
 		IControl GetMaxPosController_ImplMAXWrapper (IParamDimension pdim)
-				=> Impl.GetMaxPosController ((pdim != null) ? (IParamDimension)(pdim as IImplementable).Implementation : null);
+				=> Impl.GetMaxPosController ((pdim != null) ? (IParamDimension)pdim.Implementation : null);
 
 		public IControl GetMaxScaleController (IParamDimension pdim)
 				=> (IControl)Utilities.UpCast (InvokeRequired
@@ -48,7 +48,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		: GetMaxScaleController_ImplMAXWrapper (pdim), __Sync);
 
 		IControl GetMaxScaleController_ImplMAXWrapper (IParamDimension pdim)
-				=> Impl.GetMaxScaleController ((pdim != null) ? (IParamDimension)(pdim as IImplementable).Implementation : null);
+				=> Impl.GetMaxScaleController ((pdim != null) ? (IParamDimension)pdim.Implementation : null);
 
 		public IControl GetMaxRotationController (IParamDimension pdim)
 				=> (IControl)Utilities.UpCast (InvokeRequired
@@ -56,7 +56,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		: GetMaxRotationController_ImplMAXWrapper (pdim), __Sync);
 
 		IControl GetMaxRotationController_ImplMAXWrapper (IParamDimension pdim)
-				=> Impl.GetMaxRotationController ((pdim != null) ? (IParamDimension)(pdim as IImplementable).Implementation : null);
+				=> Impl.GetMaxRotationController ((pdim != null) ? (IParamDimension)pdim.Implementation : null);
 
 		public IControl GetMaxTmController (IParamDimension pdim)
 				=> (IControl)Utilities.UpCast (InvokeRequired
@@ -64,7 +64,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		: GetMaxTmController_ImplMAXWrapper (pdim), __Sync);
 
 		IControl GetMaxTmController_ImplMAXWrapper (IParamDimension pdim)
-				=> Impl.GetMaxTmController ((pdim != null) ? (IParamDimension)(pdim as IImplementable).Implementation : null);
+				=> Impl.GetMaxTmController ((pdim != null) ? (IParamDimension)pdim.Implementation : null);
 
 		public IControl GetMaxController (IParamDimension pdim)
 				=> (IControl)Utilities.UpCast (InvokeRequired
@@ -72,7 +72,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		: GetMaxController_ImplMAXWrapper (pdim), __Sync);
 
 		IControl GetMaxController_ImplMAXWrapper (IParamDimension pdim)
-				=> Impl.GetMaxController ((pdim != null) ? (IParamDimension)(pdim as IImplementable).Implementation : null);
+				=> Impl.GetMaxController ((pdim != null) ? (IParamDimension)pdim.Implementation : null);
 
 		/// <summary>
 		/// Both prop and pdim are unwrapped independently, so either one may be null while the
@@ -84,7 +84,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		: GetMaxPropController_ImplMAXWrapper (prop, pdim), __Sync);
 
 		IControl GetMaxPropController_ImplMAXWrapper (IValue prop, IParamDimension pdim)
-				=> Impl.GetMaxPropController ((prop != null) ? (IValue)(prop as IImplementable).Implementation : null, (pdim != null) ? (IParamDimension)(pdim as IImplementable).Implementation : null);
+				=> Impl.GetMaxPropController ((prop != null) ? (IValue)prop.Implementation : null, (pdim != null) ? (IParamDimension)pdim.Implementation : null);
 
 		/// <summary>
 		/// The result is a Boolean value type. It needs no rewrapping, only a cast back from the
@@ -95,7 +95,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		: IsMaxPropAnimatable_ImplMAXWrapper (prop);
 
 		Boolean IsMaxPropAnimatable_ImplMAXWrapper (IValue prop)
-				=> Impl.IsMaxPropAnimatable ((prop != null) ? (IValue)(prop as IImplementable).Implementation : null);
+				=> Impl.IsMaxPropAnimatable ((prop != null) ? (IValue)prop.Implementation : null);
 
 		/// <summary>
 		/// This method returns nothing, so the caller gets no converted value back from the wrapper
@@ -110,7 +110,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		void ObjectToCurrentCoordsys_ImplMAXWrapper (IPoint3 p, Int32 mode)
-				=> Impl.ObjectToCurrentCoordsys ((p != null) ? (IPoint3)(p as IImplementable).Implementation : null, mode);
+				=> Impl.ObjectToCurrentCoordsys ((p != null) ? (IPoint3)p.Implementation : null, mode);
 
 		public void ObjectFromCurrentCoordsys (IPoint3 p, Int32 mode)
 		{
@@ -121,7 +121,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		void ObjectFromCurrentCoordsys_ImplMAXWrapper (IPoint3 p, Int32 mode)
-				=> Impl.ObjectFromCurrentCoordsys ((p != null) ? (IPoint3)(p as IImplementable).Implementation : null, mode);
+				=> Impl.ObjectFromCurrentCoordsys ((p != null) ? (IPoint3)p.Implementation : null, mode);
 
 		public void WorldToCurrentCoordsys (IPoint3 p, Int32 mode)
 		{
@@ -132,7 +132,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		void WorldToCurrentCoordsys_ImplMAXWrapper (IPoint3 p, Int32 mode)
-				=> Impl.WorldToCurrentCoordsys ((p != null) ? (IPoint3)(p as IImplementable).Implementation : null, mode);
+				=> Impl.WorldToCurrentCoordsys ((p != null) ? (IPoint3)p.Implementation : null, mode);
 
 		public void WorldFromCurrentCoordsys (IPoint3 p, Int32 mode)
 		{
@@ -143,7 +143,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		void WorldFromCurrentCoordsys_ImplMAXWrapper (IPoint3 p, Int32 mode)
-				=> Impl.WorldFromCurrentCoordsys ((p != null) ? (IPoint3)(p as IImplementable).Implementation : null, mode);
+				=> Impl.WorldFromCurrentCoordsys ((p != null) ? (IPoint3)p.Implementation : null, mode);
 
 		/// <summary>
 		/// The Point3 form, this Quat form and the ScaleValue forms share one method name. Each one
@@ -159,7 +159,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		void WorldToCurrentCoordsys_ImplMAXWrapper (IQuat q)
-				=> Impl.WorldToCurrentCoordsys ((q != null) ? (IQuat)(q as IImplementable).Implementation : null);
+				=> Impl.WorldToCurrentCoordsys ((q != null) ? (IQuat)q.Implementation : null);
 
 		public void WorldFromCurrentCoordsys (IQuat q)
 		{
@@ -170,7 +170,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		void WorldFromCurrentCoordsys_ImplMAXWrapper (IQuat q)
-				=> Impl.WorldFromCurrentCoordsys ((q != null) ? (IQuat)(q as IImplementable).Implementation : null);
+				=> Impl.WorldFromCurrentCoordsys ((q != null) ? (IQuat)q.Implementation : null);
 
 		/// <summary>
 		/// This follows the same marshal-then-unwrap pattern as the other coordinate-system
@@ -185,7 +185,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		void CtrlToCurrentCoordsys_ImplMAXWrapper (IPoint3 p, Int32 mode)
-				=> Impl.CtrlToCurrentCoordsys ((p != null) ? (IPoint3)(p as IImplementable).Implementation : null, mode);
+				=> Impl.CtrlToCurrentCoordsys ((p != null) ? (IPoint3)p.Implementation : null, mode);
 
 		public void CtrlFromCurrentCoordsys (IPoint3 p, Int32 mode)
 		{
@@ -196,7 +196,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		void CtrlFromCurrentCoordsys_ImplMAXWrapper (IPoint3 p, Int32 mode)
-				=> Impl.CtrlFromCurrentCoordsys ((p != null) ? (IPoint3)(p as IImplementable).Implementation : null, mode);
+				=> Impl.CtrlFromCurrentCoordsys ((p != null) ? (IPoint3)p.Implementation : null, mode);
 
 		public void CtrlToCurrentCoordsys (IQuat q)
 		{
@@ -207,7 +207,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		void CtrlToCurrentCoordsys_ImplMAXWrapper (IQuat q)
-				=> Impl.CtrlToCurrentCoordsys ((q != null) ? (IQuat)(q as IImplementable).Implementation : null);
+				=> Impl.CtrlToCurrentCoordsys ((q != null) ? (IQuat)q.Implementation : null);
 
 		public void CtrlFromCurrentCoordsys (IQuat q)
 		{
@@ -218,7 +218,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		void CtrlFromCurrentCoordsys_ImplMAXWrapper (IQuat q)
-				=> Impl.CtrlFromCurrentCoordsys ((q != null) ? (IQuat)(q as IImplementable).Implementation : null);
+				=> Impl.CtrlFromCurrentCoordsys ((q != null) ? (IQuat)q.Implementation : null);
 
 		/// <summary>
 		/// The ScaleValue overload uses the "__" handler type to keep it distinct from the Point3
@@ -233,7 +233,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		void CtrlToCurrentCoordsys_ImplMAXWrapper (IScaleValue s)
-				=> Impl.CtrlToCurrentCoordsys ((s != null) ? (IScaleValue)(s as IImplementable).Implementation : null);
+				=> Impl.CtrlToCurrentCoordsys ((s != null) ? (IScaleValue)s.Implementation : null);
 
 		public void CtrlFromCurrentCoordsys (IScaleValue s)
 		{
@@ -244,7 +244,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		void CtrlFromCurrentCoordsys_ImplMAXWrapper (IScaleValue s)
-				=> Impl.CtrlFromCurrentCoordsys ((s != null) ? (IScaleValue)(s as IImplementable).Implementation : null);
+				=> Impl.CtrlFromCurrentCoordsys ((s != null) ? (IScaleValue)s.Implementation : null);
 
 		/// <summary>
 		/// Every read builds a new RMatrix3 around the native matrix. Two reads therefore never
@@ -294,7 +294,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue DeleteTimeVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.DeleteTimeVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.DeleteTimeVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue ReverseTimeVf (IValue arglist, Int32 arg_count)
 		{
@@ -304,7 +304,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue ReverseTimeVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.ReverseTimeVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.ReverseTimeVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue ScaleTimeVf (IValue arglist, Int32 arg_count)
 		{
@@ -314,7 +314,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue ScaleTimeVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.ScaleTimeVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.ScaleTimeVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue InsertTimeVf (IValue arglist, Int32 arg_count)
 		{
@@ -324,7 +324,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue InsertTimeVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.InsertTimeVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.InsertTimeVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue SetTimeRangeVf (IValue arglist, Int32 arg_count)
 		{
@@ -334,7 +334,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue SetTimeRangeVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.SetTimeRangeVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.SetTimeRangeVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		/// <summary>
 		/// This follows the same wrap rules as DeleteTimeVf. Each call returns a new RValue even
@@ -348,7 +348,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue AddNewKeyVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.AddNewKeyVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.AddNewKeyVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue DeleteKeysVf (IValue arglist, Int32 arg_count)
 		{
@@ -358,7 +358,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue DeleteKeysVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.DeleteKeysVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.DeleteKeysVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue SelectKeysVf (IValue arglist, Int32 arg_count)
 		{
@@ -368,7 +368,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue SelectKeysVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.SelectKeysVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.SelectKeysVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue DeselectKeysVf (IValue arglist, Int32 arg_count)
 		{
@@ -378,7 +378,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue DeselectKeysVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.DeselectKeysVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.DeselectKeysVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue MoveKeysVf (IValue arglist, Int32 arg_count)
 		{
@@ -388,7 +388,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue MoveKeysVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.MoveKeysVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.MoveKeysVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue MapKeysVf (IValue arglist, Int32 arg_count)
 		{
@@ -398,7 +398,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue MapKeysVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.MapKeysVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.MapKeysVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue SortKeysVf (IValue arglist, Int32 arg_count)
 		{
@@ -408,7 +408,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue SortKeysVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.SortKeysVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.SortKeysVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue ReduceKeysVf (IValue arglist, Int32 arg_count)
 		{
@@ -418,7 +418,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue ReduceKeysVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.ReduceKeysVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.ReduceKeysVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue AddEaseCurveVf (IValue arglist, Int32 arg_count)
 		{
@@ -428,7 +428,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue AddEaseCurveVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.AddEaseCurveVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.AddEaseCurveVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue DeleteEaseCurveVf (IValue arglist, Int32 arg_count)
 		{
@@ -438,7 +438,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue DeleteEaseCurveVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.DeleteEaseCurveVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.DeleteEaseCurveVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		/// <summary>
 		/// The ORT setters use the same marshal, unwrap and wrap sequence as the key and time
@@ -452,7 +452,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue SetBeforeORTVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.SetBeforeORTVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.SetBeforeORTVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue SetAfterORTVf (IValue arglist, Int32 arg_count)
 		{
@@ -462,7 +462,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue SetAfterORTVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.SetAfterORTVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.SetAfterORTVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue EnableORTsVf (IValue arglist, Int32 arg_count)
 		{
@@ -472,7 +472,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue EnableORTsVf_ImplMAXWrapper (IValue arglist, Int32 arg_count)
-				=> Impl.EnableORTsVf ((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.EnableORTsVf ((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		/// <summary>
 		/// This overload also takes the animatable to act on. anim and arglist are unwrapped
@@ -491,7 +491,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		/// arglist would pass the wrong native types.
 		/// </summary>
 		IValue DeleteTime_ImplMAXWrapper (IAnimatable anim, IValue arglist, Int32 arg_count)
-				=> Impl.DeleteTime ((anim != null) ? (IAnimatable)(anim as IImplementable).Implementation : null, (arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.DeleteTime ((anim != null) ? (IAnimatable)anim.Implementation : null, (arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue ReverseTime (IAnimatable anim, IValue arglist, Int32 arg_count)
 		{
@@ -501,7 +501,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue ReverseTime_ImplMAXWrapper (IAnimatable anim, IValue arglist, Int32 arg_count)
-				=> Impl.ReverseTime ((anim != null) ? (IAnimatable)(anim as IImplementable).Implementation : null, (arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.ReverseTime ((anim != null) ? (IAnimatable)anim.Implementation : null, (arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue ScaleTime (IAnimatable anim, IValue arglist, Int32 arg_count)
 		{
@@ -511,7 +511,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue ScaleTime_ImplMAXWrapper (IAnimatable anim, IValue arglist, Int32 arg_count)
-				=> Impl.ScaleTime ((anim != null) ? (IAnimatable)(anim as IImplementable).Implementation : null, (arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.ScaleTime ((anim != null) ? (IAnimatable)anim.Implementation : null, (arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue InsertTime (IAnimatable anim, IValue arglist, Int32 arg_count)
 		{
@@ -521,7 +521,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue InsertTime_ImplMAXWrapper (IAnimatable anim, IValue arglist, Int32 arg_count)
-				=> Impl.InsertTime ((anim != null) ? (IAnimatable)(anim as IImplementable).Implementation : null, (arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.InsertTime ((anim != null) ? (IAnimatable)anim.Implementation : null, (arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue SetTimeRange (IAnimatable anim, IValue arglist, Int32 arg_count)
 		{
@@ -531,7 +531,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue SetTimeRange_ImplMAXWrapper (IAnimatable anim, IValue arglist, Int32 arg_count)
-				=> Impl.SetTimeRange ((anim != null) ? (IAnimatable)(anim as IImplementable).Implementation : null, (arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.SetTimeRange ((anim != null) ? (IAnimatable)anim.Implementation : null, (arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		/// <summary>
 		/// AddNewKey, DeleteKeys and SelectKeys follow the DeleteTime pattern. Argument counting is
@@ -545,7 +545,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue AddNewKey_ImplMAXWrapper (IAnimatable anim, IValue arglist, Int32 arg_count)
-				=> Impl.AddNewKey ((anim != null) ? (IAnimatable)(anim as IImplementable).Implementation : null, (arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.AddNewKey ((anim != null) ? (IAnimatable)anim.Implementation : null, (arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		public IValue DeleteKeys (IAnimatable anim, IValue arglist, Int32 arg_count)
 		{
@@ -555,7 +555,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper
 		}
 
 		IValue DeleteKeys_ImplMAXWrapper (IAnimatable anim, IValue arglist, Int32 arg_count)
-				=> Impl.DeleteKeys ((anim != null) ? (IAnimatable)(anim as IImplementable).Implementation : null, (arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+				=> Impl.DeleteKeys ((anim != null) ? (IAnimatable)anim.Implementation : null, (arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 
 		/// <summary>
 		/// This has the same thread and wrapping rules as the other animatable overloads, and a

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
       // implement IImplementable: otherwise the "as" yields null, reading Implementation throws
       // NullReferenceException, and Impl is never reached. count is passed through unchanged, with
       // no range check at this layer.
-      return Impl.SetRotationIsAnimated((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetRotationIsAnimated(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Same marshalling, unwrapping and wrapping as SetRotationIsAnimated. The Invoke array order
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
     /// Implementation through IImplementable.
     /// </summary>
     private Autodesk.Max.IValue GetRotationKeys_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetRotationKeys((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetRotationKeys(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.SetRotationKeys on the owning thread. The result is wrapped with the shared
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting {
     /// never receives a remoting proxy.
     /// </summary>
     private Autodesk.Max.IValue SetRotationKeys_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetRotationKeys((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetRotationKeys(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetScale on the owning thread. A null result stays null, and anything else
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting {
     /// argument throws here, before Impl is called.
     /// </summary>
     private Autodesk.Max.IValue GetScale_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetScale((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetScale(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.SetScale. The argument order in the Invoke array must stay in step with
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetScale_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetScale((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetScale(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetScaleController. A returned controller comes back as an RValue sharing
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetScaleController_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetScaleController((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetScaleController(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.SetScaleController with the argument unwrapped and the result wrapped. A
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetScaleController_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetScaleController((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetScaleController(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetScaleIsAnimated. It uses the InvokeRequired switch, so it never calls
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetScaleIsAnimated_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetScaleIsAnimated((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetScaleIsAnimated(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.SetScaleIsAnimated. A null result stays null, and a non-null one is wrapped
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetScaleIsAnimated_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetScaleIsAnimated((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetScaleIsAnimated(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetScaleKeys. Every value returned to the remote side passes through a new
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetScaleKeys_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetScaleKeys((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetScaleKeys(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.SetScaleKeys. The Invoke array order must match
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetScaleKeys_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetScaleKeys((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetScaleKeys(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// The X, Y and Z scale getters and setters below all follow the same pattern. The call is
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetScaleX_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetScaleX((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetScaleX(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue SetScaleX(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SetScaleXHandler(SetScaleX_ImplMAXWrapper), new object[] { arg_list, count }) : SetScaleX_ImplMAXWrapper(arg_list, count);
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetScaleX_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetScaleX((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetScaleX(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue GetScaleY(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new GetScaleYHandler(GetScaleY_ImplMAXWrapper), new object[] { arg_list, count }) : GetScaleY_ImplMAXWrapper(arg_list, count);
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetScaleY_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetScaleY((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetScaleY(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue SetScaleY(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SetScaleYHandler(SetScaleY_ImplMAXWrapper), new object[] { arg_list, count }) : SetScaleY_ImplMAXWrapper(arg_list, count);
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetScaleY_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetScaleY((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetScaleY(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue GetScaleZ(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new GetScaleZHandler(GetScaleZ_ImplMAXWrapper), new object[] { arg_list, count }) : GetScaleZ_ImplMAXWrapper(arg_list, count);
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetScaleZ_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetScaleZ((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetScaleZ(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue SetScaleZ(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SetScaleZHandler(SetScaleZ_ImplMAXWrapper), new object[] { arg_list, count }) : SetScaleZ_ImplMAXWrapper(arg_list, count);
@@ -219,7 +219,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetScaleZ_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetScaleZ((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetScaleZ(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetController. The returned controller is wrapped with this proxy's __Sync,
@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetController_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetController((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetController(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.SetController. A null arg_list reaches Impl as null rather than failing at
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetController_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetController((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetController(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetTransform, with the same marshalling and wrapping rules as the other
@@ -255,7 +255,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetTransform_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetTransform((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetTransform(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.SetTransform. The argument is unwrapped to its implementation on the owning
@@ -267,7 +267,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetTransform_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetTransform((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetTransform(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetIsAnimated. A null result stays null, and anything else comes back as an
@@ -279,7 +279,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetIsAnimated_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetIsAnimated((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetIsAnimated(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.SetIsAnimated, with the same marshalling and wrapping as the other
@@ -291,7 +291,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetIsAnimated_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetIsAnimated((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetIsAnimated(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetNumsubs. Even a count-like result comes back as an IValue wrapped in an
@@ -303,7 +303,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNumsubs_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNumsubs((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNumsubs(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.SetNumsubs. The Invoke array order must match SetNumsubs_ImplMAXWrapper.
@@ -314,7 +314,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetNumsubs_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetNumsubs((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetNumsubs(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// The Nested* forwarders below share one pattern. The call is marshalled to the owning thread
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNestedAngle_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNestedAngle((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNestedAngle(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue SetNestedAngle(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SetNestedAngleHandler(SetNestedAngle_ImplMAXWrapper), new object[] { arg_list, count }) : SetNestedAngle_ImplMAXWrapper(arg_list, count);
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetNestedAngle_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetNestedAngle((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetNestedAngle(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetNestedXRotation. It follows the Nested* pattern above.
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNestedXRotation_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNestedXRotation((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNestedXRotation(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue SetNestedXRotation(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SetNestedXRotationHandler(SetNestedXRotation_ImplMAXWrapper), new object[] { arg_list, count }) : SetNestedXRotation_ImplMAXWrapper(arg_list, count);
@@ -354,7 +354,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetNestedXRotation_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetNestedXRotation((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetNestedXRotation(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue GetNestedYRotation(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new GetNestedYRotationHandler(GetNestedYRotation_ImplMAXWrapper), new object[] { arg_list, count }) : GetNestedYRotation_ImplMAXWrapper(arg_list, count);
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNestedYRotation_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNestedYRotation((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNestedYRotation(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue SetNestedYRotation(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SetNestedYRotationHandler(SetNestedYRotation_ImplMAXWrapper), new object[] { arg_list, count }) : SetNestedYRotation_ImplMAXWrapper(arg_list, count);
@@ -370,7 +370,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetNestedYRotation_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetNestedYRotation((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetNestedYRotation(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetNestedZRotation. It follows the Nested* pattern above.
@@ -381,7 +381,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNestedZRotation_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNestedZRotation((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNestedZRotation(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue SetNestedZRotation(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SetNestedZRotationHandler(SetNestedZRotation_ImplMAXWrapper), new object[] { arg_list, count }) : SetNestedZRotation_ImplMAXWrapper(arg_list, count);
@@ -389,7 +389,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetNestedZRotation_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetNestedZRotation((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetNestedZRotation(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue GetNestedAxis(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new GetNestedAxisHandler(GetNestedAxis_ImplMAXWrapper), new object[] { arg_list, count }) : GetNestedAxis_ImplMAXWrapper(arg_list, count);
@@ -397,7 +397,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNestedAxis_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNestedAxis((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNestedAxis(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue SetNestedAxis(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SetNestedAxisHandler(SetNestedAxis_ImplMAXWrapper), new object[] { arg_list, count }) : SetNestedAxis_ImplMAXWrapper(arg_list, count);
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetNestedAxis_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetNestedAxis((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetNestedAxis(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetNestedController. The returned controller is wrapped, so calls made
@@ -417,7 +417,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNestedController_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNestedController((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNestedController(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.SetNestedController. The argument is unwrapped before Impl sees it.
@@ -428,7 +428,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetNestedController_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetNestedController((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetNestedController(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue GetNestedIsAnimated(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new GetNestedIsAnimatedHandler(GetNestedIsAnimated_ImplMAXWrapper), new object[] { arg_list, count }) : GetNestedIsAnimated_ImplMAXWrapper(arg_list, count);
@@ -436,7 +436,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNestedIsAnimated_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNestedIsAnimated((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNestedIsAnimated(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue SetNestedIsAnimated(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SetNestedIsAnimatedHandler(SetNestedIsAnimated_ImplMAXWrapper), new object[] { arg_list, count }) : SetNestedIsAnimated_ImplMAXWrapper(arg_list, count);
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetNestedIsAnimated_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetNestedIsAnimated((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetNestedIsAnimated(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetNestedKeys. It follows the Nested* pattern above.
@@ -455,7 +455,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNestedKeys_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNestedKeys((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNestedKeys(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.SetNestedKeys. The Invoke array order must match
@@ -467,7 +467,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetNestedKeys_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetNestedKeys((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetNestedKeys(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue GetNestedX(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new GetNestedXHandler(GetNestedX_ImplMAXWrapper), new object[] { arg_list, count }) : GetNestedX_ImplMAXWrapper(arg_list, count);
@@ -475,7 +475,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNestedX_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNestedX((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNestedX(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue SetNestedX(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SetNestedXHandler(SetNestedX_ImplMAXWrapper), new object[] { arg_list, count }) : SetNestedX_ImplMAXWrapper(arg_list, count);
@@ -483,7 +483,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetNestedX_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetNestedX((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetNestedX(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue GetNestedY(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new GetNestedYHandler(GetNestedY_ImplMAXWrapper), new object[] { arg_list, count }) : GetNestedY_ImplMAXWrapper(arg_list, count);
@@ -491,7 +491,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNestedY_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNestedY((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNestedY(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue SetNestedY(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SetNestedYHandler(SetNestedY_ImplMAXWrapper), new object[] { arg_list, count }) : SetNestedY_ImplMAXWrapper(arg_list, count);
@@ -499,7 +499,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetNestedY_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetNestedY((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetNestedY(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue GetNestedZ(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new GetNestedZHandler(GetNestedZ_ImplMAXWrapper), new object[] { arg_list, count }) : GetNestedZ_ImplMAXWrapper(arg_list, count);
@@ -507,7 +507,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNestedZ_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNestedZ((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNestedZ(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     public Autodesk.Max.IValue SetNestedZ(Autodesk.Max.IValue arg_list, int count) {
       Autodesk.Max.IValue __result = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SetNestedZHandler(SetNestedZ_ImplMAXWrapper), new object[] { arg_list, count }) : SetNestedZ_ImplMAXWrapper(arg_list, count);
@@ -515,7 +515,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue SetNestedZ_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.SetNestedZ((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.SetNestedZ(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.GetNestedW. It follows the Nested* pattern above.
@@ -526,7 +526,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(__result, __Sync);
     }
     private Autodesk.Max.IValue GetNestedW_ImplMAXWrapper(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.GetNestedW((object)arg_list != null ? (Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation) : null, count);
+      return Impl.GetNestedW(arg_list != null ? (Autodesk.Max.IValue)(arg_list.Implementation) : null, count);
     }
     /// <summary>
     /// Forwards to Impl.SetNestedW. A null result stays null, and anything else is wrapped with

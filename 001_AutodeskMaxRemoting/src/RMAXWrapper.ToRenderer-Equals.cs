@@ -122,7 +122,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private IRenderer ToRenderer_ImplValue()
   {
-    return ((IValue)Impl).ToRenderer;
+    return Impl.ToRenderer;
   }
   IBox2 IValue.ToBox2()
   {
@@ -141,7 +141,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private IBox2 ToBox2_ImplValue()
   {
-    return ((IValue)Impl).ToBox2();
+    return Impl.ToBox2();
   }
   INURBSTextureSurface IValue.ToNurbstexturesurface
   {
@@ -157,7 +157,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private INURBSTextureSurface ToNurbstexturesurface_ImplValue()
   {
-    return ((IValue)Impl).ToNurbstexturesurface;
+    return Impl.ToNurbstexturesurface;
   }
   INURBSDisplay IValue.ToNurbsdisplay
   {
@@ -173,7 +173,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private INURBSDisplay ToNurbsdisplay_ImplValue()
   {
-    return ((IValue)Impl).ToNurbsdisplay;
+    return Impl.ToNurbsdisplay;
   }
   ITessApprox IValue.ToTessapprox
   {
@@ -189,7 +189,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private ITessApprox ToTessapprox_ImplValue()
   {
-    return ((IValue)Impl).ToTessapprox;
+    return Impl.ToTessapprox;
   }
   IValue IValue.WidenTo(IValue arg, IValue arg_list)
   {
@@ -208,7 +208,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   private IValue WidenTo_ImplValue(IValue arg, IValue arg_list)
   {
     // A null arg or arg_list is passed to the host as null and is not unwrapped.
-    return ((IValue)Impl).WidenTo((arg != null) ? (IValue)((arg as IImplementable).Implementation) : null, (arg_list != null) ? (IValue)((arg_list as IImplementable).Implementation) : null);
+    return Impl.WidenTo((arg != null) ? (IValue)(arg.Implementation) : null, (arg_list != null) ? (IValue)(arg_list.Implementation) : null);
   }
   bool IValue.Comparable(IValue arg)
   {
@@ -216,7 +216,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private bool Comparable_ImplValue(IValue arg)
   {
-    return ((IValue)Impl).Comparable((arg != null) ? (IValue)((arg as IImplementable).Implementation) : null);
+    return Impl.Comparable((arg != null) ? (IValue)(arg.Implementation) : null);
   }
   bool IValue.SpecialCaseCompare(IValue arg, ref bool specialCaseCompareResult)
   {
@@ -235,7 +235,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   private bool SpecialCaseCompare_ImplValue(IValue arg, ref bool specialCaseCompareResult)
   {
     // Both the ref result and the return value come straight from the host call, unchanged.
-    return ((IValue)Impl).SpecialCaseCompare((arg != null) ? (IValue)((arg as IImplementable).Implementation) : null, ref specialCaseCompareResult);
+    return Impl.SpecialCaseCompare((arg != null) ? (IValue)(arg.Implementation) : null, ref specialCaseCompareResult);
   }
   IValue IValue.DeepCopy(IHashTable remapper)
   {
@@ -250,7 +250,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   {
     // The remapper table is unwrapped like any other argument. The copy that comes back is wrapped
     // in a new RValue, not in a proxy of the wrapper's own type.
-    return ((IValue)Impl).DeepCopy((remapper != null) ? (IHashTable)((remapper as IImplementable).Implementation) : null);
+    return Impl.DeepCopy((remapper != null) ? (IHashTable)(remapper.Implementation) : null);
   }
   bool IValue.IsConst
   {
@@ -261,7 +261,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private bool IsConst_ImplValue()
   {
-    return ((IValue)Impl).IsConst;
+    return Impl.IsConst;
   }
   IValue IValue._GetProperty(IValue prop)
   {
@@ -274,7 +274,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private IValue _GetProperty_ImplValue(IValue prop)
   {
-    return ((IValue)Impl)._GetProperty((prop != null) ? (IValue)((prop as IImplementable).Implementation) : null);
+    return Impl._GetProperty((prop != null) ? (IValue)(prop.Implementation) : null);
   }
   IValue IValue._SetProperty(IValue prop, IValue val)
   {
@@ -287,7 +287,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private IValue _SetProperty_ImplValue(IValue prop, IValue val)
   {
-    return ((IValue)Impl)._SetProperty((prop != null) ? (IValue)((prop as IImplementable).Implementation) : null, (val != null) ? (IValue)((val as IImplementable).Implementation) : null);
+    return Impl._SetProperty((prop != null) ? (IValue)(prop.Implementation) : null, (val != null) ? (IValue)(val.Implementation) : null);
   }
   bool IValue._IsCollection
   {
@@ -298,7 +298,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private bool _IsCollection_ImplValue()
   {
-    return ((IValue)Impl)._IsCollection;
+    return Impl._IsCollection;
   }
   bool IValue._IsCharstream
   {
@@ -309,7 +309,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private bool _IsCharstream_ImplValue()
   {
-    return ((IValue)Impl)._IsCharstream;
+    return Impl._IsCharstream;
   }
   bool IValue._IsRolloutcontrol
   {
@@ -320,7 +320,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private bool _IsRolloutcontrol_ImplValue()
   {
-    return ((IValue)Impl)._IsRolloutcontrol;
+    return Impl._IsRolloutcontrol;
   }
   bool IValue._IsRolloutthunk
   {
@@ -331,7 +331,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private bool _IsRolloutthunk_ImplValue()
   {
-    return ((IValue)Impl)._IsRolloutthunk;
+    return Impl._IsRolloutthunk;
   }
   bool IValue._IsFunction
   {
@@ -342,7 +342,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private bool _IsFunction_ImplValue()
   {
-    return ((IValue)Impl)._IsFunction;
+    return Impl._IsFunction;
   }
   bool IValue._IsSelection
   {
@@ -353,7 +353,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private bool _IsSelection_ImplValue()
   {
-    return ((IValue)Impl)._IsSelection;
+    return Impl._IsSelection;
   }
   bool IValue._IsThunk
   {
@@ -364,7 +364,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private bool _IsThunk_ImplValue()
   {
-    return ((IValue)Impl)._IsThunk;
+    return Impl._IsThunk;
   }
   bool IValue._IsIndirectThunk
   {
@@ -375,7 +375,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private bool _IsIndirectThunk_ImplValue()
   {
-    return ((IValue)Impl)._IsIndirectThunk;
+    return Impl._IsIndirectThunk;
   }
   ISelectionIterator IValue.SelectionIterator
   {
@@ -391,7 +391,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private ISelectionIterator SelectionIterator_ImplValue()
   {
-    return ((IValue)Impl).SelectionIterator;
+    return Impl.SelectionIterator;
   }
   IOResult IValue.Save(IISave isave)
   {
@@ -399,7 +399,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private IOResult Save_ImplValue(IISave isave)
   {
-    return ((IValue)Impl).Save((isave != null) ? ((IISave)((isave as IImplementable).Implementation)) : null);
+    return ((IValue)Impl).Save((isave != null) ? ((IISave)(isave.Implementation)) : null);
   }
   /// <summary>
   /// The void members follow one pattern. If InvokeRequired, Invoke runs the impl on the owning
@@ -418,7 +418,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private void DropMaxRefs_ImplValue()
   {
-    ((IValue)Impl).DropMaxRefs();
+    Impl.DropMaxRefs();
   }
   IBaseInterface IValue.GetInterface(IInterface_ID id)
   {
@@ -428,7 +428,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private IBaseInterface GetInterface_ImplValue(IInterface_ID id)
   {
-    return ((IValue)Impl).GetInterface((id != null) ? (IInterface_ID)((id as IImplementable).Implementation) : null);
+    return ((IValue)Impl).GetInterface((id != null) ? (IInterface_ID)(id.Implementation) : null);
   }
   IValue IValue.MakeHeapPermanent
   {
@@ -444,7 +444,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private IValue MakeHeapPermanent_ImplValue()
   {
-    return ((IValue)Impl).MakeHeapPermanent;
+    return Impl.MakeHeapPermanent;
   }
   IValue IValue.MakeHeapStatic
   {
@@ -460,7 +460,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private IValue MakeHeapStatic_ImplValue()
   {
-    return ((IValue)Impl).MakeHeapStatic;
+    return Impl.MakeHeapStatic;
   }
   IValue IValue.MigrateToHeap
   {
@@ -476,7 +476,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private IValue MigrateToHeap_ImplValue()
   {
-    return ((IValue)Impl).MigrateToHeap;
+    return Impl.MigrateToHeap;
   }
   /// <summary>
   /// This overload also passes prop_name_as_parsed, which is unwrapped like prop. It uses a
@@ -494,7 +494,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private IValue _GetProperty_ImplValue(IValue prop, IValue prop_name_as_parsed)
   {
-    return ((IValue)Impl)._GetProperty((prop != null) ? (IValue)((prop as IImplementable).Implementation) : null, (prop_name_as_parsed != null) ? (IValue)((prop_name_as_parsed as IImplementable).Implementation) : null);
+    return Impl._GetProperty((prop != null) ? (IValue)(prop.Implementation) : null, (prop_name_as_parsed != null) ? (IValue)(prop_name_as_parsed.Implementation) : null);
   }
   IValue IValue._SetProperty(IValue prop, IValue val, IValue prop_name_as_parsed)
   {
@@ -511,28 +511,28 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   {
     // Each of the three arguments is null-checked and unwrapped on its own, so any one of them can
     // be null.
-    return ((IValue)Impl)._SetProperty((prop != null) ? (IValue)((prop as IImplementable).Implementation) : null, (val != null) ? (IValue)((val as IImplementable).Implementation) : null, (prop_name_as_parsed != null) ? (IValue)((prop_name_as_parsed as IImplementable).Implementation) : null);
+    return Impl._SetProperty((prop != null) ? (IValue)(prop.Implementation) : null, (val != null) ? (IValue)(val.Implementation) : null, (prop_name_as_parsed != null) ? (IValue)(prop_name_as_parsed.Implementation) : null);
   }
   ICollectable ICollectable.Next
   {
     get
     { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
-      var v_ = ((ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_, __Sync);
+      var v_ = Impl.Next; return v_ == null ? null : new RCollectable(v_, __Sync);
     }
     set
     { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
-      ((ICollectable)Impl).Next = value == null ? null : (ICollectable)(((IImplementable)value).Implementation);
+      Impl.Next = value == null ? null : (ICollectable)(value.Implementation);
     }
   }
   ICollectable ICollectable.Prev
   {
     get
     { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev));
-      var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, __Sync);
+      var v_ = Impl.Prev; return v_ == null ? null : new RCollectable(v_, __Sync);
     }
     set
     { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
-      ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)(((IImplementable)value).Implementation);
+      Impl.Prev = value == null ? null : (ICollectable)(value.Implementation);
     }
   }
   /// <summary>
@@ -542,33 +542,33 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   {
     get
     { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags));
-      return ((ICollectable)Impl).Flags;
+      return Impl.Flags;
     }
     set
     { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; }
-      ((ICollectable)Impl).Flags = value;
+      Impl.Flags = value;
     }
   }
   byte ICollectable.Flags2
   {
     get
     { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2));
-      return ((ICollectable)Impl).Flags2;
+      return Impl.Flags2;
     }
     set
     { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; }
-      ((ICollectable)Impl).Flags2 = value;
+      Impl.Flags2 = value;
     }
   }
   short ICollectable.Flags3
   {
     get
     { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3));
-      return ((ICollectable)Impl).Flags3;
+      return Impl.Flags3;
     }
     set
     { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; }
-      ((ICollectable)Impl).Flags3 = value;
+      Impl.Flags3 = value;
     }
   }
   void ICollectable.Collect()
@@ -584,7 +584,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private void Collect_ImplCollectable()
   {
-    ((ICollectable)Impl).Collect();
+    Impl.Collect();
   }
   void ICollectable.GcTrace()
   {
@@ -599,7 +599,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private void GcTrace_ImplCollectable()
   {
-    ((ICollectable)Impl).GcTrace();
+    Impl.GcTrace();
   }
   bool ICollectable.DerivesFromAnimatable
   {
@@ -610,7 +610,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private bool DerivesFromAnimatable_ImplCollectable()
   {
-    return ((ICollectable)Impl).DerivesFromAnimatable;
+    return Impl.DerivesFromAnimatable;
   }
   bool ICollectable.DerivesFromMAXWrapper
   {
@@ -621,7 +621,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private bool DerivesFromMAXWrapper_ImplCollectable()
   {
-    return ((ICollectable)Impl).DerivesFromMAXWrapper;
+    return Impl.DerivesFromMAXWrapper;
   }
   void ICollectable.MakeCollectable()
   {
@@ -636,7 +636,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private void MakeCollectable_ImplCollectable()
   {
-    ((ICollectable)Impl).MakeCollectable();
+    Impl.MakeCollectable();
   }
   int ICollectable.IsMarked
   {
@@ -649,7 +649,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private int IsMarked_ImplCollectable()
   {
-    return ((ICollectable)Impl).IsMarked;
+    return Impl.IsMarked;
   }
   int ICollectable.IsNotMarked
   {
@@ -660,7 +660,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private int IsNotMarked_ImplCollectable()
   {
-    return ((ICollectable)Impl).IsNotMarked;
+    return Impl.IsNotMarked;
   }
   int ICollectable.IsGarbage
   {
@@ -671,7 +671,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private int IsGarbage_ImplCollectable()
   {
-    return ((ICollectable)Impl).IsGarbage;
+    return Impl.IsGarbage;
   }
   int ICollectable.IsPermanent
   {
@@ -682,7 +682,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private int IsPermanent_ImplCollectable()
   {
-    return ((ICollectable)Impl).IsPermanent;
+    return Impl.IsPermanent;
   }
   void ICollectable.MarkInUse()
   {
@@ -697,7 +697,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private void MarkInUse_ImplCollectable()
   {
-    ((ICollectable)Impl).MarkInUse();
+    Impl.MarkInUse();
   }
   void ICollectable.UnmarkInUse()
   {
@@ -712,7 +712,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private void UnmarkInUse_ImplCollectable()
   {
-    ((ICollectable)Impl).UnmarkInUse();
+    Impl.UnmarkInUse();
   }
   int ICollectable._HeapCopy
   {
@@ -723,7 +723,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private int _HeapCopy_ImplCollectable()
   {
-    return ((ICollectable)Impl)._HeapCopy;
+    return Impl._HeapCopy;
   }
   int ICollectable.IsInHeap
   {
@@ -734,7 +734,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private int IsInHeap_ImplCollectable()
   {
-    return ((ICollectable)Impl).IsInHeap;
+    return Impl.IsInHeap;
   }
   int ICollectable.IsOnStack
   {
@@ -745,7 +745,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   }
   private int IsOnStack_ImplCollectable()
   {
-    return ((ICollectable)Impl).IsOnStack;
+    return Impl.IsOnStack;
   }
   /// <summary>
   /// Equality compares the underlying Implementations, not the proxies. Two separate RCollectable
@@ -755,7 +755,7 @@ public partial class RMAXWrapper : RReferenceTarget, IMAXWrapper, IValue, IColle
   public bool Equals(ICollectable other)
   {
     // A null other gives false before any cast is tried.
-    return other != null && Implementation.Equals(((IImplementable)other).Implementation);
+    return other != null && Implementation.Equals(other.Implementation);
   }
 }
 }

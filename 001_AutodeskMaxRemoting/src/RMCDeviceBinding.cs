@@ -44,13 +44,13 @@ else AddRollup_ImplMCDeviceBinding(dlg);
 /// passes through, and an argument that does not implement IImplementable throws
 /// InvalidCastException.
 /// </summary>
-private void AddRollup_ImplMCDeviceBinding(IIMCParamDlg dlg){ Impl.AddRollup(dlg==null? null: ((IImplementable)dlg).Implementation as IIMCParamDlg);}
+private void AddRollup_ImplMCDeviceBinding(IIMCParamDlg dlg){ Impl.AddRollup(dlg==null? null: dlg.Implementation as IIMCParamDlg);}
 private delegate void UpdateRollupHandler(IIRollupWindow iRoll);
 public void UpdateRollup(IIRollupWindow iRoll){
 if (InvokeRequired) Invoke(new UpdateRollupHandler(UpdateRollup_ImplMCDeviceBinding), new object[] {iRoll});
 else UpdateRollup_ImplMCDeviceBinding(iRoll);
 }
-private void UpdateRollup_ImplMCDeviceBinding(IIRollupWindow iRoll){ Impl.UpdateRollup(iRoll==null? null: ((IImplementable)iRoll).Implementation as IIRollupWindow);}
+private void UpdateRollup_ImplMCDeviceBinding(IIRollupWindow iRoll){ Impl.UpdateRollup(iRoll==null? null: iRoll.Implementation as IIRollupWindow);}
 private delegate void BeginActivateHandler(bool reset);
 /// <summary>
 /// Paired with EndActivate; reset is passed through unchanged.

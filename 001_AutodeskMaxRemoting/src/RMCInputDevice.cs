@@ -17,7 +17,7 @@ internal IMCInputDevice Impl{ get{ return impl;}}
 public virtual void Dispose () {}
 public object Implementation {
 // Unwraps one more level, so Implementation is the object behind impl and not impl itself.
-get{ return ((IImplementable)impl).Implementation; }}
+get{ return impl.Implementation; }}
 IntPtr INativeObject.NativePointer {
 get{ return ((INativeObject) Implementation).NativePointer; }}
 /// <summary>
@@ -31,7 +31,7 @@ return Equals(obj as IMCInputDevice);
 }
 public bool Equals(IMCInputDevice other) {
 if (other==null) return false;
-return Implementation.Equals(((IImplementable)other).Implementation);
+return Implementation.Equals(other.Implementation);
 }
 private delegate string DeviceNameHandler();
 public string DeviceName {
@@ -55,13 +55,13 @@ public void UtilityStarted(IIMCapManager im){
 if (InvokeRequired) Invoke(new UtilityStartedHandler(UtilityStarted_ImplMCInputDevice), new object[] {im});
 else UtilityStarted_ImplMCInputDevice(im);
 }
-private void UtilityStarted_ImplMCInputDevice(IIMCapManager im){ Impl.UtilityStarted(im==null? null: ((IImplementable)im).Implementation as IIMCapManager);}
+private void UtilityStarted_ImplMCInputDevice(IIMCapManager im){ Impl.UtilityStarted(im==null? null: im.Implementation as IIMCapManager);}
 private delegate void UtilityStoppedHandler(IIMCapManager im);
 public void UtilityStopped(IIMCapManager im){
 if (InvokeRequired) Invoke(new UtilityStoppedHandler(UtilityStopped_ImplMCInputDevice), new object[] {im});
 else UtilityStopped_ImplMCInputDevice(im);
 }
-private void UtilityStopped_ImplMCInputDevice(IIMCapManager im){ Impl.UtilityStopped(im==null? null: ((IImplementable)im).Implementation as IIMCapManager);}
+private void UtilityStopped_ImplMCInputDevice(IIMCapManager im){ Impl.UtilityStopped(im==null? null: im.Implementation as IIMCapManager);}
 private delegate void CycleHandler(uint tick);
 /// <summary>
 /// The tick is an unsigned value passed through as is, boxed for the Invoke argument array.

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
         /// Unwraps through the held object, so a proxy wrapping another proxy still reports the
         /// innermost implementation.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer {
             get { return ((INativeObject)Implementation).NativePointer; }
         }
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         public bool Equals(IMEdge other) {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public uint[] F { get { if (InvokeRequired) return (uint[])Invoke(new System.Func<uint[]>(() => this.F)); return Impl.F; } }
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting {
                 return EdgeIndex_ImplMEdge(faces, side);
         }
         private int EdgeIndex_ImplMEdge(IFace faces, int side) {
-            return Impl.EdgeIndex((IFace)((faces as IImplementable)==null?null:((faces as IImplementable).Implementation)), side);
+            return Impl.EdgeIndex((IFace)(faces==null?null:(faces.Implementation)), side);
         }
         private delegate int EdgeIndexHandler(IFace faces, int side);
 
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting {
                 return Selected_ImplMEdge(faces, esel);
         }
         private bool Selected_ImplMEdge(IFace faces, IBitArray esel) {
-            return Impl.Selected((IFace)((faces as IImplementable)==null?null:((faces as IImplementable).Implementation)), (IBitArray)((esel as IImplementable)==null?null:((esel as IImplementable).Implementation)));
+            return Impl.Selected((IFace)(faces==null?null:(faces.Implementation)), (IBitArray)(esel==null?null:(esel.Implementation)));
         }
         private delegate bool SelectedHandler(IFace faces, IBitArray esel);
 
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting {
                 return Visible_ImplMEdge(faces);
         }
         private bool Visible_ImplMEdge(IFace faces) {
-            return Impl.Visible((IFace)((faces as IImplementable)==null?null:((faces as IImplementable).Implementation)));
+            return Impl.Visible((IFace)(faces==null?null:(faces.Implementation)));
         }
         private delegate bool VisibleHandler(IFace faces);
 
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting {
                 return Hidden_ImplMEdge(faces);
         }
         private bool Hidden_ImplMEdge(IFace faces) {
-            return Impl.Hidden((IFace)((faces as IImplementable)==null?null:((faces as IImplementable).Implementation)));
+            return Impl.Hidden((IFace)(faces==null?null:(faces.Implementation)));
         }
         private delegate bool HiddenHandler(IFace faces);
 
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting {
             return new RPoint3(result, __Sync);
         }
         private IPoint3 Center_ImplMEdge(IPoint3 verts) {
-            return Impl.Center((IPoint3)((verts as IImplementable)==null?null:((verts as IImplementable).Implementation)));
+            return Impl.Center((IPoint3)(verts==null?null:(verts.Implementation)));
         }
         private delegate IPoint3 CenterHandler(IPoint3 verts);
 
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting {
                 return AFaceSelected_ImplMEdge(fsel);
         }
         private bool AFaceSelected_ImplMEdge(IBitArray fsel) {
-            return Impl.AFaceSelected((IBitArray)((fsel as IImplementable)==null?null:((fsel as IImplementable).Implementation)));
+            return Impl.AFaceSelected((IBitArray)(fsel==null?null:(fsel.Implementation)));
         }
         private delegate bool AFaceSelectedHandler(IBitArray fsel);
 
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting {
             return new RPoint3(result, __Sync);
         }
         private IPoint3 ButterFlySubdivide_ImplMEdge(IMesh mesh, IAdjFaceList af, float tens) {
-            return Impl.ButterFlySubdivide((IMesh)((mesh as IImplementable)==null?null:((mesh as IImplementable).Implementation)), (IAdjFaceList)((af as IImplementable)==null?null:((af as IImplementable).Implementation)), tens);
+            return Impl.ButterFlySubdivide((IMesh)(mesh==null?null:(mesh.Implementation)), (IAdjFaceList)(af==null?null:(af.Implementation)), tens);
         }
         private delegate IPoint3 ButterFlySubdivideHandler(IMesh mesh, IAdjFaceList af, float tens);
 
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting {
             return new RPoint3(result, __Sync);
         }
         private IPoint3 ButterFlyMapSubdivide_ImplMEdge(IMesh mesh, IAdjFaceList af, float tens, int mp, ref bool seam, IPoint3 side2) {
-            return Impl.ButterFlyMapSubdivide((IMesh)((mesh as IImplementable)==null?null:((mesh as IImplementable).Implementation)), (IAdjFaceList)((af as IImplementable)==null?null:((af as IImplementable).Implementation)), tens, mp, ref seam, (IPoint3)((side2 as IImplementable)==null?null:((side2 as IImplementable).Implementation)));
+            return Impl.ButterFlyMapSubdivide((IMesh)(mesh==null?null:(mesh.Implementation)), (IAdjFaceList)(af==null?null:(af.Implementation)), tens, mp, ref seam, (IPoint3)(side2==null?null:(side2.Implementation)));
         }
         private delegate IPoint3 ButterFlyMapSubdivideHandler(IMesh mesh, IAdjFaceList af, float tens, int mp, ref bool seam, IPoint3 side2);
 

@@ -8,7 +8,7 @@ public class RMFL_IOProcessor : Proxy, IImplementable, Autodesk.Max.IMFL_IOProce
 {
         private Autodesk.Max.IMFL_IOProcessor impl;
         public RMFL_IOProcessor(Autodesk.Max.IMFL_IOProcessor impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IMFL_IOProcessor)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IMFL_IOProcessor Impl {
@@ -17,7 +17,7 @@ public class RMFL_IOProcessor : Proxy, IImplementable, Autodesk.Max.IMFL_IOProce
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         /// <summary>
         /// Throws if the wrapped implementation does not expose a native pointer.
@@ -33,7 +33,7 @@ public class RMFL_IOProcessor : Proxy, IImplementable, Autodesk.Max.IMFL_IOProce
 
         public bool Equals(Autodesk.Max.IMFL_IOProcessor other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

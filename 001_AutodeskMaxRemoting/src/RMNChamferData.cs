@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
 
         public virtual void Dispose() {
         }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer {
             get { return ((INativeObject)Implementation).NativePointer; }
         }
@@ -33,21 +33,21 @@ namespace Autodesk.Max.Remoting {
         }
         public bool Equals(IMNChamferData other) {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public ITab<IPoint3> Vdir { get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Vdir));
             var v_ = Impl.Vdir; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vdir = value)); return; }
             // The setter casts to IImplementable, so any ITab implementation is unwrapped.
-            Impl.Vdir = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation; } }
+            Impl.Vdir = value == null ? null : (ITab<IPoint3>)value.Implementation; } }
 
         public ITab<float> Vmax { get { if (InvokeRequired) return (ITab<float>)Invoke(new System.Func<ITab<float>>(() => this.Vmax));
             var v_ = Impl.Vmax; return v_ == null ? null : new RTab<float>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vmax = value)); return; }
-            Impl.Vmax = value == null ? null : (ITab<float>)((IImplementable)value).Implementation; } }
+            Impl.Vmax = value == null ? null : (ITab<float>)value.Implementation; } }
 
         public ITab<IPoint3> Mdir { get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.Mdir));
             var v_ = Impl.Mdir; return v_ == null ? null : new RTab<IPoint3>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mdir = value)); return; }
-            Impl.Mdir = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation; } }
+            Impl.Mdir = value == null ? null : (ITab<IPoint3>)value.Implementation; } }
 
         public void InitToMesh(IMNMesh m) {
             if (InvokeRequired)
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting {
                 InitToMesh_ImplMNChamferData(m);
         }
         private void InitToMesh_ImplMNChamferData(IMNMesh m) {
-            Impl.InitToMesh((IMNMesh)((m as IImplementable)==null?null:((m as IImplementable).Implementation)));
+            Impl.InitToMesh((IMNMesh)(m==null?null:(m.Implementation)));
         }
         private delegate void InitToMeshHandler(IMNMesh m);
 
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting {
                 GetDelta_ImplMNChamferData(amount, delta);
         }
         private void GetDelta_ImplMNChamferData(float amount, ITab<IPoint3> delta) {
-            Impl.GetDelta(amount, (ITab<IPoint3>)((delta as IImplementable)==null?null:((delta as IImplementable).Implementation)));
+            Impl.GetDelta(amount, (ITab<IPoint3>)(delta==null?null:(delta.Implementation)));
         }
         private delegate void GetDeltaHandler(float amount, ITab<IPoint3> delta);
 
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting {
                 return GetMapDelta_ImplMNChamferData(mm, mapChannel, amount, delta);
         }
         private bool GetMapDelta_ImplMNChamferData(IMNMesh mm, int mapChannel, float amount, ITab<IPoint3> delta) {
-            return Impl.GetMapDelta((IMNMesh)((mm as IImplementable)==null?null:((mm as IImplementable).Implementation)), mapChannel, amount, (ITab<IPoint3>)((delta as IImplementable)==null?null:((delta as IImplementable).Implementation)));
+            return Impl.GetMapDelta((IMNMesh)(mm==null?null:(mm.Implementation)), mapChannel, amount, (ITab<IPoint3>)(delta==null?null:(delta.Implementation)));
         }
         private delegate bool GetMapDeltaHandler(IMNMesh mm, int mapChannel, float amount, ITab<IPoint3> delta);
 

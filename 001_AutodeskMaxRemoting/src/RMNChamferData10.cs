@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
 
         public virtual void Dispose() {
         }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer {
             get { return ((INativeObject)Implementation).NativePointer; }
         }
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting {
         }
         public bool Equals(IMNChamferData10 other) {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting {
                 GetDelta_ImplMNChamferData10(in_amount, out_delta);
         }
         private void GetDelta_ImplMNChamferData10(float in_amount, ITab<IPoint3> out_delta) {
-            Impl.GetDelta(in_amount, (ITab<IPoint3>)((out_delta as IImplementable)==null?null:((out_delta as IImplementable).Implementation)));
+            Impl.GetDelta(in_amount, (ITab<IPoint3>)(out_delta==null?null:(out_delta.Implementation)));
         }
         private delegate void GetDeltaHandler(float in_amount, ITab<IPoint3> out_delta);
 
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting {
                 InitToMesh_ImplMNChamferData10(in_m);
         }
         private void InitToMesh_ImplMNChamferData10(IMNMesh in_m) {
-            Impl.InitToMesh((IMNMesh)((in_m as IImplementable)==null?null:((in_m as IImplementable).Implementation)));
+            Impl.InitToMesh((IMNMesh)(in_m==null?null:(in_m.Implementation)));
         }
         private delegate void InitToMeshHandler(IMNMesh in_m);
 
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting {
                 return GetMapDelta_ImplMNChamferData10(in_mm, in_mapChannel, in_amount, out_delta);
         }
         private bool GetMapDelta_ImplMNChamferData10(IMNMesh in_mm, int in_mapChannel, float in_amount, ITab<IPoint3> out_delta) {
-            return Impl.GetMapDelta((IMNMesh)((in_mm as IImplementable)==null?null:((in_mm as IImplementable).Implementation)), in_mapChannel, in_amount, (ITab<IPoint3>)((out_delta as IImplementable)==null?null:((out_delta as IImplementable).Implementation)));
+            return Impl.GetMapDelta((IMNMesh)(in_mm==null?null:(in_mm.Implementation)), in_mapChannel, in_amount, (ITab<IPoint3>)(out_delta==null?null:(out_delta.Implementation)));
         }
         private delegate bool GetMapDeltaHandler(IMNMesh in_mm, int in_mapChannel, float in_amount, ITab<IPoint3> out_delta);
 

@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting {
             return new RMNEdge(result, __Sync);
         }
         private IMNEdge Assign_ImplMNEdge(IMNEdge from) {
-            return Impl.Assign((IMNEdge)((from as IImplementable)==null?null:((from as IImplementable).Implementation)));
+            return Impl.Assign((IMNEdge)(from==null?null:(from.Implementation)));
         }
         private delegate IMNEdge AssignHandler(IMNEdge from);
 
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting {
                 return OperatorEquals_ImplMNEdge(f);
         }
         private bool OperatorEquals_ImplMNEdge(IMNEdge f) {
-            return Impl.OperatorEquals((IMNEdge)((f as IImplementable)==null?null:((f as IImplementable).Implementation)));
+            return Impl.OperatorEquals((IMNEdge)(f==null?null:(f.Implementation)));
         }
         private delegate bool OperatorEqualsHandler(IMNEdge f);
 

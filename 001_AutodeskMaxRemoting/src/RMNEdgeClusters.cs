@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
 
         public virtual void Dispose() {
         }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer {
             get { return ((INativeObject)Implementation).NativePointer; }
         }
@@ -33,12 +33,12 @@ namespace Autodesk.Max.Remoting {
         }
         public bool Equals(IMNEdgeClusters other) {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public ITab<int> Clust { get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Clust));
             var v_ = Impl.Clust; return v_ == null ? null : new RTab<int>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clust = value)); return; }
-            Impl.Clust = value == null ? null : (ITab<int>)((IImplementable)value).Implementation; } }
+            Impl.Clust = value == null ? null : (ITab<int>)value.Implementation; } }
 
         public int Count { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Count)); return Impl.Count; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = value; } }
 
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting {
                 MakeVertCluster_ImplMNEdgeClusters(mesh, vclust);
         }
         private void MakeVertCluster_ImplMNEdgeClusters(IMNMesh mesh, ITab<int> vclust) {
-            Impl.MakeVertCluster((IMNMesh)((mesh as IImplementable)==null?null:((mesh as IImplementable).Implementation)), (ITab<int>)((vclust as IImplementable)==null?null:((vclust as IImplementable).Implementation)));
+            Impl.MakeVertCluster((IMNMesh)(mesh==null?null:(mesh.Implementation)), (ITab<int>)(vclust==null?null:(vclust.Implementation)));
         }
         private delegate void MakeVertClusterHandler(IMNMesh mesh, ITab<int> vclust);
 
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting {
                 GetNormalsCenters_ImplMNEdgeClusters(mesh, norm, ctr);
         }
         private void GetNormalsCenters_ImplMNEdgeClusters(IMNMesh mesh, ITab<IPoint3> norm, ITab<IPoint3> ctr) {
-            Impl.GetNormalsCenters((IMNMesh)((mesh as IImplementable)==null?null:((mesh as IImplementable).Implementation)), (ITab<IPoint3>)((norm as IImplementable)==null?null:((norm as IImplementable).Implementation)), (ITab<IPoint3>)((ctr as IImplementable)==null?null:((ctr as IImplementable).Implementation)));
+            Impl.GetNormalsCenters((IMNMesh)(mesh==null?null:(mesh.Implementation)), (ITab<IPoint3>)(norm==null?null:(norm.Implementation)), (ITab<IPoint3>)(ctr==null?null:(ctr.Implementation)));
         }
         private delegate void GetNormalsCentersHandler(IMNMesh mesh, ITab<IPoint3> norm, ITab<IPoint3> ctr);
 

@@ -103,19 +103,19 @@ public class RMNFace : RFlagUser, IMNFace
       get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.Visedg)); var v_ = Impl.Visedg; return v_ == null ? null : new RBitArray(v_, __Sync); }
       // The setter unwraps the incoming value through IImplementable, so any IBitArray
       // implementation is stored.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Visedg = value)); return; } Impl.Visedg = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Visedg = value)); return; } Impl.Visedg = value == null ? null : (Autodesk.Max.IBitArray)value.Implementation; }
    }
 
    public Autodesk.Max.IBitArray Edgsel
    {
       get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.Edgsel)); var v_ = Impl.Edgsel; return v_ == null ? null : new RBitArray(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Edgsel = value)); return; } Impl.Edgsel = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Edgsel = value)); return; } Impl.Edgsel = value == null ? null : (Autodesk.Max.IBitArray)value.Implementation; }
    }
 
    public Autodesk.Max.IBitArray Bndedg
    {
       get { if (InvokeRequired) return (Autodesk.Max.IBitArray)Invoke(new System.Func<Autodesk.Max.IBitArray>(() => this.Bndedg)); var v_ = Impl.Bndedg; return v_ == null ? null : new RBitArray(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bndedg = value)); return; } Impl.Bndedg = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bndedg = value)); return; } Impl.Bndedg = value == null ? null : (Autodesk.Max.IBitArray)value.Implementation; }
    }
 
    delegate void InitHandler();
@@ -177,7 +177,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
       // Invoke returns object, so the boxed int is unboxed here; the delegate signature must keep
       // returning int or the cast fails at run time.
-      return (int)(int)this.Invoke(new TriNumHandler(this.TriNum_ImplMNFace), new object[] {  });
+      return (int)this.Invoke(new TriNumHandler(this.TriNum_ImplMNFace), new object[] {  });
    }
    else
       return this.TriNum_ImplMNFace();
@@ -193,7 +193,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
    if(this.InvokeRequired)
    {
-      return (int)(int)this.Invoke(new FindTriPointHandler(this.FindTriPoint_ImplMNFace), new object[] { edge });
+      return (int)this.Invoke(new FindTriPointHandler(this.FindTriPoint_ImplMNFace), new object[] { edge });
    }
    else
       return this.FindTriPoint_ImplMNFace(edge);
@@ -214,7 +214,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
       // Overload resolution on the method group picks the two-int FindTriPoint_ImplMNFace to match
       // the FindTriPointHandler_ signature.
-      return (int)(int)this.Invoke(new FindTriPointHandler_(this.FindTriPoint_ImplMNFace), new object[] { a, b });
+      return (int)this.Invoke(new FindTriPointHandler_(this.FindTriPoint_ImplMNFace), new object[] { a, b });
    }
    else
       return this.FindTriPoint_ImplMNFace(a, b);
@@ -239,7 +239,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
       // Passes the wrapped native table rather than the proxy; a non-null argument that is not
       // IImplementable throws InvalidCastException. Null is passed on as null.
-      Impl.GetTriangles((tri == null) ? null : (MaxBase.ITab<int>)((IImplementable)tri).Implementation);
+      Impl.GetTriangles((tri == null) ? null : (MaxBase.ITab<int>)tri.Implementation);
    }
 
    delegate void SetAllocHandler(int d);
@@ -297,7 +297,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
    if(this.InvokeRequired)
    {
-      return (bool)(bool)this.Invoke(new DeleteHandler(this.Delete_ImplMNFace), new object[] { pos, num, edir, fixtri });
+      return (bool)this.Invoke(new DeleteHandler(this.Delete_ImplMNFace), new object[] { pos, num, edir, fixtri });
    }
    else
       return this.Delete_ImplMNFace(pos, num, edir, fixtri);
@@ -322,7 +322,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
       // Each proxy argument is unwrapped to its native object before the call; nulls pass through
       // as null.
-      Impl.RemoveNullEdges((nullEdges == null) ? null : (MaxBase.ITab<int>)((IImplementable)nullEdges).Implementation, (excisedVertices == null) ? null : (MaxBase.ITab<int>)((IImplementable)excisedVertices).Implementation, (mesh == null) ? null : (MaxBase.IMNMesh)((IImplementable)mesh).Implementation);
+      Impl.RemoveNullEdges((nullEdges == null) ? null : (MaxBase.ITab<int>)nullEdges.Implementation, (excisedVertices == null) ? null : (MaxBase.ITab<int>)excisedVertices.Implementation, (mesh == null) ? null : (MaxBase.IMNMesh)mesh.Implementation);
    }
 
    delegate void RotateStartHandler(int newstart);
@@ -362,7 +362,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
    if(this.InvokeRequired)
    {
-      return (int)(int)this.Invoke(new VertIndexHandler(this.VertIndex_ImplMNFace), new object[] { vv, ee });
+      return (int)this.Invoke(new VertIndexHandler(this.VertIndex_ImplMNFace), new object[] { vv, ee });
    }
    else
       return this.VertIndex_ImplMNFace(vv, ee);
@@ -377,7 +377,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
    if(this.InvokeRequired)
    {
-      return (int)(int)this.Invoke(new EdgeIndexHandler(this.EdgeIndex_ImplMNFace), new object[] { ee, vv });
+      return (int)this.Invoke(new EdgeIndexHandler(this.EdgeIndex_ImplMNFace), new object[] { ee, vv });
    }
    else
       return this.EdgeIndex_ImplMNFace(ee, vv);
@@ -424,7 +424,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
    if(this.InvokeRequired)
    {
-      return (Autodesk.Max.IMNFace)(Autodesk.Max.IMNFace)this.Invoke(new AssignHandler(this.Assign_ImplMNFace), new object[] { from });
+      return (Autodesk.Max.IMNFace)this.Invoke(new AssignHandler(this.Assign_ImplMNFace), new object[] { from });
    }
    else
       return this.Assign_ImplMNFace(from);
@@ -433,7 +433,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
    // The native result is wrapped in a new RMNFace sharing this object's sync, so later calls on
    // it marshal to the same thread; a null result stays null.
-   var result = Impl.Assign((from == null) ? null : (Autodesk.Max.IMNFace)((IImplementable)from).Implementation);
+   var result = Impl.Assign((from == null) ? null : (Autodesk.Max.IMNFace)from.Implementation);
 
       if(result == null)
          return null;
@@ -446,7 +446,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
    if(this.InvokeRequired)
    {
-      return (bool)(bool)this.Invoke(new OperatorEqualsHandler(this.OperatorEquals_ImplMNFace), new object[] { from });
+      return (bool)this.Invoke(new OperatorEqualsHandler(this.OperatorEquals_ImplMNFace), new object[] { from });
    }
    else
       return this.OperatorEquals_ImplMNFace(from);
@@ -455,7 +455,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
       // Compares native objects, so a proxy argument is unwrapped first; null is passed through to
       // the native call.
-      return Impl.OperatorEquals((from == null) ? null : (Autodesk.Max.IMNFace)((IImplementable)from).Implementation);
+      return Impl.OperatorEquals((from == null) ? null : (Autodesk.Max.IMNFace)from.Implementation);
    }
 
    delegate int GetHandler(int i);
@@ -466,7 +466,7 @@ public class RMNFace : RFlagUser, IMNFace
    if(this.InvokeRequired)
    {
       // Indexer reads are marshalled like methods.
-      return (int)(int)this.Invoke(new GetHandler(this.Get_ImplMNFace), new object[] { i });
+      return (int)this.Invoke(new GetHandler(this.Get_ImplMNFace), new object[] { i });
    }
    else
       return this.Get_ImplMNFace(i);
@@ -498,7 +498,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
    if(this.InvokeRequired)
    {
-      return (Autodesk.Max.IOResult)(Autodesk.Max.IOResult)this.Invoke(new SaveHandler(this.Save_ImplMNFace), new object[] { isave });
+      return (Autodesk.Max.IOResult)this.Invoke(new SaveHandler(this.Save_ImplMNFace), new object[] { isave });
    }
    else
       return this.Save_ImplMNFace(isave);
@@ -507,7 +507,7 @@ public class RMNFace : RFlagUser, IMNFace
    {
       // Save and Load unwrap the stream objects so the native code receives its own ISave or
       // ILoad, not the proxy.
-      return Impl.Save((isave == null) ? null : (Autodesk.Max.IISave)((IImplementable)isave).Implementation);
+      return Impl.Save((isave == null) ? null : (Autodesk.Max.IISave)isave.Implementation);
    }
 
    delegate Autodesk.Max.IOResult LoadHandler(Autodesk.Max.IILoad iload);
@@ -515,14 +515,14 @@ public class RMNFace : RFlagUser, IMNFace
    {
    if(this.InvokeRequired)
    {
-      return (Autodesk.Max.IOResult)(Autodesk.Max.IOResult)this.Invoke(new LoadHandler(this.Load_ImplMNFace), new object[] { iload });
+      return (Autodesk.Max.IOResult)this.Invoke(new LoadHandler(this.Load_ImplMNFace), new object[] { iload });
    }
    else
       return this.Load_ImplMNFace(iload);
    }
    Autodesk.Max.IOResult Load_ImplMNFace(Autodesk.Max.IILoad iload)
    {
-      return Impl.Load((iload == null) ? null : (Autodesk.Max.IILoad)((IImplementable)iload).Implementation);
+      return Impl.Load((iload == null) ? null : (Autodesk.Max.IILoad)iload.Implementation);
    }
 }
 }

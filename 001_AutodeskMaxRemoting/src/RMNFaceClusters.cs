@@ -32,7 +32,7 @@ public class RMNFaceClusters : Proxy, IImplementable, IMNFaceClusters
    {
       // Returns the innermost native object, so identity and hashing follow the native object, not
       // this wrapper.
-      get { return ((MaxBase.IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
    }
 
    IntPtr INativeObject.NativePointer
@@ -59,7 +59,7 @@ public class RMNFaceClusters : Proxy, IImplementable, IMNFaceClusters
    {
       if (other == null) return false;
       // Equality is by native object: two separate wrappers of the same clusters are equal.
-      return Implementation.Equals(((MaxBase.IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
    }
    #endregion
 
@@ -68,7 +68,7 @@ public class RMNFaceClusters : Proxy, IImplementable, IMNFaceClusters
       // Each read wraps the native table in a new RTab sharing this sync; the setter accepts
       // any ITab<int>.
       get { if (InvokeRequired) return (Autodesk.Max.ITab<int>)Invoke(new System.Func<Autodesk.Max.ITab<int>>(() => this.Clust)); var v_ = Impl.Clust; return v_ == null ? null : new RTab<int>(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clust = value)); return; } Impl.Clust = value == null ? null : (Autodesk.Max.ITab<int>)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Clust = value)); return; } Impl.Clust = value == null ? null : (Autodesk.Max.ITab<int>)value.Implementation; }
    }
    public int Count
    { 
@@ -89,7 +89,7 @@ public class RMNFaceClusters : Proxy, IImplementable, IMNFaceClusters
       {
    if(this.InvokeRequired)
    {
-      return (int)(int)this.Invoke(new GetHandler(this.Get_ImplMNFaceClusters), new object[] { i });
+      return (int)this.Invoke(new GetHandler(this.Get_ImplMNFaceClusters), new object[] { i });
    }
    else
       return this.Get_ImplMNFaceClusters(i);
@@ -115,7 +115,7 @@ public class RMNFaceClusters : Proxy, IImplementable, IMNFaceClusters
    {
       // Mesh and output table are unwrapped to native objects before the call; null arguments pass
       // through as null.
-      Impl.MakeVertCluster((mesh == null) ? null : (MaxBase.IMNMesh)((IImplementable)mesh).Implementation, (vclust == null) ? null : (MaxBase.ITab<int>)((IImplementable)vclust).Implementation);
+      Impl.MakeVertCluster((mesh == null) ? null : (MaxBase.IMNMesh)mesh.Implementation, (vclust == null) ? null : (MaxBase.ITab<int>)vclust.Implementation);
    }
 
    delegate void GetNormalsCentersHandler(Autodesk.Max.IMNMesh mesh, Autodesk.Max.ITab<Autodesk.Max.IPoint3> norm, Autodesk.Max.ITab<Autodesk.Max.IPoint3> ctr);
@@ -133,7 +133,7 @@ public class RMNFaceClusters : Proxy, IImplementable, IMNFaceClusters
    {
       // Both output tables are unwrapped so the native call fills the tables behind the proxies
       // passed in.
-      Impl.GetNormalsCenters((mesh == null) ? null : (MaxBase.IMNMesh)((IImplementable)mesh).Implementation, (norm == null) ? null : (MaxBase.ITab<Autodesk.Max.IPoint3>)((IImplementable)norm).Implementation, (ctr == null) ? null : (MaxBase.ITab<Autodesk.Max.IPoint3>)((IImplementable)ctr).Implementation);
+      Impl.GetNormalsCenters((mesh == null) ? null : (MaxBase.IMNMesh)mesh.Implementation, (norm == null) ? null : (MaxBase.ITab<Autodesk.Max.IPoint3>)norm.Implementation, (ctr == null) ? null : (MaxBase.ITab<Autodesk.Max.IPoint3>)ctr.Implementation);
    }
 
    delegate void GetBorderHandler(Autodesk.Max.IMNMesh mesh, int clustID, Autodesk.Max.ITab<int> cbord);
@@ -149,7 +149,7 @@ public class RMNFaceClusters : Proxy, IImplementable, IMNFaceClusters
    }
    void GetBorder_ImplMNFaceClusters(MaxBase.IMNMesh mesh, int clustID, MaxBase.ITab<int> cbord)
    {
-      Impl.GetBorder((mesh == null) ? null : (MaxBase.IMNMesh)((IImplementable)mesh).Implementation, clustID, (cbord == null) ? null : (MaxBase.ITab<int>)((IImplementable)cbord).Implementation);
+      Impl.GetBorder((mesh == null) ? null : (MaxBase.IMNMesh)mesh.Implementation, clustID, (cbord == null) ? null : (MaxBase.ITab<int>)cbord.Implementation);
    }
 
    delegate void GetOutlineVectorsHandler(Autodesk.Max.IMNMesh m, Autodesk.Max.ITab<Autodesk.Max.IPoint3> cnorms, Autodesk.Max.ITab<Autodesk.Max.IPoint3> odir);
@@ -165,7 +165,7 @@ public class RMNFaceClusters : Proxy, IImplementable, IMNFaceClusters
    }
    void GetOutlineVectors_ImplMNFaceClusters(MaxBase.IMNMesh m, MaxBase.ITab<MaxBase.IPoint3> cnorms, MaxBase.ITab<MaxBase.IPoint3> odir)
    {
-      Impl.GetOutlineVectors((m == null) ? null : (MaxBase.IMNMesh)((IImplementable)m).Implementation, (cnorms == null) ? null : (MaxBase.ITab<Autodesk.Max.IPoint3>)((IImplementable)cnorms).Implementation, (odir == null) ? null : (MaxBase.ITab<Autodesk.Max.IPoint3>)((IImplementable)odir).Implementation);
+      Impl.GetOutlineVectors((m == null) ? null : (MaxBase.IMNMesh)m.Implementation, (cnorms == null) ? null : (MaxBase.ITab<Autodesk.Max.IPoint3>)cnorms.Implementation, (odir == null) ? null : (MaxBase.ITab<Autodesk.Max.IPoint3>)odir.Implementation);
    }
 }
 }

@@ -29,7 +29,7 @@ public class RMNFaceElement : Proxy, IImplementable, IMNFaceElement
    {
       // Identity, hashing and equality all go through this native object, so separate wrappers of
       // one element compare equal.
-      get { return ((MaxBase.IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
    }
 
    IntPtr INativeObject.NativePointer
@@ -51,7 +51,7 @@ public class RMNFaceElement : Proxy, IImplementable, IMNFaceElement
    public bool Equals(IMNFaceElement other)
    {
       if (other == null) return false;
-      return Implementation.Equals(((MaxBase.IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
    }
    #endregion
 
@@ -59,7 +59,7 @@ public class RMNFaceElement : Proxy, IImplementable, IMNFaceElement
    {
       // Returns a new RTab wrapper on every read; the setter accepts any ITab<int>.
       get { if (InvokeRequired) return (Autodesk.Max.ITab<int>)Invoke(new System.Func<Autodesk.Max.ITab<int>>(() => this.Elem)); var v_ = Impl.Elem; return v_ == null ? null : new RTab<int>(v_, __Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Elem = value)); return; } Impl.Elem = value == null ? null : (Autodesk.Max.ITab<int>)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Elem = value)); return; } Impl.Elem = value == null ? null : (Autodesk.Max.ITab<int>)value.Implementation; }
    }
    public int Count
    { 
@@ -81,7 +81,7 @@ public class RMNFaceElement : Proxy, IImplementable, IMNFaceElement
    if(this.InvokeRequired)
    {
       // Indexer reads are marshalled to the owning thread.
-      return (int)(int)this.Invoke(new GetHandler(this.Get_ImplMNFaceElement), new object[] { i });
+      return (int)this.Invoke(new GetHandler(this.Get_ImplMNFaceElement), new object[] { i });
    }
    else
       return this.Get_ImplMNFaceElement(i);

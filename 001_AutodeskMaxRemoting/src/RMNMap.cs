@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting
 			// Runs on the owning thread. A non-null argument must implement IImplementable,
 			// because it is unwrapped and the native call receives the underlying map rather than
 			// the proxy. A null argument is passed through as null.
-			return Impl.Assign(from == null ? null : ((IMNMap)(from as IImplementable).Implementation));
+			return Impl.Assign(from == null ? null : ((IMNMap)from.Implementation));
 		}
 
 		private delegate IMNMap AssignHandler(IMNMap from);
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
 
 		private IMNMap IncreaseBy_ImplMNMap(IMNMap from)
 		{
-			return Impl.IncreaseBy(from == null ? null : ((IMNMap)(from as IImplementable).Implementation));
+			return Impl.IncreaseBy(from == null ? null : ((IMNMap)from.Implementation));
 		}
 
 		private delegate IMNMap IncreaseByHandler(IMNMap from);
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
 
 		private IMNMap IncreaseBy_ImplMNMap(IMNMesh from)
 		{
-			return Impl.IncreaseBy(from == null ? null : ((IMNMesh)(from as IImplementable).Implementation));
+			return Impl.IncreaseBy(from == null ? null : ((IMNMesh)from.Implementation));
 		}
 
 		/// <summary>
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.F_ = value)); return; }
 				// Any IMNMapFace or null is accepted here; it is unwrapped through IImplementable.
-				Impl.F_ = value == null ? null : ((IMNMapFace)((IImplementable)value).Implementation);
+				Impl.F_ = value == null ? null : ((IMNMapFace)value.Implementation);
 			}
 		}
 
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.V_ = value)); return; }
 				// The value may be any IPoint3, for the same reason as the F_ setter.
-				Impl.V_ = value == null ? null : ((IPoint3)((IImplementable)value).Implementation);
+				Impl.V_ = value == null ? null : ((IPoint3)value.Implementation);
 			}
 		}
 
@@ -384,7 +384,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A non-null point must implement IImplementable so that it can be unwrapped. uoff and
 			// voff pass through unchanged.
-			return Impl.NewVert(p == null ? null : ((IPoint3)(p as IImplementable).Implementation), uoff, voff);
+			return Impl.NewVert(p == null ? null : ((IPoint3)p.Implementation), uoff, voff);
 		}
 
 		private delegate int NewVertHandler(IPoint3 p, int uoff, int voff);
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting
 
 		private void CollapseDeadVerts_ImplMNMap(IMNFace faces)
 		{
-			Impl.CollapseDeadVerts(faces == null ? null : ((IMNFace)(faces as IImplementable).Implementation));
+			Impl.CollapseDeadVerts(faces == null ? null : ((IMNFace)faces.Implementation));
 		}
 
 		private delegate void CollapseDeadVertsHandler(IMNFace faces);
@@ -435,7 +435,7 @@ namespace Autodesk.Max.Remoting
 
 		private void CollapseDeadFaces_ImplMNMap(IMNFace faces)
 		{
-			Impl.CollapseDeadFaces(faces == null ? null : ((IMNFace)(faces as IImplementable).Implementation));
+			Impl.CollapseDeadFaces(faces == null ? null : ((IMNFace)faces.Implementation));
 		}
 
 		private delegate void CollapseDeadFacesHandler(IMNFace faces);
@@ -486,7 +486,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Transform_ImplMNMap(IMatrix3 xfm)
 		{
-			Impl.Transform(xfm == null ? null : ((IMatrix3)(xfm as IImplementable).Implementation));
+			Impl.Transform(xfm == null ? null : ((IMatrix3)xfm.Implementation));
 		}
 
 		private delegate void TransformHandler(IMatrix3 xfm);
@@ -503,7 +503,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ShallowCopy_ImplMNMap(IMNMap from)
 		{
-			Impl.ShallowCopy(from == null ? null : ((IMNMap)(from as IImplementable).Implementation));
+			Impl.ShallowCopy(from == null ? null : ((IMNMap)from.Implementation));
 		}
 
 		private delegate void ShallowCopyHandler(IMNMap from);
@@ -537,7 +537,7 @@ namespace Autodesk.Max.Remoting
 
 		private void MNDebugPrint_ImplMNMap(IMNFace faces)
 		{
-			Impl.MNDebugPrint(faces == null ? null : ((IMNFace)(faces as IImplementable).Implementation));
+			Impl.MNDebugPrint(faces == null ? null : ((IMNFace)faces.Implementation));
 		}
 
 		private delegate void MNDebugPrintHandler(IMNFace faces);
@@ -556,7 +556,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool CheckAllData_ImplMNMap(int mapChannel, int nf, IMNFace faces)
 		{
-			return Impl.CheckAllData(mapChannel, nf, faces == null ? null : ((IMNFace)(faces as IImplementable).Implementation));
+			return Impl.CheckAllData(mapChannel, nf, faces == null ? null : ((IMNFace)faces.Implementation));
 		}
 
 		private delegate bool CheckAllDataHandler(int mapChannel, int nf, IMNFace faces);
@@ -578,7 +578,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each argument is unwrapped on its own, so either one may be null without affecting
 			// the other.
-			return Impl.Save(isave == null ? null : ((IISave)(isave as IImplementable).Implementation), faces == null ? null : ((IMNFace)(faces as IImplementable).Implementation));
+			return Impl.Save(isave == null ? null : ((IISave)isave.Implementation), faces == null ? null : ((IMNFace)faces.Implementation));
 		}
 
 		private delegate Autodesk.Max.IOResult SaveHandler(IISave isave, IMNFace faces);
@@ -597,7 +597,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IOResult Load_ImplMNMap(IILoad iload, IMNFace faces)
 		{
-			return Impl.Load(iload == null ? null : ((IILoad)(iload as IImplementable).Implementation), faces == null ? null : ((IMNFace)(faces as IImplementable).Implementation));
+			return Impl.Load(iload == null ? null : ((IILoad)iload.Implementation), faces == null ? null : ((IMNFace)faces.Implementation));
 		}
 
 		private delegate Autodesk.Max.IOResult LoadHandler(IILoad iload, IMNFace faces);

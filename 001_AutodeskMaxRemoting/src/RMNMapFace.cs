@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 		/// Reads through the wrapped object's own IImplementable, so this returns whatever impl
 		/// reports as its Implementation, not impl itself.
 		/// </summary>
-		public object Implementation => (impl as IImplementable).Implementation;
+		public object Implementation => impl.Implementation;
 		IntPtr INativeObject.NativePointer => (this.Implementation as INativeObject).NativePointer;
 
 		/// <summary>
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 		/// unequal.
 		/// </summary>
 		public override bool Equals(object obj) { if (obj == null) return false; return this.Equals((obj as IMNMapFace)); }
-		public bool Equals(IMNMapFace other) { if (other == null) return false; return Implementation.Equals((other as IImplementable).Implementation); }
+		public bool Equals(IMNMapFace other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 		public int Deg
 		{
 			get
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting
 
 		private IMNMapFace Assign_ImplMNMapFace(IMNMapFace from)
 		{
-			return Impl.Assign(from == null ? null : ((IMNMapFace)(from as IImplementable).Implementation));
+			return Impl.Assign(from == null ? null : ((IMNMapFace)from.Implementation));
 		}
 
 		private delegate IMNMapFace AssignHandler(IMNMapFace from);
@@ -279,7 +279,7 @@ namespace Autodesk.Max.Remoting
 
 		private IMNMapFace Assign_ImplMNMapFace(IMNFace from)
 		{
-			return Impl.Assign(from == null ? null : ((IMNFace)(from as IImplementable).Implementation));
+			return Impl.Assign(from == null ? null : ((IMNFace)from.Implementation));
 		}
 
 		/// <summary>
@@ -305,7 +305,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool OperatorEquals_ImplMNMapFace(IMNMapFace from)
 		{
-			return Impl.OperatorEquals(from == null ? null : ((IMNMapFace)(from as IImplementable).Implementation));
+			return Impl.OperatorEquals(from == null ? null : ((IMNMapFace)from.Implementation));
 		}
 
 		private delegate bool OperatorEqualsHandler(IMNMapFace from);

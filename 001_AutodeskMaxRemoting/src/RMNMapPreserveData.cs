@@ -20,12 +20,12 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public virtual void Dispose() { }
 
-		public object Implementation => (impl as IImplementable).Implementation;
+		public object Implementation => impl.Implementation;
 		IntPtr INativeObject.NativePointer => (this.Implementation as INativeObject).NativePointer;
 
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { if (obj == null) return false; return this.Equals((obj as IMNMapPreserveData)); }
-		public bool Equals(IMNMapPreserveData other) { if (other == null) return false; return Implementation.Equals((other as IImplementable).Implementation); }
+		public bool Equals(IMNMapPreserveData other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 		public void Clear()
 		{
 			if (this.InvokeRequired)
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each argument is unwrapped to its Implementation. A null mesh or a null map set
 			// reaches the native call as null.
-			Impl.Initialize(mm == null ? null : ((IMNMesh)(mm as IImplementable).Implementation), mapsToDo == null ? null : ((IMapBitArray)(mapsToDo as IImplementable).Implementation));
+			Impl.Initialize(mm == null ? null : ((IMNMesh)mm.Implementation), mapsToDo == null ? null : ((IMapBitArray)mapsToDo.Implementation));
 		}
 
 		private delegate void InitializeHandler(IMNMesh mm, IMapBitArray mapsToDo);
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// pDelta is unwrapped like the mesh, and numDeltas passes through unchanged. Nothing
 			// here checks numDeltas against the data behind pDelta.
-			Impl.Apply(mm == null ? null : ((IMNMesh)(mm as IImplementable).Implementation), pDelta == null ? null : ((IPoint3)(pDelta as IImplementable).Implementation), numDeltas);
+			Impl.Apply(mm == null ? null : ((IMNMesh)mm.Implementation), pDelta == null ? null : ((IPoint3)pDelta.Implementation), numDeltas);
 		}
 
 		private delegate void ApplyHandler(IMNMesh mm, IPoint3 pDelta, int numDeltas);

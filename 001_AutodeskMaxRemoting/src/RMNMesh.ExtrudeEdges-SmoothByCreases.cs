@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
             // so Impl only ever sees underlying objects. A null argument stays null. A non-null
             // argument that does not implement IImplementable throws InvalidCastException here, on
             // the owning thread.
-            return Impl.ExtrudeEdges(edgeFlag, (pMCD != null ? ((IMNChamferData)(object)((IImplementable)pMCD).Implementation) : null), (tUpDir != null ? ((ITab<IPoint3>)(object)((IImplementable)tUpDir).Implementation) : null));
+            return Impl.ExtrudeEdges(edgeFlag, (pMCD != null ? ((IMNChamferData)pMCD.Implementation) : null), (tUpDir != null ? ((ITab<IPoint3>)tUpDir.Implementation) : null));
         }
 
         public bool ExtrudeFaceClusterAlongPath(ITab<IMatrix3> tFrenets, IMNFaceClusters fclust, int clusterID, bool align)
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
         {
             // The tab of frames and the face clusters are both unwrapped, while clusterID and
             // align pass through unchanged.
-            return Impl.ExtrudeFaceClusterAlongPath((tFrenets != null ? ((ITab<IMatrix3>)(object)((IImplementable)tFrenets).Implementation) : null), (fclust != null ? ((IMNFaceClusters)(object)((IImplementable)fclust).Implementation) : null), clusterID, align);
+            return Impl.ExtrudeFaceClusterAlongPath((tFrenets != null ? ((ITab<IMatrix3>)tFrenets.Implementation) : null), (fclust != null ? ((IMNFaceClusters)fclust.Implementation) : null), clusterID, align);
         }
 
         public bool SetVertColor(IPoint3 clr, int mapChannel, uint flag)
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
         bool SetVertColor_ImplMNMesh(IPoint3 clr, int mapChannel, uint flag)
         {
             // The colour is unwrapped, and the map channel and flag are passed through unchanged.
-            return Impl.SetVertColor((clr != null ? ((IPoint3)(object)((IImplementable)clr).Implementation) : null), mapChannel, flag);
+            return Impl.SetVertColor((clr != null ? ((IPoint3)clr.Implementation) : null), mapChannel, flag);
         }
 
         public bool SetFaceColor(IPoint3 clr, int mapChannel, uint flag)
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
         bool SetFaceColor_ImplMNMesh(IPoint3 clr, int mapChannel, uint flag)
         {
             // The face-colour call mirrors the vertex-colour call: only clr is unwrapped.
-            return Impl.SetFaceColor((clr != null ? ((IPoint3)(object)((IImplementable)clr).Implementation) : null), mapChannel, flag);
+            return Impl.SetFaceColor((clr != null ? ((IPoint3)clr.Implementation) : null), mapChannel, flag);
         }
 
         public bool ChamferVertices(uint flag, IMNChamferData mcd)
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
         bool ChamferVertices_ImplMNMesh(uint flag, IMNChamferData mcd)
         {
             // The chamfer data is unwrapped, and a null mcd is forwarded as null.
-            return Impl.ChamferVertices(flag, (mcd != null ? ((IMNChamferData)(object)((IImplementable)mcd).Implementation) : null));
+            return Impl.ChamferVertices(flag, (mcd != null ? ((IMNChamferData)mcd.Implementation) : null));
         }
 
         public bool ChamferEdges(uint flag, IMNChamferData mcd)
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
         bool ChamferEdges_ImplMNMesh(uint flag, IMNChamferData mcd)
         {
             // The edge chamfer uses the same unwrapping as the vertex chamfer.
-            return Impl.ChamferEdges(flag, (mcd != null ? ((IMNChamferData)(object)((IImplementable)mcd).Implementation) : null));
+            return Impl.ChamferEdges(flag, (mcd != null ? ((IMNChamferData)mcd.Implementation) : null));
         }
 
         public bool QuadChamfer(float amount, int segments, float tension, MN_QCHAM_TYPE resultType, uint flag)
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
         {
             // All three points are unwrapped independently, so any one of them can be null while
             // the others are not.
-            return Impl.CutFace(f1, (p1 != null ? ((IPoint3)(object)((IImplementable)p1).Implementation) : null), (p2 != null ? ((IPoint3)(object)((IImplementable)p2).Implementation) : null), (Z != null ? ((IPoint3)(object)((IImplementable)Z).Implementation) : null), split);
+            return Impl.CutFace(f1, (p1 != null ? ((IPoint3)p1.Implementation) : null), (p2 != null ? ((IPoint3)p2.Implementation) : null), (Z != null ? ((IPoint3)Z.Implementation) : null), split);
         }
 
         public int CutEdge(int e1, float prop1, int e2, float prop2, IPoint3 Z, bool split)
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting
         int CutEdge_ImplMNMesh(int e1, float prop1, int e2, float prop2, IPoint3 Z, bool split)
         {
             // Only Z is an interface, so the edge indices and proportions pass through untouched.
-            return Impl.CutEdge(e1, prop1, e2, prop2, (Z != null ? ((IPoint3)(object)((IImplementable)Z).Implementation) : null), split);
+            return Impl.CutEdge(e1, prop1, e2, prop2, (Z != null ? ((IPoint3)Z.Implementation) : null), split);
         }
 
         public int CutEdgeVersioned(int e1, float prop1, int e2, float prop2, IPoint3 Z, bool split, uint ver)
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting
         }
         int CutEdgeVersioned_ImplMNMesh(int e1, float prop1, int e2, float prop2, IPoint3 Z, bool split, uint ver)
         {
-            return Impl.CutEdgeVersioned(e1, prop1, e2, prop2, (Z != null ? ((IPoint3)(object)((IImplementable)Z).Implementation) : null), split, ver);
+            return Impl.CutEdgeVersioned(e1, prop1, e2, prop2, (Z != null ? ((IPoint3)Z.Implementation) : null), split, ver);
         }
 
         public int Cut(int startv, IPoint3 end, IPoint3 Z, bool split)
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
         int Cut_ImplMNMesh(int startv, IPoint3 end, IPoint3 Z, bool split)
         {
             // The end point and Z are unwrapped, while startv is forwarded as it stands.
-            return Impl.Cut(startv, (end != null ? ((IPoint3)(object)((IImplementable)end).Implementation) : null), (Z != null ? ((IPoint3)(object)((IImplementable)Z).Implementation) : null), split);
+            return Impl.Cut(startv, (end != null ? ((IPoint3)end.Implementation) : null), (Z != null ? ((IPoint3)Z.Implementation) : null), split);
         }
 
         public int CutVersioned(int startv, IPoint3 end, IPoint3 Z, bool split, uint ver)
@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting
         }
         int CutVersioned_ImplMNMesh(int startv, IPoint3 end, IPoint3 Z, bool split, uint ver)
         {
-            return Impl.CutVersioned(startv, (end != null ? ((IPoint3)(object)((IImplementable)end).Implementation) : null), (Z != null ? ((IPoint3)(object)((IImplementable)Z).Implementation) : null), split, ver);
+            return Impl.CutVersioned(startv, (end != null ? ((IPoint3)end.Implementation) : null), (Z != null ? ((IPoint3)Z.Implementation) : null), split, ver);
         }
 
         public void ApplyMapper(IUVWMapper mapChannel, int channel, bool useSel)
@@ -226,7 +226,7 @@ namespace Autodesk.Max.Remoting
         {
             // The parameter called mapChannel is the mapper object and is unwrapped. The int
             // channel is forwarded as it stands.
-            Impl.ApplyMapper((mapChannel != null ? ((IUVWMapper)(object)((IImplementable)mapChannel).Implementation) : null), channel, useSel);
+            Impl.ApplyMapper((mapChannel != null ? ((IUVWMapper)mapChannel.Implementation) : null), channel, useSel);
         }
 
         public void InvalidateGeomCache()
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting
         void SetDisplayVertexColors_ImplMNMesh(IPoint3 mv, IMNMapFace mf)
         {
             // The point and the map face are unwrapped independently, and either one may be null.
-            Impl.SetDisplayVertexColors((mv != null ? ((IPoint3)(object)((IImplementable)mv).Implementation) : null), (mf != null ? ((IMNMapFace)(object)((IImplementable)mf).Implementation) : null));
+            Impl.SetDisplayVertexColors((mv != null ? ((IPoint3)mv.Implementation) : null), (mf != null ? ((IMNMapFace)mf.Implementation) : null));
         }
 
         public void PrepForPipeline()
@@ -345,7 +345,7 @@ namespace Autodesk.Max.Remoting
         void UpdateRVerts_ImplMNMesh(IGraphicsWindow gw)
         {
             // The graphics window is unwrapped before the render vertices are updated.
-            Impl.UpdateRVerts((gw != null ? ((IGraphicsWindow)(object)((IImplementable)gw).Implementation) : null));
+            Impl.UpdateRVerts((gw != null ? ((IGraphicsWindow)gw.Implementation) : null));
         }
 
         public void FreeRVerts()
@@ -423,7 +423,7 @@ namespace Autodesk.Max.Remoting
         void Render_ImplMNMesh(IGraphicsWindow gw, IMaterial ma, System.Drawing.Rectangle rp, int compFlags, int numMat, IInterfaceServer is_)
         {
             // Render unwraps three interface arguments on the owning thread.
-            Impl.Render((gw != null ? ((IGraphicsWindow)(object)((IImplementable)gw).Implementation) : null), (ma != null ? ((IMaterial)(object)((IImplementable)ma).Implementation) : null), rp, compFlags, numMat, (is_ != null ? ((IInterfaceServer)(object)((IImplementable)is_).Implementation) : null));
+            Impl.Render((gw != null ? ((IGraphicsWindow)gw.Implementation) : null), (ma != null ? ((IMaterial)ma.Implementation) : null), rp, compFlags, numMat, (is_ != null ? ((IInterfaceServer)is_.Implementation) : null));
         }
 
         public void RenderFace(IGraphicsWindow gw, int ff)
@@ -438,7 +438,7 @@ namespace Autodesk.Max.Remoting
         void RenderFace_ImplMNMesh(IGraphicsWindow gw, int ff)
         {
             // The face index ff is forwarded unchanged.
-            Impl.RenderFace((gw != null ? ((IGraphicsWindow)(object)((IImplementable)gw).Implementation) : null), ff);
+            Impl.RenderFace((gw != null ? ((IGraphicsWindow)gw.Implementation) : null), ff);
         }
 
         public void Render3DFace(IGraphicsWindow gw, int ff)
@@ -452,7 +452,7 @@ namespace Autodesk.Max.Remoting
         }
         void Render3DFace_ImplMNMesh(IGraphicsWindow gw, int ff)
         {
-            Impl.Render3DFace((gw != null ? ((IGraphicsWindow)(object)((IImplementable)gw).Implementation) : null), ff);
+            Impl.Render3DFace((gw != null ? ((IGraphicsWindow)gw.Implementation) : null), ff);
         }
 
         public void Render3DDiagonals(IGraphicsWindow gw, uint compFlags)
@@ -466,7 +466,7 @@ namespace Autodesk.Max.Remoting
         }
         void Render3DDiagonals_ImplMNMesh(IGraphicsWindow gw, uint compFlags)
         {
-            Impl.Render3DDiagonals((gw != null ? ((IGraphicsWindow)(object)((IImplementable)gw).Implementation) : null), compFlags);
+            Impl.Render3DDiagonals((gw != null ? ((IGraphicsWindow)gw.Implementation) : null), compFlags);
         }
 
         public void RenderDiagonals(IGraphicsWindow gw, uint compFlags)
@@ -480,7 +480,7 @@ namespace Autodesk.Max.Remoting
         }
         void RenderDiagonals_ImplMNMesh(IGraphicsWindow gw, uint compFlags)
         {
-            Impl.RenderDiagonals((gw != null ? ((IGraphicsWindow)(object)((IImplementable)gw).Implementation) : null), compFlags);
+            Impl.RenderDiagonals((gw != null ? ((IGraphicsWindow)gw.Implementation) : null), compFlags);
         }
 
         public void RenderDiagonal(IGraphicsWindow gw, int ff, bool useSegments, bool lastColorSubSel)
@@ -495,7 +495,7 @@ namespace Autodesk.Max.Remoting
         void RenderDiagonal_ImplMNMesh(IGraphicsWindow gw, int ff, bool useSegments, bool lastColorSubSel)
         {
             // The diagonal index, segment flag and colour flag pass through, and gw is unwrapped.
-            Impl.RenderDiagonal((gw != null ? ((IGraphicsWindow)(object)((IImplementable)gw).Implementation) : null), ff, useSegments, lastColorSubSel);
+            Impl.RenderDiagonal((gw != null ? ((IGraphicsWindow)gw.Implementation) : null), ff, useSegments, lastColorSubSel);
         }
 
         public void Render3DEdges(IGraphicsWindow gw, uint compFlags)
@@ -509,7 +509,7 @@ namespace Autodesk.Max.Remoting
         }
         void Render3DEdges_ImplMNMesh(IGraphicsWindow gw, uint compFlags)
         {
-            Impl.Render3DEdges((gw != null ? ((IGraphicsWindow)(object)((IImplementable)gw).Implementation) : null), compFlags);
+            Impl.Render3DEdges((gw != null ? ((IGraphicsWindow)gw.Implementation) : null), compFlags);
         }
 
         public void RenderEdges(IGraphicsWindow gw, uint compFlags)
@@ -523,7 +523,7 @@ namespace Autodesk.Max.Remoting
         }
         void RenderEdges_ImplMNMesh(IGraphicsWindow gw, uint compFlags)
         {
-            Impl.RenderEdges((gw != null ? ((IGraphicsWindow)(object)((IImplementable)gw).Implementation) : null), compFlags);
+            Impl.RenderEdges((gw != null ? ((IGraphicsWindow)gw.Implementation) : null), compFlags);
         }
 
         public void RenderEdge(IGraphicsWindow gw, int ee, bool useSegments, bool lastColorSubSel)
@@ -538,7 +538,7 @@ namespace Autodesk.Max.Remoting
         void RenderEdge_ImplMNMesh(IGraphicsWindow gw, int ee, bool useSegments, bool lastColorSubSel)
         {
             // RenderEdge mirrors RenderDiagonal, with an edge index in place of the face index.
-            Impl.RenderEdge((gw != null ? ((IGraphicsWindow)(object)((IImplementable)gw).Implementation) : null), ee, useSegments, lastColorSubSel);
+            Impl.RenderEdge((gw != null ? ((IGraphicsWindow)gw.Implementation) : null), ee, useSegments, lastColorSubSel);
         }
 
         public void ShallowCopy(IMNMesh amesh, uint channels)
@@ -554,7 +554,7 @@ namespace Autodesk.Max.Remoting
         {
             // The source mesh is unwrapped, so Impl copies from the underlying mesh rather than
             // from another proxy.
-            Impl.ShallowCopy((amesh != null ? ((IMNMesh)(object)((IImplementable)amesh).Implementation) : null), channels);
+            Impl.ShallowCopy((amesh != null ? ((IMNMesh)amesh.Implementation) : null), channels);
         }
 
         public void NewAndCopyChannels(uint channels)
@@ -598,7 +598,7 @@ namespace Autodesk.Max.Remoting
         {
             // The save context is unwrapped before it reaches Impl. A null isave is forwarded as
             // null.
-            return Impl.Save((isave != null ? ((IISave)(object)((IImplementable)isave).Implementation) : null));
+            return Impl.Save((isave != null ? ((IISave)isave.Implementation) : null));
         }
 
         public IOResult Load(IILoad iload)
@@ -613,7 +613,7 @@ namespace Autodesk.Max.Remoting
         IOResult Load_ImplMNMesh(IILoad iload)
         {
             // The load context is unwrapped the same way as the save context.
-            return Impl.Load((iload != null ? ((IILoad)(object)((IImplementable)iload).Implementation) : null));
+            return Impl.Load((iload != null ? ((IILoad)iload.Implementation) : null));
         }
 
         public void ReduceDisplayCaches()
@@ -643,7 +643,7 @@ namespace Autodesk.Max.Remoting
         bool NeedGWCacheRebuilt_ImplMNMesh(IGraphicsWindow gw, IMaterial ma, int numMat)
         {
             // The window and the material are unwrapped, and numMat is passed as it stands.
-            return Impl.NeedGWCacheRebuilt((gw != null ? ((IGraphicsWindow)(object)((IImplementable)gw).Implementation) : null), (ma != null ? ((IMaterial)(object)((IImplementable)ma).Implementation) : null), numMat);
+            return Impl.NeedGWCacheRebuilt((gw != null ? ((IGraphicsWindow)gw.Implementation) : null), (ma != null ? ((IMaterial)ma.Implementation) : null), numMat);
         }
 
         public void BuildGWCache(IGraphicsWindow gw, IMaterial ma, int numMat, bool threaded)
@@ -660,7 +660,7 @@ namespace Autodesk.Max.Remoting
         void BuildGWCache_ImplMNMesh(IGraphicsWindow gw, IMaterial ma, int numMat, bool threaded)
         {
             // The window and the material are unwrapped before the cache is built.
-            Impl.BuildGWCache((gw != null ? ((IGraphicsWindow)(object)((IImplementable)gw).Implementation) : null), (ma != null ? ((IMaterial)(object)((IImplementable)ma).Implementation) : null), numMat, threaded);
+            Impl.BuildGWCache((gw != null ? ((IGraphicsWindow)gw.Implementation) : null), (ma != null ? ((IMaterial)ma.Implementation) : null), numMat, threaded);
         }
 
         public void InvalidateHardwareMesh(uint keepFlags)
@@ -787,7 +787,7 @@ namespace Autodesk.Max.Remoting
         void Transform_ImplMNMesh(IMatrix3 xfm)
         {
             // The matrix is unwrapped before it is applied to the mesh.
-            Impl.Transform((xfm != null ? ((IMatrix3)(object)((IImplementable)xfm).Implementation) : null));
+            Impl.Transform((xfm != null ? ((IMatrix3)xfm.Implementation) : null));
         }
 
         public bool IsClosed
@@ -835,7 +835,7 @@ namespace Autodesk.Max.Remoting
         bool LiftFaceClusterFromEdge_ImplMNMesh(int liftEdge, float liftAngle, int segments, IMNFaceClusters fclust, int clusterID)
         {
             // The cluster set is unwrapped before the lift.
-            return Impl.LiftFaceClusterFromEdge(liftEdge, liftAngle, segments, (fclust != null ? ((IMNFaceClusters)(object)((IImplementable)fclust).Implementation) : null), clusterID);
+            return Impl.LiftFaceClusterFromEdge(liftEdge, liftAngle, segments, (fclust != null ? ((IMNFaceClusters)fclust.Implementation) : null), clusterID);
         }
 
         public void SmoothByCreases(uint creaseFlag)

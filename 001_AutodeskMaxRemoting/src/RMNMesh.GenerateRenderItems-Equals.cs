@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
             // Proxies are unwrapped to their native objects before the call, and null stays null.
             // Any non-null argument must implement IImplementable, or the cast yields null and the
             // dereference throws.
-            this.Impl.GenerateRenderItems(renderItems == null ? null : (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)(renderItems as IImplementable).Implementation, generateRenderItemsContext == null ? null : (Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext)(generateRenderItemsContext as IImplementable).Implementation);
+            this.Impl.GenerateRenderItems(renderItems == null ? null : (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)renderItems.Implementation, generateRenderItemsContext == null ? null : (Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext)generateRenderItemsContext.Implementation);
         }
 
         private delegate void GenerateRenderItemsHandler(Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer renderItems, Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext generateRenderItemsContext);
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
 
         private void GenerateDeferredRenderItems_ImplMNMesh(Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer renderItems, Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext generateRenderItemsContext)
         {
-            this.Impl.GenerateDeferredRenderItems(renderItems == null ? null : (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)(renderItems as IImplementable).Implementation, generateRenderItemsContext == null ? null : (Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext)(generateRenderItemsContext as IImplementable).Implementation);
+            this.Impl.GenerateDeferredRenderItems(renderItems == null ? null : (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)renderItems.Implementation, generateRenderItemsContext == null ? null : (Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext)generateRenderItemsContext.Implementation);
         }
 
         private delegate void GenerateDeferredRenderItemsHandler(Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer renderItems, Autodesk.Max.MaxSDK.Graphics.IGenerateMeshRenderItemsContext generateRenderItemsContext);
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
         {
             // Only reference arguments are unwrapped. The face index and flag are passed to the
             // native mesh unchanged.
-            this.Impl.FaceFindEdgeAdjacentFaces(faceIndex, adjacentFaces == null ? null : (Autodesk.Max.IBitArray)(adjacentFaces as IImplementable).Implementation, adjacentFaceIndexes == null ? null : (Autodesk.Max.ITab<int>)(adjacentFaceIndexes as IImplementable).Implementation, includeFaceIndex);
+            this.Impl.FaceFindEdgeAdjacentFaces(faceIndex, adjacentFaces == null ? null : (Autodesk.Max.IBitArray)adjacentFaces.Implementation, adjacentFaceIndexes == null ? null : (Autodesk.Max.ITab<int>)adjacentFaceIndexes.Implementation, includeFaceIndex);
         }
 
         private delegate void FaceFindEdgeAdjacentFacesHandler(int faceIndex, Autodesk.Max.IBitArray adjacentFaces, Autodesk.Max.ITab<int> adjacentFaceIndexes, bool includeFaceIndex);
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
 
         private void FaceFindAdjacentFaces_ImplMNMesh(int faceIndex, Autodesk.Max.IBitArray adjacentFaces, Autodesk.Max.ITab<int> adjacentFaceIndexes, bool includeFaceIndex)
         {
-            this.Impl.FaceFindAdjacentFaces(faceIndex, adjacentFaces == null ? null : (Autodesk.Max.IBitArray)(adjacentFaces as IImplementable).Implementation, adjacentFaceIndexes == null ? null : (Autodesk.Max.ITab<int>)(adjacentFaceIndexes as IImplementable).Implementation, includeFaceIndex);
+            this.Impl.FaceFindAdjacentFaces(faceIndex, adjacentFaces == null ? null : (Autodesk.Max.IBitArray)adjacentFaces.Implementation, adjacentFaceIndexes == null ? null : (Autodesk.Max.ITab<int>)adjacentFaceIndexes.Implementation, includeFaceIndex);
         }
 
         private delegate void FaceFindAdjacentFacesHandler(int faceIndex, Autodesk.Max.IBitArray adjacentFaces, Autodesk.Max.ITab<int> adjacentFaceIndexes, bool includeFaceIndex);
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
 
         private void VertexFindAdjacentFaces_ImplMNMesh(int vertexIndex, Autodesk.Max.IBitArray adjacentFaces, Autodesk.Max.ITab<int> adjacentFaceIndexes)
         {
-            this.Impl.VertexFindAdjacentFaces(vertexIndex, adjacentFaces == null ? null : (Autodesk.Max.IBitArray)(adjacentFaces as IImplementable).Implementation, adjacentFaceIndexes == null ? null : (Autodesk.Max.ITab<int>)(adjacentFaceIndexes as IImplementable).Implementation);
+            this.Impl.VertexFindAdjacentFaces(vertexIndex, adjacentFaces == null ? null : (Autodesk.Max.IBitArray)adjacentFaces.Implementation, adjacentFaceIndexes == null ? null : (Autodesk.Max.ITab<int>)adjacentFaceIndexes.Implementation);
         }
 
         private delegate void VertexFindAdjacentFacesHandler(int vertexIndex, Autodesk.Max.IBitArray adjacentFaces, Autodesk.Max.ITab<int> adjacentFaceIndexes);
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting
 
         private bool Select_ImplMNMesh(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IMaterial ma, Autodesk.Max.IHitRegion hr, int abortOnHit, int numMat)
         {
-            return this.Impl.Select(gw == null ? null : (Autodesk.Max.IGraphicsWindow)(gw as IImplementable).Implementation, ma == null ? null : (Autodesk.Max.IMaterial)(ma as IImplementable).Implementation, hr == null ? null : (Autodesk.Max.IHitRegion)(hr as IImplementable).Implementation, abortOnHit, numMat);
+            return this.Impl.Select(gw == null ? null : (Autodesk.Max.IGraphicsWindow)gw.Implementation, ma == null ? null : (Autodesk.Max.IMaterial)ma.Implementation, hr == null ? null : (Autodesk.Max.IHitRegion)hr.Implementation, abortOnHit, numMat);
         }
 
         private delegate bool SelectHandler(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IMaterial ma, Autodesk.Max.IHitRegion hr, int abortOnHit, int numMat);
@@ -201,7 +201,7 @@ namespace Autodesk.Max.Remoting
 
         private bool SubObjectHitTest_ImplMNMesh(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IMaterial ma, Autodesk.Max.IHitRegion hr, uint flags, Autodesk.Max.ISubObjHitList hitList, int numMat)
         {
-            return this.Impl.SubObjectHitTest(gw == null ? null : (Autodesk.Max.IGraphicsWindow)(gw as IImplementable).Implementation, ma == null ? null : (Autodesk.Max.IMaterial)(ma as IImplementable).Implementation, hr == null ? null : (Autodesk.Max.IHitRegion)(hr as IImplementable).Implementation, flags, hitList == null ? null : (Autodesk.Max.ISubObjHitList)(hitList as IImplementable).Implementation, numMat);
+            return this.Impl.SubObjectHitTest(gw == null ? null : (Autodesk.Max.IGraphicsWindow)gw.Implementation, ma == null ? null : (Autodesk.Max.IMaterial)ma.Implementation, hr == null ? null : (Autodesk.Max.IHitRegion)hr.Implementation, flags, hitList == null ? null : (Autodesk.Max.ISubObjHitList)hitList.Implementation, numMat);
         }
 
         private delegate bool SubObjectHitTestHandler(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IMaterial ma, Autodesk.Max.IHitRegion hr, uint flags, Autodesk.Max.ISubObjHitList hitList, int numMat);
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
 
         private int IntersectRay_ImplMNMesh(Autodesk.Max.IRay ray, ref float at, Autodesk.Max.IPoint3 norm)
         {
-            return this.Impl.IntersectRay(ray == null ? null : (Autodesk.Max.IRay)(ray as IImplementable).Implementation, ref at, norm == null ? null : (Autodesk.Max.IPoint3)(norm as IImplementable).Implementation);
+            return this.Impl.IntersectRay(ray == null ? null : (Autodesk.Max.IRay)ray.Implementation, ref at, norm == null ? null : (Autodesk.Max.IPoint3)norm.Implementation);
         }
 
         /// <summary>
@@ -257,7 +257,7 @@ namespace Autodesk.Max.Remoting
 
         private int IntersectRay_ImplMNMesh(Autodesk.Max.IRay ray, ref float at, Autodesk.Max.IPoint3 norm, ref int fi, Autodesk.Max.ITab<float> bary)
         {
-            return this.Impl.IntersectRay(ray == null ? null : (Autodesk.Max.IRay)(ray as IImplementable).Implementation, ref at, norm == null ? null : (Autodesk.Max.IPoint3)(norm as IImplementable).Implementation, ref fi, bary == null ? null : (Autodesk.Max.ITab<float>)(bary as IImplementable).Implementation);
+            return this.Impl.IntersectRay(ray == null ? null : (Autodesk.Max.IRay)ray.Implementation, ref at, norm == null ? null : (Autodesk.Max.IPoint3)norm.Implementation, ref fi, bary == null ? null : (Autodesk.Max.ITab<float>)bary.Implementation);
         }
 
         private delegate int IntersectRayHandler_(Autodesk.Max.IRay ray, ref float at, Autodesk.Max.IPoint3 norm, ref int fi, Autodesk.Max.ITab<float> bary);
@@ -283,7 +283,7 @@ namespace Autodesk.Max.Remoting
 
         private System.IntPtr IntersectRay_ImplMNMesh(Autodesk.Max.IRay ray, ref float at, Autodesk.Max.IPoint3 norm, ref int fi)
         {
-            return this.Impl.IntersectRay(ray == null ? null : (Autodesk.Max.IRay)(ray as IImplementable).Implementation, ref at, norm == null ? null : (Autodesk.Max.IPoint3)(norm as IImplementable).Implementation, ref fi);
+            return this.Impl.IntersectRay(ray == null ? null : (Autodesk.Max.IRay)ray.Implementation, ref at, norm == null ? null : (Autodesk.Max.IPoint3)norm.Implementation, ref fi);
         }
 
         private delegate System.IntPtr IntersectRayHandler__(Autodesk.Max.IRay ray, ref float at, Autodesk.Max.IPoint3 norm, ref int fi);
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Remoting
             var __ref = (Autodesk.Max.IPoint3)(this.InvokeRequired ? this.Invoke(new ComputeRenderNormalHandler(this.ComputeRenderNormal_ImplMNMesh), face_i, corner) : this.ComputeRenderNormal_ImplMNMesh(face_i, corner));
             // The cast to object makes this a reference check, so an overloaded == on the point
             // type is not used. A null native result stays null rather than being wrapped.
-            if ((object)__ref == null)
+            if (__ref == null)
             {
                 return null;
             }
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Remoting
         {
             // Same wrap-and-null rule as ComputeRenderNormal.
             var __ref = (Autodesk.Max.IPoint3)(this.InvokeRequired ? this.Invoke(new ComputeInterpolatedRenderNormalHandler(this.ComputeInterpolatedRenderNormal_ImplMNMesh), face_i, bary) : this.ComputeInterpolatedRenderNormal_ImplMNMesh(face_i, bary));
-            if ((object)__ref == null)
+            if (__ref == null)
             {
                 return null;
             }
@@ -372,7 +372,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.V_ = value)); return; }
                 // value may be any IMNVert or null; it is unwrapped through IImplementable.
-                this.Impl.V_ = value == null ? null : (Autodesk.Max.IMNVert)((IImplementable)value).Implementation;
+                this.Impl.V_ = value == null ? null : (Autodesk.Max.IMNVert)value.Implementation;
             }
         }
 
@@ -386,7 +386,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.E_ = value)); return; }
                 // Accepts any IMNEdge or null, unwrapped through IImplementable.
-                this.Impl.E_ = value == null ? null : (Autodesk.Max.IMNEdge)((IImplementable)value).Implementation;
+                this.Impl.E_ = value == null ? null : (Autodesk.Max.IMNEdge)value.Implementation;
             }
         }
 
@@ -400,7 +400,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.F_ = value)); return; }
                 // Accepts any IMNFace or null, unwrapped through IImplementable.
-                this.Impl.F_ = value == null ? null : (Autodesk.Max.IMNFace)((IImplementable)value).Implementation;
+                this.Impl.F_ = value == null ? null : (Autodesk.Max.IMNFace)value.Implementation;
             }
         }
 
@@ -462,7 +462,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vd = value)); return; }
                 // value may be any IPerData; it is unwrapped through IImplementable.
-                this.Impl.Vd = value == null ? null : (Autodesk.Max.IPerData)((IImplementable)value).Implementation;
+                this.Impl.Vd = value == null ? null : (Autodesk.Max.IPerData)value.Implementation;
             }
         }
 
@@ -477,7 +477,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; }
                 // value may be any IBitArray; it is unwrapped through IImplementable.
-                this.Impl.VdSupport = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation;
+                this.Impl.VdSupport = value == null ? null : (Autodesk.Max.IBitArray)value.Implementation;
             }
         }
 
@@ -490,7 +490,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ed = value)); return; }
-                this.Impl.Ed = value == null ? null : (Autodesk.Max.IPerData)((IImplementable)value).Implementation;
+                this.Impl.Ed = value == null ? null : (Autodesk.Max.IPerData)value.Implementation;
             }
         }
 
@@ -503,7 +503,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.EdSupport = value)); return; }
-                this.Impl.EdSupport = value == null ? null : (Autodesk.Max.IBitArray)((IImplementable)value).Implementation;
+                this.Impl.EdSupport = value == null ? null : (Autodesk.Max.IBitArray)value.Implementation;
             }
         }
 
@@ -547,7 +547,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vedg = value)); return; }
                 // value may be any ITab<int>, unwrapped through IImplementable.
-                this.Impl.Vedg = value == null ? null : (Autodesk.Max.ITab<int>)((IImplementable)value).Implementation;
+                this.Impl.Vedg = value == null ? null : (Autodesk.Max.ITab<int>)value.Implementation;
             }
         }
 
@@ -560,7 +560,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vfac = value)); return; }
-                this.Impl.Vfac = value == null ? null : (Autodesk.Max.ITab<int>)((IImplementable)value).Implementation;
+                this.Impl.Vfac = value == null ? null : (Autodesk.Max.ITab<int>)value.Implementation;
             }
         }
 
@@ -584,7 +584,7 @@ namespace Autodesk.Max.Remoting
 
         private void FacePointBary_ImplMNMesh(int ff, Autodesk.Max.IPoint3 p, Autodesk.Max.ITab<float> bary)
         {
-            this.Impl.FacePointBary(ff, p == null ? null : (Autodesk.Max.IPoint3)(p as IImplementable).Implementation, bary == null ? null : (Autodesk.Max.ITab<float>)(bary as IImplementable).Implementation);
+            this.Impl.FacePointBary(ff, p == null ? null : (Autodesk.Max.IPoint3)p.Implementation, bary == null ? null : (Autodesk.Max.ITab<float>)bary.Implementation);
         }
 
         private delegate void FacePointBaryHandler(int ff, Autodesk.Max.IPoint3 p, Autodesk.Max.ITab<float> bary);
@@ -604,7 +604,7 @@ namespace Autodesk.Max.Remoting
 
         private void FindFaceBaryVector_ImplMNMesh(int face, int vertIndex, Autodesk.Max.IPoint3 vector, Autodesk.Max.ITab<float> tBary)
         {
-            this.Impl.FindFaceBaryVector(face, vertIndex, vector == null ? null : (Autodesk.Max.IPoint3)(vector as IImplementable).Implementation, tBary == null ? null : (Autodesk.Max.ITab<float>)(tBary as IImplementable).Implementation);
+            this.Impl.FindFaceBaryVector(face, vertIndex, vector == null ? null : (Autodesk.Max.IPoint3)vector.Implementation, tBary == null ? null : (Autodesk.Max.ITab<float>)tBary.Implementation);
         }
 
         private delegate void FindFaceBaryVectorHandler(int face, int vertIndex, Autodesk.Max.IPoint3 vector, Autodesk.Max.ITab<float> tBary);
@@ -631,7 +631,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetFlag_ImplFlagUser(uint fl, bool val)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).SetFlag(fl, val);
+            this.Impl.SetFlag(fl, val);
         }
 
         /// <summary>
@@ -652,7 +652,7 @@ namespace Autodesk.Max.Remoting
 
         private void ClearFlag_ImplFlagUser(uint fl)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).ClearFlag(fl);
+            this.Impl.ClearFlag(fl);
         }
 
         private delegate void ClearFlagHandlerAutodesk_Max_IFlagUser(uint fl);
@@ -671,7 +671,7 @@ namespace Autodesk.Max.Remoting
 
         private bool GetFlag_ImplFlagUser(uint fl)
         {
-            return (this.Impl as Autodesk.Max.IFlagUser).GetFlag(fl);
+            return this.Impl.GetFlag(fl);
         }
 
         private delegate bool GetFlagHandlerAutodesk_Max_IFlagUser(uint fl);
@@ -688,7 +688,7 @@ namespace Autodesk.Max.Remoting
 
         private void ClearAllFlags_ImplFlagUser()
         {
-            (this.Impl as Autodesk.Max.IFlagUser).ClearAllFlags();
+            this.Impl.ClearAllFlags();
         }
 
         private delegate void ClearAllFlagsHandlerAutodesk_Max_IFlagUser();
@@ -709,7 +709,7 @@ namespace Autodesk.Max.Remoting
 
         private void CopyFlags_ImplFlagUser(uint fl)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).CopyFlags(fl);
+            this.Impl.CopyFlags(fl);
         }
 
         private delegate void CopyFlagsHandlerAutodesk_Max_IFlagUser(uint fl);
@@ -729,7 +729,7 @@ namespace Autodesk.Max.Remoting
 
         private void CopyFlags_ImplFlagUser(Autodesk.Max.IFlagUser fu)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).CopyFlags(fu == null ? null : (Autodesk.Max.IFlagUser)(fu as IImplementable).Implementation);
+            this.Impl.CopyFlags(fu == null ? null : (Autodesk.Max.IFlagUser)fu.Implementation);
         }
 
         private delegate void CopyFlagsHandlerAutodesk_Max_IFlagUser_(Autodesk.Max.IFlagUser fu);
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Remoting
 
         private void CopyFlags__ImplFlagUser(Autodesk.Max.IFlagUser fu)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).CopyFlags_(fu == null ? null : (Autodesk.Max.IFlagUser)(fu as IImplementable).Implementation);
+            this.Impl.CopyFlags_(fu == null ? null : (Autodesk.Max.IFlagUser)fu.Implementation);
         }
 
         private delegate void CopyFlags_HandlerAutodesk_Max_IFlagUser(Autodesk.Max.IFlagUser fu);
@@ -771,7 +771,7 @@ namespace Autodesk.Max.Remoting
 
         private void CopyFlags_ImplFlagUser(uint fl, uint mask)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).CopyFlags(fl, mask);
+            this.Impl.CopyFlags(fl, mask);
         }
 
         private delegate void CopyFlagsHandlerAutodesk_Max_IFlagUser__(uint fl, uint mask);
@@ -788,7 +788,7 @@ namespace Autodesk.Max.Remoting
 
         private void CopyFlags_ImplFlagUser(Autodesk.Max.IFlagUser fu, uint mask)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).CopyFlags(fu == null ? null : (Autodesk.Max.IFlagUser)(fu as IImplementable).Implementation, mask);
+            this.Impl.CopyFlags(fu == null ? null : (Autodesk.Max.IFlagUser)fu.Implementation, mask);
         }
 
         private delegate void CopyFlagsHandlerAutodesk_Max_IFlagUser___(Autodesk.Max.IFlagUser fu, uint mask);
@@ -805,7 +805,7 @@ namespace Autodesk.Max.Remoting
 
         private void CopyFlags__ImplFlagUser(Autodesk.Max.IFlagUser fu, uint mask)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).CopyFlags_(fu == null ? null : (Autodesk.Max.IFlagUser)(fu as IImplementable).Implementation, mask);
+            this.Impl.CopyFlags_(fu == null ? null : (Autodesk.Max.IFlagUser)fu.Implementation, mask);
         }
 
         private delegate void CopyFlags_HandlerAutodesk_Max_IFlagUser_(Autodesk.Max.IFlagUser fu, uint mask);
@@ -826,7 +826,7 @@ namespace Autodesk.Max.Remoting
 
         private void OrFlags_ImplFlagUser(Autodesk.Max.IFlagUser fu)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).OrFlags(fu == null ? null : (Autodesk.Max.IFlagUser)(fu as IImplementable).Implementation);
+            this.Impl.OrFlags(fu == null ? null : (Autodesk.Max.IFlagUser)fu.Implementation);
         }
 
         private delegate void OrFlagsHandlerAutodesk_Max_IFlagUser(Autodesk.Max.IFlagUser fu);
@@ -843,7 +843,7 @@ namespace Autodesk.Max.Remoting
 
         private void OrFlags__ImplFlagUser(Autodesk.Max.IFlagUser fu)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).OrFlags_(fu == null ? null : (Autodesk.Max.IFlagUser)(fu as IImplementable).Implementation);
+            this.Impl.OrFlags_(fu == null ? null : (Autodesk.Max.IFlagUser)fu.Implementation);
         }
 
         private delegate void OrFlags_HandlerAutodesk_Max_IFlagUser(Autodesk.Max.IFlagUser fu);
@@ -860,7 +860,7 @@ namespace Autodesk.Max.Remoting
 
         private void AndFlags_ImplFlagUser(Autodesk.Max.IFlagUser fu)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).AndFlags(fu == null ? null : (Autodesk.Max.IFlagUser)(fu as IImplementable).Implementation);
+            this.Impl.AndFlags(fu == null ? null : (Autodesk.Max.IFlagUser)fu.Implementation);
         }
 
         private delegate void AndFlagsHandlerAutodesk_Max_IFlagUser(Autodesk.Max.IFlagUser fu);
@@ -877,7 +877,7 @@ namespace Autodesk.Max.Remoting
 
         private void AndFlags__ImplFlagUser(Autodesk.Max.IFlagUser fu)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).AndFlags_(fu == null ? null : (Autodesk.Max.IFlagUser)(fu as IImplementable).Implementation);
+            this.Impl.AndFlags_(fu == null ? null : (Autodesk.Max.IFlagUser)fu.Implementation);
         }
 
         private delegate void AndFlags_HandlerAutodesk_Max_IFlagUser(Autodesk.Max.IFlagUser fu);
@@ -896,7 +896,7 @@ namespace Autodesk.Max.Remoting
 
         private bool FlagMatch_ImplFlagUser(uint fmask, uint fl)
         {
-            return (this.Impl as Autodesk.Max.IFlagUser).FlagMatch(fmask, fl);
+            return this.Impl.FlagMatch(fmask, fl);
         }
 
         private delegate bool FlagMatchHandlerAutodesk_Max_IFlagUser(uint fmask, uint fl);
@@ -912,7 +912,7 @@ namespace Autodesk.Max.Remoting
 
         private bool FlagMatch_ImplFlagUser(uint fmask, Autodesk.Max.IFlagUser fu)
         {
-            return (this.Impl as Autodesk.Max.IFlagUser).FlagMatch(fmask, fu == null ? null : (Autodesk.Max.IFlagUser)(fu as IImplementable).Implementation);
+            return this.Impl.FlagMatch(fmask, fu == null ? null : (Autodesk.Max.IFlagUser)fu.Implementation);
         }
 
         private delegate bool FlagMatchHandlerAutodesk_Max_IFlagUser_(uint fmask, Autodesk.Max.IFlagUser fu);
@@ -928,7 +928,7 @@ namespace Autodesk.Max.Remoting
 
         private bool FlagMatch__ImplFlagUser(uint fmask, Autodesk.Max.IFlagUser fu)
         {
-            return (this.Impl as Autodesk.Max.IFlagUser).FlagMatch_(fmask, fu == null ? null : (Autodesk.Max.IFlagUser)(fu as IImplementable).Implementation);
+            return this.Impl.FlagMatch_(fmask, fu == null ? null : (Autodesk.Max.IFlagUser)fu.Implementation);
         }
 
         private delegate bool FlagMatch_HandlerAutodesk_Max_IFlagUser(uint fmask, Autodesk.Max.IFlagUser fu);
@@ -950,7 +950,7 @@ namespace Autodesk.Max.Remoting
 
         private uint ExportFlags_ImplFlagUser()
         {
-            return (this.Impl as Autodesk.Max.IFlagUser).ExportFlags;
+            return this.Impl.ExportFlags;
         }
 
         private delegate uint ExportFlagsHandlerAutodesk_Max_IFlagUser();
@@ -970,7 +970,7 @@ namespace Autodesk.Max.Remoting
 
         private void ImportFlags_ImplFlagUser(uint fl)
         {
-            (this.Impl as Autodesk.Max.IFlagUser).ImportFlags(fl);
+            this.Impl.ImportFlags(fl);
         }
 
         private delegate void ImportFlagsHandlerAutodesk_Max_IFlagUser(uint fl);
@@ -990,7 +990,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.IOResult WriteFlags_ImplFlagUser(Autodesk.Max.IISave isave, uint nb)
         {
-            return (this.Impl as Autodesk.Max.IFlagUser).WriteFlags(isave == null ? null : (Autodesk.Max.IISave)(isave as IImplementable).Implementation, nb);
+            return this.Impl.WriteFlags(isave == null ? null : (Autodesk.Max.IISave)isave.Implementation, nb);
         }
 
         private delegate Autodesk.Max.IOResult WriteFlagsHandlerAutodesk_Max_IFlagUser(Autodesk.Max.IISave isave, uint nb);
@@ -1009,7 +1009,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.IOResult ReadFlags_ImplFlagUser(Autodesk.Max.IILoad iload, uint nb)
         {
-            return (this.Impl as Autodesk.Max.IFlagUser).ReadFlags(iload == null ? null : (Autodesk.Max.IILoad)(iload as IImplementable).Implementation, nb);
+            return this.Impl.ReadFlags(iload == null ? null : (Autodesk.Max.IILoad)iload.Implementation, nb);
         }
 
         private delegate Autodesk.Max.IOResult ReadFlagsHandlerAutodesk_Max_IFlagUser(Autodesk.Max.IILoad iload, uint nb);
@@ -1024,13 +1024,13 @@ namespace Autodesk.Max.Remoting
         public bool Equals(Autodesk.Max.IFlagUser other)
         {
             // null is never equal.
-            if ((object)other == null)
+            if (other == null)
             {
                 return false;
             }
             // other must implement IImplementable. Otherwise the cast throws InvalidCastException
             // instead of returning false.
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         #endregion IEquatable

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
 			// type. A non-null argument must implement IImplementable. Otherwise `as` yields null
 			// and reading Implementation throws NullReferenceException on the thread that runs
 			// this helper.
-			return (IBox3)Impl.GetBoundingBox((object)tm==null ? null : (IMatrix3)((object)tm as IImplementable).Implementation, targonly);
+			return Impl.GetBoundingBox(tm==null ? null : (IMatrix3)((object)tm as IImplementable).Implementation, targonly);
 		}
 		public int TargetVertsBySelection(int iSelLevel) 
 		{
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int TargetVertsBySelection_ImplMNMesh(int iSelLevel) 
 		{
-			return (int)Impl.TargetVertsBySelection(iSelLevel);
+			return Impl.TargetVertsBySelection(iSelLevel);
 		}
 		public int TargetEdgesBySelection(int iSelLevel) 
 		{
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int TargetEdgesBySelection_ImplMNMesh(int iSelLevel) 
 		{
-			return (int)Impl.TargetEdgesBySelection(iSelLevel);
+			return Impl.TargetEdgesBySelection(iSelLevel);
 		}
 		public int TargetFacesBySelection(int iSelLevel) 
 		{
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int TargetFacesBySelection_ImplMNMesh(int iSelLevel) 
 		{
-			return (int)Impl.TargetFacesBySelection(iSelLevel);
+			return Impl.TargetFacesBySelection(iSelLevel);
 		}
 		public void DetargetVertsBySharpness(float sharpval) 
 		{
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private void ComputeCenters_ImplMNMesh(IPoint3 ctr, bool targonly) 
 		{
-			Impl.ComputeCenters((object)ctr==null ? null : (IPoint3)((object)ctr as IImplementable).Implementation, targonly);
+			Impl.ComputeCenters(ctr==null ? null : (IPoint3)((object)ctr as IImplementable).Implementation, targonly);
 		}
 		public void ComputeCenter(int ff, IPoint3 ctr) 
 		{
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void ComputeCenter_ImplMNMesh(int ff, IPoint3 ctr) 
 		{
-			Impl.ComputeCenter(ff, (object)ctr==null ? null : (IPoint3)((object)ctr as IImplementable).Implementation);
+			Impl.ComputeCenter(ff, ctr==null ? null : (IPoint3)((object)ctr as IImplementable).Implementation);
 		}
 		public void ComputeNormal(int ff, IPoint3 normal, IPoint3 ctr) 
 		{
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// normal and ctr are unwrapped separately, so either may be null on its own. Each
 			// non-null one must implement IImplementable.
-			Impl.ComputeNormal(ff, (object)normal==null ? null : (IPoint3)((object)normal as IImplementable).Implementation, (object)ctr==null ? null : (IPoint3)((object)ctr as IImplementable).Implementation);
+			Impl.ComputeNormal(ff, normal==null ? null : (IPoint3)((object)normal as IImplementable).Implementation, ctr==null ? null : (IPoint3)((object)ctr as IImplementable).Implementation);
 		}
 		public void ComputeSafeCenters(IPoint3 ctr, bool targonly, bool detarg) 
 		{
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void ComputeSafeCenters_ImplMNMesh(IPoint3 ctr, bool targonly, bool detarg) 
 		{
-			Impl.ComputeSafeCenters((object)ctr==null ? null : (IPoint3)((object)ctr as IImplementable).Implementation, targonly, detarg);
+			Impl.ComputeSafeCenters(ctr==null ? null : (IPoint3)((object)ctr as IImplementable).Implementation, targonly, detarg);
 		}
 		public bool ComputeSafeCenter(int ff, IPoint3 ctr) 
 		{
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool ComputeSafeCenter_ImplMNMesh(int ff, IPoint3 ctr) 
 		{
-			return (bool)Impl.ComputeSafeCenter(ff, (object)ctr==null ? null : (IPoint3)((object)ctr as IImplementable).Implementation);
+			return Impl.ComputeSafeCenter(ff, ctr==null ? null : (IPoint3)((object)ctr as IImplementable).Implementation);
 		}
 		public void RetriangulateFace(int ff) 
 		{
@@ -280,7 +280,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool SetDiagonal_ImplMNMesh(int ff, int d1, int d2) 
 		{
-			return (bool)Impl.SetDiagonal(ff, d1, d2);
+			return Impl.SetDiagonal(ff, d1, d2);
 		}
 		public void MakePolyMesh(int maxdeg, bool elimCollin) 
 		{
@@ -324,7 +324,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int FindEdgeFromVertToVert_ImplMNMesh(int vrt1, int vrt2) 
 		{
-			return (int)Impl.FindEdgeFromVertToVert(vrt1, vrt2);
+			return Impl.FindEdgeFromVertToVert(vrt1, vrt2);
 		}
 		public void GetVertexSpace(int vrt, IMatrix3 tm) 
 		{
@@ -339,7 +339,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void GetVertexSpace_ImplMNMesh(int vrt, IMatrix3 tm) 
 		{
-			Impl.GetVertexSpace(vrt, (object)tm==null ? null : (IMatrix3)((object)tm as IImplementable).Implementation);
+			Impl.GetVertexSpace(vrt, tm==null ? null : (IMatrix3)((object)tm as IImplementable).Implementation);
 		}
 		/// <summary>
 		/// The returned normal is wrapped in a new RPoint3 on every call. Compare normals by value,
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IPoint3 GetVertexNormal_ImplMNMesh(int vrt) 
 		{
-			return (IPoint3)Impl.GetVertexNormal(vrt);
+			return Impl.GetVertexNormal(vrt);
 		}
 		public IPoint3 GetEdgeNormal(int edgeIndex) 
 		{
@@ -369,7 +369,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IPoint3 GetEdgeNormal_ImplMNMesh(int edgeIndex) 
 		{
-			return (IPoint3)Impl.GetEdgeNormal(edgeIndex);
+			return Impl.GetEdgeNormal(edgeIndex);
 		}
 		public IPoint3 GetFaceNormal(int fc, bool nrmlz) 
 		{
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IPoint3 GetFaceNormal_ImplMNMesh(int fc, bool nrmlz) 
 		{
-			return (IPoint3)Impl.GetFaceNormal(fc, nrmlz);
+			return Impl.GetFaceNormal(fc, nrmlz);
 		}
 		/// <summary>
 		/// This vertex-pair overload uses GetEdgeNormalHandler_ to tell it apart from
@@ -399,7 +399,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IPoint3 GetEdgeNormal_ImplMNMesh(int vrt1, int vrt2) 
 		{
-			return (IPoint3)Impl.GetEdgeNormal(vrt1, vrt2);
+			return Impl.GetEdgeNormal(vrt1, vrt2);
 		}
 		public float EdgeAngle(int edgeIndex) 
 		{
@@ -489,7 +489,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool FlipElementNormals_ImplMNMesh(uint flag) 
 		{
-			return (bool)Impl.FlipElementNormals(flag);
+			return Impl.FlipElementNormals(flag);
 		}
 		public bool FlipFaceNormals(uint faceFlag) 
 		{
@@ -503,7 +503,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool FlipFaceNormals_ImplMNMesh(uint faceFlag) 
 		{
-			return (bool)Impl.FlipFaceNormals(faceFlag);
+			return Impl.FlipFaceNormals(faceFlag);
 		}
 		public void Resmooth(bool smooth, bool targonly, uint targmask) 
 		{
@@ -532,7 +532,7 @@ namespace Autodesk.Max.Remoting
 		
 		private uint CommonSmoothing_ImplMNMesh(bool targonly) 
 		{
-			return (uint)Impl.CommonSmoothing(targonly);
+			return Impl.CommonSmoothing(targonly);
 		}
 		public uint GetNewSmGroup(bool targonly) 
 		{
@@ -546,7 +546,7 @@ namespace Autodesk.Max.Remoting
 		
 		private uint GetNewSmGroup_ImplMNMesh(bool targonly) 
 		{
-			return (uint)Impl.GetNewSmGroup(targonly);
+			return Impl.GetNewSmGroup(targonly);
 		}
 		/// <summary>
 		/// The result is unboxed as ushort, which must match the native return type exactly.
@@ -564,7 +564,7 @@ namespace Autodesk.Max.Remoting
 		
 		private ushort GetNewMtlID_ImplMNMesh(bool targonly) 
 		{
-			return (ushort)Impl.GetNewMtlID(targonly);
+			return Impl.GetNewMtlID(targonly);
 		}
 		public uint GetOldSmGroup(bool targonly) 
 		{
@@ -578,7 +578,7 @@ namespace Autodesk.Max.Remoting
 		
 		private uint GetOldSmGroup_ImplMNMesh(bool targonly) 
 		{
-			return (uint)Impl.GetOldSmGroup(targonly);
+			return Impl.GetOldSmGroup(targonly);
 		}
 		public uint GetAllSmGroups(bool targonly) 
 		{
@@ -592,7 +592,7 @@ namespace Autodesk.Max.Remoting
 		
 		private uint GetAllSmGroups_ImplMNMesh(bool targonly) 
 		{
-			return (uint)Impl.GetAllSmGroups(targonly);
+			return Impl.GetAllSmGroups(targonly);
 		}
 		public uint FindReplacementSmGroup(int ff, uint os) 
 		{
@@ -606,7 +606,7 @@ namespace Autodesk.Max.Remoting
 		
 		private uint FindReplacementSmGroup_ImplMNMesh(int ff, uint os) 
 		{
-			return (uint)Impl.FindReplacementSmGroup(ff, os);
+			return Impl.FindReplacementSmGroup(ff, os);
 		}
 		public void PaintNewSmGroup(int ff, uint os, uint ns) 
 		{
@@ -635,7 +635,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool SeparateSmGroups_ImplMNMesh(int v1, int v2) 
 		{
-			return (bool)Impl.SeparateSmGroups(v1, v2);
+			return Impl.SeparateSmGroups(v1, v2);
 		}
 		public void AutoSmooth(float angle, bool useSel, bool preventIndirectSmoothing) 
 		{
@@ -664,7 +664,7 @@ namespace Autodesk.Max.Remoting
 		
 		private uint FindAvailableSmoothingGroups_ImplMNMesh(int faceIndex, uint excludeSmoothing) 
 		{
-			return (uint)Impl.FindAvailableSmoothingGroups(faceIndex, excludeSmoothing);
+			return Impl.FindAvailableSmoothingGroups(faceIndex, excludeSmoothing);
 		}
 		/// <summary>
 		/// faceList must be a wrapper that implements IImplementable, because only its
@@ -682,7 +682,7 @@ namespace Autodesk.Max.Remoting
 		
 		private uint FindAvailableSmoothingGroupFromFaceList_ImplMNMesh(ITab<int> faceList, uint excludeSmoothing) 
 		{
-			return (uint)Impl.FindAvailableSmoothingGroupFromFaceList((object)faceList==null ? null : (ITab<int>)((object)faceList as IImplementable).Implementation, excludeSmoothing);
+			return Impl.FindAvailableSmoothingGroupFromFaceList(faceList==null ? null : (ITab<int>)((object)faceList as IImplementable).Implementation, excludeSmoothing);
 		}
 		/// <summary>
 		/// optimizeFaces is unwrapped the same way. Null passes straight through to the native
@@ -700,7 +700,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool OptimizeSmoothingGroups_ImplMNMesh(IBitArray optimizeFaces) 
 		{
-			return (bool)Impl.OptimizeSmoothingGroups((object)optimizeFaces==null ? null : (IBitArray)((object)optimizeFaces as IImplementable).Implementation);
+			return Impl.OptimizeSmoothingGroups(optimizeFaces==null ? null : (IBitArray)((object)optimizeFaces as IImplementable).Implementation);
 		}
 		public void FenceMaterials() 
 		{
@@ -825,7 +825,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int FindFacePointTri_ImplMNMesh(int ff, IPoint3 pt, nint bary, nint tri) 
 		{
-			return (int)Impl.FindFacePointTri(ff, (object)pt==null ? null : (IPoint3)((object)pt as IImplementable).Implementation, bary, tri);
+			return Impl.FindFacePointTri(ff, pt==null ? null : (IPoint3)((object)pt as IImplementable).Implementation, bary, tri);
 		}
 		/// <summary>
 		/// pt is unwrapped on input, and the result is rewrapped as a new RPoint3 on output. A null
@@ -842,7 +842,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IPoint3 FindFacePointMapValue_ImplMNMesh(int ff, IPoint3 pt, int mapChannel) 
 		{
-			return (IPoint3)Impl.FindFacePointMapValue(ff, (object)pt==null ? null : (IPoint3)((object)pt as IImplementable).Implementation, mapChannel);
+			return Impl.FindFacePointMapValue(ff, pt==null ? null : (IPoint3)((object)pt as IImplementable).Implementation, mapChannel);
 		}
 		/// <summary>
 		/// brd goes down as its native object, so what the native side puts into it can be seen
@@ -861,7 +861,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void GetBorder_ImplMNMesh(IMNMeshBorder brd, int selLevelType, uint targetFlag) 
 		{
-			Impl.GetBorder((object)brd==null ? null : (IMNMeshBorder)((object)brd as IImplementable).Implementation, selLevelType, targetFlag);
+			Impl.GetBorder(brd==null ? null : (IMNMeshBorder)((object)brd as IImplementable).Implementation, selLevelType, targetFlag);
 		}
 		public void FillInBorders(IMNMeshBorder b) 
 		{
@@ -876,7 +876,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void FillInBorders_ImplMNMesh(IMNMeshBorder b) 
 		{
-			Impl.FillInBorders((object)b==null ? null : (IMNMeshBorder)((object)b as IImplementable).Implementation);
+			Impl.FillInBorders(b==null ? null : (IMNMeshBorder)((object)b as IImplementable).Implementation);
 		}
 		public void FindOpenRegions() 
 		{
@@ -910,7 +910,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool CheckForDoubledMappingVerts_ImplMNMesh() 
 		{
-			return (bool)Impl.CheckForDoubledMappingVerts;
+			return Impl.CheckForDoubledMappingVerts;
 		}
 		public void EliminateDoubledMappingVerts() 
 		{
@@ -976,7 +976,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// from is reduced to its native mesh before the call. Passing a proxy whose
 			// Implementation is unavailable fails here, on the owning thread.
-			return (IMNMesh)Impl.Assign((object)from==null ? null : (IMNMesh)((object)from as IImplementable).Implementation);
+			return Impl.Assign(from==null ? null : (IMNMesh)((object)from as IImplementable).Implementation);
 		}
 		/// <summary>
 		/// Like Assign, the returned mesh gets a fresh wrapper sharing __Sync. A null native result
@@ -993,7 +993,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IMNMesh IncreaseBy_ImplMNMesh(IMNMesh from) 
 		{
-			return (IMNMesh)Impl.IncreaseBy((object)from==null ? null : (IMNMesh)((object)from as IImplementable).Implementation);
+			return Impl.IncreaseBy(from==null ? null : (IMNMesh)((object)from as IImplementable).Implementation);
 		}
 	}
 }

@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
 			// native call. A null argument stays null. A non-null argument whose type does not
 			// implement IImplementable makes the as cast yield null, and reading Implementation
 			// then throws NullReferenceException.
-			return Impl.SplitEdge( ee, prop, newTVerts == null ? null : (ITab< int>)(newTVerts as IImplementable).Implementation );
+			return Impl.SplitEdge( ee, prop, newTVerts == null ? null : (ITab< int>)newTVerts.Implementation );
 		}
 
 		public int SplitEdge(int ff, int edgeIndex, float prop, bool right, IntPtr nf, IntPtr ne, bool neVis, bool neSel, bool allconvex)
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The normal is unwrapped at call time on the owning thread, so the wrapper object
 			// must still be alive when Invoke runs.
-			return Impl.Slice( N == null ? null : (IPoint3)(N as IImplementable).Implementation, off, thresh, split, remove, flaggedFacesOnly, faceFlags );
+			return Impl.Slice( N == null ? null : (IPoint3)N.Implementation, off, thresh, split, remove, flaggedFacesOnly, faceFlags );
 		}
 
 		public bool SplitFlaggedVertices(uint flag)
@@ -355,7 +355,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// As with the other IPoint3 parameters, destination may be null. Otherwise it must be
 			// a wrapper exposing IImplementable.
-			return Impl.WeldBorderVerts( v1, v2, destination == null ? null : (IPoint3)(destination as IImplementable).Implementation );
+			return Impl.WeldBorderVerts( v1, v2, destination == null ? null : (IPoint3)destination.Implementation );
 		}
 
 		public bool WeldBorderEdges(int e1, int e2)
@@ -407,7 +407,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A null progress object passes through as null. Any non-null one must be a wrapper so
 			// it can be unwrapped for the native call.
-			Impl.TessellateByEdges( bulge, mop == null ? null : (IMeshOpProgress)(mop as IImplementable).Implementation );
+			Impl.TessellateByEdges( bulge, mop == null ? null : (IMeshOpProgress)mop.Implementation );
 		}
 
 		public bool AndersonDo(float interp, int iSelLevel, IMeshOpProgress mop, uint subdivFlags)
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool AndersonDo_ImplMNMesh(float interp, int iSelLevel, IMeshOpProgress mop, uint subdivFlags)
 		{
-			return Impl.AndersonDo( interp, iSelLevel, mop == null ? null : (IMeshOpProgress)(mop as IImplementable).Implementation, subdivFlags );
+			return Impl.AndersonDo( interp, iSelLevel, mop == null ? null : (IMeshOpProgress)mop.Implementation, subdivFlags );
 		}
 
 		public void TessellateByCenters(IMeshOpProgress mop)
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting
 
 		private void TessellateByCenters_ImplMNMesh(IMeshOpProgress mop)
 		{
-			Impl.TessellateByCenters( mop == null ? null : (IMeshOpProgress)(mop as IImplementable).Implementation );
+			Impl.TessellateByCenters( mop == null ? null : (IMeshOpProgress)mop.Implementation );
 		}
 
 		public void SabinDoo(float interp, int iSelLevel, IMeshOpProgress mop, ITab< IPoint3> offsets)
@@ -450,7 +450,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both the progress object and the offsets table are unwrapped one by one. Either may
 			// be null without affecting the other.
-			Impl.SabinDoo( interp, iSelLevel, mop == null ? null : (IMeshOpProgress)(mop as IImplementable).Implementation, offsets == null ? null : (ITab< IPoint3>)(offsets as IImplementable).Implementation );
+			Impl.SabinDoo( interp, iSelLevel, mop == null ? null : (IMeshOpProgress)mop.Implementation, offsets == null ? null : (ITab< IPoint3>)offsets.Implementation );
 		}
 
 		public void SabinDooVert(int vid, float interp, int iSelLevel, IPoint3 ctr, ITab< IPoint3> offsets)
@@ -467,7 +467,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// ctr and offsets follow the same null pass-through rule as the other wrapped
 			// parameters.
-			Impl.SabinDooVert( vid, interp, iSelLevel, ctr == null ? null : (IPoint3)(ctr as IImplementable).Implementation, offsets == null ? null : (ITab< IPoint3>)(offsets as IImplementable).Implementation );
+			Impl.SabinDooVert( vid, interp, iSelLevel, ctr == null ? null : (IPoint3)ctr.Implementation, offsets == null ? null : (ITab< IPoint3>)offsets.Implementation );
 		}
 
 		public void CubicNURMS(IMeshOpProgress mop, ITab< IPoint3> offsets, uint subdivFlags)
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
 
 		private void CubicNURMS_ImplMNMesh(IMeshOpProgress mop, ITab< IPoint3> offsets, uint subdivFlags)
 		{
-			Impl.CubicNURMS( mop == null ? null : (IMeshOpProgress)(mop as IImplementable).Implementation, offsets == null ? null : (ITab< IPoint3>)(offsets as IImplementable).Implementation, subdivFlags );
+			Impl.CubicNURMS( mop == null ? null : (IMeshOpProgress)mop.Implementation, offsets == null ? null : (ITab< IPoint3>)offsets.Implementation, subdivFlags );
 		}
 
 		public void PrepForBoolean()
@@ -510,7 +510,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The second mesh is unwrapped on this mesh's owning thread. Any thread rules that
 			// apply to m2 are not checked here.
-			return Impl.BooleanCut( m2 == null ? null : (IMNMesh)(m2 as IImplementable).Implementation, cutType, fstart, mop == null ? null : (IMeshOpProgress)(mop as IImplementable).Implementation );
+			return Impl.BooleanCut( m2 == null ? null : (IMNMesh)m2.Implementation, cutType, fstart, mop == null ? null : (IMeshOpProgress)mop.Implementation );
 		}
 
 		public bool MakeBoolean(IMNMesh m1, IMNMesh m2, int type, IMeshOpProgress mop)
@@ -523,7 +523,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both operand meshes are unwrapped independently. m1 and m2 are separate arguments to
 			// the native call, and this mesh is the one it runs on.
-			return Impl.MakeBoolean( m1 == null ? null : (IMNMesh)(m1 as IImplementable).Implementation, m2 == null ? null : (IMNMesh)(m2 as IImplementable).Implementation, type, mop == null ? null : (IMeshOpProgress)(mop as IImplementable).Implementation );
+			return Impl.MakeBoolean( m1 == null ? null : (IMNMesh)m1.Implementation, m2 == null ? null : (IMNMesh)m2.Implementation, type, mop == null ? null : (IMeshOpProgress)mop.Implementation );
 		}
 
 		public void Connect(IMNMeshBorder borderList, int segs, float tension, bool sm_bridge, bool sm_ends, ITab< int> vsep)
@@ -540,7 +540,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The border list and the separator table are unwrapped separately. Either may be
 			// null.
-			Impl.Connect( borderList == null ? null : (IMNMeshBorder)(borderList as IImplementable).Implementation, segs, tension, sm_bridge, sm_ends, vsep == null ? null : (ITab< int>)(vsep as IImplementable).Implementation );
+			Impl.Connect( borderList == null ? null : (IMNMeshBorder)borderList.Implementation, segs, tension, sm_bridge, sm_ends, vsep == null ? null : (ITab< int>)vsep.Implementation );
 		}
 
 		public void ConnectLoops(ITab< int> loop1, ITab< int> loop2, int segs, float tension, uint smGroup, ushort mat, bool sm_ends)
@@ -556,7 +556,7 @@ namespace Autodesk.Max.Remoting
 		private void ConnectLoops_ImplMNMesh(ITab< int> loop1, ITab< int> loop2, int segs, float tension, uint smGroup, ushort mat, bool sm_ends)
 		{
 			// Each loop table is unwrapped independently before the native call.
-			Impl.ConnectLoops( loop1 == null ? null : (ITab< int>)(loop1 as IImplementable).Implementation, loop2 == null ? null : (ITab< int>)(loop2 as IImplementable).Implementation, segs, tension, smGroup, mat, sm_ends );
+			Impl.ConnectLoops( loop1 == null ? null : (ITab< int>)loop1.Implementation, loop2 == null ? null : (ITab< int>)loop2.Implementation, segs, tension, smGroup, mat, sm_ends );
 		}
 
 		public bool ConnectEdges(uint edgeFlag, int segments)
@@ -625,7 +625,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The source mesh is unwrapped and handed to the native copy on this mesh's owning
 			// thread.
-			Impl.CopyBasics( from == null ? null : (IMNMesh)(from as IImplementable).Implementation, copyEdges );
+			Impl.CopyBasics( from == null ? null : (IMNMesh)from.Implementation, copyEdges );
 		}
 
 		public bool MakeFlaggedPlanar(int selLev, uint flag, IPoint3 delta)
@@ -636,7 +636,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool MakeFlaggedPlanar_ImplMNMesh(int selLev, uint flag, IPoint3 delta)
 		{
-			return Impl.MakeFlaggedPlanar( selLev, flag, delta == null ? null : (IPoint3)(delta as IImplementable).Implementation );
+			return Impl.MakeFlaggedPlanar( selLev, flag, delta == null ? null : (IPoint3)delta.Implementation );
 		}
 
 		public bool MoveVertsToPlane(IPoint3 norm, float offset, uint flag, IPoint3 delta)
@@ -648,7 +648,7 @@ namespace Autodesk.Max.Remoting
 		private bool MoveVertsToPlane_ImplMNMesh(IPoint3 norm, float offset, uint flag, IPoint3 delta)
 		{
 			// norm and delta are both unwrapped. Either may be null.
-			return Impl.MoveVertsToPlane( norm == null ? null : (IPoint3)(norm as IImplementable).Implementation, offset, flag, delta == null ? null : (IPoint3)(delta as IImplementable).Implementation );
+			return Impl.MoveVertsToPlane( norm == null ? null : (IPoint3)norm.Implementation, offset, flag, delta == null ? null : (IPoint3)delta.Implementation );
 		}
 
 		public bool DetachFaces(uint flag)
@@ -671,7 +671,7 @@ namespace Autodesk.Max.Remoting
 		private bool DetachElementToObject_ImplMNMesh(IMNMesh nmesh, uint fflags, bool delDetached)
 		{
 			// The target mesh is unwrapped before the native detach call receives it.
-			return Impl.DetachElementToObject( nmesh == null ? null : (IMNMesh)(nmesh as IImplementable).Implementation, fflags, delDetached );
+			return Impl.DetachElementToObject( nmesh == null ? null : (IMNMesh)nmesh.Implementation, fflags, delDetached );
 		}
 
 		public bool ExtrudeFaceClusters(IMNFaceClusters fclust)
@@ -684,7 +684,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The cluster set must be a wrapper unless null. The native call receives the host
 			// object it wraps.
-			return Impl.ExtrudeFaceClusters( fclust == null ? null : (IMNFaceClusters)(fclust as IImplementable).Implementation );
+			return Impl.ExtrudeFaceClusters( fclust == null ? null : (IMNFaceClusters)fclust.Implementation );
 		}
 
 		public bool ExtrudeFaceCluster(IMNFaceClusters fclust, int cl)
@@ -696,7 +696,7 @@ namespace Autodesk.Max.Remoting
 		private bool ExtrudeFaceCluster_ImplMNMesh(IMNFaceClusters fclust, int cl)
 		{
 			// cl is passed through unchanged. Any range check is left to the native call.
-			return Impl.ExtrudeFaceCluster( fclust == null ? null : (IMNFaceClusters)(fclust as IImplementable).Implementation, cl );
+			return Impl.ExtrudeFaceCluster( fclust == null ? null : (IMNFaceClusters)fclust.Implementation, cl );
 		}
 
 		public bool ExtrudeFaces(uint flag)
@@ -724,7 +724,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The chamfer data is unwrapped, and the native call receives the host object it
 			// wraps.
-			Impl.GetExtrudeDirection( mcd == null ? null : (IMNChamferData)(mcd as IImplementable).Implementation, faceFlag );
+			Impl.GetExtrudeDirection( mcd == null ? null : (IMNChamferData)mcd.Implementation, faceFlag );
 		}
 
 		public void GetExtrudeDirection(IMNChamferData mcd, IMNFaceClusters fclust, IPoint3 clustNormals)
@@ -741,7 +741,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each of the three wrapped arguments is null-checked and unwrapped separately, in
 			// parameter order.
-			Impl.GetExtrudeDirection( mcd == null ? null : (IMNChamferData)(mcd as IImplementable).Implementation, fclust == null ? null : (IMNFaceClusters)(fclust as IImplementable).Implementation, clustNormals == null ? null : (IPoint3)(clustNormals as IImplementable).Implementation );
+			Impl.GetExtrudeDirection( mcd == null ? null : (IMNChamferData)mcd.Implementation, fclust == null ? null : (IMNFaceClusters)fclust.Implementation, clustNormals == null ? null : (IPoint3)clustNormals.Implementation );
 		}
 
 		public bool ExtrudeVertices(uint vertexFlag, IMNChamferData pMCD, ITab< IPoint3> tUpDir)
@@ -754,7 +754,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// pMCD and tUpDir may each be null. Otherwise they must be wrappers exposing
 			// IImplementable.
-			return Impl.ExtrudeVertices( vertexFlag, pMCD == null ? null : (IMNChamferData)(pMCD as IImplementable).Implementation, tUpDir == null ? null : (ITab< IPoint3>)(tUpDir as IImplementable).Implementation );
+			return Impl.ExtrudeVertices( vertexFlag, pMCD == null ? null : (IMNChamferData)pMCD.Implementation, tUpDir == null ? null : (ITab< IPoint3>)tUpDir.Implementation );
 		}
 	}
 }

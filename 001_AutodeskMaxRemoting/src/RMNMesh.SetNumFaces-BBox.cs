@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new SetNumFacesHandler(SetNumFaces_ImplMNMesh), nfnum);
             else
-                SetNumFaces_ImplMNMesh((int)nfnum);
+                SetNumFaces_ImplMNMesh(nfnum);
         }
         /// <summary>
         /// Runs only on the owning thread, either reached through Invoke or called directly when no
@@ -32,38 +32,38 @@ namespace Autodesk.Max.Remoting
             // Invoke returns object, so the result is unboxed back to int. The handler delegate's
             // signature must match the private method exactly or delegate construction fails to
             // compile.
-            return InvokeRequired ? (int)Invoke(new RegisterEdgeHandler(RegisterEdge_ImplMNMesh), v1, v2, leftFace, fpos) : (int)RegisterEdge_ImplMNMesh((int)v1, (int)v2, (int)leftFace, (int)fpos);
+            return InvokeRequired ? (int)Invoke(new RegisterEdgeHandler(RegisterEdge_ImplMNMesh), v1, v2, leftFace, fpos) : RegisterEdge_ImplMNMesh(v1, v2, leftFace, fpos);
         }
         private int RegisterEdge_ImplMNMesh(int v1, int v2, int leftFace, int fpos)
         {
-            return ((int)Impl.RegisterEdge(v1, v2, leftFace, fpos));
+            return (Impl.RegisterEdge(v1, v2, leftFace, fpos));
         }
 
         public int SimpleNewEdge(int v1, int v2)
         {
-            return InvokeRequired ? (int)Invoke(new SimpleNewEdgeHandler(SimpleNewEdge_ImplMNMesh), v1, v2) : (int)SimpleNewEdge_ImplMNMesh((int)v1, (int)v2);
+            return InvokeRequired ? (int)Invoke(new SimpleNewEdgeHandler(SimpleNewEdge_ImplMNMesh), v1, v2) : SimpleNewEdge_ImplMNMesh(v1, v2);
         }
         private int SimpleNewEdge_ImplMNMesh(int v1, int v2)
         {
-            return ((int)Impl.SimpleNewEdge(v1, v2));
+            return (Impl.SimpleNewEdge(v1, v2));
         }
 
         public int NewEdge(int v1, int v2, int leftFace, int fpos)
         {
-            return InvokeRequired ? (int)Invoke(new NewEdgeHandler(NewEdge_ImplMNMesh), v1, v2, leftFace, fpos) : (int)NewEdge_ImplMNMesh((int)v1, (int)v2, (int)leftFace, (int)fpos);
+            return InvokeRequired ? (int)Invoke(new NewEdgeHandler(NewEdge_ImplMNMesh), v1, v2, leftFace, fpos) : NewEdge_ImplMNMesh(v1, v2, leftFace, fpos);
         }
         private int NewEdge_ImplMNMesh(int v1, int v2, int leftFace, int fpos)
         {
-            return ((int)Impl.NewEdge(v1, v2, leftFace, fpos));
+            return (Impl.NewEdge(v1, v2, leftFace, fpos));
         }
 
         public int AppendNewEdges(int nenum)
         {
-            return InvokeRequired ? (int)Invoke(new AppendNewEdgesHandler(AppendNewEdges_ImplMNMesh), nenum) : (int)AppendNewEdges_ImplMNMesh((int)nenum);
+            return InvokeRequired ? (int)Invoke(new AppendNewEdgesHandler(AppendNewEdges_ImplMNMesh), nenum) : AppendNewEdges_ImplMNMesh(nenum);
         }
         private int AppendNewEdges_ImplMNMesh(int nenum)
         {
-            return ((int)Impl.AppendNewEdges(nenum));
+            return (Impl.AppendNewEdges(nenum));
         }
 
         public void SetNumEdges(int nenum)
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new SetNumEdgesHandler(SetNumEdges_ImplMNMesh), nenum);
             else
-                SetNumEdges_ImplMNMesh((int)nenum);
+                SetNumEdges_ImplMNMesh(nenum);
         }
         private void SetNumEdges_ImplMNMesh(int nenum)
         {
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public int NewVert(IPoint3 p)
         {
-            return InvokeRequired ? (int)Invoke(new NewVertHandler(NewVert_ImplMNMesh), p) : (int)NewVert_ImplMNMesh(p);
+            return InvokeRequired ? (int)Invoke(new NewVertHandler(NewVert_ImplMNMesh), p) : NewVert_ImplMNMesh(p);
         }
         private int NewVert_ImplMNMesh(IPoint3 p)
         {
@@ -94,50 +94,50 @@ namespace Autodesk.Max.Remoting
             // and null passes through as null. The argument must implement IImplementable:
             // otherwise "as" yields null and reading Implementation throws NullReferenceException
             // on the owning thread.
-            return ((int)Impl.NewVert((p) != null ? (IPoint3)((p as IImplementable).Implementation) : null));
+            return (Impl.NewVert((p) != null ? (IPoint3)(p.Implementation) : null));
         }
 
         public int NewVert(IPoint3 p, int vid)
         {
             // Uses NewVertHandler_ so the delegate binds to the (IPoint3, int) overload rather
             // than the single-point one.
-            return InvokeRequired ? (int)Invoke(new NewVertHandler_(NewVert_ImplMNMesh), p, vid) : (int)NewVert_ImplMNMesh(p, (int)vid);
+            return InvokeRequired ? (int)Invoke(new NewVertHandler_(NewVert_ImplMNMesh), p, vid) : NewVert_ImplMNMesh(p, vid);
         }
         private int NewVert_ImplMNMesh(IPoint3 p, int vid)
         {
             // Same unwrapping rule as the single-point overload. Only the point is unwrapped, and
             // vid is passed unchanged.
-            return ((int)Impl.NewVert((p) != null ? (IPoint3)((p as IImplementable).Implementation) : null, vid));
+            return (Impl.NewVert((p) != null ? (IPoint3)(p.Implementation) : null, vid));
         }
 
         public int NewVert(int vid)
         {
             // Uses NewVertHandler__ so the delegate binds to the int-only overload.
-            return InvokeRequired ? (int)Invoke(new NewVertHandler__(NewVert_ImplMNMesh), vid) : (int)NewVert_ImplMNMesh((int)vid);
+            return InvokeRequired ? (int)Invoke(new NewVertHandler__(NewVert_ImplMNMesh), vid) : NewVert_ImplMNMesh(vid);
         }
         private int NewVert_ImplMNMesh(int vid)
         {
-            return ((int)Impl.NewVert(vid));
+            return (Impl.NewVert(vid));
         }
 
         public int NewVert(int v1, int v2, float prop)
         {
             // Uses NewVertHandler___ to bind the (int, int, float) overload. prop is forwarded
             // unchanged, with no range check here.
-            return InvokeRequired ? (int)Invoke(new NewVertHandler___(NewVert_ImplMNMesh), v1, v2, prop) : (int)NewVert_ImplMNMesh((int)v1, (int)v2, (float)prop);
+            return InvokeRequired ? (int)Invoke(new NewVertHandler___(NewVert_ImplMNMesh), v1, v2, prop) : NewVert_ImplMNMesh(v1, v2, (float)prop);
         }
         private int NewVert_ImplMNMesh(int v1, int v2, float prop)
         {
-            return ((int)Impl.NewVert(v1, v2, prop));
+            return (Impl.NewVert(v1, v2, prop));
         }
 
         public int AppendNewVerts(int nvnum)
         {
-            return InvokeRequired ? (int)Invoke(new AppendNewVertsHandler(AppendNewVerts_ImplMNMesh), nvnum) : (int)AppendNewVerts_ImplMNMesh((int)nvnum);
+            return InvokeRequired ? (int)Invoke(new AppendNewVertsHandler(AppendNewVerts_ImplMNMesh), nvnum) : AppendNewVerts_ImplMNMesh(nvnum);
         }
         private int AppendNewVerts_ImplMNMesh(int nvnum)
         {
-            return ((int)Impl.AppendNewVerts(nvnum));
+            return (Impl.AppendNewVerts(nvnum));
         }
 
         public void SetNumVerts(int nvnum)
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new SetNumVertsHandler(SetNumVerts_ImplMNMesh), nvnum);
             else
-                SetNumVerts_ImplMNMesh((int)nvnum);
+                SetNumVerts_ImplMNMesh(nvnum);
         }
         private void SetNumVerts_ImplMNMesh(int nvnum)
         {
@@ -154,13 +154,13 @@ namespace Autodesk.Max.Remoting
 
         public int InsertSpur(int face, int vertIndex, ITab<int> ptMapVertArray)
         {
-            return InvokeRequired ? (int)Invoke(new InsertSpurHandler(InsertSpur_ImplMNMesh), face, vertIndex, ptMapVertArray) : (int)InsertSpur_ImplMNMesh((int)face, (int)vertIndex, ptMapVertArray);
+            return InvokeRequired ? (int)Invoke(new InsertSpurHandler(InsertSpur_ImplMNMesh), face, vertIndex, ptMapVertArray) : InsertSpur_ImplMNMesh(face, vertIndex, ptMapVertArray);
         }
         private int InsertSpur_ImplMNMesh(int face, int vertIndex, ITab<int> ptMapVertArray)
         {
             // The tab is unwrapped like other wrapped arguments. A non-null ptMapVertArray that is
             // not IImplementable throws rather than being passed as null.
-            return ((int)Impl.InsertSpur(face, vertIndex, (ptMapVertArray) != null ? (ITab<int>)((ptMapVertArray as IImplementable).Implementation) : null));
+            return (Impl.InsertSpur(face, vertIndex, (ptMapVertArray) != null ? (ITab<int>)(ptMapVertArray.Implementation) : null));
         }
 
         public void CollapseDeadVerts()
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new FreeMapHandler(FreeMap_ImplMNMesh), mapChannel);
             else
-                FreeMap_ImplMNMesh((int)mapChannel);
+                FreeMap_ImplMNMesh(mapChannel);
         }
         private void FreeMap_ImplMNMesh(int mapChannel)
         {
@@ -299,20 +299,20 @@ namespace Autodesk.Max.Remoting
         {
             // The bool comes back boxed from Invoke and is unboxed here. No retry or fallback
             // happens when the underlying call reports false.
-            return InvokeRequired ? (bool)Invoke(new RemoveVertexHandler(RemoveVertex_ImplMNMesh), vertex) : (bool)RemoveVertex_ImplMNMesh((int)vertex);
+            return InvokeRequired ? (bool)Invoke(new RemoveVertexHandler(RemoveVertex_ImplMNMesh), vertex) : RemoveVertex_ImplMNMesh(vertex);
         }
         private bool RemoveVertex_ImplMNMesh(int vertex)
         {
-            return ((bool)Impl.RemoveVertex(vertex));
+            return (Impl.RemoveVertex(vertex));
         }
 
         public bool RemoveSpur(int spur)
         {
-            return InvokeRequired ? (bool)Invoke(new RemoveSpurHandler(RemoveSpur_ImplMNMesh), spur) : (bool)RemoveSpur_ImplMNMesh((int)spur);
+            return InvokeRequired ? (bool)Invoke(new RemoveSpurHandler(RemoveSpur_ImplMNMesh), spur) : RemoveSpur_ImplMNMesh(spur);
         }
         private bool RemoveSpur_ImplMNMesh(int spur)
         {
-            return ((bool)Impl.RemoveSpur(spur));
+            return (Impl.RemoveSpur(spur));
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new DeleteFlaggedFacesHandler(DeleteFlaggedFaces_ImplMNMesh), deathflags, nvCopyFlags);
             else
-                DeleteFlaggedFaces_ImplMNMesh((uint)deathflags, (uint)nvCopyFlags);
+                DeleteFlaggedFaces_ImplMNMesh(deathflags, nvCopyFlags);
         }
         private void DeleteFlaggedFaces_ImplMNMesh(uint deathflags, uint nvCopyFlags)
         {
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new RemoveEdgeHandler(RemoveEdge_ImplMNMesh), edge);
             else
-                RemoveEdge_ImplMNMesh((int)edge);
+                RemoveEdge_ImplMNMesh(edge);
         }
         private void RemoveEdge_ImplMNMesh(int edge)
         {
@@ -372,7 +372,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new ClearVFlagsHandler(ClearVFlags_ImplMNMesh), fl);
             else
-                ClearVFlags_ImplMNMesh((uint)fl);
+                ClearVFlags_ImplMNMesh(fl);
         }
         private void ClearVFlags_ImplMNMesh(uint fl)
         {
@@ -384,7 +384,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new ClearEFlagsHandler(ClearEFlags_ImplMNMesh), fl);
             else
-                ClearEFlags_ImplMNMesh((uint)fl);
+                ClearEFlags_ImplMNMesh(fl);
         }
         private void ClearEFlags_ImplMNMesh(uint fl)
         {
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new ClearFFlagsHandler(ClearFFlags_ImplMNMesh), fl);
             else
-                ClearFFlags_ImplMNMesh((uint)fl);
+                ClearFFlags_ImplMNMesh(fl);
         }
         private void ClearFFlags_ImplMNMesh(uint fl)
         {
@@ -408,7 +408,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new PaintFaceFlagHandler(PaintFaceFlag_ImplMNMesh), ff, fl, fenceflags);
             else
-                PaintFaceFlag_ImplMNMesh((int)ff, (uint)fl, (uint)fenceflags);
+                PaintFaceFlag_ImplMNMesh(ff, fl, fenceflags);
         }
         private void PaintFaceFlag_ImplMNMesh(int ff, uint fl, uint fenceflags)
         {
@@ -422,11 +422,11 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public int PropegateComponentFlags(int slTo, uint flTo, int slFrom, uint flFrom, bool ampersand, bool set)
         {
-            return InvokeRequired ? (int)Invoke(new PropegateComponentFlagsHandler(PropegateComponentFlags_ImplMNMesh), slTo, flTo, slFrom, flFrom, ampersand, set) : (int)PropegateComponentFlags_ImplMNMesh((int)slTo, (uint)flTo, (int)slFrom, (uint)flFrom, (bool)ampersand, (bool)set);
+            return InvokeRequired ? (int)Invoke(new PropegateComponentFlagsHandler(PropegateComponentFlags_ImplMNMesh), slTo, flTo, slFrom, flFrom, ampersand, set) : PropegateComponentFlags_ImplMNMesh(slTo, flTo, slFrom, flFrom, ampersand, set);
         }
         private int PropegateComponentFlags_ImplMNMesh(int slTo, uint flTo, int slFrom, uint flFrom, bool ampersand, bool set)
         {
-            return ((int)Impl.PropegateComponentFlags(slTo, flTo, slFrom, flFrom, ampersand, set));
+            return (Impl.PropegateComponentFlags(slTo, flTo, slFrom, flFrom, ampersand, set));
         }
 
         public void UpdateBackfacing(IGraphicsWindow gw, bool force)
@@ -440,7 +440,7 @@ namespace Autodesk.Max.Remoting
         {
             // The graphics window is unwrapped the same way as mesh arguments. A null window is
             // forwarded as null.
-            Impl.UpdateBackfacing((gw) != null ? (IGraphicsWindow)((gw as IImplementable).Implementation) : null, force);
+            Impl.UpdateBackfacing((gw) != null ? (IGraphicsWindow)(gw.Implementation) : null, force);
         }
 
         public void VertexSelect(IBitArray vsel)
@@ -452,7 +452,7 @@ namespace Autodesk.Max.Remoting
         }
         private void VertexSelect_ImplMNMesh(IBitArray vsel)
         {
-            Impl.VertexSelect((vsel) != null ? (IBitArray)((vsel as IImplementable).Implementation) : null);
+            Impl.VertexSelect((vsel) != null ? (IBitArray)(vsel.Implementation) : null);
         }
 
         public void EdgeSelect(IBitArray esel)
@@ -464,7 +464,7 @@ namespace Autodesk.Max.Remoting
         }
         private void EdgeSelect_ImplMNMesh(IBitArray esel)
         {
-            Impl.EdgeSelect((esel) != null ? (IBitArray)((esel as IImplementable).Implementation) : null);
+            Impl.EdgeSelect((esel) != null ? (IBitArray)(esel.Implementation) : null);
         }
 
         public void FaceSelect(IBitArray fsel)
@@ -476,7 +476,7 @@ namespace Autodesk.Max.Remoting
         }
         private void FaceSelect_ImplMNMesh(IBitArray fsel)
         {
-            Impl.FaceSelect((fsel) != null ? (IBitArray)((fsel as IImplementable).Implementation) : null);
+            Impl.FaceSelect((fsel) != null ? (IBitArray)(fsel.Implementation) : null);
         }
 
         public bool GetVertexSel(IBitArray vsel)
@@ -484,29 +484,29 @@ namespace Autodesk.Max.Remoting
             // The caller's bit array is unwrapped and the same native object is handed to Impl.
             // Any changes Impl makes land in the object behind the caller's wrapper, not in a
             // copy.
-            return InvokeRequired ? (bool)Invoke(new GetVertexSelHandler(GetVertexSel_ImplMNMesh), vsel) : (bool)GetVertexSel_ImplMNMesh(vsel);
+            return InvokeRequired ? (bool)Invoke(new GetVertexSelHandler(GetVertexSel_ImplMNMesh), vsel) : GetVertexSel_ImplMNMesh(vsel);
         }
         private bool GetVertexSel_ImplMNMesh(IBitArray vsel)
         {
-            return ((bool)Impl.GetVertexSel((vsel) != null ? (IBitArray)((vsel as IImplementable).Implementation) : null));
+            return (Impl.GetVertexSel((vsel) != null ? (IBitArray)(vsel.Implementation) : null));
         }
 
         public bool GetEdgeSel(IBitArray esel)
         {
-            return InvokeRequired ? (bool)Invoke(new GetEdgeSelHandler(GetEdgeSel_ImplMNMesh), esel) : (bool)GetEdgeSel_ImplMNMesh(esel);
+            return InvokeRequired ? (bool)Invoke(new GetEdgeSelHandler(GetEdgeSel_ImplMNMesh), esel) : GetEdgeSel_ImplMNMesh(esel);
         }
         private bool GetEdgeSel_ImplMNMesh(IBitArray esel)
         {
-            return ((bool)Impl.GetEdgeSel((esel) != null ? (IBitArray)((esel as IImplementable).Implementation) : null));
+            return (Impl.GetEdgeSel((esel) != null ? (IBitArray)(esel.Implementation) : null));
         }
 
         public bool GetFaceSel(IBitArray fsel)
         {
-            return InvokeRequired ? (bool)Invoke(new GetFaceSelHandler(GetFaceSel_ImplMNMesh), fsel) : (bool)GetFaceSel_ImplMNMesh(fsel);
+            return InvokeRequired ? (bool)Invoke(new GetFaceSelHandler(GetFaceSel_ImplMNMesh), fsel) : GetFaceSel_ImplMNMesh(fsel);
         }
         private bool GetFaceSel_ImplMNMesh(IBitArray fsel)
         {
-            return ((bool)Impl.GetFaceSel((fsel) != null ? (IBitArray)((fsel as IImplementable).Implementation) : null));
+            return (Impl.GetFaceSel((fsel) != null ? (IBitArray)(fsel.Implementation) : null));
         }
 
         public void SelectEdgeLoop(IBitArray edgeSel)
@@ -518,7 +518,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SelectEdgeLoop_ImplMNMesh(IBitArray edgeSel)
         {
-            Impl.SelectEdgeLoop((edgeSel) != null ? (IBitArray)((edgeSel as IImplementable).Implementation) : null);
+            Impl.SelectEdgeLoop((edgeSel) != null ? (IBitArray)(edgeSel.Implementation) : null);
         }
 
         public void SelectEdgeRing(IBitArray edgeSel)
@@ -530,14 +530,14 @@ namespace Autodesk.Max.Remoting
         }
         private void SelectEdgeRing_ImplMNMesh(IBitArray edgeSel)
         {
-            Impl.SelectEdgeRing((edgeSel) != null ? (IBitArray)((edgeSel as IImplementable).Implementation) : null);
+            Impl.SelectEdgeRing((edgeSel) != null ? (IBitArray)(edgeSel.Implementation) : null);
         }
 
         public IBitArray VertexTempSel(uint fmask, uint fset)
         {
             // The raw result is taken from Impl on the owning thread, whether it arrives through
             // Invoke or a direct call.
-            var __result = InvokeRequired ? (IBitArray)Invoke(new VertexTempSelHandler(VertexTempSel_ImplMNMesh), fmask, fset) : VertexTempSel_ImplMNMesh((uint)fmask, (uint)fset);
+            var __result = InvokeRequired ? (IBitArray)Invoke(new VertexTempSelHandler(VertexTempSel_ImplMNMesh), fmask, fset) : VertexTempSel_ImplMNMesh(fmask, fset);
             // A non-null result is wrapped in a new RBitArray that shares __Sync, so later calls
             // on it are routed the same way. Null is returned as null. Each call yields a fresh
             // wrapper, so two calls never give reference-equal results.
@@ -554,29 +554,29 @@ namespace Autodesk.Max.Remoting
         {
             // vset is an output target as well as an input: it is unwrapped to the underlying
             // object, and Impl receives that object itself.
-            return InvokeRequired ? (bool)Invoke(new GetVerticesByFlagHandler(GetVerticesByFlag_ImplMNMesh), vset, flags, fmask) : (bool)GetVerticesByFlag_ImplMNMesh(vset, (uint)flags, (uint)fmask);
+            return InvokeRequired ? (bool)Invoke(new GetVerticesByFlagHandler(GetVerticesByFlag_ImplMNMesh), vset, flags, fmask) : GetVerticesByFlag_ImplMNMesh(vset, flags, fmask);
         }
         private bool GetVerticesByFlag_ImplMNMesh(IBitArray vset, uint flags, uint fmask)
         {
-            return ((bool)Impl.GetVerticesByFlag((vset) != null ? (IBitArray)((vset as IImplementable).Implementation) : null, flags, fmask));
+            return (Impl.GetVerticesByFlag((vset) != null ? (IBitArray)(vset.Implementation) : null, flags, fmask));
         }
 
         public bool GetEdgesByFlag(IBitArray eset, uint flags, uint fmask)
         {
-            return InvokeRequired ? (bool)Invoke(new GetEdgesByFlagHandler(GetEdgesByFlag_ImplMNMesh), eset, flags, fmask) : (bool)GetEdgesByFlag_ImplMNMesh(eset, (uint)flags, (uint)fmask);
+            return InvokeRequired ? (bool)Invoke(new GetEdgesByFlagHandler(GetEdgesByFlag_ImplMNMesh), eset, flags, fmask) : GetEdgesByFlag_ImplMNMesh(eset, flags, fmask);
         }
         private bool GetEdgesByFlag_ImplMNMesh(IBitArray eset, uint flags, uint fmask)
         {
-            return ((bool)Impl.GetEdgesByFlag((eset) != null ? (IBitArray)((eset as IImplementable).Implementation) : null, flags, fmask));
+            return (Impl.GetEdgesByFlag((eset) != null ? (IBitArray)(eset.Implementation) : null, flags, fmask));
         }
 
         public bool GetFacesByFlag(IBitArray fset, uint flags, uint fmask)
         {
-            return InvokeRequired ? (bool)Invoke(new GetFacesByFlagHandler(GetFacesByFlag_ImplMNMesh), fset, flags, fmask) : (bool)GetFacesByFlag_ImplMNMesh(fset, (uint)flags, (uint)fmask);
+            return InvokeRequired ? (bool)Invoke(new GetFacesByFlagHandler(GetFacesByFlag_ImplMNMesh), fset, flags, fmask) : GetFacesByFlag_ImplMNMesh(fset, flags, fmask);
         }
         private bool GetFacesByFlag_ImplMNMesh(IBitArray fset, uint flags, uint fmask)
         {
-            return ((bool)Impl.GetFacesByFlag((fset) != null ? (IBitArray)((fset as IImplementable).Implementation) : null, flags, fmask));
+            return (Impl.GetFacesByFlag((fset) != null ? (IBitArray)(fset.Implementation) : null, flags, fmask));
         }
 
         public void ElementFromFace(int ff, IBitArray fset)
@@ -584,12 +584,12 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new ElementFromFaceHandler(ElementFromFace_ImplMNMesh), ff, fset);
             else
-                ElementFromFace_ImplMNMesh((int)ff, fset);
+                ElementFromFace_ImplMNMesh(ff, fset);
         }
         private void ElementFromFace_ImplMNMesh(int ff, IBitArray fset)
         {
             // The face index is forwarded unchecked. Only the bit array is unwrapped.
-            Impl.ElementFromFace(ff, (fset) != null ? (IBitArray)((fset as IImplementable).Implementation) : null);
+            Impl.ElementFromFace(ff, (fset) != null ? (IBitArray)(fset.Implementation) : null);
         }
 
         public void BorderFromEdge(int ee, IBitArray eset)
@@ -597,11 +597,11 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new BorderFromEdgeHandler(BorderFromEdge_ImplMNMesh), ee, eset);
             else
-                BorderFromEdge_ImplMNMesh((int)ee, eset);
+                BorderFromEdge_ImplMNMesh(ee, eset);
         }
         private void BorderFromEdge_ImplMNMesh(int ee, IBitArray eset)
         {
-            Impl.BorderFromEdge(ee, (eset) != null ? (IBitArray)((eset as IImplementable).Implementation) : null);
+            Impl.BorderFromEdge(ee, (eset) != null ? (IBitArray)(eset.Implementation) : null);
         }
 
         public void SetEdgeVis(int ee, bool vis)
@@ -609,7 +609,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new SetEdgeVisHandler(SetEdgeVis_ImplMNMesh), ee, vis);
             else
-                SetEdgeVis_ImplMNMesh((int)ee, (bool)vis);
+                SetEdgeVis_ImplMNMesh(ee, vis);
         }
         private void SetEdgeVis_ImplMNMesh(int ee, bool vis)
         {
@@ -621,7 +621,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new SetEdgeSelHandler(SetEdgeSel_ImplMNMesh), ee, sel);
             else
-                SetEdgeSel_ImplMNMesh((int)ee, (bool)sel);
+                SetEdgeSel_ImplMNMesh(ee, sel);
         }
         private void SetEdgeSel_ImplMNMesh(int ee, bool sel)
         {
@@ -639,7 +639,7 @@ namespace Autodesk.Max.Remoting
         {
             // The source mesh must be a wrapper implementing IImplementable when not null, and
             // null is forwarded as null.
-            Impl.SetFromTri((from) != null ? (IMesh)((from as IImplementable).Implementation) : null);
+            Impl.SetFromTri((from) != null ? (IMesh)(from.Implementation) : null);
         }
 
         public void AddTri(IMesh from)
@@ -651,7 +651,7 @@ namespace Autodesk.Max.Remoting
         }
         private void AddTri_ImplMNMesh(IMesh from)
         {
-            Impl.AddTri((from) != null ? (IMesh)((from as IImplementable).Implementation) : null);
+            Impl.AddTri((from) != null ? (IMesh)(from.Implementation) : null);
         }
 
         public void OutToTri(IMesh tmesh)
@@ -665,7 +665,7 @@ namespace Autodesk.Max.Remoting
         {
             // tmesh receives the output, so the underlying mesh behind the caller's wrapper is
             // what Impl writes into.
-            Impl.OutToTri((tmesh) != null ? (IMesh)((tmesh as IImplementable).Implementation) : null);
+            Impl.OutToTri((tmesh) != null ? (IMesh)(tmesh.Implementation) : null);
         }
 
         public void FillInMesh()
@@ -706,23 +706,23 @@ namespace Autodesk.Max.Remoting
 
         public bool EliminateBadVerts(uint flag, bool doNullEdgeCheck)
         {
-            return InvokeRequired ? (bool)Invoke(new EliminateBadVertsHandler(EliminateBadVerts_ImplMNMesh), flag, doNullEdgeCheck) : (bool)EliminateBadVerts_ImplMNMesh((uint)flag, (bool)doNullEdgeCheck);
+            return InvokeRequired ? (bool)Invoke(new EliminateBadVertsHandler(EliminateBadVerts_ImplMNMesh), flag, doNullEdgeCheck) : EliminateBadVerts_ImplMNMesh(flag, doNullEdgeCheck);
         }
         private bool EliminateBadVerts_ImplMNMesh(uint flag, bool doNullEdgeCheck)
         {
-            return ((bool)Impl.EliminateBadVerts(flag, doNullEdgeCheck));
+            return (Impl.EliminateBadVerts(flag, doNullEdgeCheck));
         }
 
         /// <summary>
         /// Each read of this property dispatches a call to Impl. Nothing is cached, so repeated
         /// reads repeat the work and may return different values.
         /// </summary>
-        public bool EliminateNullEdges => InvokeRequired ? (bool)Invoke(new EliminateNullEdgesHandler(EliminateNullEdges_ImplMNMesh)) : (bool)EliminateNullEdges_ImplMNMesh();
+        public bool EliminateNullEdges => InvokeRequired ? (bool)Invoke(new EliminateNullEdgesHandler(EliminateNullEdges_ImplMNMesh)) : EliminateNullEdges_ImplMNMesh();
         private bool EliminateNullEdges_ImplMNMesh()
         {
             // Reads the property on Impl on the owning thread and unboxes the result for the
             // caller.
-            return ((bool)Impl.EliminateNullEdges);
+            return Impl.EliminateNullEdges;
         }
 
         public void OrderVerts()
@@ -742,7 +742,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new OrderVertHandler(OrderVert_ImplMNMesh), vid);
             else
-                OrderVert_ImplMNMesh((int)vid);
+                OrderVert_ImplMNMesh(vid);
         }
         private void OrderVert_ImplMNMesh(int vid)
         {
@@ -766,7 +766,7 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new TriangulateFaceHandler(TriangulateFace_ImplMNMesh), ff);
             else
-                TriangulateFace_ImplMNMesh((int)ff);
+                TriangulateFace_ImplMNMesh(ff);
         }
         private void TriangulateFace_ImplMNMesh(int ff)
         {
@@ -777,22 +777,22 @@ namespace Autodesk.Max.Remoting
         {
             // bary is unwrapped before the call, and a null tab is forwarded as null. The returned
             // int is passed back unchanged.
-            return InvokeRequired ? (int)Invoke(new DivideFaceHandler(DivideFace_ImplMNMesh), ff, bary) : (int)DivideFace_ImplMNMesh((int)ff, bary);
+            return InvokeRequired ? (int)Invoke(new DivideFaceHandler(DivideFace_ImplMNMesh), ff, bary) : DivideFace_ImplMNMesh(ff, bary);
         }
         private int DivideFace_ImplMNMesh(int ff, ITab<float> bary)
         {
-            return ((int)Impl.DivideFace(ff, (bary) != null ? (ITab<float>)((bary as IImplementable).Implementation) : null));
+            return (Impl.DivideFace(ff, (bary) != null ? (ITab<float>)(bary.Implementation) : null));
         }
 
         public int DivideFace2015(int ff, ITab<float> bary)
         {
             // Same routing as DivideFace but bound to DivideFace2015 on Impl. The two must keep
             // distinct handlers so each binds to its own private method.
-            return InvokeRequired ? (int)Invoke(new DivideFace2015Handler(DivideFace2015_ImplMNMesh), ff, bary) : (int)DivideFace2015_ImplMNMesh((int)ff, bary);
+            return InvokeRequired ? (int)Invoke(new DivideFace2015Handler(DivideFace2015_ImplMNMesh), ff, bary) : DivideFace2015_ImplMNMesh(ff, bary);
         }
         private int DivideFace2015_ImplMNMesh(int ff, ITab<float> bary)
         {
-            return ((int)Impl.DivideFace2015(ff, (bary) != null ? (ITab<float>)((bary as IImplementable).Implementation) : null));
+            return (Impl.DivideFace2015(ff, (bary) != null ? (ITab<float>)(bary.Implementation) : null));
         }
 
         public void FaceBBox(int ff, IBox3 bbox)
@@ -802,11 +802,11 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new FaceBBoxHandler(FaceBBox_ImplMNMesh), ff, bbox);
             else
-                FaceBBox_ImplMNMesh((int)ff, bbox);
+                FaceBBox_ImplMNMesh(ff, bbox);
         }
         private void FaceBBox_ImplMNMesh(int ff, IBox3 bbox)
         {
-            Impl.FaceBBox(ff, (bbox) != null ? (IBox3)((bbox as IImplementable).Implementation) : null);
+            Impl.FaceBBox(ff, (bbox) != null ? (IBox3)(bbox.Implementation) : null);
         }
 
         public void BBox(IBox3 bbox, bool targonly)
@@ -815,11 +815,11 @@ namespace Autodesk.Max.Remoting
             if (InvokeRequired)
                 Invoke(new BBoxHandler(BBox_ImplMNMesh), bbox, targonly);
             else
-                BBox_ImplMNMesh(bbox, (bool)targonly);
+                BBox_ImplMNMesh(bbox, targonly);
         }
         private void BBox_ImplMNMesh(IBox3 bbox, bool targonly)
         {
-            Impl.BBox((bbox) != null ? (IBox3)((bbox as IImplementable).Implementation) : null, targonly);
+            Impl.BBox((bbox) != null ? (IBox3)(bbox.Implementation) : null, targonly);
         }
     }
 }

@@ -333,7 +333,7 @@ namespace Autodesk.Max.Remoting {
 		private IPoint3 ExtrapolateMapValue_ImplMNMesh(int face,int edge,IPoint3 pt,int mapChannel) {
 			// A non-null pt must implement IImplementable. The "as" cast is not checked, so any
 			// other IPoint3 ends in a NullReferenceException instead of being passed through.
-			var __pt = (pt == null) ? null : ((IPoint3)((pt as IImplementable).Implementation));
+			var __pt = (pt == null) ? null : ((IPoint3)(pt.Implementation));
 			return Impl.ExtrapolateMapValue(face, edge, __pt, mapChannel);
 		}
 		public bool /*IMNMesh.*/SeparateMapVerticesInFaceCluster(IMNFaceClusters fclust,int clusterID) {
@@ -342,7 +342,7 @@ namespace Autodesk.Max.Remoting {
 		private bool SeparateMapVerticesInFaceCluster_ImplMNMesh(IMNFaceClusters fclust,int clusterID) {
 			// Same rule as pt: a non-null fclust must be an IImplementable wrapper around an
 			// IMNFaceClusters.
-			var __fclust = (fclust == null) ? null : ((IMNFaceClusters)((fclust as IImplementable).Implementation));
+			var __fclust = (fclust == null) ? null : ((IMNFaceClusters)(fclust.Implementation));
 			return Impl.SeparateMapVerticesInFaceCluster(__fclust, clusterID);
 		}
 		public bool /*IMNMesh.*/IsEdgeMapSeam(int mapChannel,int edge) {
@@ -367,8 +367,8 @@ namespace Autodesk.Max.Remoting {
 		private void FindEdgeListMapVerts_ImplMNMesh(ITab<int> lp,ITab<int> mv,int mapChannel) {
 			// lp and mv must each be null or an IImplementable wrapper. The unwrap only happens
 			// here, after the hop to the owning thread.
-			var __lp = (lp == null) ? null : ((ITab<int>)((lp as IImplementable).Implementation));
-			var __mv = (mv == null) ? null : ((ITab<int>)((mv as IImplementable).Implementation));
+			var __lp = (lp == null) ? null : ((ITab<int>)(lp.Implementation));
+			var __mv = (mv == null) ? null : ((ITab<int>)(mv.Implementation));
 			Impl.FindEdgeListMapVerts(__lp, __mv, mapChannel);
 		}
 		public void /*IMNMesh.*/SetNumVData(int ct,bool keep) {

@@ -25,7 +25,7 @@ public class RMNMeshBorder : Proxy, IImplementable, IMNMeshBorder, System.IEquat
     /// this same object, so identity, hashing and pointer access all refer to one underlying
     /// instance.
     /// </summary>
-    public object Implementation => ((Autodesk.Max.IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
     nint Autodesk.Max.INativeObject.NativePointer => ((Autodesk.Max.INativeObject)Implementation).NativePointer;
     /// <summary>
     /// Hashing the implementation means two separate proxies around the same native border hash
@@ -48,7 +48,7 @@ public class RMNMeshBorder : Proxy, IImplementable, IMNMeshBorder, System.IEquat
     public bool Equals(Autodesk.Max.IMNMeshBorder other)
     {
         if (other is null) return false;
-        return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
     private delegate void ClearHandler();
     public void Clear()
@@ -127,6 +127,6 @@ public class RMNMeshBorder : Proxy, IImplementable, IMNMeshBorder, System.IEquat
     {
         // A proxied mesh is unwrapped to its implementation before reaching the native border, and
         // a null mesh is passed through as null.
-        Impl.MNDebugPrint(m is null ? null : (Autodesk.Max.IMNMesh)((m as Autodesk.Max.IImplementable).Implementation));
+        Impl.MNDebugPrint(m is null ? null : (Autodesk.Max.IMNMesh)(m.Implementation));
     }
 }

@@ -42,9 +42,9 @@ namespace Autodesk.Max.Remoting
 		{
 			// Null stays null, but a non-null argument that is not IImplementable makes the "as"
 			// yield null and the member access throw NullReferenceException.
-			Impl.FaceToElement((mesh != null)?(IMNMesh)(mesh as Autodesk.Max.IImplementable).Implementation:null,
-				(faceSel != null)?(IBitArray)(faceSel as Autodesk.Max.IImplementable).Implementation:null,
-				(elementSel != null)?(IBitArray)(elementSel as Autodesk.Max.IImplementable).Implementation:null);
+			Impl.FaceToElement((mesh != null)?(IMNMesh)mesh.Implementation:null,
+				(faceSel != null)?(IBitArray)faceSel.Implementation:null,
+				(elementSel != null)?(IBitArray)elementSel.Implementation:null);
 		}
 
 		/// <summary>
@@ -63,9 +63,9 @@ namespace Autodesk.Max.Remoting
 		private delegate void EdgeToBorderHandler(IMNMesh mesh, IBitArray edgeSel, IBitArray borderSel);
 		private void EdgeToBorder_ImplMNMeshSelectionConverter(IMNMesh mesh, IBitArray edgeSel, IBitArray borderSel)
 		{
-			Impl.EdgeToBorder((mesh != null)?(IMNMesh)(mesh as Autodesk.Max.IImplementable).Implementation:null,
-				(edgeSel != null)?(IBitArray)(edgeSel as Autodesk.Max.IImplementable).Implementation:null,
-				(borderSel != null)?(IBitArray)(borderSel as Autodesk.Max.IImplementable).Implementation:null);
+			Impl.EdgeToBorder((mesh != null)?(IMNMesh)mesh.Implementation:null,
+				(edgeSel != null)?(IBitArray)edgeSel.Implementation:null,
+				(borderSel != null)?(IBitArray)borderSel.Implementation:null);
 		}
 
 		/// <summary>
@@ -84,9 +84,9 @@ namespace Autodesk.Max.Remoting
 		private delegate void VertexToEdgeHandler(IMNMesh mesh, IBitArray vertexSel, IBitArray edgeSel);
 		private void VertexToEdge_ImplMNMeshSelectionConverter(IMNMesh mesh, IBitArray vertexSel, IBitArray edgeSel)
 		{
-			Impl.VertexToEdge((mesh != null)?(IMNMesh)(mesh as Autodesk.Max.IImplementable).Implementation:null,
-				(vertexSel != null)?(IBitArray)(vertexSel as Autodesk.Max.IImplementable).Implementation:null,
-				(edgeSel != null)?(IBitArray)(edgeSel as Autodesk.Max.IImplementable).Implementation:null);
+			Impl.VertexToEdge((mesh != null)?(IMNMesh)mesh.Implementation:null,
+				(vertexSel != null)?(IBitArray)vertexSel.Implementation:null,
+				(edgeSel != null)?(IBitArray)edgeSel.Implementation:null);
 		}
 
 		/// <summary>
@@ -104,9 +104,9 @@ namespace Autodesk.Max.Remoting
 		private delegate void VertexToFaceHandler(IMNMesh mesh, IBitArray vertexSel, IBitArray faceSel);
 		private void VertexToFace_ImplMNMeshSelectionConverter(IMNMesh mesh, IBitArray vertexSel, IBitArray faceSel)
 		{
-			Impl.VertexToFace((mesh != null)?(IMNMesh)(mesh as Autodesk.Max.IImplementable).Implementation:null,
-				(vertexSel != null)?(IBitArray)(vertexSel as Autodesk.Max.IImplementable).Implementation:null,
-				(faceSel != null)?(IBitArray)(faceSel as Autodesk.Max.IImplementable).Implementation:null);
+			Impl.VertexToFace((mesh != null)?(IMNMesh)mesh.Implementation:null,
+				(vertexSel != null)?(IBitArray)vertexSel.Implementation:null,
+				(faceSel != null)?(IBitArray)faceSel.Implementation:null);
 		}
 	}
 }

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 		public object Implementation {
 			// Returns the innermost object, so a proxy around another proxy still exposes the real
 			// implementation.
-			get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer {
 			get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; }
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 				return false;
 			// other must implement IImplementable; otherwise the cast throws InvalidCastException
 			// rather than returning false.
-			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public bool GetBorderFromEdge(int edge, ITab<int> border)
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 			// border is an output list; it is unwrapped so the inner call fills the list the
 			// caller holds through its wrapper.
 			return Impl.GetBorderFromEdge(edge,
-				(border != null)?(ITab<int>)(border as Autodesk.Max.IImplementable).Implementation:null);
+				(border != null)?(ITab<int>)border.Implementation:null);
 		}
 
 		public bool AutoSmooth(float threshold, uint faceFlag)
@@ -121,8 +121,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private bool FlipHingeAngle_ImplMNMeshUtilities(IPoint3 origin, IPoint3 axis, int hingeEdge, uint faceFlag)
 		{
-			return Impl.FlipHingeAngle((origin != null)?(IPoint3)(origin as Autodesk.Max.IImplementable).Implementation:null,
-				(axis != null)?(IPoint3)(axis as Autodesk.Max.IImplementable).Implementation:null,
+			return Impl.FlipHingeAngle((origin != null)?(IPoint3)origin.Implementation:null,
+				(axis != null)?(IPoint3)axis.Implementation:null,
 				hingeEdge, faceFlag);
 		}
 
@@ -141,10 +141,10 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private bool HingeFromEdge_ImplMNMeshUtilities(IPoint3 origin, IPoint3 axis, float angle, int segments, IMNFaceClusters fclust, int clusterID)
 		{
-			return Impl.HingeFromEdge((origin != null)?(IPoint3)(origin as Autodesk.Max.IImplementable).Implementation:null,
-				(axis != null)?(IPoint3)(axis as Autodesk.Max.IImplementable).Implementation:null,
+			return Impl.HingeFromEdge((origin != null)?(IPoint3)origin.Implementation:null,
+				(axis != null)?(IPoint3)axis.Implementation:null,
 				angle, segments,
-				(fclust != null)?(IMNFaceClusters)(fclust as Autodesk.Max.IImplementable).Implementation:null,
+				(fclust != null)?(IMNFaceClusters)fclust.Implementation:null,
 				clusterID);
 		}
 
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
 		private bool MakeFlaggedPlanar_ImplMNMeshUtilities(int selLev, uint flag, IntPtr softSel, IPoint3 delta)
 		{
 			return Impl.MakeFlaggedPlanar(selLev, flag, softSel,
-				(delta != null)?(IPoint3)(delta as Autodesk.Max.IImplementable).Implementation:null);
+				(delta != null)?(IPoint3)delta.Implementation:null);
 		}
 
 		public bool MoveVertsToPlane(IPoint3 norm, float offset, IntPtr softSel, IPoint3 delta)
@@ -184,9 +184,9 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private bool MoveVertsToPlane_ImplMNMeshUtilities(IPoint3 norm, float offset, IntPtr softSel, IPoint3 delta)
 		{
-			return Impl.MoveVertsToPlane((norm != null)?(IPoint3)(norm as Autodesk.Max.IImplementable).Implementation:null,
+			return Impl.MoveVertsToPlane((norm != null)?(IPoint3)norm.Implementation:null,
 				offset, softSel,
-				(delta != null)?(IPoint3)(delta as Autodesk.Max.IImplementable).Implementation:null);
+				(delta != null)?(IPoint3)delta.Implementation:null);
 		}
 
 		public bool CollapseEdges(uint edgeFlag)
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting
 		private bool CollapseEdges_ImplMNMeshUtilities(uint edgeFlag, ITab<int> pointDest)
 		{
 			return Impl.CollapseEdges(edgeFlag,
-				(pointDest != null)?(ITab<int>)(pointDest as Autodesk.Max.IImplementable).Implementation:null);
+				(pointDest != null)?(ITab<int>)pointDest.Implementation:null);
 		}
 
 		/// <summary>
@@ -242,8 +242,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private void ConstrainDeltaToEdges_ImplMNMeshUtilities(ITab<IPoint3> deltaIn, ITab<IPoint3> deltaOut)
 		{
-			Impl.ConstrainDeltaToEdges((deltaIn != null)?(ITab<IPoint3>)(deltaIn as Autodesk.Max.IImplementable).Implementation:null,
-				(deltaOut != null)?(ITab<IPoint3>)(deltaOut as Autodesk.Max.IImplementable).Implementation:null);
+			Impl.ConstrainDeltaToEdges((deltaIn != null)?(ITab<IPoint3>)deltaIn.Implementation:null,
+				(deltaOut != null)?(ITab<IPoint3>)deltaOut.Implementation:null);
 		}
 
 		public void ConstrainDeltaToFaces(ITab<IPoint3> deltaIn, ITab<IPoint3> deltaOut)
@@ -258,8 +258,8 @@ namespace Autodesk.Max.Remoting
 		private delegate void ConstrainDeltaToFacesHandler(ITab<IPoint3> deltaIn, ITab<IPoint3> deltaOut);
 		private void ConstrainDeltaToFaces_ImplMNMeshUtilities(ITab<IPoint3> deltaIn, ITab<IPoint3> deltaOut)
 		{
-			Impl.ConstrainDeltaToFaces((deltaIn != null)?(ITab<IPoint3>)(deltaIn as Autodesk.Max.IImplementable).Implementation:null,
-				(deltaOut != null)?(ITab<IPoint3>)(deltaOut as Autodesk.Max.IImplementable).Implementation:null);
+			Impl.ConstrainDeltaToFaces((deltaIn != null)?(ITab<IPoint3>)deltaIn.Implementation:null,
+				(deltaOut != null)?(ITab<IPoint3>)deltaOut.Implementation:null);
 		}
 
 		public bool ExtrudeOpenEdges(uint edgeFlag, bool clearFlagOnOldEdges, bool useTracking)
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
 		private bool Relax_ImplMNMeshUtilities(uint vertexFlag, IntPtr softSel, float relaxAmount, int relaxIters, bool holdBoundaryPts, bool holdOuterPts, IPoint3 delta)
 		{
 			return Impl.Relax(vertexFlag, softSel, relaxAmount, relaxIters, holdBoundaryPts, holdOuterPts,
-				(delta != null)?(IPoint3)(delta as Autodesk.Max.IImplementable).Implementation:null);
+				(delta != null)?(IPoint3)delta.Implementation:null);
 		}
 
 		public int SelectPolygonsByAngle(int startPolygon, float angle, IBitArray polySel)
@@ -407,7 +407,7 @@ namespace Autodesk.Max.Remoting
 		private int SelectPolygonsByAngle_ImplMNMeshUtilities(int startPolygon, float angle, IBitArray polySel)
 		{
 			return Impl.SelectPolygonsByAngle(startPolygon, angle,
-				(polySel != null)?(IBitArray)(polySel as Autodesk.Max.IImplementable).Implementation:null);
+				(polySel != null)?(IBitArray)polySel.Implementation:null);
 		}
 
 		/// <summary>

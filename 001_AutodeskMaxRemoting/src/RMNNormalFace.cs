@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
     public class RMNNormalFace : Proxy, IMNNormalFace, IImplementable, IEquatable<IMNNormalFace>, IDisposable, INativeObject
     {
         private IMNNormalFace impl;
-        public RMNNormalFace(IMNNormalFace impl, ISynchronizeInvoke sync) : base((ISynchronizeInvoke) sync)
+        public RMNNormalFace(IMNNormalFace impl, ISynchronizeInvoke sync) : base(sync)
         {
             this.impl = impl;
         }
@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // Throws InvalidCastException if impl does not implement IImplementable.
-                return ((IImplementable) this.impl).Implementation;
+                return this.impl.Implementation;
             }
         }
         IntPtr INativeObject.NativePointer
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null) return false;
 			// The other side is cast to IImplementable; an IMNNormalFace that does not implement
 			// it throws InvalidCastException.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
         internal IMNNormalFace Impl
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
             // Arguments are unwrapped to their Implementation before reaching impl, so impl never
             // receives another proxy. A null argument is passed through as null; a non-null
             // argument that is not IImplementable throws NullReferenceException here.
-            return this.impl.Assign((from != null) ? (IMNNormalFace) (from as IImplementable).Implementation : null);
+            return this.impl.Assign((from != null) ? (IMNNormalFace) from.Implementation : null);
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private IMNNormalFace Assign_ImplMNNormalFace(IMNFace from)
         {
-            return this.impl.Assign((from != null) ? (IMNFace) (from as IImplementable).Implementation : null);
+            return this.impl.Assign((from != null) ? (IMNFace) from.Implementation : null);
         }
 
         private delegate void ClearHandler();
@@ -469,7 +469,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwrapped like Assign: null passes through, and a non-IImplementable argument throws
             // NullReferenceException.
-            this.impl.ShallowTransfer((from != null) ? (IMNNormalFace) (from as IImplementable).Implementation : null);
+            this.impl.ShallowTransfer((from != null) ? (IMNNormalFace) from.Implementation : null);
         }
 
         public void MNDebugPrint(bool printAll)
@@ -505,7 +505,7 @@ namespace Autodesk.Max.Remoting
         {
             // The save stream is unwrapped the same way, so isave must be a proxy implementing
             // IImplementable or null.
-            return this.impl.Save((isave != null) ? (IISave) (isave as IImplementable).Implementation : null);
+            return this.impl.Save((isave != null) ? (IISave) isave.Implementation : null);
         }
 
         public IOResult Load(IILoad iload)
@@ -520,7 +520,7 @@ namespace Autodesk.Max.Remoting
         private IOResult Load_ImplMNNormalFace(IILoad iload)
         {
             // Same unwrapping rule as Save for the load stream.
-            return this.impl.Load((iload != null) ? (IILoad) (iload as IImplementable).Implementation : null);
+            return this.impl.Load((iload != null) ? (IILoad) iload.Implementation : null);
         }
     }
 }

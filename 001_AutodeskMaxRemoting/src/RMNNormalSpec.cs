@@ -304,7 +304,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
       // Arguments are unwrapped inside the private method, so the step happens on the owner
       // thread. A null argument is passed on as null. A non-null argument must implement
       // IImplementable, because its underlying object is what the native call receives.
-      Impl.SetParent((pMesh!=null)?(IMNMesh)(pMesh as IImplementable).Implementation:null);
+      Impl.SetParent((pMesh!=null)?(IMNMesh)pMesh.Implementation:null);
     }
     private delegate IPoint3 GetNormalHandler(int face,int corner);
     public IPoint3 GetNormal(int face,int corner)
@@ -334,7 +334,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     {
       // The point is unwrapped before the native call. The native side therefore receives the
       // underlying point, not this proxy layer.
-      Impl.SetNormal(face,corner,(normal!=null)?(IPoint3)(normal as IImplementable).Implementation:null);
+      Impl.SetNormal(face,corner,(normal!=null)?(IPoint3)normal.Implementation:null);
     }
     private delegate int GetNormalIndexHandler(int face,int corner);
     public int GetNormalIndex(int face,int corner)
@@ -373,7 +373,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     {
       // The returned int is whatever the native call gives back. The proxy does not check or
       // adjust it.
-      return Impl.NewNormal((normal!=null)?(IPoint3)(normal as IImplementable).Implementation:null,explic);
+      return Impl.NewNormal((normal!=null)?(IPoint3)normal.Implementation:null,explic);
     }
     /// <summary>
     /// The getter and setter of Selection bind to two private overloads that share one name. The
@@ -412,7 +412,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     {
       // Unwrapping here, on the owner thread, means the native setter gets the underlying bit
       // array, or null when null was assigned.
-      Impl.Selection = (newSelection!=null)?(IBitArray)(newSelection as IImplementable).Implementation:null;
+      Impl.Selection = (newSelection!=null)?(IBitArray)newSelection.Implementation:null;
     }
     private delegate float DisplayLengthHandler();
     private delegate void DisplayLengthHandlerSetter(float displayLength);
@@ -470,7 +470,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void Display_ImplMNNormalSpec(IGraphicsWindow gw,bool showSel)
     {
-      Impl.Display((gw!=null)?(IGraphicsWindow)(gw as IImplementable).Implementation:null,showSel);
+      Impl.Display((gw!=null)?(IGraphicsWindow)gw.Implementation:null,showSel);
     }
     private delegate bool HitTestHandler(IGraphicsWindow gw,IHitRegion hr,uint flags,ISubObjHitList hitList);
     public bool HitTest(IGraphicsWindow gw,IHitRegion hr,uint flags,ISubObjHitList hitList)
@@ -484,7 +484,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     {
       // All three object arguments are unwrapped one by one, and each null is passed on as null.
       // The flags value is a value type and is passed through unchanged.
-      return Impl.HitTest((gw!=null)?(IGraphicsWindow)(gw as IImplementable).Implementation:null,(hr!=null)?(IHitRegion)(hr as IImplementable).Implementation:null,flags,(hitList!=null)?(ISubObjHitList)(hitList as IImplementable).Implementation:null);
+      return Impl.HitTest((gw!=null)?(IGraphicsWindow)gw.Implementation:null,(hr!=null)?(IHitRegion)hr.Implementation:null,flags,(hitList!=null)?(ISubObjHitList)hitList.Implementation:null);
     }
     private delegate IBox3 GetBoundingBoxHandler(IMatrix3 tm,bool selectedOnly);
     public IBox3 GetBoundingBox(IMatrix3 tm,bool selectedOnly)
@@ -501,7 +501,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private IBox3 GetBoundingBox_ImplMNNormalSpec(IMatrix3 tm,bool selectedOnly)
     {
-      return Impl.GetBoundingBox((tm!=null)?(IMatrix3)(tm as IImplementable).Implementation:null,selectedOnly);
+      return Impl.GetBoundingBox((tm!=null)?(IMatrix3)tm.Implementation:null,selectedOnly);
     }
     private delegate void ClearNormalsHandler();
     public void ClearNormals()
@@ -587,7 +587,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private IMNNormalSpec Assign_ImplMNNormalSpec(IMNNormalSpec from)
     {
-      return Impl.Assign((from!=null)?(IMNNormalSpec)(from as IImplementable).Implementation:null);
+      return Impl.Assign((from!=null)?(IMNNormalSpec)from.Implementation:null);
     }
     private delegate void CopySpecifiedHandler(IMNNormalSpec from);
     public void CopySpecified(IMNNormalSpec from)
@@ -600,7 +600,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void CopySpecified_ImplMNNormalSpec(IMNNormalSpec from)
     {
-      Impl.CopySpecified((from!=null)?(IMNNormalSpec)(from as IImplementable).Implementation:null);
+      Impl.CopySpecified((from!=null)?(IMNNormalSpec)from.Implementation:null);
     }
     /// <summary>
     /// The trailing underscore keeps this delegate's name apart from the one-argument CopySpecified
@@ -618,7 +618,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     {
       // The face index map is unwrapped like the other object arguments, so a proxied ITab has to
       // be passed, not a managed list.
-      return Impl.CopySpecified((sourceNormals!=null)?(IMNNormalSpec)(sourceNormals as IImplementable).Implementation:null,(faceIndexMap!=null)?(ITab<int>)(faceIndexMap as IImplementable).Implementation:null);
+      return Impl.CopySpecified((sourceNormals!=null)?(IMNNormalSpec)sourceNormals.Implementation:null,(faceIndexMap!=null)?(ITab<int>)faceIndexMap.Implementation:null);
     }
     private delegate IMNNormalSpec IncreaseByHandler(IMNNormalSpec from);
     public IMNNormalSpec IncreaseBy(IMNNormalSpec from)
@@ -634,7 +634,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private IMNNormalSpec IncreaseBy_ImplMNNormalSpec(IMNNormalSpec from)
     {
-      return Impl.IncreaseBy((from!=null)?(IMNNormalSpec)(from as IImplementable).Implementation:null);
+      return Impl.IncreaseBy((from!=null)?(IMNNormalSpec)from.Implementation:null);
     }
     private delegate void MNDebugPrintHandler(bool printAll);
     public void MNDebugPrint(bool printAll)
@@ -673,7 +673,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private IOResult Save_ImplMNNormalSpec(IISave isave)
     {
-      return Impl.Save((isave!=null)?(IISave)(isave as IImplementable).Implementation:null);
+      return Impl.Save((isave!=null)?(IISave)isave.Implementation:null);
     }
     private delegate IOResult LoadHandler(IILoad iload);
     public IOResult Load(IILoad iload)
@@ -685,7 +685,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private IOResult Load_ImplMNNormalSpec(IILoad iload)
     {
-      return Impl.Load((iload!=null)?(IILoad)(iload as IImplementable).Implementation:null);
+      return Impl.Load((iload!=null)?(IILoad)iload.Implementation:null);
     }
     private delegate bool TransformHandler(IMatrix3 xfm,bool useSel,IBitArray normalSelection);
     public bool Transform(IMatrix3 xfm,bool useSel,IBitArray normalSelection)
@@ -699,7 +699,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     {
       // Both the matrix and the optional selection are unwrapped. A null selection reaches the
       // native call as null, and useSel is passed alongside it as given.
-      return Impl.Transform((xfm!=null)?(IMatrix3)(xfm as IImplementable).Implementation:null,useSel,(normalSelection!=null)?(IBitArray)(normalSelection as IImplementable).Implementation:null);
+      return Impl.Transform((xfm!=null)?(IMatrix3)xfm.Implementation:null,useSel,(normalSelection!=null)?(IBitArray)normalSelection.Implementation:null);
     }
     private delegate bool TranslateHandler(IPoint3 translate,bool useSel,IBitArray normalSelection);
     public bool Translate(IPoint3 translate,bool useSel,IBitArray normalSelection)
@@ -711,7 +711,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private bool Translate_ImplMNNormalSpec(IPoint3 translate,bool useSel,IBitArray normalSelection)
     {
-      return Impl.Translate((translate!=null)?(IPoint3)(translate as IImplementable).Implementation:null,useSel,(normalSelection!=null)?(IBitArray)(normalSelection as IImplementable).Implementation:null);
+      return Impl.Translate((translate!=null)?(IPoint3)translate.Implementation:null,useSel,(normalSelection!=null)?(IBitArray)normalSelection.Implementation:null);
     }
     private delegate bool BreakNormalsHandler(bool useSel,IBitArray normalSelection,bool toAverage);
     public bool BreakNormals(bool useSel,IBitArray normalSelection,bool toAverage)
@@ -723,7 +723,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private bool BreakNormals_ImplMNNormalSpec(bool useSel,IBitArray normalSelection,bool toAverage)
     {
-      return Impl.BreakNormals(useSel,(normalSelection!=null)?(IBitArray)(normalSelection as IImplementable).Implementation:null,toAverage);
+      return Impl.BreakNormals(useSel,(normalSelection!=null)?(IBitArray)normalSelection.Implementation:null,toAverage);
     }
     private delegate bool UnifyNormalsHandler(bool useSel,IBitArray normalSelection,bool toAverage);
     public bool UnifyNormals(bool useSel,IBitArray normalSelection,bool toAverage)
@@ -735,7 +735,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private bool UnifyNormals_ImplMNNormalSpec(bool useSel,IBitArray normalSelection,bool toAverage)
     {
-      return Impl.UnifyNormals(useSel,(normalSelection!=null)?(IBitArray)(normalSelection as IImplementable).Implementation:null,toAverage);
+      return Impl.UnifyNormals(useSel,(normalSelection!=null)?(IBitArray)normalSelection.Implementation:null,toAverage);
     }
     private delegate bool AverageNormalsHandler(bool useThresh,float threshold,bool useSel,IBitArray normalSelection);
     public bool AverageNormals(bool useThresh,float threshold,bool useSel,IBitArray normalSelection)
@@ -749,7 +749,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     {
       // The threshold is passed on unchanged, and the proxy does no range check. useThresh and
       // useSel are forwarded as given.
-      return Impl.AverageNormals(useThresh,threshold,useSel,(normalSelection!=null)?(IBitArray)(normalSelection as IImplementable).Implementation:null);
+      return Impl.AverageNormals(useThresh,threshold,useSel,(normalSelection!=null)?(IBitArray)normalSelection.Implementation:null);
     }
     private delegate bool SpecifyNormalsHandler(bool useSel,IBitArray normalSelection);
     public bool SpecifyNormals(bool useSel,IBitArray normalSelection)
@@ -761,7 +761,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private bool SpecifyNormals_ImplMNNormalSpec(bool useSel,IBitArray normalSelection)
     {
-      return Impl.SpecifyNormals(useSel,(normalSelection!=null)?(IBitArray)(normalSelection as IImplementable).Implementation:null);
+      return Impl.SpecifyNormals(useSel,(normalSelection!=null)?(IBitArray)normalSelection.Implementation:null);
     }
     private delegate bool MakeNormalsExplicitHandler(bool useSel,IBitArray normalSelection,bool value);
     public bool MakeNormalsExplicit(bool useSel,IBitArray normalSelection,bool value)
@@ -773,7 +773,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private bool MakeNormalsExplicit_ImplMNNormalSpec(bool useSel,IBitArray normalSelection,bool value)
     {
-      return Impl.MakeNormalsExplicit(useSel,(normalSelection!=null)?(IBitArray)(normalSelection as IImplementable).Implementation:null,value);
+      return Impl.MakeNormalsExplicit(useSel,(normalSelection!=null)?(IBitArray)normalSelection.Implementation:null,value);
     }
     private delegate bool ResetNormalsHandler(bool useSel,IBitArray normalSelection);
     public bool ResetNormals(bool useSel,IBitArray normalSelection)
@@ -785,7 +785,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private bool ResetNormals_ImplMNNormalSpec(bool useSel,IBitArray normalSelection)
     {
-      return Impl.ResetNormals(useSel,(normalSelection!=null)?(IBitArray)(normalSelection as IImplementable).Implementation:null);
+      return Impl.ResetNormals(useSel,(normalSelection!=null)?(IBitArray)normalSelection.Implementation:null);
     }
     // Proxy type for interface: IFlagUser
     private delegate void SetFlagHandlerAutodesk_Max_IFlagUser(uint fl,bool val);
@@ -804,7 +804,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void SetFlag_ImplFlagUser(uint fl,bool val)
     {
-      ((IFlagUser)Impl).SetFlag(fl,val);
+      Impl.SetFlag(fl,val);
     }
     private delegate void ClearFlagHandlerAutodesk_Max_IFlagUser(uint fl);
     void IFlagUser.ClearFlag(uint fl)
@@ -817,7 +817,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void ClearFlag_ImplFlagUser(uint fl)
     {
-      ((IFlagUser)Impl).ClearFlag(fl);
+      Impl.ClearFlag(fl);
     }
     private delegate bool GetFlagHandlerAutodesk_Max_IFlagUser(uint fl);
     bool IFlagUser.GetFlag(uint fl)
@@ -829,7 +829,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private bool GetFlag_ImplFlagUser(uint fl)
     {
-      return ((IFlagUser)Impl).GetFlag(fl);
+      return Impl.GetFlag(fl);
     }
     private delegate void ClearAllFlagsHandlerAutodesk_Max_IFlagUser();
     void IFlagUser.ClearAllFlags()
@@ -842,7 +842,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void ClearAllFlags_ImplFlagUser()
     {
-      ((IFlagUser)Impl).ClearAllFlags();
+      Impl.ClearAllFlags();
     }
     private delegate void CopyFlagsHandlerAutodesk_Max_IFlagUser(uint fl);
     void IFlagUser.CopyFlags(uint fl)
@@ -855,7 +855,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void CopyFlags_ImplFlagUser(uint fl)
     {
-      ((IFlagUser)Impl).CopyFlags(fl);
+      Impl.CopyFlags(fl);
     }
     private delegate void CopyFlagsHandlerAutodesk_Max_IFlagUser_(IFlagUser fu);
     /// <summary>
@@ -873,7 +873,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void CopyFlags_ImplFlagUser(IFlagUser fu)
     {
-      ((IFlagUser)Impl).CopyFlags((fu!=null)?(IFlagUser)(fu as IImplementable).Implementation:null);
+      Impl.CopyFlags((fu!=null)?(IFlagUser)fu.Implementation:null);
     }
     private delegate void CopyFlags_HandlerAutodesk_Max_IFlagUser(IFlagUser fu);
     /// <summary>
@@ -890,7 +890,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void CopyFlags__ImplFlagUser(IFlagUser fu)
     {
-      ((IFlagUser)Impl).CopyFlags_((fu!=null)?(IFlagUser)(fu as IImplementable).Implementation:null);
+      Impl.CopyFlags_((fu!=null)?(IFlagUser)fu.Implementation:null);
     }
     private delegate void CopyFlagsHandlerAutodesk_Max_IFlagUser__(uint fl,uint mask);
     void IFlagUser.CopyFlags(uint fl,uint mask)
@@ -903,7 +903,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void CopyFlags_ImplFlagUser(uint fl,uint mask)
     {
-      ((IFlagUser)Impl).CopyFlags(fl,mask);
+      Impl.CopyFlags(fl,mask);
     }
     private delegate void CopyFlagsHandlerAutodesk_Max_IFlagUser___(IFlagUser fu,uint mask);
     void IFlagUser.CopyFlags(IFlagUser fu,uint mask)
@@ -916,7 +916,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void CopyFlags_ImplFlagUser(IFlagUser fu,uint mask)
     {
-      ((IFlagUser)Impl).CopyFlags((fu!=null)?(IFlagUser)(fu as IImplementable).Implementation:null,mask);
+      Impl.CopyFlags((fu!=null)?(IFlagUser)fu.Implementation:null,mask);
     }
     private delegate void CopyFlags_HandlerAutodesk_Max_IFlagUser_(IFlagUser fu,uint mask);
     void IFlagUser.CopyFlags_(IFlagUser fu,uint mask)
@@ -929,7 +929,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void CopyFlags__ImplFlagUser(IFlagUser fu,uint mask)
     {
-      ((IFlagUser)Impl).CopyFlags_((fu!=null)?(IFlagUser)(fu as IImplementable).Implementation:null,mask);
+      Impl.CopyFlags_((fu!=null)?(IFlagUser)fu.Implementation:null,mask);
     }
     private delegate void OrFlagsHandlerAutodesk_Max_IFlagUser(IFlagUser fu);
     void IFlagUser.OrFlags(IFlagUser fu)
@@ -942,7 +942,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void OrFlags_ImplFlagUser(IFlagUser fu)
     {
-      ((IFlagUser)Impl).OrFlags((fu!=null)?(IFlagUser)(fu as IImplementable).Implementation:null);
+      Impl.OrFlags((fu!=null)?(IFlagUser)fu.Implementation:null);
     }
     private delegate void OrFlags_HandlerAutodesk_Max_IFlagUser(IFlagUser fu);
     void IFlagUser.OrFlags_(IFlagUser fu)
@@ -955,7 +955,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void OrFlags__ImplFlagUser(IFlagUser fu)
     {
-      ((IFlagUser)Impl).OrFlags_((fu!=null)?(IFlagUser)(fu as IImplementable).Implementation:null);
+      Impl.OrFlags_((fu!=null)?(IFlagUser)fu.Implementation:null);
     }
     private delegate void AndFlagsHandlerAutodesk_Max_IFlagUser(IFlagUser fu);
     void IFlagUser.AndFlags(IFlagUser fu)
@@ -968,7 +968,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void AndFlags_ImplFlagUser(IFlagUser fu)
     {
-      ((IFlagUser)Impl).AndFlags((fu!=null)?(IFlagUser)(fu as IImplementable).Implementation:null);
+      Impl.AndFlags((fu!=null)?(IFlagUser)fu.Implementation:null);
     }
     private delegate void AndFlags_HandlerAutodesk_Max_IFlagUser(IFlagUser fu);
     void IFlagUser.AndFlags_(IFlagUser fu)
@@ -981,7 +981,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void AndFlags__ImplFlagUser(IFlagUser fu)
     {
-      ((IFlagUser)Impl).AndFlags_((fu!=null)?(IFlagUser)(fu as IImplementable).Implementation:null);
+      Impl.AndFlags_((fu!=null)?(IFlagUser)fu.Implementation:null);
     }
     private delegate bool FlagMatchHandlerAutodesk_Max_IFlagUser(uint fmask,uint fl);
     /// <summary>
@@ -997,7 +997,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private bool FlagMatch_ImplFlagUser(uint fmask,uint fl)
     {
-      return ((IFlagUser)Impl).FlagMatch(fmask,fl);
+      return Impl.FlagMatch(fmask,fl);
     }
     private delegate bool FlagMatchHandlerAutodesk_Max_IFlagUser_(uint fmask,IFlagUser fu);
     bool IFlagUser.FlagMatch(uint fmask,IFlagUser fu)
@@ -1009,7 +1009,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private bool FlagMatch_ImplFlagUser(uint fmask,IFlagUser fu)
     {
-      return ((IFlagUser)Impl).FlagMatch(fmask,(fu!=null)?(IFlagUser)(fu as IImplementable).Implementation:null);
+      return Impl.FlagMatch(fmask,(fu!=null)?(IFlagUser)fu.Implementation:null);
     }
     private delegate bool FlagMatch_HandlerAutodesk_Max_IFlagUser(uint fmask,IFlagUser fu);
     bool IFlagUser.FlagMatch_(uint fmask,IFlagUser fu)
@@ -1021,7 +1021,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private bool FlagMatch__ImplFlagUser(uint fmask,IFlagUser fu)
     {
-      return ((IFlagUser)Impl).FlagMatch_(fmask,(fu!=null)?(IFlagUser)(fu as IImplementable).Implementation:null);
+      return Impl.FlagMatch_(fmask,(fu!=null)?(IFlagUser)fu.Implementation:null);
     }
     private delegate uint ExportFlagsHandlerAutodesk_Max_IFlagUser();
     /// <summary>
@@ -1039,7 +1039,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private uint ExportFlags_ImplFlagUser()
     {
-      return ((IFlagUser)Impl).ExportFlags;
+      return Impl.ExportFlags;
     }
     private delegate void ImportFlagsHandlerAutodesk_Max_IFlagUser(uint fl);
     void IFlagUser.ImportFlags(uint fl)
@@ -1052,7 +1052,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private void ImportFlags_ImplFlagUser(uint fl)
     {
-      ((IFlagUser)Impl).ImportFlags(fl);
+      Impl.ImportFlags(fl);
     }
     private delegate IOResult WriteFlagsHandlerAutodesk_Max_IFlagUser(IISave isave,uint nb);
     /// <summary>
@@ -1067,7 +1067,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private IOResult WriteFlags_ImplFlagUser(IISave isave,uint nb)
     {
-      return ((IFlagUser)Impl).WriteFlags((isave!=null)?(IISave)(isave as IImplementable).Implementation:null,nb);
+      return Impl.WriteFlags((isave!=null)?(IISave)isave.Implementation:null,nb);
     }
     private delegate IOResult ReadFlagsHandlerAutodesk_Max_IFlagUser(IILoad iload,uint nb);
     IOResult IFlagUser.ReadFlags(IILoad iload,uint nb)
@@ -1079,7 +1079,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
     }
     private IOResult ReadFlags_ImplFlagUser(IILoad iload,uint nb)
     {
-      return ((IFlagUser)Impl).ReadFlags((iload!=null)?(IILoad)(iload as IImplementable).Implementation:null,nb);
+      return Impl.ReadFlags((iload!=null)?(IILoad)iload.Implementation:null,nb);
     }
     /// <summary>
     /// Two proxies are equal when they wrap equal underlying objects, so separate wrappers of one
@@ -1090,7 +1090,7 @@ public class RMNNormalSpec : RIPipelineClient, IMNNormalSpec, IIPipelineClient, 
       if (other == null) return false;
       // The argument must implement IImplementable. A plain IFlagUser that is not a proxy fails
       // this cast with an InvalidCastException rather than returning false.
-      return Implementation.Equals(((IImplementable)(IFlagUser)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 }
 }

@@ -33,7 +33,7 @@ public class RMNQuadChamferParameters : Autodesk.Max.Remoting.Proxy, Autodesk.Ma
   /// innermost object rather than this proxy.
   /// </summary>
   public object Implementation {
-    get { return ((IImplementable)impl).Implementation; }
+    get { return impl.Implementation; }
   }
 
   /// <summary>
@@ -58,7 +58,7 @@ public class RMNQuadChamferParameters : Autodesk.Max.Remoting.Proxy, Autodesk.Ma
   /// </summary>
   public bool Equals(IMNQuadChamferParameters other) {
      if (other == null) return false;
-     return Implementation.Equals((other as IImplementable).Implementation);
+     return Implementation.Equals(other.Implementation);
   }
 
   public uint Version {

@@ -28,7 +28,7 @@ public class RMNQuadVertexChamferParameters : Autodesk.Max.Remoting.Proxy, Autod
   /// Equality, hashing and the native pointer all rely on impl implementing IImplementable.
   /// </summary>
   public object Implementation {
-    get { return ((IImplementable)impl).Implementation; }
+    get { return impl.Implementation; }
   }
 
   IntPtr INativeObject.NativePointer {
@@ -46,7 +46,7 @@ public class RMNQuadVertexChamferParameters : Autodesk.Max.Remoting.Proxy, Autod
   /// </summary>
   public bool Equals(IMNQuadVertexChamferParameters other) {
      if (other == null) return false;
-     return Implementation.Equals((other as IImplementable).Implementation);
+     return Implementation.Equals(other.Implementation);
   }
 
   /// <summary>

@@ -113,7 +113,7 @@ public class RMNTempData : Autodesk.Max.Remoting.RBaseInterfaceServer, Autodesk.
   private void SetMesh_ImplMNTempData(Autodesk.Max.IMNMesh m) {
    // A non-null m that is not an IImplementable makes the as-cast give null and the call throw
    // NullReferenceException.
-   Impl.SetMesh(m == null ? null : (Autodesk.Max.IMNMesh)((m as Autodesk.Max.IImplementable).Implementation)); 
+   Impl.SetMesh(m == null ? null : (Autodesk.Max.IMNMesh)(m.Implementation)); 
   }
   /// <summary>
   /// Each read of the property builds a new RTab wrapper, so two reads are never the same reference

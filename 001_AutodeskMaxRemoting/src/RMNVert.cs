@@ -21,7 +21,7 @@ public class RMNVert : Autodesk.Max.Remoting.RFlagUser, Autodesk.Max.IMNVert {
     // The value may be any IPoint3 or null; it is unwrapped through IImplementable before the
     // point is set.
     set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-      Impl.P = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
+      Impl.P = value == null ? null : (Autodesk.Max.IPoint3)value.Implementation;
     }
   }
   public int Orig {
@@ -42,7 +42,7 @@ public class RMNVert : Autodesk.Max.Remoting.RFlagUser, Autodesk.Max.IMNVert {
     return new Autodesk.Max.Remoting.RMNVert(_ret, __Sync);
   }
   private Autodesk.Max.IMNVert Assign_ImplMNVert(Autodesk.Max.IMNVert from) {
-   return Impl.Assign(from == null ? null : (Autodesk.Max.IMNVert)((from as Autodesk.Max.IImplementable).Implementation)); 
+   return Impl.Assign(from == null ? null : (Autodesk.Max.IMNVert)(from.Implementation)); 
   }
   /// <summary>
   /// The host's own equality is applied to the unwrapped vertices; this is separate from the object
@@ -53,7 +53,7 @@ public class RMNVert : Autodesk.Max.Remoting.RFlagUser, Autodesk.Max.IMNVert {
     return (bool)Invoke(new RMNVert.OperatorEqualsHandler(OperatorEquals_ImplMNVert), new object[] { from });
   }
   private bool OperatorEquals_ImplMNVert(Autodesk.Max.IMNVert from) {
-   return Impl.OperatorEquals(from == null ? null : (Autodesk.Max.IMNVert)((from as Autodesk.Max.IImplementable).Implementation)); 
+   return Impl.OperatorEquals(from == null ? null : (Autodesk.Max.IMNVert)(from.Implementation)); 
   }
   private delegate Autodesk.Max.IMNVert AssignHandler(Autodesk.Max.IMNVert from);
   private delegate bool OperatorEqualsHandler(Autodesk.Max.IMNVert from);

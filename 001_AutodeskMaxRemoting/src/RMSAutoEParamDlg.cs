@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SecondaryDlgs = value)); return; }
 				// The setter accepts any ITab<ISFXParamDlg> or null.
-				Impl.SecondaryDlgs = value == null ? null : (ITab<ISFXParamDlg>)((IImplementable)value).Implementation;
+				Impl.SecondaryDlgs = value == null ? null : (ITab<ISFXParamDlg>)value.Implementation;
 			}
 		}
 	
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.DelegateDlg = value)); return; }
-				Impl.DelegateDlg = value == null ? null : (ISFXParamDlg)((IImplementable)value).Implementation;
+				Impl.DelegateDlg = value == null ? null : (ISFXParamDlg)value.Implementation;
 			}
 		}
 	
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
-				Impl.Plugin = value == null ? null : (IMSPlugin)((IImplementable)value).Implementation;
+				Impl.Plugin = value == null ? null : (IMSPlugin)value.Implementation;
 			}
 		}
 	
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ro = value)); return; }
-				Impl.Ro = value == null ? null : (IRollout)((IImplementable)value).Implementation;
+				Impl.Ro = value == null ? null : (IRollout)value.Implementation;
 			}
 		}
 	
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sfx = value)); return; }
-				Impl.Sfx = value == null ? null : (ISpecialFX)((IImplementable)value).Implementation;
+				Impl.Sfx = value == null ? null : (ISpecialFX)value.Implementation;
 			}
 		}
 	
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-				Impl.Ip = value == null ? null : (IIRendParams)((IImplementable)value).Implementation;
+				Impl.Ip = value == null ? null : (IIRendParams)value.Implementation;
 			}
 		}
 	}

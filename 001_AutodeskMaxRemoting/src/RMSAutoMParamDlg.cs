@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.SecondaryDlgs = value)); return; }
-				Impl.SecondaryDlgs = value == null ? null : (ITab<IParamDlg>)((IImplementable)value).Implementation;
+				Impl.SecondaryDlgs = value == null ? null : (ITab<IParamDlg>)value.Implementation;
 			}
 		}
 	
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.DelegateDlg = value)); return; }
-				Impl.DelegateDlg = value == null ? null : (IParamDlg)((IImplementable)value).Implementation;
+				Impl.DelegateDlg = value == null ? null : (IParamDlg)value.Implementation;
 			}
 		}
 	
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
-				Impl.Plugin = value == null ? null : (IMSPlugin)((IImplementable)value).Implementation;
+				Impl.Plugin = value == null ? null : (IMSPlugin)value.Implementation;
 			}
 		}
 	
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ro = value)); return; }
-				Impl.Ro = value == null ? null : (IRollout)((IImplementable)value).Implementation;
+				Impl.Ro = value == null ? null : (IRollout)value.Implementation;
 			}
 		}
 	
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Mtl = value)); return; }
 				// Any IReferenceTarget is accepted; it is unwrapped through IImplementable.
-				Impl.Mtl = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation;
+				Impl.Mtl = value == null ? null : (IReferenceTarget)value.Implementation;
 			}
 		}
 	
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
-				Impl.Ip = value == null ? null : (IIMtlParams)((IImplementable)value).Implementation;
+				Impl.Ip = value == null ? null : (IIMtlParams)value.Implementation;
 			}
 		}
 	
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.TexDadMgr = value)); return; }
-				Impl.TexDadMgr = value == null ? null : (ITexDADMgr)((IImplementable)value).Implementation;
+				Impl.TexDadMgr = value == null ? null : (ITexDADMgr)value.Implementation;
 			}
 		}
 	
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
 			
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MtlDadMgr = value)); return; }
-				Impl.MtlDadMgr = value == null ? null : (IMtlDADMgr)((IImplementable)value).Implementation;
+				Impl.MtlDadMgr = value == null ? null : (IMtlDADMgr)value.Implementation;
 			}
 		}
 	

@@ -24,7 +24,7 @@ public class RMSClassFactory : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplem
   public virtual void Dispose() {
   }
   public object Implementation {
-    get { return ((IImplementable)impl).Implementation; }
+    get { return impl.Implementation; }
   }
 
   IntPtr INativeObject.NativePointer {
@@ -42,7 +42,7 @@ public class RMSClassFactory : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplem
   /// </summary>
   public bool Equals(IMSClassFactory other) {
      if (other == null) return false;
-     return Implementation.Equals((other as IImplementable).Implementation);
+     return Implementation.Equals(other.Implementation);
   }
 
 }

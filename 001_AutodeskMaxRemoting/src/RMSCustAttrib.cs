@@ -147,7 +147,7 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     private delegate int NumSubTexmapsHandlerAutodesk_Max_IISubMap();
     private int NumSubTexmaps_ImplISubMap()
     {
-        return ((Autodesk.Max.IISubMap)Impl).NumSubTexmaps;
+        return Impl.NumSubTexmaps;
     }
 
     Autodesk.Max.ITexmap Autodesk.Max.IISubMap.GetSubTexmap(int i)
@@ -158,7 +158,7 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     private delegate Autodesk.Max.ITexmap GetSubTexmapHandlerAutodesk_Max_IISubMap(int i);
     private Autodesk.Max.ITexmap GetSubTexmap_ImplISubMap(int i)
     {
-        return ((Autodesk.Max.IISubMap)Impl).GetSubTexmap(i);
+        return Impl.GetSubTexmap(i);
     }
 
     int Autodesk.Max.IISubMap.MapSlotType(int i)
@@ -175,7 +175,7 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     private delegate int MapSlotTypeHandlerAutodesk_Max_IISubMap(int i);
     private int MapSlotType_ImplISubMap(int i)
     {
-        return ((Autodesk.Max.IISubMap)Impl).MapSlotType(i);
+        return Impl.MapSlotType(i);
     }
 
     void Autodesk.Max.IISubMap.SetSubTexmap(int i, Autodesk.Max.ITexmap m)
@@ -194,7 +194,7 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     private delegate void SetSubTexmapHandlerAutodesk_Max_IISubMap(int i, Autodesk.Max.ITexmap m);
     private void SetSubTexmap_ImplISubMap(int i, Autodesk.Max.ITexmap m)
     {
-        ((Autodesk.Max.IISubMap)Impl).SetSubTexmap(i, (m != null) ? (ITexmap)((IImplementable)(object)m).Implementation : null);
+        Impl.SetSubTexmap(i, (m != null) ? (ITexmap)((IImplementable)(object)m).Implementation : null);
     }
 
     int Autodesk.Max.IISubMap.SubTexmapOn(int i)
@@ -211,7 +211,7 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     private delegate int SubTexmapOnHandlerAutodesk_Max_IISubMap(int i);
     private int SubTexmapOn_ImplISubMap(int i)
     {
-        return ((Autodesk.Max.IISubMap)Impl).SubTexmapOn(i);
+        return Impl.SubTexmapOn(i);
     }
 
     string Autodesk.Max.IISubMap.GetSubTexmapSlotName(int i)
@@ -228,7 +228,7 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     private delegate string GetSubTexmapSlotNameHandlerAutodesk_Max_IISubMap(int i);
     private string GetSubTexmapSlotName_ImplISubMap(int i)
     {
-        return ((Autodesk.Max.IISubMap)Impl).GetSubTexmapSlotName(i);
+        return Impl.GetSubTexmapSlotName(i);
     }
 
     string Autodesk.Max.IISubMap.GetSubTexmapTVName(int i)
@@ -245,7 +245,7 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     private delegate string GetSubTexmapTVNameHandlerAutodesk_Max_IISubMap(int i);
     private string GetSubTexmapTVName_ImplISubMap(int i)
     {
-        return ((Autodesk.Max.IISubMap)Impl).GetSubTexmapTVName(i);
+        return Impl.GetSubTexmapTVName(i);
     }
 
     bool Autodesk.Max.IISubMap.SetDlgThing(Autodesk.Max.IParamDlg dlg)
@@ -263,7 +263,7 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     private bool SetDlgThing_ImplISubMap(Autodesk.Max.IParamDlg dlg)
     {
         // A null dialog is forwarded as null rather than rejected.
-        return ((Autodesk.Max.IISubMap)Impl).SetDlgThing((dlg != null) ? (IParamDlg)((IImplementable)(object)dlg).Implementation : null);
+        return Impl.SetDlgThing((dlg != null) ? (IParamDlg)((IImplementable)(object)dlg).Implementation : null);
     }
 
     void Autodesk.Max.IISubMap.CopySubTexmap(System.IntPtr hwnd, int ifrom, int ito)
@@ -280,7 +280,7 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     private delegate void CopySubTexmapHandlerAutodesk_Max_IISubMap(System.IntPtr hwnd, int ifrom, int ito);
     private void CopySubTexmap_ImplISubMap(System.IntPtr hwnd, int ifrom, int ito)
     {
-        ((Autodesk.Max.IISubMap)Impl).CopySubTexmap(hwnd, ifrom, ito);
+        Impl.CopySubTexmap(hwnd, ifrom, ito);
     }
 
     Autodesk.Max.IReferenceTarget Autodesk.Max.IISubMap.RefTarget
@@ -293,7 +293,7 @@ public class RMSCustAttrib : RCustAttrib, IMSCustAttrib, ICustAttrib, IReference
     private delegate Autodesk.Max.IReferenceTarget RefTargetHandlerAutodesk_Max_IISubMap();
     private Autodesk.Max.IReferenceTarget RefTarget_ImplISubMap()
     {
-        return ((Autodesk.Max.IISubMap)Impl).RefTarget;
+        return Impl.RefTarget;
     }
 
     public bool Equals(IISubMap other)

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; }
 				// Accepts any IModifier or null; it is unwrapped through IImplementable.
-				Impl.Delegate = value == null ? null : (IModifier)((IImplementable)value).Implementation;
+				Impl.Delegate = value == null ? null : (IModifier)value.Implementation;
 			}
 		}
 	}

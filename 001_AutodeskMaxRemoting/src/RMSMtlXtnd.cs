@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Delegate = value)); return; }
 				// Any IMtl or null is accepted; it is unwrapped through IImplementable.
-				Impl.Delegate = value == null ? null : (IMtl)((IImplementable)value).Implementation;
+				Impl.Delegate = value == null ? null : (IMtl)value.Implementation;
 			}
 		}
 	}

@@ -31,7 +31,7 @@ IMSPlugin
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; }
-                Impl.Locals = value == null ? null : (IValue)((IImplementable)value).Implementation;
+                Impl.Locals = value == null ? null : (IValue)value.Implementation;
             }
         }
 
@@ -79,7 +79,7 @@ IMSPlugin
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ref = value)); return; }
-                Impl.Ref = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation;
+                Impl.Ref = value == null ? null : (IReferenceTarget)value.Implementation;
             }
         }
 
@@ -95,7 +95,7 @@ IMSPlugin
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblocks = value)); return; }
-                Impl.Pblocks = value == null ? null : (ITab<IIParamBlock2>)((IImplementable)value).Implementation;
+                Impl.Pblocks = value == null ? null : (ITab<IIParamBlock2>)value.Implementation;
             }
         }
 
@@ -111,7 +111,7 @@ IMSPlugin
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Iload = value)); return; }
-                Impl.Iload = value == null ? null : (IILoad)((IImplementable)value).Implementation;
+                Impl.Iload = value == null ? null : (IILoad)value.Implementation;
             }
         }
 
@@ -243,7 +243,7 @@ IMSPlugin
 
         private void SetLocal_ImplMSPlugin(int index, IValue val)
         {
-            Impl.SetLocal(index, (val != null ? (IValue)((IImplementable)((IImplementable)val)).Implementation : null));
+            Impl.SetLocal(index, (val != null ? (IValue)(((IImplementable)val)).Implementation : null));
         }
 
         #endregion
@@ -373,7 +373,7 @@ IMSPlugin
 
         private RefResult NotifyRefChanged_ImplMSPlugin(IInterval changeInt, IReferenceTarget hTarget, ref UIntPtr partID, RefMessage message, bool propagate)
         {
-            return (Impl != null ? Impl.NotifyRefChanged((changeInt != null ? (IInterval)((IImplementable)((IImplementable)changeInt)).Implementation : null), (hTarget != null ? (IReferenceTarget)((IImplementable)((IImplementable)hTarget)).Implementation : null), ref partID, message, propagate) : default(RefResult));
+            return (Impl != null ? Impl.NotifyRefChanged((changeInt != null ? (IInterval)(((IImplementable)changeInt)).Implementation : null), (hTarget != null ? (IReferenceTarget)(((IImplementable)hTarget)).Implementation : null), ref partID, message, propagate) : default(RefResult));
         }
 
         #endregion
@@ -392,7 +392,7 @@ IMSPlugin
 
         private IReferenceTarget CloneFrom_ImplMSPlugin(IMSPlugin obj, IReferenceTarget obj_as_ref, IRemapDir remap)
         {
-            return Impl.CloneFrom((obj != null ? (IMSPlugin)((IImplementable)((IImplementable)obj)).Implementation : null), (obj_as_ref != null ? (IReferenceTarget)((IImplementable)((IImplementable)obj_as_ref)).Implementation : null), (remap != null ? (IRemapDir)((IImplementable)((IImplementable)remap)).Implementation : null));
+            return Impl.CloneFrom((obj != null ? (IMSPlugin)(((IImplementable)obj)).Implementation : null), (obj_as_ref != null ? (IReferenceTarget)(((IImplementable)obj_as_ref)).Implementation : null), (remap != null ? (IRemapDir)(((IImplementable)remap)).Implementation : null));
         }
 
         #endregion

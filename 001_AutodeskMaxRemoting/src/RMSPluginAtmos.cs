@@ -30,7 +30,7 @@ IMSPluginAtmos
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MasterFXDlg = value)); return; }
-                Impl.MasterFXDlg = value == null ? null : (IMSAutoEParamDlg)((IImplementable)value).Implementation;
+                Impl.MasterFXDlg = value == null ? null : (IMSAutoEParamDlg)value.Implementation;
             }
         }
 
@@ -54,7 +54,7 @@ IMSPluginAtmos
 
         private void Shade_ImplMSPluginAtmos(IShadeContext sc, IPoint3 p0, IPoint3 p1, IColor color, IColor trans, bool isBG)
         {
-            Impl.Shade((sc != null ? (IShadeContext)((IImplementable)((IImplementable)sc)).Implementation : null), (p0 != null ? (IPoint3)((IImplementable)((IImplementable)p0)).Implementation : null), (p1 != null ? (IPoint3)((IImplementable)((IImplementable)p1)).Implementation : null), (color != null ? (IColor)((IImplementable)((IImplementable)color)).Implementation : null), (trans != null ? (IColor)((IImplementable)((IImplementable)trans)).Implementation : null), isBG);
+            Impl.Shade((sc != null ? (IShadeContext)(((IImplementable)sc)).Implementation : null), (p0 != null ? (IPoint3)(((IImplementable)p0)).Implementation : null), (p1 != null ? (IPoint3)(((IImplementable)p1)).Implementation : null), (color != null ? (IColor)(((IImplementable)color)).Implementation : null), (trans != null ? (IColor)(((IImplementable)trans)).Implementation : null), isBG);
         }
 
         #endregion

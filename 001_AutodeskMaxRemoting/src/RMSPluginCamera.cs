@@ -36,7 +36,7 @@ IMSPluginCamera
 
         private RefResult EvalCameraState_ImplMSPluginCamera(int time, IInterval valid, ICameraState cs)
         {
-            return Impl.EvalCameraState(time, (valid != null ? (IInterval)((IImplementable)((IImplementable)valid)).Implementation : null), (cs != null ? (ICameraState)((IImplementable)((IImplementable)cs)).Implementation : null));
+            return Impl.EvalCameraState(time, (valid != null ? (IInterval)(((IImplementable)valid)).Implementation : null), (cs != null ? (ICameraState)(((IImplementable)cs)).Implementation : null));
         }
 
         #endregion
@@ -121,7 +121,7 @@ IMSPluginCamera
 
         private float GetFOV_ImplMSPluginCamera(int t, IInterval valid)
         {
-            return Impl.GetFOV(t, (valid != null ? (IInterval)((IImplementable)((IImplementable)valid)).Implementation : null));
+            return Impl.GetFOV(t, (valid != null ? (IInterval)(((IImplementable)valid)).Implementation : null));
         }
 
         #endregion
@@ -162,7 +162,7 @@ IMSPluginCamera
 
         private float GetTDist_ImplMSPluginCamera(int t, IInterval valid)
         {
-            return Impl.GetTDist(t, (valid != null ? (IInterval)((IImplementable)((IImplementable)valid)).Implementation : null));
+            return Impl.GetTDist(t, (valid != null ? (IInterval)(((IImplementable)valid)).Implementation : null));
         }
 
         #endregion
@@ -219,7 +219,7 @@ IMSPluginCamera
 
         private float GetClipDist_ImplMSPluginCamera(int t, int which, IInterval valid)
         {
-            return Impl.GetClipDist(t, which, (valid != null ? (IInterval)((IImplementable)((IImplementable)valid)).Implementation : null));
+            return Impl.GetClipDist(t, which, (valid != null ? (IInterval)(((IImplementable)valid)).Implementation : null));
         }
 
         #endregion
@@ -282,7 +282,7 @@ IMSPluginCamera
 
         private float GetEnvRange_ImplMSPluginCamera(int t, int which, IInterval valid)
         {
-            return Impl.GetEnvRange(t, which, (valid != null ? (IInterval)((IImplementable)((IImplementable)valid)).Implementation : null));
+            return Impl.GetEnvRange(t, which, (valid != null ? (IInterval)(((IImplementable)valid)).Implementation : null));
         }
 
         #endregion
@@ -370,7 +370,7 @@ IMSPluginCamera
 
         private void UpdateTargDistance_ImplMSPluginCamera(int t, IINode inode)
         {
-            Impl.UpdateTargDistance(t, (inode != null ? (IINode)((IImplementable)((IImplementable)inode)).Implementation : null));
+            Impl.UpdateTargDistance(t, (inode != null ? (IINode)(((IImplementable)inode)).Implementation : null));
         }
 
         #endregion
@@ -529,7 +529,7 @@ IMSPluginCamera
 
         private bool SetFOVControl_ImplMSPluginCamera(IControl c)
         {
-            return Impl.SetFOVControl((c != null ? (IControl)((IImplementable)((IImplementable)c)).Implementation : null));
+            return Impl.SetFOVControl((c != null ? (IControl)(((IImplementable)c)).Implementation : null));
         }
 
         #endregion
@@ -666,7 +666,7 @@ IMSPluginCamera
 
         private bool GetDOFEnable_ImplMSPluginCamera(int t, IInterval valid)
         {
-            return Impl.GetDOFEnable(t, (valid != null ? (IInterval)((IImplementable)((IImplementable)valid)).Implementation : null));
+            return Impl.GetDOFEnable(t, (valid != null ? (IInterval)(((IImplementable)valid)).Implementation : null));
         }
 
         #endregion
@@ -707,7 +707,7 @@ IMSPluginCamera
 
         private float GetDOFFStop_ImplMSPluginCamera(int t, IInterval valid)
         {
-            return Impl.GetDOFFStop(t, (valid != null ? (IInterval)((IImplementable)((IImplementable)valid)).Implementation : null));
+            return Impl.GetDOFFStop(t, (valid != null ? (IInterval)(((IImplementable)valid)).Implementation : null));
         }
 
         #endregion

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
             }
             // The setter accepts any IMSPlugin; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Plugin = value)); return; }
-                Impl.Plugin = value == null ? null : (Autodesk.Max.IMSPlugin)((IImplementable)value).Implementation;
+                Impl.Plugin = value == null ? null : (Autodesk.Max.IMSPlugin)value.Implementation;
             }
         }
 
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.BaseObj; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.BaseObj = value)); return; }
-                Impl.BaseObj = value == null ? null : (Autodesk.Max.IReferenceTarget)((IImplementable)value).Implementation;
+                Impl.BaseObj = value == null ? null : (Autodesk.Max.IReferenceTarget)value.Implementation;
             }
         }
 
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IParamBlockDesc2 GetParamBlockDescByName_ImplClassDesc2  (string name) {
-            return ((IClassDesc2) Impl).GetParamBlockDescByName (name);
+            return Impl.GetParamBlockDescByName (name);
 
         }
 
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void ClearParamBlockDescs_ImplClassDesc2  () {
-            ((IClassDesc2) Impl).ClearParamBlockDescs ();
+            Impl.ClearParamBlockDescs ();
 
         }
 
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void InvalidateUI_ImplClassDesc2  () {
-            ((IClassDesc2) Impl).InvalidateUI ();
+            Impl.InvalidateUI ();
 
         }
 
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting {
         /// passed unchanged.
         /// </summary>
         private void InvalidateUI_ImplClassDesc2  (IParamBlockDesc2 pbd, short id, int tabIndex) {
-            ((IClassDesc2) Impl).InvalidateUI (((pbd!= null ? (IParamBlockDesc2)(((pbd as IImplementable).Implementation)):null)), id, tabIndex);
+            Impl.InvalidateUI (((pbd!= null ? (IParamBlockDesc2)((pbd.Implementation)):null)), id, tabIndex);
 
         }
 
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IIParamMap2 GetParamMap_ImplClassDesc2  (IParamBlockDesc2 pbd, short map_id) {
-            return ((IClassDesc2) Impl).GetParamMap (((pbd!= null ? (IParamBlockDesc2)(((pbd as IImplementable).Implementation)):null)), map_id);
+            return Impl.GetParamMap (((pbd!= null ? (IParamBlockDesc2)((pbd.Implementation)):null)), map_id);
 
         }
 
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting {
         
         private bool SetUserDlgProc_ImplClassDesc2  (IParamBlockDesc2 pbd, short map_id, IParamMap2UserDlgProc proc) {
             // A null proc is forwarded as null, and no wrapper is created for it.
-            return ((IClassDesc2) Impl).SetUserDlgProc (((pbd!= null ? (IParamBlockDesc2)(((pbd as IImplementable).Implementation)):null)), map_id, ((proc!= null ? (IParamMap2UserDlgProc)(((proc as IImplementable).Implementation)):null)));
+            return Impl.SetUserDlgProc (((pbd!= null ? (IParamBlockDesc2)((pbd.Implementation)):null)), map_id, ((proc!= null ? (IParamMap2UserDlgProc)((proc.Implementation)):null)));
 
         }
 
@@ -234,7 +234,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IParamMap2UserDlgProc GetUserDlgProc_ImplClassDesc2  (IParamBlockDesc2 pbd, short map_id) {
-            return ((IClassDesc2) Impl).GetUserDlgProc (((pbd!= null ? (IParamBlockDesc2)(((pbd as IImplementable).Implementation)):null)), map_id);
+            return Impl.GetUserDlgProc (((pbd!= null ? (IParamBlockDesc2)((pbd.Implementation)):null)), map_id);
 
         }
 
@@ -255,7 +255,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IIAutoMParamDlg CreateParamDlgs_ImplClassDesc2  (IntPtr hwMtlEdit, IIMtlParams imp, IReferenceTarget obj) {
-            return ((IClassDesc2) Impl).CreateParamDlgs (hwMtlEdit, ((imp!= null ? (IIMtlParams)(((imp as IImplementable).Implementation)):null)), ((obj!= null ? (IReferenceTarget)(((obj as IImplementable).Implementation)):null)));
+            return Impl.CreateParamDlgs (hwMtlEdit, ((imp!= null ? (IIMtlParams)((imp.Implementation)):null)), ((obj!= null ? (IReferenceTarget)((obj.Implementation)):null)));
 
         }
 
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IIAutoMParamDlg CreateParamDlg_ImplClassDesc2  (short id, IntPtr hwMtlEdit, IIMtlParams imp, IReferenceTarget obj, short mapID) {
-            return ((IClassDesc2) Impl).CreateParamDlg (id, hwMtlEdit, ((imp!= null ? (IIMtlParams)(((imp as IImplementable).Implementation)):null)), ((obj!= null ? (IReferenceTarget)(((obj as IImplementable).Implementation)):null)), mapID);
+            return Impl.CreateParamDlg (id, hwMtlEdit, ((imp!= null ? (IIMtlParams)((imp.Implementation)):null)), ((obj!= null ? (IReferenceTarget)((obj.Implementation)):null)), mapID);
 
         }
 
@@ -297,7 +297,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IIAutoEParamDlg CreateParamDialogs_ImplClassDesc2  (IIRendParams ip, ISpecialFX obj) {
-            return ((IClassDesc2) Impl).CreateParamDialogs (((ip!= null ? (IIRendParams)(((ip as IImplementable).Implementation)):null)), ((obj!= null ? (ISpecialFX)(((obj as IImplementable).Implementation)):null)));
+            return Impl.CreateParamDialogs (((ip!= null ? (IIRendParams)((ip.Implementation)):null)), ((obj!= null ? (ISpecialFX)((obj.Implementation)):null)));
 
         }
 
@@ -318,7 +318,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IIAutoRendererParamDlg CreateParamDialogs_ImplClassDesc2  (IIRendParams ip, IRenderer renderer) {
-            return ((IClassDesc2) Impl).CreateParamDialogs (((ip!= null ? (IIRendParams)(((ip as IImplementable).Implementation)):null)), ((renderer!= null ? (IRenderer)(((renderer as IImplementable).Implementation)):null)));
+            return Impl.CreateParamDialogs (((ip!= null ? (IIRendParams)((ip.Implementation)):null)), ((renderer!= null ? (IRenderer)((renderer.Implementation)):null)));
 
         }
 
@@ -339,7 +339,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IIAutoRendererParamDlg CreateParamDialog_ImplClassDesc2  (short id, IIRendParams ip, IRenderer renderer, short mapID) {
-            return ((IClassDesc2) Impl).CreateParamDialog (id, ((ip!= null ? (IIRendParams)(((ip as IImplementable).Implementation)):null)), ((renderer!= null ? (IRenderer)(((renderer as IImplementable).Implementation)):null)), mapID);
+            return Impl.CreateParamDialog (id, ((ip!= null ? (IIRendParams)((ip.Implementation)):null)), ((renderer!= null ? (IRenderer)((renderer.Implementation)):null)), mapID);
 
         }
 
@@ -360,7 +360,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IIAutoEParamDlg CreateParamDialog_ImplClassDesc2  (short id, IIRendParams ip, ISpecialFX obj, short mapID) {
-            return ((IClassDesc2) Impl).CreateParamDialog (id, ((ip!= null ? (IIRendParams)(((ip as IImplementable).Implementation)):null)), ((obj!= null ? (ISpecialFX)(((obj as IImplementable).Implementation)):null)), mapID);
+            return Impl.CreateParamDialog (id, ((ip!= null ? (IIRendParams)((ip.Implementation)):null)), ((obj!= null ? (ISpecialFX)((obj.Implementation)):null)), mapID);
 
         }
 
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void MasterDlgDeleted_ImplClassDesc2  (IIAutoMParamDlg dlg) {
-            ((IClassDesc2) Impl).MasterDlgDeleted (((dlg!= null ? (IIAutoMParamDlg)(((dlg as IImplementable).Implementation)):null)));
+            Impl.MasterDlgDeleted (((dlg!= null ? (IIAutoMParamDlg)((dlg.Implementation)):null)));
 
         }
 
@@ -399,7 +399,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void MasterDlgDeleted_ImplClassDesc2  (IIAutoEParamDlg dlg) {
-            ((IClassDesc2) Impl).MasterDlgDeleted (((dlg!= null ? (IIAutoEParamDlg)(((dlg as IImplementable).Implementation)):null)));
+            Impl.MasterDlgDeleted (((dlg!= null ? (IIAutoEParamDlg)((dlg.Implementation)):null)));
 
         }
 
@@ -416,7 +416,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void MasterDlgDeleted_ImplClassDesc2  (IIAutoRendererParamDlg dlg) {
-            ((IClassDesc2) Impl).MasterDlgDeleted (((dlg!= null ? (IIAutoRendererParamDlg)(((dlg as IImplementable).Implementation)):null)));
+            Impl.MasterDlgDeleted (((dlg!= null ? (IIAutoRendererParamDlg)((dlg.Implementation)):null)));
 
         }
         #endregion	
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private IIAutoMParamDlg MParamDlg_ImplClassDesc2 () {
-            return ((IClassDesc2) Impl).MParamDlg;
+            return Impl.MParamDlg;
         }
 
         private delegate IIAutoEParamDlg EParamDlgHandlerAutodesk_Max_IClassDesc2  ();
@@ -467,7 +467,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private IIAutoEParamDlg EParamDlg_ImplClassDesc2 () {
-            return ((IClassDesc2) Impl).EParamDlg;
+            return Impl.EParamDlg;
         }
 
         #endregion	
@@ -486,7 +486,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void RestoreRolloutState_ImplClassDesc2  () {
-            ((IClassDesc2) Impl).RestoreRolloutState ();
+            Impl.RestoreRolloutState ();
 
         }
 
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting {
         /// reference unchanged.
         /// </summary>
         private short LastNotifyParamID_ImplClassDesc2  (IReferenceMaker owner, ref IIParamBlock2 pb) {
-            return ((IClassDesc2) Impl).LastNotifyParamID (((owner!= null ? (IReferenceMaker)(((owner as IImplementable).Implementation)):null)), ref pb);
+            return Impl.LastNotifyParamID (((owner!= null ? (IReferenceMaker)((owner.Implementation)):null)), ref pb);
 
         }
 
@@ -541,7 +541,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void Reset_ImplClassDesc2  (IReferenceMaker owner, bool updateUI, bool callSetHandlers) {
-            ((IClassDesc2) Impl).Reset (((owner!= null ? (IReferenceMaker)(((owner as IImplementable).Implementation)):null)), updateUI, callSetHandlers);
+            Impl.Reset (((owner!= null ? (IReferenceMaker)((owner.Implementation)):null)), updateUI, callSetHandlers);
 
         }
 
@@ -562,7 +562,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void GetValidity_ImplClassDesc2  (IReferenceMaker owner, int t, IInterval valid) {
-            ((IClassDesc2) Impl).GetValidity (((owner!= null ? (IReferenceMaker)(((owner as IImplementable).Implementation)):null)), t, ((valid!= null ? (IInterval)(((valid as IImplementable).Implementation)):null)));
+            Impl.GetValidity (((owner!= null ? (IReferenceMaker)((owner.Implementation)):null)), t, ((valid!= null ? (IInterval)((valid.Implementation)):null)));
 
         }
 
@@ -579,7 +579,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void RemoveParamBlockDesc_ImplClassDesc2  (IParamBlockDesc2 pbd) {
-            ((IClassDesc2) Impl).RemoveParamBlockDesc (((pbd!= null ? (IParamBlockDesc2)(((pbd as IImplementable).Implementation)):null)));
+            Impl.RemoveParamBlockDesc (((pbd!= null ? (IParamBlockDesc2)((pbd.Implementation)):null)));
 
         }
 
@@ -598,14 +598,14 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         object IClassDesc.Create  (bool loading) {
             if (InvokeRequired ) {
-                return (object) Invoke(new CreateHandlerAutodesk_Max_IClassDesc (Create_ImplClassDesc ), new object[] {loading});
+                return Invoke(new CreateHandlerAutodesk_Max_IClassDesc (Create_ImplClassDesc ), new object[] {loading});
             } else {
                 return Create_ImplClassDesc (loading);
             } 
         }
         
         private object Create_ImplClassDesc  (bool loading) {
-            return ((IClassDesc) Impl).Create (loading);
+            return Impl.Create (loading);
 
         }
 
@@ -624,7 +624,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool BeginCreate_ImplClassDesc  (IInterface i) {
-            return ((IClassDesc) Impl).BeginCreate (((i!= null ? (IInterface)(((i as IImplementable).Implementation)):null)));
+            return Impl.BeginCreate (((i!= null ? (IInterface)((i.Implementation)):null)));
 
         }
 
@@ -639,7 +639,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool EndCreate_ImplClassDesc  (IInterface i) {
-            return ((IClassDesc) Impl).EndCreate (((i!= null ? (IInterface)(((i as IImplementable).Implementation)):null)));
+            return Impl.EndCreate (((i!= null ? (IInterface)((i.Implementation)):null)));
 
         }
 
@@ -654,7 +654,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool OkToCreate_ImplClassDesc  (IInterface i) {
-            return ((IClassDesc) Impl).OkToCreate (((i!= null ? (IInterface)(((i as IImplementable).Implementation)):null)));
+            return Impl.OkToCreate (((i!= null ? (IInterface)((i.Implementation)):null)));
 
         }
 
@@ -682,7 +682,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private bool ClassParams_ImplClassDesc () {
-            return ((IClassDesc) Impl).ClassParams;
+            return Impl.ClassParams;
 
         }
 
@@ -702,7 +702,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void EditClassParams_ImplClassDesc  (IntPtr hParent) {
-            ((IClassDesc) Impl).EditClassParams (hParent);
+            Impl.EditClassParams (hParent);
 
         }
 
@@ -719,7 +719,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void ResetClassParams_ImplClassDesc  (bool fileReset) {
-            ((IClassDesc) Impl).ResetClassParams (fileReset);
+            Impl.ResetClassParams (fileReset);
 
         }
 
@@ -743,7 +743,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private int NumActionTables_ImplClassDesc () {
-            return ((IClassDesc) Impl).NumActionTables;
+            return Impl.NumActionTables;
 
         }
 
@@ -764,7 +764,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IActionTable GetActionTable_ImplClassDesc  (int i) {
-            return ((IClassDesc) Impl).GetActionTable (i);
+            return Impl.GetActionTable (i);
 
         }
 
@@ -784,7 +784,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private bool IsManipulator_ImplClassDesc () {
-            return ((IClassDesc) Impl).IsManipulator;
+            return Impl.IsManipulator;
 
         }
 
@@ -799,7 +799,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool CanManipulate_ImplClassDesc  (IReferenceTarget hTarget) {
-            return ((IClassDesc) Impl).CanManipulate (((hTarget!= null ? (IReferenceTarget)(((hTarget as IImplementable).Implementation)):null)));
+            return Impl.CanManipulate (((hTarget!= null ? (IReferenceTarget)((hTarget.Implementation)):null)));
 
         }
 
@@ -814,7 +814,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool CanManipulateNode_ImplClassDesc  (IINode pNode) {
-            return ((IClassDesc) Impl).CanManipulateNode (((pNode!= null ? (IINode)(((pNode as IImplementable).Implementation)):null)));
+            return Impl.CanManipulateNode (((pNode!= null ? (IINode)((pNode.Implementation)):null)));
 
         }
         private delegate IManipulator CreateManipulatorHandlerAutodesk_Max_IClassDesc  (IReferenceTarget hTarget, IINode pNode);
@@ -833,7 +833,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IManipulator CreateManipulator_ImplClassDesc  (IReferenceTarget hTarget, IINode pNode) {
-            return ((IClassDesc) Impl).CreateManipulator (((hTarget!= null ? (IReferenceTarget)(((hTarget as IImplementable).Implementation)):null)), ((pNode!= null ? (IINode)(((pNode as IImplementable).Implementation)):null)));
+            return Impl.CreateManipulator (((hTarget!= null ? (IReferenceTarget)((hTarget.Implementation)):null)), ((pNode!= null ? (IINode)((pNode.Implementation)):null)));
 
         }
 
@@ -853,7 +853,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IManipulator CreateManipulator_ImplClassDesc  (IINode pNode) {
-            return ((IClassDesc) Impl).CreateManipulator (((pNode!= null ? (IINode)(((pNode as IImplementable).Implementation)):null)));
+            return Impl.CreateManipulator (((pNode!= null ? (IINode)((pNode.Implementation)):null)));
 
         }
 
@@ -872,7 +872,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private bool NeedsToSave_ImplClassDesc () {
-            return ((IClassDesc) Impl).NeedsToSave;
+            return Impl.NeedsToSave;
 
         }
 
@@ -890,7 +890,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IOResult Save_ImplClassDesc  (IISave isave) {
-            return ((IClassDesc) Impl).Save (((isave!= null ? (IISave)(((isave as IImplementable).Implementation)):null)));
+            return Impl.Save (((isave!= null ? (IISave)((isave.Implementation)):null)));
 
         }
 
@@ -908,7 +908,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IOResult Load_ImplClassDesc  (IILoad iload) {
-            return ((IClassDesc) Impl).Load (((iload!= null ? (IILoad)(((iload as IImplementable).Implementation)):null)));
+            return Impl.Load (((iload!= null ? (IILoad)((iload.Implementation)):null)));
 
         }
         private delegate int NumParamBlockDescsHandlerAutodesk_Max_IClassDesc  ();
@@ -929,7 +929,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private int NumParamBlockDescs_ImplClassDesc () {
-            return ((IClassDesc) Impl).NumParamBlockDescs;
+            return Impl.NumParamBlockDescs;
 
         }
 
@@ -951,7 +951,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IParamBlockDesc2 GetParamBlockDesc_ImplClassDesc  (int i) {
-            return ((IClassDesc) Impl).GetParamBlockDesc (i);
+            return Impl.GetParamBlockDesc (i);
 
         }
 
@@ -971,7 +971,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IParamBlockDesc2 GetParamBlockDescByID_ImplClassDesc  (short id) {
-            return ((IClassDesc) Impl).GetParamBlockDescByID (id);
+            return Impl.GetParamBlockDescByID (id);
 
         }
 
@@ -991,7 +991,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void AddParamBlockDesc_ImplClassDesc  (IParamBlockDesc2 pbd) {
-            ((IClassDesc) Impl).AddParamBlockDesc (((pbd!= null ? (IParamBlockDesc2)(((pbd as IImplementable).Implementation)):null)));
+            Impl.AddParamBlockDesc (((pbd!= null ? (IParamBlockDesc2)((pbd.Implementation)):null)));
 
         }
 
@@ -1011,7 +1011,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void BeginEditParams_ImplClassDesc  (IIObjParam ip, IReferenceMaker obj, uint flags, IAnimatable prev) {
-            ((IClassDesc) Impl).BeginEditParams (((ip!= null ? (IIObjParam)(((ip as IImplementable).Implementation)):null)), ((obj!= null ? (IReferenceMaker)(((obj as IImplementable).Implementation)):null)), flags, ((prev!= null ? (IAnimatable)(((prev as IImplementable).Implementation)):null)));
+            Impl.BeginEditParams (((ip!= null ? (IIObjParam)((ip.Implementation)):null)), ((obj!= null ? (IReferenceMaker)((obj.Implementation)):null)), flags, ((prev!= null ? (IAnimatable)((prev.Implementation)):null)));
 
         }
 
@@ -1031,7 +1031,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void EndEditParams_ImplClassDesc  (IIObjParam ip, IReferenceMaker obj, uint flags, IAnimatable prev) {
-            ((IClassDesc) Impl).EndEditParams (((ip!= null ? (IIObjParam)(((ip as IImplementable).Implementation)):null)), ((obj!= null ? (IReferenceMaker)(((obj as IImplementable).Implementation)):null)), flags, ((prev!= null ? (IAnimatable)(((prev as IImplementable).Implementation)):null)));
+            Impl.EndEditParams (((ip!= null ? (IIObjParam)((ip.Implementation)):null)), ((obj!= null ? (IReferenceMaker)((obj.Implementation)):null)), flags, ((prev!= null ? (IAnimatable)((prev.Implementation)):null)));
 
         }
 
@@ -1048,7 +1048,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void InvalidateUI_ImplClassDesc  (IParamBlockDesc2 pbd) {
-            ((IClassDesc) Impl).InvalidateUI (((pbd!= null ? (IParamBlockDesc2)(((pbd as IImplementable).Implementation)):null)));
+            Impl.InvalidateUI (((pbd!= null ? (IParamBlockDesc2)((pbd.Implementation)):null)));
 
         }
 
@@ -1067,7 +1067,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private int NumParamMaps_ImplClassDesc () {
-            return ((IClassDesc) Impl).NumParamMaps;
+            return Impl.NumParamMaps;
 
         }
 
@@ -1088,7 +1088,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IIParamMap2 GetParamMap_ImplClassDesc  (int i) {
-            return ((IClassDesc) Impl).GetParamMap (i);
+            return Impl.GetParamMap (i);
 
         }
 
@@ -1105,7 +1105,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IIParamMap2 GetParamMap_ImplClassDesc  (IParamBlockDesc2 pbd) {
-            return ((IClassDesc) Impl).GetParamMap (((pbd!= null ? (IParamBlockDesc2)(((pbd as IImplementable).Implementation)):null)));
+            return Impl.GetParamMap (((pbd!= null ? (IParamBlockDesc2)((pbd.Implementation)):null)));
 
         }
 
@@ -1122,7 +1122,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool SetUserDlgProc_ImplClassDesc  (IParamBlockDesc2 pbd, IParamMap2UserDlgProc proc) {
-            return ((IClassDesc) Impl).SetUserDlgProc (((pbd!= null ? (IParamBlockDesc2)(((pbd as IImplementable).Implementation)):null)), ((proc!= null ? (IParamMap2UserDlgProc)(((proc as IImplementable).Implementation)):null)));
+            return Impl.SetUserDlgProc (((pbd!= null ? (IParamBlockDesc2)((pbd.Implementation)):null)), ((proc!= null ? (IParamMap2UserDlgProc)((proc.Implementation)):null)));
 
         }
 
@@ -1139,7 +1139,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IParamMap2UserDlgProc GetUserDlgProc_ImplClassDesc  (IParamBlockDesc2 pbd) {
-            return ((IClassDesc) Impl).GetUserDlgProc (((pbd!= null ? (IParamBlockDesc2)(((pbd as IImplementable).Implementation)):null)));
+            return Impl.GetUserDlgProc (((pbd!= null ? (IParamBlockDesc2)((pbd.Implementation)):null)));
 
         }
 
@@ -1159,7 +1159,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool DrawRepresentation_ImplClassDesc  (Color bkColor, IntPtr hDC, IBox2 rect) {
-            return ((IClassDesc) Impl).DrawRepresentation (bkColor, hDC, ((rect!= null ? (IBox2)(((rect as IImplementable).Implementation)):null)));
+            return Impl.DrawRepresentation (bkColor, hDC, ((rect!= null ? (IBox2)((rect.Implementation)):null)));
 
         }
 
@@ -1178,7 +1178,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private int NumInterfaces_ImplClassDesc () {
-            return ((IClassDesc) Impl).NumInterfaces;
+            return Impl.NumInterfaces;
 
         }
 
@@ -1199,7 +1199,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IFPInterface GetInterfaceAt_ImplClassDesc  (int i) {
-            return ((IClassDesc) Impl).GetInterfaceAt (i);
+            return Impl.GetInterfaceAt (i);
 
         }
 
@@ -1217,7 +1217,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IFPInterface GetInterface_ImplClassDesc  (IInterface_ID id) {
-            return ((IClassDesc) Impl).GetInterface (((id!= null ? (IInterface_ID)(((id as IImplementable).Implementation)):null)));
+            return ((IClassDesc) Impl).GetInterface (((id!= null ? (IInterface_ID)((id.Implementation)):null)));
 
         }
 
@@ -1234,7 +1234,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IFPInterface GetInterface_ImplClassDesc  (string name) {
-            return ((IClassDesc) Impl).GetInterface (name);
+            return Impl.GetInterface (name);
 
         }
 
@@ -1255,7 +1255,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void AddInterface_ImplClassDesc  (IFPInterface fpi) {
-            ((IClassDesc) Impl).AddInterface (((fpi!= null ? (IFPInterface)(((fpi as IImplementable).Implementation)):null)));
+            Impl.AddInterface (((fpi!= null ? (IFPInterface)((fpi.Implementation)):null)));
 
         }
 
@@ -1272,7 +1272,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void ClearInterfaces_ImplClassDesc  () {
-            ((IClassDesc) Impl).ClearInterfaces ();
+            Impl.ClearInterfaces ();
 
         }
 
@@ -1293,7 +1293,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IntPtr Execute_ImplClassDesc  (int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3) {
-            return ((IClassDesc) Impl).Execute (cmd, arg1, arg2, arg3);
+            return Impl.Execute (cmd, arg1, arg2, arg3);
 
         }
 
@@ -1312,7 +1312,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private bool IsPublic_ImplClassDesc () {
-            return ((IClassDesc) Impl).IsPublic;
+            return Impl.IsPublic;
 
         }
 
@@ -1331,7 +1331,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private string ClassName_ImplClassDesc () {
-            return ((IClassDesc) Impl).ClassName;
+            return Impl.ClassName;
 
         }
 
@@ -1350,7 +1350,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private SClass_ID SuperClassID_ImplClassDesc () {
-            return ((IClassDesc) Impl).SuperClassID;
+            return Impl.SuperClassID;
 
         }
 
@@ -1375,7 +1375,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private IClass_ID ClassID_ImplClassDesc () {
-            return ((IClassDesc) Impl).ClassID;
+            return Impl.ClassID;
 
         }
 
@@ -1394,7 +1394,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private string Category_ImplClassDesc () {
-            return ((IClassDesc) Impl).Category;
+            return Impl.Category;
 
         }
 
@@ -1413,7 +1413,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private uint InitialRollupPageState_ImplClassDesc () {
-            return ((IClassDesc) Impl).InitialRollupPageState;
+            return Impl.InitialRollupPageState;
 
         }
 
@@ -1451,7 +1451,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private bool UseOnlyInternalNameForMAXScriptExposure_ImplClassDesc () {
-            return ((IClassDesc) Impl).UseOnlyInternalNameForMAXScriptExposure;
+            return Impl.UseOnlyInternalNameForMAXScriptExposure;
 
         }
 
@@ -1514,7 +1514,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void MakeAutoParamBlocks_ImplClassDesc  (IReferenceMaker owner) {
-            ((IClassDesc) Impl).MakeAutoParamBlocks (((owner!= null ? (IReferenceMaker)(((owner as IImplementable).Implementation)):null)));
+            Impl.MakeAutoParamBlocks (((owner!= null ? (IReferenceMaker)((owner.Implementation)):null)));
 
         }
 
@@ -1538,7 +1538,7 @@ namespace Autodesk.Max.Remoting {
         
         
         private IClass_ID SubClassID_ImplClassDesc () {
-            return ((IClassDesc) Impl).SubClassID;
+            return Impl.SubClassID;
 
         }
 
@@ -1557,7 +1557,7 @@ namespace Autodesk.Max.Remoting {
             
             // The comparison runs on the calling thread without marshalling. It reads only the
             // stored implementation references.
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         #endregion	

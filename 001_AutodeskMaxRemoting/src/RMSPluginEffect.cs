@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting {
             get { if (InvokeRequired) return (IMSAutoEParamDlg)Invoke(new System.Func<IMSAutoEParamDlg>(() => this.MasterFXDlg)); var v_ = Impl.MasterFXDlg; return v_ == null ? null : new RMSAutoEParamDlg(v_, __Sync); }
             // The value may be any IMSAutoEParamDlg; the underlying dialog is stored, not the
             // wrapper.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MasterFXDlg = value)); return; } Impl.MasterFXDlg = value == null ? null : (IMSAutoEParamDlg)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MasterFXDlg = value)); return; } Impl.MasterFXDlg = value == null ? null : (IMSAutoEParamDlg)value.Implementation; }
         }
 
     }

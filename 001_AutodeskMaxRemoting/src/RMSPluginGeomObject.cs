@@ -34,13 +34,13 @@ namespace Autodesk.Max.Remoting {
             }
             // A null mesh stays null; any other result is wrapped with the same synchronizer, so
             // later calls on it are marshalled too.
-            return (result == null) ? (RMesh)null : new RMesh(result, __Sync);
+            return (result == null) ? null : new RMesh(result, __Sync);
         }
 
         private IMesh GetRenderMesh_ImplMSPluginGeomObject(Int32 t, Autodesk.Max.IINode inode, Autodesk.Max.IView view, ref Int32 needDelete) {
             // The node and view must be IImplementable wrappers, or the cast throws; nulls pass
             // through. Without an implementation the method returns null instead of calling.
-            return (null != Impl) ? (IMesh)Impl.GetRenderMesh(t, (null != inode) ? (Autodesk.Max.IINode)((IImplementable)((IImplementable)inode)).Implementation : (Autodesk.Max.IINode)null, (null != view) ? (Autodesk.Max.IView)((IImplementable)((IImplementable)view)).Implementation : (Autodesk.Max.IView)null, ref needDelete) : (IMesh)null;
+            return (null != Impl) ? Impl.GetRenderMesh(t, (null != inode) ? (Autodesk.Max.IINode)(((IImplementable)inode)).Implementation : null, (null != view) ? (Autodesk.Max.IView)(((IImplementable)view)).Implementation : null, ref needDelete) : null;
         }
 
         private delegate IMesh GetRenderMeshHandler(Int32 t, Autodesk.Max.IINode inode, Autodesk.Max.IView view, ref Int32 needDelete);

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
         private Boolean NormalAlignVector_ImplMSPluginHelper(Int32 t, IPoint3 pt, IPoint3 norm) {
             // The points must be IImplementable wrappers, and the native points they hold are what
             // the plugin receives; null points pass through as null.
-            return (Boolean)Impl.NormalAlignVector((Int32)t, (null != pt) ? (Autodesk.Max.IPoint3)((IImplementable)pt).Implementation : (Autodesk.Max.IPoint3)null, (null != norm) ? (Autodesk.Max.IPoint3)((IImplementable)norm).Implementation : (Autodesk.Max.IPoint3)null);
+            return Impl.NormalAlignVector(t, (null != pt) ? (Autodesk.Max.IPoint3)pt.Implementation : null, (null != norm) ? (Autodesk.Max.IPoint3)norm.Implementation : null);
         }
 
         private delegate Boolean NormalAlignVectorHandler(Int32 t, IPoint3 pt, IPoint3 norm);

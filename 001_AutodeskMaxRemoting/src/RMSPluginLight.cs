@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
 		/// graph marshals to one thread.
 		/// </summary>
 		public RMSPluginLight(root.IMSPluginLight impl,ISynchronizeInvoke sync) : base(impl,sync) {}
-		public root.IExclList ExclusionList {get{ if (InvokeRequired) return (root.IExclList)Invoke(new System.Func<root.IExclList>(() => this.ExclusionList)); var v_ = Impl.ExclusionList; return v_ == null ? null : new RExclList(v_, __Sync);}set{ if (InvokeRequired) { Invoke(new System.Action(() => this.ExclusionList = value)); return; }Impl.ExclusionList = value == null ? null : (root.IExclList)((IImplementable)value).Implementation;}}
+		public root.IExclList ExclusionList {get{ if (InvokeRequired) return (root.IExclList)Invoke(new System.Func<root.IExclList>(() => this.ExclusionList)); var v_ = Impl.ExclusionList; return v_ == null ? null : new RExclList(v_, __Sync);}set{ if (InvokeRequired) { Invoke(new System.Action(() => this.ExclusionList = value)); return; }Impl.ExclusionList = value == null ? null : (root.IExclList)value.Implementation;}}
 		/// <summary>
 		/// The IInterval and ILightState arguments are passed to the native call as their
 		/// underlying objects. Changes the native side makes to them land in the caller's proxies.
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
 			// Unwrapping happens here, on the owning thread, not in the public method. A null
 			// argument stays null. A non-null argument that isn't IImplementable makes the "as"
 			// yield null, and reading Implementation then throws.
-			return Impl.EvalLightState( time,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation) ,(ls==null?null: (root.ILightState )(ls as IImplementable).Implementation)  );
+			return Impl.EvalLightState( time,(valid==null?null: (root.IInterval )valid.Implementation) ,(ls==null?null: (root.ILightState )ls.Implementation)  );
 		}
 		/// <summary>
 		/// The raw result is fetched on the owning thread. Wrapping happens afterwards on the
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private  root.IObjLightDesc CreateLightDesc_ImplMSPluginLight( root.IINode  inode, bool  forceShadowBuf){
 			// The node is unwrapped on the owning thread before the native call sees it.
-			return Impl.CreateLightDesc( (inode==null?null: (root.IINode )(inode as IImplementable).Implementation) ,forceShadowBuf  );
+			return Impl.CreateLightDesc( (inode==null?null: (root.IINode )inode.Implementation) ,forceShadowBuf  );
 		}
 		/// <summary>
 		/// Setters test InvokeRequired and getters test !InvokeRequired. Both take the same two
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetHotspot_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetHotspot( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetHotspot( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetFallsize( int  time, float  f){
    			if(InvokeRequired){
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetFallsize_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetFallsize( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetFallsize( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		/// <summary>
 		/// which picks the attenuation value that is being set. This proxy passes it through
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetAtten_ImplMSPluginLight( int  t, int  which,root.IInterval  valid){
-			return Impl.GetAtten( t, which,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetAtten( t, which,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetTDist( int  time, float  f){
    			if(InvokeRequired){
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetTDist_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetTDist( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetTDist( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		/// <summary>
 		/// notify is passed through unchanged. This proxy doesn't interpret it.
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private void SetRGBColor_ImplMSPluginLight( int  t,root.IPoint3  rgb){
-			Impl.SetRGBColor( t,(rgb==null?null: (root.IPoint3 )(rgb as IImplementable).Implementation)  );
+			Impl.SetRGBColor( t,(rgb==null?null: (root.IPoint3 )rgb.Implementation)  );
 		}
 		/// <summary>
 		/// The point the native side returns is wrapped as an RPoint3, so reading its components
@@ -255,7 +255,7 @@ namespace Autodesk.Max.Remoting {
 			return new RPoint3(ret,__Sync);//wrap
 		}
 		private  root.IPoint3 GetRGBColor_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetRGBColor( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetRGBColor( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetIntensity( int  time, float  f){
    			if(InvokeRequired){
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetIntensity_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetIntensity( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetIntensity( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetAspect( int  t, float  f){
    			if(InvokeRequired){
@@ -295,7 +295,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetAspect_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetAspect( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetAspect( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetUseAtten( int  s){
    			if(InvokeRequired){
@@ -369,7 +369,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetMapBias_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetMapBias( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetMapBias( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetMapRange( int  t, float  f){
    			if(InvokeRequired){
@@ -389,7 +389,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetMapRange_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetMapRange( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetMapRange( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetMapSize( int  t, int  f){
    			if(InvokeRequired){
@@ -413,7 +413,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  int GetMapSize_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetMapSize( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetMapSize( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetRayBias( int  t, float  f){
    			if(InvokeRequired){
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetRayBias_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetRayBias( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetRayBias( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		/// <summary>
 		/// Int properties with both accessors use two private methods of the same name. The getter
@@ -640,7 +640,7 @@ namespace Autodesk.Max.Remoting {
 		private void ProjMap_ImplMSPluginLight(root.ITexmap  pmap){
 			// Null clears the projector map. Any other value must be a proxy that exposes its
 			// native texmap.
-			Impl.ProjMap = (pmap==null?null: (root.ITexmap )(pmap as IImplementable).Implementation) ;
+			Impl.ProjMap = (pmap==null?null: (root.ITexmap )pmap.Implementation) ;
 		}
 		/// <summary>
 		/// The node is passed as a proxy and unwrapped on the owning thread.
@@ -653,7 +653,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private void UpdateTargDistance_ImplMSPluginLight( int  t,root.IINode  inode){
-			Impl.UpdateTargDistance( t,(inode==null?null: (root.IINode )(inode as IImplementable).Implementation)  );
+			Impl.UpdateTargDistance( t,(inode==null?null: (root.IINode )inode.Implementation)  );
 		}
 		public int UsesWireColor {
       		get{
@@ -771,7 +771,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private void SetHSVColor_ImplMSPluginLight( int  t,root.IPoint3  hsv){
-			Impl.SetHSVColor( t,(hsv==null?null: (root.IPoint3 )(hsv as IImplementable).Implementation)  );
+			Impl.SetHSVColor( t,(hsv==null?null: (root.IPoint3 )hsv.Implementation)  );
 		}
 		/// <summary>
 		/// The returned HSV point is wrapped as an RPoint3 on the same synchronizer.
@@ -787,7 +787,7 @@ namespace Autodesk.Max.Remoting {
 			return new RPoint3(ret,__Sync);//wrap
 		}
 		private  root.IPoint3 GetHSVColor_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetHSVColor( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetHSVColor( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetContrast( int  time, float  f){
    			if(InvokeRequired){
@@ -807,7 +807,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetContrast_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetContrast( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetContrast( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetUseAttenNear( int  s){
    			if(InvokeRequired){
@@ -882,7 +882,7 @@ namespace Autodesk.Max.Remoting {
 		private void ExclusionList__ImplMSPluginLight(IExclList  list){
 			// Null is forwarded as null. A non-proxy value makes the "as" yield null, and reading
 			// Implementation then throws.
-			Impl.ExclusionList_ = (list==null?null: (IExclList )(list as IImplementable).Implementation) ;
+			Impl.ExclusionList_ = (list==null?null: (IExclList )list.Implementation) ;
 		}
 		/// <summary>
 		/// The control is unwrapped before assignment. The native bool result is returned to the
@@ -896,7 +896,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private bool SetHotSpotControl_ImplMSPluginLight( root.IControl  c){
-			return Impl.SetHotSpotControl( (c==null?null: (root.IControl )(c as IImplementable).Implementation) );
+			return Impl.SetHotSpotControl( (c==null?null: (root.IControl )c.Implementation) );
 		}
 		public bool SetFalloffControl( root.IControl  c){
    			if(!InvokeRequired){
@@ -906,7 +906,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private bool SetFalloffControl_ImplMSPluginLight( root.IControl  c){
-			return Impl.SetFalloffControl( (c==null?null: (root.IControl )(c as IImplementable).Implementation) );
+			return Impl.SetFalloffControl( (c==null?null: (root.IControl )c.Implementation) );
 		}
 		public bool SetColorControl( root.IControl  c){
    			if(!InvokeRequired){
@@ -916,7 +916,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private bool SetColorControl_ImplMSPluginLight( root.IControl  c){
-			return Impl.SetColorControl( (c==null?null: (root.IControl )(c as IImplementable).Implementation) );
+			return Impl.SetColorControl( (c==null?null: (root.IControl )c.Implementation) );
 		}
 		/// <summary>
 		/// Controls are read raw on the owning thread, then passed through UpCast with __Sync on
@@ -1046,7 +1046,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetDecayRadius_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetDecayRadius( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetDecayRadius( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetDiffuseSoft( int  time, float  f){
    			if(InvokeRequired){
@@ -1066,7 +1066,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetDiffuseSoft_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetDiffuseSoft( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetDiffuseSoft( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetShadColor( int  t,root.IPoint3  rgb){
    			if(InvokeRequired){
@@ -1076,7 +1076,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private void SetShadColor_ImplMSPluginLight( int  t,root.IPoint3  rgb){
-			Impl.SetShadColor( t,(rgb==null?null: (root.IPoint3 )(rgb as IImplementable).Implementation)  );
+			Impl.SetShadColor( t,(rgb==null?null: (root.IPoint3 )rgb.Implementation)  );
 		}
 		public  root.IPoint3 GetShadColor( int  t,root.IInterval  valid){
 			root.IPoint3 ret;
@@ -1089,7 +1089,7 @@ namespace Autodesk.Max.Remoting {
 			return new RPoint3(ret,__Sync);//wrap
 		}
 		private  root.IPoint3 GetShadColor_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetShadColor( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetShadColor( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public bool LightAffectsShadow {
       		get{
@@ -1131,7 +1131,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetShadMult_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetShadMult( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetShadMult( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public root.ITexmap  ShadowProjMap {
       		get{
@@ -1153,7 +1153,7 @@ namespace Autodesk.Max.Remoting {
 			return Impl.ShadowProjMap ;
 		}
 		private void ShadowProjMap_ImplMSPluginLight(root.ITexmap  pmap){
-			Impl.ShadowProjMap = (pmap==null?null: (root.ITexmap )(pmap as IImplementable).Implementation) ;
+			Impl.ShadowProjMap = (pmap==null?null: (root.ITexmap )pmap.Implementation) ;
 		}
 		public bool AmbientOnly {
       		get{
@@ -1219,7 +1219,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetAtmosOpacity_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetAtmosOpacity( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetAtmosOpacity( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetAtmosColAmt( int  t, float  f){
    			if(InvokeRequired){
@@ -1239,7 +1239,7 @@ namespace Autodesk.Max.Remoting {
       		}
 		}
 		private  float GetAtmosColAmt_ImplMSPluginLight( int  t,root.IInterval  valid){
-			return Impl.GetAtmosColAmt( t,(valid==null?null: (root.IInterval )(valid as IImplementable).Implementation)  );
+			return Impl.GetAtmosColAmt( t,(valid==null?null: (root.IInterval )valid.Implementation)  );
 		}
 		public void SetUseShadowColorMap( int  t, int  onOff){
    			if(InvokeRequired){
@@ -1287,7 +1287,7 @@ namespace Autodesk.Max.Remoting {
 		private void ShadowGenerator_ImplMSPluginLight(IShadowType  s){
 			// Any non-null generator must be an IImplementable proxy, or reading Implementation
 			// throws.
-			Impl.ShadowGenerator = (s==null?null: (IShadowType )(s as IImplementable).Implementation) ;
+			Impl.ShadowGenerator = (s==null?null: (IShadowType )s.Implementation) ;
 		}
 		/// <summary>
 		/// Each delegate's signature must match its private target exactly. For overloaded getter

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
                 // The value may be any IIObjParam or null, unwrapped through IImplementable.
-                this.Impl.Ip = value == null ? null : ((IIObjParam)(((IImplementable)(value)).Implementation));
+                this.Impl.Ip = value == null ? null : ((IIObjParam)(((value)).Implementation));
             }
         }
         
@@ -69,13 +69,13 @@ namespace Autodesk.Max.Remoting
                 // Goes through the IMSPlugin interface explicitly because the wrapped object is
                 // typed as IMSPlugin here, and this member is an explicit interface
                 // implementation.
-                var v_ = ((IMSPlugin)(this.Impl)).Locals; return v_ == null ? null : new RValue(v_, this.__Sync);
+                var v_ = ((this.Impl)).Locals; return v_ == null ? null : new RValue(v_, this.__Sync);
             }
             // The value may be any IValue. Its Implementation is what gets stored, so the
             // wrapped object never holds a wrapper.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
-                ((IMSPlugin)(this.Impl)).Locals = value == null ? null : ((IValue)(((IImplementable)(value)).Implementation));
+                ((this.Impl)).Locals = value == null ? null : ((IValue)(((value)).Implementation));
             }
         }
         
@@ -88,11 +88,11 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_));
                 // Plain value types such as this short are passed straight through; they need no
                 // wrapping in either direction.
-                return ((IMSPlugin)(this.Impl)).Flags_;
+                return ((this.Impl)).Flags_;
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; }
-                ((IMSPlugin)(this.Impl)).Flags_ = value;
+                ((this.Impl)).Flags_ = value;
             }
         }
         
@@ -103,11 +103,11 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version));
-                return ((IMSPlugin)(this.Impl)).Version;
+                return ((this.Impl)).Version;
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; }
-                ((IMSPlugin)(this.Impl)).Version = value;
+                ((this.Impl)).Version = value;
             }
         }
         
@@ -118,12 +118,12 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref));
-                var v_ = ((IMSPlugin)(this.Impl)).Ref; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync);
+                var v_ = ((this.Impl)).Ref; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync);
             }
             // The value may be any IReferenceTarget, unwrapped through IImplementable.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
-                ((IMSPlugin)(this.Impl)).Ref = value == null ? null : ((IReferenceTarget)(((IImplementable)(value)).Implementation));
+                ((this.Impl)).Ref = value == null ? null : ((IReferenceTarget)(((value)).Implementation));
             }
         }
         
@@ -136,12 +136,12 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks));
                 // The table is wrapped as a whole with the same synchronizer. The elements are not
                 // wrapped here.
-                var v_ = ((IMSPlugin)(this.Impl)).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, this.__Sync);
+                var v_ = ((this.Impl)).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, this.__Sync);
             }
             // The value may be any ITab<IIParamBlock2>, including a table from another source.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; }
-                ((IMSPlugin)(this.Impl)).Pblocks = value == null ? null : ((ITab<IIParamBlock2>)(((IImplementable)(value)).Implementation));
+                ((this.Impl)).Pblocks = value == null ? null : ((ITab<IIParamBlock2>)(((value)).Implementation));
             }
         }
         
@@ -152,11 +152,11 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload));
-                var v_ = ((IMSPlugin)(this.Impl)).Iload; return v_ == null ? null : new RILoad(v_, this.__Sync);
+                var v_ = ((this.Impl)).Iload; return v_ == null ? null : new RILoad(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
-                ((IMSPlugin)(this.Impl)).Iload = value == null ? null : ((IILoad)(((IImplementable)(value)).Implementation));
+                ((this.Impl)).Iload = value == null ? null : ((IILoad)(((value)).Implementation));
             }
         }
         /// <summary>
@@ -210,7 +210,7 @@ namespace Autodesk.Max.Remoting
 
         private void Disable_ImplMSPlugin()
         {
-            ((IMSPlugin)(this.Impl)).Disable();
+            ((this.Impl)).Disable();
         }
         
         void IMSPlugin.Enable()
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
 
         private void Enable_ImplMSPlugin()
         {
-            ((IMSPlugin)(this.Impl)).Enable();
+            ((this.Impl)).Enable();
         }
         
         /// <summary>
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Remoting
 
         private bool Enabled_ImplMSPlugin()
         {
-            return ((IMSPlugin)(this.Impl)).Enabled;
+            return ((this.Impl)).Enabled;
         }
         
         /// <summary>
@@ -284,7 +284,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue GetLocal_ImplMSPlugin(int index)
         {
-            return ((IMSPlugin)(this.Impl)).GetLocal(index);
+            return ((this.Impl)).GetLocal(index);
         }
         
         /// <summary>
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetLocal_ImplMSPlugin(int index, IValue val) 
         {
-            ((IMSPlugin)(this.Impl)).SetLocal(index, (val == null ? null : ((IValue)(((object)(val) as IImplementable).Implementation))));
+            ((this.Impl)).SetLocal(index, (val == null ? null : ((IValue)(((object)(val) as IImplementable).Implementation))));
         }
         
         /// <summary>
@@ -367,7 +367,7 @@ namespace Autodesk.Max.Remoting
 
         private IntPtr AddRollupPage_ImplMSPlugin(IntPtr hInst, string dlgTemplate, IntPtr dlgProc, string title, IntPtr param, uint vflags, int category)
         {
-            return ((IMSPlugin)(this.Impl)).AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
+            return ((this.Impl)).AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
         }
         
         /// <summary>
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
 
         private void DeleteRollupPage_ImplMSPlugin(IntPtr hRollup) 
         {
-            ((IMSPlugin)(this.Impl)).DeleteRollupPage(hRollup);
+            ((this.Impl)).DeleteRollupPage(hRollup);
         }
         
         IIRollupWindow IMSPlugin.RollupWindow
@@ -415,7 +415,7 @@ namespace Autodesk.Max.Remoting
 
         private IIRollupWindow RollupWindow_ImplMSPlugin()
         {
-            return ((IMSPlugin)(this.Impl)).RollupWindow;
+            return ((this.Impl)).RollupWindow;
         }
         /// <summary>
         /// @brief This method is called on the plugin when a mouse event is routed to the rollup page for this plugin.
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Remoting
 
         private void RollupMouseMessage_ImplMSPlugin(IntPtr hDlg, uint message, UIntPtr wParam, IntPtr lParam)
         {
-            ((IMSPlugin)(this.Impl)).RollupMouseMessage(hDlg, message, wParam, lParam);
+            ((this.Impl)).RollupMouseMessage(hDlg, message, wParam, lParam);
         }
         
         /// <summary>
@@ -502,7 +502,7 @@ namespace Autodesk.Max.Remoting
         {
             // All three arguments are unwrapped. obj is first turned back into the plugin object
             // the wrapper holds, so the wrapped object never sees a wrapper.
-            return ((IMSPlugin)(this.Impl)).CloneFrom((obj == null ? null : ((IMSPlugin)(((object)(obj) as IImplementable).Implementation))), (obj_as_ref == null ? null : ((IReferenceTarget)(((object)(obj_as_ref) as IImplementable).Implementation))), (remap == null ? null : ((IRemapDir)(((object)(remap) as IImplementable).Implementation))));
+            return ((this.Impl)).CloneFrom((obj == null ? null : ((IMSPlugin)(((object)(obj) as IImplementable).Implementation))), (obj_as_ref == null ? null : ((IReferenceTarget)(((object)(obj_as_ref) as IImplementable).Implementation))), (remap == null ? null : ((IRemapDir)(((object)(remap) as IImplementable).Implementation))));
         }
         
         /// <summary>
@@ -528,7 +528,7 @@ namespace Autodesk.Max.Remoting
 
         private IReferenceTarget _Delegate_ImplMSPlugin()
         {
-            return ((IMSPlugin)(this.Impl))._Delegate;
+            return ((this.Impl))._Delegate;
         }
         /// <summary>
         /// @brief Tag property
@@ -538,12 +538,12 @@ namespace Autodesk.Max.Remoting
             get
             { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag));
                 // A new wrapper is built on each read.
-                var v_ = ((IValue)(this.Impl)).Tag; return v_ == null ? null : new RValueMetaClass(v_, this.__Sync);
+                var v_ = ((this.Impl)).Tag; return v_ == null ? null : new RValueMetaClass(v_, this.__Sync);
             }
             // The value may be any IValueMetaClass.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
-                ((IValue)(this.Impl)).Tag = value == null ? null : ((IValueMetaClass)(((IImplementable)(value)).Implementation));
+                ((this.Impl)).Tag = value == null ? null : ((IValueMetaClass)(((value)).Implementation));
             }
         }
         
@@ -566,7 +566,7 @@ namespace Autodesk.Max.Remoting
 
         private bool IsKindOf_ImplValue(IValueMetaClass c) 
         {
-            return ((IValue)(this.Impl)).IsKindOf((c == null ? null : ((IValueMetaClass)(((object)(c) as IImplementable).Implementation))));
+            return ((this.Impl)).IsKindOf((c == null ? null : ((IValueMetaClass)(((object)(c) as IImplementable).Implementation))));
         }
         
         IValueMetaClass IValue.LocalBaseClass
@@ -588,7 +588,7 @@ namespace Autodesk.Max.Remoting
 
         private IValueMetaClass LocalBaseClass_ImplValue()
         {
-            return ((IValue)(this.Impl)).LocalBaseClass;
+            return ((this.Impl)).LocalBaseClass;
         }
         
         IValue IValue.EvaluateValue
@@ -610,7 +610,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue EvaluateValue_ImplValue()
         {
-            return ((IValue)(this.Impl)).EvaluateValue;
+            return ((this.Impl)).EvaluateValue;
         }
         
         IValue IValue.EvalNoWrapper
@@ -632,7 +632,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue EvalNoWrapper_ImplValue()
         {
-            return ((IValue)(this.Impl)).EvalNoWrapper;
+            return ((this.Impl)).EvalNoWrapper;
         }
         
         /// <summary>
@@ -660,7 +660,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue Apply_ImplValue(IValue arglist, int count, ICallContext cc) 
         {
-            return ((IValue)(this.Impl)).Apply((arglist == null ? null : ((IValue)(((object)(arglist) as IImplementable).Implementation))), count, (cc == null ? null : ((ICallContext)(((object)(cc) as IImplementable).Implementation))));
+            return ((this.Impl)).Apply((arglist == null ? null : ((IValue)(((object)(arglist) as IImplementable).Implementation))), count, (cc == null ? null : ((ICallContext)(((object)(cc) as IImplementable).Implementation))));
         }
         
         /// <summary>
@@ -685,7 +685,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue ApplyNoAllocFrame_ImplValue(IValue arglist, int count, ICallContext cc) 
         {
-            return ((IValue)(this.Impl)).ApplyNoAllocFrame((arglist == null ? null : ((IValue)(((object)(arglist) as IImplementable).Implementation))), count, (cc == null ? null : ((ICallContext)(((object)(cc) as IImplementable).Implementation))));
+            return ((this.Impl)).ApplyNoAllocFrame((arglist == null ? null : ((IValue)(((object)(arglist) as IImplementable).Implementation))), count, (cc == null ? null : ((ICallContext)(((object)(cc) as IImplementable).Implementation))));
         }
         
         void IValue.ExportToScripter()
@@ -704,7 +704,7 @@ namespace Autodesk.Max.Remoting
 
         private void ExportToScripter_ImplValue()
         {
-            ((IValue)(this.Impl)).ExportToScripter();
+            ((this.Impl)).ExportToScripter();
         }
         
         /// <summary>
@@ -727,7 +727,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue Map_ImplValue(Inode_map m) 
         {
-            return ((IValue)(this.Impl)).Map((m == null ? null : ((Inode_map)(((object)(m) as IImplementable).Implementation))));
+            return ((this.Impl)).Map((m == null ? null : ((Inode_map)(((object)(m) as IImplementable).Implementation))));
         }
         
         /// <summary>
@@ -751,7 +751,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue MapPath_ImplValue(IPathName path, Inode_map m) 
         {
-            return ((IValue)(this.Impl)).MapPath((path == null ? null : ((IPathName)(((object)(path) as IImplementable).Implementation))), (m == null ? null : ((Inode_map)(((object)(m) as IImplementable).Implementation))));
+            return ((this.Impl)).MapPath((path == null ? null : ((IPathName)(((object)(path) as IImplementable).Implementation))), (m == null ? null : ((Inode_map)(((object)(m) as IImplementable).Implementation))));
         }
         
         /// <summary>
@@ -776,7 +776,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue FindFirst_ImplValue(GlobalDelegates.Delegate30 test_fn, IntPtr test_arg)
         {
-            return ((IValue)(this.Impl)).FindFirst(test_fn, test_arg);
+            return ((this.Impl)).FindFirst(test_fn, test_arg);
         }
         
         /// <summary>
@@ -799,7 +799,7 @@ namespace Autodesk.Max.Remoting
 
         private void Sprin1_ImplValue(ICharStream stream) 
         {
-            ((IValue)(this.Impl)).Sprin1((stream == null ? null : ((ICharStream)(((object)(stream) as IImplementable).Implementation))));
+            ((this.Impl)).Sprin1((stream == null ? null : ((ICharStream)(((object)(stream) as IImplementable).Implementation))));
         }
         
         void IValue.Sprint(ICharStream stream)
@@ -819,7 +819,7 @@ namespace Autodesk.Max.Remoting
 
         private void Sprint_ImplValue(ICharStream stream) 
         {
-            ((IValue)(this.Impl)).Sprint((stream == null ? null : ((ICharStream)(((object)(stream) as IImplementable).Implementation))));
+            ((this.Impl)).Sprint((stream == null ? null : ((ICharStream)(((object)(stream) as IImplementable).Implementation))));
         }
         
         void IValue.Prin1()
@@ -838,7 +838,7 @@ namespace Autodesk.Max.Remoting
 
         private void Prin1_ImplValue()
         {
-            ((IValue)(this.Impl)).Prin1();
+            ((this.Impl)).Prin1();
         }
         
         void IValue.Print()
@@ -857,7 +857,7 @@ namespace Autodesk.Max.Remoting
 
         private void Print_ImplValue()
         {
-            ((IValue)(this.Impl)).Print();
+            ((this.Impl)).Print();
         }
         
         float IValue.ToFloat
@@ -877,7 +877,7 @@ namespace Autodesk.Max.Remoting
 
         private float ToFloat_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToFloat;
+            return ((this.Impl)).ToFloat;
         }
         
         double IValue.ToDouble
@@ -897,7 +897,7 @@ namespace Autodesk.Max.Remoting
 
         private double ToDouble_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToDouble;
+            return ((this.Impl)).ToDouble;
         }
         
         string IValue.ToString_
@@ -917,7 +917,7 @@ namespace Autodesk.Max.Remoting
 
         private string ToString__ImplValue()
         {
-            return ((IValue)(this.Impl)).ToString_;
+            return ((this.Impl)).ToString_;
         }
         
         string IValue.ToMstr
@@ -937,7 +937,7 @@ namespace Autodesk.Max.Remoting
 
         private string ToMstr_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToMstr;
+            return ((this.Impl)).ToMstr;
         }
         
         string IValue.ToFilename
@@ -957,7 +957,7 @@ namespace Autodesk.Max.Remoting
 
         private string ToFilename_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToFilename;
+            return ((this.Impl)).ToFilename;
         }
         
         int IValue.ToInt
@@ -977,7 +977,7 @@ namespace Autodesk.Max.Remoting
 
         private int ToInt_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToInt;
+            return ((this.Impl)).ToInt;
         }
         
         IntPtr IValue.ToIntptr
@@ -997,7 +997,7 @@ namespace Autodesk.Max.Remoting
 
         private IntPtr ToIntptr_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToIntptr;
+            return ((this.Impl)).ToIntptr;
         }
         
         bool IValue.ToBool
@@ -1017,7 +1017,7 @@ namespace Autodesk.Max.Remoting
 
         private bool ToBool_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToBool;
+            return ((this.Impl)).ToBool;
         }
         
         IBitArray IValue.ToBitarray
@@ -1039,7 +1039,7 @@ namespace Autodesk.Max.Remoting
 
         private IBitArray ToBitarray_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToBitarray;
+            return ((this.Impl)).ToBitarray;
         }
         
         IPoint4 IValue.ToPoint4()
@@ -1058,7 +1058,7 @@ namespace Autodesk.Max.Remoting
 
         private IPoint4 ToPoint4_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToPoint4();
+            return ((this.Impl)).ToPoint4();
         }
         
         IPoint3 IValue.ToPoint3()
@@ -1077,7 +1077,7 @@ namespace Autodesk.Max.Remoting
 
         private IPoint3 ToPoint3_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToPoint3();
+            return ((this.Impl)).ToPoint3();
         }
         
         IPoint2 IValue.ToPoint2()
@@ -1096,7 +1096,7 @@ namespace Autodesk.Max.Remoting
 
         private IPoint2 ToPoint2_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToPoint2();
+            return ((this.Impl)).ToPoint2();
         }
         
         IAColor IValue.ToAcolor
@@ -1118,7 +1118,7 @@ namespace Autodesk.Max.Remoting
 
         private IAColor ToAcolor_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToAcolor;
+            return ((this.Impl)).ToAcolor;
         }
         
         System.Drawing.Color IValue.ToColorref
@@ -1140,7 +1140,7 @@ namespace Autodesk.Max.Remoting
 
         private System.Drawing.Color ToColorref_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToColorref;
+            return ((this.Impl)).ToColorref;
         }
         
         IINode IValue.ToNode
@@ -1162,7 +1162,7 @@ namespace Autodesk.Max.Remoting
 
         private IINode ToNode_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToNode;
+            return ((this.Impl)).ToNode;
         }
         
         IRay IValue.ToRay
@@ -1184,7 +1184,7 @@ namespace Autodesk.Max.Remoting
 
         private IRay ToRay_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToRay;
+            return ((this.Impl)).ToRay;
         }
         
         IInterval IValue.ToInterval
@@ -1206,7 +1206,7 @@ namespace Autodesk.Max.Remoting
 
         private IInterval ToInterval_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToInterval;
+            return ((this.Impl)).ToInterval;
         }
         
         IQuat IValue.ToQuat
@@ -1228,7 +1228,7 @@ namespace Autodesk.Max.Remoting
 
         private IQuat ToQuat_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToQuat;
+            return ((this.Impl)).ToQuat;
         }
         
         IAngAxis IValue.ToAngaxis
@@ -1250,7 +1250,7 @@ namespace Autodesk.Max.Remoting
 
         private IAngAxis ToAngaxis_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToAngaxis;
+            return ((this.Impl)).ToAngaxis;
         }
         
         IMatrix3 IValue.ToMatrix3()
@@ -1269,7 +1269,7 @@ namespace Autodesk.Max.Remoting
 
         private IMatrix3 ToMatrix3_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToMatrix3();
+            return ((this.Impl)).ToMatrix3();
         }
         /// <summary>
         /// @brief Access to work value as euler angles
@@ -1292,7 +1292,7 @@ namespace Autodesk.Max.Remoting
 
         private IntPtr ToEulerangles_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToEulerangles;
+            return ((this.Impl)).ToEulerangles;
         }
         
         IMtl IValue.ToMtl
@@ -1316,7 +1316,7 @@ namespace Autodesk.Max.Remoting
 
         private IMtl ToMtl_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToMtl;
+            return ((this.Impl)).ToMtl;
         }
         
         ITexmap IValue.ToTexmap
@@ -1338,7 +1338,7 @@ namespace Autodesk.Max.Remoting
 
         private ITexmap ToTexmap_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToTexmap;
+            return ((this.Impl)).ToTexmap;
         }
         
         IMtlBase IValue.ToMtlbase
@@ -1360,7 +1360,7 @@ namespace Autodesk.Max.Remoting
 
         private IMtlBase ToMtlbase_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToMtlbase;
+            return ((this.Impl)).ToMtlbase;
         }
         
         IModifier IValue.ToModifier
@@ -1382,7 +1382,7 @@ namespace Autodesk.Max.Remoting
 
         private IModifier ToModifier_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToModifier;
+            return ((this.Impl)).ToModifier;
         }
         
         int IValue.ToTimevalue
@@ -1402,7 +1402,7 @@ namespace Autodesk.Max.Remoting
 
         private int ToTimevalue_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToTimevalue;
+            return ((this.Impl)).ToTimevalue;
         }
         
         IControl IValue.ToController
@@ -1424,7 +1424,7 @@ namespace Autodesk.Max.Remoting
 
         private IControl ToController_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToController;
+            return ((this.Impl)).ToController;
         }
         
         IAtmospheric IValue.ToAtmospheric
@@ -1446,7 +1446,7 @@ namespace Autodesk.Max.Remoting
 
         private IAtmospheric ToAtmospheric_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToAtmospheric;
+            return ((this.Impl)).ToAtmospheric;
         }
         
         IEffect IValue.ToEffect
@@ -1468,7 +1468,7 @@ namespace Autodesk.Max.Remoting
 
         private IEffect ToEffect_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToEffect;
+            return ((this.Impl)).ToEffect;
         }
         
         IIMultiPassCameraEffect IValue.ToMpassCamEffect
@@ -1490,7 +1490,7 @@ namespace Autodesk.Max.Remoting
 
         private IIMultiPassCameraEffect ToMpassCamEffect_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToMpassCamEffect;
+            return ((this.Impl)).ToMpassCamEffect;
         }
         
         IShadowType IValue.ToShadowtype
@@ -1512,7 +1512,7 @@ namespace Autodesk.Max.Remoting
 
         private IShadowType ToShadowtype_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToShadowtype;
+            return ((this.Impl)).ToShadowtype;
         }
         
         IFilterKernel IValue.ToFilter
@@ -1534,7 +1534,7 @@ namespace Autodesk.Max.Remoting
 
         private IFilterKernel ToFilter_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToFilter;
+            return ((this.Impl)).ToFilter;
         }
         
         IINode IValue.ToRootnode
@@ -1556,7 +1556,7 @@ namespace Autodesk.Max.Remoting
 
         private IINode ToRootnode_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToRootnode;
+            return ((this.Impl)).ToRootnode;
         }
         
         IITrackViewNode IValue.ToTrackviewnode
@@ -1578,7 +1578,7 @@ namespace Autodesk.Max.Remoting
 
         private IITrackViewNode ToTrackviewnode_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToTrackviewnode;
+            return ((this.Impl)).ToTrackviewnode;
         }
         
         INURBSIndependentPoint IValue.ToNurbsindependentpoint
@@ -1600,7 +1600,7 @@ namespace Autodesk.Max.Remoting
 
         private INURBSIndependentPoint ToNurbsindependentpoint_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToNurbsindependentpoint;
+            return ((this.Impl)).ToNurbsindependentpoint;
         }
         
         INURBSPoint IValue.ToNurbspoint
@@ -1622,7 +1622,7 @@ namespace Autodesk.Max.Remoting
 
         private INURBSPoint ToNurbspoint_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToNurbspoint;
+            return ((this.Impl)).ToNurbspoint;
         }
         
         INURBSObject IValue.ToNurbsobject
@@ -1644,7 +1644,7 @@ namespace Autodesk.Max.Remoting
 
         private INURBSObject ToNurbsobject_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToNurbsobject;
+            return ((this.Impl)).ToNurbsobject;
         }
         
         INURBSControlVertex IValue.ToNurbscontrolvertex
@@ -1666,7 +1666,7 @@ namespace Autodesk.Max.Remoting
 
         private INURBSControlVertex ToNurbscontrolvertex_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToNurbscontrolvertex;
+            return ((this.Impl)).ToNurbscontrolvertex;
         }
         
         INURBSCurve IValue.ToNurbscurve
@@ -1688,7 +1688,7 @@ namespace Autodesk.Max.Remoting
 
         private INURBSCurve ToNurbscurve_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToNurbscurve;
+            return ((this.Impl)).ToNurbscurve;
         }
         
         INURBSCVCurve IValue.ToNurbscvcurve
@@ -1710,7 +1710,7 @@ namespace Autodesk.Max.Remoting
 
         private INURBSCVCurve ToNurbscvcurve_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToNurbscvcurve;
+            return ((this.Impl)).ToNurbscvcurve;
         }
         
         INURBSSurface IValue.ToNurbssurface
@@ -1732,7 +1732,7 @@ namespace Autodesk.Max.Remoting
 
         private INURBSSurface ToNurbssurface_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToNurbssurface;
+            return ((this.Impl)).ToNurbssurface;
         }
         
         INURBSTexturePoint IValue.ToNurbstexturepoint
@@ -1754,7 +1754,7 @@ namespace Autodesk.Max.Remoting
 
         private INURBSTexturePoint ToNurbstexturepoint_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToNurbstexturepoint;
+            return ((this.Impl)).ToNurbstexturepoint;
         }
         
         INURBSSet IValue.ToNurbsset
@@ -1776,7 +1776,7 @@ namespace Autodesk.Max.Remoting
 
         private INURBSSet ToNurbsset_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToNurbsset;
+            return ((this.Impl)).ToNurbsset;
         }
         
         IReferenceTarget IValue.ToReftarg
@@ -1798,7 +1798,7 @@ namespace Autodesk.Max.Remoting
 
         private IReferenceTarget ToReftarg_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToReftarg;
+            return ((this.Impl)).ToReftarg;
         }
         
         IMesh IValue.ToMesh
@@ -1820,7 +1820,7 @@ namespace Autodesk.Max.Remoting
 
         private IMesh ToMesh_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToMesh;
+            return ((this.Impl)).ToMesh;
         }
         
         IBezierShape IValue.ToBeziershape
@@ -1842,7 +1842,7 @@ namespace Autodesk.Max.Remoting
 
         private IBezierShape ToBeziershape_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToBeziershape;
+            return ((this.Impl)).ToBeziershape;
         }
         
         IThunk IValue.ToThunk
@@ -1864,7 +1864,7 @@ namespace Autodesk.Max.Remoting
 
         private IThunk ToThunk_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToThunk;
+            return ((this.Impl)).ToThunk;
         }
         /// <summary>
         /// @brief Reference version
@@ -1888,7 +1888,7 @@ namespace Autodesk.Max.Remoting
 
         private void ToFpvalue_ImplValue(IFPValue v) 
         {
-            ((IValue)(this.Impl)).ToFpvalue((v == null ? null : ((IFPValue)(((object)(v) as IImplementable).Implementation))));
+            ((this.Impl)).ToFpvalue((v == null ? null : ((IFPValue)(((object)(v) as IImplementable).Implementation))));
         }
         /// <summary>
         /// @brief Added post Max 10, accessor for Render context object.
@@ -1917,7 +1917,7 @@ namespace Autodesk.Max.Remoting
 
         private IRenderer ToRenderer_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToRenderer;
+            return ((this.Impl)).ToRenderer;
         }
         
         IBox2 IValue.ToBox2()
@@ -1936,7 +1936,7 @@ namespace Autodesk.Max.Remoting
 
         private IBox2 ToBox2_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToBox2();
+            return ((this.Impl)).ToBox2();
         }
         
         INURBSTextureSurface IValue.ToNurbstexturesurface
@@ -1958,7 +1958,7 @@ namespace Autodesk.Max.Remoting
 
         private INURBSTextureSurface ToNurbstexturesurface_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToNurbstexturesurface;
+            return ((this.Impl)).ToNurbstexturesurface;
         }
         
         INURBSDisplay IValue.ToNurbsdisplay
@@ -1980,7 +1980,7 @@ namespace Autodesk.Max.Remoting
 
         private INURBSDisplay ToNurbsdisplay_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToNurbsdisplay;
+            return ((this.Impl)).ToNurbsdisplay;
         }
         
         ITessApprox IValue.ToTessapprox
@@ -2002,7 +2002,7 @@ namespace Autodesk.Max.Remoting
 
         private ITessApprox ToTessapprox_ImplValue()
         {
-            return ((IValue)(this.Impl)).ToTessapprox;
+            return ((this.Impl)).ToTessapprox;
         }
         /// <summary>
         /// @brief New to Max 10, for passing values between MAXScript and IFnPub, which uses 
@@ -2028,7 +2028,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue WidenTo_ImplValue(IValue arg, IValue arg_list) 
         {
-            return ((IValue)(this.Impl)).WidenTo((arg == null ? null : ((IValue)(((object)(arg) as IImplementable).Implementation))), (arg_list == null ? null : ((IValue)(((object)(arg_list) as IImplementable).Implementation))));
+            return ((this.Impl)).WidenTo((arg == null ? null : ((IValue)(((object)(arg) as IImplementable).Implementation))), (arg_list == null ? null : ((IValue)(((object)(arg_list) as IImplementable).Implementation))));
         }
         
         /// <summary>
@@ -2050,7 +2050,7 @@ namespace Autodesk.Max.Remoting
 
         private bool Comparable_ImplValue(IValue arg) 
         {
-            return ((IValue)(this.Impl)).Comparable((arg == null ? null : ((IValue)(((object)(arg) as IImplementable).Implementation))));
+            return ((this.Impl)).Comparable((arg == null ? null : ((IValue)(((object)(arg) as IImplementable).Implementation))));
         }
         /// <summary>
         /// @brief In 3ds max 4 or later this function is exported from maxscrpt.dll. Then
@@ -2080,7 +2080,7 @@ namespace Autodesk.Max.Remoting
 
         private bool SpecialCaseCompare_ImplValue(IValue arg, ref bool specialCaseCompareResult) 
         {
-            return ((IValue)(this.Impl)).SpecialCaseCompare((arg == null ? null : ((IValue)(((object)(arg) as IImplementable).Implementation))), ref specialCaseCompareResult);
+            return ((this.Impl)).SpecialCaseCompare((arg == null ? null : ((IValue)(((object)(arg) as IImplementable).Implementation))), ref specialCaseCompareResult);
         }
         
         /// <summary>
@@ -2104,7 +2104,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue DeepCopy_ImplValue(IHashTable remapper) 
         {
-            return ((IValue)(this.Impl)).DeepCopy((remapper == null ? null : ((IHashTable)(((object)(remapper) as IImplementable).Implementation))));
+            return ((this.Impl)).DeepCopy((remapper == null ? null : ((IHashTable)(((object)(remapper) as IImplementable).Implementation))));
         }
         
         bool IValue.IsConst
@@ -2124,7 +2124,7 @@ namespace Autodesk.Max.Remoting
 
         private bool IsConst_ImplValue()
         {
-            return ((IValue)(this.Impl)).IsConst;
+            return ((this.Impl)).IsConst;
         }
         
         IValue IValue._GetProperty(IValue prop)
@@ -2144,7 +2144,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue _GetProperty_ImplValue(IValue prop) 
         {
-            return ((IValue)(this.Impl))._GetProperty((prop == null ? null : ((IValue)(((object)(prop) as IImplementable).Implementation))));
+            return ((this.Impl))._GetProperty((prop == null ? null : ((IValue)(((object)(prop) as IImplementable).Implementation))));
         }
         
         /// <summary>
@@ -2168,7 +2168,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue _SetProperty_ImplValue(IValue prop, IValue val) 
         {
-            return ((IValue)(this.Impl))._SetProperty((prop == null ? null : ((IValue)(((object)(prop) as IImplementable).Implementation))), (val == null ? null : ((IValue)(((object)(val) as IImplementable).Implementation))));
+            return ((this.Impl))._SetProperty((prop == null ? null : ((IValue)(((object)(prop) as IImplementable).Implementation))), (val == null ? null : ((IValue)(((object)(val) as IImplementable).Implementation))));
         }
         
         bool IValue._IsCollection
@@ -2188,7 +2188,7 @@ namespace Autodesk.Max.Remoting
 
         private bool _IsCollection_ImplValue()
         {
-            return ((IValue)(this.Impl))._IsCollection;
+            return ((this.Impl))._IsCollection;
         }
         
         bool IValue._IsCharstream
@@ -2208,7 +2208,7 @@ namespace Autodesk.Max.Remoting
 
         private bool _IsCharstream_ImplValue()
         {
-            return ((IValue)(this.Impl))._IsCharstream;
+            return ((this.Impl))._IsCharstream;
         }
         
         bool IValue._IsRolloutcontrol
@@ -2228,7 +2228,7 @@ namespace Autodesk.Max.Remoting
 
         private bool _IsRolloutcontrol_ImplValue()
         {
-            return ((IValue)(this.Impl))._IsRolloutcontrol;
+            return ((this.Impl))._IsRolloutcontrol;
         }
         
         bool IValue._IsRolloutthunk
@@ -2248,7 +2248,7 @@ namespace Autodesk.Max.Remoting
 
         private bool _IsRolloutthunk_ImplValue()
         {
-            return ((IValue)(this.Impl))._IsRolloutthunk;
+            return ((this.Impl))._IsRolloutthunk;
         }
         
         bool IValue._IsFunction
@@ -2268,7 +2268,7 @@ namespace Autodesk.Max.Remoting
 
         private bool _IsFunction_ImplValue()
         {
-            return ((IValue)(this.Impl))._IsFunction;
+            return ((this.Impl))._IsFunction;
         }
         
         bool IValue._IsSelection
@@ -2288,7 +2288,7 @@ namespace Autodesk.Max.Remoting
 
         private bool _IsSelection_ImplValue()
         {
-            return ((IValue)(this.Impl))._IsSelection;
+            return ((this.Impl))._IsSelection;
         }
         
         bool IValue._IsThunk
@@ -2308,7 +2308,7 @@ namespace Autodesk.Max.Remoting
 
         private bool _IsThunk_ImplValue()
         {
-            return ((IValue)(this.Impl))._IsThunk;
+            return ((this.Impl))._IsThunk;
         }
         
         bool IValue._IsIndirectThunk
@@ -2328,7 +2328,7 @@ namespace Autodesk.Max.Remoting
 
         private bool _IsIndirectThunk_ImplValue()
         {
-            return ((IValue)(this.Impl))._IsIndirectThunk;
+            return ((this.Impl))._IsIndirectThunk;
         }
         
         ISelectionIterator IValue.SelectionIterator
@@ -2350,7 +2350,7 @@ namespace Autodesk.Max.Remoting
 
         private ISelectionIterator SelectionIterator_ImplValue()
         {
-            return ((IValue)(this.Impl)).SelectionIterator;
+            return ((this.Impl)).SelectionIterator;
         }
         
         /// <summary>
@@ -2390,7 +2390,7 @@ namespace Autodesk.Max.Remoting
 
         private void DropMaxRefs_ImplValue()
         {
-            ((IValue)(this.Impl)).DropMaxRefs();
+            ((this.Impl)).DropMaxRefs();
         }
         
         /// <summary>
@@ -2436,7 +2436,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue MakeHeapPermanent_ImplValue()
         {
-            return ((IValue)(this.Impl)).MakeHeapPermanent;
+            return ((this.Impl)).MakeHeapPermanent;
         }
         
         IValue IValue.MakeHeapStatic
@@ -2458,7 +2458,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue MakeHeapStatic_ImplValue()
         {
-            return ((IValue)(this.Impl)).MakeHeapStatic;
+            return ((this.Impl)).MakeHeapStatic;
         }
         /// <summary>
         /// @brief Normally objects auto-migrate if they don't 
@@ -2485,7 +2485,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue MigrateToHeap_ImplValue()
         {
-            return ((IValue)(this.Impl)).MigrateToHeap;
+            return ((this.Impl)).MigrateToHeap;
         }
         
         ICollectable ICollectable.Next
@@ -2493,12 +2493,12 @@ namespace Autodesk.Max.Remoting
             get
             { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
                 // A new wrapper is built on each read.
-                var v_ = ((ICollectable)(this.Impl)).Next; return v_ == null ? null : new RCollectable(v_, this.__Sync);
+                var v_ = ((this.Impl)).Next; return v_ == null ? null : new RCollectable(v_, this.__Sync);
             }
             // The value may be any ICollectable; the same holds for Prev below.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
-                ((ICollectable)(this.Impl)).Next = value == null ? null : ((ICollectable)(((IImplementable)(value)).Implementation));
+                ((this.Impl)).Next = value == null ? null : ((ICollectable)(((value)).Implementation));
             }
         }
         
@@ -2506,11 +2506,11 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev));
-                var v_ = ((ICollectable)(this.Impl)).Prev; return v_ == null ? null : new RCollectable(v_, this.__Sync);
+                var v_ = ((this.Impl)).Prev; return v_ == null ? null : new RCollectable(v_, this.__Sync);
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
-                ((ICollectable)(this.Impl)).Prev = value == null ? null : ((ICollectable)(((IImplementable)(value)).Implementation));
+                ((this.Impl)).Prev = value == null ? null : ((ICollectable)(((value)).Implementation));
             }
         }
         
@@ -2519,11 +2519,11 @@ namespace Autodesk.Max.Remoting
             get
             { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags));
                 // The byte and short flag fields are copied through unchanged.
-                return ((ICollectable)(this.Impl)).Flags;
+                return ((this.Impl)).Flags;
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; }
-                ((ICollectable)(this.Impl)).Flags = value;
+                ((this.Impl)).Flags = value;
             }
         }
         
@@ -2531,11 +2531,11 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2));
-                return ((ICollectable)(this.Impl)).Flags2;
+                return ((this.Impl)).Flags2;
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; }
-                ((ICollectable)(this.Impl)).Flags2 = value;
+                ((this.Impl)).Flags2 = value;
             }
         }
         
@@ -2543,11 +2543,11 @@ namespace Autodesk.Max.Remoting
         {
             get
             { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3));
-                return ((ICollectable)(this.Impl)).Flags3;
+                return ((this.Impl)).Flags3;
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; }
-                ((ICollectable)(this.Impl)).Flags3 = value;
+                ((this.Impl)).Flags3 = value;
             }
         }
 
@@ -2574,7 +2574,7 @@ namespace Autodesk.Max.Remoting
 
         private void Collect_ImplCollectable()
         {
-            ((ICollectable)(this.Impl)).Collect();
+            ((this.Impl)).Collect();
         }
         /// <summary>
         /// @brief This method is needed to clean up memory correctly
@@ -2602,7 +2602,7 @@ namespace Autodesk.Max.Remoting
 
         private void GcTrace_ImplCollectable()
         {
-            ((ICollectable)(this.Impl)).GcTrace();
+            ((this.Impl)).GcTrace();
         }
         
         bool ICollectable.DerivesFromAnimatable
@@ -2622,7 +2622,7 @@ namespace Autodesk.Max.Remoting
 
         private bool DerivesFromAnimatable_ImplCollectable()
         {
-            return ((ICollectable)(this.Impl)).DerivesFromAnimatable;
+            return ((this.Impl)).DerivesFromAnimatable;
         }
         
         bool ICollectable.DerivesFromMAXWrapper
@@ -2642,7 +2642,7 @@ namespace Autodesk.Max.Remoting
 
         private bool DerivesFromMAXWrapper_ImplCollectable()
         {
-            return ((ICollectable)(this.Impl)).DerivesFromMAXWrapper;
+            return ((this.Impl)).DerivesFromMAXWrapper;
         }
         /// <summary>
         /// @brief Call this if you have created a Collectible object but have not put it on any of the max-managed roots
@@ -2665,7 +2665,7 @@ namespace Autodesk.Max.Remoting
 
         private void MakeCollectable_ImplCollectable()
         {
-            ((ICollectable)(this.Impl)).MakeCollectable();
+            ((this.Impl)).MakeCollectable();
         }
         
         int ICollectable.IsMarked
@@ -2686,7 +2686,7 @@ namespace Autodesk.Max.Remoting
 
         private int IsMarked_ImplCollectable()
         {
-            return ((ICollectable)(this.Impl)).IsMarked;
+            return ((this.Impl)).IsMarked;
         }
         
         int ICollectable.IsNotMarked
@@ -2706,7 +2706,7 @@ namespace Autodesk.Max.Remoting
 
         private int IsNotMarked_ImplCollectable()
         {
-            return ((ICollectable)(this.Impl)).IsNotMarked;
+            return ((this.Impl)).IsNotMarked;
         }
         
         int ICollectable.IsGarbage
@@ -2726,7 +2726,7 @@ namespace Autodesk.Max.Remoting
 
         private int IsGarbage_ImplCollectable()
         {
-            return ((ICollectable)(this.Impl)).IsGarbage;
+            return ((this.Impl)).IsGarbage;
         }
         
         int ICollectable.IsPermanent
@@ -2746,7 +2746,7 @@ namespace Autodesk.Max.Remoting
 
         private int IsPermanent_ImplCollectable()
         {
-            return ((ICollectable)(this.Impl)).IsPermanent;
+            return ((this.Impl)).IsPermanent;
         }
 
         /// <summary>
@@ -2768,7 +2768,7 @@ namespace Autodesk.Max.Remoting
 
         private void MarkInUse_ImplCollectable()
         {
-            ((ICollectable)(this.Impl)).MarkInUse();
+            ((this.Impl)).MarkInUse();
         }
         /// <summary>
         /// @brief Mark this as unreachable
@@ -2789,7 +2789,7 @@ namespace Autodesk.Max.Remoting
 
         private void UnmarkInUse_ImplCollectable()
         {
-            ((ICollectable)(this.Impl)).UnmarkInUse();
+            ((this.Impl)).UnmarkInUse();
         }
         
         int ICollectable._HeapCopy
@@ -2809,7 +2809,7 @@ namespace Autodesk.Max.Remoting
 
         private int _HeapCopy_ImplCollectable()
         {
-            return ((ICollectable)(this.Impl))._HeapCopy;
+            return ((this.Impl))._HeapCopy;
         }
         
         int ICollectable.IsInHeap
@@ -2829,7 +2829,7 @@ namespace Autodesk.Max.Remoting
 
         private int IsInHeap_ImplCollectable()
         {
-            return ((ICollectable)(this.Impl)).IsInHeap;
+            return ((this.Impl)).IsInHeap;
         }
         
         int ICollectable.IsOnStack
@@ -2849,7 +2849,7 @@ namespace Autodesk.Max.Remoting
 
         private int IsOnStack_ImplCollectable()
         {
-            return ((ICollectable)(this.Impl)).IsOnStack;
+            return ((this.Impl)).IsOnStack;
         }
         
         /// <summary>
@@ -2859,7 +2859,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public bool Equals(ICollectable other)
         {
-            if ((object)other == null)
+            if (other == null)
             {
                 return false;
             }

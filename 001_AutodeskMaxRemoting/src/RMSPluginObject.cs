@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
         internal new IMSPluginObject<TYPE> Impl { get { return (IMSPluginObject<TYPE>)Implementation; } }
 
         public RMSPluginObject(IMSPluginObject<TYPE> impl, ISynchronizeInvoke sync) : base(impl, sync) { }
-        public IIObjParam Ip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (IIObjParam)((IImplementable)value).Implementation; } }
+        public IIObjParam Ip { get { if (InvokeRequired) return (IIObjParam)Invoke(new System.Func<IIObjParam>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RIObjParam(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (IIObjParam)value.Implementation; } }
         public void GetClassName(ref string s)
         {
             // Invoke cannot pass a ref parameter directly, so the string travels in an argument
@@ -115,12 +115,12 @@ namespace Autodesk.Max.Remoting
             // Each non-null argument must implement IImplementable. A non-null argument of another
             // type makes the "as" yield null and throws NullReferenceException. A null argument is
             // forwarded as null.
-            return Impl.HitTest(t, inode == null ? null : (IINode)(inode as IImplementable).Implementation, type, crossing, vflags, p == null ? null : (IIPoint2)(p as IImplementable).Implementation, vpt == null ? null : (IViewExp)(vpt as IImplementable).Implementation);
+            return Impl.HitTest(t, inode == null ? null : (IINode)inode.Implementation, type, crossing, vflags, p == null ? null : (IIPoint2)(p as IImplementable).Implementation, vpt == null ? null : (IViewExp)vpt.Implementation);
         }
         public int Display(int t, IINode inode, IViewExp vpt, int vflags) { return InvokeRequired ? (int)Invoke(new DisplayHandler(Display_ImplMSPluginObject), t, inode, vpt, vflags) : Display_ImplMSPluginObject(t, inode, vpt, vflags); }
         private int Display_ImplMSPluginObject(int t, IINode inode, IViewExp vpt, int vflags)
         {
-            return Impl.Display(t, inode == null ? null : (IINode)(inode as IImplementable).Implementation, vpt == null ? null : (IViewExp)(vpt as IImplementable).Implementation, vflags);
+            return Impl.Display(t, inode == null ? null : (IINode)inode.Implementation, vpt == null ? null : (IViewExp)vpt.Implementation, vflags);
         }
         /// <summary>
         /// The box is unwrapped before the implementation sees it, so anything the implementation
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
         }
         private void GetWorldBoundBox_ImplMSPluginObject(int t, IINode inode, IViewExp vpt, IBox3 box)
         {
-            Impl.GetWorldBoundBox(t, inode == null ? null : (IINode)(inode as IImplementable).Implementation, vpt == null ? null : (IViewExp)(vpt as IImplementable).Implementation, box == null ? null : (IBox3)(box as IImplementable).Implementation);
+            Impl.GetWorldBoundBox(t, inode == null ? null : (IINode)inode.Implementation, vpt == null ? null : (IViewExp)vpt.Implementation, box == null ? null : (IBox3)box.Implementation);
         }
         public void GetLocalBoundBox(int t, IINode inode, IViewExp vpt, IBox3 box)
         {
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting
         }
         private void GetLocalBoundBox_ImplMSPluginObject(int t, IINode inode, IViewExp vpt, IBox3 box)
         {
-            Impl.GetLocalBoundBox(t, inode == null ? null : (IINode)(inode as IImplementable).Implementation, vpt == null ? null : (IViewExp)(vpt as IImplementable).Implementation, box == null ? null : (IBox3)(box as IImplementable).Implementation);
+            Impl.GetLocalBoundBox(t, inode == null ? null : (IINode)inode.Implementation, vpt == null ? null : (IViewExp)vpt.Implementation, box == null ? null : (IBox3)box.Implementation);
         }
         public void Snap(int t, IINode inode, ISnapInfo snap, IIPoint2 p, IViewExp vpt)
         {
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
         }
         private void Snap_ImplMSPluginObject(int t, IINode inode, ISnapInfo snap, IIPoint2 p, IViewExp vpt)
         {
-            Impl.Snap(t, inode == null ? null : (IINode)(inode as IImplementable).Implementation, snap == null ? null : (ISnapInfo)(snap as IImplementable).Implementation, p == null ? null : (IIPoint2)(p as IImplementable).Implementation, vpt == null ? null : (IViewExp)(vpt as IImplementable).Implementation);
+            Impl.Snap(t, inode == null ? null : (IINode)inode.Implementation, snap == null ? null : (ISnapInfo)snap.Implementation, p == null ? null : (IIPoint2)(p as IImplementable).Implementation, vpt == null ? null : (IViewExp)vpt.Implementation);
         }
         public ICreateMouseCallBack CreateMouseCallBack { get { var res = InvokeRequired ? (ICreateMouseCallBack)Invoke(new CreateMouseCallBackHandler(CreateMouseCallBack_ImplMSPluginObject)) : CreateMouseCallBack_ImplMSPluginObject(); return res == null ? null : new RCreateMouseCallBack(res, __Sync); } }
         private ICreateMouseCallBack CreateMouseCallBack_ImplMSPluginObject()
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
         public int CanConvertToType(IClass_ID obtype) { return InvokeRequired ? (int)Invoke(new CanConvertToTypeHandler(CanConvertToType_ImplMSPluginObject), obtype) : CanConvertToType_ImplMSPluginObject(obtype); }
         private int CanConvertToType_ImplMSPluginObject(IClass_ID obtype)
         {
-            return Impl.CanConvertToType(obtype == null ? null : (IClass_ID)(obtype as IImplementable).Implementation);
+            return Impl.CanConvertToType(obtype == null ? null : (IClass_ID)obtype.Implementation);
         }
         /// <summary>
         /// The converted object can be of any derived type, so UpCast, not a fixed wrapper class,
@@ -221,7 +221,7 @@ namespace Autodesk.Max.Remoting
         public IObject ConvertToType(int t, IClass_ID obtype) { return (IObject)Utilities.UpCast(InvokeRequired ? (IObject)Invoke(new ConvertToTypeHandler(ConvertToType_ImplMSPluginObject), t, obtype) : ConvertToType_ImplMSPluginObject(t, obtype), __Sync); }
         private IObject ConvertToType_ImplMSPluginObject(int t, IClass_ID obtype)
         {
-            return Impl.ConvertToType(t, obtype == null ? null : (IClass_ID)(obtype as IImplementable).Implementation);
+            return Impl.ConvertToType(t, obtype == null ? null : (IClass_ID)obtype.Implementation);
         }
         public void GetCollapseTypes(ITab<IClass_ID> clist, ITab<IntPtr> nlist)
         {
@@ -234,7 +234,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both lists are unwrapped so the implementation fills the underlying tabs that the
             // caller's wrappers refer to.
-            Impl.GetCollapseTypes(clist == null ? null : (ITab<IClass_ID>)(clist as IImplementable).Implementation, nlist == null ? null : (ITab<IntPtr>)(nlist as IImplementable).Implementation);
+            Impl.GetCollapseTypes(clist == null ? null : (ITab<IClass_ID>)clist.Implementation, nlist == null ? null : (ITab<IntPtr>)nlist.Implementation);
         }
         public void GetDeformBBox(int t, IBox3 box, IMatrix3 tm, bool useSel)
         {
@@ -245,7 +245,7 @@ namespace Autodesk.Max.Remoting
         }
         private void GetDeformBBox_ImplMSPluginObject(int t, IBox3 box, IMatrix3 tm, bool useSel)
         {
-            Impl.GetDeformBBox(t, box == null ? null : (IBox3)(box as IImplementable).Implementation, tm == null ? null : (IMatrix3)(tm as IImplementable).Implementation, useSel);
+            Impl.GetDeformBBox(t, box == null ? null : (IBox3)box.Implementation, tm == null ? null : (IMatrix3)tm.Implementation, useSel);
         }
         /// <summary>
         /// The direct path runs when no marshalling is needed. On the marshalled path Invoke works
@@ -264,7 +264,7 @@ namespace Autodesk.Max.Remoting
         }
         private int IntersectRay_ImplMSPluginObject(int t, IRay r, ref float at, IPoint3 norm)
         {
-            return Impl.IntersectRay(t, r == null ? null : (IRay)(r as IImplementable).Implementation, ref at, norm == null ? null : (IPoint3)(norm as IImplementable).Implementation);
+            return Impl.IntersectRay(t, r == null ? null : (IRay)r.Implementation, ref at, norm == null ? null : (IPoint3)norm.Implementation);
         }
 
         /// <summary>

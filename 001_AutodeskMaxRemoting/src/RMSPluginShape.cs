@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
 			// Wrapper arguments are unwrapped to the underlying SDK objects before they reach
 			// Impl. A non-null argument must implement IImplementable, or the cast throws. Null is
 			// forwarded as null.
-			return Impl.GetRenderMesh(t, inode != null ? (Autodesk.Max.IINode)((Autodesk.Max.IImplementable)inode).Implementation : null, view != null ? (Autodesk.Max.IView)((Autodesk.Max.IImplementable)view).Implementation : null, ref needDelete);
+			return Impl.GetRenderMesh(t, inode != null ? (Autodesk.Max.IINode)inode.Implementation : null, view != null ? (Autodesk.Max.IView)view.Implementation : null, ref needDelete);
 		}
 
 		private delegate SClass_ID SuperClassIDHandler();
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The shape passed in is unwrapped so Impl writes into the underlying bezier shape.
 			// The caller's wrapper therefore sees the result through its own Implementation.
-			Impl.MakeBezier(t, shape != null ? (Autodesk.Max.IBezierShape)((Autodesk.Max.IImplementable)shape).Implementation : null);
+			Impl.MakeBezier(t, shape != null ? (Autodesk.Max.IBezierShape)shape.Implementation : null);
 		}
 
 		private delegate IShapeHierarchy OrganizeCurvesHandler(System.Int32 t, IShapeHierarchy hier);
@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting
 
 		private IShapeHierarchy OrganizeCurves_ImplMSPluginShape(System.Int32 t, IShapeHierarchy hier)
 		{
-			return Impl.OrganizeCurves(t, hier != null ? (Autodesk.Max.IShapeHierarchy)((Autodesk.Max.IImplementable)hier).Implementation : null);
+			return Impl.OrganizeCurves(t, hier != null ? (Autodesk.Max.IShapeHierarchy)hier.Implementation : null);
 		}
 
 		private delegate void MakePolyShapeHandler(System.Int32 t, IPolyShape shape, System.Int32 steps, System.Boolean optimize);
@@ -221,7 +221,7 @@ namespace Autodesk.Max.Remoting
 		private void MakePolyShape_ImplMSPluginShape(System.Int32 t, IPolyShape shape, System.Int32 steps, System.Boolean optimize)
 		{
 			// steps and optimize are forwarded unchanged. This wrapper does not check their range.
-			Impl.MakePolyShape(t, shape != null ? (Autodesk.Max.IPolyShape)((Autodesk.Max.IImplementable)shape).Implementation : null, steps, optimize);
+			Impl.MakePolyShape(t, shape != null ? (Autodesk.Max.IPolyShape)shape.Implementation : null, steps, optimize);
 		}
 
 		private delegate System.Int32 MakeCapHandler(System.Int32 t, IMeshCapInfo capInfo, System.Int32 capType);
@@ -234,7 +234,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// This overload takes mesh cap info and a cap type. The overload below takes patch cap
 			// info and no cap type.
-			return Impl.MakeCap(t, capInfo != null ? (Autodesk.Max.IMeshCapInfo)((Autodesk.Max.IImplementable)capInfo).Implementation : null, capType);
+			return Impl.MakeCap(t, capInfo != null ? (Autodesk.Max.IMeshCapInfo)capInfo.Implementation : null, capType);
 		}
 
 		/// <summary>
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Remoting
 
 		private System.Int32 MakeCap_ImplMSPluginShape(System.Int32 t, IPatchCapInfo capInfo)
 		{
-			return Impl.MakeCap(t, capInfo != null ? (Autodesk.Max.IPatchCapInfo)((Autodesk.Max.IImplementable)capInfo).Implementation : null);
+			return Impl.MakeCap(t, capInfo != null ? (Autodesk.Max.IPatchCapInfo)capInfo.Implementation : null);
 		}
 
 		private delegate System.UInt16 GetMatIDHandler(System.Int32 t, System.Int32 curve, System.Int32 piece);
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Remoting
 		private System.Boolean AttachShape_ImplMSPluginShape(System.Int32 t, IINode thisNode, IINode attachNode)
 		{
 			// Both nodes are unwrapped on their own, so either one may be null independently.
-			return Impl.AttachShape(t, thisNode != null ? (Autodesk.Max.IINode)((Autodesk.Max.IImplementable)thisNode).Implementation : null, attachNode != null ? (Autodesk.Max.IINode)((Autodesk.Max.IImplementable)attachNode).Implementation : null);
+			return Impl.AttachShape(t, thisNode != null ? (Autodesk.Max.IINode)thisNode.Implementation : null, attachNode != null ? (Autodesk.Max.IINode)attachNode.Implementation : null);
 		}
 
 		private delegate IClass_ID PreferredCollapseTypeHandler();

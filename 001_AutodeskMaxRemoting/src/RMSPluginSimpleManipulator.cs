@@ -35,7 +35,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
         
         
         // The value may be any IIObjParam or null; it is unwrapped through IImplementable.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (IIObjParam)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (IIObjParam)value.Implementation; }
         
         
         
@@ -52,12 +52,12 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      IValue IMSPlugin.Locals {
     
                 
-        get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, __Sync); }
+        get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
         
         
         
         // Any IValue or null is accepted; it is unwrapped through IImplementable.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } Impl.Locals = value == null ? null : (IValue)value.Implementation; }
         
         
         
@@ -71,11 +71,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
                 
         // Value types pass through unwrapped.
-        get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_)); return ((IMSPlugin)Impl).Flags_;  }
+        get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_)); return Impl.Flags_;  }
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; } ((IMSPlugin)Impl).Flags_ = value; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; } Impl.Flags_ = value; }
         
         
         
@@ -88,11 +88,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      int IMSPlugin.Version {
     
                 
-        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version)); return ((IMSPlugin)Impl).Version;  }
+        get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version)); return Impl.Version;  }
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; } ((IMSPlugin)Impl).Version = value; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; } Impl.Version = value; }
         
         
         
@@ -105,12 +105,12 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      IReferenceTarget IMSPlugin.Ref {
     
                 
-        get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
+        get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); var v_ = Impl.Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
         
         
         
         // The value may be any IReferenceTarget; it is unwrapped through IImplementable.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } Impl.Ref = value == null ? null : (IReferenceTarget)value.Implementation; }
         
         
         
@@ -125,12 +125,12 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
                 
         // The table proxy shares this object's sync, so its element access goes to the same owning
         // thread.
-        get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, __Sync); }
+        get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); var v_ = Impl.Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, __Sync); }
         
         
         
         // The value may be any ITab<IIParamBlock2>.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } Impl.Pblocks = value == null ? null : (ITab<IIParamBlock2>)value.Implementation; }
         
         
         
@@ -143,11 +143,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      IILoad IMSPlugin.Iload {
     
                 
-        get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, __Sync); }
+        get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); var v_ = Impl.Iload; return v_ == null ? null : new RILoad(v_, __Sync); }
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } Impl.Iload = value == null ? null : (IILoad)value.Implementation; }
         
         
         
@@ -227,7 +227,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void Disable_ImplMSPlugin()
     {
-        ((IMSPlugin)Impl).Disable();
+        Impl.Disable();
     }
     
     
@@ -258,7 +258,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void Enable_ImplMSPlugin()
     {
-        ((IMSPlugin)Impl).Enable();
+        Impl.Enable();
     }
     
     
@@ -293,7 +293,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool Enabled_ImplMSPlugin()
     {
-        return ((IMSPlugin)Impl).Enabled;
+        return Impl.Enabled;
     }
     
     
@@ -332,7 +332,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue GetLocal_ImplMSPlugin(int index)
     {
-        return ((IMSPlugin)Impl).GetLocal(index);
+        return Impl.GetLocal(index);
     }
     
     
@@ -369,7 +369,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     /// </summary>
     private void SetLocal_ImplMSPlugin(int index, IValue val)
     {
-        ((IMSPlugin)Impl).SetLocal(index, (val != null ) ? (IValue)(val as IImplementable).Implementation : null);
+        Impl.SetLocal(index, (val != null ) ? (IValue)val.Implementation : null);
     }
     
     
@@ -444,7 +444,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IntPtr AddRollupPage_ImplMSPlugin(IntPtr hInst, string dlgTemplate, IntPtr dlgProc, string title, IntPtr param, uint vflags, int category)
     {
-        return ((IMSPlugin)Impl).AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
+        return Impl.AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
     }
     
     
@@ -475,7 +475,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void DeleteRollupPage_ImplMSPlugin(IntPtr hRollup)
     {
-        ((IMSPlugin)Impl).DeleteRollupPage(hRollup);
+        Impl.DeleteRollupPage(hRollup);
     }
     
     
@@ -505,7 +505,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IIRollupWindow RollupWindow_ImplMSPlugin()
     {
-        return ((IMSPlugin)Impl).RollupWindow;
+        return Impl.RollupWindow;
     }
     
     
@@ -536,7 +536,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void RollupMouseMessage_ImplMSPlugin(IntPtr hDlg, uint message, UIntPtr wParam, IntPtr lParam)
     {
-        ((IMSPlugin)Impl).RollupMouseMessage(hDlg, message, wParam, lParam);
+        Impl.RollupMouseMessage(hDlg, message, wParam, lParam);
     }
     
     
@@ -569,7 +569,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     {
         // Each non-null argument is replaced by its wrapped object before the call, and nulls stay
         // null.
-        return ((IMSPlugin)Impl).NotifyRefChanged((changeInt != null ) ? (IInterval)(changeInt as IImplementable).Implementation : null, (hTarget != null ) ? (IReferenceTarget)(hTarget as IImplementable).Implementation : null, ref partID, message, propagate);
+        return ((IMSPlugin)Impl).NotifyRefChanged((changeInt != null ) ? (IInterval)changeInt.Implementation : null, (hTarget != null ) ? (IReferenceTarget)hTarget.Implementation : null, ref partID, message, propagate);
     }
     
     
@@ -612,7 +612,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     {
         // All three arguments must be IImplementable when non-null, including obj, which is
         // unwrapped to the inner IMSPlugin.
-        return ((IMSPlugin)Impl).CloneFrom((obj != null ) ? (IMSPlugin)(obj as IImplementable).Implementation : null, (obj_as_ref != null ) ? (IReferenceTarget)(obj_as_ref as IImplementable).Implementation : null, (remap != null ) ? (IRemapDir)(remap as IImplementable).Implementation : null);
+        return Impl.CloneFrom((obj != null ) ? (IMSPlugin)obj.Implementation : null, (obj_as_ref != null ) ? (IReferenceTarget)obj_as_ref.Implementation : null, (remap != null ) ? (IRemapDir)remap.Implementation : null);
     }
     
     
@@ -642,7 +642,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IReferenceTarget _Delegate_ImplMSPlugin()
     {
-        return ((IMSPlugin)Impl)._Delegate;
+        return Impl._Delegate;
     }
     
     
@@ -653,11 +653,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      IValueMetaClass IValue.Tag {
     
                 
-        get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, __Sync); }
+        get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = Impl.Tag; return v_ == null ? null : new RValueMetaClass(v_, __Sync); }
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } Impl.Tag = value == null ? null : (IValueMetaClass)value.Implementation; }
         
         
         
@@ -691,7 +691,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     {
         // The meta class is unwrapped before the kind test, so the wrapped object compares against
         // its own meta class object rather than a proxy.
-        return ((IValue)Impl).IsKindOf((c != null ) ? (IValueMetaClass)(c as IImplementable).Implementation : null);
+        return Impl.IsKindOf((c != null ) ? (IValueMetaClass)c.Implementation : null);
     }
     
     
@@ -719,7 +719,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValueMetaClass LocalBaseClass_ImplValue()
     {
-        return ((IValue)Impl).LocalBaseClass;
+        return Impl.LocalBaseClass;
     }
     
     
@@ -747,7 +747,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue EvaluateValue_ImplValue()
     {
-        return ((IValue)Impl).EvaluateValue;
+        return Impl.EvaluateValue;
     }
     
     
@@ -775,7 +775,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue EvalNoWrapper_ImplValue()
     {
-        return ((IValue)Impl).EvalNoWrapper;
+        return Impl.EvalNoWrapper;
     }
     
     
@@ -813,7 +813,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue Apply_ImplValue(IValue arglist, int count, ICallContext cc)
     {
-        return ((IValue)Impl).Apply((arglist != null ) ? (IValue)(arglist as IImplementable).Implementation : null, count, (cc != null ) ? (ICallContext)(cc as IImplementable).Implementation : null);
+        return Impl.Apply((arglist != null ) ? (IValue)arglist.Implementation : null, count, (cc != null ) ? (ICallContext)cc.Implementation : null);
     }
     
     
@@ -850,7 +850,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue ApplyNoAllocFrame_ImplValue(IValue arglist, int count, ICallContext cc)
     {
-        return ((IValue)Impl).ApplyNoAllocFrame((arglist != null ) ? (IValue)(arglist as IImplementable).Implementation : null, count, (cc != null ) ? (ICallContext)(cc as IImplementable).Implementation : null);
+        return Impl.ApplyNoAllocFrame((arglist != null ) ? (IValue)arglist.Implementation : null, count, (cc != null ) ? (ICallContext)cc.Implementation : null);
     }
     
     
@@ -881,7 +881,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void ExportToScripter_ImplValue()
     {
-        ((IValue)Impl).ExportToScripter();
+        Impl.ExportToScripter();
     }
     
     
@@ -916,7 +916,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     private IValue Map_ImplValue(global::Autodesk.Max.Inode_map m)
     {
         // A non-null map must implement IImplementable before it can be unwrapped.
-        return ((IValue)Impl).Map((m != null ) ? (global::Autodesk.Max.Inode_map)(m as IImplementable).Implementation : null);
+        return Impl.Map((m != null ) ? (global::Autodesk.Max.Inode_map)m.Implementation : null);
     }
     
     
@@ -950,7 +950,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue MapPath_ImplValue(IPathName path, Inode_map m)
     {
-        return ((IValue)Impl).MapPath((path != null ) ? (IPathName)(path as IImplementable).Implementation : null, (m != null ) ? (global::Autodesk.Max.Inode_map)(m as IImplementable).Implementation : null);
+        return Impl.MapPath((path != null ) ? (IPathName)path.Implementation : null, (m != null ) ? (global::Autodesk.Max.Inode_map)m.Implementation : null);
     }
     
     
@@ -988,7 +988,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue FindFirst_ImplValue(GlobalDelegates.Delegate30 test_fn, IntPtr test_arg)
     {
-        return ((IValue)Impl).FindFirst(test_fn, test_arg);
+        return Impl.FindFirst(test_fn, test_arg);
     }
     
     
@@ -1023,7 +1023,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     /// </summary>
     private void Sprin1_ImplValue(ICharStream stream)
     {
-        ((IValue)Impl).Sprin1((stream != null ) ? (ICharStream)(stream as IImplementable).Implementation : null);
+        Impl.Sprin1((stream != null ) ? (ICharStream)stream.Implementation : null);
     }
     
     
@@ -1054,7 +1054,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void Sprint_ImplValue(ICharStream stream)
     {
-        ((IValue)Impl).Sprint((stream != null ) ? (ICharStream)(stream as IImplementable).Implementation : null);
+        Impl.Sprint((stream != null ) ? (ICharStream)stream.Implementation : null);
     }
     
     
@@ -1085,7 +1085,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void Prin1_ImplValue()
     {
-        ((IValue)Impl).Prin1();
+        Impl.Prin1();
     }
     
     
@@ -1116,7 +1116,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void Print_ImplValue()
     {
-        ((IValue)Impl).Print();
+        Impl.Print();
     }
     
     
@@ -1148,7 +1148,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private float ToFloat_ImplValue()
     {
-        return ((IValue)Impl).ToFloat;
+        return Impl.ToFloat;
     }
     
     
@@ -1180,7 +1180,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private double ToDouble_ImplValue()
     {
-        return ((IValue)Impl).ToDouble;
+        return Impl.ToDouble;
     }
     
     
@@ -1215,7 +1215,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private string ToString__ImplValue()
     {
-        return ((IValue)Impl).ToString_;
+        return Impl.ToString_;
     }
     
     
@@ -1247,7 +1247,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private string ToMstr_ImplValue()
     {
-        return ((IValue)Impl).ToMstr;
+        return Impl.ToMstr;
     }
     
     
@@ -1279,7 +1279,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private string ToFilename_ImplValue()
     {
-        return ((IValue)Impl).ToFilename;
+        return Impl.ToFilename;
     }
     
     
@@ -1311,7 +1311,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private int ToInt_ImplValue()
     {
-        return ((IValue)Impl).ToInt;
+        return Impl.ToInt;
     }
     
     
@@ -1346,7 +1346,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IntPtr ToIntptr_ImplValue()
     {
-        return ((IValue)Impl).ToIntptr;
+        return Impl.ToIntptr;
     }
     
     
@@ -1378,7 +1378,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool ToBool_ImplValue()
     {
-        return ((IValue)Impl).ToBool;
+        return Impl.ToBool;
     }
     
     
@@ -1406,7 +1406,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IBitArray ToBitarray_ImplValue()
     {
-        return ((IValue)Impl).ToBitarray;
+        return Impl.ToBitarray;
     }
     
     
@@ -1439,7 +1439,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IPoint4 ToPoint4_ImplValue()
     {
-        return ((IValue)Impl).ToPoint4();
+        return Impl.ToPoint4();
     }
     
     
@@ -1468,7 +1468,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IPoint3 ToPoint3_ImplValue()
     {
-        return ((IValue)Impl).ToPoint3();
+        return Impl.ToPoint3();
     }
     
     
@@ -1497,7 +1497,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IPoint2 ToPoint2_ImplValue()
     {
-        return ((IValue)Impl).ToPoint2();
+        return Impl.ToPoint2();
     }
     
     
@@ -1525,7 +1525,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IAColor ToAcolor_ImplValue()
     {
-        return ((IValue)Impl).ToAcolor;
+        return Impl.ToAcolor;
     }
     
     
@@ -1554,7 +1554,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private global::System.Drawing.Color ToColorref_ImplValue()
     {
-        return ((IValue)Impl).ToColorref;
+        return Impl.ToColorref;
     }
     
     
@@ -1582,7 +1582,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IINode ToNode_ImplValue()
     {
-        return ((IValue)Impl).ToNode;
+        return Impl.ToNode;
     }
     
     
@@ -1610,7 +1610,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IRay ToRay_ImplValue()
     {
-        return ((IValue)Impl).ToRay;
+        return Impl.ToRay;
     }
     
     
@@ -1638,7 +1638,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IInterval ToInterval_ImplValue()
     {
-        return ((IValue)Impl).ToInterval;
+        return Impl.ToInterval;
     }
     
     
@@ -1666,7 +1666,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IQuat ToQuat_ImplValue()
     {
-        return ((IValue)Impl).ToQuat;
+        return Impl.ToQuat;
     }
     
     
@@ -1694,7 +1694,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IAngAxis ToAngaxis_ImplValue()
     {
-        return ((IValue)Impl).ToAngaxis;
+        return Impl.ToAngaxis;
     }
     
     
@@ -1723,7 +1723,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IMatrix3 ToMatrix3_ImplValue()
     {
-        return ((IValue)Impl).ToMatrix3();
+        return Impl.ToMatrix3();
     }
     
     
@@ -1758,7 +1758,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IntPtr ToEulerangles_ImplValue()
     {
-        return ((IValue)Impl).ToEulerangles;
+        return Impl.ToEulerangles;
     }
     
     
@@ -1791,7 +1791,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IMtl ToMtl_ImplValue()
     {
-        return ((IValue)Impl).ToMtl;
+        return Impl.ToMtl;
     }
     
     
@@ -1820,7 +1820,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private ITexmap ToTexmap_ImplValue()
     {
-        return ((IValue)Impl).ToTexmap;
+        return Impl.ToTexmap;
     }
     
     
@@ -1849,7 +1849,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IMtlBase ToMtlbase_ImplValue()
     {
-        return ((IValue)Impl).ToMtlbase;
+        return Impl.ToMtlbase;
     }
     
     
@@ -1878,7 +1878,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IModifier ToModifier_ImplValue()
     {
-        return ((IValue)Impl).ToModifier;
+        return Impl.ToModifier;
     }
     
     
@@ -1910,7 +1910,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private int ToTimevalue_ImplValue()
     {
-        return ((IValue)Impl).ToTimevalue;
+        return Impl.ToTimevalue;
     }
     
     
@@ -1939,7 +1939,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IControl ToController_ImplValue()
     {
-        return ((IValue)Impl).ToController;
+        return Impl.ToController;
     }
     
     
@@ -1968,7 +1968,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IAtmospheric ToAtmospheric_ImplValue()
     {
-        return ((IValue)Impl).ToAtmospheric;
+        return Impl.ToAtmospheric;
     }
     
     
@@ -1997,7 +1997,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IEffect ToEffect_ImplValue()
     {
-        return ((IValue)Impl).ToEffect;
+        return Impl.ToEffect;
     }
     
     
@@ -2026,7 +2026,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IIMultiPassCameraEffect ToMpassCamEffect_ImplValue()
     {
-        return ((IValue)Impl).ToMpassCamEffect;
+        return Impl.ToMpassCamEffect;
     }
     
     
@@ -2055,7 +2055,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IShadowType ToShadowtype_ImplValue()
     {
-        return ((IValue)Impl).ToShadowtype;
+        return Impl.ToShadowtype;
     }
     
     
@@ -2084,7 +2084,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IFilterKernel ToFilter_ImplValue()
     {
-        return ((IValue)Impl).ToFilter;
+        return Impl.ToFilter;
     }
     
     
@@ -2112,7 +2112,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IINode ToRootnode_ImplValue()
     {
-        return ((IValue)Impl).ToRootnode;
+        return Impl.ToRootnode;
     }
     
     
@@ -2140,7 +2140,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IITrackViewNode ToTrackviewnode_ImplValue()
     {
-        return ((IValue)Impl).ToTrackviewnode;
+        return Impl.ToTrackviewnode;
     }
     
     
@@ -2168,7 +2168,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private INURBSIndependentPoint ToNurbsindependentpoint_ImplValue()
     {
-        return ((IValue)Impl).ToNurbsindependentpoint;
+        return Impl.ToNurbsindependentpoint;
     }
     
     
@@ -2196,7 +2196,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private INURBSPoint ToNurbspoint_ImplValue()
     {
-        return ((IValue)Impl).ToNurbspoint;
+        return Impl.ToNurbspoint;
     }
     
     
@@ -2224,7 +2224,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private INURBSObject ToNurbsobject_ImplValue()
     {
-        return ((IValue)Impl).ToNurbsobject;
+        return Impl.ToNurbsobject;
     }
     
     
@@ -2252,7 +2252,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private INURBSControlVertex ToNurbscontrolvertex_ImplValue()
     {
-        return ((IValue)Impl).ToNurbscontrolvertex;
+        return Impl.ToNurbscontrolvertex;
     }
     
     
@@ -2280,7 +2280,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private INURBSCurve ToNurbscurve_ImplValue()
     {
-        return ((IValue)Impl).ToNurbscurve;
+        return Impl.ToNurbscurve;
     }
     
     
@@ -2308,7 +2308,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private INURBSCVCurve ToNurbscvcurve_ImplValue()
     {
-        return ((IValue)Impl).ToNurbscvcurve;
+        return Impl.ToNurbscvcurve;
     }
     
     
@@ -2336,7 +2336,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private INURBSSurface ToNurbssurface_ImplValue()
     {
-        return ((IValue)Impl).ToNurbssurface;
+        return Impl.ToNurbssurface;
     }
     
     
@@ -2364,7 +2364,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private INURBSTexturePoint ToNurbstexturepoint_ImplValue()
     {
-        return ((IValue)Impl).ToNurbstexturepoint;
+        return Impl.ToNurbstexturepoint;
     }
     
     
@@ -2392,7 +2392,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private INURBSSet ToNurbsset_ImplValue()
     {
-        return ((IValue)Impl).ToNurbsset;
+        return Impl.ToNurbsset;
     }
     
     
@@ -2421,7 +2421,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IReferenceTarget ToReftarg_ImplValue()
     {
-        return ((IValue)Impl).ToReftarg;
+        return Impl.ToReftarg;
     }
     
     
@@ -2449,7 +2449,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IMesh ToMesh_ImplValue()
     {
-        return ((IValue)Impl).ToMesh;
+        return Impl.ToMesh;
     }
     
     
@@ -2477,7 +2477,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IBezierShape ToBeziershape_ImplValue()
     {
-        return ((IValue)Impl).ToBeziershape;
+        return Impl.ToBeziershape;
     }
     
     
@@ -2505,7 +2505,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IThunk ToThunk_ImplValue()
     {
-        return ((IValue)Impl).ToThunk;
+        return Impl.ToThunk;
     }
     
     
@@ -2540,7 +2540,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void ToFpvalue_ImplValue(IFPValue v)
     {
-        ((IValue)Impl).ToFpvalue((v != null ) ? (IFPValue)(v as IImplementable).Implementation : null);
+        Impl.ToFpvalue((v != null ) ? (IFPValue)v.Implementation : null);
     }
     
     
@@ -2569,7 +2569,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IRenderer ToRenderer_ImplValue()
     {
-        return ((IValue)Impl).ToRenderer;
+        return Impl.ToRenderer;
     }
     
     
@@ -2598,7 +2598,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IBox2 ToBox2_ImplValue()
     {
-        return ((IValue)Impl).ToBox2();
+        return Impl.ToBox2();
     }
     
     
@@ -2626,7 +2626,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private INURBSTextureSurface ToNurbstexturesurface_ImplValue()
     {
-        return ((IValue)Impl).ToNurbstexturesurface;
+        return Impl.ToNurbstexturesurface;
     }
     
     
@@ -2654,7 +2654,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private INURBSDisplay ToNurbsdisplay_ImplValue()
     {
-        return ((IValue)Impl).ToNurbsdisplay;
+        return Impl.ToNurbsdisplay;
     }
     
     
@@ -2682,7 +2682,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private ITessApprox ToTessapprox_ImplValue()
     {
-        return ((IValue)Impl).ToTessapprox;
+        return Impl.ToTessapprox;
     }
     
     
@@ -2716,7 +2716,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue WidenTo_ImplValue(IValue arg, IValue arg_list)
     {
-        return ((IValue)Impl).WidenTo((arg != null ) ? (IValue)(arg as IImplementable).Implementation : null, (arg_list != null ) ? (IValue)(arg_list as IImplementable).Implementation : null);
+        return Impl.WidenTo((arg != null ) ? (IValue)arg.Implementation : null, (arg_list != null ) ? (IValue)arg_list.Implementation : null);
     }
     
     
@@ -2753,7 +2753,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool Comparable_ImplValue(IValue arg)
     {
-        return ((IValue)Impl).Comparable((arg != null ) ? (IValue)(arg as IImplementable).Implementation : null);
+        return Impl.Comparable((arg != null ) ? (IValue)arg.Implementation : null);
     }
     
     
@@ -2784,7 +2784,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool SpecialCaseCompare_ImplValue(IValue arg, ref bool specialCaseCompareResult)
     {
-        return ((IValue)Impl).SpecialCaseCompare((arg != null ) ? (IValue)(arg as IImplementable).Implementation : null, ref specialCaseCompareResult);
+        return Impl.SpecialCaseCompare((arg != null ) ? (IValue)arg.Implementation : null, ref specialCaseCompareResult);
     }
     
     
@@ -2822,7 +2822,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue DeepCopy_ImplValue(IHashTable remapper)
     {
-        return ((IValue)Impl).DeepCopy((remapper != null ) ? (IHashTable)(remapper as IImplementable).Implementation : null);
+        return Impl.DeepCopy((remapper != null ) ? (IHashTable)remapper.Implementation : null);
     }
     
     
@@ -2854,7 +2854,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool IsConst_ImplValue()
     {
-        return ((IValue)Impl).IsConst;
+        return Impl.IsConst;
     }
     
     
@@ -2892,7 +2892,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue _GetProperty_ImplValue(IValue prop)
     {
-        return ((IValue)Impl)._GetProperty((prop != null ) ? (IValue)(prop as IImplementable).Implementation : null);
+        return Impl._GetProperty((prop != null ) ? (IValue)prop.Implementation : null);
     }
     
     
@@ -2926,7 +2926,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue _SetProperty_ImplValue(IValue prop, IValue val)
     {
-        return ((IValue)Impl)._SetProperty((prop != null ) ? (IValue)(prop as IImplementable).Implementation : null, (val != null ) ? (IValue)(val as IImplementable).Implementation : null);
+        return Impl._SetProperty((prop != null ) ? (IValue)prop.Implementation : null, (val != null ) ? (IValue)val.Implementation : null);
     }
     
     
@@ -2958,7 +2958,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool _IsCollection_ImplValue()
     {
-        return ((IValue)Impl)._IsCollection;
+        return Impl._IsCollection;
     }
     
     
@@ -2990,7 +2990,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool _IsCharstream_ImplValue()
     {
-        return ((IValue)Impl)._IsCharstream;
+        return Impl._IsCharstream;
     }
     
     
@@ -3022,7 +3022,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool _IsRolloutcontrol_ImplValue()
     {
-        return ((IValue)Impl)._IsRolloutcontrol;
+        return Impl._IsRolloutcontrol;
     }
     
     
@@ -3054,7 +3054,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool _IsRolloutthunk_ImplValue()
     {
-        return ((IValue)Impl)._IsRolloutthunk;
+        return Impl._IsRolloutthunk;
     }
     
     
@@ -3086,7 +3086,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool _IsFunction_ImplValue()
     {
-        return ((IValue)Impl)._IsFunction;
+        return Impl._IsFunction;
     }
     
     
@@ -3118,7 +3118,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool _IsSelection_ImplValue()
     {
-        return ((IValue)Impl)._IsSelection;
+        return Impl._IsSelection;
     }
     
     
@@ -3150,7 +3150,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool _IsThunk_ImplValue()
     {
-        return ((IValue)Impl)._IsThunk;
+        return Impl._IsThunk;
     }
     
     
@@ -3182,7 +3182,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool _IsIndirectThunk_ImplValue()
     {
-        return ((IValue)Impl)._IsIndirectThunk;
+        return Impl._IsIndirectThunk;
     }
     
     
@@ -3210,7 +3210,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private ISelectionIterator SelectionIterator_ImplValue()
     {
-        return ((IValue)Impl).SelectionIterator;
+        return Impl.SelectionIterator;
     }
     
     
@@ -3238,7 +3238,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IOResult Save_ImplValue(IISave isave)
     {
-        return ((IValue)Impl).Save((isave != null ) ? (IISave)(isave as IImplementable).Implementation : null);
+        return ((IValue)Impl).Save((isave != null ) ? (IISave)isave.Implementation : null);
     }
     
     
@@ -3269,7 +3269,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void DropMaxRefs_ImplValue()
     {
-        ((IValue)Impl).DropMaxRefs();
+        Impl.DropMaxRefs();
     }
     
     
@@ -3308,7 +3308,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IBaseInterface GetInterface_ImplValue(IInterface_ID id)
     {
-        return ((IValue)Impl).GetInterface((id != null ) ? (IInterface_ID)(id as IImplementable).Implementation : null);
+        return ((IValue)Impl).GetInterface((id != null ) ? (IInterface_ID)id.Implementation : null);
     }
     
     
@@ -3340,7 +3340,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue MakeHeapPermanent_ImplValue()
     {
-        return ((IValue)Impl).MakeHeapPermanent;
+        return Impl.MakeHeapPermanent;
     }
     
     
@@ -3368,7 +3368,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue MakeHeapStatic_ImplValue()
     {
-        return ((IValue)Impl).MakeHeapStatic;
+        return Impl.MakeHeapStatic;
     }
     
     
@@ -3396,7 +3396,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private IValue MigrateToHeap_ImplValue()
     {
-        return ((IValue)Impl).MigrateToHeap;
+        return Impl.MigrateToHeap;
     }
     
     
@@ -3407,11 +3407,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      ICollectable ICollectable.Next {
     
                 
-        get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_, __Sync); }
+        get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); var v_ = Impl.Next; return v_ == null ? null : new RCollectable(v_, __Sync); }
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } Impl.Next = value == null ? null : (ICollectable)value.Implementation; }
         
         
         
@@ -3424,11 +3424,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      ICollectable ICollectable.Prev {
     
                 
-        get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, __Sync); }
+        get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); var v_ = Impl.Prev; return v_ == null ? null : new RCollectable(v_, __Sync); }
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } Impl.Prev = value == null ? null : (ICollectable)value.Implementation; }
         
         
         
@@ -3444,11 +3444,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      byte ICollectable.Flags {
     
                 
-        get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags)); return ((ICollectable)Impl).Flags;  }
+        get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags)); return Impl.Flags;  }
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; } ((ICollectable)Impl).Flags = value; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; } Impl.Flags = value; }
         
         
         
@@ -3461,11 +3461,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      byte ICollectable.Flags2 {
     
                 
-        get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2)); return ((ICollectable)Impl).Flags2;  }
+        get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2)); return Impl.Flags2;  }
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; } ((ICollectable)Impl).Flags2 = value; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; } Impl.Flags2 = value; }
         
         
         
@@ -3478,11 +3478,11 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
      short ICollectable.Flags3 {
     
                 
-        get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3)); return ((ICollectable)Impl).Flags3;  }
+        get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3)); return Impl.Flags3;  }
         
         
         
-        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; } ((ICollectable)Impl).Flags3 = value; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; } Impl.Flags3 = value; }
         
         
         
@@ -3522,7 +3522,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void Collect_ImplCollectable()
     {
-        ((ICollectable)Impl).Collect();
+        Impl.Collect();
     }
     
     
@@ -3553,7 +3553,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void GcTrace_ImplCollectable()
     {
-        ((ICollectable)Impl).GcTrace();
+        Impl.GcTrace();
     }
     
     
@@ -3585,7 +3585,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool DerivesFromAnimatable_ImplCollectable()
     {
-        return ((ICollectable)Impl).DerivesFromAnimatable;
+        return Impl.DerivesFromAnimatable;
     }
     
     
@@ -3617,7 +3617,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private bool DerivesFromMAXWrapper_ImplCollectable()
     {
-        return ((ICollectable)Impl).DerivesFromMAXWrapper;
+        return Impl.DerivesFromMAXWrapper;
     }
     
     
@@ -3648,7 +3648,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void MakeCollectable_ImplCollectable()
     {
-        ((ICollectable)Impl).MakeCollectable();
+        Impl.MakeCollectable();
     }
     
     
@@ -3680,7 +3680,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private int IsMarked_ImplCollectable()
     {
-        return ((ICollectable)Impl).IsMarked;
+        return Impl.IsMarked;
     }
     
     
@@ -3712,7 +3712,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private int IsNotMarked_ImplCollectable()
     {
-        return ((ICollectable)Impl).IsNotMarked;
+        return Impl.IsNotMarked;
     }
     
     
@@ -3744,7 +3744,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private int IsGarbage_ImplCollectable()
     {
-        return ((ICollectable)Impl).IsGarbage;
+        return Impl.IsGarbage;
     }
     
     
@@ -3776,7 +3776,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private int IsPermanent_ImplCollectable()
     {
-        return ((ICollectable)Impl).IsPermanent;
+        return Impl.IsPermanent;
     }
     
     
@@ -3807,7 +3807,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void MarkInUse_ImplCollectable()
     {
-        ((ICollectable)Impl).MarkInUse();
+        Impl.MarkInUse();
     }
     
     
@@ -3838,7 +3838,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private void UnmarkInUse_ImplCollectable()
     {
-        ((ICollectable)Impl).UnmarkInUse();
+        Impl.UnmarkInUse();
     }
     
     
@@ -3870,7 +3870,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private int _HeapCopy_ImplCollectable()
     {
-        return ((ICollectable)Impl)._HeapCopy;
+        return Impl._HeapCopy;
     }
     
     
@@ -3902,7 +3902,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private int IsInHeap_ImplCollectable()
     {
-        return ((ICollectable)Impl).IsInHeap;
+        return Impl.IsInHeap;
     }
     
     
@@ -3934,7 +3934,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
     
     private int IsOnStack_ImplCollectable()
     {
-        return ((ICollectable)Impl).IsOnStack;
+        return Impl.IsOnStack;
     }
     
     
@@ -3952,7 +3952,7 @@ public  partial class RMSPluginSimpleManipulator : RSimpleManipulator, IMSPlugin
 		}
         // Equality compares the wrapped objects, so two proxies around one object are equal. other
         // must implement IImplementable, or the cast throws InvalidCastException.
-        return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }       
                   
 }

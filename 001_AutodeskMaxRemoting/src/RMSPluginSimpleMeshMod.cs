@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip_ = value)); return; }
                 // Setters accept any implementation or null; it is unwrapped through
                 // IImplementable. The inner object is what reaches the real plugin.
-                Impl.Ip_ = value == null ? null : (IIObjParam)((IImplementable)value).Implementation;
+                Impl.Ip_ = value == null ? null : (IIObjParam)value.Implementation;
             }
         }
         public IMatrix3Value Transform
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Transform = value)); return; }
-                Impl.Transform = value == null ? null : (IMatrix3Value)((IImplementable)value).Implementation;
+                Impl.Transform = value == null ? null : (IMatrix3Value)value.Implementation;
             }
         }
         public IMatrix3Value InverseTransform
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.InverseTransform = value)); return; }
-                Impl.InverseTransform = value == null ? null : (IMatrix3Value)((IImplementable)value).Implementation;
+                Impl.InverseTransform = value == null ? null : (IMatrix3Value)value.Implementation;
             }
         }
         public IPoint3Value Min
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
-                Impl.Min = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
+                Impl.Min = value == null ? null : (IPoint3Value)value.Implementation;
             }
         }
         public IPoint3Value Max
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
-                Impl.Max = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
+                Impl.Max = value == null ? null : (IPoint3Value)value.Implementation;
             }
         }
         public IPoint3Value Center
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; }
-                Impl.Center = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
+                Impl.Center = value == null ? null : (IPoint3Value)value.Implementation;
             }
         }
         public IPoint3Value Extent
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Extent = value)); return; }
-                Impl.Extent = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
+                Impl.Extent = value == null ? null : (IPoint3Value)value.Implementation;
             }
         }
         public IBox3Value Bbox
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Bbox = value)); return; }
-                Impl.Bbox = value == null ? null : (IBox3Value)((IImplementable)value).Implementation;
+                Impl.Bbox = value == null ? null : (IBox3Value)value.Implementation;
             }
         }
         #endregion

@@ -279,7 +279,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
 				// The setter accepts any IIObjParam or null, unwrapped through IImplementable.
-				Impl.Ip = value == null ? null : (IIObjParam)((IImplementable)value).Implementation;
+				Impl.Ip = value == null ? null : (IIObjParam)value.Implementation;
 			}
 		}
 
@@ -295,7 +295,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vec = value)); return; }
-				Impl.Vec = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
+				Impl.Vec = value == null ? null : (IPoint3Value)value.Implementation;
 			}
 		}
 
@@ -307,7 +307,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Extent = value)); return; }
-				Impl.Extent = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
+				Impl.Extent = value == null ? null : (IPoint3Value)value.Implementation;
 			}
 		}
 
@@ -319,7 +319,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Min = value)); return; }
-				Impl.Min = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
+				Impl.Min = value == null ? null : (IPoint3Value)value.Implementation;
 			}
 		}
 
@@ -331,7 +331,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Max = value)); return; }
-				Impl.Max = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
+				Impl.Max = value == null ? null : (IPoint3Value)value.Implementation;
 			}
 		}
 
@@ -343,7 +343,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Center = value)); return; }
-				Impl.Center = value == null ? null : (IPoint3Value)((IImplementable)value).Implementation;
+				Impl.Center = value == null ? null : (IPoint3Value)value.Implementation;
 			}
 		}
 
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastIn = value)); return; }
-				Impl.LastIn = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.LastIn = value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.LastOut = value)); return; }
-				Impl.LastOut = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.LastOut = value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 
@@ -406,11 +406,11 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals));
-				var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, __Sync);
+				var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
-				((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((IImplementable)value).Implementation;
+				Impl.Locals = value == null ? null : (IValue)value.Implementation;
 			}
 		}
 
@@ -418,11 +418,11 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_));
-				return ((IMSPlugin)Impl).Flags_;
+				return Impl.Flags_;
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; }
-				((IMSPlugin)Impl).Flags_ = value;
+				Impl.Flags_ = value;
 			}
 		}
 
@@ -430,11 +430,11 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version));
-				return ((IMSPlugin)Impl).Version;
+				return Impl.Version;
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; }
-				((IMSPlugin)Impl).Version = value;
+				Impl.Version = value;
 			}
 		}
 
@@ -442,11 +442,11 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref));
-				var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync);
+				var v_ = Impl.Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
-				((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation;
+				Impl.Ref = value == null ? null : (IReferenceTarget)value.Implementation;
 			}
 		}
 
@@ -459,11 +459,11 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks));
-				var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, __Sync);
+				var v_ = Impl.Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; }
-				((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((IImplementable)value).Implementation;
+				Impl.Pblocks = value == null ? null : (ITab<IIParamBlock2>)value.Implementation;
 			}
 		}
 
@@ -471,11 +471,11 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload));
-				var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, __Sync);
+				var v_ = Impl.Iload; return v_ == null ? null : new RILoad(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
-				((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((IImplementable)value).Implementation;
+				Impl.Iload = value == null ? null : (IILoad)value.Implementation;
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Disable_ImplMSPlugin()
 		{
-			((IMSPlugin)Impl).Disable();
+			Impl.Disable();
 		}
 
 		void IMSPlugin.Enable()
@@ -529,7 +529,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Enable_ImplMSPlugin()
 		{
-			((IMSPlugin)Impl).Enable();
+			Impl.Enable();
 		}
 
 		bool IMSPlugin.Enabled
@@ -549,7 +549,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool Enabled_ImplMSPlugin()
 		{
-			return ((IMSPlugin)Impl).Enabled;
+			return Impl.Enabled;
 		}
 
 		IValue IMSPlugin.GetLocal(int index)
@@ -569,7 +569,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue GetLocal_ImplMSPlugin(int index)
 		{
-			return ((IMSPlugin)Impl).GetLocal(index);
+			return Impl.GetLocal(index);
 		}
 
 		void IMSPlugin.SetLocal(int index, IValue val)
@@ -586,7 +586,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetLocal_ImplMSPlugin(int index, IValue val)
 		{
-			((IMSPlugin)Impl).SetLocal(index, (val != null) ? (IValue)(val as IImplementable).Implementation : null);
+			Impl.SetLocal(index, (val != null) ? (IValue)val.Implementation : null);
 		}
 
 		IIParamBlock2 IMSPlugin.GetParamBlockByID(short id)
@@ -619,7 +619,7 @@ namespace Autodesk.Max.Remoting
 
 		private nint AddRollupPage_ImplMSPlugin(nint hInst, string dlgTemplate, nint dlgProc, string title, nint param, uint vflags, int category)
 		{
-			return ((IMSPlugin)Impl).AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
+			return Impl.AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
 		}
 
 		void IMSPlugin.DeleteRollupPage(nint hRollup)
@@ -636,7 +636,7 @@ namespace Autodesk.Max.Remoting
 
 		private void DeleteRollupPage_ImplMSPlugin(nint hRollup)
 		{
-			((IMSPlugin)Impl).DeleteRollupPage(hRollup);
+			Impl.DeleteRollupPage(hRollup);
 		}
 
 		IIRollupWindow IMSPlugin.RollupWindow
@@ -654,7 +654,7 @@ namespace Autodesk.Max.Remoting
 
 		private IIRollupWindow RollupWindow_ImplMSPlugin()
 		{
-			return ((IMSPlugin)Impl).RollupWindow;
+			return Impl.RollupWindow;
 		}
 
 		void IMSPlugin.RollupMouseMessage(nint hDlg, uint message, nuint wParam, nint lParam)
@@ -671,7 +671,7 @@ namespace Autodesk.Max.Remoting
 
 		private void RollupMouseMessage_ImplMSPlugin(nint hDlg, uint message, nuint wParam, nint lParam)
 		{
-			((IMSPlugin)Impl).RollupMouseMessage(hDlg, message, wParam, lParam);
+			Impl.RollupMouseMessage(hDlg, message, wParam, lParam);
 		}
 
 		RefResult IMSPlugin.NotifyRefChanged(IInterval changeInt, IReferenceTarget hTarget, ref nuint partID, RefMessage message, bool propagate)
@@ -693,7 +693,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each wrapped argument is unwrapped separately. Nulls pass through as null, so any
 			// argument may be null on its own.
-			return ((IMSPlugin)Impl).NotifyRefChanged((changeInt != null) ? (IInterval)(changeInt as IImplementable).Implementation : null, (hTarget != null) ? (IReferenceTarget)(hTarget as IImplementable).Implementation : null, ref partID, message, propagate);
+			return ((IMSPlugin)Impl).NotifyRefChanged((changeInt != null) ? (IInterval)changeInt.Implementation : null, (hTarget != null) ? (IReferenceTarget)hTarget.Implementation : null, ref partID, message, propagate);
 		}
 
 		IReferenceTarget IMSPlugin.CloneFrom(IMSPlugin obj, IReferenceTarget obj_as_ref, IRemapDir remap)
@@ -708,7 +708,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// All three arguments must be wrapper objects when non-null, including obj, which is
 			// itself an IMSPlugin wrapper.
-			return ((IMSPlugin)Impl).CloneFrom((obj != null) ? (IMSPlugin)(obj as IImplementable).Implementation : null, (obj_as_ref != null) ? (IReferenceTarget)(obj_as_ref as IImplementable).Implementation : null, (remap != null) ? (IRemapDir)(remap as IImplementable).Implementation : null);
+			return Impl.CloneFrom((obj != null) ? (IMSPlugin)obj.Implementation : null, (obj_as_ref != null) ? (IReferenceTarget)obj_as_ref.Implementation : null, (remap != null) ? (IRemapDir)remap.Implementation : null);
 		}
 
 		IReferenceTarget IMSPlugin._Delegate
@@ -721,7 +721,7 @@ namespace Autodesk.Max.Remoting
 
 		private IReferenceTarget _Delegate_ImplMSPlugin()
 		{
-			return ((IMSPlugin)Impl)._Delegate;
+			return Impl._Delegate;
 		}
 
 		/// <summary>
@@ -731,11 +731,11 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag));
-				var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, __Sync);
+				var v_ = Impl.Tag; return v_ == null ? null : new RValueMetaClass(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
-				((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((IImplementable)value).Implementation;
+				Impl.Tag = value == null ? null : (IValueMetaClass)value.Implementation;
 			}
 		}
 
@@ -752,7 +752,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsKindOf_ImplValue(IValueMetaClass c)
 		{
-			return ((IValue)Impl).IsKindOf((c != null) ? (IValueMetaClass)(c as IImplementable).Implementation : null);
+			return Impl.IsKindOf((c != null) ? (IValueMetaClass)c.Implementation : null);
 		}
 
 		IValueMetaClass IValue.LocalBaseClass
@@ -770,7 +770,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValueMetaClass LocalBaseClass_ImplValue()
 		{
-			return ((IValue)Impl).LocalBaseClass;
+			return Impl.LocalBaseClass;
 		}
 
 		IValue IValue.EvaluateValue
@@ -788,7 +788,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue EvaluateValue_ImplValue()
 		{
-			return ((IValue)Impl).EvaluateValue;
+			return Impl.EvaluateValue;
 		}
 
 		IValue IValue.EvalNoWrapper
@@ -806,7 +806,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue EvalNoWrapper_ImplValue()
 		{
-			return ((IValue)Impl).EvalNoWrapper;
+			return Impl.EvalNoWrapper;
 		}
 
 		IValue IValue.Apply(IValue arglist, int count, ICallContext cc)
@@ -821,7 +821,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue Apply_ImplValue(IValue arglist, int count, ICallContext cc)
 		{
-			return ((IValue)Impl).Apply((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, count, (cc != null) ? (ICallContext)(cc as IImplementable).Implementation : null);
+			return Impl.Apply((arglist != null) ? (IValue)arglist.Implementation : null, count, (cc != null) ? (ICallContext)cc.Implementation : null);
 		}
 
 		IValue IValue.ApplyNoAllocFrame(IValue arglist, int count, ICallContext cc)
@@ -836,7 +836,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue ApplyNoAllocFrame_ImplValue(IValue arglist, int count, ICallContext cc)
 		{
-			return ((IValue)Impl).ApplyNoAllocFrame((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, count, (cc != null) ? (ICallContext)(cc as IImplementable).Implementation : null);
+			return Impl.ApplyNoAllocFrame((arglist != null) ? (IValue)arglist.Implementation : null, count, (cc != null) ? (ICallContext)cc.Implementation : null);
 		}
 
 		void IValue.ExportToScripter()
@@ -853,7 +853,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ExportToScripter_ImplValue()
 		{
-			((IValue)Impl).ExportToScripter();
+			Impl.ExportToScripter();
 		}
 
 		IValue IValue.Map(Inode_map m)
@@ -868,7 +868,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue Map_ImplValue(Inode_map m)
 		{
-			return ((IValue)Impl).Map((m != null) ? (Inode_map)(m as IImplementable).Implementation : null);
+			return Impl.Map((m != null) ? (Inode_map)m.Implementation : null);
 		}
 
 		IValue IValue.MapPath(IPathName path, Inode_map m)
@@ -883,7 +883,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue MapPath_ImplValue(IPathName path, Inode_map m)
 		{
-			return ((IValue)Impl).MapPath((path != null) ? (IPathName)(path as IImplementable).Implementation : null, (m != null) ? (Inode_map)(m as IImplementable).Implementation : null);
+			return Impl.MapPath((path != null) ? (IPathName)path.Implementation : null, (m != null) ? (Inode_map)m.Implementation : null);
 		}
 
 		IValue IValue.FindFirst(GlobalDelegates.Delegate30 test_fn, nint test_arg)
@@ -901,7 +901,7 @@ namespace Autodesk.Max.Remoting
 			// The test callback and its argument are forwarded unchanged. The delegate is called
 			// on whichever thread runs the native FindFirst, which is the owning thread when
 			// InvokeRequired was true.
-			return ((IValue)Impl).FindFirst(test_fn, test_arg);
+			return Impl.FindFirst(test_fn, test_arg);
 		}
 
 		void IValue.Sprin1(ICharStream stream)
@@ -918,7 +918,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Sprin1_ImplValue(ICharStream stream)
 		{
-			((IValue)Impl).Sprin1((stream != null) ? (ICharStream)(stream as IImplementable).Implementation : null);
+			Impl.Sprin1((stream != null) ? (ICharStream)stream.Implementation : null);
 		}
 
 		void IValue.Sprint(ICharStream stream)
@@ -935,7 +935,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Sprint_ImplValue(ICharStream stream)
 		{
-			((IValue)Impl).Sprint((stream != null) ? (ICharStream)(stream as IImplementable).Implementation : null);
+			Impl.Sprint((stream != null) ? (ICharStream)stream.Implementation : null);
 		}
 
 		void IValue.Prin1()
@@ -952,7 +952,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Prin1_ImplValue()
 		{
-			((IValue)Impl).Prin1();
+			Impl.Prin1();
 		}
 
 		void IValue.Print()
@@ -969,7 +969,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Print_ImplValue()
 		{
-			((IValue)Impl).Print();
+			Impl.Print();
 		}
 
 		float IValue.ToFloat
@@ -986,7 +986,7 @@ namespace Autodesk.Max.Remoting
 
 		private float ToFloat_ImplValue()
 		{
-			return ((IValue)Impl).ToFloat;
+			return Impl.ToFloat;
 		}
 
 		double IValue.ToDouble
@@ -1003,7 +1003,7 @@ namespace Autodesk.Max.Remoting
 
 		private double ToDouble_ImplValue()
 		{
-			return ((IValue)Impl).ToDouble;
+			return Impl.ToDouble;
 		}
 
 		string IValue.ToString_
@@ -1020,7 +1020,7 @@ namespace Autodesk.Max.Remoting
 
 		private string ToString__ImplValue()
 		{
-			return ((IValue)Impl).ToString_;
+			return Impl.ToString_;
 		}
 
 		string IValue.ToMstr
@@ -1037,7 +1037,7 @@ namespace Autodesk.Max.Remoting
 
 		private string ToMstr_ImplValue()
 		{
-			return ((IValue)Impl).ToMstr;
+			return Impl.ToMstr;
 		}
 
 		string IValue.ToFilename
@@ -1054,7 +1054,7 @@ namespace Autodesk.Max.Remoting
 
 		private string ToFilename_ImplValue()
 		{
-			return ((IValue)Impl).ToFilename;
+			return Impl.ToFilename;
 		}
 
 		int IValue.ToInt
@@ -1071,7 +1071,7 @@ namespace Autodesk.Max.Remoting
 
 		private int ToInt_ImplValue()
 		{
-			return ((IValue)Impl).ToInt;
+			return Impl.ToInt;
 		}
 
 		nint IValue.ToIntptr
@@ -1088,7 +1088,7 @@ namespace Autodesk.Max.Remoting
 
 		private nint ToIntptr_ImplValue()
 		{
-			return ((IValue)Impl).ToIntptr;
+			return Impl.ToIntptr;
 		}
 
 		bool IValue.ToBool
@@ -1105,7 +1105,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool ToBool_ImplValue()
 		{
-			return ((IValue)Impl).ToBool;
+			return Impl.ToBool;
 		}
 
 		IBitArray IValue.ToBitarray
@@ -1123,7 +1123,7 @@ namespace Autodesk.Max.Remoting
 
 		private IBitArray ToBitarray_ImplValue()
 		{
-			return ((IValue)Impl).ToBitarray;
+			return Impl.ToBitarray;
 		}
 
 		IPoint4 IValue.ToPoint4()
@@ -1138,7 +1138,7 @@ namespace Autodesk.Max.Remoting
 
 		private IPoint4 ToPoint4_ImplValue()
 		{
-			return ((IValue)Impl).ToPoint4();
+			return Impl.ToPoint4();
 		}
 
 		IPoint3 IValue.ToPoint3()
@@ -1153,7 +1153,7 @@ namespace Autodesk.Max.Remoting
 
 		private IPoint3 ToPoint3_ImplValue()
 		{
-			return ((IValue)Impl).ToPoint3();
+			return Impl.ToPoint3();
 		}
 
 		IPoint2 IValue.ToPoint2()
@@ -1168,7 +1168,7 @@ namespace Autodesk.Max.Remoting
 
 		private IPoint2 ToPoint2_ImplValue()
 		{
-			return ((IValue)Impl).ToPoint2();
+			return Impl.ToPoint2();
 		}
 
 		IAColor IValue.ToAcolor
@@ -1186,7 +1186,7 @@ namespace Autodesk.Max.Remoting
 
 		private IAColor ToAcolor_ImplValue()
 		{
-			return ((IValue)Impl).ToAcolor;
+			return Impl.ToAcolor;
 		}
 
 		/// <summary>
@@ -1207,7 +1207,7 @@ namespace Autodesk.Max.Remoting
 
 		private System.Drawing.Color ToColorref_ImplValue()
 		{
-			return ((IValue)Impl).ToColorref;
+			return Impl.ToColorref;
 		}
 
 		IINode IValue.ToNode
@@ -1225,7 +1225,7 @@ namespace Autodesk.Max.Remoting
 
 		private IINode ToNode_ImplValue()
 		{
-			return ((IValue)Impl).ToNode;
+			return Impl.ToNode;
 		}
 
 		IRay IValue.ToRay
@@ -1243,7 +1243,7 @@ namespace Autodesk.Max.Remoting
 
 		private IRay ToRay_ImplValue()
 		{
-			return ((IValue)Impl).ToRay;
+			return Impl.ToRay;
 		}
 
 		IInterval IValue.ToInterval
@@ -1261,7 +1261,7 @@ namespace Autodesk.Max.Remoting
 
 		private IInterval ToInterval_ImplValue()
 		{
-			return ((IValue)Impl).ToInterval;
+			return Impl.ToInterval;
 		}
 
 		IQuat IValue.ToQuat
@@ -1279,7 +1279,7 @@ namespace Autodesk.Max.Remoting
 
 		private IQuat ToQuat_ImplValue()
 		{
-			return ((IValue)Impl).ToQuat;
+			return Impl.ToQuat;
 		}
 
 		IAngAxis IValue.ToAngaxis
@@ -1297,7 +1297,7 @@ namespace Autodesk.Max.Remoting
 
 		private IAngAxis ToAngaxis_ImplValue()
 		{
-			return ((IValue)Impl).ToAngaxis;
+			return Impl.ToAngaxis;
 		}
 
 		IMatrix3 IValue.ToMatrix3()
@@ -1312,7 +1312,7 @@ namespace Autodesk.Max.Remoting
 
 		private IMatrix3 ToMatrix3_ImplValue()
 		{
-			return ((IValue)Impl).ToMatrix3();
+			return Impl.ToMatrix3();
 		}
 
 		/// <summary>
@@ -1333,7 +1333,7 @@ namespace Autodesk.Max.Remoting
 
 		private nint ToEulerangles_ImplValue()
 		{
-			return ((IValue)Impl).ToEulerangles;
+			return Impl.ToEulerangles;
 		}
 
 		/// <summary>
@@ -1345,28 +1345,28 @@ namespace Autodesk.Max.Remoting
 
 		private IMtl ToMtl_ImplValue()
 		{
-			return ((IValue)Impl).ToMtl;
+			return Impl.ToMtl;
 		}
 
 		ITexmap IValue.ToTexmap => (ITexmap)Utilities.UpCast((InvokeRequired ? ((ITexmap)Invoke(new ToTexmapHandlerAutodesk_Max_IValue(ToTexmap_ImplValue))) : ToTexmap_ImplValue()), __Sync);
 
 		private ITexmap ToTexmap_ImplValue()
 		{
-			return ((IValue)Impl).ToTexmap;
+			return Impl.ToTexmap;
 		}
 
 		IMtlBase IValue.ToMtlbase => (IMtlBase)Utilities.UpCast((InvokeRequired ? ((IMtlBase)Invoke(new ToMtlbaseHandlerAutodesk_Max_IValue(ToMtlbase_ImplValue))) : ToMtlbase_ImplValue()), __Sync);
 
 		private IMtlBase ToMtlbase_ImplValue()
 		{
-			return ((IValue)Impl).ToMtlbase;
+			return Impl.ToMtlbase;
 		}
 
 		IModifier IValue.ToModifier => (IModifier)Utilities.UpCast((InvokeRequired ? ((IModifier)Invoke(new ToModifierHandlerAutodesk_Max_IValue(ToModifier_ImplValue))) : ToModifier_ImplValue()), __Sync);
 
 		private IModifier ToModifier_ImplValue()
 		{
-			return ((IValue)Impl).ToModifier;
+			return Impl.ToModifier;
 		}
 
 		int IValue.ToTimevalue
@@ -1383,49 +1383,49 @@ namespace Autodesk.Max.Remoting
 
 		private int ToTimevalue_ImplValue()
 		{
-			return ((IValue)Impl).ToTimevalue;
+			return Impl.ToTimevalue;
 		}
 
 		IControl IValue.ToController => (IControl)Utilities.UpCast((InvokeRequired ? ((IControl)Invoke(new ToControllerHandlerAutodesk_Max_IValue(ToController_ImplValue))) : ToController_ImplValue()), __Sync);
 
 		private IControl ToController_ImplValue()
 		{
-			return ((IValue)Impl).ToController;
+			return Impl.ToController;
 		}
 
 		IAtmospheric IValue.ToAtmospheric => (IAtmospheric)Utilities.UpCast((InvokeRequired ? ((IAtmospheric)Invoke(new ToAtmosphericHandlerAutodesk_Max_IValue(ToAtmospheric_ImplValue))) : ToAtmospheric_ImplValue()), __Sync);
 
 		private IAtmospheric ToAtmospheric_ImplValue()
 		{
-			return ((IValue)Impl).ToAtmospheric;
+			return Impl.ToAtmospheric;
 		}
 
 		IEffect IValue.ToEffect => (IEffect)Utilities.UpCast((InvokeRequired ? ((IEffect)Invoke(new ToEffectHandlerAutodesk_Max_IValue(ToEffect_ImplValue))) : ToEffect_ImplValue()), __Sync);
 
 		private IEffect ToEffect_ImplValue()
 		{
-			return ((IValue)Impl).ToEffect;
+			return Impl.ToEffect;
 		}
 
 		IIMultiPassCameraEffect IValue.ToMpassCamEffect => (IIMultiPassCameraEffect)Utilities.UpCast((InvokeRequired ? ((IIMultiPassCameraEffect)Invoke(new ToMpassCamEffectHandlerAutodesk_Max_IValue(ToMpassCamEffect_ImplValue))) : ToMpassCamEffect_ImplValue()), __Sync);
 
 		private IIMultiPassCameraEffect ToMpassCamEffect_ImplValue()
 		{
-			return ((IValue)Impl).ToMpassCamEffect;
+			return Impl.ToMpassCamEffect;
 		}
 
 		IShadowType IValue.ToShadowtype => (IShadowType)Utilities.UpCast((InvokeRequired ? ((IShadowType)Invoke(new ToShadowtypeHandlerAutodesk_Max_IValue(ToShadowtype_ImplValue))) : ToShadowtype_ImplValue()), __Sync);
 
 		private IShadowType ToShadowtype_ImplValue()
 		{
-			return ((IValue)Impl).ToShadowtype;
+			return Impl.ToShadowtype;
 		}
 
 		IFilterKernel IValue.ToFilter => (IFilterKernel)Utilities.UpCast((InvokeRequired ? ((IFilterKernel)Invoke(new ToFilterHandlerAutodesk_Max_IValue(ToFilter_ImplValue))) : ToFilter_ImplValue()), __Sync);
 
 		private IFilterKernel ToFilter_ImplValue()
 		{
-			return ((IValue)Impl).ToFilter;
+			return Impl.ToFilter;
 		}
 
 		IINode IValue.ToRootnode
@@ -1443,7 +1443,7 @@ namespace Autodesk.Max.Remoting
 
 		private IINode ToRootnode_ImplValue()
 		{
-			return ((IValue)Impl).ToRootnode;
+			return Impl.ToRootnode;
 		}
 
 		IITrackViewNode IValue.ToTrackviewnode
@@ -1461,7 +1461,7 @@ namespace Autodesk.Max.Remoting
 
 		private IITrackViewNode ToTrackviewnode_ImplValue()
 		{
-			return ((IValue)Impl).ToTrackviewnode;
+			return Impl.ToTrackviewnode;
 		}
 
 		INURBSIndependentPoint IValue.ToNurbsindependentpoint
@@ -1479,7 +1479,7 @@ namespace Autodesk.Max.Remoting
 
 		private INURBSIndependentPoint ToNurbsindependentpoint_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbsindependentpoint;
+			return Impl.ToNurbsindependentpoint;
 		}
 
 		INURBSPoint IValue.ToNurbspoint
@@ -1497,7 +1497,7 @@ namespace Autodesk.Max.Remoting
 
 		private INURBSPoint ToNurbspoint_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbspoint;
+			return Impl.ToNurbspoint;
 		}
 
 		INURBSObject IValue.ToNurbsobject
@@ -1515,7 +1515,7 @@ namespace Autodesk.Max.Remoting
 
 		private INURBSObject ToNurbsobject_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbsobject;
+			return Impl.ToNurbsobject;
 		}
 
 		INURBSControlVertex IValue.ToNurbscontrolvertex
@@ -1533,7 +1533,7 @@ namespace Autodesk.Max.Remoting
 
 		private INURBSControlVertex ToNurbscontrolvertex_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbscontrolvertex;
+			return Impl.ToNurbscontrolvertex;
 		}
 
 		INURBSCurve IValue.ToNurbscurve
@@ -1551,7 +1551,7 @@ namespace Autodesk.Max.Remoting
 
 		private INURBSCurve ToNurbscurve_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbscurve;
+			return Impl.ToNurbscurve;
 		}
 
 		INURBSCVCurve IValue.ToNurbscvcurve
@@ -1569,7 +1569,7 @@ namespace Autodesk.Max.Remoting
 
 		private INURBSCVCurve ToNurbscvcurve_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbscvcurve;
+			return Impl.ToNurbscvcurve;
 		}
 
 		INURBSSurface IValue.ToNurbssurface
@@ -1587,7 +1587,7 @@ namespace Autodesk.Max.Remoting
 
 		private INURBSSurface ToNurbssurface_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbssurface;
+			return Impl.ToNurbssurface;
 		}
 
 		INURBSTexturePoint IValue.ToNurbstexturepoint
@@ -1605,7 +1605,7 @@ namespace Autodesk.Max.Remoting
 
 		private INURBSTexturePoint ToNurbstexturepoint_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbstexturepoint;
+			return Impl.ToNurbstexturepoint;
 		}
 
 		INURBSSet IValue.ToNurbsset
@@ -1623,14 +1623,14 @@ namespace Autodesk.Max.Remoting
 
 		private INURBSSet ToNurbsset_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbsset;
+			return Impl.ToNurbsset;
 		}
 
 		IReferenceTarget IValue.ToReftarg => (IReferenceTarget)Utilities.UpCast((InvokeRequired ? ((IReferenceTarget)Invoke(new ToReftargHandlerAutodesk_Max_IValue(ToReftarg_ImplValue))) : ToReftarg_ImplValue()), __Sync);
 
 		private IReferenceTarget ToReftarg_ImplValue()
 		{
-			return ((IValue)Impl).ToReftarg;
+			return Impl.ToReftarg;
 		}
 
 		IMesh IValue.ToMesh
@@ -1648,7 +1648,7 @@ namespace Autodesk.Max.Remoting
 
 		private IMesh ToMesh_ImplValue()
 		{
-			return ((IValue)Impl).ToMesh;
+			return Impl.ToMesh;
 		}
 
 		IBezierShape IValue.ToBeziershape
@@ -1666,7 +1666,7 @@ namespace Autodesk.Max.Remoting
 
 		private IBezierShape ToBeziershape_ImplValue()
 		{
-			return ((IValue)Impl).ToBeziershape;
+			return Impl.ToBeziershape;
 		}
 
 		IThunk IValue.ToThunk
@@ -1684,7 +1684,7 @@ namespace Autodesk.Max.Remoting
 
 		private IThunk ToThunk_ImplValue()
 		{
-			return ((IValue)Impl).ToThunk;
+			return Impl.ToThunk;
 		}
 
 		/// <summary>
@@ -1705,14 +1705,14 @@ namespace Autodesk.Max.Remoting
 
 		private void ToFpvalue_ImplValue(IFPValue v)
 		{
-			((IValue)Impl).ToFpvalue((v != null) ? (IFPValue)(v as IImplementable).Implementation : null);
+			Impl.ToFpvalue((v != null) ? (IFPValue)v.Implementation : null);
 		}
 
 		IRenderer IValue.ToRenderer => (IRenderer)Utilities.UpCast((InvokeRequired ? ((IRenderer)Invoke(new ToRendererHandlerAutodesk_Max_IValue(ToRenderer_ImplValue))) : ToRenderer_ImplValue()), __Sync);
 
 		private IRenderer ToRenderer_ImplValue()
 		{
-			return ((IValue)Impl).ToRenderer;
+			return Impl.ToRenderer;
 		}
 
 		IBox2 IValue.ToBox2()
@@ -1727,7 +1727,7 @@ namespace Autodesk.Max.Remoting
 
 		private IBox2 ToBox2_ImplValue()
 		{
-			return ((IValue)Impl).ToBox2();
+			return Impl.ToBox2();
 		}
 
 		INURBSTextureSurface IValue.ToNurbstexturesurface
@@ -1745,7 +1745,7 @@ namespace Autodesk.Max.Remoting
 
 		private INURBSTextureSurface ToNurbstexturesurface_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbstexturesurface;
+			return Impl.ToNurbstexturesurface;
 		}
 
 		INURBSDisplay IValue.ToNurbsdisplay
@@ -1763,7 +1763,7 @@ namespace Autodesk.Max.Remoting
 
 		private INURBSDisplay ToNurbsdisplay_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbsdisplay;
+			return Impl.ToNurbsdisplay;
 		}
 
 		ITessApprox IValue.ToTessapprox
@@ -1781,7 +1781,7 @@ namespace Autodesk.Max.Remoting
 
 		private ITessApprox ToTessapprox_ImplValue()
 		{
-			return ((IValue)Impl).ToTessapprox;
+			return Impl.ToTessapprox;
 		}
 
 		IValue IValue.WidenTo(IValue arg, IValue arg_list)
@@ -1796,7 +1796,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue WidenTo_ImplValue(IValue arg, IValue arg_list)
 		{
-			return ((IValue)Impl).WidenTo((arg != null) ? (IValue)(arg as IImplementable).Implementation : null, (arg_list != null) ? (IValue)(arg_list as IImplementable).Implementation : null);
+			return Impl.WidenTo((arg != null) ? (IValue)arg.Implementation : null, (arg_list != null) ? (IValue)arg_list.Implementation : null);
 		}
 
 		bool IValue.Comparable(IValue arg)
@@ -1810,7 +1810,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool Comparable_ImplValue(IValue arg)
 		{
-			return ((IValue)Impl).Comparable((arg != null) ? (IValue)(arg as IImplementable).Implementation : null);
+			return Impl.Comparable((arg != null) ? (IValue)arg.Implementation : null);
 		}
 
 		bool IValue.SpecialCaseCompare(IValue arg, ref bool specialCaseCompareResult)
@@ -1829,7 +1829,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool SpecialCaseCompare_ImplValue(IValue arg, ref bool specialCaseCompareResult)
 		{
-			return ((IValue)Impl).SpecialCaseCompare((arg != null) ? (IValue)(arg as IImplementable).Implementation : null, ref specialCaseCompareResult);
+			return Impl.SpecialCaseCompare((arg != null) ? (IValue)arg.Implementation : null, ref specialCaseCompareResult);
 		}
 
 		/// <summary>
@@ -1848,7 +1848,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue DeepCopy_ImplValue(IHashTable remapper)
 		{
-			return ((IValue)Impl).DeepCopy((remapper != null) ? (IHashTable)(remapper as IImplementable).Implementation : null);
+			return Impl.DeepCopy((remapper != null) ? (IHashTable)remapper.Implementation : null);
 		}
 
 		bool IValue.IsConst
@@ -1865,7 +1865,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsConst_ImplValue()
 		{
-			return ((IValue)Impl).IsConst;
+			return Impl.IsConst;
 		}
 
 		IValue IValue._GetProperty(IValue prop)
@@ -1880,7 +1880,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue _GetProperty_ImplValue(IValue prop)
 		{
-			return ((IValue)Impl)._GetProperty((prop != null) ? (IValue)(prop as IImplementable).Implementation : null);
+			return Impl._GetProperty((prop != null) ? (IValue)prop.Implementation : null);
 		}
 
 		/// <summary>
@@ -1899,7 +1899,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue _SetProperty_ImplValue(IValue prop, IValue val)
 		{
-			return ((IValue)Impl)._SetProperty((prop != null) ? (IValue)(prop as IImplementable).Implementation : null, (val != null) ? (IValue)(val as IImplementable).Implementation : null);
+			return Impl._SetProperty((prop != null) ? (IValue)prop.Implementation : null, (val != null) ? (IValue)val.Implementation : null);
 		}
 
 		bool IValue._IsCollection
@@ -1916,7 +1916,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool _IsCollection_ImplValue()
 		{
-			return ((IValue)Impl)._IsCollection;
+			return Impl._IsCollection;
 		}
 
 		bool IValue._IsCharstream
@@ -1933,7 +1933,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool _IsCharstream_ImplValue()
 		{
-			return ((IValue)Impl)._IsCharstream;
+			return Impl._IsCharstream;
 		}
 
 		bool IValue._IsRolloutcontrol
@@ -1950,7 +1950,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool _IsRolloutcontrol_ImplValue()
 		{
-			return ((IValue)Impl)._IsRolloutcontrol;
+			return Impl._IsRolloutcontrol;
 		}
 
 		bool IValue._IsRolloutthunk
@@ -1967,7 +1967,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool _IsRolloutthunk_ImplValue()
 		{
-			return ((IValue)Impl)._IsRolloutthunk;
+			return Impl._IsRolloutthunk;
 		}
 
 		bool IValue._IsFunction
@@ -1984,7 +1984,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool _IsFunction_ImplValue()
 		{
-			return ((IValue)Impl)._IsFunction;
+			return Impl._IsFunction;
 		}
 
 		bool IValue._IsSelection
@@ -2001,7 +2001,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool _IsSelection_ImplValue()
 		{
-			return ((IValue)Impl)._IsSelection;
+			return Impl._IsSelection;
 		}
 
 		bool IValue._IsThunk
@@ -2018,7 +2018,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool _IsThunk_ImplValue()
 		{
-			return ((IValue)Impl)._IsThunk;
+			return Impl._IsThunk;
 		}
 
 		bool IValue._IsIndirectThunk
@@ -2035,7 +2035,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool _IsIndirectThunk_ImplValue()
 		{
-			return ((IValue)Impl)._IsIndirectThunk;
+			return Impl._IsIndirectThunk;
 		}
 
 		ISelectionIterator IValue.SelectionIterator
@@ -2053,7 +2053,7 @@ namespace Autodesk.Max.Remoting
 
 		private ISelectionIterator SelectionIterator_ImplValue()
 		{
-			return ((IValue)Impl).SelectionIterator;
+			return Impl.SelectionIterator;
 		}
 
 		IOResult IValue.Save(IISave isave)
@@ -2067,7 +2067,7 @@ namespace Autodesk.Max.Remoting
 
 		private IOResult Save_ImplValue(IISave isave)
 		{
-			return ((IValue)Impl).Save((isave != null) ? (IISave)(isave as IImplementable).Implementation : null);
+			return ((IValue)Impl).Save((isave != null) ? (IISave)isave.Implementation : null);
 		}
 
 		void IValue.DropMaxRefs()
@@ -2084,7 +2084,7 @@ namespace Autodesk.Max.Remoting
 
 		private void DropMaxRefs_ImplValue()
 		{
-			((IValue)Impl).DropMaxRefs();
+			Impl.DropMaxRefs();
 		}
 
 		/// <summary>
@@ -2098,7 +2098,7 @@ namespace Autodesk.Max.Remoting
 
 		private IBaseInterface GetInterface_ImplValue(IInterface_ID id)
 		{
-			return ((IValue)Impl).GetInterface((id != null) ? (IInterface_ID)(id as IImplementable).Implementation : null);
+			return ((IValue)Impl).GetInterface((id != null) ? (IInterface_ID)id.Implementation : null);
 		}
 
 		IValue IValue.MakeHeapPermanent
@@ -2116,7 +2116,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue MakeHeapPermanent_ImplValue()
 		{
-			return ((IValue)Impl).MakeHeapPermanent;
+			return Impl.MakeHeapPermanent;
 		}
 
 		IValue IValue.MakeHeapStatic
@@ -2134,7 +2134,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue MakeHeapStatic_ImplValue()
 		{
-			return ((IValue)Impl).MakeHeapStatic;
+			return Impl.MakeHeapStatic;
 		}
 
 		IValue IValue.MigrateToHeap
@@ -2152,7 +2152,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue MigrateToHeap_ImplValue()
 		{
-			return ((IValue)Impl).MigrateToHeap;
+			return Impl.MigrateToHeap;
 		}
 
 		/// <summary>
@@ -2163,11 +2163,11 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
-				var v_ = ((ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_, __Sync);
+				var v_ = Impl.Next; return v_ == null ? null : new RCollectable(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
-				((ICollectable)Impl).Next = value == null ? null : (ICollectable)((IImplementable)value).Implementation;
+				Impl.Next = value == null ? null : (ICollectable)value.Implementation;
 			}
 		}
 
@@ -2175,11 +2175,11 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev));
-				var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, __Sync);
+				var v_ = Impl.Prev; return v_ == null ? null : new RCollectable(v_, __Sync);
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
-				((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((IImplementable)value).Implementation;
+				Impl.Prev = value == null ? null : (ICollectable)value.Implementation;
 			}
 		}
 
@@ -2191,11 +2191,11 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags));
-				return ((ICollectable)Impl).Flags;
+				return Impl.Flags;
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; }
-				((ICollectable)Impl).Flags = value;
+				Impl.Flags = value;
 			}
 		}
 
@@ -2203,11 +2203,11 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2));
-				return ((ICollectable)Impl).Flags2;
+				return Impl.Flags2;
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; }
-				((ICollectable)Impl).Flags2 = value;
+				Impl.Flags2 = value;
 			}
 		}
 
@@ -2215,11 +2215,11 @@ namespace Autodesk.Max.Remoting
 		{
 			get
 			{ if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3));
-				return ((ICollectable)Impl).Flags3;
+				return Impl.Flags3;
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; }
-				((ICollectable)Impl).Flags3 = value;
+				Impl.Flags3 = value;
 			}
 		}
 
@@ -2237,7 +2237,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Collect_ImplCollectable()
 		{
-			((ICollectable)Impl).Collect();
+			Impl.Collect();
 		}
 
 		void ICollectable.GcTrace()
@@ -2254,7 +2254,7 @@ namespace Autodesk.Max.Remoting
 
 		private void GcTrace_ImplCollectable()
 		{
-			((ICollectable)Impl).GcTrace();
+			Impl.GcTrace();
 		}
 
 		bool ICollectable.DerivesFromAnimatable
@@ -2271,7 +2271,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool DerivesFromAnimatable_ImplCollectable()
 		{
-			return ((ICollectable)Impl).DerivesFromAnimatable;
+			return Impl.DerivesFromAnimatable;
 		}
 
 		bool ICollectable.DerivesFromMAXWrapper
@@ -2288,7 +2288,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool DerivesFromMAXWrapper_ImplCollectable()
 		{
-			return ((ICollectable)Impl).DerivesFromMAXWrapper;
+			return Impl.DerivesFromMAXWrapper;
 		}
 
 		void ICollectable.MakeCollectable()
@@ -2305,7 +2305,7 @@ namespace Autodesk.Max.Remoting
 
 		private void MakeCollectable_ImplCollectable()
 		{
-			((ICollectable)Impl).MakeCollectable();
+			Impl.MakeCollectable();
 		}
 
 		int ICollectable.IsMarked
@@ -2322,7 +2322,7 @@ namespace Autodesk.Max.Remoting
 
 		private int IsMarked_ImplCollectable()
 		{
-			return ((ICollectable)Impl).IsMarked;
+			return Impl.IsMarked;
 		}
 
 		int ICollectable.IsNotMarked
@@ -2339,7 +2339,7 @@ namespace Autodesk.Max.Remoting
 
 		private int IsNotMarked_ImplCollectable()
 		{
-			return ((ICollectable)Impl).IsNotMarked;
+			return Impl.IsNotMarked;
 		}
 
 		int ICollectable.IsGarbage
@@ -2356,7 +2356,7 @@ namespace Autodesk.Max.Remoting
 
 		private int IsGarbage_ImplCollectable()
 		{
-			return ((ICollectable)Impl).IsGarbage;
+			return Impl.IsGarbage;
 		}
 
 		int ICollectable.IsPermanent
@@ -2373,7 +2373,7 @@ namespace Autodesk.Max.Remoting
 
 		private int IsPermanent_ImplCollectable()
 		{
-			return ((ICollectable)Impl).IsPermanent;
+			return Impl.IsPermanent;
 		}
 
 		void ICollectable.MarkInUse()
@@ -2390,7 +2390,7 @@ namespace Autodesk.Max.Remoting
 
 		private void MarkInUse_ImplCollectable()
 		{
-			((ICollectable)Impl).MarkInUse();
+			Impl.MarkInUse();
 		}
 
 		void ICollectable.UnmarkInUse()
@@ -2407,7 +2407,7 @@ namespace Autodesk.Max.Remoting
 
 		private void UnmarkInUse_ImplCollectable()
 		{
-			((ICollectable)Impl).UnmarkInUse();
+			Impl.UnmarkInUse();
 		}
 
 		int ICollectable._HeapCopy
@@ -2424,7 +2424,7 @@ namespace Autodesk.Max.Remoting
 
 		private int _HeapCopy_ImplCollectable()
 		{
-			return ((ICollectable)Impl)._HeapCopy;
+			return Impl._HeapCopy;
 		}
 
 		int ICollectable.IsInHeap
@@ -2441,7 +2441,7 @@ namespace Autodesk.Max.Remoting
 
 		private int IsInHeap_ImplCollectable()
 		{
-			return ((ICollectable)Impl).IsInHeap;
+			return Impl.IsInHeap;
 		}
 
 		int ICollectable.IsOnStack
@@ -2458,7 +2458,7 @@ namespace Autodesk.Max.Remoting
 
 		private int IsOnStack_ImplCollectable()
 		{
-			return ((ICollectable)Impl).IsOnStack;
+			return Impl.IsOnStack;
 		}
 
 		/// <summary>
@@ -2473,7 +2473,7 @@ namespace Autodesk.Max.Remoting
 				return false;
 			}
 			// Uses Implementation.Equals, so the native object's equality rules decide the result.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>

@@ -52,11 +52,11 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => ((Autodesk.Max.IMSPlugin)this).Locals));
-            var v_ = ((Autodesk.Max.IMSPlugin)Impl).Locals; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync);
+            var v_ = Impl.Locals; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Locals = value)); return; }
-            ((Autodesk.Max.IMSPlugin)Impl).Locals = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)(object)value).Implementation;
+            Impl.Locals = value == null ? null : (Autodesk.Max.IValue)((Autodesk.Max.Remoting.RValue)(object)value).Implementation;
          }
       }
 
@@ -67,11 +67,11 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((Autodesk.Max.IMSPlugin)this).Flags_));
-            return ((Autodesk.Max.IMSPlugin)Impl).Flags_;
+            return Impl.Flags_;
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Flags_ = value)); return; }
-            ((Autodesk.Max.IMSPlugin)Impl).Flags_ = value;
+            Impl.Flags_ = value;
          }
       }
 
@@ -82,11 +82,11 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((Autodesk.Max.IMSPlugin)this).Version));
-            return ((Autodesk.Max.IMSPlugin)Impl).Version;
+            return Impl.Version;
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Version = value)); return; }
-            ((Autodesk.Max.IMSPlugin)Impl).Version = value;
+            Impl.Version = value;
          }
       }
 
@@ -97,11 +97,11 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => ((Autodesk.Max.IMSPlugin)this).Ref));
-            var v_ = ((Autodesk.Max.IMSPlugin)Impl).Ref; return v_ == null ? null : new Autodesk.Max.Remoting.RReferenceTarget(v_, __Sync);
+            var v_ = Impl.Ref; return v_ == null ? null : new Autodesk.Max.Remoting.RReferenceTarget(v_, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Ref = value)); return; }
-            ((Autodesk.Max.IMSPlugin)Impl).Ref = value == null ? null : (Autodesk.Max.IReferenceTarget)((Autodesk.Max.Remoting.RReferenceTarget)(object)value).Implementation;
+            Impl.Ref = value == null ? null : (Autodesk.Max.IReferenceTarget)((Autodesk.Max.Remoting.RReferenceTarget)(object)value).Implementation;
          }
       }
 
@@ -113,11 +113,11 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>>(() => ((Autodesk.Max.IMSPlugin)this).Pblocks));
-            var v_ = ((Autodesk.Max.IMSPlugin)Impl).Pblocks; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>(v_, __Sync);
+            var v_ = Impl.Pblocks; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>(v_, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Pblocks = value)); return; }
-            ((Autodesk.Max.IMSPlugin)Impl).Pblocks = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>)(object)value).Implementation;
+            Impl.Pblocks = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)((Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>)(object)value).Implementation;
          }
       }
 
@@ -128,11 +128,11 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.IILoad)Invoke(new System.Func<Autodesk.Max.IILoad>(() => ((Autodesk.Max.IMSPlugin)this).Iload));
-            var v_ = ((Autodesk.Max.IMSPlugin)Impl).Iload; return v_ == null ? null : new Autodesk.Max.Remoting.RILoad(v_, __Sync);
+            var v_ = Impl.Iload; return v_ == null ? null : new Autodesk.Max.Remoting.RILoad(v_, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Iload = value)); return; }
-            ((Autodesk.Max.IMSPlugin)Impl).Iload = value == null ? null : (Autodesk.Max.IILoad)((Autodesk.Max.Remoting.RILoad)(object)value).Implementation;
+            Impl.Iload = value == null ? null : (Autodesk.Max.IILoad)((Autodesk.Max.Remoting.RILoad)(object)value).Implementation;
          }
       }
 
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting
 
       private void Disable_ImplMSPlugin()
       {
-         ((Autodesk.Max.IMSPlugin)Impl).Disable();
+         Impl.Disable();
       }
 
       void Autodesk.Max.IMSPlugin.Enable()
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting
 
       private void Enable_ImplMSPlugin()
       {
-         ((Autodesk.Max.IMSPlugin)Impl).Enable();
+         Impl.Enable();
       }
 
       /// <summary>
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
 
       private bool Enabled_ImplMSPlugin()
       {
-         return ((Autodesk.Max.IMSPlugin)Impl).Enabled;
+         return Impl.Enabled;
       }
 
       /// <summary>
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue GetLocal_ImplMSPlugin(int index)
       {
-         return ((Autodesk.Max.IMSPlugin)Impl).GetLocal(index);
+         return Impl.GetLocal(index);
       }
 
       /// <summary>
@@ -260,7 +260,7 @@ namespace Autodesk.Max.Remoting
       /// </summary>
       private void SetLocal_ImplMSPlugin(int index, Autodesk.Max.IValue val)
       {
-         ((Autodesk.Max.IMSPlugin)Impl).SetLocal(index, val == null ? null : (Autodesk.Max.IValue)(val as Autodesk.Max.IImplementable).Implementation);
+         Impl.SetLocal(index, val == null ? null : (Autodesk.Max.IValue)val.Implementation);
       }
 
       /// <summary>
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting
       /// </summary>
       private IntPtr AddRollupPage_ImplMSPlugin(IntPtr hInst, string dlgTemplate, IntPtr dlgProc, string title, IntPtr param, uint vflags, int category)
       {
-         return ((Autodesk.Max.IMSPlugin)Impl).AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
+         return Impl.AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
       }
 
       /// <summary>
@@ -332,7 +332,7 @@ namespace Autodesk.Max.Remoting
 
       private void DeleteRollupPage_ImplMSPlugin(IntPtr hRollup)
       {
-         ((Autodesk.Max.IMSPlugin)Impl).DeleteRollupPage(hRollup);
+         Impl.DeleteRollupPage(hRollup);
       }
 
       Autodesk.Max.IIRollupWindow Autodesk.Max.IMSPlugin.RollupWindow
@@ -354,7 +354,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IIRollupWindow RollupWindow_ImplMSPlugin()
       {
-         return ((Autodesk.Max.IMSPlugin)Impl).RollupWindow;
+         return Impl.RollupWindow;
       }
 
       /// <summary>
@@ -376,7 +376,7 @@ namespace Autodesk.Max.Remoting
 
       private void RollupMouseMessage_ImplMSPlugin(IntPtr hDlg, uint message, UIntPtr wParam, IntPtr lParam)
       {
-         ((Autodesk.Max.IMSPlugin)Impl).RollupMouseMessage(hDlg, message, wParam, lParam);
+         Impl.RollupMouseMessage(hDlg, message, wParam, lParam);
       }
 
       /// <summary>
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.RefResult NotifyRefChanged_ImplMSPlugin(Autodesk.Max.IInterval changeInt, Autodesk.Max.IReferenceTarget hTarget, ref UIntPtr partID, Autodesk.Max.RefMessage message, bool propagate)
       {
-         return ((Autodesk.Max.IMSPlugin)Impl).NotifyRefChanged(changeInt == null ? null : (Autodesk.Max.IInterval)(changeInt as Autodesk.Max.IImplementable).Implementation, hTarget == null ? null : (Autodesk.Max.IReferenceTarget)(hTarget as Autodesk.Max.IImplementable).Implementation, ref partID, message, propagate);
+         return ((Autodesk.Max.IMSPlugin)Impl).NotifyRefChanged(changeInt == null ? null : (Autodesk.Max.IInterval)changeInt.Implementation, hTarget == null ? null : (Autodesk.Max.IReferenceTarget)hTarget.Implementation, ref partID, message, propagate);
       }
 
       /// <summary>
@@ -426,7 +426,7 @@ namespace Autodesk.Max.Remoting
       /// </summary>
       private Autodesk.Max.IReferenceTarget CloneFrom_ImplMSPlugin(Autodesk.Max.IMSPlugin obj, Autodesk.Max.IReferenceTarget obj_as_ref, Autodesk.Max.IRemapDir remap)
       {
-         return ((Autodesk.Max.IMSPlugin)Impl).CloneFrom(obj == null ? null : (Autodesk.Max.IMSPlugin)(obj as Autodesk.Max.IImplementable).Implementation, obj_as_ref == null ? null : (Autodesk.Max.IReferenceTarget)(obj_as_ref as Autodesk.Max.IImplementable).Implementation, remap == null ? null : (Autodesk.Max.IRemapDir)(remap as Autodesk.Max.IImplementable).Implementation);
+         return Impl.CloneFrom(obj == null ? null : (Autodesk.Max.IMSPlugin)obj.Implementation, obj_as_ref == null ? null : (Autodesk.Max.IReferenceTarget)obj_as_ref.Implementation, remap == null ? null : (Autodesk.Max.IRemapDir)remap.Implementation);
       }
 
       /// <summary>
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IReferenceTarget _Delegate_ImplMSPlugin()
       {
-         return ((Autodesk.Max.IMSPlugin)Impl)._Delegate;
+         return Impl._Delegate;
       }
 
       /// <summary>
@@ -454,11 +454,11 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((Autodesk.Max.IValue)this).Tag));
-            var v_ = ((Autodesk.Max.IValue)Impl).Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, __Sync);
+            var v_ = Impl.Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IValue)this).Tag = value)); return; }
-            ((Autodesk.Max.IValue)Impl).Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)(object)value).Implementation;
+            Impl.Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)((Autodesk.Max.Remoting.RValueMetaClass)(object)value).Implementation;
          }
       }
 
@@ -481,7 +481,7 @@ namespace Autodesk.Max.Remoting
 
       private bool IsKindOf_ImplValue(Autodesk.Max.IValueMetaClass c)
       {
-         return ((Autodesk.Max.IValue)Impl).IsKindOf(c == null ? null : (Autodesk.Max.IValueMetaClass)(c as Autodesk.Max.IImplementable).Implementation);
+         return Impl.IsKindOf(c == null ? null : (Autodesk.Max.IValueMetaClass)c.Implementation);
       }
 
       Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.LocalBaseClass
@@ -503,7 +503,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValueMetaClass LocalBaseClass_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).LocalBaseClass;
+         return Impl.LocalBaseClass;
       }
 
       Autodesk.Max.IValue Autodesk.Max.IValue.EvaluateValue
@@ -525,7 +525,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue EvaluateValue_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).EvaluateValue;
+         return Impl.EvaluateValue;
       }
 
       Autodesk.Max.IValue Autodesk.Max.IValue.EvalNoWrapper
@@ -547,7 +547,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue EvalNoWrapper_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).EvalNoWrapper;
+         return Impl.EvalNoWrapper;
       }
 
       /// <summary>
@@ -571,7 +571,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue Apply_ImplValue(Autodesk.Max.IValue arglist, int count, Autodesk.Max.ICallContext cc)
       {
-         return ((Autodesk.Max.IValue)Impl).Apply(arglist == null ? null : (Autodesk.Max.IValue)(arglist as Autodesk.Max.IImplementable).Implementation, count, cc == null ? null : (Autodesk.Max.ICallContext)(cc as Autodesk.Max.IImplementable).Implementation);
+         return Impl.Apply(arglist == null ? null : (Autodesk.Max.IValue)arglist.Implementation, count, cc == null ? null : (Autodesk.Max.ICallContext)cc.Implementation);
       }
 
       /// <summary>
@@ -595,7 +595,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue ApplyNoAllocFrame_ImplValue(Autodesk.Max.IValue arglist, int count, Autodesk.Max.ICallContext cc)
       {
-         return ((Autodesk.Max.IValue)Impl).ApplyNoAllocFrame(arglist == null ? null : (Autodesk.Max.IValue)(arglist as Autodesk.Max.IImplementable).Implementation, count, cc == null ? null : (Autodesk.Max.ICallContext)(cc as Autodesk.Max.IImplementable).Implementation);
+         return Impl.ApplyNoAllocFrame(arglist == null ? null : (Autodesk.Max.IValue)arglist.Implementation, count, cc == null ? null : (Autodesk.Max.ICallContext)cc.Implementation);
       }
 
       void Autodesk.Max.IValue.ExportToScripter()
@@ -611,7 +611,7 @@ namespace Autodesk.Max.Remoting
 
       private void ExportToScripter_ImplValue()
       {
-         ((Autodesk.Max.IValue)Impl).ExportToScripter();
+         Impl.ExportToScripter();
       }
 
       Autodesk.Max.IValue Autodesk.Max.IValue.Map(Autodesk.Max.Inode_map m)
@@ -630,7 +630,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue Map_ImplValue(Autodesk.Max.Inode_map m)
       {
-         return ((Autodesk.Max.IValue)Impl).Map(m == null ? null : (Autodesk.Max.Inode_map)(m as Autodesk.Max.IImplementable).Implementation);
+         return Impl.Map(m == null ? null : (Autodesk.Max.Inode_map)m.Implementation);
       }
 
       Autodesk.Max.IValue Autodesk.Max.IValue.MapPath(Autodesk.Max.IPathName path, Autodesk.Max.Inode_map m)
@@ -650,7 +650,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue MapPath_ImplValue(Autodesk.Max.IPathName path, Autodesk.Max.Inode_map m)
       {
-         return ((Autodesk.Max.IValue)Impl).MapPath(path == null ? null : (Autodesk.Max.IPathName)(path as Autodesk.Max.IImplementable).Implementation, m == null ? null : (Autodesk.Max.Inode_map)(m as Autodesk.Max.IImplementable).Implementation);
+         return Impl.MapPath(path == null ? null : (Autodesk.Max.IPathName)path.Implementation, m == null ? null : (Autodesk.Max.Inode_map)m.Implementation);
       }
 
       /// <summary>
@@ -674,7 +674,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue FindFirst_ImplValue(Autodesk.Max.GlobalDelegates.Delegate30 test_fn, IntPtr test_arg)
       {
-         return ((Autodesk.Max.IValue)Impl).FindFirst(test_fn, test_arg);
+         return Impl.FindFirst(test_fn, test_arg);
       }
 
       /// <summary>
@@ -693,7 +693,7 @@ namespace Autodesk.Max.Remoting
 
       private void Sprin1_ImplValue(Autodesk.Max.ICharStream stream)
       {
-         ((Autodesk.Max.IValue)Impl).Sprin1(stream == null ? null : (Autodesk.Max.ICharStream)(stream as Autodesk.Max.IImplementable).Implementation);
+         Impl.Sprin1(stream == null ? null : (Autodesk.Max.ICharStream)stream.Implementation);
       }
 
       void Autodesk.Max.IValue.Sprint(Autodesk.Max.ICharStream stream)
@@ -709,7 +709,7 @@ namespace Autodesk.Max.Remoting
 
       private void Sprint_ImplValue(Autodesk.Max.ICharStream stream)
       {
-         ((Autodesk.Max.IValue)Impl).Sprint(stream == null ? null : (Autodesk.Max.ICharStream)(stream as Autodesk.Max.IImplementable).Implementation);
+         Impl.Sprint(stream == null ? null : (Autodesk.Max.ICharStream)stream.Implementation);
       }
 
       void Autodesk.Max.IValue.Prin1()
@@ -725,7 +725,7 @@ namespace Autodesk.Max.Remoting
 
       private void Prin1_ImplValue()
       {
-         ((Autodesk.Max.IValue)Impl).Prin1();
+         Impl.Prin1();
       }
 
       void Autodesk.Max.IValue.Print()
@@ -741,7 +741,7 @@ namespace Autodesk.Max.Remoting
 
       private void Print_ImplValue()
       {
-         ((Autodesk.Max.IValue)Impl).Print();
+         Impl.Print();
       }
 
       float Autodesk.Max.IValue.ToFloat
@@ -762,7 +762,7 @@ namespace Autodesk.Max.Remoting
 
       private float ToFloat_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToFloat;
+         return Impl.ToFloat;
       }
 
       double Autodesk.Max.IValue.ToDouble
@@ -783,7 +783,7 @@ namespace Autodesk.Max.Remoting
 
       private double ToDouble_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToDouble;
+         return Impl.ToDouble;
       }
 
       /// <summary>
@@ -808,7 +808,7 @@ namespace Autodesk.Max.Remoting
 
       private string ToString__ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToString_;
+         return Impl.ToString_;
       }
 
       string Autodesk.Max.IValue.ToMstr
@@ -829,7 +829,7 @@ namespace Autodesk.Max.Remoting
 
       private string ToMstr_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToMstr;
+         return Impl.ToMstr;
       }
 
       string Autodesk.Max.IValue.ToFilename
@@ -850,7 +850,7 @@ namespace Autodesk.Max.Remoting
 
       private string ToFilename_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToFilename;
+         return Impl.ToFilename;
       }
 
       int Autodesk.Max.IValue.ToInt
@@ -871,7 +871,7 @@ namespace Autodesk.Max.Remoting
 
       private int ToInt_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToInt;
+         return Impl.ToInt;
       }
 
       IntPtr Autodesk.Max.IValue.ToIntptr
@@ -892,7 +892,7 @@ namespace Autodesk.Max.Remoting
 
       private IntPtr ToIntptr_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToIntptr;
+         return Impl.ToIntptr;
       }
 
       bool Autodesk.Max.IValue.ToBool
@@ -913,7 +913,7 @@ namespace Autodesk.Max.Remoting
 
       private bool ToBool_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToBool;
+         return Impl.ToBool;
       }
 
       Autodesk.Max.IBitArray Autodesk.Max.IValue.ToBitarray
@@ -935,7 +935,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IBitArray ToBitarray_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToBitarray;
+         return Impl.ToBitarray;
       }
 
       Autodesk.Max.IPoint4 Autodesk.Max.IValue.ToPoint4()
@@ -954,7 +954,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IPoint4 ToPoint4_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToPoint4();
+         return Impl.ToPoint4();
       }
 
       Autodesk.Max.IPoint3 Autodesk.Max.IValue.ToPoint3()
@@ -973,7 +973,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IPoint3 ToPoint3_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToPoint3();
+         return Impl.ToPoint3();
       }
 
       Autodesk.Max.IPoint2 Autodesk.Max.IValue.ToPoint2()
@@ -992,7 +992,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IPoint2 ToPoint2_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToPoint2();
+         return Impl.ToPoint2();
       }
 
       Autodesk.Max.IAColor Autodesk.Max.IValue.ToAcolor
@@ -1014,7 +1014,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IAColor ToAcolor_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToAcolor;
+         return Impl.ToAcolor;
       }
 
       /// <summary>
@@ -1038,7 +1038,7 @@ namespace Autodesk.Max.Remoting
 
       private System.Drawing.Color ToColorref_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToColorref;
+         return Impl.ToColorref;
       }
 
       Autodesk.Max.IINode Autodesk.Max.IValue.ToNode
@@ -1060,7 +1060,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IINode ToNode_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToNode;
+         return Impl.ToNode;
       }
 
       Autodesk.Max.IRay Autodesk.Max.IValue.ToRay
@@ -1082,7 +1082,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IRay ToRay_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToRay;
+         return Impl.ToRay;
       }
 
       Autodesk.Max.IInterval Autodesk.Max.IValue.ToInterval
@@ -1104,7 +1104,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IInterval ToInterval_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToInterval;
+         return Impl.ToInterval;
       }
 
       Autodesk.Max.IQuat Autodesk.Max.IValue.ToQuat
@@ -1126,7 +1126,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IQuat ToQuat_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToQuat;
+         return Impl.ToQuat;
       }
 
       Autodesk.Max.IAngAxis Autodesk.Max.IValue.ToAngaxis
@@ -1148,7 +1148,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IAngAxis ToAngaxis_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToAngaxis;
+         return Impl.ToAngaxis;
       }
 
       Autodesk.Max.IMatrix3 Autodesk.Max.IValue.ToMatrix3()
@@ -1167,7 +1167,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IMatrix3 ToMatrix3_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToMatrix3();
+         return Impl.ToMatrix3();
       }
 
       /// <summary>
@@ -1191,7 +1191,7 @@ namespace Autodesk.Max.Remoting
 
       private IntPtr ToEulerangles_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToEulerangles;
+         return Impl.ToEulerangles;
       }
 
       /// <summary>
@@ -1209,7 +1209,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IMtl ToMtl_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToMtl;
+         return Impl.ToMtl;
       }
 
       Autodesk.Max.ITexmap Autodesk.Max.IValue.ToTexmap
@@ -1223,7 +1223,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.ITexmap ToTexmap_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToTexmap;
+         return Impl.ToTexmap;
       }
 
       Autodesk.Max.IMtlBase Autodesk.Max.IValue.ToMtlbase
@@ -1237,7 +1237,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IMtlBase ToMtlbase_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToMtlbase;
+         return Impl.ToMtlbase;
       }
 
       Autodesk.Max.IModifier Autodesk.Max.IValue.ToModifier
@@ -1251,7 +1251,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IModifier ToModifier_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToModifier;
+         return Impl.ToModifier;
       }
 
       /// <summary>
@@ -1275,7 +1275,7 @@ namespace Autodesk.Max.Remoting
 
       private int ToTimevalue_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToTimevalue;
+         return Impl.ToTimevalue;
       }
 
       Autodesk.Max.IControl Autodesk.Max.IValue.ToController
@@ -1289,7 +1289,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IControl ToController_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToController;
+         return Impl.ToController;
       }
 
       Autodesk.Max.IAtmospheric Autodesk.Max.IValue.ToAtmospheric
@@ -1303,7 +1303,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IAtmospheric ToAtmospheric_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToAtmospheric;
+         return Impl.ToAtmospheric;
       }
 
       Autodesk.Max.IEffect Autodesk.Max.IValue.ToEffect
@@ -1317,7 +1317,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IEffect ToEffect_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToEffect;
+         return Impl.ToEffect;
       }
 
       Autodesk.Max.IIMultiPassCameraEffect Autodesk.Max.IValue.ToMpassCamEffect
@@ -1331,7 +1331,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IIMultiPassCameraEffect ToMpassCamEffect_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToMpassCamEffect;
+         return Impl.ToMpassCamEffect;
       }
 
       Autodesk.Max.IShadowType Autodesk.Max.IValue.ToShadowtype
@@ -1345,7 +1345,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IShadowType ToShadowtype_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToShadowtype;
+         return Impl.ToShadowtype;
       }
 
       Autodesk.Max.IFilterKernel Autodesk.Max.IValue.ToFilter
@@ -1359,7 +1359,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IFilterKernel ToFilter_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToFilter;
+         return Impl.ToFilter;
       }
 
       Autodesk.Max.IINode Autodesk.Max.IValue.ToRootnode
@@ -1381,7 +1381,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IINode ToRootnode_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToRootnode;
+         return Impl.ToRootnode;
       }
 
       Autodesk.Max.IITrackViewNode Autodesk.Max.IValue.ToTrackviewnode
@@ -1403,7 +1403,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IITrackViewNode ToTrackviewnode_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToTrackviewnode;
+         return Impl.ToTrackviewnode;
       }
 
       Autodesk.Max.INURBSIndependentPoint Autodesk.Max.IValue.ToNurbsindependentpoint
@@ -1425,7 +1425,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.INURBSIndependentPoint ToNurbsindependentpoint_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToNurbsindependentpoint;
+         return Impl.ToNurbsindependentpoint;
       }
 
       Autodesk.Max.INURBSPoint Autodesk.Max.IValue.ToNurbspoint
@@ -1447,7 +1447,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.INURBSPoint ToNurbspoint_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToNurbspoint;
+         return Impl.ToNurbspoint;
       }
 
       Autodesk.Max.INURBSObject Autodesk.Max.IValue.ToNurbsobject
@@ -1469,7 +1469,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.INURBSObject ToNurbsobject_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToNurbsobject;
+         return Impl.ToNurbsobject;
       }
 
       Autodesk.Max.INURBSControlVertex Autodesk.Max.IValue.ToNurbscontrolvertex
@@ -1491,7 +1491,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.INURBSControlVertex ToNurbscontrolvertex_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToNurbscontrolvertex;
+         return Impl.ToNurbscontrolvertex;
       }
 
       Autodesk.Max.INURBSCurve Autodesk.Max.IValue.ToNurbscurve
@@ -1513,7 +1513,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.INURBSCurve ToNurbscurve_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToNurbscurve;
+         return Impl.ToNurbscurve;
       }
 
       Autodesk.Max.INURBSCVCurve Autodesk.Max.IValue.ToNurbscvcurve
@@ -1535,7 +1535,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.INURBSCVCurve ToNurbscvcurve_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToNurbscvcurve;
+         return Impl.ToNurbscvcurve;
       }
 
       Autodesk.Max.INURBSSurface Autodesk.Max.IValue.ToNurbssurface
@@ -1557,7 +1557,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.INURBSSurface ToNurbssurface_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToNurbssurface;
+         return Impl.ToNurbssurface;
       }
 
       Autodesk.Max.INURBSTexturePoint Autodesk.Max.IValue.ToNurbstexturepoint
@@ -1579,7 +1579,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.INURBSTexturePoint ToNurbstexturepoint_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToNurbstexturepoint;
+         return Impl.ToNurbstexturepoint;
       }
 
       Autodesk.Max.INURBSSet Autodesk.Max.IValue.ToNurbsset
@@ -1601,7 +1601,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.INURBSSet ToNurbsset_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToNurbsset;
+         return Impl.ToNurbsset;
       }
 
       Autodesk.Max.IReferenceTarget Autodesk.Max.IValue.ToReftarg
@@ -1615,7 +1615,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IReferenceTarget ToReftarg_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToReftarg;
+         return Impl.ToReftarg;
       }
 
       Autodesk.Max.IMesh Autodesk.Max.IValue.ToMesh
@@ -1637,7 +1637,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IMesh ToMesh_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToMesh;
+         return Impl.ToMesh;
       }
 
       Autodesk.Max.IBezierShape Autodesk.Max.IValue.ToBeziershape
@@ -1659,7 +1659,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IBezierShape ToBeziershape_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToBeziershape;
+         return Impl.ToBeziershape;
       }
 
       Autodesk.Max.IThunk Autodesk.Max.IValue.ToThunk
@@ -1681,7 +1681,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IThunk ToThunk_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToThunk;
+         return Impl.ToThunk;
       }
 
       /// <summary>
@@ -1700,7 +1700,7 @@ namespace Autodesk.Max.Remoting
 
       private void ToFpvalue_ImplValue(Autodesk.Max.IFPValue v)
       {
-         ((Autodesk.Max.IValue)Impl).ToFpvalue(v == null ? null : (Autodesk.Max.IFPValue)(v as Autodesk.Max.IImplementable).Implementation);
+         Impl.ToFpvalue(v == null ? null : (Autodesk.Max.IFPValue)v.Implementation);
       }
 
       Autodesk.Max.IRenderer Autodesk.Max.IValue.ToRenderer
@@ -1714,7 +1714,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IRenderer ToRenderer_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToRenderer;
+         return Impl.ToRenderer;
       }
 
       Autodesk.Max.IBox2 Autodesk.Max.IValue.ToBox2()
@@ -1733,7 +1733,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IBox2 ToBox2_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToBox2();
+         return Impl.ToBox2();
       }
 
       Autodesk.Max.INURBSTextureSurface Autodesk.Max.IValue.ToNurbstexturesurface
@@ -1755,7 +1755,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.INURBSTextureSurface ToNurbstexturesurface_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToNurbstexturesurface;
+         return Impl.ToNurbstexturesurface;
       }
 
       Autodesk.Max.INURBSDisplay Autodesk.Max.IValue.ToNurbsdisplay
@@ -1777,7 +1777,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.INURBSDisplay ToNurbsdisplay_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToNurbsdisplay;
+         return Impl.ToNurbsdisplay;
       }
 
       Autodesk.Max.ITessApprox Autodesk.Max.IValue.ToTessapprox
@@ -1799,7 +1799,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.ITessApprox ToTessapprox_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).ToTessapprox;
+         return Impl.ToTessapprox;
       }
 
       Autodesk.Max.IValue Autodesk.Max.IValue.WidenTo(Autodesk.Max.IValue arg, Autodesk.Max.IValue arg_list)
@@ -1819,7 +1819,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue WidenTo_ImplValue(Autodesk.Max.IValue arg, Autodesk.Max.IValue arg_list)
       {
-         return ((Autodesk.Max.IValue)Impl).WidenTo(arg == null ? null : (Autodesk.Max.IValue)(arg as Autodesk.Max.IImplementable).Implementation, arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation);
+         return Impl.WidenTo(arg == null ? null : (Autodesk.Max.IValue)arg.Implementation, arg_list == null ? null : (Autodesk.Max.IValue)arg_list.Implementation);
       }
 
       bool Autodesk.Max.IValue.Comparable(Autodesk.Max.IValue arg)
@@ -1837,7 +1837,7 @@ namespace Autodesk.Max.Remoting
 
       private bool Comparable_ImplValue(Autodesk.Max.IValue arg)
       {
-         return ((Autodesk.Max.IValue)Impl).Comparable(arg == null ? null : (Autodesk.Max.IValue)(arg as Autodesk.Max.IImplementable).Implementation);
+         return Impl.Comparable(arg == null ? null : (Autodesk.Max.IValue)arg.Implementation);
       }
 
       /// <summary>
@@ -1862,7 +1862,7 @@ namespace Autodesk.Max.Remoting
 
       private bool SpecialCaseCompare_ImplValue(Autodesk.Max.IValue arg, ref bool specialCaseCompareResult)
       {
-         return ((Autodesk.Max.IValue)Impl).SpecialCaseCompare(arg == null ? null : (Autodesk.Max.IValue)(arg as Autodesk.Max.IImplementable).Implementation, ref specialCaseCompareResult);
+         return Impl.SpecialCaseCompare(arg == null ? null : (Autodesk.Max.IValue)arg.Implementation, ref specialCaseCompareResult);
       }
 
       /// <summary>
@@ -1884,7 +1884,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue DeepCopy_ImplValue(Autodesk.Max.IHashTable remapper)
       {
-         return ((Autodesk.Max.IValue)Impl).DeepCopy(remapper == null ? null : (Autodesk.Max.IHashTable)(remapper as Autodesk.Max.IImplementable).Implementation);
+         return Impl.DeepCopy(remapper == null ? null : (Autodesk.Max.IHashTable)remapper.Implementation);
       }
 
       bool Autodesk.Max.IValue.IsConst
@@ -1905,7 +1905,7 @@ namespace Autodesk.Max.Remoting
 
       private bool IsConst_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).IsConst;
+         return Impl.IsConst;
       }
 
       Autodesk.Max.IValue Autodesk.Max.IValue._GetProperty(Autodesk.Max.IValue prop)
@@ -1924,7 +1924,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue _GetProperty_ImplValue(Autodesk.Max.IValue prop)
       {
-         return ((Autodesk.Max.IValue)Impl)._GetProperty(prop == null ? null : (Autodesk.Max.IValue)(prop as Autodesk.Max.IImplementable).Implementation);
+         return Impl._GetProperty(prop == null ? null : (Autodesk.Max.IValue)prop.Implementation);
       }
 
       Autodesk.Max.IValue Autodesk.Max.IValue._SetProperty(Autodesk.Max.IValue prop, Autodesk.Max.IValue val)
@@ -1944,7 +1944,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue _SetProperty_ImplValue(Autodesk.Max.IValue prop, Autodesk.Max.IValue val)
       {
-         return ((Autodesk.Max.IValue)Impl)._SetProperty(prop == null ? null : (Autodesk.Max.IValue)(prop as Autodesk.Max.IImplementable).Implementation, val == null ? null : (Autodesk.Max.IValue)(val as Autodesk.Max.IImplementable).Implementation);
+         return Impl._SetProperty(prop == null ? null : (Autodesk.Max.IValue)prop.Implementation, val == null ? null : (Autodesk.Max.IValue)val.Implementation);
       }
 
       bool Autodesk.Max.IValue._IsCollection
@@ -1965,7 +1965,7 @@ namespace Autodesk.Max.Remoting
 
       private bool _IsCollection_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl)._IsCollection;
+         return Impl._IsCollection;
       }
 
       bool Autodesk.Max.IValue._IsCharstream
@@ -1986,7 +1986,7 @@ namespace Autodesk.Max.Remoting
 
       private bool _IsCharstream_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl)._IsCharstream;
+         return Impl._IsCharstream;
       }
 
       bool Autodesk.Max.IValue._IsRolloutcontrol
@@ -2007,7 +2007,7 @@ namespace Autodesk.Max.Remoting
 
       private bool _IsRolloutcontrol_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl)._IsRolloutcontrol;
+         return Impl._IsRolloutcontrol;
       }
 
       bool Autodesk.Max.IValue._IsRolloutthunk
@@ -2028,7 +2028,7 @@ namespace Autodesk.Max.Remoting
 
       private bool _IsRolloutthunk_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl)._IsRolloutthunk;
+         return Impl._IsRolloutthunk;
       }
 
       bool Autodesk.Max.IValue._IsFunction
@@ -2049,7 +2049,7 @@ namespace Autodesk.Max.Remoting
 
       private bool _IsFunction_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl)._IsFunction;
+         return Impl._IsFunction;
       }
 
       bool Autodesk.Max.IValue._IsSelection
@@ -2070,7 +2070,7 @@ namespace Autodesk.Max.Remoting
 
       private bool _IsSelection_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl)._IsSelection;
+         return Impl._IsSelection;
       }
 
       bool Autodesk.Max.IValue._IsThunk
@@ -2091,7 +2091,7 @@ namespace Autodesk.Max.Remoting
 
       private bool _IsThunk_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl)._IsThunk;
+         return Impl._IsThunk;
       }
 
       bool Autodesk.Max.IValue._IsIndirectThunk
@@ -2112,7 +2112,7 @@ namespace Autodesk.Max.Remoting
 
       private bool _IsIndirectThunk_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl)._IsIndirectThunk;
+         return Impl._IsIndirectThunk;
       }
 
       Autodesk.Max.ISelectionIterator Autodesk.Max.IValue.SelectionIterator
@@ -2134,7 +2134,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.ISelectionIterator SelectionIterator_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).SelectionIterator;
+         return Impl.SelectionIterator;
       }
 
       Autodesk.Max.IOResult Autodesk.Max.IValue.Save(Autodesk.Max.IISave isave)
@@ -2152,7 +2152,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IOResult Save_ImplValue(Autodesk.Max.IISave isave)
       {
-         return ((Autodesk.Max.IValue)Impl).Save(isave == null ? null : (Autodesk.Max.IISave)(isave as Autodesk.Max.IImplementable).Implementation);
+         return ((Autodesk.Max.IValue)Impl).Save(isave == null ? null : (Autodesk.Max.IISave)isave.Implementation);
       }
 
       void Autodesk.Max.IValue.DropMaxRefs()
@@ -2168,7 +2168,7 @@ namespace Autodesk.Max.Remoting
 
       private void DropMaxRefs_ImplValue()
       {
-         ((Autodesk.Max.IValue)Impl).DropMaxRefs();
+         Impl.DropMaxRefs();
       }
 
       /// <summary>
@@ -2183,7 +2183,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IBaseInterface GetInterface_ImplValue(Autodesk.Max.IInterface_ID id)
       {
-         return ((Autodesk.Max.IValue)Impl).GetInterface(id == null ? null : (Autodesk.Max.IInterface_ID)(id as Autodesk.Max.IImplementable).Implementation);
+         return ((Autodesk.Max.IValue)Impl).GetInterface(id == null ? null : (Autodesk.Max.IInterface_ID)id.Implementation);
       }
 
       Autodesk.Max.IValue Autodesk.Max.IValue.MakeHeapPermanent
@@ -2205,7 +2205,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue MakeHeapPermanent_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).MakeHeapPermanent;
+         return Impl.MakeHeapPermanent;
       }
 
       Autodesk.Max.IValue Autodesk.Max.IValue.MakeHeapStatic
@@ -2227,7 +2227,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue MakeHeapStatic_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).MakeHeapStatic;
+         return Impl.MakeHeapStatic;
       }
 
       Autodesk.Max.IValue Autodesk.Max.IValue.MigrateToHeap
@@ -2249,7 +2249,7 @@ namespace Autodesk.Max.Remoting
 
       private Autodesk.Max.IValue MigrateToHeap_ImplValue()
       {
-         return ((Autodesk.Max.IValue)Impl).MigrateToHeap;
+         return Impl.MigrateToHeap;
       }
 
       /// <summary>
@@ -2260,12 +2260,12 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Next));
-            var next = ((Autodesk.Max.ICollectable)Impl).Next;
+            var next = Impl.Next;
             return next == null ? null : new Autodesk.Max.Remoting.RCollectable(next, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Next = value)); return; }
-            ((Autodesk.Max.ICollectable)Impl).Next = value == null ? null : (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)(object)value).Implementation;
+            Impl.Next = value == null ? null : (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)(object)value).Implementation;
          }
       }
 
@@ -2273,11 +2273,11 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Prev));
-            var v_ = ((Autodesk.Max.ICollectable)Impl).Prev; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, __Sync);
+            var v_ = Impl.Prev; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, __Sync);
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Prev = value)); return; }
-            ((Autodesk.Max.ICollectable)Impl).Prev = value == null ? null : (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)(object)value).Implementation;
+            Impl.Prev = value == null ? null : (Autodesk.Max.ICollectable)((Autodesk.Max.Remoting.RCollectable)(object)value).Implementation;
          }
       }
 
@@ -2288,11 +2288,11 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((Autodesk.Max.ICollectable)this).Flags));
-            return ((Autodesk.Max.ICollectable)Impl).Flags;
+            return Impl.Flags;
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags = value)); return; }
-            ((Autodesk.Max.ICollectable)Impl).Flags = value;
+            Impl.Flags = value;
          }
       }
 
@@ -2300,11 +2300,11 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((Autodesk.Max.ICollectable)this).Flags2));
-            return ((Autodesk.Max.ICollectable)Impl).Flags2;
+            return Impl.Flags2;
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags2 = value)); return; }
-            ((Autodesk.Max.ICollectable)Impl).Flags2 = value;
+            Impl.Flags2 = value;
          }
       }
 
@@ -2312,11 +2312,11 @@ namespace Autodesk.Max.Remoting
       {
          get
          { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((Autodesk.Max.ICollectable)this).Flags3));
-            return ((Autodesk.Max.ICollectable)Impl).Flags3;
+            return Impl.Flags3;
          }
          set
          { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags3 = value)); return; }
-            ((Autodesk.Max.ICollectable)Impl).Flags3 = value;
+            Impl.Flags3 = value;
          }
       }
 
@@ -2333,7 +2333,7 @@ namespace Autodesk.Max.Remoting
 
       private void Collect_ImplCollectable()
       {
-         ((Autodesk.Max.ICollectable)Impl).Collect();
+         Impl.Collect();
       }
 
       void Autodesk.Max.ICollectable.GcTrace()
@@ -2349,7 +2349,7 @@ namespace Autodesk.Max.Remoting
 
       private void GcTrace_ImplCollectable()
       {
-         ((Autodesk.Max.ICollectable)Impl).GcTrace();
+         Impl.GcTrace();
       }
 
       bool Autodesk.Max.ICollectable.DerivesFromAnimatable
@@ -2370,7 +2370,7 @@ namespace Autodesk.Max.Remoting
 
       private bool DerivesFromAnimatable_ImplCollectable()
       {
-         return ((Autodesk.Max.ICollectable)Impl).DerivesFromAnimatable;
+         return Impl.DerivesFromAnimatable;
       }
 
       bool Autodesk.Max.ICollectable.DerivesFromMAXWrapper
@@ -2391,7 +2391,7 @@ namespace Autodesk.Max.Remoting
 
       private bool DerivesFromMAXWrapper_ImplCollectable()
       {
-         return ((Autodesk.Max.ICollectable)Impl).DerivesFromMAXWrapper;
+         return Impl.DerivesFromMAXWrapper;
       }
 
       void Autodesk.Max.ICollectable.MakeCollectable()
@@ -2407,7 +2407,7 @@ namespace Autodesk.Max.Remoting
 
       private void MakeCollectable_ImplCollectable()
       {
-         ((Autodesk.Max.ICollectable)Impl).MakeCollectable();
+         Impl.MakeCollectable();
       }
 
       int Autodesk.Max.ICollectable.IsMarked
@@ -2428,7 +2428,7 @@ namespace Autodesk.Max.Remoting
 
       private int IsMarked_ImplCollectable()
       {
-         return ((Autodesk.Max.ICollectable)Impl).IsMarked;
+         return Impl.IsMarked;
       }
 
       int Autodesk.Max.ICollectable.IsNotMarked
@@ -2449,7 +2449,7 @@ namespace Autodesk.Max.Remoting
 
       private int IsNotMarked_ImplCollectable()
       {
-         return ((Autodesk.Max.ICollectable)Impl).IsNotMarked;
+         return Impl.IsNotMarked;
       }
 
       int Autodesk.Max.ICollectable.IsGarbage
@@ -2470,7 +2470,7 @@ namespace Autodesk.Max.Remoting
 
       private int IsGarbage_ImplCollectable()
       {
-         return ((Autodesk.Max.ICollectable)Impl).IsGarbage;
+         return Impl.IsGarbage;
       }
 
       int Autodesk.Max.ICollectable.IsPermanent
@@ -2491,7 +2491,7 @@ namespace Autodesk.Max.Remoting
 
       private int IsPermanent_ImplCollectable()
       {
-         return ((Autodesk.Max.ICollectable)Impl).IsPermanent;
+         return Impl.IsPermanent;
       }
 
       void Autodesk.Max.ICollectable.MarkInUse()
@@ -2507,7 +2507,7 @@ namespace Autodesk.Max.Remoting
 
       private void MarkInUse_ImplCollectable()
       {
-         ((Autodesk.Max.ICollectable)Impl).MarkInUse();
+         Impl.MarkInUse();
       }
 
       void Autodesk.Max.ICollectable.UnmarkInUse()
@@ -2523,7 +2523,7 @@ namespace Autodesk.Max.Remoting
 
       private void UnmarkInUse_ImplCollectable()
       {
-         ((Autodesk.Max.ICollectable)Impl).UnmarkInUse();
+         Impl.UnmarkInUse();
       }
 
       int Autodesk.Max.ICollectable._HeapCopy
@@ -2544,7 +2544,7 @@ namespace Autodesk.Max.Remoting
 
       private int _HeapCopy_ImplCollectable()
       {
-         return ((Autodesk.Max.ICollectable)Impl)._HeapCopy;
+         return Impl._HeapCopy;
       }
 
       int Autodesk.Max.ICollectable.IsInHeap
@@ -2565,7 +2565,7 @@ namespace Autodesk.Max.Remoting
 
       private int IsInHeap_ImplCollectable()
       {
-         return ((Autodesk.Max.ICollectable)Impl).IsInHeap;
+         return Impl.IsInHeap;
       }
 
       int Autodesk.Max.ICollectable.IsOnStack
@@ -2586,7 +2586,7 @@ namespace Autodesk.Max.Remoting
 
       private int IsOnStack_ImplCollectable()
       {
-         return ((Autodesk.Max.ICollectable)Impl).IsOnStack;
+         return Impl.IsOnStack;
       }
 
       /// <summary>
@@ -2599,7 +2599,7 @@ namespace Autodesk.Max.Remoting
          {
             return false;
          }
-         return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+         return this.Implementation.Equals(other.Implementation);
       }
 
       /// <summary>

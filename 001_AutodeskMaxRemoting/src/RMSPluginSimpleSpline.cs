@@ -34,20 +34,20 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		IValue IMSPlugin.Locals
 		{
-			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, this.__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; } Impl.Locals = value == null ? null : (IValue)value.Implementation; }
 		}
 
 		short IMSPlugin.Flags_
 		{
-			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_)); return ((IMSPlugin)Impl).Flags_; }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; } ((IMSPlugin)Impl).Flags_ = value; }
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_)); return Impl.Flags_; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; } Impl.Flags_ = value; }
 		}
 
 		int IMSPlugin.Version
 		{
-			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version)); return ((IMSPlugin)Impl).Version; }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; } ((IMSPlugin)Impl).Version = value; }
+			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version)); return Impl.Version; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; } Impl.Version = value; }
 		}
 
 		/// <summary>
@@ -55,8 +55,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		IReferenceTarget IMSPlugin.Ref
 		{
-			get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value != null ? (IReferenceTarget)((IImplementable)value).Implementation : null; }
+			get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref)); var v_ = Impl.Ref; return v_ == null ? null : new RReferenceTarget(v_, this.__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; } Impl.Ref = value != null ? (IReferenceTarget)value.Implementation : null; }
 		}
 
 		/// <summary>
@@ -65,8 +65,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		ITab<IIParamBlock2> IMSPlugin.Pblocks
 		{
-			get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((IImplementable)value).Implementation; }
+			get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks)); var v_ = Impl.Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, this.__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; } Impl.Pblocks = value == null ? null : (ITab<IIParamBlock2>)value.Implementation; }
 		}
 
 		/// <summary>
@@ -74,8 +74,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		IILoad IMSPlugin.Iload
 		{
-			get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((IImplementable)value).Implementation; }
+			get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload)); var v_ = Impl.Iload; return v_ == null ? null : new RILoad(v_, this.__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; } Impl.Iload = value == null ? null : (IILoad)value.Implementation; }
 		}
 
 		/// <summary>
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void Disable_ImplMSPlugin()
 		{
-			((IMSPlugin)Impl).Disable();
+			Impl.Disable();
 		}
 
 		void IMSPlugin.Enable()
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void Enable_ImplMSPlugin()
 		{
-			((IMSPlugin)Impl).Enable();
+			Impl.Enable();
 		}
 
 		/// <summary>
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool Enabled_ImplMSPlugin()
 		{
-			return ((IMSPlugin)Impl).Enabled;
+			return Impl.Enabled;
 		}
 
 		/// <summary>
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue GetLocal_ImplMSPlugin(int index)
 		{
-			return ((IMSPlugin)Impl).GetLocal(index);
+			return Impl.GetLocal(index);
 		}
 
 		/// <summary>
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private void SetLocal_ImplMSPlugin(int index, IValue val)
 		{
-			((IMSPlugin)Impl).SetLocal(index, val != null ? (((IImplementable)val as IImplementable).Implementation as IValue) : null);
+			Impl.SetLocal(index, val != null ? (((IImplementable)val).Implementation as IValue) : null);
 		}
 
 		/// <summary>
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IntPtr AddRollupPage_ImplMSPlugin(IntPtr hInst, string dlgTemplate, IntPtr dlgProc, string title, IntPtr param, uint vflags, int category)
 		{
-			return ((IMSPlugin)Impl).AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
+			return Impl.AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
 		}
 
 		void IMSPlugin.DeleteRollupPage(IntPtr hRollup)
@@ -226,7 +226,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void DeleteRollupPage_ImplMSPlugin(IntPtr hRollup)
 		{
-			((IMSPlugin)Impl).DeleteRollupPage(hRollup);
+			Impl.DeleteRollupPage(hRollup);
 		}
 
 		/// <summary>
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IIRollupWindow RollupWindow_ImplMSPlugin()
 		{
-			return ((IMSPlugin)Impl).RollupWindow;
+			return Impl.RollupWindow;
 		}
 
 		/// <summary>
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void RollupMouseMessage_ImplMSPlugin(IntPtr hDlg, uint message, UIntPtr wParam, IntPtr lParam)
 		{
-			((IMSPlugin)Impl).RollupMouseMessage(hDlg, message, wParam, lParam);
+			Impl.RollupMouseMessage(hDlg, message, wParam, lParam);
 		}
 
 		/// <summary>
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each object argument is unwrapped only when it is non-null, so null reaches the
 			// wrapped object as null.
-			return ((IMSPlugin)Impl).NotifyRefChanged(changeInt != null ? (((IImplementable)changeInt as IImplementable).Implementation as IInterval) : null, hTarget != null ? (((IImplementable)hTarget as IImplementable).Implementation as IReferenceTarget) : null, ref partID, message, propagate);
+			return ((IMSPlugin)Impl).NotifyRefChanged(changeInt != null ? (((IImplementable)changeInt).Implementation as IInterval) : null, hTarget != null ? (((IImplementable)hTarget).Implementation as IReferenceTarget) : null, ref partID, message, propagate);
 		}
 
 		/// <summary>
@@ -303,7 +303,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// All three arguments must be wrappers or null; obj is unwrapped to the IMSPlugin it
 			// wraps, not passed as this wrapper.
-			return ((IMSPlugin)Impl).CloneFrom(obj != null ? (((IImplementable)obj as IImplementable).Implementation as IMSPlugin) : null, obj_as_ref != null ? (((IImplementable)obj_as_ref as IImplementable).Implementation as IReferenceTarget) : null, remap != null ? (((IImplementable)remap as IImplementable).Implementation as IRemapDir) : null);
+			return Impl.CloneFrom(obj != null ? (((IImplementable)obj).Implementation as IMSPlugin) : null, obj_as_ref != null ? (((IImplementable)obj_as_ref).Implementation as IReferenceTarget) : null, remap != null ? (((IImplementable)remap).Implementation as IRemapDir) : null);
 		}
 
 		/// <summary>
@@ -320,7 +320,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IReferenceTarget _Delegate_ImplMSPlugin()
 		{
-			return ((IMSPlugin)Impl)._Delegate;
+			return Impl._Delegate;
 		}
 		#endregion
 		
@@ -332,8 +332,8 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		IValueMetaClass IValue.Tag
 		{
-			get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((IImplementable)value).Implementation; }
+			get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = Impl.Tag; return v_ == null ? null : new RValueMetaClass(v_, this.__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } Impl.Tag = value == null ? null : (IValueMetaClass)value.Implementation; }
 		}
 
 		/// <summary>
@@ -347,7 +347,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool IsKindOf_ImplValue(IValueMetaClass c)
 		{
-			return ((IValue)Impl).IsKindOf(c != null ? (((IImplementable)c as IImplementable).Implementation as IValueMetaClass) : null);
+			return Impl.IsKindOf(c != null ? (((IImplementable)c).Implementation as IValueMetaClass) : null);
 		}
 
 		/// <summary>
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValueMetaClass LocalBaseClass_ImplValue()
 		{
-			return ((IValue)Impl).LocalBaseClass;
+			return Impl.LocalBaseClass;
 		}
 
 		/// <summary>
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue EvaluateValue_ImplValue()
 		{
-			return ((IValue)Impl).EvaluateValue;
+			return Impl.EvaluateValue;
 		}
 
 		IValue IValue.EvalNoWrapper
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue EvalNoWrapper_ImplValue()
 		{
-			return ((IValue)Impl).EvalNoWrapper;
+			return Impl.EvalNoWrapper;
 		}
 
 		/// <summary>
@@ -411,7 +411,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue Apply_ImplValue(IValue arglist, int count, ICallContext cc)
 		{
-			return ((IValue)Impl).Apply(arglist != null ? (((IImplementable)arglist as IImplementable).Implementation as IValue) : null, count, cc != null ? (((IImplementable)cc as IImplementable).Implementation as ICallContext) : null);
+			return Impl.Apply(arglist != null ? (((IImplementable)arglist).Implementation as IValue) : null, count, cc != null ? (((IImplementable)cc).Implementation as ICallContext) : null);
 		}
 
 		/// <summary>
@@ -425,7 +425,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue ApplyNoAllocFrame_ImplValue(IValue arglist, int count, ICallContext cc)
 		{
-			return ((IValue)Impl).ApplyNoAllocFrame(arglist != null ? (((IImplementable)arglist as IImplementable).Implementation as IValue) : null, count, cc != null ? (((IImplementable)cc as IImplementable).Implementation as ICallContext) : null);
+			return Impl.ApplyNoAllocFrame(arglist != null ? (((IImplementable)arglist).Implementation as IValue) : null, count, cc != null ? (((IImplementable)cc).Implementation as ICallContext) : null);
 		}
 
 		void IValue.ExportToScripter()
@@ -440,7 +440,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void ExportToScripter_ImplValue()
 		{
-			((IValue)Impl).ExportToScripter();
+			Impl.ExportToScripter();
 		}
 
 		/// <summary>
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue Map_ImplValue(Inode_map m)
 		{
-			return ((IValue)Impl).Map(m != null ? (((IImplementable)m as IImplementable).Implementation as Inode_map) : null);
+			return Impl.Map(m != null ? (((IImplementable)m).Implementation as Inode_map) : null);
 		}
 
 		IValue IValue.MapPath(IPathName path, Inode_map m)
@@ -465,7 +465,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue MapPath_ImplValue(IPathName path, Inode_map m)
 		{
-			return ((IValue)Impl).MapPath(path != null ? (((IImplementable)path as IImplementable).Implementation as IPathName) : null, m != null ? (((IImplementable)m as IImplementable).Implementation as Inode_map) : null);
+			return Impl.MapPath(path != null ? (((IImplementable)path).Implementation as IPathName) : null, m != null ? (((IImplementable)m).Implementation as Inode_map) : null);
 		}
 
 		/// <summary>
@@ -481,7 +481,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue FindFirst_ImplValue(GlobalDelegates.Delegate30 test_fn, IntPtr test_arg)
 		{
-			return ((IValue)Impl).FindFirst(test_fn, test_arg);
+			return Impl.FindFirst(test_fn, test_arg);
 		}
 
 		/// <summary>
@@ -499,7 +499,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void Sprin1_ImplValue(ICharStream stream)
 		{
-			((IValue)Impl).Sprin1(stream != null ? (((IImplementable)stream as IImplementable).Implementation as ICharStream) : null);
+			Impl.Sprin1(stream != null ? (((IImplementable)stream).Implementation as ICharStream) : null);
 		}
 
 		void IValue.Sprint(ICharStream stream)
@@ -514,7 +514,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void Sprint_ImplValue(ICharStream stream)
 		{
-			((IValue)Impl).Sprint(stream != null ? (((IImplementable)stream as IImplementable).Implementation as ICharStream) : null);
+			Impl.Sprint(stream != null ? (((IImplementable)stream).Implementation as ICharStream) : null);
 		}
 
 		void IValue.Prin1()
@@ -529,7 +529,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void Prin1_ImplValue()
 		{
-			((IValue)Impl).Prin1();
+			Impl.Prin1();
 		}
 
 		void IValue.Print()
@@ -544,7 +544,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void Print_ImplValue()
 		{
-			((IValue)Impl).Print();
+			Impl.Print();
 		}
 
 		/// <summary>
@@ -558,7 +558,7 @@ namespace Autodesk.Max.Remoting
 		
 		private float ToFloat_ImplValue()
 		{
-			return ((IValue)Impl).ToFloat;
+			return Impl.ToFloat;
 		}
 
 		double IValue.ToDouble
@@ -568,7 +568,7 @@ namespace Autodesk.Max.Remoting
 		
 		private double ToDouble_ImplValue()
 		{
-			return ((IValue)Impl).ToDouble;
+			return Impl.ToDouble;
 		}
 
 		/// <summary>
@@ -581,7 +581,7 @@ namespace Autodesk.Max.Remoting
 		
 		private string ToString__ImplValue()
 		{
-			return ((IValue)Impl).ToString_;
+			return Impl.ToString_;
 		}
 
 		string IValue.ToMstr
@@ -591,7 +591,7 @@ namespace Autodesk.Max.Remoting
 		
 		private string ToMstr_ImplValue()
 		{
-			return ((IValue)Impl).ToMstr;
+			return Impl.ToMstr;
 		}
 
 		string IValue.ToFilename
@@ -601,7 +601,7 @@ namespace Autodesk.Max.Remoting
 		
 		private string ToFilename_ImplValue()
 		{
-			return ((IValue)Impl).ToFilename;
+			return Impl.ToFilename;
 		}
 
 		int IValue.ToInt
@@ -611,7 +611,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int ToInt_ImplValue()
 		{
-			return ((IValue)Impl).ToInt;
+			return Impl.ToInt;
 		}
 
 		/// <summary>
@@ -624,7 +624,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IntPtr ToIntptr_ImplValue()
 		{
-			return ((IValue)Impl).ToIntptr;
+			return Impl.ToIntptr;
 		}
 
 		bool IValue.ToBool
@@ -634,7 +634,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool ToBool_ImplValue()
 		{
-			return ((IValue)Impl).ToBool;
+			return Impl.ToBool;
 		}
 
 		IBitArray IValue.ToBitarray
@@ -648,7 +648,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IBitArray ToBitarray_ImplValue()
 		{
-			return ((IValue)Impl).ToBitarray;
+			return Impl.ToBitarray;
 		}
 
 		IPoint4 IValue.ToPoint4()
@@ -659,7 +659,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IPoint4 ToPoint4_ImplValue()
 		{
-			return ((IValue)Impl).ToPoint4();
+			return Impl.ToPoint4();
 		}
 
 		IPoint3 IValue.ToPoint3()
@@ -670,7 +670,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IPoint3 ToPoint3_ImplValue()
 		{
-			return ((IValue)Impl).ToPoint3();
+			return Impl.ToPoint3();
 		}
 
 		IPoint2 IValue.ToPoint2()
@@ -681,7 +681,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IPoint2 ToPoint2_ImplValue()
 		{
-			return ((IValue)Impl).ToPoint2();
+			return Impl.ToPoint2();
 		}
 
 		IAColor IValue.ToAcolor
@@ -695,7 +695,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IAColor ToAcolor_ImplValue()
 		{
-			return ((IValue)Impl).ToAcolor;
+			return Impl.ToAcolor;
 		}
 
 		/// <summary>
@@ -708,7 +708,7 @@ namespace Autodesk.Max.Remoting
 		
 		private Color ToColorref_ImplValue()
 		{
-			return ((IValue)Impl).ToColorref;
+			return Impl.ToColorref;
 		}
 
 		IINode IValue.ToNode
@@ -722,7 +722,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IINode ToNode_ImplValue()
 		{
-			return ((IValue)Impl).ToNode;
+			return Impl.ToNode;
 		}
 
 		IRay IValue.ToRay
@@ -736,7 +736,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IRay ToRay_ImplValue()
 		{
-			return ((IValue)Impl).ToRay;
+			return Impl.ToRay;
 		}
 
 		IInterval IValue.ToInterval
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IInterval ToInterval_ImplValue()
 		{
-			return ((IValue)Impl).ToInterval;
+			return Impl.ToInterval;
 		}
 
 		IQuat IValue.ToQuat
@@ -764,7 +764,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IQuat ToQuat_ImplValue()
 		{
-			return ((IValue)Impl).ToQuat;
+			return Impl.ToQuat;
 		}
 
 		IAngAxis IValue.ToAngaxis
@@ -778,7 +778,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IAngAxis ToAngaxis_ImplValue()
 		{
-			return ((IValue)Impl).ToAngaxis;
+			return Impl.ToAngaxis;
 		}
 
 		IMatrix3 IValue.ToMatrix3()
@@ -789,7 +789,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IMatrix3 ToMatrix3_ImplValue()
 		{
-			return ((IValue)Impl).ToMatrix3();
+			return Impl.ToMatrix3();
 		}
 
 		/// <summary>
@@ -802,7 +802,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IntPtr ToEulerangles_ImplValue()
 		{
-			return ((IValue)Impl).ToEulerangles;
+			return Impl.ToEulerangles;
 		}
 
 		/// <summary>
@@ -816,7 +816,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IMtl ToMtl_ImplValue()
 		{
-			return ((IValue)Impl).ToMtl;
+			return Impl.ToMtl;
 		}
 
 		ITexmap IValue.ToTexmap
@@ -826,7 +826,7 @@ namespace Autodesk.Max.Remoting
 		
 		private ITexmap ToTexmap_ImplValue()
 		{
-			return ((IValue)Impl).ToTexmap;
+			return Impl.ToTexmap;
 		}
 
 		IMtlBase IValue.ToMtlbase
@@ -836,7 +836,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IMtlBase ToMtlbase_ImplValue()
 		{
-			return ((IValue)Impl).ToMtlbase;
+			return Impl.ToMtlbase;
 		}
 
 		IModifier IValue.ToModifier
@@ -846,7 +846,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IModifier ToModifier_ImplValue()
 		{
-			return ((IValue)Impl).ToModifier;
+			return Impl.ToModifier;
 		}
 
 		int IValue.ToTimevalue
@@ -856,7 +856,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int ToTimevalue_ImplValue()
 		{
-			return ((IValue)Impl).ToTimevalue;
+			return Impl.ToTimevalue;
 		}
 
 		IControl IValue.ToController
@@ -866,7 +866,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IControl ToController_ImplValue()
 		{
-			return ((IValue)Impl).ToController;
+			return Impl.ToController;
 		}
 
 		IAtmospheric IValue.ToAtmospheric
@@ -876,7 +876,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IAtmospheric ToAtmospheric_ImplValue()
 		{
-			return ((IValue)Impl).ToAtmospheric;
+			return Impl.ToAtmospheric;
 		}
 
 		IEffect IValue.ToEffect
@@ -886,7 +886,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IEffect ToEffect_ImplValue()
 		{
-			return ((IValue)Impl).ToEffect;
+			return Impl.ToEffect;
 		}
 
 		IIMultiPassCameraEffect IValue.ToMpassCamEffect
@@ -896,7 +896,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IIMultiPassCameraEffect ToMpassCamEffect_ImplValue()
 		{
-			return ((IValue)Impl).ToMpassCamEffect;
+			return Impl.ToMpassCamEffect;
 		}
 
 		IShadowType IValue.ToShadowtype
@@ -906,7 +906,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IShadowType ToShadowtype_ImplValue()
 		{
-			return ((IValue)Impl).ToShadowtype;
+			return Impl.ToShadowtype;
 		}
 
 		IFilterKernel IValue.ToFilter
@@ -916,7 +916,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IFilterKernel ToFilter_ImplValue()
 		{
-			return ((IValue)Impl).ToFilter;
+			return Impl.ToFilter;
 		}
 
 		IINode IValue.ToRootnode
@@ -930,7 +930,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IINode ToRootnode_ImplValue()
 		{
-			return ((IValue)Impl).ToRootnode;
+			return Impl.ToRootnode;
 		}
 
 		IITrackViewNode IValue.ToTrackviewnode
@@ -944,7 +944,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IITrackViewNode ToTrackviewnode_ImplValue()
 		{
-			return ((IValue)Impl).ToTrackviewnode;
+			return Impl.ToTrackviewnode;
 		}
 
 		INURBSIndependentPoint IValue.ToNurbsindependentpoint
@@ -958,7 +958,7 @@ namespace Autodesk.Max.Remoting
 		
 		private INURBSIndependentPoint ToNurbsindependentpoint_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbsindependentpoint;
+			return Impl.ToNurbsindependentpoint;
 		}
 
 		INURBSPoint IValue.ToNurbspoint
@@ -972,7 +972,7 @@ namespace Autodesk.Max.Remoting
 		
 		private INURBSPoint ToNurbspoint_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbspoint;
+			return Impl.ToNurbspoint;
 		}
 
 		INURBSObject IValue.ToNurbsobject
@@ -986,7 +986,7 @@ namespace Autodesk.Max.Remoting
 		
 		private INURBSObject ToNurbsobject_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbsobject;
+			return Impl.ToNurbsobject;
 		}
 
 		INURBSControlVertex IValue.ToNurbscontrolvertex
@@ -1000,7 +1000,7 @@ namespace Autodesk.Max.Remoting
 		
 		private INURBSControlVertex ToNurbscontrolvertex_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbscontrolvertex;
+			return Impl.ToNurbscontrolvertex;
 		}
 
 		INURBSCurve IValue.ToNurbscurve
@@ -1014,7 +1014,7 @@ namespace Autodesk.Max.Remoting
 		
 		private INURBSCurve ToNurbscurve_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbscurve;
+			return Impl.ToNurbscurve;
 		}
 
 		INURBSCVCurve IValue.ToNurbscvcurve
@@ -1028,7 +1028,7 @@ namespace Autodesk.Max.Remoting
 		
 		private INURBSCVCurve ToNurbscvcurve_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbscvcurve;
+			return Impl.ToNurbscvcurve;
 		}
 
 		INURBSSurface IValue.ToNurbssurface
@@ -1042,7 +1042,7 @@ namespace Autodesk.Max.Remoting
 		
 		private INURBSSurface ToNurbssurface_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbssurface;
+			return Impl.ToNurbssurface;
 		}
 
 		INURBSTexturePoint IValue.ToNurbstexturepoint
@@ -1056,7 +1056,7 @@ namespace Autodesk.Max.Remoting
 		
 		private INURBSTexturePoint ToNurbstexturepoint_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbstexturepoint;
+			return Impl.ToNurbstexturepoint;
 		}
 
 		INURBSSet IValue.ToNurbsset
@@ -1070,7 +1070,7 @@ namespace Autodesk.Max.Remoting
 		
 		private INURBSSet ToNurbsset_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbsset;
+			return Impl.ToNurbsset;
 		}
 
 		IReferenceTarget IValue.ToReftarg
@@ -1080,7 +1080,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IReferenceTarget ToReftarg_ImplValue()
 		{
-			return ((IValue)Impl).ToReftarg;
+			return Impl.ToReftarg;
 		}
 
 		IMesh IValue.ToMesh
@@ -1094,7 +1094,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IMesh ToMesh_ImplValue()
 		{
-			return ((IValue)Impl).ToMesh;
+			return Impl.ToMesh;
 		}
 
 		IBezierShape IValue.ToBeziershape
@@ -1108,7 +1108,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IBezierShape ToBeziershape_ImplValue()
 		{
-			return ((IValue)Impl).ToBeziershape;
+			return Impl.ToBeziershape;
 		}
 
 		IThunk IValue.ToThunk
@@ -1122,7 +1122,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IThunk ToThunk_ImplValue()
 		{
-			return ((IValue)Impl).ToThunk;
+			return Impl.ToThunk;
 		}
 
 		/// <summary>
@@ -1141,7 +1141,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void ToFpvalue_ImplValue(IFPValue v)
 		{
-			((IValue)Impl).ToFpvalue(v != null ? (((IImplementable)v as IImplementable).Implementation as IFPValue) : null);
+			Impl.ToFpvalue(v != null ? (((IImplementable)v).Implementation as IFPValue) : null);
 		}
 
 		IRenderer IValue.ToRenderer
@@ -1151,7 +1151,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IRenderer ToRenderer_ImplValue()
 		{
-			return ((IValue)Impl).ToRenderer;
+			return Impl.ToRenderer;
 		}
 
 		IBox2 IValue.ToBox2()
@@ -1162,7 +1162,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IBox2 ToBox2_ImplValue()
 		{
-			return ((IValue)Impl).ToBox2();
+			return Impl.ToBox2();
 		}
 
 		INURBSTextureSurface IValue.ToNurbstexturesurface
@@ -1176,7 +1176,7 @@ namespace Autodesk.Max.Remoting
 		
 		private INURBSTextureSurface ToNurbstexturesurface_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbstexturesurface;
+			return Impl.ToNurbstexturesurface;
 		}
 
 		INURBSDisplay IValue.ToNurbsdisplay
@@ -1190,7 +1190,7 @@ namespace Autodesk.Max.Remoting
 		
 		private INURBSDisplay ToNurbsdisplay_ImplValue()
 		{
-			return ((IValue)Impl).ToNurbsdisplay;
+			return Impl.ToNurbsdisplay;
 		}
 
 		ITessApprox IValue.ToTessapprox
@@ -1204,7 +1204,7 @@ namespace Autodesk.Max.Remoting
 		
 		private ITessApprox ToTessapprox_ImplValue()
 		{
-			return ((IValue)Impl).ToTessapprox;
+			return Impl.ToTessapprox;
 		}
 
 		/// <summary>
@@ -1218,7 +1218,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue WidenTo_ImplValue(IValue arg, IValue arg_list)
 		{
-			return ((IValue)Impl).WidenTo(arg != null ? (((IImplementable)arg as IImplementable).Implementation as IValue) : null, arg_list != null ? (((IImplementable)arg_list as IImplementable).Implementation as IValue) : null);
+			return Impl.WidenTo(arg != null ? (((IImplementable)arg).Implementation as IValue) : null, arg_list != null ? (((IImplementable)arg_list).Implementation as IValue) : null);
 		}
 
 		bool IValue.Comparable(IValue arg)
@@ -1228,7 +1228,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool Comparable_ImplValue(IValue arg)
 		{
-			return ((IValue)Impl).Comparable(arg != null ? (((IImplementable)arg as IImplementable).Implementation as IValue) : null);
+			return Impl.Comparable(arg != null ? (((IImplementable)arg).Implementation as IValue) : null);
 		}
 
 		/// <summary>
@@ -1249,7 +1249,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool SpecialCaseCompare_ImplValue(IValue arg, ref bool specialCaseCompareResult)
 		{
-			return ((IValue)Impl).SpecialCaseCompare(arg != null ? (((IImplementable)arg as IImplementable).Implementation as IValue) : null, ref specialCaseCompareResult);
+			return Impl.SpecialCaseCompare(arg != null ? (((IImplementable)arg).Implementation as IValue) : null, ref specialCaseCompareResult);
 		}
 
 		/// <summary>
@@ -1263,7 +1263,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue DeepCopy_ImplValue(IHashTable remapper)
 		{
-			return ((IValue)Impl).DeepCopy(remapper != null ? (((IImplementable)remapper as IImplementable).Implementation as IHashTable) : null);
+			return Impl.DeepCopy(remapper != null ? (((IImplementable)remapper).Implementation as IHashTable) : null);
 		}
 
 		bool IValue.IsConst
@@ -1273,7 +1273,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool IsConst_ImplValue()
 		{
-			return ((IValue)Impl).IsConst;
+			return Impl.IsConst;
 		}
 
 		/// <summary>
@@ -1288,7 +1288,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue _GetProperty_ImplValue(IValue prop)
 		{
-			return ((IValue)Impl)._GetProperty(prop != null ? (((IImplementable)prop as IImplementable).Implementation as IValue) : null);
+			return Impl._GetProperty(prop != null ? (((IImplementable)prop).Implementation as IValue) : null);
 		}
 
 		/// <summary>
@@ -1302,7 +1302,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue _SetProperty_ImplValue(IValue prop, IValue val)
 		{
-			return ((IValue)Impl)._SetProperty(prop != null ? (((IImplementable)prop as IImplementable).Implementation as IValue) : null, val != null ? (((IImplementable)val as IImplementable).Implementation as IValue) : null);
+			return Impl._SetProperty(prop != null ? (((IImplementable)prop).Implementation as IValue) : null, val != null ? (((IImplementable)val).Implementation as IValue) : null);
 		}
 
 		bool IValue._IsCollection
@@ -1312,7 +1312,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool _IsCollection_ImplValue()
 		{
-			return ((IValue)Impl)._IsCollection;
+			return Impl._IsCollection;
 		}
 
 		bool IValue._IsCharstream
@@ -1322,7 +1322,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool _IsCharstream_ImplValue()
 		{
-			return ((IValue)Impl)._IsCharstream;
+			return Impl._IsCharstream;
 		}
 
 		bool IValue._IsRolloutcontrol
@@ -1332,7 +1332,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool _IsRolloutcontrol_ImplValue()
 		{
-			return ((IValue)Impl)._IsRolloutcontrol;
+			return Impl._IsRolloutcontrol;
 		}
 
 		bool IValue._IsRolloutthunk
@@ -1342,7 +1342,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool _IsRolloutthunk_ImplValue()
 		{
-			return ((IValue)Impl)._IsRolloutthunk;
+			return Impl._IsRolloutthunk;
 		}
 
 		bool IValue._IsFunction
@@ -1352,7 +1352,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool _IsFunction_ImplValue()
 		{
-			return ((IValue)Impl)._IsFunction;
+			return Impl._IsFunction;
 		}
 
 		bool IValue._IsSelection
@@ -1362,7 +1362,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool _IsSelection_ImplValue()
 		{
-			return ((IValue)Impl)._IsSelection;
+			return Impl._IsSelection;
 		}
 
 		bool IValue._IsThunk
@@ -1372,7 +1372,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool _IsThunk_ImplValue()
 		{
-			return ((IValue)Impl)._IsThunk;
+			return Impl._IsThunk;
 		}
 
 		bool IValue._IsIndirectThunk
@@ -1382,7 +1382,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool _IsIndirectThunk_ImplValue()
 		{
-			return ((IValue)Impl)._IsIndirectThunk;
+			return Impl._IsIndirectThunk;
 		}
 
 		ISelectionIterator IValue.SelectionIterator
@@ -1396,7 +1396,7 @@ namespace Autodesk.Max.Remoting
 		
 		private ISelectionIterator SelectionIterator_ImplValue()
 		{
-			return ((IValue)Impl).SelectionIterator;
+			return Impl.SelectionIterator;
 		}
 
 		/// <summary>
@@ -1409,7 +1409,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IOResult Save_ImplValue(IISave isave)
 		{
-			return ((IValue)Impl).Save(isave != null ? (((IImplementable)isave as IImplementable).Implementation as IISave) : null);
+			return ((IValue)Impl).Save(isave != null ? (((IImplementable)isave).Implementation as IISave) : null);
 		}
 
 		void IValue.DropMaxRefs()
@@ -1424,7 +1424,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void DropMaxRefs_ImplValue()
 		{
-			((IValue)Impl).DropMaxRefs();
+			Impl.DropMaxRefs();
 		}
 
 		/// <summary>
@@ -1437,7 +1437,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IBaseInterface GetInterface_ImplValue(IInterface_ID id)
 		{
-			return ((IValue)Impl).GetInterface(id != null ? (((IImplementable)id as IImplementable).Implementation as IInterface_ID) : null);
+			return ((IValue)Impl).GetInterface(id != null ? (((IImplementable)id).Implementation as IInterface_ID) : null);
 		}
 
 		/// <summary>
@@ -1455,7 +1455,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue MakeHeapPermanent_ImplValue()
 		{
-			return ((IValue)Impl).MakeHeapPermanent;
+			return Impl.MakeHeapPermanent;
 		}
 
 		IValue IValue.MakeHeapStatic
@@ -1469,7 +1469,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue MakeHeapStatic_ImplValue()
 		{
-			return ((IValue)Impl).MakeHeapStatic;
+			return Impl.MakeHeapStatic;
 		}
 
 		IValue IValue.MigrateToHeap
@@ -1483,7 +1483,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IValue MigrateToHeap_ImplValue()
 		{
-			return ((IValue)Impl).MigrateToHeap;
+			return Impl.MigrateToHeap;
 		}
 
 		#endregion
@@ -1494,14 +1494,14 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		ICollectable ICollectable.Next
 		{
-			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); ICollectable next = ((ICollectable)Impl).Next; return next != null ? new RCollectable(next, this.__Sync) : null; }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
+			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next)); ICollectable next = Impl.Next; return next != null ? new RCollectable(next, this.__Sync) : null; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } Impl.Next = value == null ? null : (ICollectable)value.Implementation; }
 		}
 
 		ICollectable ICollectable.Prev
 		{
-			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_, this.__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((IImplementable)value).Implementation; }
+			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev)); var v_ = Impl.Prev; return v_ == null ? null : new RCollectable(v_, this.__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } Impl.Prev = value == null ? null : (ICollectable)value.Implementation; }
 		}
 
 		/// <summary>
@@ -1509,20 +1509,20 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		byte ICollectable.Flags
 		{
-			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags)); return ((ICollectable)Impl).Flags; }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; } ((ICollectable)Impl).Flags = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags)); return Impl.Flags; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; } Impl.Flags = value; }
 		}
 
 		byte ICollectable.Flags2
 		{
-			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2)); return ((ICollectable)Impl).Flags2; }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; } ((ICollectable)Impl).Flags2 = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2)); return Impl.Flags2; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; } Impl.Flags2 = value; }
 		}
 
 		short ICollectable.Flags3
 		{
-			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3)); return ((ICollectable)Impl).Flags3; }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; } ((ICollectable)Impl).Flags3 = value; }
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3)); return Impl.Flags3; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; } Impl.Flags3 = value; }
 		}
 
 		void ICollectable.Collect()
@@ -1537,7 +1537,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void Collect_ImplCollectable()
 		{
-			((ICollectable)Impl).Collect();
+			Impl.Collect();
 		}
 
 		void ICollectable.GcTrace()
@@ -1552,7 +1552,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void GcTrace_ImplCollectable()
 		{
-			((ICollectable)Impl).GcTrace();
+			Impl.GcTrace();
 		}
 
 		bool ICollectable.DerivesFromAnimatable
@@ -1562,7 +1562,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool DerivesFromAnimatable_ImplCollectable()
 		{
-			return ((ICollectable)Impl).DerivesFromAnimatable;
+			return Impl.DerivesFromAnimatable;
 		}
 
 		bool ICollectable.DerivesFromMAXWrapper
@@ -1572,7 +1572,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool DerivesFromMAXWrapper_ImplCollectable()
 		{
-			return ((ICollectable)Impl).DerivesFromMAXWrapper;
+			return Impl.DerivesFromMAXWrapper;
 		}
 
 		void ICollectable.MakeCollectable()
@@ -1587,7 +1587,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void MakeCollectable_ImplCollectable()
 		{
-			((ICollectable)Impl).MakeCollectable();
+			Impl.MakeCollectable();
 		}
 
 		/// <summary>
@@ -1600,7 +1600,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int IsMarked_ImplCollectable()
 		{
-			return ((ICollectable)Impl).IsMarked;
+			return Impl.IsMarked;
 		}
 
 		int ICollectable.IsNotMarked
@@ -1610,7 +1610,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int IsNotMarked_ImplCollectable()
 		{
-			return ((ICollectable)Impl).IsNotMarked;
+			return Impl.IsNotMarked;
 		}
 
 		int ICollectable.IsGarbage
@@ -1620,7 +1620,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int IsGarbage_ImplCollectable()
 		{
-			return ((ICollectable)Impl).IsGarbage;
+			return Impl.IsGarbage;
 		}
 
 		int ICollectable.IsPermanent
@@ -1630,7 +1630,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int IsPermanent_ImplCollectable()
 		{
-			return ((ICollectable)Impl).IsPermanent;
+			return Impl.IsPermanent;
 		}
 
 		void ICollectable.MarkInUse()
@@ -1645,7 +1645,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void MarkInUse_ImplCollectable()
 		{
-			((ICollectable)Impl).MarkInUse();
+			Impl.MarkInUse();
 		}
 
 		void ICollectable.UnmarkInUse()
@@ -1660,7 +1660,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void UnmarkInUse_ImplCollectable()
 		{
-			((ICollectable)Impl).UnmarkInUse();
+			Impl.UnmarkInUse();
 		}
 
 		int ICollectable._HeapCopy
@@ -1670,7 +1670,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int _HeapCopy_ImplCollectable()
 		{
-			return ((ICollectable)Impl)._HeapCopy;
+			return Impl._HeapCopy;
 		}
 
 		int ICollectable.IsInHeap
@@ -1680,7 +1680,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int IsInHeap_ImplCollectable()
 		{
-			return ((ICollectable)Impl).IsInHeap;
+			return Impl.IsInHeap;
 		}
 
 		int ICollectable.IsOnStack
@@ -1690,7 +1690,7 @@ namespace Autodesk.Max.Remoting
 		
 		private int IsOnStack_ImplCollectable()
 		{
-			return ((ICollectable)Impl).IsOnStack;
+			return Impl.IsOnStack;
 		}
 
 		#endregion
@@ -1704,7 +1704,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null)
 				return false;
 			// Delegates the comparison to the inner object's own Equals.
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 		
 		/// <summary>

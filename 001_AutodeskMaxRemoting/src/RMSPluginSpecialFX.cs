@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
 				var result = this.InvokeRequired ? (IClass_ID)this.Invoke(new ClassIDHandler(ClassID_ImplMSPluginSpecialFX)) : ClassID_ImplMSPluginSpecialFX();
 				// A null class id stays null and is not wrapped. Any other value is wrapped with
 				// the same sync object, so calls made on it are still passed to the owning thread.
-				return result as IClass_ID == null ? default(IClass_ID) : new RClass_ID(result, this.__Sync);
+				return result == null ? default(IClass_ID) : new RClass_ID(result, this.__Sync);
 			}
 		}
 		
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The result goes through Utilities.UpCast together with the sync object, so the
 			// animatable handed back is wrapped in the same way.
-			return (IAnimatable)Utilities.UpCast((object)(this.InvokeRequired ? (IAnimatable)this.Invoke(new SubAnimHandler(SubAnim_ImplMSPluginSpecialFX), i) : SubAnim_ImplMSPluginSpecialFX(i)), this.__Sync);
+			return (IAnimatable)Utilities.UpCast((this.InvokeRequired ? (IAnimatable)this.Invoke(new SubAnimHandler(SubAnim_ImplMSPluginSpecialFX), i) : SubAnim_ImplMSPluginSpecialFX(i)), this.__Sync);
 		}
 		
 		private IAnimatable SubAnim_ImplMSPluginSpecialFX(Int32 i)
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
 			var result = this.InvokeRequired ? (IIParamBlock2)this.Invoke(new GetParamBlockHandler(GetParamBlock_ImplMSPluginSpecialFX), i) : GetParamBlock_ImplMSPluginSpecialFX(i);
 			// A null block stays null. Any other block is wrapped so that its later calls are
 			// passed to the owning thread too.
-			return result as IIParamBlock2 == null ? default(IIParamBlock2) : new RIParamBlock2(result, this.__Sync);
+			return result == null ? default(IIParamBlock2) : new RIParamBlock2(result, this.__Sync);
 		}
 		
 		private IIParamBlock2 GetParamBlock_ImplMSPluginSpecialFX(Int32 i)
@@ -186,7 +186,7 @@ namespace Autodesk.Max.Remoting
 			// The argument arrives as a wrapper, and the plugin is given the object inside it. A
 			// null stays null. A non-null argument must implement IImplementable; otherwise the as
 			// cast yields null and reading Implementation throws NullReferenceException.
-			this.Impl.RefAdded(rm == null ? null : (IReferenceMaker)(rm as IImplementable).Implementation);
+			this.Impl.RefAdded(rm == null ? null : (IReferenceMaker)rm.Implementation);
 		}
 		public IOResult Load(IILoad iLoad)
 		{
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting
 		
 		private IOResult Load_ImplMSPluginSpecialFX(IILoad iLoad)
 		{
-			return this.Impl.Load(iLoad == null ? null : (IILoad)(iLoad as IImplementable).Implementation);
+			return this.Impl.Load(iLoad == null ? null : (IILoad)iLoad.Implementation);
 		}
 		public String Name
 		{
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Same unwrapping rule as for the other arguments: null passes through unchanged, and
 			// any other interval must implement IImplementable.
-			this.Impl.Update(t, valid == null ? null : (IInterval)(valid as IImplementable).Implementation);
+			this.Impl.Update(t, valid == null ? null : (IInterval)valid.Implementation);
 		}
 		public Int32 NumGizmos
 		{
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
 			var result = this.InvokeRequired ? (IINode)this.Invoke(new GetGizmoHandler(GetGizmo_ImplMSPluginSpecialFX), i) : GetGizmo_ImplMSPluginSpecialFX(i);
 			// A null node comes back as null. Any other node is wrapped as an RINode bound to this
 			// object's sync.
-			return result as IINode == null ? default(IINode) : new RINode(result, this.__Sync);
+			return result == null ? default(IINode) : new RINode(result, this.__Sync);
 		}
 		
 		private IINode GetGizmo_ImplMSPluginSpecialFX(Int32 i)
@@ -280,7 +280,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The node is unwrapped before it reaches the plugin, so the plugin only ever sees the
 			// underlying node and never the proxy.
-			this.Impl.AppendGizmo(node == null ? null : (IINode)(node as IImplementable).Implementation);
+			this.Impl.AppendGizmo(node == null ? null : (IINode)node.Implementation);
 		}
 		public Boolean OKGizmo(IINode node)
 		{
@@ -289,7 +289,7 @@ namespace Autodesk.Max.Remoting
 		
 		private Boolean OKGizmo_ImplMSPluginSpecialFX(IINode node)
 		{
-			return this.Impl.OKGizmo(node == null ? null : (IINode)(node as IImplementable).Implementation);
+			return this.Impl.OKGizmo(node == null ? null : (IINode)node.Implementation);
 		}
 		public void EditGizmo(IINode node)
 		{
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void EditGizmo_ImplMSPluginSpecialFX(IINode node)
 		{
-			this.Impl.EditGizmo(node == null ? null : (IINode)(node as IImplementable).Implementation);
+			this.Impl.EditGizmo(node == null ? null : (IINode)node.Implementation);
 		}
 		#endregion
 		#region Properties
@@ -317,7 +317,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; }
 				// The value may be any IIRendParams or null; the setter unwraps it through
 				// IImplementable and stores the object it holds.
-				this.Impl.Ip = value == null ? null : (IIRendParams)((IImplementable)value).Implementation;
+				this.Impl.Ip = value == null ? null : (IIRendParams)value.Implementation;
 			}
 		}
 		#endregion

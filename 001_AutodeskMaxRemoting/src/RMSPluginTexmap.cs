@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IValue IMSPlugin.Locals {
 			get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => ((IMSPlugin)this).Locals));
-        var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new RValue(v_, __Sync);
+        var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync);
 			}
 	    #endregion 
 
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting {
       // The assigned value must be an RValue wrapper or null. Any other IValue fails the cast.
       // Only the unwrapped implementation is stored.
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Locals = value)); return; }
-        ((IMSPlugin)Impl).Locals = value == null ? null : (IValue)((RValue)(object)value).Implementation;
+        Impl.Locals = value == null ? null : (IValue)((RValue)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -95,13 +95,13 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		short IMSPlugin.Flags_ {
 			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((IMSPlugin)this).Flags_));
-        return ((IMSPlugin)Impl).Flags_;
+        return Impl.Flags_;
 			}
 	    #endregion 
 
     #region Flags__2 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Flags_ = value)); return; }
-        ((IMSPlugin)Impl).Flags_ = value;
+        Impl.Flags_ = value;
 			}
 	    #endregion 
 
@@ -114,13 +114,13 @@ namespace Autodesk.Max.Remoting {
     
 		int IMSPlugin.Version {
 			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((IMSPlugin)this).Version));
-        return ((IMSPlugin)Impl).Version;
+        return Impl.Version;
 			}
 	    #endregion 
 
     #region Version_3 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Version = value)); return; }
-        ((IMSPlugin)Impl).Version = value;
+        Impl.Version = value;
 			}
 	    #endregion 
 
@@ -137,13 +137,13 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IReferenceTarget IMSPlugin.Ref {
 			get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => ((IMSPlugin)this).Ref));
-        var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync);
+        var v_ = Impl.Ref; return v_ == null ? null : new RReferenceTarget(v_, __Sync);
 			}
 	    #endregion 
 
     #region Ref_4 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Ref = value)); return; }
-        ((IMSPlugin)Impl).Ref = value == null ? null : (IReferenceTarget)((RReferenceTarget)(object)value).Implementation;
+        Impl.Ref = value == null ? null : (IReferenceTarget)((RReferenceTarget)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -160,14 +160,14 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		ITab<IIParamBlock2> IMSPlugin.Pblocks {
 			get { if (InvokeRequired) return (ITab<IIParamBlock2>)Invoke(new System.Func<ITab<IIParamBlock2>>(() => ((IMSPlugin)this).Pblocks));
-				var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, __Sync);
+				var v_ = Impl.Pblocks; return v_ == null ? null : new RTab<IIParamBlock2>(v_, __Sync);
 			}
 	    #endregion 
 
     #region Pblocks_5 set
       // The setter accepts only an RTab<IIParamBlock2> and stores its implementation.
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Pblocks = value)); return; }
-        ((IMSPlugin)Impl).Pblocks = value == null ? null : (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)(object)value).Implementation;
+        Impl.Pblocks = value == null ? null : (ITab<IIParamBlock2>)((RTab<IIParamBlock2>)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -183,13 +183,13 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IILoad IMSPlugin.Iload {
 			get { if (InvokeRequired) return (IILoad)Invoke(new System.Func<IILoad>(() => ((IMSPlugin)this).Iload));
-        var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new RILoad(v_, __Sync);
+        var v_ = Impl.Iload; return v_ == null ? null : new RILoad(v_, __Sync);
 			}
 	    #endregion 
 
     #region Iload_6 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSPlugin)this).Iload = value)); return; }
-        ((IMSPlugin)Impl).Iload = value == null ? null : (IILoad)((RILoad)(object)value).Implementation;
+        Impl.Iload = value == null ? null : (IILoad)((RILoad)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting {
       return;
     }
     private void Disable_ImplMSPlugin() {
-      ((IMSPlugin)Impl).Disable();
+      Impl.Disable();
     }
 	  #endregion
 	  #region Enable_9
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting {
       return;
     }
     private void Enable_ImplMSPlugin() {
-      ((IMSPlugin)Impl).Enable();
+      Impl.Enable();
     }
 	  #endregion
 	  #region Enabled_10
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool Enabled_ImplMSPlugin() {
-      return ((IMSPlugin)Impl).Enabled;
+      return Impl.Enabled;
     }
 	  #endregion
 	  #region GetLocal_11
@@ -268,7 +268,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IValue GetLocal_ImplMSPlugin(int index) {
-      return ((IMSPlugin)Impl).GetLocal(index);
+      return Impl.GetLocal(index);
     }
 	  #endregion
 	  #region SetLocal_12
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting {
 		/// reading Implementation then throws. A null val is forwarded as null.
 		/// </summary>
 		private void SetLocal_ImplMSPlugin(int index, IValue val) {
-      ((IMSPlugin)Impl).SetLocal(index, (object)val == null ? null : (IValue)(object)((IImplementable)(val as IImplementable)).Implementation);
+      Impl.SetLocal(index, val == null ? null : (IValue)((val as IImplementable)).Implementation);
 		}
 	  #endregion
 	  #region GetParamBlockByID_13
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting {
 		/// are handed to the implementation as they are.
 		/// </summary>
 		private IntPtr AddRollupPage_ImplMSPlugin(IntPtr hInst, string dlgTemplate, IntPtr dlgProc, string title, IntPtr param, uint vflags, int category) {
-      return ((IMSPlugin)Impl).AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
+      return Impl.AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
     }
 	  #endregion
 	  #region DeleteRollupPage_15
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Remoting {
     }
 		
 		private void DeleteRollupPage_ImplMSPlugin(IntPtr hRollup) {
-      ((IMSPlugin)Impl).DeleteRollupPage(hRollup);
+      Impl.DeleteRollupPage(hRollup);
 		}
 	  #endregion
 	  #region RollupWindow_16
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IIRollupWindow RollupWindow_ImplMSPlugin() {
-      return ((IMSPlugin)Impl).RollupWindow;
+      return Impl.RollupWindow;
     }
 	  #endregion
 	  #region RollupMouseMessage_17
@@ -374,7 +374,7 @@ namespace Autodesk.Max.Remoting {
     }
 		
 		private void RollupMouseMessage_ImplMSPlugin(IntPtr hDlg, uint message, UIntPtr wParam, IntPtr lParam) {
-      ((IMSPlugin)Impl).RollupMouseMessage(hDlg, message, wParam, lParam);
+      Impl.RollupMouseMessage(hDlg, message, wParam, lParam);
 		}
 	  #endregion
 	  #region NotifyRefChanged_18
@@ -403,7 +403,7 @@ namespace Autodesk.Max.Remoting {
 		/// null.
 		/// </summary>
 		private RefResult NotifyRefChanged_ImplMSPlugin(IInterval changeInt, IReferenceTarget hTarget, ref UIntPtr partID, RefMessage message, bool propagate) {
-      return ((IMSPlugin)Impl).NotifyRefChanged((object)changeInt == null ? null : (IInterval)(object)((changeInt as IImplementable) == null ? changeInt : ((IImplementable)(changeInt as IImplementable)).Implementation), (object)hTarget == null ? null : (IReferenceTarget)(object)((hTarget as IImplementable) == null ? hTarget : ((IImplementable)(hTarget as IImplementable)).Implementation), ref partID, message, propagate);
+      return ((IMSPlugin)Impl).NotifyRefChanged(changeInt == null ? null : (IInterval)(changeInt == null ? changeInt : ((changeInt as IImplementable)).Implementation), hTarget == null ? null : (IReferenceTarget)(hTarget == null ? hTarget : ((hTarget as IImplementable)).Implementation), ref partID, message, propagate);
 		}
 	  #endregion
 	  #region CloneFrom_19
@@ -420,7 +420,7 @@ namespace Autodesk.Max.Remoting {
 		/// implementation before the call. Null arguments stay null.
 		/// </summary>
 		private IReferenceTarget CloneFrom_ImplMSPlugin(IMSPlugin obj, IReferenceTarget obj_as_ref, IRemapDir remap) {
-      return ((IMSPlugin)Impl).CloneFrom((object)obj == null ? null : (IMSPlugin)(object)(((IImplementable)(obj as IImplementable)).Implementation), (object)obj_as_ref == null ? null : (IReferenceTarget)(object)(((IImplementable)(obj_as_ref as IImplementable)).Implementation), (object)remap == null ? null : (IRemapDir)(object)(((IImplementable)(remap as IImplementable)).Implementation));
+      return Impl.CloneFrom(obj == null ? null : (IMSPlugin)(((obj as IImplementable)).Implementation), obj_as_ref == null ? null : (IReferenceTarget)(((obj_as_ref as IImplementable)).Implementation), remap == null ? null : (IRemapDir)(((remap as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region _Delegate_20
@@ -434,7 +434,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private IReferenceTarget _Delegate_ImplMSPlugin() {
-      return ((IMSPlugin)Impl)._Delegate;
+      return Impl._Delegate;
 		}
 	  #endregion
 	  #region Tag_21
@@ -446,13 +446,13 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		IValueMetaClass IValue.Tag {
 			get { if (InvokeRequired) return (IValueMetaClass)Invoke(new System.Func<IValueMetaClass>(() => ((IValue)this).Tag));
-        var v_ = ((IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_, __Sync);
+        var v_ = Impl.Tag; return v_ == null ? null : new RValueMetaClass(v_, __Sync);
 			}
 	    #endregion 
 
     #region Tag_21 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; }
-        ((IValue)Impl).Tag = value == null ? null : (IValueMetaClass)((RValueMetaClass)(object)value).Implementation;
+        Impl.Tag = value == null ? null : (IValueMetaClass)((RValueMetaClass)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -472,7 +472,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private bool IsKindOf_ImplValue(IValueMetaClass c) {
-      return ((IValue)Impl).IsKindOf((object)c == null ? null : (IValueMetaClass)(object)(((IImplementable)(c as IImplementable)).Implementation));
+      return Impl.IsKindOf(c == null ? null : (IValueMetaClass)(((c as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region LocalBaseClass_23
@@ -487,7 +487,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IValueMetaClass LocalBaseClass_ImplValue() {
-      return ((IValue)Impl).LocalBaseClass;
+      return Impl.LocalBaseClass;
     }
 	  #endregion
 	  #region EvaluateValue_24
@@ -502,7 +502,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IValue EvaluateValue_ImplValue() {
-      return ((IValue)Impl).EvaluateValue;
+      return Impl.EvaluateValue;
     }
 	  #endregion
 	  #region EvalNoWrapper_25
@@ -517,7 +517,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IValue EvalNoWrapper_ImplValue() {
-      return ((IValue)Impl).EvalNoWrapper;
+      return Impl.EvalNoWrapper;
     }
 	  #endregion
 	  #region Apply_26
@@ -534,7 +534,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IValue Apply_ImplValue(IValue arglist, int count, ICallContext cc) {
-      return ((IValue)Impl).Apply((object)arglist == null ? null : (IValue)(object)(((IImplementable)(arglist as IImplementable)).Implementation), count, (object)cc == null ? null : (ICallContext)(object)(((IImplementable)(cc as IImplementable)).Implementation));
+      return Impl.Apply(arglist == null ? null : (IValue)(((arglist as IImplementable)).Implementation), count, cc == null ? null : (ICallContext)(((cc as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region ApplyNoAllocFrame_27
@@ -550,7 +550,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IValue ApplyNoAllocFrame_ImplValue(IValue arglist, int count, ICallContext cc) {
-      return ((IValue)Impl).ApplyNoAllocFrame((object)arglist == null ? null : (IValue)(object)(((IImplementable)(arglist as IImplementable)).Implementation), count, (object)cc == null ? null : (ICallContext)(object)(((IImplementable)(cc as IImplementable)).Implementation));
+      return Impl.ApplyNoAllocFrame(arglist == null ? null : (IValue)(((arglist as IImplementable)).Implementation), count, cc == null ? null : (ICallContext)(((cc as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region ExportToScripter_28
@@ -563,7 +563,7 @@ namespace Autodesk.Max.Remoting {
       return;
     }
     private void ExportToScripter_ImplValue() {
-      ((IValue)Impl).ExportToScripter();
+      Impl.ExportToScripter();
     }
 	  #endregion
 	  #region Map_29
@@ -579,7 +579,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IValue Map_ImplValue(Inode_map m) {
-      return ((IValue)Impl).Map((object)m == null ? null : (Inode_map)(object)(((IImplementable)(m as IImplementable)).Implementation));
+      return Impl.Map(m == null ? null : (Inode_map)(((m as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region MapPath_30
@@ -595,7 +595,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IValue MapPath_ImplValue(IPathName path, Inode_map m) {
-      return ((IValue)Impl).MapPath((object)path == null ? null : (IPathName)(object)(((IImplementable)(path as IImplementable)).Implementation), (object)m == null ? null : (Inode_map)(object)(((IImplementable)(m as IImplementable)).Implementation));
+      return Impl.MapPath(path == null ? null : (IPathName)(((path as IImplementable)).Implementation), m == null ? null : (Inode_map)(((m as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region FindFirst_31
@@ -612,7 +612,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IValue FindFirst_ImplValue(GlobalDelegates.Delegate30 test_fn, IntPtr test_arg) {
-      return ((IValue)Impl).FindFirst(test_fn, test_arg);
+      return Impl.FindFirst(test_fn, test_arg);
 		}
 	  #endregion
 	  #region Sprin1_32
@@ -628,7 +628,7 @@ namespace Autodesk.Max.Remoting {
       return;
 		}
 		private void Sprin1_ImplValue(ICharStream stream) {
-      ((IValue)Impl).Sprin1((object)stream == null ? null : (ICharStream)(object)(((IImplementable)(stream as IImplementable)).Implementation));
+      Impl.Sprin1(stream == null ? null : (ICharStream)(((stream as IImplementable)).Implementation));
     }
 	  #endregion
 	  #region Sprint_33
@@ -641,7 +641,7 @@ namespace Autodesk.Max.Remoting {
       return;
     }
     private void Sprint_ImplValue(ICharStream stream) {
-      ((IValue)Impl).Sprint((object)stream == null ? null : (ICharStream)(object)(((IImplementable)(stream as IImplementable)).Implementation));
+      Impl.Sprint(stream == null ? null : (ICharStream)(((stream as IImplementable)).Implementation));
     }
 	  #endregion
 	  #region Prin1_34
@@ -654,7 +654,7 @@ namespace Autodesk.Max.Remoting {
       return;
     }
     private void Prin1_ImplValue() {
-      ((IValue)Impl).Prin1();
+      Impl.Prin1();
     }
 	  #endregion
 	  #region Print_35
@@ -667,7 +667,7 @@ namespace Autodesk.Max.Remoting {
       return;
     }
     private void Print_ImplValue() {
-      ((IValue)Impl).Print();
+      Impl.Print();
     }
 	  #endregion
 	  #region ToFloat_36
@@ -684,7 +684,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private float ToFloat_ImplValue() {
-      return ((IValue)Impl).ToFloat;
+      return Impl.ToFloat;
     }
 	  #endregion
 	  #region ToDouble_37
@@ -697,7 +697,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private double ToDouble_ImplValue() {
-      return ((IValue)Impl).ToDouble;
+      return Impl.ToDouble;
     }
 	  #endregion
 	  #region ToString__38
@@ -710,7 +710,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private string ToString__ImplValue() {
-      return ((IValue)Impl).ToString_;
+      return Impl.ToString_;
     }
 	  #endregion
 	  #region ToMstr_39
@@ -723,7 +723,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private string ToMstr_ImplValue() {
-      return ((IValue)Impl).ToMstr;
+      return Impl.ToMstr;
     }
 	  #endregion
 	  #region ToFilename_40
@@ -736,7 +736,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private string ToFilename_ImplValue() {
-      return ((IValue)Impl).ToFilename;
+      return Impl.ToFilename;
     }
 	  #endregion
 	  #region ToInt_41
@@ -749,7 +749,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private int ToInt_ImplValue() {
-      return ((IValue)Impl).ToInt;
+      return Impl.ToInt;
     }
 	  #endregion
 	  #region ToIntptr_42
@@ -765,7 +765,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private IntPtr ToIntptr_ImplValue() {
-      return ((IValue)Impl).ToIntptr;
+      return Impl.ToIntptr;
     }
 	  #endregion
 	  #region ToBool_43
@@ -778,7 +778,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool ToBool_ImplValue() {
-      return ((IValue)Impl).ToBool;
+      return Impl.ToBool;
     }
 	  #endregion
 	  #region ToBitarray_44
@@ -793,7 +793,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IBitArray ToBitarray_ImplValue() {
-      return ((IValue)Impl).ToBitarray;
+      return Impl.ToBitarray;
     }
 	  #endregion
 	  #region ToPoint4_45
@@ -806,7 +806,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IPoint4 ToPoint4_ImplValue() {
-      return ((IValue)Impl).ToPoint4();
+      return Impl.ToPoint4();
 		}
 	  #endregion
 	  #region ToPoint3_46
@@ -819,7 +819,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IPoint3 ToPoint3_ImplValue() {
-      return ((IValue)Impl).ToPoint3();
+      return Impl.ToPoint3();
 		}
 	  #endregion
 	  #region ToPoint2_47
@@ -832,7 +832,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IPoint2 ToPoint2_ImplValue() {
-      return ((IValue)Impl).ToPoint2();
+      return Impl.ToPoint2();
 		}
 	  #endregion
 	  #region ToAcolor_48
@@ -847,7 +847,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IAColor ToAcolor_ImplValue() {
-      return ((IValue)Impl).ToAcolor;
+      return Impl.ToAcolor;
     }
 	  #endregion
 	  #region ToColorref_49
@@ -863,7 +863,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private Color ToColorref_ImplValue() {
-      return ((IValue)Impl).ToColorref;
+      return Impl.ToColorref;
     }
 	  #endregion
 	  #region ToNode_50
@@ -878,7 +878,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IINode ToNode_ImplValue() {
-      return ((IValue)Impl).ToNode;
+      return Impl.ToNode;
     }
 	  #endregion
 	  #region ToRay_51
@@ -893,7 +893,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IRay ToRay_ImplValue() {
-      return ((IValue)Impl).ToRay;
+      return Impl.ToRay;
     }
 	  #endregion
 	  #region ToInterval_52
@@ -908,7 +908,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IInterval ToInterval_ImplValue() {
-      return ((IValue)Impl).ToInterval;
+      return Impl.ToInterval;
     }
 	  #endregion
 	  #region ToQuat_53
@@ -923,7 +923,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IQuat ToQuat_ImplValue() {
-      return ((IValue)Impl).ToQuat;
+      return Impl.ToQuat;
     }
 	  #endregion
 	  #region ToAngaxis_54
@@ -938,7 +938,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IAngAxis ToAngaxis_ImplValue() {
-      return ((IValue)Impl).ToAngaxis;
+      return Impl.ToAngaxis;
     }
 	  #endregion
 	  #region ToMatrix3_55
@@ -951,7 +951,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IMatrix3 ToMatrix3_ImplValue() {
-      return ((IValue)Impl).ToMatrix3();
+      return Impl.ToMatrix3();
 		}
 	  #endregion
 	  #region ToEulerangles_56
@@ -967,7 +967,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private IntPtr ToEulerangles_ImplValue() {
-      return ((IValue)Impl).ToEulerangles;
+      return Impl.ToEulerangles;
     }
 	  #endregion
 	  #region ToMtl_57
@@ -982,7 +982,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private IMtl ToMtl_ImplValue() {
-      return ((IValue)Impl).ToMtl;
+      return Impl.ToMtl;
     }
 	  #endregion
 	  #region ToTexmap_58
@@ -993,7 +993,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private ITexmap ToTexmap_ImplValue() {
-      return ((IValue)Impl).ToTexmap;
+      return Impl.ToTexmap;
     }
 	  #endregion
 	  #region ToMtlbase_59
@@ -1004,7 +1004,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private IMtlBase ToMtlbase_ImplValue() {
-      return ((IValue)Impl).ToMtlbase;
+      return Impl.ToMtlbase;
     }
 	  #endregion
 	  #region ToModifier_60
@@ -1015,7 +1015,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private IModifier ToModifier_ImplValue() {
-      return ((IValue)Impl).ToModifier;
+      return Impl.ToModifier;
     }
 	  #endregion
 	  #region ToTimevalue_61
@@ -1028,7 +1028,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private int ToTimevalue_ImplValue() {
-      return ((IValue)Impl).ToTimevalue;
+      return Impl.ToTimevalue;
     }
 	  #endregion
 	  #region ToController_62
@@ -1039,7 +1039,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private IControl ToController_ImplValue() {
-      return ((IValue)Impl).ToController;
+      return Impl.ToController;
     }
 	  #endregion
 	  #region ToAtmospheric_63
@@ -1050,7 +1050,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private IAtmospheric ToAtmospheric_ImplValue() {
-      return ((IValue)Impl).ToAtmospheric;
+      return Impl.ToAtmospheric;
     }
 	  #endregion
 	  #region ToEffect_64
@@ -1061,7 +1061,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private IEffect ToEffect_ImplValue() {
-      return ((IValue)Impl).ToEffect;
+      return Impl.ToEffect;
     }
 	  #endregion
 	  #region ToMpassCamEffect_65
@@ -1072,7 +1072,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private IIMultiPassCameraEffect ToMpassCamEffect_ImplValue() {
-      return ((IValue)Impl).ToMpassCamEffect;
+      return Impl.ToMpassCamEffect;
     }
 	  #endregion
 	  #region ToShadowtype_66
@@ -1083,7 +1083,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private IShadowType ToShadowtype_ImplValue() {
-      return ((IValue)Impl).ToShadowtype;
+      return Impl.ToShadowtype;
     }
 	  #endregion
 	  #region ToFilter_67
@@ -1094,7 +1094,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private IFilterKernel ToFilter_ImplValue() {
-      return ((IValue)Impl).ToFilter;
+      return Impl.ToFilter;
     }
 	  #endregion
 	  #region ToRootnode_68
@@ -1109,7 +1109,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IINode ToRootnode_ImplValue() {
-      return ((IValue)Impl).ToRootnode;
+      return Impl.ToRootnode;
     }
 	  #endregion
 	  #region ToTrackviewnode_69
@@ -1124,7 +1124,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IITrackViewNode ToTrackviewnode_ImplValue() {
-      return ((IValue)Impl).ToTrackviewnode;
+      return Impl.ToTrackviewnode;
     }
 	  #endregion
 	  #region ToNurbsindependentpoint_70
@@ -1139,7 +1139,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private INURBSIndependentPoint ToNurbsindependentpoint_ImplValue() {
-      return ((IValue)Impl).ToNurbsindependentpoint;
+      return Impl.ToNurbsindependentpoint;
     }
 	  #endregion
 	  #region ToNurbspoint_71
@@ -1154,7 +1154,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private INURBSPoint ToNurbspoint_ImplValue() {
-      return ((IValue)Impl).ToNurbspoint;
+      return Impl.ToNurbspoint;
     }
 	  #endregion
 	  #region ToNurbsobject_72
@@ -1169,7 +1169,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private INURBSObject ToNurbsobject_ImplValue() {
-      return ((IValue)Impl).ToNurbsobject;
+      return Impl.ToNurbsobject;
     }
 	  #endregion
 	  #region ToNurbscontrolvertex_73
@@ -1184,7 +1184,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private INURBSControlVertex ToNurbscontrolvertex_ImplValue() {
-      return ((IValue)Impl).ToNurbscontrolvertex;
+      return Impl.ToNurbscontrolvertex;
     }
 	  #endregion
 	  #region ToNurbscurve_74
@@ -1199,7 +1199,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private INURBSCurve ToNurbscurve_ImplValue() {
-      return ((IValue)Impl).ToNurbscurve;
+      return Impl.ToNurbscurve;
     }
 	  #endregion
 	  #region ToNurbscvcurve_75
@@ -1214,7 +1214,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private INURBSCVCurve ToNurbscvcurve_ImplValue() {
-      return ((IValue)Impl).ToNurbscvcurve;
+      return Impl.ToNurbscvcurve;
     }
 	  #endregion
 	  #region ToNurbssurface_76
@@ -1229,7 +1229,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private INURBSSurface ToNurbssurface_ImplValue() {
-      return ((IValue)Impl).ToNurbssurface;
+      return Impl.ToNurbssurface;
     }
 	  #endregion
 	  #region ToNurbstexturepoint_77
@@ -1244,7 +1244,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private INURBSTexturePoint ToNurbstexturepoint_ImplValue() {
-      return ((IValue)Impl).ToNurbstexturepoint;
+      return Impl.ToNurbstexturepoint;
     }
 	  #endregion
 	  #region ToNurbsset_78
@@ -1259,7 +1259,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private INURBSSet ToNurbsset_ImplValue() {
-      return ((IValue)Impl).ToNurbsset;
+      return Impl.ToNurbsset;
     }
 	  #endregion
 	  #region ToReftarg_79
@@ -1270,7 +1270,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private IReferenceTarget ToReftarg_ImplValue() {
-      return ((IValue)Impl).ToReftarg;
+      return Impl.ToReftarg;
     }
 	  #endregion
 	  #region ToMesh_80
@@ -1285,7 +1285,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IMesh ToMesh_ImplValue() {
-      return ((IValue)Impl).ToMesh;
+      return Impl.ToMesh;
     }
 	  #endregion
 	  #region ToBeziershape_81
@@ -1300,7 +1300,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IBezierShape ToBeziershape_ImplValue() {
-      return ((IValue)Impl).ToBeziershape;
+      return Impl.ToBeziershape;
     }
 	  #endregion
 	  #region ToThunk_82
@@ -1315,7 +1315,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IThunk ToThunk_ImplValue() {
-      return ((IValue)Impl).ToThunk;
+      return Impl.ToThunk;
     }
 	  #endregion
 	  #region ToFpvalue_83
@@ -1331,7 +1331,7 @@ namespace Autodesk.Max.Remoting {
       return;
 		}
 		private void ToFpvalue_ImplValue(IFPValue v) {
-      ((IValue)Impl).ToFpvalue((object)v == null ? null : (IFPValue)(object)(((IImplementable)(v as IImplementable)).Implementation));
+      Impl.ToFpvalue(v == null ? null : (IFPValue)(((v as IImplementable)).Implementation));
     }
 	  #endregion
 	  #region ToRenderer_84
@@ -1342,7 +1342,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
 		private IRenderer ToRenderer_ImplValue() {
-      return ((IValue)Impl).ToRenderer;
+      return Impl.ToRenderer;
     }
 	  #endregion
 	  #region ToBox2_85
@@ -1355,7 +1355,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IBox2 ToBox2_ImplValue() {
-      return ((IValue)Impl).ToBox2();
+      return Impl.ToBox2();
     }
 	  #endregion
 	  #region ToNurbstexturesurface_86
@@ -1370,7 +1370,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private INURBSTextureSurface ToNurbstexturesurface_ImplValue() {
-      return ((IValue)Impl).ToNurbstexturesurface;
+      return Impl.ToNurbstexturesurface;
     }
 	  #endregion
 	  #region ToNurbsdisplay_87
@@ -1385,7 +1385,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private INURBSDisplay ToNurbsdisplay_ImplValue() {
-      return ((IValue)Impl).ToNurbsdisplay;
+      return Impl.ToNurbsdisplay;
     }
 	  #endregion
 	  #region ToTessapprox_88
@@ -1400,7 +1400,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private ITessApprox ToTessapprox_ImplValue() {
-      return ((IValue)Impl).ToTessapprox;
+      return Impl.ToTessapprox;
     }
 	  #endregion
 	  #region WidenTo_89
@@ -1416,7 +1416,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IValue WidenTo_ImplValue(IValue arg, IValue arg_list) {
-      return ((IValue)Impl).WidenTo((object)arg == null ? null : (IValue)(object)(((IImplementable)(arg as IImplementable)).Implementation), (object)arg_list == null ? null : (IValue)(object)(((IImplementable)(arg_list as IImplementable)).Implementation));
+      return Impl.WidenTo(arg == null ? null : (IValue)(((arg as IImplementable)).Implementation), arg_list == null ? null : (IValue)(((arg_list as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region Comparable_90
@@ -1428,7 +1428,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private bool Comparable_ImplValue(IValue arg) {
-      return ((IValue)Impl).Comparable((object)arg == null ? null : (IValue)(object)(((IImplementable)(arg as IImplementable)).Implementation));
+      return Impl.Comparable(arg == null ? null : (IValue)(((arg as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region SpecialCaseCompare_91
@@ -1457,7 +1457,7 @@ namespace Autodesk.Max.Remoting {
 		/// is forwarded as it is.
 		/// </summary>
 		private bool SpecialCaseCompare_ImplValue(IValue arg, ref bool specialCaseCompareResult) {
-      return ((IValue)Impl).SpecialCaseCompare((object)arg == null ? null : (IValue)(object)((arg as IImplementable) == null ? arg : ((IImplementable)(arg as IImplementable)).Implementation), ref specialCaseCompareResult);
+      return Impl.SpecialCaseCompare(arg == null ? null : (IValue)(arg == null ? arg : ((arg as IImplementable)).Implementation), ref specialCaseCompareResult);
 		}
 	  #endregion
 	  #region DeepCopy_92
@@ -1473,7 +1473,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IValue DeepCopy_ImplValue(IHashTable remapper) {
-      return ((IValue)Impl).DeepCopy((object)remapper == null ? null : (IHashTable)(object)(((IImplementable)(remapper as IImplementable)).Implementation));
+      return Impl.DeepCopy(remapper == null ? null : (IHashTable)(((remapper as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region IsConst_93
@@ -1486,7 +1486,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool IsConst_ImplValue() {
-      return ((IValue)Impl).IsConst;
+      return Impl.IsConst;
     }
 	  #endregion
 	  #region _GetProperty_94
@@ -1499,7 +1499,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IValue _GetProperty_ImplValue(IValue prop) {
-      return ((IValue)Impl)._GetProperty((object)prop == null ? null : (IValue)(object)(((IImplementable)(prop as IImplementable)).Implementation));
+      return Impl._GetProperty(prop == null ? null : (IValue)(((prop as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region _SetProperty_95
@@ -1512,7 +1512,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IValue _SetProperty_ImplValue(IValue prop, IValue val) {
-      return ((IValue)Impl)._SetProperty((object)prop == null ? null : (IValue)(object)(((IImplementable)(prop as IImplementable)).Implementation), (object)val == null ? null : (IValue)(object)(((IImplementable)(val as IImplementable)).Implementation));
+      return Impl._SetProperty(prop == null ? null : (IValue)(((prop as IImplementable)).Implementation), val == null ? null : (IValue)(((val as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region _IsCollection_96
@@ -1525,7 +1525,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool _IsCollection_ImplValue() {
-      return ((IValue)Impl)._IsCollection;
+      return Impl._IsCollection;
     }
 	  #endregion
 	  #region _IsCharstream_97
@@ -1538,7 +1538,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool _IsCharstream_ImplValue() {
-      return ((IValue)Impl)._IsCharstream;
+      return Impl._IsCharstream;
     }
 	  #endregion
 	  #region _IsRolloutcontrol_98
@@ -1551,7 +1551,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool _IsRolloutcontrol_ImplValue() {
-      return ((IValue)Impl)._IsRolloutcontrol;
+      return Impl._IsRolloutcontrol;
     }
 	  #endregion
 	  #region _IsRolloutthunk_99
@@ -1564,7 +1564,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool _IsRolloutthunk_ImplValue() {
-      return ((IValue)Impl)._IsRolloutthunk;
+      return Impl._IsRolloutthunk;
     }
 	  #endregion
 	  #region _IsFunction_100
@@ -1577,7 +1577,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool _IsFunction_ImplValue() {
-      return ((IValue)Impl)._IsFunction;
+      return Impl._IsFunction;
     }
 	  #endregion
 	  #region _IsSelection_101
@@ -1590,7 +1590,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool _IsSelection_ImplValue() {
-      return ((IValue)Impl)._IsSelection;
+      return Impl._IsSelection;
     }
 	  #endregion
 	  #region _IsThunk_102
@@ -1603,7 +1603,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool _IsThunk_ImplValue() {
-      return ((IValue)Impl)._IsThunk;
+      return Impl._IsThunk;
     }
 	  #endregion
 	  #region _IsIndirectThunk_103
@@ -1616,7 +1616,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool _IsIndirectThunk_ImplValue() {
-      return ((IValue)Impl)._IsIndirectThunk;
+      return Impl._IsIndirectThunk;
     }
 	  #endregion
 	  #region SelectionIterator_104
@@ -1631,7 +1631,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private ISelectionIterator SelectionIterator_ImplValue() {
-      return ((IValue)Impl).SelectionIterator;
+      return Impl.SelectionIterator;
     }
 	  #endregion
 	  #region Save_105
@@ -1647,7 +1647,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private IOResult Save_ImplValue(IISave isave) {
-      return ((IValue)Impl).Save((object)isave == null ? null : (IISave)(object)(((IImplementable)(isave as IImplementable)).Implementation));
+      return ((IValue)Impl).Save(isave == null ? null : (IISave)(((isave as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region DropMaxRefs_106
@@ -1660,7 +1660,7 @@ namespace Autodesk.Max.Remoting {
       return;
     }
     private void DropMaxRefs_ImplValue() {
-      ((IValue)Impl).DropMaxRefs();
+      Impl.DropMaxRefs();
     }
 	  #endregion
 	  #region GetInterface_107
@@ -1673,7 +1673,7 @@ namespace Autodesk.Max.Remoting {
 			return (IBaseInterface)Utilities.UpCast(InvokeRequired ? (IBaseInterface)Invoke(new GetInterfaceHandlerAutodesk_Max_IValue(GetInterface_ImplValue), id) : GetInterface_ImplValue(id), __Sync);
 		}
 		private IBaseInterface GetInterface_ImplValue(IInterface_ID id) {
-      return ((IValue)Impl).GetInterface((object)id == null ? null : (IInterface_ID)(object)(((IImplementable)(id as IImplementable)).Implementation));
+      return ((IValue)Impl).GetInterface(id == null ? null : (IInterface_ID)(((id as IImplementable)).Implementation));
 		}
 	  #endregion
 	  #region MakeHeapPermanent_108
@@ -1688,7 +1688,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IValue MakeHeapPermanent_ImplValue() {
-      return ((IValue)Impl).MakeHeapPermanent;
+      return Impl.MakeHeapPermanent;
     }
 	  #endregion
 	  #region MakeHeapStatic_109
@@ -1703,7 +1703,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IValue MakeHeapStatic_ImplValue() {
-      return ((IValue)Impl).MakeHeapStatic;
+      return Impl.MakeHeapStatic;
     }
 	  #endregion
 	  #region MigrateToHeap_110
@@ -1718,7 +1718,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		
 		private IValue MigrateToHeap_ImplValue() {
-      return ((IValue)Impl).MigrateToHeap;
+      return Impl.MigrateToHeap;
     }
 	  #endregion
 
@@ -1732,14 +1732,14 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		ICollectable ICollectable.Next {
 			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Next));
-        ICollectable __next = ((ICollectable)Impl).Next;
+        ICollectable __next = Impl.Next;
         return __next == null ? null : new RCollectable(__next, __Sync);
 			}
 	    #endregion 
 
     #region Next_111 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; }
-        ((ICollectable)Impl).Next = value == null ? null : (ICollectable)((RCollectable)(object)value).Implementation;
+        Impl.Next = value == null ? null : (ICollectable)((RCollectable)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -1752,14 +1752,14 @@ namespace Autodesk.Max.Remoting {
     
 		ICollectable ICollectable.Prev {
 			get { if (InvokeRequired) return (ICollectable)Invoke(new System.Func<ICollectable>(() => ((ICollectable)this).Prev));
-        ICollectable __prev = ((ICollectable)Impl).Prev;
+        ICollectable __prev = Impl.Prev;
         return __prev == null ? null : new RCollectable(__prev, __Sync);
 			}
 	    #endregion 
 
     #region Prev_112 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; }
-        ((ICollectable)Impl).Prev = value == null ? null : (ICollectable)((RCollectable)(object)value).Implementation;
+        Impl.Prev = value == null ? null : (ICollectable)((RCollectable)(object)value).Implementation;
 			}
 	    #endregion 
 
@@ -1775,13 +1775,13 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		byte ICollectable.Flags {
 			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags));
-        return ((ICollectable)Impl).Flags;
+        return Impl.Flags;
 			}
 	    #endregion 
 
     #region Flags_113 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; }
-        ((ICollectable)Impl).Flags = value;
+        Impl.Flags = value;
 			}
 	    #endregion 
 
@@ -1794,13 +1794,13 @@ namespace Autodesk.Max.Remoting {
     
 		byte ICollectable.Flags2 {
 			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2));
-        return ((ICollectable)Impl).Flags2;
+        return Impl.Flags2;
 			}
 	    #endregion 
 
     #region Flags2_114 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; }
-        ((ICollectable)Impl).Flags2 = value;
+        Impl.Flags2 = value;
 			}
 	    #endregion 
 
@@ -1813,13 +1813,13 @@ namespace Autodesk.Max.Remoting {
     
 		short ICollectable.Flags3 {
 			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3));
-        return ((ICollectable)Impl).Flags3;
+        return Impl.Flags3;
 			}
 	    #endregion 
 
     #region Flags3_115 set
       set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; }
-        ((ICollectable)Impl).Flags3 = value;
+        Impl.Flags3 = value;
 			}
 	    #endregion 
 
@@ -1839,7 +1839,7 @@ namespace Autodesk.Max.Remoting {
       return;
     }
     private void Collect_ImplCollectable() {
-      ((ICollectable)Impl).Collect();
+      Impl.Collect();
     }
 	  #endregion
 	  #region GcTrace_117
@@ -1852,7 +1852,7 @@ namespace Autodesk.Max.Remoting {
       return;
     }
     private void GcTrace_ImplCollectable() {
-      ((ICollectable)Impl).GcTrace();
+      Impl.GcTrace();
     }
 	  #endregion
 	  #region DerivesFromAnimatable_118
@@ -1865,7 +1865,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool DerivesFromAnimatable_ImplCollectable() {
-      return ((ICollectable)Impl).DerivesFromAnimatable;
+      return Impl.DerivesFromAnimatable;
     }
 	  #endregion
 	  #region DerivesFromMAXWrapper_119
@@ -1878,7 +1878,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private bool DerivesFromMAXWrapper_ImplCollectable() {
-      return ((ICollectable)Impl).DerivesFromMAXWrapper;
+      return Impl.DerivesFromMAXWrapper;
     }
 	  #endregion
 	  #region MakeCollectable_120
@@ -1891,7 +1891,7 @@ namespace Autodesk.Max.Remoting {
       return;
     }
     private void MakeCollectable_ImplCollectable() {
-      ((ICollectable)Impl).MakeCollectable();
+      Impl.MakeCollectable();
     }
 	  #endregion
 	  #region IsMarked_121
@@ -1907,7 +1907,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private int IsMarked_ImplCollectable() {
-      return ((ICollectable)Impl).IsMarked;
+      return Impl.IsMarked;
     }
 	  #endregion
 	  #region IsNotMarked_122
@@ -1920,7 +1920,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private int IsNotMarked_ImplCollectable() {
-      return ((ICollectable)Impl).IsNotMarked;
+      return Impl.IsNotMarked;
     }
 	  #endregion
 	  #region IsGarbage_123
@@ -1933,7 +1933,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private int IsGarbage_ImplCollectable() {
-      return ((ICollectable)Impl).IsGarbage;
+      return Impl.IsGarbage;
     }
 	  #endregion
 	  #region IsPermanent_124
@@ -1946,7 +1946,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private int IsPermanent_ImplCollectable() {
-      return ((ICollectable)Impl).IsPermanent;
+      return Impl.IsPermanent;
     }
 	  #endregion
 	  #region MarkInUse_125
@@ -1959,7 +1959,7 @@ namespace Autodesk.Max.Remoting {
       return;
     }
     private void MarkInUse_ImplCollectable() {
-      ((ICollectable)Impl).MarkInUse();
+      Impl.MarkInUse();
     }
 	  #endregion
 	  #region UnmarkInUse_126
@@ -1972,7 +1972,7 @@ namespace Autodesk.Max.Remoting {
       return;
     }
     private void UnmarkInUse_ImplCollectable() {
-      ((ICollectable)Impl).UnmarkInUse();
+      Impl.UnmarkInUse();
     }
 	  #endregion
 	  #region _HeapCopy_127
@@ -1985,7 +1985,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private int _HeapCopy_ImplCollectable() {
-      return ((ICollectable)Impl)._HeapCopy;
+      return Impl._HeapCopy;
     }
 	  #endregion
 	  #region IsInHeap_128
@@ -1998,7 +1998,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private int IsInHeap_ImplCollectable() {
-      return ((ICollectable)Impl).IsInHeap;
+      return Impl.IsInHeap;
     }
 	  #endregion
 	  #region IsOnStack_129
@@ -2011,7 +2011,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			}
     private int IsOnStack_ImplCollectable() {
-      return ((ICollectable)Impl).IsOnStack;
+      return Impl.IsOnStack;
     }
 	  #endregion
 	  #region Equals130
@@ -2022,7 +2022,7 @@ namespace Autodesk.Max.Remoting {
     /// </summary>
     public Boolean Equals(ICollectable other) {
       if (other == null) return false;
-      else return Implementation.Equals(((IImplementable)other).Implementation);
+      else return Implementation.Equals(other.Implementation);
     }
 	  #endregion
 	  #endregion

@@ -28,27 +28,27 @@ namespace Autodesk.Max.Remoting
         /// marshal to the same thread.
         /// </summary>
         public RMSPluginTrackViewUtility(Autodesk.Max.IMSPluginTrackViewUtility impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl, sync) { }
-        public Autodesk.Max.IInterface Ip { get { if (InvokeRequired) return (Autodesk.Max.IInterface)Invoke(new System.Func<Autodesk.Max.IInterface>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new Autodesk.Max.Remoting.RInterface(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (Autodesk.Max.IInterface)((IImplementable)value).Implementation; } }
-        public Autodesk.Max.IITVUtility Iu { get { if (InvokeRequired) return (Autodesk.Max.IITVUtility)Invoke(new System.Func<Autodesk.Max.IITVUtility>(() => this.Iu)); var v_ = Impl.Iu; return v_ == null ? null : new Autodesk.Max.Remoting.RITVUtility(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Iu = value)); return; } Impl.Iu = value == null ? null : (Autodesk.Max.IITVUtility)((IImplementable)value).Implementation; } }
+        public Autodesk.Max.IInterface Ip { get { if (InvokeRequired) return (Autodesk.Max.IInterface)Invoke(new System.Func<Autodesk.Max.IInterface>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new Autodesk.Max.Remoting.RInterface(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (Autodesk.Max.IInterface)value.Implementation; } }
+        public Autodesk.Max.IITVUtility Iu { get { if (InvokeRequired) return (Autodesk.Max.IITVUtility)Invoke(new System.Func<Autodesk.Max.IITVUtility>(() => this.Iu)); var v_ = Impl.Iu; return v_ == null ? null : new Autodesk.Max.Remoting.RITVUtility(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Iu = value)); return; } Impl.Iu = value == null ? null : (Autodesk.Max.IITVUtility)value.Implementation; } }
 
         //
         // Method wrappers for class MSPlugin
         //
 
-        Autodesk.Max.IValue Autodesk.Max.IMSPlugin.Locals { get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => ((Autodesk.Max.IMSPlugin)this).Locals)); var v_ = ((IMSPlugin)Impl).Locals; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Locals = value)); return; } ((IMSPlugin)Impl).Locals = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; } }
-        short Autodesk.Max.IMSPlugin.Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((Autodesk.Max.IMSPlugin)this).Flags_)); return ((IMSPlugin)Impl).Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Flags_ = value)); return; } ((IMSPlugin)Impl).Flags_ = value; } }
-        int Autodesk.Max.IMSPlugin.Version { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((Autodesk.Max.IMSPlugin)this).Version)); return ((IMSPlugin)Impl).Version; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Version = value)); return; } ((IMSPlugin)Impl).Version = value; } }
+        Autodesk.Max.IValue Autodesk.Max.IMSPlugin.Locals { get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => ((Autodesk.Max.IMSPlugin)this).Locals)); var v_ = Impl.Locals; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Locals = value)); return; } Impl.Locals = value == null ? null : (Autodesk.Max.IValue)value.Implementation; } }
+        short Autodesk.Max.IMSPlugin.Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((Autodesk.Max.IMSPlugin)this).Flags_)); return Impl.Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Flags_ = value)); return; } Impl.Flags_ = value; } }
+        int Autodesk.Max.IMSPlugin.Version { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => ((Autodesk.Max.IMSPlugin)this).Version)); return Impl.Version; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Version = value)); return; } Impl.Version = value; } }
         /// <summary>
         /// Wraps the result as the base RReferenceTarget and does not look up its runtime type.
         /// Members that pass through Utilities.UpCast, such as CloneFrom, do look it up.
         /// </summary>
-        Autodesk.Max.IReferenceTarget Autodesk.Max.IMSPlugin.Ref { get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => ((Autodesk.Max.IMSPlugin)this).Ref)); var v_ = ((IMSPlugin)Impl).Ref; return v_ == null ? null : new Autodesk.Max.Remoting.RReferenceTarget(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Ref = value)); return; } ((IMSPlugin)Impl).Ref = value == null ? null : (Autodesk.Max.IReferenceTarget)((IImplementable)value).Implementation; } }
+        Autodesk.Max.IReferenceTarget Autodesk.Max.IMSPlugin.Ref { get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => ((Autodesk.Max.IMSPlugin)this).Ref)); var v_ = Impl.Ref; return v_ == null ? null : new Autodesk.Max.Remoting.RReferenceTarget(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Ref = value)); return; } Impl.Ref = value == null ? null : (Autodesk.Max.IReferenceTarget)value.Implementation; } }
         /// <summary>
         /// The tab proxy shares this object's synchronizer, so element access made through it is
         /// marshalled too.
         /// </summary>
-        Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2> Autodesk.Max.IMSPlugin.Pblocks { get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>>(() => ((Autodesk.Max.IMSPlugin)this).Pblocks)); var v_ = ((IMSPlugin)Impl).Pblocks; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Pblocks = value)); return; } ((IMSPlugin)Impl).Pblocks = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)((IImplementable)value).Implementation; } }
-        Autodesk.Max.IILoad Autodesk.Max.IMSPlugin.Iload { get { if (InvokeRequired) return (Autodesk.Max.IILoad)Invoke(new System.Func<Autodesk.Max.IILoad>(() => ((Autodesk.Max.IMSPlugin)this).Iload)); var v_ = ((IMSPlugin)Impl).Iload; return v_ == null ? null : new Autodesk.Max.Remoting.RILoad(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Iload = value)); return; } ((IMSPlugin)Impl).Iload = value == null ? null : (Autodesk.Max.IILoad)((IImplementable)value).Implementation; } }
+        Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2> Autodesk.Max.IMSPlugin.Pblocks { get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>>(() => ((Autodesk.Max.IMSPlugin)this).Pblocks)); var v_ = Impl.Pblocks; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<Autodesk.Max.IIParamBlock2>(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Pblocks = value)); return; } Impl.Pblocks = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IIParamBlock2>)value.Implementation; } }
+        Autodesk.Max.IILoad Autodesk.Max.IMSPlugin.Iload { get { if (InvokeRequired) return (Autodesk.Max.IILoad)Invoke(new System.Func<Autodesk.Max.IILoad>(() => ((Autodesk.Max.IMSPlugin)this).Iload)); var v_ = Impl.Iload; return v_ == null ? null : new Autodesk.Max.Remoting.RILoad(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IMSPlugin)this).Iload = value)); return; } Impl.Iload = value == null ? null : (Autodesk.Max.IILoad)value.Implementation; } }
 
         /// <summary>
         /// Pattern for void members: when InvokeRequired is true, the delegate runs on the owning
@@ -69,13 +69,13 @@ namespace Autodesk.Max.Remoting
         void Autodesk.Max.IMSPlugin.Disable() { if (this.InvokeRequired) this.Invoke(new DisableHandlerAutodesk_Max_IMSPlugin(this.Disable_ImplMSPlugin)); else this.Disable_ImplMSPlugin(); }
         private void Disable_ImplMSPlugin()
         {
-            ((IMSPlugin)Impl).Disable();
+            Impl.Disable();
         }
 
         void Autodesk.Max.IMSPlugin.Enable() { if (this.InvokeRequired) this.Invoke(new EnableHandlerAutodesk_Max_IMSPlugin(this.Enable_ImplMSPlugin)); else this.Enable_ImplMSPlugin(); }
         private void Enable_ImplMSPlugin()
         {
-            ((IMSPlugin)Impl).Enable();
+            Impl.Enable();
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
         bool Autodesk.Max.IMSPlugin.Enabled { get { if(this.InvokeRequired) return (bool)this.Invoke(new EnabledHandlerAutodesk_Max_IMSPlugin(this.Enabled_ImplMSPlugin)); else return Enabled_ImplMSPlugin(); } }
         private bool Enabled_ImplMSPlugin()
         {
-            return ((IMSPlugin)Impl).Enabled;
+            return Impl.Enabled;
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
         {
             // Returns the raw native value. The public wrapper above is the only place that wraps
             // it.
-            return ((IMSPlugin)Impl).GetLocal(index);
+            return Impl.GetLocal(index);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetLocal_ImplMSPlugin(int index, Autodesk.Max.IValue val)
         {
-            ((IMSPlugin)Impl).SetLocal(index, val != null ? (Autodesk.Max.IValue)((object)val as Autodesk.Max.IImplementable).Implementation : null);
+            Impl.SetLocal(index, val != null ? (Autodesk.Max.IValue)((object)val as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
         System.IntPtr Autodesk.Max.IMSPlugin.AddRollupPage(System.IntPtr hInst, string dlgTemplate, System.IntPtr dlgProc, string title, System.IntPtr param, uint vflags, int category) { if(this.InvokeRequired) return (System.IntPtr)this.Invoke(new AddRollupPageHandlerAutodesk_Max_IMSPlugin(this.AddRollupPage_ImplMSPlugin), new object[] { hInst, dlgTemplate, dlgProc, title, param, vflags, category}); else return AddRollupPage_ImplMSPlugin(hInst, dlgTemplate, dlgProc, title, param, vflags, category); }
         private System.IntPtr AddRollupPage_ImplMSPlugin(System.IntPtr hInst, string dlgTemplate, System.IntPtr dlgProc, string title, System.IntPtr param, uint vflags, int category)
         {
-            return ((IMSPlugin)Impl).AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
+            return Impl.AddRollupPage(hInst, dlgTemplate, dlgProc, title, param, vflags, category);
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting
         void Autodesk.Max.IMSPlugin.DeleteRollupPage(System.IntPtr hRollup) { if (this.InvokeRequired) this.Invoke(new DeleteRollupPageHandlerAutodesk_Max_IMSPlugin(this.DeleteRollupPage_ImplMSPlugin), new object[] { hRollup }); else this.DeleteRollupPage_ImplMSPlugin(hRollup); }
         private void DeleteRollupPage_ImplMSPlugin(System.IntPtr hRollup)
         {
-            ((IMSPlugin)Impl).DeleteRollupPage(hRollup);
+            Impl.DeleteRollupPage(hRollup);
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IIRollupWindow Autodesk.Max.IMSPlugin.RollupWindow { get { Autodesk.Max.IIRollupWindow _retval_ = this.InvokeRequired ? (Autodesk.Max.IIRollupWindow)this.Invoke(new RollupWindowHandlerAutodesk_Max_IMSPlugin(this.RollupWindow_ImplMSPlugin)) : this.RollupWindow_ImplMSPlugin(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RIRollupWindow(_retval_, this.__Sync); } }
         private Autodesk.Max.IIRollupWindow RollupWindow_ImplMSPlugin()
         {
-            return ((IMSPlugin)Impl).RollupWindow;
+            return Impl.RollupWindow;
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
         void Autodesk.Max.IMSPlugin.RollupMouseMessage(System.IntPtr hDlg, uint message, System.UIntPtr wParam, System.IntPtr lParam) { if (this.InvokeRequired) this.Invoke(new RollupMouseMessageHandlerAutodesk_Max_IMSPlugin(this.RollupMouseMessage_ImplMSPlugin), new object[] { hDlg, message, wParam, lParam }); else this.RollupMouseMessage_ImplMSPlugin(hDlg, message, wParam, lParam); }
         private void RollupMouseMessage_ImplMSPlugin(System.IntPtr hDlg, uint message, System.UIntPtr wParam, System.IntPtr lParam)
         {
-            ((IMSPlugin)Impl).RollupMouseMessage(hDlg, message, wParam, lParam);
+            Impl.RollupMouseMessage(hDlg, message, wParam, lParam);
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace Autodesk.Max.Remoting
             // Each argument must implement IImplementable. An object that does not turns the 'as'
             // cast into null, and reading Implementation from it then throws
             // NullReferenceException.
-            return ((IMSPlugin)Impl).CloneFrom(obj != null ? (Autodesk.Max.IMSPlugin)((object)obj as Autodesk.Max.IImplementable).Implementation : null, obj_as_ref != null ? (Autodesk.Max.IReferenceTarget)((object)obj_as_ref as Autodesk.Max.IImplementable).Implementation : null, remap != null ? (Autodesk.Max.IRemapDir)((object)remap as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.CloneFrom(obj != null ? (Autodesk.Max.IMSPlugin)((object)obj as Autodesk.Max.IImplementable).Implementation : null, obj_as_ref != null ? (Autodesk.Max.IReferenceTarget)((object)obj_as_ref as Autodesk.Max.IImplementable).Implementation : null, remap != null ? (Autodesk.Max.IRemapDir)((object)remap as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -209,14 +209,14 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IReferenceTarget Autodesk.Max.IMSPlugin._Delegate { get { return (Autodesk.Max.IReferenceTarget)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.IReferenceTarget)this.Invoke(new _DelegateHandlerAutodesk_Max_IMSPlugin(this._Delegate_ImplMSPlugin)) : this._Delegate_ImplMSPlugin(), this.__Sync); } }
         private Autodesk.Max.IReferenceTarget _Delegate_ImplMSPlugin()
         {
-            return ((IMSPlugin)Impl)._Delegate;
+            return Impl._Delegate;
         }
 
         //
         // Method wrappers for class Value
         //
 
-        Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.Tag { get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((Autodesk.Max.IValue)this).Tag)); var v_ = Impl.Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IValue)this).Tag = value)); return; } Impl.Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)((IImplementable)value).Implementation; } }
+        Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.Tag { get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((Autodesk.Max.IValue)this).Tag)); var v_ = Impl.Tag; return v_ == null ? null : new Autodesk.Max.Remoting.RValueMetaClass(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.IValue)this).Tag = value)); return; } Impl.Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)value.Implementation; } }
 
         /// <summary>
         /// The metaclass is unwrapped before the check, so comparison happens between native
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null metaclass is forwarded as null. How the native side treats it is up to that
             // side.
-            return ((IValue)Impl).IsKindOf(c != null ? (Autodesk.Max.IValueMetaClass)((object)c as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.IsKindOf(c != null ? (Autodesk.Max.IValueMetaClass)((object)c as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IValueMetaClass Autodesk.Max.IValue.LocalBaseClass { get { Autodesk.Max.IValueMetaClass _retval_ = this.InvokeRequired ? (Autodesk.Max.IValueMetaClass)this.Invoke(new LocalBaseClassHandlerAutodesk_Max_IValue(this.LocalBaseClass_ImplValue)) : this.LocalBaseClass_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValueMetaClass(_retval_, this.__Sync); } }
         private Autodesk.Max.IValueMetaClass LocalBaseClass_ImplValue()
         {
-            return ((IValue)Impl).LocalBaseClass;
+            return Impl.LocalBaseClass;
         }
 
         /// <summary>
@@ -247,13 +247,13 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IValue Autodesk.Max.IValue.EvaluateValue { get { Autodesk.Max.IValue _retval_ = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new EvaluateValueHandlerAutodesk_Max_IValue(this.EvaluateValue_ImplValue)) : this.EvaluateValue_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValue(_retval_, this.__Sync); } }
         private Autodesk.Max.IValue EvaluateValue_ImplValue()
         {
-            return ((IValue)Impl).EvaluateValue;
+            return Impl.EvaluateValue;
         }
 
         Autodesk.Max.IValue Autodesk.Max.IValue.EvalNoWrapper { get { Autodesk.Max.IValue _retval_ = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new EvalNoWrapperHandlerAutodesk_Max_IValue(this.EvalNoWrapper_ImplValue)) : this.EvalNoWrapper_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValue(_retval_, this.__Sync); } }
         private Autodesk.Max.IValue EvalNoWrapper_ImplValue()
         {
-            return ((IValue)Impl).EvalNoWrapper;
+            return Impl.EvalNoWrapper;
         }
 
         /// <summary>
@@ -264,7 +264,7 @@ namespace Autodesk.Max.Remoting
         private Autodesk.Max.IValue Apply_ImplValue(Autodesk.Max.IValue arglist, int count, Autodesk.Max.ICallContext cc)
         {
             // arglist and cc are unwrapped independently. Either can be null.
-            return ((IValue)Impl).Apply(arglist != null ? (Autodesk.Max.IValue)((object)arglist as Autodesk.Max.IImplementable).Implementation : null, count, cc != null ? (Autodesk.Max.ICallContext)((object)cc as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.Apply(arglist != null ? (Autodesk.Max.IValue)((object)arglist as Autodesk.Max.IImplementable).Implementation : null, count, cc != null ? (Autodesk.Max.ICallContext)((object)cc as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -273,13 +273,13 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IValue Autodesk.Max.IValue.ApplyNoAllocFrame(Autodesk.Max.IValue arglist, int count, Autodesk.Max.ICallContext cc) { Autodesk.Max.IValue _retval_ = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new ApplyNoAllocFrameHandlerAutodesk_Max_IValue(this.ApplyNoAllocFrame_ImplValue), new object[] { arglist, count, cc}) : this.ApplyNoAllocFrame_ImplValue(arglist, count, cc); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValue(_retval_, this.__Sync); }
         private Autodesk.Max.IValue ApplyNoAllocFrame_ImplValue(Autodesk.Max.IValue arglist, int count, Autodesk.Max.ICallContext cc)
         {
-            return ((IValue)Impl).ApplyNoAllocFrame(arglist != null ? (Autodesk.Max.IValue)((object)arglist as Autodesk.Max.IImplementable).Implementation : null, count, cc != null ? (Autodesk.Max.ICallContext)((object)cc as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.ApplyNoAllocFrame(arglist != null ? (Autodesk.Max.IValue)((object)arglist as Autodesk.Max.IImplementable).Implementation : null, count, cc != null ? (Autodesk.Max.ICallContext)((object)cc as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         void Autodesk.Max.IValue.ExportToScripter() { if (this.InvokeRequired) this.Invoke(new ExportToScripterHandlerAutodesk_Max_IValue(this.ExportToScripter_ImplValue)); else this.ExportToScripter_ImplValue(); }
         private void ExportToScripter_ImplValue()
         {
-            ((IValue)Impl).ExportToScripter();
+            Impl.ExportToScripter();
         }
 
         /// <summary>
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IValue Autodesk.Max.IValue.Map(Autodesk.Max.Inode_map m) { Autodesk.Max.IValue _retval_ = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new MapHandlerAutodesk_Max_IValue(this.Map_ImplValue), new object[] { m}) : this.Map_ImplValue(m); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValue(_retval_, this.__Sync); }
         private Autodesk.Max.IValue Map_ImplValue(Autodesk.Max.Inode_map m)
         {
-            return ((IValue)Impl).Map(m != null ? (Autodesk.Max.Inode_map)((object)m as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.Map(m != null ? (Autodesk.Max.Inode_map)((object)m as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -297,7 +297,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IValue Autodesk.Max.IValue.MapPath(Autodesk.Max.IPathName path, Autodesk.Max.Inode_map m) { Autodesk.Max.IValue _retval_ = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new MapPathHandlerAutodesk_Max_IValue(this.MapPath_ImplValue), new object[] { path, m}) : this.MapPath_ImplValue(path, m); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValue(_retval_, this.__Sync); }
         private Autodesk.Max.IValue MapPath_ImplValue(Autodesk.Max.IPathName path, Autodesk.Max.Inode_map m)
         {
-            return ((IValue)Impl).MapPath(path != null ? (Autodesk.Max.IPathName)((object)path as Autodesk.Max.IImplementable).Implementation : null, m != null ? (Autodesk.Max.Inode_map)((object)m as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.MapPath(path != null ? (Autodesk.Max.IPathName)((object)path as Autodesk.Max.IImplementable).Implementation : null, m != null ? (Autodesk.Max.Inode_map)((object)m as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private Autodesk.Max.IValue FindFirst_ImplValue(GlobalDelegates.Delegate30 test_fn, System.IntPtr test_arg)
         {
-            return ((IValue)Impl).FindFirst(test_fn, test_arg);
+            return Impl.FindFirst(test_fn, test_arg);
         }
 
         /// <summary>
@@ -320,13 +320,13 @@ namespace Autodesk.Max.Remoting
         void Autodesk.Max.IValue.Sprin1(Autodesk.Max.ICharStream stream) { if (this.InvokeRequired) this.Invoke(new Sprin1HandlerAutodesk_Max_IValue(this.Sprin1_ImplValue), new object[] { stream }); else this.Sprin1_ImplValue(stream); }
         private void Sprin1_ImplValue(Autodesk.Max.ICharStream stream)
         {
-            ((IValue)Impl).Sprin1(stream != null ? (Autodesk.Max.ICharStream)((object)stream as Autodesk.Max.IImplementable).Implementation : null);
+            Impl.Sprin1(stream != null ? (Autodesk.Max.ICharStream)((object)stream as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         void Autodesk.Max.IValue.Sprint(Autodesk.Max.ICharStream stream) { if (this.InvokeRequired) this.Invoke(new SprintHandlerAutodesk_Max_IValue(this.Sprint_ImplValue), new object[] { stream }); else this.Sprint_ImplValue(stream); }
         private void Sprint_ImplValue(Autodesk.Max.ICharStream stream)
         {
-            ((IValue)Impl).Sprint(stream != null ? (Autodesk.Max.ICharStream)((object)stream as Autodesk.Max.IImplementable).Implementation : null);
+            Impl.Sprint(stream != null ? (Autodesk.Max.ICharStream)((object)stream as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -336,13 +336,13 @@ namespace Autodesk.Max.Remoting
         void Autodesk.Max.IValue.Prin1() { if (this.InvokeRequired) this.Invoke(new Prin1HandlerAutodesk_Max_IValue(this.Prin1_ImplValue)); else this.Prin1_ImplValue(); }
         private void Prin1_ImplValue()
         {
-            ((IValue)Impl).Prin1();
+            Impl.Prin1();
         }
 
         void Autodesk.Max.IValue.Print() { if (this.InvokeRequired) this.Invoke(new PrintHandlerAutodesk_Max_IValue(this.Print_ImplValue)); else this.Print_ImplValue(); }
         private void Print_ImplValue()
         {
-            ((IValue)Impl).Print();
+            Impl.Print();
         }
 
         /// <summary>
@@ -353,7 +353,7 @@ namespace Autodesk.Max.Remoting
         float Autodesk.Max.IValue.ToFloat { get { if(this.InvokeRequired) return (float)this.Invoke(new ToFloatHandlerAutodesk_Max_IValue(this.ToFloat_ImplValue)); else return ToFloat_ImplValue(); } }
         private float ToFloat_ImplValue()
         {
-            return ((IValue)Impl).ToFloat;
+            return Impl.ToFloat;
         }
 
         /// <summary>
@@ -363,7 +363,7 @@ namespace Autodesk.Max.Remoting
         double Autodesk.Max.IValue.ToDouble { get { if(this.InvokeRequired) return (double)this.Invoke(new ToDoubleHandlerAutodesk_Max_IValue(this.ToDouble_ImplValue)); else return ToDouble_ImplValue(); } }
         private double ToDouble_ImplValue()
         {
-            return ((IValue)Impl).ToDouble;
+            return Impl.ToDouble;
         }
 
         /// <summary>
@@ -373,25 +373,25 @@ namespace Autodesk.Max.Remoting
         string Autodesk.Max.IValue.ToString_ { get { if(this.InvokeRequired) return (string)this.Invoke(new ToString_HandlerAutodesk_Max_IValue(this.ToString__ImplValue)); else return ToString__ImplValue(); } }
         private string ToString__ImplValue()
         {
-            return ((IValue)Impl).ToString_;
+            return Impl.ToString_;
         }
 
         string Autodesk.Max.IValue.ToMstr { get { if(this.InvokeRequired) return (string)this.Invoke(new ToMstrHandlerAutodesk_Max_IValue(this.ToMstr_ImplValue)); else return ToMstr_ImplValue(); } }
         private string ToMstr_ImplValue()
         {
-            return ((IValue)Impl).ToMstr;
+            return Impl.ToMstr;
         }
 
         string Autodesk.Max.IValue.ToFilename { get { if(this.InvokeRequired) return (string)this.Invoke(new ToFilenameHandlerAutodesk_Max_IValue(this.ToFilename_ImplValue)); else return ToFilename_ImplValue(); } }
         private string ToFilename_ImplValue()
         {
-            return ((IValue)Impl).ToFilename;
+            return Impl.ToFilename;
         }
 
         int Autodesk.Max.IValue.ToInt { get { if(this.InvokeRequired) return (int)this.Invoke(new ToIntHandlerAutodesk_Max_IValue(this.ToInt_ImplValue)); else return ToInt_ImplValue(); } }
         private int ToInt_ImplValue()
         {
-            return ((IValue)Impl).ToInt;
+            return Impl.ToInt;
         }
 
         /// <summary>
@@ -400,13 +400,13 @@ namespace Autodesk.Max.Remoting
         IntPtr Autodesk.Max.IValue.ToIntptr { get { if(this.InvokeRequired) return (IntPtr)this.Invoke(new ToIntptrHandlerAutodesk_Max_IValue(this.ToIntptr_ImplValue)); else return ToIntptr_ImplValue(); } }
         private System.IntPtr ToIntptr_ImplValue()
         {
-            return ((IValue)Impl).ToIntptr;
+            return Impl.ToIntptr;
         }
 
         bool Autodesk.Max.IValue.ToBool { get { if(this.InvokeRequired) return (bool)this.Invoke(new ToBoolHandlerAutodesk_Max_IValue(this.ToBool_ImplValue)); else return ToBool_ImplValue(); } }
         private bool ToBool_ImplValue()
         {
-            return ((IValue)Impl).ToBool;
+            return Impl.ToBool;
         }
 
         /// <summary>
@@ -415,7 +415,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IBitArray Autodesk.Max.IValue.ToBitarray { get { Autodesk.Max.IBitArray _retval_ = this.InvokeRequired ? (Autodesk.Max.IBitArray)this.Invoke(new ToBitarrayHandlerAutodesk_Max_IValue(this.ToBitarray_ImplValue)) : this.ToBitarray_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RBitArray(_retval_, this.__Sync); } }
         private Autodesk.Max.IBitArray ToBitarray_ImplValue()
         {
-            return ((IValue)Impl).ToBitarray;
+            return Impl.ToBitarray;
         }
 
         /// <summary>
@@ -425,25 +425,25 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IPoint4 Autodesk.Max.IValue.ToPoint4() { Autodesk.Max.IPoint4 _retval_ = this.InvokeRequired ? (Autodesk.Max.IPoint4)this.Invoke(new ToPoint4HandlerAutodesk_Max_IValue(this.ToPoint4_ImplValue)) : this.ToPoint4_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RPoint4(_retval_, this.__Sync); }
         private Autodesk.Max.IPoint4 ToPoint4_ImplValue()
         {
-            return ((IValue)Impl).ToPoint4();
+            return Impl.ToPoint4();
         }
 
         Autodesk.Max.IPoint3 Autodesk.Max.IValue.ToPoint3() { Autodesk.Max.IPoint3 _retval_ = this.InvokeRequired ? (Autodesk.Max.IPoint3)this.Invoke(new ToPoint3HandlerAutodesk_Max_IValue(this.ToPoint3_ImplValue)) : this.ToPoint3_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RPoint3(_retval_, this.__Sync); }
         private Autodesk.Max.IPoint3 ToPoint3_ImplValue()
         {
-            return ((IValue)Impl).ToPoint3();
+            return Impl.ToPoint3();
         }
 
         Autodesk.Max.IPoint2 Autodesk.Max.IValue.ToPoint2() { Autodesk.Max.IPoint2 _retval_ = this.InvokeRequired ? (Autodesk.Max.IPoint2)this.Invoke(new ToPoint2HandlerAutodesk_Max_IValue(this.ToPoint2_ImplValue)) : this.ToPoint2_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RPoint2(_retval_, this.__Sync); }
         private Autodesk.Max.IPoint2 ToPoint2_ImplValue()
         {
-            return ((IValue)Impl).ToPoint2();
+            return Impl.ToPoint2();
         }
 
         Autodesk.Max.IAColor Autodesk.Max.IValue.ToAcolor { get { Autodesk.Max.IAColor _retval_ = this.InvokeRequired ? (Autodesk.Max.IAColor)this.Invoke(new ToAcolorHandlerAutodesk_Max_IValue(this.ToAcolor_ImplValue)) : this.ToAcolor_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RAColor(_retval_, this.__Sync); } }
         private Autodesk.Max.IAColor ToAcolor_ImplValue()
         {
-            return ((IValue)Impl).ToAcolor;
+            return Impl.ToAcolor;
         }
 
         /// <summary>
@@ -453,7 +453,7 @@ namespace Autodesk.Max.Remoting
         System.Drawing.Color Autodesk.Max.IValue.ToColorref { get { if(this.InvokeRequired) return (System.Drawing.Color)this.Invoke(new ToColorrefHandlerAutodesk_Max_IValue(this.ToColorref_ImplValue)); else return ToColorref_ImplValue(); } }
         private System.Drawing.Color ToColorref_ImplValue()
         {
-            return ((IValue)Impl).ToColorref;
+            return Impl.ToColorref;
         }
 
         /// <summary>
@@ -462,37 +462,37 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IINode Autodesk.Max.IValue.ToNode { get { Autodesk.Max.IINode _retval_ = this.InvokeRequired ? (Autodesk.Max.IINode)this.Invoke(new ToNodeHandlerAutodesk_Max_IValue(this.ToNode_ImplValue)) : this.ToNode_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RINode(_retval_, this.__Sync); } }
         private Autodesk.Max.IINode ToNode_ImplValue()
         {
-            return ((IValue)Impl).ToNode;
+            return Impl.ToNode;
         }
 
         Autodesk.Max.IRay Autodesk.Max.IValue.ToRay { get { Autodesk.Max.IRay _retval_ = this.InvokeRequired ? (Autodesk.Max.IRay)this.Invoke(new ToRayHandlerAutodesk_Max_IValue(this.ToRay_ImplValue)) : this.ToRay_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RRay(_retval_, this.__Sync); } }
         private Autodesk.Max.IRay ToRay_ImplValue()
         {
-            return ((IValue)Impl).ToRay;
+            return Impl.ToRay;
         }
 
         Autodesk.Max.IInterval Autodesk.Max.IValue.ToInterval { get { Autodesk.Max.IInterval _retval_ = this.InvokeRequired ? (Autodesk.Max.IInterval)this.Invoke(new ToIntervalHandlerAutodesk_Max_IValue(this.ToInterval_ImplValue)) : this.ToInterval_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RInterval(_retval_, this.__Sync); } }
         private Autodesk.Max.IInterval ToInterval_ImplValue()
         {
-            return ((IValue)Impl).ToInterval;
+            return Impl.ToInterval;
         }
 
         Autodesk.Max.IQuat Autodesk.Max.IValue.ToQuat { get { Autodesk.Max.IQuat _retval_ = this.InvokeRequired ? (Autodesk.Max.IQuat)this.Invoke(new ToQuatHandlerAutodesk_Max_IValue(this.ToQuat_ImplValue)) : this.ToQuat_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RQuat(_retval_, this.__Sync); } }
         private Autodesk.Max.IQuat ToQuat_ImplValue()
         {
-            return ((IValue)Impl).ToQuat;
+            return Impl.ToQuat;
         }
 
         Autodesk.Max.IAngAxis Autodesk.Max.IValue.ToAngaxis { get { Autodesk.Max.IAngAxis _retval_ = this.InvokeRequired ? (Autodesk.Max.IAngAxis)this.Invoke(new ToAngaxisHandlerAutodesk_Max_IValue(this.ToAngaxis_ImplValue)) : this.ToAngaxis_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RAngAxis(_retval_, this.__Sync); } }
         private Autodesk.Max.IAngAxis ToAngaxis_ImplValue()
         {
-            return ((IValue)Impl).ToAngaxis;
+            return Impl.ToAngaxis;
         }
 
         Autodesk.Max.IMatrix3 Autodesk.Max.IValue.ToMatrix3() { Autodesk.Max.IMatrix3 _retval_ = this.InvokeRequired ? (Autodesk.Max.IMatrix3)this.Invoke(new ToMatrix3HandlerAutodesk_Max_IValue(this.ToMatrix3_ImplValue)) : this.ToMatrix3_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RMatrix3(_retval_, this.__Sync); }
         private Autodesk.Max.IMatrix3 ToMatrix3_ImplValue()
         {
-            return ((IValue)Impl).ToMatrix3();
+            return Impl.ToMatrix3();
         }
 
         /// <summary>
@@ -501,7 +501,7 @@ namespace Autodesk.Max.Remoting
         IntPtr Autodesk.Max.IValue.ToEulerangles { get { if(this.InvokeRequired) return (IntPtr)this.Invoke(new ToEuleranglesHandlerAutodesk_Max_IValue(this.ToEulerangles_ImplValue)); else return ToEulerangles_ImplValue(); } }
         private System.IntPtr ToEulerangles_ImplValue()
         {
-            return ((IValue)Impl).ToEulerangles;
+            return Impl.ToEulerangles;
         }
 
         /// <summary>
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IMtl Autodesk.Max.IValue.ToMtl { get { return (Autodesk.Max.IMtl)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.IMtl)this.Invoke(new ToMtlHandlerAutodesk_Max_IValue(this.ToMtl_ImplValue)) : this.ToMtl_ImplValue(), this.__Sync); } }
         private Autodesk.Max.IMtl ToMtl_ImplValue()
         {
-            return ((IValue)Impl).ToMtl;
+            return Impl.ToMtl;
         }
 
         /// <summary>
@@ -520,13 +520,13 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.ITexmap Autodesk.Max.IValue.ToTexmap { get { return (Autodesk.Max.ITexmap)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.ITexmap)this.Invoke(new ToTexmapHandlerAutodesk_Max_IValue(this.ToTexmap_ImplValue)) : this.ToTexmap_ImplValue(), this.__Sync); } }
         private Autodesk.Max.ITexmap ToTexmap_ImplValue()
         {
-            return ((IValue)Impl).ToTexmap;
+            return Impl.ToTexmap;
         }
 
         Autodesk.Max.IMtlBase Autodesk.Max.IValue.ToMtlbase { get { return (Autodesk.Max.IMtlBase)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.IMtlBase)this.Invoke(new ToMtlbaseHandlerAutodesk_Max_IValue(this.ToMtlbase_ImplValue)) : this.ToMtlbase_ImplValue(), this.__Sync); } }
         private Autodesk.Max.IMtlBase ToMtlbase_ImplValue()
         {
-            return ((IValue)Impl).ToMtlbase;
+            return Impl.ToMtlbase;
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IModifier Autodesk.Max.IValue.ToModifier { get { return (Autodesk.Max.IModifier)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.IModifier)this.Invoke(new ToModifierHandlerAutodesk_Max_IValue(this.ToModifier_ImplValue)) : this.ToModifier_ImplValue(), this.__Sync); } }
         private Autodesk.Max.IModifier ToModifier_ImplValue()
         {
-            return ((IValue)Impl).ToModifier;
+            return Impl.ToModifier;
         }
 
         /// <summary>
@@ -544,7 +544,7 @@ namespace Autodesk.Max.Remoting
         int Autodesk.Max.IValue.ToTimevalue { get { if(this.InvokeRequired) return (int)this.Invoke(new ToTimevalueHandlerAutodesk_Max_IValue(this.ToTimevalue_ImplValue)); else return ToTimevalue_ImplValue(); } }
         private int ToTimevalue_ImplValue()
         {
-            return ((IValue)Impl).ToTimevalue;
+            return Impl.ToTimevalue;
         }
 
         /// <summary>
@@ -554,37 +554,37 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IControl Autodesk.Max.IValue.ToController { get { return (Autodesk.Max.IControl)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.IControl)this.Invoke(new ToControllerHandlerAutodesk_Max_IValue(this.ToController_ImplValue)) : this.ToController_ImplValue(), this.__Sync); } }
         private Autodesk.Max.IControl ToController_ImplValue()
         {
-            return ((IValue)Impl).ToController;
+            return Impl.ToController;
         }
 
         Autodesk.Max.IAtmospheric Autodesk.Max.IValue.ToAtmospheric { get { return (Autodesk.Max.IAtmospheric)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.IAtmospheric)this.Invoke(new ToAtmosphericHandlerAutodesk_Max_IValue(this.ToAtmospheric_ImplValue)) : this.ToAtmospheric_ImplValue(), this.__Sync); } }
         private Autodesk.Max.IAtmospheric ToAtmospheric_ImplValue()
         {
-            return ((IValue)Impl).ToAtmospheric;
+            return Impl.ToAtmospheric;
         }
 
         Autodesk.Max.IEffect Autodesk.Max.IValue.ToEffect { get { return (Autodesk.Max.IEffect)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.IEffect)this.Invoke(new ToEffectHandlerAutodesk_Max_IValue(this.ToEffect_ImplValue)) : this.ToEffect_ImplValue(), this.__Sync); } }
         private Autodesk.Max.IEffect ToEffect_ImplValue()
         {
-            return ((IValue)Impl).ToEffect;
+            return Impl.ToEffect;
         }
 
         Autodesk.Max.IIMultiPassCameraEffect Autodesk.Max.IValue.ToMpassCamEffect { get { return (Autodesk.Max.IIMultiPassCameraEffect)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.IIMultiPassCameraEffect)this.Invoke(new ToMpassCamEffectHandlerAutodesk_Max_IValue(this.ToMpassCamEffect_ImplValue)) : this.ToMpassCamEffect_ImplValue(), this.__Sync); } }
         private Autodesk.Max.IIMultiPassCameraEffect ToMpassCamEffect_ImplValue()
         {
-            return ((IValue)Impl).ToMpassCamEffect;
+            return Impl.ToMpassCamEffect;
         }
 
         Autodesk.Max.IShadowType Autodesk.Max.IValue.ToShadowtype { get { return (Autodesk.Max.IShadowType)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.IShadowType)this.Invoke(new ToShadowtypeHandlerAutodesk_Max_IValue(this.ToShadowtype_ImplValue)) : this.ToShadowtype_ImplValue(), this.__Sync); } }
         private Autodesk.Max.IShadowType ToShadowtype_ImplValue()
         {
-            return ((IValue)Impl).ToShadowtype;
+            return Impl.ToShadowtype;
         }
 
         Autodesk.Max.IFilterKernel Autodesk.Max.IValue.ToFilter { get { return (Autodesk.Max.IFilterKernel)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.IFilterKernel)this.Invoke(new ToFilterHandlerAutodesk_Max_IValue(this.ToFilter_ImplValue)) : this.ToFilter_ImplValue(), this.__Sync); } }
         private Autodesk.Max.IFilterKernel ToFilter_ImplValue()
         {
-            return ((IValue)Impl).ToFilter;
+            return Impl.ToFilter;
         }
 
         /// <summary>
@@ -593,67 +593,67 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IINode Autodesk.Max.IValue.ToRootnode { get { Autodesk.Max.IINode _retval_ = this.InvokeRequired ? (Autodesk.Max.IINode)this.Invoke(new ToRootnodeHandlerAutodesk_Max_IValue(this.ToRootnode_ImplValue)) : this.ToRootnode_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RINode(_retval_, this.__Sync); } }
         private Autodesk.Max.IINode ToRootnode_ImplValue()
         {
-            return ((IValue)Impl).ToRootnode;
+            return Impl.ToRootnode;
         }
 
         Autodesk.Max.IITrackViewNode Autodesk.Max.IValue.ToTrackviewnode { get { Autodesk.Max.IITrackViewNode _retval_ = this.InvokeRequired ? (Autodesk.Max.IITrackViewNode)this.Invoke(new ToTrackviewnodeHandlerAutodesk_Max_IValue(this.ToTrackviewnode_ImplValue)) : this.ToTrackviewnode_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RITrackViewNode(_retval_, this.__Sync); } }
         private Autodesk.Max.IITrackViewNode ToTrackviewnode_ImplValue()
         {
-            return ((IValue)Impl).ToTrackviewnode;
+            return Impl.ToTrackviewnode;
         }
 
         Autodesk.Max.INURBSIndependentPoint Autodesk.Max.IValue.ToNurbsindependentpoint { get { Autodesk.Max.INURBSIndependentPoint _retval_ = this.InvokeRequired ? (Autodesk.Max.INURBSIndependentPoint)this.Invoke(new ToNurbsindependentpointHandlerAutodesk_Max_IValue(this.ToNurbsindependentpoint_ImplValue)) : this.ToNurbsindependentpoint_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RNURBSIndependentPoint(_retval_, this.__Sync); } }
         private Autodesk.Max.INURBSIndependentPoint ToNurbsindependentpoint_ImplValue()
         {
-            return ((IValue)Impl).ToNurbsindependentpoint;
+            return Impl.ToNurbsindependentpoint;
         }
 
         Autodesk.Max.INURBSPoint Autodesk.Max.IValue.ToNurbspoint { get { Autodesk.Max.INURBSPoint _retval_ = this.InvokeRequired ? (Autodesk.Max.INURBSPoint)this.Invoke(new ToNurbspointHandlerAutodesk_Max_IValue(this.ToNurbspoint_ImplValue)) : this.ToNurbspoint_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RNURBSPoint(_retval_, this.__Sync); } }
         private Autodesk.Max.INURBSPoint ToNurbspoint_ImplValue()
         {
-            return ((IValue)Impl).ToNurbspoint;
+            return Impl.ToNurbspoint;
         }
 
         Autodesk.Max.INURBSObject Autodesk.Max.IValue.ToNurbsobject { get { Autodesk.Max.INURBSObject _retval_ = this.InvokeRequired ? (Autodesk.Max.INURBSObject)this.Invoke(new ToNurbsobjectHandlerAutodesk_Max_IValue(this.ToNurbsobject_ImplValue)) : this.ToNurbsobject_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RNURBSObject(_retval_, this.__Sync); } }
         private Autodesk.Max.INURBSObject ToNurbsobject_ImplValue()
         {
-            return ((IValue)Impl).ToNurbsobject;
+            return Impl.ToNurbsobject;
         }
 
         Autodesk.Max.INURBSControlVertex Autodesk.Max.IValue.ToNurbscontrolvertex { get { Autodesk.Max.INURBSControlVertex _retval_ = this.InvokeRequired ? (Autodesk.Max.INURBSControlVertex)this.Invoke(new ToNurbscontrolvertexHandlerAutodesk_Max_IValue(this.ToNurbscontrolvertex_ImplValue)) : this.ToNurbscontrolvertex_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RNURBSControlVertex(_retval_, this.__Sync); } }
         private Autodesk.Max.INURBSControlVertex ToNurbscontrolvertex_ImplValue()
         {
-            return ((IValue)Impl).ToNurbscontrolvertex;
+            return Impl.ToNurbscontrolvertex;
         }
 
         Autodesk.Max.INURBSCurve Autodesk.Max.IValue.ToNurbscurve { get { Autodesk.Max.INURBSCurve _retval_ = this.InvokeRequired ? (Autodesk.Max.INURBSCurve)this.Invoke(new ToNurbscurveHandlerAutodesk_Max_IValue(this.ToNurbscurve_ImplValue)) : this.ToNurbscurve_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RNURBSCurve(_retval_, this.__Sync); } }
         private Autodesk.Max.INURBSCurve ToNurbscurve_ImplValue()
         {
-            return ((IValue)Impl).ToNurbscurve;
+            return Impl.ToNurbscurve;
         }
 
         Autodesk.Max.INURBSCVCurve Autodesk.Max.IValue.ToNurbscvcurve { get { Autodesk.Max.INURBSCVCurve _retval_ = this.InvokeRequired ? (Autodesk.Max.INURBSCVCurve)this.Invoke(new ToNurbscvcurveHandlerAutodesk_Max_IValue(this.ToNurbscvcurve_ImplValue)) : this.ToNurbscvcurve_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RNURBSCVCurve(_retval_, this.__Sync); } }
         private Autodesk.Max.INURBSCVCurve ToNurbscvcurve_ImplValue()
         {
-            return ((IValue)Impl).ToNurbscvcurve;
+            return Impl.ToNurbscvcurve;
         }
 
         Autodesk.Max.INURBSSurface Autodesk.Max.IValue.ToNurbssurface { get { Autodesk.Max.INURBSSurface _retval_ = this.InvokeRequired ? (Autodesk.Max.INURBSSurface)this.Invoke(new ToNurbssurfaceHandlerAutodesk_Max_IValue(this.ToNurbssurface_ImplValue)) : this.ToNurbssurface_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RNURBSSurface(_retval_, this.__Sync); } }
         private Autodesk.Max.INURBSSurface ToNurbssurface_ImplValue()
         {
-            return ((IValue)Impl).ToNurbssurface;
+            return Impl.ToNurbssurface;
         }
 
         Autodesk.Max.INURBSTexturePoint Autodesk.Max.IValue.ToNurbstexturepoint { get { Autodesk.Max.INURBSTexturePoint _retval_ = this.InvokeRequired ? (Autodesk.Max.INURBSTexturePoint)this.Invoke(new ToNurbstexturepointHandlerAutodesk_Max_IValue(this.ToNurbstexturepoint_ImplValue)) : this.ToNurbstexturepoint_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RNURBSTexturePoint(_retval_, this.__Sync); } }
         private Autodesk.Max.INURBSTexturePoint ToNurbstexturepoint_ImplValue()
         {
-            return ((IValue)Impl).ToNurbstexturepoint;
+            return Impl.ToNurbstexturepoint;
         }
 
         Autodesk.Max.INURBSSet Autodesk.Max.IValue.ToNurbsset { get { Autodesk.Max.INURBSSet _retval_ = this.InvokeRequired ? (Autodesk.Max.INURBSSet)this.Invoke(new ToNurbssetHandlerAutodesk_Max_IValue(this.ToNurbsset_ImplValue)) : this.ToNurbsset_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RNURBSSet(_retval_, this.__Sync); } }
         private Autodesk.Max.INURBSSet ToNurbsset_ImplValue()
         {
-            return ((IValue)Impl).ToNurbsset;
+            return Impl.ToNurbsset;
         }
 
         /// <summary>
@@ -662,25 +662,25 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IReferenceTarget Autodesk.Max.IValue.ToReftarg { get { return (Autodesk.Max.IReferenceTarget)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.IReferenceTarget)this.Invoke(new ToReftargHandlerAutodesk_Max_IValue(this.ToReftarg_ImplValue)) : this.ToReftarg_ImplValue(), this.__Sync); } }
         private Autodesk.Max.IReferenceTarget ToReftarg_ImplValue()
         {
-            return ((IValue)Impl).ToReftarg;
+            return Impl.ToReftarg;
         }
 
         Autodesk.Max.IMesh Autodesk.Max.IValue.ToMesh { get { Autodesk.Max.IMesh _retval_ = this.InvokeRequired ? (Autodesk.Max.IMesh)this.Invoke(new ToMeshHandlerAutodesk_Max_IValue(this.ToMesh_ImplValue)) : this.ToMesh_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RMesh(_retval_, this.__Sync); } }
         private Autodesk.Max.IMesh ToMesh_ImplValue()
         {
-            return ((IValue)Impl).ToMesh;
+            return Impl.ToMesh;
         }
 
         Autodesk.Max.IBezierShape Autodesk.Max.IValue.ToBeziershape { get { Autodesk.Max.IBezierShape _retval_ = this.InvokeRequired ? (Autodesk.Max.IBezierShape)this.Invoke(new ToBeziershapeHandlerAutodesk_Max_IValue(this.ToBeziershape_ImplValue)) : this.ToBeziershape_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RBezierShape(_retval_, this.__Sync); } }
         private Autodesk.Max.IBezierShape ToBeziershape_ImplValue()
         {
-            return ((IValue)Impl).ToBeziershape;
+            return Impl.ToBeziershape;
         }
 
         Autodesk.Max.IThunk Autodesk.Max.IValue.ToThunk { get { Autodesk.Max.IThunk _retval_ = this.InvokeRequired ? (Autodesk.Max.IThunk)this.Invoke(new ToThunkHandlerAutodesk_Max_IValue(this.ToThunk_ImplValue)) : this.ToThunk_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RThunk(_retval_, this.__Sync); } }
         private Autodesk.Max.IThunk ToThunk_ImplValue()
         {
-            return ((IValue)Impl).ToThunk;
+            return Impl.ToThunk;
         }
 
         /// <summary>
@@ -690,37 +690,37 @@ namespace Autodesk.Max.Remoting
         void Autodesk.Max.IValue.ToFpvalue(Autodesk.Max.IFPValue v) { if (this.InvokeRequired) this.Invoke(new ToFpvalueHandlerAutodesk_Max_IValue(this.ToFpvalue_ImplValue), new object[] { v }); else this.ToFpvalue_ImplValue(v); }
         private void ToFpvalue_ImplValue(Autodesk.Max.IFPValue v)
         {
-            ((IValue)Impl).ToFpvalue(v != null ? (Autodesk.Max.IFPValue)((object)v as Autodesk.Max.IImplementable).Implementation : null);
+            Impl.ToFpvalue(v != null ? (Autodesk.Max.IFPValue)((object)v as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         Autodesk.Max.IRenderer Autodesk.Max.IValue.ToRenderer { get { return (Autodesk.Max.IRenderer)Utilities.UpCast(this.InvokeRequired ? (Autodesk.Max.IRenderer)this.Invoke(new ToRendererHandlerAutodesk_Max_IValue(this.ToRenderer_ImplValue)) : this.ToRenderer_ImplValue(), this.__Sync); } }
         private Autodesk.Max.IRenderer ToRenderer_ImplValue()
         {
-            return ((IValue)Impl).ToRenderer;
+            return Impl.ToRenderer;
         }
 
         Autodesk.Max.IBox2 Autodesk.Max.IValue.ToBox2() { Autodesk.Max.IBox2 _retval_ = this.InvokeRequired ? (Autodesk.Max.IBox2)this.Invoke(new ToBox2HandlerAutodesk_Max_IValue(this.ToBox2_ImplValue)) : this.ToBox2_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RBox2(_retval_, this.__Sync); }
         private Autodesk.Max.IBox2 ToBox2_ImplValue()
         {
-            return ((IValue)Impl).ToBox2();
+            return Impl.ToBox2();
         }
 
         Autodesk.Max.INURBSTextureSurface Autodesk.Max.IValue.ToNurbstexturesurface { get { Autodesk.Max.INURBSTextureSurface _retval_ = this.InvokeRequired ? (Autodesk.Max.INURBSTextureSurface)this.Invoke(new ToNurbstexturesurfaceHandlerAutodesk_Max_IValue(this.ToNurbstexturesurface_ImplValue)) : this.ToNurbstexturesurface_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RNURBSTextureSurface(_retval_, this.__Sync); } }
         private Autodesk.Max.INURBSTextureSurface ToNurbstexturesurface_ImplValue()
         {
-            return ((IValue)Impl).ToNurbstexturesurface;
+            return Impl.ToNurbstexturesurface;
         }
 
         Autodesk.Max.INURBSDisplay Autodesk.Max.IValue.ToNurbsdisplay { get { Autodesk.Max.INURBSDisplay _retval_ = this.InvokeRequired ? (Autodesk.Max.INURBSDisplay)this.Invoke(new ToNurbsdisplayHandlerAutodesk_Max_IValue(this.ToNurbsdisplay_ImplValue)) : this.ToNurbsdisplay_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RNURBSDisplay(_retval_, this.__Sync); } }
         private Autodesk.Max.INURBSDisplay ToNurbsdisplay_ImplValue()
         {
-            return ((IValue)Impl).ToNurbsdisplay;
+            return Impl.ToNurbsdisplay;
         }
 
         Autodesk.Max.ITessApprox Autodesk.Max.IValue.ToTessapprox { get { Autodesk.Max.ITessApprox _retval_ = this.InvokeRequired ? (Autodesk.Max.ITessApprox)this.Invoke(new ToTessapproxHandlerAutodesk_Max_IValue(this.ToTessapprox_ImplValue)) : this.ToTessapprox_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RTessApprox(_retval_, this.__Sync); } }
         private Autodesk.Max.ITessApprox ToTessapprox_ImplValue()
         {
-            return ((IValue)Impl).ToTessapprox;
+            return Impl.ToTessapprox;
         }
 
         /// <summary>
@@ -729,7 +729,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IValue Autodesk.Max.IValue.WidenTo(Autodesk.Max.IValue arg, Autodesk.Max.IValue arg_list) { Autodesk.Max.IValue _retval_ = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new WidenToHandlerAutodesk_Max_IValue(this.WidenTo_ImplValue), new object[] { arg, arg_list}) : this.WidenTo_ImplValue(arg, arg_list); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValue(_retval_, this.__Sync); }
         private Autodesk.Max.IValue WidenTo_ImplValue(Autodesk.Max.IValue arg, Autodesk.Max.IValue arg_list)
         {
-            return ((IValue)Impl).WidenTo(arg != null ? (Autodesk.Max.IValue)((object)arg as Autodesk.Max.IImplementable).Implementation : null, arg_list != null ? (Autodesk.Max.IValue)((object)arg_list as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.WidenTo(arg != null ? (Autodesk.Max.IValue)((object)arg as Autodesk.Max.IImplementable).Implementation : null, arg_list != null ? (Autodesk.Max.IValue)((object)arg_list as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -739,7 +739,7 @@ namespace Autodesk.Max.Remoting
         bool Autodesk.Max.IValue.Comparable(Autodesk.Max.IValue arg) { if(this.InvokeRequired) return (bool)this.Invoke(new ComparableHandlerAutodesk_Max_IValue(this.Comparable_ImplValue), new object[] { arg}); else return Comparable_ImplValue(arg); }
         private bool Comparable_ImplValue(Autodesk.Max.IValue arg)
         {
-            return ((IValue)Impl).Comparable(arg != null ? (Autodesk.Max.IValue)((object)arg as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.Comparable(arg != null ? (Autodesk.Max.IValue)((object)arg as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Remoting
         private bool SpecialCaseCompare_ImplValue(Autodesk.Max.IValue arg, ref bool specialCaseCompareResult)
         {
             // The return value and the ref result are separate outputs of the native call.
-            return ((IValue)Impl).SpecialCaseCompare(arg != null ? (Autodesk.Max.IValue)((object)arg as Autodesk.Max.IImplementable).Implementation : null, ref specialCaseCompareResult);
+            return Impl.SpecialCaseCompare(arg != null ? (Autodesk.Max.IValue)((object)arg as Autodesk.Max.IImplementable).Implementation : null, ref specialCaseCompareResult);
         }
 
         /// <summary>
@@ -759,13 +759,13 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IValue Autodesk.Max.IValue.DeepCopy(Autodesk.Max.IHashTable remapper) { Autodesk.Max.IValue _retval_ = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new DeepCopyHandlerAutodesk_Max_IValue(this.DeepCopy_ImplValue), new object[] { remapper}) : this.DeepCopy_ImplValue(remapper); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValue(_retval_, this.__Sync); }
         private Autodesk.Max.IValue DeepCopy_ImplValue(Autodesk.Max.IHashTable remapper)
         {
-            return ((IValue)Impl).DeepCopy(remapper != null ? (Autodesk.Max.IHashTable)((object)remapper as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.DeepCopy(remapper != null ? (Autodesk.Max.IHashTable)((object)remapper as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         bool Autodesk.Max.IValue.IsConst { get { if(this.InvokeRequired) return (bool)this.Invoke(new IsConstHandlerAutodesk_Max_IValue(this.IsConst_ImplValue)); else return IsConst_ImplValue(); } }
         private bool IsConst_ImplValue()
         {
-            return ((IValue)Impl).IsConst;
+            return Impl.IsConst;
         }
 
         /// <summary>
@@ -774,7 +774,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IValue Autodesk.Max.IValue._GetProperty(Autodesk.Max.IValue prop) { Autodesk.Max.IValue _retval_ = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new _GetPropertyHandlerAutodesk_Max_IValue(this._GetProperty_ImplValue), new object[] { prop}) : this._GetProperty_ImplValue(prop); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValue(_retval_, this.__Sync); }
         private Autodesk.Max.IValue _GetProperty_ImplValue(Autodesk.Max.IValue prop)
         {
-            return ((IValue)Impl)._GetProperty(prop != null ? (Autodesk.Max.IValue)((object)prop as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl._GetProperty(prop != null ? (Autodesk.Max.IValue)((object)prop as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -784,55 +784,55 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IValue Autodesk.Max.IValue._SetProperty(Autodesk.Max.IValue prop, Autodesk.Max.IValue val) { Autodesk.Max.IValue _retval_ = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new _SetPropertyHandlerAutodesk_Max_IValue(this._SetProperty_ImplValue), new object[] { prop, val}) : this._SetProperty_ImplValue(prop, val); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValue(_retval_, this.__Sync); }
         private Autodesk.Max.IValue _SetProperty_ImplValue(Autodesk.Max.IValue prop, Autodesk.Max.IValue val)
         {
-            return ((IValue)Impl)._SetProperty(prop != null ? (Autodesk.Max.IValue)((object)prop as Autodesk.Max.IImplementable).Implementation : null, val != null ? (Autodesk.Max.IValue)((object)val as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl._SetProperty(prop != null ? (Autodesk.Max.IValue)((object)prop as Autodesk.Max.IImplementable).Implementation : null, val != null ? (Autodesk.Max.IValue)((object)val as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         bool Autodesk.Max.IValue._IsCollection { get { if(this.InvokeRequired) return (bool)this.Invoke(new _IsCollectionHandlerAutodesk_Max_IValue(this._IsCollection_ImplValue)); else return _IsCollection_ImplValue(); } }
         private bool _IsCollection_ImplValue()
         {
-            return ((IValue)Impl)._IsCollection;
+            return Impl._IsCollection;
         }
 
         bool Autodesk.Max.IValue._IsCharstream { get { if(this.InvokeRequired) return (bool)this.Invoke(new _IsCharstreamHandlerAutodesk_Max_IValue(this._IsCharstream_ImplValue)); else return _IsCharstream_ImplValue(); } }
         private bool _IsCharstream_ImplValue()
         {
-            return ((IValue)Impl)._IsCharstream;
+            return Impl._IsCharstream;
         }
 
         bool Autodesk.Max.IValue._IsRolloutcontrol { get { if(this.InvokeRequired) return (bool)this.Invoke(new _IsRolloutcontrolHandlerAutodesk_Max_IValue(this._IsRolloutcontrol_ImplValue)); else return _IsRolloutcontrol_ImplValue(); } }
         private bool _IsRolloutcontrol_ImplValue()
         {
-            return ((IValue)Impl)._IsRolloutcontrol;
+            return Impl._IsRolloutcontrol;
         }
 
         bool Autodesk.Max.IValue._IsRolloutthunk { get { if(this.InvokeRequired) return (bool)this.Invoke(new _IsRolloutthunkHandlerAutodesk_Max_IValue(this._IsRolloutthunk_ImplValue)); else return _IsRolloutthunk_ImplValue(); } }
         private bool _IsRolloutthunk_ImplValue()
         {
-            return ((IValue)Impl)._IsRolloutthunk;
+            return Impl._IsRolloutthunk;
         }
 
         bool Autodesk.Max.IValue._IsFunction { get { if(this.InvokeRequired) return (bool)this.Invoke(new _IsFunctionHandlerAutodesk_Max_IValue(this._IsFunction_ImplValue)); else return _IsFunction_ImplValue(); } }
         private bool _IsFunction_ImplValue()
         {
-            return ((IValue)Impl)._IsFunction;
+            return Impl._IsFunction;
         }
 
         bool Autodesk.Max.IValue._IsSelection { get { if(this.InvokeRequired) return (bool)this.Invoke(new _IsSelectionHandlerAutodesk_Max_IValue(this._IsSelection_ImplValue)); else return _IsSelection_ImplValue(); } }
         private bool _IsSelection_ImplValue()
         {
-            return ((IValue)Impl)._IsSelection;
+            return Impl._IsSelection;
         }
 
         bool Autodesk.Max.IValue._IsThunk { get { if(this.InvokeRequired) return (bool)this.Invoke(new _IsThunkHandlerAutodesk_Max_IValue(this._IsThunk_ImplValue)); else return _IsThunk_ImplValue(); } }
         private bool _IsThunk_ImplValue()
         {
-            return ((IValue)Impl)._IsThunk;
+            return Impl._IsThunk;
         }
 
         bool Autodesk.Max.IValue._IsIndirectThunk { get { if(this.InvokeRequired) return (bool)this.Invoke(new _IsIndirectThunkHandlerAutodesk_Max_IValue(this._IsIndirectThunk_ImplValue)); else return _IsIndirectThunk_ImplValue(); } }
         private bool _IsIndirectThunk_ImplValue()
         {
-            return ((IValue)Impl)._IsIndirectThunk;
+            return Impl._IsIndirectThunk;
         }
 
         /// <summary>
@@ -841,7 +841,7 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.ISelectionIterator Autodesk.Max.IValue.SelectionIterator { get { Autodesk.Max.ISelectionIterator _retval_ = this.InvokeRequired ? (Autodesk.Max.ISelectionIterator)this.Invoke(new SelectionIteratorHandlerAutodesk_Max_IValue(this.SelectionIterator_ImplValue)) : this.SelectionIterator_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RSelectionIterator(_retval_, this.__Sync); } }
         private Autodesk.Max.ISelectionIterator SelectionIterator_ImplValue()
         {
-            return ((IValue)Impl).SelectionIterator;
+            return Impl.SelectionIterator;
         }
 
         /// <summary>
@@ -860,7 +860,7 @@ namespace Autodesk.Max.Remoting
         void Autodesk.Max.IValue.DropMaxRefs() { if (this.InvokeRequired) this.Invoke(new DropMaxRefsHandlerAutodesk_Max_IValue(this.DropMaxRefs_ImplValue)); else this.DropMaxRefs_ImplValue(); }
         private void DropMaxRefs_ImplValue()
         {
-            ((IValue)Impl).DropMaxRefs();
+            Impl.DropMaxRefs();
         }
 
         /// <summary>
@@ -880,27 +880,27 @@ namespace Autodesk.Max.Remoting
         Autodesk.Max.IValue Autodesk.Max.IValue.MakeHeapPermanent { get { Autodesk.Max.IValue _retval_ = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new MakeHeapPermanentHandlerAutodesk_Max_IValue(this.MakeHeapPermanent_ImplValue)) : this.MakeHeapPermanent_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValue(_retval_, this.__Sync); } }
         private Autodesk.Max.IValue MakeHeapPermanent_ImplValue()
         {
-            return ((IValue)Impl).MakeHeapPermanent;
+            return Impl.MakeHeapPermanent;
         }
 
         Autodesk.Max.IValue Autodesk.Max.IValue.MakeHeapStatic { get { Autodesk.Max.IValue _retval_ = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new MakeHeapStaticHandlerAutodesk_Max_IValue(this.MakeHeapStatic_ImplValue)) : this.MakeHeapStatic_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValue(_retval_, this.__Sync); } }
         private Autodesk.Max.IValue MakeHeapStatic_ImplValue()
         {
-            return ((IValue)Impl).MakeHeapStatic;
+            return Impl.MakeHeapStatic;
         }
 
         Autodesk.Max.IValue Autodesk.Max.IValue.MigrateToHeap { get { Autodesk.Max.IValue _retval_ = this.InvokeRequired ? (Autodesk.Max.IValue)this.Invoke(new MigrateToHeapHandlerAutodesk_Max_IValue(this.MigrateToHeap_ImplValue)) : this.MigrateToHeap_ImplValue(); if(_retval_ == null) return null; return new Autodesk.Max.Remoting.RValue(_retval_, this.__Sync); } }
         private Autodesk.Max.IValue MigrateToHeap_ImplValue()
         {
-            return ((IValue)Impl).MigrateToHeap;
+            return Impl.MigrateToHeap;
         }
 
         //
         // Method wrappers for class Collectable
         //
 
-        Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Next { get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Next)); var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Next = value)); return; } Impl.Next = value == null ? null : (Autodesk.Max.ICollectable)((IImplementable)value).Implementation; } }
-        Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Prev { get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Prev)); var v_ = Impl.Prev; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Prev = value)); return; } Impl.Prev = value == null ? null : (Autodesk.Max.ICollectable)((IImplementable)value).Implementation; } }
+        Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Next { get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Next)); var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Next = value)); return; } Impl.Next = value == null ? null : (Autodesk.Max.ICollectable)value.Implementation; } }
+        Autodesk.Max.ICollectable Autodesk.Max.ICollectable.Prev { get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((Autodesk.Max.ICollectable)this).Prev)); var v_ = Impl.Prev; return v_ == null ? null : new Autodesk.Max.Remoting.RCollectable(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Prev = value)); return; } Impl.Prev = value == null ? null : (Autodesk.Max.ICollectable)value.Implementation; } }
         byte Autodesk.Max.ICollectable.Flags { get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((Autodesk.Max.ICollectable)this).Flags)); return Impl.Flags; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags = value)); return; } Impl.Flags = value; } }
         byte Autodesk.Max.ICollectable.Flags2 { get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((Autodesk.Max.ICollectable)this).Flags2)); return Impl.Flags2; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags2 = value)); return; } Impl.Flags2 = value; } }
         short Autodesk.Max.ICollectable.Flags3 { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((Autodesk.Max.ICollectable)this).Flags3)); return Impl.Flags3; } set { if (InvokeRequired) { Invoke(new System.Action(() => ((Autodesk.Max.ICollectable)this).Flags3 = value)); return; } Impl.Flags3 = value; } }
@@ -912,31 +912,31 @@ namespace Autodesk.Max.Remoting
         void Autodesk.Max.ICollectable.Collect() { if (this.InvokeRequired) this.Invoke(new CollectHandlerAutodesk_Max_ICollectable(this.Collect_ImplCollectable)); else this.Collect_ImplCollectable(); }
         private void Collect_ImplCollectable()
         {
-            ((ICollectable)Impl).Collect();
+            Impl.Collect();
         }
 
         void Autodesk.Max.ICollectable.GcTrace() { if (this.InvokeRequired) this.Invoke(new GcTraceHandlerAutodesk_Max_ICollectable(this.GcTrace_ImplCollectable)); else this.GcTrace_ImplCollectable(); }
         private void GcTrace_ImplCollectable()
         {
-            ((ICollectable)Impl).GcTrace();
+            Impl.GcTrace();
         }
 
         bool Autodesk.Max.ICollectable.DerivesFromAnimatable { get { if(this.InvokeRequired) return (bool)this.Invoke(new DerivesFromAnimatableHandlerAutodesk_Max_ICollectable(this.DerivesFromAnimatable_ImplCollectable)); else return DerivesFromAnimatable_ImplCollectable(); } }
         private bool DerivesFromAnimatable_ImplCollectable()
         {
-            return ((ICollectable)Impl).DerivesFromAnimatable;
+            return Impl.DerivesFromAnimatable;
         }
 
         bool Autodesk.Max.ICollectable.DerivesFromMAXWrapper { get { if(this.InvokeRequired) return (bool)this.Invoke(new DerivesFromMAXWrapperHandlerAutodesk_Max_ICollectable(this.DerivesFromMAXWrapper_ImplCollectable)); else return DerivesFromMAXWrapper_ImplCollectable(); } }
         private bool DerivesFromMAXWrapper_ImplCollectable()
         {
-            return ((ICollectable)Impl).DerivesFromMAXWrapper;
+            return Impl.DerivesFromMAXWrapper;
         }
 
         void Autodesk.Max.ICollectable.MakeCollectable() { if (this.InvokeRequired) this.Invoke(new MakeCollectableHandlerAutodesk_Max_ICollectable(this.MakeCollectable_ImplCollectable)); else this.MakeCollectable_ImplCollectable(); }
         private void MakeCollectable_ImplCollectable()
         {
-            ((ICollectable)Impl).MakeCollectable();
+            Impl.MakeCollectable();
         }
 
         /// <summary>
@@ -945,37 +945,37 @@ namespace Autodesk.Max.Remoting
         int Autodesk.Max.ICollectable.IsMarked { get { if(this.InvokeRequired) return (int)this.Invoke(new IsMarkedHandlerAutodesk_Max_ICollectable(this.IsMarked_ImplCollectable)); else return IsMarked_ImplCollectable(); } }
         private int IsMarked_ImplCollectable()
         {
-            return ((ICollectable)Impl).IsMarked;
+            return Impl.IsMarked;
         }
 
         int Autodesk.Max.ICollectable.IsNotMarked { get { if(this.InvokeRequired) return (int)this.Invoke(new IsNotMarkedHandlerAutodesk_Max_ICollectable(this.IsNotMarked_ImplCollectable)); else return IsNotMarked_ImplCollectable(); } }
         private int IsNotMarked_ImplCollectable()
         {
-            return ((ICollectable)Impl).IsNotMarked;
+            return Impl.IsNotMarked;
         }
 
         int Autodesk.Max.ICollectable.IsGarbage { get { if(this.InvokeRequired) return (int)this.Invoke(new IsGarbageHandlerAutodesk_Max_ICollectable(this.IsGarbage_ImplCollectable)); else return IsGarbage_ImplCollectable(); } }
         private int IsGarbage_ImplCollectable()
         {
-            return ((ICollectable)Impl).IsGarbage;
+            return Impl.IsGarbage;
         }
 
         int Autodesk.Max.ICollectable.IsPermanent { get { if(this.InvokeRequired) return (int)this.Invoke(new IsPermanentHandlerAutodesk_Max_ICollectable(this.IsPermanent_ImplCollectable)); else return IsPermanent_ImplCollectable(); } }
         private int IsPermanent_ImplCollectable()
         {
-            return ((ICollectable)Impl).IsPermanent;
+            return Impl.IsPermanent;
         }
 
         void Autodesk.Max.ICollectable.MarkInUse() { if (this.InvokeRequired) this.Invoke(new MarkInUseHandlerAutodesk_Max_ICollectable(this.MarkInUse_ImplCollectable)); else this.MarkInUse_ImplCollectable(); }
         private void MarkInUse_ImplCollectable()
         {
-            ((ICollectable)Impl).MarkInUse();
+            Impl.MarkInUse();
         }
 
         void Autodesk.Max.ICollectable.UnmarkInUse() { if (this.InvokeRequired) this.Invoke(new UnmarkInUseHandlerAutodesk_Max_ICollectable(this.UnmarkInUse_ImplCollectable)); else this.UnmarkInUse_ImplCollectable(); }
         private void UnmarkInUse_ImplCollectable()
         {
-            ((ICollectable)Impl).UnmarkInUse();
+            Impl.UnmarkInUse();
         }
 
         /// <summary>
@@ -984,19 +984,19 @@ namespace Autodesk.Max.Remoting
         int Autodesk.Max.ICollectable._HeapCopy { get { if(this.InvokeRequired) return (int)this.Invoke(new _HeapCopyHandlerAutodesk_Max_ICollectable(this._HeapCopy_ImplCollectable)); else return _HeapCopy_ImplCollectable(); } }
         private int _HeapCopy_ImplCollectable()
         {
-            return ((ICollectable)Impl)._HeapCopy;
+            return Impl._HeapCopy;
         }
 
         int Autodesk.Max.ICollectable.IsInHeap { get { if(this.InvokeRequired) return (int)this.Invoke(new IsInHeapHandlerAutodesk_Max_ICollectable(this.IsInHeap_ImplCollectable)); else return IsInHeap_ImplCollectable(); } }
         private int IsInHeap_ImplCollectable()
         {
-            return ((ICollectable)Impl).IsInHeap;
+            return Impl.IsInHeap;
         }
 
         int Autodesk.Max.ICollectable.IsOnStack { get { if(this.InvokeRequired) return (int)this.Invoke(new IsOnStackHandlerAutodesk_Max_ICollectable(this.IsOnStack_ImplCollectable)); else return IsOnStack_ImplCollectable(); } }
         private int IsOnStack_ImplCollectable()
         {
-            return ((ICollectable)Impl).IsOnStack;
+            return Impl.IsOnStack;
         }
 
         /// <summary>
@@ -1006,10 +1006,10 @@ namespace Autodesk.Max.Remoting
         public bool Equals(Autodesk.Max.ICollectable other)
         {
             // A null argument gives false instead of throwing.
-            if ((object)other == null) return false;
+            if (other == null) return false;
             // other must implement IImplementable. Any other ICollectable makes this cast throw
             // InvalidCastException.
-            return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         //
@@ -1019,7 +1019,7 @@ namespace Autodesk.Max.Remoting
         void Autodesk.Max.ITrackViewUtility.BeginEditParams(Autodesk.Max.IInterface ip, Autodesk.Max.IITVUtility iu) { if (this.InvokeRequired) this.Invoke(new BeginEditParamsHandlerAutodesk_Max_ITrackViewUtility(this.BeginEditParams_ImplTrackViewUtility), new object[] { ip, iu }); else this.BeginEditParams_ImplTrackViewUtility(ip,iu); }
         private void BeginEditParams_ImplTrackViewUtility(Autodesk.Max.IInterface ip, Autodesk.Max.IITVUtility iu)
         {
-            ((ITrackViewUtility)Impl).BeginEditParams(ip != null ? (Autodesk.Max.IInterface)((object)ip as Autodesk.Max.IImplementable).Implementation : null, iu != null ? (Autodesk.Max.IITVUtility)((object)iu as Autodesk.Max.IImplementable).Implementation : null);
+            Impl.BeginEditParams(ip != null ? (Autodesk.Max.IInterface)((object)ip as Autodesk.Max.IImplementable).Implementation : null, iu != null ? (Autodesk.Max.IITVUtility)((object)iu as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -1029,7 +1029,7 @@ namespace Autodesk.Max.Remoting
         void Autodesk.Max.ITrackViewUtility.EndEditParams(Autodesk.Max.IInterface ip, Autodesk.Max.IITVUtility iu) { if (this.InvokeRequired) this.Invoke(new EndEditParamsHandlerAutodesk_Max_ITrackViewUtility(this.EndEditParams_ImplTrackViewUtility), new object[] { ip, iu }); else this.EndEditParams_ImplTrackViewUtility(ip,iu); }
         private void EndEditParams_ImplTrackViewUtility(Autodesk.Max.IInterface ip, Autodesk.Max.IITVUtility iu)
         {
-            ((ITrackViewUtility)Impl).EndEditParams(ip != null ? (Autodesk.Max.IInterface)((object)ip as Autodesk.Max.IImplementable).Implementation : null, iu != null ? (Autodesk.Max.IITVUtility)((object)iu as Autodesk.Max.IImplementable).Implementation : null);
+            Impl.EndEditParams(ip != null ? (Autodesk.Max.IInterface)((object)ip as Autodesk.Max.IImplementable).Implementation : null, iu != null ? (Autodesk.Max.IITVUtility)((object)iu as Autodesk.Max.IImplementable).Implementation : null);
         }
 
         /// <summary>
@@ -1039,37 +1039,37 @@ namespace Autodesk.Max.Remoting
         void Autodesk.Max.ITrackViewUtility.TrackSelectionChanged() { if (this.InvokeRequired) this.Invoke(new TrackSelectionChangedHandlerAutodesk_Max_ITrackViewUtility(this.TrackSelectionChanged_ImplTrackViewUtility)); else this.TrackSelectionChanged_ImplTrackViewUtility(); }
         private void TrackSelectionChanged_ImplTrackViewUtility()
         {
-            ((ITrackViewUtility)Impl).TrackSelectionChanged();
+            Impl.TrackSelectionChanged();
         }
 
         void Autodesk.Max.ITrackViewUtility.NodeSelectionChanged() { if (this.InvokeRequired) this.Invoke(new NodeSelectionChangedHandlerAutodesk_Max_ITrackViewUtility(this.NodeSelectionChanged_ImplTrackViewUtility)); else this.NodeSelectionChanged_ImplTrackViewUtility(); }
         private void NodeSelectionChanged_ImplTrackViewUtility()
         {
-            ((ITrackViewUtility)Impl).NodeSelectionChanged();
+            Impl.NodeSelectionChanged();
         }
 
         void Autodesk.Max.ITrackViewUtility.KeySelectionChanged() { if (this.InvokeRequired) this.Invoke(new KeySelectionChangedHandlerAutodesk_Max_ITrackViewUtility(this.KeySelectionChanged_ImplTrackViewUtility)); else this.KeySelectionChanged_ImplTrackViewUtility(); }
         private void KeySelectionChanged_ImplTrackViewUtility()
         {
-            ((ITrackViewUtility)Impl).KeySelectionChanged();
+            Impl.KeySelectionChanged();
         }
 
         void Autodesk.Max.ITrackViewUtility.TimeSelectionChanged() { if (this.InvokeRequired) this.Invoke(new TimeSelectionChangedHandlerAutodesk_Max_ITrackViewUtility(this.TimeSelectionChanged_ImplTrackViewUtility)); else this.TimeSelectionChanged_ImplTrackViewUtility(); }
         private void TimeSelectionChanged_ImplTrackViewUtility()
         {
-            ((ITrackViewUtility)Impl).TimeSelectionChanged();
+            Impl.TimeSelectionChanged();
         }
 
         void Autodesk.Max.ITrackViewUtility.MajorModeChanged() { if (this.InvokeRequired) this.Invoke(new MajorModeChangedHandlerAutodesk_Max_ITrackViewUtility(this.MajorModeChanged_ImplTrackViewUtility)); else this.MajorModeChanged_ImplTrackViewUtility(); }
         private void MajorModeChanged_ImplTrackViewUtility()
         {
-            ((ITrackViewUtility)Impl).MajorModeChanged();
+            Impl.MajorModeChanged();
         }
 
         void Autodesk.Max.ITrackViewUtility.TrackListChanged() { if (this.InvokeRequired) this.Invoke(new TrackListChangedHandlerAutodesk_Max_ITrackViewUtility(this.TrackListChanged_ImplTrackViewUtility)); else this.TrackListChanged_ImplTrackViewUtility(); }
         private void TrackListChanged_ImplTrackViewUtility()
         {
-            ((ITrackViewUtility)Impl).TrackListChanged();
+            Impl.TrackListChanged();
         }
 
         /// <summary>
@@ -1078,7 +1078,7 @@ namespace Autodesk.Max.Remoting
         int Autodesk.Max.ITrackViewUtility.FilterAnim(Autodesk.Max.IAnimatable anim, Autodesk.Max.IAnimatable client, int subNum) { if(this.InvokeRequired) return (int)this.Invoke(new FilterAnimHandlerAutodesk_Max_ITrackViewUtility(this.FilterAnim_ImplTrackViewUtility), new object[] { anim, client, subNum}); else return FilterAnim_ImplTrackViewUtility(anim, client, subNum); }
         private int FilterAnim_ImplTrackViewUtility(Autodesk.Max.IAnimatable anim, Autodesk.Max.IAnimatable client, int subNum)
         {
-            return ((ITrackViewUtility)Impl).FilterAnim(anim != null ? (Autodesk.Max.IAnimatable)((object)anim as Autodesk.Max.IImplementable).Implementation : null, client != null ? (Autodesk.Max.IAnimatable)((object)client as Autodesk.Max.IImplementable).Implementation : null, subNum);
+            return Impl.FilterAnim(anim != null ? (Autodesk.Max.IAnimatable)((object)anim as Autodesk.Max.IImplementable).Implementation : null, client != null ? (Autodesk.Max.IAnimatable)((object)client as Autodesk.Max.IImplementable).Implementation : null, subNum);
         }
 
         /// <summary>
@@ -1088,7 +1088,7 @@ namespace Autodesk.Max.Remoting
         void Autodesk.Max.ITrackViewUtility.GetClassName(ref string s) { if (this.InvokeRequired) { object[] _args_ = new object[] { s }; this.Invoke(new GetClassNameHandlerAutodesk_Max_ITrackViewUtility(this.GetClassName_ImplTrackViewUtility), _args_); s = (string)_args_[0]; } else this.GetClassName_ImplTrackViewUtility(ref s); }
         private void GetClassName_ImplTrackViewUtility(ref string s)
         {
-            ((ITrackViewUtility)Impl).GetClassName(ref s);
+            Impl.GetClassName(ref s);
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ public class RMSZipPackageFileDropType : RDropScriptDropType, IMSZipPackageFileD
     private delegate bool CheckDropTypeHandlerAutodesk_Max_IFileDropType(string filename);
     private bool CheckDropType_ImplFileDropType(string filename)
     {
-        return ((Autodesk.Max.IFileDropType)Impl).CheckDropType(filename);
+        return Impl.CheckDropType(filename);
     }
 }
 }

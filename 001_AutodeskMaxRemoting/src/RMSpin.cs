@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
         /// object alive.
         /// </summary>
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         /// <summary>
         /// The hash comes from the implementation so it agrees with Equals; wrappers around the
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IMSpin other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public float Mass
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         public IPoint3 Spinaxis
         {
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Spinaxis)); var v_ = Impl.Spinaxis; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Spinaxis = value)); return; } Impl.Spinaxis = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Spinaxis = value)); return; } Impl.Spinaxis = value == null ? null : (IPoint3)value.Implementation; }
         }
 
         public float Stretch

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 			// Arguments must be proxies implementing IImplementable; the inner implementation is
 			// passed on so the real object never receives a proxy. A null argument is forwarded as
 			// null.
-			return Impl.ClassOfVf(arg_list is null ? (IValue)(object)null : (IValue)(object)((IImplementable)arg_list).Implementation, count); 
+			return Impl.ClassOfVf(arg_list is null ? (IValue)(object)null : (IValue)arg_list.Implementation, count); 
 		}
 
 		public IValue SuperClassOfVf(IValue arg_list, Int32 count)
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue SuperClassOfVf_ImplMXSDictionaryValue(IValue arg_list, Int32 count)
 		{
-			return Impl.SuperClassOfVf(arg_list is null ? (IValue)(object)null : (IValue)(object)((IImplementable)arg_list).Implementation, count); 
+			return Impl.SuperClassOfVf(arg_list is null ? (IValue)(object)null : (IValue)arg_list.Implementation, count); 
 		}
 
 		public IValue IsKindOfVf(IValue arg_list, Int32 count)
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue IsKindOfVf_ImplMXSDictionaryValue(IValue arg_list, Int32 count)
 		{
-			return Impl.IsKindOfVf(arg_list is null ? (IValue)(object)null : (IValue)(object)((IImplementable)arg_list).Implementation, count); 
+			return Impl.IsKindOfVf(arg_list is null ? (IValue)(object)null : (IValue)arg_list.Implementation, count); 
 		}
 
 		public void Put(IValue key, IValue val, Boolean putOnlyIfNew)
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
 		{
 			 // Both key and value are unwrapped; a non-proxy argument fails the IImplementable
 			 // cast with an exception.
-			 Impl.Put(key is null ? (IValue)(object)null : (IValue)(object)((IImplementable)key).Implementation, val is null ? (IValue)(object)null : (IValue)(object)((IImplementable)val).Implementation, putOnlyIfNew); 
+			 Impl.Put(key is null ? (IValue)(object)null : (IValue)key.Implementation, val is null ? (IValue)(object)null : (IValue)val.Implementation, putOnlyIfNew); 
 		}
 
 		public void Set(IValue key, IValue val)
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Set_ImplMXSDictionaryValue(IValue key, IValue val)
 		{
-			 Impl.Set(key is null ? (IValue)(object)null : (IValue)(object)((IImplementable)key).Implementation, val is null ? (IValue)(object)null : (IValue)(object)((IImplementable)val).Implementation); 
+			 Impl.Set(key is null ? (IValue)(object)null : (IValue)key.Implementation, val is null ? (IValue)(object)null : (IValue)val.Implementation); 
 		}
 
 		public IValue Get(IValue key)
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue Get_ImplMXSDictionaryValue(IValue key)
 		{
-			return Impl.Get(key is null ? (IValue)(object)null : (IValue)(object)((IImplementable)key).Implementation); 
+			return Impl.Get(key is null ? (IValue)(object)null : (IValue)key.Implementation); 
 		}
 
 		public void Remove(IValue key)
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Remove_ImplMXSDictionaryValue(IValue key)
 		{
-			 Impl.Remove(key is null ? (IValue)(object)null : (IValue)(object)((IImplementable)key).Implementation); 
+			 Impl.Remove(key is null ? (IValue)(object)null : (IValue)key.Implementation); 
 		}
 
 		public Boolean Has(IValue key)
@@ -186,7 +186,7 @@ namespace Autodesk.Max.Remoting
 
 		private Boolean Has_ImplMXSDictionaryValue(IValue key)
 		{
-			return Impl.Has(key is null ? (IValue)(object)null : (IValue)(object)((IImplementable)key).Implementation); 
+			return Impl.Has(key is null ? (IValue)(object)null : (IValue)key.Implementation); 
 		}
 
 		/// <summary>
@@ -314,7 +314,7 @@ namespace Autodesk.Max.Remoting
 
 		private Boolean KeyValueProperType_ImplMXSDictionaryValue(IValue key)
 		{
-			return Impl.KeyValueProperType(key is null ? (IValue)(object)null : (IValue)(object)((IImplementable)key).Implementation); 
+			return Impl.KeyValueProperType(key is null ? (IValue)(object)null : (IValue)key.Implementation); 
 		}
 
 		/// <summary>

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 		/// Unwraps one more level, so Implementation is the innermost object rather than the field
 		/// itself.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer {
 			get
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 				return false;
 			// Equality compares implementations, so distinct proxy instances for one object are
 			// equal.
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 	}
 }

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 		{
 			 // Both control and value proxies are unwrapped; either may be null and is forwarded
 			 // as null.
-			 Impl.SetToolTipExt(control is null ? (IRolloutControl)(object)null : (IRolloutControl)(object)((IImplementable)control).Implementation, toolTipVal is null ? (IValue)(object)null : (IValue)(object)((IImplementable)toolTipVal).Implementation); 
+			 Impl.SetToolTipExt(control is null ? (IRolloutControl)(object)null : (IRolloutControl)control.Implementation, toolTipVal is null ? (IValue)(object)null : (IValue)toolTipVal.Implementation); 
 		}
 
 		public void SetToolTip(System.IntPtr hWnd, String toolTip)
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue GetToolTipExt_ImplMXSToolTipExtender(IRolloutControl control)
 		{
-			return Impl.GetToolTipExt(control is null ? (IRolloutControl)(object)null : (IRolloutControl)(object)((IImplementable)control).Implementation); 
+			return Impl.GetToolTipExt(control is null ? (IRolloutControl)(object)null : (IRolloutControl)control.Implementation); 
 		}
 
 		public void GetToolTip(System.IntPtr hWnd, ref System.String toolTipOut)
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
 
 		private void RemoveToolTipExt_ImplMXSToolTipExtender(IRolloutControl control)
 		{
-			 Impl.RemoveToolTipExt(control is null ? (IRolloutControl)(object)null : (IRolloutControl)(object)((IImplementable)control).Implementation); 
+			 Impl.RemoveToolTipExt(control is null ? (IRolloutControl)(object)null : (IRolloutControl)control.Implementation); 
 		}
 
 		public void RemoveToolTip(System.IntPtr hWnd)

@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.EditorInterfaceInstance = value)); return; }
                 // The value may be any IEditor_Interface. It is unwrapped so that Impl only ever
                 // receives the underlying object.
-                this.Impl.EditorInterfaceInstance = value == null ? null : ((global::Autodesk.Max.IEditor_Interface)(((IImplementable)(value)).Implementation));
+                this.Impl.EditorInterfaceInstance = value == null ? null : ((global::Autodesk.Max.IEditor_Interface)(((value)).Implementation));
             }
         }
         
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MXSEditorInterfaceInstance = value)); return; }
                 // The value may be any IMXSEditor_Interface3. Its Implementation is what gets
                 // stored.
-                this.Impl.MXSEditorInterfaceInstance = value == null ? null : ((global::Autodesk.Max.IMXSEditor_Interface3)(((IImplementable)(value)).Implementation));
+                this.Impl.MXSEditorInterfaceInstance = value == null ? null : ((global::Autodesk.Max.IMXSEditor_Interface3)(((value)).Implementation));
             }
         }
         

@@ -19,11 +19,11 @@ namespace Autodesk.Max.Remoting
 		}
 		internal IMacroButtonData Impl { get { return impl; } }
 		public virtual void Dispose() { }
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		IntPtr INativeObject.NativePointer{ get {return ((INativeObject)Implementation).NativePointer;}}
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { if(obj == null) {return false;} return Equals(obj as IMacroButtonData); }
-		public bool Equals(IMacroButtonData other) { if(other == null) {return false;} return Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(IMacroButtonData other) { if(other == null) {return false;} return Implementation.Equals(other.Implementation); }
 		public int MacroType
 		{
 			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MacroType)); return Impl.MacroType; }
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ActionItem = value)); return; }
 				// The value may be any IActionItem or null; it is unwrapped through IImplementable.
-				Impl.ActionItem = value == null ? null : (IActionItem)((IImplementable)value).Implementation;
+				Impl.ActionItem = value == null ? null : (IActionItem)value.Implementation;
 			}
 		}
 		public string IconName { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.IconName)); return Impl.IconName; } }
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 		/// A null argument is passed on as null. An argument whose Implementation is not an
 		/// IMacroButtonData also becomes null through the as-cast, rather than throwing.
 		/// </summary>
-		private IMacroButtonData Assign_ImplMacroButtonData(IMacroButtonData mbd) { return Impl.Assign(((IImplementable)mbd) == null ? null : ((IImplementable)mbd).Implementation as IMacroButtonData); }
+		private IMacroButtonData Assign_ImplMacroButtonData(IMacroButtonData mbd) { return Impl.Assign((mbd) == null ? null : mbd.Implementation as IMacroButtonData); }
 		public string Label_
 		{
 			get
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Remoting
 		/// A null item clears the action. A non-IActionItem Implementation also becomes null rather
 		/// than throwing.
 		/// </summary>
-		private void ActionItem__ImplMacroButtonData(IActionItem pAction) { Impl.ActionItem_ = ((IImplementable)pAction) == null ? null : ((IImplementable)pAction).Implementation as IActionItem; }
+		private void ActionItem__ImplMacroButtonData(IActionItem pAction) { Impl.ActionItem_ = (pAction) == null ? null : pAction.Implementation as IActionItem; }
 		public bool IsActionButton
 		{
 			get

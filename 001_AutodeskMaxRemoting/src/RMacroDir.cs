@@ -247,7 +247,7 @@ namespace Autodesk.Max.Remoting
 			// Wrapped values are swapped for the objects they wrap before the host sees them, and
 			// null stays null. A non-null argument that is not IImplementable makes the `as` cast
 			// yield null, and reading Implementation then throws NullReferenceException.
-			return Impl.CallHandler(mid, handler_or_name != null ? (Autodesk.Max.IValue)(handler_or_name as IImplementable).Implementation : null, arg_list != null ? (Autodesk.Max.IValue)(arg_list as IImplementable).Implementation : null, count, hold);
+			return Impl.CallHandler(mid, handler_or_name != null ? (Autodesk.Max.IValue)handler_or_name.Implementation : null, arg_list != null ? (Autodesk.Max.IValue)arg_list.Implementation : null, count, hold);
 		}
 		
 		public System.Int32 CallHandler(System.Int16 mid, System.String handler_name, Autodesk.Max.IFPParams params_, Autodesk.Max.IFPValue result, System.Boolean hold)
@@ -264,7 +264,7 @@ namespace Autodesk.Max.Remoting
 			// The host receives the object wrapped by result, not the wrapper. Whatever it writes
 			// lands in that wrapped object, which the caller can read back through the same
 			// wrapper.
-			return Impl.CallHandler(mid, handler_name, params_ != null ? (Autodesk.Max.IFPParams)(params_ as IImplementable).Implementation : null, result != null ? (Autodesk.Max.IFPValue)(result as IImplementable).Implementation : null, hold);
+			return Impl.CallHandler(mid, handler_name, params_ != null ? (Autodesk.Max.IFPParams)params_.Implementation : null, result != null ? (Autodesk.Max.IFPValue)result.Implementation : null, hold);
 		}
 		
 		public Autodesk.Max.IValue GetHandler(System.Int16 mid, Autodesk.Max.IValue handler_name)
@@ -281,7 +281,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwrapped in the same way as CallHandler. A non-null argument must be
 			// IImplementable.
-			return Impl.GetHandler(mid, handler_name != null ? (Autodesk.Max.IValue)(handler_name as IImplementable).Implementation : null);
+			return Impl.GetHandler(mid, handler_name != null ? (Autodesk.Max.IValue)handler_name.Implementation : null);
 		}
 		
 		public void LoadMacroScripts(System.String path_name, System.Boolean recurse)

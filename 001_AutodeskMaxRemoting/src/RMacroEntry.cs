@@ -270,7 +270,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Wrapped values are replaced by the objects they wrap before the host call. Non-null
 			// arguments must be IImplementable, or the Implementation access throws.
-			return Impl.CallHandler(handler_or_name != null ? (Autodesk.Max.IValue)(handler_or_name as IImplementable).Implementation : null, arg_list != null ? (Autodesk.Max.IValue)(arg_list as IImplementable).Implementation : null, count, hold);
+			return Impl.CallHandler(handler_or_name != null ? (Autodesk.Max.IValue)handler_or_name.Implementation : null, arg_list != null ? (Autodesk.Max.IValue)arg_list.Implementation : null, count, hold);
 		}
 		
 		public System.Int32 CallHandler(System.String handler_name, Autodesk.Max.IFPParams params_, Autodesk.Max.IFPValue result, System.Boolean hold)
@@ -284,7 +284,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The host writes into the object wrapped by result, so the caller's wrapper sees the
 			// output. The Int32 return is passed through unchanged.
-			return Impl.CallHandler(handler_name, params_ != null ? (Autodesk.Max.IFPParams)(params_ as IImplementable).Implementation : null, result != null ? (Autodesk.Max.IFPValue)(result as IImplementable).Implementation : null, hold);
+			return Impl.CallHandler(handler_name, params_ != null ? (Autodesk.Max.IFPParams)params_.Implementation : null, result != null ? (Autodesk.Max.IFPValue)result.Implementation : null, hold);
 		}
 		
 		public Autodesk.Max.IValue GetHandler(Autodesk.Max.IValue handler_name)
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting
 		private IValue GetHandler_ImplMacroEntry(Autodesk.Max.IValue handler_name)
 		{
 			// A null name is passed as null. Any other value is unwrapped first.
-			return Impl.GetHandler(handler_name != null ? (Autodesk.Max.IValue)(handler_name as IImplementable).Implementation : null);
+			return Impl.GetHandler(handler_name != null ? (Autodesk.Max.IValue)handler_name.Implementation : null);
 		}
 		
 		public System.Boolean HasHandler(System.String handler_name)
@@ -326,7 +326,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The host receives the parser that the wrapper wraps. A non-null parser that is not
 			// IImplementable throws NullReferenceException here.
-			return Impl.Compile(parser != null ? (Autodesk.Max.IParser)(parser as IImplementable).Implementation : null);
+			return Impl.Compile(parser != null ? (Autodesk.Max.IParser)parser.Implementation : null);
 		}
 		
 		public void MarkAsUsed()

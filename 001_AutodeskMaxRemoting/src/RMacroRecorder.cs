@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 			// Wrapped arguments are swapped for the object they wrap before they reach the native
 			// recorder. Null passes through as null, but a non-null argument that is not
 			// IImplementable throws here.
-			return Impl.BeginCreate((cd != null) ? ((cd as IImplementable).Implementation as IClassDesc) : null, flags);
+			return Impl.BeginCreate((cd != null) ? (cd.Implementation as IClassDesc) : null, flags);
 		}
 		
 		private delegate void SetNodeTMHandler(IINode n, IMatrix3 m);		
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 		private void SetNodeTM_ImplMacroRecorder(IINode n, IMatrix3 m){
 			// Each argument is unwrapped on its own, so either one may be null without affecting
 			// the other.
-			Impl.SetNodeTM((n != null) ? ((n as IImplementable).Implementation as IINode) : null, (m != null) ? ((m as IImplementable).Implementation as IMatrix3) : null);
+			Impl.SetNodeTM((n != null) ? (n.Implementation as IINode) : null, (m != null) ? (m.Implementation as IMatrix3) : null);
 		}
 		
 		private delegate void ParamBlockSetValueHandler(IParamBlock pb, int i, byte type, params object[] param3);		
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 		private void ParamBlockSetValue_ImplMacroRecorder(IParamBlock pb, int i, byte type, params object[] param3){
 			// The trailing values in param3 go through unchanged. Any wrapped objects inside that
 			// array are not unwrapped, only pb is.
-			Impl.ParamBlockSetValue((pb != null) ? ((pb as IImplementable).Implementation as IParamBlock) : null, i, type, param3);
+			Impl.ParamBlockSetValue((pb != null) ? (pb.Implementation as IParamBlock) : null, i, type, param3);
 		}
 		
 		private delegate void ParamBlock2SetValueHandler(IIParamBlock2 pb, int i, int tabIndex, byte type, params object[] param4);		
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private void ParamBlock2SetValue_ImplMacroRecorder(IIParamBlock2 pb, int i, int tabIndex, byte type, params object[] param4){
-			Impl.ParamBlock2SetValue((pb != null) ? ((pb as IImplementable).Implementation as IIParamBlock2) : null, i, tabIndex, type, param4);
+			Impl.ParamBlock2SetValue((pb != null) ? (pb.Implementation as IIParamBlock2) : null, i, tabIndex, type, param4);
 		}
 		
 		private delegate void ParamBlock2SetCountHandler(IIParamBlock2 pb, int i, int n);		
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private void ParamBlock2SetCount_ImplMacroRecorder(IIParamBlock2 pb, int i, int n){
-			Impl.ParamBlock2SetCount((pb != null) ? ((pb as IImplementable).Implementation as IIParamBlock2) : null, i, n);
+			Impl.ParamBlock2SetCount((pb != null) ? (pb.Implementation as IIParamBlock2) : null, i, n);
 		}
 		
 		private delegate void SetPropertyHandler(IReferenceTarget targ, string prop_name, byte type, params object[] param3);		
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void SetProperty_ImplMacroRecorder(IReferenceTarget targ, string prop_name, byte type, params object[] param3){
 			// Only the target is unwrapped; prop_name and the params values are passed as given.
-			Impl.SetProperty((targ != null) ? ((targ as IImplementable).Implementation as IReferenceTarget) : null, prop_name, type, param3);
+			Impl.SetProperty((targ != null) ? (targ.Implementation as IReferenceTarget) : null, prop_name, type, param3);
 		}
 		
 		private delegate void SetCopyHandler(IReferenceTarget to_copy);		
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private void SetCopy_ImplMacroRecorder(IReferenceTarget to_copy){
-			Impl.SetCopy((to_copy != null) ? ((to_copy as IImplementable).Implementation as IReferenceTarget) : null);
+			Impl.SetCopy((to_copy != null) ? (to_copy.Implementation as IReferenceTarget) : null);
 		}
 		
 		private delegate void SetSelPropertyHandler(string prop_name, byte type, params object[] param2);		
@@ -306,7 +306,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void Select_ImplMacroRecorder(IINode param0){
 			// A null node is forwarded as null rather than rejected.
-			Impl.Select((param0 != null) ? ((param0 as IImplementable).Implementation as IINode) : null);
+			Impl.Select((param0 != null) ? (param0.Implementation as IINode) : null);
 		}
 		
 		private delegate void DeSelectHandler(IINode param0);		
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private void DeSelect_ImplMacroRecorder(IINode param0){
-			Impl.DeSelect((param0 != null) ? ((param0 as IImplementable).Implementation as IINode) : null);
+			Impl.DeSelect((param0 != null) ? (param0.Implementation as IINode) : null);
 		}
 		
 		private delegate void MAXCommandHandler(int com);		
@@ -402,7 +402,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private string GetSubMtlPropName_ImplMacroRecorder(IMtl m, int i){
-			return Impl.GetSubMtlPropName((m != null) ? ((m as IImplementable).Implementation as IMtl) : null, i);
+			return Impl.GetSubMtlPropName((m != null) ? (m.Implementation as IMtl) : null, i);
 		}
 		
 		private delegate string GetSubTexmapPropNameHandler(IReferenceTarget m, int i);
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private string GetSubTexmapPropName_ImplMacroRecorder(IReferenceTarget m, int i){
-			return Impl.GetSubTexmapPropName((m != null) ? ((m as IImplementable).Implementation as IReferenceTarget) : null, i);
+			return Impl.GetSubTexmapPropName((m != null) ? (m.Implementation as IReferenceTarget) : null, i);
 		}
 		
 		private delegate void EnableHandler();		

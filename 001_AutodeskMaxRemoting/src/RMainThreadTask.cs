@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 		
 		public object Implementation {
 			// This throws if impl is null or if impl is not IImplementable.
-			get { return (impl as IImplementable).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer { 
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 				return false;
 			}
 			// A non-null other that is not IImplementable throws here.
-			return Implementation.Equals((other as IImplementable).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		private delegate void ExecuteHandler();		

@@ -30,7 +30,7 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -61,9 +61,9 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
 
     public bool Equals(IManagerInfo other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -74,20 +74,20 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
     
     public UInt32 Size {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Size));
-            return (UInt32)(Impl.Size);
+            return Impl.Size;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Size = value)); return; }
-            Impl.Size = (UInt32)(value);
+            Impl.Size = (value);
         }
     }
 
     
     public UInt32 Version {
         get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.Version));
-            return (UInt32)(Impl.Version);
+            return Impl.Version;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Version = value)); return; }
-            Impl.Version = (UInt32)(value);
+            Impl.Version = (value);
         }
     }
 
@@ -99,7 +99,7 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; }
             // Accepts any IConfigurationBlock or null.
-            Impl.Cfg = value == null ? null : (IConfigurationBlock)(((IImplementable)value).Implementation);
+            Impl.Cfg = value == null ? null : (IConfigurationBlock)(value.Implementation);
         }
     }
 
@@ -110,34 +110,34 @@ public class RManagerInfo : Proxy, IImplementable, IManagerInfo {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.NetStatus = value)); return; }
             // Accepts any INetworkStatus, and stores its innermost object.
-            Impl.NetStatus = value == null ? null : (INetworkStatus)(((IImplementable)value).Implementation);
+            Impl.NetStatus = value == null ? null : (INetworkStatus)(value.Implementation);
         }
     }
 
     
     public int Servers {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Servers));
-            return (int)(Impl.Servers);
+            return Impl.Servers;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Servers = value)); return; }
-            Impl.Servers = (int)(value);
+            Impl.Servers = (value);
         }
     }
 
     
     public int Jobs {
         get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Jobs));
-            return (int)(Impl.Jobs);
+            return Impl.Jobs;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Jobs = value)); return; }
-            Impl.Jobs = (int)(value);
+            Impl.Jobs = (value);
         }
     }
 
     
     public char[] Reserved {
         get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Reserved));
-            return (char[])(Impl.Reserved);
+            return Impl.Reserved;
         }
     }
 

@@ -8,7 +8,7 @@ public class RManipHitList : Proxy, IImplementable, Autodesk.Max.IManipHitList, 
 {
         private Autodesk.Max.IManipHitList impl;
         public RManipHitList(Autodesk.Max.IManipHitList impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IManipHitList)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IManipHitList Impl {
@@ -17,7 +17,7 @@ public class RManipHitList : Proxy, IImplementable, Autodesk.Max.IManipHitList, 
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class RManipHitList : Proxy, IImplementable, Autodesk.Max.IManipHitList, 
 
         public bool Equals(Autodesk.Max.IManipHitList other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

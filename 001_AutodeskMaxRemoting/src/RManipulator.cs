@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 		private Autodesk.Max.DisplayState MouseEntersObject_ImplManipulator(int t, IViewExp pVpt, IIPoint2 m, IManipHitData pHitData){
 			// Each wrapped argument is unwrapped on its own, and a null one stays null. The time
 			// value t is passed through as is.
-			return Impl.MouseEntersObject(t, (pVpt != null) ? ((pVpt as IImplementable).Implementation as IViewExp) : null, (m != null) ? ((m as IImplementable).Implementation as IIPoint2) : null, (pHitData != null) ? ((pHitData as IImplementable).Implementation as IManipHitData) : null);
+			return Impl.MouseEntersObject(t, (pVpt != null) ? (pVpt.Implementation as IViewExp) : null, (m != null) ? ((m as IImplementable).Implementation as IIPoint2) : null, (pHitData != null) ? (pHitData.Implementation as IManipHitData) : null);
 		}
 		
 		private delegate Autodesk.Max.DisplayState MouseLeavesObjectHandler(int t, IViewExp pVpt, IIPoint2 m, IManipHitData pHitData);
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.DisplayState MouseLeavesObject_ImplManipulator(int t, IViewExp pVpt, IIPoint2 m, IManipHitData pHitData){
-			return Impl.MouseLeavesObject(t, (pVpt != null) ? ((pVpt as IImplementable).Implementation as IViewExp) : null, (m != null) ? ((m as IImplementable).Implementation as IIPoint2) : null, (pHitData != null) ? ((pHitData as IImplementable).Implementation as IManipHitData) : null);
+			return Impl.MouseLeavesObject(t, (pVpt != null) ? (pVpt.Implementation as IViewExp) : null, (m != null) ? ((m as IImplementable).Implementation as IIPoint2) : null, (pHitData != null) ? (pHitData.Implementation as IManipHitData) : null);
 		}
 		
 		private delegate void OnMouseMoveHandler(int t, IViewExp pVpt, IIPoint2 m, uint flags, IManipHitData pHitData);		
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void OnMouseMove_ImplManipulator(int t, IViewExp pVpt, IIPoint2 m, uint flags, IManipHitData pHitData){
 			// flags goes to the manipulator as given; only the object arguments are unwrapped.
-			Impl.OnMouseMove(t, (pVpt != null) ? ((pVpt as IImplementable).Implementation as IViewExp) : null, (m != null) ? ((m as IImplementable).Implementation as IIPoint2) : null, flags, (pHitData != null) ? ((pHitData as IImplementable).Implementation as IManipHitData) : null);
+			Impl.OnMouseMove(t, (pVpt != null) ? (pVpt.Implementation as IViewExp) : null, (m != null) ? ((m as IImplementable).Implementation as IIPoint2) : null, flags, (pHitData != null) ? (pHitData.Implementation as IManipHitData) : null);
 		}
 		
 		private delegate void OnButtonDownHandler(int t, IViewExp pVpt, IIPoint2 m, uint flags, IManipHitData pHitData);		
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private void OnButtonDown_ImplManipulator(int t, IViewExp pVpt, IIPoint2 m, uint flags, IManipHitData pHitData){
-			Impl.OnButtonDown(t, (pVpt != null) ? ((pVpt as IImplementable).Implementation as IViewExp) : null, (m != null) ? ((m as IImplementable).Implementation as IIPoint2) : null, flags, (pHitData != null) ? ((pHitData as IImplementable).Implementation as IManipHitData) : null);
+			Impl.OnButtonDown(t, (pVpt != null) ? (pVpt.Implementation as IViewExp) : null, (m != null) ? ((m as IImplementable).Implementation as IIPoint2) : null, flags, (pHitData != null) ? (pHitData.Implementation as IManipHitData) : null);
 		}
 		
 		private delegate void OnButtonUpHandler(int t, IViewExp pVpt, IIPoint2 m, uint flags, IManipHitData pHitData);		
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private void OnButtonUp_ImplManipulator(int t, IViewExp pVpt, IIPoint2 m, uint flags, IManipHitData pHitData){
-			Impl.OnButtonUp(t, (pVpt != null) ? ((pVpt as IImplementable).Implementation as IViewExp) : null, (m != null) ? ((m as IImplementable).Implementation as IIPoint2) : null, flags, (pHitData != null) ? ((pHitData as IImplementable).Implementation as IManipHitData) : null);
+			Impl.OnButtonUp(t, (pVpt != null) ? (pVpt.Implementation as IViewExp) : null, (m != null) ? ((m as IImplementable).Implementation as IIPoint2) : null, flags, (pHitData != null) ? (pHitData.Implementation as IManipHitData) : null);
 		}
 	
 		private delegate IINode INodeHandler();

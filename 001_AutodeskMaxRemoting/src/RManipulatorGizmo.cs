@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
             // implementation, so every non-null argument must implement IImplementable; any other
             // non-null argument makes the "as" cast yield null and the dereference throws. Null
             // arguments pass through as null.
-            return this.Impl.HitTest(pGW is null ? (Autodesk.Max.IGraphicsWindow) null : (Autodesk.Max.IGraphicsWindow)((pGW as Autodesk.Max.IImplementable).Implementation), pHR is null ? (Autodesk.Max.IHitRegion) null : (Autodesk.Max.IHitRegion)((pHR as Autodesk.Max.IImplementable).Implementation), pHitList is null ? (Autodesk.Max.IManipHitList) null : (Autodesk.Max.IManipHitList)((pHitList as Autodesk.Max.IImplementable).Implementation), tm is null ? (Autodesk.Max.IMatrix3) null : (Autodesk.Max.IMatrix3)((tm as Autodesk.Max.IImplementable).Implementation), pScreenPoint is null ? (Autodesk.Max.IIPoint2) null : (Autodesk.Max.IIPoint2)((pScreenPoint as Autodesk.Max.IImplementable).Implementation), gizmoIndex);
+            return this.Impl.HitTest(pGW is null ? null : (Autodesk.Max.IGraphicsWindow)(pGW.Implementation), pHR is null ? null : (Autodesk.Max.IHitRegion)(pHR.Implementation), pHitList is null ? null : (Autodesk.Max.IManipHitList)(pHitList.Implementation), tm is null ? null : (Autodesk.Max.IMatrix3)(tm.Implementation), pScreenPoint is null ? null : (Autodesk.Max.IIPoint2)((pScreenPoint as Autodesk.Max.IImplementable).Implementation), gizmoIndex);
         }
         #endregion
         
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
         }
         private void Render_ImplManipulatorGizmo(Autodesk.Max.IViewExp pVpt, Int32 t, Autodesk.Max.IINode pNode, Int32 flags, Boolean selected, Boolean isStandAlone)
         {
-            this.Impl.Render(pVpt is null ? (Autodesk.Max.IViewExp) null : (Autodesk.Max.IViewExp)((pVpt as Autodesk.Max.IImplementable).Implementation), t, pNode is null ? (Autodesk.Max.IINode) null : (Autodesk.Max.IINode)((pNode as Autodesk.Max.IImplementable).Implementation), flags, selected, isStandAlone);
+            this.Impl.Render(pVpt is null ? null : (Autodesk.Max.IViewExp)(pVpt.Implementation), t, pNode is null ? null : (Autodesk.Max.IINode)(pNode.Implementation), flags, selected, isStandAlone);
         }
         #endregion
         
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IBox3 GetBoundingBox_ImplManipulatorGizmo(Autodesk.Max.IINode pNode, Autodesk.Max.IViewExp pVpt)
         {
-            return this.Impl.GetBoundingBox(pNode is null ? (Autodesk.Max.IINode) null : (Autodesk.Max.IINode)((pNode as Autodesk.Max.IImplementable).Implementation), pVpt is null ? (Autodesk.Max.IViewExp) null : (Autodesk.Max.IViewExp)((pVpt as Autodesk.Max.IImplementable).Implementation));
+            return this.Impl.GetBoundingBox(pNode is null ? null : (Autodesk.Max.IINode)(pNode.Implementation), pVpt is null ? null : (Autodesk.Max.IViewExp)(pVpt.Implementation));
         }
         #endregion
         
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MpManip = value)); return; }
                 // The assigned value may be any IManipulator or null; it is unwrapped through
                 // IImplementable.
-                this.Impl.MpManip = value == null ? null : (Autodesk.Max.IManipulator) ((IImplementable) value).Implementation;
+                this.Impl.MpManip = value == null ? null : (Autodesk.Max.IManipulator) value.Implementation;
             }
         }
         #endregion
@@ -326,7 +326,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Unwraps one more level: the stored array must itself implement IImplementable,
                 // and this returns the object it wraps.
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -359,11 +359,11 @@ namespace Autodesk.Max.Remoting
 
         public bool Equals(global::Autodesk.Max.IMapBitArray other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
             // Compares the innermost objects, so two distinct wrappers of the same array are
             // equal. The other array must implement IImplementable, or the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #endregion
@@ -622,7 +622,7 @@ namespace Autodesk.Max.Remoting
         {
             // The save and load contexts are unwrapped like the other arguments; null is passed
             // through to the implementation as null.
-            return this.Impl.Save(isave is null ? (Autodesk.Max.IISave) null : (Autodesk.Max.IISave)((isave as Autodesk.Max.IImplementable).Implementation));
+            return this.Impl.Save(isave is null ? null : (Autodesk.Max.IISave)(isave.Implementation));
         }
         #endregion
         
@@ -642,7 +642,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IOResult Load_ImplMapBitArray(Autodesk.Max.IILoad iload)
         {
-            return this.Impl.Load(iload is null ? (Autodesk.Max.IILoad) null : (Autodesk.Max.IILoad)((iload as Autodesk.Max.IImplementable).Implementation));
+            return this.Impl.Load(iload is null ? null : (Autodesk.Max.IILoad)(iload.Implementation));
         }
         #endregion
         
@@ -688,7 +688,7 @@ namespace Autodesk.Max.Remoting
         {
             // The other array is unwrapped before comparison, so the implementation compares its
             // own objects and never wrappers.
-            return this.Impl.OperatorEquals(b is null ? (Autodesk.Max.IMapBitArray) null : (Autodesk.Max.IMapBitArray)((b as Autodesk.Max.IImplementable).Implementation));
+            return this.Impl.OperatorEquals(b is null ? null : (Autodesk.Max.IMapBitArray)(b.Implementation));
         }
         #endregion
         
@@ -708,7 +708,7 @@ namespace Autodesk.Max.Remoting
         }
         private Boolean OperatorNotEquals_ImplMapBitArray(Autodesk.Max.IMapBitArray b)
         {
-            return this.Impl.OperatorNotEquals(b is null ? (Autodesk.Max.IMapBitArray) null : (Autodesk.Max.IMapBitArray)((b as Autodesk.Max.IImplementable).Implementation));
+            return this.Impl.OperatorNotEquals(b is null ? null : (Autodesk.Max.IMapBitArray)(b.Implementation));
         }
         #endregion
         
@@ -730,7 +730,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IMapBitArray Assign_ImplMapBitArray(Autodesk.Max.IMapBitArray b)
         {
-            return this.Impl.Assign(b is null ? (Autodesk.Max.IMapBitArray) null : (Autodesk.Max.IMapBitArray)((b as Autodesk.Max.IImplementable).Implementation));
+            return this.Impl.Assign(b is null ? null : (Autodesk.Max.IMapBitArray)(b.Implementation));
         }
         #endregion
       
@@ -765,7 +765,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Map = value)); return; }
                 // The assigned value may be any IValue or null; its implementation is what gets
                 // stored.
-                this.Impl.Map = value == null ? null : (Autodesk.Max.IValue) ((IImplementable) value).Implementation;
+                this.Impl.Map = value == null ? null : (Autodesk.Max.IValue) value.Implementation;
             }
         }
         #endregion
@@ -782,7 +782,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Btn = value)); return; }
                 // Any IICustButton value is accepted; the wrapped button is stored, not the
                 // wrapper.
-                this.Impl.Btn = value == null ? null : (Autodesk.Max.IICustButton) ((IImplementable) value).Implementation;
+                this.Impl.Btn = value == null ? null : (Autodesk.Max.IICustButton) value.Implementation;
             }
         }
         #endregion

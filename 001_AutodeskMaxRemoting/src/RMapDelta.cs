@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public object Implementation
     {
-      get{ return ((IImplementable)impl).Implementation;}
+      get{ return impl.Implementation;}
     }
     #endregion
 
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Cast to object so that the reference null check cannot be routed through an
                 // overloaded equality operator.
-                if (((object)other) == null)
+                if ((other) == null)
                 {
                     return false;
                 }
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
                 {
                     // The argument must implement IImplementable; any other IMapDelta makes the
                     // cast throw.
-                    return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+                    return this.Implementation.Equals(other.Implementation);
                 }
             }
     #endregion
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting
       // Arguments are unwrapped on the owning thread before being passed in, because the native
       // call expects the underlying object, not the proxy. A null argument is passed through as
       // null.
-      return Impl.OutFace((mf != null ? (Autodesk.Max.ITVFace)(mf as Autodesk.Max.IImplementable).Implementation : null), ff);
+      return Impl.OutFace((mf != null ? (Autodesk.Max.ITVFace)mf.Implementation : null), ff);
     }
     delegate uint VCreateHandler(Autodesk.Max.IPoint3 v, int num);
     public uint VCreate(Autodesk.Max.IPoint3 v, int num)
@@ -280,7 +280,7 @@ namespace Autodesk.Max.Remoting
     {
       // An argument that does not implement IImplementable makes the "as" yield null, and reading
       // Implementation from it throws NullReferenceException.
-      return Impl.VCreate((v != null ? (Autodesk.Max.IPoint3)(v as Autodesk.Max.IImplementable).Implementation : null), num);
+      return Impl.VCreate((v != null ? (Autodesk.Max.IPoint3)v.Implementation : null), num);
     }
     delegate void FCreateHandler(Autodesk.Max.ITVFace f, int num);
     public void FCreate(Autodesk.Max.ITVFace f, int num)
@@ -293,7 +293,7 @@ namespace Autodesk.Max.Remoting
     }
     private void FCreate_ImplMapDelta(Autodesk.Max.ITVFace f, int num)
     {
-      Impl.FCreate((f != null ? (Autodesk.Max.ITVFace)(f as Autodesk.Max.IImplementable).Implementation : null), num);
+      Impl.FCreate((f != null ? (Autodesk.Max.ITVFace)f.Implementation : null), num);
     }
     delegate void FCreateDefaultHandler(int num);
     public void FCreateDefault(int num)
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting
     }
     private void FClone_ImplMapDelta(Autodesk.Max.ITVFace tf, uint remapFlags, IntPtr v)
     {
-      Impl.FClone((tf != null ? (Autodesk.Max.ITVFace)(tf as Autodesk.Max.IImplementable).Implementation : null), remapFlags, v);
+      Impl.FClone((tf != null ? (Autodesk.Max.ITVFace)tf.Implementation : null), remapFlags, v);
     }
     delegate void FRemapHandler(uint f, uint flags, IntPtr v);
     public void FRemap(uint f, uint flags, IntPtr v)
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Remoting
     }
     private void FRemap_ImplMapDelta(Autodesk.Max.IFaceRemap fr)
     {
-      Impl.FRemap((fr != null ? (Autodesk.Max.IFaceRemap)(fr as Autodesk.Max.IImplementable).Implementation : null));
+      Impl.FRemap((fr != null ? (Autodesk.Max.IFaceRemap)fr.Implementation : null));
     }
     delegate void FDeleteHandler(int offset, Autodesk.Max.IBitArray fdel);
     public void FDelete(int offset, Autodesk.Max.IBitArray fdel)
@@ -379,7 +379,7 @@ namespace Autodesk.Max.Remoting
     }
     private void FDelete_ImplMapDelta(int offset, Autodesk.Max.IBitArray fdel)
     {
-      Impl.FDelete(offset, (fdel != null ? (Autodesk.Max.IBitArray)(fdel as Autodesk.Max.IImplementable).Implementation : null));
+      Impl.FDelete(offset, (fdel != null ? (Autodesk.Max.IBitArray)fdel.Implementation : null));
     }
     delegate void SetHandler(uint i, Autodesk.Max.IPoint3 p);
     public void Set(uint i, Autodesk.Max.IPoint3 p)
@@ -392,7 +392,7 @@ namespace Autodesk.Max.Remoting
     }
     private void Set_ImplMapDelta(uint i, Autodesk.Max.IPoint3 p)
     {
-      Impl.Set(i, (p != null ? (Autodesk.Max.IPoint3)(p as Autodesk.Max.IImplementable).Implementation : null));
+      Impl.Set(i, (p != null ? (Autodesk.Max.IPoint3)p.Implementation : null));
     }
     /// <summary>
     /// Separate delegate type for the BitArray overload of Set, so that the method-group conversion
@@ -409,7 +409,7 @@ namespace Autodesk.Max.Remoting
     }
     private void Set_ImplMapDelta(Autodesk.Max.IBitArray sel, Autodesk.Max.IPoint3 p)
     {
-      Impl.Set((sel != null ? (Autodesk.Max.IBitArray)(sel as Autodesk.Max.IImplementable).Implementation : null), (p != null ? (Autodesk.Max.IPoint3)(p as Autodesk.Max.IImplementable).Implementation : null));
+      Impl.Set((sel != null ? (Autodesk.Max.IBitArray)sel.Implementation : null), (p != null ? (Autodesk.Max.IPoint3)p.Implementation : null));
     }
     delegate void ApplyHandler(Autodesk.Max.IPoint3 tv, Autodesk.Max.ITVFace tf, uint inVNum, uint inFNum);
     public void Apply(Autodesk.Max.IPoint3 tv, Autodesk.Max.ITVFace tf, uint inVNum, uint inFNum)
@@ -422,7 +422,7 @@ namespace Autodesk.Max.Remoting
     }
     private void Apply_ImplMapDelta(Autodesk.Max.IPoint3 tv, Autodesk.Max.ITVFace tf, uint inVNum, uint inFNum)
     {
-      Impl.Apply((tv != null ? (Autodesk.Max.IPoint3)(tv as Autodesk.Max.IImplementable).Implementation : null), (tf != null ? (Autodesk.Max.ITVFace)(tf as Autodesk.Max.IImplementable).Implementation : null), inVNum, inFNum);
+      Impl.Apply((tv != null ? (Autodesk.Max.IPoint3)tv.Implementation : null), (tf != null ? (Autodesk.Max.ITVFace)tf.Implementation : null), inVNum, inFNum);
     }
     delegate void MyDebugPrintHandler();
     public void MyDebugPrint()
@@ -470,7 +470,7 @@ namespace Autodesk.Max.Remoting
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.VSet = value)); return; }
           // The setter accepts any ITab implementation; it is unwrapped through IImplementable.
-          Impl.VSet = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IUVVertSet>)((IImplementable)value).Implementation;
+          Impl.VSet = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IUVVertSet>)value.Implementation;
         }
     }
     public Autodesk.Max.ITab<Autodesk.Max.IPoint3> VCreate_
@@ -481,7 +481,7 @@ namespace Autodesk.Max.Remoting
         }
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.VCreate_ = value)); return; }
-          Impl.VCreate_ = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IPoint3>)((IImplementable)value).Implementation;
+          Impl.VCreate_ = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IPoint3>)value.Implementation;
         }
     }
     public Autodesk.Max.ITab<Autodesk.Max.ITVFace> FCreate_
@@ -492,7 +492,7 @@ namespace Autodesk.Max.Remoting
         }
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.FCreate_ = value)); return; }
-          Impl.FCreate_ = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ITVFace>)((IImplementable)value).Implementation;
+          Impl.FCreate_ = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ITVFace>)value.Implementation;
         }
     }
     public Autodesk.Max.ITab<Autodesk.Max.IFaceRemap> FRemap_
@@ -503,7 +503,7 @@ namespace Autodesk.Max.Remoting
         }
         set
         { if (InvokeRequired) { Invoke(new System.Action(() => this.FRemap_ = value)); return; }
-          Impl.FRemap_ = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFaceRemap>)((IImplementable)value).Implementation;
+          Impl.FRemap_ = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFaceRemap>)value.Implementation;
         }
     }
     delegate Autodesk.Max.IMapDelta AssignHandler(Autodesk.Max.IMapDelta from);
@@ -526,7 +526,7 @@ namespace Autodesk.Max.Remoting
     {
       // The source is unwrapped so the native Assign receives the raw object; a null source is
       // passed through as null.
-      return Impl.Assign((from != null ? (Autodesk.Max.IMapDelta)(from as Autodesk.Max.IImplementable).Implementation : null));
+      return Impl.Assign((from != null ? (Autodesk.Max.IMapDelta)from.Implementation : null));
     }
     delegate Autodesk.Max.IMapDelta MultiplyByHandler(Autodesk.Max.IMapDelta from);
     public Autodesk.Max.IMapDelta MultiplyBy(Autodesk.Max.IMapDelta from)
@@ -545,7 +545,7 @@ namespace Autodesk.Max.Remoting
     private Autodesk.Max.IMapDelta MultiplyBy_ImplMapDelta(Autodesk.Max.IMapDelta from)
     {
       // Same unwrapping as Assign; the proxy adds no composition logic of its own.
-      return Impl.MultiplyBy((from != null ? (Autodesk.Max.IMapDelta)(from as Autodesk.Max.IImplementable).Implementation : null));
+      return Impl.MultiplyBy((from != null ? (Autodesk.Max.IMapDelta)from.Implementation : null));
     }
           delegate uint ChangeFlagsHandler();
           /// <summary>
@@ -577,7 +577,7 @@ namespace Autodesk.Max.Remoting
     }
     private void CopyMDChannels_ImplMapDelta(Autodesk.Max.IMapDelta from, uint channels)
     {
-      Impl.CopyMDChannels((from != null ? (Autodesk.Max.IMapDelta)(from as Autodesk.Max.IImplementable).Implementation : null), channels);
+      Impl.CopyMDChannels((from != null ? (Autodesk.Max.IMapDelta)from.Implementation : null), channels);
     }
           delegate bool CheckOrderHandler();
           public bool CheckOrder

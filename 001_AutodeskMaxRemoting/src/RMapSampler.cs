@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
     #region IImplementable Members
     public object Implementation
     {
-      get{ return ((IImplementable)impl).Implementation;}
+      get{ return impl.Implementation;}
     }
     #endregion
 
@@ -73,13 +73,13 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public bool Equals(Autodesk.Max.IMapSampler other)
             {
-                if (((object)other) == null)
+                if ((other) == null)
                 {
                     return false;
                 }
                 else
                 {
-                    return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+                    return this.Implementation.Equals(other.Implementation);
                 }
             }
     #endregion
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
     {
       // The shade context is unwrapped before the native call; a null context is passed through as
       // null, and a context that is not IImplementable throws NullReferenceException.
-      return Impl.Sample((sc != null ? (Autodesk.Max.IShadeContext)(sc as Autodesk.Max.IImplementable).Implementation : null), u, v);
+      return Impl.Sample((sc != null ? (Autodesk.Max.IShadeContext)sc.Implementation : null), u, v);
     }
     delegate Autodesk.Max.IAColor SampleFilterHandler(Autodesk.Max.IShadeContext sc, float u, float v, float du, float dv);
     public Autodesk.Max.IAColor SampleFilter(Autodesk.Max.IShadeContext sc, float u, float v, float du, float dv)
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting
     }
     private Autodesk.Max.IAColor SampleFilter_ImplMapSampler(Autodesk.Max.IShadeContext sc, float u, float v, float du, float dv)
     {
-      return Impl.SampleFilter((sc != null ? (Autodesk.Max.IShadeContext)(sc as Autodesk.Max.IImplementable).Implementation : null), u, v, du, dv);
+      return Impl.SampleFilter((sc != null ? (Autodesk.Max.IShadeContext)sc.Implementation : null), u, v, du, dv);
     }
     delegate void SetTileNumbersHandler(int iu, int iv);
     public void SetTileNumbers(int iu, int iv)
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
     }
     private float SampleMono_ImplMapSampler(Autodesk.Max.IShadeContext sc, float u, float v)
     {
-      return Impl.SampleMono((sc != null ? (Autodesk.Max.IShadeContext)(sc as Autodesk.Max.IImplementable).Implementation : null), u, v);
+      return Impl.SampleMono((sc != null ? (Autodesk.Max.IShadeContext)sc.Implementation : null), u, v);
     }
     delegate float SampleMonoFilterHandler(Autodesk.Max.IShadeContext sc, float u, float v, float du, float dv);
     public float SampleMonoFilter(Autodesk.Max.IShadeContext sc, float u, float v, float du, float dv)
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
     }
     private float SampleMonoFilter_ImplMapSampler(Autodesk.Max.IShadeContext sc, float u, float v, float du, float dv)
     {
-      return Impl.SampleMonoFilter((sc != null ? (Autodesk.Max.IShadeContext)(sc as Autodesk.Max.IImplementable).Implementation : null), u, v, du, dv);
+      return Impl.SampleMonoFilter((sc != null ? (Autodesk.Max.IShadeContext)sc.Implementation : null), u, v, du, dv);
     }
     #endregion
 

@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
         /// Assumes impl implements IImplementable. Any other object makes the cast throw on first
         /// use, and equality, hashing and NativePointer all go through this property.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         /// <summary>
         /// Exposes the pointer of the innermost object, so it requires Implementation to be an
         /// INativeObject.
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // Identity is the underlying object. The other side must also be IImplementable,
             // otherwise the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public int GetInt(SClass_ID objectSuperClass, IClass_ID objectClass, string name, int defaultValue, GlobalDelegates.Delegate43 validator, int dimension)
         {
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
             // reaching impl. null passes through as null. A non-null argument that is not
             // IImplementable makes the "as" yield null and the member access throw
             // NullReferenceException. validator and dimension pass through untouched.
-            return Impl.GetInt(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultValue, validator, dimension);
+            return Impl.GetInt(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultValue, validator, dimension);
         }
         public int GetTime(SClass_ID objectSuperClass, IClass_ID objectClass, string name, int defaultValue, GlobalDelegates.Delegate43 validator)
         {
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
         }
         private int GetTime_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, int defaultValue, GlobalDelegates.Delegate43 validator)
         {
-            return Impl.GetTime(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultValue, validator);
+            return Impl.GetTime(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultValue, validator);
         }
         public float GetFloat(SClass_ID objectSuperClass, IClass_ID objectClass, string name, float defaultValue, GlobalDelegates.Delegate44 validator, int dimension)
         {
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
         }
         private float GetFloat_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, float defaultValue, GlobalDelegates.Delegate44 validator, int dimension)
         {
-            return Impl.GetFloat(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultValue, validator, dimension);
+            return Impl.GetFloat(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultValue, validator, dimension);
         }
         public float GetAngle(SClass_ID objectSuperClass, IClass_ID objectClass, string name, float defaultValue, GlobalDelegates.Delegate44 validator)
         {
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting
         }
         private float GetAngle_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, float defaultValue, GlobalDelegates.Delegate44 validator)
         {
-            return Impl.GetAngle(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultValue, validator);
+            return Impl.GetAngle(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultValue, validator);
         }
         public float GetPercentage(SClass_ID objectSuperClass, IClass_ID objectClass, string name, float defaultValue, GlobalDelegates.Delegate44 validator)
         {
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting
         }
         private float GetPercentage_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, float defaultValue, GlobalDelegates.Delegate44 validator)
         {
-            return Impl.GetPercentage(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultValue, validator);
+            return Impl.GetPercentage(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultValue, validator);
         }
         public float GetWorld(SClass_ID objectSuperClass, IClass_ID objectClass, string name, float defaultValue, GlobalDelegates.Delegate44 validator)
         {
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
         }
         private float GetWorld_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, float defaultValue, GlobalDelegates.Delegate44 validator)
         {
-            return Impl.GetWorld(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultValue, validator);
+            return Impl.GetWorld(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultValue, validator);
         }
         public float GetColorChannel(SClass_ID objectSuperClass, IClass_ID objectClass, string name, float defaultValue, GlobalDelegates.Delegate44 validator)
         {
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting
         }
         private float GetColorChannel_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, float defaultValue, GlobalDelegates.Delegate44 validator)
         {
-            return Impl.GetColorChannel(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultValue, validator);
+            return Impl.GetColorChannel(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultValue, validator);
         }
         public IPoint3 GetPoint3(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IPoint3 defaultValue, GlobalDelegates.Delegate45 validator, int dimension)
         {
@@ -247,7 +247,7 @@ namespace Autodesk.Max.Remoting
         {
             // defaultValue is unwrapped the same way as objectClass, so impl only ever sees
             // underlying objects and never these proxies.
-            return Impl.GetPoint3(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultValue == null ? null : (IPoint3)((defaultValue as IImplementable).Implementation), validator, dimension);
+            return Impl.GetPoint3(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultValue == null ? null : (IPoint3)(defaultValue.Implementation), validator, dimension);
         }
         public IPoint3 GetRGBA(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IPoint3 defaultValue, GlobalDelegates.Delegate45 validator)
         {
@@ -260,7 +260,7 @@ namespace Autodesk.Max.Remoting
         }
         private IPoint3 GetRGBA_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IPoint3 defaultValue, GlobalDelegates.Delegate45 validator)
         {
-            return Impl.GetRGBA(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultValue == null ? null : (IPoint3)((defaultValue as IImplementable).Implementation), validator);
+            return Impl.GetRGBA(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultValue == null ? null : (IPoint3)(defaultValue.Implementation), validator);
         }
         public IPoint4 GetPoint4(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IPoint4 defaultValue, GlobalDelegates.Delegate46 validator, int dimension)
         {
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting
         }
         private IPoint4 GetPoint4_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IPoint4 defaultValue, GlobalDelegates.Delegate46 validator, int dimension)
         {
-            return Impl.GetPoint4(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultValue == null ? null : (IPoint4)((defaultValue as IImplementable).Implementation), validator, dimension);
+            return Impl.GetPoint4(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultValue == null ? null : (IPoint4)(defaultValue.Implementation), validator, dimension);
         }
         public IPoint4 GetFRGBA(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IPoint4 defaultValue, GlobalDelegates.Delegate46 validator)
         {
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting
         }
         private IPoint4 GetFRGBA_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IPoint4 defaultValue, GlobalDelegates.Delegate46 validator)
         {
-            return Impl.GetFRGBA(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultValue == null ? null : (IPoint4)((defaultValue as IImplementable).Implementation), validator);
+            return Impl.GetFRGBA(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultValue == null ? null : (IPoint4)(defaultValue.Implementation), validator);
         }
         public IClass_ID GetClassID(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IClass_ID defaultID, GlobalDelegates.Delegate48 validator)
         {
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Remoting
         }
         private IClass_ID GetClassID_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IClass_ID defaultID, GlobalDelegates.Delegate48 validator)
         {
-            return Impl.GetClassID(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultID == null ? null : (IClass_ID)((defaultID as IImplementable).Implementation), validator);
+            return Impl.GetClassID(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultID == null ? null : (IClass_ID)(defaultID.Implementation), validator);
         }
         public IAnimatable CreateInstance(SClass_ID objectSuperClass, IClass_ID objectClass, string name, SClass_ID superClass, IClass_ID defaultInstance, GlobalDelegates.Delegate3 validator)
         {
@@ -318,7 +318,7 @@ namespace Autodesk.Max.Remoting
         {
             // superClass is an SClass_ID value and is passed as is. Only the IClass_ID arguments
             // need unwrapping.
-            return Impl.CreateInstance(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, superClass, defaultInstance == null ? null : (IClass_ID)((defaultInstance as IImplementable).Implementation), validator);
+            return Impl.CreateInstance(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, superClass, defaultInstance == null ? null : (IClass_ID)(defaultInstance.Implementation), validator);
         }
         public IReferenceTarget CreateRefTarget(SClass_ID objectSuperClass, IClass_ID objectClass, string name, SClass_ID superClass, IClass_ID defaultInstance, GlobalDelegates.Delegate3 validator)
         {
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting
         }
         private IReferenceTarget CreateRefTarget_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, SClass_ID superClass, IClass_ID defaultInstance, GlobalDelegates.Delegate3 validator)
         {
-            return Impl.CreateRefTarget(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, superClass, defaultInstance == null ? null : (IClass_ID)((defaultInstance as IImplementable).Implementation), validator);
+            return Impl.CreateRefTarget(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, superClass, defaultInstance == null ? null : (IClass_ID)(defaultInstance.Implementation), validator);
         }
         public IMtl CreateMtl(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IClass_ID defaultInstance, GlobalDelegates.Delegate3 validator)
         {
@@ -340,7 +340,7 @@ namespace Autodesk.Max.Remoting
         }
         private IMtl CreateMtl_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IClass_ID defaultInstance, GlobalDelegates.Delegate3 validator)
         {
-            return Impl.CreateMtl(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultInstance == null ? null : (IClass_ID)((defaultInstance as IImplementable).Implementation), validator);
+            return Impl.CreateMtl(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultInstance == null ? null : (IClass_ID)(defaultInstance.Implementation), validator);
         }
         public ITexmap CreateTexmap(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IClass_ID defaultInstance, GlobalDelegates.Delegate3 validator)
         {
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting
         }
         private ITexmap CreateTexmap_ImplMarketDefaults(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IClass_ID defaultInstance, GlobalDelegates.Delegate3 validator)
         {
-            return Impl.CreateTexmap(objectSuperClass, objectClass == null ? null : (IClass_ID)((objectClass as IImplementable).Implementation), name, defaultInstance == null ? null : (IClass_ID)((defaultInstance as IImplementable).Implementation), validator);
+            return Impl.CreateTexmap(objectSuperClass, objectClass == null ? null : (IClass_ID)(objectClass.Implementation), name, defaultInstance == null ? null : (IClass_ID)(defaultInstance.Implementation), validator);
         }
         /// <summary>
         /// Looks a section up by name. The overload below identifies the section by SClass_ID and
@@ -387,7 +387,7 @@ namespace Autodesk.Max.Remoting
         {
             // The section identity is passed to impl with id unwrapped. A null id is forwarded as
             // null.
-            return Impl.SectionExists(sid, id == null ? null : (IClass_ID)((id as IImplementable).Implementation));
+            return Impl.SectionExists(sid, id == null ? null : (IClass_ID)(id.Implementation));
         }
         public void SetSectionName(SClass_ID sid, IClass_ID id)
         {
@@ -406,7 +406,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetSectionName_ImplMarketDefaults(SClass_ID sid, IClass_ID id)
         {
-            Impl.SetSectionName(sid, id == null ? null : (IClass_ID)((id as IImplementable).Implementation));
+            Impl.SetSectionName(sid, id == null ? null : (IClass_ID)(id.Implementation));
         }
         /// <summary>
         /// Both accessors marshal separately. A read followed by a write is two round trips, and
@@ -483,7 +483,7 @@ namespace Autodesk.Max.Remoting
         }
         private void DeleteSection_ImplMarketDefaults(SClass_ID sid, IClass_ID id)
         {
-            Impl.DeleteSection(sid, id == null ? null : (IClass_ID)((id as IImplementable).Implementation));
+            Impl.DeleteSection(sid, id == null ? null : (IClass_ID)(id.Implementation));
         }
         /// <summary>
         /// key and the remaining key-based calls pass strings and primitives straight through:

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     private IPoint2 GetPoint2_ImplMarketDefaults13(SClass_ID objectSuperClass, IClass_ID objectClass, string name, IPoint2 defaultValue, GlobalDelegates.Delegate49 validator, int dimension) {
       // objectClass and defaultValue are unwrapped before the call. The unwrapping happens here,
       // on the owning thread.
-      return Impl.GetPoint2(objectSuperClass, objectClass == null ? null : (IClass_ID) ((objectClass as Autodesk.Max.IImplementable).Implementation), name, defaultValue == null ? null : (IPoint2) ((defaultValue as Autodesk.Max.IImplementable).Implementation), validator, dimension);
+      return Impl.GetPoint2(objectSuperClass, objectClass == null ? null : (IClass_ID) (objectClass.Implementation), name, defaultValue == null ? null : (IPoint2) (defaultValue.Implementation), validator, dimension);
     }
   }
 }

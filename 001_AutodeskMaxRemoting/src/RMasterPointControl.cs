@@ -55,7 +55,7 @@ public class RMasterPointControl : RControl, IMasterPointControl {
       }
 
       private void DeleteControlSet_ImplMasterPointControl(Autodesk.Max.IBitArray set) {
-         (Impl).DeleteControlSet(set != null ? ((set as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IBitArray) : null) ;
+         Impl.DeleteControlSet(set != null ? (set.Implementation as Autodesk.Max.IBitArray) : null) ;
       }
 
       /// <summary>
@@ -66,7 +66,7 @@ public class RMasterPointControl : RControl, IMasterPointControl {
       }
 
       private System.Int32 AddSubController_ImplMasterPointControl(Autodesk.Max.IControl ctrl) {
-         return (Impl).AddSubController(ctrl != null ? ((ctrl as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IControl) : null); 
+         return Impl.AddSubController(ctrl != null ? (ctrl.Implementation as Autodesk.Max.IControl) : null); 
       }
 
       public Autodesk.Max.IControl GetSubController(System.Int32 i) {
@@ -86,7 +86,7 @@ public class RMasterPointControl : RControl, IMasterPointControl {
       }
 
       private void SetSubController_ImplMasterPointControl(System.Int32 i, Autodesk.Max.IControl ctrl) {
-         (Impl).SetSubController(i, ctrl != null ? ((ctrl as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IControl) : null) ;
+         Impl.SetSubController(i, ctrl != null ? (ctrl.Implementation as Autodesk.Max.IControl) : null) ;
       }
 
 

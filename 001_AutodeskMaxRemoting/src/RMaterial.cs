@@ -25,21 +25,21 @@ public class RMaterial : RBaseInterfaceServer, IMaterial {
       public Autodesk.Max.IPoint3 Ka { 
          get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ka)); var v_ = (Impl).Ka; return v_ == null ? null : new RPoint3(v_, __Sync); } 
          // The setter unwraps through IImplementable, so any IPoint3 implementation is accepted.
-         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ka = value)); return; } (Impl).Ka =value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ka = value)); return; } Impl.Ka =value == null ? null : value.Implementation as Autodesk.Max.IPoint3; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public Autodesk.Max.IPoint3 Kd { 
          get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Kd)); var v_ = (Impl).Kd; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Kd = value)); return; } (Impl).Kd =value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Kd = value)); return; } Impl.Kd =value == null ? null : value.Implementation as Autodesk.Max.IPoint3; }
       }
 #pragma warning restore 0114
 
 #pragma warning disable 0114
       public Autodesk.Max.IPoint3 Ks { 
          get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ks)); var v_ = (Impl).Ks; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ks = value)); return; } (Impl).Ks =value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
+         set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ks = value)); return; } Impl.Ks =value == null ? null : value.Implementation as Autodesk.Max.IPoint3; }
       }
 #pragma warning restore 0114
 
@@ -92,11 +92,11 @@ public class RMaterial : RBaseInterfaceServer, IMaterial {
       public Autodesk.Max.IMaterial Assign(Autodesk.Max.IMaterial from) {
          Autodesk.Max.IMaterial __retval = InvokeRequired ? (Autodesk.Max.IMaterial)Invoke(new AssignHandler(Assign_ImplMaterial), new object[] { from } ) : Assign_ImplMaterial(from) ; 
          if (__retval == null) return null; 
-         return new Autodesk.Max.Remoting.RMaterial(__retval as Autodesk.Max.IMaterial, __Sync) ;
+         return new Autodesk.Max.Remoting.RMaterial(__retval, __Sync) ;
       }
 
       private Autodesk.Max.IMaterial Assign_ImplMaterial(Autodesk.Max.IMaterial from) {
-         return (Impl).Assign(from != null ? ((from as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMaterial) : null); 
+         return Impl.Assign(from != null ? (from.Implementation as Autodesk.Max.IMaterial) : null); 
       }
 
 #pragma warning disable 0114

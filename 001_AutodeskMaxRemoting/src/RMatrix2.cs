@@ -21,7 +21,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
     /// Implementation unwraps through the stored object, so impl must itself be IImplementable or
     /// this cast throws.
     /// </summary>
-    public object Implementation {get { return ((IImplementable)impl).Implementation; }}
+    public object Implementation {get { return impl.Implementation; }}
    #region MaxObject Specific
    /// <summary>
    /// The native pointer comes from the innermost object, so every proxy over the same native
@@ -43,11 +43,11 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
           return Equals(obj as IMatrix2);
       }
       public bool Equals(IMatrix2 other) {
-          if ((object)other == null)
+          if (other == null)
               return false;
           // The other matrix must be IImplementable; any other IMatrix2 implementation makes this
           // cast throw.
-          return Implementation.Equals(((IImplementable)other).Implementation);
+          return Implementation.Equals(other.Implementation);
       }
 #pragma warning disable 0114
 
@@ -71,31 +71,31 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       public Autodesk.Max.IMatrix2 DecreaseBy(Autodesk.Max.IMatrix2 M) {
          Autodesk.Max.IMatrix2 __retval = InvokeRequired ? (Autodesk.Max.IMatrix2)Invoke(new DecreaseByHandler(DecreaseBy_ImplMatrix2), new object[] { M } ) : DecreaseBy_ImplMatrix2(M) ; 
          if (__retval == null) return null; 
-         return new Autodesk.Max.Remoting.RMatrix2(__retval as Autodesk.Max.IMatrix2, __Sync) ;
+         return new Autodesk.Max.Remoting.RMatrix2(__retval, __Sync) ;
       }
 
       private Autodesk.Max.IMatrix2 DecreaseBy_ImplMatrix2(Autodesk.Max.IMatrix2 M) {
-         return (Impl).DecreaseBy(M != null ? ((M as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
+         return Impl.DecreaseBy(M != null ? (M.Implementation as Autodesk.Max.IMatrix2) : null); 
       }
 
       public Autodesk.Max.IMatrix2 IncreaseBy(Autodesk.Max.IMatrix2 M) {
          Autodesk.Max.IMatrix2 __retval = InvokeRequired ? (Autodesk.Max.IMatrix2)Invoke(new IncreaseByHandler(IncreaseBy_ImplMatrix2), new object[] { M } ) : IncreaseBy_ImplMatrix2(M) ; 
          if (__retval == null) return null; 
-         return new Autodesk.Max.Remoting.RMatrix2(__retval as Autodesk.Max.IMatrix2, __Sync) ;
+         return new Autodesk.Max.Remoting.RMatrix2(__retval, __Sync) ;
       }
 
       private Autodesk.Max.IMatrix2 IncreaseBy_ImplMatrix2(Autodesk.Max.IMatrix2 M) {
-         return (Impl).IncreaseBy(M != null ? ((M as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
+         return Impl.IncreaseBy(M != null ? (M.Implementation as Autodesk.Max.IMatrix2) : null); 
       }
 
       public Autodesk.Max.IMatrix2 MultiplyBy(Autodesk.Max.IMatrix2 M) {
          Autodesk.Max.IMatrix2 __retval = InvokeRequired ? (Autodesk.Max.IMatrix2)Invoke(new MultiplyByHandler(MultiplyBy_ImplMatrix2), new object[] { M } ) : MultiplyBy_ImplMatrix2(M) ; 
          if (__retval == null) return null; 
-         return new Autodesk.Max.Remoting.RMatrix2(__retval as Autodesk.Max.IMatrix2, __Sync) ;
+         return new Autodesk.Max.Remoting.RMatrix2(__retval, __Sync) ;
       }
 
       private Autodesk.Max.IMatrix2 MultiplyBy_ImplMatrix2(Autodesk.Max.IMatrix2 M) {
-         return (Impl).MultiplyBy(M != null ? ((M as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
+         return Impl.MultiplyBy(M != null ? (M.Implementation as Autodesk.Max.IMatrix2) : null); 
       }
 
       /// <summary>
@@ -132,7 +132,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       public Autodesk.Max.IPoint2 GetRow(System.Int32 i) {
          Autodesk.Max.IPoint2 __retval = InvokeRequired ? (Autodesk.Max.IPoint2)Invoke(new GetRowHandler(GetRow_ImplMatrix2), new object[] { i } ) : GetRow_ImplMatrix2(i) ; 
          if (__retval == null) return null; 
-         return new Autodesk.Max.Remoting.RPoint2(__retval as Autodesk.Max.IPoint2, __Sync) ;
+         return new Autodesk.Max.Remoting.RPoint2(__retval, __Sync) ;
       }
 
       private Autodesk.Max.IPoint2 GetRow_ImplMatrix2(System.Int32 i) {
@@ -147,7 +147,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void SetRow_ImplMatrix2(System.Int32 i, Autodesk.Max.IPoint2 p) {
-         (Impl).SetRow(i, p != null ? ((p as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null) ;
+         Impl.SetRow(i, p != null ? (p.Implementation as Autodesk.Max.IPoint2) : null) ;
       }
 
       /// <summary>
@@ -157,7 +157,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       public Autodesk.Max.IPoint3 GetColumn(System.Int32 i) {
          Autodesk.Max.IPoint3 __retval = InvokeRequired ? (Autodesk.Max.IPoint3)Invoke(new GetColumnHandler(GetColumn_ImplMatrix2), new object[] { i } ) : GetColumn_ImplMatrix2(i) ; 
          if (__retval == null) return null; 
-         return new Autodesk.Max.Remoting.RPoint3(__retval as Autodesk.Max.IPoint3, __Sync) ;
+         return new Autodesk.Max.Remoting.RPoint3(__retval, __Sync) ;
       }
 
       private Autodesk.Max.IPoint3 GetColumn_ImplMatrix2(System.Int32 i) {
@@ -172,13 +172,13 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void SetColumn_ImplMatrix2(System.Int32 i, Autodesk.Max.IPoint3 col) {
-         (Impl).SetColumn(i, col != null ? ((col as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint3) : null) ;
+         Impl.SetColumn(i, col != null ? (col.Implementation as Autodesk.Max.IPoint3) : null) ;
       }
 
       public Autodesk.Max.IPoint2 GetColumn2(System.Int32 i) {
          Autodesk.Max.IPoint2 __retval = InvokeRequired ? (Autodesk.Max.IPoint2)Invoke(new GetColumn2Handler(GetColumn2_ImplMatrix2), new object[] { i } ) : GetColumn2_ImplMatrix2(i) ; 
          if (__retval == null) return null; 
-         return new Autodesk.Max.Remoting.RPoint2(__retval as Autodesk.Max.IPoint2, __Sync) ;
+         return new Autodesk.Max.Remoting.RPoint2(__retval, __Sync) ;
       }
 
       private Autodesk.Max.IPoint2 GetColumn2_ImplMatrix2(System.Int32 i) {
@@ -204,7 +204,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
          get {
             Autodesk.Max.IPoint2 __retval = InvokeRequired ? (Autodesk.Max.IPoint2)Invoke(new TransHandler(Trans_ImplMatrix2), new object[] {  } ) : Trans_ImplMatrix2() ; 
             if (__retval == null) return null; 
-            return new Autodesk.Max.Remoting.RPoint2(__retval as Autodesk.Max.IPoint2, __Sync) ;
+            return new Autodesk.Max.Remoting.RPoint2(__retval, __Sync) ;
          }
          // The setter does not check the value's type: a non-IImplementable point makes the unwrap
          // throw, and null is passed on as null.
@@ -221,7 +221,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
          return (Impl).Trans; } 
 
       private void Trans_ImplMatrix2(Autodesk.Max.IPoint2 p) {
-         (Impl).Trans = p != null ? ((p as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null ;
+         Impl.Trans = p != null ? (p.Implementation as Autodesk.Max.IPoint2) : null ;
       }
 
       public void Translate(Autodesk.Max.IPoint2 p) {
@@ -233,7 +233,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void Translate_ImplMatrix2(Autodesk.Max.IPoint2 p) {
-         (Impl).Translate(p != null ? ((p as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null) ;
+         Impl.Translate(p != null ? (p.Implementation as Autodesk.Max.IPoint2) : null) ;
       }
 
       public void Rotate(System.Single angle) {
@@ -260,7 +260,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void Scale_ImplMatrix2(Autodesk.Max.IPoint2 s, System.Boolean trans) {
-         (Impl).Scale(s != null ? ((s as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null, trans) ;
+         Impl.Scale(s != null ? (s.Implementation as Autodesk.Max.IPoint2) : null, trans) ;
       }
 
       /// <summary>
@@ -276,7 +276,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void PreTranslate_ImplMatrix2(Autodesk.Max.IPoint2 p) {
-         (Impl).PreTranslate(p != null ? ((p as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null) ;
+         Impl.PreTranslate(p != null ? (p.Implementation as Autodesk.Max.IPoint2) : null) ;
       }
 
       public void PreRotate(System.Single angle) {
@@ -300,7 +300,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void PreScale_ImplMatrix2(Autodesk.Max.IPoint2 s, System.Boolean trans) {
-         (Impl).PreScale(s != null ? ((s as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null, trans) ;
+         Impl.PreScale(s != null ? (s.Implementation as Autodesk.Max.IPoint2) : null, trans) ;
       }
 
       public void SetTranslate(Autodesk.Max.IPoint2 s) {
@@ -312,7 +312,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private void SetTranslate_ImplMatrix2(Autodesk.Max.IPoint2 s) {
-         (Impl).SetTranslate(s != null ? ((s as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IPoint2) : null) ;
+         Impl.SetTranslate(s != null ? (s.Implementation as Autodesk.Max.IPoint2) : null) ;
       }
 
       public void SetRotate(System.Single angle) {
@@ -346,31 +346,31 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       public Autodesk.Max.IMatrix2 Multiply(Autodesk.Max.IMatrix2 B) {
          Autodesk.Max.IMatrix2 __retval = InvokeRequired ? (Autodesk.Max.IMatrix2)Invoke(new MultiplyHandler(Multiply_ImplMatrix2), new object[] { B } ) : Multiply_ImplMatrix2(B) ; 
          if (__retval == null) return null; 
-         return new Autodesk.Max.Remoting.RMatrix2(__retval as Autodesk.Max.IMatrix2, __Sync) ;
+         return new Autodesk.Max.Remoting.RMatrix2(__retval, __Sync) ;
       }
 
       private Autodesk.Max.IMatrix2 Multiply_ImplMatrix2(Autodesk.Max.IMatrix2 B) {
-         return (Impl).Multiply(B != null ? ((B as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
+         return Impl.Multiply(B != null ? (B.Implementation as Autodesk.Max.IMatrix2) : null); 
       }
 
       public Autodesk.Max.IMatrix2 Add(Autodesk.Max.IMatrix2 B) {
          Autodesk.Max.IMatrix2 __retval = InvokeRequired ? (Autodesk.Max.IMatrix2)Invoke(new AddHandler(Add_ImplMatrix2), new object[] { B } ) : Add_ImplMatrix2(B) ; 
          if (__retval == null) return null; 
-         return new Autodesk.Max.Remoting.RMatrix2(__retval as Autodesk.Max.IMatrix2, __Sync) ;
+         return new Autodesk.Max.Remoting.RMatrix2(__retval, __Sync) ;
       }
 
       private Autodesk.Max.IMatrix2 Add_ImplMatrix2(Autodesk.Max.IMatrix2 B) {
-         return (Impl).Add(B != null ? ((B as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
+         return Impl.Add(B != null ? (B.Implementation as Autodesk.Max.IMatrix2) : null); 
       }
 
       public Autodesk.Max.IMatrix2 Subtract(Autodesk.Max.IMatrix2 B) {
          Autodesk.Max.IMatrix2 __retval = InvokeRequired ? (Autodesk.Max.IMatrix2)Invoke(new SubtractHandler(Subtract_ImplMatrix2), new object[] { B } ) : Subtract_ImplMatrix2(B) ; 
          if (__retval == null) return null; 
-         return new Autodesk.Max.Remoting.RMatrix2(__retval as Autodesk.Max.IMatrix2, __Sync) ;
+         return new Autodesk.Max.Remoting.RMatrix2(__retval, __Sync) ;
       }
 
       private Autodesk.Max.IMatrix2 Subtract_ImplMatrix2(Autodesk.Max.IMatrix2 B) {
-         return (Impl).Subtract(B != null ? ((B as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMatrix2) : null); 
+         return Impl.Subtract(B != null ? (B.Implementation as Autodesk.Max.IMatrix2) : null); 
       }
 
       /// <summary>
@@ -382,7 +382,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private Autodesk.Max.IOResult Save_ImplMatrix2(Autodesk.Max.IISave isave) {
-         return (Impl).Save(isave != null ? ((isave as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IISave) : null); 
+         return Impl.Save(isave != null ? (isave.Implementation as Autodesk.Max.IISave) : null); 
       }
 
       public Autodesk.Max.IOResult Load(Autodesk.Max.IILoad iload) {
@@ -390,7 +390,7 @@ public class RMatrix2 : Proxy, IImplementable, IMatrix2 {
       }
 
       private Autodesk.Max.IOResult Load_ImplMatrix2(Autodesk.Max.IILoad iload) {
-         return (Impl).Load(iload != null ? ((iload as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IILoad) : null); 
+         return Impl.Load(iload != null ? (iload.Implementation as Autodesk.Max.IILoad) : null); 
       }
 
    #region Invoke Handler Delegates

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting {
 		/// rest on this object, so the wrapped value must implement IImplementable or these members
 		/// throw on the cast.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		/// <summary>
 		/// The cast uses "as", so if the implementation is not an INativeObject this throws a
 		/// NullReferenceException rather than returning a zero pointer.
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting {
 		public bool Equals(IMatrix3 other) {
 			if (other == null)
 				return false;
-			return Implementation.Equals((other as IImplementable).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#region IMatrix3 Members
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting {
 			// Every wrapper argument is unwrapped before it reaches the implementation, because
 			// the implementation expects its own objects, not proxies. Null arguments pass through
 			// as null, and the final "as" turns a mismatched type into null instead of throwing.
-			return Impl.Set((U != null ? (U as IImplementable).Implementation : null) as IPoint3, (V != null ? (V as IImplementable).Implementation : null) as IPoint3, (N != null ? (N as IImplementable).Implementation : null) as IPoint3, (T != null ? (T as IImplementable).Implementation : null) as IPoint3)	;
+			return Impl.Set((U != null ? U.Implementation : null) as IPoint3, (V != null ? V.Implementation : null) as IPoint3, (N != null ? N.Implementation : null) as IPoint3, (T != null ? T.Implementation : null) as IPoint3)	;
 			
 	}
 		private delegate IMatrix3 SetHandler(IPoint3 U, IPoint3 V, IPoint3 N, IPoint3 T);
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		private int OperatorEquals_ImplMatrix3(IMatrix3 M) {
 		   
-			return Impl.OperatorEquals((M != null ? (M as IImplementable).Implementation : null) as IMatrix3)	;
+			return Impl.OperatorEquals((M != null ? M.Implementation : null) as IMatrix3)	;
 			
 	}
 		private delegate int OperatorEqualsHandler(IMatrix3 M);
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private bool OperatorNotEquals_ImplMatrix3(IMatrix3 M) {
 		   
-			return Impl.OperatorNotEquals((M != null ? (M as IImplementable).Implementation : null) as IMatrix3)	;
+			return Impl.OperatorNotEquals((M != null ? M.Implementation : null) as IMatrix3)	;
 			
 	}
 		private delegate bool OperatorNotEqualsHandler(IMatrix3 M);
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private int Equals_ImplMatrix3(IMatrix3 M, float epsilon) {
 		   
-			return Impl.Equals((M != null ? (M as IImplementable).Implementation : null) as IMatrix3, epsilon)	;
+			return Impl.Equals((M != null ? M.Implementation : null) as IMatrix3, epsilon)	;
 			
 	}
 		private delegate int EqualsHandler(IMatrix3 M, float epsilon);
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private IMatrix3 DecreaseBy_ImplMatrix3(IMatrix3 M) {
 		   
-			return Impl.DecreaseBy((M != null ? (M as IImplementable).Implementation : null) as IMatrix3)	;
+			return Impl.DecreaseBy((M != null ? M.Implementation : null) as IMatrix3)	;
 			
 	}
 		private delegate IMatrix3 DecreaseByHandler(IMatrix3 M);
@@ -253,7 +253,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private IMatrix3 IncreaseBy_ImplMatrix3(IMatrix3 M) {
 		   
-			return Impl.IncreaseBy((M != null ? (M as IImplementable).Implementation : null) as IMatrix3)	;
+			return Impl.IncreaseBy((M != null ? M.Implementation : null) as IMatrix3)	;
 			
 	}
 		private delegate IMatrix3 IncreaseByHandler(IMatrix3 M);
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private IMatrix3 MultiplyBy_ImplMatrix3(IMatrix3 M) {
 		   
-			return Impl.MultiplyBy((M != null ? (M as IImplementable).Implementation : null) as IMatrix3)	;
+			return Impl.MultiplyBy((M != null ? M.Implementation : null) as IMatrix3)	;
 			
 	}
 		private delegate IMatrix3 MultiplyByHandler(IMatrix3 M);
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void SetRow_ImplMatrix3(int i, IPoint3 p) {
 		   
-			Impl.SetRow(i, (p != null ? (p as IImplementable).Implementation : null) as IPoint3);
+			Impl.SetRow(i, (p != null ? p.Implementation : null) as IPoint3);
 			
 	}
 		private delegate void SetRowHandler(int i, IPoint3 p);
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void SetColumn_ImplMatrix3(int i, IPoint4 col) {
 		   
-			Impl.SetColumn(i, (col != null ? (col as IImplementable).Implementation : null) as IPoint4);
+			Impl.SetColumn(i, (col != null ? col.Implementation : null) as IPoint4);
 			
 	}
 		private delegate void SetColumnHandler(int i, IPoint4 col);
@@ -478,7 +478,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private void Trans_ImplMatrix3(IPoint3 p) {
 		   
-			Impl.Trans		 = (p != null ? (p as IImplementable).Implementation : null) as IPoint3;
+			Impl.Trans		 = (p != null ? p.Implementation : null) as IPoint3;
 			
 	}
 		private delegate void TransHandlerSetter(IPoint3 p);
@@ -492,7 +492,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void Translate_ImplMatrix3(IPoint3 p) {
 		   
-			Impl.Translate((p != null ? (p as IImplementable).Implementation : null) as IPoint3);
+			Impl.Translate((p != null ? p.Implementation : null) as IPoint3);
 			
 	}
 		private delegate void TranslateHandler(IPoint3 p);
@@ -548,7 +548,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void Scale_ImplMatrix3(IPoint3 s, bool trans) {
 		   
-			Impl.Scale((s != null ? (s as IImplementable).Implementation : null) as IPoint3, trans);
+			Impl.Scale((s != null ? s.Implementation : null) as IPoint3, trans);
 			
 	}
 		private delegate void ScaleHandler(IPoint3 s, bool trans);
@@ -562,7 +562,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void PreTranslate_ImplMatrix3(IPoint3 p) {
 		   
-			Impl.PreTranslate((p != null ? (p as IImplementable).Implementation : null) as IPoint3);
+			Impl.PreTranslate((p != null ? p.Implementation : null) as IPoint3);
 			
 	}
 		private delegate void PreTranslateHandler(IPoint3 p);
@@ -618,7 +618,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void PreScale_ImplMatrix3(IPoint3 s, bool trans) {
 		   
-			Impl.PreScale((s != null ? (s as IImplementable).Implementation : null) as IPoint3, trans);
+			Impl.PreScale((s != null ? s.Implementation : null) as IPoint3, trans);
 			
 	}
 		private delegate void PreScaleHandler(IPoint3 s, bool trans);
@@ -632,7 +632,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void SetTranslate_ImplMatrix3(IPoint3 p) {
 		   
-			Impl.SetTranslate((p != null ? (p as IImplementable).Implementation : null) as IPoint3);
+			Impl.SetTranslate((p != null ? p.Implementation : null) as IPoint3);
 			
 	}
 		private delegate void SetTranslateHandler(IPoint3 p);
@@ -688,7 +688,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void SetRotate_ImplMatrix3(IQuat q) {
 		   
-			Impl.SetRotate((q != null ? (q as IImplementable).Implementation : null) as IQuat);
+			Impl.SetRotate((q != null ? q.Implementation : null) as IQuat);
 			
 	}
 		private delegate void SetRotateHandler(IQuat q);
@@ -702,7 +702,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void SetRotate_ImplMatrix3(IAngAxis aa) {
 		   
-			Impl.SetRotate((aa != null ? (aa as IImplementable).Implementation : null) as IAngAxis);
+			Impl.SetRotate((aa != null ? aa.Implementation : null) as IAngAxis);
 			
 	}
 		private delegate void SetRotateHandler_(IAngAxis aa);
@@ -730,7 +730,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void SetAngleAxis_ImplMatrix3(IPoint3 axis, float angle) {
 		   
-			Impl.SetAngleAxis((axis != null ? (axis as IImplementable).Implementation : null) as IPoint3, angle);
+			Impl.SetAngleAxis((axis != null ? axis.Implementation : null) as IPoint3, angle);
 			
 	}
 		private delegate void SetAngleAxisHandler(IPoint3 axis, float angle);
@@ -744,7 +744,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void SetScale_ImplMatrix3(IPoint3 s) {
 		   
-			Impl.SetScale((s != null ? (s as IImplementable).Implementation : null) as IPoint3);
+			Impl.SetScale((s != null ? s.Implementation : null) as IPoint3);
 			
 	}
 		private delegate void SetScaleHandler(IPoint3 s);
@@ -758,7 +758,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void SetFromToUp_ImplMatrix3(IPoint3 from, IPoint3 to, IPoint3 up) {
 		   
-			Impl.SetFromToUp((from != null ? (from as IImplementable).Implementation : null) as IPoint3, (to != null ? (to as IImplementable).Implementation : null) as IPoint3, (up != null ? (up as IImplementable).Implementation : null) as IPoint3);
+			Impl.SetFromToUp((from != null ? from.Implementation : null) as IPoint3, (to != null ? to.Implementation : null) as IPoint3, (up != null ? up.Implementation : null) as IPoint3);
 			
 	}
 		private delegate void SetFromToUpHandler(IPoint3 from, IPoint3 to, IPoint3 up);
@@ -784,7 +784,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private IMatrix3 Multiply_ImplMatrix3(IMatrix3 param0) {
 		   
-			return Impl.Multiply((param0 != null ? (param0 as IImplementable).Implementation : null) as IMatrix3)	;
+			return Impl.Multiply((param0 != null ? param0.Implementation : null) as IMatrix3)	;
 			
 	}
 		private delegate IMatrix3 MultiplyHandler(IMatrix3 param0);
@@ -796,7 +796,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private IMatrix3 Add_ImplMatrix3(IMatrix3 param0) {
 		   
-			return Impl.Add((param0 != null ? (param0 as IImplementable).Implementation : null) as IMatrix3)	;
+			return Impl.Add((param0 != null ? param0.Implementation : null) as IMatrix3)	;
 			
 	}
 		private delegate IMatrix3 AddHandler(IMatrix3 param0);
@@ -808,7 +808,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private IMatrix3 Subtract_ImplMatrix3(IMatrix3 param0) {
 		   
-			return Impl.Subtract((param0 != null ? (param0 as IImplementable).Implementation : null) as IMatrix3)	;
+			return Impl.Subtract((param0 != null ? param0.Implementation : null) as IMatrix3)	;
 			
 	}
 		private delegate IMatrix3 SubtractHandler(IMatrix3 param0);
@@ -820,7 +820,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private IPoint3 PointTransform_ImplMatrix3(IPoint3 p) {
 		   
-			return Impl.PointTransform((p != null ? (p as IImplementable).Implementation : null) as IPoint3)	;
+			return Impl.PointTransform((p != null ? p.Implementation : null) as IPoint3)	;
 			
 	}
 		private delegate IPoint3 PointTransformHandler(IPoint3 p);
@@ -832,7 +832,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private IPoint3 VectorTransform_ImplMatrix3(IPoint3 p) {
 		   
-			return Impl.VectorTransform((p != null ? (p as IImplementable).Implementation : null) as IPoint3)	;
+			return Impl.VectorTransform((p != null ? p.Implementation : null) as IPoint3)	;
 			
 	}
 		private delegate IPoint3 VectorTransformHandler(IPoint3 p);
@@ -851,7 +851,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void TransformPoints_ImplMatrix3(IPoint3 array, int n, int stride) {
 		   
-			Impl.TransformPoints((array != null ? (array as IImplementable).Implementation : null) as IPoint3, n, stride);
+			Impl.TransformPoints((array != null ? array.Implementation : null) as IPoint3, n, stride);
 			
 	}
 		private delegate void TransformPointsHandler(IPoint3 array, int n, int stride);
@@ -869,7 +869,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void TransformPoints_ImplMatrix3(IPoint3 array, IPoint3 to, int n, int stride, int strideTo) {
 		   
-			Impl.TransformPoints((array != null ? (array as IImplementable).Implementation : null) as IPoint3, (to != null ? (to as IImplementable).Implementation : null) as IPoint3, n, stride, strideTo);
+			Impl.TransformPoints((array != null ? array.Implementation : null) as IPoint3, (to != null ? to.Implementation : null) as IPoint3, n, stride, strideTo);
 			
 	}
 		private delegate void TransformPointsHandler_(IPoint3 array, IPoint3 to, int n, int stride, int strideTo);
@@ -883,7 +883,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void TransformVectors_ImplMatrix3(IPoint3 array, int n, int stride) {
 		   
-			Impl.TransformVectors((array != null ? (array as IImplementable).Implementation : null) as IPoint3, n, stride);
+			Impl.TransformVectors((array != null ? array.Implementation : null) as IPoint3, n, stride);
 			
 	}
 		private delegate void TransformVectorsHandler(IPoint3 array, int n, int stride);
@@ -897,7 +897,7 @@ namespace Autodesk.Max.Remoting {
 
 		private void TransformVectors_ImplMatrix3(IPoint3 array, IPoint3 to, int n, int stride, int strideTo) {
 		   
-			Impl.TransformVectors((array != null ? (array as IImplementable).Implementation : null) as IPoint3, (to != null ? (to as IImplementable).Implementation : null) as IPoint3, n, stride, strideTo);
+			Impl.TransformVectors((array != null ? array.Implementation : null) as IPoint3, (to != null ? to.Implementation : null) as IPoint3, n, stride, strideTo);
 			
 	}
 		private delegate void TransformVectorsHandler_(IPoint3 array, IPoint3 to, int n, int stride, int strideTo);
@@ -934,7 +934,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private IOResult Save_ImplMatrix3(IISave isave) {
 		   
-			return Impl.Save((isave != null ? (isave as IImplementable).Implementation : null) as IISave)	;
+			return Impl.Save((isave != null ? isave.Implementation : null) as IISave)	;
 			
 	}
 		private delegate IOResult SaveHandler(IISave isave);
@@ -952,7 +952,7 @@ namespace Autodesk.Max.Remoting {
 		 
 		private IOResult Load_ImplMatrix3(IILoad iload) {
 		   
-			return Impl.Load((iload != null ? (iload as IImplementable).Implementation : null) as IILoad)	;
+			return Impl.Load((iload != null ? iload.Implementation : null) as IILoad)	;
 			
 	}
 		private delegate IOResult LoadHandler(IILoad iload);

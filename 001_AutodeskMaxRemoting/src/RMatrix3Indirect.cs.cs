@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
         /// Dispose does nothing, so disposing the proxy leaves the wrapped object untouched.
         /// </summary>
         public virtual void Dispose() { }
-		public object Implementation => ((IImplementable)impl).Implementation;
+		public object Implementation => impl.Implementation;
 		nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 		/// <summary>
 		/// Hash and equality go by the underlying implementation, so two proxies around the same
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
 			if(other == null) return false;
 			// Other must also implement IImplementable; equality compares the unwrapped
 			// implementations, not the proxies.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		public IMatrix3 Get {
 			get {
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting {
 			// Proxies are unwrapped before reaching the implementation, and null passes through
 			// unchanged. An argument that is not IImplementable fails here with a
 			// NullReferenceException.
-			Impl.Set(m != null ? (IMatrix3)(m as IImplementable).Implementation : null);
+			Impl.Set(m != null ? (IMatrix3)m.Implementation : null);
 		}
 		public IMatrix3Indirect Clone {
 			get {
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private delegate void PreTranslateHandler(IPoint3 p);
 		private void PreTranslate_ImplMatrix3Indirect(IPoint3 p) {
-			Impl.PreTranslate(p != null ? (IPoint3)(p as IImplementable).Implementation : null);
+			Impl.PreTranslate(p != null ? (IPoint3)p.Implementation : null);
 		}
 		public void PreRotateX(float x) {
 			if(InvokeRequired) {
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private delegate void PreRotateHandler(IQuat q);
 		private void PreRotate_ImplMatrix3Indirect(IQuat q) {
-			Impl.PreRotate(q != null ? (IQuat)(q as IImplementable).Implementation : null);
+			Impl.PreRotate(q != null ? (IQuat)q.Implementation : null);
 		}
 	}
 }

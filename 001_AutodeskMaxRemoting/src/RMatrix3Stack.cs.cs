@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
 		public RMatrix3Stack(IMatrix3Stack impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
         internal IMatrix3Stack Impl => impl;
         public virtual void Dispose() { }
-		public object Implementation => ((IImplementable)impl).Implementation;
+		public object Implementation => impl.Implementation;
 		nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) {
@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
         }
 		public bool Equals(IMatrix3Stack other) {
 			if(other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		public bool Replace(IMatrix3 m) {
 			if(!InvokeRequired) return Replace_ImplMatrix3Stack(m);
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting {
 		private bool Replace_ImplMatrix3Stack(IMatrix3 m) {
 			// A null matrix passes through as null; any other argument must be IImplementable so
 			// it can be unwrapped.
-			return Impl.Replace(m != null ? (IMatrix3)(m as IImplementable).Implementation : null);
+			return Impl.Replace(m != null ? (IMatrix3)m.Implementation : null);
 		}
 		public bool Push(IMatrix3 m) {
 			if(!InvokeRequired) return Push_ImplMatrix3Stack(m);
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private delegate bool PushHandler(IMatrix3 m);
 		private bool Push_ImplMatrix3Stack(IMatrix3 m) {
-			return Impl.Push(m != null ? (IMatrix3)(m as IImplementable).Implementation : null);
+			return Impl.Push(m != null ? (IMatrix3)m.Implementation : null);
 		}
 		/// <summary>
 		/// Dup, Remove and Reset are properties, yet reading them forwards to the stack's operation
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private delegate bool ConcatHandler(IMatrix3 m);
 		private bool Concat_ImplMatrix3Stack(IMatrix3 m) {
-			return Impl.Concat(m != null ? (IMatrix3)(m as IImplementable).Implementation : null);
+			return Impl.Concat(m != null ? (IMatrix3)m.Implementation : null);
 		}
 		public IMatrix3 Get {
 			get {

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
 			// Each read wraps the matrix in a new RMatrix3.
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.M)); var v_ = Impl.M; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 			// The setter accepts any IMatrix3 or null; it is unwrapped through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M = value)); return; } Impl.M = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M = value)); return; } Impl.M = value == null ? null : (IMatrix3)value.Implementation; }
 		}
 		public IValue ClassOfVf(IValue arg_list, int count) {
 			IValue _result = InvokeRequired
@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 		private delegate IValue ClassOfVfHandler(IValue arg_list, int count);
 		private IValue ClassOfVf_ImplMatrix3Value(IValue arg_list, int count) {
 			// arg_list is unwrapped before the call; count is passed through unchanged.
-			return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+			return Impl.ClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
 		}
 		public IValue SuperClassOfVf(IValue arg_list, int count) {
 			IValue _result = InvokeRequired
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
 		private IValue SuperClassOfVf_ImplMatrix3Value(IValue arg_list, int count) {
-			return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+			return Impl.SuperClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
 		}
 		public IValue IsKindOfVf(IValue arg_list, int count) {
 			IValue _result = InvokeRequired
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
 		private IValue IsKindOfVf_ImplMatrix3Value(IValue arg_list, int count) {
-			return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+			return Impl.IsKindOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
 		}
 	}
 }

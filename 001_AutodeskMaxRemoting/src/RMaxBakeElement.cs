@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting {
         }
         private void RenderBitmap_ImplMaxBakeElement(IBitmap pBitmap) {
             // The bitmap must be IImplementable so it can be unwrapped; null clears the bitmap.
-            Impl.RenderBitmap = pBitmap != null ? (IBitmap)(pBitmap as IImplementable).Implementation : null;
+            Impl.RenderBitmap = pBitmap != null ? (IBitmap)pBitmap.Implementation : null;
         }
         public void SetLightApplied(bool on) {
             if(InvokeRequired) {

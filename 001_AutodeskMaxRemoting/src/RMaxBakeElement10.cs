@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
         private void BackgroundColor_ImplMaxBakeElement10(IAColor color) {
             // The colour must be IImplementable so it can be unwrapped; null passes through
             // unchanged.
-            Impl.BackgroundColor = color != null ? (IAColor)(color as IImplementable).Implementation : null;
+            Impl.BackgroundColor = color != null ? (IAColor)color.Implementation : null;
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
         private delegate void SetParamFPValueHandler(int nParam, IFPValue newVal);
         private void SetParamFPValue_ImplMaxBakeElement8(int nParam, IFPValue newVal) {
             // newVal is unwrapped before the call, and null is passed on unchanged.
-            Impl.SetParamFPValue(nParam, newVal != null ? (IFPValue)(newVal as IImplementable).Implementation : null);
+            Impl.SetParamFPValue(nParam, newVal != null ? (IFPValue)newVal.Implementation : null);
         }
         public IFPValue GetParamFPValueMin(int nParam) {
             IFPValue _result = InvokeRequired

@@ -29,7 +29,7 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -60,9 +60,9 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
 
     public bool Equals(IMaxJob other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -71,20 +71,20 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
     
     public Boolean Init {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Init));
-            return (Boolean)(Impl.Init);
+            return Impl.Init;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Init = value)); return; }
-            Impl.Init = (Boolean)(value);
+            Impl.Init = (value);
         }
     }
 
     
     public Boolean Gammacorrection {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Gammacorrection));
-            return (Boolean)(Impl.Gammacorrection);
+            return Impl.Gammacorrection;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gammacorrection = value)); return; }
-            Impl.Gammacorrection = (Boolean)(value);
+            Impl.Gammacorrection = (value);
         }
     }
 
@@ -121,7 +121,7 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
     
     public char[] Camera {
         get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Camera));
-            return (char[])(Impl.Camera);
+            return Impl.Camera;
         }
     }
 
@@ -132,7 +132,7 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
             var v_ = Impl.SceneInfo; return v_ == null ? null : (ISceneInfo)(new RSceneInfo(v_, __Sync));
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.SceneInfo = value)); return; }
-            Impl.SceneInfo = value == null ? null : (ISceneInfo)(((IImplementable)value).Implementation);
+            Impl.SceneInfo = value == null ? null : (ISceneInfo)(value.Implementation);
         }
     }
 
@@ -143,14 +143,14 @@ public class RMaxJob : Proxy, IImplementable, IMaxJob {
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Re = value)); return; }
             // Accepts any IMaxJobRenderElements; it is unwrapped through IImplementable.
-            Impl.Re = value == null ? null : (IMaxJobRenderElements)(((IImplementable)value).Implementation);
+            Impl.Re = value == null ? null : (IMaxJobRenderElements)(value.Implementation);
         }
     }
 
     
     public char[] Reserved {
         get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.Reserved));
-            return (char[])(Impl.Reserved);
+            return Impl.Reserved;
         }
     }
 

@@ -29,7 +29,7 @@ public class RMaxJobRenderElements : Proxy, IImplementable, IMaxJobRenderElement
     #region IImplementable
     public object Implementation {
         get {
-            return ((IImplementable)this.impl).Implementation;
+            return this.impl.Implementation;
         }
     }
 
@@ -60,11 +60,11 @@ public class RMaxJobRenderElements : Proxy, IImplementable, IMaxJobRenderElement
 
     public bool Equals(IMaxJobRenderElements other) {
 
-        if ((object)other == null)  return false;
+        if (other == null)  return false;
 
         // Equal when both sides unwrap to the same innermost object. The other side must implement
         // IImplementable.
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
 
     }
     #endregion
@@ -75,10 +75,10 @@ public class RMaxJobRenderElements : Proxy, IImplementable, IMaxJobRenderElement
     
     public Boolean Enabled {
         get { if (InvokeRequired) return (Boolean)Invoke(new System.Func<Boolean>(() => this.Enabled));
-            return (Boolean)(Impl.Enabled);
+            return Impl.Enabled;
         }
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enabled = value)); return; }
-            Impl.Enabled = (Boolean)(value);
+            Impl.Enabled = (value);
         }
     }
 

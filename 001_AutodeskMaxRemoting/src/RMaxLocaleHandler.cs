@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
     /// </summary>
     public virtual void Dispose() {
     }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as IMaxLocaleHandler); }
@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
     /// Two wrappers are equal when their underlying implementations are equal, not when they are
     /// the same wrapper; GetHashCode uses the same object so the two stay consistent.
     /// </summary>
-    public bool Equals(IMaxLocaleHandler other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IMaxLocaleHandler other) { return other == null ? false : Implementation.Equals(other.Implementation); }
     public void      RestoreLocale() { if (InvokeRequired) Invoke(new RestoreLocaleHandler(RestoreLocale_ImplMaxLocaleHandler), new object[]{}); else RestoreLocale_ImplMaxLocaleHandler(); }
     void RestoreLocale_ImplMaxLocaleHandler()     { Impl.RestoreLocale() ; }
     private delegate void RestoreLocaleHandler();

@@ -14,11 +14,11 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() {
     }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as IMaxMixerManager); }
-    public bool Equals(IMaxMixerManager other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IMaxMixerManager other) { return other == null ? false : Implementation.Equals(other.Implementation); }
     public int         NumMaxMixers { get { return InvokeRequired ? (int)Invoke(new NumMaxMixersHandler(NumMaxMixers_ImplMaxMixerManager), new object[]{}) : NumMaxMixers_ImplMaxMixerManager(); } }
     int NumMaxMixers_ImplMaxMixerManager()     { return Impl.NumMaxMixers ; }
     /// <summary>
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
     /// Wrapped nodes are unwrapped before reaching the implementation; a null node is passed on as
     /// null.
     /// </summary>
-    IIMixer8 GetMaxMixer_ImplMaxMixerManager(IINode node)     { return Impl.GetMaxMixer(node == null ? null : (IINode)((IImplementable)node).Implementation) ; }
+    IIMixer8 GetMaxMixer_ImplMaxMixerManager(IINode node)     { return Impl.GetMaxMixer(node == null ? null : (IINode)node.Implementation) ; }
     public void      RemoveNthMaxMixer(int index, bool collapse, bool keyperframe) { if (InvokeRequired) Invoke(new RemoveNthMaxMixerHandler(RemoveNthMaxMixer_ImplMaxMixerManager), new object[]{index, collapse, keyperframe}); else RemoveNthMaxMixer_ImplMaxMixerManager(index, collapse, keyperframe); }
     void RemoveNthMaxMixer_ImplMaxMixerManager(int index, bool collapse, bool keyperframe)     { Impl.RemoveNthMaxMixer(index, collapse, keyperframe) ; }
     /// <summary>
@@ -45,12 +45,12 @@ namespace Autodesk.Max.Remoting {
     /// keep the names distinct.
     /// </summary>
     public bool        AddMaxMixer(IINodeTab nodes, string nameOfMix) { return InvokeRequired ? (bool)Invoke(new AddMaxMixerHandler(AddMaxMixer_ImplMaxMixerManager), new object[]{nodes, nameOfMix}) : AddMaxMixer_ImplMaxMixerManager(nodes, nameOfMix); }
-    bool AddMaxMixer_ImplMaxMixerManager(IINodeTab nodes, string nameOfMix)     { return Impl.AddMaxMixer(nodes == null ? null : (IINodeTab)((IImplementable)nodes).Implementation, nameOfMix) ; }
+    bool AddMaxMixer_ImplMaxMixerManager(IINodeTab nodes, string nameOfMix)     { return Impl.AddMaxMixer(nodes == null ? null : (IINodeTab)nodes.Implementation, nameOfMix) ; }
     public bool        AddMaxMixer(Autodesk.Max.MaxSDK.IArray<INodeAndAnims> nodeAnims, string nameOfMix) { return InvokeRequired ? (bool)Invoke(new AddMaxMixerHandler_(AddMaxMixer_ImplMaxMixerManager), new object[]{nodeAnims, nameOfMix}) : AddMaxMixer_ImplMaxMixerManager(nodeAnims, nameOfMix); }
     /// <summary>
     /// The node array is unwrapped like a single node; a null array stays null.
     /// </summary>
-    bool AddMaxMixer_ImplMaxMixerManager(Autodesk.Max.MaxSDK.IArray<INodeAndAnims> nodeAnims, string nameOfMix)     { return Impl.AddMaxMixer(nodeAnims == null ? null : (Autodesk.Max.MaxSDK.IArray<INodeAndAnims>)((IImplementable)nodeAnims).Implementation, nameOfMix) ; }
+    bool AddMaxMixer_ImplMaxMixerManager(Autodesk.Max.MaxSDK.IArray<INodeAndAnims> nodeAnims, string nameOfMix)     { return Impl.AddMaxMixer(nodeAnims == null ? null : (Autodesk.Max.MaxSDK.IArray<INodeAndAnims>)nodeAnims.Implementation, nameOfMix) ; }
     private delegate int NumMaxMixersHandler();
     private delegate IIMixer8 GetNthMaxMixerHandler(int index);
     private delegate IIMixer8 GetMaxMixerHandler(IINode node);

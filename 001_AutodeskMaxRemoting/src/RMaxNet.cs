@@ -13,14 +13,14 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() {
     }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     /// <summary>
     /// As in the other wrappers, equality compares the wrapped implementations.
     /// </summary>
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as IMaxNet); }
-    public bool Equals(IMaxNet other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IMaxNet other) { return other == null ? false : Implementation.Equals(other.Implementation); }
     /// <summary>
     /// The three error members are separate calls, so each one may be marshalled on its own;
     /// reading them together gives no single consistent snapshot.

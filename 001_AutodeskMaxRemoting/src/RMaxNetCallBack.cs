@@ -14,11 +14,11 @@ namespace Autodesk.Max.Remoting {
     }
     public virtual void Dispose() {
     }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { return obj == null ? false : Equals(obj as IMaxNetCallBack); }
-    public bool Equals(IMaxNetCallBack other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IMaxNetCallBack other) { return other == null ? false : Implementation.Equals(other.Implementation); }
     /// <summary>
     /// The caller blocks until the callback returns, and the boolean result comes back through the
     /// Invoke return value.

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
           // and null passes through as null. A non-null argument that does not implement
           // IImplementable yields null from the as cast, so reading Implementation throws
           // NullReferenceException.
-          return Impl.WriteNetStatus((status!=null ? (INetworkStatus)((status as IImplementable).Implementation) : null));
+          return Impl.WriteNetStatus((status!=null ? (INetworkStatus)(status.Implementation) : null));
         }
         private delegate bool WriteCfgHandler(IConfigurationBlock cfg);
         public bool WriteCfg(IConfigurationBlock cfg)
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool WriteCfg_ImplMaxNetEngine(IConfigurationBlock cfg)
         {
-          return Impl.WriteCfg((cfg!=null ? (IConfigurationBlock)((cfg as IImplementable).Implementation) : null));
+          return Impl.WriteCfg((cfg!=null ? (IConfigurationBlock)(cfg.Implementation) : null));
         }
         private delegate bool WriteAlertDataHandler(IAlertData alerts);
         public bool WriteAlertData(IAlertData alerts)
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool WriteJobText_ImplMaxNetEngine(ICJobText jobText)
         {
-          return Impl.WriteJobText((jobText!=null ? (ICJobText)((jobText as IImplementable).Implementation) : null));
+          return Impl.WriteJobText((jobText!=null ? (ICJobText)(jobText.Implementation) : null));
         }
         private delegate bool WriteSceneInfoHandler(ISceneInfo info);
         public bool WriteSceneInfo(ISceneInfo info)
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool WriteSceneInfo_ImplMaxNetEngine(ISceneInfo info)
         {
-          return Impl.WriteSceneInfo((info!=null ? (ISceneInfo)((info as IImplementable).Implementation) : null));
+          return Impl.WriteSceneInfo((info!=null ? (ISceneInfo)(info.Implementation) : null));
         }
         private delegate bool WriteWeekScheduleHandler(IWeekSchedule ws);
         public bool WriteWeekSchedule(IWeekSchedule ws)
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool WriteWeekSchedule_ImplMaxNetEngine(IWeekSchedule ws)
         {
-          return Impl.WriteWeekSchedule((ws!=null ? (IWeekSchedule)((ws as IImplementable).Implementation) : null));
+          return Impl.WriteWeekSchedule((ws!=null ? (IWeekSchedule)(ws.Implementation) : null));
         }
         /// <summary>
         /// The read methods take the target object and fill it through its inner object. They
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool ReadNetStatus_ImplMaxNetEngine(INetworkStatus status)
         {
-          return Impl.ReadNetStatus((status!=null ? (INetworkStatus)((status as IImplementable).Implementation) : null));
+          return Impl.ReadNetStatus((status!=null ? (INetworkStatus)(status.Implementation) : null));
         }
         private delegate bool ReadCfgHandler(IConfigurationBlock cfg);
         public bool ReadCfg(IConfigurationBlock cfg)
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool ReadCfg_ImplMaxNetEngine(IConfigurationBlock cfg)
         {
-          return Impl.ReadCfg((cfg!=null ? (IConfigurationBlock)((cfg as IImplementable).Implementation) : null));
+          return Impl.ReadCfg((cfg!=null ? (IConfigurationBlock)(cfg.Implementation) : null));
         }
         private delegate bool ReadAlertDataHandler(IAlertData alerts);
         public bool ReadAlertData(IAlertData alerts)
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool ReadJobText_ImplMaxNetEngine(ICJobText jobText)
         {
-          return Impl.ReadJobText((jobText!=null ? (ICJobText)((jobText as IImplementable).Implementation) : null));
+          return Impl.ReadJobText((jobText!=null ? (ICJobText)(jobText.Implementation) : null));
         }
         private delegate bool ReadSceneInfoHandler(ISceneInfo info);
         public bool ReadSceneInfo(ISceneInfo info)
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool ReadSceneInfo_ImplMaxNetEngine(ISceneInfo info)
         {
-          return Impl.ReadSceneInfo((info!=null ? (ISceneInfo)((info as IImplementable).Implementation) : null));
+          return Impl.ReadSceneInfo((info!=null ? (ISceneInfo)(info.Implementation) : null));
         }
         private delegate bool ReadWeekScheduleHandler(IWeekSchedule ws);
         public bool ReadWeekSchedule(IWeekSchedule ws)
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool ReadWeekSchedule_ImplMaxNetEngine(IWeekSchedule ws)
         {
-          return Impl.ReadWeekSchedule((ws!=null ? (IWeekSchedule)((ws as IImplementable).Implementation) : null));
+          return Impl.ReadWeekSchedule((ws!=null ? (IWeekSchedule)(ws.Implementation) : null));
         }
         #endregion
     }

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
         /// innermost object. The wrapped impl must implement IImplementable or this cast throws
         /// InvalidCastException.
         /// </summary>
-        public object Implementation {get{return ((IImplementable)impl).Implementation;}}
+        public object Implementation {get{return impl.Implementation;}}
         /// <summary>
         /// The native pointer comes from the unwrapped object, which must implement INativeObject.
         /// </summary>
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The other side must implement IImplementable, or the cast throws.
         /// </summary>
-        public bool Equals(IMaxNetFile other) { if (other==null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IMaxNetFile other) { if (other==null) return false; return Implementation.Equals(other.Implementation); }
         #region Methods
         private delegate bool OpenReadHandler(string name);
         /// <summary>

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
         {
           // Job and job text are each unwrapped on their own, so either may be null independently
           // of the other.
-          return Impl.WriteJob((job!=null ? (IJob)((job as IImplementable).Implementation) : null), (jobText!=null ? (ICJobText)((jobText as IImplementable).Implementation) : null));
+          return Impl.WriteJob((job!=null ? (IJob)(job.Implementation) : null), (jobText!=null ? (ICJobText)(jobText.Implementation) : null));
         }
         private delegate bool ReadJobHandler(IJob job, ICJobText jobText);
         public bool ReadJob(IJob job, ICJobText jobText)
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool ReadJob_ImplMaxNetJob(IJob job, ICJobText jobText)
         {
-          return Impl.ReadJob((job!=null ? (IJob)((job as IImplementable).Implementation) : null), (jobText!=null ? (ICJobText)((jobText as IImplementable).Implementation) : null));
+          return Impl.ReadJob((job!=null ? (IJob)(job.Implementation) : null), (jobText!=null ? (ICJobText)(jobText.Implementation) : null));
         }
         private delegate bool WriteServersHandler(int count, IJobServer servers);
         /// <summary>
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
         {
           // Passing null for servers still forwards count, so the wrapped object sees a count with
           // no data.
-          return Impl.WriteServers(count, (servers!=null ? (IJobServer)((servers as IImplementable).Implementation) : null));
+          return Impl.WriteServers(count, (servers!=null ? (IJobServer)(servers.Implementation) : null));
         }
         private delegate bool ReadServersHandler(int count, IJobServer servers);
         public bool ReadServers(int count, IJobServer servers)
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool ReadServers_ImplMaxNetJob(int count, IJobServer servers)
         {
-          return Impl.ReadServers(count, (servers!=null ? (IJobServer)((servers as IImplementable).Implementation) : null));
+          return Impl.ReadServers(count, (servers!=null ? (IJobServer)(servers.Implementation) : null));
         }
         private delegate bool WriteFramesHandler(int count, IJOBFRAMES frames);
         public bool WriteFrames(int count, IJOBFRAMES frames)
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool WriteFrames_ImplMaxNetJob(int count, IJOBFRAMES frames)
         {
-          return Impl.WriteFrames(count, (frames!=null ? (IJOBFRAMES)((frames as IImplementable).Implementation) : null));
+          return Impl.WriteFrames(count, (frames!=null ? (IJOBFRAMES)(frames.Implementation) : null));
         }
         private delegate bool ReadFramesHandler(int count, IJOBFRAMES frames);
         /// <summary>
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool ReadFrames_ImplMaxNetJob(int count, IJOBFRAMES frames)
         {
-          return Impl.ReadFrames(count, (frames!=null ? (IJOBFRAMES)((frames as IImplementable).Implementation) : null));
+          return Impl.ReadFrames(count, (frames!=null ? (IJOBFRAMES)(frames.Implementation) : null));
         }
         #endregion
     }

@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
         /// methods below. Plain values such as handles, floats and enums pass through untouched.
         /// </summary>
         private bool VolumeFileInfo_ImplMaxOpenVDBInterface(string filename, ref Int32 numberOfGrids, ITab<int> gridTypes)
-        { return Impl.VolumeFileInfo(filename, ref numberOfGrids, gridTypes == null? null: (ITab<int>)((IImplementable)gridTypes).Implementation); }
+        { return Impl.VolumeFileInfo(filename, ref numberOfGrids, gridTypes == null? null: (ITab<int>)gridTypes.Implementation); }
 
         // Desc: MaxOpenVDBInterface
         // Loads a volume from a file containing OpenVDB native data.
@@ -185,7 +185,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new VolumeToMeshHandler(VolumeToMesh_ImplMaxOpenVDBInterface), new object [] {handle, meshOut, tm, adaptivity, relaxDisoriented}); }
         private delegate bool VolumeToMeshHandler(Int32 handle, IMesh meshOut, IMatrix3 tm, float adaptivity, bool relaxDisoriented);
         private bool VolumeToMesh_ImplMaxOpenVDBInterface(Int32 handle, IMesh meshOut, IMatrix3 tm, float adaptivity, bool relaxDisoriented)
-        { return Impl.VolumeToMesh(handle, meshOut == null? null: (IMesh)((IImplementable)meshOut).Implementation, tm == null? null: (IMatrix3)((IImplementable)tm).Implementation, adaptivity, relaxDisoriented); }
+        { return Impl.VolumeToMesh(handle, meshOut == null? null: (IMesh)meshOut.Implementation, tm == null? null: (IMatrix3)tm.Implementation, adaptivity, relaxDisoriented); }
 
         /// <summary>
         /// Only tm and map are unwrapped here. gridHandle, voxelSize, threshold, t and maskHandle
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new CreateMaskHandler(CreateMask_ImplMaxOpenVDBInterface), new object [] {gridHandle, voxelSize, tm, threshold, map, t, maskHandle}); }
         private delegate bool CreateMaskHandler(Int32 gridHandle, float voxelSize, IMatrix3 tm, float threshold, ITexmap map, Int32 t, Int32 maskHandle);
         private bool CreateMask_ImplMaxOpenVDBInterface(Int32 gridHandle, float voxelSize, IMatrix3 tm, float threshold, ITexmap map, Int32 t, Int32 maskHandle)
-        { return Impl.CreateMask(gridHandle, voxelSize, tm == null? null: (IMatrix3)((IImplementable)tm).Implementation, threshold, map == null? null: (ITexmap)((IImplementable)map).Implementation, t, maskHandle); }
+        { return Impl.CreateMask(gridHandle, voxelSize, tm == null? null: (IMatrix3)tm.Implementation, threshold, map == null? null: (ITexmap)map.Implementation, t, maskHandle); }
 
         /// <summary>
         /// The points tab is unwrapped to its underlying implementation. An empty tab is still
@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new PointsSRToVolumeHandler(PointsSRToVolume_ImplMaxOpenVDBInterface), new object [] {points, radius, voxelSize, handle}); }
         private delegate bool PointsSRToVolumeHandler(ITab<IPoint3> points, float radius, float voxelSize, Int32 handle);
         private bool PointsSRToVolume_ImplMaxOpenVDBInterface(ITab<IPoint3> points, float radius, float voxelSize, Int32 handle)
-        { return Impl.PointsSRToVolume(points == null? null: (ITab<IPoint3>)((IImplementable)points).Implementation, radius, voxelSize, handle); }
+        { return Impl.PointsSRToVolume(points == null? null: (ITab<IPoint3>)points.Implementation, radius, voxelSize, handle); }
 
         /// <summary>
         /// PointsSRToVolume_ has the same signature as PointsSRToVolume but forwards to
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new PointsSRToVolume_Handler(PointsSRToVolume__ImplMaxOpenVDBInterface), new object [] {points, radius, voxelSize, handle}); }
         private delegate bool PointsSRToVolume_Handler(ITab<IPoint3> points, float radius, float voxelSize, Int32 handle);
         private bool PointsSRToVolume__ImplMaxOpenVDBInterface(ITab<IPoint3> points, float radius, float voxelSize, Int32 handle)
-        { return Impl.PointsSRToVolume_(points == null? null: (ITab<IPoint3>)((IImplementable)points).Implementation, radius, voxelSize, handle); }
+        { return Impl.PointsSRToVolume_(points == null? null: (ITab<IPoint3>)points.Implementation, radius, voxelSize, handle); }
 
         /// <summary>
         /// points and radii are unwrapped independently, so either one may be null without the
@@ -234,7 +234,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new PointsMRToVolumeHandler(PointsMRToVolume_ImplMaxOpenVDBInterface), new object [] {points, radii, voxelSize, handle}); }
         private delegate bool PointsMRToVolumeHandler(ITab<IPoint3> points, ITab<float> radii, float voxelSize, Int32 handle);
         private bool PointsMRToVolume_ImplMaxOpenVDBInterface(ITab<IPoint3> points, ITab<float> radii, float voxelSize, Int32 handle)
-        { return Impl.PointsMRToVolume(points == null? null: (ITab<IPoint3>)((IImplementable)points).Implementation, radii == null? null: (ITab<float>)((IImplementable)radii).Implementation, voxelSize, handle); }
+        { return Impl.PointsMRToVolume(points == null? null: (ITab<IPoint3>)points.Implementation, radii == null? null: (ITab<float>)radii.Implementation, voxelSize, handle); }
 
         /// <summary>
         /// Forwards to Impl.PointsMRToVolume_, not Impl.PointsMRToVolume. The only difference from
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new PointsMRToVolume_Handler(PointsMRToVolume__ImplMaxOpenVDBInterface), new object [] {points, radii, voxelSize, handle}); }
         private delegate bool PointsMRToVolume_Handler(ITab<IPoint3> points, ITab<float> radii, float voxelSize, Int32 handle);
         private bool PointsMRToVolume__ImplMaxOpenVDBInterface(ITab<IPoint3> points, ITab<float> radii, float voxelSize, Int32 handle)
-        { return Impl.PointsMRToVolume_(points == null? null: (ITab<IPoint3>)((IImplementable)points).Implementation, radii == null? null: (ITab<float>)((IImplementable)radii).Implementation, voxelSize, handle); }
+        { return Impl.PointsMRToVolume_(points == null? null: (ITab<IPoint3>)points.Implementation, radii == null? null: (ITab<float>)radii.Implementation, voxelSize, handle); }
 
         /// <summary>
         /// The parameter order here is meshIn, voxelSize, handle, tm, which differs from
@@ -259,7 +259,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new MeshToVolumeHandler(MeshToVolume_ImplMaxOpenVDBInterface), new object [] {meshIn, voxelSize, handle, tm}); }
         private delegate bool MeshToVolumeHandler(IMesh meshIn, float voxelSize, Int32 handle, IMatrix3 tm);
         private bool MeshToVolume_ImplMaxOpenVDBInterface(IMesh meshIn, float voxelSize, Int32 handle, IMatrix3 tm)
-        { return Impl.MeshToVolume(meshIn == null? null: (IMesh)((IImplementable)meshIn).Implementation, voxelSize, handle, tm == null? null: (IMatrix3)((IImplementable)tm).Implementation); }
+        { return Impl.MeshToVolume(meshIn == null? null: (IMesh)meshIn.Implementation, voxelSize, handle, tm == null? null: (IMatrix3)tm.Implementation); }
 
         /// <summary>
         /// Both points and meshOut are unwrapped. meshOut is passed by reference to the same
@@ -271,7 +271,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new PointsSRToMeshHandler(PointsSRToMesh_ImplMaxOpenVDBInterface), new object [] {points, radius, voxelSize, meshOut, adaptivity, relaxDisoriented}); }
         private delegate bool PointsSRToMeshHandler(ITab<IPoint3> points, float radius, float voxelSize, IMesh meshOut, float adaptivity, bool relaxDisoriented);
         private bool PointsSRToMesh_ImplMaxOpenVDBInterface(ITab<IPoint3> points, float radius, float voxelSize, IMesh meshOut, float adaptivity, bool relaxDisoriented)
-        { return Impl.PointsSRToMesh(points == null? null: (ITab<IPoint3>)((IImplementable)points).Implementation, radius, voxelSize, meshOut == null? null: (IMesh)((IImplementable)meshOut).Implementation, adaptivity, relaxDisoriented); }
+        { return Impl.PointsSRToMesh(points == null? null: (ITab<IPoint3>)points.Implementation, radius, voxelSize, meshOut == null? null: (IMesh)meshOut.Implementation, adaptivity, relaxDisoriented); }
 
         /// <summary>
         /// Same shape as PointsSRToMesh, but routed to Impl.PointsSRToMesh_.
@@ -282,7 +282,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new PointsSRToMesh_Handler(PointsSRToMesh__ImplMaxOpenVDBInterface), new object [] {points, radius, voxelSize, meshOut, adaptivity, relaxDisoriented}); }
         private delegate bool PointsSRToMesh_Handler(ITab<IPoint3> points, float radius, float voxelSize, IMesh meshOut, float adaptivity, bool relaxDisoriented);
         private bool PointsSRToMesh__ImplMaxOpenVDBInterface(ITab<IPoint3> points, float radius, float voxelSize, IMesh meshOut, float adaptivity, bool relaxDisoriented)
-        { return Impl.PointsSRToMesh_(points == null? null: (ITab<IPoint3>)((IImplementable)points).Implementation, radius, voxelSize, meshOut == null? null: (IMesh)((IImplementable)meshOut).Implementation, adaptivity, relaxDisoriented); }
+        { return Impl.PointsSRToMesh_(points == null? null: (ITab<IPoint3>)points.Implementation, radius, voxelSize, meshOut == null? null: (IMesh)meshOut.Implementation, adaptivity, relaxDisoriented); }
 
         /// <summary>
         /// Unwraps three tabs or meshes: points, radii and meshOut. Each null check is separate, so
@@ -294,7 +294,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new PointsMRToMeshHandler(PointsMRToMesh_ImplMaxOpenVDBInterface), new object [] {points, radii, voxelSize, meshOut, adaptivity, relaxDisoriented}); }
         private delegate bool PointsMRToMeshHandler(ITab<IPoint3> points, ITab<float> radii, float voxelSize, IMesh meshOut, float adaptivity, bool relaxDisoriented);
         private bool PointsMRToMesh_ImplMaxOpenVDBInterface(ITab<IPoint3> points, ITab<float> radii, float voxelSize, IMesh meshOut, float adaptivity, bool relaxDisoriented)
-        { return Impl.PointsMRToMesh(points == null? null: (ITab<IPoint3>)((IImplementable)points).Implementation, radii == null? null: (ITab<float>)((IImplementable)radii).Implementation, voxelSize, meshOut == null? null: (IMesh)((IImplementable)meshOut).Implementation, adaptivity, relaxDisoriented); }
+        { return Impl.PointsMRToMesh(points == null? null: (ITab<IPoint3>)points.Implementation, radii == null? null: (ITab<float>)radii.Implementation, voxelSize, meshOut == null? null: (IMesh)meshOut.Implementation, adaptivity, relaxDisoriented); }
 
         /// <summary>
         /// Same shape as PointsMRToMesh, but routed to Impl.PointsMRToMesh_.
@@ -305,7 +305,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new PointsMRToMesh_Handler(PointsMRToMesh__ImplMaxOpenVDBInterface), new object [] {points, radii, voxelSize, meshOut, adaptivity, relaxDisoriented}); }
         private delegate bool PointsMRToMesh_Handler(ITab<IPoint3> points, ITab<float> radii, float voxelSize, IMesh meshOut, float adaptivity, bool relaxDisoriented);
         private bool PointsMRToMesh__ImplMaxOpenVDBInterface(ITab<IPoint3> points, ITab<float> radii, float voxelSize, IMesh meshOut, float adaptivity, bool relaxDisoriented)
-        { return Impl.PointsMRToMesh_(points == null? null: (ITab<IPoint3>)((IImplementable)points).Implementation, radii == null? null: (ITab<float>)((IImplementable)radii).Implementation, voxelSize, meshOut == null? null: (IMesh)((IImplementable)meshOut).Implementation, adaptivity, relaxDisoriented); }
+        { return Impl.PointsMRToMesh_(points == null? null: (ITab<IPoint3>)points.Implementation, radii == null? null: (ITab<float>)radii.Implementation, voxelSize, meshOut == null? null: (IMesh)meshOut.Implementation, adaptivity, relaxDisoriented); }
 
         /// <summary>
         /// meshIn and meshOut are unwrapped separately. If the caller passes the same wrapper for
@@ -317,7 +317,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new MeshToVolumeToMeshHandler(MeshToVolumeToMesh_ImplMaxOpenVDBInterface), new object [] {meshIn, voxelSize, meshOut, adaptivity, relaxDisoriented}); }
         private delegate bool MeshToVolumeToMeshHandler(IMesh meshIn, float voxelSize, IMesh meshOut, float adaptivity, bool relaxDisoriented);
         private bool MeshToVolumeToMesh_ImplMaxOpenVDBInterface(IMesh meshIn, float voxelSize, IMesh meshOut, float adaptivity, bool relaxDisoriented)
-        { return Impl.MeshToVolumeToMesh(meshIn == null? null: (IMesh)((IImplementable)meshIn).Implementation, voxelSize, meshOut == null? null: (IMesh)((IImplementable)meshOut).Implementation, adaptivity, relaxDisoriented); }
+        { return Impl.MeshToVolumeToMesh(meshIn == null? null: (IMesh)meshIn.Implementation, voxelSize, meshOut == null? null: (IMesh)meshOut.Implementation, adaptivity, relaxDisoriented); }
 
         /// <summary>
         /// The return value and insideVolumeOut carry two separate results. The bool is whatever
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting
             return result; }
         private delegate bool TestPointInsideLevelSetHandler(Int32 gridHandle, IPoint3 point, ref bool insideVolumeOut);
         private bool TestPointInsideLevelSet_ImplMaxOpenVDBInterface(Int32 gridHandle, IPoint3 point, ref bool insideVolumeOut)
-        { return Impl.TestPointInsideLevelSet(gridHandle, point == null? null: (IPoint3)((IImplementable)point).Implementation, ref insideVolumeOut); }
+        { return Impl.TestPointInsideLevelSet(gridHandle, point == null? null: (IPoint3)point.Implementation, ref insideVolumeOut); }
 
         /// <summary>
         /// insideVolumeOut is an output container passed by reference, not a ref parameter. Impl
@@ -352,7 +352,7 @@ namespace Autodesk.Max.Remoting
         /// bit array's size and the number of points is up to Impl.
         /// </summary>
         private bool TestPointsInsideLevelSet_ImplMaxOpenVDBInterface(Int32 gridHandle, ITab<IPoint3> points, IBitArray insideVolumeOut)
-        { return Impl.TestPointsInsideLevelSet(gridHandle, points == null? null: (ITab<IPoint3>)((IImplementable)points).Implementation, insideVolumeOut == null? null: (IBitArray)((IImplementable)insideVolumeOut).Implementation); }
+        { return Impl.TestPointsInsideLevelSet(gridHandle, points == null? null: (ITab<IPoint3>)points.Implementation, insideVolumeOut == null? null: (IBitArray)insideVolumeOut.Implementation); }
 
         /// <summary>
         /// Same shape as TestPointsInsideLevelSet, but routed to Impl.TestPointsInsideLevelSet_.
@@ -363,7 +363,7 @@ namespace Autodesk.Max.Remoting
             return (bool)Invoke(new TestPointsInsideLevelSet_Handler(TestPointsInsideLevelSet__ImplMaxOpenVDBInterface), new object [] {gridHandle, points, insideVolumeOut}); }
         private delegate bool TestPointsInsideLevelSet_Handler(Int32 gridHandle, ITab<IPoint3> points, IBitArray insideVolumeOut);
         private bool TestPointsInsideLevelSet__ImplMaxOpenVDBInterface(Int32 gridHandle, ITab<IPoint3> points, IBitArray insideVolumeOut)
-        { return Impl.TestPointsInsideLevelSet_(gridHandle, points == null? null: (ITab<IPoint3>)((IImplementable)points).Implementation, insideVolumeOut == null? null: (IBitArray)((IImplementable)insideVolumeOut).Implementation); }
+        { return Impl.TestPointsInsideLevelSet_(gridHandle, points == null? null: (ITab<IPoint3>)points.Implementation, insideVolumeOut == null? null: (IBitArray)insideVolumeOut.Implementation); }
 
     }
 }

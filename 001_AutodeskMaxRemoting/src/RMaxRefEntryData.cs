@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
         //----------------------------------
         // IImplementable
         
-        public object  Implementation { get { return  ((Autodesk.Max.IImplementable)impl).Implementation;}}
+        public object  Implementation { get { return  impl.Implementation;}}
         #pragma warning disable 1591 // XML comments
         IntPtr   Autodesk.Max.INativeObject.NativePointer { get { return  ((Autodesk.Max.INativeObject)Implementation).NativePointer;}}
         #pragma warning restore 1591
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         
         public override int GetHashCode() { return  Implementation.GetHashCode();}
         public override bool  Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.IMaxRefEntryData);}
-        public bool  Equals(Autodesk.Max.IMaxRefEntryData other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        public bool  Equals(Autodesk.Max.IMaxRefEntryData other) {if (other == null) return false; return Implementation.Equals(other.Implementation);}
         
         
         
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
         {
              // This is a separate call from Equals: it runs Impl's own comparison, while Equals
              // compares the wrapped objects.
-             return Impl.OperatorEquals((otherData != null) ? (Autodesk.Max.IMaxRefEntryData)((otherData as Autodesk.Max.IImplementable).Implementation) : null );
+             return Impl.OperatorEquals((otherData != null) ? (Autodesk.Max.IMaxRefEntryData)(otherData.Implementation) : null );
         }
         
     }

@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
             // Arguments arrive as proxies, so each is unwrapped to its underlying object before
             // the call; a null argument is passed on as null instead of being cast, which would
             // throw.
-            Impl.PostIllum((sc == null) ? (IShadeContext)null : (IShadeContext)((IImplementable)sc).Implementation, (ip == null) ? (IIllumParams)null : (IIllumParams)((IImplementable)ip).Implementation);
+            Impl.PostIllum((sc == null) ? null : (IShadeContext)sc.Implementation, (ip == null) ? null : (IIllumParams)ip.Implementation);
         }
 
         private delegate void PostIllumHandler(IShadeContext sc, IIllumParams ip);
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
         {
             // Only the shade context is unwrapped; the two depth floats are value types and pass
             // through unchanged.
-            Impl.PostAtmosphere((sc == null) ? (IShadeContext)null : (IShadeContext)((IImplementable)sc).Implementation, z, prevZ);
+            Impl.PostAtmosphere((sc == null) ? null : (IShadeContext)sc.Implementation, z, prevZ);
         }
 
         private delegate void PostAtmosphereHandler(IShadeContext sc, float z, float prevZ);

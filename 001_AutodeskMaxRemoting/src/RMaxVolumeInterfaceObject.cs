@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
             // Proxy arguments are unwrapped to their native Implementation before reaching the
             // real object, and null passes through unchanged. A non-null argument that is not
             // IImplementable makes the "as" yield null and throws NullReferenceException.
-            Impl.GetFogVolumeGridNames(fogVolumeGridNames != null?(Autodesk.Max.MaxSDK.IArray < System.String >)(fogVolumeGridNames as Autodesk.Max.IImplementable).Implementation:null);
+            Impl.GetFogVolumeGridNames(fogVolumeGridNames != null?(Autodesk.Max.MaxSDK.IArray < System.String >)fogVolumeGridNames.Implementation:null);
             
 
         }
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
             
             // Same unwrapping as for the fog volume names; the native array is filled in place, so
             // the caller's proxy sees the names.
-            Impl.GetLevelSetGridNames(levelSetGridNames != null?(Autodesk.Max.MaxSDK.IArray < System.String >)(levelSetGridNames as Autodesk.Max.IImplementable).Implementation:null);
+            Impl.GetLevelSetGridNames(levelSetGridNames != null?(Autodesk.Max.MaxSDK.IArray < System.String >)levelSetGridNames.Implementation:null);
             
 
         }
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
         {
             
             // Unwrapped the same way as the other grid name lists.
-            Impl.GetVelocityGridNames(velocityGridNames != null?(Autodesk.Max.MaxSDK.IArray < System.String >)(velocityGridNames as Autodesk.Max.IImplementable).Implementation:null);
+            Impl.GetVelocityGridNames(velocityGridNames != null?(Autodesk.Max.MaxSDK.IArray < System.String >)velocityGridNames.Implementation:null);
             
 
         }
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting
             
             // The interval is passed as its native object, so any validity the call narrows lands
             // on the caller's interval.
-            return Impl.GetDiskCache(t,valid != null? (Autodesk.Max.IInterval)(valid as Autodesk.Max.IImplementable).Implementation:null);
+            return Impl.GetDiskCache(t,valid != null? (Autodesk.Max.IInterval)valid.Implementation:null);
             
 
         }
@@ -201,7 +201,7 @@ namespace Autodesk.Max.Remoting
         private System.Boolean BuildDiskCache_ImplMaxVolumeInterfaceObject(string filename,System.Int32 t,Autodesk.Max.IInterval valid)
         {
             
-            return Impl.BuildDiskCache(filename,t,valid != null? (Autodesk.Max.IInterval)(valid as Autodesk.Max.IImplementable).Implementation:null);
+            return Impl.BuildDiskCache(filename,t,valid != null? (Autodesk.Max.IInterval)valid.Implementation:null);
             
 
         }
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting
         private System.Boolean BuildDiskCache_ImplMaxVolumeInterfaceObject(Autodesk.Max.MaxSDK.IArray < System.String > channelNames,string filename,System.Int32 t,Autodesk.Max.IInterval valid)
         {
             
-            return Impl.BuildDiskCache(channelNames != null?(Autodesk.Max.MaxSDK.IArray < System.String >)(channelNames as Autodesk.Max.IImplementable).Implementation:null,filename,t,valid != null? (Autodesk.Max.IInterval)(valid as Autodesk.Max.IImplementable).Implementation:null);
+            return Impl.BuildDiskCache(channelNames != null?(Autodesk.Max.MaxSDK.IArray < System.String >)channelNames.Implementation:null,filename,t,valid != null? (Autodesk.Max.IInterval)valid.Implementation:null);
             
 
         }

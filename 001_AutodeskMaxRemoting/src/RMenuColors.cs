@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting
         public RMenuColors( IMenuColors impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
         internal IMenuColors Impl => impl;
         public virtual void Dispose(){}
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if(obj == null) return false; return Equals(obj as IMenuColors); }
@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         /// Equality and the hash code both go by the underlying implementation, so two proxies
         /// around the same native object compare equal and hash alike.
         /// </summary>
-        public bool Equals(IMenuColors other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IMenuColors other) { if(other == null) return false; return Implementation.Equals(other.Implementation); }
 
         public IColor MTitleBarBackgroundColor
         {
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MTitleBarBackgroundColor = value)); return; }
                 // The value may be any IColor or null; it is unwrapped through IImplementable.
-                Impl.MTitleBarBackgroundColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
+                Impl.MTitleBarBackgroundColor = value == null ? null : (IColor)value.Implementation;
             }
         }
 
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MTitleBarTextColor = value)); return; }
-                Impl.MTitleBarTextColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
+                Impl.MTitleBarTextColor = value == null ? null : (IColor)value.Implementation;
             }
         }
 
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MItemBackgroundColor = value)); return; }
-                Impl.MItemBackgroundColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
+                Impl.MItemBackgroundColor = value == null ? null : (IColor)value.Implementation;
             }
         }
 
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MItemTextColor = value)); return; }
-                Impl.MItemTextColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
+                Impl.MItemTextColor = value == null ? null : (IColor)value.Implementation;
             }
         }
 
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MLastExecutedItemTextColor = value)); return; }
-                Impl.MLastExecutedItemTextColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
+                Impl.MLastExecutedItemTextColor = value == null ? null : (IColor)value.Implementation;
             }
         }
 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MHighlightedItemBackgroundColor = value)); return; }
-                Impl.MHighlightedItemBackgroundColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
+                Impl.MHighlightedItemBackgroundColor = value == null ? null : (IColor)value.Implementation;
             }
         }
 
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MHighlightedItemTextColor = value)); return; }
-                Impl.MHighlightedItemTextColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
+                Impl.MHighlightedItemTextColor = value == null ? null : (IColor)value.Implementation;
             }
         }
 
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MBorderColor = value)); return; }
-                Impl.MBorderColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
+                Impl.MBorderColor = value == null ? null : (IColor)value.Implementation;
             }
         }
 
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisabledShadowColor = value)); return; }
-                Impl.MDisabledShadowColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
+                Impl.MDisabledShadowColor = value == null ? null : (IColor)value.Implementation;
             }
         }
 
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MDisabledHighlightColor = value)); return; }
-                Impl.MDisabledHighlightColor = value == null ? null : (IColor)((IImplementable)value).Implementation;
+                Impl.MDisabledHighlightColor = value == null ? null : (IColor)value.Implementation;
             }
         }
 

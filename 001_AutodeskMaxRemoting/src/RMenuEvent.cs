@@ -24,7 +24,7 @@ public class RMenuEvent : Proxy, IImplementable, IMenuEvent
 
 	#region Implementation of IImplementable
 
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 
 	#endregion
 
@@ -53,11 +53,11 @@ public class RMenuEvent : Proxy, IImplementable, IMenuEvent
 	}
 
 	public bool Equals(IMenuEvent other) {
-	    if ((object)other == null)
+	    if (other == null)
 	        return false;
 	    
 	    // Other must also implement IImplementable, or the cast throws.
-	    return Implementation.Equals(((IImplementable)other).Implementation);
+	    return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 

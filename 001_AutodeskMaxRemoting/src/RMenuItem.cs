@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 // The value may be any IValue or null; it is unwrapped through IImplementable.
-                Impl.Name = value == null ? null : (IValue)((IImplementable)value).Implementation;
+                Impl.Name = value == null ? null : (IValue)value.Implementation;
             }
         }
 
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Caption = value)); return; }
-                Impl.Caption = value == null ? null : (IValue)((IImplementable)value).Implementation;
+                Impl.Caption = value == null ? null : (IValue)value.Implementation;
             }
         }
 
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.FltFn = value)); return; }
-                Impl.FltFn = value == null ? null : (IValue)((IImplementable)value).Implementation;
+                Impl.FltFn = value == null ? null : (IValue)value.Implementation;
             }
         }
 
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Keyparms = value)); return; }
-                Impl.Keyparms = value == null ? null : (IValue)((IImplementable)value).Implementation;
+                Impl.Keyparms = value == null ? null : (IValue)value.Implementation;
             }
         }
 
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Menu = value)); return; }
-                Impl.Menu = value == null ? null : (IRCMenu)((IImplementable)value).Implementation;
+                Impl.Menu = value == null ? null : (IRCMenu)value.Implementation;
             }
         }
 

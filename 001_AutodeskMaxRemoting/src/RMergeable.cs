@@ -14,11 +14,11 @@ namespace Autodesk.Max.Remoting
         public RMergeable( IMergeable impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
         internal IMergeable Impl => impl;
         public virtual void Dispose(){}
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if(obj == null) return false; return Equals(obj as IMergeable); }
-        public bool Equals(IMergeable other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IMergeable other) { if(other == null) return false; return Implementation.Equals(other.Implementation); }
         public IReferenceTarget MergeableRef
         {
             get

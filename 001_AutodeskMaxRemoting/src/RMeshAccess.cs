@@ -100,7 +100,7 @@ public class RMeshAccess : Proxy , IImplementable, IMeshAccess, System.IEquatabl
     {
         // A wrapped argument is unwrapped to its implementation before it reaches the native
         // object; null passes through as null.
-        return Impl.BuildSnapData( ((gw != null) ? ((IGraphicsWindow)(((gw as IImplementable))).Implementation) : (null)), verts, edges ); 
+        return Impl.BuildSnapData( ((gw != null) ? ((IGraphicsWindow)((gw)).Implementation) : (null)), verts, edges ); 
     }
 
     private delegate string GetsnapVHandler(  );

@@ -119,7 +119,7 @@ public class RMeshCapInfo : Proxy , IImplementable, IMeshCapInfo, System.IEquata
 
     private IMeshCapInfo Assign_ImplMeshCapInfo( IMeshCapInfo from )
     {
-        return Impl.Assign( ((from != null) ? ((IMeshCapInfo)(((from as IImplementable))).Implementation) : (null)) ); 
+        return Impl.Assign( ((from != null) ? ((IMeshCapInfo)((from)).Implementation) : (null)) ); 
     }
 
     private delegate void InitHandler( IPolyShape shape );
@@ -140,7 +140,7 @@ public class RMeshCapInfo : Proxy , IImplementable, IMeshCapInfo, System.IEquata
 
     private void Init_ImplMeshCapInfo( IPolyShape shape )
     {
-        Impl.Init( ((shape != null) ? ((IPolyShape)(((shape as IImplementable))).Implementation) : (null)) ); 
+        Impl.Init( ((shape != null) ? ((IPolyShape)((shape)).Implementation) : (null)) ); 
     }
 
     private delegate void FreeAllHandler(  );

@@ -116,7 +116,7 @@ public class RMeshCapPoly : Proxy , IImplementable, IMeshCapPoly, System.IEquata
     private void Init_ImplMeshCapPoly( IPolyLine line )
     {
         // The line is unwrapped to its implementation; null is forwarded as null.
-        Impl.Init( ((line != null) ? ((IPolyLine)(((line as IImplementable))).Implementation) : (null)) ); 
+        Impl.Init( ((line != null) ? ((IPolyLine)((line)).Implementation) : (null)) ); 
     }
 
     private delegate void SetVertHandler( int index, int vertex );

@@ -145,6 +145,6 @@ public class RMeshCapVert : Proxy , IImplementable, IMeshCapVert, System.IEquata
     {
         // The argument is unwrapped before comparison, so b must be a proxy implementing
         // IImplementable.
-        return Impl.OperatorEquals( ((b != null) ? ((IMeshCapVert)(((b as IImplementable))).Implementation) : (null)) ); 
+        return Impl.OperatorEquals( ((b != null) ? ((IMeshCapVert)((b)).Implementation) : (null)) ); 
     }
 }

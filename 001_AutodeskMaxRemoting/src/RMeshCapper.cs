@@ -141,7 +141,7 @@ public class RMeshCapper : Proxy , IImplementable, IMeshCapper, System.IEquatabl
     {
         // Mesh, cap info and transform are each unwrapped to their implementations; null arguments
         // stay null.
-        return Impl.CapMesh( ((mesh != null) ? ((IMesh)(((mesh as IImplementable))).Implementation) : (null)), ((capInfo != null) ? ((IMeshCapInfo)(((capInfo as IImplementable))).Implementation) : (null)), flip, smooth, ((tm != null) ? ((IMatrix3)(((tm as IImplementable))).Implementation) : (null)), mtlID ); 
+        return Impl.CapMesh( ((mesh != null) ? ((IMesh)((mesh)).Implementation) : (null)), ((capInfo != null) ? ((IMeshCapInfo)((capInfo)).Implementation) : (null)), flip, smooth, ((tm != null) ? ((IMatrix3)((tm)).Implementation) : (null)), mtlID ); 
     }
 
     private delegate int CapMNMeshHandler( IMNMesh mesh, IMeshCapInfo capInfo, bool flip, uint smooth, IMatrix3 tm, int mtlID );
@@ -161,6 +161,6 @@ public class RMeshCapper : Proxy , IImplementable, IMeshCapper, System.IEquatabl
 
     private int CapMNMesh_ImplMeshCapper( IMNMesh mesh, IMeshCapInfo capInfo, bool flip, uint smooth, IMatrix3 tm, int mtlID )
     {
-        return Impl.CapMNMesh( ((mesh != null) ? ((IMNMesh)(((mesh as IImplementable))).Implementation) : (null)), ((capInfo != null) ? ((IMeshCapInfo)(((capInfo as IImplementable))).Implementation) : (null)), flip, smooth, ((tm != null) ? ((IMatrix3)(((tm as IImplementable))).Implementation) : (null)), mtlID ); 
+        return Impl.CapMNMesh( ((mesh != null) ? ((IMNMesh)((mesh)).Implementation) : (null)), ((capInfo != null) ? ((IMeshCapInfo)((capInfo)).Implementation) : (null)), flip, smooth, ((tm != null) ? ((IMatrix3)((tm)).Implementation) : (null)), mtlID ); 
     }
 }

@@ -126,7 +126,7 @@ public class RMeshChamferData : Proxy , IImplementable, IMeshChamferData, System
 
     private void InitToMesh_ImplMeshChamferData( IMesh m )
     {
-        Impl.InitToMesh( ((m != null) ? ((IMesh)(((m as IImplementable))).Implementation) : (null)) ); 
+        Impl.InitToMesh( ((m != null) ? ((IMesh)((m)).Implementation) : (null)) ); 
     }
 
     private delegate void SetNumVertsHandler( int nv, bool keep, int resizer );

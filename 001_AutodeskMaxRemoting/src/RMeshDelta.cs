@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
       // A proxy argument is unwrapped to its native object through IImplementable, and null passes
       // through as null. An argument that is not IImplementable makes the as-cast yield null and
       // the member access throw NullReferenceException.
-      Impl.InitToMesh(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null));
+      Impl.InitToMesh(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null));
     }
     public void ClearAllOps ()
     {
@@ -218,7 +218,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ApplyHandler (IMesh mesh);
     private void Apply_ImplMeshDelta (IMesh mesh)
     {
-      Impl.Apply(((mesh)!= null? ((IMesh)((mesh)as IImplementable).Implementation):(IMesh)null));
+      Impl.Apply(((mesh)!= null? ((IMesh)((mesh)as IImplementable).Implementation):null));
     }
     public void FillInFaces (IMesh m)
     {
@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting
     private delegate void FillInFacesHandler (IMesh m);
     private void FillInFaces_ImplMeshDelta (IMesh m)
     {
-      Impl.FillInFaces(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null));
+      Impl.FillInFaces(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null));
     }
     /// <summary>
     /// Returns a fresh RMeshDelta around whatever the native Assign returns, not this instance,
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting
     private IMeshDelta Assign_ImplMeshDelta (IMeshDelta td)
     {
       // td must be a proxy carrying IImplementable so the native delta can be pulled out.
-      return Impl.Assign(((td)!= null? ((IMeshDelta)((td)as IImplementable).Implementation):(IMeshDelta)null));
+      return Impl.Assign(((td)!= null? ((IMeshDelta)((td)as IImplementable).Implementation):null));
     }
     /// <summary>
     /// Like Assign: the native result is rewrapped in a new proxy that shares the synchroniser.
@@ -271,7 +271,7 @@ namespace Autodesk.Max.Remoting
     private delegate IMeshDelta MultiplyByHandler (IMeshDelta td);
     private IMeshDelta MultiplyBy_ImplMeshDelta (IMeshDelta td)
     {
-      return Impl.MultiplyBy(((td)!= null? ((IMeshDelta)((td)as IImplementable).Implementation):(IMeshDelta)null));
+      return Impl.MultiplyBy(((td)!= null? ((IMeshDelta)((td)as IImplementable).Implementation):null));
     }
     /// <summary>
     /// Compose has no return value, so nothing needs wrapping. Only td is unwrapped.
@@ -287,7 +287,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ComposeHandler (IMeshDelta td);
     private void Compose_ImplMeshDelta (IMeshDelta td)
     {
-      Impl.Compose(((td)!= null? ((IMeshDelta)((td)as IImplementable).Implementation):(IMeshDelta)null));
+      Impl.Compose(((td)!= null? ((IMeshDelta)((td)as IImplementable).Implementation):null));
     }
     public uint NumVMove (uint inVNum)
     {
@@ -512,7 +512,7 @@ namespace Autodesk.Max.Remoting
     private delegate IPoint3 OutVertHandler (IMesh m, uint v);
     private IPoint3 OutVert_ImplMeshDelta (IMesh m, uint v)
     {
-      return Impl.OutVert(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), v);
+      return Impl.OutVert(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), v);
     }
     public uint RemapID (uint ff)
     {
@@ -559,7 +559,7 @@ namespace Autodesk.Max.Remoting
     private delegate IFace OutFaceHandler (IMesh m, uint ff);
     private IFace OutFace_ImplMeshDelta (IMesh m, uint ff)
     {
-      return Impl.OutFace(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ff);
+      return Impl.OutFace(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ff);
     }
     public void SetInFNum (int nface)
     {
@@ -624,7 +624,7 @@ namespace Autodesk.Max.Remoting
     private delegate void AddVertexDataHandler (int vdChan, IMesh m);
     private void AddVertexData_ImplMeshDelta (int vdChan, IMesh m)
     {
-      Impl.AddVertexData(vdChan, ((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null));
+      Impl.AddVertexData(vdChan, ((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null));
     }
     public void UpdateLUTs (int extraV, int extraF)
     {
@@ -720,7 +720,7 @@ namespace Autodesk.Max.Remoting
     private delegate uint VCreateHandler (IPoint3 p, int num, IBitArray sel, IBitArray hide);
     private uint VCreate_ImplMeshDelta (IPoint3 p, int num, IBitArray sel, IBitArray hide)
     {
-      return Impl.VCreate(((p)!= null? ((IPoint3)((p)as IImplementable).Implementation):(IPoint3)null), num, ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):(IBitArray)null), ((hide)!= null? ((IBitArray)((hide)as IImplementable).Implementation):(IBitArray)null));
+      return Impl.VCreate(((p)!= null? ((IPoint3)((p)as IImplementable).Implementation):null), num, ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):null), ((hide)!= null? ((IBitArray)((hide)as IImplementable).Implementation):null));
     }
     /// <summary>
     /// VClone is overloaded. Each overload has its own delegate type with underscore suffixes, so
@@ -756,7 +756,7 @@ namespace Autodesk.Max.Remoting
     private delegate uint VCloneHandler_ (IntPtr v, IPoint3 off, int num);
     private uint VClone_ImplMeshDelta (IntPtr v, IPoint3 off, int num)
     {
-      return Impl.VClone(v, ((off)!= null? ((IPoint3)((off)as IImplementable).Implementation):(IPoint3)null), num);
+      return Impl.VClone(v, ((off)!= null? ((IPoint3)((off)as IImplementable).Implementation):null), num);
     }
     public uint VClone (IVertMove vm, int num)
     {
@@ -770,7 +770,7 @@ namespace Autodesk.Max.Remoting
     private delegate uint VCloneHandler__ (IVertMove vm, int num);
     private uint VClone_ImplMeshDelta (IVertMove vm, int num)
     {
-      return Impl.VClone(((vm)!= null? ((IVertMove)((vm)as IImplementable).Implementation):(IVertMove)null), num);
+      return Impl.VClone(((vm)!= null? ((IVertMove)((vm)as IImplementable).Implementation):null), num);
     }
     public uint VClone (uint v)
     {
@@ -798,7 +798,7 @@ namespace Autodesk.Max.Remoting
     private delegate uint VCloneHandler____ (uint v, IPoint3 off);
     private uint VClone_ImplMeshDelta (uint v, IPoint3 off)
     {
-      return Impl.VClone(v, ((off)!= null? ((IPoint3)((off)as IImplementable).Implementation):(IPoint3)null));
+      return Impl.VClone(v, ((off)!= null? ((IPoint3)((off)as IImplementable).Implementation):null));
     }
     /// <summary>
     /// VDelete overloads, like VClone, are told apart by the delegate suffix.
@@ -827,7 +827,7 @@ namespace Autodesk.Max.Remoting
     private delegate void VDeleteHandler_ (IBitArray vdel);
     private void VDelete_ImplMeshDelta (IBitArray vdel)
     {
-      Impl.VDelete(((vdel)!= null? ((IBitArray)((vdel)as IImplementable).Implementation):(IBitArray)null));
+      Impl.VDelete(((vdel)!= null? ((IBitArray)((vdel)as IImplementable).Implementation):null));
     }
     public uint FCreate (IFace f, int num)
     {
@@ -841,7 +841,7 @@ namespace Autodesk.Max.Remoting
     private delegate uint FCreateHandler (IFace f, int num);
     private uint FCreate_ImplMeshDelta (IFace f, int num)
     {
-      return Impl.FCreate(((f)!= null? ((IFace)((f)as IImplementable).Implementation):(IFace)null), num);
+      return Impl.FCreate(((f)!= null? ((IFace)((f)as IImplementable).Implementation):null), num);
     }
     public uint FCreate (IFaceCreate f, int num)
     {
@@ -855,7 +855,7 @@ namespace Autodesk.Max.Remoting
     private delegate uint FCreateHandler_ (IFaceCreate f, int num);
     private uint FCreate_ImplMeshDelta (IFaceCreate f, int num)
     {
-      return Impl.FCreate(((f)!= null? ((IFaceCreate)((f)as IImplementable).Implementation):(IFaceCreate)null), num);
+      return Impl.FCreate(((f)!= null? ((IFaceCreate)((f)as IImplementable).Implementation):null), num);
     }
     /// <summary>
     /// The pointer and the scalar values are forwarded unchanged. Only proxy-typed arguments are
@@ -887,7 +887,7 @@ namespace Autodesk.Max.Remoting
     private delegate uint FCloneHandler (IFace f, uint ff, uint remapFlags, IntPtr v);
     private uint FClone_ImplMeshDelta (IFace f, uint ff, uint remapFlags, IntPtr v)
     {
-      return Impl.FClone(((f)!= null? ((IFace)((f)as IImplementable).Implementation):(IFace)null), ff, remapFlags, v);
+      return Impl.FClone(((f)!= null? ((IFace)((f)as IImplementable).Implementation):null), ff, remapFlags, v);
     }
     public void CreateDefaultMapFaces (int num)
     {
@@ -913,7 +913,7 @@ namespace Autodesk.Max.Remoting
     private delegate void FRemapHandler (IFaceRemap f, int num);
     private void FRemap_ImplMeshDelta (IFaceRemap f, int num)
     {
-      Impl.FRemap(((f)!= null? ((IFaceRemap)((f)as IImplementable).Implementation):(IFaceRemap)null), num);
+      Impl.FRemap(((f)!= null? ((IFaceRemap)((f)as IImplementable).Implementation):null), num);
     }
     public void FRemap (uint f, uint flags, IntPtr v)
     {
@@ -939,7 +939,7 @@ namespace Autodesk.Max.Remoting
     private delegate void FChangeHandler (IFaceChange f, int num);
     private void FChange_ImplMeshDelta (IFaceChange f, int num)
     {
-      Impl.FChange(((f)!= null? ((IFaceChange)((f)as IImplementable).Implementation):(IFaceChange)null), num);
+      Impl.FChange(((f)!= null? ((IFaceChange)((f)as IImplementable).Implementation):null), num);
     }
     public void FChange (uint f, uint flags, uint dat)
     {
@@ -965,7 +965,7 @@ namespace Autodesk.Max.Remoting
     private delegate void FSmoothHandler (IFaceSmooth f, int num);
     private void FSmooth_ImplMeshDelta (IFaceSmooth f, int num)
     {
-      Impl.FSmooth(((f)!= null? ((IFaceSmooth)((f)as IImplementable).Implementation):(IFaceSmooth)null), num);
+      Impl.FSmooth(((f)!= null? ((IFaceSmooth)((f)as IImplementable).Implementation):null), num);
     }
     public void FSmooth (uint f, uint mask, uint val)
     {
@@ -1043,7 +1043,7 @@ namespace Autodesk.Max.Remoting
     private delegate void FDeleteHandler_ (IBitArray fdel);
     private void FDelete_ImplMeshDelta (IBitArray fdel)
     {
-      Impl.FDelete(((fdel)!= null? ((IBitArray)((fdel)as IImplementable).Implementation):(IBitArray)null));
+      Impl.FDelete(((fdel)!= null? ((IBitArray)((fdel)as IImplementable).Implementation):null));
     }
     public void Move (int i, IPoint3 p)
     {
@@ -1056,7 +1056,7 @@ namespace Autodesk.Max.Remoting
     private delegate void MoveHandler (int i, IPoint3 p);
     private void Move_ImplMeshDelta (int i, IPoint3 p)
     {
-      Impl.Move(i, ((p)!= null? ((IPoint3)((p)as IImplementable).Implementation):(IPoint3)null));
+      Impl.Move(i, ((p)!= null? ((IPoint3)((p)as IImplementable).Implementation):null));
     }
     public void Move (IBitArray sel, IPoint3 p)
     {
@@ -1069,7 +1069,7 @@ namespace Autodesk.Max.Remoting
     private delegate void MoveHandler_ (IBitArray sel, IPoint3 p);
     private void Move_ImplMeshDelta (IBitArray sel, IPoint3 p)
     {
-      Impl.Move(((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):(IBitArray)null), ((p)!= null? ((IPoint3)((p)as IImplementable).Implementation):(IPoint3)null));
+      Impl.Move(((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):null), ((p)!= null? ((IPoint3)((p)as IImplementable).Implementation):null));
     }
     public void Move (IVertMove vm, int num)
     {
@@ -1082,7 +1082,7 @@ namespace Autodesk.Max.Remoting
     private delegate void MoveHandler__ (IVertMove vm, int num);
     private void Move_ImplMeshDelta (IVertMove vm, int num)
     {
-      Impl.Move(((vm)!= null? ((IVertMove)((vm)as IImplementable).Implementation):(IVertMove)null), num);
+      Impl.Move(((vm)!= null? ((IVertMove)((vm)as IImplementable).Implementation):null), num);
     }
     /// <summary>
     /// The IOResult comes back boxed from Invoke and is cast back to the enum.
@@ -1099,7 +1099,7 @@ namespace Autodesk.Max.Remoting
     private delegate IOResult SaveHandler (IISave isave);
     private IOResult Save_ImplMeshDelta (IISave isave)
     {
-      return Impl.Save(((isave)!= null? ((IISave)((isave)as IImplementable).Implementation):(IISave)null));
+      return Impl.Save(((isave)!= null? ((IISave)((isave)as IImplementable).Implementation):null));
     }
     public IOResult Load (IILoad iload)
     {
@@ -1113,7 +1113,7 @@ namespace Autodesk.Max.Remoting
     private delegate IOResult LoadHandler (IILoad iload);
     private IOResult Load_ImplMeshDelta (IILoad iload)
     {
-      return Impl.Load(((iload)!= null? ((IILoad)((iload)as IImplementable).Implementation):(IILoad)null));
+      return Impl.Load(((iload)!= null? ((IILoad)((iload)as IImplementable).Implementation):null));
     }
     public void MyDebugPrint (bool lut, bool mp)
     {
@@ -1142,7 +1142,7 @@ namespace Autodesk.Max.Remoting
     private delegate void AutoSmoothHandler (IMesh m, IBitArray sel, float angle, IAdjFaceList af, IAdjEdgeList ae);
     private void AutoSmooth_ImplMeshDelta (IMesh m, IBitArray sel, float angle, IAdjFaceList af, IAdjEdgeList ae)
     {
-      Impl.AutoSmooth(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):(IBitArray)null), angle, ((af)!= null? ((IAdjFaceList)((af)as IImplementable).Implementation):(IAdjFaceList)null), ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):(IAdjEdgeList)null));
+      Impl.AutoSmooth(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):null), angle, ((af)!= null? ((IAdjFaceList)((af)as IImplementable).Implementation):null), ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):null));
     }
     /// <summary>
     /// The ITab&lt;IPoint3&gt; arguments are unwrapped through IImplementable the same way as the
@@ -1159,7 +1159,7 @@ namespace Autodesk.Max.Remoting
     private delegate void BevelHandler (IMesh m, IBitArray vset, float outline, ITab<IPoint3> odir, float height, ITab<IPoint3> hdir);
     private void Bevel_ImplMeshDelta (IMesh m, IBitArray vset, float outline, ITab<IPoint3> odir, float height, ITab<IPoint3> hdir)
     {
-      Impl.Bevel(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):(IBitArray)null), outline, ((odir)!= null? ((ITab<IPoint3>)((odir)as IImplementable).Implementation):(ITab<IPoint3>)null), height, ((hdir)!= null? ((ITab<IPoint3>)((hdir)as IImplementable).Implementation):(ITab<IPoint3>)null));
+      Impl.Bevel(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):null), outline, ((odir)!= null? ((ITab<IPoint3>)((odir)as IImplementable).Implementation):null), height, ((hdir)!= null? ((ITab<IPoint3>)((hdir)as IImplementable).Implementation):null));
     }
     public uint CreatePolygon (IMesh m, int deg, IntPtr v, uint smG, ushort matID)
     {
@@ -1173,7 +1173,7 @@ namespace Autodesk.Max.Remoting
     private delegate uint CreatePolygonHandler (IMesh m, int deg, IntPtr v, uint smG, ushort matID);
     private uint CreatePolygon_ImplMeshDelta (IMesh m, int deg, IntPtr v, uint smG, ushort matID)
     {
-      return Impl.CreatePolygon(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), deg, v, smG, matID);
+      return Impl.CreatePolygon(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), deg, v, smG, matID);
     }
     public void DeleteVertSet (IMesh m, IBitArray sel)
     {
@@ -1186,7 +1186,7 @@ namespace Autodesk.Max.Remoting
     private delegate void DeleteVertSetHandler (IMesh m, IBitArray sel);
     private void DeleteVertSet_ImplMeshDelta (IMesh m, IBitArray sel)
     {
-      Impl.DeleteVertSet(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):(IBitArray)null));
+      Impl.DeleteVertSet(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):null));
     }
     public void DeleteEdgeSet (IMesh m, IBitArray sel)
     {
@@ -1199,7 +1199,7 @@ namespace Autodesk.Max.Remoting
     private delegate void DeleteEdgeSetHandler (IMesh m, IBitArray sel);
     private void DeleteEdgeSet_ImplMeshDelta (IMesh m, IBitArray sel)
     {
-      Impl.DeleteEdgeSet(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):(IBitArray)null));
+      Impl.DeleteEdgeSet(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):null));
     }
     public void DeleteFaceSet (IMesh m, IBitArray sel)
     {
@@ -1212,7 +1212,7 @@ namespace Autodesk.Max.Remoting
     private delegate void DeleteFaceSetHandler (IMesh m, IBitArray sel);
     private void DeleteFaceSet_ImplMeshDelta (IMesh m, IBitArray sel)
     {
-      Impl.DeleteFaceSet(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):(IBitArray)null));
+      Impl.DeleteFaceSet(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):null));
     }
     public void DeleteSelected (IMesh m)
     {
@@ -1225,7 +1225,7 @@ namespace Autodesk.Max.Remoting
     private delegate void DeleteSelectedHandler (IMesh m);
     private void DeleteSelected_ImplMeshDelta (IMesh m)
     {
-      Impl.DeleteSelected(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null));
+      Impl.DeleteSelected(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null));
     }
     public void DeleteIsoVerts (IMesh m)
     {
@@ -1238,7 +1238,7 @@ namespace Autodesk.Max.Remoting
     private delegate void DeleteIsoVertsHandler (IMesh m);
     private void DeleteIsoVerts_ImplMeshDelta (IMesh m)
     {
-      Impl.DeleteIsoVerts(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null));
+      Impl.DeleteIsoVerts(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null));
     }
     public void FlipNormal (IMesh m, uint face)
     {
@@ -1251,7 +1251,7 @@ namespace Autodesk.Max.Remoting
     private delegate void FlipNormalHandler (IMesh m, uint face);
     private void FlipNormal_ImplMeshDelta (IMesh m, uint face)
     {
-      Impl.FlipNormal(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), face);
+      Impl.FlipNormal(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), face);
     }
     public void MakeSelFacesPlanar (IMesh m, IBitArray sel)
     {
@@ -1264,7 +1264,7 @@ namespace Autodesk.Max.Remoting
     private delegate void MakeSelFacesPlanarHandler (IMesh m, IBitArray sel);
     private void MakeSelFacesPlanar_ImplMeshDelta (IMesh m, IBitArray sel)
     {
-      Impl.MakeSelFacesPlanar(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):(IBitArray)null));
+      Impl.MakeSelFacesPlanar(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):null));
     }
     public void MakeSelVertsPlanar (IMesh m, IBitArray sel)
     {
@@ -1277,7 +1277,7 @@ namespace Autodesk.Max.Remoting
     private delegate void MakeSelVertsPlanarHandler (IMesh m, IBitArray sel);
     private void MakeSelVertsPlanar_ImplMeshDelta (IMesh m, IBitArray sel)
     {
-      Impl.MakeSelVertsPlanar(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):(IBitArray)null));
+      Impl.MakeSelVertsPlanar(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):null));
     }
     public void MoveVertsToPlane (IMesh m, IBitArray sel, IPoint3 N, float offset)
     {
@@ -1290,7 +1290,7 @@ namespace Autodesk.Max.Remoting
     private delegate void MoveVertsToPlaneHandler (IMesh m, IBitArray sel, IPoint3 N, float offset);
     private void MoveVertsToPlane_ImplMeshDelta (IMesh m, IBitArray sel, IPoint3 N, float offset)
     {
-      Impl.MoveVertsToPlane(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):(IBitArray)null), ((N)!= null? ((IPoint3)((N)as IImplementable).Implementation):(IPoint3)null), offset);
+      Impl.MoveVertsToPlane(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((sel)!= null? ((IBitArray)((sel)as IImplementable).Implementation):null), ((N)!= null? ((IPoint3)((N)as IImplementable).Implementation):null), offset);
     }
     public void RestrictMatIDs (IMesh m, int numMats)
     {
@@ -1303,7 +1303,7 @@ namespace Autodesk.Max.Remoting
     private delegate void RestrictMatIDsHandler (IMesh m, int numMats);
     private void RestrictMatIDs_ImplMeshDelta (IMesh m, int numMats)
     {
-      Impl.RestrictMatIDs(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), numMats);
+      Impl.RestrictMatIDs(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), numMats);
     }
     public void SelectFacesByFlags (IMesh m, bool onoff, uint flagmask, uint flags)
     {
@@ -1316,7 +1316,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SelectFacesByFlagsHandler (IMesh m, bool onoff, uint flagmask, uint flags);
     private void SelectFacesByFlags_ImplMeshDelta (IMesh m, bool onoff, uint flagmask, uint flags)
     {
-      Impl.SelectFacesByFlags(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), onoff, flagmask, flags);
+      Impl.SelectFacesByFlags(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), onoff, flagmask, flags);
     }
     public void AttachMesh (IMesh m, IMesh attachment, IMatrix3 relativeTransform, int matOffset)
     {
@@ -1329,7 +1329,7 @@ namespace Autodesk.Max.Remoting
     private delegate void AttachMeshHandler (IMesh m, IMesh attachment, IMatrix3 relativeTransform, int matOffset);
     private void AttachMesh_ImplMeshDelta (IMesh m, IMesh attachment, IMatrix3 relativeTransform, int matOffset)
     {
-      Impl.AttachMesh(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((attachment)!= null? ((IMesh)((attachment)as IImplementable).Implementation):(IMesh)null), ((relativeTransform)!= null? ((IMatrix3)((relativeTransform)as IImplementable).Implementation):(IMatrix3)null), matOffset);
+      Impl.AttachMesh(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((attachment)!= null? ((IMesh)((attachment)as IImplementable).Implementation):null), ((relativeTransform)!= null? ((IMatrix3)((relativeTransform)as IImplementable).Implementation):null), matOffset);
     }
     public void BreakVerts (IMesh m, IBitArray vset)
     {
@@ -1342,7 +1342,7 @@ namespace Autodesk.Max.Remoting
     private delegate void BreakVertsHandler (IMesh m, IBitArray vset);
     private void BreakVerts_ImplMeshDelta (IMesh m, IBitArray vset)
     {
-      Impl.BreakVerts(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):(IBitArray)null));
+      Impl.BreakVerts(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):null));
     }
     public void ChamferEdges (IMesh m, IBitArray eset, IMeshChamferData mcd, IAdjEdgeList ae)
     {
@@ -1355,7 +1355,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ChamferEdgesHandler (IMesh m, IBitArray eset, IMeshChamferData mcd, IAdjEdgeList ae);
     private void ChamferEdges_ImplMeshDelta (IMesh m, IBitArray eset, IMeshChamferData mcd, IAdjEdgeList ae)
     {
-      Impl.ChamferEdges(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((eset)!= null? ((IBitArray)((eset)as IImplementable).Implementation):(IBitArray)null), ((mcd)!= null? ((IMeshChamferData)((mcd)as IImplementable).Implementation):(IMeshChamferData)null), ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):(IAdjEdgeList)null));
+      Impl.ChamferEdges(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((eset)!= null? ((IBitArray)((eset)as IImplementable).Implementation):null), ((mcd)!= null? ((IMeshChamferData)((mcd)as IImplementable).Implementation):null), ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):null));
     }
     public void ChamferMove (IMesh m, IMeshChamferData mcd, float amount, IAdjEdgeList ae)
     {
@@ -1368,7 +1368,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ChamferMoveHandler (IMesh m, IMeshChamferData mcd, float amount, IAdjEdgeList ae);
     private void ChamferMove_ImplMeshDelta (IMesh m, IMeshChamferData mcd, float amount, IAdjEdgeList ae)
     {
-      Impl.ChamferMove(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((mcd)!= null? ((IMeshChamferData)((mcd)as IImplementable).Implementation):(IMeshChamferData)null), amount, ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):(IAdjEdgeList)null));
+      Impl.ChamferMove(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((mcd)!= null? ((IMeshChamferData)((mcd)as IImplementable).Implementation):null), amount, ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):null));
     }
     public void ChamferVertices (IMesh m, IBitArray vset, IMeshChamferData mcd, IAdjEdgeList ae)
     {
@@ -1381,7 +1381,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ChamferVerticesHandler (IMesh m, IBitArray vset, IMeshChamferData mcd, IAdjEdgeList ae);
     private void ChamferVertices_ImplMeshDelta (IMesh m, IBitArray vset, IMeshChamferData mcd, IAdjEdgeList ae)
     {
-      Impl.ChamferVertices(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):(IBitArray)null), ((mcd)!= null? ((IMeshChamferData)((mcd)as IImplementable).Implementation):(IMeshChamferData)null), ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):(IAdjEdgeList)null));
+      Impl.ChamferVertices(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):null), ((mcd)!= null? ((IMeshChamferData)((mcd)as IImplementable).Implementation):null), ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):null));
     }
     public void CloneFaces (IMesh m, IBitArray fset)
     {
@@ -1394,7 +1394,7 @@ namespace Autodesk.Max.Remoting
     private delegate void CloneFacesHandler (IMesh m, IBitArray fset);
     private void CloneFaces_ImplMeshDelta (IMesh m, IBitArray fset)
     {
-      Impl.CloneFaces(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):(IBitArray)null));
+      Impl.CloneFaces(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):null));
     }
     public void CloneVerts (IMesh m, IBitArray vset)
     {
@@ -1407,7 +1407,7 @@ namespace Autodesk.Max.Remoting
     private delegate void CloneVertsHandler (IMesh m, IBitArray vset);
     private void CloneVerts_ImplMeshDelta (IMesh m, IBitArray vset)
     {
-      Impl.CloneVerts(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):(IBitArray)null));
+      Impl.CloneVerts(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):null));
     }
     public void CollapseEdges (IMesh m, IBitArray ecol, IAdjEdgeList ae)
     {
@@ -1420,7 +1420,7 @@ namespace Autodesk.Max.Remoting
     private delegate void CollapseEdgesHandler (IMesh m, IBitArray ecol, IAdjEdgeList ae);
     private void CollapseEdges_ImplMeshDelta (IMesh m, IBitArray ecol, IAdjEdgeList ae)
     {
-      Impl.CollapseEdges(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((ecol)!= null? ((IBitArray)((ecol)as IImplementable).Implementation):(IBitArray)null), ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):(IAdjEdgeList)null));
+      Impl.CollapseEdges(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((ecol)!= null? ((IBitArray)((ecol)as IImplementable).Implementation):null), ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):null));
     }
     /// <summary>
     /// The uint result comes straight from the native Cut. The proxy does not interpret it.
@@ -1437,7 +1437,7 @@ namespace Autodesk.Max.Remoting
     private delegate uint CutHandler (IMesh m, uint ed1, float prop1, uint ed2, float prop2, IPoint3 norm, bool fixNeighbors, bool split);
     private uint Cut_ImplMeshDelta (IMesh m, uint ed1, float prop1, uint ed2, float prop2, IPoint3 norm, bool fixNeighbors, bool split)
     {
-      return Impl.Cut(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ed1, prop1, ed2, prop2, ((norm)!= null? ((IPoint3)((norm)as IImplementable).Implementation):(IPoint3)null), fixNeighbors, split);
+      return Impl.Cut(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ed1, prop1, ed2, prop2, ((norm)!= null? ((IPoint3)((norm)as IImplementable).Implementation):null), fixNeighbors, split);
     }
     /// <summary>
     /// out_ has a trailing underscore because out is a C# keyword. It is unwrapped like any other
@@ -1454,7 +1454,7 @@ namespace Autodesk.Max.Remoting
     private delegate void DetachHandler (IMesh m, IMesh out_, IBitArray fset, bool faces, bool del, bool elem);
     private void Detach_ImplMeshDelta (IMesh m, IMesh out_, IBitArray fset, bool faces, bool del, bool elem)
     {
-      Impl.Detach(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((out_)!= null? ((IMesh)((out_)as IImplementable).Implementation):(IMesh)null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):(IBitArray)null), faces, del, elem);
+      Impl.Detach(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((out_)!= null? ((IMesh)((out_)as IImplementable).Implementation):null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):null), faces, del, elem);
     }
     public void DivideEdge (IMesh m, uint ed, float prop, IAdjEdgeList el, bool visDiag1, bool fixNeighbors, bool visDiag2, bool split)
     {
@@ -1467,7 +1467,7 @@ namespace Autodesk.Max.Remoting
     private delegate void DivideEdgeHandler (IMesh m, uint ed, float prop, IAdjEdgeList el, bool visDiag1, bool fixNeighbors, bool visDiag2, bool split);
     private void DivideEdge_ImplMeshDelta (IMesh m, uint ed, float prop, IAdjEdgeList el, bool visDiag1, bool fixNeighbors, bool visDiag2, bool split)
     {
-      Impl.DivideEdge(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ed, prop, ((el)!= null? ((IAdjEdgeList)((el)as IImplementable).Implementation):(IAdjEdgeList)null), visDiag1, fixNeighbors, visDiag2, split);
+      Impl.DivideEdge(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ed, prop, ((el)!= null? ((IAdjEdgeList)((el)as IImplementable).Implementation):null), visDiag1, fixNeighbors, visDiag2, split);
     }
     public void DivideEdges (IMesh m, IBitArray eset, IAdjEdgeList el)
     {
@@ -1480,7 +1480,7 @@ namespace Autodesk.Max.Remoting
     private delegate void DivideEdgesHandler (IMesh m, IBitArray eset, IAdjEdgeList el);
     private void DivideEdges_ImplMeshDelta (IMesh m, IBitArray eset, IAdjEdgeList el)
     {
-      Impl.DivideEdges(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((eset)!= null? ((IBitArray)((eset)as IImplementable).Implementation):(IBitArray)null), ((el)!= null? ((IAdjEdgeList)((el)as IImplementable).Implementation):(IAdjEdgeList)null));
+      Impl.DivideEdges(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((eset)!= null? ((IBitArray)((eset)as IImplementable).Implementation):null), ((el)!= null? ((IAdjEdgeList)((el)as IImplementable).Implementation):null));
     }
     public void DivideFace (IMesh m, uint f, IntPtr bary)
     {
@@ -1493,7 +1493,7 @@ namespace Autodesk.Max.Remoting
     private delegate void DivideFaceHandler (IMesh m, uint f, IntPtr bary);
     private void DivideFace_ImplMeshDelta (IMesh m, uint f, IntPtr bary)
     {
-      Impl.DivideFace(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), f, bary);
+      Impl.DivideFace(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), f, bary);
     }
     public void DivideFaces (IMesh m, IBitArray fset, IMeshOpProgress mop)
     {
@@ -1506,7 +1506,7 @@ namespace Autodesk.Max.Remoting
     private delegate void DivideFacesHandler (IMesh m, IBitArray fset, IMeshOpProgress mop);
     private void DivideFaces_ImplMeshDelta (IMesh m, IBitArray fset, IMeshOpProgress mop)
     {
-      Impl.DivideFaces(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):(IBitArray)null), ((mop)!= null? ((IMeshOpProgress)((mop)as IImplementable).Implementation):(IMeshOpProgress)null));
+      Impl.DivideFaces(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):null), ((mop)!= null? ((IMeshOpProgress)((mop)as IImplementable).Implementation):null));
     }
     public void EdgeTessellate (IMesh m, IBitArray fset, float tens, IAdjEdgeList ae, IAdjFaceList af, IMeshOpProgress mop)
     {
@@ -1519,7 +1519,7 @@ namespace Autodesk.Max.Remoting
     private delegate void EdgeTessellateHandler (IMesh m, IBitArray fset, float tens, IAdjEdgeList ae, IAdjFaceList af, IMeshOpProgress mop);
     private void EdgeTessellate_ImplMeshDelta (IMesh m, IBitArray fset, float tens, IAdjEdgeList ae, IAdjFaceList af, IMeshOpProgress mop)
     {
-      Impl.EdgeTessellate(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):(IBitArray)null), tens, ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):(IAdjEdgeList)null), ((af)!= null? ((IAdjFaceList)((af)as IImplementable).Implementation):(IAdjFaceList)null), ((mop)!= null? ((IMeshOpProgress)((mop)as IImplementable).Implementation):(IMeshOpProgress)null));
+      Impl.EdgeTessellate(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):null), tens, ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):null), ((af)!= null? ((IAdjFaceList)((af)as IImplementable).Implementation):null), ((mop)!= null? ((IMeshOpProgress)((mop)as IImplementable).Implementation):null));
     }
     public void ExplodeFaces (IMesh m, float thresh, bool useFaceSel, IAdjFaceList af)
     {
@@ -1532,7 +1532,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ExplodeFacesHandler (IMesh m, float thresh, bool useFaceSel, IAdjFaceList af);
     private void ExplodeFaces_ImplMeshDelta (IMesh m, float thresh, bool useFaceSel, IAdjFaceList af)
     {
-      Impl.ExplodeFaces(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), thresh, useFaceSel, ((af)!= null? ((IAdjFaceList)((af)as IImplementable).Implementation):(IAdjFaceList)null));
+      Impl.ExplodeFaces(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), thresh, useFaceSel, ((af)!= null? ((IAdjFaceList)((af)as IImplementable).Implementation):null));
     }
     public void ExtrudeEdges (IMesh m, IBitArray eset, ITab<IPoint3> edir)
     {
@@ -1545,7 +1545,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ExtrudeEdgesHandler (IMesh m, IBitArray eset, ITab<IPoint3> edir);
     private void ExtrudeEdges_ImplMeshDelta (IMesh m, IBitArray eset, ITab<IPoint3> edir)
     {
-      Impl.ExtrudeEdges(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((eset)!= null? ((IBitArray)((eset)as IImplementable).Implementation):(IBitArray)null), ((edir)!= null? ((ITab<IPoint3>)((edir)as IImplementable).Implementation):(ITab<IPoint3>)null));
+      Impl.ExtrudeEdges(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((eset)!= null? ((IBitArray)((eset)as IImplementable).Implementation):null), ((edir)!= null? ((ITab<IPoint3>)((edir)as IImplementable).Implementation):null));
     }
     public void ExtrudeFaces (IMesh m, IBitArray fset, IAdjEdgeList el)
     {
@@ -1558,7 +1558,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ExtrudeFacesHandler (IMesh m, IBitArray fset, IAdjEdgeList el);
     private void ExtrudeFaces_ImplMeshDelta (IMesh m, IBitArray fset, IAdjEdgeList el)
     {
-      Impl.ExtrudeFaces(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):(IBitArray)null), ((el)!= null? ((IAdjEdgeList)((el)as IImplementable).Implementation):(IAdjEdgeList)null));
+      Impl.ExtrudeFaces(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):null), ((el)!= null? ((IAdjEdgeList)((el)as IImplementable).Implementation):null));
     }
     public void ResetVertCorners (IMesh m)
     {
@@ -1571,7 +1571,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ResetVertCornersHandler (IMesh m);
     private void ResetVertCorners_ImplMeshDelta (IMesh m)
     {
-      Impl.ResetVertCorners(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null));
+      Impl.ResetVertCorners(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null));
     }
     public void ResetVertWeights (IMesh m)
     {
@@ -1584,7 +1584,7 @@ namespace Autodesk.Max.Remoting
     private delegate void ResetVertWeightsHandler (IMesh m);
     private void ResetVertWeights_ImplMeshDelta (IMesh m)
     {
-      Impl.ResetVertWeights(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null));
+      Impl.ResetVertWeights(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null));
     }
     public void SetFaceAlpha (IMesh m, IBitArray fset, float alpha, int mp)
     {
@@ -1597,7 +1597,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SetFaceAlphaHandler (IMesh m, IBitArray fset, float alpha, int mp);
     private void SetFaceAlpha_ImplMeshDelta (IMesh m, IBitArray fset, float alpha, int mp)
     {
-      Impl.SetFaceAlpha(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):(IBitArray)null), alpha, mp);
+      Impl.SetFaceAlpha(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):null), alpha, mp);
     }
     public void SetVertAlpha (IMesh m, IBitArray vset, float alpha, int mp)
     {
@@ -1610,7 +1610,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SetVertAlphaHandler (IMesh m, IBitArray vset, float alpha, int mp);
     private void SetVertAlpha_ImplMeshDelta (IMesh m, IBitArray vset, float alpha, int mp)
     {
-      Impl.SetVertAlpha(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):(IBitArray)null), alpha, mp);
+      Impl.SetVertAlpha(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):null), alpha, mp);
     }
     public void SetFaceColors (IMesh m, IBitArray fset, IPoint3 vc, int mp)
     {
@@ -1623,7 +1623,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SetFaceColorsHandler (IMesh m, IBitArray fset, IPoint3 vc, int mp);
     private void SetFaceColors_ImplMeshDelta (IMesh m, IBitArray fset, IPoint3 vc, int mp)
     {
-      Impl.SetFaceColors(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):(IBitArray)null), ((vc)!= null? ((IPoint3)((vc)as IImplementable).Implementation):(IPoint3)null), mp);
+      Impl.SetFaceColors(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):null), ((vc)!= null? ((IPoint3)((vc)as IImplementable).Implementation):null), mp);
     }
     public void SetVertColors (IMesh m, IBitArray vset, IPoint3 vc, int mp)
     {
@@ -1636,7 +1636,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SetVertColorsHandler (IMesh m, IBitArray vset, IPoint3 vc, int mp);
     private void SetVertColors_ImplMeshDelta (IMesh m, IBitArray vset, IPoint3 vc, int mp)
     {
-      Impl.SetVertColors(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):(IBitArray)null), ((vc)!= null? ((IPoint3)((vc)as IImplementable).Implementation):(IPoint3)null), mp);
+      Impl.SetVertColors(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):null), ((vc)!= null? ((IPoint3)((vc)as IImplementable).Implementation):null), mp);
     }
     public void SetVertCorners (IMesh m, IBitArray vset, float corner)
     {
@@ -1649,7 +1649,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SetVertCornersHandler (IMesh m, IBitArray vset, float corner);
     private void SetVertCorners_ImplMeshDelta (IMesh m, IBitArray vset, float corner)
     {
-      Impl.SetVertCorners(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):(IBitArray)null), corner);
+      Impl.SetVertCorners(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):null), corner);
     }
     public void SetVertWeights (IMesh m, IBitArray vset, float weight)
     {
@@ -1662,7 +1662,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SetVertWeightsHandler (IMesh m, IBitArray vset, float weight);
     private void SetVertWeights_ImplMeshDelta (IMesh m, IBitArray vset, float weight)
     {
-      Impl.SetVertWeights(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):(IBitArray)null), weight);
+      Impl.SetVertWeights(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):null), weight);
     }
     /// <summary>
     /// Same marshalling as the other value-returning calls. The uint result is not wrapped.
@@ -1679,7 +1679,7 @@ namespace Autodesk.Max.Remoting
     private delegate uint TurnEdgeHandler (IMesh m, uint ed, IAdjEdgeList el);
     private uint TurnEdge_ImplMeshDelta (IMesh m, uint ed, IAdjEdgeList el)
     {
-      return Impl.TurnEdge(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ed, ((el)!= null? ((IAdjEdgeList)((el)as IImplementable).Implementation):(IAdjEdgeList)null));
+      return Impl.TurnEdge(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ed, ((el)!= null? ((IAdjEdgeList)((el)as IImplementable).Implementation):null));
     }
     /// <summary>
     /// The bool comes back boxed from Invoke and is unboxed here.
@@ -1696,7 +1696,7 @@ namespace Autodesk.Max.Remoting
     private delegate bool WeldByThresholdHandler (IMesh m, IBitArray vset, float thresh);
     private bool WeldByThreshold_ImplMeshDelta (IMesh m, IBitArray vset, float thresh)
     {
-      return Impl.WeldByThreshold(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):(IBitArray)null), thresh);
+      return Impl.WeldByThreshold(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):null), thresh);
     }
     public void WeldVertSet (IMesh m, IBitArray vset, IPoint3 weldPoint)
     {
@@ -1709,7 +1709,7 @@ namespace Autodesk.Max.Remoting
     private delegate void WeldVertSetHandler (IMesh m, IBitArray vset, IPoint3 weldPoint);
     private void WeldVertSet_ImplMeshDelta (IMesh m, IBitArray vset, IPoint3 weldPoint)
     {
-      Impl.WeldVertSet(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):(IBitArray)null), ((weldPoint)!= null? ((IPoint3)((weldPoint)as IImplementable).Implementation):(IPoint3)null));
+      Impl.WeldVertSet(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((vset)!= null? ((IBitArray)((vset)as IImplementable).Implementation):null), ((weldPoint)!= null? ((IPoint3)((weldPoint)as IImplementable).Implementation):null));
     }
     /// <summary>
     /// done is unwrapped to the native bit array, so changes the native call makes to it show up
@@ -1726,7 +1726,7 @@ namespace Autodesk.Max.Remoting
     private delegate void PropagateFacingHandler (IMesh m, IBitArray fset, int face, IAdjFaceList af, IBitArray done, bool bias);
     private void PropagateFacing_ImplMeshDelta (IMesh m, IBitArray fset, int face, IAdjFaceList af, IBitArray done, bool bias)
     {
-      Impl.PropagateFacing(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):(IBitArray)null), face, ((af)!= null? ((IAdjFaceList)((af)as IImplementable).Implementation):(IAdjFaceList)null), ((done)!= null? ((IBitArray)((done)as IImplementable).Implementation):(IBitArray)null), bias);
+      Impl.PropagateFacing(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):null), face, ((af)!= null? ((IAdjFaceList)((af)as IImplementable).Implementation):null), ((done)!= null? ((IBitArray)((done)as IImplementable).Implementation):null), bias);
     }
     public void UnifyNormals (IMesh m, IBitArray fset, IAdjFaceList af)
     {
@@ -1739,7 +1739,7 @@ namespace Autodesk.Max.Remoting
     private delegate void UnifyNormalsHandler (IMesh m, IBitArray fset, IAdjFaceList af);
     private void UnifyNormals_ImplMeshDelta (IMesh m, IBitArray fset, IAdjFaceList af)
     {
-      Impl.UnifyNormals(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):(IBitArray)null), ((af)!= null? ((IAdjFaceList)((af)as IImplementable).Implementation):(IAdjFaceList)null));
+      Impl.UnifyNormals(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((fset)!= null? ((IBitArray)((fset)as IImplementable).Implementation):null), ((af)!= null? ((IAdjFaceList)((af)as IImplementable).Implementation):null));
     }
     /// <summary>
     /// N is a proxy point that is unwrapped. off, sep and remove are values and go through
@@ -1756,7 +1756,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SliceHandler (IMesh m, IPoint3 N, float off, bool sep, bool remove, IBitArray fslice, IAdjEdgeList ae);
     private void Slice_ImplMeshDelta (IMesh m, IPoint3 N, float off, bool sep, bool remove, IBitArray fslice, IAdjEdgeList ae)
     {
-      Impl.Slice(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ((N)!= null? ((IPoint3)((N)as IImplementable).Implementation):(IPoint3)null), off, sep, remove, ((fslice)!= null? ((IBitArray)((fslice)as IImplementable).Implementation):(IBitArray)null), ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):(IAdjEdgeList)null));
+      Impl.Slice(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ((N)!= null? ((IPoint3)((N)as IImplementable).Implementation):null), off, sep, remove, ((fslice)!= null? ((IBitArray)((fslice)as IImplementable).Implementation):null), ((ae)!= null? ((IAdjEdgeList)((ae)as IImplementable).Implementation):null));
     }
     public uint Vnum
     {
@@ -1794,7 +1794,7 @@ namespace Autodesk.Max.Remoting
       // and passed through.
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VMove = value)); return; }
-        Impl.VMove = value == null ? null : (ITab<IVertMove>)((IImplementable)(value)).Implementation;
+        Impl.VMove = value == null ? null : (ITab<IVertMove>)((value)).Implementation;
       }
     }
     public ITab<IVertMove> VClone_
@@ -1805,7 +1805,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VClone_ = value)); return; }
-        Impl.VClone_ = value == null ? null : (ITab<IVertMove>)((IImplementable)(value)).Implementation;
+        Impl.VClone_ = value == null ? null : (ITab<IVertMove>)((value)).Implementation;
       }
     }
     /// <summary>
@@ -1820,7 +1820,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VDelete_ = value)); return; }
-        Impl.VDelete_ = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
+        Impl.VDelete_ = value == null ? null : (IBitArray)((value)).Implementation;
       }
     }
     public ITab<IFaceCreate> FCreate_
@@ -1831,7 +1831,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FCreate_ = value)); return; }
-        Impl.FCreate_ = value == null ? null : (ITab<IFaceCreate>)((IImplementable)(value)).Implementation;
+        Impl.FCreate_ = value == null ? null : (ITab<IFaceCreate>)((value)).Implementation;
       }
     }
     public ITab<IFaceRemap> FRemap_
@@ -1842,7 +1842,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FRemap_ = value)); return; }
-        Impl.FRemap_ = value == null ? null : (ITab<IFaceRemap>)((IImplementable)(value)).Implementation;
+        Impl.FRemap_ = value == null ? null : (ITab<IFaceRemap>)((value)).Implementation;
       }
     }
     public ITab<IFaceChange> FChange_
@@ -1853,7 +1853,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FChange_ = value)); return; }
-        Impl.FChange_ = value == null ? null : (ITab<IFaceChange>)((IImplementable)(value)).Implementation;
+        Impl.FChange_ = value == null ? null : (ITab<IFaceChange>)((value)).Implementation;
       }
     }
     public ITab<IFaceSmooth> FSmooth_
@@ -1864,7 +1864,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FSmooth_ = value)); return; }
-        Impl.FSmooth_ = value == null ? null : (ITab<IFaceSmooth>)((IImplementable)(value)).Implementation;
+        Impl.FSmooth_ = value == null ? null : (ITab<IFaceSmooth>)((value)).Implementation;
       }
     }
     public IBitArray FDelete_
@@ -1875,7 +1875,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.FDelete_ = value)); return; }
-        Impl.FDelete_ = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
+        Impl.FDelete_ = value == null ? null : (IBitArray)((value)).Implementation;
       }
     }
     public IBitArray Vsel
@@ -1886,7 +1886,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Vsel = value)); return; }
-        Impl.Vsel = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
+        Impl.Vsel = value == null ? null : (IBitArray)((value)).Implementation;
       }
     }
     public IBitArray Esel
@@ -1897,7 +1897,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Esel = value)); return; }
-        Impl.Esel = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
+        Impl.Esel = value == null ? null : (IBitArray)((value)).Implementation;
       }
     }
     public IBitArray Fsel
@@ -1908,7 +1908,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Fsel = value)); return; }
-        Impl.Fsel = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
+        Impl.Fsel = value == null ? null : (IBitArray)((value)).Implementation;
       }
     }
     public IBitArray Vhide
@@ -1919,7 +1919,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Vhide = value)); return; }
-        Impl.Vhide = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
+        Impl.Vhide = value == null ? null : (IBitArray)((value)).Implementation;
       }
     }
     public IMapDelta Map_
@@ -1930,7 +1930,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Map_ = value)); return; }
-        Impl.Map_ = value == null ? null : (IMapDelta)((IImplementable)(value)).Implementation;
+        Impl.Map_ = value == null ? null : (IMapDelta)((value)).Implementation;
       }
     }
     public IBitArray MapSupport_
@@ -1941,7 +1941,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.MapSupport_ = value)); return; }
-        Impl.MapSupport_ = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
+        Impl.MapSupport_ = value == null ? null : (IBitArray)((value)).Implementation;
       }
     }
     /// <summary>
@@ -1955,7 +1955,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Vd = value)); return; }
-        Impl.Vd = value == null ? null : (IVDataDelta)((IImplementable)(value)).Implementation;
+        Impl.Vd = value == null ? null : (IVDataDelta)((value)).Implementation;
       }
     }
     public IBitArray VdSupport
@@ -1966,7 +1966,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.VdSupport = value)); return; }
-        Impl.VdSupport = value == null ? null : (IBitArray)((IImplementable)(value)).Implementation;
+        Impl.VdSupport = value == null ? null : (IBitArray)((value)).Implementation;
       }
     }
     /// <summary>
@@ -1992,7 +1992,7 @@ namespace Autodesk.Max.Remoting
     private delegate void GetSavingPermutationsHandler (ref int numCr, ref int numCl, ITab<int> vPermute, ITab<int> vPReverse);
     private void GetSavingPermutations_ImplMeshDelta (ref int numCr, ref int numCl, ITab<int> vPermute, ITab<int> vPReverse)
     {
-      Impl.GetSavingPermutations(ref numCr, ref numCl, ((vPermute)!= null? ((ITab<int>)((vPermute)as IImplementable).Implementation):(ITab<int>)null), ((vPReverse)!= null? ((ITab<int>)((vPReverse)as IImplementable).Implementation):(ITab<int>)null));
+      Impl.GetSavingPermutations(ref numCr, ref numCl, ((vPermute)!= null? ((ITab<int>)((vPermute)as IImplementable).Implementation):null), ((vPReverse)!= null? ((ITab<int>)((vPReverse)as IImplementable).Implementation):null));
     }
     /// <summary>
     /// vPermute is unwrapped to the native table, so the native call works on the same storage the
@@ -2009,7 +2009,7 @@ namespace Autodesk.Max.Remoting
     private delegate void PermuteClonedVerticesHandler (ITab<int> vPermute);
     private void PermuteClonedVertices_ImplMeshDelta (ITab<int> vPermute)
     {
-      Impl.PermuteClonedVertices(((vPermute)!= null? ((ITab<int>)((vPermute)as IImplementable).Implementation):(ITab<int>)null));
+      Impl.PermuteClonedVertices(((vPermute)!= null? ((ITab<int>)((vPermute)as IImplementable).Implementation):null));
     }
     /// <summary>
     /// Read-only query, marshalled like the other getters that check InvokeRequired.
@@ -2062,7 +2062,7 @@ namespace Autodesk.Max.Remoting
     private delegate void SetSingleEdgeVisHandler (IMesh m, uint ed, bool vis, IAdjFaceList adj);
     private void SetSingleEdgeVis_ImplMeshDelta (IMesh m, uint ed, bool vis, IAdjFaceList adj)
     {
-      Impl.SetSingleEdgeVis(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):(IMesh)null), ed, vis, ((adj)!= null? ((IAdjFaceList)((adj)as IImplementable).Implementation):(IAdjFaceList)null));
+      Impl.SetSingleEdgeVis(((m)!= null? ((IMesh)((m)as IImplementable).Implementation):null), ed, vis, ((adj)!= null? ((IAdjFaceList)((adj)as IImplementable).Implementation):null));
     }
   }
 }

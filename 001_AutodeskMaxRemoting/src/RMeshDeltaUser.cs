@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private void PlugControllersSel_ImplMeshDeltaUser(int t, Autodesk.Max.IBitArray set){
       var implementation = this.Impl;
-      implementation.PlugControllersSel(t, set == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)set).Implementation);
+      implementation.PlugControllersSel(t, set == null ? null : (Autodesk.Max.IBitArray)set.Implementation);
     }
     private delegate void PlugControllersSelHandler(System.Int32 t, Autodesk.Max.IBitArray set);
   }

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
     /// Unwraps one level further than impl. impl must implement IImplementable, or every member
     /// that reads Implementation throws.
     /// </summary>
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
     public override int GetHashCode(){ return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// other must implement IImplementable, since only the unwrapped implementations are compared.
     /// </summary>
-    public bool Equals(IMeshDeltaUserData other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IMeshDeltaUserData other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
     /// <summary>
     /// These delegate types mirror the public signatures so Invoke can bind the boxed arguments to
     /// the private _Impl methods.
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
       var implementation = this.Impl;
       // Both proxy arguments are unwrapped, and each may be null on its own. mdu reaches the
       // native call as the object behind it, not as a proxy.
-      implementation.ApplyMeshDelta(md == null ? null : (Autodesk.Max.IMeshDelta)((Autodesk.Max.IImplementable)md).Implementation, mdu == null ? null : (Autodesk.Max.IMeshDeltaUser)((Autodesk.Max.IImplementable)mdu).Implementation, t);
+      implementation.ApplyMeshDelta(md == null ? null : (Autodesk.Max.IMeshDelta)md.Implementation, mdu == null ? null : (Autodesk.Max.IMeshDeltaUser)mdu.Implementation, t);
     }
     public Autodesk.Max.IMeshDelta CurrentMDState{
       get {
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
     private void MoveSelection_ImplMeshDeltaUserData(int level, int t, Autodesk.Max.IMatrix3 partm, Autodesk.Max.IMatrix3 tmAxis, Autodesk.Max.IPoint3 val, bool localOrigin){
       var implementation = this.Impl;
       // partm, tmAxis and val are unwrapped independently, and any of them may be null.
-      implementation.MoveSelection(level, t, partm == null ? null : (Autodesk.Max.IMatrix3)((Autodesk.Max.IImplementable)partm).Implementation, tmAxis == null ? null : (Autodesk.Max.IMatrix3)((Autodesk.Max.IImplementable)tmAxis).Implementation, val == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)val).Implementation, localOrigin);
+      implementation.MoveSelection(level, t, partm == null ? null : (Autodesk.Max.IMatrix3)partm.Implementation, tmAxis == null ? null : (Autodesk.Max.IMatrix3)tmAxis.Implementation, val == null ? null : (Autodesk.Max.IPoint3)val.Implementation, localOrigin);
     }
     public void RotateSelection(System.Int32 level, System.Int32 t, Autodesk.Max.IMatrix3 partm, Autodesk.Max.IMatrix3 tmAxis, Autodesk.Max.IQuat val, System.Boolean localOrigin){
       if (InvokeRequired) {
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
     }
     private void RotateSelection_ImplMeshDeltaUserData(int level, int t, Autodesk.Max.IMatrix3 partm, Autodesk.Max.IMatrix3 tmAxis, Autodesk.Max.IQuat val, bool localOrigin){
       var implementation = this.Impl;
-      implementation.RotateSelection(level, t, partm == null ? null : (Autodesk.Max.IMatrix3)((Autodesk.Max.IImplementable)partm).Implementation, tmAxis == null ? null : (Autodesk.Max.IMatrix3)((Autodesk.Max.IImplementable)tmAxis).Implementation, val == null ? null : (Autodesk.Max.IQuat)((Autodesk.Max.IImplementable)val).Implementation, localOrigin);
+      implementation.RotateSelection(level, t, partm == null ? null : (Autodesk.Max.IMatrix3)partm.Implementation, tmAxis == null ? null : (Autodesk.Max.IMatrix3)tmAxis.Implementation, val == null ? null : (Autodesk.Max.IQuat)val.Implementation, localOrigin);
     }
     public void ScaleSelection(System.Int32 level, System.Int32 t, Autodesk.Max.IMatrix3 partm, Autodesk.Max.IMatrix3 tmAxis, Autodesk.Max.IPoint3 val, System.Boolean localOrigin){
       if (InvokeRequired) {
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting
     }
     private void ScaleSelection_ImplMeshDeltaUserData(int level, int t, Autodesk.Max.IMatrix3 partm, Autodesk.Max.IMatrix3 tmAxis, Autodesk.Max.IPoint3 val, bool localOrigin){
       var implementation = this.Impl;
-      implementation.ScaleSelection(level, t, partm == null ? null : (Autodesk.Max.IMatrix3)((Autodesk.Max.IImplementable)partm).Implementation, tmAxis == null ? null : (Autodesk.Max.IMatrix3)((Autodesk.Max.IImplementable)tmAxis).Implementation, val == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)val).Implementation, localOrigin);
+      implementation.ScaleSelection(level, t, partm == null ? null : (Autodesk.Max.IMatrix3)partm.Implementation, tmAxis == null ? null : (Autodesk.Max.IMatrix3)tmAxis.Implementation, val == null ? null : (Autodesk.Max.IPoint3)val.Implementation, localOrigin);
     }
     public void ExtrudeSelection(System.Int32 level, Autodesk.Max.IBitArray sel, System.Single amount, System.Single bevel, System.Boolean groupNormal, Autodesk.Max.IPoint3 direction){
       if (InvokeRequired) {
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
       var implementation = this.Impl;
       // sel and direction are unwrapped and may each be null. amount, bevel and groupNormal pass
       // through unchanged.
-      implementation.ExtrudeSelection(level, sel == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)sel).Implementation, amount, bevel, groupNormal, direction == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)direction).Implementation);
+      implementation.ExtrudeSelection(level, sel == null ? null : (Autodesk.Max.IBitArray)sel.Implementation, amount, bevel, groupNormal, direction == null ? null : (Autodesk.Max.IPoint3)direction.Implementation);
     }
   }
 }

@@ -11,14 +11,14 @@ namespace Autodesk.Max.Remoting
     }
     internal Autodesk.Max.IMeshFaceData Impl { get {return impl;} }
     public virtual void Dispose() { }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
     public override int GetHashCode(){ return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (obj == null) return false;
       return Equals(obj as IMeshFaceData);
     }
-    public bool Equals(IMeshFaceData other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IMeshFaceData other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
     public System.UIntPtr Id{
       get { if (InvokeRequired) return (System.UIntPtr)Invoke(new System.Func<System.UIntPtr>(() => this.Id));
         return Impl.Id;
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Faces = value)); return; }
         // value may be any IGWFace or null, unwrapped through IImplementable.
-        Impl.Faces = value == null ? null : (IGWFace)((IImplementable)value).Implementation;
+        Impl.Faces = value == null ? null : (IGWFace)value.Implementation;
       }
     }
     public Autodesk.Max.IPoint3 FaceNor{
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.FaceNor = value)); return; }
         // Same rule as Faces: any IPoint3 is accepted, and its implementation is stored.
-        Impl.FaceNor = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+        Impl.FaceNor = value == null ? null : (IPoint3)value.Implementation;
       }
     }
     public Autodesk.Max.IGWFace NorFaces{
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.NorFaces; return v_ == null ? null : new Autodesk.Max.Remoting.RGWFace(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.NorFaces = value)); return; }
-        Impl.NorFaces = value == null ? null : (IGWFace)((IImplementable)value).Implementation;
+        Impl.NorFaces = value == null ? null : (IGWFace)value.Implementation;
       }
     }
     public System.UInt32 MapFlags{
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.FaceSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.FaceSel = value)); return; }
-        Impl.FaceSel = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
+        Impl.FaceSel = value == null ? null : (IBitArray)value.Implementation;
       }
     }
     public Autodesk.Max.IBitArray EdgeSel{
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.EdgeSel; return v_ == null ? null : new Autodesk.Max.Remoting.RBitArray(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel = value)); return; }
-        Impl.EdgeSel = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
+        Impl.EdgeSel = value == null ? null : (IBitArray)value.Implementation;
       }
     }
     /// <summary>
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Xyz; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Xyz = value)); return; }
-        Impl.Xyz = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+        Impl.Xyz = value == null ? null : (IPoint3)value.Implementation;
       }
     }
     public System.Int32 NumNor{
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Nor; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Nor = value)); return; }
-        Impl.Nor = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+        Impl.Nor = value == null ? null : (IPoint3)value.Implementation;
       }
     }
     /// <summary>
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.NorIndex; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<System.UInt32>(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.NorIndex = value)); return; }
-        Impl.NorIndex = value == null ? null : (ITab<System.UInt32>)((IImplementable)value).Implementation;
+        Impl.NorIndex = value == null ? null : (ITab<System.UInt32>)value.Implementation;
       }
     }
     public System.Int32[] NumRGB{
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.MtlArray = value)); return; }
         // Any IMaterial is accepted, and the native material behind it is what gets stored.
-        Impl.MtlArray = value == null ? null : (IMaterial)((IImplementable)value).Implementation;
+        Impl.MtlArray = value == null ? null : (IMaterial)value.Implementation;
       }
     }
   }

@@ -11,14 +11,14 @@ namespace Autodesk.Max.Remoting
     }
     internal Autodesk.Max.IMeshMap Impl { get {return impl;} }
     public virtual void Dispose() { }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
     public override int GetHashCode(){ return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (obj == null) return false;
       return Equals(obj as IMeshMap);
     }
-    public bool Equals(IMeshMap other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IMeshMap other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
     public System.UInt32 Flags{
       get { if (InvokeRequired) return (System.UInt32)Invoke(new System.Func<System.UInt32>(() => this.Flags));
         return Impl.Flags;
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Tv; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tv = value)); return; }
-        Impl.Tv = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+        Impl.Tv = value == null ? null : (IPoint3)value.Implementation;
       }
     }
     public Autodesk.Max.ITVFace Tf{
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Tf; return v_ == null ? null : new Autodesk.Max.Remoting.RTVFace(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tf = value)); return; }
-        Impl.Tf = value == null ? null : (ITVFace)((IImplementable)value).Implementation;
+        Impl.Tf = value == null ? null : (ITVFace)value.Implementation;
       }
     }
     public System.Int32 Vnum{
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
     private void DeleteVertSet_ImplMeshMap(Autodesk.Max.IBitArray set, Autodesk.Max.IBitArray delFace){
       var implementation = this.Impl;
       // Both bit arrays are unwrapped on the owning thread, and either may be null.
-      implementation.DeleteVertSet(set == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)set).Implementation, delFace == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)delFace).Implementation);
+      implementation.DeleteVertSet(set == null ? null : (Autodesk.Max.IBitArray)set.Implementation, delFace == null ? null : (Autodesk.Max.IBitArray)delFace.Implementation);
     }
     private delegate void DeleteVertSetHandler(Autodesk.Max.IBitArray set, Autodesk.Max.IBitArray delFace);
     public void DeleteFaceSet(Autodesk.Max.IBitArray set, Autodesk.Max.IBitArray isoVert){
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Remoting
     }
     private void DeleteFaceSet_ImplMeshMap(Autodesk.Max.IBitArray set, Autodesk.Max.IBitArray isoVert){
       var implementation = this.Impl;
-      implementation.DeleteFaceSet(set == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)set).Implementation, isoVert == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)isoVert).Implementation);
+      implementation.DeleteFaceSet(set == null ? null : (Autodesk.Max.IBitArray)set.Implementation, isoVert == null ? null : (Autodesk.Max.IBitArray)isoVert.Implementation);
     }
     private delegate void DeleteFaceSetHandler(Autodesk.Max.IBitArray set, Autodesk.Max.IBitArray isoVert);
     public void SetFlag(System.UInt32 fl){
@@ -225,7 +225,7 @@ namespace Autodesk.Max.Remoting
       var implementation = this.Impl;
       // from is unwrapped first. Passing this proxy itself hands the native map its own
       // implementation.
-      implementation.SwapContents(from == null ? null : (Autodesk.Max.IMeshMap)((Autodesk.Max.IImplementable)from).Implementation);
+      implementation.SwapContents(from == null ? null : (Autodesk.Max.IMeshMap)from.Implementation);
     }
     private delegate void SwapContentsHandler(Autodesk.Max.IMeshMap from);
     public Autodesk.Max.IMeshMap Assign(Autodesk.Max.IMeshMap from){
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting
     }
     private Autodesk.Max.IMeshMap Assign_ImplMeshMap(Autodesk.Max.IMeshMap from){
       var implementation = this.Impl;
-      return implementation.Assign(from == null ? null : (Autodesk.Max.IMeshMap)((Autodesk.Max.IImplementable)from).Implementation);
+      return implementation.Assign(from == null ? null : (Autodesk.Max.IMeshMap)from.Implementation);
     }
     private delegate Autodesk.Max.IMeshMap AssignHandler(Autodesk.Max.IMeshMap from);
   }

@@ -14,14 +14,14 @@ namespace Autodesk.Max.Remoting
     }
     internal Autodesk.Max.IMeshNamedSelClip Impl { get {return impl;} }
     public virtual void Dispose() { }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
     public override int GetHashCode(){ return Implementation.GetHashCode(); }
     public override bool Equals(object obj) {
       if (obj == null) return false;
       return Equals(obj as IMeshNamedSelClip);
     }
-    public bool Equals(IMeshNamedSelClip other) { if (other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+    public bool Equals(IMeshNamedSelClip other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
     public System.String Name{
       get { if (InvokeRequired) return (System.String)Invoke(new System.Func<System.String>(() => this.Name));
         return Impl.Name;
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         var v_ = Impl.Sets; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<Autodesk.Max.IBitArray>(v_, this.__Sync);
       }
       set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; }
-        Impl.Sets = value == null ? null : (ITab<IBitArray>)((IImplementable)value).Implementation;
+        Impl.Sets = value == null ? null : (ITab<IBitArray>)value.Implementation;
       }
     }
   }

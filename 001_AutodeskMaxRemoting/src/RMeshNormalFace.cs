@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		#endregion
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null) return false;
 			// Equality compares the underlying implementations, so two proxies around the same
 			// object are equal. The other object must implement IImplementable.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
 			// Proxy arguments are unwrapped to their underlying implementation before reaching
 			// Impl. A non-null argument must implement IImplementable, or the member access after
 			// the "as" cast throws.
-			return Impl.Assign(from == null ? null : (IMeshNormalFace)((from as IImplementable)).Implementation);
+			return Impl.Assign(from == null ? null : (IMeshNormalFace)from.Implementation);
 		}
 
 		private delegate void MyDebugPrintHandler(bool printAll);
@@ -259,7 +259,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// As in Assign, the save object is unwrapped and must implement IImplementable when
 			// non-null.
-			return Impl.Save(isave == null ? null : (IISave)((isave as IImplementable)).Implementation);
+			return Impl.Save(isave == null ? null : (IISave)isave.Implementation);
 		}
 
 		private delegate IOResult LoadHandler(IILoad iload);
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// As in Assign, the load object is unwrapped and must implement IImplementable when
 			// non-null.
-			return Impl.Load(iload == null ? null : (IILoad)((iload as IImplementable)).Implementation);
+			return Impl.Load(iload == null ? null : (IILoad)iload.Implementation);
 		}
 
 		#endregion

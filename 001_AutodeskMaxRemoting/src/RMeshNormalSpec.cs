@@ -417,7 +417,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwrapping is done here, in the twin, and not in the public method, so the wrapper's
             // Implementation is read on the owning thread. Null is passed through as null.
-            Impl.SetParent(pMesh == null ? null : (Autodesk.Max.IMesh)((Autodesk.Max.IImplementable)pMesh).Implementation);
+            Impl.SetParent(pMesh == null ? null : (Autodesk.Max.IMesh)pMesh.Implementation);
         }
         public Autodesk.Max.IPoint3 GetNormal(int face, int corner)
         {
@@ -451,7 +451,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null normal reaches the wrapped SetNormal as null. Any other value must implement
             // IImplementable.
-            Impl.SetNormal(face, corner, normal == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)normal).Implementation);
+            Impl.SetNormal(face, corner, normal == null ? null : (Autodesk.Max.IPoint3)normal.Implementation);
         }
         public int GetNormalIndex(int face, int corner)
         {
@@ -505,7 +505,7 @@ namespace Autodesk.Max.Remoting
         {
             // The native object is given the unwrapped point, not the RPoint3, so it never sees a
             // wrapper type.
-            return Impl.NewNormal(normal == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)normal).Implementation, explic);
+            return Impl.NewNormal(normal == null ? null : (Autodesk.Max.IPoint3)normal.Implementation, explic);
         }
         /// <summary>
         /// Getter and setter both marshal. Each getter call builds a new RBitArray around whatever
@@ -549,7 +549,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null selection is assigned as null. A non-null value must be a wrapper
             // implementing IImplementable.
-            Impl.Selection = newSelection == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)newSelection).Implementation;
+            Impl.Selection = newSelection == null ? null : (Autodesk.Max.IBitArray)newSelection.Implementation;
         }
         public float DisplayLength
         {
@@ -609,7 +609,7 @@ namespace Autodesk.Max.Remoting
         private void Display_ImplMeshNormalSpec(Autodesk.Max.IGraphicsWindow gw, bool showSel)
         {
             // The graphics window must be a wrapper or null. It is unwrapped on the owning thread.
-            Impl.Display(gw == null ? null : (Autodesk.Max.IGraphicsWindow)((Autodesk.Max.IImplementable)gw).Implementation, showSel);
+            Impl.Display(gw == null ? null : (Autodesk.Max.IGraphicsWindow)gw.Implementation, showSel);
         }
         /// <summary>
         /// All three object arguments are unwrapped separately, and any of them may be null. Flags
@@ -631,7 +631,7 @@ namespace Autodesk.Max.Remoting
         {
             // The three unwraps run left to right. If a later argument is not IImplementable, the
             // cast fails before the wrapped HitTest runs, so no partial hit test takes place.
-            return Impl.HitTest(gw == null ? null : (Autodesk.Max.IGraphicsWindow)((Autodesk.Max.IImplementable)gw).Implementation, hr == null ? null : (Autodesk.Max.IHitRegion)((Autodesk.Max.IImplementable)hr).Implementation, flags, hitList == null ? null : (Autodesk.Max.ISubObjHitList)((Autodesk.Max.IImplementable)hitList).Implementation);
+            return Impl.HitTest(gw == null ? null : (Autodesk.Max.IGraphicsWindow)gw.Implementation, hr == null ? null : (Autodesk.Max.IHitRegion)hr.Implementation, flags, hitList == null ? null : (Autodesk.Max.ISubObjHitList)hitList.Implementation);
         }
         /// <summary>
         /// The matrix is unwrapped on the owning thread, and the resulting box is wrapped in an
@@ -648,7 +648,7 @@ namespace Autodesk.Max.Remoting
         private delegate IBox3 GetBoundingBoxHandler(Autodesk.Max.IMatrix3 tm, bool selectedOnly);
         private IBox3 GetBoundingBox_ImplMeshNormalSpec(Autodesk.Max.IMatrix3 tm, bool selectedOnly)
         {
-            return Impl.GetBoundingBox(tm == null ? null : (Autodesk.Max.IMatrix3)((Autodesk.Max.IImplementable)tm).Implementation, selectedOnly);
+            return Impl.GetBoundingBox(tm == null ? null : (Autodesk.Max.IMatrix3)tm.Implementation, selectedOnly);
         }
         public void ClearNormals()
         {
@@ -737,7 +737,7 @@ namespace Autodesk.Max.Remoting
         {
             // from is unwrapped to its Implementation, so the wrapped Assign only ever sees native
             // specs.
-            return Impl.Assign(from == null ? null : (Autodesk.Max.IMeshNormalSpec)((Autodesk.Max.IImplementable)from).Implementation);
+            return Impl.Assign(from == null ? null : (Autodesk.Max.IMeshNormalSpec)from.Implementation);
         }
         public void CopySpecified(Autodesk.Max.IMeshNormalSpec from)
         {
@@ -753,7 +753,7 @@ namespace Autodesk.Max.Remoting
         private delegate void CopySpecifiedHandler(Autodesk.Max.IMeshNormalSpec from);
         private void CopySpecified_ImplMeshNormalSpec(Autodesk.Max.IMeshNormalSpec from)
         {
-            Impl.CopySpecified(from == null ? null : (Autodesk.Max.IMeshNormalSpec)((Autodesk.Max.IImplementable)from).Implementation);
+            Impl.CopySpecified(from == null ? null : (Autodesk.Max.IMeshNormalSpec)from.Implementation);
         }
         /// <summary>
         /// This overload needs its own delegate type, CopySpecifiedHandler_, because
@@ -777,7 +777,7 @@ namespace Autodesk.Max.Remoting
         {
             // The face index map must be a wrapper implementing IImplementable, like the source
             // spec. The offset is passed as is.
-            return Impl.CopySpecified(sourceNormals == null ? null : (Autodesk.Max.IMeshNormalSpec)((Autodesk.Max.IImplementable)sourceNormals).Implementation, faceIndexMap == null ? null : (Autodesk.Max.ITab<int>)((Autodesk.Max.IImplementable)faceIndexMap).Implementation, offset);
+            return Impl.CopySpecified(sourceNormals == null ? null : (Autodesk.Max.IMeshNormalSpec)sourceNormals.Implementation, faceIndexMap == null ? null : (Autodesk.Max.ITab<int>)faceIndexMap.Implementation, offset);
         }
         /// <summary>
         /// Same wrapping rules as Assign: the argument is unwrapped, a non-null result gets a new
@@ -793,7 +793,7 @@ namespace Autodesk.Max.Remoting
         private delegate IMeshNormalSpec IncreaseByHandler(Autodesk.Max.IMeshNormalSpec from);
         private IMeshNormalSpec IncreaseBy_ImplMeshNormalSpec(Autodesk.Max.IMeshNormalSpec from)
         {
-            return Impl.IncreaseBy(from == null ? null : (Autodesk.Max.IMeshNormalSpec)((Autodesk.Max.IImplementable)from).Implementation);
+            return Impl.IncreaseBy(from == null ? null : (Autodesk.Max.IMeshNormalSpec)from.Implementation);
         }
         /// <summary>
         /// Runs on the owning thread like the rest, so its output comes from that thread.
@@ -849,7 +849,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private Autodesk.Max.IOResult Save_ImplMeshNormalSpec(Autodesk.Max.IISave isave)
         {
-            return Impl.Save(isave == null ? null : (Autodesk.Max.IISave)((Autodesk.Max.IImplementable)isave).Implementation);
+            return Impl.Save(isave == null ? null : (Autodesk.Max.IISave)isave.Implementation);
         }
         /// <summary>
         /// Load follows the same pattern as Save, with the load stream unwrapped on the owning
@@ -862,7 +862,7 @@ namespace Autodesk.Max.Remoting
         private delegate Autodesk.Max.IOResult LoadHandler(Autodesk.Max.IILoad iload);
         private Autodesk.Max.IOResult Load_ImplMeshNormalSpec(Autodesk.Max.IILoad iload)
         {
-            return Impl.Load(iload == null ? null : (Autodesk.Max.IILoad)((Autodesk.Max.IImplementable)iload).Implementation);
+            return Impl.Load(iload == null ? null : (Autodesk.Max.IILoad)iload.Implementation);
         }
         /// <summary>
         /// Both object arguments may be null, and each is unwrapped independently. useSel is passed
@@ -884,7 +884,7 @@ namespace Autodesk.Max.Remoting
         {
             // The matrix is unwrapped before the selection. A bad matrix argument therefore fails
             // before the selection is read.
-            return Impl.Transform(xfm == null ? null : (Autodesk.Max.IMatrix3)((Autodesk.Max.IImplementable)xfm).Implementation, useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)normalSelection).Implementation);
+            return Impl.Transform(xfm == null ? null : (Autodesk.Max.IMatrix3)xfm.Implementation, useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)normalSelection.Implementation);
         }
         /// <summary>
         /// The offset point must be a wrapper or null. It is unwrapped on the owning thread
@@ -904,7 +904,7 @@ namespace Autodesk.Max.Remoting
         private delegate bool TranslateHandler(Autodesk.Max.IPoint3 translate, bool useSel, Autodesk.Max.IBitArray normalSelection);
         private bool Translate_ImplMeshNormalSpec(Autodesk.Max.IPoint3 translate, bool useSel, Autodesk.Max.IBitArray normalSelection)
         {
-            return Impl.Translate(translate == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)translate).Implementation, useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)normalSelection).Implementation);
+            return Impl.Translate(translate == null ? null : (Autodesk.Max.IPoint3)translate.Implementation, useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)normalSelection.Implementation);
         }
         /// <summary>
         /// The selection-based edits below (break, unify, average, specify, make explicit, reset)
@@ -925,7 +925,7 @@ namespace Autodesk.Max.Remoting
         private delegate bool BreakNormalsHandler(bool useSel, Autodesk.Max.IBitArray normalSelection, bool toAverage);
         private bool BreakNormals_ImplMeshNormalSpec(bool useSel, Autodesk.Max.IBitArray normalSelection, bool toAverage)
         {
-            return Impl.BreakNormals(useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)normalSelection).Implementation, toAverage);
+            return Impl.BreakNormals(useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)normalSelection.Implementation, toAverage);
         }
         public bool UnifyNormals(bool useSel, Autodesk.Max.IBitArray normalSelection, bool toAverage)
         {
@@ -941,7 +941,7 @@ namespace Autodesk.Max.Remoting
         private delegate bool UnifyNormalsHandler(bool useSel, Autodesk.Max.IBitArray normalSelection, bool toAverage);
         private bool UnifyNormals_ImplMeshNormalSpec(bool useSel, Autodesk.Max.IBitArray normalSelection, bool toAverage)
         {
-            return Impl.UnifyNormals(useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)normalSelection).Implementation, toAverage);
+            return Impl.UnifyNormals(useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)normalSelection.Implementation, toAverage);
         }
         /// <summary>
         /// The threshold and useThresh are passed straight through; this wrapper does not
@@ -961,7 +961,7 @@ namespace Autodesk.Max.Remoting
         private delegate bool AverageNormalsHandler(bool useThresh, float threshold, bool useSel, Autodesk.Max.IBitArray normalSelection);
         private bool AverageNormals_ImplMeshNormalSpec(bool useThresh, float threshold, bool useSel, Autodesk.Max.IBitArray normalSelection)
         {
-            return Impl.AverageNormals(useThresh, threshold, useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)normalSelection).Implementation);
+            return Impl.AverageNormals(useThresh, threshold, useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)normalSelection.Implementation);
         }
         public bool SpecifyNormals(bool useSel, Autodesk.Max.IBitArray normalSelection)
         {
@@ -977,7 +977,7 @@ namespace Autodesk.Max.Remoting
         private delegate bool SpecifyNormalsHandler(bool useSel, Autodesk.Max.IBitArray normalSelection);
         private bool SpecifyNormals_ImplMeshNormalSpec(bool useSel, Autodesk.Max.IBitArray normalSelection)
         {
-            return Impl.SpecifyNormals(useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)normalSelection).Implementation);
+            return Impl.SpecifyNormals(useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)normalSelection.Implementation);
         }
         /// <summary>
         /// value is passed straight to the wrapped MakeNormalsExplicit along with the unwrapped
@@ -997,7 +997,7 @@ namespace Autodesk.Max.Remoting
         private delegate bool MakeNormalsExplicitHandler(bool useSel, Autodesk.Max.IBitArray normalSelection, bool value);
         private bool MakeNormalsExplicit_ImplMeshNormalSpec(bool useSel, Autodesk.Max.IBitArray normalSelection, bool value)
         {
-            return Impl.MakeNormalsExplicit(useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)normalSelection).Implementation, value);
+            return Impl.MakeNormalsExplicit(useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)normalSelection.Implementation, value);
         }
         /// <summary>
         /// Like the other selection edits, one marshalled call, with a null selection passed
@@ -1017,7 +1017,7 @@ namespace Autodesk.Max.Remoting
         private delegate bool ResetNormalsHandler(bool useSel, Autodesk.Max.IBitArray normalSelection);
         private bool ResetNormals_ImplMeshNormalSpec(bool useSel, Autodesk.Max.IBitArray normalSelection)
         {
-            return Impl.ResetNormals(useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)((Autodesk.Max.IImplementable)normalSelection).Implementation);
+            return Impl.ResetNormals(useSel, normalSelection == null ? null : (Autodesk.Max.IBitArray)normalSelection.Implementation);
         }
         #endregion Methods
         #endregion IMeshNormalSpec implementation

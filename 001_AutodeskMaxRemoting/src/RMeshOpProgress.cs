@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting
 		internal IMeshOpProgress Impl { get { return impl; } }
 		public RMeshOpProgress(Autodesk.Max.IMeshOpProgress impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
 		public virtual void Dispose() { }
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; }}
 		/// <summary>
 		/// Hashing and equality use the underlying implementation, so two proxies around the same
@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { if(obj == null) return false; return Equals(obj as IMeshOpProgress); }
-		public bool Equals(IMeshOpProgress other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(IMeshOpProgress other) { if(other == null) return false; return Implementation.Equals(other.Implementation); }
 		private delegate void InitHandler(int total);
 		public void Init(int total) {
 			if (InvokeRequired) Invoke(new InitHandler(Init_ImplMeshOpProgress), total);

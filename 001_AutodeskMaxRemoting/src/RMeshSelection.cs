@@ -12,12 +12,12 @@ namespace Autodesk.Max.Remoting
 	{
 		internal Autodesk.Max.IMeshSelection Impl { get { return (IMeshSelection)Implementation; } }
 		public RMeshSelection(Autodesk.Max.IMeshSelection impl, ISynchronizeInvoke sync) : base (impl,sync) { }
-		public Autodesk.Max.IMAXWrapper Owner { get { if (InvokeRequired) return (Autodesk.Max.IMAXWrapper)Invoke(new System.Func<Autodesk.Max.IMAXWrapper>(() => this.Owner)); var v_ = Impl.Owner; return v_ == null ? null : new RMAXWrapper(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = value == null ? null : (IMAXWrapper)((IImplementable)value).Implementation; } }
+		public Autodesk.Max.IMAXWrapper Owner { get { if (InvokeRequired) return (Autodesk.Max.IMAXWrapper)Invoke(new System.Func<Autodesk.Max.IMAXWrapper>(() => this.Owner)); var v_ = Impl.Owner; return v_ == null ? null : new RMAXWrapper(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Owner = value)); return; } Impl.Owner = value == null ? null : (IMAXWrapper)value.Implementation; } }
 		public byte SelType { get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => this.SelType)); return Impl.SelType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SelType = value)); return; } Impl.SelType = value; } }
 		/// <summary>
 		/// The Vsel setter accepts any IBitArray and stores its unwrapped implementation.
 		/// </summary>
-		public IBitArray Vsel { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Vsel)); var v_ = Impl.Vsel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vsel = value)); return; } Impl.Vsel = value == null ? null : (IBitArray)((IImplementable)value).Implementation; } }
+		public IBitArray Vsel { get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Vsel)); var v_ = Impl.Vsel; return v_ == null ? null : new RBitArray(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Vsel = value)); return; } Impl.Vsel = value == null ? null : (IBitArray)value.Implementation; } }
 		public int Index { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Index)); return Impl.Index; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; } Impl.Index = value; } }
 		public string NssName { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.NssName)); return Impl.NssName; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NssName = value)); return; } Impl.NssName = value; } }
 		private delegate IMeshSelection NewSelHandler(Autodesk.Max.IMAXWrapper own, byte stype, int indx);
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 			// Proxy arguments are unwrapped before reaching the implementation, and null passes
 			// through unchanged. A non-null argument that does not implement IImplementable causes
 			// a NullReferenceException.
-			return Impl.NewSel((own != null ? (Autodesk.Max.IMAXWrapper)((Autodesk.Max.IMAXWrapper)(own as IImplementable).Implementation) : null), stype, indx);
+			return Impl.NewSel((own != null ? ((Autodesk.Max.IMAXWrapper)own.Implementation) : null), stype, indx);
 		}
 		private delegate IBitArray _SelHandler();
 		public Autodesk.Max.IBitArray _Sel {
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
 			return Impl._OwnerSel;
 		}
 		private void _OwnerSel_ImplMeshSelection(Autodesk.Max.IBitArray sel) {
-			Impl._OwnerSel = (sel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(sel as IImplementable).Implementation) : null);
+			Impl._OwnerSel = (sel != null ? ((Autodesk.Max.IBitArray)sel.Implementation) : null);
 		}
 		private delegate IBitArray GetSelVerticesHandler(Autodesk.Max.IMesh m);
 		public Autodesk.Max.IBitArray GetSelVertices(Autodesk.Max.IMesh m) {
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 			return new RBitArray(temp, __Sync);
 		}
 		private Autodesk.Max.IBitArray GetSelVertices_ImplMeshSelection(Autodesk.Max.IMesh m) {
-			return Impl.GetSelVertices((m != null ? (Autodesk.Max.IMesh)((Autodesk.Max.IMesh)(m as IImplementable).Implementation) : null));
+			return Impl.GetSelVertices((m != null ? ((Autodesk.Max.IMesh)m.Implementation) : null));
 		}
 		/// <summary>
 		/// Each overload needs a delegate type of its own, hence the trailing underscores, so the
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
 			return new RBitArray(temp, __Sync);
 		}
 		private Autodesk.Max.IBitArray GetSelVertices_ImplMeshSelection(Autodesk.Max.IMNMesh m) {
-			return Impl.GetSelVertices((m != null ? (Autodesk.Max.IMNMesh)((Autodesk.Max.IMNMesh)(m as IImplementable).Implementation) : null));
+			return Impl.GetSelVertices((m != null ? ((Autodesk.Max.IMNMesh)m.Implementation) : null));
 		}
 		private delegate IBitArray GetSelVerticesHandler__(Autodesk.Max.IPatchMesh m);
 		public Autodesk.Max.IBitArray GetSelVertices(Autodesk.Max.IPatchMesh m) {
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
 			return new RBitArray(temp, __Sync);
 		}
 		private Autodesk.Max.IBitArray GetSelVertices_ImplMeshSelection(Autodesk.Max.IPatchMesh m) {
-			return Impl.GetSelVertices((m != null ? (Autodesk.Max.IPatchMesh)((Autodesk.Max.IPatchMesh)(m as IImplementable).Implementation) : null));
+			return Impl.GetSelVertices((m != null ? ((Autodesk.Max.IPatchMesh)m.Implementation) : null));
 		}
 		private delegate Autodesk.Max.IGenericNamedSelSetList _NamedSelSetListHandler();
 		public Autodesk.Max.IGenericNamedSelSetList _NamedSelSetList {
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
 			else return NumElements_ImplMeshSelection(m);
 		}
 		private int NumElements_ImplMeshSelection(Autodesk.Max.IMesh m) {
-			return Impl.NumElements((m != null ? (Autodesk.Max.IMesh)((Autodesk.Max.IMesh)(m as IImplementable).Implementation) : null));
+			return Impl.NumElements((m != null ? ((Autodesk.Max.IMesh)m.Implementation) : null));
 		}
 		private delegate int NumElementsHandler_(Autodesk.Max.IMNMesh m);
 		public int NumElements(Autodesk.Max.IMNMesh m) {
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
 			else return NumElements_ImplMeshSelection(m);
 		}
 		private int NumElements_ImplMeshSelection(Autodesk.Max.IMNMesh m) {
-			return Impl.NumElements((m != null ? (Autodesk.Max.IMNMesh)((Autodesk.Max.IMNMesh)(m as IImplementable).Implementation) : null));
+			return Impl.NumElements((m != null ? ((Autodesk.Max.IMNMesh)m.Implementation) : null));
 		}
 		private delegate int NumElementsHandler__(Autodesk.Max.IPatchMesh m);
 		public int NumElements(Autodesk.Max.IPatchMesh m) {
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
 			else return NumElements_ImplMeshSelection(m);
 		}
 		private int NumElements_ImplMeshSelection(Autodesk.Max.IPatchMesh m) {
-			return Impl.NumElements((m != null ? (Autodesk.Max.IPatchMesh)((Autodesk.Max.IPatchMesh)(m as IImplementable).Implementation) : null));
+			return Impl.NumElements((m != null ? ((Autodesk.Max.IPatchMesh)m.Implementation) : null));
 		}
 		/// <summary>
 		/// The argument is unwrapped first, so the comparison sees the underlying value rather than
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
 			else return IsSameSelection_ImplMeshSelection(s);
 		}
 		private bool IsSameSelection_ImplMeshSelection(Autodesk.Max.IValue s) {
-			return Impl.IsSameSelection((s != null ? (Autodesk.Max.IValue)((Autodesk.Max.IValue)(s as IImplementable).Implementation) : null));
+			return Impl.IsSameSelection((s != null ? ((Autodesk.Max.IValue)s.Implementation) : null));
 		}
 		private delegate void DeleteSelHandler(Autodesk.Max.IMesh m, Autodesk.Max.IMeshDelta md, Autodesk.Max.IBitArray sel);
 		public void DeleteSel(Autodesk.Max.IMesh m, Autodesk.Max.IMeshDelta md, Autodesk.Max.IBitArray sel) {
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
 		private void DeleteSel_ImplMeshSelection(Autodesk.Max.IMesh m, Autodesk.Max.IMeshDelta md, Autodesk.Max.IBitArray sel) {
 			// Every reference argument is unwrapped independently, and each may be null on its
 			// own.
-			Impl.DeleteSel((m != null ? (Autodesk.Max.IMesh)((Autodesk.Max.IMesh)(m as IImplementable).Implementation) : null), (md != null ? (Autodesk.Max.IMeshDelta)((Autodesk.Max.IMeshDelta)(md as IImplementable).Implementation) : null), (sel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(sel as IImplementable).Implementation) : null));
+			Impl.DeleteSel((m != null ? ((Autodesk.Max.IMesh)m.Implementation) : null), (md != null ? ((Autodesk.Max.IMeshDelta)md.Implementation) : null), (sel != null ? ((Autodesk.Max.IBitArray)sel.Implementation) : null));
 		}
 		private delegate void DeleteSelHandler_(Autodesk.Max.IMNMesh m, Autodesk.Max.IReferenceTarget owner, Autodesk.Max.IBitArray sel);
 		public void DeleteSel(Autodesk.Max.IMNMesh m, Autodesk.Max.IReferenceTarget owner, Autodesk.Max.IBitArray sel) {
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting
 			else DeleteSel_ImplMeshSelection(m, owner, sel);
 		}
 		private void DeleteSel_ImplMeshSelection(Autodesk.Max.IMNMesh m, Autodesk.Max.IReferenceTarget owner, Autodesk.Max.IBitArray sel) {
-			Impl.DeleteSel((m != null ? (Autodesk.Max.IMNMesh)((Autodesk.Max.IMNMesh)(m as IImplementable).Implementation) : null), (owner != null ? (Autodesk.Max.IReferenceTarget)((Autodesk.Max.IReferenceTarget)(owner as IImplementable).Implementation) : null), (sel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(sel as IImplementable).Implementation) : null));
+			Impl.DeleteSel((m != null ? ((Autodesk.Max.IMNMesh)m.Implementation) : null), (owner != null ? ((Autodesk.Max.IReferenceTarget)owner.Implementation) : null), (sel != null ? ((Autodesk.Max.IBitArray)sel.Implementation) : null));
 		}
 		private delegate Autodesk.Max.IValue ToBitarrayValueHandler();
 		public Autodesk.Max.IValue ToBitarrayValue {

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 			else FaceToElement_ImplMeshSelectionConverter(mesh, af, faceSel, elementSel);
 		}
 		private void FaceToElement_ImplMeshSelectionConverter(Autodesk.Max.IMesh mesh, Autodesk.Max.IAdjFaceList af, Autodesk.Max.IBitArray faceSel, Autodesk.Max.IBitArray elementSel) {
-			Impl.FaceToElement((mesh != null ? (Autodesk.Max.IMesh)((Autodesk.Max.IMesh)(mesh as IImplementable).Implementation) : null), (af != null ? (Autodesk.Max.IAdjFaceList)((Autodesk.Max.IAdjFaceList)(af as IImplementable).Implementation) : null), (faceSel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(faceSel as IImplementable).Implementation) : null), (elementSel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(elementSel as IImplementable).Implementation) : null));
+			Impl.FaceToElement((mesh != null ? ((Autodesk.Max.IMesh)mesh.Implementation) : null), (af != null ? ((Autodesk.Max.IAdjFaceList)af.Implementation) : null), (faceSel != null ? ((Autodesk.Max.IBitArray)faceSel.Implementation) : null), (elementSel != null ? ((Autodesk.Max.IBitArray)elementSel.Implementation) : null));
 		}
 		private delegate void FaceToPolygonHandler(Autodesk.Max.IMesh mesh, Autodesk.Max.IAdjFaceList af, Autodesk.Max.IBitArray faceSel, Autodesk.Max.IBitArray polygonSel, float faceThresh, bool ignoreVisEdge);
 		public void FaceToPolygon(Autodesk.Max.IMesh mesh, Autodesk.Max.IAdjFaceList af, Autodesk.Max.IBitArray faceSel, Autodesk.Max.IBitArray polygonSel, float faceThresh, bool ignoreVisEdge) {
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			else FaceToPolygon_ImplMeshSelectionConverter(mesh, af, faceSel, polygonSel, faceThresh, ignoreVisEdge);
 		}
 		private void FaceToPolygon_ImplMeshSelectionConverter(Autodesk.Max.IMesh mesh, Autodesk.Max.IAdjFaceList af, Autodesk.Max.IBitArray faceSel, Autodesk.Max.IBitArray polygonSel, float faceThresh, bool ignoreVisEdge) {
-			Impl.FaceToPolygon((mesh != null ? (Autodesk.Max.IMesh)((Autodesk.Max.IMesh)(mesh as IImplementable).Implementation) : null), (af != null ? (Autodesk.Max.IAdjFaceList)((Autodesk.Max.IAdjFaceList)(af as IImplementable).Implementation) : null), (faceSel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(faceSel as IImplementable).Implementation) : null), (polygonSel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(polygonSel as IImplementable).Implementation) : null), faceThresh, ignoreVisEdge);
+			Impl.FaceToPolygon((mesh != null ? ((Autodesk.Max.IMesh)mesh.Implementation) : null), (af != null ? ((Autodesk.Max.IAdjFaceList)af.Implementation) : null), (faceSel != null ? ((Autodesk.Max.IBitArray)faceSel.Implementation) : null), (polygonSel != null ? ((Autodesk.Max.IBitArray)polygonSel.Implementation) : null), faceThresh, ignoreVisEdge);
 		}
 		private delegate void VertexToEdgeHandler(Autodesk.Max.IMesh mesh, Autodesk.Max.IBitArray vertexSel, Autodesk.Max.IBitArray edgeSel);
 		public void VertexToEdge(Autodesk.Max.IMesh mesh, Autodesk.Max.IBitArray vertexSel, Autodesk.Max.IBitArray edgeSel) {
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 			else VertexToEdge_ImplMeshSelectionConverter(mesh, vertexSel, edgeSel);
 		}
 		private void VertexToEdge_ImplMeshSelectionConverter(Autodesk.Max.IMesh mesh, Autodesk.Max.IBitArray vertexSel, Autodesk.Max.IBitArray edgeSel) {
-			Impl.VertexToEdge((mesh != null ? (Autodesk.Max.IMesh)((Autodesk.Max.IMesh)(mesh as IImplementable).Implementation) : null), (vertexSel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(vertexSel as IImplementable).Implementation) : null), (edgeSel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(edgeSel as IImplementable).Implementation) : null));
+			Impl.VertexToEdge((mesh != null ? ((Autodesk.Max.IMesh)mesh.Implementation) : null), (vertexSel != null ? ((Autodesk.Max.IBitArray)vertexSel.Implementation) : null), (edgeSel != null ? ((Autodesk.Max.IBitArray)edgeSel.Implementation) : null));
 		}
 		private delegate void VertexToFaceHandler(Autodesk.Max.IMesh mesh, Autodesk.Max.IBitArray vertexSel, Autodesk.Max.IBitArray faceSel);
 		public void VertexToFace(Autodesk.Max.IMesh mesh, Autodesk.Max.IBitArray vertexSel, Autodesk.Max.IBitArray faceSel) {
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 			else VertexToFace_ImplMeshSelectionConverter(mesh, vertexSel, faceSel);
 		}
 		private void VertexToFace_ImplMeshSelectionConverter(Autodesk.Max.IMesh mesh, Autodesk.Max.IBitArray vertexSel, Autodesk.Max.IBitArray faceSel) {
-			Impl.VertexToFace((mesh != null ? (Autodesk.Max.IMesh)((Autodesk.Max.IMesh)(mesh as IImplementable).Implementation) : null), (vertexSel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(vertexSel as IImplementable).Implementation) : null), (faceSel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(faceSel as IImplementable).Implementation) : null));
+			Impl.VertexToFace((mesh != null ? ((Autodesk.Max.IMesh)mesh.Implementation) : null), (vertexSel != null ? ((Autodesk.Max.IBitArray)vertexSel.Implementation) : null), (faceSel != null ? ((Autodesk.Max.IBitArray)faceSel.Implementation) : null));
 		}
 		private delegate void VertexToPolygonHandler(Autodesk.Max.IMesh mesh, Autodesk.Max.IAdjFaceList af, Autodesk.Max.IBitArray vertexSel, Autodesk.Max.IBitArray polygonSel, float faceThresh, bool ignoreVisEdge);
 		public void VertexToPolygon(Autodesk.Max.IMesh mesh, Autodesk.Max.IAdjFaceList af, Autodesk.Max.IBitArray vertexSel, Autodesk.Max.IBitArray polygonSel, float faceThresh, bool ignoreVisEdge) {
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 			else VertexToPolygon_ImplMeshSelectionConverter(mesh, af, vertexSel, polygonSel, faceThresh, ignoreVisEdge);
 		}
 		private void VertexToPolygon_ImplMeshSelectionConverter(Autodesk.Max.IMesh mesh, Autodesk.Max.IAdjFaceList af, Autodesk.Max.IBitArray vertexSel, Autodesk.Max.IBitArray polygonSel, float faceThresh, bool ignoreVisEdge) {
-			Impl.VertexToPolygon((mesh != null ? (Autodesk.Max.IMesh)((Autodesk.Max.IMesh)(mesh as IImplementable).Implementation) : null), (af != null ? (Autodesk.Max.IAdjFaceList)((Autodesk.Max.IAdjFaceList)(af as IImplementable).Implementation) : null), (vertexSel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(vertexSel as IImplementable).Implementation) : null), (polygonSel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(polygonSel as IImplementable).Implementation) : null), faceThresh, ignoreVisEdge);
+			Impl.VertexToPolygon((mesh != null ? ((Autodesk.Max.IMesh)mesh.Implementation) : null), (af != null ? ((Autodesk.Max.IAdjFaceList)af.Implementation) : null), (vertexSel != null ? ((Autodesk.Max.IBitArray)vertexSel.Implementation) : null), (polygonSel != null ? ((Autodesk.Max.IBitArray)polygonSel.Implementation) : null), faceThresh, ignoreVisEdge);
 		}
 		private delegate void VertexToElementHandler(Autodesk.Max.IMesh mesh, Autodesk.Max.IAdjFaceList af, Autodesk.Max.IBitArray vertexSel, Autodesk.Max.IBitArray elementSel);
 		public void VertexToElement(Autodesk.Max.IMesh mesh, Autodesk.Max.IAdjFaceList af, Autodesk.Max.IBitArray vertexSel, Autodesk.Max.IBitArray elementSel) {
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
 			else VertexToElement_ImplMeshSelectionConverter(mesh, af, vertexSel, elementSel);
 		}
 		private void VertexToElement_ImplMeshSelectionConverter(Autodesk.Max.IMesh mesh, Autodesk.Max.IAdjFaceList af, Autodesk.Max.IBitArray vertexSel, Autodesk.Max.IBitArray elementSel) {
-			Impl.VertexToElement((mesh != null ? (Autodesk.Max.IMesh)((Autodesk.Max.IMesh)(mesh as IImplementable).Implementation) : null), (af != null ? (Autodesk.Max.IAdjFaceList)((Autodesk.Max.IAdjFaceList)(af as IImplementable).Implementation) : null), (vertexSel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(vertexSel as IImplementable).Implementation) : null), (elementSel != null ? (Autodesk.Max.IBitArray)((Autodesk.Max.IBitArray)(elementSel as IImplementable).Implementation) : null));
+			Impl.VertexToElement((mesh != null ? ((Autodesk.Max.IMesh)mesh.Implementation) : null), (af != null ? ((Autodesk.Max.IAdjFaceList)af.Implementation) : null), (vertexSel != null ? ((Autodesk.Max.IBitArray)vertexSel.Implementation) : null), (elementSel != null ? ((Autodesk.Max.IBitArray)elementSel.Implementation) : null));
 		}
 		private delegate Autodesk.Max.IBitArray CullHandler();
 		public Autodesk.Max.IBitArray Cull {

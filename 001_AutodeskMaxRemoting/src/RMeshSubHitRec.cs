@@ -23,7 +23,7 @@ public class RMeshSubHitRec : Proxy, IImplementable, IMeshSubHitRec
 
 	#region Implementation of IImplementable
 
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 
 	#endregion
 
@@ -51,11 +51,11 @@ public class RMeshSubHitRec : Proxy, IImplementable, IMeshSubHitRec
 	}
 
 	public bool Equals(IMeshSubHitRec other) {
-	    if ((object)other == null)
+	    if (other == null)
 	        return false;
 	    
 	    // Compares implementations, so other must be an IImplementable too.
-	    return Implementation.Equals(((IImplementable)other).Implementation);
+	    return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 

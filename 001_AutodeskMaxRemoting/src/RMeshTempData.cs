@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting {
       // The host expects its own tab, not the wrapper, so the wrapped argument is swapped for its
       // Implementation. A null edir stays null. A non-null edir that is not IImplementable throws
       // NullReferenceException here.
-      ITab<IPoint3> result = this.Impl.EdgeExtDir(edir != null ? (ITab<IPoint3>)(edir as IImplementable).Implementation : null, extrusionType);
+      ITab<IPoint3> result = this.Impl.EdgeExtDir(edir != null ? (ITab<IPoint3>)edir.Implementation : null, extrusionType);
       return result;
     }
     delegate ITab<IPoint3> EdgeExtDirHandler(ITab<IPoint3> edir, int extrusionType);
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting {
 
     private void SetMesh_ImplMeshTempData(IMesh m) {
       // A null mesh is forwarded as null. A non-null mesh must implement IImplementable.
-      this.Impl.SetMesh(m != null ? (IMesh)(m as IImplementable).Implementation : null);
+      this.Impl.SetMesh(m != null ? (IMesh)m.Implementation : null);
     }
     delegate void SetMeshHandler(IMesh m);
   }

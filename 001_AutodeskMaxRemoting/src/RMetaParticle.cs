@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
       get {
         // Requires impl to be IImplementable, otherwise the cast throws InvalidCastException.
         // Equality, hashing and NativePointer all depend on this.
-        return ((IImplementable) impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
     public bool Equals(IMetaParticle other) {
       if (other == null) return false;
       // Compares by host object. other must also be IImplementable, or the cast throws.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     /// <summary>
@@ -64,12 +64,12 @@ namespace Autodesk.Max.Remoting {
         return CreateMetas_ImplMetaParticle(parts, mesh, threshold, res, strength, many);
       // Invoke returns a boxed int, so it is unboxed here. If it returned anything else, the cast
       // would throw InvalidCastException.
-      return (int)(int)Invoke(new CreateMetasHandler(CreateMetas_ImplMetaParticle), new object[] {parts, mesh, threshold, res, strength, many});
+      return (int)Invoke(new CreateMetasHandler(CreateMetas_ImplMetaParticle), new object[] {parts, mesh, threshold, res, strength, many});
     }
 
     private int CreateMetas_ImplMetaParticle(IParticleSys parts, IMesh mesh, float threshold, float res, float strength, int many) {
       // Both reference arguments are unwrapped on the owning thread. Nulls are forwarded as null.
-      int result = Impl.CreateMetas(parts != null ? (IParticleSys)(parts as IImplementable).Implementation : null, mesh != null ? (IMesh)(mesh as IImplementable).Implementation : null, threshold, res, strength, many);
+      int result = Impl.CreateMetas(parts != null ? (IParticleSys)parts.Implementation : null, mesh != null ? (IMesh)mesh.Implementation : null, threshold, res, strength, many);
       return result;
     }
     delegate int CreateMetasHandler(IParticleSys parts, IMesh mesh, float threshold, float res, float strength, int many);
@@ -77,13 +77,13 @@ namespace Autodesk.Max.Remoting {
     public int CreatePodMetas(ISphereData data, int num, IMesh mesh, float threshold, float res, int many) {
       if (!InvokeRequired)
         return CreatePodMetas_ImplMetaParticle(data, num, mesh, threshold, res, many);
-      return (int)(int)Invoke(new CreatePodMetasHandler(CreatePodMetas_ImplMetaParticle), new object[] {data, num, mesh, threshold, res, many});
+      return (int)Invoke(new CreatePodMetasHandler(CreatePodMetas_ImplMetaParticle), new object[] {data, num, mesh, threshold, res, many});
     }
 
     private int CreatePodMetas_ImplMetaParticle(ISphereData data, int num, IMesh mesh, float threshold, float res, int many) {
       // num and the float settings pass unchanged. Only data and mesh are replaced by their host
       // objects.
-      int result = Impl.CreatePodMetas(data != null ? (ISphereData)(data as IImplementable).Implementation : null, num, mesh != null ? (IMesh)(mesh as IImplementable).Implementation : null, threshold, res, many);
+      int result = Impl.CreatePodMetas(data != null ? (ISphereData)data.Implementation : null, num, mesh != null ? (IMesh)mesh.Implementation : null, threshold, res, many);
       return result;
     }
     delegate int CreatePodMetasHandler(ISphereData data, int num, IMesh mesh, float threshold, float res, int many);

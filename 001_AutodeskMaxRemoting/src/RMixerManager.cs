@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
                 // Implementation, so equality and native pointers never depend on how many proxy
                 // layers sit in between. The object given to the constructor must implement
                 // IImplementable, or this line throws.
-                return (impl as IImplementable).Implementation;
+                return impl.Implementation;
             }
         }
         #endregion IImplementable Members
@@ -129,10 +129,10 @@ namespace Autodesk.Max.Remoting
         }
         public bool Equals(IMixerManager other)
         {
-            if ((object)other == null) return false;
+            if (other == null) return false;
             // Equality is by the underlying implementation, not by proxy identity. A different
             // wrapper around the same mixer counts as equal.
-            return Implementation.Equals((other as IImplementable).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion Methods
         #region IMixerManager Members
@@ -655,7 +655,7 @@ namespace Autodesk.Max.Remoting
             // because the mixer works on the underlying biped and not on this proxy layer. A null
             // argument passes through as null. Any non-null argument must implement
             // IImplementable, or the cast yields null and the dereference throws.
-            Impl.AddBipedToMixerDisplay(mc != null ? (IIBipMaster)(mc as IImplementable).Implementation : null);
+            Impl.AddBipedToMixerDisplay(mc != null ? (IIBipMaster)mc.Implementation : null);
         }
         public void RemoveBipedFromMixerDisplay( IIBipMaster mc)
         {
@@ -673,7 +673,7 @@ namespace Autodesk.Max.Remoting
             // Unwrapped the same way as in AddBipedToMixerDisplay, so removal is given the same
             // underlying object that adding was given. Null is passed on unchanged, and a non-null
             // argument must implement IImplementable.
-            Impl.RemoveBipedFromMixerDisplay(mc != null ? (IIBipMaster)(mc as IImplementable).Implementation : null);
+            Impl.RemoveBipedFromMixerDisplay(mc != null ? (IIBipMaster)mc.Implementation : null);
         }
         public void ShowMixer()
         {

@@ -8,7 +8,7 @@ public class RMoFlow : Proxy, IImplementable, Autodesk.Max.IMoFlow, System.IEqua
 {
         private Autodesk.Max.IMoFlow impl;
         public RMoFlow(Autodesk.Max.IMoFlow impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IMoFlow)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IMoFlow Impl {
@@ -17,7 +17,7 @@ public class RMoFlow : Proxy, IImplementable, Autodesk.Max.IMoFlow, System.IEqua
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class RMoFlow : Proxy, IImplementable, Autodesk.Max.IMoFlow, System.IEqua
 
         public bool Equals(Autodesk.Max.IMoFlow other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

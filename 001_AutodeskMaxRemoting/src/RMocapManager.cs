@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         {
             // Identity comes from the wrapped object's Implementation, not from impl itself.
             // Equality, hashing and the native pointer all depend on this value.
-            get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         /// <summary>
         /// Reads the pointer from Implementation rather than from impl, so it matches whatever
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // The other object must implement IImplementable for this cast to succeed. Two
             // distinct wrappers are equal when they expose the same Implementation.
-            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         
         #region Methods

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// Identity is delegated to the inner object, which must implement IImplementable.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
 		public override int GetHashCode() {
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
 		public bool Equals(IModContextEnumProc other) {
 			if (other == null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		public bool Proc(IModContext mc) {
 			return InvokeRequired ? (bool)Invoke(new ProcHandler(Proc_ImplModContextEnumProc), mc) : 

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (Autodesk.Max.IMAXBitMap)Invoke(new System.Func<Autodesk.Max.IMAXBitMap>(() => this.Mbm)); var v_ = Impl.Mbm; return v_ == null ? null : new RMAXBitMap(v_, base.__Sync); }
             // Any IMAXBitMap can be assigned; its native bitmap is taken and
             // stored.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mbm = value)); return; } Impl.Mbm = value == null ? null : (Autodesk.Max.IMAXBitMap)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mbm = value)); return; } Impl.Mbm = value == null ? null : (Autodesk.Max.IMAXBitMap)value.Implementation; }
         }
         public int Index
         {
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IValue ClassOfVf_ImplMotionTracker(Autodesk.Max.IValue arg_list, int count)
         {
-            return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation, count);
+            return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)arg_list.Implementation, count);
         }
         new private delegate Autodesk.Max.IValue IsKindOfVfHandler(Autodesk.Max.IValue arg_list, int count);
         new public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, int count)
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IValue IsKindOfVf_ImplMotionTracker(Autodesk.Max.IValue arg_list, int count)
         {
-            return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation, count);
+            return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue)arg_list.Implementation, count);
         }
         new private delegate Autodesk.Max.IValue SuperClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
         new public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, int count)
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IValue SuperClassOfVf_ImplMotionTracker(Autodesk.Max.IValue arg_list, int count)
         {
-            return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation, count);
+            return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)arg_list.Implementation, count);
         }
     }
     /// <summary>
@@ -218,7 +218,7 @@ namespace Autodesk.Max.Remoting
         private void MouseManager_ImplMouseCallBack(Autodesk.Max.IMouseManager mm)
         {
             // The manager is unwrapped before it is stored on the native callback. Null clears it.
-            Impl.MouseManager = mm == null ? null : (Autodesk.Max.IMouseManager)(mm as Autodesk.Max.IImplementable).Implementation;
+            Impl.MouseManager = mm == null ? null : (Autodesk.Max.IMouseManager)mm.Implementation;
         }
         private delegate bool SupportTransformGizmoHandler();
         public bool SupportTransformGizmo
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Remoting
         {
             // The callback is unwrapped so the native manager stores its own callback object.
             // Passing a callback that is not a proxy from this layer will fail at the cast.
-            return Impl.SetMouseProc(mproc == null ? null : (Autodesk.Max.IMouseCallBack)(mproc as Autodesk.Max.IImplementable).Implementation, button, nPoints);
+            return Impl.SetMouseProc(mproc == null ? null : (Autodesk.Max.IMouseCallBack)mproc.Implementation, button, nPoints);
         }
         private delegate int SetDragModeHandler(int mode);
         public int SetDragMode(int mode)
@@ -496,22 +496,22 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, base.__Sync); }
             // Name hides the base member with new so it returns the script value wrapped for this
             // tool. A value written here may be any IValue; its native object is stored.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
         }
         public new Autodesk.Max.IHashTable LocalScope
         {
             get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.LocalScope)); var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (Autodesk.Max.IHashTable)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (Autodesk.Max.IHashTable)value.Implementation; }
         }
         public Autodesk.Max.IValue Locals
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
         }
         public Autodesk.Max.IValue LocalInits
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.LocalInits)); var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
         }
         public int LocalCount
         {
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting
         public new Autodesk.Max.IHashTable Handlers
         {
             get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Handlers)); var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = value == null ? null : (Autodesk.Max.IHashTable)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = value == null ? null : (Autodesk.Max.IHashTable)value.Implementation; }
         }
         public short Flags_
         {
@@ -541,7 +541,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IValue Prompt
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Prompt)); var v_ = Impl.Prompt; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prompt = value)); return; } Impl.Prompt = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prompt = value)); return; } Impl.Prompt = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
         }
         public bool InitValues
         {
@@ -562,12 +562,12 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IValue Result
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Result)); var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
         }
         public Autodesk.Max.IValue SnapMode
         {
             get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.SnapMode)); var v_ = Impl.SnapMode; return v_ == null ? null : new RValue(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SnapMode = value)); return; } Impl.SnapMode = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SnapMode = value)); return; } Impl.SnapMode = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
         }
         new private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
         /// <summary>
@@ -583,7 +583,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument list is unwrapped to its native value before the call. Null is passed
             // on as null.
-            return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation, count);
+            return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)arg_list.Implementation, count);
         }
         new private delegate Autodesk.Max.IValue IsKindOfVfHandler(Autodesk.Max.IValue arg_list, int count);
         new public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, int count)
@@ -593,7 +593,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IValue IsKindOfVf_ImplMouseTool(Autodesk.Max.IValue arg_list, int count)
         {
-            return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation, count);
+            return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue)arg_list.Implementation, count);
         }
         new private delegate Autodesk.Max.IValue SuperClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
         new public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, int count)
@@ -603,7 +603,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IValue SuperClassOfVf_ImplMouseTool(Autodesk.Max.IValue arg_list, int count)
         {
-            return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as Autodesk.Max.IImplementable).Implementation, count);
+            return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue)arg_list.Implementation, count);
         }
     }
     /// <summary>
@@ -624,7 +624,7 @@ namespace Autodesk.Max.Remoting
             get { if (InvokeRequired) return (Autodesk.Max.IMouseTool)Invoke(new System.Func<Autodesk.Max.IMouseTool>(() => this.Tool)); var v_ = Impl.Tool; return v_ == null ? null : new RMouseTool(v_, base.__Sync); }
             // The incoming tool may be any IMouseTool; its native object is taken from
             // it before it is stored.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tool = value)); return; } Impl.Tool = value == null ? null : (Autodesk.Max.IMouseTool)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tool = value)); return; } Impl.Tool = value == null ? null : (Autodesk.Max.IMouseTool)value.Implementation; }
         }
         public Autodesk.Max.IIPoint2 LastMp
         {
@@ -634,12 +634,12 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.IPoint3 LastWp
         {
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.LastWp)); var v_ = Impl.LastWp; return v_ == null ? null : new RPoint3(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastWp = value)); return; } Impl.LastWp = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastWp = value)); return; } Impl.LastWp = value == null ? null : (Autodesk.Max.IPoint3)value.Implementation; }
         }
         public Autodesk.Max.IPoint3 LastCpp
         {
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.LastCpp)); var v_ = Impl.LastCpp; return v_ == null ? null : new RPoint3(v_, base.__Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastCpp = value)); return; } Impl.LastCpp = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastCpp = value)); return; } Impl.LastCpp = value == null ? null : (Autodesk.Max.IPoint3)value.Implementation; }
         }
     }
     /// <summary>
@@ -700,7 +700,7 @@ namespace Autodesk.Max.Remoting
         {
             // Impl is cast to ICommandMode so this member reads the command mode's own Class,
             // separate from the like-named members this type declares.
-            return ((Autodesk.Max.ICommandMode)Impl).Class;
+            return Impl.Class;
         }
         private delegate int SuperClassHandlerAutodesk_Max_ICommandMode();
         int Autodesk.Max.ICommandMode.SuperClass
@@ -711,7 +711,7 @@ namespace Autodesk.Max.Remoting
         }
         private int SuperClass_ImplCommandMode()
         {
-            return ((Autodesk.Max.ICommandMode)Impl).SuperClass;
+            return Impl.SuperClass;
         }
         private delegate int IdHandlerAutodesk_Max_ICommandMode();
         int Autodesk.Max.ICommandMode.Id
@@ -722,7 +722,7 @@ namespace Autodesk.Max.Remoting
         }
         private int Id_ImplCommandMode()
         {
-            return ((Autodesk.Max.ICommandMode)Impl).Id;
+            return Impl.Id;
         }
         private delegate Autodesk.Max.IMouseCallBack MouseProcHandlerAutodesk_Max_ICommandMode(IntPtr numPoints);
         /// <summary>
@@ -739,7 +739,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IMouseCallBack MouseProc_ImplCommandMode(IntPtr numPoints)
         {
-            return ((Autodesk.Max.ICommandMode)Impl).MouseProc(numPoints);
+            return Impl.MouseProc(numPoints);
         }
         private delegate Autodesk.Max.IChangeForegroundCallback ChangeFGProcHandlerAutodesk_Max_ICommandMode();
         Autodesk.Max.IChangeForegroundCallback Autodesk.Max.ICommandMode.ChangeFGProc
@@ -754,7 +754,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IChangeForegroundCallback ChangeFGProc_ImplCommandMode()
         {
-            return ((Autodesk.Max.ICommandMode)Impl).ChangeFGProc;
+            return Impl.ChangeFGProc;
         }
         private delegate bool ChangeFGHandlerAutodesk_Max_ICommandMode(Autodesk.Max.ICommandMode oldMode);
         bool Autodesk.Max.ICommandMode.ChangeFG(Autodesk.Max.ICommandMode oldMode)
@@ -765,7 +765,7 @@ namespace Autodesk.Max.Remoting
         {
             // The old mode is unwrapped before the native call, so the native side receives its
             // own object and never a proxy. Null passes through as null.
-            return ((Autodesk.Max.ICommandMode)Impl).ChangeFG(oldMode == null ? null : (Autodesk.Max.ICommandMode)(oldMode as Autodesk.Max.IImplementable).Implementation);
+            return Impl.ChangeFG(oldMode == null ? null : (Autodesk.Max.ICommandMode)oldMode.Implementation);
         }
         private delegate void EnterModeHandlerAutodesk_Max_ICommandMode();
         /// <summary>
@@ -782,7 +782,7 @@ namespace Autodesk.Max.Remoting
         }
         private void EnterMode_ImplCommandMode()
         {
-            ((Autodesk.Max.ICommandMode)Impl).EnterMode();
+            Impl.EnterMode();
         }
         private delegate void ExitModeHandlerAutodesk_Max_ICommandMode();
         void Autodesk.Max.ICommandMode.ExitMode()
@@ -795,7 +795,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ExitMode_ImplCommandMode()
         {
-            ((Autodesk.Max.ICommandMode)Impl).ExitMode();
+            Impl.ExitMode();
         }
         public bool Equals(Autodesk.Max.ICommandMode other)
         {
@@ -803,7 +803,7 @@ namespace Autodesk.Max.Remoting
             // Equality compares the wrapped native objects, so two proxies around the same native
             // mode are equal even when they are different wrapper instances. The other mode is
             // cast to IImplementable, so it must be a proxy from this layer.
-            return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
     }
 }

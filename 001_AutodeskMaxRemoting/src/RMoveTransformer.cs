@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
         {
             // Proxies are unwrapped to their native objects before the native call; a null
             // viewport is passed through as null.
-            return Impl.Eval( (vpt!=null) ? (IViewExp)( vpt as Autodesk.Max.IImplementable ).Implementation : null, status );
+            return Impl.Eval( (vpt!=null) ? (IViewExp)( vpt ).Implementation : null, status );
         }
     }
 }

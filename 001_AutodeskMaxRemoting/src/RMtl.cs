@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         {
             // The incoming texmap must be a proxy that implements IImplementable; only its native
             // Implementation reaches the material.
-            Impl.ActiveTexmap = (txm!=null) ? (IMtlBase)( txm as Autodesk.Max.IImplementable ).Implementation : null;
+            Impl.ActiveTexmap = (txm!=null) ? (IMtlBase)( txm ).Implementation : null;
         }
         private delegate IColor GetAmbientHandler( int mtlNum, bool backFace );
         public IColor GetAmbient( int mtlNum, bool backFace )
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting
         private bool IsOutputConst_ImplMtl( IShadeContext sc, int stdID )
         {
             // The shade context is unwrapped to its native object; null passes through unchanged.
-            return Impl.IsOutputConst( (sc!=null) ? (IShadeContext)( sc as Autodesk.Max.IImplementable ).Implementation : null, stdID );
+            return Impl.IsOutputConst( (sc!=null) ? (IShadeContext)( sc ).Implementation : null, stdID );
         }
         private delegate void SetAmbientHandler( IColor c, int t );
         public void SetAmbient( IColor c, int t )
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetAmbient_ImplMtl( IColor c, int t )
         {
-            Impl.SetAmbient( (c!=null) ? (IColor)( c as Autodesk.Max.IImplementable ).Implementation : null, t );
+            Impl.SetAmbient( (c!=null) ? (IColor)( c ).Implementation : null, t );
         }
         private delegate void SetDiffuseHandler( IColor c, int t );
         public void SetDiffuse( IColor c, int t )
@@ -185,7 +185,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetDiffuse_ImplMtl( IColor c, int t )
         {
-            Impl.SetDiffuse( (c!=null) ? (IColor)( c as Autodesk.Max.IImplementable ).Implementation : null, t );
+            Impl.SetDiffuse( (c!=null) ? (IColor)( c ).Implementation : null, t );
         }
         private delegate void SetSpecularHandler( IColor c, int t );
         public void SetSpecular( IColor c, int t )
@@ -196,7 +196,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetSpecular_ImplMtl( IColor c, int t )
         {
-            Impl.SetSpecular( (c!=null) ? (IColor)( c as Autodesk.Max.IImplementable ).Implementation : null, t );
+            Impl.SetSpecular( (c!=null) ? (IColor)( c ).Implementation : null, t );
         }
         private delegate void SetShininessHandler( float v, int t );
         public void SetShininess( float v, int t )
@@ -218,7 +218,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetRenderData_ImplMtl( IRenderData rdata )
         {
-            Impl.SetRenderData( (rdata!=null) ? (IRenderData)( rdata as Autodesk.Max.IImplementable ).Implementation : null );
+            Impl.SetRenderData( (rdata!=null) ? (IRenderData)( rdata ).Implementation : null );
         }
         private delegate void ShadeHandler( IShadeContext sc );
         public void Shade( IShadeContext sc )
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
         }
         private void Shade_ImplMtl( IShadeContext sc )
         {
-            Impl.Shade( (sc!=null) ? (IShadeContext)( sc as Autodesk.Max.IImplementable ).Implementation : null );
+            Impl.Shade( (sc!=null) ? (IShadeContext)( sc ).Implementation : null );
         }
         private delegate int NumSubMtlsHandler();
         public int NumSubMtls
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null m is forwarded as null, which the native side receives as an empty slot
             // value.
-            Impl.SetSubMtl( i, (m!=null) ? (IMtl)( m as Autodesk.Max.IImplementable ).Implementation : null );
+            Impl.SetSubMtl( i, (m!=null) ? (IMtl)( m ).Implementation : null );
         }
         private delegate int VPDisplaySubMtlHandler();
         public int VPDisplaySubMtl
@@ -304,7 +304,7 @@ namespace Autodesk.Max.Remoting
         }
         private float EvalDisplacement_ImplMtl( IShadeContext sc )
         {
-            return Impl.EvalDisplacement( (sc!=null) ? (IShadeContext)( sc as Autodesk.Max.IImplementable ).Implementation : null );
+            return Impl.EvalDisplacement( (sc!=null) ? (IShadeContext)( sc ).Implementation : null );
         }
         private delegate IInterval DisplacementValidityHandler( int t );
         public IInterval DisplacementValidity( int t )
@@ -337,7 +337,7 @@ namespace Autodesk.Max.Remoting
         {
             // outClr is unwrapped, so the native call writes into the same native colour the
             // caller's proxy refers to.
-            return Impl.EvalColorStdChannel( (sc!=null) ? (IShadeContext)( sc as Autodesk.Max.IImplementable ).Implementation : null, stdID, (outClr!=null) ? (IColor)( outClr as Autodesk.Max.IImplementable ).Implementation : null );
+            return Impl.EvalColorStdChannel( (sc!=null) ? (IShadeContext)( sc ).Implementation : null, stdID, (outClr!=null) ? (IColor)( outClr ).Implementation : null );
         }
         private delegate bool EvalMonoStdChannelHandler( IShadeContext sc, int stdID, ref float outVal );
         /// <summary>
@@ -359,7 +359,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool EvalMonoStdChannel_ImplMtl( IShadeContext sc, int stdID, ref float outVal )
         {
-            return Impl.EvalMonoStdChannel( (sc!=null) ? (IShadeContext)( sc as Autodesk.Max.IImplementable ).Implementation : null, stdID, ref outVal );
+            return Impl.EvalMonoStdChannel( (sc!=null) ? (IShadeContext)( sc ).Implementation : null, stdID, ref outVal );
         }
         private delegate bool SupportsShadersHandler();
         public bool SupportsShaders

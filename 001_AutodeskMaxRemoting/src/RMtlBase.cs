@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
             // object, the as-cast yields null and reading Implementation throws
             // NullReferenceException.
             return Impl.BuildMaps(t, 
-			    rmc != null ? ((rmc as IImplementable).Implementation as IRenderMapsContext) : null);
+			    rmc != null ? (rmc.Implementation as IRenderMapsContext) : null);
         }
 
         public uint Requirements(int subMtlNum)
@@ -183,8 +183,8 @@ namespace Autodesk.Max.Remoting
         private void MappingsRequired_ImplMtlBase(int subMtlNum,IBitArray mapreq,IBitArray bumpreq)
         {
             Impl.MappingsRequired(subMtlNum, 
-			    mapreq != null ? ((mapreq as IImplementable).Implementation as IBitArray) : null, 
-			    bumpreq != null ? ((bumpreq as IImplementable).Implementation as IBitArray) : null);
+			    mapreq != null ? (mapreq.Implementation as IBitArray) : null, 
+			    bumpreq != null ? (bumpreq.Implementation as IBitArray) : null);
         }
 
         public void LocalMappingsRequired(int subMtlNum,IBitArray mapreq,IBitArray bumpreq)
@@ -199,8 +199,8 @@ namespace Autodesk.Max.Remoting
         private void LocalMappingsRequired_ImplMtlBase(int subMtlNum,IBitArray mapreq,IBitArray bumpreq)
         {
             Impl.LocalMappingsRequired(subMtlNum, 
-			    mapreq != null ? ((mapreq as IImplementable).Implementation as IBitArray) : null, 
-			    bumpreq != null ? ((bumpreq as IImplementable).Implementation as IBitArray) : null);
+			    mapreq != null ? (mapreq.Implementation as IBitArray) : null, 
+			    bumpreq != null ? (bumpreq.Implementation as IBitArray) : null);
         }
 
         public bool IsMultiMtl
@@ -247,7 +247,7 @@ namespace Autodesk.Max.Remoting
         private void Update_ImplMtlBase(int t,IInterval valid)
         {
             Impl.Update(t, 
-			    valid != null ? ((valid as IImplementable).Implementation as IInterval) : null);
+			    valid != null ? (valid.Implementation as IInterval) : null);
         }
 
         public void Reset()
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Remoting
         private IParamDlg CreateParamDlg_ImplMtlBase(IntPtr hwMtlEdit,IIMtlParams imp)
         {
             return Impl.CreateParamDlg(hwMtlEdit, 
-			    imp != null ? ((imp as IImplementable).Implementation as IIMtlParams) : null);
+			    imp != null ? (imp.Implementation as IIMtlParams) : null);
         }
 
         public uint GBufID
@@ -404,7 +404,7 @@ namespace Autodesk.Max.Remoting
         private UIntPtr GetActiveTexHandle_ImplMtlBase(int t,ITexHandleMaker thmaker)
         {
             return Impl.GetActiveTexHandle(t, 
-			    thmaker != null ? ((thmaker as IImplementable).Implementation as ITexHandleMaker) : null);
+			    thmaker != null ? (thmaker.Implementation as ITexHandleMaker) : null);
         }
 
         /// <summary>
@@ -500,8 +500,8 @@ namespace Autodesk.Max.Remoting
         private void SetupGfxMultiMaps_ImplMtlBase(int t,IMaterial mtl,IMtlMakerCallback cb)
         {
             Impl.SetupGfxMultiMaps(t, 
-			    mtl != null ? ((mtl as IImplementable).Implementation as IMaterial) : null, 
-			    cb != null ? ((cb as IImplementable).Implementation as IMtlMakerCallback) : null);
+			    mtl != null ? (mtl.Implementation as IMaterial) : null, 
+			    cb != null ? (cb.Implementation as IMtlMakerCallback) : null);
         }
 
         public IQuat MeditRotate
@@ -515,7 +515,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MeditRotate = value)); return; }
                 // The assigned value is unwrapped through IImplementable, so any IQuat
                 // implementation is accepted.
-                Impl.MeditRotate = value == null ? null : ((IImplementable)value).Implementation as IQuat;
+                Impl.MeditRotate = value == null ? null : value.Implementation as IQuat;
             }
         }
 
@@ -623,7 +623,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument is unwrapped before Assign, so the native object only ever receives
             // inner objects.
-            return Impl.Assign(m != null ? ((m as IImplementable).Implementation as IMtlBase) : null);
+            return Impl.Assign(m != null ? (m.Implementation as IMtlBase) : null);
         }
 
         public IMtlBase ActiveMB
@@ -653,7 +653,7 @@ namespace Autodesk.Max.Remoting
         {
             // Null clears the active object. Any other value must be a wrapper and is unwrapped
             // first.
-            Impl.ActiveMB = activeMB != null ? ((activeMB as IImplementable).Implementation as IMtlBase) : null;
+            Impl.ActiveMB = activeMB != null ? (activeMB.Implementation as IMtlBase) : null;
         }
 
         public bool GetTransparencyHint(int t,IInterval valid)
@@ -669,7 +669,7 @@ namespace Autodesk.Max.Remoting
         private bool GetTransparencyHint_ImplMtlBase(int t,IInterval valid)
         {
             return Impl.GetTransparencyHint(t, 
-			    valid != null ? ((valid as IImplementable).Implementation as IInterval) : null);
+			    valid != null ? (valid.Implementation as IInterval) : null);
         }
 
         #endregion
@@ -693,7 +693,7 @@ namespace Autodesk.Max.Remoting
         {
             // Impl is cast to IISubMap on every call. The cast throws if the wrapped material does
             // not implement that interface.
-            return ((Autodesk.Max.IISubMap)Impl).NumSubTexmaps;
+            return Impl.NumSubTexmaps;
         }
 
         Autodesk.Max.ITexmap Autodesk.Max.IISubMap.GetSubTexmap(int i)
@@ -708,7 +708,7 @@ namespace Autodesk.Max.Remoting
         {
             // Index i goes straight to the native call. This method does not range-check it
             // against NumSubTexmaps.
-            return ((Autodesk.Max.IISubMap)Impl).GetSubTexmap(i);
+            return Impl.GetSubTexmap(i);
         }
 
         int Autodesk.Max.IISubMap.MapSlotType(int i)
@@ -719,7 +719,7 @@ namespace Autodesk.Max.Remoting
 
         private int MapSlotType_ImplISubMap(int i)
         {
-            return ((Autodesk.Max.IISubMap)Impl).MapSlotType(i);
+            return Impl.MapSlotType(i);
         }
 
         void Autodesk.Max.IISubMap.SetSubTexmap(int i,Autodesk.Max.ITexmap m)
@@ -737,8 +737,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetSubTexmap_ImplISubMap(int i,Autodesk.Max.ITexmap m)
         {
-            ((Autodesk.Max.IISubMap)Impl).SetSubTexmap(i, 
-			    m != null ? ((m as IImplementable).Implementation as Autodesk.Max.ITexmap) : null);
+            Impl.SetSubTexmap(i, 
+			    m != null ? (m.Implementation as Autodesk.Max.ITexmap) : null);
         }
 
         int Autodesk.Max.IISubMap.SubTexmapOn(int i)
@@ -749,7 +749,7 @@ namespace Autodesk.Max.Remoting
 
         private int SubTexmapOn_ImplISubMap(int i)
         {
-            return ((Autodesk.Max.IISubMap)Impl).SubTexmapOn(i);
+            return Impl.SubTexmapOn(i);
         }
 
         string Autodesk.Max.IISubMap.GetSubTexmapSlotName(int i)
@@ -760,7 +760,7 @@ namespace Autodesk.Max.Remoting
 
         private string GetSubTexmapSlotName_ImplISubMap(int i)
         {
-            return ((Autodesk.Max.IISubMap)Impl).GetSubTexmapSlotName(i);
+            return Impl.GetSubTexmapSlotName(i);
         }
 
         string Autodesk.Max.IISubMap.GetSubTexmapTVName(int i)
@@ -771,7 +771,7 @@ namespace Autodesk.Max.Remoting
 
         private string GetSubTexmapTVName_ImplISubMap(int i)
         {
-            return ((Autodesk.Max.IISubMap)Impl).GetSubTexmapTVName(i);
+            return Impl.GetSubTexmapTVName(i);
         }
 
         bool Autodesk.Max.IISubMap.SetDlgThing(Autodesk.Max.IParamDlg dlg)
@@ -785,8 +785,8 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool SetDlgThing_ImplISubMap(Autodesk.Max.IParamDlg dlg)
         {
-            return ((Autodesk.Max.IISubMap)Impl).SetDlgThing(
-			    dlg != null ? ((dlg as IImplementable).Implementation as Autodesk.Max.IParamDlg) : null);
+            return Impl.SetDlgThing(
+			    dlg != null ? (dlg.Implementation as Autodesk.Max.IParamDlg) : null);
         }
 
         void Autodesk.Max.IISubMap.CopySubTexmap(IntPtr hwnd,int ifrom,int ito)
@@ -803,7 +803,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void CopySubTexmap_ImplISubMap(IntPtr hwnd,int ifrom,int ito)
         {
-            ((Autodesk.Max.IISubMap)Impl).CopySubTexmap(hwnd, ifrom, ito);
+            Impl.CopySubTexmap(hwnd, ifrom, ito);
         }
 
         Autodesk.Max.IReferenceTarget Autodesk.Max.IISubMap.RefTarget
@@ -819,7 +819,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.IReferenceTarget RefTarget_ImplISubMap()
         {
-            return ((Autodesk.Max.IISubMap)Impl).RefTarget;
+            return Impl.RefTarget;
         }
 
         #endregion
@@ -835,7 +835,7 @@ namespace Autodesk.Max.Remoting
             if (other == null) return false;
             // Assumes other implements IImplementable. Any other IISubMap throws
             // InvalidCastException.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #endregion

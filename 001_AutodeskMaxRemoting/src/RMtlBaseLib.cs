@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
             // Native code expects the wrapped object, not the wrapper. A null argument is passed
             // through as null. An argument that does not implement IImplementable throws a
             // NullReferenceException here, on the owning thread.
-            Impl.Remove(m != null ? (Autodesk.Max.IMtlBase)(m as Autodesk.Max.IImplementable).Implementation : null);
+            Impl.Remove(m != null ? (Autodesk.Max.IMtlBase)m.Implementation : null);
         }
 
         private delegate void AddHandler(Autodesk.Max.IMtlBase m);
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
 
         private void Add_ImplMtlBaseLib(Autodesk.Max.IMtlBase m)
         {
-            Impl.Add(m != null ? (Autodesk.Max.IMtlBase)(m as Autodesk.Max.IImplementable).Implementation : null);
+            Impl.Add(m != null ? (Autodesk.Max.IMtlBase)m.Implementation : null);
         }
 
         private delegate void RemoveDuplicatesHandler();
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
         {
             // The cast to IMtlBaseList picks the list overload of the native object. The argument
             // is unwrapped the same way as in Add.
-            return ((Autodesk.Max.IMtlBaseList)Impl).AddMtl(m != null ? (Autodesk.Max.IMtlBase)(m as Autodesk.Max.IImplementable).Implementation : null, checkUnique);
+            return Impl.AddMtl(m != null ? (Autodesk.Max.IMtlBase)m.Implementation : null, checkUnique);
         }
 
         private delegate int FindMtlHandlerAutodesk_Max_IMtlBaseList(Autodesk.Max.IMtlBase m);
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
 
         private int FindMtl_ImplMtlBaseList(Autodesk.Max.IMtlBase m)
         {
-            return ((Autodesk.Max.IMtlBaseList)Impl).FindMtl(m != null ? (Autodesk.Max.IMtlBase)(m as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.FindMtl(m != null ? (Autodesk.Max.IMtlBase)m.Implementation : null);
         }
 
         private delegate int FindMtlByNameHandlerAutodesk_Max_IMtlBaseList(ref string name);
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
 
         private int FindMtlByName_ImplMtlBaseList(ref string name)
         {
-            return ((Autodesk.Max.IMtlBaseList)Impl).FindMtlByName(ref name);
+            return Impl.FindMtlByName(ref name);
         }
 
         private delegate void RemoveEntryHandlerAutodesk_Max_IMtlBaseList(int n);
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting
 
         private void RemoveEntry_ImplMtlBaseList(int n)
         {
-            ((Autodesk.Max.IMtlBaseList)Impl).RemoveEntry(n);
+            Impl.RemoveEntry(n);
         }
 
         private delegate void EmptyHandlerAutodesk_Max_IMtlBaseList();
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 
         private void Empty_ImplMtlBaseList()
         {
-            ((Autodesk.Max.IMtlBaseList)Impl).Empty();
+            Impl.Empty();
         }
         #endregion
 
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting
 
         private void Init_ImplTab()
         {
-            ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).Init();
+            Impl.Init();
         }
 
         private delegate int CountHandlerAutodesk_Max_ITab_Autodesk_Max_IMtlBase_();
@@ -213,7 +213,7 @@ namespace Autodesk.Max.Remoting
 
         private int Count_ImplTab()
         {
-            return ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).Count;
+            return Impl.Count;
         }
 
         private delegate void ZeroCountHandlerAutodesk_Max_ITab_Autodesk_Max_IMtlBase_();
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
 
         private void ZeroCount_ImplTab()
         {
-            ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).ZeroCount();
+            Impl.ZeroCount();
         }
 
         private delegate void SetCountHandlerAutodesk_Max_ITab_Autodesk_Max_IMtlBase_(int n, bool resize);
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetCount_ImplTab(int n, bool resize)
         {
-            ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).SetCount(n, resize);
+            Impl.SetCount(n, resize);
         }
 
         private delegate IntPtr AddrHandlerAutodesk_Max_ITab_Autodesk_Max_IMtlBase_(int i);
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting
 
         private IntPtr Addr_ImplTab(int i)
         {
-            return ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).Addr(i);
+            return Impl.Addr(i);
         }
 
         /// <summary>
@@ -281,7 +281,7 @@ namespace Autodesk.Max.Remoting
 
         private int Insert_ImplTab(int at, int num, IntPtr el)
         {
-            return ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).Insert(at, num, el);
+            return Impl.Insert(at, num, el);
         }
 
         private delegate int AppendHandlerAutodesk_Max_ITab_Autodesk_Max_IMtlBase_(int num, IntPtr el, int allocExtra);
@@ -296,7 +296,7 @@ namespace Autodesk.Max.Remoting
 
         private int Append_ImplTab(int num, IntPtr el, int allocExtra)
         {
-            return ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).Append(num, el, allocExtra);
+            return Impl.Append(num, el, allocExtra);
         }
 
         private delegate int DeleteHandlerAutodesk_Max_ITab_Autodesk_Max_IMtlBase_(int start, int num);
@@ -311,7 +311,7 @@ namespace Autodesk.Max.Remoting
 
         private int Delete_ImplTab(int start, int num)
         {
-            return ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).Delete(start, num);
+            return Impl.Delete(start, num);
         }
 
         private delegate int ResizeHandlerAutodesk_Max_ITab_Autodesk_Max_IMtlBase_(int num);
@@ -326,7 +326,7 @@ namespace Autodesk.Max.Remoting
 
         private int Resize_ImplTab(int num)
         {
-            return ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).Resize(num);
+            return Impl.Resize(num);
         }
 
         private delegate void ShrinkHandlerAutodesk_Max_ITab_Autodesk_Max_IMtlBase_();
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Remoting
 
         private void Shrink_ImplTab()
         {
-            ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).Shrink();
+            Impl.Shrink();
         }
 
         /// <summary>
@@ -360,7 +360,7 @@ namespace Autodesk.Max.Remoting
 
         private void Sort_ImplTab(Autodesk.Max.GlobalDelegates.Delegate21 cmp)
         {
-            ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).Sort(cmp);
+            Impl.Sort(cmp);
         }
 
         private delegate Autodesk.Max.ITab<Autodesk.Max.IMtlBase> AssignHandlerAutodesk_Max_ITab_Autodesk_Max_IMtlBase_(Autodesk.Max.ITab<Autodesk.Max.IMtlBase> tb);
@@ -383,7 +383,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument table must be a wrapper. It is unwrapped so native Assign copies from
             // the real table. Null passes through as null.
-            return ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).Assign(tb != null ? (Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)(tb as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.Assign(tb != null ? (Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)tb.Implementation : null);
         }
 
         private delegate Autodesk.Max.IMtlBase GetHandlerAutodesk_Max_ITab_Autodesk_Max_IMtlBase_(int i);
@@ -427,7 +427,7 @@ namespace Autodesk.Max.Remoting
 
         private IntPtr Begin_ImplTab()
         {
-            return ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).Begin;
+            return Impl.Begin;
         }
 
         private delegate IntPtr EndHandlerAutodesk_Max_ITab_Autodesk_Max_IMtlBase_();
@@ -445,7 +445,7 @@ namespace Autodesk.Max.Remoting
 
         private IntPtr End_ImplTab()
         {
-            return ((Autodesk.Max.ITab<Autodesk.Max.IMtlBase>)Impl).End;
+            return Impl.End;
         }
         #endregion
         

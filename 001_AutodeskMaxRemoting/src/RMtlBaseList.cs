@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         {
             // The wrapper argument is unwrapped before the native call. Null stays null, and a
             // non-IImplementable argument throws here.
-            return Impl.AddMtl(m != null ? (Autodesk.Max.IMtlBase)(m as Autodesk.Max.IImplementable).Implementation : null, checkUnique);
+            return Impl.AddMtl(m != null ? (Autodesk.Max.IMtlBase)m.Implementation : null, checkUnique);
         }
 
         private delegate int FindMtlHandler(Autodesk.Max.IMtlBase m);
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 
         private int FindMtl_ImplMtlBaseList(Autodesk.Max.IMtlBase m)
         {
-            return Impl.FindMtl(m != null ? (Autodesk.Max.IMtlBase)(m as Autodesk.Max.IImplementable).Implementation : null);
+            return Impl.FindMtl(m != null ? (Autodesk.Max.IMtlBase)m.Implementation : null);
         }
 
         private delegate int FindMtlByNameHandler(ref string name);

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
         {
             // The dialog wrapper is unwrapped so native Init receives the real dialog. Null passes
             // as null.
-            Impl.Init(d != null ? (Autodesk.Max.IParamDlg)(d as Autodesk.Max.IImplementable).Implementation : null);
+            Impl.Init(d != null ? (Autodesk.Max.IParamDlg)d.Implementation : null);
         }
         #endregion
         

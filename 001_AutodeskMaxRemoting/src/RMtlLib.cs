@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
             // A null material is forwarded as null. Any other argument must implement
             // IImplementable, otherwise the "as" cast yields null and dereferencing it throws
             // NullReferenceException.
-            Impl.Remove(((object)m != null) ? ((IMtl)(m as IImplementable).Implementation) : null);
+            Impl.Remove((m != null) ? ((IMtl)m.Implementation) : null);
         }
         public void Add(IMtl m)
         {
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
         {
             // Adds the unwrapped material, following the same null and IImplementable rules as
             // Remove.
-            Impl.Add(((object)m != null) ? ((IMtl)(m as IImplementable).Implementation) : null);
+            Impl.Add((m != null) ? ((IMtl)m.Implementation) : null);
         }
         /// <summary>
         /// Explicit IMtlList member. It forwards by casting Impl to IMtlList, so the library
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwraps the material before the library sees it, because the library compares native
             // objects rather than wrappers.
-            return ((IMtlList)Impl).AddMtl(((object)m != null) ? ((IMtl)(m as IImplementable).Implementation) : null, checkUnique);
+            return Impl.AddMtl((m != null) ? ((IMtl)m.Implementation) : null, checkUnique);
         }
         int IMtlList.FindMtl(IMtl m)
         {
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
         delegate int FindMtlHandlerAutodesk_Max_IMtlList(IMtl m);
         private int FindMtl_ImplMtlList(IMtl m)
         {
-            return ((IMtlList)Impl).FindMtl(((object)m != null) ? ((IMtl)(m as IImplementable).Implementation) : null);
+            return Impl.FindMtl((m != null) ? ((IMtl)m.Implementation) : null);
         }
         int IMtlList.FindMtlByName(ref string name)
         {
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
         delegate int FindMtlByNameHandlerAutodesk_Max_IMtlList(ref string name);
         private int FindMtlByName_ImplMtlList(ref string name)
         {
-            return ((IMtlList)Impl).FindMtlByName(ref name);
+            return Impl.FindMtlByName(ref name);
         }
         void IMtlList.RemoveEntry(int n)
         {
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
         delegate void RemoveEntryHandlerAutodesk_Max_IMtlList(int n);
         private void RemoveEntry_ImplMtlList(int n)
         {
-            ((IMtlList)Impl).RemoveEntry(n);
+            Impl.RemoveEntry(n);
         }
         void IMtlList.Empty()
         {
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
         delegate void EmptyHandlerAutodesk_Max_IMtlList();
         private void Empty_ImplMtlList()
         {
-            ((IMtlList)Impl).Empty();
+            Impl.Empty();
         }
         void ITab<IMtl>.Init()
         {
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
         delegate void InitHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_();
         private void Init_ImplTab()
         {
-            ((ITab<IMtl>)Impl).Init();
+            Impl.Init();
         }
         int ITab<IMtl>.Count
         {
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
         delegate int CountHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_();
         private int Count_ImplTab()
         {
-            return ((ITab<IMtl>)Impl).Count;
+            return Impl.Count;
         }
         void ITab<IMtl>.ZeroCount()
         {
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
         delegate void ZeroCountHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_();
         private void ZeroCount_ImplTab()
         {
-            ((ITab<IMtl>)Impl).ZeroCount();
+            Impl.ZeroCount();
         }
         void ITab<IMtl>.SetCount(int n, bool resize)
         {
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting
         delegate void SetCountHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_(int n, bool resize);
         private void SetCount_ImplTab(int n, bool resize)
         {
-            ((ITab<IMtl>)Impl).SetCount(n, resize);
+            Impl.SetCount(n, resize);
         }
         /// <summary>
         /// Returns a raw address into the underlying table. It stays meaningful only while the
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
         delegate IntPtr AddrHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_(int i);
         private IntPtr Addr_ImplTab(int i)
         {
-            return ((ITab<IMtl>)Impl).Addr(i);
+            return Impl.Addr(i);
         }
         /// <summary>
         /// The el pointer is passed through unchanged. It must point at num elements in the layout
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
         delegate int InsertHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_(int at, int num, IntPtr el);
         private int Insert_ImplTab(int at, int num, IntPtr el)
         {
-            return ((ITab<IMtl>)Impl).Insert(at, num, el);
+            return Impl.Insert(at, num, el);
         }
         int ITab<IMtl>.Append(int num, IntPtr el, int allocExtra)
         {
@@ -199,7 +199,7 @@ namespace Autodesk.Max.Remoting
         delegate int AppendHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_(int num, IntPtr el, int allocExtra);
         private int Append_ImplTab(int num, IntPtr el, int allocExtra)
         {
-            return ((ITab<IMtl>)Impl).Append(num, el, allocExtra);
+            return Impl.Append(num, el, allocExtra);
         }
         int ITab<IMtl>.Delete(int start, int num)
         {
@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting
         delegate int DeleteHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_(int start, int num);
         private int Delete_ImplTab(int start, int num)
         {
-            return ((ITab<IMtl>)Impl).Delete(start, num);
+            return Impl.Delete(start, num);
         }
         int ITab<IMtl>.Resize(int num)
         {
@@ -219,7 +219,7 @@ namespace Autodesk.Max.Remoting
         delegate int ResizeHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_(int num);
         private int Resize_ImplTab(int num)
         {
-            return ((ITab<IMtl>)Impl).Resize(num);
+            return Impl.Resize(num);
         }
         void ITab<IMtl>.Shrink()
         {
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
         delegate void ShrinkHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_();
         private void Shrink_ImplTab()
         {
-            ((ITab<IMtl>)Impl).Shrink();
+            Impl.Shrink();
         }
         /// <summary>
         /// The comparison delegate is called by the underlying table during the sort. On the
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting
         delegate void SortHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_(GlobalDelegates.Delegate21 cmp);
         private void Sort_ImplTab(GlobalDelegates.Delegate21 cmp)
         {
-            ((ITab<IMtl>)Impl).Sort(cmp);
+            Impl.Sort(cmp);
         }
         ITab<IMtl> ITab<IMtl>.Assign(ITab<IMtl> tb)
         {
@@ -260,7 +260,7 @@ namespace Autodesk.Max.Remoting
         private ITab<IMtl> Assign_ImplTab(ITab<IMtl> tb)
         {
             // The source table is unwrapped first. A non-null tb must implement IImplementable.
-            return ((ITab<IMtl>)Impl).Assign(((object)tb != null) ? ((ITab<IMtl>)(tb as IImplementable).Implementation) : null);
+            return Impl.Assign((tb != null) ? ((ITab<IMtl>)tb.Implementation) : null);
         }
         /// <summary>
         /// The element is returned exactly as the underlying table gives it, so the caller receives
@@ -280,13 +280,13 @@ namespace Autodesk.Max.Remoting
         delegate IntPtr BeginHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_();
         private IntPtr Begin_ImplTab()
         {
-            return ((ITab<IMtl>)Impl).Begin;
+            return Impl.Begin;
         }
         IntPtr ITab<IMtl>.End { get { if (InvokeRequired) return (IntPtr)Invoke(new EndHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_(End_ImplTab)); return End_ImplTab(); } }
         delegate IntPtr EndHandlerAutodesk_Max_ITab_Autodesk_Max_IMtl_();
         private IntPtr End_ImplTab()
         {
-            return ((ITab<IMtl>)Impl).End;
+            return Impl.End;
         }
     }
 }

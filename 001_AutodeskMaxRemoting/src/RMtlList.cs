@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         {
             // Null is passed as null. A non-null material must implement IImplementable to be
             // unwrapped.
-            return Impl.AddMtl(((object)m != null) ? ((IMtl)(m as IImplementable).Implementation) : null, checkUnique);
+            return Impl.AddMtl((m != null) ? ((IMtl)m.Implementation) : null, checkUnique);
         }
         public int FindMtl(IMtl m)
         {
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         delegate int FindMtlHandler(IMtl m);
         private int FindMtl_ImplMtlList(IMtl m)
         {
-            return Impl.FindMtl(((object)m != null) ? ((IMtl)(m as IImplementable).Implementation) : null);
+            return Impl.FindMtl((m != null) ? ((IMtl)m.Implementation) : null);
         }
         public int FindMtlByName(ref string name)
         {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each non-null argument must implement IImplementable. Null values are passed through
             // as null.
-            Impl.GetGfxTexInfoFromTexmap(t, ((object)texinf != null) ? ((ITextureInfo)(texinf as IImplementable).Implementation) : null, ((object)txm != null) ? ((ITexmap)(txm as IImplementable).Implementation) : null);
+            Impl.GetGfxTexInfoFromTexmap(t, (texinf != null) ? ((ITextureInfo)texinf.Implementation) : null, (txm != null) ? ((ITexmap)txm.Implementation) : null);
         }
         /// <summary>
         /// The bool is unboxed from Invoke, so the handler's return type has to stay bool.

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
 		public virtual void Dispose() {
 		}
 		
-		public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		
 		IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
 		
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
 		public bool Equals(IMtlRemap other) {
 			if (Object.ReferenceEquals (other, null))
 				return false;
-			return Implementation.Equals (((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals (other.Implementation);
 		}
 		
 		/// <summary>
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting {
 		
 		Aut.IMtl Map_ImplMtlRemap(Aut.IMtl oldAddr) {
 			// The old material is unwrapped before lookup. A null argument is passed on as null.
-			return Impl.Map (oldAddr != null ? ((Aut.IMtl)((Autodesk.Max.IImplementable)oldAddr).Implementation) : null);
+			return Impl.Map (oldAddr != null ? ((Aut.IMtl)oldAddr.Implementation) : null);
 		}
 		
 		private delegate Aut.IMtl MapHandler (Aut.IMtl oldAddr);

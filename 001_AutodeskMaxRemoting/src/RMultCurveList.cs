@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         {
             // The validity interval is unwrapped before the call. A null interval is passed
             // through as null.
-            return Impl.GetMultVal(t, ((object)valid != null) ? ((IInterval)(valid as IImplementable).Implementation) : null);
+            return Impl.GetMultVal(t, (valid != null) ? ((IInterval)valid.Implementation) : null);
         }
         public void AppendMultCurve(IControl cont)
         {
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
         private void AppendMultCurve_ImplMultCurveList(IControl cont)
         {
             // The controller is unwrapped; a non-null value must implement IImplementable.
-            Impl.AppendMultCurve(((object)cont != null) ? ((IControl)(cont as IImplementable).Implementation) : null);
+            Impl.AppendMultCurve((cont != null) ? ((IControl)cont.Implementation) : null);
         }
         public void DeleteMultCurve(int i)
         {

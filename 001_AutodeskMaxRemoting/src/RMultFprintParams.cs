@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
         /// Returns the wrapped object's own implementation, so a proxy and the object it wraps
         /// share one identity for equality and hashing.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+        public object Implementation { get { return this.impl.Implementation; } }
 
         /// <summary>
         /// The native pointer comes from the innermost implementation, not from this proxy.
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting {
         /// Two proxies are equal when their implementations are equal, even if they are separate
         /// wrapper instances.
         /// </summary>
-        public bool Equals(IMultFprintParams other) { return (other != null) && ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IMultFprintParams other) { return (other != null) && ((IImplementable)this).Implementation.Equals(other.Implementation); }
         #endregion
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         {
             // The sub-material is unwrapped; a null material stays null. subMtlName is passed by
             // reference on the direct path.
-            Impl.SetSubMtlAndName(mtlid, ((object)m != null) ? ((IMtl)(m as IImplementable).Implementation) : null, ref subMtlName);
+            Impl.SetSubMtlAndName(mtlid, (m != null) ? ((IMtl)m.Implementation) : null, ref subMtlName);
         }
         public void AddMtl(IReferenceTarget rt, int mtlid, string pName)
         {
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         {
             // The reference target is unwrapped before use, and a non-null value must implement
             // IImplementable.
-            Impl.AddMtl(((object)rt != null) ? ((IReferenceTarget)(rt as IImplementable).Implementation) : null, mtlid, pName);
+            Impl.AddMtl((rt != null) ? ((IReferenceTarget)rt.Implementation) : null, mtlid, pName);
         }
         public void RemoveMtl(int mtlid)
         {

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps one level further: impl itself must implement IImplementable, or this cast
         /// throws.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         /// <summary>
         /// The hash comes from the implementation, so two wrappers of the same object hash alike
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// other must implement IImplementable, otherwise this cast throws.
         /// </summary>
-        public bool Equals(IMultiSelectCallback other) { if ((object)other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IMultiSelectCallback other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
         public int Priority { get { if (InvokeRequired) return (int)Invoke(new PriorityHandler(Priority_ImplMultiSelectCallback)); return Priority_ImplMultiSelectCallback(); } }
         delegate int PriorityHandler();
         private int Priority_ImplMultiSelectCallback()
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
         delegate void BeginHandler(IIGraphObjectManager gom, bool clear);
         private void Begin_ImplMultiSelectCallback(IIGraphObjectManager gom, bool clear)
         {
-            Impl.Begin(((object)gom != null) ? ((IIGraphObjectManager)(gom as IImplementable).Implementation) : null, clear);
+            Impl.Begin((gom != null) ? ((IIGraphObjectManager)gom.Implementation) : null, clear);
         }
         public void Select(IIGraphObjectManager gom, IIGraphNode gNode, bool isSelected)
         {
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
         private void Select_ImplMultiSelectCallback(IIGraphObjectManager gom, IIGraphNode gNode, bool isSelected)
         {
             // Both graph arguments are unwrapped independently, and each may be null.
-            Impl.Select(((object)gom != null) ? ((IIGraphObjectManager)(gom as IImplementable).Implementation) : null, ((object)gNode != null) ? ((IIGraphNode)(gNode as IImplementable).Implementation) : null, isSelected);
+            Impl.Select((gom != null) ? ((IIGraphObjectManager)gom.Implementation) : null, (gNode != null) ? ((IIGraphNode)gNode.Implementation) : null, isSelected);
         }
         public void End(IIGraphObjectManager gom)
         {
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
         delegate void EndHandler(IIGraphObjectManager gom);
         private void End_ImplMultiSelectCallback(IIGraphObjectManager gom)
         {
-            Impl.End(((object)gom != null) ? ((IIGraphObjectManager)(gom as IImplementable).Implementation) : null);
+            Impl.End((gom != null) ? ((IIGraphObjectManager)gom.Implementation) : null);
         }
     }
 }

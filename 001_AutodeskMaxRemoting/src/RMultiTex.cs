@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
         private void SetColor_ImplMultiTex(int i, IColor c, int t)
         {
             // A null colour is passed on as null. A non-null colour must implement IImplementable.
-            Impl.SetColor(i, ((object)c != null) ? ((IColor)(c as IImplementable).Implementation) : null, t);
+            Impl.SetColor(i, (c != null) ? ((IColor)c.Implementation) : null, t);
         }
     }
 }

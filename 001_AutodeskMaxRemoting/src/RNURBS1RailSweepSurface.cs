@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The incoming surface must implement IImplementable; a non-null argument that does
 			// not implement it fails at this line.
-			return Impl.Assign(surf != null ? (INURBS1RailSweepSurface)(surf as IImplementable).Implementation : null);
+			return Impl.Assign(surf != null ? (INURBS1RailSweepSurface)surf.Implementation : null);
 		}
 		
 		private int ParentRail_ImplNURBS1RailSweepSurface() 
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
 		private void SetAxis_ImplNURBS1RailSweepSurface(int t, IMatrix3 ray) 
 		{
 			// The matrix is unwrapped before it is handed on, so a caller may pass an RMatrix3.
-			Impl.SetAxis(t, ray != null ? (IMatrix3)(ray as IImplementable).Implementation : null);
+			Impl.SetAxis(t, ray != null ? (IMatrix3)ray.Implementation : null);
 		}
 		
 		private IMatrix3 GetAxis_ImplNURBS1RailSweepSurface(int t) 

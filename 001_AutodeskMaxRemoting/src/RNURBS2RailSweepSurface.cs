@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 			// The native call must receive the native object, not a wrapper, so the argument is
 			// unwrapped here. A null argument passes through as null. An argument that is not
 			// IImplementable would throw a NullReferenceException here.
-			return Impl.Assign( surf == null ? null : (INURBS2RailSweepSurface) (surf as IImplementable).Implementation );
+			return Impl.Assign( surf == null ? null : (INURBS2RailSweepSurface) surf.Implementation );
 		}
 
 		/// <summary>

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps the argument to its native object. Null stays null. A non-IImplementable
 			// argument throws here.
-			return Impl.Assign( curve == null ? null : (INURBSBlendCurve) (curve as IImplementable).Implementation );
+			return Impl.Assign( curve == null ? null : (INURBSBlendCurve) curve.Implementation );
 		}
 
 		private delegate INURBSBlendCurve AssignHandler( INURBSBlendCurve curve );

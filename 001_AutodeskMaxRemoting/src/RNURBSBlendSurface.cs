@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The native Assign needs the native object, so the argument is unwrapped first. Null
 			// passes through. A non-IImplementable argument causes a NullReferenceException.
-			return Impl.Assign( surf == null ? null : (INURBSBlendSurface) (surf as IImplementable).Implementation );
+			return Impl.Assign( surf == null ? null : (INURBSBlendSurface) surf.Implementation );
 		}
 
 		/// <summary>

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
          // A null argument stays null. Any other argument must implement IImplementable, or the
          // cast throws InvalidCastException. Its Implementation must be an INURBSCVSurface, which
          // is then handed to the native Assign.
-         return Impl.Assign((surf == null) ? null : (INURBSCVSurface)((IImplementable)surf).Implementation);
+         return Impl.Assign((surf == null) ? null : (INURBSCVSurface)surf.Implementation);
       }
 
       // Member = IsRigid
@@ -411,7 +411,7 @@ namespace Autodesk.Max.Remoting
       {
          // The vertex is unwrapped on the owning thread just before the native call. A null vertex
          // is passed through as null. Anything else must expose IImplementable.
-         Impl.SetCV(u, v, (cv == null) ? null : (INURBSControlVertex)((IImplementable)cv).Implementation);
+         Impl.SetCV(u, v, (cv == null) ? null : (INURBSControlVertex)cv.Implementation);
       }
 
       // Member = SetTransformMatrix
@@ -430,7 +430,7 @@ namespace Autodesk.Max.Remoting
       {
          // The transform packet is unwrapped here, with the same null pass-through, so the native
          // SetTransformMatrix never receives a proxy.
-         Impl.SetTransformMatrix(t, (mat == null) ? null : (ISetXFormPacket)((IImplementable)mat).Implementation);
+         Impl.SetTransformMatrix(t, (mat == null) ? null : (ISetXFormPacket)mat.Implementation);
       }
 
       // Member = GetTransformMatrix

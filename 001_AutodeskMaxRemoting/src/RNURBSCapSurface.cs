@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 		INURBSCapSurface Assign_ImplNURBSCapSurface( INURBSCapSurface surf )
 		{
 			// Null stays null. A non-IImplementable argument throws a NullReferenceException.
-			return Impl.Assign( surf == null ? null : (INURBSCapSurface) (surf as IImplementable).Implementation );
+			return Impl.Assign( surf == null ? null : (INURBSCapSurface) surf.Implementation );
 		}
 
 		private delegate INURBSCapSurface AssignHandler( INURBSCapSurface surf );

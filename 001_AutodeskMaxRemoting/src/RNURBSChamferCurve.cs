@@ -22,7 +22,7 @@ public class RNURBSChamferCurve : RNURBSCurve, INURBSChamferCurve {
 		INURBSChamferCurve result = InvokeRequired ? (INURBSChamferCurve) Invoke(new AssignHandler(Assign_ImplNURBSChamferCurve), new object[] { curve }) : Assign_ImplNURBSChamferCurve(curve);
 		// The comparison goes through object so that an equality operator defined on the
 		// interface's type cannot change the null test.
-		return (object) result == null ? null : new RNURBSChamferCurve(result, __Sync);
+		return result == null ? null : new RNURBSChamferCurve(result, __Sync);
 	}
 	private INURBSChamferCurve Assign_ImplNURBSChamferCurve(INURBSChamferCurve curve) {
 		// The argument may be a proxy, so it is unwrapped to its native object before it reaches

@@ -11,7 +11,7 @@ public class RNURBSControlVertex : RNURBSObject, INURBSControlVertex {
 	public RNURBSControlVertex(INURBSControlVertex impl, ISynchronizeInvoke sync) : base(impl, sync) {}
 	public INURBSControlVertex Assign(INURBSControlVertex cv) {
 		INURBSControlVertex result = InvokeRequired ? (INURBSControlVertex) Invoke(new AssignHandler(Assign_ImplNURBSControlVertex), new object[] { cv }) : Assign_ImplNURBSControlVertex(cv);
-		return (object) result == null ? null : new RNURBSControlVertex(result, __Sync);
+		return result == null ? null : new RNURBSControlVertex(result, __Sync);
 	}
 	private INURBSControlVertex Assign_ImplNURBSControlVertex(INURBSControlVertex cv) {
 		// Unwraps the proxy argument before it reaches native code. A null argument stays null.
@@ -46,7 +46,7 @@ public class RNURBSControlVertex : RNURBSObject, INURBSControlVertex {
 		IPoint3 result = InvokeRequired ? (IPoint3) Invoke(new GetPositionHandler(GetPosition_ImplNURBSControlVertex), new object[] { t }) : GetPosition_ImplNURBSControlVertex(t);
 		// The returned point is wrapped in an RPoint3 proxy tied to this synchronization context,
 		// so later calls on it are marshalled too.
-		return (object) result == null ? null : new RPoint3(result, __Sync);
+		return result == null ? null : new RPoint3(result, __Sync);
 	}
 	private IPoint3 GetPosition_ImplNURBSControlVertex(int t) {
 		return Impl.GetPosition(t);

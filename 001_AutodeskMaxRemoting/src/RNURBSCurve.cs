@@ -12,7 +12,7 @@ public class RNURBSCurve : RNURBSObject, INURBSCurve {
 	public RNURBSCurve(INURBSCurve impl, ISynchronizeInvoke sync) : base(impl, sync) {}
 	public INURBSCurve Assign(INURBSCurve curve) {
 		INURBSCurve result = InvokeRequired ? (INURBSCurve) Invoke(new AssignHandler(Assign_ImplNURBSCurve), new object[] { curve }) : Assign_ImplNURBSCurve(curve);
-		return (object) result == null ? null : new RNURBSCurve(result, __Sync);
+		return result == null ? null : new RNURBSCurve(result, __Sync);
 	}
 	private INURBSCurve Assign_ImplNURBSCurve(INURBSCurve curve) {
 		return Impl.Assign((INURBSCurve) (((IImplementable) curve)?.Implementation));
@@ -36,7 +36,7 @@ public class RNURBSCurve : RNURBSObject, INURBSCurve {
 	public INURBSTrimPoint GetTrimPoint(int t, int i) {
 		INURBSTrimPoint result = InvokeRequired ? (INURBSTrimPoint) Invoke(new GetTrimPointHandler(GetTrimPoint_ImplNURBSCurve), new object[] { t, i }) : GetTrimPoint_ImplNURBSCurve(t, i);
 		// The trim point is wrapped in an RNURBSTrimPoint proxy. A null result stays null.
-		return (object) result == null ? null : new RNURBSTrimPoint(result, __Sync);
+		return result == null ? null : new RNURBSTrimPoint(result, __Sync);
 	}
 	private INURBSTrimPoint GetTrimPoint_ImplNURBSCurve(int t, int i) {
 		return Impl.GetTrimPoint(t, i);

@@ -15,7 +15,7 @@ public class RNURBSCurveConstPoint : RNURBSPoint, INURBSCurveConstPoint {
 	/// </summary>
 	public INURBSCurveConstPoint Assign(INURBSCurveConstPoint pt) {
 		INURBSCurveConstPoint result = InvokeRequired ? (INURBSCurveConstPoint) Invoke(new AssignHandler(Assign_ImplNURBSCurveConstPoint), new object[] { pt }) : Assign_ImplNURBSCurveConstPoint(pt);
-		return (object) result == null ? null : new RNURBSCurveConstPoint(result, __Sync);
+		return result == null ? null : new RNURBSCurveConstPoint(result, __Sync);
 	}
 	private INURBSCurveConstPoint Assign_ImplNURBSCurveConstPoint(INURBSCurveConstPoint pt) {
 		// Unwraps the source point before the native assignment. A null source is forwarded as
@@ -72,7 +72,7 @@ public class RNURBSCurveConstPoint : RNURBSPoint, INURBSCurveConstPoint {
 		IPoint3 result = InvokeRequired ? (IPoint3) Invoke(new GetOffsetHandler(GetOffset_ImplNURBSCurveConstPoint), new object[] { t }) : GetOffset_ImplNURBSCurveConstPoint(t);
 		// A non-null offset is handed back as an RPoint3 proxy bound to the same synchronization
 		// context.
-		return (object) result == null ? null : new RPoint3(result, __Sync);
+		return result == null ? null : new RPoint3(result, __Sync);
 	}
 	private IPoint3 GetOffset_ImplNURBSCurveConstPoint(int t) {
 		return Impl.GetOffset(t);

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
       {
          // impl itself is cast to IImplementable, so the object passed to the constructor must
          // implement it. Otherwise every use of Implementation throws.
-         get { return ((IImplementable)impl).Implementation; }
+         get { return impl.Implementation; }
       }
       #endregion
 
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
          // Equality compares the innermost objects. A non-null other must implement
          // IImplementable. Equals(object) also throws InvalidCastException for an object that is
          // not an INURBSDisplay.
-         return (other == null) ? false : Implementation.Equals(((IImplementable)other).Implementation);
+         return (other == null) ? false : Implementation.Equals(other.Implementation);
       }
 
       #region Commands
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
       }
       private INURBSDisplay Assign_ImplNURBSDisplay(INURBSDisplay disp)
       {
-         return Impl.Assign((disp == null) ? null : (INURBSDisplay)((IImplementable)disp).Implementation);
+         return Impl.Assign((disp == null) ? null : (INURBSDisplay)disp.Implementation);
       }
 
       #endregion

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
       private INURBSExtrudeSurface Assign_ImplNURBSExtrudeSurface(INURBSExtrudeSurface surf)
       {
          // A null surf is passed through as null. Any other surf must implement IImplementable.
-         return Impl.Assign((surf == null) ? null : (INURBSExtrudeSurface)((IImplementable)surf).Implementation);
+         return Impl.Assign((surf == null) ? null : (INURBSExtrudeSurface)surf.Implementation);
       }
 
       // Member = Parent
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
       {
          // The axis matrix is unwrapped from its proxy before the native SetAxis. A null matrix is
          // forwarded unchanged.
-         Impl.SetAxis(t, (ray == null) ? null : (IMatrix3)((IImplementable)ray).Implementation);
+         Impl.SetAxis(t, (ray == null) ? null : (IMatrix3)ray.Implementation);
       }
 
       // Member = GetAxis

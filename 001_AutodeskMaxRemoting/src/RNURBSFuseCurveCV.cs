@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public object Implementation
     {
-      get { return ((IImplementable) impl).Implementation; }
+      get { return impl.Implementation; }
     }
 
     IntPtr INativeObject.NativePointer

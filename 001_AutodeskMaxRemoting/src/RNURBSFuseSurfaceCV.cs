@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 
     public object Implementation
     {
-      get { return ((IImplementable) impl).Implementation; }
+      get { return impl.Implementation; }
     }
 
     IntPtr INativeObject.NativePointer

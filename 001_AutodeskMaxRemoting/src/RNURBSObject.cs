@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps through IImplementable, so the wrapped object must implement it or the cast
         /// throws.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         /// <summary>
         /// Forwards to the native pointer of the object at the bottom of the wrapping chain.
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
             if (other == null) return false;
             // Compares the unwrapped objects, not the wrappers. The other side must implement
             // IImplementable.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
         #region INURBSObject interface methods. 
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         INURBSObject Assign_ImplNURBSObject(INURBSObject pt)
         {
-            return Impl.Assign(pt == null ? null : (INURBSObject)(pt as IImplementable).Implementation);
+            return Impl.Assign(pt == null ? null : (INURBSObject)pt.Implementation);
         }
 
         public INURBSObject Assign(INURBSObject pt)
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
 
         void SetObject_ImplNURBSObject(IObject object_)
         {
-            Impl.SetObject(object_ == null ? null : (IObject)(object_ as IImplementable).Implementation);
+            Impl.SetObject(object_ == null ? null : (IObject)object_.Implementation);
         }
 
         public void SetObject(IObject  object_)
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting
 
         void NSet_ImplNURBSObject(INURBSSet nset)
         {
-            Impl.NSet = nset == null ? null : (INURBSSet)(nset as IImplementable).Implementation;
+            Impl.NSet = nset == null ? null : (INURBSSet)nset.Implementation;
         }
 
         public int Index { get { return InvokeRequired ? (int) Invoke(new Func<int>(Index_ImplNURBSObject)) : Index_ImplNURBSObject(); } }

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwraps the argument so the host receives its own object. The argument must
             // implement IImplementable unless it is null.
-            return Impl.Assign(curve == null ? null : (INURBSOffsetCurve)(curve as IImplementable).Implementation);
+            return Impl.Assign(curve == null ? null : (INURBSOffsetCurve)curve.Implementation);
         }
 
         public INURBSOffsetCurve Assign(INURBSOffsetCurve curve)

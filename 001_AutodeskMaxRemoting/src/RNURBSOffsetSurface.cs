@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         INURBSOffsetSurface Assign_ImplNURBSOffsetSurface(INURBSOffsetSurface surf)
         {
             // Unwraps the argument before the host call. Null passes through as null.
-            return Impl.Assign(surf == null ? null : (INURBSOffsetSurface)(surf as IImplementable).Implementation);
+            return Impl.Assign(surf == null ? null : (INURBSOffsetSurface)surf.Implementation);
         }
 
         public INURBSOffsetSurface Assign(INURBSOffsetSurface surf)

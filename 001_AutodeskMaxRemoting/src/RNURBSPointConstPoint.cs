@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         INURBSPointConstPoint Assign_ImplNURBSPointConstPoint(INURBSPointConstPoint pt)
         {
             // Unwraps the argument to the host object. Null is forwarded as null.
-            return Impl.Assign(pt == null ? null : (INURBSPointConstPoint)(pt as IImplementable).Implementation);
+            return Impl.Assign(pt == null ? null : (INURBSPointConstPoint)pt.Implementation);
         }
 
         public INURBSPointConstPoint Assign(INURBSPointConstPoint pt)
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwraps the RPoint3 (or other wrapper) to its host point. A non-null argument must
             // implement IImplementable.
-            Impl.SetOffset(t, pt == null ? null : (IPoint3)(pt as IImplementable).Implementation);
+            Impl.SetOffset(t, pt == null ? null : (IPoint3)pt.Implementation);
         }
 
         public void SetOffset(int t, IPoint3  pt)

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         INURBSPointCurve Assign_ImplNURBSPointCurve(INURBSPointCurve curve)
         {
             // Unwraps the argument before the host call. A null curve passes through.
-            return Impl.Assign(curve == null ? null : (INURBSPointCurve)(curve as IImplementable).Implementation);
+            return Impl.Assign(curve == null ? null : (INURBSPointCurve)curve.Implementation);
         }
 
         public INURBSPointCurve Assign(INURBSPointCurve curve)
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
         void SetPoint_ImplNURBSPointCurve(int index, INURBSIndependentPoint pt)
         {
             // Unwraps the point before storing it at index. Index range is not checked here.
-            Impl.SetPoint(index, pt == null ? null : (INURBSIndependentPoint)(pt as IImplementable).Implementation);
+            Impl.SetPoint(index, pt == null ? null : (INURBSIndependentPoint)pt.Implementation);
         }
 
         public void SetPoint(int index, INURBSIndependentPoint  pt)
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
         void SetTransformMatrix_ImplNURBSPointCurve(int t, ISetXFormPacket xPack)
         {
             // The transform packet is unwrapped to its host object. Null is allowed through.
-            Impl.SetTransformMatrix(t, xPack == null ? null : (ISetXFormPacket)(xPack as IImplementable).Implementation);
+            Impl.SetTransformMatrix(t, xPack == null ? null : (ISetXFormPacket)xPack.Implementation);
         }
 
         public void SetTransformMatrix(int t, ISetXFormPacket  xPack)

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
 			if (retval == null) return null;
 			// The returned object is wrapped with the same synchronizer, so later calls on it are
 			// marshalled the same way.
-			return new RNURBSPointCurveOnSurface((INURBSPointCurveOnSurface)retval, __Sync);
+			return new RNURBSPointCurveOnSurface(retval, __Sync);
 		}
 		
 		private INURBSPointCurveOnSurface Assign_ImplNURBSPointCurveOnSurface(INURBSPointCurveOnSurface curve)
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
 			// The implementation expects its own object, so a proxy argument is unwrapped first. A
 			// null argument passes through as null. Any non-null argument must implement
 			// IImplementable or the cast throws.
-			return Impl.Assign(curve == null ? null : (INURBSPointCurveOnSurface)((IImplementable)curve).Implementation);
+			return Impl.Assign(curve == null ? null : (INURBSPointCurveOnSurface)curve.Implementation);
 		}
 		
 		public int Parent

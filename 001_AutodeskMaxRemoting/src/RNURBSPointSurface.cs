@@ -29,14 +29,14 @@ namespace Autodesk.Max.Remoting
 			// or null.
 			INURBSPointSurface retval = InvokeRequired ? (INURBSPointSurface)Invoke(new AssignHandler(Assign_ImplNURBSPointSurface), new object[] {surf}) : Assign_ImplNURBSPointSurface(surf);
 			if (retval == null) return null;
-			return new RNURBSPointSurface((INURBSPointSurface)retval, __Sync);
+			return new RNURBSPointSurface(retval, __Sync);
 		}
 		
 		private INURBSPointSurface Assign_ImplNURBSPointSurface(INURBSPointSurface surf)
 		{
 			// Proxy arguments are unwrapped to the implementation object before the call, and null
 			// passes through unchanged.
-			return Impl.Assign(surf == null ? null : (INURBSPointSurface)((IImplementable)surf).Implementation);
+			return Impl.Assign(surf == null ? null : (INURBSPointSurface)surf.Implementation);
 		}
 		
 		public void CloseInU()
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
 			// GetPoint may return null, which is passed on as null rather than wrapped.
 			INURBSIndependentPoint retval = InvokeRequired ? (INURBSIndependentPoint)Invoke(new GetPointHandler(GetPoint_ImplNURBSPointSurface), new object[] {u, v}) : GetPoint_ImplNURBSPointSurface(u, v);
 			if (retval == null) return null;
-			return new RNURBSIndependentPoint((INURBSIndependentPoint)retval, __Sync);
+			return new RNURBSIndependentPoint(retval, __Sync);
 		}
 		
 		private INURBSIndependentPoint GetPoint_ImplNURBSPointSurface(int u, int v)
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The point is unwrapped before it is stored, so the surface holds the implementation
 			// object rather than the proxy.
-			Impl.SetPoint(u, v, pt == null ? null : (INURBSIndependentPoint)((IImplementable)pt).Implementation);
+			Impl.SetPoint(u, v, pt == null ? null : (INURBSIndependentPoint)pt.Implementation);
 		}
 		
 		public void SetTransformMatrix(int t, ISetXFormPacket mat)
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
 		private void SetTransformMatrix_ImplNURBSPointSurface(int t, ISetXFormPacket mat)
 		{
 			// The transform packet is unwrapped the same way, and null is allowed through.
-			Impl.SetTransformMatrix(t, mat == null ? null : (ISetXFormPacket)((IImplementable)mat).Implementation);
+			Impl.SetTransformMatrix(t, mat == null ? null : (ISetXFormPacket)mat.Implementation);
 		}
 		
 		public IMatrix3 GetTransformMatrix(int t)
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
 			IMatrix3 retval = InvokeRequired ? (IMatrix3)Invoke(new GetTransformMatrixHandler(GetTransformMatrix_ImplNURBSPointSurface), new object[] {t}) : GetTransformMatrix_ImplNURBSPointSurface(t);
 			if (retval == null) return null;
 			// The matrix comes back wrapped in an RMatrix3 bound to the same synchronizer.
-			return new RMatrix3((IMatrix3)retval, __Sync);
+			return new RMatrix3(retval, __Sync);
 		}
 		
 		private IMatrix3 GetTransformMatrix_ImplNURBSPointSurface(int t)

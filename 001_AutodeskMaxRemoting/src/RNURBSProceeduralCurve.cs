@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 		/// Unwraps once more through IImplementable, so the stored impl must itself implement that
 		/// interface.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		
 		internal INURBSProceeduralCurve Impl { get { return impl; } }
 		
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 		public bool Equals(INURBSProceeduralCurve other)
 		{
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		public GlobalDelegates.Delegate10 MParamProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate10)Invoke(new System.Func<GlobalDelegates.Delegate10>(() => this.MParamProc)); return Impl.MParamProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MParamProc = value)); return; } Impl.MParamProc = value; } }

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 		/// The stored impl is cast to IImplementable, so it must implement that interface or this
 		/// getter throws.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		
 		internal INURBSProceeduralSurface Impl { get { return impl; } }
 		
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null) return false;
 			// Equality compares the underlying implementations, so distinct proxies over one
 			// object are equal.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		public GlobalDelegates.Delegate7 MParamProc { get { if (InvokeRequired) return (GlobalDelegates.Delegate7)Invoke(new System.Func<GlobalDelegates.Delegate7>(() => this.MParamProc)); return Impl.MParamProc; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MParamProc = value)); return; } Impl.MParamProc = value; } }

@@ -30,13 +30,13 @@ namespace Autodesk.Max.Remoting
 		{
 			INURBSProjectNormalCurve retval = InvokeRequired ? (INURBSProjectNormalCurve)Invoke(new AssignHandler(Assign_ImplNURBSProjectNormalCurve), new object[] {curve}) : Assign_ImplNURBSProjectNormalCurve(curve);
 			if (retval == null) return null;
-			return new RNURBSProjectNormalCurve((INURBSProjectNormalCurve)retval, __Sync);
+			return new RNURBSProjectNormalCurve(retval, __Sync);
 		}
 		
 		private INURBSProjectNormalCurve Assign_ImplNURBSProjectNormalCurve(INURBSProjectNormalCurve curve)
 		{
 			// The argument is unwrapped to its implementation before Assign, and null stays null.
-			return Impl.Assign(curve == null ? null : (INURBSProjectNormalCurve)((IImplementable)curve).Implementation);
+			return Impl.Assign(curve == null ? null : (INURBSProjectNormalCurve)curve.Implementation);
 		}
 		
 		public void SetParent(int pnum, int index)
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
 				// reference therefore gives false even for the same point.
 				IPoint2 retval = InvokeRequired ? (IPoint2)Invoke(new SeedHandler(Seed_ImplNURBSProjectNormalCurve), new object[] {}) : Seed_ImplNURBSProjectNormalCurve();
 				if (retval == null) return null;
-				return new RPoint2((IPoint2)retval, __Sync);
+				return new RPoint2(retval, __Sync);
 			}
 			set
 			{
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
 		private void Seed_ImplNURBSProjectNormalCurve(IPoint2 seed)
 		{
 			// The seed is unwrapped before it is stored, and null clears it without a cast.
-			Impl.Seed = seed == null ? null : (IPoint2)((IImplementable)seed).Implementation;
+			Impl.Seed = seed == null ? null : (IPoint2)seed.Implementation;
 		}
 		
 		#region "Support for Cross-AppDomain and Cross-Process Method Calls"

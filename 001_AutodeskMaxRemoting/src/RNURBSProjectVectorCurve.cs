@@ -27,13 +27,13 @@ namespace Autodesk.Max.Remoting
 		{
 			INURBSProjectVectorCurve retval = InvokeRequired ? (INURBSProjectVectorCurve)Invoke(new AssignHandler(Assign_ImplNURBSProjectVectorCurve), new object[] {curve}) : Assign_ImplNURBSProjectVectorCurve(curve);
 			if (retval == null) return null;
-			return new RNURBSProjectVectorCurve((INURBSProjectVectorCurve)retval, __Sync);
+			return new RNURBSProjectVectorCurve(retval, __Sync);
 		}
 		
 		private INURBSProjectVectorCurve Assign_ImplNURBSProjectVectorCurve(INURBSProjectVectorCurve curve)
 		{
 			// The argument is unwrapped before the call, and null passes through.
-			return Impl.Assign(curve == null ? null : (INURBSProjectVectorCurve)((IImplementable)curve).Implementation);
+			return Impl.Assign(curve == null ? null : (INURBSProjectVectorCurve)curve.Implementation);
 		}
 		
 		public void SetParent(int pnum, int index)
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
 				// Each read yields a new RPoint2 wrapper, or null when no seed is set.
 				IPoint2 retval = InvokeRequired ? (IPoint2)Invoke(new SeedHandler(Seed_ImplNURBSProjectVectorCurve), new object[] {}) : Seed_ImplNURBSProjectVectorCurve();
 				if (retval == null) return null;
-				return new RPoint2((IPoint2)retval, __Sync);
+				return new RPoint2(retval, __Sync);
 			}
 			set
 			{
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
 		private void Seed_ImplNURBSProjectVectorCurve(IPoint2 seed)
 		{
 			// The implementation receives the unwrapped point, never the proxy.
-			Impl.Seed = seed == null ? null : (IPoint2)((IImplementable)seed).Implementation;
+			Impl.Seed = seed == null ? null : (IPoint2)seed.Implementation;
 		}
 		
 		public void SetPVec(int t, IPoint3 pvec)
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting
 		private void SetPVec_ImplNURBSProjectVectorCurve(int t, IPoint3 pvec)
 		{
 			// The vector is unwrapped before it is stored for time t, and null is passed through.
-			Impl.SetPVec(t, pvec == null ? null : (IPoint3)((IImplementable)pvec).Implementation);
+			Impl.SetPVec(t, pvec == null ? null : (IPoint3)pvec.Implementation);
 		}
 		
 		public IPoint3 GetPVec(int t)
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting
 			if (retval == null) return null;
 			// The returned vector is wrapped in an RPoint3 with the same synchronizer. A null
 			// result stays null.
-			return new RPoint3((IPoint3)retval, __Sync);
+			return new RPoint3(retval, __Sync);
 		}
 		
 		private IPoint3 GetPVec_ImplNURBSProjectVectorCurve(int t)

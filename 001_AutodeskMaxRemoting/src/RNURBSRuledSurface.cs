@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting;
 public class RNURBSRuledSurface : RNURBSSurface, INURBSRuledSurface, INURBSSurface, INURBSObject, IEquatable<INURBSObject>, IDisposable, INativeObject
 {
 	public RNURBSRuledSurface(INURBSRuledSurface impl, ISynchronizeInvoke sync)
-		: base((INURBSSurface)impl, sync)
+		: base(impl, sync)
 	{
 	}
 
@@ -26,7 +26,7 @@ public class RNURBSRuledSurface : RNURBSSurface, INURBSRuledSurface, INURBSSurfa
 	{
 		// Marshals to the owning thread only when InvokeRequired; the wrapped result is rewrapped
 		// with the same synchronizer so later calls on it marshal the same way.
-		INURBSRuledSurface val = ((!base.InvokeRequired) ? Assign_ImplNURBSRuledSurface(surf) : ((INURBSRuledSurface)Invoke((Delegate)new AssignHandler(Assign_ImplNURBSRuledSurface), new object[] { surf })));
+		INURBSRuledSurface val = ((!base.InvokeRequired) ? Assign_ImplNURBSRuledSurface(surf) : ((INURBSRuledSurface)Invoke(new AssignHandler(Assign_ImplNURBSRuledSurface), new object[] { surf })));
 		// A null result from the native side stays null rather than becoming a proxy around
 		// nothing.
 		return (val == null) ? null : new RNURBSRuledSurface(val, __Sync);
@@ -77,7 +77,7 @@ public class RNURBSRuledSurface : RNURBSSurface, INURBSRuledSurface, INURBSSurfa
 	{
 		// Invoke returns object, so the boxed int is unboxed here; the handler signature must keep
 		// returning int for the cast to hold.
-		return (!base.InvokeRequired) ? GetParent_ImplNURBSRuledSurface(pnum) : ((int)Invoke((Delegate)new GetParentHandler(GetParent_ImplNURBSRuledSurface), new object[] { pnum }));
+		return (!base.InvokeRequired) ? GetParent_ImplNURBSRuledSurface(pnum) : ((int)Invoke(new GetParentHandler(GetParent_ImplNURBSRuledSurface), new object[] { pnum }));
 	}
 
 	private int GetParent_ImplNURBSRuledSurface(int pnum)
@@ -87,7 +87,7 @@ public class RNURBSRuledSurface : RNURBSSurface, INURBSRuledSurface, INURBSSurfa
 
 	public nuint GetParentId(int pnum)
 	{
-		return (!base.InvokeRequired) ? GetParentId_ImplNURBSRuledSurface(pnum) : ((nuint)Invoke((Delegate)new GetParentIdHandler(GetParentId_ImplNURBSRuledSurface), new object[] { pnum }));
+		return (!base.InvokeRequired) ? GetParentId_ImplNURBSRuledSurface(pnum) : ((nuint)Invoke(new GetParentIdHandler(GetParentId_ImplNURBSRuledSurface), new object[] { pnum }));
 	}
 
 	private nuint GetParentId_ImplNURBSRuledSurface(int pnum)
@@ -114,7 +114,7 @@ public class RNURBSRuledSurface : RNURBSSurface, INURBSRuledSurface, INURBSSurfa
 
 	public bool GetFlip(int pnum)
 	{
-		return base.InvokeRequired ? ((bool)Invoke((Delegate)new GetFlipHandler(GetFlip_ImplNURBSRuledSurface), new object[] { pnum })) : GetFlip_ImplNURBSRuledSurface(pnum);
+		return base.InvokeRequired ? ((bool)Invoke(new GetFlipHandler(GetFlip_ImplNURBSRuledSurface), new object[] { pnum })) : GetFlip_ImplNURBSRuledSurface(pnum);
 	}
 
 	private bool GetFlip_ImplNURBSRuledSurface(int pnum)
@@ -146,7 +146,7 @@ public class RNURBSRuledSurface : RNURBSSurface, INURBSRuledSurface, INURBSSurfa
 	public double GetCurveStartPoint(int t, int pnum)
 	{
 		// Both arguments go through Invoke in declaration order; the result is unboxed as double.
-		return (!base.InvokeRequired) ? GetCurveStartPoint_ImplNURBSRuledSurface(t, pnum) : ((double)Invoke((Delegate)new GetCurveStartPointHandler(GetCurveStartPoint_ImplNURBSRuledSurface), new object[] { t, pnum }));
+		return (!base.InvokeRequired) ? GetCurveStartPoint_ImplNURBSRuledSurface(t, pnum) : ((double)Invoke(new GetCurveStartPointHandler(GetCurveStartPoint_ImplNURBSRuledSurface), new object[] { t, pnum }));
 	}
 
 	private double GetCurveStartPoint_ImplNURBSRuledSurface(int t, int pnum)

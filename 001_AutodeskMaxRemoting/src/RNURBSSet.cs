@@ -53,7 +53,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 
 	public bool Equals(INURBSSet other)
 	{
-		if ((object)other == null)
+		if (other == null)
 		{
 			return false;
 		}
@@ -109,7 +109,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 	/// <summary>
 	/// Evaluated on every access, crossing threads each time when InvokeRequired.
 	/// </summary>
-	public int NumObjects => base.InvokeRequired ? ((int)Invoke((Delegate)new NumObjectsHandler(NumObjects_ImplNURBSSet), Array.Empty<object>())) : NumObjects_ImplNURBSSet();
+	public int NumObjects => base.InvokeRequired ? ((int)Invoke(new NumObjectsHandler(NumObjects_ImplNURBSSet), Array.Empty<object>())) : NumObjects_ImplNURBSSet();
 
 	private int NumObjects_ImplNURBSSet()
 	{
@@ -136,7 +136,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 
 	public int AppendObject(INURBSObject obj)
 	{
-		return base.InvokeRequired ? ((int)Invoke((Delegate)new AppendObjectHandler(AppendObject_ImplNURBSSet), new object[] { obj })) : AppendObject_ImplNURBSSet(obj);
+		return base.InvokeRequired ? ((int)Invoke(new AppendObjectHandler(AppendObject_ImplNURBSSet), new object[] { obj })) : AppendObject_ImplNURBSSet(obj);
 	}
 
 	private int AppendObject_ImplNURBSSet(INURBSObject obj)
@@ -182,7 +182,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 
 	public INURBSObject GetNURBSObject(int index)
 	{
-		INURBSObject val = ((!base.InvokeRequired) ? GetNURBSObject_ImplNURBSSet(index) : ((INURBSObject)Invoke((Delegate)new GetNURBSObjectHandler(GetNURBSObject_ImplNURBSSet), new object[] { index })));
+		INURBSObject val = ((!base.InvokeRequired) ? GetNURBSObject_ImplNURBSSet(index) : ((INURBSObject)Invoke(new GetNURBSObjectHandler(GetNURBSObject_ImplNURBSSet), new object[] { index })));
 		return (val == null) ? null : new RNURBSObject(val, __Sync);
 	}
 
@@ -195,7 +195,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 	{
 		// Overload keyed by id rather than index; it needs its own delegate type because the
 		// handler signatures differ only in parameter type.
-		INURBSObject val = ((!base.InvokeRequired) ? GetNURBSObject_ImplNURBSSet(id) : ((INURBSObject)Invoke((Delegate)new GetNURBSObjectHandler_(GetNURBSObject_ImplNURBSSet), new object[] { id })));
+		INURBSObject val = ((!base.InvokeRequired) ? GetNURBSObject_ImplNURBSSet(id) : ((INURBSObject)Invoke(new GetNURBSObjectHandler_(GetNURBSObject_ImplNURBSSet), new object[] { id })));
 		return (val == null) ? null : new RNURBSObject(val, __Sync);
 	}
 
@@ -206,7 +206,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 
 	public ITessApprox GetProdTess(NURBSTessType type)
 	{
-		ITessApprox val = ((!base.InvokeRequired) ? GetProdTess_ImplNURBSSet(type) : ((ITessApprox)Invoke((Delegate)new GetProdTessHandler(GetProdTess_ImplNURBSSet), new object[] { type })));
+		ITessApprox val = ((!base.InvokeRequired) ? GetProdTess_ImplNURBSSet(type) : ((ITessApprox)Invoke(new GetProdTessHandler(GetProdTess_ImplNURBSSet), new object[] { type })));
 		// Tessellation results are rewrapped so callers stay on the marshalling path; null passes
 		// through.
 		return (val == null) ? null : new RTessApprox(val, __Sync);
@@ -219,7 +219,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 
 	public ITessApprox GetViewTess(NURBSTessType type)
 	{
-		ITessApprox val = ((!base.InvokeRequired) ? GetViewTess_ImplNURBSSet(type) : ((ITessApprox)Invoke((Delegate)new GetViewTessHandler(GetViewTess_ImplNURBSSet), new object[] { type })));
+		ITessApprox val = ((!base.InvokeRequired) ? GetViewTess_ImplNURBSSet(type) : ((ITessApprox)Invoke(new GetViewTessHandler(GetViewTess_ImplNURBSSet), new object[] { type })));
 		return (val == null) ? null : new RTessApprox(val, __Sync);
 	}
 
@@ -304,7 +304,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 		{
 			// Getter and setter use separate delegate types because the two private methods share
 			// a name and differ only by signature.
-			return base.InvokeRequired ? ((float)Invoke((Delegate)new TessMergeHandler(TessMerge_ImplNURBSSet), Array.Empty<object>())) : TessMerge_ImplNURBSSet();
+			return base.InvokeRequired ? ((float)Invoke(new TessMergeHandler(TessMerge_ImplNURBSSet), Array.Empty<object>())) : TessMerge_ImplNURBSSet();
 		}
 		set
 		{
@@ -333,7 +333,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 	/// The result is passed through Utilities.UpCast with the synchronizer, not wrapped in a fixed
 	/// proxy type.
 	/// </summary>
-	public IObject MAXObject => (IObject)Utilities.UpCast((object)(base.InvokeRequired ? ((IObject)Invoke((Delegate)new MAXObjectHandler(MAXObject_ImplNURBSSet), Array.Empty<object>())) : MAXObject_ImplNURBSSet()), __Sync);
+	public IObject MAXObject => (IObject)Utilities.UpCast((base.InvokeRequired ? ((IObject)Invoke(new MAXObjectHandler(MAXObject_ImplNURBSSet), Array.Empty<object>())) : MAXObject_ImplNURBSSet()), __Sync);
 
 	private IObject MAXObject_ImplNURBSSet()
 	{
@@ -344,7 +344,7 @@ public class RNURBSSet : Proxy, IImplementable, INURBSSet, IEquatable<INURBSSet>
 	{
 		get
 		{
-			INURBSDisplay val = ((!base.InvokeRequired) ? DisplaySettings_ImplNURBSSet() : ((INURBSDisplay)Invoke((Delegate)new DisplaySettingsHandler(DisplaySettings_ImplNURBSSet), Array.Empty<object>())));
+			INURBSDisplay val = ((!base.InvokeRequired) ? DisplaySettings_ImplNURBSSet() : ((INURBSDisplay)Invoke(new DisplaySettingsHandler(DisplaySettings_ImplNURBSSet), Array.Empty<object>())));
 			// Returns a fresh RNURBSDisplay on each read; null stays null.
 			return (val == null) ? null : new RNURBSDisplay(val, __Sync);
 		}

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
       get { return (INURBSSurfConstPoint)Implementation;}
     }
 
-    public RNURBSSurfConstPoint(INURBSSurfConstPoint impl,ISynchronizeInvoke sync):base((INURBSPoint)impl,sync) {
+    public RNURBSSurfConstPoint(INURBSSurfConstPoint impl,ISynchronizeInvoke sync):base(impl,sync) {
 
     }
 
@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     }
     private INURBSSurfConstPoint Assign_ImplNURBSSurfConstPoint(INURBSSurfConstPoint pt) {
       // The proxy is unwrapped before the native Assign. A null argument is forwarded as null.
-      return Impl.Assign(pt!=null ? (INURBSSurfConstPoint)(pt as IImplementable).Implementation : null);
+      return Impl.Assign(pt!=null ? (INURBSSurfConstPoint)pt.Implementation : null);
     }
     public Int32 Parent {
       get { return InvokeRequired ? (Int32 )Invoke(new ParentHandler(Parent_ImplNURBSSurfConstPoint)) : Parent_ImplNURBSSurfConstPoint();}
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting {
     }
     private  void  SetOffset_ImplNURBSSurfConstPoint(Int32 t,IPoint3 pt) {
       // A null offset is forwarded as null rather than rejected here.
-      Impl.SetOffset(t,pt!=null ? (IPoint3)(pt as IImplementable).Implementation : null);
+      Impl.SetOffset(t,pt!=null ? (IPoint3)pt.Implementation : null);
     }
     public IPoint3 GetOffset(Int32 t) {
       // The returned IPoint3 is wrapped in an RPoint3 that shares this proxy's sync object.

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
       get { return (INURBSSurfSurfIntersectionCurve)Implementation;}
     }
 
-    public RNURBSSurfSurfIntersectionCurve(INURBSSurfSurfIntersectionCurve impl,ISynchronizeInvoke sync):base((INURBSCurve)impl,sync) {
+    public RNURBSSurfSurfIntersectionCurve(INURBSSurfSurfIntersectionCurve impl,ISynchronizeInvoke sync):base(impl,sync) {
 
     }
 
@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
     }
     private INURBSSurfSurfIntersectionCurve Assign_ImplNURBSSurfSurfIntersectionCurve(INURBSSurfSurfIntersectionCurve curve) {
       // The argument proxy is unwrapped to its implementation. A null argument stays null.
-      return Impl.Assign(curve!=null ? (INURBSSurfSurfIntersectionCurve)(curve as IImplementable).Implementation : null);
+      return Impl.Assign(curve!=null ? (INURBSSurfSurfIntersectionCurve)curve.Implementation : null);
     }
     /// <summary>
     /// The pnum selects which parent is set. No range check is done here, so any value reaches the
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting {
     }
     private void Seed_ImplNURBSSurfSurfIntersectionCurve(IPoint2 seed) {
       // A null seed is assigned as null. Any other value must implement IImplementable.
-      Impl.Seed = seed!=null ? (IPoint2)(seed as IImplementable).Implementation : null;
+      Impl.Seed = seed!=null ? (IPoint2)seed.Implementation : null;
     }
     #region Delegates
 

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
       get { return (INURBSSurfaceNormalCurve)Implementation;}
     }
 
-    public RNURBSSurfaceNormalCurve(INURBSSurfaceNormalCurve impl,ISynchronizeInvoke sync):base((INURBSCurve)impl,sync) {
+    public RNURBSSurfaceNormalCurve(INURBSSurfaceNormalCurve impl,ISynchronizeInvoke sync):base(impl,sync) {
 
     }
 
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting {
       // The argument is unwrapped to its implementation before it reaches the native side. A null
       // argument is passed on as null, but a non-null argument that is not IImplementable would
       // throw here.
-      return Impl.Assign(curve!=null ? (INURBSSurfaceNormalCurve)(curve as IImplementable).Implementation : null);
+      return Impl.Assign(curve!=null ? (INURBSSurfaceNormalCurve)curve.Implementation : null);
     }
     public Int32 Parent {
       get { return InvokeRequired ? (Int32 )Invoke(new ParentHandler(Parent_ImplNURBSSurfaceNormalCurve)) : Parent_ImplNURBSSurfaceNormalCurve();}

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
     /// </summary>
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
     public bool Equals(INURBSTextureChannel other) {
       if (other == null)
         return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
   }
 }

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
     /// </summary>
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
     IntPtr INativeObject.NativePointer {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
       if (other == null)
         return false;
       // Two distinct proxies compare equal when they wrap the same implementation.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
   }
 }

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
       get { return (INURBSTexturePoint)Implementation;}
     }
 
-    public RNURBSTexturePoint(INURBSTexturePoint impl,ISynchronizeInvoke sync):base((INURBSObject)impl,sync) {
+    public RNURBSTexturePoint(INURBSTexturePoint impl,ISynchronizeInvoke sync):base(impl,sync) {
 
     }
 
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting {
     }
     private  void  SetPosition_ImplNURBSTexturePoint(Int32 t,IPoint2 pt) {
       // The point proxy is unwrapped to its implementation. A null point is forwarded as null.
-      Impl.SetPosition(t,pt!=null ? (IPoint2)(pt as IImplementable).Implementation : null);
+      Impl.SetPosition(t,pt!=null ? (IPoint2)pt.Implementation : null);
     }
     public void  SetPosition(Int32 t,float x,float y) {
       if (InvokeRequired) { Invoke(new SetPositionHandler_(SetPosition_ImplNURBSTexturePoint),new object[]{t,x,y}); return; }

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwraps through the inner object as well, so a wrapper around another wrapper still
             // reaches the innermost object and equality and hashing agree across layers.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         #endregion
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #endregion
@@ -89,13 +89,13 @@ namespace Autodesk.Max.Remoting
             // Invoke hands back object, so the result is cast back; the argument is still the
             // caller's wrapper here and is unwrapped on the owning thread.
             INURBSTextureSurface _INURBSTextureSurfaceResult = InvokeRequired ? (INURBSTextureSurface)Invoke(new AssignHandler(Assign_ImplNURBSTextureSurface), new object[] { surf }) : Assign_ImplNURBSTextureSurface(surf);
-            return _INURBSTextureSurfaceResult == null ? (INURBSTextureSurface)null : (INURBSTextureSurface)new RNURBSTextureSurface(_INURBSTextureSurfaceResult, __Sync);
+            return _INURBSTextureSurfaceResult == null ? null : new RNURBSTextureSurface(_INURBSTextureSurfaceResult, __Sync);
         }
         private INURBSTextureSurface Assign_ImplNURBSTextureSurface(INURBSTextureSurface surf)
         {
             // The argument must be unwrapped first because the inner object expects the real
             // surface, not this proxy type; null passes straight through.
-            return Impl.Assign((INURBSTextureSurface)(surf == null ? null : ((surf as IImplementable).Implementation)));
+            return Impl.Assign((INURBSTextureSurface)(surf == null ? null : (surf.Implementation)));
         }
         private delegate INURBSTextureSurface AssignHandler(INURBSTextureSurface surf);
         public NURBSTexSurfType MapperType
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting
         public INURBSTexturePoint GetPoint(int u, int v)
         {
             INURBSTexturePoint _INURBSTexturePointResult = InvokeRequired ? (INURBSTexturePoint)Invoke(new GetPointHandler(GetPoint_ImplNURBSTextureSurface), new object[] { u, v }) : GetPoint_ImplNURBSTextureSurface(u, v);
-            return _INURBSTexturePointResult == null ? (INURBSTexturePoint)null : (INURBSTexturePoint)new RNURBSTexturePoint(_INURBSTexturePointResult, __Sync);
+            return _INURBSTexturePointResult == null ? null : new RNURBSTexturePoint(_INURBSTexturePointResult, __Sync);
         }
         private INURBSTexturePoint GetPoint_ImplNURBSTextureSurface(int u, int v)
         {
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Remoting
         {
             // The point is unwrapped before storing so the inner surface never holds a proxy; a
             // null point is passed on as null.
-            Impl.SetPoint(u, v, (INURBSTexturePoint)(pnt == null ? null : ((pnt as IImplementable).Implementation)));
+            Impl.SetPoint(u, v, (INURBSTexturePoint)(pnt == null ? null : (pnt.Implementation)));
         }
         private delegate void SetPointHandler(int u, int v, INURBSTexturePoint pnt);
     }

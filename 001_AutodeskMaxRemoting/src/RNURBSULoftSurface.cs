@@ -25,12 +25,12 @@ namespace Autodesk.Max.Remoting
         public INURBSULoftSurface Assign(INURBSULoftSurface surf)
         {
             INURBSULoftSurface _INURBSULoftSurfaceResult = InvokeRequired ? (INURBSULoftSurface)Invoke(new AssignHandler(Assign_ImplNURBSULoftSurface), new object[] { surf }) : Assign_ImplNURBSULoftSurface(surf);
-            return _INURBSULoftSurfaceResult == null ? (INURBSULoftSurface)null : (INURBSULoftSurface)new RNURBSULoftSurface(_INURBSULoftSurfaceResult, __Sync);
+            return _INURBSULoftSurfaceResult == null ? null : new RNURBSULoftSurface(_INURBSULoftSurfaceResult, __Sync);
         }
         private INURBSULoftSurface Assign_ImplNURBSULoftSurface(INURBSULoftSurface surf)
         {
             // The argument is unwrapped on the owning thread; a null argument passes on as null.
-            return Impl.Assign((INURBSULoftSurface)(surf == null ? null : ((surf as IImplementable).Implementation)));
+            return Impl.Assign((INURBSULoftSurface)(surf == null ? null : (surf.Implementation)));
         }
         private delegate INURBSULoftSurface AssignHandler(INURBSULoftSurface surf);
         public int NumCurves

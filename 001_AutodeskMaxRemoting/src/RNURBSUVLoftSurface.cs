@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
     private INURBSUVLoftSurface Assign_ImplNURBSUVLoftSurface (INURBSUVLoftSurface surf) { 
       // The argument is unwrapped to its underlying object before passing it on; a non-null
       // argument that is not IImplementable throws here.
-      return Impl.Assign((surf == null)? null : (INURBSUVLoftSurface)(surf as IImplementable).Implementation); 
+      return Impl.Assign((surf == null)? null : (INURBSUVLoftSurface)surf.Implementation); 
       }
     public int NumUCurves { 
       get { 

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
     private INURBSXFormCurve Assign_ImplNURBSXFormCurve (INURBSXFormCurve curve) { 
       // Unwraps the argument before passing it on; a non-null argument that is not IImplementable
       // throws.
-      return Impl.Assign((curve == null)? null : (INURBSXFormCurve)(curve as IImplementable).Implementation); 
+      return Impl.Assign((curve == null)? null : (INURBSXFormCurve)curve.Implementation); 
       }
     public int Parent { 
       get { 
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting {
     delegate void SetXFormHandler(int t, IMatrix3 mat);
     private void SetXForm_ImplNURBSXFormCurve (int t, IMatrix3 mat) { 
       // The matrix is unwrapped so the underlying call receives the real object, not the wrapper.
-      Impl.SetXForm(t, (mat == null)? null : (IMatrix3)(mat as IImplementable).Implementation); 
+      Impl.SetXForm(t, (mat == null)? null : (IMatrix3)mat.Implementation); 
       }
     public IMatrix3 GetXForm (int t) { 
       IMatrix3 tmp_ = (InvokeRequired) ? (IMatrix3) Invoke(new GetXFormHandler(GetXForm_ImplNURBSXFormCurve), new object[] {t}) : GetXForm_ImplNURBSXFormCurve(t);

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
     private INURBSXFormSurface Assign_ImplNURBSXFormSurface (INURBSXFormSurface surf) { 
       // Unwraps the argument before passing it on; a non-null argument that is not IImplementable
       // throws.
-      return Impl.Assign((surf == null)? null : (INURBSXFormSurface)(surf as IImplementable).Implementation); 
+      return Impl.Assign((surf == null)? null : (INURBSXFormSurface)surf.Implementation); 
       }
     public int Parent { 
       get { 
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting {
     delegate void SetXFormHandler(int t, IMatrix3 mat);
     private void SetXForm_ImplNURBSXFormSurface (int t, IMatrix3 mat) { 
       // The matrix is unwrapped before the call; null is passed on as null.
-      Impl.SetXForm(t, (mat == null)? null : (IMatrix3)(mat as IImplementable).Implementation); 
+      Impl.SetXForm(t, (mat == null)? null : (IMatrix3)mat.Implementation); 
       }
     public IMatrix3 GetXForm (int t) { 
       IMatrix3 tmp_ = (InvokeRequired) ? (IMatrix3) Invoke(new GetXFormHandler(GetXForm_ImplNURBSXFormSurface), new object[] {t}) : GetXForm_ImplNURBSXFormSurface(t);

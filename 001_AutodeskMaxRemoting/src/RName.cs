@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument proxy is unwrapped inside this method, so that step also runs on the
             // owning thread. A null arg_list stays null.
-            return this.Impl.ClassOfVf(((arg_list != null) ? ((Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation)) : null), count);
+            return this.Impl.ClassOfVf(((arg_list != null) ? ((Autodesk.Max.IValue)(arg_list.Implementation)) : null), count);
         }
         
         /// <summary>
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
         {
             // As with ClassOfVf, arg_list is reduced to its implementation before the call, and
             // null passes through.
-            return this.Impl.SuperClassOfVf(((arg_list != null) ? ((Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation)) : null), count);
+            return this.Impl.SuperClassOfVf(((arg_list != null) ? ((Autodesk.Max.IValue)(arg_list.Implementation)) : null), count);
         }
         
         /// <summary>
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument list is unwrapped on the owning thread. count is passed through
             // unchanged.
-            return this.Impl.IsKindOfVf(((arg_list != null) ? ((Autodesk.Max.IValue)((arg_list as Autodesk.Max.IImplementable).Implementation)) : null), count);
+            return this.Impl.IsKindOfVf(((arg_list != null) ? ((Autodesk.Max.IValue)(arg_list.Implementation)) : null), count);
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ public class RNameChange : Proxy, IImplementable, INameChange
 
 	#region Implementation of IImplementable
 
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 
 	#endregion
 
@@ -54,10 +54,10 @@ public class RNameChange : Proxy, IImplementable, INameChange
 	}
 
 	public bool Equals(INameChange other) {
-	    if ((object)other == null)
+	    if (other == null)
 	        return false;
 	    
-	    return Implementation.Equals(((IImplementable)other).Implementation);
+	    return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 

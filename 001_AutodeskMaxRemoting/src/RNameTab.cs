@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting  {
 		private Autodesk.Max.INameTab Assign_ImplNameTab(Autodesk.Max.INameTab n) {
         	// A non-null argument must implement IImplementable, or the "as" yields null and
         	// reading Implementation throws a NullReferenceException.
-        	return Impl.Assign(n != null ? (Autodesk.Max.INameTab)(n as IImplementable).Implementation : null);
+        	return Impl.Assign(n != null ? (Autodesk.Max.INameTab)n.Implementation : null);
 		}
 
 
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting  {
 		private IOResult Load_ImplNameTab(IILoad iload) {
         	// The loader and saver are unwrapped to their native objects before the native call,
         	// since the table works on those and not on proxies.
-        	return Impl.Load(iload != null ? (Autodesk.Max.IILoad)(iload as IImplementable).Implementation : null);
+        	return Impl.Load(iload != null ? (Autodesk.Max.IILoad)iload.Implementation : null);
 		}
 
 
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private IOResult Save_ImplNameTab(IISave isave) {
-        	return Impl.Save(isave != null ? (Autodesk.Max.IISave)(isave as IImplementable).Implementation : null);
+        	return Impl.Save(isave != null ? (Autodesk.Max.IISave)isave.Implementation : null);
 		}
 
 

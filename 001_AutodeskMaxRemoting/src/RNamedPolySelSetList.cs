@@ -88,13 +88,13 @@ namespace Autodesk.Max.Remoting
       // object.
       get { if (InvokeRequired) return (ITab<Autodesk.Max.IShapePSel>)Invoke(new System.Func<ITab<Autodesk.Max.IShapePSel>>(() => this.Sets)); var v_ = this.Impl.Sets; return v_ == null ? null : new RTab<Autodesk.Max.IShapePSel>(v_, this.__Sync); }
       // The value may be any ITab; its wrapped table is what gets stored.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } this.Impl.Sets = value == null ? null : (ITab<Autodesk.Max.IShapePSel>)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } this.Impl.Sets = value == null ? null : (ITab<Autodesk.Max.IShapePSel>)value.Implementation; }
     }
     public ITab<System.IntPtr> Names
     {
       get { if (InvokeRequired) return (ITab<System.IntPtr>)Invoke(new System.Func<ITab<System.IntPtr>>(() => this.Names)); var v_ = this.Impl.Names; return v_ == null ? null : new RTab<System.IntPtr>(v_, this.__Sync); }
       // As with Sets, any ITab is accepted, and its wrapped table is stored.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Names = value)); return; } this.Impl.Names = value == null ? null : (ITab<System.IntPtr>)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Names = value)); return; } this.Impl.Names = value == null ? null : (ITab<System.IntPtr>)value.Implementation; }
     }
     public Autodesk.Max.IShapePSel this[int i]
     {
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
     /// The wrapper is replaced by its implementation before the call; a null set is passed on as
     /// null.
     /// </summary>
-    private void AppendSet_ImplNamedPolySelSetList(Autodesk.Max.IShapePSel nset, ref string name) { this.Impl.AppendSet((nset != null ? (Autodesk.Max.IShapePSel)(object)((object)nset as IImplementable).Implementation : default)!, ref name); }
+    private void AppendSet_ImplNamedPolySelSetList(Autodesk.Max.IShapePSel nset, ref string name) { this.Impl.AppendSet((nset != null ? (Autodesk.Max.IShapePSel)((object)nset as IImplementable).Implementation : default)!, ref name); }
     public bool DeleteSet(ref string name)
     {
       if (!this.InvokeRequired)
@@ -155,14 +155,14 @@ namespace Autodesk.Max.Remoting
         return this.Load_ImplNamedPolySelSetList(iload); else
         return (Autodesk.Max.IOResult)this.Invoke(new LoadHandler(this.Load_ImplNamedPolySelSetList), new object[]{ iload});
     }
-    private Autodesk.Max.IOResult Load_ImplNamedPolySelSetList(Autodesk.Max.IILoad iload) { return this.Impl.Load((iload != null ? (Autodesk.Max.IILoad)(object)((object)iload as IImplementable).Implementation : default)!); }
+    private Autodesk.Max.IOResult Load_ImplNamedPolySelSetList(Autodesk.Max.IILoad iload) { return this.Impl.Load((iload != null ? (Autodesk.Max.IILoad)((object)iload as IImplementable).Implementation : default)!); }
     public Autodesk.Max.IOResult Save(Autodesk.Max.IISave isave)
     {
       if (!this.InvokeRequired)
         return this.Save_ImplNamedPolySelSetList(isave); else
         return (Autodesk.Max.IOResult)this.Invoke(new SaveHandler(this.Save_ImplNamedPolySelSetList), new object[]{ isave});
     }
-    private Autodesk.Max.IOResult Save_ImplNamedPolySelSetList(Autodesk.Max.IISave isave) { return this.Impl.Save((isave != null ? (Autodesk.Max.IISave)(object)((object)isave as IImplementable).Implementation : default)!); }
+    private Autodesk.Max.IOResult Save_ImplNamedPolySelSetList(Autodesk.Max.IISave isave) { return this.Impl.Save((isave != null ? (Autodesk.Max.IISave)((object)isave as IImplementable).Implementation : default)!); }
     public void SetSize(Autodesk.Max.IBezierShape shape)
     {
       if (this.InvokeRequired)
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting
       else
         this.SetSize_ImplNamedPolySelSetList(shape);
     }
-    private void SetSize_ImplNamedPolySelSetList(Autodesk.Max.IBezierShape shape) { this.Impl.SetSize((shape != null ? (Autodesk.Max.IBezierShape)(object)((object)shape as IImplementable).Implementation : default)!); }
+    private void SetSize_ImplNamedPolySelSetList(Autodesk.Max.IBezierShape shape) { this.Impl.SetSize((shape != null ? (Autodesk.Max.IBezierShape)((object)shape as IImplementable).Implementation : default)!); }
     public INamedPolySelSetList Assign(INamedPolySelSetList from)
     {
       // A null result from Assign is returned as null rather than wrapped.
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting
     /// The source is unwrapped to its implementation so the underlying objects are assigned
     /// directly.
     /// </summary>
-    private INamedPolySelSetList Assign_ImplNamedPolySelSetList(INamedPolySelSetList from) { return this.Impl.Assign((from != null ? (INamedPolySelSetList)(object)((object)from as IImplementable).Implementation : default)!); }
+    private INamedPolySelSetList Assign_ImplNamedPolySelSetList(INamedPolySelSetList from) { return this.Impl.Assign((from != null ? (INamedPolySelSetList)((object)from as IImplementable).Implementation : default)!); }
     public void DeleteSetElements(Autodesk.Max.IShapePSel set, int m)
     {
       if (this.InvokeRequired)
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting
       else
         this.DeleteSetElements_ImplNamedPolySelSetList(set, m);
     }
-    private void DeleteSetElements_ImplNamedPolySelSetList(Autodesk.Max.IShapePSel set, int m) { this.Impl.DeleteSetElements((set != null ? (Autodesk.Max.IShapePSel)(object)((object)set as IImplementable).Implementation : default)!, m); }
+    private void DeleteSetElements_ImplNamedPolySelSetList(Autodesk.Max.IShapePSel set, int m) { this.Impl.DeleteSetElements((set != null ? (Autodesk.Max.IShapePSel)((object)set as IImplementable).Implementation : default)!, m); }
     public int FindSet(ref string name)
     {
       if (!this.InvokeRequired)

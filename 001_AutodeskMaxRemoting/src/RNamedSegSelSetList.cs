@@ -88,13 +88,13 @@ namespace Autodesk.Max.Remoting
       // object.
       get { if (InvokeRequired) return (ITab<Autodesk.Max.IShapeSSel>)Invoke(new System.Func<ITab<Autodesk.Max.IShapeSSel>>(() => this.Sets)); var v_ = this.Impl.Sets; return v_ == null ? null : new RTab<Autodesk.Max.IShapeSSel>(v_, this.__Sync); }
       // The value may be any ITab; its wrapped table is what gets stored.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } this.Impl.Sets = value == null ? null : (ITab<Autodesk.Max.IShapeSSel>)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } this.Impl.Sets = value == null ? null : (ITab<Autodesk.Max.IShapeSSel>)value.Implementation; }
     }
     public ITab<System.IntPtr> Names
     {
       get { if (InvokeRequired) return (ITab<System.IntPtr>)Invoke(new System.Func<ITab<System.IntPtr>>(() => this.Names)); var v_ = this.Impl.Names; return v_ == null ? null : new RTab<System.IntPtr>(v_, this.__Sync); }
       // As with Sets, any ITab is accepted, and its wrapped table is stored.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Names = value)); return; } this.Impl.Names = value == null ? null : (ITab<System.IntPtr>)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Names = value)); return; } this.Impl.Names = value == null ? null : (ITab<System.IntPtr>)value.Implementation; }
     }
     public Autodesk.Max.IShapeSSel this[int i]
     {
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
     /// The wrapper is replaced by its implementation before the call; a null set is passed on as
     /// null.
     /// </summary>
-    private void AppendSet_ImplNamedSegSelSetList(Autodesk.Max.IShapeSSel nset, ref string name) { this.Impl.AppendSet((nset != null ? (Autodesk.Max.IShapeSSel)(object)((object)nset as IImplementable).Implementation : default)!, ref name); }
+    private void AppendSet_ImplNamedSegSelSetList(Autodesk.Max.IShapeSSel nset, ref string name) { this.Impl.AppendSet((nset != null ? (Autodesk.Max.IShapeSSel)((object)nset as IImplementable).Implementation : default)!, ref name); }
     public bool DeleteSet(ref string name)
     {
       if (!this.InvokeRequired)
@@ -155,14 +155,14 @@ namespace Autodesk.Max.Remoting
         return this.Load_ImplNamedSegSelSetList(iload); else
         return (Autodesk.Max.IOResult)this.Invoke(new LoadHandler(this.Load_ImplNamedSegSelSetList), new object[]{ iload});
     }
-    private Autodesk.Max.IOResult Load_ImplNamedSegSelSetList(Autodesk.Max.IILoad iload) { return this.Impl.Load((iload != null ? (Autodesk.Max.IILoad)(object)((object)iload as IImplementable).Implementation : default)!); }
+    private Autodesk.Max.IOResult Load_ImplNamedSegSelSetList(Autodesk.Max.IILoad iload) { return this.Impl.Load((iload != null ? (Autodesk.Max.IILoad)((object)iload as IImplementable).Implementation : default)!); }
     public Autodesk.Max.IOResult Save(Autodesk.Max.IISave isave)
     {
       if (!this.InvokeRequired)
         return this.Save_ImplNamedSegSelSetList(isave); else
         return (Autodesk.Max.IOResult)this.Invoke(new SaveHandler(this.Save_ImplNamedSegSelSetList), new object[]{ isave});
     }
-    private Autodesk.Max.IOResult Save_ImplNamedSegSelSetList(Autodesk.Max.IISave isave) { return this.Impl.Save((isave != null ? (Autodesk.Max.IISave)(object)((object)isave as IImplementable).Implementation : default)!); }
+    private Autodesk.Max.IOResult Save_ImplNamedSegSelSetList(Autodesk.Max.IISave isave) { return this.Impl.Save((isave != null ? (Autodesk.Max.IISave)((object)isave as IImplementable).Implementation : default)!); }
     public void SetSize(Autodesk.Max.IBezierShape shape)
     {
       if (this.InvokeRequired)
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting
       else
         this.SetSize_ImplNamedSegSelSetList(shape);
     }
-    private void SetSize_ImplNamedSegSelSetList(Autodesk.Max.IBezierShape shape) { this.Impl.SetSize((shape != null ? (Autodesk.Max.IBezierShape)(object)((object)shape as IImplementable).Implementation : default)!); }
+    private void SetSize_ImplNamedSegSelSetList(Autodesk.Max.IBezierShape shape) { this.Impl.SetSize((shape != null ? (Autodesk.Max.IBezierShape)((object)shape as IImplementable).Implementation : default)!); }
     public INamedSegSelSetList Assign(INamedSegSelSetList from)
     {
       // A null result from Assign is returned as null rather than wrapped.
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting
     /// The source is unwrapped to its implementation so the underlying objects are assigned
     /// directly.
     /// </summary>
-    private INamedSegSelSetList Assign_ImplNamedSegSelSetList(INamedSegSelSetList from) { return this.Impl.Assign((from != null ? (INamedSegSelSetList)(object)((object)from as IImplementable).Implementation : default)!); }
+    private INamedSegSelSetList Assign_ImplNamedSegSelSetList(INamedSegSelSetList from) { return this.Impl.Assign((from != null ? (INamedSegSelSetList)((object)from as IImplementable).Implementation : default)!); }
     public void DeleteSetElements(Autodesk.Max.IShapeSSel set, int m)
     {
       if (this.InvokeRequired)
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting
       else
         this.DeleteSetElements_ImplNamedSegSelSetList(set, m);
     }
-    private void DeleteSetElements_ImplNamedSegSelSetList(Autodesk.Max.IShapeSSel set, int m) { this.Impl.DeleteSetElements((set != null ? (Autodesk.Max.IShapeSSel)(object)((object)set as IImplementable).Implementation : default)!, m); }
+    private void DeleteSetElements_ImplNamedSegSelSetList(Autodesk.Max.IShapeSSel set, int m) { this.Impl.DeleteSetElements((set != null ? (Autodesk.Max.IShapeSSel)((object)set as IImplementable).Implementation : default)!, m); }
     public int FindSet(ref string name)
     {
       if (!this.InvokeRequired)

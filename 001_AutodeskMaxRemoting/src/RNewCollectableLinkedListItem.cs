@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting  {
                 return false;
 
             // The other side must implement IImplementable, or reading its Implementation throws.
-            return Implementation.Equals((other as IImplementable).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
 		#endregion
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting  {
         public object Implementation {
             // Delegates to the wrapped object's own Implementation, so a proxy wrapping another
             // proxy still reaches the innermost native object.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer {

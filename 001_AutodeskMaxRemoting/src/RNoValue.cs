@@ -11,22 +11,22 @@ namespace Autodesk.Max.Remoting
 		{
 			// arg_list is unwrapped to its implementation, and null passes through; count is
 			// handed on unchanged.
-			return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+			return Impl.ClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
 		}
 		
 		private IValue SuperClassOfVf_ImplNoValue(IValue arg_list, int count) 
 		{
-			return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+			return Impl.SuperClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
 		}
 		
 		private IValue IsKindOfVf_ImplNoValue(IValue arg_list, int count) 
 		{
-			return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+			return Impl.IsKindOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
 		}
 		
 		private IValue CopyVf_ImplNoValue(IValue arg_list, int count) 
 		{
-			return Impl.CopyVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+			return Impl.CopyVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
 		}
 		
 		internal INoValue Impl { get { return (INoValue)Implementation; } }

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private Autodesk.Max.INodeAndAnims Assign_ImplNodeAndAnims(Autodesk.Max.INodeAndAnims right) {
-        	return Impl.Assign(right != null ? (Autodesk.Max.INodeAndAnims)(right as IImplementable).Implementation : null);
+        	return Impl.Assign(right != null ? (Autodesk.Max.INodeAndAnims)right.Implementation : null);
 		}
 
 
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting  {
 		private bool OperatorEquals_ImplNodeAndAnims(Autodesk.Max.INodeAndAnims b) {
         	// The comparison is done by the native object against the unwrapped argument, not by
         	// comparing proxies.
-        	return Impl.OperatorEquals(b != null ? (Autodesk.Max.INodeAndAnims)(b as IImplementable).Implementation : null);
+        	return Impl.OperatorEquals(b != null ? (Autodesk.Max.INodeAndAnims)b.Implementation : null);
 		}
 
 
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private void List_ImplNodeAndAnims(Autodesk.Max.IXMLAnimTreeEntryList list) {
-			Impl.List = (list != null ? (Autodesk.Max.IXMLAnimTreeEntryList)(list as IImplementable).Implementation : null);
+			Impl.List = (list != null ? (Autodesk.Max.IXMLAnimTreeEntryList)list.Implementation : null);
 		}
 
 
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private void Node_ImplNodeAndAnims(Autodesk.Max.IINode theNode) {
-			Impl.Node = (theNode != null ? (Autodesk.Max.IINode)(theNode as IImplementable).Implementation : null);
+			Impl.Node = (theNode != null ? (Autodesk.Max.IINode)theNode.Implementation : null);
 		}
 
 

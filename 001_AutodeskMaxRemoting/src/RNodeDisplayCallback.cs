@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting  {
 		private void StartDisplay_ImplNodeDisplayCallback(int t, Autodesk.Max.IViewExp vpt, int flags) {
 			// Only the viewport is unwrapped; the time and flags are value types and pass through
 			// unchanged.
-			Impl.StartDisplay(t, vpt != null ? (Autodesk.Max.IViewExp)(vpt as IImplementable).Implementation : null, flags);
+			Impl.StartDisplay(t, vpt != null ? (Autodesk.Max.IViewExp)vpt.Implementation : null, flags);
 		}
 
 
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private void EndDisplay_ImplNodeDisplayCallback(int t, Autodesk.Max.IViewExp vpt, int flags) {
-			Impl.EndDisplay(t, vpt != null ? (Autodesk.Max.IViewExp)(vpt as IImplementable).Implementation : null, flags);
+			Impl.EndDisplay(t, vpt != null ? (Autodesk.Max.IViewExp)vpt.Implementation : null, flags);
 		}
 
 
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting  {
 		private bool Display_ImplNodeDisplayCallback(int t, Autodesk.Max.IViewExp vpt, int flags, Autodesk.Max.IINode node, Autodesk.Max.IObject pObj) {
         	// Each non-null argument must implement IImplementable, or reading its Implementation
         	// throws.
-        	return Impl.Display(t, vpt != null ? (Autodesk.Max.IViewExp)(vpt as IImplementable).Implementation : null, flags, node != null ? (Autodesk.Max.IINode)(node as IImplementable).Implementation : null, pObj != null ? (Autodesk.Max.IObject)(pObj as IImplementable).Implementation : null);
+        	return Impl.Display(t, vpt != null ? (Autodesk.Max.IViewExp)vpt.Implementation : null, flags, node != null ? (Autodesk.Max.IINode)node.Implementation : null, pObj != null ? (Autodesk.Max.IObject)pObj.Implementation : null);
 		}
 
 
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private bool SuspendObjectDisplay_ImplNodeDisplayCallback(int t, Autodesk.Max.IINode node) {
-        	return Impl.SuspendObjectDisplay(t, node != null ? (Autodesk.Max.IINode)(node as IImplementable).Implementation : null);
+        	return Impl.SuspendObjectDisplay(t, node != null ? (Autodesk.Max.IINode)node.Implementation : null);
 		}
 
 
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting  {
 		private void AddNodeCallbackBox_ImplNodeDisplayCallback(int t, Autodesk.Max.IINode node, Autodesk.Max.IViewExp vpt, Autodesk.Max.IBox3 box, Autodesk.Max.IObject pObj) {
 			// The box is unwrapped like the other references, so a plain native box that is not
 			// IImplementable would throw here.
-			Impl.AddNodeCallbackBox(t, node != null ? (Autodesk.Max.IINode)(node as IImplementable).Implementation : null, vpt != null ? (Autodesk.Max.IViewExp)(vpt as IImplementable).Implementation : null, box != null ? (Autodesk.Max.IBox3)(box as IImplementable).Implementation : null, pObj != null ? (Autodesk.Max.IObject)(pObj as IImplementable).Implementation : null);
+			Impl.AddNodeCallbackBox(t, node != null ? (Autodesk.Max.IINode)node.Implementation : null, vpt != null ? (Autodesk.Max.IViewExp)vpt.Implementation : null, box != null ? (Autodesk.Max.IBox3)box.Implementation : null, pObj != null ? (Autodesk.Max.IObject)pObj.Implementation : null);
 		}
 
 
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting  {
 		private bool HitTest_ImplNodeDisplayCallback(int t, Autodesk.Max.IINode node, int type, int crossing, int flags, Autodesk.Max.IIPoint2 p, Autodesk.Max.IViewExp vpt, Autodesk.Max.IObject pObj) {
         	// Every reference argument is unwrapped on the owning thread; integer arguments pass
         	// through unchanged.
-        	return Impl.HitTest(t, node != null ? (Autodesk.Max.IINode)(node as IImplementable).Implementation : null, type, crossing, flags, p != null ? (Autodesk.Max.IIPoint2)(p as IImplementable).Implementation : null, vpt != null ? (Autodesk.Max.IViewExp)(vpt as IImplementable).Implementation : null, pObj != null ? (Autodesk.Max.IObject)(pObj as IImplementable).Implementation : null);
+        	return Impl.HitTest(t, node != null ? (Autodesk.Max.IINode)node.Implementation : null, type, crossing, flags, p != null ? (Autodesk.Max.IIPoint2)(p as IImplementable).Implementation : null, vpt != null ? (Autodesk.Max.IViewExp)vpt.Implementation : null, pObj != null ? (Autodesk.Max.IObject)pObj.Implementation : null);
 		}
 
 

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private bool SuspendObjectDisplay_ImplNodeDisplayCallbackEx(int t, Autodesk.Max.IViewExp vpt, Autodesk.Max.IINode node, Autodesk.Max.IObject pObj) {
-        	return Impl.SuspendObjectDisplay(t, vpt != null ? (Autodesk.Max.IViewExp)(vpt as IImplementable).Implementation : null, node != null ? (Autodesk.Max.IINode)(node as IImplementable).Implementation : null, pObj != null ? (Autodesk.Max.IObject)(pObj as IImplementable).Implementation : null);
+        	return Impl.SuspendObjectDisplay(t, vpt != null ? (Autodesk.Max.IViewExp)vpt.Implementation : null, node != null ? (Autodesk.Max.IINode)node.Implementation : null, pObj != null ? (Autodesk.Max.IObject)pObj.Implementation : null);
 		}
 
 
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting  {
 
 		private Autodesk.Max.IInterface_ID Id_ImplBaseInterface() {
 			// The cast to IBaseInterface selects that interface's member on the native object.
-			return ((Autodesk.Max.IBaseInterface)Impl).Id;
+			return Impl.Id;
 		}
 
 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface() {
-			return ((Autodesk.Max.IBaseInterface)Impl).LifetimeControl;
+			return Impl.LifetimeControl;
 		}
 
 
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting  {
 
 		private bool RegisterNotifyCallback_ImplBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb) {
         	// A non-null callback must implement IImplementable or the call throws.
-        	return ((Autodesk.Max.IBaseInterface)Impl).RegisterNotifyCallback(incb != null ? (Autodesk.Max.IInterfaceNotifyCallback)(incb as IImplementable).Implementation : null);
+        	return Impl.RegisterNotifyCallback(incb != null ? (Autodesk.Max.IInterfaceNotifyCallback)incb.Implementation : null);
 		}
 
 
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private void UnRegisterNotifyCallback_ImplBaseInterface(Autodesk.Max.IInterfaceNotifyCallback incb) {
-        	((Autodesk.Max.IBaseInterface)Impl).UnRegisterNotifyCallback(incb != null ? (Autodesk.Max.IInterfaceNotifyCallback)(incb as IImplementable).Implementation : null); 
+        	Impl.UnRegisterNotifyCallback(incb != null ? (Autodesk.Max.IInterfaceNotifyCallback)incb.Implementation : null); 
 		}
 
 
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private Autodesk.Max.IBaseInterface AcquireInterface_ImplBaseInterface() {
-			return ((Autodesk.Max.IBaseInterface)Impl).AcquireInterface;
+			return Impl.AcquireInterface;
 		}
 
 
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private void ReleaseInterface_ImplBaseInterface() {
-        	((Autodesk.Max.IBaseInterface)Impl).ReleaseInterface(); 
+        	Impl.ReleaseInterface(); 
 		}
 
 
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private void DeleteInterface_ImplBaseInterface() {
-        	((Autodesk.Max.IBaseInterface)Impl).DeleteInterface(); 
+        	Impl.DeleteInterface(); 
 		}
 
 
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting  {
 
 
 		private Autodesk.Max.IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir) {
-			return ((Autodesk.Max.IBaseInterface)Impl).CloneInterface(remapDir);
+			return Impl.CloneInterface(remapDir);
 		}
 
 

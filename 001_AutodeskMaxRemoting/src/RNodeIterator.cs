@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting  {
             if ( other == null)
                 return false;
 
-            return Implementation.Equals((other as IImplementable).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
 		#endregion
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting  {
         public object Implementation {
             // Delegates to the wrapped object's own Implementation to reach the innermost native
             // object.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer {

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting  {
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Note = value)); return; }
 				// The value may be any INoteTrack or null; it is unwrapped through IImplementable.
-				Impl.Note = value == null ? null : (Autodesk.Max.INoteTrack)((IImplementable)value).Implementation;
+				Impl.Note = value == null ? null : (Autodesk.Max.INoteTrack)value.Implementation;
 			}
 		}
 

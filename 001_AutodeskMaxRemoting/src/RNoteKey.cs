@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting  {
             if ( other == null)
                 return false;
 
-            return Implementation.Equals((other as IImplementable).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
 		#endregion
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting  {
         public object Implementation {
             // Delegates to the wrapped object's own Implementation to reach the innermost native
             // object.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer {

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
       /// </summary>
       public INoteKeyTab Tab { get { if (InvokeRequired) return (INoteKeyTab)Invoke(new System.Func<INoteKeyTab>(() => this.Tab)); var v_ = Impl.Tab; return v_ == null ? null : new RNoteKeyTab(v_, __Sync); } 
        // The setter unwraps through IImplementable, so it accepts any INoteKeyTab.
-       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tab = value)); return; }Impl.Tab = value == null ? null : (INoteKeyTab)((IImplementable)value).Implementation; } 
+       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tab = value)); return; }Impl.Tab = value == null ? null : (INoteKeyTab)value.Implementation; } 
     }
    }
 }

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A caller's table is unwrapped to its implementation before it is handed on, and null
 			// is passed through unchanged.
-			return Impl.Assign(keys != null ? (INoteKeyTab)(keys as IImplementable).Implementation : null);
+			return Impl.Assign(keys != null ? (INoteKeyTab)keys.Implementation : null);
 		}
 		
 		private void KeysChanged_ImplNoteKeyTab() 

@@ -24,7 +24,7 @@ public class RNotifyCustomAttribute : Proxy, IImplementable, INotifyCustomAttrib
 
 	#region Implementation of IImplementable
 
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 
 	#endregion
 
@@ -52,10 +52,10 @@ public class RNotifyCustomAttribute : Proxy, IImplementable, INotifyCustomAttrib
 	}
 
 	public bool Equals(INotifyCustomAttribute other) {
-	    if ((object)other == null)
+	    if (other == null)
 	        return false;
 	    
-	    return Implementation.Equals(((IImplementable)other).Implementation);
+	    return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 
@@ -65,12 +65,12 @@ public class RNotifyCustomAttribute : Proxy, IImplementable, INotifyCustomAttrib
 		// equality.
 		get { if (InvokeRequired) return (IAnimatable)Invoke(new System.Func<IAnimatable>(() => this.MOwner)); var v_ = Impl.MOwner; return v_ == null ? null : new RAnimatable(v_, __Sync); }
 		// Any IAnimatable or null can be assigned; it is unwrapped through IImplementable.
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOwner = value)); return; } Impl.MOwner = value == null ? null : (IAnimatable)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOwner = value)); return; } Impl.MOwner = value == null ? null : (IAnimatable)value.Implementation; }
 	}
 	
 	public IAnimatable MCustomAttribute {
 		get { if (InvokeRequired) return (IAnimatable)Invoke(new System.Func<IAnimatable>(() => this.MCustomAttribute)); var v_ = Impl.MCustomAttribute; return v_ == null ? null : new RAnimatable(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCustomAttribute = value)); return; } Impl.MCustomAttribute = value == null ? null : (IAnimatable)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCustomAttribute = value)); return; } Impl.MCustomAttribute = value == null ? null : (IAnimatable)value.Implementation; }
 	}
 	
 #endregion

@@ -24,7 +24,7 @@ public class RNotifyFileProcessParam : Proxy, IImplementable, INotifyFileProcess
 
 	#region Implementation of IImplementable
 
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 
 	#endregion
 
@@ -52,10 +52,10 @@ public class RNotifyFileProcessParam : Proxy, IImplementable, INotifyFileProcess
 	}
 
 	public bool Equals(INotifyFileProcessParam other) {
-	    if ((object)other == null)
+	    if (other == null)
 	        return false;
 	    
-	    return Implementation.Equals(((IImplementable)other).Implementation);
+	    return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 

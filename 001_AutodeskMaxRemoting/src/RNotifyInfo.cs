@@ -23,7 +23,7 @@ public class RNotifyInfo : Proxy, IImplementable, INotifyInfo
 
 	#region Implementation of IImplementable
 
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 
 	#endregion
 
@@ -51,10 +51,10 @@ public class RNotifyInfo : Proxy, IImplementable, INotifyInfo
 	}
 
 	public bool Equals(INotifyInfo other) {
-	    if ((object)other == null)
+	    if (other == null)
 	        return false;
 	    
-	    return Implementation.Equals(((IImplementable)other).Implementation);
+	    return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 
@@ -69,7 +69,7 @@ public class RNotifyInfo : Proxy, IImplementable, INotifyInfo
 	/// the sync context.
 	/// </summary>
 	public object CallParam {
-		get { if (InvokeRequired) return (object)Invoke(new System.Func<object>(() => this.CallParam)); return Impl.CallParam; }
+		get { if (InvokeRequired) return Invoke(new System.Func<object>(() => this.CallParam)); return Impl.CallParam; }
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.CallParam = value)); return; } Impl.CallParam = value; }
 	}
 	

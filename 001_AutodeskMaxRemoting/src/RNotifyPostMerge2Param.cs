@@ -24,7 +24,7 @@ public class RNotifyPostMerge2Param : Proxy, IImplementable, INotifyPostMerge2Pa
 
 	#region Implementation of IImplementable
 
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 
 	#endregion
 
@@ -52,10 +52,10 @@ public class RNotifyPostMerge2Param : Proxy, IImplementable, INotifyPostMerge2Pa
 	}
 
 	public bool Equals(INotifyPostMerge2Param other) {
-	    if ((object)other == null)
+	    if (other == null)
 	        return false;
 	    
-	    return Implementation.Equals(((IImplementable)other).Implementation);
+	    return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 

@@ -24,7 +24,7 @@ public class RNotifyPostMerge3Param : Proxy, IImplementable, INotifyPostMerge3Pa
 
 	#region Implementation of IImplementable
 
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 
 	#endregion
 
@@ -52,10 +52,10 @@ public class RNotifyPostMerge3Param : Proxy, IImplementable, INotifyPostMerge3Pa
 	}
 
 	public bool Equals(INotifyPostMerge3Param other) {
-	    if ((object)other == null)
+	    if (other == null)
 	        return false;
 	    
-	    return Implementation.Equals(((IImplementable)other).Implementation);
+	    return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 

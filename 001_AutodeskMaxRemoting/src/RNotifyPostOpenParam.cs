@@ -24,7 +24,7 @@ public class RNotifyPostOpenParam : Proxy, IImplementable, INotifyPostOpenParam
 
 	#region Implementation of IImplementable
 
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 
 	#endregion
 
@@ -53,10 +53,10 @@ public class RNotifyPostOpenParam : Proxy, IImplementable, INotifyPostOpenParam
 	}
 
 	public bool Equals(INotifyPostOpenParam other) {
-	    if ((object)other == null)
+	    if (other == null)
 	        return false;
 	    
-	    return Implementation.Equals(((IImplementable)other).Implementation);
+	    return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 

@@ -24,7 +24,7 @@ public class RNotifyPreEval_FrameInfo : Proxy, IImplementable, INotifyPreEval_Fr
 
 	#region Implementation of IImplementable
 
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 
 	#endregion
 
@@ -52,10 +52,10 @@ public class RNotifyPreEval_FrameInfo : Proxy, IImplementable, INotifyPreEval_Fr
 	}
 
 	public bool Equals(INotifyPreEval_FrameInfo other) {
-	    if ((object)other == null)
+	    if (other == null)
 	        return false;
 	    
-	    return Implementation.Equals(((IImplementable)other).Implementation);
+	    return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 
@@ -64,22 +64,22 @@ public class RNotifyPreEval_FrameInfo : Proxy, IImplementable, INotifyPreEval_Fr
 		// A new RView is made on every read, so compare results with Equals.
 		get { if (InvokeRequired) return (IView)Invoke(new System.Func<IView>(() => this.View)); var v_ = Impl.View; return v_ == null ? null : new RView(v_, __Sync); }
 		// Each setter accepts any implementation of its interface, or null.
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.View = value)); return; } Impl.View = value == null ? null : (IView)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.View = value)); return; } Impl.View = value == null ? null : (IView)value.Implementation; }
 	}
 	
 	public IFrameRendParams Frp {
 		get { if (InvokeRequired) return (IFrameRendParams)Invoke(new System.Func<IFrameRendParams>(() => this.Frp)); var v_ = Impl.Frp; return v_ == null ? null : new RFrameRendParams(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frp = value)); return; } Impl.Frp = value == null ? null : (IFrameRendParams)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frp = value)); return; } Impl.Frp = value == null ? null : (IFrameRendParams)value.Implementation; }
 	}
 	
 	public IINode ViewNode {
 		get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.ViewNode)); var v_ = Impl.ViewNode; return v_ == null ? null : new RINode(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ViewNode = value)); return; } Impl.ViewNode = value == null ? null : (IINode)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ViewNode = value)); return; } Impl.ViewNode = value == null ? null : (IINode)value.Implementation; }
 	}
 	
 	public IViewParams ViewParams {
 		get { if (InvokeRequired) return (IViewParams)Invoke(new System.Func<IViewParams>(() => this.ViewParams)); var v_ = Impl.ViewParams; return v_ == null ? null : new RViewParams(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ViewParams = value)); return; } Impl.ViewParams = value == null ? null : (IViewParams)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.ViewParams = value)); return; } Impl.ViewParams = value == null ? null : (IViewParams)value.Implementation; }
 	}
 	
 #endregion

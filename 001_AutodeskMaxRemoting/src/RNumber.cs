@@ -10,17 +10,17 @@ namespace Autodesk.Max.Remoting
 	{
 		private IValue ClassOfVf_ImplNumber(IValue arg_list, int count) 
 		{
-			return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+			return Impl.ClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
 		}
 		
 		private IValue SuperClassOfVf_ImplNumber(IValue arg_list, int count) 
 		{
-			return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+			return Impl.SuperClassOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
 		}
 		
 		private IValue IsKindOfVf_ImplNumber(IValue arg_list, int count) 
 		{
-			return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list as IImplementable).Implementation : null, count);
+			return Impl.IsKindOfVf(arg_list != null ? (IValue)arg_list.Implementation : null, count);
 		}
 		
 		internal INumber Impl { get { return (INumber)Implementation; } }

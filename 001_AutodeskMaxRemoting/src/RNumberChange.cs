@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         
         public override int GetHashCode() { return  Implementation.GetHashCode();}
         public override bool  Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.INumberChange);}
-        public bool  Equals(Autodesk.Max.INumberChange other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        public bool  Equals(Autodesk.Max.INumberChange other) {if (other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
         
         
         

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.OleObj = value)); return; }
           // Any IOLEObject is accepted; it is unwrapped through IImplementable.
-          Impl.OleObj = value == null ? null : (IOLEObject) ((IImplementable) value).Implementation;
+          Impl.OleObj = value == null ? null : (IOLEObject) value.Implementation;
       }
     }
   }

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
         var v_ = Impl.ProgID; return v_ == null ? null : new RValue(v_, this.__Sync); 
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.ProgID = value)); return; }
-          Impl.ProgID = value == null ? null : (IValue) ((IImplementable) value).Implementation;
+          Impl.ProgID = value == null ? null : (IValue) value.Implementation;
       }
     }
 
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
       return new RValue(res, this.__Sync);
     }
     IValue ClassOfVf_ImplOLEObject(IValue arg_list, int count) {
-      return Impl.ClassOfVf((arg_list != null? (IValue) ((IImplementable) arg_list).Implementation: default(IValue)), count);
+      return Impl.ClassOfVf((arg_list != null? (IValue) arg_list.Implementation: default(IValue)), count);
     }
 
     delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting {
       return new RValue(res, this.__Sync);
     }
     IValue SuperClassOfVf_ImplOLEObject(IValue arg_list, int count) {
-      return Impl.SuperClassOfVf((arg_list != null? (IValue) ((IImplementable) arg_list).Implementation: default(IValue)), count);
+      return Impl.SuperClassOfVf((arg_list != null? (IValue) arg_list.Implementation: default(IValue)), count);
     }
 
     delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting {
       return new RValue(res, this.__Sync);
     }
     IValue IsKindOfVf_ImplOLEObject(IValue arg_list, int count) {
-      return Impl.IsKindOfVf((arg_list != null? (IValue) ((IImplementable) arg_list).Implementation: default(IValue)), count);
+      return Impl.IsKindOfVf((arg_list != null? (IValue) arg_list.Implementation: default(IValue)), count);
     }
   }
 }

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Ls = value)); return; }
         // The setter accepts any ILightState or null; it is unwrapped through IImplementable.
-        Impl.Ls = value == null ? null : (ILightState)((IImplementable)value).Implementation;
+        Impl.Ls = value == null ? null : (ILightState)value.Implementation;
       }
     }
 
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Inode = value)); return; }
-        Impl.Inode = value == null ? null : (IINode)((IImplementable)value).Implementation;
+        Impl.Inode = value == null ? null : (IINode)value.Implementation;
       }
     }
 
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.LightPos = value)); return; }
-        Impl.LightPos = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+        Impl.LightPos = value == null ? null : (IPoint3)value.Implementation;
       }
     }
 
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.LightToWorld = value)); return; }
-        Impl.LightToWorld = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
+        Impl.LightToWorld = value == null ? null : (IMatrix3)value.Implementation;
       }
     }
 
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.WorldToLight = value)); return; }
-        Impl.WorldToLight = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
+        Impl.WorldToLight = value == null ? null : (IMatrix3)value.Implementation;
       }
     }
 
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.LightToCam = value)); return; }
-        Impl.LightToCam = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
+        Impl.LightToCam = value == null ? null : (IMatrix3)value.Implementation;
       }
     }
 
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.CamToLight = value)); return; }
-        Impl.CamToLight = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
+        Impl.CamToLight = value == null ? null : (IMatrix3)value.Implementation;
       }
     }
 
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
         var res = InvokeRequired ? (IExclList)Invoke(new ExclListHandler(ExclList_ImplObjLightDesc)) : ExclList_ImplObjLightDesc();
         // A null result stays null instead of being wrapped, so callers can test the returned
         // value for null.
-        return res == null ? (RExclList)null : new RExclList(res, __Sync);
+        return res == null ? null : new RExclList(res, __Sync);
       }
     }
     private IExclList ExclList_ImplObjLightDesc()
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting
     {
       // Wrapped arguments are unwrapped to their implementations before the call; null passes
       // through as null, and an argument that is not IImplementable throws.
-      return Impl.Update( t, rc==null? (IRendContext)null: (IRendContext)(rc as IImplementable).Implementation, rgc==null? (IRenderGlobalContext)null: (IRenderGlobalContext)(rgc as IImplementable).Implementation, shadows, shadowGeomChanged);
+      return Impl.Update( t, rc==null? null: (IRendContext)rc.Implementation, rgc==null? null: (IRenderGlobalContext)rgc.Implementation, shadows, shadowGeomChanged);
     }
 
     private delegate void UpdateGlobalLightLevelHandler(IColor globLightLevel);
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
     }
     private void UpdateGlobalLightLevel_ImplObjLightDesc(IColor globLightLevel)
     {
-      Impl.UpdateGlobalLightLevel( globLightLevel==null? (IColor)null: (IColor)(globLightLevel as IImplementable).Implementation);
+      Impl.UpdateGlobalLightLevel( globLightLevel==null? null: (IColor)globLightLevel.Implementation);
     }
 
     private delegate int UpdateViewDepParamsHandler(IMatrix3 worldToCam);
@@ -185,7 +185,7 @@ namespace Autodesk.Max.Remoting
     }
     private int UpdateViewDepParams_ImplObjLightDesc(IMatrix3 worldToCam)
     {
-      return Impl.UpdateViewDepParams( worldToCam==null? (IMatrix3)null: (IMatrix3)(worldToCam as IImplementable).Implementation);
+      return Impl.UpdateViewDepParams( worldToCam==null? null: (IMatrix3)worldToCam.Implementation);
     }
 
     private delegate void TraverseVolumeHandler(IShadeContext sc, IRay ray, int samples, float tStop, float attenStart, float attenEnd, uint flags, ILightRayTraversal proc);
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting
     }
     private void TraverseVolume_ImplObjLightDesc(IShadeContext sc, IRay ray, int samples, float tStop, float attenStart, float attenEnd, uint flags, ILightRayTraversal proc)
     {
-      Impl.TraverseVolume( sc==null? (IShadeContext)null: (IShadeContext)(sc as IImplementable).Implementation, ray==null? (IRay)null: (IRay)(ray as IImplementable).Implementation, samples, tStop, attenStart, attenEnd, flags, proc==null? (ILightRayTraversal)null: (ILightRayTraversal)(proc as IImplementable).Implementation);
+      Impl.TraverseVolume( sc==null? null: (IShadeContext)sc.Implementation, ray==null? null: (IRay)ray.Implementation, samples, tStop, attenStart, attenEnd, flags, proc==null? null: (ILightRayTraversal)proc.Implementation);
     }
 
     #endregion

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Argument proxies are unwrapped to their implementation before the call; a null
 			// argument is passed through as null.
-			return Impl.Convert((from!=null) ? (Impl.IObject)(from as global::Autodesk.Max.IImplementable).Implementation : null);
+			return Impl.Convert((from!=null) ? (Impl.IObject)from.Implementation : null);
 		}
 
 		private delegate global::Autodesk.Max.IObject ConvertHandler(global::Autodesk.Max.IObject from);

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Implementation is read from the wrapped callback, so the wrapped object must
 				// also implement IImplementable or this throws on a null reference.
-				return (impl as Impl.IImplementable).Implementation;
+				return impl.Implementation;
 			}
 		}
 		#endregion
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
             }
             else
             {
-                return Implementation.Equals(((Impl.IImplementable)(other)).Implementation);
+                return Implementation.Equals(((other)).Implementation);
             }
         }
         #endregion
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
         private global::Autodesk.Max.IObject ReadData_ImplObjectDataReaderCallback(global::Autodesk.Max.ITriObject obj, IntPtr data, uint len)
 		{
 			// The data pointer and length are passed unchanged; only the mesh proxy is unwrapped.
-			return Impl.ReadData((obj!=null) ? (Impl.ITriObject)(obj as global::Autodesk.Max.IImplementable).Implementation : null, data, len);
+			return Impl.ReadData((obj!=null) ? (Impl.ITriObject)obj.Implementation : null, data, len);
 		}
 
         private delegate string DataNameHandler();

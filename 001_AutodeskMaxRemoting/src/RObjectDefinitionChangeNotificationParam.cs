@@ -24,7 +24,7 @@ public class RObjectDefinitionChangeNotificationParam : Proxy, IImplementable, I
 
 	#region Implementation of IImplementable
 
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 
 	#endregion
 
@@ -52,10 +52,10 @@ public class RObjectDefinitionChangeNotificationParam : Proxy, IImplementable, I
 	}
 
 	public bool Equals(IObjectDefinitionChangeNotificationParam other) {
-	    if ((object)other == null)
+	    if (other == null)
 	        return false;
 	    
-	    return Implementation.Equals(((IImplementable)other).Implementation);
+	    return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Implementation is read from the wrapped state, which must also implement
 				// IImplementable.
-				return (impl as Impl.IImplementable).Implementation;
+				return impl.Implementation;
 			}
 		}
 		#endregion
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Two state proxies are equal when they wrap the same implementation, even if they
                 // are different proxy instances.
-                return Implementation.Equals(((Impl.IImplementable)(other)).Implementation);
+                return Implementation.Equals(((other)).Implementation);
             }
         }
         #endregion
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Obj = value)); return; }
 			    // The setter accepts any IObject or null.
-			    Impl.Obj = value == null ? null : (Impl.IObject)((IImplementable)value).Implementation;
+			    Impl.Obj = value == null ? null : (Impl.IObject)value.Implementation;
 			}
 		}
 		public void OSSetFlag(uint f)
@@ -302,7 +302,7 @@ namespace Autodesk.Max.Remoting
 
         private void OSCopyFlag_ImplObjectState(uint f, global::Autodesk.Max.IObjectState fromos)
 		{
-			Impl.OSCopyFlag(f, (fromos!=null) ? (Impl.IObjectState)(fromos as global::Autodesk.Max.IImplementable).Implementation : null);
+			Impl.OSCopyFlag(f, (fromos!=null) ? (Impl.IObjectState)fromos.Implementation : null);
 		}
 
         /// <summary>
@@ -311,7 +311,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private Impl.IObjectState Assign_ImplObjectState(Impl.IObjectState os)
 		{
-			return Impl.Assign((os!=null) ? (Impl.IObjectState)(os as global::Autodesk.Max.IImplementable).Implementation : null);
+			return Impl.Assign((os!=null) ? (Impl.IObjectState)os.Implementation : null);
 		}
 
         private Impl.IInterval TmValid_ImplObjectState()
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetTM_ImplObjectState(global::Autodesk.Max.IMatrix3 mat, global::Autodesk.Max.IInterval iv)
 		{
-			Impl.SetTM((mat!=null) ? (Impl.IMatrix3)(mat as global::Autodesk.Max.IImplementable).Implementation : null, (iv!=null) ? (Impl.IInterval)(iv as global::Autodesk.Max.IImplementable).Implementation : null);
+			Impl.SetTM((mat!=null) ? (Impl.IMatrix3)mat.Implementation : null, (iv!=null) ? (Impl.IInterval)iv.Implementation : null);
 		}
 
         private Impl.IMatrix3 Tm_ImplObjectState()
@@ -351,17 +351,17 @@ namespace Autodesk.Max.Remoting
 
         private void ApplyTM_ImplObjectState(global::Autodesk.Max.IMatrix3 mat, global::Autodesk.Max.IInterval iv)
 		{
-			Impl.ApplyTM((mat!=null) ? (Impl.IMatrix3)(mat as global::Autodesk.Max.IImplementable).Implementation : null, (iv!=null) ? (Impl.IInterval)(iv as global::Autodesk.Max.IImplementable).Implementation : null);
+			Impl.ApplyTM((mat!=null) ? (Impl.IMatrix3)mat.Implementation : null, (iv!=null) ? (Impl.IInterval)iv.Implementation : null);
 		}
 
         private void CopyTM_ImplObjectState(global::Autodesk.Max.IObjectState fromos)
 		{
-			Impl.CopyTM((fromos!=null) ? (Impl.IObjectState)(fromos as global::Autodesk.Max.IImplementable).Implementation : null);
+			Impl.CopyTM((fromos!=null) ? (Impl.IObjectState)fromos.Implementation : null);
 		}
 
         private void CopyMtl_ImplObjectState(global::Autodesk.Max.IObjectState fromos)
 		{
-			Impl.CopyMtl((fromos!=null) ? (Impl.IObjectState)(fromos as global::Autodesk.Max.IImplementable).Implementation : null);
+			Impl.CopyMtl((fromos!=null) ? (Impl.IObjectState)fromos.Implementation : null);
 		}
 
         private void Invalidate_ImplObjectState(uint channels, bool checkLock)

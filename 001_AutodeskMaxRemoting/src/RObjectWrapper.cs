@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IObjectWrapper other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #endregion
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting
         {
             // os is unwrapped to its Implementation, or passed as null. t, copy, enable and
             // nativeType go through unchanged.
-            return (this.Impl).Init(t, os == null ? null : ((IObjectState)((os as IImplementable).Implementation)), copy, enable, nativeType);
+            return this.Impl.Init(t, os == null ? null : ((IObjectState)(os.Implementation)), copy, enable, nativeType);
         }
 
         delegate void ReleaseHandler();
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetVert_ImplObjectWrapper(int index, IPoint3 p)
         {
-            (this.Impl).SetVert(index, p == null ? null : ((IPoint3)((p as IImplementable).Implementation)));
+            this.Impl.SetVert(index, p == null ? null : ((IPoint3)(p.Implementation)));
         }
 
         delegate IGenFace GetFaceHandler(int index);
@@ -488,7 +488,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetFace_ImplObjectWrapper(int index, IGenFace face)
         {
-            (this.Impl).SetFace(index, face == null ? null : ((IGenFace)((face as IImplementable).Implementation)));
+            this.Impl.SetFace(index, face == null ? null : ((IGenFace)(face.Implementation)));
         }
 
         delegate IGenEdge GetEdgeHandler(int index);
@@ -559,7 +559,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void GetVertexSpace_ImplObjectWrapper(int index, IMatrix3 tm)
         {
-            (this.Impl).GetVertexSpace(index, tm == null ? null : ((IMatrix3)((tm as IImplementable).Implementation)));
+            this.Impl.GetVertexSpace(index, tm == null ? null : ((IMatrix3)(tm.Implementation)));
         }
 
         delegate IPoint3 GetVertexNormalHandler(int index);
@@ -710,7 +710,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetMapVert_ImplObjectWrapper(int channel, int index, IPoint3 p)
         {
-            (this.Impl).SetMapVert(channel, index, p == null ? null : ((IPoint3)((p as IImplementable).Implementation)));
+            this.Impl.SetMapVert(channel, index, p == null ? null : ((IPoint3)(p.Implementation)));
         }
 
         delegate IGenFace GetMapFaceHandler(int channel, int index);
@@ -743,7 +743,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetMapFace_ImplObjectWrapper(int channel, int index, IGenFace face)
         {
-            (this.Impl).SetMapFace(channel, index, face == null ? null : ((IGenFace)((face as IImplementable).Implementation)));
+            this.Impl.SetMapFace(channel, index, face == null ? null : ((IGenFace)(face.Implementation)));
         }
 
         delegate ushort GetMtlIDHandler(int index);
@@ -878,7 +878,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void VertSel_ImplObjectWrapper(IBitArray sel)
         {
-            (this.Impl).VertSel = sel == null ? null : ((IBitArray)((sel as IImplementable).Implementation));
+            this.Impl.VertSel = sel == null ? null : ((IBitArray)(sel.Implementation));
         }
 
         delegate IBitArray FaceSelHandler();
@@ -914,7 +914,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void FaceSel_ImplObjectWrapper(IBitArray sel)
         {
-            (this.Impl).FaceSel = sel == null ? null : ((IBitArray)((sel as IImplementable).Implementation));
+            this.Impl.FaceSel = sel == null ? null : ((IBitArray)(sel.Implementation));
         }
 
         delegate IBitArray ElemSelHandler();
@@ -950,7 +950,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void ElemSel_ImplObjectWrapper(IBitArray sel)
         {
-            (this.Impl).ElemSel = sel == null ? null : ((IBitArray)((sel as IImplementable).Implementation));
+            this.Impl.ElemSel = sel == null ? null : ((IBitArray)(sel.Implementation));
         }
 
         delegate IBitArray GetSelHandler(int selLevel);
@@ -984,7 +984,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetSel_ImplObjectWrapper(int selLevel, IBitArray sel)
         {
-            (this.Impl).SetSel(selLevel, sel == null ? null : ((IBitArray)((sel as IImplementable).Implementation)));
+            this.Impl.SetSel(selLevel, sel == null ? null : ((IBitArray)(sel.Implementation)));
         }
 
         delegate void FaceToElemSelHandler(IBitArray elemSel, IBitArray faceSel);
@@ -1003,7 +1003,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void FaceToElemSel_ImplObjectWrapper(IBitArray elemSel, IBitArray faceSel)
         {
-            (this.Impl).FaceToElemSel(elemSel == null ? null : ((IBitArray)((elemSel as IImplementable).Implementation)), faceSel == null ? null : ((IBitArray)((faceSel as IImplementable).Implementation)));
+            this.Impl.FaceToElemSel(elemSel == null ? null : ((IBitArray)(elemSel.Implementation)), faceSel == null ? null : ((IBitArray)(faceSel.Implementation)));
         }
 
         delegate void GrowSelectionHandler(int selLevel, IBitArray newSel);
@@ -1021,7 +1021,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void GrowSelection_ImplObjectWrapper(int selLevel, IBitArray newSel)
         {
-            (this.Impl).GrowSelection(selLevel, newSel == null ? null : ((IBitArray)((newSel as IImplementable).Implementation)));
+            this.Impl.GrowSelection(selLevel, newSel == null ? null : ((IBitArray)(newSel.Implementation)));
         }
 
         delegate void ShrinkSelectionHandler(int selLevel, IBitArray newSel);
@@ -1039,7 +1039,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void ShrinkSelection_ImplObjectWrapper(int selLevel, IBitArray newSel)
         {
-            (this.Impl).ShrinkSelection(selLevel, newSel == null ? null : ((IBitArray)((newSel as IImplementable).Implementation)));
+            this.Impl.ShrinkSelection(selLevel, newSel == null ? null : ((IBitArray)(newSel.Implementation)));
         }
 
         delegate void GetSoftSelHandler(IGenSoftSelData softSelData);
@@ -1057,7 +1057,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void GetSoftSel_ImplObjectWrapper(IGenSoftSelData softSelData)
         {
-            (this.Impl).GetSoftSel(softSelData == null ? null : ((IGenSoftSelData)((softSelData as IImplementable).Implementation)));
+            this.Impl.GetSoftSel(softSelData == null ? null : ((IGenSoftSelData)(softSelData.Implementation)));
         }
 
         delegate void SetSoftSelHandler(IGenSoftSelData softSelData);
@@ -1076,7 +1076,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetSoftSel_ImplObjectWrapper(IGenSoftSelData softSelData)
         {
-            (this.Impl).SetSoftSel(softSelData == null ? null : ((IGenSoftSelData)((softSelData as IImplementable).Implementation)));
+            this.Impl.SetSoftSel(softSelData == null ? null : ((IGenSoftSelData)(softSelData.Implementation)));
         }
 
         delegate void UpdateSoftSelHandler();
@@ -1148,7 +1148,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool SubObjectHitTest_ImplObjectWrapper(int selLevel, IGraphicsWindow gw, IMaterial ma, IHitRegion hr, uint flags, IHitListWrapper hitList, int numMat, IMatrix3 mat)
         {
-            return (this.Impl).SubObjectHitTest(selLevel, gw == null ? null : ((IGraphicsWindow)((gw as IImplementable).Implementation)), ma == null ? null : ((IMaterial)((ma as IImplementable).Implementation)), hr == null ? null : ((IHitRegion)((hr as IImplementable).Implementation)), flags, hitList == null ? null : ((IHitListWrapper)((hitList as IImplementable).Implementation)), numMat, mat == null ? null : ((IMatrix3)((mat as IImplementable).Implementation)));
+            return this.Impl.SubObjectHitTest(selLevel, gw == null ? null : ((IGraphicsWindow)(gw.Implementation)), ma == null ? null : ((IMaterial)(ma.Implementation)), hr == null ? null : ((IHitRegion)(hr.Implementation)), flags, hitList == null ? null : ((IHitListWrapper)(hitList.Implementation)), numMat, mat == null ? null : ((IMatrix3)(mat.Implementation)));
         }
 
         /// <summary>
@@ -1181,7 +1181,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int IntersectRay_ImplObjectWrapper(IRay ray, ref float intersectAt, IPoint3 norm, ref int fi, ITab<float> bary)
         {
-            return (this.Impl).IntersectRay(ray == null ? null : ((IRay)((ray as IImplementable).Implementation)), ref intersectAt, norm == null ? null : ((IPoint3)((norm as IImplementable).Implementation)), ref fi, bary == null ? null : ((ITab<float>)((bary as IImplementable).Implementation)));
+            return this.Impl.IntersectRay(ray == null ? null : ((IRay)(ray.Implementation)), ref intersectAt, norm == null ? null : ((IPoint3)(norm.Implementation)), ref fi, bary == null ? null : ((ITab<float>)(bary.Implementation)));
         }
 
         /// <summary>
@@ -1204,7 +1204,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void Render_ImplObjectWrapper(IGraphicsWindow gw, IMaterial ma, System.Drawing.Rectangle rp, int compFlags, int numMat)
         {
-            (this.Impl).Render(gw == null ? null : ((IGraphicsWindow)((gw as IImplementable).Implementation)), ma == null ? null : ((IMaterial)((ma as IImplementable).Implementation)), rp, compFlags, numMat);
+            this.Impl.Render(gw == null ? null : ((IGraphicsWindow)(gw.Implementation)), ma == null ? null : ((IMaterial)(ma.Implementation)), rp, compFlags, numMat);
         }
 
         delegate int SelLevel_Handler(int selLevel);

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public object Implementation
     {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
 
     System.IntPtr INativeObject.NativePointer
@@ -55,9 +55,9 @@ namespace Autodesk.Max.Remoting
 
     public bool Equals(IOpenBezFont other)
     {
-      if ((object)other == null) return false;
+      if (other == null) return false;
       // The other object must be IImplementable, or the cast throws.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     #region IOpenBezFont Implementation
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Loader = value)); return; }
-        Impl.Loader = value == null ? null : (IBezFont)((IImplementable)value).Implementation;
+        Impl.Loader = value == null ? null : (IBezFont)value.Implementation;
       }
     }
     #endregion

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
     }
     private uint TessellationLevel_ImplOpenSubdivParameters(int t, IInterval valid)
     {
-      return Impl.TessellationLevel( t, valid==null? (IInterval)null: (IInterval)(valid as IImplementable).Implementation);
+      return Impl.TessellationLevel( t, valid==null? null: (IInterval)valid.Implementation);
     }
 
     private delegate Autodesk.Max.OpenSubdivParameters.VertexBoundary InterpolateBoundaryVertHandler();
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
     }
     private uint AdaptiveTessellationLevel_ImplOpenSubdivParameters(int t, IInterval valid)
     {
-      return Impl.AdaptiveTessellationLevel( t, valid==null? (IInterval)null: (IInterval)(valid as IImplementable).Implementation);
+      return Impl.AdaptiveTessellationLevel( t, valid==null? null: (IInterval)valid.Implementation);
     }
 
     #endregion

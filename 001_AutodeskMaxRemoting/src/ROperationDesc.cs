@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 
     public object Implementation
     {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
 
     System.IntPtr INativeObject.NativePointer
@@ -52,8 +52,8 @@ namespace Autodesk.Max.Remoting
 
     public bool Equals(IOperationDesc other)
     {
-      if ((object)other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      if (other == null) return false;
+      return Implementation.Equals(other.Implementation);
     }
 
     #region IOperationDesc Implementation
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
       {
         var res = InvokeRequired ? (IClass_ID)Invoke(new CommandDetailsCidHandler(CommandDetailsCid_ImplOperationDesc)) : CommandDetailsCid_ImplOperationDesc();
         // A null class ID stays null; otherwise it is wrapped for use on this thread.
-        return res == null ? (RClass_ID)null : new RClass_ID(res, __Sync);
+        return res == null ? null : new RClass_ID(res, __Sync);
       }
     }
     private IClass_ID CommandDetailsCid_ImplOperationDesc()

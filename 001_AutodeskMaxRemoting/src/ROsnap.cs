@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
     /// than impl itself; impl must implement IImplementable or this cast throws.
     /// </summary>
     public Object Implementation {
-      get { return ((IImplementable) impl).Implementation; }
+      get { return impl.Implementation; }
     }
 
     IntPtr INativeObject.NativePointer {
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting {
     public bool Equals(IOsnap other) {
       if (other == null)
         return false;
-      return Implementation.Equals((Object) ((IImplementable) other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     delegate IPoint3 ReEvaluateHandler(int t, IOsnapHit hit, IObject pobj);
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting {
     IPoint3 ReEvaluate_ImplOsnap(int t, IOsnapHit hit, IObject pobj) {
       // Wrapped arguments are replaced by their implementations before they reach the host; null
       // arguments pass through as null.
-      return Impl.ReEvaluate(t, (hit != null? (IOsnapHit) ((IImplementable) hit).Implementation: default(IOsnapHit)), (pobj != null? (IObject) ((IImplementable) pobj).Implementation: default(IObject)));
+      return Impl.ReEvaluate(t, (hit != null? (IOsnapHit) hit.Implementation: default(IOsnapHit)), (pobj != null? (IObject) pobj.Implementation: default(IObject)));
     }
 
     delegate void InitHandler();
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting {
       return (bool) (InvokeRequired? Invoke(new GetSupportedObjectHandler(GetSupportedObject_ImplOsnap), new object[] {iNode, t, os}): GetSupportedObject_ImplOsnap(iNode, t, os));
     }
     bool GetSupportedObject_ImplOsnap(IINode iNode, int t, IObjectState os) {
-      return Impl.GetSupportedObject((iNode != null? (IINode) ((IImplementable) iNode).Implementation: default(IINode)), t, (os != null? (IObjectState) ((IImplementable) os).Implementation: default(IObjectState)));
+      return Impl.GetSupportedObject((iNode != null? (IINode) iNode.Implementation: default(IINode)), t, (os != null? (IObjectState) os.Implementation: default(IObjectState)));
     }
 
     /// <summary>
@@ -186,7 +186,7 @@ namespace Autodesk.Max.Remoting {
       return (bool) Invoke(new ValidInputHandler(ValidInput_ImplOsnap), new object[] {scid, cid});
     }
     bool ValidInput_ImplOsnap(SClass_ID scid, IClass_ID cid) {
-      return Impl.ValidInput(scid, (cid != null? (IClass_ID) ((IImplementable) cid).Implementation: default(IClass_ID)));
+      return Impl.ValidInput(scid, (cid != null? (IClass_ID) cid.Implementation: default(IClass_ID)));
     }
 
     delegate IOsnapMarker GetMarkerHandler(int index);
@@ -267,7 +267,7 @@ namespace Autodesk.Max.Remoting {
       Snap_ImplOsnap(pobj, p, t);
     }
     void Snap_ImplOsnap(IObject pobj, IIPoint2 p, int t) {
-      Impl.Snap((pobj != null? (IObject) ((IImplementable) pobj).Implementation: default(IObject)), (p != null? (IIPoint2) ((IImplementable) p).Implementation: default(IIPoint2)), t);
+      Impl.Snap((pobj != null? (IObject) pobj.Implementation: default(IObject)), (p != null? (IIPoint2) ((IImplementable) p).Implementation: default(IIPoint2)), t);
     }
 
     delegate bool HitTestHandler(IObject pobj, IIPoint2 p, int t);
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting {
       return (bool) (InvokeRequired? Invoke(new HitTestHandler(HitTest_ImplOsnap), new object[] {pobj, p, t}): HitTest_ImplOsnap(pobj, p, t));
     }
     bool HitTest_ImplOsnap(IObject pobj, IIPoint2 p, int t) {
-      return Impl.HitTest((pobj != null? (IObject) ((IImplementable) pobj).Implementation: default(IObject)), (p != null? (IIPoint2) ((IImplementable) p).Implementation: default(IIPoint2)), t);
+      return Impl.HitTest((pobj != null? (IObject) pobj.Implementation: default(IObject)), (p != null? (IIPoint2) ((IImplementable) p).Implementation: default(IIPoint2)), t);
     }
 
     /// <summary>

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
       return new ROsnapHit(res, this.__Sync);
     }
     IOsnapHit Assign_ImplOsnapHit(IOsnapHit h) {
-      return Impl.Assign((h != null? (IOsnapHit) ((IImplementable) h).Implementation: default(IOsnapHit)));
+      return Impl.Assign((h != null? (IOsnapHit) h.Implementation: default(IOsnapHit)));
     }
 
     delegate IOsnapHit CloneHandler();
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting {
       Erase_ImplOsnapHit(vpt, t);
     }
     void Erase_ImplOsnapHit(IViewExp vpt, int t) {
-      Impl.Erase((vpt != null? (IViewExp) ((IImplementable) vpt).Implementation: default(IViewExp)), t);
+      Impl.Erase((vpt != null? (IViewExp) vpt.Implementation: default(IViewExp)), t);
     }
 
     delegate void GetViewportRectHandler(int t, IViewExp vpt, IBox2 rect, int marksize);
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting {
     /// inner box that rect wraps.
     /// </summary>
     void GetViewportRect_ImplOsnapHit(int t, IViewExp vpt, IBox2 rect, int marksize) {
-      Impl.GetViewportRect(t, (vpt != null? (IViewExp) ((IImplementable) vpt).Implementation: default(IViewExp)), (rect != null? (IBox2) ((IImplementable) rect).Implementation: default(IBox2)), marksize);
+      Impl.GetViewportRect(t, (vpt != null? (IViewExp) vpt.Implementation: default(IViewExp)), (rect != null? (IBox2) rect.Implementation: default(IBox2)), marksize);
     }
 
     delegate IPoint3 HitpointHandler();

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     public Object Implementation {
-      get { return ((IImplementable) impl).Implementation; }
+      get { return impl.Implementation; }
     }
 
     IntPtr INativeObject.NativePointer {
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting {
     public bool Equals(IOsnapMarker other) {
       if (other == null)
         return false;
-      return Implementation.Equals((Object) ((IImplementable) other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     delegate IOsnapMarker AssignHandler(IOsnapMarker om);
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting {
     /// A null marker is passed to the host as null; any other marker must implement IImplementable.
     /// </summary>
     IOsnapMarker Assign_ImplOsnapMarker(IOsnapMarker om) {
-      return Impl.Assign((om != null? (IOsnapMarker) ((IImplementable) om).Implementation: default(IOsnapMarker)));
+      return Impl.Assign((om != null? (IOsnapMarker) om.Implementation: default(IOsnapMarker)));
     }
   }
 }

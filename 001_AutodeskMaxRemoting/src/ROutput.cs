@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
 				// The argument is unwrapped to its underlying implementation before it reaches
 				// Impl. A non-null v that is not IImplementable makes "as" yield null and throws
 				// NullReferenceException here.
-				return	Impl.SetVar(v!=null ? (IVariable)(v as IImplementable).Implementation : null);
+				return	Impl.SetVar(v!=null ? (IVariable)v.Implementation : null);
 			}
 			public  bool Evaluate(System.IntPtr  evaluationContext)
 			{

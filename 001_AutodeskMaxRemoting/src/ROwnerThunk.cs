@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cell = value)); return; }
           // The setter accepts any IValue or null; it is unwrapped through IImplementable.
-          Impl.Cell = value == null ? null : (IValue) ((IImplementable) value).Implementation;
+          Impl.Cell = value == null ? null : (IValue) value.Implementation;
       }
     }
   }

@@ -29,7 +29,7 @@ public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 		public object Implementation
 		{
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		IntPtr INativeObject.NativePointer
@@ -48,12 +48,12 @@ public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 		}
 		
 		public bool Equals(Autodesk.Max.IPB2Param other) {
-			if (other as object == null) {
+			if (other == null) {
 				return false;
 			}
 			// Equality compares the unwrapped implementations. A proxy over the same native
 			// parameter is therefore equal even when the wrapper instances differ.
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		public short Id {
@@ -61,7 +61,7 @@ public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 				return Impl.Id;
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Id = value)); return; }
-				Impl.Id = (short)value;
+				Impl.Id = value;
 			}
 		}
 		public int Index {
@@ -69,7 +69,7 @@ public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 				return Impl.Index;
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Index = value)); return; }
-				Impl.Index = (int)value;
+				Impl.Index = value;
 			}
 		}
 		public int TabIndex {
@@ -77,7 +77,7 @@ public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 				return Impl.TabIndex;
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TabIndex = value)); return; }
-				Impl.TabIndex = (int)value;
+				Impl.TabIndex = value;
 			}
 		}
 		public int BlockId {
@@ -85,7 +85,7 @@ public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 				return Impl.BlockId;
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BlockId = value)); return; }
-				Impl.BlockId = (int)value;
+				Impl.BlockId = value;
 			}
 		}
 		public int Subobjno {
@@ -93,7 +93,7 @@ public class RPB2Param: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 				return Impl.Subobjno;
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Subobjno = value)); return; }
-				Impl.Subobjno = (int)value;
+				Impl.Subobjno = value;
 			}
 		}
 		public IParamDimension Dim {

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 		#region IImplementable Members
 
 		public object Implementation
-			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+			{ get { return impl.Implementation; } }
 
 		#endregion
 
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Autodesk.Max.IPB2Value other) {
 			if (other == null) return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P2; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P2 = value)); return; }
-				Impl.P2 = value == null ? null : (Autodesk.Max.IPoint2)((IImplementable)value).Implementation;
+				Impl.P2 = value == null ? null : (Autodesk.Max.IPoint2)value.Implementation;
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-				Impl.P = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
+				Impl.P = value == null ? null : (Autodesk.Max.IPoint3)value.Implementation;
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.P4; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint4(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.P4 = value)); return; }
-				Impl.P4 = value == null ? null : (Autodesk.Max.IPoint4)((IImplementable)value).Implementation;
+				Impl.P4 = value == null ? null : (Autodesk.Max.IPoint4)value.Implementation;
 			}
 		}
 
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.M; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M = value)); return; }
-				Impl.M = value == null ? null : (Autodesk.Max.IMatrix3)((IImplementable)value).Implementation;
+				Impl.M = value == null ? null : (Autodesk.Max.IMatrix3)value.Implementation;
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Bm; return v_ == null ? null : new Autodesk.Max.Remoting.RPBBitmap(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Bm = value)); return; }
-				Impl.Bm = value == null ? null : (Autodesk.Max.IPBBitmap)((IImplementable)value).Implementation;
+				Impl.Bm = value == null ? null : (Autodesk.Max.IPBBitmap)value.Implementation;
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.R; return v_ == null ? null : new Autodesk.Max.Remoting.RReferenceTarget(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; }
-				Impl.R = value == null ? null : (Autodesk.Max.IReferenceTarget)((IImplementable)value).Implementation;
+				Impl.R = value == null ? null : (Autodesk.Max.IReferenceTarget)value.Implementation;
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Control; return v_ == null ? null : new Autodesk.Max.Remoting.RControl(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Control = value)); return; }
-				Impl.Control = value == null ? null : (Autodesk.Max.IControl)((IImplementable)value).Implementation;
+				Impl.Control = value == null ? null : (Autodesk.Max.IControl)value.Implementation;
 			}
 		}
 

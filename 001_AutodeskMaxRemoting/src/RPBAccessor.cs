@@ -34,7 +34,7 @@ public class RPBAccessor: Autodesk.Max.Remoting.RInterfaceServer, IPBAccessor
 			// A null proxy argument is passed on as null. A non-null argument that isn't
 			// IImplementable makes the "as" yield null, and dereferencing it throws
 			// NullReferenceException.
-			Impl.Get((v != null ? (IPB2Value) ((v as IImplementable).Implementation) : null), (owner != null ? (IReferenceMaker) ((owner as IImplementable).Implementation) : null), id, tabIndex, t, (valid != null ? (IInterval) ((valid as IImplementable).Implementation) : null));
+			Impl.Get((v != null ? (IPB2Value) (v.Implementation) : null), (owner != null ? (IReferenceMaker) (owner.Implementation) : null), id, tabIndex, t, (valid != null ? (IInterval) (valid.Implementation) : null));
 		}
 		
 		private delegate void Get_Impl_Handler(Autodesk.Max.IPB2Value v, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int t, Autodesk.Max.IInterval valid);
@@ -49,7 +49,7 @@ public class RPBAccessor: Autodesk.Max.Remoting.RInterfaceServer, IPBAccessor
 		}
 		private void Set_ImplPBAccessor(Autodesk.Max.IPB2Value v, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int t)
 		{
-			Impl.Set((v != null ? (IPB2Value) ((v as IImplementable).Implementation) : null), (owner != null ? (IReferenceMaker) ((owner as IImplementable).Implementation) : null), id, tabIndex, t);
+			Impl.Set((v != null ? (IPB2Value) (v.Implementation) : null), (owner != null ? (IReferenceMaker) (owner.Implementation) : null), id, tabIndex, t);
 		}
 		
 		private delegate void Set_Impl_Handler(Autodesk.Max.IPB2Value v, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int t);
@@ -68,7 +68,7 @@ public class RPBAccessor: Autodesk.Max.Remoting.RInterfaceServer, IPBAccessor
 		}
 		private void PreSet_ImplPBAccessor(Autodesk.Max.IPB2Value v, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int t)
 		{
-			Impl.PreSet((v != null ? (IPB2Value) ((v as IImplementable).Implementation) : null), (owner != null ? (IReferenceMaker) ((owner as IImplementable).Implementation) : null), id, tabIndex, t);
+			Impl.PreSet((v != null ? (IPB2Value) (v.Implementation) : null), (owner != null ? (IReferenceMaker) (owner.Implementation) : null), id, tabIndex, t);
 		}
 		
 		private delegate void PreSet_Impl_Handler(Autodesk.Max.IPB2Value v, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int t);
@@ -83,7 +83,7 @@ public class RPBAccessor: Autodesk.Max.Remoting.RInterfaceServer, IPBAccessor
 		}
 		private void PostSet_ImplPBAccessor(Autodesk.Max.IPB2Value v, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int t)
 		{
-			Impl.PostSet((v != null ? (IPB2Value) ((v as IImplementable).Implementation) : null), (owner != null ? (IReferenceMaker) ((owner as IImplementable).Implementation) : null), id, tabIndex, t);
+			Impl.PostSet((v != null ? (IPB2Value) (v.Implementation) : null), (owner != null ? (IReferenceMaker) (owner.Implementation) : null), id, tabIndex, t);
 		}
 		
 		private delegate void PostSet_Impl_Handler(Autodesk.Max.IPB2Value v, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int t);
@@ -100,7 +100,7 @@ public class RPBAccessor: Autodesk.Max.Remoting.RInterfaceServer, IPBAccessor
 		}
 		private bool KeyFrameAtTime_ImplPBAccessor(Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int t)
 		{
-			return Impl.KeyFrameAtTime((owner != null ? (IReferenceMaker) ((owner as IImplementable).Implementation) : null), id, tabIndex, t);
+			return Impl.KeyFrameAtTime((owner != null ? (IReferenceMaker) (owner.Implementation) : null), id, tabIndex, t);
 		}
 		
 		private delegate bool KeyFrameAtTime_Impl_Handler(Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int t);
@@ -117,7 +117,7 @@ public class RPBAccessor: Autodesk.Max.Remoting.RInterfaceServer, IPBAccessor
 		}
 		private string GetLocalName_ImplPBAccessor(Autodesk.Max.IReferenceMaker owner, short id, int tabIndex)
 		{
-			return Impl.GetLocalName((owner != null ? (IReferenceMaker) ((owner as IImplementable).Implementation) : null), id, tabIndex);
+			return Impl.GetLocalName((owner != null ? (IReferenceMaker) (owner.Implementation) : null), id, tabIndex);
 		}
 		
 		private delegate string GetLocalName_Impl_Handler(Autodesk.Max.IReferenceMaker owner, short id, int tabIndex);
@@ -137,7 +137,7 @@ public class RPBAccessor: Autodesk.Max.Remoting.RInterfaceServer, IPBAccessor
 		private void TabChanged_ImplPBAccessor(Autodesk.Max.PBAccessor.tab_changes changeCode, Autodesk.Max.ITab<IPB2Value> tab, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int count)
 		{
 			// The tab must be a proxy implementing IImplementable, or this cast fails.
-			Impl.TabChanged(changeCode, (tab != null ? (ITab<IPB2Value>) ((tab as IImplementable).Implementation) : null), (owner != null ? (IReferenceMaker) ((owner as IImplementable).Implementation) : null), id, tabIndex, count);
+			Impl.TabChanged(changeCode, (tab != null ? (ITab<IPB2Value>) (tab.Implementation) : null), (owner != null ? (IReferenceMaker) (owner.Implementation) : null), id, tabIndex, count);
 		}
 		
 		private delegate void TabChanged_Impl_Handler(Autodesk.Max.PBAccessor.tab_changes changeCode, Autodesk.Max.ITab<IPB2Value> tab, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int count);

@@ -29,7 +29,7 @@ public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 		public object Implementation
 		{
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		IntPtr INativeObject.NativePointer
@@ -48,10 +48,10 @@ public class RPBBitmap: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementable
 		}
 		
 		public bool Equals(Autodesk.Max.IPBBitmap other) {
-			if (other as object == null) {
+			if (other == null) {
 				return false;
 			}
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		public IBitmapInfo Bi {

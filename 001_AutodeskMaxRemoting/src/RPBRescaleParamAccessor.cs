@@ -32,7 +32,7 @@ public class RPBRescaleParamAccessor: Autodesk.Max.Remoting.RBaseInterface, IPBR
 		}
 		private void Set_ImplPBRescaleParamAccessor(Autodesk.Max.IPB2Value v, float scaleFactor, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int t)
 		{
-			Impl.Set((v != null ? (IPB2Value) ((v as IImplementable).Implementation) : null), scaleFactor, (owner != null ? (IReferenceMaker) ((owner as IImplementable).Implementation) : null), id, tabIndex, t);
+			Impl.Set((v != null ? (IPB2Value) (v.Implementation) : null), scaleFactor, (owner != null ? (IReferenceMaker) (owner.Implementation) : null), id, tabIndex, t);
 		}
 		
 		private delegate void Set_Impl_Handler(Autodesk.Max.IPB2Value v, float scaleFactor, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex, int t);

@@ -27,7 +27,7 @@ public class RPBValidator: Autodesk.Max.Remoting.RInterfaceServer, IPBValidator
 		}
 		private bool Validate_ImplPBValidator(Autodesk.Max.IPB2Value v)
 		{
-			return Impl.Validate((v != null ? (IPB2Value) ((v as IImplementable).Implementation) : null));
+			return Impl.Validate((v != null ? (IPB2Value) (v.Implementation) : null));
 		}
 		
 		private delegate bool Validate_Impl_Handler(Autodesk.Max.IPB2Value v);
@@ -44,7 +44,7 @@ public class RPBValidator: Autodesk.Max.Remoting.RInterfaceServer, IPBValidator
 		private bool Validate_ImplPBValidator(Autodesk.Max.IPB2Value v, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex)
 		{
 			// A null value or owner goes on as null. Non-proxy arguments throw during unwrapping.
-			return Impl.Validate((v != null ? (IPB2Value) ((v as IImplementable).Implementation) : null), (owner != null ? (IReferenceMaker) ((owner as IImplementable).Implementation) : null), id, tabIndex);
+			return Impl.Validate((v != null ? (IPB2Value) (v.Implementation) : null), (owner != null ? (IReferenceMaker) (owner.Implementation) : null), id, tabIndex);
 		}
 		
 		private delegate bool Validate_Impl_Handler_(Autodesk.Max.IPB2Value v, Autodesk.Max.IReferenceMaker owner, short id, int tabIndex);

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 		#region IImplementable Members
 
 		public object Implementation
-			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+			{ get { return impl.Implementation; } }
 
 		#endregion
 
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Autodesk.Max.IPFActiveActionDataRequest other) {
 			if (other == null) return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.ActionNode; return v_ == null ? null : new Autodesk.Max.Remoting.RINode(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ActionNode = value)); return; }
-				Impl.ActionNode = value == null ? null : (Autodesk.Max.IINode)((IImplementable)value).Implementation;
+				Impl.ActionNode = value == null ? null : (Autodesk.Max.IINode)value.Implementation;
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.IActionList; return v_ == null ? null : new Autodesk.Max.Remoting.RFPMixinInterface(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IActionList = value)); return; }
-				Impl.IActionList = value == null ? null : (Autodesk.Max.IFPMixinInterface)((IImplementable)value).Implementation;
+				Impl.IActionList = value == null ? null : (Autodesk.Max.IFPMixinInterface)value.Implementation;
 			}
 		}
 

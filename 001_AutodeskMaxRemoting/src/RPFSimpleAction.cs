@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
 			// because the native action expects its own objects, not wrappers. A null argument
 			// stays null and is not cast. A non-null argument that does not implement
 			// IImplementable throws InvalidCastException here.
-			return ((IIPFAction)Impl).Init((pCont != null ? (IIObject)(((IImplementable)pCont).Implementation) : null),(pSystem != null ? (IObject)(((IImplementable)pSystem).Implementation) : null),(node != null ? (IINode)(((IImplementable)node).Implementation) : null),(actions != null ? (ITab<IObject>)(((IImplementable)actions).Implementation) : null),(actionNodes != null ? (ITab<IINode>)(((IImplementable)actionNodes).Implementation) : null));
+			return Impl.Init((pCont != null ? (IIObject)(pCont.Implementation) : null),(pSystem != null ? (IObject)(pSystem.Implementation) : null),(node != null ? (IINode)(node.Implementation) : null),(actions != null ? (ITab<IObject>)(actions.Implementation) : null),(actionNodes != null ? (ITab<IINode>)(actionNodes.Implementation) : null));
 		}
 
 		bool IIPFAction.Release(IIObject pCont)
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool Release_ImplIPFAction(IIObject pCont)
 		{
-			return ((IIPFAction)Impl).Release((pCont != null ? (IIObject)(((IImplementable)pCont).Implementation) : null));
+			return Impl.Release((pCont != null ? (IIObject)(pCont.Implementation) : null));
 		}
 
 		IParticleChannelMask IIPFAction.ChannelsUsed(IInterval time)
@@ -186,7 +186,7 @@ namespace Autodesk.Max.Remoting
 
 		private IParticleChannelMask ChannelsUsed_ImplIPFAction(IInterval time)
 		{
-			return ((IIPFAction)Impl).ChannelsUsed((time != null ? (IInterval)(((IImplementable)time).Implementation) : null));
+			return Impl.ChannelsUsed((time != null ? (IInterval)(time.Implementation) : null));
 		}
 
 		void IIPFAction.ChannelsUsed(IInterval time, IFPValue channels)
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ChannelsUsed_ImplIPFAction(IInterval time, IFPValue channels)
 		{
-			((IIPFAction)Impl).ChannelsUsed((time != null ? (IInterval)(((IImplementable)time).Implementation) : null),(channels != null ? (IFPValue)(((IImplementable)channels).Implementation) : null));
+			Impl.ChannelsUsed((time != null ? (IInterval)(time.Implementation) : null),(channels != null ? (IFPValue)(channels.Implementation) : null));
 		}
 
 		IInterval IIPFAction.ActivityInterval
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting
 
 		private IInterval ActivityInterval_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).ActivityInterval;
+			return Impl.ActivityInterval;
 		}
 
 		bool IIPFAction.IsFertile
@@ -238,7 +238,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsFertile_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).IsFertile;
+			return Impl.IsFertile;
 		}
 
 		bool IIPFAction.IsNonExecutable
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsNonExecutable_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).IsNonExecutable;
+			return Impl.IsNonExecutable;
 		}
 
 		bool IIPFAction.N3dIcon
@@ -274,7 +274,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool N3dIcon_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).N3dIcon;
+			return Impl.N3dIcon;
 		}
 
 		bool IIPFAction.IsColorCoordinated
@@ -292,7 +292,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsColorCoordinated_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).IsColorCoordinated;
+			return Impl.IsColorCoordinated;
 		}
 
 		bool IIPFAction.SupportRand
@@ -310,7 +310,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool SupportRand_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).SupportRand;
+			return Impl.SupportRand;
 		}
 
 		int IIPFAction.Rand
@@ -340,12 +340,12 @@ namespace Autodesk.Max.Remoting
 
 		private int Rand_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).Rand ;
+			return Impl.Rand ;
 		}
 
 		private void Rand_ImplIPFAction(int seed)
 		{
-			((IIPFAction)Impl).Rand  = seed;
+			Impl.Rand  = seed;
 		}
 
 		int IIPFAction.NewRand
@@ -363,7 +363,7 @@ namespace Autodesk.Max.Remoting
 
 		private int NewRand_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).NewRand;
+			return Impl.NewRand;
 		}
 
 		bool IIPFAction.IsMaterialHolder
@@ -381,7 +381,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsMaterialHolder_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).IsMaterialHolder;
+			return Impl.IsMaterialHolder;
 		}
 
 		IMtl IIPFAction.Material
@@ -398,7 +398,7 @@ namespace Autodesk.Max.Remoting
 
 		private IMtl Material_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).Material;
+			return Impl.Material;
 		}
 
 		bool IIPFAction.SetMaterial(IMtl mtl)
@@ -413,7 +413,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool SetMaterial_ImplIPFAction(IMtl mtl)
 		{
-			return ((IIPFAction)Impl).SetMaterial((mtl != null ? (IMtl)(((IImplementable)mtl).Implementation) : null));
+			return Impl.SetMaterial((mtl != null ? (IMtl)(mtl.Implementation) : null));
 		}
 
 		bool IIPFAction.SupportScriptWiring
@@ -431,7 +431,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool SupportScriptWiring_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).SupportScriptWiring;
+			return Impl.SupportScriptWiring;
 		}
 
 		bool IIPFAction.UseScriptWiring
@@ -460,12 +460,12 @@ namespace Autodesk.Max.Remoting
 
 		private bool UseScriptWiring_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).UseScriptWiring ;
+			return Impl.UseScriptWiring ;
 		}
 
 		private void UseScriptWiring_ImplIPFAction(bool useScriptWiring)
 		{
-			((IIPFAction)Impl).UseScriptWiring  = useScriptWiring;
+			Impl.UseScriptWiring  = useScriptWiring;
 		}
 
 		bool IIPFAction.IsEmitterTMDependent
@@ -483,7 +483,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsEmitterTMDependent_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).IsEmitterTMDependent;
+			return Impl.IsEmitterTMDependent;
 		}
 
 		bool IIPFAction.IsEmitterPropDependent
@@ -501,7 +501,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsEmitterPropDependent_ImplIPFAction()
 		{
-			return ((IIPFAction)Impl).IsEmitterPropDependent;
+			return Impl.IsEmitterPropDependent;
 		}
 
 		IIObject IIPFAction.GetCurrentState(IIObject pContainer)
@@ -515,7 +515,7 @@ namespace Autodesk.Max.Remoting
 
 		private IIObject GetCurrentState_ImplIPFAction(IIObject pContainer)
 		{
-			return ((IIPFAction)Impl).GetCurrentState((pContainer != null ? (IIObject)(((IImplementable)pContainer).Implementation) : null));
+			return Impl.GetCurrentState((pContainer != null ? (IIObject)(pContainer.Implementation) : null));
 		}
 
 		void IIPFAction.SetCurrentState(IIObject actionState, IIObject pContainer)
@@ -531,7 +531,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetCurrentState_ImplIPFAction(IIObject actionState, IIObject pContainer)
 		{
-			((IIPFAction)Impl).SetCurrentState((actionState != null ? (IIObject)(((IImplementable)actionState).Implementation) : null),(pContainer != null ? (IIObject)(((IImplementable)pContainer).Implementation) : null));
+			Impl.SetCurrentState((actionState != null ? (IIObject)(actionState.Implementation) : null),(pContainer != null ? (IIObject)(pContainer.Implementation) : null));
 		}
 
 		// ------------------ from IFPMixinInterface ------------------
@@ -544,7 +544,7 @@ namespace Autodesk.Max.Remoting
 
 		private IFPInterfaceDesc GetDescByID_ImplFPMixinInterface(IInterface_ID id)
 		{
-			return ((IFPMixinInterface)Impl).GetDescByID((id != null ? (IInterface_ID)(((IImplementable)id).Implementation) : null));
+			return Impl.GetDescByID((id != null ? (IInterface_ID)(id.Implementation) : null));
 		}
 
 		// ------------------ from IFPInterface ------------------
@@ -562,7 +562,7 @@ namespace Autodesk.Max.Remoting
 
 		private int _DispatchFn_ImplFPInterface(short fid, int t, IFPValue result, IFPParams p)
 		{
-			return ((IFPInterface)Impl)._DispatchFn(fid,t,(result != null ? (IFPValue)(((IImplementable)result).Implementation) : null),(p != null ? (IFPParams)(((IImplementable)p).Implementation) : null));
+			return Impl._DispatchFn(fid,t,(result != null ? (IFPValue)(result.Implementation) : null),(p != null ? (IFPParams)(p.Implementation) : null));
 		}
 
 		IFPInterfaceDesc IFPInterface.Desc
@@ -577,7 +577,7 @@ namespace Autodesk.Max.Remoting
 
 		private IFPInterfaceDesc Desc_ImplFPInterface()
 		{
-			return ((IFPInterface)Impl).Desc;
+			return Impl.Desc;
 		}
 
 		int IFPInterface.Invoke(short fid, int t, IFPParams params_)
@@ -596,7 +596,7 @@ namespace Autodesk.Max.Remoting
 
 		private int Invoke_ImplFPInterface(short fid, int t, IFPParams params_)
 		{
-			return ((IFPInterface)Impl).Invoke(fid,t,(params_ != null ? (IFPParams)(((IImplementable)params_).Implementation) : null));
+			return Impl.Invoke(fid,t,(params_ != null ? (IFPParams)(params_.Implementation) : null));
 		}
 
 		int IFPInterface.Invoke(short fid, IFPParams params_)
@@ -612,7 +612,7 @@ namespace Autodesk.Max.Remoting
 
 		private int Invoke_ImplFPInterface(short fid, IFPParams params_)
 		{
-			return ((IFPInterface)Impl).Invoke(fid,(params_ != null ? (IFPParams)(((IImplementable)params_).Implementation) : null));
+			return Impl.Invoke(fid,(params_ != null ? (IFPParams)(params_.Implementation) : null));
 		}
 
 		int IFPInterface.Invoke(short fid, int t, IFPValue result, IFPParams params_)
@@ -628,7 +628,7 @@ namespace Autodesk.Max.Remoting
 
 		private int Invoke_ImplFPInterface(short fid, int t, IFPValue result, IFPParams params_)
 		{
-			return ((IFPInterface)Impl).Invoke(fid,t,(result != null ? (IFPValue)(((IImplementable)result).Implementation) : null),(params_ != null ? (IFPParams)(((IImplementable)params_).Implementation) : null));
+			return Impl.Invoke(fid,t,(result != null ? (IFPValue)(result.Implementation) : null),(params_ != null ? (IFPParams)(params_.Implementation) : null));
 		}
 
 		int IFPInterface.Invoke(short fid, IFPValue result, IFPParams params_)
@@ -644,7 +644,7 @@ namespace Autodesk.Max.Remoting
 
 		private int Invoke_ImplFPInterface(short fid, IFPValue result, IFPParams params_)
 		{
-			return ((IFPInterface)Impl).Invoke(fid,(result != null ? (IFPValue)(((IImplementable)result).Implementation) : null),(params_ != null ? (IFPParams)(((IImplementable)params_).Implementation) : null));
+			return Impl.Invoke(fid,(result != null ? (IFPValue)(result.Implementation) : null),(params_ != null ? (IFPParams)(params_.Implementation) : null));
 		}
 
 		short IFPInterface.FindFn(string name)
@@ -661,7 +661,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Strings are passed as they are, with no unwrapping, since they are not proxy
 			// objects.
-			return ((IFPInterface)Impl).FindFn((name));
+			return Impl.FindFn((name));
 		}
 
 		bool IFPInterface.IsEnabled(short actionID)
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsEnabled_ImplFPInterface(short actionID)
 		{
-			return ((IFPInterface)Impl).IsEnabled(actionID);
+			return Impl.IsEnabled(actionID);
 		}
 
 		bool IFPInterface.IsChecked(short actionID)
@@ -691,7 +691,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsChecked_ImplFPInterface(short actionID)
 		{
-			return ((IFPInterface)Impl).IsChecked(actionID);
+			return Impl.IsChecked(actionID);
 		}
 
 		bool IFPInterface.IsVisible(short actionID)
@@ -706,7 +706,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsVisible_ImplFPInterface(short actionID)
 		{
-			return ((IFPInterface)Impl).IsVisible(actionID);
+			return Impl.IsVisible(actionID);
 		}
 
 		short IFPInterface.GetIsEnabled(short actionID)
@@ -721,7 +721,7 @@ namespace Autodesk.Max.Remoting
 
 		private short GetIsEnabled_ImplFPInterface(short actionID)
 		{
-			return ((IFPInterface)Impl).GetIsEnabled(actionID);
+			return Impl.GetIsEnabled(actionID);
 		}
 
 		short IFPInterface.GetIsChecked(short actionID)
@@ -736,7 +736,7 @@ namespace Autodesk.Max.Remoting
 
 		private short GetIsChecked_ImplFPInterface(short actionID)
 		{
-			return ((IFPInterface)Impl).GetIsChecked(actionID);
+			return Impl.GetIsChecked(actionID);
 		}
 
 		short IFPInterface.GetIsVisible(short actionID)
@@ -751,7 +751,7 @@ namespace Autodesk.Max.Remoting
 
 		private short GetIsVisible_ImplFPInterface(short actionID)
 		{
-			return ((IFPInterface)Impl).GetIsVisible(actionID);
+			return Impl.GetIsVisible(actionID);
 		}
 
 		IActionTable IFPInterface.ActionTable
@@ -766,7 +766,7 @@ namespace Autodesk.Max.Remoting
 
 		private IActionTable ActionTable_ImplFPInterface()
 		{
-			return ((IFPInterface)Impl).ActionTable;
+			return Impl.ActionTable;
 		}
 
 		void IFPInterface.EnableActions(bool onOff)
@@ -782,7 +782,7 @@ namespace Autodesk.Max.Remoting
 
 		private void EnableActions_ImplFPInterface(bool onOff)
 		{
-			((IFPInterface)Impl).EnableActions(onOff);
+			Impl.EnableActions(onOff);
 		}
 
 		// ------------------ from IBaseInterface ------------------
@@ -798,7 +798,7 @@ namespace Autodesk.Max.Remoting
 
 		private IInterface_ID Id_ImplBaseInterface()
 		{
-			return ((IBaseInterface)Impl).Id;
+			return Impl.Id;
 		}
 
 		Autodesk.Max.BaseInterface.LifetimeType IBaseInterface.LifetimeControl
@@ -817,7 +817,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface()
 		{
-			return ((IBaseInterface)Impl).LifetimeControl;
+			return Impl.LifetimeControl;
 		}
 
 		bool IBaseInterface.RegisterNotifyCallback(IInterfaceNotifyCallback incb)
@@ -832,7 +832,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb)
 		{
-			return ((IBaseInterface)Impl).RegisterNotifyCallback((incb != null ? (IInterfaceNotifyCallback)(((IImplementable)incb).Implementation) : null));
+			return Impl.RegisterNotifyCallback((incb != null ? (IInterfaceNotifyCallback)(incb.Implementation) : null));
 		}
 
 		void IBaseInterface.UnRegisterNotifyCallback(IInterfaceNotifyCallback incb)
@@ -848,7 +848,7 @@ namespace Autodesk.Max.Remoting
 
 		private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb)
 		{
-			((IBaseInterface)Impl).UnRegisterNotifyCallback((incb != null ? (IInterfaceNotifyCallback)(((IImplementable)incb).Implementation) : null));
+			Impl.UnRegisterNotifyCallback((incb != null ? (IInterfaceNotifyCallback)(incb.Implementation) : null));
 		}
 
 		IBaseInterface IBaseInterface.AcquireInterface
@@ -864,7 +864,7 @@ namespace Autodesk.Max.Remoting
 
 		private IBaseInterface AcquireInterface_ImplBaseInterface()
 		{
-			return ((IBaseInterface)Impl).AcquireInterface;
+			return Impl.AcquireInterface;
 		}
 
 		void IBaseInterface.ReleaseInterface()
@@ -880,7 +880,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ReleaseInterface_ImplBaseInterface()
 		{
-			((IBaseInterface)Impl).ReleaseInterface();
+			Impl.ReleaseInterface();
 		}
 
 		void IBaseInterface.DeleteInterface()
@@ -896,7 +896,7 @@ namespace Autodesk.Max.Remoting
 
 		private void DeleteInterface_ImplBaseInterface()
 		{
-			((IBaseInterface)Impl).DeleteInterface();
+			Impl.DeleteInterface();
 		}
 
 		IBaseInterface IBaseInterface.CloneInterface(IntPtr remapDir)
@@ -908,7 +908,7 @@ namespace Autodesk.Max.Remoting
 
 		private IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir)
 		{
-			return ((IBaseInterface)Impl).CloneInterface(remapDir);
+			return Impl.CloneInterface(remapDir);
 		}
 
 		// ------------------ from IIPViewItem ------------------
@@ -927,7 +927,7 @@ namespace Autodesk.Max.Remoting
 
 		private int NumPViewParamBlocks_ImplIPViewItem()
 		{
-			return ((IIPViewItem)Impl).NumPViewParamBlocks;
+			return Impl.NumPViewParamBlocks;
 		}
 
 		IIParamBlock2 IIPViewItem.GetPViewParamBlock(int i)
@@ -941,7 +941,7 @@ namespace Autodesk.Max.Remoting
 
 		private IIParamBlock2 GetPViewParamBlock_ImplIPViewItem(int i)
 		{
-			return ((IIPViewItem)Impl).GetPViewParamBlock(i);
+			return Impl.GetPViewParamBlock(i);
 		}
 
 		int IIPViewItem.NumPViewParamMaps
@@ -959,7 +959,7 @@ namespace Autodesk.Max.Remoting
 
 		private int NumPViewParamMaps_ImplIPViewItem()
 		{
-			return ((IIPViewItem)Impl).NumPViewParamMaps;
+			return Impl.NumPViewParamMaps;
 		}
 
 		IIParamMap2 IIPViewItem.GetPViewParamMap(int i)
@@ -972,7 +972,7 @@ namespace Autodesk.Max.Remoting
 
 		private IIParamMap2 GetPViewParamMap_ImplIPViewItem(int i)
 		{
-			return ((IIPViewItem)Impl).GetPViewParamMap(i);
+			return Impl.GetPViewParamMap(i);
 		}
 
 		void IIPViewItem.AddPViewParamMap(IIParamMap2 map)
@@ -988,7 +988,7 @@ namespace Autodesk.Max.Remoting
 
 		private void AddPViewParamMap_ImplIPViewItem(IIParamMap2 map)
 		{
-			((IIPViewItem)Impl).AddPViewParamMap((map != null ? (IIParamMap2)(((IImplementable)map).Implementation) : null));
+			Impl.AddPViewParamMap((map != null ? (IIParamMap2)(map.Implementation) : null));
 		}
 
 		void IIPViewItem.RemovePViewParamMap(IIParamMap2 map)
@@ -1004,7 +1004,7 @@ namespace Autodesk.Max.Remoting
 
 		private void RemovePViewParamMap_ImplIPViewItem(IIParamMap2 map)
 		{
-			((IIPViewItem)Impl).RemovePViewParamMap((map != null ? (IIParamMap2)(((IImplementable)map).Implementation) : null));
+			Impl.RemovePViewParamMap((map != null ? (IIParamMap2)(map.Implementation) : null));
 		}
 
 		bool IIPViewItem.CustomPViewIcons
@@ -1022,7 +1022,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool CustomPViewIcons_ImplIPViewItem()
 		{
-			return ((IIPViewItem)Impl).CustomPViewIcons;
+			return Impl.CustomPViewIcons;
 		}
 
 		bool IIPViewItem.TransparentPViewIcons
@@ -1040,7 +1040,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool TransparentPViewIcons_ImplIPViewItem()
 		{
-			return ((IIPViewItem)Impl).TransparentPViewIcons;
+			return Impl.TransparentPViewIcons;
 		}
 
 		System.Drawing.Bitmap IIPViewItem.ActivePViewIcon
@@ -1060,7 +1060,7 @@ namespace Autodesk.Max.Remoting
 
 		private System.Drawing.Bitmap ActivePViewIcon_ImplIPViewItem()
 		{
-			return ((IIPViewItem)Impl).ActivePViewIcon;
+			return Impl.ActivePViewIcon;
 		}
 
 		System.Drawing.Bitmap IIPViewItem.InactivePViewIcon
@@ -1078,7 +1078,7 @@ namespace Autodesk.Max.Remoting
 
 		private System.Drawing.Bitmap InactivePViewIcon_ImplIPViewItem()
 		{
-			return ((IIPViewItem)Impl).InactivePViewIcon;
+			return Impl.InactivePViewIcon;
 		}
 
 		System.Drawing.Bitmap IIPViewItem.TruePViewIcon
@@ -1096,7 +1096,7 @@ namespace Autodesk.Max.Remoting
 
 		private System.Drawing.Bitmap TruePViewIcon_ImplIPViewItem()
 		{
-			return ((IIPViewItem)Impl).TruePViewIcon;
+			return Impl.TruePViewIcon;
 		}
 
 		System.Drawing.Bitmap IIPViewItem.FalsePViewIcon
@@ -1114,7 +1114,7 @@ namespace Autodesk.Max.Remoting
 
 		private System.Drawing.Bitmap FalsePViewIcon_ImplIPViewItem()
 		{
-			return ((IIPViewItem)Impl).FalsePViewIcon;
+			return Impl.FalsePViewIcon;
 		}
 
 		bool IIPViewItem.ShowColorSwatch
@@ -1132,7 +1132,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool ShowColorSwatch_ImplIPViewItem()
 		{
-			return ((IIPViewItem)Impl).ShowColorSwatch;
+			return Impl.ShowColorSwatch;
 		}
 
 		int IIPViewItem.NumInstances
@@ -1162,12 +1162,12 @@ namespace Autodesk.Max.Remoting
 
 		private int NumInstances_ImplIPViewItem()
 		{
-			return ((IIPViewItem)Impl).NumInstances ;
+			return Impl.NumInstances ;
 		}
 
 		private void NumInstances_ImplIPViewItem(int num)
 		{
-			((IIPViewItem)Impl).NumInstances  = num;
+			Impl.NumInstances  = num;
 		}
 
 		void IIPViewItem.IncNumInstances()
@@ -1183,7 +1183,7 @@ namespace Autodesk.Max.Remoting
 
 		private void IncNumInstances_ImplIPViewItem()
 		{
-			((IIPViewItem)Impl).IncNumInstances();
+			Impl.IncNumInstances();
 		}
 
 		bool IIPViewItem.HasComments(IINode itemNode)
@@ -1198,7 +1198,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool HasComments_ImplIPViewItem(IINode itemNode)
 		{
-			return ((IIPViewItem)Impl).HasComments((itemNode != null ? (IINode)(((IImplementable)itemNode).Implementation) : null));
+			return Impl.HasComments((itemNode != null ? (IINode)(itemNode.Implementation) : null));
 		}
 
 		string IIPViewItem.GetComments(IINode itemNode)
@@ -1213,7 +1213,7 @@ namespace Autodesk.Max.Remoting
 
 		private string GetComments_ImplIPViewItem(IINode itemNode)
 		{
-			return ((IIPViewItem)Impl).GetComments((itemNode != null ? (IINode)(((IImplementable)itemNode).Implementation) : null));
+			return Impl.GetComments((itemNode != null ? (IINode)(itemNode.Implementation) : null));
 		}
 
 		void IIPViewItem.SetComments(IINode itemNode, string comments)
@@ -1229,7 +1229,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetComments_ImplIPViewItem(IINode itemNode, string comments)
 		{
-			((IIPViewItem)Impl).SetComments((itemNode != null ? (IINode)(((IImplementable)itemNode).Implementation) : null),(comments));
+			Impl.SetComments((itemNode != null ? (IINode)(itemNode.Implementation) : null),(comments));
 		}
 
 		void IIPViewItem.EditComments(IINode itemNode, IntPtr parentWnd, int x, int y)
@@ -1246,7 +1246,7 @@ namespace Autodesk.Max.Remoting
 
 		private void EditComments_ImplIPViewItem(IINode itemNode, IntPtr parentWnd, int x, int y)
 		{
-			((IIPViewItem)Impl).EditComments((itemNode != null ? (IINode)(((IImplementable)itemNode).Implementation) : null),parentWnd,x,y);
+			Impl.EditComments((itemNode != null ? (IINode)(itemNode.Implementation) : null),parentWnd,x,y);
 		}
 
 		bool IIPViewItem.HasDynamicName(ref string nameSuffix)
@@ -1272,7 +1272,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool HasDynamicName_ImplIPViewItem(ref string nameSuffix)
 		{
-			return ((IIPViewItem)Impl).HasDynamicName(ref nameSuffix);
+			return Impl.HasDynamicName(ref nameSuffix);
 		}
 
 		// ------------------ from Autodesk.Max.MaxSDK.ParticleFlow.ISlateModelWrapper ------------------
@@ -1290,7 +1290,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetDirection_ImplSlateModelWrapper(SlateModelWrapper.Direction direction)
 		{
-			((ISlateModelWrapper)Impl).SetDirection(direction);
+			Impl.SetDirection(direction);
 		}
 
 		void ISlateModelWrapper.NotifyListenersDisplayColorChanged()
@@ -1306,7 +1306,7 @@ namespace Autodesk.Max.Remoting
 
 		private void NotifyListenersDisplayColorChanged_ImplSlateModelWrapper()
 		{
-			((ISlateModelWrapper)Impl).NotifyListenersDisplayColorChanged();
+			Impl.NotifyListenersDisplayColorChanged();
 		}
 
 		void ISlateModelWrapper.DefineColorSwatchUI()
@@ -1322,7 +1322,7 @@ namespace Autodesk.Max.Remoting
 
 		private void DefineColorSwatchUI_ImplSlateModelWrapper()
 		{
-			((ISlateModelWrapper)Impl).DefineColorSwatchUI();
+			Impl.DefineColorSwatchUI();
 		}
 
 		void ISlateModelWrapper.RefreshColorSwatchVisibility()
@@ -1338,7 +1338,7 @@ namespace Autodesk.Max.Remoting
 
 		private void RefreshColorSwatchVisibility_ImplSlateModelWrapper()
 		{
-			((ISlateModelWrapper)Impl).RefreshColorSwatchVisibility();
+			Impl.RefreshColorSwatchVisibility();
 		}
 
 		void ISlateModelWrapper.RefMakerNotifyTarget(int message, IReferenceMaker hMaker)
@@ -1356,7 +1356,7 @@ namespace Autodesk.Max.Remoting
 
 		private void RefMakerNotifyTarget_ImplSlateModelWrapper(int message, IReferenceMaker hMaker)
 		{
-			((ISlateModelWrapper)Impl).RefMakerNotifyTarget(message,(hMaker != null ? (IReferenceMaker)(((IImplementable)hMaker).Implementation) : null));
+			Impl.RefMakerNotifyTarget(message,(hMaker != null ? (IReferenceMaker)(hMaker.Implementation) : null));
 		}
 
 		public bool Equals(ISlateModelWrapper other)
@@ -1368,7 +1368,7 @@ namespace Autodesk.Max.Remoting
 			// Equality compares the wrapped native objects, not the proxies. Two separate proxies
 			// around the same action therefore compare equal, and a non-proxy argument would throw
 			// on the cast.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>

@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private string IObjectName_ImplIObject() {
-            return ((IIObject)(this.Impl)).IObjectName;
+            return ((this.Impl)).IObjectName;
         }
         
         /// <summary>
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void AcquireIObject_ImplIObject() {
-            ((IIObject)(this.Impl)).AcquireIObject();
+            ((this.Impl)).AcquireIObject();
         }
         
         /// <summary>
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void ReleaseIObject_ImplIObject() {
-            ((IIObject)(this.Impl)).ReleaseIObject();
+            ((this.Impl)).ReleaseIObject();
         }
         
         /// <summary>
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void DeleteIObject_ImplIObject() {
-            ((IIObject)(this.Impl)).DeleteIObject();
+            ((this.Impl)).DeleteIObject();
         }
         
         /// <summary>
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private int NumInterfaces_ImplBaseInterfaceServer() {
-            return ((IBaseInterfaceServer)(this.Impl)).NumInterfaces;
+            return ((this.Impl)).NumInterfaces;
         }
         
         /// <summary>
@@ -185,7 +185,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IBaseInterface GetInterfaceAt_ImplBaseInterfaceServer(int i) {
-            return ((IBaseInterfaceServer)(this.Impl)).GetInterfaceAt(i);
+            return ((this.Impl)).GetInterfaceAt(i);
         }
         
         /// <summary>

@@ -90,17 +90,17 @@ namespace Autodesk.Max.Remoting {
         /// </summary>
         private bool Proceed_ImplPFSimpleOperator(IIObject pCont, IPreciseTimeValue timeStart, IPreciseTimeValue timeEnd, IObject pSystem, IINode node, IIObject integrator) {
             return Impl.Proceed(((pCont != null) 
-                            ? ((IIObject)(((IImplementable)(pCont)).Implementation))
+                            ? ((IIObject)(((pCont)).Implementation))
                             : null), ((timeStart != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(timeStart)).Implementation))
+                            ? ((IPreciseTimeValue)(((timeStart)).Implementation))
                             : null), ((timeEnd != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(timeEnd)).Implementation))
+                            ? ((IPreciseTimeValue)(((timeEnd)).Implementation))
                             : null), ((pSystem != null) 
-                            ? ((IObject)(((IImplementable)(pSystem)).Implementation))
+                            ? ((IObject)(((pSystem)).Implementation))
                             : null), ((node != null) 
-                            ? ((IINode)(((IImplementable)(node)).Implementation))
+                            ? ((IINode)(((node)).Implementation))
                             : null), ((integrator != null) 
-                            ? ((IIObject)(((IImplementable)(integrator)).Implementation))
+                            ? ((IIObject)(((integrator)).Implementation))
                             : null));
         }
         
@@ -127,20 +127,20 @@ namespace Autodesk.Max.Remoting {
         /// PFSimpleOperator overload with the same name.
         /// </summary>
         private bool Proceed_ImplIPFOperator(IIObject pCont, IPreciseTimeValue timeStart, IPreciseTimeValue timeEnd, IObject pSystem, IINode pNode, IINode actionNode, IIPFIntegrator integrator) {
-            return ((IIPFOperator)(Impl)).Proceed(((pCont != null) 
-                            ? ((IIObject)(((IImplementable)(pCont)).Implementation))
+            return ((Impl)).Proceed(((pCont != null) 
+                            ? ((IIObject)(((pCont)).Implementation))
                             : null), ((timeStart != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(timeStart)).Implementation))
+                            ? ((IPreciseTimeValue)(((timeStart)).Implementation))
                             : null), ((timeEnd != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(timeEnd)).Implementation))
+                            ? ((IPreciseTimeValue)(((timeEnd)).Implementation))
                             : null), ((pSystem != null) 
-                            ? ((IObject)(((IImplementable)(pSystem)).Implementation))
+                            ? ((IObject)(((pSystem)).Implementation))
                             : null), ((pNode != null) 
-                            ? ((IINode)(((IImplementable)(pNode)).Implementation))
+                            ? ((IINode)(((pNode)).Implementation))
                             : null), ((actionNode != null) 
-                            ? ((IINode)(((IImplementable)(actionNode)).Implementation))
+                            ? ((IINode)(((actionNode)).Implementation))
                             : null), ((integrator != null) 
-                            ? ((IIPFIntegrator)(((IImplementable)(integrator)).Implementation))
+                            ? ((IIPFIntegrator)(((integrator)).Implementation))
                             : null));
         }
         
@@ -170,16 +170,16 @@ namespace Autodesk.Max.Remoting {
         /// converted.
         /// </summary>
         private bool Proceed_ImplIPFOperator(IIObject pCont, int timeStart, ref int timeEnd, IObject pSystem, IINode pNode, IINode actionNode, IFPInterface integrator) {
-            return ((IIPFOperator)(Impl)).Proceed(((pCont != null) 
-                            ? ((IIObject)(((IImplementable)(pCont)).Implementation))
+            return ((Impl)).Proceed(((pCont != null) 
+                            ? ((IIObject)(((pCont)).Implementation))
                             : null), timeStart, ref timeEnd, ((pSystem != null) 
-                            ? ((IObject)(((IImplementable)(pSystem)).Implementation))
+                            ? ((IObject)(((pSystem)).Implementation))
                             : null), ((pNode != null) 
-                            ? ((IINode)(((IImplementable)(pNode)).Implementation))
+                            ? ((IINode)(((pNode)).Implementation))
                             : null), ((actionNode != null) 
-                            ? ((IINode)(((IImplementable)(actionNode)).Implementation))
+                            ? ((IINode)(((actionNode)).Implementation))
                             : null), ((integrator != null) 
-                            ? ((IFPInterface)(((IImplementable)(integrator)).Implementation))
+                            ? ((IFPInterface)(((integrator)).Implementation))
                             : null));
         }
         
@@ -198,12 +198,12 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool HasPreProceed_ImplIPFOperator(IIObject pCont, IPreciseTimeValue timeStart, IPreciseTimeValue timeEnd) {
-            return ((IIPFOperator)(Impl)).HasPreProceed(((pCont != null) 
-                            ? ((IIObject)(((IImplementable)(pCont)).Implementation))
+            return ((Impl)).HasPreProceed(((pCont != null) 
+                            ? ((IIObject)(((pCont)).Implementation))
                             : null), ((timeStart != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(timeStart)).Implementation))
+                            ? ((IPreciseTimeValue)(((timeStart)).Implementation))
                             : null), ((timeEnd != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(timeEnd)).Implementation))
+                            ? ((IPreciseTimeValue)(((timeEnd)).Implementation))
                             : null));
         }
         
@@ -223,12 +223,12 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void PreProceedBegin_ImplIPFOperator(IIObject pCont, IPreciseTimeValue timeStart, IPreciseTimeValue timeEnd) {
-            ((IIPFOperator)(Impl)).PreProceedBegin(((pCont != null) 
-                            ? ((IIObject)(((IImplementable)(pCont)).Implementation))
+            ((Impl)).PreProceedBegin(((pCont != null) 
+                            ? ((IIObject)(((pCont)).Implementation))
                             : null), ((timeStart != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(timeStart)).Implementation))
+                            ? ((IPreciseTimeValue)(((timeStart)).Implementation))
                             : null), ((timeEnd != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(timeEnd)).Implementation))
+                            ? ((IPreciseTimeValue)(((timeEnd)).Implementation))
                             : null));
         }
         
@@ -247,12 +247,12 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void PreProceedEnd_ImplIPFOperator(IIObject pCont, IPreciseTimeValue timeStart, IPreciseTimeValue timeEnd) {
-            ((IIPFOperator)(Impl)).PreProceedEnd(((pCont != null) 
-                            ? ((IIObject)(((IImplementable)(pCont)).Implementation))
+            ((Impl)).PreProceedEnd(((pCont != null) 
+                            ? ((IIObject)(((pCont)).Implementation))
                             : null), ((timeStart != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(timeStart)).Implementation))
+                            ? ((IPreciseTimeValue)(((timeStart)).Implementation))
                             : null), ((timeEnd != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(timeEnd)).Implementation))
+                            ? ((IPreciseTimeValue)(((timeEnd)).Implementation))
                             : null));
         }
         
@@ -269,10 +269,10 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool HasPostProceed_ImplIPFOperator(IIObject pCont, IPreciseTimeValue time) {
-            return ((IIPFOperator)(Impl)).HasPostProceed(((pCont != null) 
-                            ? ((IIObject)(((IImplementable)(pCont)).Implementation))
+            return ((Impl)).HasPostProceed(((pCont != null) 
+                            ? ((IIObject)(((pCont)).Implementation))
                             : null), ((time != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(time)).Implementation))
+                            ? ((IPreciseTimeValue)(((time)).Implementation))
                             : null));
         }
         
@@ -290,10 +290,10 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void PostProceedBegin_ImplIPFOperator(IIObject pCont, IPreciseTimeValue time) {
-            ((IIPFOperator)(Impl)).PostProceedBegin(((pCont != null) 
-                            ? ((IIObject)(((IImplementable)(pCont)).Implementation))
+            ((Impl)).PostProceedBegin(((pCont != null) 
+                            ? ((IIObject)(((pCont)).Implementation))
                             : null), ((time != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(time)).Implementation))
+                            ? ((IPreciseTimeValue)(((time)).Implementation))
                             : null));
         }
         
@@ -311,10 +311,10 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void PostProceedEnd_ImplIPFOperator(IIObject pCont, IPreciseTimeValue time) {
-            ((IIPFOperator)(Impl)).PostProceedEnd(((pCont != null) 
-                            ? ((IIObject)(((IImplementable)(pCont)).Implementation))
+            ((Impl)).PostProceedEnd(((pCont != null) 
+                            ? ((IIObject)(((pCont)).Implementation))
                             : null), ((time != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(time)).Implementation))
+                            ? ((IPreciseTimeValue)(((time)).Implementation))
                             : null));
         }
     }

@@ -94,24 +94,24 @@ namespace Autodesk.Max.Remoting {
         /// like every other reference argument here.
         /// </summary>
         private bool Proceed_ImplIPFTest(IIObject pCont, IPreciseTimeValue timeStart, IPreciseTimeValue timeEnd, IObject pSystem, IINode pNode, IINode actionNode, IIPFIntegrator integrator, IBitArray testResult, ITab<float> testTime) {
-            return ((IIPFTest)(Impl)).Proceed(((pCont != null) 
-                            ? ((IIObject)(((IImplementable)(pCont)).Implementation))
+            return ((Impl)).Proceed(((pCont != null) 
+                            ? ((IIObject)(((pCont)).Implementation))
                             : null), ((timeStart != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(timeStart)).Implementation))
+                            ? ((IPreciseTimeValue)(((timeStart)).Implementation))
                             : null), ((timeEnd != null) 
-                            ? ((IPreciseTimeValue)(((IImplementable)(timeEnd)).Implementation))
+                            ? ((IPreciseTimeValue)(((timeEnd)).Implementation))
                             : null), ((pSystem != null) 
-                            ? ((IObject)(((IImplementable)(pSystem)).Implementation))
+                            ? ((IObject)(((pSystem)).Implementation))
                             : null), ((pNode != null) 
-                            ? ((IINode)(((IImplementable)(pNode)).Implementation))
+                            ? ((IINode)(((pNode)).Implementation))
                             : null), ((actionNode != null) 
-                            ? ((IINode)(((IImplementable)(actionNode)).Implementation))
+                            ? ((IINode)(((actionNode)).Implementation))
                             : null), ((integrator != null) 
-                            ? ((IIPFIntegrator)(((IImplementable)(integrator)).Implementation))
+                            ? ((IIPFIntegrator)(((integrator)).Implementation))
                             : null), ((testResult != null) 
-                            ? ((IBitArray)(((IImplementable)(testResult)).Implementation))
+                            ? ((IBitArray)(((testResult)).Implementation))
                             : null), ((testTime != null) 
-                            ? ((ITab<float>)(((IImplementable)(testTime)).Implementation))
+                            ? ((ITab<float>)(((testTime)).Implementation))
                             : null));
         }
         
@@ -133,16 +133,16 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void ProceedStep1_ImplIPFTest(IIObject pCont, IObject pSystem, IINode pNode, IINode actionNode, IFPInterface integrator) {
-            ((IIPFTest)(Impl)).ProceedStep1(((pCont != null) 
-                            ? ((IIObject)(((IImplementable)(pCont)).Implementation))
+            ((Impl)).ProceedStep1(((pCont != null) 
+                            ? ((IIObject)(((pCont)).Implementation))
                             : null), ((pSystem != null) 
-                            ? ((IObject)(((IImplementable)(pSystem)).Implementation))
+                            ? ((IObject)(((pSystem)).Implementation))
                             : null), ((pNode != null) 
-                            ? ((IINode)(((IImplementable)(pNode)).Implementation))
+                            ? ((IINode)(((pNode)).Implementation))
                             : null), ((actionNode != null) 
-                            ? ((IINode)(((IImplementable)(actionNode)).Implementation))
+                            ? ((IINode)(((actionNode)).Implementation))
                             : null), ((integrator != null) 
-                            ? ((IFPInterface)(((IImplementable)(integrator)).Implementation))
+                            ? ((IFPInterface)(((integrator)).Implementation))
                             : null));
         }
         
@@ -172,10 +172,10 @@ namespace Autodesk.Max.Remoting {
         /// containers are unwrapped.
         /// </summary>
         private bool ProceedStep2_ImplIPFTest(int timeStartTick, float timeStartFraction, ref int timeEndTick, ref float timeEndFraction, IBitArray testResult, ITab<float> testTime) {
-            return ((IIPFTest)(Impl)).ProceedStep2(timeStartTick, timeStartFraction, ref timeEndTick, ref timeEndFraction, ((testResult != null) 
-                            ? ((IBitArray)(((IImplementable)(testResult)).Implementation))
+            return ((Impl)).ProceedStep2(timeStartTick, timeStartFraction, ref timeEndTick, ref timeEndFraction, ((testResult != null) 
+                            ? ((IBitArray)(((testResult)).Implementation))
                             : null), ((testTime != null) 
-                            ? ((ITab<float>)(((IImplementable)(testTime)).Implementation))
+                            ? ((ITab<float>)(((testTime)).Implementation))
                             : null));
         }
         
@@ -200,8 +200,8 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IINode GetNextActionList_ImplIPFTest(IINode test, bool linkActive) {
-            return ((IIPFTest)(Impl)).GetNextActionList(((test != null) 
-                            ? ((IINode)(((IImplementable)(test)).Implementation))
+            return ((Impl)).GetNextActionList(((test != null) 
+                            ? ((IINode)(((test)).Implementation))
                             : null), linkActive);
         }
         
@@ -219,10 +219,10 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool SetNextActionList_ImplIPFTest(IINode nextAL, IINode test) {
-            return ((IIPFTest)(Impl)).SetNextActionList(((nextAL != null) 
-                            ? ((IINode)(((IImplementable)(nextAL)).Implementation))
+            return ((Impl)).SetNextActionList(((nextAL != null) 
+                            ? ((IINode)(((nextAL)).Implementation))
                             : null), ((test != null) 
-                            ? ((IINode)(((IImplementable)(test)).Implementation))
+                            ? ((IINode)(((test)).Implementation))
                             : null));
         }
         
@@ -240,10 +240,10 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool SetNextActionListMXS_ImplIPFTest(IINode nextAL, IINode test) {
-            return ((IIPFTest)(Impl)).SetNextActionListMXS(((nextAL != null) 
-                            ? ((IINode)(((IImplementable)(nextAL)).Implementation))
+            return ((Impl)).SetNextActionListMXS(((nextAL != null) 
+                            ? ((IINode)(((nextAL)).Implementation))
                             : null), ((test != null) 
-                            ? ((IINode)(((IImplementable)(test)).Implementation))
+                            ? ((IINode)(((test)).Implementation))
                             : null));
         }
         
@@ -261,8 +261,8 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool SetLinkActive_ImplIPFTest(bool active, IINode test) {
-            return ((IIPFTest)(Impl)).SetLinkActive(active, ((test != null) 
-                            ? ((IINode)(((IImplementable)(test)).Implementation))
+            return ((Impl)).SetLinkActive(active, ((test != null) 
+                            ? ((IINode)(((test)).Implementation))
                             : null));
         }
         
@@ -275,8 +275,8 @@ namespace Autodesk.Max.Remoting {
         }
         
         private bool ClearNextActionList_ImplIPFTest(IINode test) {
-            return ((IIPFTest)(Impl)).ClearNextActionList(((test != null) 
-                            ? ((IINode)(((IImplementable)(test)).Implementation))
+            return ((Impl)).ClearNextActionList(((test != null) 
+                            ? ((IINode)(((test)).Implementation))
                             : null));
         }
         
@@ -293,8 +293,8 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void UpdateNextActionListValue_ImplIPFTest(IINode nextAL) {
-            ((IIPFTest)(Impl)).UpdateNextActionListValue(((nextAL != null) 
-                            ? ((IINode)(((IImplementable)(nextAL)).Implementation))
+            ((Impl)).UpdateNextActionListValue(((nextAL != null) 
+                            ? ((IINode)(((nextAL)).Implementation))
                             : null));
         }
         
@@ -308,8 +308,8 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void UpdateArrowValue_ImplIPFTest(IObject arrow) {
-            ((IIPFTest)(Impl)).UpdateArrowValue(((arrow != null) 
-                            ? ((IObject)(((IImplementable)(arrow)).Implementation))
+            ((Impl)).UpdateArrowValue(((arrow != null) 
+                            ? ((IObject)(((arrow)).Implementation))
                             : null));
         }
         
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private void UpdateLinkActiveValue_ImplIPFTest(bool linkActive) {
-            ((IIPFTest)(Impl)).UpdateLinkActiveValue(linkActive);
+            ((Impl)).UpdateLinkActiveValue(linkActive);
         }
         
         /// <summary>
@@ -337,7 +337,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private IObject ArrowToNextActionList_ImplIPFTest() {
-            return ((IIPFTest)(Impl)).ArrowToNextActionList;
+            return ((Impl)).ArrowToNextActionList;
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
      /// <summary>Gets the IImplementable implementation   object associated with this proxy.</summary>
      /// <value>The associated implementation.</value>
      [CLSCompliant(false)]
-     public object Implementation { get { return (impl as IImplementable).Implementation; } }
+     public object Implementation { get { return impl.Implementation; } }
      #endregion
      #region INativeObject
      /// <summary>
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting {
 
            // Equality is by unwrapped implementation, not by proxy identity; an other that is not
            // IImplementable throws on the null result.
-           return Implementation.Equals((other as IImplementable).Implementation);
+           return Implementation.Equals(other.Implementation);
 
        }
      public bool Restore(IPatchObject po, bool isUndo) {
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting {
      private bool Restore_ImplPOModRecord(IPatchObject po, bool isUndo) {
          // The patch object is unwrapped before it reaches the native record; null is passed
          // through as null rather than unwrapped.
-         return Impl.Restore(((po != null)?(IPatchObject)((po as IImplementable).Implementation):(null)), isUndo);
+         return Impl.Restore(((po != null)?(IPatchObject)(po.Implementation):(null)), isUndo);
      }
 
      public bool Redo(IPatchObject po) {
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
      private bool Redo_ImplPOModRecord(IPatchObject po) {
          // Same unwrapping as Restore: proxies must not reach the native side, only their
          // implementations.
-         return Impl.Redo(((po != null)?(IPatchObject)((po as IImplementable).Implementation):(null)));
+         return Impl.Redo(((po != null)?(IPatchObject)(po.Implementation):(null)));
      }
 
      public uint Parts {

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting {
          }
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
              // The setter accepts any IPatchObject or null; it is unwrapped through IImplementable.
-             Impl.Po = value == null ? null : (IPatchObject)((IImplementable)value).Implementation;
+             Impl.Po = value == null ? null : (IPatchObject)value.Implementation;
          }
      }
      #endregion
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting {
      private bool Filter_ImplPickNodeCallback(Autodesk.Max.IINode node) {
          // The node is unwrapped to its implementation before filtering; a null node is passed on
          // as null.
-         return ((IPickNodeCallback)Impl).Filter(((node != null)?(IINode)((node as IImplementable).Implementation):(null)));
+         return Impl.Filter(((node != null)?(IINode)(node.Implementation):(null)));
      }
 
        /// <summary>Compares a PickNodeCallback object to this instance.</summary>
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting {
 
 
            // Compares unwrapped implementations, so proxies around the same callback are equal.
-           return Implementation.Equals((other as IImplementable).Implementation);
+           return Implementation.Equals(other.Implementation);
 
        }
  }

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
      /// <summary>Gets the IImplementable implementation object associated with this proxy.</summary>
      /// <value>The associated implementation.</value>
      [CLSCompliant(false)]
-     public object Implementation { get { return (impl as IImplementable).Implementation; } }
+     public object Implementation { get { return impl.Implementation; } }
      #endregion
      #region INativeObject
      /// <summary>
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting {
 
 
            // Equal only when both unwrap to equal implementations.
-           return Implementation.Equals((other as IImplementable).Implementation);
+           return Implementation.Equals(other.Implementation);
 
        }
      /// <summary>

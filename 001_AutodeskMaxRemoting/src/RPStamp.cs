@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting {
      private IOResult Load_ImplPStamp(IILoad iload) {
          // The loader is unwrapped so the native stamp receives the implementation; null stays
          // null.
-         return Impl.Load(((iload != null)?(IILoad)((iload as IImplementable).Implementation):(null)));
+         return Impl.Load(((iload != null)?(IILoad)(iload.Implementation):(null)));
      }
 
      public IOResult Save(IISave isave) {
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting {
      private delegate IOResult SaveHandler(IISave isave);
      private IOResult Save_ImplPStamp(IISave isave) {
          // Saving mirrors Load: the saver is unwrapped and the IOResult is returned unchanged.
-         return Impl.Save(((isave != null)?(IISave)((isave as IImplementable).Implementation):(null)));
+         return Impl.Save(((isave != null)?(IISave)(isave.Implementation):(null)));
      }
  }
 }

@@ -8,7 +8,7 @@ public class RParamBlock : Proxy, IImplementable, Autodesk.Max.IParamBlock, Syst
 {
         private Autodesk.Max.IParamBlock impl;
         public RParamBlock(Autodesk.Max.IParamBlock impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IParamBlock)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IParamBlock Impl {
@@ -17,7 +17,7 @@ public class RParamBlock : Proxy, IImplementable, Autodesk.Max.IParamBlock, Syst
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class RParamBlock : Proxy, IImplementable, Autodesk.Max.IParamBlock, Syst
 
         public bool Equals(Autodesk.Max.IParamBlock other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Versions = value)); return; }
                 // The value may be any IParamVersionDesc or null, unwrapped through IImplementable.
-                Impl.Versions = value == null ? null : (IParamVersionDesc)((IImplementable)value).Implementation;
+                Impl.Versions = value == null ? null : (IParamVersionDesc)value.Implementation;
             }
         }
             
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; }
-                Impl.Count = (int)value;
+                Impl.Count = value;
             }
         }
             
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Curdesc = value)); return; }
                 // Any IParamBlockDesc2 is accepted here. Its wrapped native object is what gets
                 // stored.
-                Impl.Curdesc = value == null ? null : (IParamBlockDesc2)((IImplementable)value).Implementation;
+                Impl.Curdesc = value == null ? null : (IParamBlockDesc2)value.Implementation;
             }
         }
             
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Targ = value)); return; }
                 // Any IReferenceTarget or null is accepted.
-                Impl.Targ = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation;
+                Impl.Targ = value == null ? null : (IReferenceTarget)value.Implementation;
             }
         }
             
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.PbRefNum = value)); return; }
-                Impl.PbRefNum = (int)value;
+                Impl.PbRefNum = value;
             }
         }
     }

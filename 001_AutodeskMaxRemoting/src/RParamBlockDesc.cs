@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
         {
             // Requires the wrapped impl to also implement IImplementable, otherwise reading
             // Implementation throws InvalidCastException.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         
         #region INativeObject Members
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 
             // Two proxies are equal when their underlying objects are equal. The other value must
             // implement IImplementable.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         
         #endregion
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Type = value)); return; }
-                Impl.Type = (ParamType)value;
+                Impl.Type = value;
             }
         }
             
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.User = value)); return; }
                 // Accepts any IUserType and stores its wrapped native object.
-                Impl.User = value == null ? null : (IUserType)((IImplementable)value).Implementation;
+                Impl.User = value == null ? null : (IUserType)value.Implementation;
             }
         }
             
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Animatable = value)); return; }
-                Impl.Animatable = (bool)value;
+                Impl.Animatable = value;
             }
         }
     }

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         }
 
         public object Implementation =>
-            ((IImplementable) this.impl).Implementation;
+            this.impl.Implementation;
 
         /// <summary>
         /// Forwards to the innermost native object rather than to the wrapper, so two wrappers of
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         /// object are equal. The other object must implement IImplementable.
         /// </summary>
         public bool Equals(IParamBlockDescID other) =>
-            (other != null) && this.Implementation.Equals(((IImplementable) other).Implementation);
+            (other != null) && this.Implementation.Equals(other.Implementation);
 
         public ParamType Type
         {
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (IUserType)Invoke(new System.Func<IUserType>(() => this.User)); var v_ = this.Impl.User; return v_ == null ? null : new RUserType(v_, base.__Sync); }
             // Any IUserType is accepted here; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.User = value)); else this.Impl.User = value == null ? null : (IUserType) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.User = value)); else this.Impl.User = value == null ? null : (IUserType) value.Implementation; }
         }
 
         public bool Animatable

@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 		/// around the same native object compare equal.
 		/// </summary>
 		public object Implementation
-			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+			{ get { return impl.Implementation; } }
 
 		#endregion
 
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public bool Equals (Autodesk.Max.IParamDef other) {
 			if (other == null) return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dim = value)); return; }
 				// The setter accepts any IParamDimension or null, unwrapped through IImplementable.
-				Impl.Dim = value == null ? null : (Autodesk.Max.IParamDimension)((IImplementable)value).Implementation;
+				Impl.Dim = value == null ? null : (Autodesk.Max.IParamDimension)value.Implementation;
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Def; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Def = value)); return; }
-				Impl.Def = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)value).Implementation;
+				Impl.Def = value == null ? null : (Autodesk.Max.IPB2Value)value.Implementation;
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.MsDef; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MsDef = value)); return; }
-				Impl.MsDef = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)value).Implementation;
+				Impl.MsDef = value == null ? null : (Autodesk.Max.IPB2Value)value.Implementation;
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.CurDef; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurDef = value)); return; }
-				Impl.CurDef = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)value).Implementation;
+				Impl.CurDef = value == null ? null : (Autodesk.Max.IPB2Value)value.Implementation;
 			}
 		}
 
@@ -201,7 +201,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.RangeLow; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeLow = value)); return; }
-				Impl.RangeLow = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)value).Implementation;
+				Impl.RangeLow = value == null ? null : (Autodesk.Max.IPB2Value)value.Implementation;
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.RangeHigh; return v_ == null ? null : new Autodesk.Max.Remoting.RPB2Value(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.RangeHigh = value)); return; }
-				Impl.RangeHigh = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)value).Implementation;
+				Impl.RangeHigh = value == null ? null : (Autodesk.Max.IPB2Value)value.Implementation;
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Validator; return v_ == null ? null : new Autodesk.Max.Remoting.RPBValidator(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Validator = value)); return; }
-				Impl.Validator = value == null ? null : (Autodesk.Max.IPBValidator)((IImplementable)value).Implementation;
+				Impl.Validator = value == null ? null : (Autodesk.Max.IPBValidator)value.Implementation;
 			}
 		}
 
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Accessor; return v_ == null ? null : new Autodesk.Max.Remoting.RPBAccessor(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Accessor = value)); return; }
-				Impl.Accessor = value == null ? null : (Autodesk.Max.IPBAccessor)((IImplementable)value).Implementation;
+				Impl.Accessor = value == null ? null : (Autodesk.Max.IPBAccessor)value.Implementation;
 			}
 		}
 
@@ -264,7 +264,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.ClassId; return v_ == null ? null : new Autodesk.Max.Remoting.RClass_ID(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.ClassId = value)); return; }
-				Impl.ClassId = value == null ? null : (Autodesk.Max.IClass_ID)((IImplementable)value).Implementation;
+				Impl.ClassId = value == null ? null : (Autodesk.Max.IClass_ID)value.Implementation;
 			}
 		}
 
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Maps; return v_ == null ? null : new Autodesk.Max.Remoting.RTab<short>(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Maps = value)); return; }
-				Impl.Maps = value == null ? null : (Autodesk.Max.ITab<short>)((IImplementable)value).Implementation;
+				Impl.Maps = value == null ? null : (Autodesk.Max.ITab<short>)value.Implementation;
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         }
 
         public object Implementation =>
-            ((IImplementable) this.impl).Implementation;
+            this.impl.Implementation;
 
         /// <summary>
         /// Resolves the pointer through Implementation, so it does not depend on how many wrapper
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
             (obj != null) && this.Equals(obj as IParamDimensionBase);
 
         public bool Equals(IParamDimensionBase other) =>
-            (other != null) && this.Implementation.Equals(((IImplementable) other).Implementation);
+            (other != null) && this.Implementation.Equals(other.Implementation);
 
         public DimType DimensionType
         {

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
                 }
                 else
                 {
-                    this.Thing_ImplParamDlg((IReferenceTarget) value);
+                    this.Thing_ImplParamDlg(value);
                 }
             }
         }
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
         {
             // Requires a non-null value to implement IImplementable. Any other type makes the "as"
             // cast yield null, and the dereference then throws NullReferenceException.
-            this.Impl.Thing = (m != null) ? ((IReferenceTarget) ((m as IImplementable).Implementation)) : null;
+            this.Impl.Thing = (m != null) ? ((IReferenceTarget) (m.Implementation)) : null;
         }
 
         public void SetTime(int t)

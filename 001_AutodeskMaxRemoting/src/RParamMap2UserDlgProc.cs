@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         }
 
         public object Implementation =>
-            ((IImplementable) this.impl).Implementation;
+            this.impl.Implementation;
 
         nint INativeObject.NativePointer =>
             ((INativeObject) this.Implementation).NativePointer;
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
             (obj != null) && this.Equals(obj as IParamMap2UserDlgProc);
 
         public bool Equals(IParamMap2UserDlgProc other) =>
-            (other != null) && this.Implementation.Equals(((IImplementable) other).Implementation);
+            (other != null) && this.Implementation.Equals(other.Implementation);
 
         /// <summary>
         /// Window messages are forwarded unchanged. When the caller is off-thread it blocks until
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
         /// NullReferenceException here. A null map is passed through as null.
         /// </summary>
         private nint DlgProc_ImplParamMap2UserDlgProc(int t, IIParamMap2 map, nint hWnd, uint msg, nuint wParam, nint lParam) => 
-            this.Impl.DlgProc(t, (map != null) ? ((IIParamMap2) ((map as IImplementable).Implementation)) : null, hWnd, msg, wParam, lParam);
+            this.Impl.DlgProc(t, (map != null) ? ((IIParamMap2) (map.Implementation)) : null, hWnd, msg, wParam, lParam);
 
         public void SetThing(IReferenceTarget m)
         {
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
         private void SetThing_ImplParamMap2UserDlgProc(IReferenceTarget m)
         {
             // Null clears the target. Any non-null value must be one of the wrappers.
-            this.Impl.SetThing((m != null) ? ((IReferenceTarget) ((m as IImplementable).Implementation)) : null);
+            this.Impl.SetThing((m != null) ? ((IReferenceTarget) (m.Implementation)) : null);
         }
 
         public void Update(int t)
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetParamBlock_ImplParamMap2UserDlgProc(IIParamBlock2 pb)
         {
-            this.Impl.SetParamBlock((pb != null) ? ((IIParamBlock2) ((pb as IImplementable).Implementation)) : null);
+            this.Impl.SetParamBlock((pb != null) ? ((IIParamBlock2) (pb.Implementation)) : null);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
 
         private void Update_ImplParamMap2UserDlgProc(int t, IInterval valid, IIParamMap2 pmap)
         {
-            this.Impl.Update(t, (valid != null) ? ((IInterval) ((valid as IImplementable).Implementation)) : null, (pmap != null) ? ((IIParamMap2) ((pmap as IImplementable).Implementation)) : null);
+            this.Impl.Update(t, (valid != null) ? ((IInterval) (valid.Implementation)) : null, (pmap != null) ? ((IIParamMap2) (pmap.Implementation)) : null);
         }
         private delegate nint DlgProcHandler(int t, IIParamMap2 map, nint hWnd, uint msg, nuint wParam, nint lParam);
 

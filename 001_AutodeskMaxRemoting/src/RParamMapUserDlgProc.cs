@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         }
 
         public object Implementation =>
-            ((IImplementable) this.impl).Implementation;
+            this.impl.Implementation;
 
         nint INativeObject.NativePointer =>
             ((INativeObject) this.Implementation).NativePointer;
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
             (obj != null) && this.Equals(obj as IParamMapUserDlgProc);
 
         public bool Equals(IParamMapUserDlgProc other) =>
-            (other != null) && this.Implementation.Equals(((IImplementable) other).Implementation);
+            (other != null) && this.Implementation.Equals(other.Implementation);
 
         public nint DlgProc(int t, IIParamMap map, nint hWnd, uint msg, nuint wParam, nint lParam)
         {
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
         /// Implementation.
         /// </summary>
         private nint DlgProc_ImplParamMapUserDlgProc(int t, IIParamMap map, nint hWnd, uint msg, nuint wParam, nint lParam) => 
-            this.Impl.DlgProc(t, (map != null) ? ((IIParamMap) ((map as IImplementable).Implementation)) : null, hWnd, msg, wParam, lParam);
+            this.Impl.DlgProc(t, (map != null) ? ((IIParamMap) (map.Implementation)) : null, hWnd, msg, wParam, lParam);
 
         public void Update(int t)
         {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         }
 
         public object Implementation =>
-            ((IImplementable) this.impl).Implementation;
+            this.impl.Implementation;
 
         nint INativeObject.NativePointer =>
             ((INativeObject) this.Implementation).NativePointer;
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         /// GetHashCode uses.
         /// </summary>
         public bool Equals(IParamRef other) =>
-            (other != null) && this.Implementation.Equals(((IImplementable) other).Implementation);
+            (other != null) && this.Implementation.Equals(other.Implementation);
 
         public short BlockId
         {

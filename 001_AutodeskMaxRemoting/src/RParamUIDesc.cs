@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         }
 
         public object Implementation =>
-            ((IImplementable) this.impl).Implementation;
+            this.impl.Implementation;
 
         nint INativeObject.NativePointer =>
             ((INativeObject) this.Implementation).NativePointer;
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
             (obj != null) && this.Equals(obj as IParamUIDesc);
 
         public bool Equals(IParamUIDesc other) =>
-            (other != null) && this.Implementation.Equals(((IImplementable) other).Implementation);
+            (other != null) && this.Implementation.Equals(other.Implementation);
 
         public int PbIndex
         {
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
             // compare equal.
             get { if (InvokeRequired) return (IParamDimension)Invoke(new System.Func<IParamDimension>(() => this.Dim)); var v_ = this.Impl.Dim; return v_ == null ? null : new RParamDimension(v_, base.__Sync); }
             // Any IParamDimension is accepted; the setter unwraps it through IImplementable.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Dim = value)); else this.Impl.Dim = value == null ? null : (IParamDimension) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Dim = value)); else this.Impl.Dim = value == null ? null : (IParamDimension) value.Implementation; }
         }
     }
 }

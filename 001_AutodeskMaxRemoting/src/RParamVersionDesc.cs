@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         }
 
         public object Implementation =>
-            ((IImplementable) this.impl).Implementation;
+            this.impl.Implementation;
 
         nint INativeObject.NativePointer =>
             ((INativeObject) this.Implementation).NativePointer;
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
             (obj != null) && this.Equals(obj as IParamVersionDesc);
 
         public bool Equals(IParamVersionDesc other) =>
-            (other != null) && this.Implementation.Equals(((IImplementable) other).Implementation);
+            (other != null) && this.Implementation.Equals(other.Implementation);
 
         public IParamBlockDescID Desc
         {
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
             // wrapped implementation, reads of the same descriptor still compare equal.
             get { if (InvokeRequired) return (IParamBlockDescID)Invoke(new System.Func<IParamBlockDescID>(() => this.Desc)); var v_ = this.Impl.Desc; return v_ == null ? null : new RParamBlockDescID(v_, base.__Sync); }
             // The setter may be given any IParamBlockDescID, unwrapped through IImplementable.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Desc = value)); else this.Impl.Desc = value == null ? null : (IParamBlockDescID) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Desc = value)); else this.Impl.Desc = value == null ? null : (IParamBlockDescID) value.Implementation; }
         }
 
         public int Count

@@ -22,9 +22,9 @@ namespace Autodesk.Max.Remoting
 
         public RParser(IParser impl, ISynchronizeInvoke sync) : base(impl, sync) {}
 
-        public ICharStream Source { get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.Source)); var v_ = Impl.Source; return v_ == null ? null : new RCharStream(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = value == null ? null : (ICharStream)((IImplementable)value).Implementation; } }
+        public ICharStream Source { get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.Source)); var v_ = Impl.Source; return v_ == null ? null : new RCharStream(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = value == null ? null : (ICharStream)value.Implementation; } }
         public lex_token Token { get { if (InvokeRequired) return (lex_token)Invoke(new System.Func<lex_token>(() => this.Token)); return Impl.Token; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Token = value)); return; } Impl.Token = value; } }
-        public IValue TokenValue { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.TokenValue)); var v_ = Impl.TokenValue; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TokenValue = value)); return; } Impl.TokenValue = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
+        public IValue TokenValue { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.TokenValue)); var v_ = Impl.TokenValue; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TokenValue = value)); return; } Impl.TokenValue = value == null ? null : (IValue)value.Implementation; } }
         public bool AtEol { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.AtEol)); return Impl.AtEol; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AtEol = value)); return; } Impl.AtEol = value; } }
         public bool BackTracked { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.BackTracked)); return Impl.BackTracked; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackTracked = value)); return; } Impl.BackTracked = value; } }
         public bool EolAtBackTrack { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.EolAtBackTrack)); return Impl.EolAtBackTrack; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EolAtBackTrack = value)); return; } Impl.EolAtBackTrack = value; } }
@@ -43,29 +43,29 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The setter accepts any IHashTable.
         /// </summary>
-        public IHashTable CurrentScope { get { if (InvokeRequired) return (IHashTable)Invoke(new System.Func<IHashTable>(() => this.CurrentScope)); var v_ = Impl.CurrentScope; return v_ == null ? null : new RHashTable(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentScope = value)); return; } Impl.CurrentScope = value == null ? null : (IHashTable)((IImplementable)value).Implementation; } }
+        public IHashTable CurrentScope { get { if (InvokeRequired) return (IHashTable)Invoke(new System.Func<IHashTable>(() => this.CurrentScope)); var v_ = Impl.CurrentScope; return v_ == null ? null : new RHashTable(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentScope = value)); return; } Impl.CurrentScope = value == null ? null : (IHashTable)value.Implementation; } }
         public int ParmCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ParmCount)); return Impl.ParmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParmCount = value)); return; } Impl.ParmCount = value; } }
         public int KeyparmCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KeyparmCount)); return Impl.KeyparmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyparmCount = value)); return; } Impl.KeyparmCount = value; } }
         public int LocalCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LocalCount)); return Impl.LocalCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalCount = value)); return; } Impl.LocalCount = value; } }
         public int FrameIndex { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FrameIndex)); return Impl.FrameIndex; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FrameIndex = value)); return; } Impl.FrameIndex = value; } }
         public int FrameLevel { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.FrameLevel)); return Impl.FrameLevel; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FrameLevel = value)); return; } Impl.FrameLevel = value; } }
         public int ExprLevel { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ExprLevel)); return Impl.ExprLevel; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ExprLevel = value)); return; } Impl.ExprLevel = value; } }
-        public ICharStream StdoutStream { get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.StdoutStream)); var v_ = Impl.StdoutStream; return v_ == null ? null : new RCharStream(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.StdoutStream = value)); return; } Impl.StdoutStream = value == null ? null : (ICharStream)((IImplementable)value).Implementation; } }
-        public IValue LookaheadFactor { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.LookaheadFactor)); var v_ = Impl.LookaheadFactor; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LookaheadFactor = value)); return; } Impl.LookaheadFactor = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
+        public ICharStream StdoutStream { get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.StdoutStream)); var v_ = Impl.StdoutStream; return v_ == null ? null : new RCharStream(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.StdoutStream = value)); return; } Impl.StdoutStream = value == null ? null : (ICharStream)value.Implementation; } }
+        public IValue LookaheadFactor { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.LookaheadFactor)); var v_ = Impl.LookaheadFactor; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LookaheadFactor = value)); return; } Impl.LookaheadFactor = value == null ? null : (IValue)value.Implementation; } }
         /// <summary>
         /// Returns the array Impl exposes, not a proxied copy, so writes into it reach the parser's
         /// buffer.
         /// </summary>
         public char[] LineBuf { get { if (InvokeRequired) return (char[])Invoke(new System.Func<char[]>(() => this.LineBuf)); return Impl.LineBuf; } }
         public string LineBufP { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.LineBufP)); return Impl.LineBufP; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LineBufP = value)); return; } Impl.LineBufP = value; } }
-        public ICharStream SourceCapture { get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.SourceCapture)); var v_ = Impl.SourceCapture; return v_ == null ? null : new RCharStream(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourceCapture = value)); return; } Impl.SourceCapture = value == null ? null : (ICharStream)((IImplementable)value).Implementation; } }
+        public ICharStream SourceCapture { get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.SourceCapture)); var v_ = Impl.SourceCapture; return v_ == null ? null : new RCharStream(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SourceCapture = value)); return; } Impl.SourceCapture = value == null ? null : (ICharStream)value.Implementation; } }
         public int UngetchCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.UngetchCount)); return Impl.UngetchCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.UngetchCount = value)); return; } Impl.UngetchCount = value; } }
         /// <summary>
         /// Each read wraps the stack in a new RTab. Assigning accepts any ITab&lt;ICharStream&gt;.
         /// </summary>
-        public ITab<ICharStream> SrcStack { get { if (InvokeRequired) return (ITab<ICharStream>)Invoke(new System.Func<ITab<ICharStream>>(() => this.SrcStack)); var v_ = Impl.SrcStack; return v_ == null ? null : new RTab<ICharStream>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrcStack = value)); return; } Impl.SrcStack = value == null ? null : (ITab<ICharStream>)((IImplementable)value).Implementation; } }
-        public ITab<ICharStream> SrcCaptureStack { get { if (InvokeRequired) return (ITab<ICharStream>)Invoke(new System.Func<ITab<ICharStream>>(() => this.SrcCaptureStack)); var v_ = Impl.SrcCaptureStack; return v_ == null ? null : new RTab<ICharStream>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrcCaptureStack = value)); return; } Impl.SrcCaptureStack = value == null ? null : (ITab<ICharStream>)((IImplementable)value).Implementation; } }
-        public ITab<int> SrcStackEncryptionKeys { get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.SrcStackEncryptionKeys)); var v_ = Impl.SrcStackEncryptionKeys; return v_ == null ? null : new RTab<int>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrcStackEncryptionKeys = value)); return; } Impl.SrcStackEncryptionKeys = value == null ? null : (ITab<int>)((IImplementable)value).Implementation; } }
+        public ITab<ICharStream> SrcStack { get { if (InvokeRequired) return (ITab<ICharStream>)Invoke(new System.Func<ITab<ICharStream>>(() => this.SrcStack)); var v_ = Impl.SrcStack; return v_ == null ? null : new RTab<ICharStream>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrcStack = value)); return; } Impl.SrcStack = value == null ? null : (ITab<ICharStream>)value.Implementation; } }
+        public ITab<ICharStream> SrcCaptureStack { get { if (InvokeRequired) return (ITab<ICharStream>)Invoke(new System.Func<ITab<ICharStream>>(() => this.SrcCaptureStack)); var v_ = Impl.SrcCaptureStack; return v_ == null ? null : new RTab<ICharStream>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrcCaptureStack = value)); return; } Impl.SrcCaptureStack = value == null ? null : (ITab<ICharStream>)value.Implementation; } }
+        public ITab<int> SrcStackEncryptionKeys { get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.SrcStackEncryptionKeys)); var v_ = Impl.SrcStackEncryptionKeys; return v_ == null ? null : new RTab<int>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.SrcStackEncryptionKeys = value)); return; } Impl.SrcStackEncryptionKeys = value == null ? null : (ITab<int>)value.Implementation; } }
         public int TokStart { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.TokStart)); return Impl.TokStart; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TokStart = value)); return; } Impl.TokStart = value; } }
         public int LastTokEnd { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.LastTokEnd)); return Impl.LastTokEnd; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastTokEnd = value)); return; } Impl.LastTokEnd = value; } }
         public int TokStartLine { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.TokStartLine)); return Impl.TokStartLine; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TokStartLine = value)); return; } Impl.TokStartLine = value; } }
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
         public int PrevLastTokEndLine { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.PrevLastTokEndLine)); return Impl.PrevLastTokEndLine; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PrevLastTokEndLine = value)); return; } Impl.PrevLastTokEndLine = value; } }
         public int NextLastTokEnd { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NextLastTokEnd)); return Impl.NextLastTokEnd; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NextLastTokEnd = value)); return; } Impl.NextLastTokEnd = value; } }
         public int NextLastTokEndLine { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NextLastTokEndLine)); return Impl.NextLastTokEndLine; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NextLastTokEndLine = value)); return; } Impl.NextLastTokEndLine = value; } }
-        public ICodeBlock CodeBlock { get { if (InvokeRequired) return (ICodeBlock)Invoke(new System.Func<ICodeBlock>(() => this.CodeBlock)); var v_ = Impl.CodeBlock; return v_ == null ? null : new RCodeBlock(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CodeBlock = value)); return; } Impl.CodeBlock = value == null ? null : (ICodeBlock)((IImplementable)value).Implementation; } }
+        public ICodeBlock CodeBlock { get { if (InvokeRequired) return (ICodeBlock)Invoke(new System.Func<ICodeBlock>(() => this.CodeBlock)); var v_ = Impl.CodeBlock; return v_ == null ? null : new RCodeBlock(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CodeBlock = value)); return; } Impl.CodeBlock = value == null ? null : (ICodeBlock)value.Implementation; } }
         public int CodeBlockLevel { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CodeBlockLevel)); return Impl.CodeBlockLevel; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CodeBlockLevel = value)); return; } Impl.CodeBlockLevel = value; } }
         public int CurrentY { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.CurrentY)); return Impl.CurrentY; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CurrentY = value)); return; } Impl.CurrentY = value; } }
         public int BottomY { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BottomY)); return Impl.BottomY; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.BottomY = value)); return; } Impl.BottomY = value; } }
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
             // Unwraps the proxy to its implementation before it reaches the parser. A null stream
             // passes through as null, but a non-null stream that isn't IImplementable throws
             // InvalidCastException.
-            return Impl.Compile((ICharStream)((ICharStream)(object)((IImplementable)stream)?.Implementation));
+            return Impl.Compile(((ICharStream)((IImplementable)stream)?.Implementation));
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue CompileFactor_ImplParser(ICharStream stream)
         {
-            return Impl.CompileFactor((ICharStream)((ICharStream)(object)((IImplementable)stream)?.Implementation));
+            return Impl.CompileFactor(((ICharStream)((IImplementable)stream)?.Implementation));
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue CompileAll_ImplParser(ICharStream stream)
         {
-            return Impl.CompileAll((ICharStream)((ICharStream)(object)((IImplementable)stream)?.Implementation));
+            return Impl.CompileAll(((ICharStream)((IImplementable)stream)?.Implementation));
         }
 
         /// <summary>

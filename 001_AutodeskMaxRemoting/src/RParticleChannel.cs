@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting {
 		internal IIParticleChannelINodeHandleW Impl { get { return (IIParticleChannelINodeHandleW)Implementation; } }
 		public RIParticleChannelINodeHandleW(IIParticleChannelINodeHandleW impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 		public bool SetValue(int particleIndex, uint handle) {
-			if (!InvokeRequired) return (bool)SetValue_ImplIParticleChannelINodeHandleW(particleIndex,handle);
+			if (!InvokeRequired) return SetValue_ImplIParticleChannelINodeHandleW(particleIndex,handle);
 			else {
 				// Invoke takes its arguments as an object array and returns object, so value types
 				// such as the int index and uint handle are boxed and the result is unboxed with a
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		private delegate bool SetValueHandler_(ITab<int> particleIndices, uint handle);
 		public bool SetValue(ITab<int> particleIndices, uint handle) {
-			if (!InvokeRequired) return (bool)SetValue_ImplIParticleChannelINodeHandleW(particleIndices,handle);
+			if (!InvokeRequired) return SetValue_ImplIParticleChannelINodeHandleW(particleIndices,handle);
 			else {
 				return (bool)Invoke(new SetValueHandler_(SetValue_ImplIParticleChannelINodeHandleW),new object[]{particleIndices,handle});
 			}
@@ -39,11 +39,11 @@ namespace Autodesk.Max.Remoting {
 			// The caller passes a wrapped tab, so it is unwrapped to its Implementation before
 			// reaching the owning object. The cast to IImplementable throws if a non-wrapper tab
 			// is passed. Null is forwarded as null rather than unwrapped.
-			return Impl.SetValue(particleIndices != null ? ((ITab<int>)((IImplementable)particleIndices).Implementation) : null,handle);
+			return Impl.SetValue(particleIndices != null ? ((ITab<int>)particleIndices.Implementation) : null,handle);
 		}
 		private delegate bool SetValueHandler__(uint handle);
 		public bool SetValue(uint handle) {
-			if (!InvokeRequired) return (bool)SetValue_ImplIParticleChannelINodeHandleW(handle);
+			if (!InvokeRequired) return SetValue_ImplIParticleChannelINodeHandleW(handle);
 			else {
 				return (bool)Invoke(new SetValueHandler__(SetValue_ImplIParticleChannelINodeHandleW),new object[]{handle});
 			}
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private delegate bool CopyValueHandler(int fromParticle, int toParticle);
 		public bool CopyValue(int fromParticle, int toParticle) {
-			if (!InvokeRequired) return (bool)CopyValue_ImplIParticleChannelINodeHandleW(fromParticle,toParticle);
+			if (!InvokeRequired) return CopyValue_ImplIParticleChannelINodeHandleW(fromParticle,toParticle);
 			else {
 				return (bool)Invoke(new CopyValueHandler(CopyValue_ImplIParticleChannelINodeHandleW),new object[]{fromParticle,toParticle});
 			}
@@ -63,17 +63,17 @@ namespace Autodesk.Max.Remoting {
 		}
 		private delegate bool CopyValueHandler_(int fromParticle, ITab<int> toParticles);
 		public bool CopyValue(int fromParticle, ITab<int> toParticles) {
-			if (!InvokeRequired) return (bool)CopyValue_ImplIParticleChannelINodeHandleW(fromParticle,toParticles);
+			if (!InvokeRequired) return CopyValue_ImplIParticleChannelINodeHandleW(fromParticle,toParticles);
 			else {
 				return (bool)Invoke(new CopyValueHandler_(CopyValue_ImplIParticleChannelINodeHandleW),new object[]{fromParticle,toParticles});
 			}
 		}
 		private bool CopyValue_ImplIParticleChannelINodeHandleW(int fromParticle,ITab<int> toParticles){
-			return Impl.CopyValue(fromParticle,toParticles != null ? ((ITab<int>)((IImplementable)toParticles).Implementation) : null);
+			return Impl.CopyValue(fromParticle,toParticles != null ? ((ITab<int>)toParticles.Implementation) : null);
 		}
 		private delegate bool CopyValueHandler__(int fromParticle);
 		public bool CopyValue(int fromParticle) {
-			if (!InvokeRequired) return (bool)CopyValue_ImplIParticleChannelINodeHandleW(fromParticle);
+			if (!InvokeRequired) return CopyValue_ImplIParticleChannelINodeHandleW(fromParticle);
 			else {
 				return (bool)Invoke(new CopyValueHandler__(CopyValue_ImplIParticleChannelINodeHandleW),new object[]{fromParticle});
 			}
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting {
 		private delegate bool IsGlobalHandler();
 		public bool IsGlobal {
 			get {
-				if (!InvokeRequired) return (bool)IsGlobal_ImplIParticleChannelINodeR();
+				if (!InvokeRequired) return IsGlobal_ImplIParticleChannelINodeR();
 				else {
 					return (bool)Invoke(new IsGlobalHandler(IsGlobal_ImplIParticleChannelINodeR));
 				}
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting {
 			// The unwrap happens inside the marshalled method, so the Implementation property is
 			// read on the owning thread. A node that does not implement IImplementable throws
 			// here, on that thread, and the exception surfaces to the caller through Invoke.
-			Impl.SetValue(index,value != null ? ((IINode)((IImplementable)value).Implementation) : null);
+			Impl.SetValue(index,value != null ? ((IINode)value.Implementation) : null);
 		}
 		private delegate void SetValueHandler_(IINode value);
 		public void SetValue(IINode value) {
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting {
 			else SetValue_ImplIParticleChannelINodeW(value);
 		}
 		private void SetValue_ImplIParticleChannelINodeW(IINode value){
-			Impl.SetValue(value != null ? ((IINode)((IImplementable)value).Implementation) : null);
+			Impl.SetValue(value != null ? ((IINode)value.Implementation) : null);
 		}
 		#endregion
 	}
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting {
 		public RIParticleChannelMapR(IIParticleChannelMapR impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 		public bool IsShared {
 			get {
-				if (!InvokeRequired) return (bool)IsShared_ImplIParticleChannelMapR();
+				if (!InvokeRequired) return IsShared_ImplIParticleChannelMapR();
 				else {
 					return (bool)Invoke(new IsSharedHandler(IsShared_ImplIParticleChannelMapR));
 				}
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting {
 		private delegate bool IsUVVertSharedHandler();
 		public bool IsUVVertShared {
 			get {
-				if (!InvokeRequired) return (bool)IsUVVertShared_ImplIParticleChannelMapR();
+				if (!InvokeRequired) return IsUVVertShared_ImplIParticleChannelMapR();
 				else {
 					return (bool)Invoke(new IsUVVertSharedHandler(IsUVVertShared_ImplIParticleChannelMapR));
 				}
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting {
 		private delegate bool IsTVFaceSharedHandler();
 		public bool IsTVFaceShared {
 			get {
-				if (!InvokeRequired) return (bool)IsTVFaceShared_ImplIParticleChannelMapR();
+				if (!InvokeRequired) return IsTVFaceShared_ImplIParticleChannelMapR();
 				else {
 					return (bool)Invoke(new IsTVFaceSharedHandler(IsTVFaceShared_ImplIParticleChannelMapR));
 				}
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting {
 		private delegate int UVVertCountHandler();
 		public int UVVertCount {
 			get {
-				if (!InvokeRequired) return (int)UVVertCount_ImplIParticleChannelMapR();
+				if (!InvokeRequired) return UVVertCount_ImplIParticleChannelMapR();
 				else {
 					return (int)Invoke(new UVVertCountHandler(UVVertCount_ImplIParticleChannelMapR));
 				}
@@ -218,7 +218,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		private delegate int GetUVVertIndexHandler(int particleIndex);
 		public int GetUVVertIndex(int particleIndex) {
-			if (!InvokeRequired) return (int)GetUVVertIndex_ImplIParticleChannelMapR(particleIndex);
+			if (!InvokeRequired) return GetUVVertIndex_ImplIParticleChannelMapR(particleIndex);
 			else {
 				return (int)Invoke(new GetUVVertIndexHandler(GetUVVertIndex_ImplIParticleChannelMapR),new object[]{particleIndex});
 			}
@@ -257,7 +257,7 @@ namespace Autodesk.Max.Remoting {
 		private delegate int TVFaceCountHandler();
 		public int TVFaceCount {
 			get {
-				if (!InvokeRequired) return (int)TVFaceCount_ImplIParticleChannelMapR();
+				if (!InvokeRequired) return TVFaceCount_ImplIParticleChannelMapR();
 				else {
 					return (int)Invoke(new TVFaceCountHandler(TVFaceCount_ImplIParticleChannelMapR));
 				}
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		private delegate int GetTVFaceIndexHandler(int particleIndex);
 		public int GetTVFaceIndex(int particleIndex) {
-			if (!InvokeRequired) return (int)GetTVFaceIndex_ImplIParticleChannelMapR(particleIndex);
+			if (!InvokeRequired) return GetTVFaceIndex_ImplIParticleChannelMapR(particleIndex);
 			else {
 				return (int)Invoke(new GetTVFaceIndexHandler(GetTVFaceIndex_ImplIParticleChannelMapR),new object[]{particleIndex});
 			}
@@ -318,7 +318,7 @@ namespace Autodesk.Max.Remoting {
 		private void Apply_ImplIParticleChannelMapR(IMesh mesh, int particleIndex, int mp){
 			// The mesh is unwrapped to its implementation so the native mapping is applied to the
 			// real mesh and not to its wrapper. particleIndex and mp are passed through unchanged.
-			Impl.Apply(mesh != null ? ((IMesh)((IImplementable)mesh).Implementation) : null,particleIndex,mp);
+			Impl.Apply(mesh != null ? ((IMesh)mesh.Implementation) : null,particleIndex,mp);
 		}
 		#endregion
 	}

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public virtual void Dispose() {  }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 
         public override bool Equals(object obj)
         {
-            if ((object)obj == null)
+            if (obj == null)
             {
                 return false;
             }
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 
         public bool Equals(IParticleChannelMask other)
         {
-            if ((object)other == null)
+            if (other == null)
             {
                 return false;
             }
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
     
         private IParticleChannelMask Assign_ImplParticleChannelMask(IParticleChannelMask param0)
         {
-            return Impl.Assign((IParticleChannelMask)((IParticleChannelMask)(object)((IImplementable)param0)?.Implementation));
+            return Impl.Assign(((IParticleChannelMask)((IImplementable)param0)?.Implementation));
         }
     
         /// <summary>
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
     
         private int OperatorEquals_ImplParticleChannelMask(IParticleChannelMask param0)
         {
-            return Impl.OperatorEquals((IParticleChannelMask)((IParticleChannelMask)(object)((IImplementable)param0)?.Implementation));
+            return Impl.OperatorEquals(((IParticleChannelMask)((IImplementable)param0)?.Implementation));
         }
     
         public void SetReadChannels(uint channelsFlag)
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
     
         private bool SetChannels_ImplParticleChannelMask(int numChannels, IInterface_ID channels)
         {
-            return Impl.SetChannels(numChannels, (IInterface_ID)((IInterface_ID)(object)((IImplementable)channels)?.Implementation));
+            return Impl.SetChannels(numChannels, ((IInterface_ID)((IImplementable)channels)?.Implementation));
         }
     
         public void AddReadChannels(uint channelsFlag)
@@ -180,7 +180,7 @@ namespace Autodesk.Max.Remoting
     
         private bool AddChannel_ImplParticleChannelMask(IInterface_ID channel)
         {
-            return Impl.AddChannel((IInterface_ID)((IInterface_ID)(object)((IImplementable)channel)?.Implementation));
+            return Impl.AddChannel(((IInterface_ID)((IImplementable)channel)?.Implementation));
         }
     
         public bool RemoveChannel(IInterface_ID channel)
@@ -190,7 +190,7 @@ namespace Autodesk.Max.Remoting
     
         private bool RemoveChannel_ImplParticleChannelMask(IInterface_ID channel)
         {
-            return Impl.RemoveChannel((IInterface_ID)((IInterface_ID)(object)((IImplementable)channel)?.Implementation));
+            return Impl.RemoveChannel(((IInterface_ID)((IImplementable)channel)?.Implementation));
         }
     
         /// <summary>
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
     
         private bool HasChannel_ImplParticleChannelMask(IInterface_ID channel)
         {
-            return Impl.HasChannel((IInterface_ID)((IInterface_ID)(object)((IImplementable)channel)?.Implementation));
+            return Impl.HasChannel(((IInterface_ID)((IImplementable)channel)?.Implementation));
         }
     
         /// <summary>

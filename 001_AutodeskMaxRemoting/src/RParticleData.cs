@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps through impl's own Implementation, so nested wrappers compare and hash by the
         /// innermost object.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer
         {
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
             if (other == null)
                 return false;
             // Assumes other implements IImplementable; any other IParticleData fails the cast.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
 
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
                 // The setter accepts any IPoint3 or null; it is unwrapped through IImplementable.
-                Impl.Position = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                Impl.Position = value == null ? null : (IPoint3)value.Implementation;
             }
         }
 
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Velocity = value)); return; }
-                Impl.Velocity = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                Impl.Velocity = value == null ? null : (IPoint3)value.Implementation;
             }
         }
 
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Tform = value)); return; }
-                Impl.Tform = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
+                Impl.Tform = value == null ? null : (IMatrix3)value.Implementation;
             }
         }
 
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Src = value)); return; }
-                Impl.Src = value == null ? null : (IObject)((IImplementable)value).Implementation;
+                Impl.Src = value == null ? null : (IObject)value.Implementation;
             }
         }
         #endregion

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting
         /// Does nothing: disposing the wrapper leaves the native object untouched.
         /// </summary>
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IParticleMatData); }
@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IParticleMatData other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public ushort Mtltbl

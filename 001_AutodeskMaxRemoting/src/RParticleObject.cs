@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 
         private void ApplyForceField_ImplParticleObject(IForceField ff)
         {
-            Impl.ApplyForceField((IForceField)((IForceField)(object)((IImplementable)ff)?.Implementation));
+            Impl.ApplyForceField(((IForceField)((IImplementable)ff)?.Implementation));
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
 
         private bool ApplyCollisionObject_ImplParticleObject(ICollisionObject co)
         {
-            return Impl.ApplyCollisionObject((ICollisionObject)((ICollisionObject)(object)((IImplementable)co)?.Implementation));
+            return Impl.ApplyCollisionObject(((ICollisionObject)((IImplementable)co)?.Implementation));
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
             {
                 // This goes one level down, to the implementation behind impl, not to impl itself.
                 // Equality, hashing and the native pointer all use this inner object.
-                return ((IImplementable)(impl)).Implementation;
+                return ((impl)).Implementation;
             }
         }
         
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
             }
             // The other side must be IImplementable. Comparing inner implementations makes
             // separate wrappers of one object equal.
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         /// <summary>Positions of particles</summary>
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Points = value)); return; }
                 // Any ITab or null is accepted, unwrapped through IImplementable.
-                this.Impl.Points = value == null ? null : ((ITab<IPoint3>)(((IImplementable)(value)).Implementation));
+                this.Impl.Points = value == null ? null : ((ITab<IPoint3>)(((value)).Implementation));
             }
         }
         
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Vels = value)); return; }
-                this.Impl.Vels = value == null ? null : ((ITab<IPoint3>)(((IImplementable)(value)).Implementation));
+                this.Impl.Vels = value == null ? null : ((ITab<IPoint3>)(((value)).Implementation));
             }
         }
         
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ages = value)); return; }
-                this.Impl.Ages = value == null ? null : ((ITab<int>)(((IImplementable)(value)).Implementation));
+                this.Impl.Ages = value == null ? null : ((ITab<int>)(((value)).Implementation));
             }
         }
         
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Radius = value)); return; }
-                this.Impl.Radius = value == null ? null : ((ITab<float>)(((IImplementable)(value)).Implementation));
+                this.Impl.Radius = value == null ? null : ((ITab<float>)(((value)).Implementation));
             }
         }
         
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Tension = value)); return; }
-                this.Impl.Tension = value == null ? null : ((ITab<float>)(((IImplementable)(value)).Implementation));
+                this.Impl.Tension = value == null ? null : ((ITab<float>)(((value)).Implementation));
             }
         }
         
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
             // and null stays null. An argument that is not IImplementable makes the as-cast yield
             // null and the member access throw.
             this.Impl.Render(((gw != null) 
-                        ? ((IGraphicsWindow)((gw as IImplementable).Implementation)) 
+                        ? ((IGraphicsWindow)(gw.Implementation)) 
                         : null), type);
         }
         
@@ -229,9 +229,9 @@ namespace Autodesk.Max.Remoting
         private bool HitTest_ImplParticleSys(IGraphicsWindow gw, IHitRegion hr, int abortOnHit, MarkerType type)
         {
             return this.Impl.HitTest(((gw != null) 
-                            ? ((IGraphicsWindow)((gw as IImplementable).Implementation)) 
+                            ? ((IGraphicsWindow)(gw.Implementation)) 
                             : null), ((hr != null) 
-                            ? ((IHitRegion)((hr as IImplementable).Implementation)) 
+                            ? ((IHitRegion)(hr.Implementation)) 
                             : null), abortOnHit, type);
         }
         
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting
         private IBox3 BoundBox_ImplParticleSys(IMatrix3 tm)
         {
             return this.Impl.BoundBox(((tm != null) 
-                            ? ((IMatrix3)((tm as IImplementable).Implementation)) 
+                            ? ((IMatrix3)(tm.Implementation)) 
                             : null));
         }
         
@@ -365,7 +365,7 @@ namespace Autodesk.Max.Remoting
             // The display object is unwrapped, so Impl keeps the inner implementation, not this
             // wrapper.
             this.Impl.SetCustomDraw(((d != null) 
-                        ? ((ICustomParticleDisplay)((d as IImplementable).Implementation)) 
+                        ? ((ICustomParticleDisplay)(d.Implementation)) 
                         : null));
         }
         

@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
             // The mesh is unwrapped so that Impl receives the inner implementation. A null mesh
             // stays null.
             return this.Impl.Interp(((pMesh != null) 
-                            ? ((IPatchMesh)((pMesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(pMesh.Implementation)) 
                             : null), centerU, centerV, centerW);
         }
         
@@ -431,7 +431,7 @@ namespace Autodesk.Max.Remoting
         private IPoint3 Interp_ImplPatch(IPatchMesh pMesh, float fU, float fV)
         {
             return this.Impl.Interp(((pMesh != null) 
-                            ? ((IPatchMesh)((pMesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(pMesh.Implementation)) 
                             : null), fU, fV);
         }
         
@@ -458,7 +458,7 @@ namespace Autodesk.Max.Remoting
         private IPoint3 WUTangent_ImplPatch(IPatchMesh pMesh, float fU, float fV, float fW)
         {
             return this.Impl.WUTangent(((pMesh != null) 
-                            ? ((IPatchMesh)((pMesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(pMesh.Implementation)) 
                             : null), fU, fV, fW);
         }
         
@@ -480,7 +480,7 @@ namespace Autodesk.Max.Remoting
         private IPoint3 UVTangent_ImplPatch(IPatchMesh pMesh, float fU, float fV, float fW)
         {
             return this.Impl.UVTangent(((pMesh != null) 
-                            ? ((IPatchMesh)((pMesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(pMesh.Implementation)) 
                             : null), fU, fV, fW);
         }
         
@@ -502,7 +502,7 @@ namespace Autodesk.Max.Remoting
         private IPoint3 VWTangent_ImplPatch(IPatchMesh pMesh, float fU, float fV, float fW)
         {
             return this.Impl.VWTangent(((pMesh != null) 
-                            ? ((IPatchMesh)((pMesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(pMesh.Implementation)) 
                             : null), fU, fV, fW);
         }
         
@@ -523,7 +523,7 @@ namespace Autodesk.Max.Remoting
         private IPoint3 UTangent_ImplPatch(IPatchMesh pMesh, float fU, float fV)
         {
             return this.Impl.UTangent(((pMesh != null) 
-                            ? ((IPatchMesh)((pMesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(pMesh.Implementation)) 
                             : null), fU, fV);
         }
         
@@ -544,7 +544,7 @@ namespace Autodesk.Max.Remoting
         private IPoint3 VTangent_ImplPatch(IPatchMesh pMesh, float fU, float fV)
         {
             return this.Impl.VTangent(((pMesh != null) 
-                            ? ((IPatchMesh)((pMesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(pMesh.Implementation)) 
                             : null), fU, fV);
         }
         
@@ -570,7 +570,7 @@ namespace Autodesk.Max.Remoting
         private IPoint3 Normal_ImplPatch(IPatchMesh pMesh, float fU, float fV, float fW)
         {
             return this.Impl.Normal(((pMesh != null) 
-                            ? ((IPatchMesh)((pMesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(pMesh.Implementation)) 
                             : null), fU, fV, fW);
         }
         
@@ -591,7 +591,7 @@ namespace Autodesk.Max.Remoting
         private IPoint3 Normal_ImplPatch(IPatchMesh pMesh, float fU, float fV)
         {
             return this.Impl.Normal(((pMesh != null) 
-                            ? ((IPatchMesh)((pMesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(pMesh.Implementation)) 
                             : null), fU, fV);
         }
         
@@ -617,7 +617,7 @@ namespace Autodesk.Max.Remoting
         private void ComputeAux_ImplPatch(IPatchMesh pMesh, int index)
         {
             this.Impl.ComputeAux(((pMesh != null) 
-                            ? ((IPatchMesh)((pMesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(pMesh.Implementation)) 
                             : null), index);
         }
         
@@ -636,7 +636,7 @@ namespace Autodesk.Max.Remoting
         private void ComputeAux_ImplPatch(IPatchMesh pMesh)
         {
             this.Impl.ComputeAux(((pMesh != null) 
-                            ? ((IPatchMesh)((pMesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(pMesh.Implementation)) 
                             : null));
         }
         
@@ -657,7 +657,7 @@ namespace Autodesk.Max.Remoting
         private void ComputeInteriors_ImplPatch(IPatchMesh pMesh)
         {
             this.Impl.ComputeInteriors(((pMesh != null) 
-                            ? ((IPatchMesh)((pMesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(pMesh.Implementation)) 
                             : null));
         }
         
@@ -699,7 +699,7 @@ namespace Autodesk.Max.Remoting
         private IPatch Assign_ImplPatch(IPatch from)
         {
             return this.Impl.Assign(((from != null) 
-                            ? ((IPatch)((from as IImplementable).Implementation)) 
+                            ? ((IPatch)(from.Implementation)) 
                             : null));
         }
         
@@ -803,7 +803,7 @@ namespace Autodesk.Max.Remoting
             // A save or load object that is not IImplementable makes the member access throw. Null
             // is passed on as null.
             return this.Impl.Save(((isave != null) 
-                            ? ((IISave)((isave as IImplementable).Implementation)) 
+                            ? ((IISave)(isave.Implementation)) 
                             : null));
         }
         
@@ -821,7 +821,7 @@ namespace Autodesk.Max.Remoting
         private IOResult Load_ImplPatch(IILoad iload)
         {
             return this.Impl.Load(((iload != null) 
-                            ? ((IILoad)((iload as IImplementable).Implementation)) 
+                            ? ((IILoad)(iload.Implementation)) 
                             : null));
         }
         

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps one level, so equality, hashing and the native pointer all refer to the
 			// object beneath the proxy rather than the proxy itself.
-			get { return (this.impl as IImplementable).Implementation ; }
+			get { return this.impl.Implementation ; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -62,12 +62,12 @@ namespace Autodesk.Max.Remoting
 		
 		public bool Equals( IPatchCapInfo other )
 		{
-			if ( (object)other == null ) {
+			if ( other == null ) {
 				return false ;
 			}
 			// Two proxies over the same wrapped object compare equal, even when they were created
 			// separately.
-			return this.Implementation.Equals((other as IImplementable).Implementation );
+			return this.Implementation.Equals(other.Implementation );
 		}
 		public Autodesk.Max.MaxSDK.IArray<ICapPatch> Patches
 		{
@@ -90,13 +90,13 @@ namespace Autodesk.Max.Remoting
 		{
 			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVerts));var v_ = Impl.NewVerts; return v_ == null ? null : new RTab<IPoint3>(v_,this.__Sync );}
 			// The setter accepts any ITab implementation or null.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }Impl.NewVerts = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }Impl.NewVerts = value == null ? null : (ITab<IPoint3>)value.Implementation;}
 		}
 
 		public ITab<IPoint3> NewVecs
 		{
 			get { if (InvokeRequired) return (ITab<IPoint3>)Invoke(new System.Func<ITab<IPoint3>>(() => this.NewVecs));var v_ = Impl.NewVecs; return v_ == null ? null : new RTab<IPoint3>(v_,this.__Sync );}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVecs = value)); return; }Impl.NewVecs = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NewVecs = value)); return; }Impl.NewVecs = value == null ? null : (ITab<IPoint3>)value.Implementation;}
 		}
 
 		public IPatchCapInfo Assign( IPatchCapInfo from )
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
 			// When called off the owning thread, Invoke blocks until Assign_ImplPatchCapInfo has
 			// finished on that thread and then returns its result.
 			IPatchCapInfo result = this.InvokeRequired ? (IPatchCapInfo)Invoke(new AssignHandler(this.Assign_ImplPatchCapInfo), new object[] {from}) : this.Assign_ImplPatchCapInfo(from);
-			if ( (object)result == null ) {
+			if ( result == null ) {
 				return null ;
 			}
 			// The result is wrapped in a fresh proxy that shares this proxy's synchronizer.
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The argument is unwrapped before the call, so the wrapped object never receives a
 			// proxy; a null argument is passed through as null.
-			return impl.Assign(from == null ? null : (IPatchCapInfo)(from as IImplementable).Implementation);
+			return impl.Assign(from == null ? null : (IPatchCapInfo)from.Implementation);
 		}
 
 		public void Init( IBezierShape shape )
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Init_ImplPatchCapInfo( IBezierShape shape )
 		{
-			impl.Init(shape == null ? null : (IBezierShape)(shape as IImplementable).Implementation);
+			impl.Init(shape == null ? null : (IBezierShape)shape.Implementation);
 		}
 
 		public void FreeAll( )

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return (this.impl as IImplementable).Implementation ; }
+			get { return this.impl.Implementation ; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -60,10 +60,10 @@ namespace Autodesk.Max.Remoting
 		
 		public bool Equals( IPatchCapPoly other )
 		{
-			if ( (object)other == null ) {
+			if ( other == null ) {
 				return false ;
 			}
-			return this.Implementation.Equals((other as IImplementable).Implementation );
+			return this.Implementation.Equals(other.Implementation );
 		}
 		public int NumVerts
 		{
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The spline proxy is unwrapped so that the wrapped object receives the underlying
 			// object; null stays null.
-			impl.Init(spline == null ? null : (ISpline3D)(spline as IImplementable).Implementation);
+			impl.Init(spline == null ? null : (ISpline3D)spline.Implementation);
 		}
 
 		public void SetVert( int index, int vertex )

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return (this.impl as IImplementable).Implementation ; }
+			get { return this.impl.Implementation ; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -59,10 +59,10 @@ namespace Autodesk.Max.Remoting
 		
 		public bool Equals( IPatchCapVert other )
 		{
-			if ( (object)other == null ) {
+			if ( other == null ) {
 				return false ;
 			}
-			return this.Implementation.Equals((other as IImplementable).Implementation );
+			return this.Implementation.Equals(other.Implementation );
 		}
 		public int Type
 		{
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The argument is unwrapped so that both sides of the comparison are the underlying
 			// objects.
-			return impl.OperatorEquals(b == null ? null : (IPatchCapVert)(b as IImplementable).Implementation);
+			return impl.OperatorEquals(b == null ? null : (IPatchCapVert)b.Implementation);
 		}
 
 		private delegate bool OperatorEqualsHandler(IPatchCapVert b);

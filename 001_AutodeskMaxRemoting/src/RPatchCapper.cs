@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
             {
                 // This returns the implementation behind impl, one level down, and hashing,
                 // equality and the native pointer all depend on it.
-                return ((IImplementable)(impl)).Implementation;
+                return ((impl)).Implementation;
             }
         }
         
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             }
             // Wrappers around the same inner capper compare equal, matching GetHashCode.
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         /// <summary>The number of loops of patch edges</summary>
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Polys = value)); return; }
                 // Any IPatchCapPoly is accepted, unwrapped through IImplementable.
-                this.Impl.Polys = value == null ? null : ((IPatchCapPoly)(((IImplementable)(value)).Implementation));
+                this.Impl.Polys = value == null ? null : ((IPatchCapPoly)(((value)).Implementation));
             }
         }
         
@@ -156,11 +156,11 @@ namespace Autodesk.Max.Remoting
             // The mesh, cap info and matrix are each unwrapped, and a null stays null. The flag,
             // smoothing value and material ID are passed as given.
             return this.Impl.CapPatchMesh(((mesh != null) 
-                            ? ((IPatchMesh)((mesh as IImplementable).Implementation)) 
+                            ? ((IPatchMesh)(mesh.Implementation)) 
                             : null), ((capInfo != null) 
-                            ? ((IPatchCapInfo)((capInfo as IImplementable).Implementation)) 
+                            ? ((IPatchCapInfo)(capInfo.Implementation)) 
                             : null), flip, smooth, ((tm != null) 
-                            ? ((IMatrix3)((tm as IImplementable).Implementation)) 
+                            ? ((IMatrix3)(tm.Implementation)) 
                             : null), mtlID);
         }
         

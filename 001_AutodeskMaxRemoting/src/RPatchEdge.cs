@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return (this.impl as IImplementable).Implementation ; }
+			get { return this.impl.Implementation ; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -59,10 +59,10 @@ namespace Autodesk.Max.Remoting
 		
 		public bool Equals( IPatchEdge other )
 		{
-			if ( (object)other == null ) {
+			if ( other == null ) {
 				return false ;
 			}
-			return this.Implementation.Equals((other as IImplementable).Implementation );
+			return this.Implementation.Equals(other.Implementation );
 		}
 		public int V1
 		{
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
 			// Each read builds a new RTab around the current list of patch indices.
 			get { if (InvokeRequired) return (ITab<int>)Invoke(new System.Func<ITab<int>>(() => this.Patches));var v_ = Impl.Patches; return v_ == null ? null : new RTab<int>(v_,this.__Sync );}
 			// Any ITab is accepted here; it is unwrapped through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }Impl.Patches = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }Impl.Patches = value == null ? null : (ITab<int>)value.Implementation;}
 		}
 
 		public int Aux1
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The save handle is unwrapped so that the wrapped edge writes through the underlying
 			// object.
-			return impl.Save(isave == null ? null : (IISave)(isave as IImplementable).Implementation);
+			return impl.Save(isave == null ? null : (IISave)isave.Implementation);
 		}
 
 		public IOResult Load( IILoad iload )
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
 
 		private IOResult Load_ImplPatchEdge( IILoad iload )
 		{
-			return impl.Load(iload == null ? null : (IILoad)(iload as IImplementable).Implementation);
+			return impl.Load(iload == null ? null : (IILoad)iload.Implementation);
 		}
 
 		private delegate IOResult LoadHandler(IILoad iload);

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get { if (InvokeRequired) return (IPatchMesh)Invoke(new System.Func<IPatchMesh>(() => this.Patch));var v_ = Impl.Patch; return v_ == null ? null : new RPatchMesh(v_, this.__Sync);}
 			// Any IPatchMesh is accepted; it is unwrapped through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Patch = value)); return; }Impl.Patch = value == null ? null : (IPatchMesh)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Patch = value)); return; }Impl.Patch = value == null ? null : (IPatchMesh)value.Implementation;}
 		}
 
 		public int Index

@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
 			// A wrapped argument is unwrapped to its underlying implementation before reaching
 			// Impl. Null is passed through as null. A non-null argument that does not implement
 			// IImplementable fails the cast with InvalidCastException.
-			Impl.SetVert(i, xyz != null ? (IPoint3)(((IImplementable)xyz).Implementation) : null);
+			Impl.SetVert(i, xyz != null ? (IPoint3)(xyz.Implementation) : null);
 		}
 
 		private delegate void SetVertHandler_(System.Int32 i, System.Single x, System.Single y, System.Single z);
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void SetVec_ImplPatchMesh(System.Int32 i, IPoint3 xyz)
 		{
-			Impl.SetVec(i, xyz != null ? (IPoint3)(((IImplementable)xyz).Implementation) : null);
+			Impl.SetVec(i, xyz != null ? (IPoint3)(xyz.Implementation) : null);
 		}
 
 		private delegate void SetVecHandler_(System.Int32 i, System.Single x, System.Single y, System.Single z);
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void SetTVertChannel_ImplPatchMesh(System.Int32 channel, System.Int32 i, IPoint3 xyz)
 		{
-			Impl.SetTVertChannel(channel, i, xyz != null ? (IPoint3)(((IImplementable)xyz).Implementation) : null);
+			Impl.SetTVertChannel(channel, i, xyz != null ? (IPoint3)(xyz.Implementation) : null);
 		}
 
 		private delegate void SetTVertHandler(System.Int32 i, IPoint3 xyz);
@@ -425,7 +425,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void SetTVert_ImplPatchMesh(System.Int32 i, IPoint3 xyz)
 		{
-			Impl.SetTVert(i, xyz != null ? (IPoint3)(((IImplementable)xyz).Implementation) : null);
+			Impl.SetTVert(i, xyz != null ? (IPoint3)(xyz.Implementation) : null);
 		}
 
 		private delegate void SetTVertChannelHandler_(System.Int32 channel, System.Int32 i, System.Single x, System.Single y, System.Single z);
@@ -470,7 +470,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void SetTVPatchChannel_ImplPatchMesh(System.Int32 channel, System.Int32 i, ITVPatch tvp)
 		{
-			Impl.SetTVPatchChannel(channel, i, tvp != null ? (ITVPatch)(((IImplementable)tvp).Implementation) : null);
+			Impl.SetTVPatchChannel(channel, i, tvp != null ? (ITVPatch)(tvp.Implementation) : null);
 		}
 
 		private delegate void SetTVPatchHandler(System.Int32 i, ITVPatch tvp);
@@ -485,7 +485,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void SetTVPatch_ImplPatchMesh(System.Int32 i, ITVPatch tvp)
 		{
-			Impl.SetTVPatch(i, tvp != null ? (ITVPatch)(((IImplementable)tvp).Implementation) : null);
+			Impl.SetTVPatch(i, tvp != null ? (ITVPatch)(tvp.Implementation) : null);
 		}
 
 		private delegate IPatchTVert GetTVertChannelHandler(System.Int32 channel, System.Int32 i);
@@ -612,7 +612,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void SetMapVert_ImplPatchMesh(System.Int32 mp, System.Int32 i, IPoint3 xyz)
 		{
-			Impl.SetMapVert(mp, i, xyz != null ? (IPoint3)(((IImplementable)xyz).Implementation) : null);
+			Impl.SetMapVert(mp, i, xyz != null ? (IPoint3)(xyz.Implementation) : null);
 		}
 
 		private delegate void SetMapVertHandler_(System.Int32 mp, System.Int32 i, System.Single x, System.Single y, System.Single z);
@@ -642,7 +642,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void SetMapPatch_ImplPatchMesh(System.Int32 mp, System.Int32 i, ITVPatch tvp)
 		{
-			Impl.SetMapPatch(mp, i, tvp != null ? (ITVPatch)(((IImplementable)tvp).Implementation) : null);
+			Impl.SetMapPatch(mp, i, tvp != null ? (ITVPatch)(tvp.Implementation) : null);
 		}
 
 		private delegate IPatchTVert GetMapVertHandler(System.Int32 mp, System.Int32 i);
@@ -695,7 +695,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Every reference argument is unwrapped independently, so any of them may be null. The
 			// Rectangle is a struct and is passed by value unchanged.
-			Impl.Render(gw != null ? (IGraphicsWindow)(((IImplementable)gw).Implementation) : null, ma != null ? (IMaterial)(((IImplementable)ma).Implementation) : null, rp, compFlags, numMat);
+			Impl.Render(gw != null ? (IGraphicsWindow)(gw.Implementation) : null, ma != null ? (IMaterial)(ma.Implementation) : null, rp, compFlags, numMat);
 		}
 
 		private delegate bool SelectHandler(IGraphicsWindow gw, IMaterial ma, IHitRegion hr, System.Int32 abortOnHit, System.Int32 numMat);
@@ -711,7 +711,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The hit region, material and graphics window are each unwrapped. A caller passing
 			// its own IHitRegion implementation must still implement IImplementable.
-			return Impl.Select(gw != null ? (IGraphicsWindow)(((IImplementable)gw).Implementation) : null, ma != null ? (IMaterial)(((IImplementable)ma).Implementation) : null, hr != null ? (IHitRegion)(((IImplementable)hr).Implementation) : null, abortOnHit, numMat);
+			return Impl.Select(gw != null ? (IGraphicsWindow)(gw.Implementation) : null, ma != null ? (IMaterial)(ma.Implementation) : null, hr != null ? (IHitRegion)(hr.Implementation) : null, abortOnHit, numMat);
 		}
 
 		private delegate void SnapHandler(IGraphicsWindow gw, ISnapInfo snap, IIPoint2 p, IMatrix3 tm);
@@ -727,7 +727,7 @@ namespace Autodesk.Max.Remoting
 		private  void Snap_ImplPatchMesh(IGraphicsWindow gw, ISnapInfo snap, IIPoint2 p, IMatrix3 tm)
 		{
 			// All four reference arguments must be wrappers implementing IImplementable, or null.
-			Impl.Snap(gw != null ? (IGraphicsWindow)(((IImplementable)gw).Implementation) : null, snap != null ? (ISnapInfo)(((IImplementable)snap).Implementation) : null, p != null ? (IIPoint2)(((IImplementable)p).Implementation) : null, tm != null ? (IMatrix3)(((IImplementable)tm).Implementation) : null);
+			Impl.Snap(gw != null ? (IGraphicsWindow)(gw.Implementation) : null, snap != null ? (ISnapInfo)(snap.Implementation) : null, p != null ? (IIPoint2)(((IImplementable)p).Implementation) : null, tm != null ? (IMatrix3)(tm.Implementation) : null);
 		}
 
 		private delegate bool SubObjectHitTestHandler(IGraphicsWindow gw, IMaterial ma, IHitRegion hr, System.UInt32 vflags, ISubPatchHitList hitList, System.Int32 numMat);
@@ -743,7 +743,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The hit list is unwrapped before the call, so hits are recorded into the underlying
 			// list that the caller's wrapper refers to.
-			return Impl.SubObjectHitTest(gw != null ? (IGraphicsWindow)(((IImplementable)gw).Implementation) : null, ma != null ? (IMaterial)(((IImplementable)ma).Implementation) : null, hr != null ? (IHitRegion)(((IImplementable)hr).Implementation) : null, vflags, hitList != null ? (ISubPatchHitList)(((IImplementable)hitList).Implementation) : null, numMat);
+			return Impl.SubObjectHitTest(gw != null ? (IGraphicsWindow)(gw.Implementation) : null, ma != null ? (IMaterial)(ma.Implementation) : null, hr != null ? (IHitRegion)(hr.Implementation) : null, vflags, hitList != null ? (ISubPatchHitList)(hitList.Implementation) : null, numMat);
 		}
 
 		private delegate void RenderGizmoHandler(IGraphicsWindow gw);
@@ -758,7 +758,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void RenderGizmo_ImplPatchMesh(IGraphicsWindow gw)
 		{
-			Impl.RenderGizmo(gw != null ? (IGraphicsWindow)(((IImplementable)gw).Implementation) : null);
+			Impl.RenderGizmo(gw != null ? (IGraphicsWindow)(gw.Implementation) : null);
 		}
 
 		private delegate void BuildBoundingBoxHandler();
@@ -788,7 +788,7 @@ namespace Autodesk.Max.Remoting
 
 		private IBox3 GetBoundingBox_ImplPatchMesh(IMatrix3 tm)
 		{
-			return Impl.GetBoundingBox(tm != null ? (IMatrix3)(((IImplementable)tm).Implementation) : null);
+			return Impl.GetBoundingBox(tm != null ? (IMatrix3)(tm.Implementation) : null);
 		}
 
 		private delegate void GetDeformBBoxHandler(IBox3 box, IMatrix3 tm, bool useSel);
@@ -805,7 +805,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The box is unwrapped and handed to Impl, so any change Impl makes is visible through
 			// the caller's wrapper afterwards.
-			Impl.GetDeformBBox(box != null ? (IBox3)(((IImplementable)box).Implementation) : null, tm != null ? (IMatrix3)(((IImplementable)tm).Implementation) : null, useSel);
+			Impl.GetDeformBBox(box != null ? (IBox3)(box.Implementation) : null, tm != null ? (IMatrix3)(tm.Implementation) : null, useSel);
 		}
 
 		private delegate void InvalidateGeomCacheHandler();
@@ -886,7 +886,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The source mesh is unwrapped. Passing an RPatchMesh hands Impl the underlying mesh
 			// rather than this wrapper.
-			Impl.ShallowCopy(amesh != null ? (IPatchMesh)(((IImplementable)amesh).Implementation) : null, channels);
+			Impl.ShallowCopy(amesh != null ? (IPatchMesh)(amesh.Implementation) : null, channels);
 		}
 
 		private delegate void DeepCopyHandler(IPatchMesh amesh, System.UInt32 channels);
@@ -902,7 +902,7 @@ namespace Autodesk.Max.Remoting
 		private  void DeepCopy_ImplPatchMesh(IPatchMesh amesh, System.UInt32 channels)
 		{
 			// Same unwrapping as ShallowCopy.
-			Impl.DeepCopy(amesh != null ? (IPatchMesh)(((IImplementable)amesh).Implementation) : null, channels);
+			Impl.DeepCopy(amesh != null ? (IPatchMesh)(amesh.Implementation) : null, channels);
 		}
 
 		private delegate void NewAndCopyChannelsHandler(System.UInt32 channels);
@@ -1273,7 +1273,7 @@ namespace Autodesk.Max.Remoting
 		private  void ViewTess_ImplPatchMesh(ITessApprox tess)
 		{
 			// Assigning null stores null. A non-null value must implement IImplementable.
-			Impl.ViewTess = tess != null ? (ITessApprox)(((IImplementable)tess).Implementation) : null;
+			Impl.ViewTess = tess != null ? (ITessApprox)(tess.Implementation) : null;
 		}
 
 		private delegate ITessApprox ProdTessHandler();
@@ -1302,7 +1302,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void ProdTess_ImplPatchMesh(ITessApprox tess)
 		{
-			Impl.ProdTess = tess != null ? (ITessApprox)(((IImplementable)tess).Implementation) : null;
+			Impl.ProdTess = tess != null ? (ITessApprox)(tess.Implementation) : null;
 		}
 
 		private delegate ITessApprox DispTessHandler();
@@ -1331,7 +1331,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void DispTess_ImplPatchMesh(ITessApprox tess)
 		{
-			Impl.DispTess = tess != null ? (ITessApprox)(((IImplementable)tess).Implementation) : null;
+			Impl.DispTess = tess != null ? (ITessApprox)(tess.Implementation) : null;
 		}
 
 		private delegate bool ViewTessNormalsHandler();
@@ -1550,7 +1550,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Only the matrix is unwrapped; the tiling, flip and cap values pass through
 			// unchanged.
-			Impl.ApplyUVWMap(type, utile, vtile, wtile, uflip, vflip, wflip, cap, tm != null ? (IMatrix3)(((IImplementable)tm).Implementation) : null, channel);
+			Impl.ApplyUVWMap(type, utile, vtile, wtile, uflip, vflip, wflip, cap, tm != null ? (IMatrix3)(tm.Implementation) : null, channel);
 		}
 
 		private delegate bool RecordTopologyTagsHandler();
@@ -1582,7 +1582,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void Transform_ImplPatchMesh(IMatrix3 tm)
 		{
-			Impl.Transform(tm != null ? (IMatrix3)(((IImplementable)tm).Implementation) : null);
+			Impl.Transform(tm != null ? (IMatrix3)(tm.Implementation) : null);
 		}
 
 		private delegate bool WeldHandler(System.Single thresh, bool weldIdentical, System.Int32 startVert);
@@ -1630,7 +1630,7 @@ namespace Autodesk.Max.Remoting
 		private  void DeletePatchParts_ImplPatchMesh(IBitArray delVerts, IBitArray delPatches)
 		{
 			// Both bit arrays are unwrapped independently, so either may be null.
-			Impl.DeletePatchParts(delVerts != null ? (IBitArray)(((IImplementable)delVerts).Implementation) : null, delPatches != null ? (IBitArray)(((IImplementable)delPatches).Implementation) : null);
+			Impl.DeletePatchParts(delVerts != null ? (IBitArray)(delVerts.Implementation) : null, delPatches != null ? (IBitArray)(delPatches.Implementation) : null);
 		}
 
 		private delegate void SubdivideHandler(System.Int32 type, bool propagate);
@@ -1958,7 +1958,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The target mesh is unwrapped, so Impl fills the underlying mesh that the caller's
 			// wrapper refers to.
-			Impl.ComputeMesh(m != null ? (IMesh)(((IImplementable)m).Implementation) : null, convertFlags);
+			Impl.ComputeMesh(m != null ? (IMesh)(m.Implementation) : null, convertFlags);
 		}
 
 		private delegate IntPtr VSelectionWeightsHandler();
@@ -2061,7 +2061,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
 				// The assigned value is unwrapped through IImplementable, so any IPatch
 				// implementation is accepted.
-				Impl.Patches = value == null ? null : (IPatch)((IImplementable)value).Implementation;
+				Impl.Patches = value == null ? null : (IPatch)value.Implementation;
 			}
 		}
 
@@ -2075,7 +2075,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vecs = value)); return; }
 				// The value may be any IPatchVec or null.
-				Impl.Vecs = value == null ? null : (IPatchVec)((IImplementable)value).Implementation;
+				Impl.Vecs = value == null ? null : (IPatchVec)value.Implementation;
 			}
 		}
 
@@ -2089,7 +2089,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
 				// The value may be any IPatchEdge or null.
-				Impl.Edges = value == null ? null : (IPatchEdge)((IImplementable)value).Implementation;
+				Impl.Edges = value == null ? null : (IPatchEdge)value.Implementation;
 			}
 		}
 
@@ -2103,7 +2103,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Hooks = value)); return; }
 				// The value may be any ITab with the same element type.
-				Impl.Hooks = value == null ? null : (ITab<IHookPoint>)((IImplementable)value).Implementation;
+				Impl.Hooks = value == null ? null : (ITab<IHookPoint>)value.Implementation;
 			}
 		}
 
@@ -2116,7 +2116,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HookTopoMarkers = value)); return; }
-				Impl.HookTopoMarkers = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
+				Impl.HookTopoMarkers = value == null ? null : (ITab<IPoint3>)value.Implementation;
 			}
 		}
 
@@ -2129,7 +2129,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HookTopoMarkersA = value)); return; }
-				Impl.HookTopoMarkersA = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
+				Impl.HookTopoMarkersA = value == null ? null : (ITab<IPoint3>)value.Implementation;
 			}
 		}
 
@@ -2142,7 +2142,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.HookTopoMarkersB = value)); return; }
-				Impl.HookTopoMarkersB = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
+				Impl.HookTopoMarkersB = value == null ? null : (ITab<IPoint3>)value.Implementation;
 			}
 		}
 
@@ -2156,7 +2156,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Normals = value)); return; }
 				// The value may be any IPoint3 or null.
-				Impl.Normals = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.Normals = value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 
@@ -2183,7 +2183,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Verts = value)); return; }
 				// The value may be any IPatchVert or null.
-				Impl.Verts = value == null ? null : (IPatchVert)((IImplementable)value).Implementation;
+				Impl.Verts = value == null ? null : (IPatchVert)value.Implementation;
 			}
 		}
 
@@ -2196,7 +2196,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NumTVerts_ = value)); return; }
-				Impl.NumTVerts_ = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
+				Impl.NumTVerts_ = value == null ? null : (ITab<int>)value.Implementation;
 			}
 		}
 
@@ -2209,7 +2209,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.TVerts = value)); return; }
-				Impl.TVerts = value == null ? null : (ITab<IPatchTVert>)((IImplementable)value).Implementation;
+				Impl.TVerts = value == null ? null : (ITab<IPatchTVert>)value.Implementation;
 			}
 		}
 
@@ -2222,7 +2222,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.TvPatches = value)); return; }
-				Impl.TvPatches = value == null ? null : (ITab<ITVPatch>)((IImplementable)value).Implementation;
+				Impl.TvPatches = value == null ? null : (ITab<ITVPatch>)value.Implementation;
 			}
 		}
 
@@ -2236,7 +2236,7 @@ namespace Autodesk.Max.Remoting
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.VecSel_ = value)); return; }
 				// The value may be any IBitArray or null.
-				Impl.VecSel_ = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
+				Impl.VecSel_ = value == null ? null : (IBitArray)value.Implementation;
 			}
 		}
 
@@ -2249,7 +2249,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel_ = value)); return; }
-				Impl.VertSel_ = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
+				Impl.VertSel_ = value == null ? null : (IBitArray)value.Implementation;
 			}
 		}
 
@@ -2262,7 +2262,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeSel_ = value)); return; }
-				Impl.EdgeSel_ = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
+				Impl.EdgeSel_ = value == null ? null : (IBitArray)value.Implementation;
 			}
 		}
 
@@ -2275,7 +2275,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PatchSel_ = value)); return; }
-				Impl.PatchSel_ = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
+				Impl.PatchSel_ = value == null ? null : (IBitArray)value.Implementation;
 			}
 		}
 
@@ -2379,7 +2379,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ExtrudeDeltas = value)); return; }
-				Impl.ExtrudeDeltas = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
+				Impl.ExtrudeDeltas = value == null ? null : (ITab<IPoint3>)value.Implementation;
 			}
 		}
 
@@ -2402,7 +2402,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeNormals = value)); return; }
-				Impl.EdgeNormals = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
+				Impl.EdgeNormals = value == null ? null : (ITab<IPoint3>)value.Implementation;
 			}
 		}
 
@@ -2415,7 +2415,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NewEdges = value)); return; }
-				Impl.NewEdges = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
+				Impl.NewEdges = value == null ? null : (ITab<int>)value.Implementation;
 			}
 		}
 
@@ -2428,7 +2428,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NewVerts = value)); return; }
-				Impl.NewVerts = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
+				Impl.NewVerts = value == null ? null : (ITab<int>)value.Implementation;
 			}
 		}
 
@@ -2441,7 +2441,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.BevelEdges = value)); return; }
-				Impl.BevelEdges = value == null ? null : (IBitArray)((IImplementable)value).Implementation;
+				Impl.BevelEdges = value == null ? null : (IBitArray)value.Implementation;
 			}
 		}
 
@@ -2454,7 +2454,7 @@ namespace Autodesk.Max.Remoting
 
 			set 
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeDistances = value)); return; }
-				Impl.EdgeDistances = value == null ? null : (ITab<float>)((IImplementable)value).Implementation;
+				Impl.EdgeDistances = value == null ? null : (ITab<float>)value.Implementation;
 			}
 		}
 
@@ -2593,7 +2593,7 @@ namespace Autodesk.Max.Remoting
 
 		private IPatchMesh Assign_ImplPatchMesh(IPatchMesh fromPatchMesh)
 		{
-			return Impl.Assign(fromPatchMesh != null ? (IPatchMesh)(((IImplementable)fromPatchMesh).Implementation) : null);
+			return Impl.Assign(fromPatchMesh != null ? (IPatchMesh)(fromPatchMesh.Implementation) : null);
 		}
 
 		private delegate IPatchMesh AssignHandler_(IMesh fromMesh);
@@ -2607,7 +2607,7 @@ namespace Autodesk.Max.Remoting
 
 		private IPatchMesh Assign_ImplPatchMesh(IMesh fromMesh)
 		{
-			return Impl.Assign(fromMesh != null ? (IMesh)(((IImplementable)fromMesh).Implementation) : null);
+			return Impl.Assign(fromMesh != null ? (IMesh)(fromMesh.Implementation) : null);
 		}
 
 		private delegate void CopyPatchDataFromHandler(IPatchMesh fromPatchMesh);
@@ -2622,7 +2622,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void CopyPatchDataFrom_ImplPatchMesh(IPatchMesh fromPatchMesh)
 		{
-			Impl.CopyPatchDataFrom(fromPatchMesh != null ? (IPatchMesh)(((IImplementable)fromPatchMesh).Implementation) : null);
+			Impl.CopyPatchDataFrom(fromPatchMesh != null ? (IPatchMesh)(fromPatchMesh.Implementation) : null);
 		}
 
 		private delegate IPRVertex GetRVecHandler(System.Int32 i);
@@ -2844,7 +2844,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void ClonePatchParts_ImplPatchMesh(IBitArray patches)
 		{
-			Impl.ClonePatchParts(patches != null ? (IBitArray)(((IImplementable)patches).Implementation) : null);
+			Impl.ClonePatchParts(patches != null ? (IBitArray)(patches.Implementation) : null);
 		}
 
 		private delegate void CreateExtrusionHandler(System.Int32 type, bool edgeClone);
@@ -2874,7 +2874,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void Attach_ImplPatchMesh(IPatchMesh attPatch, System.Int32 mtlOffset)
 		{
-			Impl.Attach(attPatch != null ? (IPatchMesh)(((IImplementable)attPatch).Implementation) : null, mtlOffset);
+			Impl.Attach(attPatch != null ? (IPatchMesh)(attPatch.Implementation) : null, mtlOffset);
 		}
 
 		private delegate void ChangePatchInteriorHandler(System.Int32 index, System.Int32 type);
@@ -2966,7 +2966,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool ResetVertexTangents_ImplPatchMesh(bool useSel, IBitArray vSel)
 		{
-			return Impl.ResetVertexTangents(useSel, vSel != null ? (IBitArray)(((IImplementable)vSel).Implementation) : null);
+			return Impl.ResetVertexTangents(useSel, vSel != null ? (IBitArray)(vSel.Implementation) : null);
 		}
 
 		private delegate bool PatchSmoothVectorHandler(bool useSel, IBitArray vSel);
@@ -2980,7 +2980,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool PatchSmoothVector_ImplPatchMesh(bool useSel, IBitArray vSel)
 		{
-			return Impl.PatchSmoothVector(useSel, vSel != null ? (IBitArray)(((IImplementable)vSel).Implementation) : null);
+			return Impl.PatchSmoothVector(useSel, vSel != null ? (IBitArray)(vSel.Implementation) : null);
 		}
 
 		private delegate bool PatchSmoothVertexHandler(bool useSel, IBitArray vSel);
@@ -2994,7 +2994,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool PatchSmoothVertex_ImplPatchMesh(bool useSel, IBitArray vSel)
 		{
-			return Impl.PatchSmoothVertex(useSel, vSel != null ? (IBitArray)(((IImplementable)vSel).Implementation) : null);
+			return Impl.PatchSmoothVertex(useSel, vSel != null ? (IBitArray)(vSel.Implementation) : null);
 		}
 
 		private delegate bool PatchSmoothEdgeHandler(bool useSel, IBitArray eSel);
@@ -3008,7 +3008,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool PatchSmoothEdge_ImplPatchMesh(bool useSel, IBitArray eSel)
 		{
-			return Impl.PatchSmoothEdge(useSel, eSel != null ? (IBitArray)(((IImplementable)eSel).Implementation) : null);
+			return Impl.PatchSmoothEdge(useSel, eSel != null ? (IBitArray)(eSel.Implementation) : null);
 		}
 
 		private delegate bool PatchSmoothPatchHandler(bool useSel, IBitArray pSel);
@@ -3022,7 +3022,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool PatchSmoothPatch_ImplPatchMesh(bool useSel, IBitArray pSel)
 		{
-			return Impl.PatchSmoothPatch(useSel, pSel != null ? (IBitArray)(((IImplementable)pSel).Implementation) : null);
+			return Impl.PatchSmoothPatch(useSel, pSel != null ? (IBitArray)(pSel.Implementation) : null);
 		}
 
 		private delegate void ShrinkSelectionHandler(System.Int32 type);
@@ -3067,7 +3067,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void SelectEdgeRing_ImplPatchMesh(IBitArray eSel)
 		{
-			Impl.SelectEdgeRing(eSel != null ? (IBitArray)(((IImplementable)eSel).Implementation) : null);
+			Impl.SelectEdgeRing(eSel != null ? (IBitArray)(eSel.Implementation) : null);
 		}
 
 		private delegate void SelectEdgeLoopHandler(IBitArray eSel);
@@ -3082,7 +3082,7 @@ namespace Autodesk.Max.Remoting
 
 		private  void SelectEdgeLoop_ImplPatchMesh(IBitArray eSel)
 		{
-			Impl.SelectEdgeLoop(eSel != null ? (IBitArray)(((IImplementable)eSel).Implementation) : null);
+			Impl.SelectEdgeLoop(eSel != null ? (IBitArray)(eSel.Implementation) : null);
 		}
 
 		private delegate void DumpHandler();
@@ -3184,7 +3184,7 @@ namespace Autodesk.Max.Remoting
 		private int IntersectRay_ImplPatchMesh(IRay ray, ref System.Single at, IPoint3 norm)
 		{
 			// On the direct path, at is passed straight through by ref, so no copy-back is needed.
-			return Impl.IntersectRay(ray != null ? (IRay)(((IImplementable)ray).Implementation) : null, ref at, norm != null ? (IPoint3)(((IImplementable)norm).Implementation) : null);
+			return Impl.IntersectRay(ray != null ? (IRay)(ray.Implementation) : null, ref at, norm != null ? (IPoint3)(norm.Implementation) : null);
 		}
 
 		private delegate IOResult SaveHandler(IISave isave);
@@ -3199,7 +3199,7 @@ namespace Autodesk.Max.Remoting
 		private IOResult Save_ImplPatchMesh(IISave isave)
 		{
 			// The save and load interfaces are unwrapped before Impl sees them.
-			return Impl.Save(isave != null ? (IISave)(((IImplementable)isave).Implementation) : null);
+			return Impl.Save(isave != null ? (IISave)(isave.Implementation) : null);
 		}
 
 		private delegate IOResult LoadHandler(IILoad iload);
@@ -3213,7 +3213,7 @@ namespace Autodesk.Max.Remoting
 
 		private IOResult Load_ImplPatchMesh(IILoad iload)
 		{
-			return Impl.Load(iload != null ? (IILoad)(((IImplementable)iload).Implementation) : null);
+			return Impl.Load(iload != null ? (IILoad)(iload.Implementation) : null);
 		}
 
 		private delegate void AutoSmoothHandler(System.Single angle, bool useSel, bool preventIndirectSmoothing);

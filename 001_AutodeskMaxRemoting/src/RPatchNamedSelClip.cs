@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		public object Implementation {
-			get { return ((IImplementable) impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer {
 			get { return ((INativeObject) this.Implementation).NativePointer; }
@@ -48,11 +48,11 @@ namespace Autodesk.Max.Remoting
 		}
 		public bool Equals(IPatchNamedSelClip other)
 		{
-			if(null == (object) other)
+			if(null == other)
 			{
 				return false;
 			}
-			return this.Implementation.Equals(((IImplementable) other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 	      #region FrameworkProperties
 	      public string Name {
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 	      	get { if (InvokeRequired) return (ITab<IBitArray>)Invoke(new System.Func<ITab<IBitArray>>(() => this.Sets)); var v_ = Impl.Sets; return v_ == null ? null : new RTab<IBitArray>(v_, __Sync); }
 	            // The setter accepts any ITab, because it casts the value to IImplementable and
 	            // stores its Implementation.
-	            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = value == null ? null : (ITab<IBitArray>) ((IImplementable) value).Implementation; }
+	            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sets = value)); return; } Impl.Sets = value == null ? null : (ITab<IBitArray>) value.Implementation; }
 	      }
 	    #endregion
 	}

@@ -459,25 +459,25 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         // distinct wrapper instances.
         get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.GeomValid)); var v_ = Impl.GeomValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
         // The setter unwraps through IImplementable, so a value of any IInterval type is accepted.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.GeomValid = value)); else Impl.GeomValid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.GeomValid = value)); else Impl.GeomValid = value == null ? null : (Autodesk.Max.IInterval)value.Implementation; }
     }
 
     public IInterval TopoValid
     {
         get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.TopoValid)); var v_ = Impl.TopoValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.TopoValid = value)); else Impl.TopoValid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.TopoValid = value)); else Impl.TopoValid = value == null ? null : (Autodesk.Max.IInterval)value.Implementation; }
     }
 
     public IInterval TexmapValid
     {
         get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.TexmapValid)); var v_ = Impl.TexmapValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.TexmapValid = value)); else Impl.TexmapValid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.TexmapValid = value)); else Impl.TexmapValid = value == null ? null : (Autodesk.Max.IInterval)value.Implementation; }
     }
 
     public IInterval SelectValid
     {
         get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.SelectValid)); var v_ = Impl.SelectValid; return v_ == null ? null : (IInterval)new RInterval(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.SelectValid = value)); else Impl.SelectValid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.SelectValid = value)); else Impl.SelectValid = value == null ? null : (Autodesk.Max.IInterval)value.Implementation; }
     }
 
     public uint ValidBits
@@ -492,7 +492,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         // cached.
         get { if (InvokeRequired) return (IPatchMesh)Invoke(new System.Func<IPatchMesh>(() => this.Patch)); var v_ = Impl.Patch; return v_ == null ? null : (IPatchMesh)new RPatchMesh(v_, __Sync); }
         // The value may be any IPatchMesh; it is unwrapped through IImplementable.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Patch = value)); else Impl.Patch = value == null ? null : (Autodesk.Max.IPatchMesh)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Patch = value)); else Impl.Patch = value == null ? null : (Autodesk.Max.IPatchMesh)value.Implementation; }
     }
 
     public int PatchSelSubType
@@ -504,7 +504,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     public IMasterPointControl MasterCont
     {
         get { if (InvokeRequired) return (IMasterPointControl)Invoke(new System.Func<IMasterPointControl>(() => this.MasterCont)); var v_ = Impl.MasterCont; return v_ == null ? null : (IMasterPointControl)new RMasterPointControl(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.MasterCont = value)); else Impl.MasterCont = value == null ? null : (Autodesk.Max.IMasterPointControl)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.MasterCont = value)); else Impl.MasterCont = value == null ? null : (Autodesk.Max.IMasterPointControl)value.Implementation; }
     }
 
     public ITab<IControl> VertCont
@@ -514,19 +514,19 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         get { if (InvokeRequired) return (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.VertCont)); var v_ = Impl.VertCont; return v_ == null ? null : new RTab<IControl>(v_, __Sync); }
         // Any ITab<IControl> is accepted here; its Implementation is the table that
         // gets stored.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.VertCont = value)); else Impl.VertCont = value == null ? null : (ITab<IControl>)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.VertCont = value)); else Impl.VertCont = value == null ? null : (ITab<IControl>)value.Implementation; }
     }
 
     public ITab<IControl> VecCont
     {
         get { if (InvokeRequired) return (ITab<IControl>)Invoke(new System.Func<ITab<IControl>>(() => this.VecCont)); var v_ = Impl.VecCont; return v_ == null ? null : new RTab<IControl>(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.VecCont = value)); else Impl.VecCont = value == null ? null : (ITab<IControl>)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.VecCont = value)); else Impl.VecCont = value == null ? null : (ITab<IControl>)value.Implementation; }
     }
 
     public IPatchMesh RememberedPatch
     {
         get { if (InvokeRequired) return (IPatchMesh)Invoke(new System.Func<IPatchMesh>(() => this.RememberedPatch)); var v_ = Impl.RememberedPatch; return v_ == null ? null : (IPatchMesh)new RPatchMesh(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.RememberedPatch = value)); else Impl.RememberedPatch = value == null ? null : (Autodesk.Max.IPatchMesh)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.RememberedPatch = value)); else Impl.RememberedPatch = value == null ? null : (Autodesk.Max.IPatchMesh)value.Implementation; }
     }
 
     public int RememberedIndex
@@ -599,43 +599,43 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         // A wrapper is rebuilt around the stored tangent on every read.
         get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.CopiedTangent)); var v_ = Impl.CopiedTangent; return v_ == null ? null : (IPoint3)new RPoint3(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.CopiedTangent = value)); else Impl.CopiedTangent = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.CopiedTangent = value)); else Impl.CopiedTangent = value == null ? null : (Autodesk.Max.IPoint3)value.Implementation; }
     }
 
     public IGenericNamedSelSetList HselSet
     {
         get { if (InvokeRequired) return (IGenericNamedSelSetList)Invoke(new System.Func<IGenericNamedSelSetList>(() => this.HselSet)); var v_ = Impl.HselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.HselSet = value)); else Impl.HselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.HselSet = value)); else Impl.HselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)value.Implementation; }
     }
 
     public IGenericNamedSelSetList VselSet
     {
         get { if (InvokeRequired) return (IGenericNamedSelSetList)Invoke(new System.Func<IGenericNamedSelSetList>(() => this.VselSet)); var v_ = Impl.VselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.VselSet = value)); else Impl.VselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.VselSet = value)); else Impl.VselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)value.Implementation; }
     }
 
     public IGenericNamedSelSetList EselSet
     {
         get { if (InvokeRequired) return (IGenericNamedSelSetList)Invoke(new System.Func<IGenericNamedSelSetList>(() => this.EselSet)); var v_ = Impl.EselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.EselSet = value)); else Impl.EselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.EselSet = value)); else Impl.EselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)value.Implementation; }
     }
 
     public IGenericNamedSelSetList PselSet
     {
         get { if (InvokeRequired) return (IGenericNamedSelSetList)Invoke(new System.Func<IGenericNamedSelSetList>(() => this.PselSet)); var v_ = Impl.PselSet; return v_ == null ? null : (IGenericNamedSelSetList)new RGenericNamedSelSetList(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.PselSet = value)); else Impl.PselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.PselSet = value)); else Impl.PselSet = value == null ? null : (Autodesk.Max.IGenericNamedSelSetList)value.Implementation; }
     }
 
     public ISingleRefMakerPatchNode Noderef
     {
         get { if (InvokeRequired) return (ISingleRefMakerPatchNode)Invoke(new System.Func<ISingleRefMakerPatchNode>(() => this.Noderef)); var v_ = Impl.Noderef; return v_ == null ? null : (ISingleRefMakerPatchNode)new RSingleRefMakerPatchNode(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Noderef = value)); else Impl.Noderef = value == null ? null : (Autodesk.Max.ISingleRefMakerPatchNode)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Noderef = value)); else Impl.Noderef = value == null ? null : (Autodesk.Max.ISingleRefMakerPatchNode)value.Implementation; }
     }
 
     public ISingleRefMakerPatchMtl Mtlref
     {
         get { if (InvokeRequired) return (ISingleRefMakerPatchMtl)Invoke(new System.Func<ISingleRefMakerPatchMtl>(() => this.Mtlref)); var v_ = Impl.Mtlref; return v_ == null ? null : (ISingleRefMakerPatchMtl)new RSingleRefMakerPatchMtl(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mtlref = value)); else Impl.Mtlref = value == null ? null : (Autodesk.Max.ISingleRefMakerPatchMtl)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mtlref = value)); else Impl.Mtlref = value == null ? null : (Autodesk.Max.ISingleRefMakerPatchMtl)value.Implementation; }
     }
 
     /// <summary>
@@ -689,7 +689,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         // A null argument is passed through as null. A non-null one must implement IImplementable
         // or the cast throws.
         var r = Impl.Assign(from is not null
-            ? (Autodesk.Max.IPatchObject)((IImplementable)from).Implementation
+            ? (Autodesk.Max.IPatchObject)from.Implementation
             : null);
         return r;
     }
@@ -917,7 +917,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void ReplaceVertContArray_ImplPatchObject(ITab<IControl> nc)
     {
         Impl.ReplaceVertContArray(nc is not null
-            ? (ITab<IControl>)((IImplementable)nc).Implementation
+            ? (ITab<IControl>)nc.Implementation
             : null);
     }
 
@@ -935,7 +935,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void ReplaceVecContArray_ImplPatchObject(ITab<IControl> nc)
     {
         Impl.ReplaceVecContArray(nc is not null
-            ? (ITab<IControl>)((IImplementable)nc).Implementation
+            ? (ITab<IControl>)nc.Implementation
             : null);
     }
 
@@ -956,10 +956,10 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void ReplaceContArrays_ImplPatchObject(ITab<IControl> vertnc, ITab<IControl> vecnc)
     {
         Impl.ReplaceContArrays(vertnc is not null
-                ? (ITab<IControl>)((IImplementable)vertnc).Implementation
+                ? (ITab<IControl>)vertnc.Implementation
                 : null,
             vecnc is not null
-                ? (ITab<IControl>)((IImplementable)vecnc).Implementation
+                ? (ITab<IControl>)vecnc.Implementation
                 : null);
     }
 
@@ -1013,7 +1013,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void SetVertAnim_ImplPatchObject(int t, int point, IPoint3 pt)
     {
         Impl.SetVertAnim(t, point, pt is not null
-            ? (Autodesk.Max.IPoint3)((IImplementable)pt).Implementation
+            ? (Autodesk.Max.IPoint3)pt.Implementation
             : null);
     }
 
@@ -1031,7 +1031,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void SetVecAnim_ImplPatchObject(int t, int point, IPoint3 pt)
     {
         Impl.SetVecAnim(t, point, pt is not null
-            ? (Autodesk.Max.IPoint3)((IImplementable)pt).Implementation
+            ? (Autodesk.Max.IPoint3)pt.Implementation
             : null);
     }
 
@@ -1052,7 +1052,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void SetVertCont_ImplPatchObject(int i, IControl c)
     {
         Impl.SetVertCont(i, c is not null
-            ? (Autodesk.Max.IControl)((IImplementable)c).Implementation
+            ? (Autodesk.Max.IControl)c.Implementation
             : null);
     }
 
@@ -1070,7 +1070,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void SetVecCont_ImplPatchObject(int i, IControl c)
     {
         Impl.SetVecCont(i, c is not null
-            ? (Autodesk.Max.IControl)((IImplementable)c).Implementation
+            ? (Autodesk.Max.IControl)c.Implementation
             : null);
     }
 
@@ -1629,7 +1629,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void ViewTess_ImplPatchObject(ITessApprox tess)
     {
         Impl.ViewTess = tess is not null
-            ? (Autodesk.Max.ITessApprox)((IImplementable)tess).Implementation
+            ? (Autodesk.Max.ITessApprox)tess.Implementation
             : null;
     }
 
@@ -1667,7 +1667,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void ProdTess_ImplPatchObject(ITessApprox tess)
     {
         Impl.ProdTess = tess is not null
-            ? (Autodesk.Max.ITessApprox)((IImplementable)tess).Implementation
+            ? (Autodesk.Max.ITessApprox)tess.Implementation
             : null;
     }
 
@@ -1705,7 +1705,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void DispTess_ImplPatchObject(ITessApprox tess)
     {
         Impl.DispTess = tess is not null
-            ? (Autodesk.Max.ITessApprox)((IImplementable)tess).Implementation
+            ? (Autodesk.Max.ITessApprox)tess.Implementation
             : null;
     }
 
@@ -2127,9 +2127,9 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         IMatrix3 tmAxis)
     {
         Impl.XFormVerts(xproc, t, partm is not null
-                ? (Autodesk.Max.IMatrix3)((IImplementable)partm).Implementation
+                ? (Autodesk.Max.IMatrix3)partm.Implementation
                 : null,
-            tmAxis is not null ? (Autodesk.Max.IMatrix3)((IImplementable)tmAxis).Implementation : null);
+            tmAxis is not null ? (Autodesk.Max.IMatrix3)tmAxis.Implementation : null);
     }
 
     /// <summary>
@@ -2152,9 +2152,9 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         IMatrix3 tmAxis, int handleIndex)
     {
         Impl.XFormHandles(xproc, t, partm is not null
-                ? (Autodesk.Max.IMatrix3)((IImplementable)partm).Implementation
+                ? (Autodesk.Max.IMatrix3)partm.Implementation
                 : null,
-            tmAxis is not null ? (Autodesk.Max.IMatrix3)((IImplementable)tmAxis).Implementation : null,
+            tmAxis is not null ? (Autodesk.Max.IMatrix3)tmAxis.Implementation : null,
             handleIndex);
     }
 
@@ -2375,8 +2375,8 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         // The node and the attached patch mesh are unwrapped one at a time, and either may be
         // null.
-        Impl.DoAttach(node is not null ? (Autodesk.Max.IINode)((IImplementable)node).Implementation : null,
-            attPatch is not null ? (Autodesk.Max.IPatchMesh)((IImplementable)attPatch).Implementation : null,
+        Impl.DoAttach(node is not null ? (Autodesk.Max.IINode)node.Implementation : null,
+            attPatch is not null ? (Autodesk.Max.IPatchMesh)attPatch.Implementation : null,
             ref canUndo);
     }
 
@@ -2398,7 +2398,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void SetTessUI_ImplPatchObject(nint hDlg, ITessApprox tess)
     {
         Impl.SetTessUI(hDlg, tess is not null
-            ? (Autodesk.Max.ITessApprox)((IImplementable)tess).Implementation
+            ? (Autodesk.Max.ITessApprox)tess.Implementation
             : null);
     }
 
@@ -2469,9 +2469,9 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         IBitArray delPatches)
     {
         Impl.DeletePatchParts(delVerts is not null
-                ? (Autodesk.Max.IBitArray)((IImplementable)delVerts).Implementation
+                ? (Autodesk.Max.IBitArray)delVerts.Implementation
                 : null,
-            delPatches is not null ? (Autodesk.Max.IBitArray)((IImplementable)delPatches).Implementation : null);
+            delPatches is not null ? (Autodesk.Max.IBitArray)delPatches.Implementation : null);
     }
 
     public void CreateContArrays()
@@ -3172,7 +3172,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void CreateVertex_ImplPatchObject(IPoint3 pt, ref int newIndex)
     {
         Impl.CreateVertex(pt is not null
-            ? (Autodesk.Max.IPoint3)((IImplementable)pt).Implementation
+            ? (Autodesk.Max.IPoint3)pt.Implementation
             : null, ref newIndex);
     }
 
@@ -3253,7 +3253,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void SetVertColor_ImplPatchObject(IColor clr, int mp)
     {
         Impl.SetVertColor(clr is not null
-            ? (Autodesk.Max.IColor)((IImplementable)clr).Implementation
+            ? (Autodesk.Max.IColor)clr.Implementation
             : null, mp);
     }
 
@@ -3278,7 +3278,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
         int deltaG, int deltaB, bool add, bool sub, int mp)
     {
         Impl.SelectVertByColor(clr is not null
-            ? (Autodesk.Max.IPoint3)((IImplementable)clr).Implementation
+            ? (Autodesk.Max.IPoint3)clr.Implementation
             : null, deltaR, deltaG, deltaB, add, sub, mp);
     }
 
@@ -3315,7 +3315,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void SetPatchColor_ImplPatchObject(IColor clr, int mp)
     {
         Impl.SetPatchColor(clr is not null
-            ? (Autodesk.Max.IColor)((IImplementable)clr).Implementation
+            ? (Autodesk.Max.IColor)clr.Implementation
             : null, mp);
     }
 
@@ -3614,7 +3614,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private void StartCommandMode_ImplIPatchOps(patchCommandMode mode)
     {
-        ((IIPatchOps)Impl).StartCommandMode(mode);
+        Impl.StartCommandMode(mode);
     }
 
     void IIPatchOps.ButtonOp(patchButtonOp opcode)
@@ -3630,7 +3630,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private void ButtonOp_ImplIPatchOps(patchButtonOp opcode)
     {
-        ((IIPatchOps)Impl).ButtonOp(opcode);
+        Impl.ButtonOp(opcode);
     }
 
     /// <summary>
@@ -3652,7 +3652,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private void GetUIParam_ImplIPatchOps(patchUIParam uiCode, ref int ret)
     {
-        ((IIPatchOps)Impl).GetUIParam(uiCode, ref ret);
+        Impl.GetUIParam(uiCode, ref ret);
     }
 
     void IIPatchOps.SetUIParam(patchUIParam uiCode, int val)
@@ -3669,7 +3669,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private void SetUIParam_ImplIPatchOps(patchUIParam uiCode, int val)
     {
-        ((IIPatchOps)Impl).SetUIParam(uiCode, val);
+        Impl.SetUIParam(uiCode, val);
     }
 
     /// <summary>
@@ -3690,7 +3690,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private void GetUIParam_ImplIPatchOps(patchUIParam uiCode, ref float ret)
     {
-        ((IIPatchOps)Impl).GetUIParam(uiCode, ref ret);
+        Impl.GetUIParam(uiCode, ref ret);
     }
 
     void IIPatchOps.SetUIParam(patchUIParam uiCode, float val)
@@ -3706,7 +3706,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private void SetUIParam_ImplIPatchOps(patchUIParam uiCode, float val)
     {
-        ((IIPatchOps)Impl).SetUIParam(uiCode, val);
+        Impl.SetUIParam(uiCode, val);
     }
 
     /// <summary>
@@ -3717,7 +3717,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         if (other is null)
             return false;
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     /// <summary>
@@ -3748,12 +3748,12 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private uint SelLevel_ImplIPatchSelect()
     {
-        return ((IIPatchSelect)Impl).SelLevel;
+        return Impl.SelLevel;
     }
 
     private void SelLevel_ImplIPatchSelect(uint level)
     {
-        ((IIPatchSelect)Impl).SelLevel = level;
+        Impl.SelLevel = level;
     }
 
     void IIPatchSelect.LocalDataChanged()
@@ -3769,14 +3769,14 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private void LocalDataChanged_ImplIPatchSelect()
     {
-        ((IIPatchSelect)Impl).LocalDataChanged();
+        Impl.LocalDataChanged();
     }
 
     public bool Equals(IIPatchSelect other)
     {
         if (other is null)
             return false;
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     /// <summary>
@@ -3800,7 +3800,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private IBitArray VecSel_ImplIPatchSelectData()
     {
-        var r = ((IIPatchSelectData)Impl).VecSel;
+        var r = Impl.VecSel;
         return r;
     }
 
@@ -3821,7 +3821,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private IBitArray VertSel_ImplIPatchSelectData()
     {
-        var r = ((IIPatchSelectData)Impl).VertSel;
+        var r = Impl.VertSel;
         return r;
     }
 
@@ -3842,7 +3842,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private IBitArray EdgeSel_ImplIPatchSelectData()
     {
-        var r = ((IIPatchSelectData)Impl).EdgeSel;
+        var r = Impl.EdgeSel;
         return r;
     }
 
@@ -3863,7 +3863,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private IBitArray PatchSel_ImplIPatchSelectData()
     {
-        var r = ((IIPatchSelectData)Impl).PatchSel;
+        var r = Impl.PatchSel;
         return r;
     }
 
@@ -3886,9 +3886,9 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void SetVecSel_ImplIPatchSelectData(IBitArray set, IIPatchSelect imod,
         int t)
     {
-        ((IIPatchSelectData)Impl).SetVecSel(set is not null
-                ? (Autodesk.Max.IBitArray)((IImplementable)set).Implementation
-                : null, imod is not null ? (Autodesk.Max.IIPatchSelect)((IImplementable)imod).Implementation : null,
+        Impl.SetVecSel(set is not null
+                ? (Autodesk.Max.IBitArray)set.Implementation
+                : null, imod is not null ? (Autodesk.Max.IIPatchSelect)imod.Implementation : null,
             t);
     }
 
@@ -3907,9 +3907,9 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void SetVertSel_ImplIPatchSelectData(IBitArray set, IIPatchSelect imod,
         int t)
     {
-        ((IIPatchSelectData)Impl).SetVertSel(set is not null
-                ? (Autodesk.Max.IBitArray)((IImplementable)set).Implementation
-                : null, imod is not null ? (Autodesk.Max.IIPatchSelect)((IImplementable)imod).Implementation : null,
+        Impl.SetVertSel(set is not null
+                ? (Autodesk.Max.IBitArray)set.Implementation
+                : null, imod is not null ? (Autodesk.Max.IIPatchSelect)imod.Implementation : null,
             t);
     }
 
@@ -3928,9 +3928,9 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void SetEdgeSel_ImplIPatchSelectData(IBitArray set, IIPatchSelect imod,
         int t)
     {
-        ((IIPatchSelectData)Impl).SetEdgeSel(set is not null
-                ? (Autodesk.Max.IBitArray)((IImplementable)set).Implementation
-                : null, imod is not null ? (Autodesk.Max.IIPatchSelect)((IImplementable)imod).Implementation : null,
+        Impl.SetEdgeSel(set is not null
+                ? (Autodesk.Max.IBitArray)set.Implementation
+                : null, imod is not null ? (Autodesk.Max.IIPatchSelect)imod.Implementation : null,
             t);
     }
 
@@ -3949,9 +3949,9 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     private void SetPatchSel_ImplIPatchSelectData(IBitArray set, IIPatchSelect imod,
         int t)
     {
-        ((IIPatchSelectData)Impl).SetPatchSel(set is not null
-                ? (Autodesk.Max.IBitArray)((IImplementable)set).Implementation
-                : null, imod is not null ? (Autodesk.Max.IIPatchSelect)((IImplementable)imod).Implementation : null,
+        Impl.SetPatchSel(set is not null
+                ? (Autodesk.Max.IBitArray)set.Implementation
+                : null, imod is not null ? (Autodesk.Max.IIPatchSelect)imod.Implementation : null,
             t);
     }
 
@@ -3975,7 +3975,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private IGenericNamedSelSetList NamedVecSelList_ImplIPatchSelectData()
     {
-        var r = ((IIPatchSelectData)Impl).NamedVecSelList;
+        var r = Impl.NamedVecSelList;
         return r;
     }
 
@@ -3996,7 +3996,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private IGenericNamedSelSetList NamedVertSelList_ImplIPatchSelectData()
     {
-        var r = ((IIPatchSelectData)Impl).NamedVertSelList;
+        var r = Impl.NamedVertSelList;
         return r;
     }
 
@@ -4017,7 +4017,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private IGenericNamedSelSetList NamedEdgeSelList_ImplIPatchSelectData()
     {
-        var r = ((IIPatchSelectData)Impl).NamedEdgeSelList;
+        var r = Impl.NamedEdgeSelList;
         return r;
     }
 
@@ -4038,7 +4038,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private IGenericNamedSelSetList NamedPatchSelList_ImplIPatchSelectData()
     {
-        var r = ((IIPatchSelectData)Impl).NamedPatchSelList;
+        var r = Impl.NamedPatchSelList;
         return r;
     }
 
@@ -4046,7 +4046,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         if (other is null)
             return false;
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     /// <summary>
@@ -4064,8 +4064,8 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private ushort GetNextAvailMtlID_ImplISubMtlAPI(IModContext mc)
     {
-        return ((IISubMtlAPI)Impl).GetNextAvailMtlID(mc is not null
-            ? (Autodesk.Max.IModContext)((IImplementable)mc).Implementation
+        return Impl.GetNextAvailMtlID(mc is not null
+            ? (Autodesk.Max.IModContext)mc.Implementation
             : null);
     }
 
@@ -4081,8 +4081,8 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private bool HasFaceSelection_ImplISubMtlAPI(IModContext mc)
     {
-        return ((IISubMtlAPI)Impl).HasFaceSelection(mc is not null
-            ? (Autodesk.Max.IModContext)((IImplementable)mc).Implementation
+        return Impl.HasFaceSelection(mc is not null
+            ? (Autodesk.Max.IModContext)mc.Implementation
             : null);
     }
 
@@ -4102,7 +4102,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private void SetSelFaceMtlID_ImplISubMtlAPI(IModContext mc, ushort id, bool bResetUnsel)
     {
-        ((IISubMtlAPI)Impl).SetSelFaceMtlID(mc is not null ? (Autodesk.Max.IModContext)((IImplementable)mc).Implementation : null, id, bResetUnsel);
+        Impl.SetSelFaceMtlID(mc is not null ? (Autodesk.Max.IModContext)mc.Implementation : null, id, bResetUnsel);
     }
 
     int IISubMtlAPI.GetSelFaceUniqueMtlID(IModContext mc)
@@ -4117,8 +4117,8 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private int GetSelFaceUniqueMtlID_ImplISubMtlAPI(IModContext mc)
     {
-        return ((IISubMtlAPI)Impl).GetSelFaceUniqueMtlID(mc is not null
-            ? (Autodesk.Max.IModContext)((IImplementable)mc).Implementation
+        return Impl.GetSelFaceUniqueMtlID(mc is not null
+            ? (Autodesk.Max.IModContext)mc.Implementation
             : null);
     }
 
@@ -4134,8 +4134,8 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private int GetSelFaceAnyMtlID_ImplISubMtlAPI(IModContext mc)
     {
-        return ((IISubMtlAPI)Impl).GetSelFaceAnyMtlID(mc is not null
-            ? (Autodesk.Max.IModContext)((IImplementable)mc).Implementation
+        return Impl.GetSelFaceAnyMtlID(mc is not null
+            ? (Autodesk.Max.IModContext)mc.Implementation
             : null);
     }
 
@@ -4151,8 +4151,8 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private int GetMaxMtlID_ImplISubMtlAPI(IModContext mc)
     {
-        return ((IISubMtlAPI)Impl).GetMaxMtlID(mc is not null
-            ? (Autodesk.Max.IModContext)((IImplementable)mc).Implementation
+        return Impl.GetMaxMtlID(mc is not null
+            ? (Autodesk.Max.IModContext)mc.Implementation
             : null);
     }
 
@@ -4160,7 +4160,7 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         if (other is null)
             return false;
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     /// <summary>
@@ -4191,12 +4191,12 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private int AttachMat_ImplAttachMatDlgUser()
     {
-        return ((IAttachMatDlgUser)Impl).AttachMat;
+        return Impl.AttachMat;
     }
 
     private void AttachMat_ImplAttachMatDlgUser(int value)
     {
-        ((IAttachMatDlgUser)Impl).AttachMat = value;
+        Impl.AttachMat = value;
     }
 
     bool IAttachMatDlgUser.CondenseMat
@@ -4224,12 +4224,12 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
 
     private bool CondenseMat_ImplAttachMatDlgUser()
     {
-        return ((IAttachMatDlgUser)Impl).CondenseMat;
+        return Impl.CondenseMat;
     }
 
     private void CondenseMat_ImplAttachMatDlgUser(bool sw)
     {
-        ((IAttachMatDlgUser)Impl).CondenseMat = sw;
+        Impl.CondenseMat = sw;
     }
 
     /// <summary>
@@ -4239,6 +4239,6 @@ public class RPatchObject : RGeomObject, IPatchObject, IGeomObject, IObject, IBa
     {
         if (other is null)
             return false;
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 }

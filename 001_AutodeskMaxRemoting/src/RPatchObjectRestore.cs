@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Rec = value)); return; }
 				// The setter takes any IPOModRecord or null, unwrapped through IImplementable.
-				Impl.Rec = value == null ? null : (IPOModRecord) ((IImplementable)value).Implementation;
+				Impl.Rec = value == null ? null : (IPOModRecord) value.Implementation;
 			}
 		}
 		public IPatchObject Po
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = value == null ? null : (IPatchObject) ((IImplementable)value).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject) value.Implementation;
 			}
 		}
 	}

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
         /// Does nothing; the native object is not released.
         /// </summary>
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IPatchSeg); }
@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IPatchSeg other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 		}
 		public object Implementation 
 		{ 
-			get { return ((IImplementable)impl).Implementation; } 
+			get { return impl.Implementation; } 
 		}
 		unsafe IntPtr INativeObject.NativePointer 
 		{
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 				return false;
 			}
 			// The other side must implement IImplementable, or the cast throws.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		// properties
 		public uint Dist
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patch = value)); return; }
-				Impl.Patch = value == null ? null : (IPatchMesh) ((IImplementable)value).Implementation;
+				Impl.Patch = value == null ? null : (IPatchMesh) value.Implementation;
 			}
 		}
 		public int Index

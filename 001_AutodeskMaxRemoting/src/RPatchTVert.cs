@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 		}
 		public object Implementation 
 		{ 
-			get { return ((IImplementable)impl).Implementation; } 
+			get { return impl.Implementation; } 
 		}
 		unsafe IntPtr INativeObject.NativePointer 
 		{
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		// properties
 		public IPoint3 P
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
 				// Any IPoint3 or null is accepted; it is unwrapped through IImplementable.
-				Impl.P = value == null ? null : (IPoint3) ((IImplementable)value).Implementation;
+				Impl.P = value == null ? null : (IPoint3) value.Implementation;
 			}
 		}
 		public int Aux1
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A non-null argument must implement IImplementable; the native call gets the inner
 			// object, never the proxy.
-			return Impl.Assign(from == null ? null : (IPoint3) (from as IImplementable).Implementation);
+			return Impl.Assign(from == null ? null : (IPoint3) from.Implementation);
 		}
 	}
 }

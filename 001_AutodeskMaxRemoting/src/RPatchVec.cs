@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 		}
 		public object Implementation 
 		{ 
-			get { return ((IImplementable)impl).Implementation; } 
+			get { return impl.Implementation; } 
 		}
 		unsafe IntPtr INativeObject.NativePointer 
 		{
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		// properties
 		public IPoint3 P
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-				Impl.P = value == null ? null : (IPoint3) ((IImplementable)value).Implementation;
+				Impl.P = value == null ? null : (IPoint3) value.Implementation;
 			}
 		}
 		public int Vert
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
 				// The setter accepts any ITab<int> or null.
-				Impl.Patches = value == null ? null : (ITab<int>) ((IImplementable)value).Implementation;
+				Impl.Patches = value == null ? null : (ITab<int>) value.Implementation;
 			}
 		}
 		public uint Flags
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IPatchVec Assign_ImplPatchVec(IPatchVec from)
 		{
-			return Impl.Assign(from == null ? null : (IPatchVec) (from as IImplementable).Implementation);
+			return Impl.Assign(from == null ? null : (IPatchVec) from.Implementation);
 		}
 		public void Transform(IMatrix3 tm)
 		{
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting
 		private void Transform_ImplPatchVec(IMatrix3 tm)
 		{
 				// Null is forwarded as null; any other matrix must implement IImplementable.
-				Impl.Transform(tm == null ? null : (IMatrix3) (tm as IImplementable).Implementation);
+				Impl.Transform(tm == null ? null : (IMatrix3) tm.Implementation);
 		}
 		public IOResult Save(IISave isave)
 		{
@@ -192,7 +192,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Save_ImplPatchVec(IISave isave)
 		{
-			return Impl.Save(isave == null ? null : (IISave) (isave as IImplementable).Implementation);
+			return Impl.Save(isave == null ? null : (IISave) isave.Implementation);
 		}
 		public IOResult Load(IILoad iload)
 		{
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Load_ImplPatchVec(IILoad iload)
 		{
-			return Impl.Load(iload == null ? null : (IILoad) (iload as IImplementable).Implementation);
+			return Impl.Load(iload == null ? null : (IILoad) iload.Implementation);
 		}
 	}
 }

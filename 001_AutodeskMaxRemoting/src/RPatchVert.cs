@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
 		}
 		public object Implementation 
 		{ 
-			get { return ((IImplementable)impl).Implementation; } 
+			get { return impl.Implementation; } 
 		}
 		unsafe IntPtr INativeObject.NativePointer 
 		{
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		// properties
 		public IPoint3 P
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
-				Impl.P = value == null ? null : (IPoint3) ((IImplementable)value).Implementation;
+				Impl.P = value == null ? null : (IPoint3) value.Implementation;
 			}
 		}
 		public ITab<int> Vectors
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vectors = value)); return; }
 				// All three list setters accept any ITab<int> or null.
-				Impl.Vectors = value == null ? null : (ITab<int>) ((IImplementable)value).Implementation;
+				Impl.Vectors = value == null ? null : (ITab<int>) value.Implementation;
 			}
 		}
 		public ITab<int> Patches
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Patches = value)); return; }
-				Impl.Patches = value == null ? null : (ITab<int>) ((IImplementable)value).Implementation;
+				Impl.Patches = value == null ? null : (ITab<int>) value.Implementation;
 			}
 		}
 		public ITab<int> Edges
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Edges = value)); return; }
-				Impl.Edges = value == null ? null : (ITab<int>) ((IImplementable)value).Implementation;
+				Impl.Edges = value == null ? null : (ITab<int>) value.Implementation;
 			}
 		}
 		public uint Flags
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IPatchVert Assign_ImplPatchVert(IPatchVert from)
 		{
-			return Impl.Assign(from == null ? null : (IPatchVert) (from as IImplementable).Implementation);
+			return Impl.Assign(from == null ? null : (IPatchVert) from.Implementation);
 		}
 		public void ResetData()
 		{
@@ -303,7 +303,7 @@ namespace Autodesk.Max.Remoting
 		private void Transform_ImplPatchVert(IMatrix3 tm)
 		{
 				// Null is forwarded as null; a non-null matrix must implement IImplementable.
-				Impl.Transform(tm == null ? null : (IMatrix3) (tm as IImplementable).Implementation);
+				Impl.Transform(tm == null ? null : (IMatrix3) tm.Implementation);
 		}
 		public void SetHidden(bool sw)
 		{
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Save_ImplPatchVert(IISave isave)
 		{
-			return Impl.Save(isave == null ? null : (IISave) (isave as IImplementable).Implementation);
+			return Impl.Save(isave == null ? null : (IISave) isave.Implementation);
 		}
 		public IOResult Load(IILoad iload)
 		{
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IOResult Load_ImplPatchVert(IILoad iload)
 		{
-			return Impl.Load(iload == null ? null : (IILoad) (iload as IImplementable).Implementation);
+			return Impl.Load(iload == null ? null : (IILoad) iload.Implementation);
 		}
 	}
 }

@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.RootSetThunk = value)); return; }
 				// Setters accept any IThunk or IValue, or null, unwrapped through IImplementable.
-				Impl.RootSetThunk = value == null ? null : (IThunk) ((IImplementable)value).Implementation;
+				Impl.RootSetThunk = value == null ? null : (IThunk) value.Implementation;
 			}
 		}
 		public IValue RootSet
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.RootSet = value)); return; }
-				Impl.RootSet = value == null ? null : (IValue) ((IImplementable)value).Implementation;
+				Impl.RootSet = value == null ? null : (IValue) value.Implementation;
 			}
 		}
 	}

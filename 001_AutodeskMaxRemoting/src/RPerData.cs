@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 		}
 		public object Implementation 
 		{ 
-			get { return ((IImplementable)impl).Implementation; } 
+			get { return impl.Implementation; } 
 		}
 		unsafe IntPtr INativeObject.NativePointer 
 		{
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 			{
 				return false;
 			}
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		// properties
 		public int Dnum
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting
 		private void DeleteSet_ImplPerData(IBitArray del)
 		{
 				// Null is forwarded as null; a non-null bit array must implement IImplementable.
-				Impl.DeleteSet(del == null ? null : (IBitArray) (del as IImplementable).Implementation);
+				Impl.DeleteSet(del == null ? null : (IBitArray) del.Implementation);
 		}
 		public void Delete(int at, int num)
 		{
@@ -417,7 +417,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SwapContents_ImplPerData(IPerData from)
 		{
-				Impl.SwapContents(from == null ? null : (IPerData) (from as IImplementable).Implementation);
+				Impl.SwapContents(from == null ? null : (IPerData) from.Implementation);
 		}
 		public IPerData Assign(IPerData from)
 		{
@@ -430,7 +430,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IPerData Assign_ImplPerData(IPerData from)
 		{
-			return Impl.Assign(from == null ? null : (IPerData) (from as IImplementable).Implementation);
+			return Impl.Assign(from == null ? null : (IPerData) from.Implementation);
 		}
 		public void MyDebugPrint()
 		{

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 		#region IImplementable Members
 
 		public object Implementation
-			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+			{ get { return impl.Implementation; } }
 
 		#endregion
 
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Autodesk.Max.IPerformOut other) {
 			if (other == null) return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Frc; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frc = value)); return; }
-				Impl.Frc = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
+				Impl.Frc = value == null ? null : (Autodesk.Max.IPoint3)value.Implementation;
 			}
 		}
 
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Goal; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Goal = value)); return; }
-				Impl.Goal = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
+				Impl.Goal = value == null ? null : (Autodesk.Max.IPoint3)value.Implementation;
 			}
 		}
 

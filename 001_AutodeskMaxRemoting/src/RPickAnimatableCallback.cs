@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting
         {
             // impl is the IPickAnimatableCallback passed to the constructor, not the native
             // object. Implementation unwraps it one step further.
-            get { return (Autodesk.Max.IPickAnimatableCallback)impl; }
+            get { return impl; }
         }
         private Autodesk.Max.IPickAnimatableCallback impl;
         public RPickAnimatableCallback(Autodesk.Max.IPickAnimatableCallback impl, ISynchronizeInvoke sync) : base(sync)
@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         public virtual void Dispose() { }
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         IntPtr INativeObject.NativePointer
         {
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IPickAnimatableCallback other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #region Methods

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
     {
         internal Autodesk.Max.IPickClassCallback Impl
         {
-            get { return (Autodesk.Max.IPickClassCallback)impl; }
+            get { return impl; }
         }
         private Autodesk.Max.IPickClassCallback impl;
         public RPickClassCallback(Autodesk.Max.IPickClassCallback impl, ISynchronizeInvoke sync) : base(sync)
@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         public virtual void Dispose() { }
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         IntPtr INativeObject.NativePointer
         {
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IPickClassCallback other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #region Methods

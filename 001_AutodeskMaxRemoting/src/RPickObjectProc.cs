@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
     {
         internal Autodesk.Max.IPickObjectProc Impl
         {
-            get { return (Autodesk.Max.IPickObjectProc)impl; }
+            get { return impl; }
         }
         private Autodesk.Max.IPickObjectProc impl;
         public RPickObjectProc(Autodesk.Max.IPickObjectProc impl, ISynchronizeInvoke sync) : base(sync)
@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         public virtual void Dispose() { }
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         IntPtr INativeObject.NativePointer
         {
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IPickObjectProc other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #region Methods

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
         public IValue FilterFn
         {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.FilterFn)); var v_ = Impl.FilterFn; return v_ == null ? null : new RValue(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FilterFn = value)); return; } Impl.FilterFn = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IValue; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FilterFn = value)); return; } Impl.FilterFn = value == null ? null : value.Implementation as Autodesk.Max.IValue; }
         }
 
         public IPickerControl Picker
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
             // proxy.
             get { if (InvokeRequired) return (IPickerControl)Invoke(new System.Func<IPickerControl>(() => this.Picker)); var v_ = Impl.Picker; return v_ == null ? null : new RPickerControl(v_, __Sync); }
             // Any IPickerControl or null is accepted; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Picker = value)); return; } Impl.Picker = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPickerControl; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Picker = value)); return; } Impl.Picker = value == null ? null : value.Implementation as Autodesk.Max.IPickerControl; }
         }
     }
 }

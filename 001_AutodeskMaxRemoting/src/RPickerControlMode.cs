@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
             // A new proxy is returned on every read, so compare results with Equals, never by
             // reference.
             get { if (InvokeRequired) return (IPickerControlFilter)Invoke(new System.Func<IPickerControlFilter>(() => this.PickFilter)); var v_ = Impl.PickFilter; return v_ == null ? null : new RPickerControlFilter(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.PickFilter = value)); return; } Impl.PickFilter = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPickerControlFilter; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.PickFilter = value)); return; } Impl.PickFilter = value == null ? null : value.Implementation as Autodesk.Max.IPickerControlFilter; }
         }
 
         public string Msg
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (IPickerControl)Invoke(new System.Func<IPickerControl>(() => this.Picker)); var v_ = Impl.Picker; return v_ == null ? null : new RPickerControl(v_, __Sync); }
             // The setter accepts any IPickerControl and unwraps it to its native object.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Picker = value)); return; } Impl.Picker = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPickerControl; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Picker = value)); return; } Impl.Picker = value == null ? null : value.Implementation as Autodesk.Max.IPickerControl; }
         }
     }
 }

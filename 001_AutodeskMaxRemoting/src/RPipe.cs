@@ -23,25 +23,25 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.WriteBuffer)); var v_ = Impl.WriteBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
             // Any IChar is accepted; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteBuffer = value)); return; } Impl.WriteBuffer = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteBuffer = value)); return; } Impl.WriteBuffer = value == null ? null : value.Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar WriteCursor
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.WriteCursor)); var v_ = Impl.WriteCursor; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteCursor = value)); return; } Impl.WriteCursor = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteCursor = value)); return; } Impl.WriteCursor = value == null ? null : value.Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar ReadBuffer
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.ReadBuffer)); var v_ = Impl.ReadBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ReadBuffer = value)); return; } Impl.ReadBuffer = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ReadBuffer = value)); return; } Impl.ReadBuffer = value == null ? null : value.Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar ReadCursor
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.ReadCursor)); var v_ = Impl.ReadCursor; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ReadCursor = value)); return; } Impl.ReadCursor = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ReadCursor = value)); return; } Impl.ReadCursor = value == null ? null : value.Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
         public IFileStream Log
         {
             get { if (InvokeRequired) return (IFileStream)Invoke(new System.Func<IFileStream>(() => this.Log)); var v_ = Impl.Log; return v_ == null ? null : new RFileStream(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Log = value)); return; } Impl.Log = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IFileStream; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Log = value)); return; } Impl.Log = value == null ? null : value.Implementation as Autodesk.Max.IFileStream; }
         }
 
         /// <summary>
@@ -93,25 +93,25 @@ namespace Autodesk.Max.Remoting
         public Isrc_info Markers
         {
             get { if (InvokeRequired) return (Isrc_info)Invoke(new System.Func<Isrc_info>(() => this.Markers)); var v_ = Impl.Markers; return v_ == null ? null : new Rsrc_info(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Markers = value)); return; } Impl.Markers = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.Isrc_info; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Markers = value)); return; } Impl.Markers = value == null ? null : value.Implementation as Autodesk.Max.Isrc_info; }
         }
 
         public Isrc_info MarkerTail
         {
             get { if (InvokeRequired) return (Isrc_info)Invoke(new System.Func<Isrc_info>(() => this.MarkerTail)); var v_ = Impl.MarkerTail; return v_ == null ? null : new Rsrc_info(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MarkerTail = value)); return; } Impl.MarkerTail = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.Isrc_info; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MarkerTail = value)); return; } Impl.MarkerTail = value == null ? null : value.Implementation as Autodesk.Max.Isrc_info; }
         }
 
         public Autodesk.Max.MaxSDK.Util.IChar NextSourceStart
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.NextSourceStart)); var v_ = Impl.NextSourceStart; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NextSourceStart = value)); return; } Impl.NextSourceStart = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NextSourceStart = value)); return; } Impl.NextSourceStart = value == null ? null : value.Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
 
         public IValue WriteSourceFile
         {
             get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.WriteSourceFile)); var v_ = Impl.WriteSourceFile; return v_ == null ? null : new RValue(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteSourceFile = value)); return; } Impl.WriteSourceFile = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IValue; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.WriteSourceFile = value)); return; } Impl.WriteSourceFile = value == null ? null : value.Implementation as Autodesk.Max.IValue; }
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting
         public Autodesk.Max.MaxSDK.Util.IChar LastCharacterOfLastBuffer
         {
             get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Util.IChar)Invoke(new System.Func<Autodesk.Max.MaxSDK.Util.IChar>(() => this.LastCharacterOfLastBuffer)); var v_ = Impl.LastCharacterOfLastBuffer; return v_ == null ? null : new Autodesk.Max.Remoting.MaxSDK.Util.RChar(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastCharacterOfLastBuffer = value)); return; } Impl.LastCharacterOfLastBuffer = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.LastCharacterOfLastBuffer = value)); return; } Impl.LastCharacterOfLastBuffer = value == null ? null : value.Implementation as Autodesk.Max.MaxSDK.Util.IChar; }
         }
     }
 }

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
     {
         internal Autodesk.Max.IPixelBufT<T> Impl
         {
-            get { return (Autodesk.Max.IPixelBufT<T>)impl; }
+            get { return impl; }
         }
         private Autodesk.Max.IPixelBufT<T> impl;
         public RPixelBufT(Autodesk.Max.IPixelBufT<T> impl, ISynchronizeInvoke sync) : base(sync)
@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         public virtual void Dispose() { }
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         public override int GetHashCode()
         {
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IPixelBufT<T> other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #region Methods

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting {
 		/// null and the property access throw.
 		/// </summary>
 		bool Intersect_ImplPlane(IRay ray, IPoint3 intersectionPoint) {
-			return (Impl.Intersect(ray != null ? (IRay)((ray as IImplementable).Implementation) : null, intersectionPoint != null ? (IPoint3)((intersectionPoint as IImplementable).Implementation) : null));
+			return (Impl.Intersect(ray != null ? (IRay)(ray.Implementation) : null, intersectionPoint != null ? (IPoint3)(intersectionPoint.Implementation) : null));
 		}
 
 		public IPoint3 Normal {
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting {
 		    return __retval == null ? (IPlane)null : new RPlane(__retval, this.__Sync);
 		}
 		IPlane MostOrthogonal_ImplPlane(IRay viewDir, IPlane plane) {
-			return (Impl.MostOrthogonal(viewDir != null ? (IRay)((viewDir as IImplementable).Implementation) : null, plane != null ? (IPlane)((plane as IImplementable).Implementation) : null));
+			return (Impl.MostOrthogonal(viewDir != null ? (IRay)(viewDir.Implementation) : null, plane != null ? (IPlane)(plane.Implementation) : null));
 		}
 
 		/// <summary>
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting {
 		    return __retval == null ? (IPlane)null : new RPlane(__retval, this.__Sync);
 		}
 		IPlane FPMostOrthogonal_ImplPlane(IRay viewRay, IFPInterface plane) {
-			return (Impl.FPMostOrthogonal(viewRay != null ? (IRay)((viewRay as IImplementable).Implementation) : null, plane != null ? (IFPInterface)((plane as IImplementable).Implementation) : null));
+			return (Impl.FPMostOrthogonal(viewRay != null ? (IRay)(viewRay.Implementation) : null, plane != null ? (IFPInterface)(plane.Implementation) : null));
 		}
 
 		/// <summary>

@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting {
 		/// Null is passed on as null. Any other argument must implement IImplementable, or the cast
 		/// fails with NullReferenceException.
 		/// </summary>
-		private bool IsRegistered_ImplPluginClassDefPLCB1(IILoad iload) { return Impl.IsRegistered((System.Object)iload == null ? null : (IILoad)(iload as IImplementable).Implementation); }
+		private bool IsRegistered_ImplPluginClassDefPLCB1(IILoad iload) { return Impl.IsRegistered(iload == null ? null : (IILoad)iload.Implementation); }
 
 		/// <summary>
 		/// A class that manages post load callbacks for file-loads. This class can
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting {
 		/// Only the native object of iload is registered, so later lookups match on that native
 		/// identity.
 		/// </summary>
-		private void Register_ImplPluginClassDefPLCB1(IILoad iload) { Impl.Register((System.Object)iload == null ? null : (IILoad)(iload as IImplementable).Implementation); }
+		private void Register_ImplPluginClassDefPLCB1(IILoad iload) { Impl.Register(iload == null ? null : (IILoad)iload.Implementation); }
 
 		/// <summary>
 		/// A class that manages post load callbacks for file-loads. This class can
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// Null goes through as null. A non-null argument that is not IImplementable throws.
 		/// </summary>
-		private void Unregister_ImplPluginClassDefPLCB1(IILoad iload) { Impl.Unregister((System.Object)iload == null ? null : (IILoad)(iload as IImplementable).Implementation); }
+		private void Unregister_ImplPluginClassDefPLCB1(IILoad iload) { Impl.Unregister(iload == null ? null : (IILoad)iload.Implementation); }
 
 	};
 }

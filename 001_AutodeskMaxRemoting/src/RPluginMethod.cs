@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
 		public RPluginMethod(IPluginMethod impl, ISynchronizeInvoke sync) : base(impl, sync) {
 		}
 
-		public IValue Fn { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Fn)); var v_ = Impl.Fn; return v_ == null ? null : new RValue(v_, this.__Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; } Impl.Fn = value == null ? null : (IValue)(((IImplementable)(value)).Implementation); } }
+		public IValue Fn { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Fn)); var v_ = Impl.Fn; return v_ == null ? null : new RValue(v_, this.__Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; } Impl.Fn = value == null ? null : (IValue)(((value)).Implementation); } }
 
 		/// <summary>
 		/// The returned value is always wrapped as a plain RValue, so callers cannot cast it to a
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
 		/// unchanged.
 		/// </summary>
 		IValue ClassOfVf_ImplPluginMethod(IValue arg_list, int count) {
-			return (Impl.ClassOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count));
+			return (Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count));
 		}
 
 		public IValue SuperClassOfVf(IValue arg_list, int count) {
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
 		    return __retval == null ? (IValue)null : new RValue(__retval, this.__Sync);
 		}
 		IValue SuperClassOfVf_ImplPluginMethod(IValue arg_list, int count) {
-			return (Impl.SuperClassOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count));
+			return (Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count));
 		}
 
 		public IValue IsKindOfVf(IValue arg_list, int count) {
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
 		    return __retval == null ? (IValue)null : new RValue(__retval, this.__Sync);
 		}
 		IValue IsKindOfVf_ImplPluginMethod(IValue arg_list, int count) {
-			return (Impl.IsKindOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count));
+			return (Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count));
 		}
 
 		delegate IValue ClassOfVfHandler(IValue arg_list, int count);

@@ -25,19 +25,19 @@ namespace Autodesk.Max.Remoting
         public ITab<IINode> InputList
         {
             get { if (InvokeRequired) return (ITab<IINode>)Invoke(new System.Func<ITab<IINode>>(() => this.InputList)); var v_ = Impl.InputList; return v_ == null ? null : new RTab<IINode>(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.InputList = value)); return; } Impl.InputList = value == null ? null : (ITab<IINode>)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.InputList = value)); return; } Impl.InputList = value == null ? null : (ITab<IINode>)value.Implementation; }
         }
 
         public ITab<ISourceInfo> Source
         {
             get { if (InvokeRequired) return (ITab<ISourceInfo>)Invoke(new System.Func<ITab<ISourceInfo>>(() => this.Source)); var v_ = Impl.Source; return v_ == null ? null : new RTab<ISourceInfo>(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = value == null ? null : (ITab<ISourceInfo>)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = value == null ? null : (ITab<ISourceInfo>)value.Implementation; }
         }
 
         public ITab<IEffectsInfo> Effects
         {
             get { if (InvokeRequired) return (ITab<IEffectsInfo>)Invoke(new System.Func<ITab<IEffectsInfo>>(() => this.Effects)); var v_ = Impl.Effects; return v_ == null ? null : new RTab<IEffectsInfo>(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Effects = value)); return; } Impl.Effects = value == null ? null : (ITab<IEffectsInfo>)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Effects = value)); return; } Impl.Effects = value == null ? null : (ITab<IEffectsInfo>)value.Implementation; }
         }
 
         public int Podnum
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
         /// Each proxy argument is unwrapped to its implementation and a null is passed through as
         /// null. A non-null argument must implement IImplementable.
         /// </summary>
-        void GetGroupStats_ImplPodObj(int gnum, IGroupdata gdata, IPodObj plist) { Impl.GetGroupStats(gnum, gdata != null ? (IGroupdata)((IImplementable)gdata).Implementation : null, plist != null ? (IPodObj)((IImplementable)plist).Implementation : null); }
+        void GetGroupStats_ImplPodObj(int gnum, IGroupdata gdata, IPodObj plist) { Impl.GetGroupStats(gnum, gdata != null ? (IGroupdata)gdata.Implementation : null, plist != null ? (IPodObj)plist.Implementation : null); }
 
         private delegate void UpdatePodHandler(float t, float stepSize);
         public void UpdatePod(float t, float stepSize)
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// A null node is forwarded as null instead of being unwrapped.
         /// </summary>
-        bool TryBinding_ImplPodObj(IINode node) { return Impl.TryBinding(node != null ? (IINode)((IImplementable)node).Implementation : null); }
+        bool TryBinding_ImplPodObj(IINode node) { return Impl.TryBinding(node != null ? (IINode)node.Implementation : null); }
 
         private delegate void GetPartHandler(IParticleData part, int i);
         public void GetPart(IParticleData part, int i)
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The native particle behind part is passed on; a null part stays null.
         /// </summary>
-        void GetPart_ImplPodObj(IParticleData part, int i) { Impl.GetPart(part != null ? (IParticleData)((IImplementable)part).Implementation : null, i); }
+        void GetPart_ImplPodObj(IParticleData part, int i) { Impl.GetPart(part != null ? (IParticleData)part.Implementation : null, i); }
 
         #endregion
 

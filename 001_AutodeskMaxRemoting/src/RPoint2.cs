@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public object Implementation {
 			get {
-				return ((IImplementable)(impl)).Implementation;
+				return ((impl)).Implementation;
 			}
 		}
 		/// <summary>
@@ -53,10 +53,10 @@ namespace Autodesk.Max.Remoting {
 			return Equals(obj as IPoint2);
 		}
 		public bool Equals(IPoint2 other) {
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// other must be IImplementable, or the cast throws.
-			return Implementation.Equals(((IImplementable)(other)).Implementation);
+			return Implementation.Equals(((other)).Implementation);
 		}
 		public float X { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X)); return Impl.X; }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; } Impl.X = value; } }
 
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting {
 		    return __retval == null ? (IPoint2)null : new RPoint2(__retval, this.__Sync);
 		}
 		IPoint2 DecreaseBy_ImplPoint2(IPoint2 param0) {
-			return (Impl.DecreaseBy(param0 != null ? (IPoint2)((param0 as IImplementable).Implementation) : null));
+			return (Impl.DecreaseBy(param0 != null ? (IPoint2)(param0.Implementation) : null));
 		}
 
 		public IPoint2 IncreaseBy(IPoint2 param0) {
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting {
 		    return __retval == null ? (IPoint2)null : new RPoint2(__retval, this.__Sync);
 		}
 		IPoint2 IncreaseBy_ImplPoint2(IPoint2 param0) {
-			return (Impl.IncreaseBy(param0 != null ? (IPoint2)((param0 as IImplementable).Implementation) : null));
+			return (Impl.IncreaseBy(param0 != null ? (IPoint2)(param0.Implementation) : null));
 		}
 
 		public IPoint2 MultiplyBy(IPoint2 param0) {
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting {
 		    return __retval == null ? (IPoint2)null : new RPoint2(__retval, this.__Sync);
 		}
 		IPoint2 MultiplyBy_ImplPoint2(IPoint2 param0) {
-			return (Impl.MultiplyBy(param0 != null ? (IPoint2)((param0 as IImplementable).Implementation) : null));
+			return (Impl.MultiplyBy(param0 != null ? (IPoint2)(param0.Implementation) : null));
 		}
 
 		public IPoint2 MultiplyBy(float param0) {
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting {
 		    return __retval == null ? (IPoint2)null : new RPoint2(__retval, this.__Sync);
 		}
 		IPoint2 Subtract_ImplPoint2(IPoint2 param0) {
-			return (Impl.Subtract(param0 != null ? (IPoint2)((param0 as IImplementable).Implementation) : null));
+			return (Impl.Subtract(param0 != null ? (IPoint2)(param0.Implementation) : null));
 		}
 
 		public IPoint2 Add(IPoint2 param0) {
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting {
 		    return __retval == null ? (IPoint2)null : new RPoint2(__retval, this.__Sync);
 		}
 		IPoint2 Add_ImplPoint2(IPoint2 param0) {
-			return (Impl.Add(param0 != null ? (IPoint2)((param0 as IImplementable).Implementation) : null));
+			return (Impl.Add(param0 != null ? (IPoint2)(param0.Implementation) : null));
 		}
 
 		public float DotProd(IPoint2 param0) {
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting {
 			return (float)(Invoke(new DotProdHandler(DotProd_ImplPoint2), new object[] { param0 }));
 		}
 		float DotProd_ImplPoint2(IPoint2 param0) {
-			return (Impl.DotProd(param0 != null ? (IPoint2)((param0 as IImplementable).Implementation) : null));
+			return (Impl.DotProd(param0 != null ? (IPoint2)(param0.Implementation) : null));
 		}
 
 		public IPoint2 Multiply(IPoint2 param0) {
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting {
 		    return __retval == null ? (IPoint2)null : new RPoint2(__retval, this.__Sync);
 		}
 		IPoint2 Multiply_ImplPoint2(IPoint2 param0) {
-			return (Impl.Multiply(param0 != null ? (IPoint2)((param0 as IImplementable).Implementation) : null));
+			return (Impl.Multiply(param0 != null ? (IPoint2)(param0.Implementation) : null));
 		}
 
 		/// <summary>
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Remoting {
 			return (int)(Invoke(new OperatorEqualsHandler(OperatorEquals_ImplPoint2), new object[] { p }));
 		}
 		int OperatorEquals_ImplPoint2(IPoint2 p) {
-			return (Impl.OperatorEquals(p != null ? (IPoint2)((p as IImplementable).Implementation) : null));
+			return (Impl.OperatorEquals(p != null ? (IPoint2)(p.Implementation) : null));
 		}
 
 		public int OperatorNotEquals(IPoint2 p) {
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting {
 			return (int)(Invoke(new OperatorNotEqualsHandler(OperatorNotEquals_ImplPoint2), new object[] { p }));
 		}
 		int OperatorNotEquals_ImplPoint2(IPoint2 p) {
-			return (Impl.OperatorNotEquals(p != null ? (IPoint2)((p as IImplementable).Implementation) : null));
+			return (Impl.OperatorNotEquals(p != null ? (IPoint2)(p.Implementation) : null));
 		}
 
 		/// <summary>
@@ -257,7 +257,7 @@ namespace Autodesk.Max.Remoting {
 			return (int)(Invoke(new EqualsHandler(Equals_ImplPoint2), new object[] { p, epsilon }));
 		}
 		int Equals_ImplPoint2(IPoint2 p, float epsilon) {
-			return (Impl.Equals(p != null ? (IPoint2)((p as IImplementable).Implementation) : null, epsilon));
+			return (Impl.Equals(p != null ? (IPoint2)(p.Implementation) : null, epsilon));
 		}
 
 		public IPoint2 Unify {

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
 		public RPoint2Value(IPoint2Value impl, ISynchronizeInvoke sync) : base(impl, sync) {
 		}
 
-		public IPoint2 P { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint2(v_, this.__Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint2)(((IImplementable)(value)).Implementation); } }
+		public IPoint2 P { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint2(v_, this.__Sync); }  set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint2)(((value)).Implementation); } }
 
 		/// <summary>
 		/// The result is wrapped as a plain RValue whatever its runtime kind.
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
 		/// arg_list is unwrapped if it is non-null; count is forwarded unchanged.
 		/// </summary>
 		IValue ClassOfVf_ImplPoint2Value(IValue arg_list, int count) {
-			return (Impl.ClassOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count));
+			return (Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count));
 		}
 
 		public IValue SuperClassOfVf(IValue arg_list, int count) {
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
 		    return __retval == null ? (IValue)null : new RValue(__retval, this.__Sync);
 		}
 		IValue SuperClassOfVf_ImplPoint2Value(IValue arg_list, int count) {
-			return (Impl.SuperClassOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count));
+			return (Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count));
 		}
 
 		public IValue IsKindOfVf(IValue arg_list, int count) {
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
 		    return __retval == null ? (IValue)null : new RValue(__retval, this.__Sync);
 		}
 		IValue IsKindOfVf_ImplPoint2Value(IValue arg_list, int count) {
-			return (Impl.IsKindOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count));
+			return (Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count));
 		}
 
 		delegate IValue ClassOfVfHandler(IValue arg_list, int count);

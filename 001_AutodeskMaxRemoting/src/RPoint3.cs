@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Unwraps one level through the wrapped object, so equality, hashing and the
                 // native pointer are all based on the inner implementation rather than this proxy.
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
             if (other == null) return false;
             // The argument must implement IImplementable; an IPoint3 that does not will throw
             // InvalidCastException here instead of returning false.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         // IPoint3 inherited interfaces 			
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
 		private IPoint3 Assign_ImplPoint3(IPoint3 param0) {
             // Proxy arguments are unwrapped before reaching the implementation, since it expects
             // its own objects and not proxies. Null is forwarded as null.
-            return Impl.Assign(param0 == null ? null : (IPoint3)((IImplementable)param0).Implementation);
+            return Impl.Assign(param0 == null ? null : (IPoint3)param0.Implementation);
 		}
 
 		public float this[int i] {
@@ -217,7 +217,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IPoint3 DecreaseBy_ImplPoint3(IPoint3 param0) {
-            return Impl.DecreaseBy(param0 == null ? null : (IPoint3)((IImplementable)param0).Implementation);
+            return Impl.DecreaseBy(param0 == null ? null : (IPoint3)param0.Implementation);
 		}
 
 		public IPoint3 IncreaseBy(IPoint3 param0) {
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IPoint3 IncreaseBy_ImplPoint3(IPoint3 param0) {
-            return Impl.IncreaseBy(param0 == null ? null : (IPoint3)((IImplementable)param0).Implementation);
+            return Impl.IncreaseBy(param0 == null ? null : (IPoint3)param0.Implementation);
 		}
 
 		/// <summary>
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IPoint3 MultiplyBy_ImplPoint3(IPoint3 param0) {
-            return Impl.MultiplyBy(param0 == null ? null : (IPoint3)((IImplementable)param0).Implementation);
+            return Impl.MultiplyBy(param0 == null ? null : (IPoint3)param0.Implementation);
 		}
 
 		public IPoint3 Set(float X, float Y, float Z) {
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private int OperatorEquals_ImplPoint3(IPoint3 p) {
-            return Impl.OperatorEquals(p == null ? null : (IPoint3)((IImplementable)p).Implementation);
+            return Impl.OperatorEquals(p == null ? null : (IPoint3)p.Implementation);
 		}
 
 		public int OperatorNotEquals(IPoint3 p) {
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private int OperatorNotEquals_ImplPoint3(IPoint3 p) {
-            return Impl.OperatorNotEquals(p == null ? null : (IPoint3)((IImplementable)p).Implementation);
+            return Impl.OperatorNotEquals(p == null ? null : (IPoint3)p.Implementation);
 		}
 
 		/// <summary>
@@ -314,7 +314,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private int Equals_ImplPoint3(IPoint3 p, float epsilon) {
-            return Impl.Equals(p == null ? null : (IPoint3)((IImplementable)p).Implementation, epsilon);
+            return Impl.Equals(p == null ? null : (IPoint3)p.Implementation, epsilon);
 		}
 
 		public IPoint3 Unify { 
@@ -350,7 +350,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IPoint3 Subtract_ImplPoint3(IPoint3 param0) {
-            return Impl.Subtract(param0 == null ? null : (IPoint3)((IImplementable)param0).Implementation);
+            return Impl.Subtract(param0 == null ? null : (IPoint3)param0.Implementation);
 		}
 
 		public IPoint3 Add(IPoint3 param0) {
@@ -361,7 +361,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IPoint3 Add_ImplPoint3(IPoint3 param0) {
-            return Impl.Add(param0 == null ? null : (IPoint3)((IImplementable)param0).Implementation);
+            return Impl.Add(param0 == null ? null : (IPoint3)param0.Implementation);
 		}
 
 		public IPoint3 Divide(IPoint3 param0) {
@@ -372,7 +372,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IPoint3 Divide_ImplPoint3(IPoint3 param0) {
-            return Impl.Divide(param0 == null ? null : (IPoint3)((IImplementable)param0).Implementation);
+            return Impl.Divide(param0 == null ? null : (IPoint3)param0.Implementation);
 		}
 
 		public IPoint3 Multiply(IPoint3 param0) {
@@ -383,7 +383,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IPoint3 Multiply_ImplPoint3(IPoint3 param0) {
-            return Impl.Multiply(param0 == null ? null : (IPoint3)((IImplementable)param0).Implementation);
+            return Impl.Multiply(param0 == null ? null : (IPoint3)param0.Implementation);
 		}
 
 		public IPoint3 BitwiseXor(IPoint3 param0) {
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IPoint3 BitwiseXor_ImplPoint3(IPoint3 param0) {
-            return Impl.BitwiseXor(param0 == null ? null : (IPoint3)((IImplementable)param0).Implementation);
+            return Impl.BitwiseXor(param0 == null ? null : (IPoint3)param0.Implementation);
 		}
 
 		public float Mod(IPoint3 param0) {
@@ -404,7 +404,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private float Mod_ImplPoint3(IPoint3 param0) {
-            return Impl.Mod(param0 == null ? null : (IPoint3)((IImplementable)param0).Implementation);
+            return Impl.Mod(param0 == null ? null : (IPoint3)param0.Implementation);
 		}
 
 		public IPoint2 Xy { 

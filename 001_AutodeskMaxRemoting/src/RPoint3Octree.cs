@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
             
         }
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(Autodesk.Max.IPoint3Octree other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     
     }

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument list is unwrapped to its implementation, while count is passed through
             // unchanged.
-            return Impl.ClassOfVf(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count);
+            return Impl.ClassOfVf(arg_list == null ? null : (IValue)arg_list.Implementation, count);
         }
 
         public IValue IsKindOfVf(IValue arg_list, int count)
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue IsKindOfVf_ImplPoint3Value(IValue arg_list, int count)
         {
-            return Impl.IsKindOfVf(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count);
+            return Impl.IsKindOfVf(arg_list == null ? null : (IValue)arg_list.Implementation, count);
         }
 
         public IValue SuperClassOfVf(IValue arg_list, int count)
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue SuperClassOfVf_ImplPoint3Value(IValue arg_list, int count)
         {
-            return Impl.SuperClassOfVf(arg_list == null ? null : (IValue)((IImplementable)arg_list).Implementation, count);
+            return Impl.SuperClassOfVf(arg_list == null ? null : (IValue)arg_list.Implementation, count);
         }
 
         private delegate IValue ClassOfVfHandler(IValue arg_list, int count);

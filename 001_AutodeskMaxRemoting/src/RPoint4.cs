@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
     /// Unwraps one level by casting impl to IImplementable, so impl must implement it or this
     /// throws InvalidCastException.
     /// </summary>
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     /// <summary>
     /// Hash and equality both go through the underlying object, so two proxies around the same
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting {
         return false;
       // The other side must also be IImplementable; a plain IPoint4 that is not one makes this
       // cast throw.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     public float X {
@@ -207,14 +207,14 @@ namespace Autodesk.Max.Remoting {
     /// expects its own objects, not proxies. Null passes through as null, but a non-null argument
     /// that is not IImplementable yields null from "as" and then throws NullReferenceException.
     /// </summary>
-    private IPoint4 DecreaseBy_ImplPoint4(IPoint4 param0) { return  Impl.DecreaseBy(param0 == null ? null : (IPoint4)((param0 as IImplementable).Implementation)); }
+    private IPoint4 DecreaseBy_ImplPoint4(IPoint4 param0) { return  Impl.DecreaseBy(param0 == null ? null : (IPoint4)(param0.Implementation)); }
 
     public IPoint4 IncreaseBy(IPoint4 param0) {
       var result = InvokeRequired ? (IPoint4)Invoke(new IncreaseByHandler(IncreaseBy_ImplPoint4), new object[] { param0 }) : IncreaseBy_ImplPoint4(param0);
       return result == null ? null : new RPoint4(result, __Sync);
     }
     private delegate IPoint4 IncreaseByHandler(IPoint4 param0);
-    private IPoint4 IncreaseBy_ImplPoint4(IPoint4 param0) { return  Impl.IncreaseBy(param0 == null ? null : (IPoint4)((param0 as IImplementable).Implementation)); }
+    private IPoint4 IncreaseBy_ImplPoint4(IPoint4 param0) { return  Impl.IncreaseBy(param0 == null ? null : (IPoint4)(param0.Implementation)); }
 
     public IPoint4 MultiplyBy(float param0) {
       var result = InvokeRequired ? (IPoint4)Invoke(new MultiplyByHandler(MultiplyBy_ImplPoint4), new object[] { param0 }) : MultiplyBy_ImplPoint4(param0);
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting {
       return result == null ? null : new RPoint4(result, __Sync);
     }
     private delegate IPoint4 MultiplyByHandler_(IPoint4 param0);
-    private IPoint4 MultiplyBy_ImplPoint4(IPoint4 param0) { return  Impl.MultiplyBy(param0 == null ? null : (IPoint4)((param0 as IImplementable).Implementation)); }
+    private IPoint4 MultiplyBy_ImplPoint4(IPoint4 param0) { return  Impl.MultiplyBy(param0 == null ? null : (IPoint4)(param0.Implementation)); }
 
     /// <summary>
     /// The parameters are boxed into the object array in X, Y, Z, W order, which must match the
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
     private delegate int OperatorEqualsHandler(IPoint4 p);
-    private int OperatorEquals_ImplPoint4(IPoint4 p) { return  Impl.OperatorEquals(p == null ? null : (IPoint4)((p as IImplementable).Implementation)); }
+    private int OperatorEquals_ImplPoint4(IPoint4 p) { return  Impl.OperatorEquals(p == null ? null : (IPoint4)(p.Implementation)); }
 
     public int OperatorNotEquals(IPoint4 p) {
       if(InvokeRequired) {
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
     private delegate int OperatorNotEqualsHandler(IPoint4 p);
-    private int OperatorNotEquals_ImplPoint4(IPoint4 p) { return  Impl.OperatorNotEquals(p == null ? null : (IPoint4)((p as IImplementable).Implementation)); }
+    private int OperatorNotEquals_ImplPoint4(IPoint4 p) { return  Impl.OperatorNotEquals(p == null ? null : (IPoint4)(p.Implementation)); }
 
     /// <summary>
     /// This int-returning overload, taking a tolerance, sits beside the bool Equals(IPoint4) above;
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
     private delegate int EqualsHandler(IPoint4 p, float epsilon);
-    private int Equals_ImplPoint4(IPoint4 p, float epsilon) { return  Impl.Equals(p == null ? null : (IPoint4)((p as IImplementable).Implementation), epsilon); }
+    private int Equals_ImplPoint4(IPoint4 p, float epsilon) { return  Impl.Equals(p == null ? null : (IPoint4)(p.Implementation), epsilon); }
 
     public IPoint4 Unify {
       get {
@@ -316,28 +316,28 @@ namespace Autodesk.Max.Remoting {
       return result == null ? null : new RPoint4(result, __Sync);
     }
     private delegate IPoint4 SubtractHandler_(IPoint4 param0);
-    private IPoint4 Subtract_ImplPoint4(IPoint4 param0) { return  Impl.Subtract(param0 == null ? null : (IPoint4)((param0 as IImplementable).Implementation)); }
+    private IPoint4 Subtract_ImplPoint4(IPoint4 param0) { return  Impl.Subtract(param0 == null ? null : (IPoint4)(param0.Implementation)); }
 
     public IPoint4 Add(IPoint4 param0) {
       var result = InvokeRequired ? (IPoint4)Invoke(new AddHandler_(Add_ImplPoint4), new object[] { param0 }) : Add_ImplPoint4(param0);
       return result == null ? null : new RPoint4(result, __Sync);
     }
     private delegate IPoint4 AddHandler_(IPoint4 param0);
-    private IPoint4 Add_ImplPoint4(IPoint4 param0) { return  Impl.Add(param0 == null ? null : (IPoint4)((param0 as IImplementable).Implementation)); }
+    private IPoint4 Add_ImplPoint4(IPoint4 param0) { return  Impl.Add(param0 == null ? null : (IPoint4)(param0.Implementation)); }
 
     public IPoint4 Divide(IPoint4 param0) {
       var result = InvokeRequired ? (IPoint4)Invoke(new DivideHandler(Divide_ImplPoint4), new object[] { param0 }) : Divide_ImplPoint4(param0);
       return result == null ? null : new RPoint4(result, __Sync);
     }
     private delegate IPoint4 DivideHandler(IPoint4 param0);
-    private IPoint4 Divide_ImplPoint4(IPoint4 param0) { return  Impl.Divide(param0 == null ? null : (IPoint4)((param0 as IImplementable).Implementation)); }
+    private IPoint4 Divide_ImplPoint4(IPoint4 param0) { return  Impl.Divide(param0 == null ? null : (IPoint4)(param0.Implementation)); }
 
     public IPoint4 Multiply(IPoint4 param0) {
       var result = InvokeRequired ? (IPoint4)Invoke(new MultiplyHandler(Multiply_ImplPoint4), new object[] { param0 }) : Multiply_ImplPoint4(param0);
       return result == null ? null : new RPoint4(result, __Sync);
     }
     private delegate IPoint4 MultiplyHandler(IPoint4 param0);
-    private IPoint4 Multiply_ImplPoint4(IPoint4 param0) { return  Impl.Multiply(param0 == null ? null : (IPoint4)((param0 as IImplementable).Implementation)); }
+    private IPoint4 Multiply_ImplPoint4(IPoint4 param0) { return  Impl.Multiply(param0 == null ? null : (IPoint4)(param0.Implementation)); }
 
     public float Mod(IPoint4 param0) {
       if(InvokeRequired) {
@@ -347,6 +347,6 @@ namespace Autodesk.Max.Remoting {
       }
     }
     private delegate float ModHandler(IPoint4 param0);
-    private float Mod_ImplPoint4(IPoint4 param0) { return  Impl.Mod(param0 == null ? null : (IPoint4)((param0 as IImplementable).Implementation)); }
+    private float Mod_ImplPoint4(IPoint4 param0) { return  Impl.Mod(param0 == null ? null : (IPoint4)(param0.Implementation)); }
   }
 }

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting {
     /// IPoint4Value.
     /// </summary>
     internal IPoint4Value Impl { get { return (IPoint4Value)Implementation; } }
-    public RPoint4Value(IPoint4Value impl, ISynchronizeInvoke sync) : base((IValue)impl, sync) {}
+    public RPoint4Value(IPoint4Value impl, ISynchronizeInvoke sync) : base(impl, sync) {}
 
     public IPoint4 P {
       get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.P));
@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
         // The setter accepts any IPoint4 or null; it is unwrapped through IImplementable.
-        Impl.P = value == null ? null : (IPoint4)((IImplementable)value).Implementation;
+        Impl.P = value == null ? null : (IPoint4)value.Implementation;
       }
     }
 
@@ -32,20 +32,20 @@ namespace Autodesk.Max.Remoting {
       return result == null ? null : new RValue(result, __Sync);
     }
     private delegate IValue ClassOfVfHandler(IValue arg_list, int count);
-    private IValue ClassOfVf_ImplPoint4Value(IValue arg_list, int count) { return  Impl.ClassOfVf(arg_list == null ? null : (IValue)((arg_list as IImplementable).Implementation), count); }
+    private IValue ClassOfVf_ImplPoint4Value(IValue arg_list, int count) { return  Impl.ClassOfVf(arg_list == null ? null : (IValue)(arg_list.Implementation), count); }
 
     public IValue SuperClassOfVf(IValue arg_list, int count) {
       var result = InvokeRequired ? (IValue)Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplPoint4Value), new object[] { arg_list, count }) : SuperClassOfVf_ImplPoint4Value(arg_list, count);
       return result == null ? null : new RValue(result, __Sync);
     }
     private delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
-    private IValue SuperClassOfVf_ImplPoint4Value(IValue arg_list, int count) { return  Impl.SuperClassOfVf(arg_list == null ? null : (IValue)((arg_list as IImplementable).Implementation), count); }
+    private IValue SuperClassOfVf_ImplPoint4Value(IValue arg_list, int count) { return  Impl.SuperClassOfVf(arg_list == null ? null : (IValue)(arg_list.Implementation), count); }
 
     public IValue IsKindOfVf(IValue arg_list, int count) {
       var result = InvokeRequired ? (IValue)Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplPoint4Value), new object[] { arg_list, count }) : IsKindOfVf_ImplPoint4Value(arg_list, count);
       return result == null ? null : new RValue(result, __Sync);
     }
     private delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
-    private IValue IsKindOfVf_ImplPoint4Value(IValue arg_list, int count) { return  Impl.IsKindOfVf(arg_list == null ? null : (IValue)((arg_list as IImplementable).Implementation), count); }
+    private IValue IsKindOfVf_ImplPoint4Value(IValue arg_list, int count) { return  Impl.IsKindOfVf(arg_list == null ? null : (IValue)(arg_list.Implementation), count); }
   }
 }

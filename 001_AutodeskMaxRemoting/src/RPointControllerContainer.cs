@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
         {
             
             // The bit array proxy is unwrapped to its native object first; null passes through.
-            Impl.DeleteControlSet(set != null? (Autodesk.Max.IBitArray)(set as Autodesk.Max.IImplementable).Implementation:null);
+            Impl.DeleteControlSet(set != null? (Autodesk.Max.IBitArray)set.Implementation:null);
             
 
         }
@@ -101,7 +101,7 @@ namespace Autodesk.Max.Remoting
             
             // The controller is passed as its native object, so a controller that is not a proxy
             // fails at the "as" cast.
-            return Impl.AddSubController(ctrl != null? (Autodesk.Max.IControl)(ctrl as Autodesk.Max.IImplementable).Implementation:null);
+            return Impl.AddSubController(ctrl != null? (Autodesk.Max.IControl)ctrl.Implementation:null);
             
 
         }
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting
         private void SetSubController_ImplPointControllerContainer(System.Int32 i,Autodesk.Max.IControl ctrl)
         {
             
-            Impl.SetSubController(i,ctrl != null? (Autodesk.Max.IControl)(ctrl as Autodesk.Max.IImplementable).Implementation:null);
+            Impl.SetSubController(i,ctrl != null? (Autodesk.Max.IControl)ctrl.Implementation:null);
             
 
         }

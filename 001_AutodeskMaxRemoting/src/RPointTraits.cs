@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
             
         }
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(Autodesk.Max.IPointTraits<PointType> other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     
     }

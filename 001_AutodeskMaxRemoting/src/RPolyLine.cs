@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
             if (other == null) return false;
             // Equality is by underlying implementation. Two separate RPolyLine wrappers over one
             // native line are equal.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
 
@@ -160,7 +160,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null point is passed through as null, not wrapped. Every parameter conversion in
             // this class follows the same rule.
-            return Impl.SurroundsPoint((point != null ? (IPoint2)((IImplementable)point).Implementation : null));
+            return Impl.SurroundsPoint((point != null ? (IPoint2)point.Implementation : null));
         }
 
         private delegate float CurveLengthHandler();
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting
         {
             // The callback is unwrapped before the native call, so a caller-supplied callback must
             // implement IImplementable or the cast throws.
-            return Impl.SelfIntersects(findAll, (cb != null ? (IIntersectionCallback3D)((IImplementable)cb).Implementation : null));
+            return Impl.SelfIntersects(findAll, (cb != null ? (IIntersectionCallback3D)cb.Implementation : null));
         }
 
         private delegate int VertsHandler();
@@ -279,7 +279,7 @@ namespace Autodesk.Max.Remoting
 
         private IBox3 GetBoundingBox_ImplPolyLine(IMatrix3 tm)
         {
-            return Impl.GetBoundingBox((tm != null ? (IMatrix3)((IImplementable)tm).Implementation : null));
+            return Impl.GetBoundingBox((tm != null ? (IMatrix3)tm.Implementation : null));
         }
 
         private delegate void RenderHandler(IGraphicsWindow gw, IMaterial ma, System.Drawing.Rectangle rp, int compFlags, int numMat);
@@ -291,7 +291,7 @@ namespace Autodesk.Max.Remoting
 
         private void Render_ImplPolyLine(IGraphicsWindow gw, IMaterial ma, System.Drawing.Rectangle rp, int compFlags, int numMat)
         {
-            Impl.Render((gw != null ? (IGraphicsWindow)((IImplementable)gw).Implementation : null), (ma != null ? (IMaterial)((IImplementable)ma).Implementation : null), rp, compFlags, numMat);
+            Impl.Render((gw != null ? (IGraphicsWindow)gw.Implementation : null), (ma != null ? (IMaterial)ma.Implementation : null), rp, compFlags, numMat);
         }
 
         private delegate void RenderHandler_(IGraphicsWindow gw, IMaterial ma, int numMat, bool colorSegs, IBitArray segsel, bool useStartSegments);
@@ -305,7 +305,7 @@ namespace Autodesk.Max.Remoting
 
         private void Render_ImplPolyLine(IGraphicsWindow gw, IMaterial ma, int numMat, bool colorSegs, IBitArray segsel, bool useStartSegments)
         {
-            Impl.Render((gw != null ? (IGraphicsWindow)((IImplementable)gw).Implementation : null), (ma != null ? (IMaterial)((IImplementable)ma).Implementation : null), numMat, colorSegs, (segsel != null ? (IBitArray)((IImplementable)segsel).Implementation : null), useStartSegments);
+            Impl.Render((gw != null ? (IGraphicsWindow)gw.Implementation : null), (ma != null ? (IMaterial)ma.Implementation : null), numMat, colorSegs, (segsel != null ? (IBitArray)segsel.Implementation : null), useStartSegments);
         }
 
         private delegate bool SelectHandler(IGraphicsWindow gw, IMaterial ma, IHitRegion hr, int abortOnHit);
@@ -317,7 +317,7 @@ namespace Autodesk.Max.Remoting
 
         private bool Select_ImplPolyLine(IGraphicsWindow gw, IMaterial ma, IHitRegion hr, int abortOnHit)
         {
-            return Impl.Select((gw != null ? (IGraphicsWindow)((IImplementable)gw).Implementation : null), (ma != null ? (IMaterial)((IImplementable)ma).Implementation : null), (hr != null ? (IHitRegion)((IImplementable)hr).Implementation : null), abortOnHit);
+            return Impl.Select((gw != null ? (IGraphicsWindow)gw.Implementation : null), (ma != null ? (IMaterial)ma.Implementation : null), (hr != null ? (IHitRegion)hr.Implementation : null), abortOnHit);
         }
 
         private delegate void SnapHandler(IGraphicsWindow gw, ISnapInfo snap, IIPoint2 p, IMatrix3 tm, uint vflags);
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting
 
         private void Snap_ImplPolyLine(IGraphicsWindow gw, ISnapInfo snap, IIPoint2 p, IMatrix3 tm, uint vflags)
         {
-            Impl.Snap((gw != null ? (IGraphicsWindow)((IImplementable)gw).Implementation : null), (snap != null ? (ISnapInfo)((IImplementable)snap).Implementation : null), (p != null ? (IIPoint2)((IImplementable)p).Implementation : null), (tm != null ? (IMatrix3)((IImplementable)tm).Implementation : null), vflags);
+            Impl.Snap((gw != null ? (IGraphicsWindow)gw.Implementation : null), (snap != null ? (ISnapInfo)snap.Implementation : null), (p != null ? (IIPoint2)((IImplementable)p).Implementation : null), (tm != null ? (IMatrix3)tm.Implementation : null), vflags);
         }
 
         private delegate void TransformHandler(IMatrix3 tm);
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Remoting
 
         private void Transform_ImplPolyLine(IMatrix3 tm)
         {
-            Impl.Transform((tm != null ? (IMatrix3)((IImplementable)tm).Implementation : null));
+            Impl.Transform((tm != null ? (IMatrix3)tm.Implementation : null));
         }
 
         private delegate int Cap3DSHandler(ICapVert capverts, IMeshCapInfo capInfo, uint options);
@@ -353,7 +353,7 @@ namespace Autodesk.Max.Remoting
 
         private int Cap3DS_ImplPolyLine(ICapVert capverts, IMeshCapInfo capInfo, uint options)
         {
-            return Impl.Cap3DS((capverts != null ? (ICapVert)((IImplementable)capverts).Implementation : null), (capInfo != null ? (IMeshCapInfo)((IImplementable)capInfo).Implementation : null), options);
+            return Impl.Cap3DS((capverts != null ? (ICapVert)capverts.Implementation : null), (capInfo != null ? (IMeshCapInfo)capInfo.Implementation : null), options);
         }
 
         private delegate IPoint3 InterpPiece3DHandler(int segment, float t);
@@ -463,7 +463,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.BdgBox = value)); return; }
                 // The setter accepts any IBox3 or null; it is unwrapped through IImplementable.
-                Impl.BdgBox = value == null ? null : (IBox3)((IImplementable)value).Implementation;
+                Impl.BdgBox = value == null ? null : (IBox3)value.Implementation;
             }
         }
 
@@ -552,7 +552,7 @@ namespace Autodesk.Max.Remoting
 
         private void Append_ImplPolyLine(IPolyPt p)
         {
-            Impl.Append((p != null ? (IPolyPt)((IImplementable)p).Implementation : null));
+            Impl.Append((p != null ? (IPolyPt)p.Implementation : null));
         }
 
         private delegate void InsertHandler(int where, IPolyPt p);
@@ -564,7 +564,7 @@ namespace Autodesk.Max.Remoting
 
         private void Insert_ImplPolyLine(int where, IPolyPt p)
         {
-            Impl.Insert((where), (p != null ? (IPolyPt)((IImplementable)p).Implementation : null));
+            Impl.Insert((where), (p != null ? (IPolyPt)p.Implementation : null));
         }
 
         private delegate void DeleteHandler(int where);
@@ -607,7 +607,7 @@ namespace Autodesk.Max.Remoting
 
         private IPolyLine Assign_ImplPolyLine(IPolyLine from)
         {
-            return Impl.Assign((from != null ? (IPolyLine)((IImplementable)from).Implementation : null));
+            return Impl.Assign((from != null ? (IPolyLine)from.Implementation : null));
         }
 
         private delegate IPolyLine AssignHandler_(ISpline3D from);
@@ -626,7 +626,7 @@ namespace Autodesk.Max.Remoting
 
         private IPolyLine Assign_ImplPolyLine(ISpline3D from)
         {
-            return Impl.Assign((from != null ? (ISpline3D)((IImplementable)from).Implementation : null));
+            return Impl.Assign((from != null ? (ISpline3D)from.Implementation : null));
         }
 
         private delegate IPolyPt GetHandler(int index);
@@ -674,7 +674,7 @@ namespace Autodesk.Max.Remoting
         private void SpliceLine_ImplPolyLine(int where, IPolyLine source, int splicePoint)
         {
             // Only the source line is unwrapped; the two indices go to the native call unchanged.
-            Impl.SpliceLine((where), (source != null ? (IPolyLine)((IImplementable)source).Implementation : null), (splicePoint));
+            Impl.SpliceLine((where), (source != null ? (IPolyLine)source.Implementation : null), (splicePoint));
         }
 
         private delegate bool HitsSegmentHandler(IPoint2 p1, IPoint2 p2, bool findAll, IIntersectionCallback3D cb);
@@ -686,7 +686,7 @@ namespace Autodesk.Max.Remoting
 
         private bool HitsSegment_ImplPolyLine(IPoint2 p1, IPoint2 p2, bool findAll, IIntersectionCallback3D cb)
         {
-            return Impl.HitsSegment((p1 != null ? (IPoint2)((IImplementable)p1).Implementation : null), (p2 != null ? (IPoint2)((IImplementable)p2).Implementation : null), (findAll), (cb != null ? (IIntersectionCallback3D)((IImplementable)cb).Implementation : null));
+            return Impl.HitsSegment((p1 != null ? (IPoint2)p1.Implementation : null), (p2 != null ? (IPoint2)p2.Implementation : null), (findAll), (cb != null ? (IIntersectionCallback3D)cb.Implementation : null));
         }
 
         private delegate bool HitsPolyLineHandler(IPolyLine line, bool findAll, IIntersectionCallback3D cb);
@@ -698,7 +698,7 @@ namespace Autodesk.Max.Remoting
 
         private bool HitsPolyLine_ImplPolyLine(IPolyLine line, bool findAll, IIntersectionCallback3D cb)
         {
-            return Impl.HitsPolyLine((line != null ? (IPolyLine)((IImplementable)line).Implementation : null), (findAll), (cb != null ? (IIntersectionCallback3D)((IImplementable)cb).Implementation : null));
+            return Impl.HitsPolyLine((line != null ? (IPolyLine)line.Implementation : null), (findAll), (cb != null ? (IIntersectionCallback3D)cb.Implementation : null));
         }
 
         private delegate ushort GetMatIDHandler(int segment);
@@ -726,7 +726,7 @@ namespace Autodesk.Max.Remoting
         {
             // The caller's table is unwrapped and handed to the native side, so this call fills
             // the caller's own table and returns nothing.
-            Impl.GetSmoothingMap((map != null ? (ITab<int>)((IImplementable)map).Implementation : null));
+            Impl.GetSmoothingMap((map != null ? (ITab<int>)map.Implementation : null));
         }
 
         private delegate IOResult SaveHandler(IISave isave);
@@ -738,7 +738,7 @@ namespace Autodesk.Max.Remoting
 
         private IOResult Save_ImplPolyLine(IISave isave)
         {
-            return Impl.Save((isave != null ? (IISave)((IImplementable)isave).Implementation : null));
+            return Impl.Save((isave != null ? (IISave)isave.Implementation : null));
         }
 
         private delegate IOResult LoadHandler(IILoad iload);
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Remoting
 
         private IOResult Load_ImplPolyLine(IILoad iload)
         {
-            return Impl.Load((iload != null ? (IILoad)((IImplementable)iload).Implementation : null));
+            return Impl.Load((iload != null ? (IILoad)iload.Implementation : null));
         }
 
         private delegate void SwapHandler(IPolyLine line);
@@ -764,7 +764,7 @@ namespace Autodesk.Max.Remoting
         {
             // Passes the other line's unwrapped implementation. Any exchange happens between the
             // two native objects, and both wrappers keep pointing at their own implementation.
-            Impl.Swap((line != null ? (IPolyLine)((IImplementable)line).Implementation : null));
+            Impl.Swap((line != null ? (IPolyLine)line.Implementation : null));
         }
     }
 }

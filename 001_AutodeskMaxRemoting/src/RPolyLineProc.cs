@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
             if (other == null) return false;
             // Equality and hashing both go by the unwrapped implementation, so separate wrappers
             // over one native callback are equal.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
 
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         private int Proc_ImplPolyLineProc(IPoint3 p, int n)
         {
             // Only the point is unwrapped; the count n goes to the native call as given.
-            return Impl.Proc((p != null ? (IPoint3)((IImplementable)p).Implementation : null), n);
+            return Impl.Proc((p != null ? (IPoint3)p.Implementation : null), n);
         }
 
         private delegate void SetLineColorHandler(float r, float g, float b);
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetLineColor_ImplPolyLineProc(IPoint3 c)
         {
-            Impl.SetLineColor((c != null ? (IPoint3)((IImplementable)c).Implementation : null));
+            Impl.SetLineColor((c != null ? (IPoint3)c.Implementation : null));
         }
 
         private delegate void MarkerHandler(IPoint3 p, MarkerType type);
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
 
         private void Marker_ImplPolyLineProc(IPoint3 p, MarkerType type)
         {
-            Impl.Marker((p != null ? (IPoint3)((IImplementable)p).Implementation : null), type);
+            Impl.Marker((p != null ? (IPoint3)p.Implementation : null), type);
 
         }
     }

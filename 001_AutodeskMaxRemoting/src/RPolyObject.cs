@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mm = value)); return; }
                 // The value may be any IMNMesh or null. The unwrapped object, not the wrapper, is
                 // what gets stored.
-                Impl.Mm = value == null ? null : (IMNMesh)((IImplementable)value).Implementation;
+                Impl.Mm = value == null ? null : (IMNMesh)value.Implementation;
             }
         }
 
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             // Wrapped arguments are unwrapped before they reach the application object, so it
             // never receives a wrapper. A non-null argument must implement IImplementable, or the
             // cast throws InvalidCastException.
-            Impl.SetPartValidity(channels,v==null? null : ((IInterval)((IImplementable)v).Implementation));
+            Impl.SetPartValidity(channels,v==null? null : ((IInterval)v.Implementation));
         }
 
         public IInterval ConvertValidity(int t)
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
         {
             // Same unwrapping rule as SetPartValidity: null stays null, and anything else must be
             // IImplementable.
-            Impl.CheckMesh(inode==null? null : ((IINode)((IImplementable)inode).Implementation));
+            Impl.CheckMesh(inode==null? null : ((IINode)inode.Implementation));
         }
 
         public IMNMesh Mesh
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
 
         private void NotifyMe_ImplPolyObject( IAnimatable subAnim, int message )
         {
-            Impl.NotifyMe(subAnim==null? null : ((IAnimatable)((IImplementable)subAnim).Implementation),message);
+            Impl.NotifyMe(subAnim==null? null : ((IAnimatable)subAnim.Implementation),message);
         }
 
         public bool IsKeyable
@@ -233,7 +233,7 @@ namespace Autodesk.Max.Remoting
         private void DisplacementParameters_ImplPolyObject (ITessApprox params_)
         {
             // The trailing underscore keeps the parameter name distinct from the params keyword.
-            Impl.DisplacementParameters = params_==null?null:((ITessApprox)((IImplementable)params_).Implementation);
+            Impl.DisplacementParameters = params_==null?null:((ITessApprox)params_.Implementation);
         }
 
         public bool DisplacementSplit
@@ -357,7 +357,7 @@ namespace Autodesk.Max.Remoting
         /// Unwraps one more level through impl, so Implementation always gives the innermost
         /// object, even when impl is itself a wrapper.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -377,7 +377,7 @@ namespace Autodesk.Max.Remoting
         {
             // Compares innermost objects on both sides. other must implement IImplementable, or
             // the cast throws InvalidCastException.
-            return other==null? false : Implementation.Equals(((IImplementable)other).Implementation);
+            return other==null? false : Implementation.Equals(other.Implementation);
         }
         public IPoint3 P
         {
@@ -390,7 +390,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; }
                 // Any IPoint3 is accepted here; it is unwrapped through IImplementable.
-                Impl.P = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                Impl.P = value == null ? null : (IPoint3)value.Implementation;
             }
         }
 

@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Implementation.Equals(((Autodesk.Max.IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         /// <summary>
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.VertSel = value)); return; }
-                this.Impl.VertSel = value == null ? null : ((Autodesk.Max.IShapeVSel)(((IImplementable)(value)).Implementation));
+                this.Impl.VertSel = value == null ? null : ((Autodesk.Max.IShapeVSel)(((value)).Implementation));
             }
         }
         
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.SegSel = value)); return; }
-                this.Impl.SegSel = value == null ? null : ((Autodesk.Max.IShapeSSel)(((IImplementable)(value)).Implementation));
+                this.Impl.SegSel = value == null ? null : ((Autodesk.Max.IShapeSSel)(((value)).Implementation));
             }
         }
         
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.PolySel = value)); return; }
-                this.Impl.PolySel = value == null ? null : ((Autodesk.Max.IShapePSel)(((IImplementable)(value)).Implementation));
+                this.Impl.PolySel = value == null ? null : ((Autodesk.Max.IShapePSel)(((value)).Implementation));
             }
         }
         
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MorphCap = value)); return; }
-                this.Impl.MorphCap = value == null ? null : ((Autodesk.Max.IMeshCapInfo)(((IImplementable)(value)).Implementation));
+                this.Impl.MorphCap = value == null ? null : ((Autodesk.Max.IMeshCapInfo)(((value)).Implementation));
             }
         }
         
@@ -185,7 +185,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.GridCap = value)); return; }
-                this.Impl.GridCap = value == null ? null : ((Autodesk.Max.IMeshCapInfo)(((IImplementable)(value)).Implementation));
+                this.Impl.GridCap = value == null ? null : ((Autodesk.Max.IMeshCapInfo)(((value)).Implementation));
             }
         }
         
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.PatchCap = value)); return; }
-                this.Impl.PatchCap = value == null ? null : ((Autodesk.Max.IPatchCapInfo)(((IImplementable)(value)).Implementation));
+                this.Impl.PatchCap = value == null ? null : ((Autodesk.Max.IPatchCapInfo)(((value)).Implementation));
             }
         }
         
@@ -239,7 +239,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.CachedHier = value)); return; }
-                this.Impl.CachedHier = value == null ? null : ((Autodesk.Max.IShapeHierarchy)(((IImplementable)(value)).Implementation));
+                this.Impl.CachedHier = value == null ? null : ((Autodesk.Max.IShapeHierarchy)(((value)).Implementation));
             }
         }
         
@@ -344,7 +344,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private Autodesk.Max.IBox3 GetBoundingBox_ImplPolyShape(Autodesk.Max.IMatrix3 tm)
         {
-            return this.Impl.GetBoundingBox(((Autodesk.Max.IMatrix3)(((tm != null) ? ((Autodesk.Max.IImplementable)(tm)).Implementation : null))));
+            return this.Impl.GetBoundingBox(((Autodesk.Max.IMatrix3)(((tm != null) ? ((tm)).Implementation : null))));
         }
         
         public void GetDeformBBox(int t, Autodesk.Max.IBox3 box, Autodesk.Max.IMatrix3 tm, bool useSel)
@@ -363,7 +363,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each object argument is unwrapped on its own; value arguments pass through
             // unchanged.
-            this.Impl.GetDeformBBox(t, ((Autodesk.Max.IBox3)(((box != null) ? ((Autodesk.Max.IImplementable)(box)).Implementation : null))), ((Autodesk.Max.IMatrix3)(((tm != null) ? ((Autodesk.Max.IImplementable)(tm)).Implementation : null))), useSel);
+            this.Impl.GetDeformBBox(t, ((Autodesk.Max.IBox3)(((box != null) ? ((box)).Implementation : null))), ((Autodesk.Max.IMatrix3)(((tm != null) ? ((tm)).Implementation : null))), useSel);
         }
         
         public void Render(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IMaterial ma, System.Drawing.Rectangle rp, int compFlags, int numMat)
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting
         
         private void Render_ImplPolyShape(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IMaterial ma, System.Drawing.Rectangle rp, int compFlags, int numMat)
         {
-            this.Impl.Render(((Autodesk.Max.IGraphicsWindow)(((gw != null) ? ((Autodesk.Max.IImplementable)(gw)).Implementation : null))), ((Autodesk.Max.IMaterial)(((ma != null) ? ((Autodesk.Max.IImplementable)(ma)).Implementation : null))), rp, compFlags, numMat);
+            this.Impl.Render(((Autodesk.Max.IGraphicsWindow)(((gw != null) ? ((gw)).Implementation : null))), ((Autodesk.Max.IMaterial)(((ma != null) ? ((ma)).Implementation : null))), rp, compFlags, numMat);
         }
         
         public bool Select(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IMaterial ma, Autodesk.Max.IHitRegion hr, int abortOnHit)
@@ -401,7 +401,7 @@ namespace Autodesk.Max.Remoting
         
         private bool Select_ImplPolyShape(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.IMaterial ma, Autodesk.Max.IHitRegion hr, int abortOnHit)
         {
-            return this.Impl.Select(((Autodesk.Max.IGraphicsWindow)(((gw != null) ? ((Autodesk.Max.IImplementable)(gw)).Implementation : null))), ((Autodesk.Max.IMaterial)(((ma != null) ? ((Autodesk.Max.IImplementable)(ma)).Implementation : null))), ((Autodesk.Max.IHitRegion)(((hr != null) ? ((Autodesk.Max.IImplementable)(hr)).Implementation : null))), abortOnHit);
+            return this.Impl.Select(((Autodesk.Max.IGraphicsWindow)(((gw != null) ? ((gw)).Implementation : null))), ((Autodesk.Max.IMaterial)(((ma != null) ? ((ma)).Implementation : null))), ((Autodesk.Max.IHitRegion)(((hr != null) ? ((hr)).Implementation : null))), abortOnHit);
         }
         
         public void Snap(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.ISnapInfo snap, Autodesk.Max.IIPoint2 p, Autodesk.Max.IMatrix3 tm)
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting
         
         private void Snap_ImplPolyShape(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.ISnapInfo snap, Autodesk.Max.IIPoint2 p, Autodesk.Max.IMatrix3 tm)
         {
-            this.Impl.Snap(((Autodesk.Max.IGraphicsWindow)(((gw != null) ? ((Autodesk.Max.IImplementable)(gw)).Implementation : null))), ((Autodesk.Max.ISnapInfo)(((snap != null) ? ((Autodesk.Max.IImplementable)(snap)).Implementation : null))), ((Autodesk.Max.IIPoint2)(((p != null) ? ((Autodesk.Max.IImplementable)(p)).Implementation : null))), ((Autodesk.Max.IMatrix3)(((tm != null) ? ((Autodesk.Max.IImplementable)(tm)).Implementation : null))));
+            this.Impl.Snap(((Autodesk.Max.IGraphicsWindow)(((gw != null) ? ((gw)).Implementation : null))), ((Autodesk.Max.ISnapInfo)(((snap != null) ? ((snap)).Implementation : null))), ((Autodesk.Max.IIPoint2)(((p != null) ? ((Autodesk.Max.IImplementable)(p)).Implementation : null))), ((Autodesk.Max.IMatrix3)(((tm != null) ? ((tm)).Implementation : null))));
         }
         
         public void Snap(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.ISnapInfo snap, Autodesk.Max.IIPoint2 p, Autodesk.Max.IMatrix3 tm, uint vflags)
@@ -438,7 +438,7 @@ namespace Autodesk.Max.Remoting
         
         private void Snap_ImplPolyShape(Autodesk.Max.IGraphicsWindow gw, Autodesk.Max.ISnapInfo snap, Autodesk.Max.IIPoint2 p, Autodesk.Max.IMatrix3 tm, uint vflags)
         {
-            this.Impl.Snap(((Autodesk.Max.IGraphicsWindow)(((gw != null) ? ((Autodesk.Max.IImplementable)(gw)).Implementation : null))), ((Autodesk.Max.ISnapInfo)(((snap != null) ? ((Autodesk.Max.IImplementable)(snap)).Implementation : null))), ((Autodesk.Max.IIPoint2)(((p != null) ? ((Autodesk.Max.IImplementable)(p)).Implementation : null))), ((Autodesk.Max.IMatrix3)(((tm != null) ? ((Autodesk.Max.IImplementable)(tm)).Implementation : null))), vflags);
+            this.Impl.Snap(((Autodesk.Max.IGraphicsWindow)(((gw != null) ? ((gw)).Implementation : null))), ((Autodesk.Max.ISnapInfo)(((snap != null) ? ((snap)).Implementation : null))), ((Autodesk.Max.IIPoint2)(((p != null) ? ((Autodesk.Max.IImplementable)(p)).Implementation : null))), ((Autodesk.Max.IMatrix3)(((tm != null) ? ((tm)).Implementation : null))), vflags);
         }
         
         public void Transform(Autodesk.Max.IMatrix3 tm)
@@ -455,7 +455,7 @@ namespace Autodesk.Max.Remoting
         
         private void Transform_ImplPolyShape(Autodesk.Max.IMatrix3 tm)
         {
-            this.Impl.Transform(((Autodesk.Max.IMatrix3)(((tm != null) ? ((Autodesk.Max.IImplementable)(tm)).Implementation : null))));
+            this.Impl.Transform(((Autodesk.Max.IMatrix3)(((tm != null) ? ((tm)).Implementation : null))));
         }
         
         public int MakeCap(int t, Autodesk.Max.IMeshCapInfo capInfo, int capType)
@@ -473,7 +473,7 @@ namespace Autodesk.Max.Remoting
         
         private int MakeCap_ImplPolyShape(int t, Autodesk.Max.IMeshCapInfo capInfo, int capType)
         {
-            return this.Impl.MakeCap(t, ((Autodesk.Max.IMeshCapInfo)(((capInfo != null) ? ((Autodesk.Max.IImplementable)(capInfo)).Implementation : null))), capType);
+            return this.Impl.MakeCap(t, ((Autodesk.Max.IMeshCapInfo)(((capInfo != null) ? ((capInfo)).Implementation : null))), capType);
         }
         
         public int MakeCap(int t, Autodesk.Max.IPatchCapInfo capInfo)
@@ -491,7 +491,7 @@ namespace Autodesk.Max.Remoting
         
         private int MakeCap_ImplPolyShape(int t, Autodesk.Max.IPatchCapInfo capInfo)
         {
-            return this.Impl.MakeCap(t, ((Autodesk.Max.IPatchCapInfo)(((capInfo != null) ? ((Autodesk.Max.IImplementable)(capInfo)).Implementation : null))));
+            return this.Impl.MakeCap(t, ((Autodesk.Max.IPatchCapInfo)(((capInfo != null) ? ((capInfo)).Implementation : null))));
         }
         
         public int Make3DSCap(Autodesk.Max.IMeshCapInfo capInfo, uint options)
@@ -508,7 +508,7 @@ namespace Autodesk.Max.Remoting
         
         private int Make3DSCap_ImplPolyShape(Autodesk.Max.IMeshCapInfo capInfo, uint options)
         {
-            return this.Impl.Make3DSCap(((Autodesk.Max.IMeshCapInfo)(((capInfo != null) ? ((Autodesk.Max.IImplementable)(capInfo)).Implementation : null))), options);
+            return this.Impl.Make3DSCap(((Autodesk.Max.IMeshCapInfo)(((capInfo != null) ? ((capInfo)).Implementation : null))), options);
         }
         
         public int MakeGridCap(Autodesk.Max.IMeshCapInfo capInfo)
@@ -525,7 +525,7 @@ namespace Autodesk.Max.Remoting
         
         private int MakeGridCap_ImplPolyShape(Autodesk.Max.IMeshCapInfo capInfo)
         {
-            return this.Impl.MakeGridCap(((Autodesk.Max.IMeshCapInfo)(((capInfo != null) ? ((Autodesk.Max.IImplementable)(capInfo)).Implementation : null))));
+            return this.Impl.MakeGridCap(((Autodesk.Max.IMeshCapInfo)(((capInfo != null) ? ((capInfo)).Implementation : null))));
         }
         
         public void Dump(string title)
@@ -560,7 +560,7 @@ namespace Autodesk.Max.Remoting
         
         private Autodesk.Max.IOResult Save_ImplPolyShape(Autodesk.Max.IISave isave)
         {
-            return this.Impl.Save(((Autodesk.Max.IISave)(((isave != null) ? ((Autodesk.Max.IImplementable)(isave)).Implementation : null))));
+            return this.Impl.Save(((Autodesk.Max.IISave)(((isave != null) ? ((isave)).Implementation : null))));
         }
         
         public Autodesk.Max.IOResult Load(Autodesk.Max.IILoad iload)
@@ -577,7 +577,7 @@ namespace Autodesk.Max.Remoting
         
         private Autodesk.Max.IOResult Load_ImplPolyShape(Autodesk.Max.IILoad iload)
         {
-            return this.Impl.Load(((Autodesk.Max.IILoad)(((iload != null) ? ((Autodesk.Max.IImplementable)(iload)).Implementation : null))));
+            return this.Impl.Load(((Autodesk.Max.IILoad)(((iload != null) ? ((iload)).Implementation : null))));
         }
         
         public void UpdateCachedHierarchy()
@@ -623,7 +623,7 @@ namespace Autodesk.Max.Remoting
         
         private Autodesk.Max.IShapeHierarchy OrganizeCurves_ImplPolyShape(int t, Autodesk.Max.IShapeHierarchy hier)
         {
-            return this.Impl.OrganizeCurves(t, ((Autodesk.Max.IShapeHierarchy)(((hier != null) ? ((Autodesk.Max.IImplementable)(hier)).Implementation : null))));
+            return this.Impl.OrganizeCurves(t, ((Autodesk.Max.IShapeHierarchy)(((hier != null) ? ((hier)).Implementation : null))));
         }
         
         public void UpdateSels()
@@ -687,7 +687,7 @@ namespace Autodesk.Max.Remoting
         
         private void ShallowCopy_ImplPolyShape(Autodesk.Max.IPolyShape ashape, uint channels)
         {
-            this.Impl.ShallowCopy(((Autodesk.Max.IPolyShape)(((ashape != null) ? ((Autodesk.Max.IImplementable)(ashape)).Implementation : null))), channels);
+            this.Impl.ShallowCopy(((Autodesk.Max.IPolyShape)(((ashape != null) ? ((ashape)).Implementation : null))), channels);
         }
         
         public void DeepCopy(Autodesk.Max.IPolyShape ashape, uint channels)
@@ -704,7 +704,7 @@ namespace Autodesk.Max.Remoting
         
         private void DeepCopy_ImplPolyShape(Autodesk.Max.IPolyShape ashape, uint channels)
         {
-            this.Impl.DeepCopy(((Autodesk.Max.IPolyShape)(((ashape != null) ? ((Autodesk.Max.IImplementable)(ashape)).Implementation : null))), channels);
+            this.Impl.DeepCopy(((Autodesk.Max.IPolyShape)(((ashape != null) ? ((ashape)).Implementation : null))), channels);
         }
         
         public void NewAndCopyChannels(uint channels)
@@ -787,7 +787,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.BdgBox = value)); return; }
-                this.Impl.BdgBox = value == null ? null : ((Autodesk.Max.IBox3)(((IImplementable)(value)).Implementation));
+                this.Impl.BdgBox = value == null ? null : ((Autodesk.Max.IBox3)(((value)).Implementation));
             }
         }
         
@@ -913,7 +913,7 @@ namespace Autodesk.Max.Remoting
         
         private void Append_ImplPolyShape(Autodesk.Max.IPolyLine l)
         {
-            this.Impl.Append(((Autodesk.Max.IPolyLine)(((l != null) ? ((Autodesk.Max.IImplementable)(l)).Implementation : null))));
+            this.Impl.Append(((Autodesk.Max.IPolyLine)(((l != null) ? ((l)).Implementation : null))));
         }
         
         public void Insert(int where, Autodesk.Max.IPolyLine l)
@@ -930,7 +930,7 @@ namespace Autodesk.Max.Remoting
         
         private void Insert_ImplPolyShape(int where, Autodesk.Max.IPolyLine l)
         {
-            this.Impl.Insert(where, ((Autodesk.Max.IPolyLine)(((l != null) ? ((Autodesk.Max.IImplementable)(l)).Implementation : null))));
+            this.Impl.Insert(where, ((Autodesk.Max.IPolyLine)(((l != null) ? ((l)).Implementation : null))));
         }
         
         public void Delete(int where)
@@ -977,7 +977,7 @@ namespace Autodesk.Max.Remoting
         
         private Autodesk.Max.IPolyShape Assign_ImplPolyShape(Autodesk.Max.IPolyShape from)
         {
-            return this.Impl.Assign(((Autodesk.Max.IPolyShape)(((from != null) ? ((Autodesk.Max.IImplementable)(from)).Implementation : null))));
+            return this.Impl.Assign(((Autodesk.Max.IPolyShape)(((from != null) ? ((from)).Implementation : null))));
         }
         
         /// <summary>
@@ -1006,7 +1006,7 @@ namespace Autodesk.Max.Remoting
         
         private Autodesk.Max.IPolyShape Assign_ImplPolyShape(Autodesk.Max.IBezierShape from)
         {
-            return this.Impl.Assign(((Autodesk.Max.IBezierShape)(((from != null) ? ((Autodesk.Max.IImplementable)(from)).Implementation : null))));
+            return this.Impl.Assign(((Autodesk.Max.IBezierShape)(((from != null) ? ((from)).Implementation : null))));
         }
         
         public void Reverse(int poly, bool keepZero)
@@ -1040,7 +1040,7 @@ namespace Autodesk.Max.Remoting
         
         private void Reverse_ImplPolyShape(Autodesk.Max.IBitArray reverse, bool keepZero)
         {
-            this.Impl.Reverse(((Autodesk.Max.IBitArray)(((reverse != null) ? ((Autodesk.Max.IImplementable)(reverse)).Implementation : null))), keepZero);
+            this.Impl.Reverse(((Autodesk.Max.IBitArray)(((reverse != null) ? ((reverse)).Implementation : null))), keepZero);
         }
         
         public ushort GetMatID(int poly, int piece)
@@ -1098,7 +1098,7 @@ namespace Autodesk.Max.Remoting
         
         private void Append_ImplPolyShape(Autodesk.Max.IPolyLine pLines, uint n, bool useSwap)
         {
-            this.Impl.Append(((Autodesk.Max.IPolyLine)(((pLines != null) ? ((Autodesk.Max.IImplementable)(pLines)).Implementation : null))), n, useSwap);
+            this.Impl.Append(((Autodesk.Max.IPolyLine)(((pLines != null) ? ((pLines)).Implementation : null))), n, useSwap);
         }
         
         /// <summary>

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
         
         private void Proc_ImplPostLoadCallback(Autodesk.Max.IILoad iload)
         {
-            this.Impl.Proc(((Autodesk.Max.IILoad)(((iload != null) ? ((Autodesk.Max.IImplementable)(iload)).Implementation : null))));
+            this.Impl.Proc(((Autodesk.Max.IILoad)(((iload != null) ? ((iload)).Implementation : null))));
         }
         
         /// <summary>

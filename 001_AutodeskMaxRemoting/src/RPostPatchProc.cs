@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             }
             // Compares innermost objects, so separate proxies over one callback are equal.
-            return this.Implementation.Equals(((Autodesk.Max.IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         public int Proc(Autodesk.Max.IRemapDir remap)
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
         private int Proc_ImplPostPatchProc(Autodesk.Max.IRemapDir remap)
         {
             // The remap argument is unwrapped on the owning thread, and null passes as null.
-            return this.Impl.Proc(((Autodesk.Max.IRemapDir)(((remap != null) ? ((Autodesk.Max.IImplementable)(remap)).Implementation : null))));
+            return this.Impl.Proc(((Autodesk.Max.IRemapDir)(((remap != null) ? ((remap)).Implementation : null))));
         }
         
         private delegate int ProcHandler(Autodesk.Max.IRemapDir remap);

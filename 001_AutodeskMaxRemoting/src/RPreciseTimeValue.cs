@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
     /// Identity comes from the innermost implementation, so two wrappers around the same object
     /// compare equal and hash alike.
     /// </summary>
-    public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer
     {  get{
       // Throws InvalidCastException if the implementation does not also implement INativeObject.
@@ -42,10 +42,10 @@ namespace Autodesk.Max.Remoting {
       return Equals(obj as IPreciseTimeValue);
     }
     public bool Equals(Autodesk.Max.IPreciseTimeValue other) {
-      if ((object)other == null) return false;
+      if (other == null) return false;
       // The other side must implement IImplementable; an IPreciseTimeValue without it makes this
       // cast throw.
-      return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     #region IPreciseTimeValue Impl
     public int Tick { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Tick)); return Impl.Tick; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tick = value)); return; } Impl.Tick = value; } }
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting {
       // A wrapper argument is unwrapped to its implementation before it reaches the application
       // object; null stays null. An argument that does not implement IImplementable makes the "as"
       // yield null, and the member access then throws NullReferenceException.
-      return Impl.DecreaseBy(param0 != null ? (Autodesk.Max.IPreciseTimeValue) (param0 as Autodesk.Max.IImplementable).Implementation : null);
+      return Impl.DecreaseBy(param0 != null ? (Autodesk.Max.IPreciseTimeValue) param0.Implementation : null);
     }
 
     /// <summary>
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RPreciseTimeValue(retval, __Sync);
     }
     private Autodesk.Max.IPreciseTimeValue IncreaseBy_ImplPreciseTimeValue(Autodesk.Max.IPreciseTimeValue param0) {
-      return Impl.IncreaseBy(param0 != null ? (Autodesk.Max.IPreciseTimeValue) (param0 as Autodesk.Max.IImplementable).Implementation : null);
+      return Impl.IncreaseBy(param0 != null ? (Autodesk.Max.IPreciseTimeValue) param0.Implementation : null);
     }
 
     private delegate Autodesk.Max.IPreciseTimeValue IncreaseByHandler_(int v);
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting {
     private int OperatorEquals_ImplPreciseTimeValue(Autodesk.Max.IPreciseTimeValue v) {
       // These comparisons return int rather than bool; the value is passed back exactly as the
       // wrapped object gives it.
-      return Impl.OperatorEquals(v != null ? (Autodesk.Max.IPreciseTimeValue) (v as Autodesk.Max.IImplementable).Implementation : null);
+      return Impl.OperatorEquals(v != null ? (Autodesk.Max.IPreciseTimeValue) v.Implementation : null);
     }
 
     private delegate int OperatorNotEqualsHandler(Autodesk.Max.IPreciseTimeValue v);
@@ -257,7 +257,7 @@ namespace Autodesk.Max.Remoting {
         return (int) Invoke(new OperatorNotEqualsHandler(OperatorNotEquals_ImplPreciseTimeValue), new object[] {v});
     }
     private int OperatorNotEquals_ImplPreciseTimeValue(Autodesk.Max.IPreciseTimeValue v) {
-      return Impl.OperatorNotEquals(v != null ? (Autodesk.Max.IPreciseTimeValue) (v as Autodesk.Max.IImplementable).Implementation : null);
+      return Impl.OperatorNotEquals(v != null ? (Autodesk.Max.IPreciseTimeValue) v.Implementation : null);
     }
 
     private delegate int EqualsHandler(Autodesk.Max.IPreciseTimeValue v, float epsilon);
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting {
         return (int) Invoke(new EqualsHandler(Equals_ImplPreciseTimeValue), new object[] {v,epsilon});
     }
     private int Equals_ImplPreciseTimeValue(Autodesk.Max.IPreciseTimeValue v, float epsilon) {
-      return Impl.Equals(v != null ? (Autodesk.Max.IPreciseTimeValue) (v as Autodesk.Max.IImplementable).Implementation : null,epsilon);
+      return Impl.Equals(v != null ? (Autodesk.Max.IPreciseTimeValue) v.Implementation : null,epsilon);
     }
 
     private delegate int EqualsHandler_(int t, float epsilon);
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting {
     private Autodesk.Max.IPreciseTimeValue Subtract_ImplPreciseTimeValue(Autodesk.Max.IPreciseTimeValue param0) {
       // The time value argument is unwrapped here on the owning thread, so the wrapper of the
       // argument is only touched there.
-      return Impl.Subtract(param0 != null ? (Autodesk.Max.IPreciseTimeValue) (param0 as Autodesk.Max.IImplementable).Implementation : null);
+      return Impl.Subtract(param0 != null ? (Autodesk.Max.IPreciseTimeValue) param0.Implementation : null);
     }
 
     private delegate Autodesk.Max.IPreciseTimeValue SubtractHandler__(int param0);
@@ -344,7 +344,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RPreciseTimeValue(retval, __Sync);
     }
     private Autodesk.Max.IPreciseTimeValue Add_ImplPreciseTimeValue(Autodesk.Max.IPreciseTimeValue param0) {
-      return Impl.Add(param0 != null ? (Autodesk.Max.IPreciseTimeValue) (param0 as Autodesk.Max.IImplementable).Implementation : null);
+      return Impl.Add(param0 != null ? (Autodesk.Max.IPreciseTimeValue) param0.Implementation : null);
     }
 
     private delegate Autodesk.Max.IPreciseTimeValue AddHandler__(int param0);

@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting {
     public virtual void Dispose() {
       
     }
-    public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer
     {  get{
       return ((INativeObject) this.Implementation).NativePointer;
@@ -29,8 +29,8 @@ namespace Autodesk.Max.Remoting {
       return Equals(obj as IPreviewParams);
     }
     public bool Equals(Autodesk.Max.IPreviewParams other) {
-      if ((object)other == null) return false;
-      return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
+      if (other == null) return false;
+      return Implementation.Equals(other.Implementation);
     }
     #region IPreviewParams Impl
     public bool OutputType { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.OutputType)); return Impl.OutputType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.OutputType = value)); return; } Impl.OutputType = value; } }

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
     public virtual void Dispose() {
       
     }
-    public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer
     {  get{
       return ((INativeObject) this.Implementation).NativePointer;
@@ -28,8 +28,8 @@ namespace Autodesk.Max.Remoting {
       return Equals(obj as IPropertyEnum);
     }
     public bool Equals(Autodesk.Max.IPropertyEnum other) {
-      if ((object)other == null) return false;
-      return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
+      if (other == null) return false;
+      return Implementation.Equals(other.Implementation);
     }
     #region IPropertyEnum Impl
     private delegate bool ProcHandler(Autodesk.Max.IIGameProperty prop);
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
         return (bool) Invoke(new ProcHandler(Proc_ImplPropertyEnum), new object[] {prop});
     }
     private bool Proc_ImplPropertyEnum(Autodesk.Max.IIGameProperty prop) {
-      return Impl.Proc(prop != null ? (Autodesk.Max.IIGameProperty) (prop as Autodesk.Max.IImplementable).Implementation : null);
+      return Impl.Proc(prop != null ? (Autodesk.Max.IIGameProperty) prop.Implementation : null);
     }
     #endregion
   }

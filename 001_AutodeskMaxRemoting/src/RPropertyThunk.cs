@@ -12,9 +12,9 @@ namespace Autodesk.Max.Remoting {
     /// <summary>
     /// The setter accepts any IValue or null; it is unwrapped through IImplementable.
     /// </summary>
-    public Autodesk.Max.IValue TargetCode { get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.TargetCode)); var v_ = Impl.TargetCode; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TargetCode = value)); return; } Impl.TargetCode = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
+    public Autodesk.Max.IValue TargetCode { get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.TargetCode)); var v_ = Impl.TargetCode; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TargetCode = value)); return; } Impl.TargetCode = value == null ? null : (IValue)value.Implementation; } }
 
-    public Autodesk.Max.IValue PropertyName { get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.PropertyName)); var v_ = Impl.PropertyName; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PropertyName = value)); return; } Impl.PropertyName = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
+    public Autodesk.Max.IValue PropertyName { get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.PropertyName)); var v_ = Impl.PropertyName; return v_ == null ? null : new Autodesk.Max.Remoting.RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PropertyName = value)); return; } Impl.PropertyName = value == null ? null : (IValue)value.Implementation; } }
 
     private delegate Autodesk.Max.IValue EvalHandler(Autodesk.Max.IValue arg_list, int count);
     /// <summary>
@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting {
       return new Autodesk.Max.Remoting.RValue(retval, __Sync);
     }
     private Autodesk.Max.IValue Eval_ImplPropertyThunk(Autodesk.Max.IValue arg_list, int count) {
-      return Impl.Eval(arg_list != null ? (Autodesk.Max.IValue) (arg_list as Autodesk.Max.IImplementable).Implementation : null,count);
+      return Impl.Eval(arg_list != null ? (Autodesk.Max.IValue) arg_list.Implementation : null,count);
     }
     #endregion
   }

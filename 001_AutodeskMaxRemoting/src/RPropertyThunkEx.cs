@@ -22,7 +22,7 @@ public class RPropertyThunkEx: Autodesk.Max.Remoting.RPropertyThunk, IPropertyTh
 				return Impl.PropertyNameAsParsed;
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PropertyNameAsParsed = value)); return; }
-				Impl.PropertyNameAsParsed = (string)value;
+				Impl.PropertyNameAsParsed = value;
 			}
 		}
 		public string NestedPropertyNameAsParsed {
@@ -30,7 +30,7 @@ public class RPropertyThunkEx: Autodesk.Max.Remoting.RPropertyThunk, IPropertyTh
 				return Impl.NestedPropertyNameAsParsed;
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NestedPropertyNameAsParsed = value)); return; }
-				Impl.NestedPropertyNameAsParsed = (string)value;
+				Impl.NestedPropertyNameAsParsed = value;
 			}
 		}
 		public IValue NestedPropName {

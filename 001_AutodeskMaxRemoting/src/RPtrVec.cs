@@ -36,7 +36,7 @@ T>: Autodesk.Max.Remoting.RPtrVector, Autodesk.Max.IPtrVec<T>
 		{
 			// The argument must implement IImplementable. If it doesn't, the "as" cast yields null
 			// and dereferencing it throws.
-			return Impl.Assign((v != null ? (IPtrVec<T>) ((v as IImplementable).Implementation) : null));
+			return Impl.Assign((v != null ? (IPtrVec<T>) (v.Implementation) : null));
 		}
 		
 		private delegate Autodesk.Max.IPtrVec<T> Assign_Impl_Handler(Autodesk.Max.IPtrVec<T> v);

@@ -32,7 +32,7 @@ public class RPtrVector: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementabl
 			get {
 				// The wrapped object is unwrapped one more level here. Equality and the native
 				// pointer are both taken from this inner object.
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		IntPtr INativeObject.NativePointer
@@ -51,11 +51,11 @@ public class RPtrVector: Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplementabl
 		}
 		
 		public bool Equals(Autodesk.Max.IPtrVector other) {
-			if (other as object == null) {
+			if (other == null) {
 				return false;
 			}
 			// The other object must implement IImplementable, or this cast throws.
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		public void Reshape(int i)

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
      /// <summary>Gets the IImplementable implementation object associated with this proxy.</summary>
      /// <value>The associated implementation.</value>
      [CLSCompliant(false)]
-     public object Implementation { get { return (impl as IImplementable).Implementation; } }
+     public object Implementation { get { return impl.Implementation; } }
      #endregion
      #region INativeObject
      /// <summary>
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting {
 
 
            // Equality is by unwrapped implementation.
-           return Implementation.Equals((other as IImplementable).Implementation);
+           return Implementation.Equals(other.Implementation);
 
        }
      public int AllocHistogram {

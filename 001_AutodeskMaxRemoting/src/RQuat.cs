@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
      /// <summary>Gets the IImplementable implementation object associated with this proxy.</summary>
      /// <value>The associated implementation.</value>
      [CLSCompliant(false)]
-     public object Implementation { get { return (impl as IImplementable).Implementation; } }
+     public object Implementation { get { return impl.Implementation; } }
      #endregion
      #region INativeObject
      /// <summary>
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting {
 
            // Equality is by unwrapped implementation, not by component values; use OperatorEquals
            // or the epsilon overload for values.
-           return Implementation.Equals((other as IImplementable).Implementation);
+           return Implementation.Equals(other.Implementation);
 
        }
      public float X { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.X)); return Impl.X; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.X = value)); return; } Impl.X= value; } }
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting {
      private IQuat DecreaseBy_ImplQuat(IQuat param0) {
          // The operand is unwrapped before use; the result is rewrapped rather than returning this
          // proxy.
-         return Impl.DecreaseBy(((param0 != null)?(IQuat)((param0 as IImplementable).Implementation):(null)));
+         return Impl.DecreaseBy(((param0 != null)?(IQuat)(param0.Implementation):(null)));
      }
 
      public IQuat IncreaseBy(IQuat param0) {
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate IQuat IncreaseByHandler(IQuat param0);
      private IQuat IncreaseBy_ImplQuat(IQuat param0) {
-         return Impl.IncreaseBy(((param0 != null)?(IQuat)((param0 as IImplementable).Implementation):(null)));
+         return Impl.IncreaseBy(((param0 != null)?(IQuat)(param0.Implementation):(null)));
      }
 
      public IQuat MultiplyBy(IQuat param0) {
@@ -196,7 +196,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate IQuat MultiplyByHandler(IQuat param0);
      private IQuat MultiplyBy_ImplQuat(IQuat param0) {
-         return Impl.MultiplyBy(((param0 != null)?(IQuat)((param0 as IImplementable).Implementation):(null)));
+         return Impl.MultiplyBy(((param0 != null)?(IQuat)(param0.Implementation):(null)));
      }
 
      public IQuat MultiplyBy(float param0) {
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate IQuat SetHandler__(IMatrix3 mat);
      private IQuat Set_ImplQuat(IMatrix3 mat) {
-         return Impl.Set(((mat != null)?(IMatrix3)((mat as IImplementable).Implementation):(null)));
+         return Impl.Set(((mat != null)?(IMatrix3)(mat.Implementation):(null)));
      }
 
      public IQuat Set(IAngAxis aa) {
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate IQuat SetHandler___(IAngAxis aa);
      private IQuat Set_ImplQuat(IAngAxis aa) {
-         return Impl.Set(((aa != null)?(IAngAxis)((aa as IImplementable).Implementation):(null)));
+         return Impl.Set(((aa != null)?(IAngAxis)(aa.Implementation):(null)));
      }
 
      public IQuat Set(IPoint3 V, float W) {
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate IQuat SetHandler____(IPoint3 V, float W);
      private IQuat Set_ImplQuat(IPoint3 V, float W) {
-         return Impl.Set(((V != null)?(IPoint3)((V as IImplementable).Implementation):(null)), W);
+         return Impl.Set(((V != null)?(IPoint3)(V.Implementation):(null)), W);
      }
 
      public IQuat SetEuler(float X, float Y, float Z) {
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate IQuat MakeClosestHandler(IQuat qto);
      private IQuat MakeClosest_ImplQuat(IQuat qto) {
-         return Impl.MakeClosest(((qto != null)?(IQuat)((qto as IImplementable).Implementation):(null)));
+         return Impl.MakeClosest(((qto != null)?(IQuat)(qto.Implementation):(null)));
      }
 
      /// <summary>
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate int OperatorEqualsHandler(IQuat a);
      private int OperatorEquals_ImplQuat(IQuat a) {
-         return Impl.OperatorEquals(((a != null)?(IQuat)((a as IImplementable).Implementation):(null)));
+         return Impl.OperatorEquals(((a != null)?(IQuat)(a.Implementation):(null)));
      }
 
      /// <summary>
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate int EqualsHandler(IQuat a, float epsilon);
      private int Equals_ImplQuat(IQuat a, float epsilon) {
-         return Impl.Equals(((a != null)?(IQuat)((a as IImplementable).Implementation):(null)), epsilon);
+         return Impl.Equals(((a != null)?(IQuat)(a.Implementation):(null)), epsilon);
      }
 
      public void Identity() {
@@ -348,7 +348,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate void MakeMatrixHandler(IMatrix3 mat, bool flag);
      private void MakeMatrix_ImplQuat(IMatrix3 mat, bool flag) {
-         Impl.MakeMatrix(((mat != null)?(IMatrix3)((mat as IImplementable).Implementation):(null)), flag);
+         Impl.MakeMatrix(((mat != null)?(IMatrix3)(mat.Implementation):(null)), flag);
      }
 
      /// <summary>
@@ -369,7 +369,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate IQuat SubtractHandler_(IQuat param0);
      private IQuat Subtract_ImplQuat(IQuat param0) {
-         return Impl.Subtract(((param0 != null)?(IQuat)((param0 as IImplementable).Implementation):(null)));
+         return Impl.Subtract(((param0 != null)?(IQuat)(param0.Implementation):(null)));
      }
 
      public IQuat Add(IQuat param0) {
@@ -378,7 +378,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate IQuat AddHandler_(IQuat param0);
      private IQuat Add_ImplQuat(IQuat param0) {
-         return Impl.Add(((param0 != null)?(IQuat)((param0 as IImplementable).Implementation):(null)));
+         return Impl.Add(((param0 != null)?(IQuat)(param0.Implementation):(null)));
      }
 
      public IQuat Multiply(IQuat param0) {
@@ -387,7 +387,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate IQuat MultiplyHandler(IQuat param0);
      private IQuat Multiply_ImplQuat(IQuat param0) {
-         return Impl.Multiply(((param0 != null)?(IQuat)((param0 as IImplementable).Implementation):(null)));
+         return Impl.Multiply(((param0 != null)?(IQuat)(param0.Implementation):(null)));
      }
 
      public IQuat Divide(IQuat param0) {
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate IQuat DivideHandler(IQuat param0);
      private IQuat Divide_ImplQuat(IQuat param0) {
-         return Impl.Divide(((param0 != null)?(IQuat)((param0 as IImplementable).Implementation):(null)));
+         return Impl.Divide(((param0 != null)?(IQuat)(param0.Implementation):(null)));
      }
 
      public IQuat Plus(IQuat param0) {
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate IQuat PlusHandler(IQuat param0);
      private IQuat Plus_ImplQuat(IQuat param0) {
-         return Impl.Plus(((param0 != null)?(IQuat)((param0 as IImplementable).Implementation):(null)));
+         return Impl.Plus(((param0 != null)?(IQuat)(param0.Implementation):(null)));
      }
 
      public IQuat Minus(IQuat param0) {
@@ -414,7 +414,7 @@ namespace Autodesk.Max.Remoting {
      }
      private delegate IQuat MinusHandler(IQuat param0);
      private IQuat Minus_ImplQuat(IQuat param0) {
-         return Impl.Minus(((param0 != null)?(IQuat)((param0 as IImplementable).Implementation):(null)));
+         return Impl.Minus(((param0 != null)?(IQuat)(param0.Implementation):(null)));
      }
  }
 }

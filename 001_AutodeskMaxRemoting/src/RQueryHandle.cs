@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// A null "from" is forwarded as null. A non-null argument must be IImplementable,
 				// or the cast through "as" throws.
-				return	Impl.Assign(from!=null ? (IQueryHandle)(from as IImplementable).Implementation : null);
+				return	Impl.Assign(from!=null ? (IQueryHandle)from.Implementation : null);
 			}
 			public  bool Initialize(QueryType  type)
 			{

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		public virtual void Dispose() {}
 		public Object Implementation {
-			get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		IntPtr Autodesk.Max.INativeObject.NativePointer {
 			get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; }
@@ -28,16 +28,16 @@ namespace Autodesk.Max.Remoting {
 			return Equals(obj as Autodesk.Max.IRCMData);
 		}
 		public bool Equals(Autodesk.Max.IRCMData other) {
-			if (null == (Object) other)
+			if (null == other)
 				return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 			/// <summary>
 			/// Setter accepts any IRightClickMenu; the getter makes a new wrapper on each read.
 			/// </summary>
 			public Autodesk.Max.IRightClickMenu Menu {
 				get { if (InvokeRequired) return (Autodesk.Max.IRightClickMenu)Invoke(new System.Func<Autodesk.Max.IRightClickMenu>(() => this.Menu)); var v_ = Impl.Menu; return v_ == null ? null : new RRightClickMenu(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Menu = value)); return; } Impl.Menu = value == null ? null : (Autodesk.Max.IRightClickMenu)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Menu = value)); return; } Impl.Menu = value == null ? null : (Autodesk.Max.IRightClickMenu)value.Implementation; }
 			}
 
 			public UInt32 MenuId {

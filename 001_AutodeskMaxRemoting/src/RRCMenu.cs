@@ -15,17 +15,17 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public Autodesk.Max.IValue Name {
 				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
 			}
 
 			public Autodesk.Max.IHashTable LocalScope {
 				get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.LocalScope)); var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (Autodesk.Max.IHashTable)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (Autodesk.Max.IHashTable)value.Implementation; }
 			}
 
 			public Autodesk.Max.IMenuItem Items {
 				get { if (InvokeRequired) return (Autodesk.Max.IMenuItem)Invoke(new System.Func<Autodesk.Max.IMenuItem>(() => this.Items)); var v_ = Impl.Items; return v_ == null ? null : new RMenuItem(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Items = value)); return; } Impl.Items = value == null ? null : (Autodesk.Max.IMenuItem)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Items = value)); return; } Impl.Items = value == null ? null : (Autodesk.Max.IMenuItem)value.Implementation; }
 			}
 
 			/// <summary>
@@ -39,12 +39,12 @@ namespace Autodesk.Max.Remoting {
 
 			public Autodesk.Max.IValue Locals {
 				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
 			}
 
 			public Autodesk.Max.IValue LocalInits {
 				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.LocalInits)); var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
 			}
 
 			public Int32 LocalCount {
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting {
 
 			public Autodesk.Max.IHashTable Handlers {
 				get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Handlers)); var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = value == null ? null : (Autodesk.Max.IHashTable)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = value == null ? null : (Autodesk.Max.IHashTable)value.Implementation; }
 			}
 
 			public Int16 Flags_ {
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting {
 
 			public Autodesk.Max.IValue Result {
 				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Result)); var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
 			}
 
 			/// <summary>
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			private Autodesk.Max.IValue ClassOfVf_ImplRCMenu(Autodesk.Max.IValue arg_list, Int32 count) {
-				return Impl.ClassOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)((IImplementable)arg_list).Implementation), count);
+				return Impl.ClassOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)arg_list.Implementation), count);
 			}
 
 			/// <summary>
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			private Autodesk.Max.IValue SuperClassOfVf_ImplRCMenu(Autodesk.Max.IValue arg_list, Int32 count) {
-				return Impl.SuperClassOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)((IImplementable)arg_list).Implementation), count);
+				return Impl.SuperClassOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)arg_list.Implementation), count);
 			}
 
 			/// <summary>
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			private Autodesk.Max.IValue IsKindOfVf_ImplRCMenu(Autodesk.Max.IValue arg_list, Int32 count) {
-				return Impl.IsKindOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)((IImplementable)arg_list).Implementation), count);
+				return Impl.IsKindOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)arg_list.Implementation), count);
 			}
 
 		private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, Int32 count);

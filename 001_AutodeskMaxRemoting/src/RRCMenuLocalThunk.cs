@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
 
 			public Autodesk.Max.IRCMenu Rcmenu {
 				get { if (InvokeRequired) return (Autodesk.Max.IRCMenu)Invoke(new System.Func<Autodesk.Max.IRCMenu>(() => this.Rcmenu)); var v_ = Impl.Rcmenu; return v_ == null ? null : new RRCMenu(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rcmenu = value)); return; } Impl.Rcmenu = value == null ? null : (Autodesk.Max.IRCMenu)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rcmenu = value)); return; } Impl.Rcmenu = value == null ? null : (Autodesk.Max.IRCMenu)value.Implementation; }
 			}
 
 			/// <summary>

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		public virtual void Dispose() {}
 		public Object Implementation {
-			get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		IntPtr Autodesk.Max.INativeObject.NativePointer {
 			get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; }
@@ -28,9 +28,9 @@ namespace Autodesk.Max.Remoting {
 			return Equals(obj as Autodesk.Max.IRNormal);
 		}
 		public bool Equals(Autodesk.Max.IRNormal other) {
-			if (null == (Object) other)
+			if (null == other)
 				return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		/// <summary>
 		/// Null nor is passed to the native call as null rather than rejected.
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void AddNormal_ImplRNormal(Autodesk.Max.IPoint3 nor) {
-			Impl.AddNormal(null == nor ? null : ((Autodesk.Max.IPoint3)((IImplementable)nor).Implementation));
+			Impl.AddNormal(null == nor ? null : ((Autodesk.Max.IPoint3)nor.Implementation));
 		}
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting {
 				return Impl.Normal;
 			}
 			private void Normal_ImplRNormal(Autodesk.Max.IPoint3 nor) {
-				Impl.Normal = null == nor ? null : ((Autodesk.Max.IPoint3)((IImplementable)nor).Implementation);
+				Impl.Normal = null == nor ? null : ((Autodesk.Max.IPoint3)nor.Implementation);
 			}
 		/// <summary>
 		/// The group value g is passed unchanged; combining groups is done by the wrapped object.
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting {
 				return Impl.Rgb;
 			}
 			private void Rgb_ImplRNormal(Autodesk.Max.IPoint3 clr) {
-				Impl.Rgb = null == clr ? null : ((Autodesk.Max.IPoint3)((IImplementable)clr).Implementation);
+				Impl.Rgb = null == clr ? null : ((Autodesk.Max.IPoint3)clr.Implementation);
 			}
 
 		private delegate void AddNormalHandler(Autodesk.Max.IPoint3 nor);

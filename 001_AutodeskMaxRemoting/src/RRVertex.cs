@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		public virtual void Dispose() {}
 		public Object Implementation {
-			get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		IntPtr Autodesk.Max.INativeObject.NativePointer {
 			get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; }
@@ -28,9 +28,9 @@ namespace Autodesk.Max.Remoting {
 			return Equals(obj as Autodesk.Max.IRVertex);
 		}
 		public bool Equals(Autodesk.Max.IRVertex other) {
-			if (null == (Object) other)
+			if (null == other)
 				return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 			public UInt32 RFlags {
 				get { if (InvokeRequired) return (UInt32)Invoke(new System.Func<UInt32>(() => this.RFlags)); return Impl.RFlags; }
@@ -49,12 +49,12 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public Autodesk.Max.IRNormal Rn {
 				get { if (InvokeRequired) return (Autodesk.Max.IRNormal)Invoke(new System.Func<Autodesk.Max.IRNormal>(() => this.Rn)); var v_ = Impl.Rn; return v_ == null ? null : new RRNormal(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rn = value)); return; } Impl.Rn = value == null ? null : (Autodesk.Max.IRNormal)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rn = value)); return; } Impl.Rn = value == null ? null : (Autodesk.Max.IRNormal)value.Implementation; }
 			}
 
 			public Autodesk.Max.IRNormal Ern {
 				get { if (InvokeRequired) return (Autodesk.Max.IRNormal)Invoke(new System.Func<Autodesk.Max.IRNormal>(() => this.Ern)); var v_ = Impl.Ern; return v_ == null ? null : new RRNormal(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ern = value)); return; } Impl.Ern = value == null ? null : (Autodesk.Max.IRNormal)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ern = value)); return; } Impl.Ern = value == null ? null : (Autodesk.Max.IRNormal)value.Implementation; }
 			}
 	}
 }

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
       if (other == null) return false;
 
       // Assumes other also implements IImplementable; a plain IRandObjLinker fails the cast.
-      return this.Implementation.Equals(((IImplementable)other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
 
     #endregion
@@ -70,7 +70,7 @@ new object[] { pCont, randomSeed });
     {
       // Arguments are unwrapped to their implementations before reaching Impl; null passes through
       // as null. A non-null pCont that is not IImplementable throws NullReferenceException.
-      return Impl.Init((IIObject)(pCont != null ? (pCont as IImplementable).Implementation : null), randomSeed);
+      return Impl.Init((IIObject)(pCont != null ? pCont.Implementation : null), randomSeed);
     }
 
     delegate void ReleaseHandler(IIObject pCont);
@@ -85,7 +85,7 @@ new object[] { pCont, randomSeed });
     }
     private void Release_ImplRandObjLinker(IIObject pCont)
     {
-      Impl.Release((IIObject)(pCont != null ? (pCont as IImplementable).Implementation : null));
+      Impl.Release((IIObject)(pCont != null ? pCont.Implementation : null));
     }
 
     delegate IRandGenerator GetRandGeneratorHandler(IIObject pCont);
@@ -108,7 +108,7 @@ new object[] { pCont, randomSeed });
     }
     private IRandGenerator GetRandGenerator_ImplRandObjLinker(IIObject pCont)
     {
-      return Impl.GetRandGenerator((IIObject)(pCont != null ? (pCont as IImplementable).Implementation : null));
+      return Impl.GetRandGenerator((IIObject)(pCont != null ? pCont.Implementation : null));
     }
 
     delegate void FreeAllHandler();
@@ -138,7 +138,7 @@ new object[] { pCont, randomSeed });
     {
     }
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer
     {
       get { return ((INativeObject)Implementation).NativePointer; }

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
 			/// This unwraps one level through impl's own Implementation. Impl must therefore itself
 			/// be IImplementable, or every identity member throws InvalidCastException.
 			/// </summary>
-			public  object Implementation{get{return ((IImplementable)impl).Implementation;}}
+			public  object Implementation{get{return impl.Implementation;}}
 			IntPtr INativeObject.NativePointer {get{return ((INativeObject)Implementation).NativePointer;}}
 			public override int GetHashCode() { return Implementation.GetHashCode(); }
 			/// <summary>
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 				if (other == null) return false;
 				// Other must be IImplementable. A foreign IRasterizerState throws
 				// InvalidCastException here rather than returning false.
-				return Implementation.Equals(((IImplementable)other).Implementation);
+				return Implementation.Equals(other.Implementation);
 			}
 			public  FillMode FillMode
 			{

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
     {
       if (other == null) return false;
 
-      return this.Implementation.Equals(((IImplementable)other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
     #endregion
 
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
     {
     }
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer
     {
       get { return ((INativeObject)Implementation).NativePointer; }
@@ -58,13 +58,13 @@ namespace Autodesk.Max.Remoting
       // Each read returns a fresh RPoint3 wrapper sharing this proxy's synchronizer.
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.P)); var v_ = Impl.P; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
       // The setter accepts any IPoint3 or null; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.P = value)); return; } Impl.P = value == null ? null : (IPoint3)value.Implementation; }
     }
 
     public IPoint3 Dir
     {
       get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Dir)); var v_ = Impl.Dir; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; } Impl.Dir = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Dir = value)); return; } Impl.Dir = value == null ? null : (IPoint3)value.Implementation; }
     }
 
 

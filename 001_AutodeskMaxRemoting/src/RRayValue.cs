@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
     {
       get { if (InvokeRequired) return (IRay)Invoke(new System.Func<IRay>(() => this.R)); var v_ = Impl.R; return v_ == null ? null : new RRay(v_, this.__Sync); }
       // Any IRay or null is accepted; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value == null ? null : (IRay)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.R = value)); return; } Impl.R = value == null ? null : (IRay)value.Implementation; }
     }
     delegate IValue ClassOfVfHandler(IValue arg_list, int count);
     public IValue ClassOfVf(IValue arg_list, int count)
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
     IValue ClassOfVf_ImplRayValue(IValue arg_list, int count)
     {
       // The count argument passes through unchanged; only arg_list is unwrapped.
-      return Impl.ClassOfVf((IValue)(arg_list != null ? (arg_list as IImplementable).Implementation : null), count);
+      return Impl.ClassOfVf((IValue)(arg_list != null ? arg_list.Implementation : null), count);
     }
 
     delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
     }
     IValue SuperClassOfVf_ImplRayValue(IValue arg_list, int count)
     {
-      return Impl.SuperClassOfVf((IValue)(arg_list != null ? (arg_list as IImplementable).Implementation : null), count);
+      return Impl.SuperClassOfVf((IValue)(arg_list != null ? arg_list.Implementation : null), count);
     }
 
     delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
     }
     IValue IsKindOfVf_ImplRayValue(IValue arg_list, int count)
     {
-      return Impl.IsKindOfVf((IValue)(arg_list != null ? (arg_list as IImplementable).Implementation : null), count);
+      return Impl.IsKindOfVf((IValue)(arg_list != null ? arg_list.Implementation : null), count);
     }
 
     #endregion

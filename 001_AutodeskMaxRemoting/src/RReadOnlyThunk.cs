@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
     {
       get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Value)); var v_ = Impl.Value; return v_ == null ? null : new RValue(v_, this.__Sync); }
       // Any IValue or null is accepted; it is unwrapped through IImplementable.
-      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; } Impl.Value = value == null ? null : (IValue)((IImplementable)value).Implementation; }
+      set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; } Impl.Value = value == null ? null : (IValue)value.Implementation; }
     }
 
     delegate IValue AssignVfHandler(IValue arg_list, int count);
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
     }
     IValue AssignVf_ImplReadOnlyThunk(IValue arg_list, int count)
     {
-      return Impl.AssignVf((IValue)(arg_list != null ? (arg_list as IImplementable).Implementation : null), count);
+      return Impl.AssignVf((IValue)(arg_list != null ? arg_list.Implementation : null), count);
     }
     #endregion
   }

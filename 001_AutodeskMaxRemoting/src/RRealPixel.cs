@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 		#region IImplementable Members
 
 		public object Implementation
-			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+			{ get { return impl.Implementation; } }
 
 		#endregion
 
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Autodesk.Max.IRealPixel other) {
 			if (other == null) return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
     {
       if (other == null) return false;
 
-      return this.Implementation.Equals(((IImplementable)other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
     #endregion
 
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
     {
       // The interface argument is unwrapped first; a non-null ip that is not IImplementable throws
       // NullReferenceException.
-      Impl.Proc((IInterface)(ip != null ? (ip as IImplementable).Implementation : null));
+      Impl.Proc((IInterface)(ip != null ? ip.Implementation : null));
     }
 
 
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
     {
     }
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer
     {
       get { return ((INativeObject)Implementation).NativePointer; }

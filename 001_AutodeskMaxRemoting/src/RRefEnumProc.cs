@@ -54,10 +54,10 @@ namespace Autodesk.Max.Remoting
         
         public bool Equals(IRefEnumProc other)
         {
-            if((object) other == null)
+            if(other == null)
                 return false;
             
-            return Implementation.Equals(((IImplementable) ((IImplementable)(object)other)).Implementation);
+            return Implementation.Equals((((IImplementable)(object)other)).Implementation);
         }
     
         private delegate int ProcHandler(IReferenceMaker rm);
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each visited maker is unwrapped before the native callback is invoked, so the native
             // side never sees a proxy.
-            return Impl.Proc((rm != null ? (IReferenceMaker) ((IImplementable)rm).Implementation : null));
+            return Impl.Proc((rm != null ? (IReferenceMaker) rm.Implementation : null));
         }
     
         private delegate bool CheckIfAndSetAsVisitedHandler(IReferenceMaker rmaker);
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
     
         private bool CheckIfAndSetAsVisited_ImplRefEnumProc(IReferenceMaker rmaker)
         {
-            return Impl.CheckIfAndSetAsVisited((rmaker != null ? (IReferenceMaker) ((IImplementable)rmaker).Implementation : null));
+            return Impl.CheckIfAndSetAsVisited((rmaker != null ? (IReferenceMaker) rmaker.Implementation : null));
         }
     
         private delegate void BeginEnumerationHandler(bool preventDuplicatesViaFlag);

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         {
             // Lookup by handle unwraps the target so that the native manager compares against
             // native objects, not proxies.
-            return Impl.FindRefTargetHandleIndex((rtarg != null ? (IReferenceTarget) ((IImplementable)rtarg).Implementation : null));
+            return Impl.FindRefTargetHandleIndex((rtarg != null ? (IReferenceTarget) rtarg.Implementation : null));
         }
     
         private delegate int FindRefTargetIndexHandler(IntPtr pRefTarget);
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private IntPtr FindRefTarget_ImplRefMgr(IReferenceTarget rtarg)
         {
-            return Impl.FindRefTarget((rtarg != null ? (IReferenceTarget) ((IImplementable)rtarg).Implementation : null));
+            return Impl.FindRefTarget((rtarg != null ? (IReferenceTarget) rtarg.Implementation : null));
         }
     
         private delegate IntPtr GetRefTargetHandler(int i);
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
     
         private bool AddUndo_ImplRefMgr(int which, IReferenceTarget ref_)
         {
-            return Impl.AddUndo(which, (ref_ != null ? (IReferenceTarget) ((IImplementable)ref_).Implementation : null));
+            return Impl.AddUndo(which, (ref_ != null ? (IReferenceTarget) ref_.Implementation : null));
         }
     
         private delegate bool AddRefHandler(IntPtr pRefTarget);
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
     
         private bool RemoveRef_ImplRefMgr(IReferenceTarget rtarg)
         {
-            return Impl.RemoveRef((rtarg != null ? (IReferenceTarget) ((IImplementable)rtarg).Implementation : null));
+            return Impl.RemoveRef((rtarg != null ? (IReferenceTarget) rtarg.Implementation : null));
         }
     
         /// <summary>

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void Restore_ImplRestoreObj(bool isUndo)
         {
-            ((IRestoreObj) Impl).Restore(isUndo);
+            Impl.Restore(isUndo);
         }
     
         private delegate void RedoHandlerAutodesk_Max_IRestoreObj();
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
     
         private void Redo_ImplRestoreObj()
         {
-            ((IRestoreObj) Impl).Redo();
+            Impl.Redo();
         }
     
         private delegate int SizeHandlerAutodesk_Max_IRestoreObj();
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
     
         private int Size_ImplRestoreObj()
         {
-            return ((IRestoreObj) Impl).Size;
+            return Impl.Size;
         }
     
         private delegate void EndHoldHandlerAutodesk_Max_IRestoreObj();
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
     
         private void EndHold_ImplRestoreObj()
         {
-            ((IRestoreObj) Impl).EndHold();
+            Impl.EndHold();
         }
     
         private delegate string DescriptionHandlerAutodesk_Max_IRestoreObj();
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
     
         private string Description_ImplRestoreObj()
         {
-            return ((IRestoreObj) Impl).Description;
+            return Impl.Description;
         }
     
         private delegate IntPtr ExecuteHandlerAutodesk_Max_IRestoreObj(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3);
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
     
         private IntPtr Execute_ImplRestoreObj(int cmd, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3)
         {
-            return ((IRestoreObj) Impl).Execute(cmd, arg1, arg2, arg3);
+            return Impl.Execute(cmd, arg1, arg2, arg3);
         }
     }
 }

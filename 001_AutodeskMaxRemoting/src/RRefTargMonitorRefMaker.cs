@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
         private void Ref_ImplRefTargMonitorRefMaker(IReferenceTarget theTarget)
         {
             // Assigning null clears the monitored reference; a non-null proxy is unwrapped first.
-            Impl.Ref = (theTarget != null ? (IReferenceTarget) ((IImplementable)theTarget).Implementation : null);
+            Impl.Ref = (theTarget != null ? (IReferenceTarget) theTarget.Implementation : null);
         }
     
         private delegate int ProcHandlerAutodesk_Max_IPostPatchProc(IRemapDir remap);
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
         private int Proc_ImplPostPatchProc(IRemapDir remap)
         {
             // The remap directory is unwrapped before the native post-patch callback runs.
-            return ((IPostPatchProc) Impl).Proc((remap != null ? (IRemapDir) ((IImplementable)remap).Implementation : null));
+            return Impl.Proc((remap != null ? (IRemapDir) remap.Implementation : null));
         }
         /// <summary>
         /// Equality with an IPostPatchProc compares the native objects, and throws if other is not
@@ -68,10 +68,10 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public bool Equals(IPostPatchProc other)
         {
-            if((object) other == null)
+            if(other == null)
                 return false;
             
-            return Implementation.Equals(((IImplementable) ((IImplementable)(object)other)).Implementation);
+            return Implementation.Equals((((IImplementable)(object)other)).Implementation);
         }
     }
 }

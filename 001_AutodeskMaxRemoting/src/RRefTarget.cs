@@ -43,10 +43,10 @@ namespace Autodesk.Max.Remoting
         
         public bool Equals(IRefTarget other)
         {
-            if((object) other == null)
+            if(other == null)
                 return false;
             
-            return Implementation.Equals(((IImplementable) ((IImplementable)(object)other)).Implementation);
+            return Implementation.Equals((((IImplementable)(object)other)).Implementation);
         }
     
         private delegate IRefTarget AssignHandler(IRefTarget refTarget);
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
     
         private IRefTarget Assign_ImplRefTarget(IRefTarget refTarget)
         {
-            return Impl.Assign((refTarget != null ? (IRefTarget) ((IImplementable)refTarget).Implementation : null));
+            return Impl.Assign((refTarget != null ? (IRefTarget) refTarget.Implementation : null));
         }
     
         private delegate IReferenceTarget RefTargetHandleHandler();
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
         private delegate void RefTargetHandleHandlerSetter(IReferenceTarget ref_);
         private void RefTargetHandle_ImplRefTarget(IReferenceTarget ref_)
         {
-            Impl.RefTargetHandle = (ref_ != null ? (IReferenceTarget) ((IImplementable)ref_).Implementation : null);
+            Impl.RefTargetHandle = (ref_ != null ? (IReferenceTarget) ref_.Implementation : null);
         }
     
         private delegate IInterval ValidityHandler();
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
         private delegate void ValidityHandlerSetter(IInterval valid);
         private void Validity_ImplRefTarget(IInterval valid)
         {
-            Impl.Validity = (valid != null ? (IInterval) ((IImplementable)valid).Implementation : null);
+            Impl.Validity = (valid != null ? (IInterval) valid.Implementation : null);
         }
     
         private delegate bool IsHeldHandler();

@@ -50,7 +50,7 @@ this.Impl.DeleteMe();
 // The new target arrives as a wrapper and has to be unwrapped to its native object before the
 // call. Null is passed through as null, while a target that does not implement IImplementable
 // fails at the cast.
-return this.Impl.ReplaceReference(which,newtarg == null ? (Autodesk.Max.IReferenceTarget)null : (Autodesk.Max.IReferenceTarget)(newtarg as Autodesk.Max.IImplementable).Implementation,delOld);
+return this.Impl.ReplaceReference(which,newtarg == null ? null : (Autodesk.Max.IReferenceTarget)newtarg.Implementation,delOld);
         }
         ///Deletes all references which this object makes to others.
         public Autodesk.Max.RefResult DeleteAllRefsFromMe()
@@ -128,7 +128,7 @@ return this.Impl.CanTransferReference(i);
         private void SetReference_ImplReferenceMaker(int i, IReferenceTarget rtarg)
         {
 // The target is unwrapped the same way as in ReplaceReference; a null target clears the slot.
-this.Impl.SetReference(i,rtarg == null ? (Autodesk.Max.IReferenceTarget)null : (Autodesk.Max.IReferenceTarget)(rtarg as Autodesk.Max.IImplementable).Implementation);
+this.Impl.SetReference(i,rtarg == null ? null : (Autodesk.Max.IReferenceTarget)rtarg.Implementation);
         }
         ///The number of references made by this object.
         public int NumRefs
@@ -188,7 +188,7 @@ return this.Impl.ReferenceSaveManager;
         {
 // The save and load streams are unwrapped to their native objects before the native call; null
 // passes through unchanged.
-return this.Impl.Save(isave == null ? null : (Autodesk.Max.IISave)(isave as Autodesk.Max.IImplementable).Implementation);
+return this.Impl.Save(isave == null ? null : (Autodesk.Max.IISave)isave.Implementation);
         }
         ///Loads the object's data.
         public Autodesk.Max.IOResult Load(IILoad iload)
@@ -200,7 +200,7 @@ return this.Impl.Save(isave == null ? null : (Autodesk.Max.IISave)(isave as Auto
         private delegate Autodesk.Max.IOResult LoadHandler(IILoad iload);
         private Autodesk.Max.IOResult Load_ImplReferenceMaker(IILoad iload)
         {
-return this.Impl.Load(iload == null ? null : (Autodesk.Max.IILoad)(iload as Autodesk.Max.IImplementable).Implementation);
+return this.Impl.Load(iload == null ? null : (Autodesk.Max.IILoad)iload.Implementation);
         }
         ///This method is responsible for mapping a reference.
         public int RemapRefOnLoad(int iref)
@@ -242,7 +242,7 @@ this.Impl.RescaleWorldUnits(f);
         {
 // Both the interval and the target are unwrapped, and each one may be null on its own. The part
 // id, message, class id and flags are value types and go through unchanged.
-return this.Impl.NotifyDependents(changeInt == null ? null : (Autodesk.Max.IInterval)(changeInt as Autodesk.Max.IImplementable).Implementation,partID,message,sclass,propagate,hTarg == null ? null : (Autodesk.Max.IReferenceTarget)(hTarg as Autodesk.Max.IImplementable).Implementation,notifyDependentsOption);
+return this.Impl.NotifyDependents(changeInt == null ? null : (Autodesk.Max.IInterval)changeInt.Implementation,partID,message,sclass,propagate,hTarg == null ? null : (Autodesk.Max.IReferenceTarget)hTarg.Implementation,notifyDependentsOption);
         }
         ///Saves the reference manager data.
         public void SaveEnum(ISaveEnumProc sep, bool isNodeCall)
@@ -256,7 +256,7 @@ return this.Impl.NotifyDependents(changeInt == null ? null : (Autodesk.Max.IInte
         {
 // The enumeration callback must be a wrapper that exposes its native object, or the cast fails
 // with a null reference.
-this.Impl.SaveEnum(sep == null ? null : (Autodesk.Max.ISaveEnumProc)(sep as Autodesk.Max.IImplementable).Implementation,isNodeCall);
+this.Impl.SaveEnum(sep == null ? null : (Autodesk.Max.ISaveEnumProc)sep.Implementation,isNodeCall);
         }
         public bool SpecifySaveReferences(IReferenceSaveManager referenceSaveManager)
         {
@@ -269,7 +269,7 @@ this.Impl.SaveEnum(sep == null ? null : (Autodesk.Max.ISaveEnumProc)(sep as Auto
         {
 // The manager passed in is unwrapped back to its native object, so a manager obtained from
 // ReferenceSaveManager can be handed in here.
-return this.Impl.SpecifySaveReferences(referenceSaveManager == null ? null : (Autodesk.Max.IReferenceSaveManager)(referenceSaveManager as Autodesk.Max.IImplementable).Implementation);
+return this.Impl.SpecifySaveReferences(referenceSaveManager == null ? null : (Autodesk.Max.IReferenceSaveManager)referenceSaveManager.Implementation);
         }
         ///Handle with care!
         public int DoEnumDependents(IDependentEnumProc dep)
@@ -281,7 +281,7 @@ return this.Impl.SpecifySaveReferences(referenceSaveManager == null ? null : (Au
         private delegate int DoEnumDependentsHandler(IDependentEnumProc dep);
         private int DoEnumDependents_ImplReferenceMaker(IDependentEnumProc dep)
         {
-return this.Impl.DoEnumDependents(dep == null ? null : (Autodesk.Max.IDependentEnumProc)(dep as Autodesk.Max.IImplementable).Implementation);
+return this.Impl.DoEnumDependents(dep == null ? null : (Autodesk.Max.IDependentEnumProc)dep.Implementation);
         }
         /**Dependency Enumeration for References Something should be dependent on the reference/target, if a change in the reference/target can affect it.
          * 
@@ -297,7 +297,7 @@ return this.Impl.DoEnumDependents(dep == null ? null : (Autodesk.Max.IDependentE
         private delegate int DoEnumDependentsImplHandler(IDependentEnumProc dep);
         private int DoEnumDependentsImpl_ImplReferenceMaker(IDependentEnumProc dep)
         {
-return this.Impl.DoEnumDependentsImpl(dep == null ? null : (Autodesk.Max.IDependentEnumProc)(dep as Autodesk.Max.IImplementable).Implementation);
+return this.Impl.DoEnumDependentsImpl(dep == null ? null : (Autodesk.Max.IDependentEnumProc)dep.Implementation);
         }
         ///Enumerates all the direct references recursively in the entire scene hierarchy.
         public bool EnumRefHierarchy(IRefEnumProc proc, bool includeCustAttribs, bool includeIndirectRefs, bool includeNonPersistentRefs, bool preventDuplicatesViaFlag)
@@ -311,7 +311,7 @@ return this.Impl.DoEnumDependentsImpl(dep == null ? null : (Autodesk.Max.IDepend
         {
 // Only the callback needs unwrapping; the four flags are passed through in the same order they are
 // declared.
-return this.Impl.EnumRefHierarchy(proc == null ? null : (Autodesk.Max.IRefEnumProc)(proc as Autodesk.Max.IImplementable).Implementation,includeCustAttribs,includeIndirectRefs,includeNonPersistentRefs,preventDuplicatesViaFlag);
+return this.Impl.EnumRefHierarchy(proc == null ? null : (Autodesk.Max.IRefEnumProc)proc.Implementation,includeCustAttribs,includeIndirectRefs,includeNonPersistentRefs,preventDuplicatesViaFlag);
         }
         ///Find the associated subAnim slot number for the specified ReferenceTarget.
         public int FindRef(IReferenceTarget rtarg)
@@ -325,7 +325,7 @@ return this.Impl.EnumRefHierarchy(proc == null ? null : (Autodesk.Max.IRefEnumPr
         {
 // A null target reaches the native FindRef as null, and the result is whatever that call returns
 // for it.
-return this.Impl.FindRef(rtarg == null ? null : (Autodesk.Max.IReferenceTarget)(rtarg as Autodesk.Max.IImplementable).Implementation);
+return this.Impl.FindRef(rtarg == null ? null : (Autodesk.Max.IReferenceTarget)rtarg.Implementation);
         }
         ///Identifies this object as a reference target (an object derived from ReferenceTarget).
         public bool IsRefTarget
@@ -351,7 +351,7 @@ return this.Impl.IsRefTarget;
         private delegate bool IsRealDependencyHandler(IReferenceTarget rtarg);
         private bool IsRealDependency_ImplReferenceMaker(IReferenceTarget rtarg)
         {
-return this.Impl.IsRealDependency(rtarg == null ? null : (Autodesk.Max.IReferenceTarget)(rtarg as Autodesk.Max.IImplementable).Implementation);
+return this.Impl.IsRealDependency(rtarg == null ? null : (Autodesk.Max.IReferenceTarget)rtarg.Implementation);
         }
         ///Returns true if your object should return true to a save system call for ShouldPersistWeakRef.
         public bool ShouldPersistWeakRef(IReferenceTarget rtarg)
@@ -363,7 +363,7 @@ return this.Impl.IsRealDependency(rtarg == null ? null : (Autodesk.Max.IReferenc
         private delegate bool ShouldPersistWeakRefHandler(IReferenceTarget rtarg);
         private bool ShouldPersistWeakRef_ImplReferenceMaker(IReferenceTarget rtarg)
         {
-return this.Impl.ShouldPersistWeakRef(rtarg == null ? null : (Autodesk.Max.IReferenceTarget)(rtarg as Autodesk.Max.IImplementable).Implementation);
+return this.Impl.ShouldPersistWeakRef(rtarg == null ? null : (Autodesk.Max.IReferenceTarget)rtarg.Implementation);
         }
         ///Informs a reference maker that one of its references has changed.
         public RefResult NotifyRefChanged(IInterval changeInt, IReferenceTarget hTarget, ref nuint partID, RefMessage message, bool propagate)
@@ -384,7 +384,7 @@ return this.Impl.ShouldPersistWeakRef(rtarg == null ? null : (Autodesk.Max.IRefe
         {
 // On the owning thread partID is passed straight through by ref, so the native call updates it
 // directly.
-return this.Impl.NotifyRefChanged(changeInt == null ? null : (Autodesk.Max.IInterval)(changeInt as Autodesk.Max.IImplementable).Implementation,hTarget == null ? null : (Autodesk.Max.IReferenceTarget)(hTarget as Autodesk.Max.IImplementable).Implementation,ref partID,message,propagate);
+return this.Impl.NotifyRefChanged(changeInt == null ? null : (Autodesk.Max.IInterval)changeInt.Implementation,hTarget == null ? null : (Autodesk.Max.IReferenceTarget)hTarget.Implementation,ref partID,message,propagate);
         }
     }
 }

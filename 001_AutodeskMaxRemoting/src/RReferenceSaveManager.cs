@@ -56,7 +56,7 @@ return this.Impl.GetReference(i,usePersistenceTests);
         private bool IsRealDependency_ImplReferenceSaveManager(IReferenceTarget theRef)
         {
 // The reference is unwrapped before the native check; null passes through as null.
-return this.Impl.IsRealDependency(theRef == null ? null : (Autodesk.Max.IReferenceTarget)(theRef as Autodesk.Max.IImplementable).Implementation);
+return this.Impl.IsRealDependency(theRef == null ? null : (Autodesk.Max.IReferenceTarget)theRef.Implementation);
         }
         ///Should the reference be protected with an ephant cookie (opposed to a weak pointer).
         public bool ShouldPersistWeakReference(IReferenceTarget theRef)
@@ -68,7 +68,7 @@ return this.Impl.IsRealDependency(theRef == null ? null : (Autodesk.Max.IReferen
         private delegate bool ShouldPersistWeakReferenceHandler(IReferenceTarget theRef);
         private bool ShouldPersistWeakReference_ImplReferenceSaveManager(IReferenceTarget theRef)
         {
-return this.Impl.ShouldPersistWeakReference(theRef == null ? null : (Autodesk.Max.IReferenceTarget)(theRef as Autodesk.Max.IImplementable).Implementation);
+return this.Impl.ShouldPersistWeakReference(theRef == null ? null : (Autodesk.Max.IReferenceTarget)theRef.Implementation);
         }
         ///Returns the number of references in the secondary reference list.
         public int NumIndirectRefs
@@ -108,7 +108,7 @@ return this.Impl.GetIndirectReference(i,usePersistenceTests);
         private delegate bool ShouldPersistIndirectReferenceHandler(IReferenceTarget theRef);
         private bool ShouldPersistIndirectReference_ImplReferenceSaveManager(IReferenceTarget theRef)
         {
-return this.Impl.ShouldPersistIndirectReference(theRef == null ? null : (Autodesk.Max.IReferenceTarget)(theRef as Autodesk.Max.IImplementable).Implementation);
+return this.Impl.ShouldPersistIndirectReference(theRef == null ? null : (Autodesk.Max.IReferenceTarget)theRef.Implementation);
         }
         ///Creates a hole, but does not resize the reference list
         public void AddReferenceSlot(int insertAt, IReferenceTarget theRef)
@@ -122,7 +122,7 @@ return this.Impl.ShouldPersistIndirectReference(theRef == null ? null : (Autodes
         {
 // The reference is unwrapped before the slot is created, and the insert position is passed through
 // as given.
-this.Impl.AddReferenceSlot(insertAt,theRef == null ? null : (Autodesk.Max.IReferenceTarget)(theRef as Autodesk.Max.IImplementable).Implementation);
+this.Impl.AddReferenceSlot(insertAt,theRef == null ? null : (Autodesk.Max.IReferenceTarget)theRef.Implementation);
         }
         /// <summary>
         /// This puts a new reference into the existing slot 'which' of the primary list; the
@@ -137,7 +137,7 @@ this.Impl.AddReferenceSlot(insertAt,theRef == null ? null : (Autodesk.Max.IRefer
         private delegate void ReplaceReferenceSlotHandler(int which, IReferenceTarget theRef);
         private void ReplaceReferenceSlot_ImplReferenceSaveManager(int which, IReferenceTarget theRef)
         {
-this.Impl.ReplaceReferenceSlot(which,theRef == null ? null : (Autodesk.Max.IReferenceTarget)(theRef as Autodesk.Max.IImplementable).Implementation);
+this.Impl.ReplaceReferenceSlot(which,theRef == null ? null : (Autodesk.Max.IReferenceTarget)theRef.Implementation);
         }
         /// <summary>
         /// This removes slot 'which' from the primary list on the owning thread.
@@ -163,7 +163,7 @@ this.Impl.RemoveReferenceSlot(which);
         private delegate void AddIndirectReferenceSlotHandler(int insertAt, IReferenceTarget theRef);
         private void AddIndirectReferenceSlot_ImplReferenceSaveManager(int insertAt, IReferenceTarget theRef)
         {
-this.Impl.AddIndirectReferenceSlot(insertAt,theRef == null ? null : (Autodesk.Max.IReferenceTarget)(theRef as Autodesk.Max.IImplementable).Implementation);
+this.Impl.AddIndirectReferenceSlot(insertAt,theRef == null ? null : (Autodesk.Max.IReferenceTarget)theRef.Implementation);
         }
         /// <summary>
         /// This puts a new reference into the existing slot 'which' of the secondary list; the
@@ -178,7 +178,7 @@ this.Impl.AddIndirectReferenceSlot(insertAt,theRef == null ? null : (Autodesk.Ma
         private delegate void ReplaceIndirectReferenceSlotHandler(int which, IReferenceTarget theRef);
         private void ReplaceIndirectReferenceSlot_ImplReferenceSaveManager(int which, IReferenceTarget theRef)
         {
-this.Impl.ReplaceIndirectReferenceSlot(which,theRef == null ? null : (Autodesk.Max.IReferenceTarget)(theRef as Autodesk.Max.IImplementable).Implementation);
+this.Impl.ReplaceIndirectReferenceSlot(which,theRef == null ? null : (Autodesk.Max.IReferenceTarget)theRef.Implementation);
         }
         /// <summary>
         /// This removes slot 'which' from the secondary list on the owning thread.
@@ -237,7 +237,7 @@ return this.Impl.ReplacementReferenceTarget;
         /// </summary>
         private void ReplacementReferenceTarget_ImplReferenceSaveManager(IReferenceTarget theRef)
         {
-this.Impl.ReplacementReferenceTarget = theRef == null ? null : (Autodesk.Max.IReferenceTarget)(theRef as Autodesk.Max.IImplementable).Implementation;
+this.Impl.ReplacementReferenceTarget = theRef == null ? null : (Autodesk.Max.IReferenceTarget)theRef.Implementation;
         }
         ///Returns true if all the created reference are referenced, and the replacement target has been set, if required.
         public bool ReadyForSave

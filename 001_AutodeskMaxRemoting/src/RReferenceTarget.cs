@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
             // Wrapped arguments are swapped for the native objects they stand for before the
             // native call. Null passes through as null, while a non-null argument that is not
             // IImplementable throws an InvalidCastException.
-            return Impl.TestForLoop((refInterval != null ? (IInterval) ((IImplementable)refInterval).Implementation : null), (hmaker != null ? (IReferenceMaker) ((IImplementable)hmaker).Implementation : null));
+            return Impl.TestForLoop((refInterval != null ? (IInterval) refInterval.Implementation : null), (hmaker != null ? (IReferenceMaker) hmaker.Implementation : null));
         }
     
         private delegate bool DependentsHandler();
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting
         {
             // Only the reference maker is unwrapped here, so the native target sees the real maker
             // rather than its proxy.
-            Impl.RefAdded((rm != null ? (IReferenceMaker) ((IImplementable)rm).Implementation : null));
+            Impl.RefAdded((rm != null ? (IReferenceMaker) rm.Implementation : null));
         }
     
         private delegate void RefAddedUndoRedoHandler(IReferenceMaker rm);
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
     
         private void RefAddedUndoRedo_ImplReferenceTarget(IReferenceMaker rm)
         {
-            Impl.RefAddedUndoRedo((rm != null ? (IReferenceMaker) ((IImplementable)rm).Implementation : null));
+            Impl.RefAddedUndoRedo((rm != null ? (IReferenceMaker) rm.Implementation : null));
         }
     
         private delegate void RefDeletedHandler();
@@ -213,7 +213,7 @@ namespace Autodesk.Max.Remoting
         {
             // delOld is a value type and is passed through unchanged; only the old target is
             // unwrapped.
-            return Impl.TransferReferences((oldTarget != null ? (IReferenceTarget) ((IImplementable)oldTarget).Implementation : null), delOld);
+            return Impl.TransferReferences((oldTarget != null ? (IReferenceTarget) oldTarget.Implementation : null), delOld);
         }
     
         private delegate IReferenceTarget CloneHandler(IRemapDir remap);
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
     
         private IReferenceTarget Clone_ImplReferenceTarget(IRemapDir remap)
         {
-            return Impl.Clone((remap != null ? (IRemapDir) ((IImplementable)remap).Implementation : null));
+            return Impl.Clone((remap != null ? (IRemapDir) remap.Implementation : null));
         }
     
         private delegate void BaseCloneHandler(IReferenceTarget from, IReferenceTarget to, IRemapDir remap);
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting
         private void BaseClone_ImplReferenceTarget(IReferenceTarget from, IReferenceTarget to, IRemapDir remap)
         {
             // All three arguments are unwrapped on their own, and any of them may be null.
-            Impl.BaseClone((from != null ? (IReferenceTarget) ((IImplementable)from).Implementation : null), (to != null ? (IReferenceTarget) ((IImplementable)to).Implementation : null), (remap != null ? (IRemapDir) ((IImplementable)remap).Implementation : null));
+            Impl.BaseClone((from != null ? (IReferenceTarget) from.Implementation : null), (to != null ? (IReferenceTarget) to.Implementation : null), (remap != null ? (IRemapDir) remap.Implementation : null));
         }
     
         private delegate void FlagDependentsHandler(int t, UIntPtr which);
@@ -289,7 +289,7 @@ namespace Autodesk.Max.Remoting
         private void NotifyTarget_ImplReferenceTarget(int message, IReferenceMaker hMaker)
         {
             // The message code is passed through unchanged; only the maker is unwrapped.
-            Impl.NotifyTarget(message, (hMaker != null ? (IReferenceMaker) ((IImplementable)hMaker).Implementation : null));
+            Impl.NotifyTarget(message, (hMaker != null ? (IReferenceMaker) hMaker.Implementation : null));
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
     /// Unwraps to the innermost native-side object, so two proxies around the same object compare
     /// and hash alike.
     /// </summary>
-    public object Implementation { get => ((IImplementable)impl).Implementation; }
+    public object Implementation { get => impl.Implementation; }
     IntPtr INativeObject.NativePointer { get => ((INativeObject)Implementation).NativePointer; }
     #region IEquatable
     /// <summary>
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
     public bool Equals(IRemapDir other) {
       if (other == null)
         return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
     #endregion
     // this can be used to ask for the mapping of a reference of the object being cloned
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting {
     private IReferenceTarget FindMapping_ImplRemapDir(IReferenceTarget from) {
       // Arguments are unwrapped before they reach the native directory, because it expects the
       // underlying objects, not proxies. A null argument stays null.
-      return Impl.FindMapping(from != null ? ((IImplementable)from).Implementation as IReferenceTarget : null);
+      return Impl.FindMapping(from != null ? from.Implementation as IReferenceTarget : null);
     }
     // this can be used to patch a reference from the new cloned object to another new cloned object
     public void PatchPointer(IReferenceTarget patchThis, IReferenceTarget oldTarg) {
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting {
       PatchPointer_ImplRemapDir(patchThis, oldTarg);
     }
     private void PatchPointer_ImplRemapDir(IReferenceTarget patchThis, IReferenceTarget oldTarg) {
-      Impl.PatchPointer(patchThis != null ? ((IImplementable)patchThis).Implementation as IReferenceTarget : null, oldTarg != null ? ((IImplementable)oldTarg).Implementation as IReferenceTarget : null);
+      Impl.PatchPointer(patchThis != null ? patchThis.Implementation as IReferenceTarget : null, oldTarg != null ? oldTarg.Implementation as IReferenceTarget : null);
     }
     // This can be used to add a post patch proc to the end of the post patch operation
     // Used for handling ParamBlocks2 Biff chunk renumbering 
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting {
       AddPostPatchProc_ImplRemapDir(proc, toDelete);
     }
     private void AddPostPatchProc_ImplRemapDir(IPostPatchProc proc, bool toDelete)
-      => Impl.AddPostPatchProc(proc != null ? ((IImplementable)proc).Implementation as IPostPatchProc : null, toDelete);
+      => Impl.AddPostPatchProc(proc != null ? proc.Implementation as IPostPatchProc : null, toDelete);
     // This is mostly used inside the system/screenripper code to deal with an old problem.
     // you should never have to use this directly unless you are deep inside 3ds max code.       
     public void AddEntry(IReferenceTarget hfrom, IReferenceTarget hto) {
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
       AddEntry_ImplRemapDir(hfrom, hto);
     }
     private void AddEntry_ImplRemapDir(IReferenceTarget hfrom, IReferenceTarget hto)
-      => Impl.AddEntry(hfrom != null ? ((IImplementable)hfrom).Implementation as IReferenceTarget : null, hto != null ? ((IImplementable)hto).Implementation as IReferenceTarget : null);
+      => Impl.AddEntry(hfrom != null ? hfrom.Implementation as IReferenceTarget : null, hto != null ? hto.Implementation as IReferenceTarget : null);
     // finish off the patch with backpatch.  This is to catch any elemn
     // which weren't in the remap directory.  Useful top remove dependancies
     // on elements outside the selection sets, etc.

@@ -23,7 +23,7 @@ public class RRendContext : Proxy, IImplementable, IRendContext, IEquatable<IRen
     /// Equality and hashing use the unwrapped implementation, so proxies over the same object are
     /// equal.
     /// </summary>
-    public object Implementation => ((IImplementable)Impl).Implementation;
+    public object Implementation => Impl.Implementation;
 
     nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
     public override int GetHashCode()
@@ -47,7 +47,7 @@ public class RRendContext : Proxy, IImplementable, IRendContext, IEquatable<IRen
             return false;
         }
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     private delegate int ProgressHandler(int done, int total);

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		/// <summary>
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null)
 				return false;
 			// other must also be IImplementable; if it is not, the cast throws.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public RendType RendType
@@ -200,31 +200,31 @@ namespace Autodesk.Max.Remoting
 			get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.EnvMap)); var v_ = Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, __Sync); }
 			// The setter unwraps to the implementation through IImplementable, so value may be any
 			// ITexmap or null.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnvMap = value)); return; } Impl.EnvMap = value == null ? null : (ITexmap)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnvMap = value)); return; } Impl.EnvMap = value == null ? null : (ITexmap)value.Implementation; }
 		}
 
 		public IAtmospheric Atmos
 		{
 			get { if (InvokeRequired) return (IAtmospheric)Invoke(new System.Func<IAtmospheric>(() => this.Atmos)); var v_ = Impl.Atmos; return v_ == null ? null : new RAtmospheric(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Atmos = value)); return; } Impl.Atmos = value == null ? null : (IAtmospheric)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Atmos = value)); return; } Impl.Atmos = value == null ? null : (IAtmospheric)value.Implementation; }
 		}
 
 		public IEffect Effect
 		{
 			get { if (InvokeRequired) return (IEffect)Invoke(new System.Func<IEffect>(() => this.Effect)); var v_ = Impl.Effect; return v_ == null ? null : new REffect(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Effect = value)); return; } Impl.Effect = value == null ? null : (IEffect)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Effect = value)); return; } Impl.Effect = value == null ? null : (IEffect)value.Implementation; }
 		}
 
 		public IRadiosityEffect PRadiosity
 		{
 			get { if (InvokeRequired) return (IRadiosityEffect)Invoke(new System.Func<IRadiosityEffect>(() => this.PRadiosity)); var v_ = Impl.PRadiosity; return v_ == null ? null : new RRadiosityEffect(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PRadiosity = value)); return; } Impl.PRadiosity = value == null ? null : (IRadiosityEffect)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PRadiosity = value)); return; } Impl.PRadiosity = value == null ? null : (IRadiosityEffect)value.Implementation; }
 		}
 
 		public IToneOperator PToneOp
 		{
 			get { if (InvokeRequired) return (IToneOperator)Invoke(new System.Func<IToneOperator>(() => this.PToneOp)); var v_ = Impl.PToneOp; return v_ == null ? null : new RToneOperator(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PToneOp = value)); return; } Impl.PToneOp = value == null ? null : (IToneOperator)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.PToneOp = value)); return; } Impl.PToneOp = value == null ? null : (IToneOperator)value.Implementation; }
 		}
 
 		public int FirstFrame
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Null clears the manager; any other value must be IImplementable or the unwrapping
 			// throws.
-			Impl.RenderElementMgr = pIRenderElementMgr != null ? (IIRenderElementMgr)(pIRenderElementMgr as IImplementable).Implementation : null;
+			Impl.RenderElementMgr = pIRenderElementMgr != null ? (IIRenderElementMgr)pIRenderElementMgr.Implementation : null;
 		}
 
 		public nint Execute(int param0, nuint param1, nuint param2, nuint param3)

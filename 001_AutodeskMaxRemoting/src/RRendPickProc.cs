@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		nint INativeObject.NativePointer
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (other == null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public bool Pick(IINode node)
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A null node passes through as null; any other node must be IImplementable or the
 			// unwrapping throws.
-			return Impl.Pick(node != null ? (IINode)(node as IImplementable).Implementation : null);
+			return Impl.Pick(node != null ? (IINode)node.Implementation : null);
 		}
 
 		public bool Filter(IINode node)
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
 		private bool Filter_ImplRendPickProc(IINode node)
 		{
 			// Same unwrapping rule as Pick: null passes through, others must be IImplementable.
-			return Impl.Filter(node != null ? (IINode)(node as IImplementable).Implementation : null);
+			return Impl.Filter(node != null ? (IINode)node.Implementation : null);
 		}
 
 		public void EnterMode()

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
         /// accepts any IRenderer or null. The same pattern applies to every wrapped property down
         /// to PToneOp.
         /// </summary>
-        public IRenderer Renderer { get { if (InvokeRequired) return (IRenderer)Invoke(new System.Func<IRenderer>(() => this.Renderer)); var v_ = this.Impl.Renderer; return v_ == null ? null : new RRenderer(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Renderer = value)); return; } this.Impl.Renderer = value == null ? null : (IRenderer) ((IImplementable) value).Implementation; } }
+        public IRenderer Renderer { get { if (InvokeRequired) return (IRenderer)Invoke(new System.Func<IRenderer>(() => this.Renderer)); var v_ = this.Impl.Renderer; return v_ == null ? null : new RRenderer(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Renderer = value)); return; } this.Impl.Renderer = value == null ? null : (IRenderer) value.Implementation; } }
         
         public int ProjType { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.ProjType)); return this.Impl.ProjType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ProjType = value)); return; } this.Impl.ProjType = value; } }
         
@@ -37,9 +37,9 @@ namespace Autodesk.Max.Remoting {
         
         public bool Antialias { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Antialias)); return this.Impl.Antialias; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Antialias = value)); return; } this.Impl.Antialias = value; } }
         
-        public IMatrix3 CamToWorld { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.CamToWorld)); var v_ = this.Impl.CamToWorld; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CamToWorld = value)); return; } this.Impl.CamToWorld = value == null ? null : (IMatrix3) ((IImplementable) value).Implementation; } }
+        public IMatrix3 CamToWorld { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.CamToWorld)); var v_ = this.Impl.CamToWorld; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.CamToWorld = value)); return; } this.Impl.CamToWorld = value == null ? null : (IMatrix3) value.Implementation; } }
         
-        public IMatrix3 WorldToCam { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.WorldToCam)); var v_ = this.Impl.WorldToCam; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.WorldToCam = value)); return; } this.Impl.WorldToCam = value == null ? null : (IMatrix3) ((IImplementable) value).Implementation; } }
+        public IMatrix3 WorldToCam { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.WorldToCam)); var v_ = this.Impl.WorldToCam; return v_ == null ? null : new RMatrix3(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.WorldToCam = value)); return; } this.Impl.WorldToCam = value == null ? null : (IMatrix3) value.Implementation; } }
         
         public float NearRange { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.NearRange)); return this.Impl.NearRange; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NearRange = value)); return; } this.Impl.NearRange = value; } }
         
@@ -49,13 +49,13 @@ namespace Autodesk.Max.Remoting {
         
         public float FrameDur { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.FrameDur)); return this.Impl.FrameDur; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.FrameDur = value)); return; } this.Impl.FrameDur = value; } }
         
-        public ITexmap EnvMap { get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.EnvMap)); var v_ = this.Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnvMap = value)); return; } this.Impl.EnvMap = value == null ? null : (ITexmap) ((IImplementable) value).Implementation; } }
+        public ITexmap EnvMap { get { if (InvokeRequired) return (ITexmap)Invoke(new System.Func<ITexmap>(() => this.EnvMap)); var v_ = this.Impl.EnvMap; return v_ == null ? null : new RTexmap(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.EnvMap = value)); return; } this.Impl.EnvMap = value == null ? null : (ITexmap) value.Implementation; } }
         
-        public IColor GlobalLightLevel { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.GlobalLightLevel)); var v_ = this.Impl.GlobalLightLevel; return v_ == null ? null : new RColor(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobalLightLevel = value)); return; } this.Impl.GlobalLightLevel = value == null ? null : (IColor) ((IImplementable) value).Implementation; } }
+        public IColor GlobalLightLevel { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.GlobalLightLevel)); var v_ = this.Impl.GlobalLightLevel; return v_ == null ? null : new RColor(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobalLightLevel = value)); return; } this.Impl.GlobalLightLevel = value == null ? null : (IColor) value.Implementation; } }
         
-        public IAtmospheric Atmos { get { if (InvokeRequired) return (IAtmospheric)Invoke(new System.Func<IAtmospheric>(() => this.Atmos)); var v_ = this.Impl.Atmos; return v_ == null ? null : new RAtmospheric(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Atmos = value)); return; } this.Impl.Atmos = value == null ? null : (IAtmospheric) ((IImplementable) value).Implementation; } }
+        public IAtmospheric Atmos { get { if (InvokeRequired) return (IAtmospheric)Invoke(new System.Func<IAtmospheric>(() => this.Atmos)); var v_ = this.Impl.Atmos; return v_ == null ? null : new RAtmospheric(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Atmos = value)); return; } this.Impl.Atmos = value == null ? null : (IAtmospheric) value.Implementation; } }
         
-        public IToneOperator PToneOp { get { if (InvokeRequired) return (IToneOperator)Invoke(new System.Func<IToneOperator>(() => this.PToneOp)); var v_ = this.Impl.PToneOp; return v_ == null ? null : new RToneOperator(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PToneOp = value)); return; } this.Impl.PToneOp = value == null ? null : (IToneOperator) ((IImplementable) value).Implementation; } }
+        public IToneOperator PToneOp { get { if (InvokeRequired) return (IToneOperator)Invoke(new System.Func<IToneOperator>(() => this.PToneOp)); var v_ = this.Impl.PToneOp; return v_ == null ? null : new RToneOperator(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PToneOp = value)); return; } this.Impl.PToneOp = value == null ? null : (IToneOperator) value.Implementation; } }
         
         public int Time { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Time)); return this.Impl.Time; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Time = value)); return; } this.Impl.Time = value; } }
         
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting {
         /// NullReferenceException.
         /// </summary>
         private void RenderElementMgr_ImplRenderGlobalContext(IIRenderElementMgr pIRenderElementMgr) {
-            this.Impl.RenderElementMgr = (pIRenderElementMgr != null) ? (IIRenderElementMgr) ((IImplementable) (pIRenderElementMgr as IImplementable)).Implementation : (IIRenderElementMgr) null; 
+            this.Impl.RenderElementMgr = (pIRenderElementMgr != null) ? (IIRenderElementMgr) ((pIRenderElementMgr as IImplementable)).Implementation : null; 
         }
         
         private delegate int NRenderElementsHandler();
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting {
         /// unless it is null.
         /// </summary>
         public IPoint2 MapToScreen(IPoint3 p) { var _result_ = this.InvokeRequired ? (IPoint2) this.Invoke(new MapToScreenHandler(this.MapToScreen_ImplRenderGlobalContext), new object[] {p}) : this.MapToScreen_ImplRenderGlobalContext(p); return (_result_ == null) ? (IPoint2) null : new RPoint2(_result_, this.__Sync); }
-        private IPoint2 MapToScreen_ImplRenderGlobalContext(IPoint3 p) { return this.Impl.MapToScreen((p != null) ? (IPoint3) ((IImplementable) (p as IImplementable)).Implementation : (IPoint3) null); }
+        private IPoint2 MapToScreen_ImplRenderGlobalContext(IPoint3 p) { return this.Impl.MapToScreen((p != null) ? (IPoint3) ((p as IImplementable)).Implementation : null); }
         
         private delegate IFilterKernel AAFilterKernelHandler();
         public IFilterKernel AAFilterKernel { get { return (IFilterKernel) Utilities.UpCast(this.InvokeRequired ? (IFilterKernel) this.Invoke(new AAFilterKernelHandler(this.AAFilterKernel_ImplRenderGlobalContext), new object[0]) : this.AAFilterKernel_ImplRenderGlobalContext(), this.__Sync); } }
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting {
         /// Each wrapper argument is replaced by its native Implementation. Null stays null, and
         /// applyAtmos passes through as is.
         /// </summary>
-        private IAColor EvalGlobalEnvironMap_ImplRenderGlobalContext(IShadeContext sc, IRay r, bool applyAtmos) { return this.Impl.EvalGlobalEnvironMap((sc != null) ? (IShadeContext) ((IImplementable) (sc as IImplementable)).Implementation : (IShadeContext) null, (r != null) ? (IRay) ((IImplementable) (r as IImplementable)).Implementation : (IRay) null, applyAtmos); }
+        private IAColor EvalGlobalEnvironMap_ImplRenderGlobalContext(IShadeContext sc, IRay r, bool applyAtmos) { return this.Impl.EvalGlobalEnvironMap((sc != null) ? (IShadeContext) ((sc as IImplementable)).Implementation : null, (r != null) ? (IRay) ((r as IImplementable)).Implementation : null, applyAtmos); }
         
         private delegate void IntersectRayHandler(IRenderInstance inst, IRay ray, IISect isct, IISectList xpList, bool findExit);
         public void IntersectRay(IRenderInstance inst, IRay ray, IISect isct, IISectList xpList, bool findExit) {
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting {
             if (this.InvokeRequired) this.Invoke(new IntersectRayHandler(this.IntersectRay_ImplRenderGlobalContext), new object[] {inst, ray, isct, xpList, findExit});
             else this.IntersectRay_ImplRenderGlobalContext(inst, ray, isct, xpList, findExit);
         }
-        private void IntersectRay_ImplRenderGlobalContext(IRenderInstance inst, IRay ray, IISect isct, IISectList xpList, bool findExit) { this.Impl.IntersectRay((inst != null) ? (IRenderInstance) ((IImplementable) (inst as IImplementable)).Implementation : (IRenderInstance) null, (ray != null) ? (IRay) ((IImplementable) (ray as IImplementable)).Implementation : (IRay) null, (isct != null) ? (IISect) ((IImplementable) (isct as IImplementable)).Implementation : (IISect) null, (xpList != null) ? (IISectList) ((IImplementable) (xpList as IImplementable)).Implementation : (IISectList) null, findExit); }
+        private void IntersectRay_ImplRenderGlobalContext(IRenderInstance inst, IRay ray, IISect isct, IISectList xpList, bool findExit) { this.Impl.IntersectRay((inst != null) ? (IRenderInstance) ((inst as IImplementable)).Implementation : null, (ray != null) ? (IRay) ((ray as IImplementable)).Implementation : null, (isct != null) ? (IISect) ((isct as IImplementable)).Implementation : null, (xpList != null) ? (IISectList) ((xpList as IImplementable)).Implementation : null, findExit); }
         
         private delegate bool IntersectWorldHandler(IRay ray, int skipID, IISect hit, IISectList xplist, int blurFrame);
         public bool IntersectWorld(IRay ray, int skipID, IISect hit, IISectList xplist, int blurFrame) { return this.InvokeRequired ? (bool) this.Invoke(new IntersectWorldHandler(this.IntersectWorld_ImplRenderGlobalContext), new object[] {ray, skipID, hit, xplist, blurFrame}) : this.IntersectWorld_ImplRenderGlobalContext(ray, skipID, hit, xplist, blurFrame); }
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting {
         /// hit and xplist are passed as their native objects, so the caller's wrappers see whatever
         /// the native call writes into them. skipID and blurFrame pass through unchanged.
         /// </summary>
-        private bool IntersectWorld_ImplRenderGlobalContext(IRay ray, int skipID, IISect hit, IISectList xplist, int blurFrame) { return this.Impl.IntersectWorld((ray != null) ? (IRay) ((IImplementable) (ray as IImplementable)).Implementation : (IRay) null, skipID, (hit != null) ? (IISect) ((IImplementable) (hit as IImplementable)).Implementation : (IISect) null, (xplist != null) ? (IISectList) ((IImplementable) (xplist as IImplementable)).Implementation : (IISectList) null, blurFrame); }
+        private bool IntersectWorld_ImplRenderGlobalContext(IRay ray, int skipID, IISect hit, IISectList xplist, int blurFrame) { return this.Impl.IntersectWorld((ray != null) ? (IRay) ((ray as IImplementable)).Implementation : null, skipID, (hit != null) ? (IISect) ((hit as IImplementable)).Implementation : null, (xplist != null) ? (IISectList) ((xplist as IImplementable)).Implementation : null, blurFrame); }
         
         private delegate IViewParams ViewParamsHandler();
         public IViewParams ViewParams { get { var _result_ = this.InvokeRequired ? (IViewParams) this.Invoke(new ViewParamsHandler(this.ViewParams_ImplRenderGlobalContext), new object[0]) : this.ViewParams_ImplRenderGlobalContext(); return (_result_ == null) ? (IViewParams) null : new RViewParams(_result_, this.__Sync); } }

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
         /// Unwraps one more level. impl is itself expected to be IImplementable, so equality and
         /// hashing work on the innermost object.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         
         /// <summary>
         /// Reads the pointer from the innermost Implementation. An Implementation that is not an
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting {
         /// <summary>
         /// other must be IImplementable, or the cast throws.
         /// </summary>
-        public bool Equals(IRenderInfo other) { if (other == null) return false; return this.Implementation.Equals(((IImplementable)other).Implementation); }
+        public bool Equals(IRenderInfo other) { if (other == null) return false; return this.Implementation.Equals(other.Implementation); }
         
         public ProjectionType ProjType { get { if (InvokeRequired) return (ProjectionType)Invoke(new System.Func<ProjectionType>(() => this.ProjType)); return this.Impl.ProjType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ProjType = value)); return; } this.Impl.ProjType = value; } }
         
@@ -67,28 +67,28 @@ namespace Autodesk.Max.Remoting {
         /// Same wrapping rules as the wrapped properties of RRenderGlobalContext. The setter
         /// accepts any IBox2.
         /// </summary>
-        public IBox2 Region { get { if (InvokeRequired) return (IBox2)Invoke(new System.Func<IBox2>(() => this.Region)); var v_ = this.Impl.Region; return v_ == null ? null : new RBox2(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Region = value)); return; } this.Impl.Region = value == null ? null : (IBox2) ((IImplementable) value).Implementation; } }
+        public IBox2 Region { get { if (InvokeRequired) return (IBox2)Invoke(new System.Func<IBox2>(() => this.Region)); var v_ = this.Impl.Region; return v_ == null ? null : new RBox2(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Region = value)); return; } this.Impl.Region = value == null ? null : (IBox2) value.Implementation; } }
         
         private delegate IPoint2 MapWorldToScreenHandler(IPoint3 p, int field);
         /// <summary>
         /// field is passed through unchanged. A null result stays null instead of being wrapped.
         /// </summary>
         public IPoint2 MapWorldToScreen(IPoint3 p, int field) { var _result_ = this.InvokeRequired ? (IPoint2) this.Invoke(new MapWorldToScreenHandler(this.MapWorldToScreen_ImplRenderInfo), new object[] {p, field}) : this.MapWorldToScreen_ImplRenderInfo(p, field); return (_result_ == null) ? (IPoint2) null : new RPoint2(_result_, this.__Sync); }
-        private IPoint2 MapWorldToScreen_ImplRenderInfo(IPoint3 p, int field) { return this.Impl.MapWorldToScreen((p != null) ? (IPoint3) ((IImplementable) (p as IImplementable)).Implementation : (IPoint3) null, field); }
+        private IPoint2 MapWorldToScreen_ImplRenderInfo(IPoint3 p, int field) { return this.Impl.MapWorldToScreen((p != null) ? (IPoint3) ((p as IImplementable)).Implementation : null, field); }
         
         private delegate IPoint2 MapCamToScreenHandler(IPoint3 p);
         public IPoint2 MapCamToScreen(IPoint3 p) { var _result_ = this.InvokeRequired ? (IPoint2) this.Invoke(new MapCamToScreenHandler(this.MapCamToScreen_ImplRenderInfo), new object[] {p}) : this.MapCamToScreen_ImplRenderInfo(p); return (_result_ == null) ? (IPoint2) null : new RPoint2(_result_, this.__Sync); }
-        private IPoint2 MapCamToScreen_ImplRenderInfo(IPoint3 p) { return this.Impl.MapCamToScreen((p != null) ? (IPoint3) ((IImplementable) (p as IImplementable)).Implementation : (IPoint3) null); }
+        private IPoint2 MapCamToScreen_ImplRenderInfo(IPoint3 p) { return this.Impl.MapCamToScreen((p != null) ? (IPoint3) ((p as IImplementable)).Implementation : null); }
         
         private delegate IRay MapScreenToCamRayHandler(IPoint2 p);
         public IRay MapScreenToCamRay(IPoint2 p) { var _result_ = this.InvokeRequired ? (IRay) this.Invoke(new MapScreenToCamRayHandler(this.MapScreenToCamRay_ImplRenderInfo), new object[] {p}) : this.MapScreenToCamRay_ImplRenderInfo(p); return (_result_ == null) ? (IRay) null : new RRay(_result_, this.__Sync); }
-        private IRay MapScreenToCamRay_ImplRenderInfo(IPoint2 p) { return this.Impl.MapScreenToCamRay((p != null) ? (IPoint2) ((IImplementable) (p as IImplementable)).Implementation : (IPoint2) null); }
+        private IRay MapScreenToCamRay_ImplRenderInfo(IPoint2 p) { return this.Impl.MapScreenToCamRay((p != null) ? (IPoint2) ((p as IImplementable)).Implementation : null); }
         
         private delegate IRay MapScreenToWorldRayHandler(IPoint2 p, int field);
         /// <summary>
         /// Same unwrapping and null rules as MapScreenToCamRay, plus the field argument.
         /// </summary>
         public IRay MapScreenToWorldRay(IPoint2 p, int field) { var _result_ = this.InvokeRequired ? (IRay) this.Invoke(new MapScreenToWorldRayHandler(this.MapScreenToWorldRay_ImplRenderInfo), new object[] {p, field}) : this.MapScreenToWorldRay_ImplRenderInfo(p, field); return (_result_ == null) ? (IRay) null : new RRay(_result_, this.__Sync); }
-        private IRay MapScreenToWorldRay_ImplRenderInfo(IPoint2 p, int field) { return this.Impl.MapScreenToWorldRay((p != null) ? (IPoint2) ((IImplementable) (p as IImplementable)).Implementation : (IPoint2) null, field); }
+        private IRay MapScreenToWorldRay_ImplRenderInfo(IPoint2 p, int field) { return this.Impl.MapScreenToWorldRay((p != null) ? (IPoint2) ((p as IImplementable)).Implementation : null, field); }
     }
 }

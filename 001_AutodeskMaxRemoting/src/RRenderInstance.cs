@@ -31,7 +31,7 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
     /// Identity comes from the innermost implementation, so two proxies over the same object
     /// compare equal and hash alike.
     /// </summary>
-    public object Implementation => ((IImplementable)Impl).Implementation;
+    public object Implementation => Impl.Implementation;
 
     nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
     public override int GetHashCode()
@@ -58,7 +58,7 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
 
         // The other side must implement IImplementable, otherwise the cast throws; only the
         // unwrapped objects are compared.
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
     public uint Flags
     {
@@ -72,7 +72,7 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
         // Equals.
         get { if (InvokeRequired) return (IMtl)Invoke(new System.Func<IMtl>(() => this.Mtl)); var v_ = Impl.Mtl; return v_ == null ? null : new RMtl(v_, __Sync); }
         // The setter accepts any IMtl; it is unwrapped through IImplementable.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mtl = value)); else Impl.Mtl = value == null ? null : (IMtl)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mtl = value)); else Impl.Mtl = value == null ? null : (IMtl)value.Implementation; }
     }
 
     public float WireSize
@@ -85,7 +85,7 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
     {
         get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
         // As with Mtl, any IMesh is accepted here.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = value == null ? null : (IMesh)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = value == null ? null : (IMesh)value.Implementation; }
     }
 
     public float Vis
@@ -116,37 +116,37 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
     {
         get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.ObjToWorld)); var v_ = Impl.ObjToWorld; return v_ == null ? null : new RMatrix3(v_, __Sync); }
         // The four matrix setters accept any IMatrix3 for the same reason.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjToWorld = value)); else Impl.ObjToWorld = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjToWorld = value)); else Impl.ObjToWorld = value == null ? null : (IMatrix3)value.Implementation; }
     }
 
     public IMatrix3 ObjToCam
     {
         get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.ObjToCam)); var v_ = Impl.ObjToCam; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjToCam = value)); else Impl.ObjToCam = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObjToCam = value)); else Impl.ObjToCam = value == null ? null : (IMatrix3)value.Implementation; }
     }
 
     public IMatrix3 NormalObjToCam
     {
         get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.NormalObjToCam)); var v_ = Impl.NormalObjToCam; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.NormalObjToCam = value)); else Impl.NormalObjToCam = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.NormalObjToCam = value)); else Impl.NormalObjToCam = value == null ? null : (IMatrix3)value.Implementation; }
     }
 
     public IMatrix3 CamToObj
     {
         get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.CamToObj)); var v_ = Impl.CamToObj; return v_ == null ? null : new RMatrix3(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.CamToObj = value)); else Impl.CamToObj = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.CamToObj = value)); else Impl.CamToObj = value == null ? null : (IMatrix3)value.Implementation; }
     }
 
     public IBox3 ObBox
     {
         get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.ObBox)); var v_ = Impl.ObBox; return v_ == null ? null : new RBox3(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObBox = value)); else Impl.ObBox = value == null ? null : (IBox3)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.ObBox = value)); else Impl.ObBox = value == null ? null : (IBox3)value.Implementation; }
     }
 
     public IPoint3 Center
     {
         get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Center)); var v_ = Impl.Center; return v_ == null ? null : new RPoint3(v_, __Sync); }
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Center = value)); else Impl.Center = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Center = value)); else Impl.Center = value == null ? null : (IPoint3)value.Implementation; }
     }
 
     public float Radsq
@@ -359,7 +359,7 @@ public class RRenderInstance : Proxy, IImplementable, IRenderInstance, IEquatabl
     {
         // The light is unwrapped on the owning thread; an argument that is not IImplementable
         // throws at the member access.
-        return Impl.CastsShadowsFrom(lt is null ? null : (IObjLightDesc)(lt as IImplementable).Implementation);
+        return Impl.CastsShadowsFrom(lt is null ? null : (IObjLightDesc)lt.Implementation);
     }
 
     private delegate IINode INodeHandler();

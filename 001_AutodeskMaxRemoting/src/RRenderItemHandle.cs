@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 			
 			private	IRenderItemHandle Assign_ImplRenderItemHandle(IRenderItemHandle  from)
 			{
-				return	Impl.Assign(from!=null ? (IRenderItemHandle)(from as IImplementable).Implementation : null);
+				return	Impl.Assign(from!=null ? (IRenderItemHandle)from.Implementation : null);
 			}
 			public  RenderItemVisibilityGroup VisibilityGroup
 			{
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Data set through this property must be a remoting wrapper or another
 				// IImplementable, or the unwrap fails.
-				Impl.ConsolidationData =  data!=null ? (IConsolidationData)(data as IImplementable).Implementation : null;
+				Impl.ConsolidationData =  data!=null ? (IConsolidationData)data.Implementation : null;
 			}
 			/// <summary>
 			/// The bias is a signed int passed straight through, so negative values reach Impl

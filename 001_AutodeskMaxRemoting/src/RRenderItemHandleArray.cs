@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// "from" must wrap an IRenderItemHandleArray implementation. A null argument is
 				// forwarded to Impl as null.
-				return	Impl.Assign(from!=null ? (IRenderItemHandleArray)(from as IImplementable).Implementation : null);
+				return	Impl.Assign(from!=null ? (IRenderItemHandleArray)from.Implementation : null);
 			}
 			private delegate	IRenderItemHandleArray AssignHandler(IRenderItemHandleArray  from);
 		}

@@ -24,7 +24,7 @@ public class RRenderMapsContext : Proxy, IImplementable, IRenderMapsContext, IEq
     /// Equality and hashing use the unwrapped implementation, so distinct proxies over one object
     /// are equal.
     /// </summary>
-    public object Implementation => ((IImplementable)Impl).Implementation;
+    public object Implementation => Impl.Implementation;
 
     nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
     public override int GetHashCode()
@@ -48,7 +48,7 @@ public class RRenderMapsContext : Proxy, IImplementable, IRenderMapsContext, IEq
             return false;
         }
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     private delegate IINode NodeHandler();
@@ -107,7 +107,7 @@ public class RRenderMapsContext : Proxy, IImplementable, IRenderMapsContext, IEq
     {
         // The view parameters are unwrapped before the call, so the callee fills the underlying
         // object that the caller's proxy points at.
-        Impl.GetCurrentViewParams(vp is null ? null : (IViewParams)(vp as IImplementable).Implementation);
+        Impl.GetCurrentViewParams(vp is null ? null : (IViewParams)vp.Implementation);
     }
 
     private delegate void GetSubRendParamsHandler(ISubRendParams srp);
@@ -124,7 +124,7 @@ public class RRenderMapsContext : Proxy, IImplementable, IRenderMapsContext, IEq
 
     private void GetSubRendParams_ImplRenderMapsContext(ISubRendParams srp)
     {
-        Impl.GetSubRendParams(srp is null ? null : (ISubRendParams)(srp as IImplementable).Implementation);
+        Impl.GetSubRendParams(srp is null ? null : (ISubRendParams)srp.Implementation);
     }
 
     private delegate int SubMtlIndexHandler();
@@ -201,7 +201,7 @@ public class RRenderMapsContext : Proxy, IImplementable, IRenderMapsContext, IEq
     {
         // Each proxy argument is unwrapped separately; null stays null and the index passes
         // unchanged.
-        Impl.FindMtlScreenBox(sbox is null ? null : (IBox2)(sbox as IImplementable).Implementation, viewTM is null ? null : (IMatrix3)(viewTM as IImplementable).Implementation, mtlIndex);
+        Impl.FindMtlScreenBox(sbox is null ? null : (IBox2)sbox.Implementation, viewTM is null ? null : (IMatrix3)viewTM.Implementation, mtlIndex);
     }
 
     private delegate IBox3 CameraSpaceBoundingBoxHandler();
@@ -304,7 +304,7 @@ public class RRenderMapsContext : Proxy, IImplementable, IRenderMapsContext, IEq
     {
         // Every argument must be null or IImplementable; anything else throws when Implementation
         // is read.
-        return Impl.Render(bm is null ? null : (IBitmap)(bm as IImplementable).Implementation, vp is null ? null : (IViewParams)(vp as IImplementable).Implementation, srp is null ? null : (ISubRendParams)(srp as IImplementable).Implementation, clipPlanes is null ? null : (IPoint4)(clipPlanes as IImplementable).Implementation, nClipPlanes);
+        return Impl.Render(bm is null ? null : (IBitmap)bm.Implementation, vp is null ? null : (IViewParams)vp.Implementation, srp is null ? null : (ISubRendParams)srp.Implementation, clipPlanes is null ? null : (IPoint4)clipPlanes.Implementation, nClipPlanes);
     }
 
     private delegate nint ExecuteHandler(int param0, nuint param1, nuint param2, nuint param3);

@@ -22,7 +22,7 @@ public class RRenderPresetsContext : Proxy, IImplementable, IRenderPresetsContex
     /// <summary>
     /// Equality and hashing go through the unwrapped implementation rather than the proxy instance.
     /// </summary>
-    public object Implementation => ((IImplementable)Impl).Implementation;
+    public object Implementation => Impl.Implementation;
 
     nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
     public override int GetHashCode()
@@ -46,7 +46,7 @@ public class RRenderPresetsContext : Proxy, IImplementable, IRenderPresetsContex
             return false;
         }
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     private delegate IBitArray CategoriesHandler();

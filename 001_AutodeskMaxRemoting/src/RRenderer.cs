@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting {
         : CompatibleWithRenderElement_ImplRenderer(pIRenderElement);
     }
     private bool CompatibleWithRenderElement_ImplRenderer(IIRenderElement pIRenderElement)
-      => Impl.CompatibleWithRenderElement(pIRenderElement != null ? ((IImplementable)pIRenderElement).Implementation as IIRenderElement : null);
+      => Impl.CompatibleWithRenderElement(pIRenderElement != null ? pIRenderElement.Implementation as IIRenderElement : null);
     // Access the interactive rendering interface (IIInteractiveRender)
     public IIInteractiveRender IInteractiveRender {
       // The interface returned by the renderer is wrapped in a new proxy that shares this sync
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting {
     /// </summary>
     private int Open_ImplRenderer(IINode scene, IINode vnode, IViewParams viewPar, IRendParams rp, IntPtr hwnd
       , IDefaultLight defaultLights, int numDefLights, IRendProgressCallback prog)
-      => Impl.Open(scene != null ? ((IImplementable)scene).Implementation as IINode : null, vnode != null ? ((IImplementable)vnode).Implementation as IINode : null, viewPar != null ? ((IImplementable)viewPar).Implementation as IViewParams : null, rp != null ? ((IImplementable)rp).Implementation as IRendParams : null, hwnd, defaultLights != null ? ((IImplementable)defaultLights).Implementation as IDefaultLight : null, numDefLights, prog != null ? ((IImplementable)prog).Implementation as IRendProgressCallback : null);
+      => Impl.Open(scene != null ? scene.Implementation as IINode : null, vnode != null ? vnode.Implementation as IINode : null, viewPar != null ? viewPar.Implementation as IViewParams : null, rp != null ? rp.Implementation as IRendParams : null, hwnd, defaultLights != null ? defaultLights.Implementation as IDefaultLight : null, numDefLights, prog != null ? prog.Implementation as IRendProgressCallback : null);
     // Renders a frame
     public int Render(int t, IBitmap tobm, IFrameRendParams frp, IntPtr hwnd
       , IRendProgressCallback prog, IViewParams viewPar) {
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting {
     }
     private int Render_ImplRenderer(int t, IBitmap tobm, IFrameRendParams frp, IntPtr hwnd, IRendProgressCallback prog
       , IViewParams viewPar)
-      => Impl.Render(t, tobm != null ? ((IImplementable)tobm).Implementation as IBitmap : null, frp != null ? ((IImplementable)frp).Implementation as IFrameRendParams : null, hwnd, prog != null ? ((IImplementable)prog).Implementation as IRendProgressCallback : null, viewPar != null ? ((IImplementable)viewPar).Implementation as IViewParams : null);
+      => Impl.Render(t, tobm != null ? tobm.Implementation as IBitmap : null, frp != null ? frp.Implementation as IFrameRendParams : null, hwnd, prog != null ? prog.Implementation as IRendProgressCallback : null, viewPar != null ? viewPar.Implementation as IViewParams : null);
     // Closes the renderer
     public void Close(IntPtr hwnd, IRendProgressCallback prog) {
       // Only the progress callback needs unwrapping; hwnd is a raw handle and is passed as it is.
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting {
       Close_ImplRenderer(hwnd, prog);
     }
     private void Close_ImplRenderer(IntPtr hwnd, IRendProgressCallback prog)
-      => Impl.Close(hwnd, prog != null ? ((IImplementable)prog).Implementation as IRendProgressCallback : null);
+      => Impl.Close(hwnd, prog != null ? prog.Implementation as IRendProgressCallback : null);
     // Applies the render effects for the given time to the bitmap.
     // Can be used to re render the effects when parameters are modified.
     public bool ApplyRenderEffects(int t, IBitmap pBitmap, bool updateDisplay) {
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting {
         : ApplyRenderEffects_ImplRenderer(t, pBitmap, updateDisplay);
     }
     private bool ApplyRenderEffects_ImplRenderer(int t, IBitmap pBitmap, bool updateDisplay)
-      => Impl.ApplyRenderEffects(t, pBitmap != null ? ((IImplementable)pBitmap).Implementation as IBitmap : null, updateDisplay);
+      => Impl.ApplyRenderEffects(t, pBitmap != null ? pBitmap.Implementation as IBitmap : null, updateDisplay);
     // Creates a parameter dialog.
     public IRendParamDlg CreateParamDialog(IIRendParams ir, bool prog) {
       // The dialog returned by the renderer is wrapped in an RRendParamDlg that shares this sync
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting {
       return x == null ? null : new RRendParamDlg(x, __Sync);
     }
     private IRendParamDlg CreateParamDialog_ImplRenderer(IIRendParams ir, bool prog)
-      => Impl.CreateParamDialog(ir != null ? ((IImplementable)ir).Implementation as IIRendParams : null, prog);
+      => Impl.CreateParamDialog(ir != null ? ir.Implementation as IIRendParams : null, prog);
     // Resets renderer params
     public void ResetParams() {
       // Forwards ResetParams to the wrapped renderer on its owning thread.
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting {
         : RenderPresetsPreSave_ImplRenderer(root, saveCategories);
     }
     private int RenderPresetsPreSave_ImplRenderer(IITargetedIO root, IBitArray saveCategories)
-      => Impl.RenderPresetsPreSave(root != null ? ((IImplementable)root).Implementation as IITargetedIO : null, saveCategories != null ? ((IImplementable)saveCategories).Implementation as IBitArray : null);
+      => Impl.RenderPresetsPreSave(root != null ? root.Implementation as IITargetedIO : null, saveCategories != null ? saveCategories.Implementation as IBitArray : null);
     // call after save
     public int RenderPresetsPostSave(IITargetedIO param0, IBitArray param1) {
       // The parameters and the returned int are forwarded exactly as in RenderPresetsPreSave.
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting {
         : RenderPresetsPostSave_ImplRenderer(param0, param1);
     }
     private int RenderPresetsPostSave_ImplRenderer(IITargetedIO param0, IBitArray param1)
-      => Impl.RenderPresetsPostSave(param0 != null ? ((IImplementable)param0).Implementation as IITargetedIO : null, param1 != null ? ((IImplementable)param1).Implementation as IBitArray : null);
+      => Impl.RenderPresetsPostSave(param0 != null ? param0.Implementation as IITargetedIO : null, param1 != null ? param1.Implementation as IBitArray : null);
     // call prior to load - sets loadCategories from incoming file
     public int RenderPresetsPreLoad(IITargetedIO root, IBitArray saveCategories) {
       // The bit array is unwrapped on the owning thread and handed over for the renderer to fill
@@ -271,7 +271,7 @@ namespace Autodesk.Max.Remoting {
         : RenderPresetsPreLoad_ImplRenderer(root, saveCategories);
     }
     private int RenderPresetsPreLoad_ImplRenderer(IITargetedIO root, IBitArray saveCategories)
-      => Impl.RenderPresetsPreLoad(root != null ? ((IImplementable)root).Implementation as IITargetedIO : null, saveCategories != null ? ((IImplementable)saveCategories).Implementation as IBitArray : null);
+      => Impl.RenderPresetsPreLoad(root != null ? root.Implementation as IITargetedIO : null, saveCategories != null ? saveCategories.Implementation as IBitArray : null);
     // call after load - apply load categories to my rendParams
     public int RenderPresetsPostLoad(IITargetedIO root, IBitArray loadCategories) {
       // The loaded categories are unwrapped and forwarded with the root; the int result is passed
@@ -280,7 +280,7 @@ namespace Autodesk.Max.Remoting {
         : RenderPresetsPostLoad_ImplRenderer(root, loadCategories);
     }
     private int RenderPresetsPostLoad_ImplRenderer(IITargetedIO root, IBitArray loadCategories)
-      => Impl.RenderPresetsPostLoad(root != null ? ((IImplementable)root).Implementation as IITargetedIO : null, loadCategories != null ? ((IImplementable)loadCategories).Implementation as IBitArray : null);
+      => Impl.RenderPresetsPostLoad(root != null ? root.Implementation as IITargetedIO : null, loadCategories != null ? loadCategories.Implementation as IBitArray : null);
     /// <summary>
     /// Each delegate matches its _Impl method so that Invoke can dispatch it on the owning thread.
     /// </summary>

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		nint INativeObject.NativePointer
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (other == null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public bool SetCustomImageList(ref nint hCTools, IICurveCtl pCCtl)
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A null control passes through as null; any other must be IImplementable or the
 			// unwrapping throws.
-			return Impl.SetCustomImageList(ref hCTools, pCCtl != null ? (IICurveCtl)(pCCtl as IImplementable).Implementation : null);
+			return Impl.SetCustomImageList(ref hCTools, pCCtl != null ? (IICurveCtl)pCCtl.Implementation : null);
 		}
 
 		public bool GetToolTip(int iButton, ref string ToolTip, IICurveCtl pCCtl)
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool GetToolTip_ImplResourceMakerCallback(int iButton, ref string ToolTip, IICurveCtl pCCtl)
 		{
-			return Impl.GetToolTip(iButton, ref ToolTip, pCCtl != null ? (IICurveCtl)(pCCtl as IImplementable).Implementation : null);
+			return Impl.GetToolTip(iButton, ref ToolTip, pCCtl != null ? (IICurveCtl)pCCtl.Implementation : null);
 		}
 
 		public void ResetCallback(int curvenum, IICurveCtl pCCtl)
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ResetCallback_ImplResourceMakerCallback(int curvenum, IICurveCtl pCCtl)
 		{
-			Impl.ResetCallback(curvenum, pCCtl != null ? (IICurveCtl)(pCCtl as IImplementable).Implementation : null);
+			Impl.ResetCallback(curvenum, pCCtl != null ? (IICurveCtl)pCCtl.Implementation : null);
 		}
 
 		public void NewCurveCreatedCallback(int curvenum, IICurveCtl pCCtl)
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
 
 		private void NewCurveCreatedCallback_ImplResourceMakerCallback(int curvenum, IICurveCtl pCCtl)
 		{
-			Impl.NewCurveCreatedCallback(curvenum, pCCtl != null ? (IICurveCtl)(pCCtl as IImplementable).Implementation : null);
+			Impl.NewCurveCreatedCallback(curvenum, pCCtl != null ? (IICurveCtl)pCCtl.Implementation : null);
 		}
 
 		public nint GetInterface(uint id)

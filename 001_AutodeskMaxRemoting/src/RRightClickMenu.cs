@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		nint INativeObject.NativePointer
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
 		{
 			if (other == null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public void Init(IRightClickMenuManager manager, nint hWnd, IIPoint2 m)
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
 			// manager and m are unwrapped when non-null and must then be IImplementable; null
 			// passes through and hWnd is forwarded as is.
 			Impl.Init(
-				manager != null ? (IRightClickMenuManager)(manager as IImplementable).Implementation : null,
+				manager != null ? (IRightClickMenuManager)manager.Implementation : null,
 				hWnd,
 				m != null ? (IIPoint2)(m as IImplementable).Implementation : null);
 		}

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr Autodesk.Max.INativeObject.NativePointer
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null) return false;
 			// Equality goes by the wrapped implementations, so two proxies over the same native
 			// manager compare equal; other must implement IImplementable or this throws.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public void Register(Autodesk.Max.IRightClickMenu menu)
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The native side expects its own object, not a proxy, so the menu is unwrapped first;
 			// a menu that is not IImplementable throws NullReferenceException here.
-			Impl.Register(menu == null ? null : (Autodesk.Max.IRightClickMenu) ((menu as IImplementable).Implementation));
+			Impl.Register(menu == null ? null : (Autodesk.Max.IRightClickMenu) (menu.Implementation));
 		}
 
 		public void Unregister(Autodesk.Max.IRightClickMenu menu)
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
 
 		void Unregister_ImplRightClickMenuManager(Autodesk.Max.IRightClickMenu menu)
 		{
-			Impl.Unregister(menu == null ? null : (Autodesk.Max.IRightClickMenu) ((menu as IImplementable).Implementation));
+			Impl.Unregister(menu == null ? null : (Autodesk.Max.IRightClickMenu) (menu.Implementation));
 		}
 
 		public void CleanUp()
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
 
 		int AddMenu_ImplRightClickMenuManager(Autodesk.Max.IRightClickMenu menu, uint flags, uint id, string data)
 		{
-			return Impl.AddMenu(menu == null ? null : (Autodesk.Max.IRightClickMenu) ((menu as IImplementable).Implementation), flags, id, data);
+			return Impl.AddMenu(menu == null ? null : (Autodesk.Max.IRightClickMenu) (menu.Implementation), flags, id, data);
 		}
 
 		public int BeginSubMenu(string name)

@@ -23,32 +23,32 @@ namespace Autodesk.Max.Remoting
 			// equal through their implementations.
 			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); }
 			// Setters unwrap the value through IImplementable, so any IValue or null is accepted.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (Autodesk.Max.IValue) value.Implementation; }
 		}
 
 		public Autodesk.Max.IValue Title
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Title)); var v_ = Impl.Title; return v_ == null ? null : new RValue(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Title = value)); return; } Impl.Title = value == null ? null : (Autodesk.Max.IValue) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Title = value)); return; } Impl.Title = value == null ? null : (Autodesk.Max.IValue) value.Implementation; }
 		}
 
 		public Autodesk.Max.IHashTable LocalScope
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.LocalScope)); var v_ = Impl.LocalScope; return v_ == null ? null : new RHashTable(v_, __Sync); }
 			// The value may be any IHashTable; it is unwrapped through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (Autodesk.Max.IHashTable) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalScope = value)); return; } Impl.LocalScope = value == null ? null : (Autodesk.Max.IHashTable) value.Implementation; }
 		}
 
 		public Autodesk.Max.IValue Locals
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Locals)); var v_ = Impl.Locals; return v_ == null ? null : new RValue(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (Autodesk.Max.IValue) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Locals = value)); return; } Impl.Locals = value == null ? null : (Autodesk.Max.IValue) value.Implementation; }
 		}
 
 		public Autodesk.Max.IValue LocalInits
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.LocalInits)); var v_ = Impl.LocalInits; return v_ == null ? null : new RValue(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = value == null ? null : (Autodesk.Max.IValue) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.LocalInits = value)); return; } Impl.LocalInits = value == null ? null : (Autodesk.Max.IValue) value.Implementation; }
 		}
 
 		public int LocalCount
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IRolloutControl Controls
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IRolloutControl)Invoke(new System.Func<Autodesk.Max.IRolloutControl>(() => this.Controls)); var v_ = Impl.Controls; return v_ == null ? null : new RRolloutControl(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Controls = value)); return; } Impl.Controls = value == null ? null : (Autodesk.Max.IRolloutControl) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Controls = value)); return; } Impl.Controls = value == null ? null : (Autodesk.Max.IRolloutControl) value.Implementation; }
 		}
 
 		public int ControlCount
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IHashTable Handlers
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IHashTable)Invoke(new System.Func<Autodesk.Max.IHashTable>(() => this.Handlers)); var v_ = Impl.Handlers; return v_ == null ? null : new RHashTable(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = value == null ? null : (Autodesk.Max.IHashTable) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Handlers = value)); return; } Impl.Handlers = value == null ? null : (Autodesk.Max.IHashTable) value.Implementation; }
 		}
 
 		public short Flags_
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IInterface Ip
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IInterface)Invoke(new System.Func<Autodesk.Max.IInterface>(() => this.Ip)); var v_ = Impl.Ip; return v_ == null ? null : new RInterface(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (Autodesk.Max.IInterface) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ip = value)); return; } Impl.Ip = value == null ? null : (Autodesk.Max.IInterface) value.Implementation; }
 		}
 
 		/// <summary>
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.ICharStream Source
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.ICharStream)Invoke(new System.Func<Autodesk.Max.ICharStream>(() => this.Source)); var v_ = Impl.Source; return v_ == null ? null : new RCharStream(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = value == null ? null : (Autodesk.Max.ICharStream) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Source = value)); return; } Impl.Source = value == null ? null : (Autodesk.Max.ICharStream) value.Implementation; }
 		}
 
 		public bool InitValues
@@ -219,25 +219,25 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IRolloutChangeCallback Tcb
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IRolloutChangeCallback)Invoke(new System.Func<Autodesk.Max.IRolloutChangeCallback>(() => this.Tcb)); var v_ = Impl.Tcb; return v_ == null ? null : new RRolloutChangeCallback(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tcb = value)); return; } Impl.Tcb = value == null ? null : (Autodesk.Max.IRolloutChangeCallback) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tcb = value)); return; } Impl.Tcb = value == null ? null : (Autodesk.Max.IRolloutChangeCallback) value.Implementation; }
 		}
 
 		public Autodesk.Max.IIMtlParams Imp
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IIMtlParams)Invoke(new System.Func<Autodesk.Max.IIMtlParams>(() => this.Imp)); var v_ = Impl.Imp; return v_ == null ? null : new RIMtlParams(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Imp = value)); return; } Impl.Imp = value == null ? null : (Autodesk.Max.IIMtlParams) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Imp = value)); return; } Impl.Imp = value == null ? null : (Autodesk.Max.IIMtlParams) value.Implementation; }
 		}
 
 		public Autodesk.Max.ITexDADMgr TexDadMgr
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.ITexDADMgr)Invoke(new System.Func<Autodesk.Max.ITexDADMgr>(() => this.TexDadMgr)); var v_ = Impl.TexDadMgr; return v_ == null ? null : new RTexDADMgr(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TexDadMgr = value)); return; } Impl.TexDadMgr = value == null ? null : (Autodesk.Max.ITexDADMgr) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TexDadMgr = value)); return; } Impl.TexDadMgr = value == null ? null : (Autodesk.Max.ITexDADMgr) value.Implementation; }
 		}
 
 		public Autodesk.Max.IMtlDADMgr MtlDadMgr
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IMtlDADMgr)Invoke(new System.Func<Autodesk.Max.IMtlDADMgr>(() => this.MtlDadMgr)); var v_ = Impl.MtlDadMgr; return v_ == null ? null : new RMtlDADMgr(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlDadMgr = value)); return; } Impl.MtlDadMgr = value == null ? null : (Autodesk.Max.IMtlDADMgr) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MtlDadMgr = value)); return; } Impl.MtlDadMgr = value == null ? null : (Autodesk.Max.IMtlDADMgr) value.Implementation; }
 		}
 
 		public IntPtr HwMtlEdit
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting
 		public Autodesk.Max.IRolloutFloater Rof
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.IRolloutFloater)Invoke(new System.Func<Autodesk.Max.IRolloutFloater>(() => this.Rof)); var v_ = Impl.Rof; return v_ == null ? null : new RRolloutFloater(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rof = value)); return; } Impl.Rof = value == null ? null : (Autodesk.Max.IRolloutFloater) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rof = value)); return; } Impl.Rof = value == null ? null : (Autodesk.Max.IRolloutFloater) value.Implementation; }
 		}
 
 		public ushort NextId
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting
 		{
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>>(() => this.IdMap)); var v_ = Impl.IdMap; return v_ == null ? null : new RTab<Autodesk.Max.IRolloutControl>(v_, __Sync); }
 			// Any ITab of the same element type is accepted, unwrapped through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IdMap = value)); return; } Impl.IdMap = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.IdMap = value)); return; } Impl.IdMap = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IRolloutControl>) value.Implementation; }
 		}
 
 		public Autodesk.Max.IValue ClassOfVf(Autodesk.Max.IValue arg_list, int count)
@@ -279,7 +279,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A non-null argument that is not IImplementable throws NullReferenceException when
 			// unwrapped.
-			return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue) ((arg_list as IImplementable).Implementation), count);
+			return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue) (arg_list.Implementation), count);
 		}
 
 		public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, int count)
@@ -291,7 +291,7 @@ namespace Autodesk.Max.Remoting
 
 		Autodesk.Max.IValue SuperClassOfVf_ImplRollout(Autodesk.Max.IValue arg_list, int count)
 		{
-			return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue) ((arg_list as IImplementable).Implementation), count);
+			return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue) (arg_list.Implementation), count);
 		}
 
 		public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, int count)
@@ -303,7 +303,7 @@ namespace Autodesk.Max.Remoting
 
 		Autodesk.Max.IValue IsKindOfVf_ImplRollout(Autodesk.Max.IValue arg_list, int count)
 		{
-			return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue) ((arg_list as IImplementable).Implementation), count);
+			return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue) (arg_list.Implementation), count);
 		}
 
 		public bool AddPage(Autodesk.Max.IInterface pIp, IntPtr hInst, int ro_flags, Autodesk.Max.IRolloutFloater pRof)
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting
 		bool AddPage_ImplRollout(Autodesk.Max.IInterface pIp, IntPtr hInst, int ro_flags, Autodesk.Max.IRolloutFloater pRof)
 		{
 			// Either pIp or pRof may be null; null is passed to the native side as is.
-			return Impl.AddPage(pIp == null ? null : (Autodesk.Max.IInterface) ((pIp as IImplementable).Implementation), hInst, ro_flags, pRof == null ? null : (Autodesk.Max.IRolloutFloater) ((pRof as IImplementable).Implementation));
+			return Impl.AddPage(pIp == null ? null : (Autodesk.Max.IInterface) (pIp.Implementation), hInst, ro_flags, pRof == null ? null : (Autodesk.Max.IRolloutFloater) (pRof.Implementation));
 		}
 
 		public void DeletePage(Autodesk.Max.IInterface pIp, Autodesk.Max.IRolloutFloater pRof)
@@ -340,7 +340,7 @@ namespace Autodesk.Max.Remoting
 
 		void DeletePage_ImplRollout(Autodesk.Max.IInterface pIp, Autodesk.Max.IRolloutFloater pRof)
 		{
-			Impl.DeletePage(pIp == null ? null : (Autodesk.Max.IInterface) ((pIp as IImplementable).Implementation), pRof == null ? null : (Autodesk.Max.IRolloutFloater) ((pRof as IImplementable).Implementation));
+			Impl.DeletePage(pIp == null ? null : (Autodesk.Max.IInterface) (pIp.Implementation), pRof == null ? null : (Autodesk.Max.IRolloutFloater) (pRof.Implementation));
 		}
 
 		public void Close(Autodesk.Max.IInterface pIp, Autodesk.Max.IRolloutFloater pRof)
@@ -357,7 +357,7 @@ namespace Autodesk.Max.Remoting
 
 		void Close_ImplRollout(Autodesk.Max.IInterface pIp, Autodesk.Max.IRolloutFloater pRof)
 		{
-			Impl.Close(pIp == null ? null : (Autodesk.Max.IInterface) ((pIp as IImplementable).Implementation), pRof == null ? null : (Autodesk.Max.IRolloutFloater) ((pRof as IImplementable).Implementation));
+			Impl.Close(pIp == null ? null : (Autodesk.Max.IInterface) (pIp.Implementation), pRof == null ? null : (Autodesk.Max.IRolloutFloater) (pRof.Implementation));
 		}
 
 		public bool OkToClose(Autodesk.Max.IRolloutFloater pRof)
@@ -374,7 +374,7 @@ namespace Autodesk.Max.Remoting
 
 		bool OkToClose_ImplRollout(Autodesk.Max.IRolloutFloater pRof)
 		{
-			return Impl.OkToClose(pRof == null ? null : (Autodesk.Max.IRolloutFloater) ((pRof as IImplementable).Implementation));
+			return Impl.OkToClose(pRof == null ? null : (Autodesk.Max.IRolloutFloater) (pRof.Implementation));
 		}
 
 		public void RunEventHandler(Autodesk.Max.IValue event_, Autodesk.Max.IValue arg_list, int count)
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Remoting
 
 		void RunEventHandler_ImplRollout(Autodesk.Max.IValue event_, Autodesk.Max.IValue arg_list, int count)
 		{
-			Impl.RunEventHandler(event_ == null ? null : (Autodesk.Max.IValue) ((event_ as IImplementable).Implementation), arg_list == null ? null : (Autodesk.Max.IValue) ((arg_list as IImplementable).Implementation), count);
+			Impl.RunEventHandler(event_ == null ? null : (Autodesk.Max.IValue) (event_.Implementation), arg_list == null ? null : (Autodesk.Max.IValue) (arg_list.Implementation), count);
 		}
 
 		public bool HasEventHandler(Autodesk.Max.IValue event_)
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
 
 		bool HasEventHandler_ImplRollout(Autodesk.Max.IValue event_)
 		{
-			return Impl.HasEventHandler(event_ == null ? null : (Autodesk.Max.IValue) ((event_ as IImplementable).Implementation));
+			return Impl.HasEventHandler(event_ == null ? null : (Autodesk.Max.IValue) (event_.Implementation));
 		}
 
 		public void UpdateLayout(bool forceUpdate)

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
 			// Returns a new proxy, or null when Impl.Ro is null.
 			get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Ro)); var v_ = Impl.Ro; return v_ == null ? null : new RRollout(v_, __Sync); }
 			// Any IRollout is accepted; the native rollout inside it is stored.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ro = value)); return; } Impl.Ro = value == null ? null : (Autodesk.Max.IRollout) ((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ro = value)); return; } Impl.Ro = value == null ? null : (Autodesk.Max.IRollout) value.Implementation; }
 		}
 	}
 }

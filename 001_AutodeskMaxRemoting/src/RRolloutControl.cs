@@ -26,11 +26,11 @@ namespace Autodesk.Max.Remoting
     {
     }
 
-    public IValue Name { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
+    public IValue Name { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Name)); var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value == null ? null : (IValue)value.Implementation; } }
 
-    public IValue Caption { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Caption)); var v_ = Impl.Caption; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Caption = value)); return; } Impl.Caption = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
+    public IValue Caption { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Caption)); var v_ = Impl.Caption; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Caption = value)); return; } Impl.Caption = value == null ? null : (IValue)value.Implementation; } }
 
-    public IValue InitCaption { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.InitCaption)); var v_ = Impl.InitCaption; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InitCaption = value)); return; } Impl.InitCaption = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
+    public IValue InitCaption { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.InitCaption)); var v_ = Impl.InitCaption; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InitCaption = value)); return; } Impl.InitCaption = value == null ? null : (IValue)value.Implementation; } }
 
     /// <summary>
     /// Value-type properties such as bool, int, ushort and short are passed through unchanged and
@@ -38,21 +38,21 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public bool Enabled { get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.Enabled)); return Impl.Enabled; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Enabled = value)); return; } Impl.Enabled = value; } }
 
-    public IValue Keyparms { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Keyparms)); var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Keyparms = value)); return; } Impl.Keyparms = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
+    public IValue Keyparms { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Keyparms)); var v_ = Impl.Keyparms; return v_ == null ? null : new RValue(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Keyparms = value)); return; } Impl.Keyparms = value == null ? null : (IValue)value.Implementation; } }
 
     public int KeyparmCount { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.KeyparmCount)); return Impl.KeyparmCount; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.KeyparmCount = value)); return; } Impl.KeyparmCount = value; } }
 
     /// <summary>
     /// Same rule as the IValue properties: the setter accepts any IRollout.
     /// </summary>
-    public IRollout ParentRollout { get { if (InvokeRequired) return (IRollout)Invoke(new System.Func<IRollout>(() => this.ParentRollout)); var v_ = Impl.ParentRollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParentRollout = value)); return; } Impl.ParentRollout = value == null ? null : (IRollout)((IImplementable)value).Implementation; } }
+    public IRollout ParentRollout { get { if (InvokeRequired) return (IRollout)Invoke(new System.Func<IRollout>(() => this.ParentRollout)); var v_ = Impl.ParentRollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ParentRollout = value)); return; } Impl.ParentRollout = value == null ? null : (IRollout)value.Implementation; } }
 
     public ushort ControlId { get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => this.ControlId)); return Impl.ControlId; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ControlId = value)); return; } Impl.ControlId = value; } }
 
     /// <summary>
     /// The setter accepts any IPB2Param; it is unwrapped through IImplementable.
     /// </summary>
-    public IPB2Param Pid { get { if (InvokeRequired) return (IPB2Param)Invoke(new System.Func<IPB2Param>(() => this.Pid)); var v_ = Impl.Pid; return v_ == null ? null : new RPB2Param(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pid = value)); return; } Impl.Pid = value == null ? null : (IPB2Param)((IImplementable)value).Implementation; } }
+    public IPB2Param Pid { get { if (InvokeRequired) return (IPB2Param)Invoke(new System.Func<IPB2Param>(() => this.Pid)); var v_ = Impl.Pid; return v_ == null ? null : new RPB2Param(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pid = value)); return; } Impl.Pid = value == null ? null : (IPB2Param)value.Implementation; } }
 
     public short Flags_ { get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => this.Flags_)); return Impl.Flags_; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags_ = value)); return; } Impl.Flags_ = value; } }
 
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
     {
       // A non-null argument must implement IImplementable. Otherwise "as" gives null and reading
       // Implementation throws. null is passed through as null.
-      return Impl.ClassOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count);
+      return Impl.ClassOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
     }
 
     /// <summary>
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
     }
     private IValue SuperClassOfVf_ImplRolloutControl(IValue arg_list, int count)
     {
-      return Impl.SuperClassOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count);
+      return Impl.SuperClassOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
     }
 
     /// <summary>
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
     }
     private IValue IsKindOfVf_ImplRolloutControl(IValue arg_list, int count)
     {
-      return Impl.IsKindOfVf(arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count);
+      return Impl.IsKindOfVf(arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
     }
 
     /// <summary>
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
     private void AddControl_ImplRolloutControl(IRollout ro, System.IntPtr parent, System.IntPtr hInst, ref int current_y)
     {
       // The window handles are passed to the native side unchanged; only the rollout is unwrapped.
-      Impl.AddControl(ro != null ? (IRollout)((ro as IImplementable).Implementation) : null, parent, hInst, ref current_y);
+      Impl.AddControl(ro != null ? (IRollout)(ro.Implementation) : null, parent, hInst, ref current_y);
     }
 
     /// <summary>
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting
     }
     private void ComputeLayout_ImplRolloutControl(IRollout ro, Ilayout_data pos)
     {
-      Impl.ComputeLayout(ro != null ? (IRollout)((ro as IImplementable).Implementation) : null, pos != null ? (Ilayout_data)((pos as IImplementable).Implementation) : null);
+      Impl.ComputeLayout(ro != null ? (IRollout)(ro.Implementation) : null, pos != null ? (Ilayout_data)(pos.Implementation) : null);
     }
 
     /// <summary>
@@ -258,7 +258,7 @@ namespace Autodesk.Max.Remoting
     }
     private void ComputeLayout_ImplRolloutControl(IRollout ro, Ilayout_data pos, ref int current_y)
     {
-      Impl.ComputeLayout(ro != null ? (IRollout)((ro as IImplementable).Implementation) : null, pos != null ? (Ilayout_data)((pos as IImplementable).Implementation) : null, ref current_y);
+      Impl.ComputeLayout(ro != null ? (IRollout)(ro.Implementation) : null, pos != null ? (Ilayout_data)(pos.Implementation) : null, ref current_y);
     }
 
     /// <summary>
@@ -278,7 +278,7 @@ namespace Autodesk.Max.Remoting
     }
     private void ProcessLayoutParams_ImplRolloutControl(IRollout ro, Ilayout_data pos, ref int current_y)
     {
-      Impl.ProcessLayoutParams(ro != null ? (IRollout)((ro as IImplementable).Implementation) : null, pos != null ? (Ilayout_data)((pos as IImplementable).Implementation) : null, ref current_y);
+      Impl.ProcessLayoutParams(ro != null ? (IRollout)(ro.Implementation) : null, pos != null ? (Ilayout_data)(pos.Implementation) : null, ref current_y);
     }
 
     /// <summary>
@@ -298,7 +298,7 @@ namespace Autodesk.Max.Remoting
     }
     private void SetupLayout_ImplRolloutControl(IRollout ro, Ilayout_data pos, ref int current_y)
     {
-      Impl.SetupLayout(ro != null ? (IRollout)((ro as IImplementable).Implementation) : null, pos != null ? (Ilayout_data)((pos as IImplementable).Implementation) : null, ref current_y);
+      Impl.SetupLayout(ro != null ? (IRollout)(ro.Implementation) : null, pos != null ? (Ilayout_data)(pos.Implementation) : null, ref current_y);
     }
 
     /// <summary>
@@ -330,7 +330,7 @@ namespace Autodesk.Max.Remoting
     }
     private void CallEventHandler_ImplRolloutControl(IRollout ro, IValue event_, IValue arg_list, int count)
     {
-      Impl.CallEventHandler(ro != null ? (IRollout)((ro as IImplementable).Implementation) : null, event_ != null ? (IValue)((event_ as IImplementable).Implementation) : null, arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count);
+      Impl.CallEventHandler(ro != null ? (IRollout)(ro.Implementation) : null, event_ != null ? (IValue)(event_.Implementation) : null, arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
     }
 
     /// <summary>
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Remoting
     }
     private void RunEventHandler_ImplRolloutControl(IRollout ro, IValue event_, IValue arg_list, int count)
     {
-      Impl.RunEventHandler(ro != null ? (IRollout)((ro as IImplementable).Implementation) : null, event_ != null ? (IValue)((event_ as IImplementable).Implementation) : null, arg_list != null ? (IValue)((arg_list as IImplementable).Implementation) : null, count);
+      Impl.RunEventHandler(ro != null ? (IRollout)(ro.Implementation) : null, event_ != null ? (IValue)(event_.Implementation) : null, arg_list != null ? (IValue)(arg_list.Implementation) : null, count);
     }
 
     /// <summary>
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting
     }
     private bool HandleMessage_ImplRolloutControl(IRollout ro, uint message, System.UIntPtr wParam, System.IntPtr lParam)
     {
-      return Impl.HandleMessage(ro != null ? (IRollout)((ro as IImplementable).Implementation) : null, message, wParam, lParam);
+      return Impl.HandleMessage(ro != null ? (IRollout)(ro.Implementation) : null, message, wParam, lParam);
     }
 
     /// <summary>
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting
     }
     private void SetText_ImplRolloutControl(string text, System.IntPtr ctl, IValue align)
     {
-      Impl.SetText(text, ctl, align != null ? (IValue)((align as IImplementable).Implementation) : null);
+      Impl.SetText(text, ctl, align != null ? (IValue)(align.Implementation) : null);
     }
 
     private delegate void SetEnableHandler();
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Remoting
     }
     private IValue GetEventHandler_ImplRolloutControl(IValue event_)
     {
-      return Impl.GetEventHandler(event_ != null ? (IValue)((event_ as IImplementable).Implementation) : null);
+      return Impl.GetEventHandler(event_ != null ? (IValue)(event_.Implementation) : null);
     }
 
     /// <summary>
@@ -477,7 +477,7 @@ namespace Autodesk.Max.Remoting
     }
     private IValue GetWrappedEventHandler_ImplRolloutControl(IValue event_)
     {
-      return Impl.GetWrappedEventHandler(event_ != null ? (IValue)((event_ as IImplementable).Implementation) : null);
+      return Impl.GetWrappedEventHandler(event_ != null ? (IValue)(event_.Implementation) : null);
     }
 
     /// <summary>
@@ -531,7 +531,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private bool ControllerOk_ImplRolloutControl(IControl c)
     {
-      return Impl.ControllerOk(c != null ? (IControl)((c as IImplementable).Implementation) : null);
+      return Impl.ControllerOk(c != null ? (IControl)(c.Implementation) : null);
     }
 
     /// <summary>
@@ -666,7 +666,7 @@ namespace Autodesk.Max.Remoting
     }
     private void SetTexDADMgr_ImplRolloutControl(IDADMgr dad)
     {
-      Impl.SetTexDADMgr(dad != null ? (IDADMgr)((dad as IImplementable).Implementation) : null);
+      Impl.SetTexDADMgr(dad != null ? (IDADMgr)(dad.Implementation) : null);
     }
 
     /// <summary>
@@ -697,7 +697,7 @@ namespace Autodesk.Max.Remoting
     }
     private void SetMtlDADMgr_ImplRolloutControl(IDADMgr dad)
     {
-      Impl.SetMtlDADMgr(dad != null ? (IDADMgr)((dad as IImplementable).Implementation) : null);
+      Impl.SetMtlDADMgr(dad != null ? (IDADMgr)(dad.Implementation) : null);
     }
 
     /// <summary>

@@ -22,6 +22,6 @@ namespace Autodesk.Max.Remoting
     /// <summary>
     /// The setter accepts any IRollout.
     /// </summary>
-    public IRollout Rollout { get { if (InvokeRequired) return (IRollout)Invoke(new System.Func<IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (IRollout)((IImplementable)value).Implementation; } }
+    public IRollout Rollout { get { if (InvokeRequired) return (IRollout)Invoke(new System.Func<IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (IRollout)value.Implementation; } }
   }
 }

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public Autodesk.Max.IIRollupWindow Irw { 
 			get { if (InvokeRequired) return (Autodesk.Max.IIRollupWindow)Invoke(new System.Func<Autodesk.Max.IIRollupWindow>(() => this.Irw)); var v_ = Impl.Irw; return v_ == null ? null : new RIRollupWindow(v_, __Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Irw = value)); return; } Impl.Irw = value == null ? null : (Autodesk.Max.IIRollupWindow) ((IImplementable) value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Irw = value)); return; } Impl.Irw = value == null ? null : (Autodesk.Max.IIRollupWindow) value.Implementation; }
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public Autodesk.Max.ITab<Autodesk.Max.IRollout> Rollouts { 
 			get { if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IRollout>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IRollout>>(() => this.Rollouts)); var v_ = Impl.Rollouts; return v_ == null ? null : new RTab<Autodesk.Max.IRollout>(v_,__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollouts = value)); return; } Impl.Rollouts = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IRollout>) ((IImplementable) value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollouts = value)); return; } Impl.Rollouts = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IRollout>) value.Implementation; }
 		}
 
 		public int Width { 
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting {
 				// reaching the native call. A null argument is passed on as null. A non-null
 				// argument that is not IImplementable makes the "as" expression yield null, and
 				// reading Implementation from that null throws.
-				return Impl.ClassOfVf( ( arg_list==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (arg_list as IImplementable).Implementation),count);
+				return Impl.ClassOfVf( ( arg_list==null? null : (Autodesk.Max.IValue) arg_list.Implementation),count);
 		}
 
 		private delegate Autodesk.Max.IValue SuperClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue SuperClassOfVf_ImplRolloutFloater(Autodesk.Max.IValue arg_list, int count) {	
-				return Impl.SuperClassOfVf( ( arg_list==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (arg_list as IImplementable).Implementation),count);
+				return Impl.SuperClassOfVf( ( arg_list==null? null : (Autodesk.Max.IValue) arg_list.Implementation),count);
 		}
 
 		private delegate Autodesk.Max.IValue IsKindOfVfHandler(Autodesk.Max.IValue arg_list, int count);
@@ -135,15 +135,15 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue IsKindOfVf_ImplRolloutFloater(Autodesk.Max.IValue arg_list, int count) {	
-				return Impl.IsKindOfVf( ( arg_list==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (arg_list as IImplementable).Implementation),count);
+				return Impl.IsKindOfVf( ( arg_list==null? null : (Autodesk.Max.IValue) arg_list.Implementation),count);
 		}
 
 		/// <summary>
 		/// The getter wraps a non-null result, and the setter accepts any IValueMetaClass.
 		/// </summary>
 		Autodesk.Max.IValueMetaClass IValue.Tag { 
-			get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = ((Autodesk.Max.IValue)Impl).Tag; return v_ == null ? null : new RValueMetaClass(v_,__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } ((Autodesk.Max.IValue)Impl).Tag = value == null ? null : (Autodesk.Max.IValueMetaClass) ((IImplementable) value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.IValueMetaClass)Invoke(new System.Func<Autodesk.Max.IValueMetaClass>(() => ((IValue)this).Tag)); var v_ = Impl.Tag; return v_ == null ? null : new RValueMetaClass(v_,__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((IValue)this).Tag = value)); return; } Impl.Tag = value == null ? null : (Autodesk.Max.IValueMetaClass) value.Implementation; }
 		}
 
 		private delegate bool IsKindOfHandlerAutodesk_Max_IValue(Autodesk.Max.IValueMetaClass c);
@@ -152,11 +152,11 @@ namespace Autodesk.Max.Remoting {
 		/// reference, which keeps them out of the floater's own public surface.
 		/// </summary>
 		bool IValue.IsKindOf(Autodesk.Max.IValueMetaClass c) {	
-				return InvokeRequired? (bool) (bool)this.Invoke(new IsKindOfHandlerAutodesk_Max_IValue(IsKindOf_ImplValue),new object[] { c}): IsKindOf_ImplValue(c);
+				return InvokeRequired? (bool)this.Invoke(new IsKindOfHandlerAutodesk_Max_IValue(IsKindOf_ImplValue),new object[] { c}): IsKindOf_ImplValue(c);
 		}
 
 		private bool IsKindOf_ImplValue(Autodesk.Max.IValueMetaClass c) {	
-				return ((Autodesk.Max.IValue)Impl).IsKindOf( ( c==null? (Autodesk.Max.IValueMetaClass) null : (Autodesk.Max.IValueMetaClass) (c as IImplementable).Implementation));
+				return Impl.IsKindOf( ( c==null? null : (Autodesk.Max.IValueMetaClass) c.Implementation));
 		}
 
 		private delegate Autodesk.Max.IValueMetaClass LocalBaseClassHandlerAutodesk_Max_IValue();
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValueMetaClass LocalBaseClass_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).LocalBaseClass;
+				return Impl.LocalBaseClass;
 		}
 
 		private delegate Autodesk.Max.IValue EvaluateValueHandlerAutodesk_Max_IValue();
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue EvaluateValue_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).EvaluateValue;
+				return Impl.EvaluateValue;
 		}
 
 		private delegate Autodesk.Max.IValue EvalNoWrapperHandlerAutodesk_Max_IValue();
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue EvalNoWrapper_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).EvalNoWrapper;
+				return Impl.EvalNoWrapper;
 		}
 
 		/// <summary>
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue Apply_ImplValue(Autodesk.Max.IValue arglist, int count, Autodesk.Max.ICallContext cc) {	
-				return ((Autodesk.Max.IValue)Impl).Apply( ( arglist==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (arglist as IImplementable).Implementation),count,  ( cc==null? (Autodesk.Max.ICallContext) null : (Autodesk.Max.ICallContext) (cc as IImplementable).Implementation));
+				return Impl.Apply( ( arglist==null? null : (Autodesk.Max.IValue) arglist.Implementation),count,  ( cc==null? null : (Autodesk.Max.ICallContext) cc.Implementation));
 		}
 
 		private delegate Autodesk.Max.IValue ApplyNoAllocFrameHandlerAutodesk_Max_IValue(Autodesk.Max.IValue arglist, int count, Autodesk.Max.ICallContext cc);
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue ApplyNoAllocFrame_ImplValue(Autodesk.Max.IValue arglist, int count, Autodesk.Max.ICallContext cc) {	
-				return ((Autodesk.Max.IValue)Impl).ApplyNoAllocFrame( ( arglist==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (arglist as IImplementable).Implementation),count,  ( cc==null? (Autodesk.Max.ICallContext) null : (Autodesk.Max.ICallContext) (cc as IImplementable).Implementation));
+				return Impl.ApplyNoAllocFrame( ( arglist==null? null : (Autodesk.Max.IValue) arglist.Implementation),count,  ( cc==null? null : (Autodesk.Max.ICallContext) cc.Implementation));
 		}
 
 		private delegate void ExportToScripterHandlerAutodesk_Max_IValue();
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void ExportToScripter_ImplValue() {	
-				((Autodesk.Max.IValue)Impl).ExportToScripter();
+				Impl.ExportToScripter();
 		}
 
 		/// <summary>
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue FindFirst_ImplValue(Autodesk.Max.GlobalDelegates.Delegate30 test_fn, nint test_arg) {	
-				return ((Autodesk.Max.IValue)Impl).FindFirst(test_fn, test_arg);
+				return Impl.FindFirst(test_fn, test_arg);
 		}
 
 		private delegate void Sprin1HandlerAutodesk_Max_IValue(Autodesk.Max.ICharStream stream);
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Sprin1_ImplValue(Autodesk.Max.ICharStream stream) {	
-				((Autodesk.Max.IValue)Impl).Sprin1( ( stream==null? (Autodesk.Max.ICharStream) null : (Autodesk.Max.ICharStream) (stream as IImplementable).Implementation));
+				Impl.Sprin1( ( stream==null? null : (Autodesk.Max.ICharStream) stream.Implementation));
 		}
 
 		private delegate void SprintHandlerAutodesk_Max_IValue(Autodesk.Max.ICharStream stream);
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Sprint_ImplValue(Autodesk.Max.ICharStream stream) {	
-				((Autodesk.Max.IValue)Impl).Sprint( ( stream==null? (Autodesk.Max.ICharStream) null : (Autodesk.Max.ICharStream) (stream as IImplementable).Implementation));
+				Impl.Sprint( ( stream==null? null : (Autodesk.Max.ICharStream) stream.Implementation));
 		}
 
 		private delegate void Prin1HandlerAutodesk_Max_IValue();
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Prin1_ImplValue() {	
-				((Autodesk.Max.IValue)Impl).Prin1();
+				Impl.Prin1();
 		}
 
 		private delegate void PrintHandlerAutodesk_Max_IValue();
@@ -314,7 +314,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Print_ImplValue() {	
-				((Autodesk.Max.IValue)Impl).Print();
+				Impl.Print();
 		}
 
 		private delegate float ToFloatHandlerAutodesk_Max_IValue();
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private float ToFloat_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToFloat;
+				return Impl.ToFloat;
 		}
 
 		private delegate double ToDoubleHandlerAutodesk_Max_IValue();
@@ -336,43 +336,43 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private double ToDouble_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToDouble;
+				return Impl.ToDouble;
 		}
 
 		private delegate string ToString_HandlerAutodesk_Max_IValue();
 		string IValue.ToString_ { 
-			get { return InvokeRequired? (string) (string)this.Invoke(new ToString_HandlerAutodesk_Max_IValue(ToString__ImplValue),new object[] {}): ToString__ImplValue(); }
+			get { return InvokeRequired? (string)this.Invoke(new ToString_HandlerAutodesk_Max_IValue(ToString__ImplValue),new object[] {}): ToString__ImplValue(); }
 		}
 
 		private string ToString__ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToString_;
+				return Impl.ToString_;
 		}
 
 		private delegate string ToMstrHandlerAutodesk_Max_IValue();
 		string IValue.ToMstr { 
-			get { return InvokeRequired? (string) (string)this.Invoke(new ToMstrHandlerAutodesk_Max_IValue(ToMstr_ImplValue),new object[] {}): ToMstr_ImplValue(); }
+			get { return InvokeRequired? (string)this.Invoke(new ToMstrHandlerAutodesk_Max_IValue(ToMstr_ImplValue),new object[] {}): ToMstr_ImplValue(); }
 		}
 
 		private string ToMstr_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToMstr;
+				return Impl.ToMstr;
 		}
 
 		private delegate string ToFilenameHandlerAutodesk_Max_IValue();
 		string IValue.ToFilename { 
-			get { return InvokeRequired? (string) (string)this.Invoke(new ToFilenameHandlerAutodesk_Max_IValue(ToFilename_ImplValue),new object[] {}): ToFilename_ImplValue(); }
+			get { return InvokeRequired? (string)this.Invoke(new ToFilenameHandlerAutodesk_Max_IValue(ToFilename_ImplValue),new object[] {}): ToFilename_ImplValue(); }
 		}
 
 		private string ToFilename_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToFilename;
+				return Impl.ToFilename;
 		}
 
 		private delegate int ToIntHandlerAutodesk_Max_IValue();
 		int IValue.ToInt { 
-			get { return InvokeRequired? (int) (int)this.Invoke(new ToIntHandlerAutodesk_Max_IValue(ToInt_ImplValue),new object[] {}): ToInt_ImplValue(); }
+			get { return InvokeRequired? (int)this.Invoke(new ToIntHandlerAutodesk_Max_IValue(ToInt_ImplValue),new object[] {}): ToInt_ImplValue(); }
 		}
 
 		private int ToInt_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToInt;
+				return Impl.ToInt;
 		}
 
 		private delegate nint ToIntptrHandlerAutodesk_Max_IValue();
@@ -381,20 +381,20 @@ namespace Autodesk.Max.Remoting {
 		/// unchanged, and anything they point to is not marshalled.
 		/// </summary>
 		nint IValue.ToIntptr { 
-			get { return InvokeRequired? (nint) (nint)this.Invoke(new ToIntptrHandlerAutodesk_Max_IValue(ToIntptr_ImplValue),new object[] {}): ToIntptr_ImplValue(); }
+			get { return InvokeRequired? (nint)this.Invoke(new ToIntptrHandlerAutodesk_Max_IValue(ToIntptr_ImplValue),new object[] {}): ToIntptr_ImplValue(); }
 		}
 
 		private nint ToIntptr_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToIntptr;
+				return Impl.ToIntptr;
 		}
 
 		private delegate bool ToBoolHandlerAutodesk_Max_IValue();
 		bool IValue.ToBool { 
-			get { return InvokeRequired? (bool) (bool)this.Invoke(new ToBoolHandlerAutodesk_Max_IValue(ToBool_ImplValue),new object[] {}): ToBool_ImplValue(); }
+			get { return InvokeRequired? (bool)this.Invoke(new ToBoolHandlerAutodesk_Max_IValue(ToBool_ImplValue),new object[] {}): ToBool_ImplValue(); }
 		}
 
 		private bool ToBool_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToBool;
+				return Impl.ToBool;
 		}
 
 		private delegate Autodesk.Max.IBitArray ToBitarrayHandlerAutodesk_Max_IValue();
@@ -407,7 +407,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IBitArray ToBitarray_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToBitarray;
+				return Impl.ToBitarray;
 		}
 
 		private delegate Autodesk.Max.IPoint4 ToPoint4HandlerAutodesk_Max_IValue();
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IPoint4 ToPoint4_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToPoint4();
+				return Impl.ToPoint4();
 		}
 
 		private delegate Autodesk.Max.IPoint3 ToPoint3HandlerAutodesk_Max_IValue();
@@ -429,7 +429,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IPoint3 ToPoint3_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToPoint3();
+				return Impl.ToPoint3();
 		}
 
 		private delegate Autodesk.Max.IPoint2 ToPoint2HandlerAutodesk_Max_IValue();
@@ -440,7 +440,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IPoint2 ToPoint2_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToPoint2();
+				return Impl.ToPoint2();
 		}
 
 		private delegate Autodesk.Max.IAColor ToAcolorHandlerAutodesk_Max_IValue();
@@ -453,7 +453,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IAColor ToAcolor_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToAcolor;
+				return Impl.ToAcolor;
 		}
 
 		private delegate System.Drawing.Color ToColorrefHandlerAutodesk_Max_IValue();
@@ -461,11 +461,11 @@ namespace Autodesk.Max.Remoting {
 		/// Color is a struct, so it is returned by value without a wrapper.
 		/// </summary>
 		System.Drawing.Color IValue.ToColorref { 
-			get { return InvokeRequired? (System.Drawing.Color) (System.Drawing.Color)this.Invoke(new ToColorrefHandlerAutodesk_Max_IValue(ToColorref_ImplValue),new object[] {}): ToColorref_ImplValue(); }
+			get { return InvokeRequired? (System.Drawing.Color)this.Invoke(new ToColorrefHandlerAutodesk_Max_IValue(ToColorref_ImplValue),new object[] {}): ToColorref_ImplValue(); }
 		}
 
 		private System.Drawing.Color ToColorref_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToColorref;
+				return Impl.ToColorref;
 		}
 
 		private delegate Autodesk.Max.IINode ToNodeHandlerAutodesk_Max_IValue();
@@ -478,7 +478,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IINode ToNode_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToNode;
+				return Impl.ToNode;
 		}
 
 		private delegate Autodesk.Max.IRay ToRayHandlerAutodesk_Max_IValue();
@@ -491,7 +491,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IRay ToRay_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToRay;
+				return Impl.ToRay;
 		}
 
 		private delegate Autodesk.Max.IInterval ToIntervalHandlerAutodesk_Max_IValue();
@@ -504,7 +504,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IInterval ToInterval_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToInterval;
+				return Impl.ToInterval;
 		}
 
 		private delegate Autodesk.Max.IQuat ToQuatHandlerAutodesk_Max_IValue();
@@ -517,7 +517,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IQuat ToQuat_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToQuat;
+				return Impl.ToQuat;
 		}
 
 		private delegate Autodesk.Max.IAngAxis ToAngaxisHandlerAutodesk_Max_IValue();
@@ -530,7 +530,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IAngAxis ToAngaxis_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToAngaxis;
+				return Impl.ToAngaxis;
 		}
 
 		private delegate Autodesk.Max.IMatrix3 ToMatrix3HandlerAutodesk_Max_IValue();
@@ -541,16 +541,16 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IMatrix3 ToMatrix3_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToMatrix3();
+				return Impl.ToMatrix3();
 		}
 
 		private delegate nint ToEuleranglesHandlerAutodesk_Max_IValue();
 		nint IValue.ToEulerangles { 
-			get { return InvokeRequired? (nint) (nint)this.Invoke(new ToEuleranglesHandlerAutodesk_Max_IValue(ToEulerangles_ImplValue),new object[] {}): ToEulerangles_ImplValue(); }
+			get { return InvokeRequired? (nint)this.Invoke(new ToEuleranglesHandlerAutodesk_Max_IValue(ToEulerangles_ImplValue),new object[] {}): ToEulerangles_ImplValue(); }
 		}
 
 		private nint ToEulerangles_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToEulerangles;
+				return Impl.ToEulerangles;
 		}
 
 		private delegate Autodesk.Max.IMtl ToMtlHandlerAutodesk_Max_IValue();
@@ -564,7 +564,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IMtl ToMtl_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToMtl;
+				return Impl.ToMtl;
 		}
 
 		private delegate Autodesk.Max.ITexmap ToTexmapHandlerAutodesk_Max_IValue();
@@ -575,7 +575,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.ITexmap ToTexmap_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToTexmap;
+				return Impl.ToTexmap;
 		}
 
 		private delegate Autodesk.Max.IMtlBase ToMtlbaseHandlerAutodesk_Max_IValue();
@@ -586,7 +586,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IMtlBase ToMtlbase_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToMtlbase;
+				return Impl.ToMtlbase;
 		}
 
 		private delegate Autodesk.Max.IModifier ToModifierHandlerAutodesk_Max_IValue();
@@ -597,16 +597,16 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IModifier ToModifier_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToModifier;
+				return Impl.ToModifier;
 		}
 
 		private delegate int ToTimevalueHandlerAutodesk_Max_IValue();
 		int IValue.ToTimevalue { 
-			get { return InvokeRequired? (int) (int)this.Invoke(new ToTimevalueHandlerAutodesk_Max_IValue(ToTimevalue_ImplValue),new object[] {}): ToTimevalue_ImplValue(); }
+			get { return InvokeRequired? (int)this.Invoke(new ToTimevalueHandlerAutodesk_Max_IValue(ToTimevalue_ImplValue),new object[] {}): ToTimevalue_ImplValue(); }
 		}
 
 		private int ToTimevalue_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToTimevalue;
+				return Impl.ToTimevalue;
 		}
 
 		private delegate Autodesk.Max.IControl ToControllerHandlerAutodesk_Max_IValue();
@@ -617,7 +617,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IControl ToController_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToController;
+				return Impl.ToController;
 		}
 
 		private delegate Autodesk.Max.IAtmospheric ToAtmosphericHandlerAutodesk_Max_IValue();
@@ -628,7 +628,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IAtmospheric ToAtmospheric_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToAtmospheric;
+				return Impl.ToAtmospheric;
 		}
 
 		private delegate Autodesk.Max.IEffect ToEffectHandlerAutodesk_Max_IValue();
@@ -639,7 +639,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IEffect ToEffect_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToEffect;
+				return Impl.ToEffect;
 		}
 
 		private delegate Autodesk.Max.IIMultiPassCameraEffect ToMpassCamEffectHandlerAutodesk_Max_IValue();
@@ -650,7 +650,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IIMultiPassCameraEffect ToMpassCamEffect_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToMpassCamEffect;
+				return Impl.ToMpassCamEffect;
 		}
 
 		private delegate Autodesk.Max.IShadowType ToShadowtypeHandlerAutodesk_Max_IValue();
@@ -661,7 +661,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IShadowType ToShadowtype_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToShadowtype;
+				return Impl.ToShadowtype;
 		}
 
 		private delegate Autodesk.Max.IFilterKernel ToFilterHandlerAutodesk_Max_IValue();
@@ -672,7 +672,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IFilterKernel ToFilter_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToFilter;
+				return Impl.ToFilter;
 		}
 
 		private delegate Autodesk.Max.IINode ToRootnodeHandlerAutodesk_Max_IValue();
@@ -685,7 +685,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IINode ToRootnode_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToRootnode;
+				return Impl.ToRootnode;
 		}
 
 		private delegate Autodesk.Max.IITrackViewNode ToTrackviewnodeHandlerAutodesk_Max_IValue();
@@ -698,7 +698,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IITrackViewNode ToTrackviewnode_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToTrackviewnode;
+				return Impl.ToTrackviewnode;
 		}
 
 		private delegate Autodesk.Max.INURBSIndependentPoint ToNurbsindependentpointHandlerAutodesk_Max_IValue();
@@ -711,7 +711,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.INURBSIndependentPoint ToNurbsindependentpoint_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToNurbsindependentpoint;
+				return Impl.ToNurbsindependentpoint;
 		}
 
 		private delegate Autodesk.Max.INURBSPoint ToNurbspointHandlerAutodesk_Max_IValue();
@@ -724,7 +724,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.INURBSPoint ToNurbspoint_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToNurbspoint;
+				return Impl.ToNurbspoint;
 		}
 
 		private delegate Autodesk.Max.INURBSObject ToNurbsobjectHandlerAutodesk_Max_IValue();
@@ -737,7 +737,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.INURBSObject ToNurbsobject_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToNurbsobject;
+				return Impl.ToNurbsobject;
 		}
 
 		private delegate Autodesk.Max.INURBSControlVertex ToNurbscontrolvertexHandlerAutodesk_Max_IValue();
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.INURBSControlVertex ToNurbscontrolvertex_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToNurbscontrolvertex;
+				return Impl.ToNurbscontrolvertex;
 		}
 
 		private delegate Autodesk.Max.INURBSCurve ToNurbscurveHandlerAutodesk_Max_IValue();
@@ -763,7 +763,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.INURBSCurve ToNurbscurve_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToNurbscurve;
+				return Impl.ToNurbscurve;
 		}
 
 		private delegate Autodesk.Max.INURBSCVCurve ToNurbscvcurveHandlerAutodesk_Max_IValue();
@@ -776,7 +776,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.INURBSCVCurve ToNurbscvcurve_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToNurbscvcurve;
+				return Impl.ToNurbscvcurve;
 		}
 
 		private delegate Autodesk.Max.INURBSSurface ToNurbssurfaceHandlerAutodesk_Max_IValue();
@@ -789,7 +789,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.INURBSSurface ToNurbssurface_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToNurbssurface;
+				return Impl.ToNurbssurface;
 		}
 
 		private delegate Autodesk.Max.INURBSTexturePoint ToNurbstexturepointHandlerAutodesk_Max_IValue();
@@ -802,7 +802,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.INURBSTexturePoint ToNurbstexturepoint_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToNurbstexturepoint;
+				return Impl.ToNurbstexturepoint;
 		}
 
 		private delegate Autodesk.Max.INURBSSet ToNurbssetHandlerAutodesk_Max_IValue();
@@ -815,7 +815,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.INURBSSet ToNurbsset_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToNurbsset;
+				return Impl.ToNurbsset;
 		}
 
 		private delegate Autodesk.Max.IReferenceTarget ToReftargHandlerAutodesk_Max_IValue();
@@ -826,7 +826,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IReferenceTarget ToReftarg_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToReftarg;
+				return Impl.ToReftarg;
 		}
 
 		private delegate Autodesk.Max.IMesh ToMeshHandlerAutodesk_Max_IValue();
@@ -839,7 +839,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IMesh ToMesh_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToMesh;
+				return Impl.ToMesh;
 		}
 
 		private delegate Autodesk.Max.IBezierShape ToBeziershapeHandlerAutodesk_Max_IValue();
@@ -852,7 +852,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IBezierShape ToBeziershape_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToBeziershape;
+				return Impl.ToBeziershape;
 		}
 
 		private delegate Autodesk.Max.IThunk ToThunkHandlerAutodesk_Max_IValue();
@@ -865,7 +865,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IThunk ToThunk_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToThunk;
+				return Impl.ToThunk;
 		}
 
 		private delegate void ToFpvalueHandlerAutodesk_Max_IValue(Autodesk.Max.IFPValue v);
@@ -883,7 +883,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void ToFpvalue_ImplValue(Autodesk.Max.IFPValue v) {	
-				((Autodesk.Max.IValue)Impl).ToFpvalue( ( v==null? (Autodesk.Max.IFPValue) null : (Autodesk.Max.IFPValue) (v as IImplementable).Implementation));
+				Impl.ToFpvalue( ( v==null? null : (Autodesk.Max.IFPValue) v.Implementation));
 		}
 
 		private delegate Autodesk.Max.IRenderer ToRendererHandlerAutodesk_Max_IValue();
@@ -894,7 +894,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IRenderer ToRenderer_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToRenderer;
+				return Impl.ToRenderer;
 		}
 
 		private delegate Autodesk.Max.IBox2 ToBox2HandlerAutodesk_Max_IValue();
@@ -905,7 +905,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IBox2 ToBox2_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToBox2();
+				return Impl.ToBox2();
 		}
 
 		private delegate Autodesk.Max.INURBSTextureSurface ToNurbstexturesurfaceHandlerAutodesk_Max_IValue();
@@ -918,7 +918,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.INURBSTextureSurface ToNurbstexturesurface_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToNurbstexturesurface;
+				return Impl.ToNurbstexturesurface;
 		}
 
 		private delegate Autodesk.Max.INURBSDisplay ToNurbsdisplayHandlerAutodesk_Max_IValue();
@@ -931,7 +931,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.INURBSDisplay ToNurbsdisplay_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToNurbsdisplay;
+				return Impl.ToNurbsdisplay;
 		}
 
 		private delegate Autodesk.Max.ITessApprox ToTessapproxHandlerAutodesk_Max_IValue();
@@ -944,7 +944,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.ITessApprox ToTessapprox_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).ToTessapprox;
+				return Impl.ToTessapprox;
 		}
 
 		private delegate Autodesk.Max.IValue WidenToHandlerAutodesk_Max_IValue(Autodesk.Max.IValue arg, Autodesk.Max.IValue arg_list);
@@ -955,16 +955,16 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue WidenTo_ImplValue(Autodesk.Max.IValue arg, Autodesk.Max.IValue arg_list) {	
-				return ((Autodesk.Max.IValue)Impl).WidenTo( ( arg==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (arg as IImplementable).Implementation), ( arg_list==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (arg_list as IImplementable).Implementation));
+				return Impl.WidenTo( ( arg==null? null : (Autodesk.Max.IValue) arg.Implementation), ( arg_list==null? null : (Autodesk.Max.IValue) arg_list.Implementation));
 		}
 
 		private delegate bool ComparableHandlerAutodesk_Max_IValue(Autodesk.Max.IValue arg);
 		bool IValue.Comparable(Autodesk.Max.IValue arg) {	
-				return InvokeRequired? (bool) (bool)this.Invoke(new ComparableHandlerAutodesk_Max_IValue(Comparable_ImplValue),new object[] { arg}): Comparable_ImplValue(arg);
+				return InvokeRequired? (bool)this.Invoke(new ComparableHandlerAutodesk_Max_IValue(Comparable_ImplValue),new object[] { arg}): Comparable_ImplValue(arg);
 		}
 
 		private bool Comparable_ImplValue(Autodesk.Max.IValue arg) {	
-				return ((Autodesk.Max.IValue)Impl).Comparable( ( arg==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (arg as IImplementable).Implementation));
+				return Impl.Comparable( ( arg==null? null : (Autodesk.Max.IValue) arg.Implementation));
 		}
 
 		private delegate bool SpecialCaseCompareHandlerAutodesk_Max_IValue(Autodesk.Max.IValue arg, ref bool specialCaseCompareResult);
@@ -986,7 +986,7 @@ namespace Autodesk.Max.Remoting {
 				// first. An argument that is not an IImplementable wrapper, including null, is
 				// passed on unchanged, and only wrapped arguments are unwrapped to their inner
 				// object.
-				return ((Autodesk.Max.IValue)Impl).SpecialCaseCompare( ( (arg as IImplementable)==null? (Autodesk.Max.IValue) arg : (Autodesk.Max.IValue) ((IImplementable)arg).Implementation), ref specialCaseCompareResult);
+				return Impl.SpecialCaseCompare( ( arg==null? arg : (Autodesk.Max.IValue) arg.Implementation), ref specialCaseCompareResult);
 		}
 
 		private delegate Autodesk.Max.IValue DeepCopyHandlerAutodesk_Max_IValue(Autodesk.Max.IHashTable remapper);
@@ -997,16 +997,16 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue DeepCopy_ImplValue(Autodesk.Max.IHashTable remapper) {	
-				return ((Autodesk.Max.IValue)Impl).DeepCopy( ( remapper==null? (Autodesk.Max.IHashTable) null : (Autodesk.Max.IHashTable) (remapper as IImplementable).Implementation));
+				return Impl.DeepCopy( ( remapper==null? null : (Autodesk.Max.IHashTable) remapper.Implementation));
 		}
 
 		private delegate bool IsConstHandlerAutodesk_Max_IValue();
 		bool IValue.IsConst { 
-			get { return InvokeRequired? (bool) (bool)this.Invoke(new IsConstHandlerAutodesk_Max_IValue(IsConst_ImplValue),new object[] {}): IsConst_ImplValue(); }
+			get { return InvokeRequired? (bool)this.Invoke(new IsConstHandlerAutodesk_Max_IValue(IsConst_ImplValue),new object[] {}): IsConst_ImplValue(); }
 		}
 
 		private bool IsConst_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).IsConst;
+				return Impl.IsConst;
 		}
 
 		private delegate Autodesk.Max.IValue _GetPropertyHandlerAutodesk_Max_IValue(Autodesk.Max.IValue prop);
@@ -1017,7 +1017,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue _GetProperty_ImplValue(Autodesk.Max.IValue prop) {	
-				return ((Autodesk.Max.IValue)Impl)._GetProperty( ( prop==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (prop as IImplementable).Implementation));
+				return Impl._GetProperty( ( prop==null? null : (Autodesk.Max.IValue) prop.Implementation));
 		}
 
 		private delegate Autodesk.Max.IValue _SetPropertyHandlerAutodesk_Max_IValue(Autodesk.Max.IValue prop, Autodesk.Max.IValue val);
@@ -1028,79 +1028,79 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue _SetProperty_ImplValue(Autodesk.Max.IValue prop, Autodesk.Max.IValue val) {	
-				return ((Autodesk.Max.IValue)Impl)._SetProperty( ( prop==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (prop as IImplementable).Implementation),  ( val==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (val as IImplementable).Implementation));
+				return Impl._SetProperty( ( prop==null? null : (Autodesk.Max.IValue) prop.Implementation),  ( val==null? null : (Autodesk.Max.IValue) val.Implementation));
 		}
 
 		private delegate bool _IsCollectionHandlerAutodesk_Max_IValue();
 		bool IValue._IsCollection { 
-			get { return InvokeRequired? (bool) (bool)this.Invoke(new _IsCollectionHandlerAutodesk_Max_IValue(_IsCollection_ImplValue),new object[] {}): _IsCollection_ImplValue(); }
+			get { return InvokeRequired? (bool)this.Invoke(new _IsCollectionHandlerAutodesk_Max_IValue(_IsCollection_ImplValue),new object[] {}): _IsCollection_ImplValue(); }
 		}
 
 		private bool _IsCollection_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl)._IsCollection;
+				return Impl._IsCollection;
 		}
 
 		private delegate bool _IsCharstreamHandlerAutodesk_Max_IValue();
 		bool IValue._IsCharstream { 
-			get { return InvokeRequired? (bool) (bool)this.Invoke(new _IsCharstreamHandlerAutodesk_Max_IValue(_IsCharstream_ImplValue),new object[] {}): _IsCharstream_ImplValue(); }
+			get { return InvokeRequired? (bool)this.Invoke(new _IsCharstreamHandlerAutodesk_Max_IValue(_IsCharstream_ImplValue),new object[] {}): _IsCharstream_ImplValue(); }
 		}
 
 		private bool _IsCharstream_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl)._IsCharstream;
+				return Impl._IsCharstream;
 		}
 
 		private delegate bool _IsRolloutcontrolHandlerAutodesk_Max_IValue();
 		bool IValue._IsRolloutcontrol { 
-			get { return InvokeRequired? (bool) (bool)this.Invoke(new _IsRolloutcontrolHandlerAutodesk_Max_IValue(_IsRolloutcontrol_ImplValue),new object[] {}): _IsRolloutcontrol_ImplValue(); }
+			get { return InvokeRequired? (bool)this.Invoke(new _IsRolloutcontrolHandlerAutodesk_Max_IValue(_IsRolloutcontrol_ImplValue),new object[] {}): _IsRolloutcontrol_ImplValue(); }
 		}
 
 		private bool _IsRolloutcontrol_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl)._IsRolloutcontrol;
+				return Impl._IsRolloutcontrol;
 		}
 
 		private delegate bool _IsRolloutthunkHandlerAutodesk_Max_IValue();
 		bool IValue._IsRolloutthunk { 
-			get { return InvokeRequired? (bool) (bool)this.Invoke(new _IsRolloutthunkHandlerAutodesk_Max_IValue(_IsRolloutthunk_ImplValue),new object[] {}): _IsRolloutthunk_ImplValue(); }
+			get { return InvokeRequired? (bool)this.Invoke(new _IsRolloutthunkHandlerAutodesk_Max_IValue(_IsRolloutthunk_ImplValue),new object[] {}): _IsRolloutthunk_ImplValue(); }
 		}
 
 		private bool _IsRolloutthunk_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl)._IsRolloutthunk;
+				return Impl._IsRolloutthunk;
 		}
 
 		private delegate bool _IsFunctionHandlerAutodesk_Max_IValue();
 		bool IValue._IsFunction { 
-			get { return InvokeRequired? (bool) (bool)this.Invoke(new _IsFunctionHandlerAutodesk_Max_IValue(_IsFunction_ImplValue),new object[] {}): _IsFunction_ImplValue(); }
+			get { return InvokeRequired? (bool)this.Invoke(new _IsFunctionHandlerAutodesk_Max_IValue(_IsFunction_ImplValue),new object[] {}): _IsFunction_ImplValue(); }
 		}
 
 		private bool _IsFunction_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl)._IsFunction;
+				return Impl._IsFunction;
 		}
 
 		private delegate bool _IsSelectionHandlerAutodesk_Max_IValue();
 		bool IValue._IsSelection { 
-			get { return InvokeRequired? (bool) (bool)this.Invoke(new _IsSelectionHandlerAutodesk_Max_IValue(_IsSelection_ImplValue),new object[] {}): _IsSelection_ImplValue(); }
+			get { return InvokeRequired? (bool)this.Invoke(new _IsSelectionHandlerAutodesk_Max_IValue(_IsSelection_ImplValue),new object[] {}): _IsSelection_ImplValue(); }
 		}
 
 		private bool _IsSelection_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl)._IsSelection;
+				return Impl._IsSelection;
 		}
 
 		private delegate bool _IsThunkHandlerAutodesk_Max_IValue();
 		bool IValue._IsThunk { 
-			get { return InvokeRequired? (bool) (bool)this.Invoke(new _IsThunkHandlerAutodesk_Max_IValue(_IsThunk_ImplValue),new object[] {}): _IsThunk_ImplValue(); }
+			get { return InvokeRequired? (bool)this.Invoke(new _IsThunkHandlerAutodesk_Max_IValue(_IsThunk_ImplValue),new object[] {}): _IsThunk_ImplValue(); }
 		}
 
 		private bool _IsThunk_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl)._IsThunk;
+				return Impl._IsThunk;
 		}
 
 		private delegate bool _IsIndirectThunkHandlerAutodesk_Max_IValue();
 		bool IValue._IsIndirectThunk { 
-			get { return InvokeRequired? (bool) (bool)this.Invoke(new _IsIndirectThunkHandlerAutodesk_Max_IValue(_IsIndirectThunk_ImplValue),new object[] {}): _IsIndirectThunk_ImplValue(); }
+			get { return InvokeRequired? (bool)this.Invoke(new _IsIndirectThunkHandlerAutodesk_Max_IValue(_IsIndirectThunk_ImplValue),new object[] {}): _IsIndirectThunk_ImplValue(); }
 		}
 
 		private bool _IsIndirectThunk_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl)._IsIndirectThunk;
+				return Impl._IsIndirectThunk;
 		}
 
 		private delegate Autodesk.Max.ISelectionIterator SelectionIteratorHandlerAutodesk_Max_IValue();
@@ -1113,18 +1113,18 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.ISelectionIterator SelectionIterator_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).SelectionIterator;
+				return Impl.SelectionIterator;
 		}
 
 		private delegate Autodesk.Max.IOResult SaveHandlerAutodesk_Max_IValue(Autodesk.Max.IISave isave);
 		Autodesk.Max.IOResult IValue.Save(Autodesk.Max.IISave isave) {	
 				// IOResult is an enum and is returned as it is. isave is unwrapped like the other
 				// arguments.
-				return InvokeRequired? (Autodesk.Max.IOResult) (Autodesk.Max.IOResult)this.Invoke(new SaveHandlerAutodesk_Max_IValue(Save_ImplValue),new object[] { isave}): Save_ImplValue(isave);
+				return InvokeRequired? (Autodesk.Max.IOResult)this.Invoke(new SaveHandlerAutodesk_Max_IValue(Save_ImplValue),new object[] { isave}): Save_ImplValue(isave);
 		}
 
 		private Autodesk.Max.IOResult Save_ImplValue(Autodesk.Max.IISave isave) {	
-				return ((Autodesk.Max.IValue)Impl).Save( ( isave==null? (Autodesk.Max.IISave) null : (Autodesk.Max.IISave) (isave as IImplementable).Implementation));
+				return Impl.Save( ( isave==null? null : (Autodesk.Max.IISave) isave.Implementation));
 		}
 
 		private delegate void DropMaxRefsHandlerAutodesk_Max_IValue();
@@ -1138,7 +1138,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void DropMaxRefs_ImplValue() {	
-				((Autodesk.Max.IValue)Impl).DropMaxRefs();
+				Impl.DropMaxRefs();
 		}
 
 		private delegate Autodesk.Max.IBaseInterface GetInterfaceHandlerAutodesk_Max_IValue(Autodesk.Max.IInterface_ID id);
@@ -1149,7 +1149,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IBaseInterface GetInterface_ImplValue(Autodesk.Max.IInterface_ID id) {	
-				return ((Autodesk.Max.IValue)Impl).GetInterface( ( id==null? (Autodesk.Max.IInterface_ID) null : (Autodesk.Max.IInterface_ID) (id as IImplementable).Implementation));
+				return ((Autodesk.Max.IValue)Impl).GetInterface( ( id==null? null : (Autodesk.Max.IInterface_ID) id.Implementation));
 		}
 
 		private delegate Autodesk.Max.IValue MakeHeapPermanentHandlerAutodesk_Max_IValue();
@@ -1166,7 +1166,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue MakeHeapPermanent_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).MakeHeapPermanent;
+				return Impl.MakeHeapPermanent;
 		}
 
 		private delegate Autodesk.Max.IValue MakeHeapStaticHandlerAutodesk_Max_IValue();
@@ -1179,7 +1179,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue MakeHeapStatic_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).MakeHeapStatic;
+				return Impl.MakeHeapStatic;
 		}
 
 		private delegate Autodesk.Max.IValue MigrateToHeapHandlerAutodesk_Max_IValue();
@@ -1192,7 +1192,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue MigrateToHeap_ImplValue() {	
-				return ((Autodesk.Max.IValue)Impl).MigrateToHeap;
+				return Impl.MigrateToHeap;
 		}
 
 		/// <summary>
@@ -1207,7 +1207,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue _GetProperty_ImplValue(Autodesk.Max.IValue prop, Autodesk.Max.IValue prop_name_as_parsed) {	
-				return ((Autodesk.Max.IValue)Impl)._GetProperty( ( prop==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (prop as IImplementable).Implementation),  ( prop_name_as_parsed==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (prop_name_as_parsed as IImplementable).Implementation));
+				return Impl._GetProperty( ( prop==null? null : (Autodesk.Max.IValue) prop.Implementation),  ( prop_name_as_parsed==null? null : (Autodesk.Max.IValue) prop_name_as_parsed.Implementation));
 		}
 
 		/// <summary>
@@ -1222,7 +1222,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private Autodesk.Max.IValue _SetProperty_ImplValue(Autodesk.Max.IValue prop, Autodesk.Max.IValue val, Autodesk.Max.IValue prop_name_as_parsed) {	
-				return ((Autodesk.Max.IValue)Impl)._SetProperty( ( prop==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (prop as IImplementable).Implementation),  ( val==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (val as IImplementable).Implementation),  ( prop_name_as_parsed==null? (Autodesk.Max.IValue) null : (Autodesk.Max.IValue) (prop_name_as_parsed as IImplementable).Implementation));
+				return Impl._SetProperty( ( prop==null? null : (Autodesk.Max.IValue) prop.Implementation),  ( val==null? null : (Autodesk.Max.IValue) val.Implementation),  ( prop_name_as_parsed==null? null : (Autodesk.Max.IValue) prop_name_as_parsed.Implementation));
 		}
 
 		/// <summary>
@@ -1230,31 +1230,31 @@ namespace Autodesk.Max.Remoting {
 		/// ICollectable or null.
 		/// </summary>
 		Autodesk.Max.ICollectable ICollectable.Next { 
-			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Next)); var v_ = ((Autodesk.Max.ICollectable)Impl).Next; return v_ == null ? null : new RCollectable(v_,__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } ((Autodesk.Max.ICollectable)Impl).Next = value == null ? null : (Autodesk.Max.ICollectable) ((IImplementable) value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Next)); var v_ = Impl.Next; return v_ == null ? null : new RCollectable(v_,__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Next = value)); return; } Impl.Next = value == null ? null : (Autodesk.Max.ICollectable) value.Implementation; }
 		}
 
 		Autodesk.Max.ICollectable ICollectable.Prev { 
-			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Prev)); var v_ = ((Autodesk.Max.ICollectable)Impl).Prev; return v_ == null ? null : new RCollectable(v_,__Sync); }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } ((Autodesk.Max.ICollectable)Impl).Prev = value == null ? null : (Autodesk.Max.ICollectable) ((IImplementable) value).Implementation; }
+			get { if (InvokeRequired) return (Autodesk.Max.ICollectable)Invoke(new System.Func<Autodesk.Max.ICollectable>(() => ((ICollectable)this).Prev)); var v_ = Impl.Prev; return v_ == null ? null : new RCollectable(v_,__Sync); }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Prev = value)); return; } Impl.Prev = value == null ? null : (Autodesk.Max.ICollectable) value.Implementation; }
 		}
 
 		/// <summary>
 		/// Flags, Flags2 and Flags3 are raw bit fields.
 		/// </summary>
 		byte ICollectable.Flags { 
-			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags)); return ((Autodesk.Max.ICollectable)Impl).Flags; }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; } ((Autodesk.Max.ICollectable)Impl).Flags = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags)); return Impl.Flags; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags = value)); return; } Impl.Flags = value; }
 		}
 
 		byte ICollectable.Flags2 { 
-			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2)); return ((Autodesk.Max.ICollectable)Impl).Flags2; }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; } ((Autodesk.Max.ICollectable)Impl).Flags2 = value; }
+			get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((ICollectable)this).Flags2)); return Impl.Flags2; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags2 = value)); return; } Impl.Flags2 = value; }
 		}
 
 		short ICollectable.Flags3 { 
-			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3)); return ((Autodesk.Max.ICollectable)Impl).Flags3; }
-			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; } ((Autodesk.Max.ICollectable)Impl).Flags3 = value; }
+			get { if (InvokeRequired) return (short)Invoke(new System.Func<short>(() => ((ICollectable)this).Flags3)); return Impl.Flags3; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => ((ICollectable)this).Flags3 = value)); return; } Impl.Flags3 = value; }
 		}
 
 		private delegate void CollectHandlerAutodesk_Max_ICollectable();
@@ -1272,7 +1272,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Collect_ImplCollectable() {	
-				((Autodesk.Max.ICollectable)Impl).Collect();
+				Impl.Collect();
 		}
 
 		private delegate void GcTraceHandlerAutodesk_Max_ICollectable();
@@ -1286,25 +1286,25 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void GcTrace_ImplCollectable() {	
-				((Autodesk.Max.ICollectable)Impl).GcTrace();
+				Impl.GcTrace();
 		}
 
 		private delegate bool DerivesFromAnimatableHandlerAutodesk_Max_ICollectable();
 		bool ICollectable.DerivesFromAnimatable { 
-			get { return InvokeRequired? (bool) (bool)this.Invoke(new DerivesFromAnimatableHandlerAutodesk_Max_ICollectable(DerivesFromAnimatable_ImplCollectable),new object[] {}): DerivesFromAnimatable_ImplCollectable(); }
+			get { return InvokeRequired? (bool)this.Invoke(new DerivesFromAnimatableHandlerAutodesk_Max_ICollectable(DerivesFromAnimatable_ImplCollectable),new object[] {}): DerivesFromAnimatable_ImplCollectable(); }
 		}
 
 		private bool DerivesFromAnimatable_ImplCollectable() {	
-				return ((Autodesk.Max.ICollectable)Impl).DerivesFromAnimatable;
+				return Impl.DerivesFromAnimatable;
 		}
 
 		private delegate bool DerivesFromMAXWrapperHandlerAutodesk_Max_ICollectable();
 		bool ICollectable.DerivesFromMAXWrapper { 
-			get { return InvokeRequired? (bool) (bool)this.Invoke(new DerivesFromMAXWrapperHandlerAutodesk_Max_ICollectable(DerivesFromMAXWrapper_ImplCollectable),new object[] {}): DerivesFromMAXWrapper_ImplCollectable(); }
+			get { return InvokeRequired? (bool)this.Invoke(new DerivesFromMAXWrapperHandlerAutodesk_Max_ICollectable(DerivesFromMAXWrapper_ImplCollectable),new object[] {}): DerivesFromMAXWrapper_ImplCollectable(); }
 		}
 
 		private bool DerivesFromMAXWrapper_ImplCollectable() {	
-				return ((Autodesk.Max.ICollectable)Impl).DerivesFromMAXWrapper;
+				return Impl.DerivesFromMAXWrapper;
 		}
 
 		private delegate void MakeCollectableHandlerAutodesk_Max_ICollectable();
@@ -1318,7 +1318,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void MakeCollectable_ImplCollectable() {	
-				((Autodesk.Max.ICollectable)Impl).MakeCollectable();
+				Impl.MakeCollectable();
 		}
 
 		private delegate int IsMarkedHandlerAutodesk_Max_ICollectable();
@@ -1327,38 +1327,38 @@ namespace Autodesk.Max.Remoting {
 		/// back unchanged.
 		/// </summary>
 		int ICollectable.IsMarked { 
-			get { return InvokeRequired? (int) (int)this.Invoke(new IsMarkedHandlerAutodesk_Max_ICollectable(IsMarked_ImplCollectable),new object[] {}): IsMarked_ImplCollectable(); }
+			get { return InvokeRequired? (int)this.Invoke(new IsMarkedHandlerAutodesk_Max_ICollectable(IsMarked_ImplCollectable),new object[] {}): IsMarked_ImplCollectable(); }
 		}
 
 		private int IsMarked_ImplCollectable() {	
-				return ((Autodesk.Max.ICollectable)Impl).IsMarked;
+				return Impl.IsMarked;
 		}
 
 		private delegate int IsNotMarkedHandlerAutodesk_Max_ICollectable();
 		int ICollectable.IsNotMarked { 
-			get { return InvokeRequired? (int) (int)this.Invoke(new IsNotMarkedHandlerAutodesk_Max_ICollectable(IsNotMarked_ImplCollectable),new object[] {}): IsNotMarked_ImplCollectable(); }
+			get { return InvokeRequired? (int)this.Invoke(new IsNotMarkedHandlerAutodesk_Max_ICollectable(IsNotMarked_ImplCollectable),new object[] {}): IsNotMarked_ImplCollectable(); }
 		}
 
 		private int IsNotMarked_ImplCollectable() {	
-				return ((Autodesk.Max.ICollectable)Impl).IsNotMarked;
+				return Impl.IsNotMarked;
 		}
 
 		private delegate int IsGarbageHandlerAutodesk_Max_ICollectable();
 		int ICollectable.IsGarbage { 
-			get { return InvokeRequired? (int) (int)this.Invoke(new IsGarbageHandlerAutodesk_Max_ICollectable(IsGarbage_ImplCollectable),new object[] {}): IsGarbage_ImplCollectable(); }
+			get { return InvokeRequired? (int)this.Invoke(new IsGarbageHandlerAutodesk_Max_ICollectable(IsGarbage_ImplCollectable),new object[] {}): IsGarbage_ImplCollectable(); }
 		}
 
 		private int IsGarbage_ImplCollectable() {	
-				return ((Autodesk.Max.ICollectable)Impl).IsGarbage;
+				return Impl.IsGarbage;
 		}
 
 		private delegate int IsPermanentHandlerAutodesk_Max_ICollectable();
 		int ICollectable.IsPermanent { 
-			get { return InvokeRequired? (int) (int)this.Invoke(new IsPermanentHandlerAutodesk_Max_ICollectable(IsPermanent_ImplCollectable),new object[] {}): IsPermanent_ImplCollectable(); }
+			get { return InvokeRequired? (int)this.Invoke(new IsPermanentHandlerAutodesk_Max_ICollectable(IsPermanent_ImplCollectable),new object[] {}): IsPermanent_ImplCollectable(); }
 		}
 
 		private int IsPermanent_ImplCollectable() {	
-				return ((Autodesk.Max.ICollectable)Impl).IsPermanent;
+				return Impl.IsPermanent;
 		}
 
 		private delegate void MarkInUseHandlerAutodesk_Max_ICollectable();
@@ -1372,7 +1372,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void MarkInUse_ImplCollectable() {	
-				((Autodesk.Max.ICollectable)Impl).MarkInUse();
+				Impl.MarkInUse();
 		}
 
 		private delegate void UnmarkInUseHandlerAutodesk_Max_ICollectable();
@@ -1386,34 +1386,34 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void UnmarkInUse_ImplCollectable() {	
-				((Autodesk.Max.ICollectable)Impl).UnmarkInUse();
+				Impl.UnmarkInUse();
 		}
 
 		private delegate int _HeapCopyHandlerAutodesk_Max_ICollectable();
 		int ICollectable._HeapCopy { 
-			get { return InvokeRequired? (int) (int)this.Invoke(new _HeapCopyHandlerAutodesk_Max_ICollectable(_HeapCopy_ImplCollectable),new object[] {}): _HeapCopy_ImplCollectable(); }
+			get { return InvokeRequired? (int)this.Invoke(new _HeapCopyHandlerAutodesk_Max_ICollectable(_HeapCopy_ImplCollectable),new object[] {}): _HeapCopy_ImplCollectable(); }
 		}
 
 		private int _HeapCopy_ImplCollectable() {	
-				return ((Autodesk.Max.ICollectable)Impl)._HeapCopy;
+				return Impl._HeapCopy;
 		}
 
 		private delegate int IsInHeapHandlerAutodesk_Max_ICollectable();
 		int ICollectable.IsInHeap { 
-			get { return InvokeRequired? (int) (int)this.Invoke(new IsInHeapHandlerAutodesk_Max_ICollectable(IsInHeap_ImplCollectable),new object[] {}): IsInHeap_ImplCollectable(); }
+			get { return InvokeRequired? (int)this.Invoke(new IsInHeapHandlerAutodesk_Max_ICollectable(IsInHeap_ImplCollectable),new object[] {}): IsInHeap_ImplCollectable(); }
 		}
 
 		private int IsInHeap_ImplCollectable() {	
-				return ((Autodesk.Max.ICollectable)Impl).IsInHeap;
+				return Impl.IsInHeap;
 		}
 
 		private delegate int IsOnStackHandlerAutodesk_Max_ICollectable();
 		int ICollectable.IsOnStack { 
-			get { return InvokeRequired? (int) (int)this.Invoke(new IsOnStackHandlerAutodesk_Max_ICollectable(IsOnStack_ImplCollectable),new object[] {}): IsOnStack_ImplCollectable(); }
+			get { return InvokeRequired? (int)this.Invoke(new IsOnStackHandlerAutodesk_Max_ICollectable(IsOnStack_ImplCollectable),new object[] {}): IsOnStack_ImplCollectable(); }
 		}
 
 		private int IsOnStack_ImplCollectable() {	
-				return ((Autodesk.Max.ICollectable)Impl).IsOnStack;
+				return Impl.IsOnStack;
 		}
 
 		#pragma warning disable 1591
@@ -1425,7 +1425,7 @@ namespace Autodesk.Max.Remoting {
 			// Equality compares the wrapped native objects, not the wrappers. Two RRolloutFloater
 			// instances around the same inner object are therefore equal, even though every getter
 			// creates a fresh wrapper.
-			return (Implementation.Equals(((IImplementable)other).Implementation));
+			return (Implementation.Equals(other.Implementation));
 		}
 
 		#pragma warning restore 1591

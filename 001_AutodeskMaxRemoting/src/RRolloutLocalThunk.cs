@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public Autodesk.Max.IRollout Rollout {
 				get { if (InvokeRequired) return (Autodesk.Max.IRollout)Invoke(new System.Func<Autodesk.Max.IRollout>(() => this.Rollout)); var v_ = Impl.Rollout; return v_ == null ? null : new RRollout(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (Autodesk.Max.IRollout)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rollout = value)); return; } Impl.Rollout = value == null ? null : (Autodesk.Max.IRollout)value.Implementation; }
 			}
 	}
 }

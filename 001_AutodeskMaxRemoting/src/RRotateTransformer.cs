@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IAngAxis Eval_ImplRotateTransformer(Autodesk.Max.IViewExp vpt, Boolean status) {
 				// Passes the wrapped viewport, not the proxy, so the native call never sees a
 				// proxy object.
-				return Impl.Eval(null == vpt ? null : ((Autodesk.Max.IViewExp)((IImplementable)vpt).Implementation), status);
+				return Impl.Eval(null == vpt ? null : ((Autodesk.Max.IViewExp)vpt.Implementation), status);
 			}
 
 			/// <summary>
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			private Autodesk.Max.IAngAxis GetMouseOrientation_ImplRotateTransformer(Autodesk.Max.IViewExp vpt) {
-				return Impl.GetMouseOrientation(null == vpt ? null : ((Autodesk.Max.IViewExp)((IImplementable)vpt).Implementation));
+				return Impl.GetMouseOrientation(null == vpt ? null : ((Autodesk.Max.IViewExp)vpt.Implementation));
 			}
 
 			public Boolean SelfSnap {

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public virtual void Dispose() {}
 		public Object Implementation {
-			get { return ((Autodesk.Max.IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		IntPtr Autodesk.Max.INativeObject.NativePointer {
 			get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; }
@@ -39,9 +39,9 @@ namespace Autodesk.Max.Remoting {
 		/// instances.
 		/// </summary>
 		public bool Equals(Autodesk.Max.IRotationValue other) {
-			if (null == (Object) other)
+			if (null == other)
 				return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		/// <summary>
 		/// Marshals to the owning thread; a null point is passed through as null.
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Set_ImplRotationValue(Autodesk.Max.IPoint3 a, Autodesk.Max.RotationValue.EulerType et) {
-			Impl.Set(null == a ? null : ((Autodesk.Max.IPoint3)((IImplementable)a).Implementation), et);
+			Impl.Set(null == a ? null : ((Autodesk.Max.IPoint3)a.Implementation), et);
 		}
 
 		/// <summary>
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void Set_ImplRotationValue(Autodesk.Max.IQuat q) {
-			Impl.Set(null == q ? null : ((Autodesk.Max.IQuat)((IImplementable)q).Implementation));
+			Impl.Set(null == q ? null : ((Autodesk.Max.IQuat)q.Implementation));
 		}
 
 		/// <summary>
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void PreApplyTo_ImplRotationValue(Autodesk.Max.IMatrix3 m) {
-			Impl.PreApplyTo(null == m ? null : ((Autodesk.Max.IMatrix3)((IImplementable)m).Implementation));
+			Impl.PreApplyTo(null == m ? null : ((Autodesk.Max.IMatrix3)m.Implementation));
 		}
 
 		public void PostApplyTo(Autodesk.Max.IMatrix3 m) {
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void PostApplyTo_ImplRotationValue(Autodesk.Max.IMatrix3 m) {
-			Impl.PostApplyTo(null == m ? null : ((Autodesk.Max.IMatrix3)((IImplementable)m).Implementation));
+			Impl.PostApplyTo(null == m ? null : ((Autodesk.Max.IMatrix3)m.Implementation));
 		}
 
 		public void PostRotate(Autodesk.Max.IAngAxis aa) {
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		private void PostRotate_ImplRotationValue(Autodesk.Max.IAngAxis aa) {
-			Impl.PostRotate(null == aa ? null : ((Autodesk.Max.IAngAxis)((IImplementable)aa).Implementation));
+			Impl.PostRotate(null == aa ? null : ((Autodesk.Max.IAngAxis)aa.Implementation));
 		}
 
 			public Int32 NativeRep {

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public Autodesk.Max.IValueHolderMember Info {
 				get { if (InvokeRequired) return (Autodesk.Max.IValueHolderMember)Invoke(new System.Func<Autodesk.Max.IValueHolderMember>(() => this.Info)); var v_ = Impl.Info; return v_ == null ? null : new RValueHolderMember(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; } Impl.Info = value == null ? null : (Autodesk.Max.IValueHolderMember)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; } Impl.Info = value == null ? null : (Autodesk.Max.IValueHolderMember)value.Implementation; }
 			}
 
 			/// <summary>
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			private void Init_ImplRuntimeError(String d1, String d2, Autodesk.Max.IValue ii) {
-				Impl.Init(d1, d2, null == ii ? null : ((Autodesk.Max.IValue)((IImplementable)ii).Implementation));
+				Impl.Init(d1, d2, null == ii ? null : ((Autodesk.Max.IValue)ii.Implementation));
 			}
 
 		private delegate void InitHandler(String d1, String d2, Autodesk.Max.IValue ii);

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         }
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         IntPtr INativeObject.NativePointer
         {
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public System.Drawing.Color Color(SClass_ID superClassID)
         {
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool DrawRepresentation_ImplSClassUIInfo(SClass_ID superClassID, System.Drawing.Color bkColor, IntPtr hDC, IBox2 rect)
         {
-                return Impl.DrawRepresentation(superClassID, bkColor, hDC, rect == null ? null : (IBox2)(rect as IImplementable).Implementation);
+                return Impl.DrawRepresentation(superClassID, bkColor, hDC, rect == null ? null : (IBox2)rect.Implementation);
         }
         private delegate System.Drawing.Color ColorHandler(SClass_ID superClassID);
         private delegate bool DrawRepresentationHandler(SClass_ID superClassID, System.Drawing.Color bkColor, IntPtr hDC, IBox2 rect);

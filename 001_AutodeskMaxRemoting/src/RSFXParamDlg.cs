@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 		{
 				// Wrappers are unwrapped to their implementation before assignment; a null clears
 				// the reference.
-				Impl.Thing = m == null ? null : (IReferenceTarget)(m as IImplementable).Implementation;
+				Impl.Thing = m == null ? null : (IReferenceTarget)m.Implementation;
 		}
 		public void SetTime(int t)
 		{

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
         /// Equality, hashing and the native pointer all go through this inner object, so two
         /// proxies around the same object behave as one key.
         /// </summary>
-        public object Implementation => ((IImplementable)this.impl).Implementation;
+        public object Implementation => this.impl.Implementation;
 
         nint INativeObject.NativePointer => ((INativeObject)this.Implementation).NativePointer;
 
@@ -61,13 +61,13 @@ namespace Autodesk.Max.Remoting
 
         public bool Equals(ISSConstraintPoint other)
         {
-            if ((object)other == null)
+            if (other == null)
             {
                 return false;
             }
             // Compares inner objects, not proxies; the other side must implement IImplementable
             // for the cast to succeed.
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         // Public properties
@@ -83,13 +83,13 @@ namespace Autodesk.Max.Remoting
             // on the point are marshalled too.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pos)); var v_ = this.Impl.Pos; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
             // The setter accepts any IPoint3; it passes the inner point through.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Pos = value)); else this.Impl.Pos = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Pos = value)); else this.Impl.Pos = value == null ? null : (IPoint3)value.Implementation; }
         }
 
         public IPoint3 Vel
         {
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Vel)); var v_ = this.Impl.Vel; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Vel = value)); else this.Impl.Vel = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Vel = value)); else this.Impl.Vel = value == null ? null : (IPoint3)value.Implementation; }
         }
 
 
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
         {
             // Marshals to the owning thread when needed, then wraps the result with the same sync
             // object; a null result is returned as null.
-            ISSConstraintPoint result = (ISSConstraintPoint)(this.InvokeRequired ? (ISSConstraintPoint)this.Invoke(new AssignHandler(this.Assign_ImplSSConstraintPoint), new object[] { from }) : this.Assign_ImplSSConstraintPoint(from));
+            ISSConstraintPoint result = (this.InvokeRequired ? (ISSConstraintPoint)this.Invoke(new AssignHandler(this.Assign_ImplSSConstraintPoint), new object[] { from }) : this.Assign_ImplSSConstraintPoint(from));
             if (result == null)
                 return null;
             return new RSSConstraintPoint(result, this.__Sync);
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
         {
             // Same marshal-then-rewrap pattern as Assign; callers never receive the raw inner
             // object.
-            ISSConstraintPoint result = (ISSConstraintPoint)(this.InvokeRequired ? (ISSConstraintPoint)this.Invoke(new CopyHandler(this.Copy_ImplSSConstraintPoint), new object[] { from }) : this.Copy_ImplSSConstraintPoint(from));
+            ISSConstraintPoint result = (this.InvokeRequired ? (ISSConstraintPoint)this.Invoke(new CopyHandler(this.Copy_ImplSSConstraintPoint), new object[] { from }) : this.Copy_ImplSSConstraintPoint(from));
             if (result == null)
                 return null;
             return new RSSConstraintPoint(result, this.__Sync);
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The getter runs on the owning thread, and the point it returns is rewrapped so
                 // that further use also stays marshalled.
-                IPoint3 result = (IPoint3)(this.InvokeRequired ? (IPoint3)this.Invoke(new Pos_Handler(this.Pos__ImplSSConstraintPoint), new object[] { }) : this.Pos__ImplSSConstraintPoint());
+                IPoint3 result = (this.InvokeRequired ? (IPoint3)this.Invoke(new Pos_Handler(this.Pos__ImplSSConstraintPoint), new object[] { }) : this.Pos__ImplSSConstraintPoint());
                 if (result == null)
                     return null;
                 return new RPoint3(result, this.__Sync);
@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting
         {
             get
             {
-                IPoint3 result = (IPoint3)(this.InvokeRequired ? (IPoint3)this.Invoke(new Vel_Handler(this.Vel__ImplSSConstraintPoint), new object[] { }) : this.Vel__ImplSSConstraintPoint());
+                IPoint3 result = (this.InvokeRequired ? (IPoint3)this.Invoke(new Vel_Handler(this.Vel__ImplSSConstraintPoint), new object[] { }) : this.Vel__ImplSSConstraintPoint());
                 if (result == null)
                     return null;
                 return new RPoint3(result, this.__Sync);

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         /// Equality, hashing and the native pointer all use this inner object, so separate wrappers
         /// around one list compare as equal.
         /// </summary>
-        public object Implementation => ((IImplementable)this.impl).Implementation;
+        public object Implementation => this.impl.Implementation;
 
         nint INativeObject.NativePointer => ((INativeObject)this.Implementation).NativePointer;
 
@@ -54,11 +54,11 @@ namespace Autodesk.Max.Remoting
 
         public bool Equals(ISSNamedSelSetList other)
         {
-            if ((object)other == null)
+            if (other == null)
             {
                 return false;
             }
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         // Public properties

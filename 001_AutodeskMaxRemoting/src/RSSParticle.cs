@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         /// Equality, hashing and the native pointer all use this inner object, so two proxies
         /// around one particle behave as the same key.
         /// </summary>
-        public object Implementation => ((IImplementable)this.impl).Implementation;
+        public object Implementation => this.impl.Implementation;
 
         nint INativeObject.NativePointer => ((INativeObject)this.Implementation).NativePointer;
 
@@ -60,13 +60,13 @@ namespace Autodesk.Max.Remoting
 
         public bool Equals(ISSParticle other)
         {
-            if ((object)other == null)
+            if (other == null)
             {
                 return false;
             }
             // Compares inner objects; the other side must implement IImplementable for the cast to
             // succeed.
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
 
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
         {
             // Runs on the owning thread when required, and a non-null result is rewrapped with
             // this proxy's sync object; null is passed back unchanged.
-            ISSParticle result = (ISSParticle)(this.InvokeRequired ? (ISSParticle)this.Invoke(new AssignHandler(this.Assign_ImplSSParticle), new object[] { from }) : this.Assign_ImplSSParticle(from));
+            ISSParticle result = (this.InvokeRequired ? (ISSParticle)this.Invoke(new AssignHandler(this.Assign_ImplSSParticle), new object[] { from }) : this.Assign_ImplSSParticle(from));
             if (result == null)
                 return null;
             return new RSSParticle(result, this.__Sync);
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
         {
             // Same marshal-then-rewrap pattern as Assign, so the inner particle is never handed
             // out.
-            ISSParticle result = (ISSParticle)(this.InvokeRequired ? (ISSParticle)this.Invoke(new CopyHandler(this.Copy_ImplSSParticle), new object[] { from }) : this.Copy_ImplSSParticle(from));
+            ISSParticle result = (this.InvokeRequired ? (ISSParticle)this.Invoke(new CopyHandler(this.Copy_ImplSSParticle), new object[] { from }) : this.Copy_ImplSSParticle(from));
             if (result == null)
                 return null;
             return new RSSParticle(result, this.__Sync);
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The returned point is rewrapped with the same sync object, so calls on it also
                 // stay on the owning thread.
-                IPoint3 result = (IPoint3)(this.InvokeRequired ? (IPoint3)this.Invoke(new PosHandler(this.Pos_ImplSSParticle), new object[] { }) : this.Pos_ImplSSParticle());
+                IPoint3 result = (this.InvokeRequired ? (IPoint3)this.Invoke(new PosHandler(this.Pos_ImplSSParticle), new object[] { }) : this.Pos_ImplSSParticle());
                 if (result == null)
                     return null;
                 return new RPoint3(result, this.__Sync);
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Rewraps the returned velocity with the same sync object so that its later use
                 // stays marshalled.
-                IPoint3 result = (IPoint3)(this.InvokeRequired ? (IPoint3)this.Invoke(new VelHandler(this.Vel_ImplSSParticle), new object[] { }) : this.Vel_ImplSSParticle());
+                IPoint3 result = (this.InvokeRequired ? (IPoint3)this.Invoke(new VelHandler(this.Vel_ImplSSParticle), new object[] { }) : this.Vel_ImplSSParticle());
                 if (result == null)
                     return null;
                 return new RPoint3(result, this.__Sync);
@@ -247,7 +247,7 @@ namespace Autodesk.Max.Remoting
             get
             {
                 // Rewraps the returned force with the same sync object, as Pos and Vel do.
-                IPoint3 result = (IPoint3)(this.InvokeRequired ? (IPoint3)this.Invoke(new ForceHandler(this.Force_ImplSSParticle), new object[] { }) : this.Force_ImplSSParticle());
+                IPoint3 result = (this.InvokeRequired ? (IPoint3)this.Invoke(new ForceHandler(this.Force_ImplSSParticle), new object[] { }) : this.Force_ImplSSParticle());
                 if (result == null)
                     return null;
                 return new RPoint3(result, this.__Sync);
@@ -280,7 +280,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The whole spring array is wrapped in an RArray, so indexing into it from outside
                 // is also marshalled.
-                ms.IArray<ISSSpring> result = (ms.IArray<ISSSpring>)(this.InvokeRequired ? (ms.IArray<ISSSpring>)this.Invoke(new SpringsHandler(this.Springs_ImplSSParticle), new object[] { }) : this.Springs_ImplSSParticle());
+                ms.IArray<ISSSpring> result = (this.InvokeRequired ? (ms.IArray<ISSSpring>)this.Invoke(new SpringsHandler(this.Springs_ImplSSParticle), new object[] { }) : this.Springs_ImplSSParticle());
                 if (result == null)
                     return null;
                 return new RArray<ISSSpring>(result, this.__Sync);
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public ISSSpring GetSpring(int i)
         {
-            ISSSpring result = (ISSSpring)(this.InvokeRequired ? (ISSSpring)this.Invoke(new GetSpringHandler(this.GetSpring_ImplSSParticle), new object[] { i }) : this.GetSpring_ImplSSParticle(i));
+            ISSSpring result = (this.InvokeRequired ? (ISSSpring)this.Invoke(new GetSpringHandler(this.GetSpring_ImplSSParticle), new object[] { i }) : this.GetSpring_ImplSSParticle(i));
             if (result == null)
                 return null;
             return new RSSSpring(result, this.__Sync);

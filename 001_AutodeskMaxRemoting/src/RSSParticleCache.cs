@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Equality, hashing and the native pointer all use this inner object.
         /// </summary>
-        public object Implementation => ((IImplementable)this.impl).Implementation;
+        public object Implementation => this.impl.Implementation;
 
         nint INativeObject.NativePointer => ((INativeObject)this.Implementation).NativePointer;
 
@@ -55,11 +55,11 @@ namespace Autodesk.Max.Remoting
 
         public bool Equals(ISSParticleCache other)
         {
-            if ((object)other == null)
+            if (other == null)
             {
                 return false;
             }
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 
         // Public properties
@@ -69,14 +69,14 @@ namespace Autodesk.Max.Remoting
             // the point are marshalled.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Pos)); var v_ = this.Impl.Pos; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
             // The setter accepts any IPoint3 and stores its inner point.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Pos = value)); else this.Impl.Pos = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Pos = value)); else this.Impl.Pos = value == null ? null : (IPoint3)value.Implementation; }
         }
 
         public IPoint3 Vel
         {
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Vel)); var v_ = this.Impl.Vel; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
             // Same as Pos: the value may be any IPoint3.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Vel = value)); else this.Impl.Vel = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Vel = value)); else this.Impl.Vel = value == null ? null : (IPoint3)value.Implementation; }
         }
 
         public ms.IArray<ISSConstraintPoint> Bone

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
                 var v_ = Impl.Ss; return v_ == null ? null : new RSplineShape(v_, __Sync);
             }
             // The setter accepts any ISplineShape; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ss = value)); return; } Impl.Ss = value == null ? null : (ISplineShape)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ss = value)); return; } Impl.Ss = value == null ? null : (ISplineShape)value.Implementation; }
         }
 
         private delegate bool FilterHandlerAutodesk_Max_IPickNodeCallback( IINode node);
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null node is passed on as null; any other node must be an IImplementable wrapper
             // so its native object can be handed over.
-            return ((IPickNodeCallback)Impl).Filter(node != null ? (IINode)((IImplementable)node).Implementation : null);
+            return Impl.Filter(node != null ? (IINode)node.Implementation : null);
         }
 
         public bool Equals( IPickNodeCallback other)
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
             if (other == null)   return false;
             // Equality compares the wrapped native objects, so two wrappers around the same object
             // are equal.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
         {
             // Arguments must be IImplementable wrappers or null; a null is forwarded as null, not
             // rejected.
-            return Impl.Assign(from != null ? (ISSSpring)((IImplementable)from).Implementation : null);
+            return Impl.Assign(from != null ? (ISSSpring)from.Implementation : null);
         }
 
         private delegate ISSSpring CopyHandler( ISSSpring from);
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 
         private ISSSpring Copy_ImplSSSpring( ISSSpring from)
         {
-            return Impl.Copy(from != null ? (ISSSpring)((IImplementable)from).Implementation : null);
+            return Impl.Copy(from != null ? (ISSSpring)from.Implementation : null);
         }
 
         private delegate float TensionHandler();
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
         private void Length_ImplSSSpring( IPoint3 len)
         {
             // The setter needs an IImplementable wrapper; a plain IPoint3 fails the cast.
-            Impl.Length = len != null ? (IPoint3)((IImplementable)len).Implementation : null;
+            Impl.Length = len != null ? (IPoint3)len.Implementation : null;
         }
 
         private delegate ISSConstraintPoint PointConstraintHandler();
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
 
         private void PointConstraint_ImplSSSpring( ISSConstraintPoint b)
         {
-            Impl.PointConstraint = b != null ? (ISSConstraintPoint)((IImplementable)b).Implementation : null;
+            Impl.PointConstraint = b != null ? (ISSConstraintPoint)b.Implementation : null;
         }
 
         private delegate void SetPointConstraintHandler( int id,  IPoint3 pos,  IPoint3 vel);
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetPointConstraint_ImplSSSpring( int id,  IPoint3 pos,  IPoint3 vel)
         {
-            Impl.SetPointConstraint(id, pos != null ? (IPoint3)((IImplementable)pos).Implementation : null, vel != null ? (IPoint3)((IImplementable)vel).Implementation : null);
+            Impl.SetPointConstraint(id, pos != null ? (IPoint3)pos.Implementation : null, vel != null ? (IPoint3)vel.Implementation : null);
         }
 
         private delegate bool OperatorEqualsHandler( ISSSpring b);
@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting
 
         private bool OperatorEquals_ImplSSSpring( ISSSpring b)
         {
-            return Impl.OperatorEquals(b != null ? (ISSSpring)((IImplementable)b).Implementation : null);
+            return Impl.OperatorEquals(b != null ? (ISSSpring)b.Implementation : null);
         }
 
         private delegate bool OperatorNotEqualsHandler( ISSSpring b);
@@ -250,7 +250,7 @@ namespace Autodesk.Max.Remoting
 
         private bool OperatorNotEquals_ImplSSSpring( ISSSpring b)
         {
-            return Impl.OperatorNotEquals(b != null ? (ISSSpring)((IImplementable)b).Implementation : null);
+            return Impl.OperatorNotEquals(b != null ? (ISSSpring)b.Implementation : null);
         }
     }
 

@@ -13,12 +13,12 @@ namespace Autodesk.Max.Remoting {
 			/// </summary>
 			public Autodesk.Max.IValue DataArray {
 				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.DataArray)); var v_ = Impl.DataArray; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.DataArray = value)); return; } Impl.DataArray = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.DataArray = value)); return; } Impl.DataArray = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
 			}
 
 			public Autodesk.Max.IValue LBoundsArray {
 				get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.LBoundsArray)); var v_ = Impl.LBoundsArray; return v_ == null ? null : new RValue(v_, __Sync); }
-				set { if (InvokeRequired) { Invoke(new System.Action(() => this.LBoundsArray = value)); return; } Impl.LBoundsArray = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation; }
+				set { if (InvokeRequired) { Invoke(new System.Action(() => this.LBoundsArray = value)); return; } Impl.LBoundsArray = value == null ? null : (Autodesk.Max.IValue)value.Implementation; }
 			}
 
 			/// <summary>
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			private Autodesk.Max.IValue ClassOfVf_ImplSafeArrayWrapper(Autodesk.Max.IValue arg_list, Int32 count) {
-				return Impl.ClassOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)((IImplementable)arg_list).Implementation), count);
+				return Impl.ClassOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)arg_list.Implementation), count);
 			}
 
 			/// <summary>
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			private Autodesk.Max.IValue SuperClassOfVf_ImplSafeArrayWrapper(Autodesk.Max.IValue arg_list, Int32 count) {
-				return Impl.SuperClassOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)((IImplementable)arg_list).Implementation), count);
+				return Impl.SuperClassOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)arg_list.Implementation), count);
 			}
 
 			/// <summary>
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting {
 			}
 
 			private Autodesk.Max.IValue IsKindOfVf_ImplSafeArrayWrapper(Autodesk.Max.IValue arg_list, Int32 count) {
-				return Impl.IsKindOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)((IImplementable)arg_list).Implementation), count);
+				return Impl.IsKindOfVf(null == arg_list ? null : ((Autodesk.Max.IValue)arg_list.Implementation), count);
 			}
 
 		private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list, Int32 count);

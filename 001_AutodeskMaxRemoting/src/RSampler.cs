@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void DoSamples_ImplSampler(IShadeOutput pOut, ISamplingCallback cb, IShadeContext sc, uint[] mask)
         {
-            Impl.DoSamples(pOut == null ? null : ((IShadeOutput)((IShadeOutput)pOut as IImplementable).Implementation), cb == null ? null : ((ISamplingCallback)((ISamplingCallback)cb as IImplementable).Implementation), sc == null ? null : ((IShadeContext)((IShadeContext)sc as IImplementable).Implementation), mask);
+            Impl.DoSamples(pOut == null ? null : ((IShadeOutput)pOut.Implementation), cb == null ? null : ((ISamplingCallback)cb.Implementation), sc == null ? null : ((IShadeContext)sc.Implementation), mask);
         }
         
         public int NSamples
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting
         
         private void ExecuteParamDialog_ImplSampler(IntPtr hWndParent, IStdMat2 mtl)
         {
-            Impl.ExecuteParamDialog(hWndParent, mtl == null ? null : ((IStdMat2)((IStdMat2)mtl as IImplementable).Implementation));
+            Impl.ExecuteParamDialog(hWndParent, mtl == null ? null : ((IStdMat2)mtl.Implementation));
         }
     
         /// <summary>

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private bool SampleAtOffset_ImplSamplingCallback(IShadeOutput pOut, IPoint2 sample, float sampleScale)
         {
-            return Impl.SampleAtOffset(pOut == null ? null : ((IShadeOutput)((IShadeOutput)pOut as IImplementable).Implementation), sample == null ? null : ((IPoint2)((IPoint2)sample as IImplementable).Implementation), sampleScale);
+            return Impl.SampleAtOffset(pOut == null ? null : ((IShadeOutput)pOut.Implementation), sample == null ? null : ((IPoint2)sample.Implementation), sampleScale);
         }
     
         private delegate bool SampleAtOffsetHandler(IShadeOutput pOut, IPoint2 sample, float sampleScale);

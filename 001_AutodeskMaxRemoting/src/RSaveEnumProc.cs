@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
 
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         
         IntPtr INativeObject.NativePointer
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
             
             // Compares the inner Implementations, so two wrappers of one native object are equal.
             // The other object must be IImplementable, or the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }    
         
         public void Proc(IReferenceMaker rmaker)
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
         
         private void Proc_ImplSaveEnumProc(IReferenceMaker rmaker)
         {
-            Impl.Proc(rmaker == null ? null : ((IReferenceMaker)((IReferenceMaker)rmaker as IImplementable).Implementation));
+            Impl.Proc(rmaker == null ? null : ((IReferenceMaker)rmaker.Implementation));
         }
         
         public int Terminate(IReferenceMaker rmaker)
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
         
         private int Terminate_ImplSaveEnumProc(IReferenceMaker rmaker)
         {
-            return Impl.Terminate(rmaker == null ? null : ((IReferenceMaker)((IReferenceMaker)rmaker as IImplementable).Implementation));
+            return Impl.Terminate(rmaker == null ? null : ((IReferenceMaker)rmaker.Implementation));
         }
     
         private delegate void ProcHandler(IReferenceMaker rmaker);

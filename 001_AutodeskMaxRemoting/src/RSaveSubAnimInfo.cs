@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 		#region IImplementable Members
 
 		public object Implementation
-			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+			{ get { return impl.Implementation; } }
 
 		#endregion
 
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Autodesk.Max.ISaveSubAnimInfo other) {
 			if (other == null) return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Node; return v_ == null ? null : new Autodesk.Max.Remoting.RINode(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Node = value)); return; }
-				Impl.Node = value == null ? null : (Autodesk.Max.IINode)((IImplementable)value).Implementation;
+				Impl.Node = value == null ? null : (Autodesk.Max.IINode)value.Implementation;
 			}
 		}
 

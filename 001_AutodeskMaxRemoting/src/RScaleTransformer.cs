@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         
         private IPoint3 Eval_ImplScaleTransformer(IViewExp vpt, bool status)
         {
-            return Impl.Eval(vpt == null ? null : ((IViewExp)((IViewExp)vpt as IImplementable).Implementation), status);
+            return Impl.Eval(vpt == null ? null : ((IViewExp)vpt.Implementation), status);
         }
     
         private delegate IPoint3 EvalHandler(IViewExp vpt, bool status);

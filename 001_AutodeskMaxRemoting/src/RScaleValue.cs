@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         
         IntPtr INativeObject.NativePointer
@@ -58,19 +58,19 @@ namespace Autodesk.Max.Remoting
             if (other == null)
                 return false;           
             
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         
         public IPoint3 S
         {
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.S)); var v_ = Impl.S; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.S = value)); return; } Impl.S = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.S = value)); return; } Impl.S = value == null ? null : (IPoint3)value.Implementation; }
         }
         
         public IQuat Q
         {
             get { if (InvokeRequired) return (IQuat)Invoke(new System.Func<IQuat>(() => this.Q)); var v_ = Impl.Q; return v_ == null ? null : new RQuat(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = value == null ? null : (IQuat)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = value == null ? null : (IQuat)value.Implementation; }
         }
         
         /// <summary>
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
         
         private IScaleValue IncreaseBy_ImplScaleValue(IScaleValue value)
         {
-            return Impl.IncreaseBy(value == null ? null : ((IScaleValue)((IScaleValue)value as IImplementable).Implementation));
+            return Impl.IncreaseBy(value == null ? null : ((IScaleValue)value.Implementation));
         }
         
         public IScaleValue MultiplyBy(float value)
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
         
         private IScaleValue Assign_ImplScaleValue(IScaleValue v)
         {
-            return Impl.Assign(v == null ? null : ((IScaleValue)((IScaleValue)v as IImplementable).Implementation));
+            return Impl.Assign(v == null ? null : ((IScaleValue)v.Implementation));
         }
         
         /// <summary>
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting
         
         private int OperatorEquals_ImplScaleValue(IScaleValue sv)
         {
-            return Impl.OperatorEquals(sv == null ? null : ((IScaleValue)((IScaleValue)sv as IImplementable).Implementation));
+            return Impl.OperatorEquals(sv == null ? null : ((IScaleValue)sv.Implementation));
         }
         
         public int OperatorNotEquals(IScaleValue sv)
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
         
         private int OperatorNotEquals_ImplScaleValue(IScaleValue sv)
         {
-            return Impl.OperatorNotEquals(sv == null ? null : ((IScaleValue)((IScaleValue)sv as IImplementable).Implementation));
+            return Impl.OperatorNotEquals(sv == null ? null : ((IScaleValue)sv.Implementation));
         }
         
         /// <summary>
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
         
         private int Equals_ImplScaleValue(IScaleValue sv, float epsilon)
         {
-            return Impl.Equals(sv == null ? null : ((IScaleValue)((IScaleValue)sv as IImplementable).Implementation), epsilon);
+            return Impl.Equals(sv == null ? null : ((IScaleValue)sv.Implementation), epsilon);
         }
 
         private delegate IScaleValue AssignHandler(IScaleValue v);

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         
         IntPtr INativeObject.NativePointer
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
             if (other == null)
                 return false;           
             
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         
         public int ExtCount
@@ -234,7 +234,7 @@ namespace Autodesk.Max.Remoting
         
         private int DoExport_ImplSceneExport(string name, IExpInterface ei, IInterface i, bool suppressPrompts, uint options)
         {
-            return Impl.DoExport(name, ei == null ? null : ((IExpInterface)((IExpInterface)ei as IImplementable).Implementation), i == null ? null : ((IInterface)((IInterface)i as IImplementable).Implementation), suppressPrompts, options);
+            return Impl.DoExport(name, ei == null ? null : ((IExpInterface)ei.Implementation), i == null ? null : ((IInterface)i.Implementation), suppressPrompts, options);
         }
         
         /// <summary>

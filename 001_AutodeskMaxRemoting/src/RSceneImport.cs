@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting {
 		public object Implementation {
 			// Unwraps one level, so equality and the native pointer refer to the object underneath
 			// rather than to another proxy.
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		#endregion
 
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting {
 			if (other == null) return false;
 			// Two proxies are equal when they wrap the same implementation, matching GetHashCode,
 			// which hashes that implementation too.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate int ExtCountHandler();
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting {
 		private int DoImport_ImplSceneImport(string name, IImpInterface ii, IInterface i, bool suppressPrompts) {
 			// A null interface is passed on as null, and a non-null argument that is not
 			// IImplementable throws at the cast.
-			return Impl.DoImport(name, (ii==null)?null:((IImpInterface)((IImplementable)ii).Implementation), (i==null)?null:((IInterface)((IImplementable)i).Implementation), suppressPrompts);
+			return Impl.DoImport(name, (ii==null)?null:((IImpInterface)ii.Implementation), (i==null)?null:((IInterface)i.Implementation), suppressPrompts);
 		}
 
 		private delegate int ZoomExtentsHandler();

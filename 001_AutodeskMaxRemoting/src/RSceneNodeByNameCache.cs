@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 		#region IImplementable members
 
 		public object Implementation {
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		#endregion
 
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting {
 
 		public bool Equals(ISceneNodeByNameCache other) {
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate IINode GetSceneNodeByNameHandler(string name, bool exactMatch, bool caseSensitive);

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting {
 		private Autodesk.Max.IOResult Load_ImplSchematicViewProperty(Autodesk.Max.IILoad iload) {
 			// The loader may be a proxy, so it is unwrapped to the object the native side expects;
 			// null passes through as null.
-			return Impl.Load((iload==null)?null:((IILoad)((IImplementable)iload).Implementation));
+			return Impl.Load((iload==null)?null:((IILoad)iload.Implementation));
 		}
 
 		private delegate IOResult SaveHandler(IISave isave);
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting {
 
 		private Autodesk.Max.IOResult Save_ImplSchematicViewProperty(Autodesk.Max.IISave isave) {
 			// The saver is unwrapped the same way as in Load; null is passed through unchanged.
-			return Impl.Save((isave==null)?null:((IISave)((IImplementable)isave).Implementation));
+			return Impl.Save((isave==null)?null:((IISave)isave.Implementation));
 		}
 		#endregion Methods
 	}

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting {
 		#region IImplementable members
 
 		public object Implementation {
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		#endregion
 
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
 			if (other == null) return false;
 			// Equality compares the unwrapped implementations, the same object the hash code is
 			// taken from.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion IScopedPrePostRefNotifyDependents members
 	}

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Hands back the innermost object, not the wrapper, so two proxies over the same
 			// native object report the same Implementation.
-			get { return ((Autodesk.Max.IImplementable) impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		#endregion
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
 			
 			
 			// The argument must also implement IImplementable, or this cast throws.
-			return this.Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
 		#region IScript Members
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Startpos = value)); return; } 
 		         // The setter accepts any IPoint3; it is unwrapped through IImplementable.
-		         Impl.Startpos = value == null ? null : (Autodesk.Max.IPoint3) ((IImplementable) value).Implementation;
+		         Impl.Startpos = value == null ? null : (Autodesk.Max.IPoint3) value.Implementation;
 		         
 		    }
 		}
@@ -203,7 +203,7 @@ namespace Autodesk.Max.Remoting
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Items = value)); return; } 
 		         // Accepts any IScriptItem, the same rule as the Startpos setter.
-		         Impl.Items = value == null ? null : (Autodesk.Max.IScriptItem) ((IImplementable) value).Implementation;
+		         Impl.Items = value == null ? null : (Autodesk.Max.IScriptItem) value.Implementation;
 		         
 		    }
 		}
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting
 		    }
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Layers = value)); return; } 
-		         Impl.Layers = value == null ? null : (Autodesk.Max.ILayer) ((IImplementable) value).Implementation;
+		         Impl.Layers = value == null ? null : (Autodesk.Max.ILayer) value.Implementation;
 		         
 		    }
 		}
@@ -264,7 +264,7 @@ namespace Autodesk.Max.Remoting
 		    }
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.EditLayer = value)); return; } 
-		         Impl.EditLayer = value == null ? null : (Autodesk.Max.ILayer) ((IImplementable) value).Implementation;
+		         Impl.EditLayer = value == null ? null : (Autodesk.Max.ILayer) value.Implementation;
 		         
 		    }
 		}
@@ -288,7 +288,7 @@ namespace Autodesk.Max.Remoting
 		    set
 		    { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; } 
 		         // Accepts any IScript value or null.
-		         Impl.Next = value == null ? null : (Autodesk.Max.IScript) ((IImplementable) value).Implementation;
+		         Impl.Next = value == null ? null : (Autodesk.Max.IScript) value.Implementation;
 		         
 		    }
 		}
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Remoting
 		     // Strips a proxy argument down to its implementation before the native call; null
 		     // passes through as null, but a non-null argument without IImplementable causes a
 		     // NullReferenceException.
-		     return Impl.Assign((P != null) ? (Autodesk.Max.IScript) (P as Autodesk.Max.IImplementable).Implementation:null);
+		     return Impl.Assign((P != null) ? (Autodesk.Max.IScript) P.Implementation:null);
 		     
 		     
 		 }
@@ -345,7 +345,7 @@ namespace Autodesk.Max.Remoting
 		private int AddSnippet_ImplScript(Autodesk.Max.ISnippet SN)
 		 {
 		 	
-		     return Impl.AddSnippet((SN != null) ? (Autodesk.Max.ISnippet) (SN as Autodesk.Max.IImplementable).Implementation:null);
+		     return Impl.AddSnippet((SN != null) ? (Autodesk.Max.ISnippet) SN.Implementation:null);
 		     
 		     
 		 }
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Remoting
 		private int InsertSnippet_ImplScript(int index, Autodesk.Max.ISnippet SN)
 		 {
 		 	
-		     return Impl.InsertSnippet(index, (SN != null) ? (Autodesk.Max.ISnippet) (SN as Autodesk.Max.IImplementable).Implementation:null);
+		     return Impl.InsertSnippet(index, (SN != null) ? (Autodesk.Max.ISnippet) SN.Implementation:null);
 		     
 		     
 		 }
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting
 		private int GetScriptItemIndex_ImplScript(Autodesk.Max.IScriptItem SI)
 		 {
 		 	
-		     return Impl.GetScriptItemIndex((SI != null) ? (Autodesk.Max.IScriptItem) (SI as Autodesk.Max.IImplementable).Implementation:null);
+		     return Impl.GetScriptItemIndex((SI != null) ? (Autodesk.Max.IScriptItem) SI.Implementation:null);
 		     
 		     
 		 }
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting
 		private int InsertScriptItem_ImplScript(int index, Autodesk.Max.IScriptItem SI)
 		 {
 		 	
-		     return Impl.InsertScriptItem(index, (SI != null) ? (Autodesk.Max.IScriptItem) (SI as Autodesk.Max.IImplementable).Implementation:null);
+		     return Impl.InsertScriptItem(index, (SI != null) ? (Autodesk.Max.IScriptItem) SI.Implementation:null);
 		     
 		     
 		 }
@@ -550,7 +550,7 @@ namespace Autodesk.Max.Remoting
 		private int IncludesSnippet_ImplScript(Autodesk.Max.ISnippet SN)
 		 {
 		 	
-		     return Impl.IncludesSnippet((SN != null) ? (Autodesk.Max.ISnippet) (SN as Autodesk.Max.IImplementable).Implementation:null);
+		     return Impl.IncludesSnippet((SN != null) ? (Autodesk.Max.ISnippet) SN.Implementation:null);
 		     
 		     
 		 }
@@ -571,7 +571,7 @@ namespace Autodesk.Max.Remoting
 		private int IncludesTransition_ImplScript(Autodesk.Max.ITransition TR)
 		 {
 		 	
-		     return Impl.IncludesTransition((TR != null) ? (Autodesk.Max.ITransition) (TR as Autodesk.Max.IImplementable).Implementation:null);
+		     return Impl.IncludesTransition((TR != null) ? (Autodesk.Max.ITransition) TR.Implementation:null);
 		     
 		     
 		 }
@@ -636,7 +636,7 @@ namespace Autodesk.Max.Remoting
 		private void SetCrowdScript_ImplScript(Autodesk.Max.Icrowd_script CS)
 		 {
 		 	
-		     Impl.SetCrowdScript((CS != null) ? (Autodesk.Max.Icrowd_script) (CS as Autodesk.Max.IImplementable).Implementation:null);
+		     Impl.SetCrowdScript((CS != null) ? (Autodesk.Max.Icrowd_script) CS.Implementation:null);
 		     
 		     
 		 }
@@ -692,7 +692,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The same unwrapping as the method arguments: null is kept, while a
 			// non-IImplementable value throws.
-			Impl.StartPos = (p != null) ? (Autodesk.Max.IPoint3) (p as Autodesk.Max.IImplementable).Implementation:null;
+			Impl.StartPos = (p != null) ? (Autodesk.Max.IPoint3) p.Implementation:null;
 		}
 		
 		private delegate float StartRotHandler();
@@ -882,7 +882,7 @@ namespace Autodesk.Max.Remoting
 		 {
 		 	
 		     // The script argument is unwrapped, but t goes to the native call unchanged.
-		     return Impl.AddLayer((SCR != null) ? (Autodesk.Max.IScript) (SCR as Autodesk.Max.IImplementable).Implementation:null, t);
+		     return Impl.AddLayer((SCR != null) ? (Autodesk.Max.IScript) SCR.Implementation:null, t);
 		     
 		     
 		 }
@@ -903,7 +903,7 @@ namespace Autodesk.Max.Remoting
 		private void DeleteLayer_ImplScript(Autodesk.Max.ILayer delLY)
 		 {
 		 	
-		     Impl.DeleteLayer((delLY != null) ? (Autodesk.Max.ILayer) (delLY as Autodesk.Max.IImplementable).Implementation:null);
+		     Impl.DeleteLayer((delLY != null) ? (Autodesk.Max.ILayer) delLY.Implementation:null);
 		     
 		     
 		 }
@@ -924,7 +924,7 @@ namespace Autodesk.Max.Remoting
 		private void SortLayer_ImplScript(Autodesk.Max.ILayer SORTLY)
 		 {
 		 	
-		     Impl.SortLayer((SORTLY != null) ? (Autodesk.Max.ILayer) (SORTLY as Autodesk.Max.IImplementable).Implementation:null);
+		     Impl.SortLayer((SORTLY != null) ? (Autodesk.Max.ILayer) SORTLY.Implementation:null);
 		     
 		     
 		 }
@@ -945,7 +945,7 @@ namespace Autodesk.Max.Remoting
 		private int GetLayerIndex_ImplScript(Autodesk.Max.ILayer LYR)
 		 {
 		 	
-		     return Impl.GetLayerIndex((LYR != null) ? (Autodesk.Max.ILayer) (LYR as Autodesk.Max.IImplementable).Implementation:null);
+		     return Impl.GetLayerIndex((LYR != null) ? (Autodesk.Max.ILayer) LYR.Implementation:null);
 		     
 		     
 		 }
@@ -966,7 +966,7 @@ namespace Autodesk.Max.Remoting
 		private int InsertLayer_ImplScript(Autodesk.Max.ILayer newLY)
 		 {
 		 	
-		     return Impl.InsertLayer((newLY != null) ? (Autodesk.Max.ILayer) (newLY as Autodesk.Max.IImplementable).Implementation:null);
+		     return Impl.InsertLayer((newLY != null) ? (Autodesk.Max.ILayer) newLY.Implementation:null);
 		     
 		     
 		 }
@@ -987,7 +987,7 @@ namespace Autodesk.Max.Remoting
 		private void CloneLayer_ImplScript(Autodesk.Max.ILayer orgLY, int t)
 		 {
 		 	
-		     Impl.CloneLayer((orgLY != null) ? (Autodesk.Max.ILayer) (orgLY as Autodesk.Max.IImplementable).Implementation:null, t);
+		     Impl.CloneLayer((orgLY != null) ? (Autodesk.Max.ILayer) orgLY.Implementation:null, t);
 		     
 		     
 		 }

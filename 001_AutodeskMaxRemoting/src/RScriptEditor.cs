@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 
 		public object Implementation
 		{
-			get { return ((Autodesk.Max.IImplementable) impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		#endregion
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
 			
 			// Equality means wrapping the same implementation object, so separate wrappers of one
 			// editor are equal.
-			return this.Implementation.Equals(((Autodesk.Max.IImplementable) other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
 		#region IScriptEditor Members

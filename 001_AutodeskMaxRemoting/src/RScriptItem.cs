@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
 		public object Implementation {
 			get {
 				// Throws InvalidCastException if impl does not also implement Impl.IImplementable.
-				return ((Impl.IImplementable)(this.impl)).Implementation;
+				return ((this.impl)).Implementation;
 			}
 		}
 		
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting {
 			if ((other == null)) {
 				return false;
 			}
-			return this.Implementation.Equals(((object)(((IImplementable)(other)).Implementation)));
+			return this.Implementation.Equals(((((other)).Implementation)));
 		}
 		
 		/// <summary>
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = this.Impl.Snip; return v_ == null ? null : new RSnippet(v_, this.__Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Snip = value)); return; }
-				this.Impl.Snip = value == null ? null : ((Impl.ISnippet)(((IImplementable)(value)).Implementation));
+				this.Impl.Snip = value == null ? null : ((Impl.ISnippet)(((value)).Implementation));
 			}
 		}
 		
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting {
 				var v_ = this.Impl.FlowPivot; return v_ == null ? null : new RPoint3(v_, this.__Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.FlowPivot = value)); return; }
-				this.Impl.FlowPivot = value == null ? null : ((Impl.IPoint3)(((IImplementable)(value)).Implementation));
+				this.Impl.FlowPivot = value == null ? null : ((Impl.IPoint3)(((value)).Implementation));
 			}
 		}
 		
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting {
 		/// Null stays null.
 		/// </summary>
 		private void Snippet_ImplScriptItem(Impl.ISnippet s) {
-			this.Impl.Snippet = (object)s != null ? ((Impl.ISnippet)((object)(s as Impl.IImplementable)
+			this.Impl.Snippet = s != null ? ((Impl.ISnippet)(s
 						.Implementation)) : null;
 		}
 		
@@ -245,7 +245,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private void FlowPos__ImplScriptItem(Impl.Ivector p) {
-			this.Impl.FlowPos_ = (object)p != null ? ((Impl.Ivector)((object)(p as Impl.IImplementable)
+			this.Impl.FlowPos_ = p != null ? ((Impl.Ivector)(p
 						.Implementation)) : null;
 		}
 		
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		
 		private void FlowPivot__ImplScriptItem(Impl.IPoint3 p) {
-			this.Impl.FlowPivot_ = (object)p != null ? ((Impl.IPoint3)((object)(p as Impl.IImplementable)
+			this.Impl.FlowPivot_ = p != null ? ((Impl.IPoint3)(p
 						.Implementation)) : null;
 		}
 		
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting {
 		private Impl.IScriptItem Assign_ImplScriptItem(IScriptItem SI) {
 			// SI is unwrapped to its implementation. If SI is not an Impl.IImplementable, the `as`
 			// yields null and the member access throws.
-			return this.Impl.Assign((object)SI != null ? ((Impl.IScriptItem)((object)(SI as Impl.IImplementable)
+			return this.Impl.Assign(SI != null ? ((Impl.IScriptItem)(SI
 						.Implementation)) : null);
 		}
 		

@@ -48,8 +48,8 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private bool IsFiltered_ImplSelectFilterCallback(Impl.SClass_ID sid, IClass_ID cid, IINode node) {
-			return this.Impl.IsFiltered(sid, (object)cid != null ? ((Impl.IClass_ID)((object)(cid as Impl.IImplementable)
-						.Implementation)) : null, (object)node != null ? ((Impl.IINode)((object)(node as Impl.IImplementable)
+			return this.Impl.IsFiltered(sid, cid != null ? ((Impl.IClass_ID)(cid
+						.Implementation)) : null, node != null ? ((Impl.IINode)(node
 						.Implementation)) : null);
 		}
 		private delegate bool IsFilteredHandler(Impl.SClass_ID sid, IClass_ID cid, IINode node);

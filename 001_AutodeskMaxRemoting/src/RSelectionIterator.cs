@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
 		
 		public object Implementation {
 			get {
-				return ((Impl.IImplementable)(this.impl)).Implementation;
+				return ((this.impl)).Implementation;
 			}
 		}
 		
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting {
 			if ((other == null)) {
 				return false;
 			}
-			return this.Implementation.Equals(((object)(((IImplementable)(other)).Implementation)));
+			return this.Implementation.Equals(((((other)).Implementation)));
 		}
 		
 		/// <summary>

@@ -37,8 +37,8 @@ namespace Autodesk.Max.Remoting {
 		private bool HitTest_ImplSelectionProcessor(IViewExp vpt, IIPoint2 p, int type, int flags) {
 			// Null arguments are forwarded as null. Non-null arguments must be IImplementable, or
 			// the member access throws.
-			return this.Impl.HitTest((object)vpt != null ? ((Impl.IViewExp)((object)(vpt as Impl.IImplementable)
-						.Implementation)) : null, (object)p != null ? ((Impl.IIPoint2)((object)(p as Impl.IImplementable)
+			return this.Impl.HitTest(vpt != null ? ((Impl.IViewExp)(vpt
+						.Implementation)) : null, p != null ? ((Impl.IIPoint2)((p as Impl.IImplementable)
 						.Implementation)) : null, type, flags);
 		}
 		private delegate bool HitTestHandler(IViewExp vpt, IIPoint2 p, int type, int flags);
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private bool AnyHits_ImplSelectionProcessor(IViewExp vpt) {
-			return this.Impl.AnyHits((object)vpt != null ? ((Impl.IViewExp)((object)(vpt as Impl.IImplementable)
+			return this.Impl.AnyHits(vpt != null ? ((Impl.IViewExp)(vpt
 						.Implementation)) : null);
 		}
 		private delegate bool AnyHitsHandler(IViewExp vpt);
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private void Select_ImplSelectionProcessor(IViewExp vpt, bool all, bool isClear, bool isInvert) {
-			this.Impl.Select((object)vpt != null ? ((Impl.IViewExp)((object)(vpt as Impl.IImplementable)
+			this.Impl.Select(vpt != null ? ((Impl.IViewExp)(vpt
 						.Implementation)) : null, all, isClear, isInvert);
 		}
 		private delegate void SelectHandler(IViewExp vpt, bool all, bool isClear, bool isInvert);
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private void DeSelect_ImplSelectionProcessor(IViewExp vpt, bool all) {
-			this.Impl.DeSelect((object)vpt != null ? ((Impl.IViewExp)((object)(vpt as Impl.IImplementable)
+			this.Impl.DeSelect(vpt != null ? ((Impl.IViewExp)(vpt
 						.Implementation)) : null, all);
 		}
 		private delegate void DeSelectHandler(IViewExp vpt, bool all);
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private void SelectChildren_ImplSelectionProcessor(IViewExp vpt) {
-			this.Impl.SelectChildren((object)vpt != null ? ((Impl.IViewExp)((object)(vpt as Impl.IImplementable)
+			this.Impl.SelectChildren(vpt != null ? ((Impl.IViewExp)(vpt
 						.Implementation)) : null);
 		}
 		private delegate void SelectChildrenHandler(IViewExp vpt);
@@ -209,7 +209,7 @@ namespace Autodesk.Max.Remoting {
 			}
 		}
 		private void OverrideDoubleClickProc__ImplSelectionProcessor(IViewExp vpt, int flags) {
-			this.Impl.OverrideDoubleClickProc_((object)vpt != null ? ((Impl.IViewExp)((object)(vpt as Impl.IImplementable)
+			this.Impl.OverrideDoubleClickProc_(vpt != null ? ((Impl.IViewExp)(vpt
 						.Implementation)) : null, flags);
 		}
 		private delegate void OverrideDoubleClickProc_Handler(IViewExp vpt, int flags);

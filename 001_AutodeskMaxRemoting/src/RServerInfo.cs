@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 		#region IImplementable Members
 
 		public object Implementation
-			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+			{ get { return impl.Implementation; } }
 
 		#endregion
 
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Autodesk.Max.IServerInfo other) {
 			if (other == null) return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Cfg; return v_ == null ? null : new Autodesk.Max.Remoting.RConfigurationBlock(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cfg = value)); return; }
-				Impl.Cfg = value == null ? null : (Autodesk.Max.IConfigurationBlock)((IImplementable)value).Implementation;
+				Impl.Cfg = value == null ? null : (Autodesk.Max.IConfigurationBlock)value.Implementation;
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.NetStatus; return v_ == null ? null : new Autodesk.Max.Remoting.RNetworkStatus(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.NetStatus = value)); return; }
-				Impl.NetStatus = value == null ? null : (Autodesk.Max.INetworkStatus)((IImplementable)value).Implementation;
+				Impl.NetStatus = value == null ? null : (Autodesk.Max.INetworkStatus)value.Implementation;
 			}
 		}
 

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 		#region IImplementable Members
 
 		public object Implementation
-			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+			{ get { return impl.Implementation; } }
 
 		#endregion
 
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Autodesk.Max.IServerList other) {
 			if (other == null) return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.HServer; return v_ == null ? null : new Autodesk.Max.Remoting.RHSERVER(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.HServer = value)); return; }
-				Impl.HServer = value == null ? null : (Autodesk.Max.IHSERVER)((IImplementable)value).Implementation;
+				Impl.HServer = value == null ? null : (Autodesk.Max.IHSERVER)value.Implementation;
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Info; return v_ == null ? null : new Autodesk.Max.Remoting.RServerInfo(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
-				Impl.Info = value == null ? null : (Autodesk.Max.IServerInfo)((IImplementable)value).Implementation;
+				Impl.Info = value == null ? null : (Autodesk.Max.IServerInfo)value.Implementation;
 			}
 		}
 

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
         {
             // Impl here is the typed property, so this calls the native ClassOfVf on the owning
             // thread.
-            return Impl.ClassOfVf((object)arg_list != null ? ((Impl.IValue)((object)(arg_list as Impl.IImplementable).Implementation)) : null, count);
+            return Impl.ClassOfVf(arg_list != null ? ((Impl.IValue)(arg_list.Implementation)) : null, count);
         }
         private delegate Impl.IValue ClassOfVfHandler(IValue arg_list, int count);
         public IValue SuperClassOfVf(IValue arg_list, int count)
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
         }
         private Impl.IValue SuperClassOfVf_ImplSet(IValue arg_list, int count)
         {
-            return Impl.SuperClassOfVf((object)arg_list != null ? ((Impl.IValue)((object)(arg_list as Impl.IImplementable).Implementation)) : null, count);
+            return Impl.SuperClassOfVf(arg_list != null ? ((Impl.IValue)(arg_list.Implementation)) : null, count);
         }
         private delegate Impl.IValue SuperClassOfVfHandler(IValue arg_list, int count);
         public IValue IsKindOfVf(IValue arg_list, int count)
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
         }
         private Impl.IValue IsKindOfVf_ImplSet(IValue arg_list, int count)
         {
-            return Impl.IsKindOfVf((object)arg_list != null ? ((Impl.IValue)((object)(arg_list as Impl.IImplementable).Implementation)) : null, count);
+            return Impl.IsKindOfVf(arg_list != null ? ((Impl.IValue)(arg_list.Implementation)) : null, count);
         }
         private delegate Impl.IValue IsKindOfVfHandler(IValue arg_list, int count);
         /// <summary>
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
             {
                 return false;
             }
-            return this.Implementation.Equals(((object)(((Impl.IImplementable)(other)).Implementation)));
+            return this.Implementation.Equals(((((other)).Implementation)));
         }
     }
 

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
     /// throws InvalidCastException; null is passed through as null.
     /// </summary>
     private  void RegisterSetKeyModeCallback_ImplSetKeyModeInterface(ISetKeyModeCallback cb) {
-        Impl.RegisterSetKeyModeCallback((cb == null ? null : (ISetKeyModeCallback)((IImplementable)cb).Implementation));
+        Impl.RegisterSetKeyModeCallback((cb == null ? null : (ISetKeyModeCallback)cb.Implementation));
     }
     
     public  void UnRegisterSetKeyModeCallback(ISetKeyModeCallback cb) {
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting {
     /// underlying object it was registered with.
     /// </summary>
     private  void UnRegisterSetKeyModeCallback_ImplSetKeyModeInterface(ISetKeyModeCallback cb) {
-        Impl.UnRegisterSetKeyModeCallback((cb == null ? null : (ISetKeyModeCallback)((IImplementable)cb).Implementation));
+        Impl.UnRegisterSetKeyModeCallback((cb == null ? null : (ISetKeyModeCallback)cb.Implementation));
     }
     
     public  void ActivateSetKeyMode(bool onOff) {
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting {
     /// throw.
     /// </summary>
     private  bool CreateTransformKeysIfBuffersNotPresent_ImplSetKeyModeInterface(int param0, IINode param1, bool param2) {
-        return Impl.CreateTransformKeysIfBuffersNotPresent(param0, (param1 == null ? null : (IINode)((IImplementable)param1).Implementation), param2);
+        return Impl.CreateTransformKeysIfBuffersNotPresent(param0, (param1 == null ? null : (IINode)param1.Implementation), param2);
     }
     
     public  void SetKeyCommit() {
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting {
     /// as plain values.
     /// </summary>
     private  void RecursiveSetKeyCommit_ImplSetKeyModeInterface(int t, IAnimatable anim, string characterSetName, uint recursiveFlags) {
-        Impl.RecursiveSetKeyCommit(t, (anim == null ? null : (IAnimatable)((IImplementable)anim).Implementation), characterSetName, recursiveFlags);
+        Impl.RecursiveSetKeyCommit(t, (anim == null ? null : (IAnimatable)anim.Implementation), characterSetName, recursiveFlags);
     }
     
     public  void CommitSetKeys(int selectOveride) {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
     /// Equality and hashing follow the native object, so two proxies around the same object compare
     /// equal.
     /// </summary>
-    public bool Equals(IShadBufRenderer other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
+    public bool Equals(IShadBufRenderer other) { if (other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
     #endregion
     /// <summary>
     /// Each wrapper argument is unwrapped to its Implementation before reaching the native call;
@@ -36,11 +36,11 @@ namespace Autodesk.Max.Remoting {
     /// </summary>
     private int Render_ImplShadBufRenderer(IRendContext rc, IRenderGlobalContext RGC, IntPtr buf, bool parallel, int shadsize, float param, float aspect, float clipDist, IObjLightDesc ltDesc, IMatrix3 worldToLight) {
       return Impl.Render(
-        (object)rc != null ? (IRendContext)((object)rc as IImplementable).Implementation : null,
-        (object)RGC != null ? (IRenderGlobalContext)((object)RGC as IImplementable).Implementation : null,
+        rc != null ? (IRendContext)((object)rc as IImplementable).Implementation : null,
+        RGC != null ? (IRenderGlobalContext)((object)RGC as IImplementable).Implementation : null,
         buf, parallel, shadsize, param, aspect, clipDist,
-        (object)ltDesc != null ? (IObjLightDesc)((object)ltDesc as IImplementable).Implementation : null,
-        (object)worldToLight != null ? (IMatrix3)((object)worldToLight as IImplementable).Implementation : null);
+        ltDesc != null ? (IObjLightDesc)((object)ltDesc as IImplementable).Implementation : null,
+        worldToLight != null ? (IMatrix3)((object)worldToLight as IImplementable).Implementation : null);
     }
     private delegate int RenderHandler(
       IRendContext rc, IRenderGlobalContext RGC, IntPtr buf, bool parallel, int shadsize, float param, float aspect, float clipDist, IObjLightDesc ltDesc, IMatrix3 worldToLight);

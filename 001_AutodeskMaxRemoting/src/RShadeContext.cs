@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
         /// The setter unwraps the value through IImplementable, so any IColor or null is accepted.
         /// The getter builds a new wrapper, or returns null when Impl.AmbientLight is null.
         /// </summary>
-        public IColor AmbientLight { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.AmbientLight)); var v_ = Impl.AmbientLight; return v_ == null ? null : new RColor(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AmbientLight = value)); return; } Impl.AmbientLight = value == null ? null : (Autodesk.Max.IColor)((IImplementable)value).Implementation; } }
+        public IColor AmbientLight { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.AmbientLight)); var v_ = Impl.AmbientLight; return v_ == null ? null : new RColor(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AmbientLight = value)); return; } Impl.AmbientLight = value == null ? null : (Autodesk.Max.IColor)value.Implementation; } }
         public int NLights { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.NLights)); return Impl.NLights; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.NLights = value)); return; } Impl.NLights = value; } }
         public int RayLevel { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.RayLevel)); return Impl.RayLevel; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.RayLevel = value)); return; } Impl.RayLevel = value; } }
         public int XshadeID { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.XshadeID)); return Impl.XshadeID; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.XshadeID = value)); return; } Impl.XshadeID = value; } }
@@ -37,16 +37,16 @@ namespace Autodesk.Max.Remoting
         /// Compare AtmosSkipLight_, whose setter also takes any IImplementable and passes null
         /// through.
         /// </summary>
-        public ILightDesc AtmosSkipLight { get { if (InvokeRequired) return (ILightDesc)Invoke(new System.Func<ILightDesc>(() => this.AtmosSkipLight)); var v_ = Impl.AtmosSkipLight; return v_ == null ? null : new RLightDesc(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AtmosSkipLight = value)); return; } Impl.AtmosSkipLight = value == null ? null : (Autodesk.Max.ILightDesc)((IImplementable)value).Implementation; } }
+        public ILightDesc AtmosSkipLight { get { if (InvokeRequired) return (ILightDesc)Invoke(new System.Func<ILightDesc>(() => this.AtmosSkipLight)); var v_ = Impl.AtmosSkipLight; return v_ == null ? null : new RLightDesc(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.AtmosSkipLight = value)); return; } Impl.AtmosSkipLight = value == null ? null : (Autodesk.Max.ILightDesc)value.Implementation; } }
         /// <summary>
         /// The setter accepts any IRenderGlobalContext or null.
         /// </summary>
-        public IRenderGlobalContext GlobContext { get { if (InvokeRequired) return (IRenderGlobalContext)Invoke(new System.Func<IRenderGlobalContext>(() => this.GlobContext)); var v_ = Impl.GlobContext; return v_ == null ? null : new RRenderGlobalContext(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobContext = value)); return; } Impl.GlobContext = value == null ? null : (Autodesk.Max.IRenderGlobalContext)((IImplementable)value).Implementation; } }
+        public IRenderGlobalContext GlobContext { get { if (InvokeRequired) return (IRenderGlobalContext)Invoke(new System.Func<IRenderGlobalContext>(() => this.GlobContext)); var v_ = Impl.GlobContext; return v_ == null ? null : new RRenderGlobalContext(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.GlobContext = value)); return; } Impl.GlobContext = value == null ? null : (Autodesk.Max.IRenderGlobalContext)value.Implementation; } }
         /// <summary>
         /// The setter accepts any IShadeOutput. The getter hands out a fresh wrapper on each read,
         /// so two reads never give reference-equal objects.
         /// </summary>
-        public IShadeOutput Out { get { if (InvokeRequired) return (IShadeOutput)Invoke(new System.Func<IShadeOutput>(() => this.Out)); var v_ = Impl.Out; return v_ == null ? null : new RShadeOutput(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Out = value)); return; } Impl.Out = value == null ? null : (Autodesk.Max.IShadeOutput)((IImplementable)value).Implementation; } }
+        public IShadeOutput Out { get { if (InvokeRequired) return (IShadeOutput)Invoke(new System.Func<IShadeOutput>(() => this.Out)); var v_ = Impl.Out; return v_ == null ? null : new RShadeOutput(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Out = value)); return; } Impl.Out = value == null ? null : (Autodesk.Max.IShadeOutput)value.Implementation; } }
         public void ResetOutput ( int n) 
         { 
             if ( InvokeRequired)
@@ -231,7 +231,7 @@ namespace Autodesk.Max.Remoting
             // The incoming point is unwrapped to its SDK object before it is stored. A null passes
             // through as null. A non-null value that does not implement IImplementable throws
             // InvalidCastException.
-            Impl.Normal = p != null ? (IPoint3)((IImplementable)p).Implementation : null;
+            Impl.Normal = p != null ? (IPoint3)p.Implementation : null;
         }
         public IPoint3 OrigNormal 
         {
@@ -293,7 +293,7 @@ namespace Autodesk.Max.Remoting
         { 
             // Every SDK-typed argument is unwrapped the same way before the native call: null
             // stays null, and anything else must be IImplementable.
-            Impl.SetView( p != null ? (IPoint3)((IImplementable)p).Implementation : null);
+            Impl.SetView( p != null ? (IPoint3)p.Implementation : null);
         }
         public IPoint3 OrigView 
         {
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
         { 
             // Each argument is unwrapped on its own, so either one may be null without affecting
             // the other.
-            Impl.Dp_( dpdx != null ? (IPoint3)((IImplementable)dpdx).Implementation : null,  dpdy != null ? (IPoint3)((IImplementable)dpdy).Implementation : null);
+            Impl.Dp_( dpdx != null ? (IPoint3)dpdx.Implementation : null,  dpdy != null ? (IPoint3)dpdy.Implementation : null);
         }
         public IPoint3 PObj 
         {
@@ -487,7 +487,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ScreenUV_ImplShadeContext ( IPoint2  uv,  IPoint2  duv) 
         { 
-            Impl.ScreenUV( uv != null ? (IPoint2)((IImplementable)uv).Implementation : null,  duv != null ? (IPoint2)((IImplementable)duv).Implementation : null);
+            Impl.ScreenUV( uv != null ? (IPoint2)uv.Implementation : null,  duv != null ? (IPoint2)duv.Implementation : null);
         }
         public IIPoint2 ScreenCoord 
         {
@@ -645,7 +645,7 @@ namespace Autodesk.Max.Remoting
         }
         private IAColor EvalEnvironMap_ImplShadeContext( ITexmap  map,  IPoint3  view) 
         { 
-            return Impl.EvalEnvironMap( map != null ? (ITexmap)((IImplementable)map).Implementation : null,  view != null ? (IPoint3)((IImplementable)view).Implementation : null);
+            return Impl.EvalEnvironMap( map != null ? (ITexmap)map.Implementation : null,  view != null ? (IPoint3)view.Implementation : null);
         }
         /// <summary>
         /// bgcol and transp are unwrapped so that the SDK writes into the caller's underlying
@@ -662,7 +662,7 @@ namespace Autodesk.Max.Remoting
         }
         private void GetBGColor_ImplShadeContext ( IColor  bgcol,  IColor  transp,  bool fogBG) 
         { 
-            Impl.GetBGColor( bgcol != null ? (IColor)((IImplementable)bgcol).Implementation : null,  transp != null ? (IColor)((IImplementable)transp).Implementation : null, fogBG);
+            Impl.GetBGColor( bgcol != null ? (IColor)bgcol.Implementation : null,  transp != null ? (IColor)transp.Implementation : null, fogBG);
         }
         public float CamNearRange 
         {
@@ -697,7 +697,7 @@ namespace Autodesk.Max.Remoting
         }
         private IPoint3 PointTo_ImplShadeContext( IPoint3  p,  RefFrame ito) 
         { 
-            return Impl.PointTo( p != null ? (IPoint3)((IImplementable)p).Implementation : null, ito);
+            return Impl.PointTo( p != null ? (IPoint3)p.Implementation : null, ito);
         }
         public IPoint3 PointFrom( IPoint3  p,  RefFrame ifrom) 
         {
@@ -706,7 +706,7 @@ namespace Autodesk.Max.Remoting
         }
         private IPoint3 PointFrom_ImplShadeContext( IPoint3  p,  RefFrame ifrom) 
         { 
-            return Impl.PointFrom( p != null ? (IPoint3)((IImplementable)p).Implementation : null, ifrom);
+            return Impl.PointFrom( p != null ? (IPoint3)p.Implementation : null, ifrom);
         }
         public IPoint3 VectorTo( IPoint3  p,  RefFrame ito) 
         {
@@ -715,7 +715,7 @@ namespace Autodesk.Max.Remoting
         }
         private IPoint3 VectorTo_ImplShadeContext( IPoint3  p,  RefFrame ito) 
         { 
-            return Impl.VectorTo( p != null ? (IPoint3)((IImplementable)p).Implementation : null, ito);
+            return Impl.VectorTo( p != null ? (IPoint3)p.Implementation : null, ito);
         }
         public IPoint3 VectorFrom( IPoint3  p,  RefFrame ifrom) 
         {
@@ -724,7 +724,7 @@ namespace Autodesk.Max.Remoting
         }
         private IPoint3 VectorFrom_ImplShadeContext( IPoint3  p,  RefFrame ifrom) 
         { 
-            return Impl.VectorFrom( p != null ? (IPoint3)((IImplementable)p).Implementation : null, ifrom);
+            return Impl.VectorFrom( p != null ? (IPoint3)p.Implementation : null, ifrom);
         }
         public IPoint3 VectorToNoScale( IPoint3  p,  RefFrame ito) 
         {
@@ -733,7 +733,7 @@ namespace Autodesk.Max.Remoting
         }
         private IPoint3 VectorToNoScale_ImplShadeContext( IPoint3  p,  RefFrame ito) 
         { 
-            return Impl.VectorToNoScale( p != null ? (IPoint3)((IImplementable)p).Implementation : null, ito);
+            return Impl.VectorToNoScale( p != null ? (IPoint3)p.Implementation : null, ito);
         }
         public IPoint3 VectorFromNoScale( IPoint3  p,  RefFrame ifrom) 
         {
@@ -742,7 +742,7 @@ namespace Autodesk.Max.Remoting
         }
         private IPoint3 VectorFromNoScale_ImplShadeContext( IPoint3  p,  RefFrame ifrom) 
         { 
-            return Impl.VectorFromNoScale( p != null ? (IPoint3)((IImplementable)p).Implementation : null, ifrom);
+            return Impl.VectorFromNoScale( p != null ? (IPoint3)p.Implementation : null, ifrom);
         }
         public void SetGBufferID ( int gbid) 
         {
@@ -779,7 +779,7 @@ namespace Autodesk.Max.Remoting
         }
         private IAColor EvalGlobalEnvironMap_ImplShadeContext( IPoint3  dir) 
         { 
-            return Impl.EvalGlobalEnvironMap( dir != null ? (IPoint3)((IImplementable)dir).Implementation : null);
+            return Impl.EvalGlobalEnvironMap( dir != null ? (IPoint3)dir.Implementation : null);
         }
         /// <summary>
         /// The GetCache overloads differ only by their value type, and each has its own delegate so
@@ -793,7 +793,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool GetCache_ImplShadeContext ( ITexmap  map,  IAColor  c) 
         { 
-            return Impl.GetCache( map != null ? (ITexmap)((IImplementable)map).Implementation : null,  c != null ? (IAColor)((IImplementable)c).Implementation : null);
+            return Impl.GetCache( map != null ? (ITexmap)map.Implementation : null,  c != null ? (IAColor)c.Implementation : null);
         }
         /// <summary>
         /// On the marshalled path f is boxed into Invoke's argument array, so only the direct path
@@ -812,7 +812,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool GetCache_ImplShadeContext ( ITexmap  map, ref  float f) 
         { 
-            return Impl.GetCache( map != null ? (ITexmap)((IImplementable)map).Implementation : null, ref f);
+            return Impl.GetCache( map != null ? (ITexmap)map.Implementation : null, ref f);
         }
         /// <summary>
         /// The IPoint3 overload is selected through GetCacheHandler__, because the delegate types
@@ -824,7 +824,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool GetCache_ImplShadeContext ( ITexmap  map,  IPoint3  p) 
         { 
-            return Impl.GetCache( map != null ? (ITexmap)((IImplementable)map).Implementation : null,  p != null ? (IPoint3)((IImplementable)p).Implementation : null);
+            return Impl.GetCache( map != null ? (ITexmap)map.Implementation : null,  p != null ? (IPoint3)p.Implementation : null);
         }
         /// <summary>
         /// The PutCache overloads mirror GetCache: colors and points are unwrapped before they are
@@ -841,7 +841,7 @@ namespace Autodesk.Max.Remoting
         }
         private void PutCache_ImplShadeContext ( ITexmap  map,  IAColor  c) 
         { 
-            Impl.PutCache( map != null ? (ITexmap)((IImplementable)map).Implementation : null,  c != null ? (IAColor)((IImplementable)c).Implementation : null);
+            Impl.PutCache( map != null ? (ITexmap)map.Implementation : null,  c != null ? (IAColor)c.Implementation : null);
         }
         public void PutCache ( ITexmap  map,  float f) 
         {
@@ -854,7 +854,7 @@ namespace Autodesk.Max.Remoting
         }
         private void PutCache_ImplShadeContext ( ITexmap  map,  float f) 
         { 
-            Impl.PutCache( map != null ? (ITexmap)((IImplementable)map).Implementation : null, f);
+            Impl.PutCache( map != null ? (ITexmap)map.Implementation : null, f);
         }
         public void PutCache ( ITexmap  map,  IPoint3  p) 
         {
@@ -867,7 +867,7 @@ namespace Autodesk.Max.Remoting
         }
         private void PutCache_ImplShadeContext ( ITexmap  map,  IPoint3  p) 
         { 
-            Impl.PutCache( map != null ? (ITexmap)((IImplementable)map).Implementation : null,  p != null ? (IPoint3)((IImplementable)p).Implementation : null);
+            Impl.PutCache( map != null ? (ITexmap)map.Implementation : null,  p != null ? (IPoint3)p.Implementation : null);
         }
         /// <summary>
         /// The map is unwrapped before the call. A null map is forwarded as null.
@@ -883,7 +883,7 @@ namespace Autodesk.Max.Remoting
         }
         private void TossCache_ImplShadeContext ( ITexmap  map) 
         { 
-            Impl.TossCache( map != null ? (ITexmap)((IImplementable)map).Implementation : null);
+            Impl.TossCache( map != null ? (ITexmap)map.Implementation : null);
         }
         /// <summary>
         /// cmd and the three UIntPtr arguments are passed through unchanged, and the IntPtr result
@@ -925,7 +925,7 @@ namespace Autodesk.Max.Remoting
         { 
             // Null clears the value on the SDK side instead of throwing, because the null check
             // comes before the cast.
-            Impl.AtmosSkipLight_ = lt != null ? (ILightDesc)((IImplementable)lt).Implementation : null;
+            Impl.AtmosSkipLight_ = lt != null ? (ILightDesc)lt.Implementation : null;
         }
         public int NRenderElements 
         {

@@ -28,9 +28,9 @@ namespace Autodesk.Max.Remoting {
     /// <see cref='Autodesk.Max.IShadeOutput.Flags'/>
     public uint Flags { get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.Flags)); return Impl.Flags;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Flags = value)); return; } Impl.Flags = value;} }
     /// <see cref='Autodesk.Max.IShadeOutput.C'/>
-    public IColor C { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.C)); var v_ = Impl.C; return v_ == null ? null : new RColor(v_, __Sync);} set { if (InvokeRequired) { Invoke(new System.Action(() => this.C = value)); return; } Impl.C = value == null ? null : (IColor)((IImplementable)value).Implementation;} }
+    public IColor C { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.C)); var v_ = Impl.C; return v_ == null ? null : new RColor(v_, __Sync);} set { if (InvokeRequired) { Invoke(new System.Action(() => this.C = value)); return; } Impl.C = value == null ? null : (IColor)value.Implementation;} }
     /// <see cref='Autodesk.Max.IShadeOutput.T'/>
-    public IColor T { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.T)); var v_ = Impl.T; return v_ == null ? null : new RColor(v_, __Sync);} set { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; } Impl.T = value == null ? null : (IColor)((IImplementable)value).Implementation;} }
+    public IColor T { get { if (InvokeRequired) return (IColor)Invoke(new System.Func<IColor>(() => this.T)); var v_ = Impl.T; return v_ == null ? null : new RColor(v_, __Sync);} set { if (InvokeRequired) { Invoke(new System.Action(() => this.T = value)); return; } Impl.T = value == null ? null : (IColor)value.Implementation;} }
     /// <see cref='Autodesk.Max.IShadeOutput.Ior'/>
     public float Ior { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Ior)); return Impl.Ior;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ior = value)); return; } Impl.Ior = value;} }
     /// <see cref='Autodesk.Max.IShadeOutput.GbufId'/>
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
     private void MixIn_ImplShadeOutput(IShadeOutput a, float f) {
       // Proxies are unwrapped to their native object before reaching Impl; null passes through as
       // null rather than throwing.
-      Impl.MixIn(a != null ? (IShadeOutput)((IImplementable)a).Implementation : null, f);
+      Impl.MixIn(a != null ? (IShadeOutput)a.Implementation : null, f);
     }
     /// <see cref='Autodesk.Max.IShadeOutput.Reset(System.Int32)'/>
     public void Reset(int nEle) {
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting {
     private void SetElementVal_ImplShadeOutput(int n, IAColor color) {
       // The color argument must implement IImplementable; a non-proxy IAColor that lacks it throws
       // InvalidCastException here.
-      Impl.SetElementVal(n, color != null ? (IAColor)((IImplementable)color).Implementation : null);
+      Impl.SetElementVal(n, color != null ? (IAColor)color.Implementation : null);
     }
     /// <see cref='Autodesk.Max.IShadeOutput.AccumElementVal(System.Int32,Autodesk.Max.IAColor)'/>
     public void AccumElementVal(int n, IAColor color) {
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
     private void AccumElementVal_ImplShadeOutput(int n, IAColor color) {
-      Impl.AccumElementVal(n, color != null ? (IAColor)((IImplementable)color).Implementation : null);
+      Impl.AccumElementVal(n, color != null ? (IAColor)color.Implementation : null);
     }
     /// <see cref='Autodesk.Max.IShadeOutput.Sum(Autodesk.Max.IShadeOutput)'/>
     public void Sum(IShadeOutput pSample) {
@@ -148,7 +148,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
     private void Sum_ImplShadeOutput(IShadeOutput pSample) {
-      Impl.Sum(pSample != null ? (IShadeOutput)((IImplementable)pSample).Implementation : null);
+      Impl.Sum(pSample != null ? (IShadeOutput)pSample.Implementation : null);
     }
     /// <see cref='Autodesk.Max.IShadeOutput.Scale(System.Single)'/>
     public void Scale(float x) {
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting {
       }
     }
     private void SumClr_ImplShadeOutput(IShadeOutput pSample) {
-      Impl.SumClr(pSample != null ? (IShadeOutput)((IImplementable)pSample).Implementation : null);
+      Impl.SumClr(pSample != null ? (IShadeOutput)pSample.Implementation : null);
     }
     /// <see cref='Autodesk.Max.IShadeOutput.IncreaseBy(Autodesk.Max.IShadeOutput)'/>
     public IShadeOutput IncreaseBy(IShadeOutput a) {
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting {
       return new RShadeOutput(ret1, __Sync);
     }
     private IShadeOutput IncreaseBy_ImplShadeOutput(IShadeOutput a) {
-      return Impl.IncreaseBy(a != null ? (IShadeOutput)((IImplementable)a).Implementation : null);
+      return Impl.IncreaseBy(a != null ? (IShadeOutput)a.Implementation : null);
     }
     /// <see cref='Autodesk.Max.IShadeOutput.MultiplyBy(Autodesk.Max.IColor)'/>
     public IShadeOutput MultiplyBy(IColor x) {
@@ -190,7 +190,7 @@ namespace Autodesk.Max.Remoting {
       return new RShadeOutput(ret1, __Sync);
     }
     private IShadeOutput MultiplyBy_ImplShadeOutput(IColor x) {
-      return Impl.MultiplyBy(x != null ? (IColor)((IImplementable)x).Implementation : null);
+      return Impl.MultiplyBy(x != null ? (IColor)x.Implementation : null);
     }
     /// <see cref='Autodesk.Max.IShadeOutput.Assign(Autodesk.Max.IShadeOutput)'/>
     public IShadeOutput Assign(IShadeOutput a) {
@@ -199,7 +199,7 @@ namespace Autodesk.Max.Remoting {
       return new RShadeOutput(ret1, __Sync);
     }
     private IShadeOutput Assign_ImplShadeOutput(IShadeOutput a) {
-      return Impl.Assign(a != null ? (IShadeOutput)((IImplementable)a).Implementation : null);
+      return Impl.Assign(a != null ? (IShadeOutput)a.Implementation : null);
     }
     /// <summary>
     /// Each delegate signature must match its _Impl method exactly, or Invoke fails at run time

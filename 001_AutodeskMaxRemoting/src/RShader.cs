@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
 			// native objects. A null pFrom is passed on as null. An argument that does not
 			// implement IImplementable also becomes null here, because the "as"-style cast gives
 			// null.
-			Impl.CopyStdParams(((IImplementable)pFrom)==null?null:(IShader)((IImplementable)pFrom).Implementation);
+			Impl.CopyStdParams((pFrom)==null?null:(IShader)pFrom.Implementation);
 		}
 
 		delegate bool LockDSHandler();
@@ -186,7 +186,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Only the native colour inside an RColor reaches the shader. A null colour stays
 			// null.
-			Impl.SetSelfIllumClr(((IImplementable)c)==null?null:(IColor)((IImplementable)c).Implementation,t);
+			Impl.SetSelfIllumClr((c)==null?null:(IColor)c.Implementation,t);
 		}
 
 		delegate void SetAmbientClrHandler(IColor c, int t);
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetAmbientClr_ImplShader(IColor c, int t)
 		{
-			Impl.SetAmbientClr(((IImplementable)c)==null?null:(IColor)((IImplementable)c).Implementation,t);
+			Impl.SetAmbientClr((c)==null?null:(IColor)c.Implementation,t);
 		}
 
 		delegate void SetDiffuseClrHandler(IColor c, int t);
@@ -218,7 +218,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetDiffuseClr_ImplShader(IColor c, int t)
 		{
-			Impl.SetDiffuseClr(((IImplementable)c)==null?null:(IColor)((IImplementable)c).Implementation,t);
+			Impl.SetDiffuseClr((c)==null?null:(IColor)c.Implementation,t);
 		}
 
 		delegate void SetSpecularClrHandler(IColor c, int t);
@@ -234,7 +234,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetSpecularClr_ImplShader(IColor c, int t)
 		{
-			Impl.SetSpecularClr(((IImplementable)c)==null?null:(IColor)((IImplementable)c).Implementation,t);
+			Impl.SetSpecularClr((c)==null?null:(IColor)c.Implementation,t);
 		}
 
 		delegate void SetGlossinessHandler(float v, int t);
@@ -579,7 +579,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IReshading.ReshadeRequirements ReshadeRequirements_ImplIReshading()
 		{
-			return ((IIReshading)Impl).ReshadeRequirements;
+			return Impl.ReshadeRequirements;
 		}
 
 		delegate void PreShadeHandlerAutodesk_Max_IIReshading(IShadeContext sc, IIReshadeFragment pFrag);
@@ -595,7 +595,7 @@ namespace Autodesk.Max.Remoting
 
 		private void PreShade_ImplIReshading(IShadeContext sc, IIReshadeFragment pFrag)
 		{
-			((IIReshading)Impl).PreShade(((IImplementable)sc)==null?null:(IShadeContext)((IImplementable)sc).Implementation,((IImplementable)pFrag)==null?null:(IIReshadeFragment)((IImplementable)pFrag).Implementation);
+			Impl.PreShade((sc)==null?null:(IShadeContext)sc.Implementation,(pFrag)==null?null:(IIReshadeFragment)pFrag.Implementation);
 		}
 
 		delegate void PostShadeHandlerAutodesk_Max_IIReshading(IShadeContext sc, IIReshadeFragment pFrag, ref int nextTexIndex, IIllumParams ip);
@@ -615,7 +615,7 @@ namespace Autodesk.Max.Remoting
 
 		private void PostShade_ImplIReshading(IShadeContext sc, IIReshadeFragment pFrag, ref int nextTexIndex, IIllumParams ip)
 		{
-			((IIReshading)Impl).PostShade(((IImplementable)sc)==null?null:(IShadeContext)((IImplementable)sc).Implementation,((IImplementable)pFrag)==null?null:(IIReshadeFragment)((IImplementable)pFrag).Implementation,ref nextTexIndex,((IImplementable)ip)==null?null:(IIllumParams)((IImplementable)ip).Implementation);
+			Impl.PostShade((sc)==null?null:(IShadeContext)sc.Implementation,(pFrag)==null?null:(IIReshadeFragment)pFrag.Implementation,ref nextTexIndex,(ip)==null?null:(IIllumParams)ip.Implementation);
 		}
 
 		/// <summary>
@@ -625,7 +625,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		public bool Equals(IIReshading other)
 		{
-			if (((object)other)==null)
+			if ((other)==null)
 				return false;
 
 			return Implementation.Equals(((IImplementable)(object)other).Implementation);

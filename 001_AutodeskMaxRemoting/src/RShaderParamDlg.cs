@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both the material and the shader are unwrapped to their native objects, and either
 			// one may be null.
-			Impl.SetThings(((IImplementable)pMtl)==null?null:(IStdMat2)((IImplementable)pMtl).Implementation,((IImplementable)pShader)==null?null:(IShader)((IImplementable)pShader).Implementation);
+			Impl.SetThings((pMtl)==null?null:(IStdMat2)pMtl.Implementation,(pShader)==null?null:(IShader)pShader.Implementation);
 		}
 
 		delegate IShader ShaderHandler();

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
     /// Dispose does nothing; the native generator is not released by disposing the proxy.
     /// </summary>
     public virtual void Dispose() { }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     /// <summary>
     /// Hashing and equality go through the native object, so two proxies of the same generator
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
     public bool Equals(IShadowGenerator other) {
       if (other == null) return false;
       // other must implement IImplementable, or the cast throws.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     /// <see cref='Autodesk.Max.IShadowGenerator.Update(System.Int32,Autodesk.Max.IRendContext,Autodesk.Max.IRenderGlobalContext,Autodesk.Max.IMatrix3,System.Single,System.Single,System.Single)'/>
@@ -53,14 +53,14 @@ namespace Autodesk.Max.Remoting {
     private int Update_ImplShadowGenerator(int t, IRendContext rendCntxt, IRenderGlobalContext rgc, IMatrix3 lightToWorld, float aspect, float param, float clipDist) {
       // Each reference argument is unwrapped separately; the value-type arguments aspect, param
       // and clipDist pass through unchanged.
-      return Impl.Update(t, rendCntxt != null ? (IRendContext)((IImplementable)rendCntxt).Implementation : null, rgc != null ? (IRenderGlobalContext)((IImplementable)rgc).Implementation : null, lightToWorld != null ? (IMatrix3)((IImplementable)lightToWorld).Implementation : null, aspect, param, clipDist);
+      return Impl.Update(t, rendCntxt != null ? (IRendContext)rendCntxt.Implementation : null, rgc != null ? (IRenderGlobalContext)rgc.Implementation : null, lightToWorld != null ? (IMatrix3)lightToWorld.Implementation : null, aspect, param, clipDist);
     }
     /// <see cref='Autodesk.Max.IShadowGenerator.UpdateViewDepParams(Autodesk.Max.IMatrix3)'/>
     public int UpdateViewDepParams(IMatrix3 worldToCam) { 
       return InvokeRequired ? (int)Invoke(new UpdateViewDepParamsHandler(this.UpdateViewDepParams_ImplShadowGenerator), new object[] { worldToCam }) : UpdateViewDepParams_ImplShadowGenerator(worldToCam);
     }
     private int UpdateViewDepParams_ImplShadowGenerator(IMatrix3 worldToCam) {
-      return Impl.UpdateViewDepParams(worldToCam != null ? (IMatrix3)((IImplementable)worldToCam).Implementation : null);
+      return Impl.UpdateViewDepParams(worldToCam != null ? (IMatrix3)worldToCam.Implementation : null);
     }
     /// <see cref='Autodesk.Max.IShadowGenerator.FreeBuffer()'/>
     public void FreeBuffer() {
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting {
       return InvokeRequired ? (float)Invoke(new SampleHandler(this.Sample_ImplShadowGenerator), new object[] { sc, norm, color }) : Sample_ImplShadowGenerator(sc, norm, color);
     }
     private float Sample_ImplShadowGenerator(IShadeContext sc, IPoint3 norm, IColor color) {
-      return Impl.Sample(sc != null ? (IShadeContext)((IImplementable)sc).Implementation : null, norm != null ? (IPoint3)((IImplementable)norm).Implementation : null, color != null ? (IColor)((IImplementable)color).Implementation : null);
+      return Impl.Sample(sc != null ? (IShadeContext)sc.Implementation : null, norm != null ? (IPoint3)norm.Implementation : null, color != null ? (IColor)color.Implementation : null);
     }
     public float Sample(IShadeContext sc, float x, float y, float z, float xslope, float yslope) { 
       // SampleHandler_ picks the float overload of Sample_ImplShadowGenerator; with SampleHandler
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting {
       return InvokeRequired ? (float)Invoke(new SampleHandler_(this.Sample_ImplShadowGenerator), new object[] { sc, x, y, z, xslope, yslope }) : Sample_ImplShadowGenerator(sc, x, y, z, xslope, yslope);
     }
     private float Sample_ImplShadowGenerator(IShadeContext sc, float x, float y, float z, float xslope, float yslope) {
-      return Impl.Sample(sc != null ? (IShadeContext)((IImplementable)sc).Implementation : null, x, y, z, xslope, yslope);
+      return Impl.Sample(sc != null ? (IShadeContext)sc.Implementation : null, x, y, z, xslope, yslope);
     }
     /// <see cref='Autodesk.Max.IShadowGenerator.QuickSample(System.Int32,System.Int32,System.Single)'/>
     public bool QuickSample(int x, int y, float z) { 

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
     /// Dispose does nothing; the native dialog's lifetime is not tied to this proxy.
     /// </summary>
     public virtual void Dispose() { }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     /// <summary>
     /// Hash and equality use the native object, so separate proxies of one dialog are equal.
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
     }
     public bool Equals(IShadowParamDlg other) {
       if (other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
   }
 }

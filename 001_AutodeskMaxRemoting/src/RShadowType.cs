@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
       return new RShadowParamDlg(ret1, __Sync);
     }
     private IShadowParamDlg CreateShadowParamDlg_ImplShadowType(IInterface ip) {
-      return Impl.CreateShadowParamDlg(ip != null ? (IInterface)((IImplementable)ip).Implementation : null);
+      return Impl.CreateShadowParamDlg(ip != null ? (IInterface)ip.Implementation : null);
     }
     /// <see cref='Autodesk.Max.IShadowType.CreateShadowGenerator(Autodesk.Max.ILightObject,Autodesk.Max.IObjLightDesc,System.UInt32)'/>
     public IShadowGenerator CreateShadowGenerator(ILightObject l, IObjLightDesc ld, uint flags) { 
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting {
     }
     private IShadowGenerator CreateShadowGenerator_ImplShadowType(ILightObject l, IObjLightDesc ld, uint flags) {
       // flags is a value type and passes through unchanged; only l and ld are unwrapped.
-      return Impl.CreateShadowGenerator(l != null ? (ILightObject)((IImplementable)l).Implementation : null, ld != null ? (IObjLightDesc)((IImplementable)ld).Implementation : null, flags);
+      return Impl.CreateShadowGenerator(l != null ? (ILightObject)l.Implementation : null, ld != null ? (IObjLightDesc)ld.Implementation : null, flags);
     }
     /// <see cref='Autodesk.Max.IShadowType.SupportStdMapInterface()'/>
     public bool SupportStdMapInterface { get { 
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting {
     }
     private void ConvertParamBlk_ImplShadowType(IParamBlockDescID descOld, int oldCount, IIParamBlock oldPB) {
       // oldCount passes through unchanged, and both references are unwrapped, null staying null.
-      Impl.ConvertParamBlk(descOld != null ? (IParamBlockDescID)((IImplementable)descOld).Implementation : null, oldCount, oldPB != null ? (IIParamBlock)((IImplementable)oldPB).Implementation : null);
+      Impl.ConvertParamBlk(descOld != null ? (IParamBlockDescID)descOld.Implementation : null, oldCount, oldPB != null ? (IIParamBlock)oldPB.Implementation : null);
     }
     /// <see cref='Autodesk.Max.IShadowType.MapSize(System.Int32)'/>
     public int MapSize(int t) { 
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
       return InvokeRequired ? (float)Invoke(new GetMapRangeHandler(this.GetMapRange_ImplShadowType), new object[] { t, valid }) : GetMapRange_ImplShadowType(t, valid);
     }
     private float GetMapRange_ImplShadowType(int t, IInterval valid) {
-      return Impl.GetMapRange(t, valid != null ? (IInterval)((IImplementable)valid).Implementation : null);
+      return Impl.GetMapRange(t, valid != null ? (IInterval)valid.Implementation : null);
     }
     public float GetMapRange(int t) { 
       // The _ suffixed delegate selects the one-argument overload; the method-group conversion
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting {
       return InvokeRequired ? (int)Invoke(new GetMapSizeHandler(this.GetMapSize_ImplShadowType), new object[] { t, valid }) : GetMapSize_ImplShadowType(t, valid);
     }
     private int GetMapSize_ImplShadowType(int t, IInterval valid) {
-      return Impl.GetMapSize(t, valid != null ? (IInterval)((IImplementable)valid).Implementation : null);
+      return Impl.GetMapSize(t, valid != null ? (IInterval)valid.Implementation : null);
     }
     public int GetMapSize(int t) { 
       // Overloads with and without valid need distinct delegate types, since both share one
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting {
       return InvokeRequired ? (float)Invoke(new GetMapBiasHandler(this.GetMapBias_ImplShadowType), new object[] { t, valid }) : GetMapBias_ImplShadowType(t, valid);
     }
     private float GetMapBias_ImplShadowType(int t, IInterval valid) {
-      return Impl.GetMapBias(t, valid != null ? (IInterval)((IImplementable)valid).Implementation : null);
+      return Impl.GetMapBias(t, valid != null ? (IInterval)valid.Implementation : null);
     }
     public float GetMapBias(int t) { 
       return InvokeRequired ? (float)Invoke(new GetMapBiasHandler_(this.GetMapBias_ImplShadowType), new object[] { t }) : GetMapBias_ImplShadowType(t);
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting {
       return InvokeRequired ? (int)Invoke(new GetAbsMapBiasHandler(this.GetAbsMapBias_ImplShadowType), new object[] { t, valid }) : GetAbsMapBias_ImplShadowType(t, valid);
     }
     private int GetAbsMapBias_ImplShadowType(int t, IInterval valid) {
-      return Impl.GetAbsMapBias(t, valid != null ? (IInterval)((IImplementable)valid).Implementation : null);
+      return Impl.GetAbsMapBias(t, valid != null ? (IInterval)valid.Implementation : null);
     }
     public int GetAbsMapBias(int t) { 
       return InvokeRequired ? (int)Invoke(new GetAbsMapBiasHandler_(this.GetAbsMapBias_ImplShadowType), new object[] { t }) : GetAbsMapBias_ImplShadowType(t);
@@ -180,7 +180,7 @@ namespace Autodesk.Max.Remoting {
       return InvokeRequired ? (float)Invoke(new GetRayBiasHandler(this.GetRayBias_ImplShadowType), new object[] { t, valid }) : GetRayBias_ImplShadowType(t, valid);
     }
     private float GetRayBias_ImplShadowType(int t, IInterval valid) {
-      return Impl.GetRayBias(t, valid != null ? (IInterval)((IImplementable)valid).Implementation : null);
+      return Impl.GetRayBias(t, valid != null ? (IInterval)valid.Implementation : null);
     }
     public float GetRayBias(int t) { 
       return InvokeRequired ? (float)Invoke(new GetRayBiasHandler_(this.GetRayBias_ImplShadowType), new object[] { t }) : GetRayBias_ImplShadowType(t);
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting {
       return InvokeRequired ? (int)Invoke(new GetMaxDepthHandler(this.GetMaxDepth_ImplShadowType), new object[] { t, valid }) : GetMaxDepth_ImplShadowType(t, valid);
     }
     private int GetMaxDepth_ImplShadowType(int t, IInterval valid) {
-      return Impl.GetMaxDepth(t, valid != null ? (IInterval)((IImplementable)valid).Implementation : null);
+      return Impl.GetMaxDepth(t, valid != null ? (IInterval)valid.Implementation : null);
     }
     public int GetMaxDepth(int t) { 
       return InvokeRequired ? (int)Invoke(new GetMaxDepthHandler_(this.GetMaxDepth_ImplShadowType), new object[] { t }) : GetMaxDepth_ImplShadowType(t);

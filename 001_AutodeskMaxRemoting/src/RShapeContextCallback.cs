@@ -16,13 +16,13 @@ namespace Autodesk.Max.Remoting {
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj==null) return false; return Equals(obj as IShapeContextCallback); }
-    public bool Equals(IShapeContextCallback other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
+    public bool Equals(IShapeContextCallback other) { if (other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
     #endregion
     /// <summary>
     /// The context is unwrapped before the call; null is forwarded as null.
     /// </summary>
     private IBezierShape GetShapeContext_ImplShapeContextCallback(IModContext context) {
-      return Impl.GetShapeContext((object)context != null ? (IModContext)((object)context as IImplementable).Implementation : null);
+      return Impl.GetShapeContext(context != null ? (IModContext)((object)context as IImplementable).Implementation : null);
     }
 
       private delegate IBezierShape GetShapeContextHandler(IModContext context);
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
         // wrapped in RBezierShape.
         IBezierShape a = InvokeRequired ? (IBezierShape)Invoke(new GetShapeContextHandler(GetShapeContext_ImplShapeContextCallback),context) : GetShapeContext_ImplShapeContextCallback(context);
         // Null means no shape is available for this context and is passed through unwrapped.
-        if ((object)a == null) return null;
+        if (a == null) return null;
         return new RBezierShape(a,__Sync);
       }
 

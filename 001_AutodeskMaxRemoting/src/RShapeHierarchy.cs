@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj==null) return false; return Equals(obj as IShapeHierarchy); }
-    public bool Equals(IShapeHierarchy other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
+    public bool Equals(IShapeHierarchy other) { if (other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
     #endregion
     public IGenericHierarchy Hier { get { if (InvokeRequired) return (IGenericHierarchy)Invoke(new System.Func<IGenericHierarchy>(() => this.Hier)); var v_ = Impl.Hier; return v_ == null ? null : new RGenericHierarchy(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Hier = value)); return; } Impl.Hier = value == null ? null : (IGenericHierarchy)((RGenericHierarchy)(object)value).Implementation; } }
 
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
     public void New(int polys) { if (InvokeRequired) Invoke(new NewHandler(New_ImplShapeHierarchy),polys); else New_ImplShapeHierarchy( polys); }
 
     private IShapeHierarchy Assign_ImplShapeHierarchy(IShapeHierarchy from) {
-      return Impl.Assign((object)from != null ? (IShapeHierarchy)((object)from as IImplementable).Implementation : null);
+      return Impl.Assign(from != null ? (IShapeHierarchy)((object)from as IImplementable).Implementation : null);
     }
 
       private delegate IShapeHierarchy AssignHandler(IShapeHierarchy from);
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting {
       /// </summary>
       public IShapeHierarchy Assign(IShapeHierarchy from) {
         IShapeHierarchy a = InvokeRequired ? (IShapeHierarchy)Invoke(new AssignHandler(Assign_ImplShapeHierarchy),from) : Assign_ImplShapeHierarchy(from);
-        if ((object)a == null) return null;
+        if (a == null) return null;
         return new RShapeHierarchy(a,__Sync);
       }
 

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
     public override int GetHashCode() { return Implementation.GetHashCode(); }
     public override bool Equals(object obj) { if (obj==null) return false; return Equals(obj as IShapeNamedPolySelClip); }
-    public bool Equals(IShapeNamedPolySelClip other) { if ((object)other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
+    public bool Equals(IShapeNamedPolySelClip other) { if (other==null) return false; return Implementation.Equals(((IImplementable)(object)other).Implementation); }
     #endregion
     public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; } Impl.Name = value; } }
 

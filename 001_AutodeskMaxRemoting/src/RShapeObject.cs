@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
     /// each use. The synchronizer decides which thread every call runs on.
     /// </summary>
     public RShapeObject(IShapeObject impl, ISynchronizeInvoke sync)
-      : base((IGeomObject) impl, sync)
+      : base(impl, sync)
     {
     }
 
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
         // ISynchronizeInvoke.Invoke blocks until the delegate has run on the owning thread and
         // returns its result as object. The cast here unboxes that result, so the delegate's
         // return type must match exactly.
-        return (bool) this.Invoke((Delegate) new RShapeObject.IsRequiresLegacyDisplayModeHandler(this.IsRequiresLegacyDisplayMode_ImplShapeObject));
+        return (bool) this.Invoke(new RShapeObject.IsRequiresLegacyDisplayModeHandler(this.IsRequiresLegacyDisplayMode_ImplShapeObject));
       }
     }
 
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeObject.CopyBaseDataHandler(this.CopyBaseData_ImplShapeObject), (object) from);
+        this.Invoke(new RShapeObject.CopyBaseDataHandler(this.CopyBaseData_ImplShapeObject), from);
       }
       else
       {
@@ -71,45 +71,45 @@ namespace Autodesk.Max.Remoting
       // Arguments arrive as wrappers, and the native object needs the inner implementation. Null
       // passes through as null. A non-null argument that does not implement IImplementable makes
       // the "as" cast yield null and throws a NullReferenceException.
-      this.Impl.CopyBaseData(from != null ? (IShapeObject) (from as IImplementable).Implementation : (IShapeObject) null);
+      this.Impl.CopyBaseData(from != null ? (IShapeObject) from.Implementation : null);
     }
 
     public float GetThickness(int t, IInterval ivalid)
     {
       if (!this.InvokeRequired)
         return this.GetThickness_ImplShapeObject(t, ivalid);
-      return (float) this.Invoke((Delegate) new RShapeObject.GetThicknessHandler(this.GetThickness_ImplShapeObject), (object) t, (object) ivalid);
+      return (float) this.Invoke(new RShapeObject.GetThicknessHandler(this.GetThickness_ImplShapeObject), t, ivalid);
     }
 
     private float GetThickness_ImplShapeObject(int t, IInterval ivalid)
     {
       // A null interval is passed on as null. A non-null one must be a wrapper that exposes its
       // implementation, otherwise the call throws.
-      return this.Impl.GetThickness(t, ivalid != null ? (IInterval) (ivalid as IImplementable).Implementation : (IInterval) null);
+      return this.Impl.GetThickness(t, ivalid != null ? (IInterval) ivalid.Implementation : null);
     }
 
     public int GetSides(int t, IInterval ivalid)
     {
       if (!this.InvokeRequired)
         return this.GetSides_ImplShapeObject(t, ivalid);
-      return (int) this.Invoke((Delegate) new RShapeObject.GetSidesHandler(this.GetSides_ImplShapeObject), (object) t, (object) ivalid);
+      return (int) this.Invoke(new RShapeObject.GetSidesHandler(this.GetSides_ImplShapeObject), t, ivalid);
     }
 
     private int GetSides_ImplShapeObject(int t, IInterval ivalid)
     {
-      return this.Impl.GetSides(t, ivalid != null ? (IInterval) (ivalid as IImplementable).Implementation : (IInterval) null);
+      return this.Impl.GetSides(t, ivalid != null ? (IInterval) ivalid.Implementation : null);
     }
 
     public float GetAngle(int t, IInterval ivalid)
     {
       if (!this.InvokeRequired)
         return this.GetAngle_ImplShapeObject(t, ivalid);
-      return (float) this.Invoke((Delegate) new RShapeObject.GetAngleHandler(this.GetAngle_ImplShapeObject), (object) t, (object) ivalid);
+      return (float) this.Invoke(new RShapeObject.GetAngleHandler(this.GetAngle_ImplShapeObject), t, ivalid);
     }
 
     private float GetAngle_ImplShapeObject(int t, IInterval ivalid)
     {
-      return this.Impl.GetAngle(t, ivalid != null ? (IInterval) (ivalid as IImplementable).Implementation : (IInterval) null);
+      return this.Impl.GetAngle(t, ivalid != null ? (IInterval) ivalid.Implementation : null);
     }
 
     public float ViewportThickness
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.ViewportThickness_ImplShapeObject();
-        return (float) this.Invoke((Delegate) new RShapeObject.ViewportThicknessHandler(this.ViewportThickness_ImplShapeObject));
+        return (float) this.Invoke(new RShapeObject.ViewportThicknessHandler(this.ViewportThickness_ImplShapeObject));
       }
       set
       {
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
         {
           // The getter and setter share one method name. The delegate type, which here takes a
           // float, is what selects the setter overload.
-          this.Invoke((Delegate) new RShapeObject.ViewportThicknessHandlerSetter(this.ViewportThickness_ImplShapeObject), (object) value);
+          this.Invoke(new RShapeObject.ViewportThicknessHandlerSetter(this.ViewportThickness_ImplShapeObject), value);
         }
         else
         {
@@ -151,13 +151,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.ViewportSides_ImplShapeObject();
-        return (int) this.Invoke((Delegate) new RShapeObject.ViewportSidesHandler(this.ViewportSides_ImplShapeObject));
+        return (int) this.Invoke(new RShapeObject.ViewportSidesHandler(this.ViewportSides_ImplShapeObject));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((Delegate) new RShapeObject.ViewportSidesHandlerSetter(this.ViewportSides_ImplShapeObject), (object) value);
+          this.Invoke(new RShapeObject.ViewportSidesHandlerSetter(this.ViewportSides_ImplShapeObject), value);
         }
         else
         {
@@ -182,13 +182,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.ViewportAngle_ImplShapeObject();
-        return (float) this.Invoke((Delegate) new RShapeObject.ViewportAngleHandler(this.ViewportAngle_ImplShapeObject));
+        return (float) this.Invoke(new RShapeObject.ViewportAngleHandler(this.ViewportAngle_ImplShapeObject));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((Delegate) new RShapeObject.ViewportAngleHandlerSetter(this.ViewportAngle_ImplShapeObject), (object) value);
+          this.Invoke(new RShapeObject.ViewportAngleHandlerSetter(this.ViewportAngle_ImplShapeObject), value);
         }
         else
         {
@@ -213,13 +213,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.Renderable_ImplShapeObject();
-        return (bool) this.Invoke((Delegate) new RShapeObject.RenderableHandler(this.Renderable_ImplShapeObject));
+        return (bool) this.Invoke(new RShapeObject.RenderableHandler(this.Renderable_ImplShapeObject));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((Delegate) new RShapeObject.RenderableHandlerSetter(this.Renderable_ImplShapeObject), (object) value);
+          this.Invoke(new RShapeObject.RenderableHandlerSetter(this.Renderable_ImplShapeObject), value);
         }
         else
         {
@@ -244,13 +244,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.GenUVs_ImplShapeObject();
-        return (bool) this.Invoke((Delegate) new RShapeObject.GenUVsHandler(this.GenUVs_ImplShapeObject));
+        return (bool) this.Invoke(new RShapeObject.GenUVsHandler(this.GenUVs_ImplShapeObject));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((Delegate) new RShapeObject.GenUVsHandlerSetter(this.GenUVs_ImplShapeObject), (object) value);
+          this.Invoke(new RShapeObject.GenUVsHandlerSetter(this.GenUVs_ImplShapeObject), value);
         }
         else
         {
@@ -275,13 +275,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.DispRenderMesh_ImplShapeObject();
-        return (bool) this.Invoke((Delegate) new RShapeObject.DispRenderMeshHandler(this.DispRenderMesh_ImplShapeObject));
+        return (bool) this.Invoke(new RShapeObject.DispRenderMeshHandler(this.DispRenderMesh_ImplShapeObject));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((Delegate) new RShapeObject.DispRenderMeshHandlerSetter(this.DispRenderMesh_ImplShapeObject), (object) value);
+          this.Invoke(new RShapeObject.DispRenderMeshHandlerSetter(this.DispRenderMesh_ImplShapeObject), value);
         }
         else
         {
@@ -306,13 +306,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.UseViewport_ImplShapeObject();
-        return (bool) this.Invoke((Delegate) new RShapeObject.UseViewportHandler(this.UseViewport_ImplShapeObject));
+        return (bool) this.Invoke(new RShapeObject.UseViewportHandler(this.UseViewport_ImplShapeObject));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((Delegate) new RShapeObject.UseViewportHandlerSetter(this.UseViewport_ImplShapeObject), (object) value);
+          this.Invoke(new RShapeObject.UseViewportHandlerSetter(this.UseViewport_ImplShapeObject), value);
         }
         else
         {
@@ -337,13 +337,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.ViewportOrRenderer_ImplShapeObject();
-        return (bool) this.Invoke((Delegate) new RShapeObject.ViewportOrRendererHandler(this.ViewportOrRenderer_ImplShapeObject));
+        return (bool) this.Invoke(new RShapeObject.ViewportOrRendererHandler(this.ViewportOrRenderer_ImplShapeObject));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((Delegate) new RShapeObject.ViewportOrRendererHandlerSetter(this.ViewportOrRenderer_ImplShapeObject), (object) value);
+          this.Invoke(new RShapeObject.ViewportOrRendererHandlerSetter(this.ViewportOrRenderer_ImplShapeObject), value);
         }
         else
         {
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeObject.SetThicknessHandler(this.SetThickness_ImplShapeObject), (object) t, (object) thick);
+        this.Invoke(new RShapeObject.SetThicknessHandler(this.SetThickness_ImplShapeObject), t, thick);
       }
       else
       {
@@ -383,7 +383,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeObject.SetSidesHandler(this.SetSides_ImplShapeObject), (object) t, (object) s);
+        this.Invoke(new RShapeObject.SetSidesHandler(this.SetSides_ImplShapeObject), t, s);
       }
       else
       {
@@ -400,7 +400,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeObject.SetAngleHandler(this.SetAngle_ImplShapeObject), (object) t, (object) a);
+        this.Invoke(new RShapeObject.SetAngleHandler(this.SetAngle_ImplShapeObject), t, a);
       }
       else
       {
@@ -417,8 +417,8 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        object[] args = new object[] { (object) t, (object) inode, (object) view, (object) nverts, (object) nfaces };
-        this.Invoke((Delegate) new RShapeObject.GetRenderMeshInfoHandler(this.GetRenderMeshInfo_ImplShapeObject), args);
+        object[] args = new object[] { t, inode, view, nverts, nfaces };
+        this.Invoke(new RShapeObject.GetRenderMeshInfoHandler(this.GetRenderMeshInfo_ImplShapeObject), args);
         nverts = (int) args[3];
         nfaces = (int) args[4];
       }
@@ -431,14 +431,14 @@ namespace Autodesk.Max.Remoting
     private void GetRenderMeshInfo_ImplShapeObject(int t, IINode inode, IView view, ref int nverts, ref int nfaces)
     {
       // Both nodes and the view are unwrapped separately. Each may be null independently.
-      this.Impl.GetRenderMeshInfo(t, inode != null ? (IINode) (inode as IImplementable).Implementation : (IINode) null, view != null ? (IView) (view as IImplementable).Implementation : (IView) null, ref nverts, ref nfaces);
+      this.Impl.GetRenderMeshInfo(t, inode != null ? (IINode) inode.Implementation : null, view != null ? (IView) view.Implementation : null, ref nverts, ref nfaces);
     }
 
     public void GenerateMesh(int t, int option, IMesh mesh)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeObject.GenerateMeshHandler(this.GenerateMesh_ImplShapeObject), (object) t, (object) option, (object) mesh);
+        this.Invoke(new RShapeObject.GenerateMeshHandler(this.GenerateMesh_ImplShapeObject), t, option, mesh);
       }
       else
       {
@@ -450,14 +450,14 @@ namespace Autodesk.Max.Remoting
     {
       // The native call receives the inner mesh, so any changes it makes land on the object that
       // the wrapper passed in refers to.
-      this.Impl.GenerateMesh(t, option, mesh != null ? (IMesh) (mesh as IImplementable).Implementation : (IMesh) null);
+      this.Impl.GenerateMesh(t, option, mesh != null ? (IMesh) mesh.Implementation : null);
     }
 
     public int NumberOfVertices(int t, int curve)
     {
       if (!this.InvokeRequired)
         return this.NumberOfVertices_ImplShapeObject(t, curve);
-      return (int) this.Invoke((Delegate) new RShapeObject.NumberOfVerticesHandler(this.NumberOfVertices_ImplShapeObject), (object) t, (object) curve);
+      return (int) this.Invoke(new RShapeObject.NumberOfVerticesHandler(this.NumberOfVertices_ImplShapeObject), t, curve);
     }
 
     private int NumberOfVertices_ImplShapeObject(int t, int curve)
@@ -469,7 +469,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.NumberOfCurves_ImplShapeObject(t);
-      return (int) this.Invoke((Delegate) new RShapeObject.NumberOfCurvesHandler(this.NumberOfCurves_ImplShapeObject), (object) t);
+      return (int) this.Invoke(new RShapeObject.NumberOfCurvesHandler(this.NumberOfCurves_ImplShapeObject), t);
     }
 
     private int NumberOfCurves_ImplShapeObject(int t)
@@ -481,7 +481,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.CurveClosed_ImplShapeObject(t, curve);
-      return (bool) this.Invoke((Delegate) new RShapeObject.CurveClosedHandler(this.CurveClosed_ImplShapeObject), (object) t, (object) curve);
+      return (bool) this.Invoke(new RShapeObject.CurveClosedHandler(this.CurveClosed_ImplShapeObject), t, curve);
     }
 
     private bool CurveClosed_ImplShapeObject(int t, int curve)
@@ -494,9 +494,9 @@ namespace Autodesk.Max.Remoting
       // The value is fetched on the owning thread, but the wrapping below runs on the caller's
       // thread. A null result stays null; any other point is wrapped in an RPoint3 tied to the
       // same synchronizer, so later reads of it are marshalled too.
-      IPoint3 a = !this.InvokeRequired ? this.InterpCurve3D_ImplShapeObject(t, curve, param, ptype) : (IPoint3) this.Invoke((Delegate) new RShapeObject.InterpCurve3DHandler(this.InterpCurve3D_ImplShapeObject), (object) t, (object) curve, (object) param, (object) ptype);
+      IPoint3 a = !this.InvokeRequired ? this.InterpCurve3D_ImplShapeObject(t, curve, param, ptype) : (IPoint3) this.Invoke(new RShapeObject.InterpCurve3DHandler(this.InterpCurve3D_ImplShapeObject), t, curve, param, ptype);
       if (a == null)
-        return (IPoint3) null;
+        return null;
       return new RPoint3(a, this.__Sync);
     }
 
@@ -507,9 +507,9 @@ namespace Autodesk.Max.Remoting
 
     public IPoint3 TangentCurve3D(int t, int curve, float param, int ptype)
     {
-      IPoint3 a = !this.InvokeRequired ? this.TangentCurve3D_ImplShapeObject(t, curve, param, ptype) : (IPoint3) this.Invoke((Delegate) new RShapeObject.TangentCurve3DHandler(this.TangentCurve3D_ImplShapeObject), (object) t, (object) curve, (object) param, (object) ptype);
+      IPoint3 a = !this.InvokeRequired ? this.TangentCurve3D_ImplShapeObject(t, curve, param, ptype) : (IPoint3) this.Invoke(new RShapeObject.TangentCurve3DHandler(this.TangentCurve3D_ImplShapeObject), t, curve, param, ptype);
       if (a == null)
-        return (IPoint3) null;
+        return null;
       return new RPoint3(a, this.__Sync);
     }
 
@@ -522,7 +522,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.LengthOfCurve_ImplShapeObject(t, curve);
-      return (float) this.Invoke((Delegate) new RShapeObject.LengthOfCurveHandler(this.LengthOfCurve_ImplShapeObject), (object) t, (object) curve);
+      return (float) this.Invoke(new RShapeObject.LengthOfCurveHandler(this.LengthOfCurve_ImplShapeObject), t, curve);
     }
 
     private float LengthOfCurve_ImplShapeObject(int t, int curve)
@@ -534,7 +534,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.NumberOfPieces_ImplShapeObject(t, curve);
-      return (int) this.Invoke((Delegate) new RShapeObject.NumberOfPiecesHandler(this.NumberOfPieces_ImplShapeObject), (object) t, (object) curve);
+      return (int) this.Invoke(new RShapeObject.NumberOfPiecesHandler(this.NumberOfPieces_ImplShapeObject), t, curve);
     }
 
     private int NumberOfPieces_ImplShapeObject(int t, int curve)
@@ -544,9 +544,9 @@ namespace Autodesk.Max.Remoting
 
     public IPoint3 InterpPiece3D(int t, int curve, int piece, float param, int ptype)
     {
-      IPoint3 a = !this.InvokeRequired ? this.InterpPiece3D_ImplShapeObject(t, curve, piece, param, ptype) : (IPoint3) this.Invoke((Delegate) new RShapeObject.InterpPiece3DHandler(this.InterpPiece3D_ImplShapeObject), (object) t, (object) curve, (object) piece, (object) param, (object) ptype);
+      IPoint3 a = !this.InvokeRequired ? this.InterpPiece3D_ImplShapeObject(t, curve, piece, param, ptype) : (IPoint3) this.Invoke(new RShapeObject.InterpPiece3DHandler(this.InterpPiece3D_ImplShapeObject), t, curve, piece, param, ptype);
       if (a == null)
-        return (IPoint3) null;
+        return null;
       return new RPoint3(a, this.__Sync);
     }
 
@@ -557,9 +557,9 @@ namespace Autodesk.Max.Remoting
 
     public IPoint3 TangentPiece3D(int t, int curve, int piece, float param, int ptype)
     {
-      IPoint3 a = !this.InvokeRequired ? this.TangentPiece3D_ImplShapeObject(t, curve, piece, param, ptype) : (IPoint3) this.Invoke((Delegate) new RShapeObject.TangentPiece3DHandler(this.TangentPiece3D_ImplShapeObject), (object) t, (object) curve, (object) piece, (object) param, (object) ptype);
+      IPoint3 a = !this.InvokeRequired ? this.TangentPiece3D_ImplShapeObject(t, curve, piece, param, ptype) : (IPoint3) this.Invoke(new RShapeObject.TangentPiece3DHandler(this.TangentPiece3D_ImplShapeObject), t, curve, piece, param, ptype);
       if (a == null)
-        return (IPoint3) null;
+        return null;
       return new RPoint3(a, this.__Sync);
     }
 
@@ -574,7 +574,7 @@ namespace Autodesk.Max.Remoting
         return this.GetMatID_ImplShapeObject(t, curve, piece);
       // The result is unboxed straight to ushort, so the delegate must return ushort and not a
       // wider integer type.
-      return (ushort) this.Invoke((Delegate) new RShapeObject.GetMatIDHandler(this.GetMatID_ImplShapeObject), (object) t, (object) curve, (object) piece);
+      return (ushort) this.Invoke(new RShapeObject.GetMatIDHandler(this.GetMatID_ImplShapeObject), t, curve, piece);
     }
 
     private ushort GetMatID_ImplShapeObject(int t, int curve, int piece)
@@ -588,7 +588,7 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.CanMakeBezier_ImplShapeObject();
-        return (bool) this.Invoke((Delegate) new RShapeObject.CanMakeBezierHandler(this.CanMakeBezier_ImplShapeObject));
+        return (bool) this.Invoke(new RShapeObject.CanMakeBezierHandler(this.CanMakeBezier_ImplShapeObject));
       }
     }
 
@@ -601,7 +601,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeObject.MakeBezierHandler(this.MakeBezier_ImplShapeObject), (object) t, (object) shape);
+        this.Invoke(new RShapeObject.MakeBezierHandler(this.MakeBezier_ImplShapeObject), t, shape);
       }
       else
       {
@@ -613,16 +613,16 @@ namespace Autodesk.Max.Remoting
     {
       // The shape is unwrapped so that the native call can fill in the caller's Bezier shape
       // object.
-      this.Impl.MakeBezier(t, shape != null ? (IBezierShape) (shape as IImplementable).Implementation : (IBezierShape) null);
+      this.Impl.MakeBezier(t, shape != null ? (IBezierShape) shape.Implementation : null);
     }
 
     public IShapeHierarchy OrganizeCurves(int t, IShapeHierarchy hier)
     {
       // Only the result is wrapped, as an RShapeHierarchy. The hier argument is unwrapped for the
       // native call and is not returned to the caller.
-      IShapeHierarchy a = !this.InvokeRequired ? this.OrganizeCurves_ImplShapeObject(t, hier) : (IShapeHierarchy) this.Invoke((Delegate) new RShapeObject.OrganizeCurvesHandler(this.OrganizeCurves_ImplShapeObject), (object) t, (object) hier);
+      IShapeHierarchy a = !this.InvokeRequired ? this.OrganizeCurves_ImplShapeObject(t, hier) : (IShapeHierarchy) this.Invoke(new RShapeObject.OrganizeCurvesHandler(this.OrganizeCurves_ImplShapeObject), t, hier);
       if (a == null)
-        return (IShapeHierarchy) null;
+        return null;
       // The new wrapper uses the same synchronizer, so the hierarchy stays bound to this object's
       // owning thread.
       return new RShapeHierarchy(a, this.__Sync);
@@ -630,14 +630,14 @@ namespace Autodesk.Max.Remoting
 
     private IShapeHierarchy OrganizeCurves_ImplShapeObject(int t, IShapeHierarchy hier)
     {
-      return this.Impl.OrganizeCurves(t, hier != null ? (IShapeHierarchy) (hier as IImplementable).Implementation : (IShapeHierarchy) null);
+      return this.Impl.OrganizeCurves(t, hier != null ? (IShapeHierarchy) hier.Implementation : null);
     }
 
     public void MakePolyShape(int t, IPolyShape shape, int steps, bool optimize)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeObject.MakePolyShapeHandler(this.MakePolyShape_ImplShapeObject), (object) t, (object) shape, (object) steps, (object) optimize);
+        this.Invoke(new RShapeObject.MakePolyShapeHandler(this.MakePolyShape_ImplShapeObject), t, shape, steps, optimize);
       }
       else
       {
@@ -648,20 +648,20 @@ namespace Autodesk.Max.Remoting
     private void MakePolyShape_ImplShapeObject(int t, IPolyShape shape, int steps, bool optimize)
     {
       // Steps and optimize are passed through unchanged. Only the poly shape is unwrapped.
-      this.Impl.MakePolyShape(t, shape != null ? (IPolyShape) (shape as IImplementable).Implementation : (IPolyShape) null, steps, optimize);
+      this.Impl.MakePolyShape(t, shape != null ? (IPolyShape) shape.Implementation : null, steps, optimize);
     }
 
     public int MakeCap(int t, IMeshCapInfo capInfo, int capType)
     {
       if (!this.InvokeRequired)
         return this.MakeCap_ImplShapeObject(t, capInfo, capType);
-      return (int) this.Invoke((Delegate) new RShapeObject.MakeCapHandler(this.MakeCap_ImplShapeObject), (object) t, (object) capInfo, (object) capType);
+      return (int) this.Invoke(new RShapeObject.MakeCapHandler(this.MakeCap_ImplShapeObject), t, capInfo, capType);
     }
 
     private int MakeCap_ImplShapeObject(int t, IMeshCapInfo capInfo, int capType)
     {
       // Only capInfo is unwrapped. The cap type goes through as it is.
-      return this.Impl.MakeCap(t, capInfo != null ? (IMeshCapInfo) (capInfo as IImplementable).Implementation : (IMeshCapInfo) null, capType);
+      return this.Impl.MakeCap(t, capInfo != null ? (IMeshCapInfo) capInfo.Implementation : null, capType);
     }
 
     public int MakeCap(int t, IPatchCapInfo capInfo)
@@ -670,7 +670,7 @@ namespace Autodesk.Max.Remoting
         return this.MakeCap_ImplShapeObject(t, capInfo);
       // MakeCapHandler_ differs from MakeCapHandler only in its signature. The separate name keeps
       // the two MakeCap overloads apart, because nested delegate types cannot be overloaded.
-      return (int) this.Invoke((Delegate) new RShapeObject.MakeCapHandler_(this.MakeCap_ImplShapeObject), (object) t, (object) capInfo);
+      return (int) this.Invoke(new RShapeObject.MakeCapHandler_(this.MakeCap_ImplShapeObject), t, capInfo);
     }
 
     /// <summary>
@@ -678,29 +678,29 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private int MakeCap_ImplShapeObject(int t, IPatchCapInfo capInfo)
     {
-      return this.Impl.MakeCap(t, capInfo != null ? (IPatchCapInfo) (capInfo as IImplementable).Implementation : (IPatchCapInfo) null);
+      return this.Impl.MakeCap(t, capInfo != null ? (IPatchCapInfo) capInfo.Implementation : null);
     }
 
     public bool AttachShape(int t, IINode thisNode, IINode attachNode, bool weldEnds, float weldThreshold)
     {
       if (!this.InvokeRequired)
         return this.AttachShape_ImplShapeObject(t, thisNode, attachNode, weldEnds, weldThreshold);
-      return (bool) this.Invoke((Delegate) new RShapeObject.AttachShapeHandler(this.AttachShape_ImplShapeObject), (object) t, (object) thisNode, (object) attachNode, (object) weldEnds, (object) weldThreshold);
+      return (bool) this.Invoke(new RShapeObject.AttachShapeHandler(this.AttachShape_ImplShapeObject), t, thisNode, attachNode, weldEnds, weldThreshold);
     }
 
     private bool AttachShape_ImplShapeObject(int t, IINode thisNode, IINode attachNode, bool weldEnds, float weldThreshold)
     {
       // The unwrapping is applied per node, so either node may be null on its own.
-      return this.Impl.AttachShape(t, thisNode != null ? (IINode) (thisNode as IImplementable).Implementation : (IINode) null, attachNode != null ? (IINode) (attachNode as IImplementable).Implementation : (IINode) null, weldEnds, weldThreshold);
+      return this.Impl.AttachShape(t, thisNode != null ? (IINode) thisNode.Implementation : null, attachNode != null ? (IINode) attachNode.Implementation : null, weldEnds, weldThreshold);
     }
 
     public IParamDimension GetParameterDim(int pbIndex)
     {
       // A null dimension is returned as null. Anything else is wrapped with this object's
       // synchronizer.
-      IParamDimension a = !this.InvokeRequired ? this.GetParameterDim_ImplShapeObject(pbIndex) : (IParamDimension) this.Invoke((Delegate) new RShapeObject.GetParameterDimHandler(this.GetParameterDim_ImplShapeObject), (object) pbIndex);
+      IParamDimension a = !this.InvokeRequired ? this.GetParameterDim_ImplShapeObject(pbIndex) : (IParamDimension) this.Invoke(new RShapeObject.GetParameterDimHandler(this.GetParameterDim_ImplShapeObject), pbIndex);
       if (a == null)
-        return (IParamDimension) null;
+        return null;
       return new RParamDimension(a, this.__Sync);
     }
 
@@ -715,7 +715,7 @@ namespace Autodesk.Max.Remoting
         return this.GetParameterName_ImplShapeObject(pbIndex);
       // Strings are returned as they are. They need no wrapper because they carry no thread
       // affinity.
-      return (string) this.Invoke((Delegate) new RShapeObject.GetParameterNameHandler(this.GetParameterName_ImplShapeObject), (object) pbIndex);
+      return (string) this.Invoke(new RShapeObject.GetParameterNameHandler(this.GetParameterName_ImplShapeObject), pbIndex);
     }
 
     private string GetParameterName_ImplShapeObject(int pbIndex)
@@ -727,9 +727,9 @@ namespace Autodesk.Max.Remoting
     {
       // The validity interval is wrapped in an RInterval bound to the same synchronizer, so later
       // use of it is marshalled as well.
-      IInterval a = !this.InvokeRequired ? this.GetShapeObjValidity_ImplShapeObject(t) : (IInterval) this.Invoke((Delegate) new RShapeObject.GetShapeObjValidityHandler(this.GetShapeObjValidity_ImplShapeObject), (object) t);
+      IInterval a = !this.InvokeRequired ? this.GetShapeObjValidity_ImplShapeObject(t) : (IInterval) this.Invoke(new RShapeObject.GetShapeObjValidityHandler(this.GetShapeObjValidity_ImplShapeObject), t);
       if (a == null)
-        return (IInterval) null;
+        return null;
       return new RInterval(a, this.__Sync);
     }
 
@@ -742,16 +742,16 @@ namespace Autodesk.Max.Remoting
     {
       // The matrix is unwrapped for the native call, and the resulting box is rewrapped as an
       // RBox3. Null passes through unchanged in both directions.
-      IBox3 a = !this.InvokeRequired ? this.GetBoundingBox_ImplShapeObject(t, tm) : (IBox3) this.Invoke((Delegate) new RShapeObject.GetBoundingBoxHandler(this.GetBoundingBox_ImplShapeObject), (object) t, (object) tm);
+      IBox3 a = !this.InvokeRequired ? this.GetBoundingBox_ImplShapeObject(t, tm) : (IBox3) this.Invoke(new RShapeObject.GetBoundingBoxHandler(this.GetBoundingBox_ImplShapeObject), t, tm);
       if (a == null)
-        return (IBox3) null;
+        return null;
       return new RBox3(a, this.__Sync);
     }
 
     private IBox3 GetBoundingBox_ImplShapeObject(int t, IMatrix3 tm)
     {
       // A null matrix reaches the native call as null.
-      return this.Impl.GetBoundingBox(t, tm != null ? (IMatrix3) (tm as IImplementable).Implementation : (IMatrix3) null);
+      return this.Impl.GetBoundingBox(t, tm != null ? (IMatrix3) tm.Implementation : null);
     }
 
     public void InvalidateGeomCache()
@@ -760,7 +760,7 @@ namespace Autodesk.Max.Remoting
       {
         // This call has no result, yet Invoke still waits until the cache has been invalidated on
         // the owning thread before returning.
-        this.Invoke((Delegate) new RShapeObject.InvalidateGeomCacheHandler(this.InvalidateGeomCache_ImplShapeObject));
+        this.Invoke(new RShapeObject.InvalidateGeomCacheHandler(this.InvalidateGeomCache_ImplShapeObject));
       }
       else
       {
@@ -779,13 +779,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.UsePhysicalScaleUVs_ImplShapeObject();
-        return (bool) this.Invoke((Delegate) new RShapeObject.UsePhysicalScaleUVsHandler(this.UsePhysicalScaleUVs_ImplShapeObject));
+        return (bool) this.Invoke(new RShapeObject.UsePhysicalScaleUVsHandler(this.UsePhysicalScaleUVs_ImplShapeObject));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((Delegate) new RShapeObject.UsePhysicalScaleUVsHandlerSetter(this.UsePhysicalScaleUVs_ImplShapeObject), (object) value);
+          this.Invoke(new RShapeObject.UsePhysicalScaleUVsHandlerSetter(this.UsePhysicalScaleUVs_ImplShapeObject), value);
         }
         else
         {
@@ -810,13 +810,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.TwistCorrect_ImplShapeObject();
-        return (bool) this.Invoke((Delegate) new RShapeObject.TwistCorrectHandler(this.TwistCorrect_ImplShapeObject));
+        return (bool) this.Invoke(new RShapeObject.TwistCorrectHandler(this.TwistCorrect_ImplShapeObject));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((Delegate) new RShapeObject.TwistCorrectHandlerSetter(this.TwistCorrect_ImplShapeObject), (object) value);
+          this.Invoke(new RShapeObject.TwistCorrectHandlerSetter(this.TwistCorrect_ImplShapeObject), value);
         }
         else
         {
@@ -841,13 +841,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.Cap_ImplShapeObject();
-        return (bool) this.Invoke((Delegate) new RShapeObject.CapHandler(this.Cap_ImplShapeObject));
+        return (bool) this.Invoke(new RShapeObject.CapHandler(this.Cap_ImplShapeObject));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((Delegate) new RShapeObject.CapHandlerSetter(this.Cap_ImplShapeObject), (object) value);
+          this.Invoke(new RShapeObject.CapHandlerSetter(this.Cap_ImplShapeObject), value);
         }
         else
         {
@@ -872,13 +872,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.QuadCap_ImplShapeObject();
-        return (bool) this.Invoke((Delegate) new RShapeObject.QuadCapHandler(this.QuadCap_ImplShapeObject));
+        return (bool) this.Invoke(new RShapeObject.QuadCapHandler(this.QuadCap_ImplShapeObject));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((Delegate) new RShapeObject.QuadCapHandlerSetter(this.QuadCap_ImplShapeObject), (object) value);
+          this.Invoke(new RShapeObject.QuadCapHandlerSetter(this.QuadCap_ImplShapeObject), value);
         }
         else
         {
@@ -901,19 +901,19 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GetCapSegments_ImplShapeObject(t, ivalid);
-      return (int) this.Invoke((Delegate) new RShapeObject.GetCapSegmentsHandler(this.GetCapSegments_ImplShapeObject), (object) t, (object) ivalid);
+      return (int) this.Invoke(new RShapeObject.GetCapSegmentsHandler(this.GetCapSegments_ImplShapeObject), t, ivalid);
     }
 
     private int GetCapSegments_ImplShapeObject(int t, IInterval ivalid)
     {
-      return this.Impl.GetCapSegments(t, ivalid != null ? (IInterval) (ivalid as IImplementable).Implementation : (IInterval) null);
+      return this.Impl.GetCapSegments(t, ivalid != null ? (IInterval) ivalid.Implementation : null);
     }
 
     public void SetCapSegments(int t, int count)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeObject.SetCapSegmentsHandler(this.SetCapSegments_ImplShapeObject), (object) t, (object) count);
+        this.Invoke(new RShapeObject.SetCapSegmentsHandler(this.SetCapSegments_ImplShapeObject), t, count);
       }
       else
       {
@@ -930,19 +930,19 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GetSphereCap_ImplShapeObject(t, ivalid);
-      return (float) this.Invoke((Delegate) new RShapeObject.GetSphereCapHandler(this.GetSphereCap_ImplShapeObject), (object) t, (object) ivalid);
+      return (float) this.Invoke(new RShapeObject.GetSphereCapHandler(this.GetSphereCap_ImplShapeObject), t, ivalid);
     }
 
     private float GetSphereCap_ImplShapeObject(int t, IInterval ivalid)
     {
-      return this.Impl.GetSphereCap(t, ivalid != null ? (IInterval) (ivalid as IImplementable).Implementation : (IInterval) null);
+      return this.Impl.GetSphereCap(t, ivalid != null ? (IInterval) ivalid.Implementation : null);
     }
 
     public void SetSphereCap(int t, float value)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeObject.SetSphereCapHandler(this.SetSphereCap_ImplShapeObject), (object) t, (object) value);
+        this.Invoke(new RShapeObject.SetSphereCapHandler(this.SetSphereCap_ImplShapeObject), t, value);
       }
       else
       {

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return ((IImplementable) this.impl).Implementation;
+        return this.impl.Implementation;
       }
     }
 
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
     {
       if (other == null)
         return false;
-      return this.Implementation.Equals((object) ((IImplementable) other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
 
     public int Polys
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
       // Any IBitArray or null can be assigned; it is unwrapped through IImplementable.
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }
-        this.Impl.Sel = value == null ? null : (IBitArray) ((IImplementable) value).Implementation;
+        this.Impl.Sel = value == null ? null : (IBitArray) value.Implementation;
       }
     }
 
@@ -119,13 +119,13 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public IShapePSel Assign(IShapePSel from)
     {
-      IShapePSel shapePsel = this.InvokeRequired ? (IShapePSel) this.Invoke((Delegate) new RShapePSel.AssignHandler(this.Assign_ImplShapePSel), new object[1]
+      IShapePSel shapePsel = this.InvokeRequired ? (IShapePSel) this.Invoke(new RShapePSel.AssignHandler(this.Assign_ImplShapePSel), new object[1]
       {
-        (object) from
+        from
       }) : this.Assign_ImplShapePSel(from);
       if (shapePsel == null)
-        return (IShapePSel) null;
-      return (IShapePSel) new RShapePSel(shapePsel, this.__Sync);
+        return null;
+      return new RShapePSel(shapePsel, this.__Sync);
     }
 
     /// <summary>
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private IShapePSel Assign_ImplShapePSel(IShapePSel from)
     {
-      return this.Impl.Assign(from != null ? (IShapePSel) (from as IImplementable).Implementation : (IShapePSel) null);
+      return this.Impl.Assign(from != null ? (IShapePSel) from.Implementation : null);
     }
 
     /// <summary>
@@ -145,24 +145,24 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.OperatorEquals_ImplShapePSel(s);
-      return (bool) this.Invoke((Delegate) new RShapePSel.OperatorEqualsHandler(this.OperatorEquals_ImplShapePSel), new object[1]
+      return (bool) this.Invoke(new RShapePSel.OperatorEqualsHandler(this.OperatorEquals_ImplShapePSel), new object[1]
       {
-        (object) s
+        s
       });
     }
 
     private bool OperatorEquals_ImplShapePSel(IShapePSel s)
     {
-      return this.Impl.OperatorEquals(s != null ? (IShapePSel) (s as IImplementable).Implementation : (IShapePSel) null);
+      return this.Impl.OperatorEquals(s != null ? (IShapePSel) s.Implementation : null);
     }
 
     public void Insert(int where)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapePSel.InsertHandler(this.Insert_ImplShapePSel), new object[1]
+        this.Invoke(new RShapePSel.InsertHandler(this.Insert_ImplShapePSel), new object[1]
         {
-          (object) where
+          where
         });
       }
       else
@@ -180,9 +180,9 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapePSel.DeleteHandler(this.Delete_ImplShapePSel), new object[1]
+        this.Invoke(new RShapePSel.DeleteHandler(this.Delete_ImplShapePSel), new object[1]
         {
-          (object) where
+          where
         });
       }
       else
@@ -204,10 +204,10 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapePSel.SetSizeHandler(this.SetSize_ImplShapePSel), new object[2]
+        this.Invoke(new RShapePSel.SetSizeHandler(this.SetSize_ImplShapePSel), new object[2]
         {
-          (object) selset,
-          (object) save
+          selset,
+          save
         });
       }
       else
@@ -222,17 +222,17 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private void SetSize_ImplShapePSel(IShapePSel selset, bool save)
     {
-      this.Impl.SetSize(selset != null ? (IShapePSel) (selset as IImplementable).Implementation : (IShapePSel) null, save);
+      this.Impl.SetSize(selset != null ? (IShapePSel) selset.Implementation : null, save);
     }
 
     public void SetSize(IBezierShape shape, bool save)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapePSel.SetSizeHandler_(this.SetSize_ImplShapePSel), new object[2]
+        this.Invoke(new RShapePSel.SetSizeHandler_(this.SetSize_ImplShapePSel), new object[2]
         {
-          (object) shape,
-          (object) save
+          shape,
+          save
         });
       }
       else
@@ -243,17 +243,17 @@ namespace Autodesk.Max.Remoting
 
     private void SetSize_ImplShapePSel(IBezierShape shape, bool save)
     {
-      this.Impl.SetSize(shape != null ? (IBezierShape) (shape as IImplementable).Implementation : (IBezierShape) null, save);
+      this.Impl.SetSize(shape != null ? (IBezierShape) shape.Implementation : null, save);
     }
 
     public void SetSize(IPolyShape shape, bool save)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapePSel.SetSizeHandler__(this.SetSize_ImplShapePSel), new object[2]
+        this.Invoke(new RShapePSel.SetSizeHandler__(this.SetSize_ImplShapePSel), new object[2]
         {
-          (object) shape,
-          (object) save
+          shape,
+          save
         });
       }
       else
@@ -264,16 +264,16 @@ namespace Autodesk.Max.Remoting
 
     private void SetSize_ImplShapePSel(IPolyShape shape, bool save)
     {
-      this.Impl.SetSize(shape != null ? (IPolyShape) (shape as IImplementable).Implementation : (IPolyShape) null, save);
+      this.Impl.SetSize(shape != null ? (IPolyShape) shape.Implementation : null, save);
     }
 
     public void Set(int index)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapePSel.SetHandler(this.Set_ImplShapePSel), new object[1]
+        this.Invoke(new RShapePSel.SetHandler(this.Set_ImplShapePSel), new object[1]
         {
-          (object) index
+          index
         });
       }
       else
@@ -291,10 +291,10 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapePSel.SetHandler_(this.Set_ImplShapePSel), new object[2]
+        this.Invoke(new RShapePSel.SetHandler_(this.Set_ImplShapePSel), new object[2]
         {
-          (object) index,
-          (object) value
+          index,
+          value
         });
       }
       else
@@ -312,9 +312,9 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapePSel.ClearHandler(this.Clear_ImplShapePSel), new object[1]
+        this.Invoke(new RShapePSel.ClearHandler(this.Clear_ImplShapePSel), new object[1]
         {
-          (object) index
+          index
         });
       }
       else
@@ -338,9 +338,9 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.Get_ImplShapePSel(index);
-        return (int) this.Invoke((Delegate) new RShapePSel.GetHandler(this.Get_ImplShapePSel), new object[1]
+        return (int) this.Invoke(new RShapePSel.GetHandler(this.Get_ImplShapePSel), new object[1]
         {
-          (object) index
+          index
         });
       }
     }
@@ -354,7 +354,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapePSel.ClearAllHandler(this.ClearAll_ImplShapePSel), new object[0]);
+        this.Invoke(new RShapePSel.ClearAllHandler(this.ClearAll_ImplShapePSel), new object[0]);
       }
       else
       {
@@ -371,7 +371,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapePSel.SetAllHandler(this.SetAll_ImplShapePSel), new object[0]);
+        this.Invoke(new RShapePSel.SetAllHandler(this.SetAll_ImplShapePSel), new object[0]);
       }
       else
       {
@@ -388,7 +388,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapePSel.ToggleHandler(this.Toggle_ImplShapePSel), new object[0]);
+        this.Invoke(new RShapePSel.ToggleHandler(this.Toggle_ImplShapePSel), new object[0]);
       }
       else
       {
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapePSel.EmptyHandler(this.Empty_ImplShapePSel), new object[0]);
+        this.Invoke(new RShapePSel.EmptyHandler(this.Empty_ImplShapePSel), new object[0]);
       }
       else
       {
@@ -422,45 +422,45 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.IsCompatible_ImplShapePSel(selset);
-      return (bool) this.Invoke((Delegate) new RShapePSel.IsCompatibleHandler(this.IsCompatible_ImplShapePSel), new object[1]
+      return (bool) this.Invoke(new RShapePSel.IsCompatibleHandler(this.IsCompatible_ImplShapePSel), new object[1]
       {
-        (object) selset
+        selset
       });
     }
 
     private bool IsCompatible_ImplShapePSel(IShapePSel selset)
     {
-      return this.Impl.IsCompatible(selset != null ? (IShapePSel) (selset as IImplementable).Implementation : (IShapePSel) null);
+      return this.Impl.IsCompatible(selset != null ? (IShapePSel) selset.Implementation : null);
     }
 
     public bool IsCompatible(IBezierShape shape)
     {
       if (!this.InvokeRequired)
         return this.IsCompatible_ImplShapePSel(shape);
-      return (bool) this.Invoke((Delegate) new RShapePSel.IsCompatibleHandler_(this.IsCompatible_ImplShapePSel), new object[1]
+      return (bool) this.Invoke(new RShapePSel.IsCompatibleHandler_(this.IsCompatible_ImplShapePSel), new object[1]
       {
-        (object) shape
+        shape
       });
     }
 
     private bool IsCompatible_ImplShapePSel(IBezierShape shape)
     {
-      return this.Impl.IsCompatible(shape != null ? (IBezierShape) (shape as IImplementable).Implementation : (IBezierShape) null);
+      return this.Impl.IsCompatible(shape != null ? (IBezierShape) shape.Implementation : null);
     }
 
     public bool IsCompatible(IPolyShape shape)
     {
       if (!this.InvokeRequired)
         return this.IsCompatible_ImplShapePSel(shape);
-      return (bool) this.Invoke((Delegate) new RShapePSel.IsCompatibleHandler__(this.IsCompatible_ImplShapePSel), new object[1]
+      return (bool) this.Invoke(new RShapePSel.IsCompatibleHandler__(this.IsCompatible_ImplShapePSel), new object[1]
       {
-        (object) shape
+        shape
       });
     }
 
     private bool IsCompatible_ImplShapePSel(IPolyShape shape)
     {
-      return this.Impl.IsCompatible(shape != null ? (IPolyShape) (shape as IImplementable).Implementation : (IPolyShape) null);
+      return this.Impl.IsCompatible(shape != null ? (IPolyShape) shape.Implementation : null);
     }
 
     /// <summary>
@@ -471,30 +471,30 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.Save_ImplShapePSel(isave);
-      return (IOResult) this.Invoke((Delegate) new RShapePSel.SaveHandler(this.Save_ImplShapePSel), new object[1]
+      return (IOResult) this.Invoke(new RShapePSel.SaveHandler(this.Save_ImplShapePSel), new object[1]
       {
-        (object) isave
+        isave
       });
     }
 
     private IOResult Save_ImplShapePSel(IISave isave)
     {
-      return this.Impl.Save(isave != null ? (IISave) (isave as IImplementable).Implementation : (IISave) null);
+      return this.Impl.Save(isave != null ? (IISave) isave.Implementation : null);
     }
 
     public IOResult Load(IILoad iload)
     {
       if (!this.InvokeRequired)
         return this.Load_ImplShapePSel(iload);
-      return (IOResult) this.Invoke((Delegate) new RShapePSel.LoadHandler(this.Load_ImplShapePSel), new object[1]
+      return (IOResult) this.Invoke(new RShapePSel.LoadHandler(this.Load_ImplShapePSel), new object[1]
       {
-        (object) iload
+        iload
       });
     }
 
     private IOResult Load_ImplShapePSel(IILoad iload)
     {
-      return this.Impl.Load(iload != null ? (IILoad) (iload as IImplementable).Implementation : (IILoad) null);
+      return this.Impl.Load(iload != null ? (IILoad) iload.Implementation : null);
     }
 
     /// <summary>
@@ -505,10 +505,10 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.Delete_ImplShapePSel(pIndices, n);
-      return (bool) this.Invoke((Delegate) new RShapePSel.DeleteHandler_(this.Delete_ImplShapePSel), new object[2]
+      return (bool) this.Invoke(new RShapePSel.DeleteHandler_(this.Delete_ImplShapePSel), new object[2]
       {
-        (object) pIndices,
-        (object) n
+        pIndices,
+        n
       });
     }
 

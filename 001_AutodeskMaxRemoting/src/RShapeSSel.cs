@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return ((IImplementable) this.impl).Implementation;
+        return this.impl.Implementation;
       }
     }
 
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
     {
       if (other == null)
         return false;
-      return this.Implementation.Equals((object) ((IImplementable) other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
 
     public int Polys
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }
-        this.Impl.Sel = value == null ? null : (IBitArray) ((IImplementable) value).Implementation;
+        this.Impl.Sel = value == null ? null : (IBitArray) value.Implementation;
       }
     }
 
@@ -102,13 +102,13 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public IShapeSSel Assign(IShapeSSel from)
     {
-      IShapeSSel shapeSsel = this.InvokeRequired ? (IShapeSSel) this.Invoke((Delegate) new RShapeSSel.AssignHandler(this.Assign_ImplShapeSSel), new object[1]
+      IShapeSSel shapeSsel = this.InvokeRequired ? (IShapeSSel) this.Invoke(new RShapeSSel.AssignHandler(this.Assign_ImplShapeSSel), new object[1]
       {
-        (object) from
+        from
       }) : this.Assign_ImplShapeSSel(from);
       if (shapeSsel == null)
-        return (IShapeSSel) null;
-      return (IShapeSSel) new RShapeSSel(shapeSsel, this.__Sync);
+        return null;
+      return new RShapeSSel(shapeSsel, this.__Sync);
     }
 
     /// <summary>
@@ -117,22 +117,22 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private IShapeSSel Assign_ImplShapeSSel(IShapeSSel from)
     {
-      return this.Impl.Assign(from != null ? (IShapeSSel) (from as IImplementable).Implementation : (IShapeSSel) null);
+      return this.Impl.Assign(from != null ? (IShapeSSel) from.Implementation : null);
     }
 
     public bool OperatorEquals(IShapeSSel s)
     {
       if (!this.InvokeRequired)
         return this.OperatorEquals_ImplShapeSSel(s);
-      return (bool) this.Invoke((Delegate) new RShapeSSel.OperatorEqualsHandler(this.OperatorEquals_ImplShapeSSel), new object[1]
+      return (bool) this.Invoke(new RShapeSSel.OperatorEqualsHandler(this.OperatorEquals_ImplShapeSSel), new object[1]
       {
-        (object) s
+        s
       });
     }
 
     private bool OperatorEquals_ImplShapeSSel(IShapeSSel s)
     {
-      return this.Impl.OperatorEquals(s != null ? (IShapeSSel) (s as IImplementable).Implementation : (IShapeSSel) null);
+      return this.Impl.OperatorEquals(s != null ? (IShapeSSel) s.Implementation : null);
     }
 
     /// <summary>
@@ -142,10 +142,10 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeSSel.InsertHandler(this.Insert_ImplShapeSSel), new object[2]
+        this.Invoke(new RShapeSSel.InsertHandler(this.Insert_ImplShapeSSel), new object[2]
         {
-          (object) where,
-          (object) count
+          where,
+          count
         });
       }
       else
@@ -163,9 +163,9 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeSSel.DeleteHandler(this.Delete_ImplShapeSSel), new object[1]
+        this.Invoke(new RShapeSSel.DeleteHandler(this.Delete_ImplShapeSSel), new object[1]
         {
-          (object) where
+          where
         });
       }
       else
@@ -183,10 +183,10 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeSSel.SetSizeHandler(this.SetSize_ImplShapeSSel), new object[2]
+        this.Invoke(new RShapeSSel.SetSizeHandler(this.SetSize_ImplShapeSSel), new object[2]
         {
-          (object) selset,
-          (object) save
+          selset,
+          save
         });
       }
       else
@@ -197,17 +197,17 @@ namespace Autodesk.Max.Remoting
 
     private void SetSize_ImplShapeSSel(IShapeSSel selset, bool save)
     {
-      this.Impl.SetSize(selset != null ? (IShapeSSel) (selset as IImplementable).Implementation : (IShapeSSel) null, save);
+      this.Impl.SetSize(selset != null ? (IShapeSSel) selset.Implementation : null, save);
     }
 
     public void SetSize(IBezierShape shape, bool save)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeSSel.SetSizeHandler_(this.SetSize_ImplShapeSSel), new object[2]
+        this.Invoke(new RShapeSSel.SetSizeHandler_(this.SetSize_ImplShapeSSel), new object[2]
         {
-          (object) shape,
-          (object) save
+          shape,
+          save
         });
       }
       else
@@ -218,17 +218,17 @@ namespace Autodesk.Max.Remoting
 
     private void SetSize_ImplShapeSSel(IBezierShape shape, bool save)
     {
-      this.Impl.SetSize(shape != null ? (IBezierShape) (shape as IImplementable).Implementation : (IBezierShape) null, save);
+      this.Impl.SetSize(shape != null ? (IBezierShape) shape.Implementation : null, save);
     }
 
     public void SetSize(IPolyShape shape, bool save)
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeSSel.SetSizeHandler__(this.SetSize_ImplShapeSSel), new object[2]
+        this.Invoke(new RShapeSSel.SetSizeHandler__(this.SetSize_ImplShapeSSel), new object[2]
         {
-          (object) shape,
-          (object) save
+          shape,
+          save
         });
       }
       else
@@ -239,7 +239,7 @@ namespace Autodesk.Max.Remoting
 
     private void SetSize_ImplShapeSSel(IPolyShape shape, bool save)
     {
-      this.Impl.SetSize(shape != null ? (IPolyShape) (shape as IImplementable).Implementation : (IPolyShape) null, save);
+      this.Impl.SetSize(shape != null ? (IPolyShape) shape.Implementation : null, save);
     }
 
     /// <summary>
@@ -250,13 +250,13 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        IBitArray bitArray = this.InvokeRequired ? (IBitArray) this.Invoke((Delegate) new RShapeSSel.GetHandler(this.Get_ImplShapeSSel), new object[1]
+        IBitArray bitArray = this.InvokeRequired ? (IBitArray) this.Invoke(new RShapeSSel.GetHandler(this.Get_ImplShapeSSel), new object[1]
         {
-          (object) index
+          index
         }) : this.Get_ImplShapeSSel(index);
         if (bitArray == null)
-          return (IBitArray) null;
-        return (IBitArray) new RBitArray(bitArray, this.__Sync);
+          return null;
+        return new RBitArray(bitArray, this.__Sync);
       }
     }
 
@@ -269,7 +269,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeSSel.ClearAllHandler(this.ClearAll_ImplShapeSSel), new object[0]);
+        this.Invoke(new RShapeSSel.ClearAllHandler(this.ClearAll_ImplShapeSSel), new object[0]);
       }
       else
       {
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeSSel.SetAllHandler(this.SetAll_ImplShapeSSel), new object[0]);
+        this.Invoke(new RShapeSSel.SetAllHandler(this.SetAll_ImplShapeSSel), new object[0]);
       }
       else
       {
@@ -303,7 +303,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeSSel.ToggleHandler(this.Toggle_ImplShapeSSel), new object[0]);
+        this.Invoke(new RShapeSSel.ToggleHandler(this.Toggle_ImplShapeSSel), new object[0]);
       }
       else
       {
@@ -320,7 +320,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((Delegate) new RShapeSSel.EmptyHandler(this.Empty_ImplShapeSSel), new object[0]);
+        this.Invoke(new RShapeSSel.EmptyHandler(this.Empty_ImplShapeSSel), new object[0]);
       }
       else
       {
@@ -337,75 +337,75 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.IsCompatible_ImplShapeSSel(selset);
-      return (bool) this.Invoke((Delegate) new RShapeSSel.IsCompatibleHandler(this.IsCompatible_ImplShapeSSel), new object[1]
+      return (bool) this.Invoke(new RShapeSSel.IsCompatibleHandler(this.IsCompatible_ImplShapeSSel), new object[1]
       {
-        (object) selset
+        selset
       });
     }
 
     private bool IsCompatible_ImplShapeSSel(IShapeSSel selset)
     {
-      return this.Impl.IsCompatible(selset != null ? (IShapeSSel) (selset as IImplementable).Implementation : (IShapeSSel) null);
+      return this.Impl.IsCompatible(selset != null ? (IShapeSSel) selset.Implementation : null);
     }
 
     public bool IsCompatible(IBezierShape shape)
     {
       if (!this.InvokeRequired)
         return this.IsCompatible_ImplShapeSSel(shape);
-      return (bool) this.Invoke((Delegate) new RShapeSSel.IsCompatibleHandler_(this.IsCompatible_ImplShapeSSel), new object[1]
+      return (bool) this.Invoke(new RShapeSSel.IsCompatibleHandler_(this.IsCompatible_ImplShapeSSel), new object[1]
       {
-        (object) shape
+        shape
       });
     }
 
     private bool IsCompatible_ImplShapeSSel(IBezierShape shape)
     {
-      return this.Impl.IsCompatible(shape != null ? (IBezierShape) (shape as IImplementable).Implementation : (IBezierShape) null);
+      return this.Impl.IsCompatible(shape != null ? (IBezierShape) shape.Implementation : null);
     }
 
     public bool IsCompatible(IPolyShape shape)
     {
       if (!this.InvokeRequired)
         return this.IsCompatible_ImplShapeSSel(shape);
-      return (bool) this.Invoke((Delegate) new RShapeSSel.IsCompatibleHandler__(this.IsCompatible_ImplShapeSSel), new object[1]
+      return (bool) this.Invoke(new RShapeSSel.IsCompatibleHandler__(this.IsCompatible_ImplShapeSSel), new object[1]
       {
-        (object) shape
+        shape
       });
     }
 
     private bool IsCompatible_ImplShapeSSel(IPolyShape shape)
     {
-      return this.Impl.IsCompatible(shape != null ? (IPolyShape) (shape as IImplementable).Implementation : (IPolyShape) null);
+      return this.Impl.IsCompatible(shape != null ? (IPolyShape) shape.Implementation : null);
     }
 
     public IOResult Save(IISave isave)
     {
       if (!this.InvokeRequired)
         return this.Save_ImplShapeSSel(isave);
-      return (IOResult) this.Invoke((Delegate) new RShapeSSel.SaveHandler(this.Save_ImplShapeSSel), new object[1]
+      return (IOResult) this.Invoke(new RShapeSSel.SaveHandler(this.Save_ImplShapeSSel), new object[1]
       {
-        (object) isave
+        isave
       });
     }
 
     private IOResult Save_ImplShapeSSel(IISave isave)
     {
-      return this.Impl.Save(isave != null ? (IISave) (isave as IImplementable).Implementation : (IISave) null);
+      return this.Impl.Save(isave != null ? (IISave) isave.Implementation : null);
     }
 
     public IOResult Load(IILoad iload)
     {
       if (!this.InvokeRequired)
         return this.Load_ImplShapeSSel(iload);
-      return (IOResult) this.Invoke((Delegate) new RShapeSSel.LoadHandler(this.Load_ImplShapeSSel), new object[1]
+      return (IOResult) this.Invoke(new RShapeSSel.LoadHandler(this.Load_ImplShapeSSel), new object[1]
       {
-        (object) iload
+        iload
       });
     }
 
     private IOResult Load_ImplShapeSSel(IILoad iload)
     {
-      return this.Impl.Load(iload != null ? (IILoad) (iload as IImplementable).Implementation : (IILoad) null);
+      return this.Impl.Load(iload != null ? (IILoad) iload.Implementation : null);
     }
 
     /// <summary>
@@ -416,10 +416,10 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.Delete_ImplShapeSSel(pIndices, n);
-      return (bool) this.Invoke((Delegate) new RShapeSSel.DeleteHandler_(this.Delete_ImplShapeSSel), new object[2]
+      return (bool) this.Invoke(new RShapeSSel.DeleteHandler_(this.Delete_ImplShapeSSel), new object[2]
       {
-        (object) pIndices,
-        (object) n
+        pIndices,
+        n
       });
     }
 

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        return ((IImplementable) this.impl).Implementation;
+        return this.impl.Implementation;
       }
     }
 
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
     {
       if (other == null)
         return false;
-      return this.Implementation.Equals((object) ((IImplementable) other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
 
     public uint Dist
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting
       }
       set
       { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-        this.Impl.Shape = value == null ? null : (IBezierShape) ((IImplementable) value).Implementation;
+        this.Impl.Shape = value == null ? null : (IBezierShape) value.Implementation;
       }
     }
 
@@ -124,10 +124,10 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        IShapeSubHitRec shapeSubHitRec = this.InvokeRequired ? (IShapeSubHitRec) this.Invoke((Delegate) new RShapeSubHitRec.NextHandler(this.Next_ImplShapeSubHitRec), new object[0]) : this.Next_ImplShapeSubHitRec();
+        IShapeSubHitRec shapeSubHitRec = this.InvokeRequired ? (IShapeSubHitRec) this.Invoke(new RShapeSubHitRec.NextHandler(this.Next_ImplShapeSubHitRec), new object[0]) : this.Next_ImplShapeSubHitRec();
         if (shapeSubHitRec == null)
-          return (IShapeSubHitRec) null;
-        return (IShapeSubHitRec) new RShapeSubHitRec(shapeSubHitRec, this.__Sync);
+          return null;
+        return new RShapeSubHitRec(shapeSubHitRec, this.__Sync);
       }
     }
 

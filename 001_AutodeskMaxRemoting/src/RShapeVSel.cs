@@ -22,7 +22,7 @@ IShapeVSel impl;
 	/// Requires the wrapped object to implement IImplementable; otherwise the cast throws
 	/// InvalidCastException.
 	/// </summary>
-	public object Implementation {get {return ((IImplementable)impl).Implementation;}}
+	public object Implementation {get {return impl.Implementation;}}
 	#endregion
 	#region INativeObject
 	IntPtr INativeObject.NativePointer { get {return ((INativeObject)Implementation).NativePointer;} }
@@ -48,7 +48,7 @@ IShapeVSel impl;
 		}
 		// The other side must also implement IImplementable, since its implementation is what gets
 		// compared.
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	#endregion
 	
@@ -61,7 +61,7 @@ public IBitArray Sel {
 	// objects.
 	get { if (InvokeRequired) return (IBitArray)Invoke(new System.Func<IBitArray>(() => this.Sel)); var v_ = Impl.Sel; return v_ == null ? null : new RBitArray(v_, __Sync); }
 	// Any IBitArray can be assigned; it is unwrapped through IImplementable.
-	set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }Impl.Sel = value == null ? null : (IBitArray)((IImplementable)value).Implementation;}
+	set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sel = value)); return; }Impl.Sel = value == null ? null : (IBitArray)value.Implementation;}
 }
 
 public IShapeVSel Assign (IShapeVSel from) { 
@@ -75,7 +75,7 @@ public IShapeVSel Assign (IShapeVSel from) {
 delegate IShapeVSel AssignHandler (IShapeVSel from);
 IShapeVSel Assign_ImplShapeVSel (IShapeVSel from) {
 	// Proxy arguments are unwrapped before they reach Impl; a null argument is passed on as null.
-	return Impl.Assign(from!=null?(IShapeVSel)(from as IImplementable).Implementation:null);
+	return Impl.Assign(from!=null?(IShapeVSel)from.Implementation:null);
 }
 public bool OperatorEquals (IShapeVSel s) { 
 	if (InvokeRequired)
@@ -84,7 +84,7 @@ public bool OperatorEquals (IShapeVSel s) {
 }
 delegate bool OperatorEqualsHandler (IShapeVSel s);
 bool OperatorEquals_ImplShapeVSel (IShapeVSel s) {
-	return Impl.OperatorEquals(s!=null?(IShapeVSel)(s as IImplementable).Implementation:null);
+	return Impl.OperatorEquals(s!=null?(IShapeVSel)s.Implementation:null);
 }
 public void Insert (int where, int count) { 
 	if (InvokeRequired) {
@@ -140,15 +140,15 @@ public void SetSize (IPolyShape shape, bool save) {
 }
 delegate void SetSizeHandler (IShapeVSel selset, bool save);
 void SetSize_ImplShapeVSel (IShapeVSel selset, bool save) {
-	Impl.SetSize(selset!=null?(IShapeVSel)(selset as IImplementable).Implementation:null, save);
+	Impl.SetSize(selset!=null?(IShapeVSel)selset.Implementation:null, save);
 }
 delegate void SetSizeHandler_ (IBezierShape shape, bool save);
 void SetSize_ImplShapeVSel (IBezierShape shape, bool save) {
-	Impl.SetSize(shape!=null?(IBezierShape)(shape as IImplementable).Implementation:null, save);
+	Impl.SetSize(shape!=null?(IBezierShape)shape.Implementation:null, save);
 }
 delegate void SetSizeHandler__ (IPolyShape shape, bool save);
 void SetSize_ImplShapeVSel (IPolyShape shape, bool save) {
-	Impl.SetSize(shape!=null?(IPolyShape)(shape as IImplementable).Implementation:null, save);
+	Impl.SetSize(shape!=null?(IPolyShape)shape.Implementation:null, save);
 }
 public IBitArray this[int index] { 
 	get {
@@ -229,15 +229,15 @@ public bool IsCompatible (IPolyShape shape) {
 }
 delegate bool IsCompatibleHandler (IShapeVSel selset);
 bool IsCompatible_ImplShapeVSel (IShapeVSel selset) {
-	return Impl.IsCompatible(selset!=null?(IShapeVSel)(selset as IImplementable).Implementation:null);
+	return Impl.IsCompatible(selset!=null?(IShapeVSel)selset.Implementation:null);
 }
 delegate bool IsCompatibleHandler_ (IBezierShape shape);
 bool IsCompatible_ImplShapeVSel (IBezierShape shape) {
-	return Impl.IsCompatible(shape!=null?(IBezierShape)(shape as IImplementable).Implementation:null);
+	return Impl.IsCompatible(shape!=null?(IBezierShape)shape.Implementation:null);
 }
 delegate bool IsCompatibleHandler__ (IPolyShape shape);
 bool IsCompatible_ImplShapeVSel (IPolyShape shape) {
-	return Impl.IsCompatible(shape!=null?(IPolyShape)(shape as IImplementable).Implementation:null);
+	return Impl.IsCompatible(shape!=null?(IPolyShape)shape.Implementation:null);
 }
 public IOResult Save (IISave isave) { 
 	if (InvokeRequired)
@@ -246,7 +246,7 @@ public IOResult Save (IISave isave) {
 }
 delegate IOResult SaveHandler (IISave isave);
 IOResult Save_ImplShapeVSel (IISave isave) {
-	return Impl.Save(isave!=null?(IISave)(isave as IImplementable).Implementation:null);
+	return Impl.Save(isave!=null?(IISave)isave.Implementation:null);
 }
 public IOResult Load (IILoad iload) { 
 	if (InvokeRequired)
@@ -255,7 +255,7 @@ public IOResult Load (IILoad iload) {
 }
 delegate IOResult LoadHandler (IILoad iload);
 IOResult Load_ImplShapeVSel (IILoad iload) {
-	return Impl.Load(iload!=null?(IILoad)(iload as IImplementable).Implementation:null);
+	return Impl.Load(iload!=null?(IILoad)iload.Implementation:null);
 }
 /// <summary>
 /// pIndices is a raw pointer passed straight through; n is taken as its element count by the native

@@ -14,14 +14,14 @@ namespace Autodesk.Max.Remoting
 
         ushort IParticleMatData.Mtltbl
         {
-            get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => ((IParticleMatData)this).Mtltbl)); return ((IParticleMatData)Impl).Mtltbl; }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleMatData)this).Mtltbl = value)); return; } ((IParticleMatData)Impl).Mtltbl = value; }
+            get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => ((IParticleMatData)this).Mtltbl)); return Impl.Mtltbl; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleMatData)this).Mtltbl = value)); return; } Impl.Mtltbl = value; }
         }
 
         ushort IParticleMatData.Matid
         {
-            get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => ((IParticleMatData)this).Matid)); return ((IParticleMatData)Impl).Matid; }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleMatData)this).Matid = value)); return; } ((IParticleMatData)Impl).Matid = value; }
+            get { if (InvokeRequired) return (ushort)Invoke(new System.Func<ushort>(() => ((IParticleMatData)this).Matid)); return Impl.Matid; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IParticleMatData)this).Matid = value)); return; } Impl.Matid = value; }
         }
 
 
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IParticleMatData other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

@@ -13,15 +13,15 @@ namespace Autodesk.Max.Remoting
 
         byte IWithTex.Bytype
         {
-            get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((IWithTex)this).Bytype)); return ((IWithTex)Impl).Bytype; }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Bytype = value)); return; } ((IWithTex)Impl).Bytype = value; }
+            get { if (InvokeRequired) return (byte)Invoke(new System.Func<byte>(() => ((IWithTex)this).Bytype)); return Impl.Bytype; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Bytype = value)); return; } Impl.Bytype = value; }
         }
 
         IPoint3 IWithTex.Tv
         {
             // Each read returns a new RPoint3; a write accepts any IPoint3.
-            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IWithTex)this).Tv)); var v_ = ((IWithTex)Impl).Tv; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Tv = value)); return; } ((IWithTex)Impl).Tv = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IWithTex)this).Tv)); var v_ = Impl.Tv; return v_ == null ? null : new RPoint3(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IWithTex)this).Tv = value)); return; } Impl.Tv = value == null ? null : (IPoint3)value.Implementation; }
         }
 
 
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IWithTex other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
             // ever holds native objects. A value that is not IImplementable makes the as-cast
             // yield null, and reading Implementation then throws NullReferenceException. Null is
             // passed through as null.
-            Impl.ManipTarget = (hTarg != null) ? (Autodesk.Max.IReferenceTarget)(hTarg as Autodesk.Max.IImplementable).Implementation : null;
+            Impl.ManipTarget = (hTarg != null) ? (Autodesk.Max.IReferenceTarget)hTarg.Implementation : null;
     }
 
     /// <summary>
@@ -477,7 +477,7 @@ namespace Autodesk.Max.Remoting
           }
     private void ClearPolyShapes_ImplISimpleManipulator()
     {
-        ((Autodesk.Max.IISimpleManipulator)Impl).ClearPolyShapes();
+        Impl.ClearPolyShapes();
     }
 
     /// <summary>
@@ -503,7 +503,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private void AppendPolyShape_ImplISimpleManipulator(IPolyShape pPolyShape, uint flags, IPoint3 unselColor, IPoint3 selColor)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).AppendPolyShape((pPolyShape != null) ? (IPolyShape)(pPolyShape as IImplementable).Implementation : null, flags, (unselColor != null) ? (IPoint3)(unselColor as IImplementable).Implementation : null, (selColor != null) ? (IPoint3)(selColor as IImplementable).Implementation : null);
+            Impl.AppendPolyShape((pPolyShape != null) ? (IPolyShape)pPolyShape.Implementation : null, flags, (unselColor != null) ? (IPoint3)unselColor.Implementation : null, (selColor != null) ? (IPoint3)selColor.Implementation : null);
     }
 
     /// <summary>
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting
           }
     private void AppendGizmo_ImplISimpleManipulator(IGizmoShape pGizmoShape, uint flags, IPoint3 unselColor, IPoint3 selColor)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).AppendGizmo((pGizmoShape != null) ? (IGizmoShape)(pGizmoShape as IImplementable).Implementation : null, flags, (unselColor != null) ? (IPoint3)(unselColor as IImplementable).Implementation : null, (selColor != null) ? (IPoint3)(selColor as IImplementable).Implementation : null);
+            Impl.AppendGizmo((pGizmoShape != null) ? (IGizmoShape)pGizmoShape.Implementation : null, flags, (unselColor != null) ? (IPoint3)unselColor.Implementation : null, (selColor != null) ? (IPoint3)selColor.Implementation : null);
     }
 
     /// <summary>
@@ -539,7 +539,7 @@ namespace Autodesk.Max.Remoting
           }
     private void AppendMesh_ImplISimpleManipulator(IMesh pMesh, uint flags, IPoint3 unselColor, IPoint3 selColor)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).AppendMesh((pMesh != null) ? (IMesh)(pMesh as IImplementable).Implementation : null, flags, (unselColor != null) ? (IPoint3)(unselColor as IImplementable).Implementation : null, (selColor != null) ? (IPoint3)(selColor as IImplementable).Implementation : null);
+            Impl.AppendMesh((pMesh != null) ? (IMesh)pMesh.Implementation : null, flags, (unselColor != null) ? (IPoint3)unselColor.Implementation : null, (selColor != null) ? (IPoint3)selColor.Implementation : null);
     }
 
     /// <summary>
@@ -557,7 +557,7 @@ namespace Autodesk.Max.Remoting
           }
     private void AppendMarker_ImplISimpleManipulator(MarkerType markerType, IPoint3 position, uint flags, IPoint3 unselColor, IPoint3 selColor)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).AppendMarker(markerType, (position != null) ? (IPoint3)(position as IImplementable).Implementation : null, flags, (unselColor != null) ? (IPoint3)(unselColor as IImplementable).Implementation : null, (selColor != null) ? (IPoint3)(selColor as IImplementable).Implementation : null);
+            Impl.AppendMarker(markerType, (position != null) ? (IPoint3)position.Implementation : null, flags, (unselColor != null) ? (IPoint3)unselColor.Implementation : null, (selColor != null) ? (IPoint3)selColor.Implementation : null);
     }
 
     /// <summary>
@@ -579,7 +579,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private void AppendText_ImplISimpleManipulator(string pText, IPoint3 position, uint flags, IPoint3 unselColor, IPoint3 selColor)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).AppendText(pText, (position != null) ? (IPoint3)(position as IImplementable).Implementation : null, flags, (unselColor != null) ? (IPoint3)(unselColor as IImplementable).Implementation : null, (selColor != null) ? (IPoint3)(selColor as IImplementable).Implementation : null);
+            Impl.AppendText(pText, (position != null) ? (IPoint3)position.Implementation : null, flags, (unselColor != null) ? (IPoint3)unselColor.Implementation : null, (selColor != null) ? (IPoint3)selColor.Implementation : null);
     }
 
     /// <summary>
@@ -600,7 +600,7 @@ namespace Autodesk.Max.Remoting
     }
     private Autodesk.Max.MouseState MouseState_ImplISimpleManipulator()
     {
-            return ((Autodesk.Max.IISimpleManipulator)Impl).MouseState;
+            return Impl.MouseState;
     }
 
     /// <summary>
@@ -634,7 +634,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private void GetLocalViewRay_ImplISimpleManipulator(IViewExp pVpt, IIPoint2 m, IRay viewRay)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).GetLocalViewRay((pVpt != null) ? (IViewExp)(pVpt as IImplementable).Implementation : null, (m != null) ? (IIPoint2)(m as IImplementable).Implementation : null, (viewRay != null) ? (IRay)(viewRay as IImplementable).Implementation : null);
+            Impl.GetLocalViewRay((pVpt != null) ? (IViewExp)pVpt.Implementation : null, (m != null) ? (IIPoint2)(m as IImplementable).Implementation : null, (viewRay != null) ? (IRay)viewRay.Implementation : null);
     }
 
     /// <summary>
@@ -663,7 +663,7 @@ namespace Autodesk.Max.Remoting
           }
     private void UpdateShapes_ImplISimpleManipulator(int t, ref string toolTip)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).UpdateShapes(t, ref toolTip);
+            Impl.UpdateShapes(t, ref toolTip);
     }
 
     /// <summary>
@@ -700,7 +700,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private void OnMouseMove_ImplISimpleManipulator(int t, Autodesk.Max.IViewExp pVpt, Autodesk.Max.IIPoint2 m, uint flags, Autodesk.Max.IManipHitData pHitData)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).OnMouseMove(t, (pVpt != null) ? (Autodesk.Max.IViewExp)(pVpt as IImplementable).Implementation : null, (m != null) ? (Autodesk.Max.IIPoint2)(m as IImplementable).Implementation : null, flags, (pHitData != null) ? (Autodesk.Max.IManipHitData)(pHitData as IImplementable).Implementation : null);
+            ((Autodesk.Max.IISimpleManipulator)Impl).OnMouseMove(t, (pVpt != null) ? (Autodesk.Max.IViewExp)pVpt.Implementation : null, (m != null) ? (Autodesk.Max.IIPoint2)(m as IImplementable).Implementation : null, flags, (pHitData != null) ? (Autodesk.Max.IManipHitData)pHitData.Implementation : null);
     }
 
     /// <summary>
@@ -728,7 +728,7 @@ namespace Autodesk.Max.Remoting
       {
           // This takes an IPoint2, not the IIPoint2 used by GetLocalViewRay, and unwraps it in the
           // same way.
-          return ((Autodesk.Max.IISimpleManipulator)Impl).FPGetLocalViewRay((m != null) ? (IPoint2)(m as IImplementable).Implementation : null);
+          return Impl.FPGetLocalViewRay((m != null) ? (IPoint2)m.Implementation : null);
       }
 
     /// <summary>
@@ -746,7 +746,7 @@ namespace Autodesk.Max.Remoting
           }
     private void FPAppendMesh_ImplISimpleManipulator(Autodesk.Max.IMesh pMesh, uint flags, Autodesk.Max.IPoint3 unselColor, Autodesk.Max.IPoint3 selColor)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).FPAppendMesh((pMesh != null) ? (Autodesk.Max.IMesh)(pMesh as IImplementable).Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)(unselColor as IImplementable).Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)(selColor as IImplementable).Implementation : null);
+            Impl.FPAppendMesh((pMesh != null) ? (Autodesk.Max.IMesh)pMesh.Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)unselColor.Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)selColor.Implementation : null);
     }
 
     /// <summary>
@@ -764,7 +764,7 @@ namespace Autodesk.Max.Remoting
           }
     private void FPAppendGizmo_ImplISimpleManipulator(Autodesk.Max.IFPInterface pGizmo, uint flags, Autodesk.Max.IPoint3 unselColor, Autodesk.Max.IPoint3 selColor)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).FPAppendGizmo((pGizmo != null) ? (Autodesk.Max.IFPInterface)(pGizmo as IImplementable).Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)(unselColor as IImplementable).Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)(selColor as IImplementable).Implementation : null);
+            Impl.FPAppendGizmo((pGizmo != null) ? (Autodesk.Max.IFPInterface)pGizmo.Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)unselColor.Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)selColor.Implementation : null);
     }
 
     /// <summary>
@@ -782,7 +782,7 @@ namespace Autodesk.Max.Remoting
           }
     private void FPAppendMarker_ImplISimpleManipulator(int markerType, Autodesk.Max.IPoint3 position, uint flags, Autodesk.Max.IPoint3 unselColor, Autodesk.Max.IPoint3 selColor)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).FPAppendMarker(markerType, (position != null) ? (Autodesk.Max.IPoint3)(position as IImplementable).Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)(unselColor as IImplementable).Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)(selColor as IImplementable).Implementation : null);
+            Impl.FPAppendMarker(markerType, (position != null) ? (Autodesk.Max.IPoint3)position.Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)unselColor.Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)selColor.Implementation : null);
     }
 
     /// <summary>
@@ -811,7 +811,7 @@ namespace Autodesk.Max.Remoting
     }
     private Autodesk.Max.IRay FPGetLocalViewRayEx_ImplISimpleManipulator(Autodesk.Max.IPoint2 m, bool applyUIScaling)
       {
-          return ((Autodesk.Max.IISimpleManipulator)Impl).FPGetLocalViewRayEx((m != null) ? (IPoint2)(m as IImplementable).Implementation : null, applyUIScaling);
+          return Impl.FPGetLocalViewRayEx((m != null) ? (IPoint2)m.Implementation : null, applyUIScaling);
       }
 
     /// <summary>
@@ -830,7 +830,7 @@ namespace Autodesk.Max.Remoting
           }
     private void FPAppendMeshEx_ImplISimpleManipulator(Autodesk.Max.IMesh pMesh, uint flags, Autodesk.Max.IPoint3 unselColor, Autodesk.Max.IPoint3 selColor, bool applyUIScaling, int gizmoSize)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).FPAppendMeshEx((pMesh != null) ? (Autodesk.Max.IMesh)(pMesh as IImplementable).Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)(unselColor as IImplementable).Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)(selColor as IImplementable).Implementation : null, applyUIScaling, gizmoSize);
+            Impl.FPAppendMeshEx((pMesh != null) ? (Autodesk.Max.IMesh)pMesh.Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)unselColor.Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)selColor.Implementation : null, applyUIScaling, gizmoSize);
     }
 
     /// <summary>
@@ -849,7 +849,7 @@ namespace Autodesk.Max.Remoting
           }
     private void FPAppendGizmoEx_ImplISimpleManipulator(Autodesk.Max.IFPInterface pGizmo, uint flags, Autodesk.Max.IPoint3 unselColor, Autodesk.Max.IPoint3 selColor, bool applyUIScaling)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).FPAppendGizmoEx((pGizmo != null) ? (Autodesk.Max.IFPInterface)(pGizmo as IImplementable).Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)(unselColor as IImplementable).Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)(selColor as IImplementable).Implementation : null, applyUIScaling);
+            Impl.FPAppendGizmoEx((pGizmo != null) ? (Autodesk.Max.IFPInterface)pGizmo.Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)unselColor.Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)selColor.Implementation : null, applyUIScaling);
     }
 
     /// <summary>
@@ -868,7 +868,7 @@ namespace Autodesk.Max.Remoting
           }
     private void FPAppendMarkerEx_ImplISimpleManipulator(int markerType, Autodesk.Max.IPoint3 position, uint flags, Autodesk.Max.IPoint3 unselColor, Autodesk.Max.IPoint3 selColor, bool applyUIScaling)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).FPAppendMarkerEx(markerType, (position != null) ? (Autodesk.Max.IPoint3)(position as IImplementable).Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)(unselColor as IImplementable).Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)(selColor as IImplementable).Implementation : null, applyUIScaling);
+            Impl.FPAppendMarkerEx(markerType, (position != null) ? (Autodesk.Max.IPoint3)position.Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)unselColor.Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)selColor.Implementation : null, applyUIScaling);
     }
 
     /// <summary>
@@ -887,7 +887,7 @@ namespace Autodesk.Max.Remoting
           }
     private void FPAppendTextEx_ImplISimpleManipulator(string pText, Autodesk.Max.IPoint3 position, uint flags, Autodesk.Max.IPoint3 unselColor, Autodesk.Max.IPoint3 selColor, bool applyUIScaling)
     {
-            ((Autodesk.Max.IISimpleManipulator)Impl).FPAppendTextEx(pText, (position != null) ? (Autodesk.Max.IPoint3)(position as IImplementable).Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)(unselColor as IImplementable).Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)(selColor as IImplementable).Implementation : null, applyUIScaling);
+            Impl.FPAppendTextEx(pText, (position != null) ? (Autodesk.Max.IPoint3)position.Implementation : null, flags, (unselColor != null) ? (Autodesk.Max.IPoint3)unselColor.Implementation : null, (selColor != null) ? (Autodesk.Max.IPoint3)selColor.Implementation : null, applyUIScaling);
     }
 
     /// <summary>
@@ -910,7 +910,7 @@ namespace Autodesk.Max.Remoting
     private Autodesk.Max.IFPInterfaceDesc GetDescByID_ImplFPMixinInterface(Autodesk.Max.IInterface_ID id)
       {
           // The interface id proxy is unwrapped to its native id before the lookup.
-          return ((Autodesk.Max.IFPMixinInterface)Impl).GetDescByID((id != null) ? (Autodesk.Max.IInterface_ID)(id as Autodesk.Max.IImplementable).Implementation : null);
+          return Impl.GetDescByID((id != null) ? (Autodesk.Max.IInterface_ID)id.Implementation : null);
       }
 
     /// <summary>
@@ -948,7 +948,7 @@ namespace Autodesk.Max.Remoting
       {
           // result is filled in by the wrapped call, so it must be a proxy over a native value for
           // the caller to see the output.
-          return ((Autodesk.Max.IFPInterface)Impl)._DispatchFn( fid, t, (result != null) ? (Autodesk.Max.IFPValue)(result as Autodesk.Max.IImplementable).Implementation : null, (p != null) ? (Autodesk.Max.IFPParams)(p as Autodesk.Max.IImplementable).Implementation : null);
+          return Impl._DispatchFn( fid, t, (result != null) ? (Autodesk.Max.IFPValue)result.Implementation : null, (p != null) ? (Autodesk.Max.IFPParams)p.Implementation : null);
           }
 
     Autodesk.Max.IFPInterfaceDesc Autodesk.Max.IFPInterface.Desc
@@ -958,7 +958,7 @@ namespace Autodesk.Max.Remoting
     }
     private Autodesk.Max.IFPInterfaceDesc Desc_ImplFPInterface()
     {
-            return ((Autodesk.Max.IFPInterface)Impl).Desc;
+            return Impl.Desc;
     }
 
     /// <summary>
@@ -988,7 +988,7 @@ namespace Autodesk.Max.Remoting
           }
     private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPParams params_)
       {
-          return ((Autodesk.Max.IFPInterface)Impl).Invoke( fid, t, (params_ != null) ? (Autodesk.Max.IFPParams)(params_ as Autodesk.Max.IImplementable).Implementation : null);
+          return Impl.Invoke( fid, t, (params_ != null) ? (Autodesk.Max.IFPParams)params_.Implementation : null);
           }
 
     /// <summary>
@@ -1013,7 +1013,7 @@ namespace Autodesk.Max.Remoting
           }
     private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPParams params_)
       {
-          return ((Autodesk.Max.IFPInterface)Impl).Invoke( fid, (params_ != null) ? (Autodesk.Max.IFPParams)(params_ as Autodesk.Max.IImplementable).Implementation : null);
+          return Impl.Invoke( fid, (params_ != null) ? (Autodesk.Max.IFPParams)params_.Implementation : null);
           }
 
     /// <summary>
@@ -1045,7 +1045,7 @@ namespace Autodesk.Max.Remoting
           }
     private int Invoke_ImplFPInterface(short fid, int t, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_)
       {
-          return ((Autodesk.Max.IFPInterface)Impl).Invoke( fid, t, (result != null) ? (Autodesk.Max.IFPValue)(result as Autodesk.Max.IImplementable).Implementation : null, (params_ != null) ? (Autodesk.Max.IFPParams)(params_ as Autodesk.Max.IImplementable).Implementation : null);
+          return Impl.Invoke( fid, t, (result != null) ? (Autodesk.Max.IFPValue)result.Implementation : null, (params_ != null) ? (Autodesk.Max.IFPParams)params_.Implementation : null);
           }
 
     /// <summary>
@@ -1074,7 +1074,7 @@ namespace Autodesk.Max.Remoting
           }
     private int Invoke_ImplFPInterface(short fid, Autodesk.Max.IFPValue result, Autodesk.Max.IFPParams params_)
       {
-          return ((Autodesk.Max.IFPInterface)Impl).Invoke( fid, (result != null) ? (Autodesk.Max.IFPValue)(result as Autodesk.Max.IImplementable).Implementation : null, (params_ != null) ? (Autodesk.Max.IFPParams)(params_ as Autodesk.Max.IImplementable).Implementation : null);
+          return Impl.Invoke( fid, (result != null) ? (Autodesk.Max.IFPValue)result.Implementation : null, (params_ != null) ? (Autodesk.Max.IFPParams)params_.Implementation : null);
           }
 
     /// <summary>
@@ -1098,7 +1098,7 @@ namespace Autodesk.Max.Remoting
           }
     private short FindFn_ImplFPInterface(string name)
       {
-          return ((Autodesk.Max.IFPInterface)Impl).FindFn( name) ;
+          return Impl.FindFn( name) ;
           }
 
     /// <summary>
@@ -1120,7 +1120,7 @@ namespace Autodesk.Max.Remoting
           }
     private bool IsEnabled_ImplFPInterface(short actionID)
       {
-          return ((Autodesk.Max.IFPInterface)Impl).IsEnabled( actionID) ;
+          return Impl.IsEnabled( actionID) ;
           }
 
     /// <summary>
@@ -1142,7 +1142,7 @@ namespace Autodesk.Max.Remoting
           }
     private bool IsChecked_ImplFPInterface(short actionID)
       {
-          return ((Autodesk.Max.IFPInterface)Impl).IsChecked( actionID) ;
+          return Impl.IsChecked( actionID) ;
           }
 
     /// <summary>
@@ -1164,7 +1164,7 @@ namespace Autodesk.Max.Remoting
           }
     private bool IsVisible_ImplFPInterface(short actionID)
       {
-          return ((Autodesk.Max.IFPInterface)Impl).IsVisible( actionID) ;
+          return Impl.IsVisible( actionID) ;
           }
 
     /// <summary>
@@ -1188,7 +1188,7 @@ namespace Autodesk.Max.Remoting
           }
     private short GetIsEnabled_ImplFPInterface(short actionID)
       {
-          return ((Autodesk.Max.IFPInterface)Impl).GetIsEnabled( actionID) ;
+          return Impl.GetIsEnabled( actionID) ;
           }
 
     /// <summary>
@@ -1211,7 +1211,7 @@ namespace Autodesk.Max.Remoting
           }
     private short GetIsChecked_ImplFPInterface(short actionID)
       {
-          return ((Autodesk.Max.IFPInterface)Impl).GetIsChecked( actionID) ;
+          return Impl.GetIsChecked( actionID) ;
           }
 
     /// <summary>
@@ -1233,7 +1233,7 @@ namespace Autodesk.Max.Remoting
           }
     private short GetIsVisible_ImplFPInterface(short actionID)
       {
-          return ((Autodesk.Max.IFPInterface)Impl).GetIsVisible( actionID) ;
+          return Impl.GetIsVisible( actionID) ;
           }
 
     /// <summary>
@@ -1249,7 +1249,7 @@ namespace Autodesk.Max.Remoting
     }
     private Autodesk.Max.IActionTable ActionTable_ImplFPInterface()
     {
-            return ((Autodesk.Max.IFPInterface)Impl).ActionTable;
+            return Impl.ActionTable;
       }
 
     /// <summary>
@@ -1269,7 +1269,7 @@ namespace Autodesk.Max.Remoting
           }
     private void EnableActions_ImplFPInterface(bool onOff)
     {
-            ((Autodesk.Max.IFPInterface)Impl).EnableActions(onOff);
+            Impl.EnableActions(onOff);
     }
 
     /// <summary>
@@ -1285,7 +1285,7 @@ namespace Autodesk.Max.Remoting
     }
     private Autodesk.Max.IInterface_ID Id_ImplBaseInterface()
     {
-            return ((Autodesk.Max.IBaseInterface)Impl).Id;
+            return Impl.Id;
       }
 
     /// <summary>
@@ -1303,7 +1303,7 @@ namespace Autodesk.Max.Remoting
     }
     private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface()
     {
-            return ((Autodesk.Max.IBaseInterface)Impl).LifetimeControl;
+            return Impl.LifetimeControl;
       }
 
     /// <summary>
@@ -1328,7 +1328,7 @@ namespace Autodesk.Max.Remoting
       {
           // The callback proxy is unwrapped, so the native side keeps a native callback.
           // Unregistering later relies on the same unwrap producing the same native object.
-          return ((Autodesk.Max.IBaseInterface)Impl).RegisterNotifyCallback( (incb != null) ? (IInterfaceNotifyCallback)(incb as Autodesk.Max.IImplementable).Implementation : null) ;
+          return Impl.RegisterNotifyCallback( (incb != null) ? (IInterfaceNotifyCallback)incb.Implementation : null) ;
           }
 
     /// <summary>
@@ -1349,7 +1349,7 @@ namespace Autodesk.Max.Remoting
           }
     private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb)
     {
-            ((Autodesk.Max.IBaseInterface)Impl).UnRegisterNotifyCallback((incb != null) ? (IInterfaceNotifyCallback)(incb as Autodesk.Max.IImplementable).Implementation : null);
+            Impl.UnRegisterNotifyCallback((incb != null) ? (IInterfaceNotifyCallback)incb.Implementation : null);
     }
 
     /// <summary>
@@ -1372,7 +1372,7 @@ namespace Autodesk.Max.Remoting
     {
             // The native getter may return null when the instance has already been deleted; UpCast
             // then receives null.
-            return ((Autodesk.Max.IBaseInterface)Impl).AcquireInterface;
+            return Impl.AcquireInterface;
     }
 
     /// <summary>
@@ -1390,7 +1390,7 @@ namespace Autodesk.Max.Remoting
           }
     private void ReleaseInterface_ImplBaseInterface()
     {
-            ((Autodesk.Max.IBaseInterface)Impl).ReleaseInterface();
+            Impl.ReleaseInterface();
     }
 
     /// <summary>
@@ -1408,7 +1408,7 @@ namespace Autodesk.Max.Remoting
           }
     private void DeleteInterface_ImplBaseInterface()
     {
-            ((Autodesk.Max.IBaseInterface)Impl).DeleteInterface();
+            Impl.DeleteInterface();
     }
 
     /// <summary>
@@ -1428,7 +1428,7 @@ namespace Autodesk.Max.Remoting
     }
     private Autodesk.Max.IBaseInterface CloneInterface_ImplBaseInterface(IntPtr remapDir)
       {
-          return ((Autodesk.Max.IBaseInterface)Impl).CloneInterface( remapDir) ;
+          return Impl.CloneInterface( remapDir) ;
       }
     #endregion // Methods and Properties
 

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 		/// Both arguments must be proxies that expose IImplementable; the native objects under them
 		/// are what reach the SDK. A null argument stays null.
 		/// </summary>
-		private void SimpleModClone_ImplSimpleMod(ISimpleMod smodSource, IRemapDir remap) { Impl.SimpleModClone((smodSource != null ? (ISimpleMod)(smodSource as IImplementable).Implementation : null), (remap != null ? (IRemapDir)(remap as IImplementable).Implementation : null)); }
+		private void SimpleModClone_ImplSimpleMod(ISimpleMod smodSource, IRemapDir remap) { Impl.SimpleModClone((smodSource != null ? (ISimpleMod)smodSource.Implementation : null), (remap != null ? (IRemapDir)remap.Implementation : null)); }
 		private IParamDimension GetParameterDim_ImplSimpleMod(int pbIndex) {
 		return Impl.GetParameterDim(pbIndex); }
 		/// <summary>

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
 		/// because its Implementation is what is handed to the native clone.
 		/// </summary>
 		public void SimpleMod2Clone(ISimpleMod2 smodSource, IRemapDir remap) { if(InvokeRequired) Invoke(new SimpleMod2CloneHandler(SimpleMod2Clone_ImplSimpleMod2), smodSource, remap); else SimpleMod2Clone_ImplSimpleMod2(smodSource, remap); }
-		private void SimpleMod2Clone_ImplSimpleMod2(ISimpleMod2 smodSource, IRemapDir remap) { Impl.SimpleMod2Clone((smodSource != null ? (ISimpleMod2)(smodSource as IImplementable).Implementation : null), (remap != null ? (IRemapDir)(remap as IImplementable).Implementation : null)); }
+		private void SimpleMod2Clone_ImplSimpleMod2(ISimpleMod2 smodSource, IRemapDir remap) { Impl.SimpleMod2Clone((smodSource != null ? (ISimpleMod2)smodSource.Implementation : null), (remap != null ? (IRemapDir)remap.Implementation : null)); }
 		private delegate void SimpleMod2CloneHandler(ISimpleMod2 smodSource,IRemapDir remap);
 public RSimpleMod2(ISimpleMod2 impl, ISynchronizeInvoke sync): base(impl,sync) {}
     }

@@ -20,31 +20,31 @@ namespace Autodesk.Max.Remoting {
         /// A setter value may be any IControl or null; it is unwrapped through IImplementable
         /// before its native controller is stored.
         /// </summary>
-        public IControl TmControl { get { if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.TmControl)); var v_ = Impl.TmControl; return v_ == null ? null : new RControl(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TmControl = value)); return; } Impl.TmControl = value == null ? null : (IControl)((IImplementable)value).Implementation; } }
-        public IControl PosControl { get { if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.PosControl)); var v_ = Impl.PosControl; return v_ == null ? null : new RControl(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PosControl = value)); return; } Impl.PosControl = value == null ? null : (IControl)((IImplementable)value).Implementation; } }
+        public IControl TmControl { get { if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.TmControl)); var v_ = Impl.TmControl; return v_ == null ? null : new RControl(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.TmControl = value)); return; } Impl.TmControl = value == null ? null : (IControl)value.Implementation; } }
+        public IControl PosControl { get { if (InvokeRequired) return (IControl)Invoke(new System.Func<IControl>(() => this.PosControl)); var v_ = Impl.PosControl; return v_ == null ? null : new RControl(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PosControl = value)); return; } Impl.PosControl = value == null ? null : (IControl)value.Implementation; } }
 
 		/// <summary>
 		/// Each proxy argument is swapped for its native object, and null stays null, so the SDK
 		/// only ever sees native types.
 		/// </summary>
 		private IMatrix3 CompMatrix_ImplSimpleModBase(int t, IModContext mc, IMatrix3 ntm, IInterval valid, bool needOffset) {
-		return Impl.CompMatrix(t, (mc != null ? (IModContext)(mc as IImplementable).Implementation : null), (ntm != null ? (IMatrix3)(ntm as IImplementable).Implementation : null), (valid != null ? (IInterval)(valid as IImplementable).Implementation : null), needOffset); }
+		return Impl.CompMatrix(t, (mc != null ? (IModContext)mc.Implementation : null), (ntm != null ? (IMatrix3)ntm.Implementation : null), (valid != null ? (IInterval)valid.Implementation : null), needOffset); }
 		/// <summary>
 		/// The returned matrix is wrapped in an RMatrix3 tied to the same sync target. Later calls
 		/// on it therefore marshal to the same thread.
 		/// </summary>
 		public IMatrix3 CompMatrix(int t, IModContext mc, IMatrix3 ntm, IInterval valid, bool needOffset) { IMatrix3 result = InvokeRequired? (IMatrix3)Invoke(new CompMatrixHandler(CompMatrix_ImplSimpleModBase), t, mc, ntm, valid, needOffset): CompMatrix_ImplSimpleModBase(t, mc, ntm, valid, needOffset); return (result == null? null: new RMatrix3(result, __Sync));}
 		private void CompOffset_ImplSimpleModBase(int t, IMatrix3 offset, IMatrix3 invoffset) {
-		Impl.CompOffset(t, (offset != null ? (IMatrix3)(offset as IImplementable).Implementation : null), (invoffset != null ? (IMatrix3)(invoffset as IImplementable).Implementation : null)); }
+		Impl.CompOffset(t, (offset != null ? (IMatrix3)offset.Implementation : null), (invoffset != null ? (IMatrix3)invoffset.Implementation : null)); }
 		/// <summary>
 		/// Blocks until the native call finishes on the owning thread. The native offset matrices
 		/// are the ones handed to the SDK.
 		/// </summary>
 		public void CompOffset(int t, IMatrix3 offset, IMatrix3 invoffset) { if(InvokeRequired) Invoke(new CompOffsetHandler(CompOffset_ImplSimpleModBase), t, offset, invoffset); else CompOffset_ImplSimpleModBase(t, offset, invoffset); }
-		private void SimpleModBaseClone_ImplSimpleModBase(ISimpleModBase smodSource, IRemapDir remap) { Impl.SimpleModBaseClone((smodSource != null ? (ISimpleModBase)(smodSource as IImplementable).Implementation : null), (remap != null ? (IRemapDir)(remap as IImplementable).Implementation : null)); }
+		private void SimpleModBaseClone_ImplSimpleModBase(ISimpleModBase smodSource, IRemapDir remap) { Impl.SimpleModBaseClone((smodSource != null ? (ISimpleModBase)smodSource.Implementation : null), (remap != null ? (IRemapDir)remap.Implementation : null)); }
 		public void SimpleModBaseClone(ISimpleModBase smodSource, IRemapDir remap) { if(InvokeRequired) Invoke(new SimpleModBaseCloneHandler(SimpleModBaseClone_ImplSimpleModBase), smodSource, remap); else SimpleModBaseClone_ImplSimpleModBase(smodSource, remap); }
 		private IDeformer GetDeformer_ImplSimpleModBase(int t, IModContext mc, IMatrix3 mat, IMatrix3 invmat) {
-		return Impl.GetDeformer(t, (mc != null ? (IModContext)(mc as IImplementable).Implementation : null), (mat != null ? (IMatrix3)(mat as IImplementable).Implementation : null), (invmat != null ? (IMatrix3)(invmat as IImplementable).Implementation : null)); }
+		return Impl.GetDeformer(t, (mc != null ? (IModContext)mc.Implementation : null), (mat != null ? (IMatrix3)mat.Implementation : null), (invmat != null ? (IMatrix3)invmat.Implementation : null)); }
 		/// <summary>
 		/// A non-null deformer comes back as a new RDeformer proxy, and a null one comes back as
 		/// null.

@@ -16,8 +16,8 @@ namespace Autodesk.Max.Remoting {
 
 
 		#endregion Conversion methods		
-        public IMesh Mesh { get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; } Impl.Mesh = value == null ? null : (IMesh)((IImplementable)value).Implementation; } }
-        public IInterval Ivalid { get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Ivalid)); var v_ = Impl.Ivalid; return v_ == null ? null : new RInterval(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; } Impl.Ivalid = value == null ? null : (IInterval)((IImplementable)value).Implementation; } }
+        public IMesh Mesh { get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; } Impl.Mesh = value == null ? null : (IMesh)value.Implementation; } }
+        public IInterval Ivalid { get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Ivalid)); var v_ = Impl.Ivalid; return v_ == null ? null : new RInterval(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; } Impl.Ivalid = value == null ? null : (IInterval)value.Implementation; } }
         /// <summary>
         /// A plain bool needs no wrapping or unwrapping.
         /// </summary>

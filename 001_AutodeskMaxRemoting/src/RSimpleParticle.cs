@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
                 // The setter accepts any IIParamBlock or null, unwrapped through IImplementable.
-                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)((IImplementable)value).Implementation;
+                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)value.Implementation;
             }
         }
         public Autodesk.Max.IParticleSys Parts
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Parts = value)); return; }
-                Impl.Parts = value == null ? null : (Autodesk.Max.IParticleSys)((IImplementable)value).Implementation;
+                Impl.Parts = value == null ? null : (Autodesk.Max.IParticleSys)value.Implementation;
             }
         }
         public int Tvalid
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Fields = value)); return; }
-                Impl.Fields = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IForceField>)((IImplementable)value).Implementation;
+                Impl.Fields = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IForceField>)value.Implementation;
             }
         }
         public Autodesk.Max.ITab<Autodesk.Max.ICollisionObject> Cobjs
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Cobjs = value)); return; }
-                Impl.Cobjs = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ICollisionObject>)((IImplementable)value).Implementation;
+                Impl.Cobjs = value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.ICollisionObject>)value.Implementation;
             }
         }
         public Autodesk.Max.IMesh Mesh
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; }
-                Impl.Mesh = value == null ? null : (Autodesk.Max.IMesh)((IImplementable)value).Implementation;
+                Impl.Mesh = value == null ? null : (Autodesk.Max.IMesh)value.Implementation;
             }
         }
         public Autodesk.Max.IInterval Mvalid
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mvalid = value)); return; }
-                Impl.Mvalid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation;
+                Impl.Mvalid = value == null ? null : (Autodesk.Max.IInterval)value.Implementation;
             }
         }
         public Autodesk.Max.IMetaParticle Metap
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Metap = value)); return; }
-                Impl.Metap = value == null ? null : (Autodesk.Max.IMetaParticle)((IImplementable)value).Implementation;
+                Impl.Metap = value == null ? null : (Autodesk.Max.IMetaParticle)value.Implementation;
             }
         }
         private delegate void UpdateHandler(int t, Autodesk.Max.IINode node);
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
             // Arguments are unwrapped to their native objects before the call; null passes through
             // as null, while a non-null argument that is not IImplementable throws a
             // NullReferenceException.
-            Impl.Update(t, node!=null?(Autodesk.Max.IINode)((node as Autodesk.Max.IImplementable).Implementation):null);
+            Impl.Update(t, node!=null?(Autodesk.Max.IINode)(node.Implementation):null);
         }
         private delegate void UpdateMeshHandler(int t);
         public void UpdateMesh(int t)
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
         }
         void SetParticlePosition_ImplSimpleParticle(int t, int i, Autodesk.Max.IPoint3 pos)
         {
-            Impl.SetParticlePosition(t, i, pos!=null?(Autodesk.Max.IPoint3)((pos as Autodesk.Max.IImplementable).Implementation):null);
+            Impl.SetParticlePosition(t, i, pos!=null?(Autodesk.Max.IPoint3)(pos.Implementation):null);
         }
         private delegate void SetParticleVelocityHandler(int t, int i, Autodesk.Max.IPoint3 vel);
         public void SetParticleVelocity(int t, int i, Autodesk.Max.IPoint3 vel)
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting
         }
         void SetParticleVelocity_ImplSimpleParticle(int t, int i, Autodesk.Max.IPoint3 vel)
         {
-            Impl.SetParticleVelocity(t, i, vel!=null?(Autodesk.Max.IPoint3)((vel as Autodesk.Max.IImplementable).Implementation):null);
+            Impl.SetParticleVelocity(t, i, vel!=null?(Autodesk.Max.IPoint3)(vel.Implementation):null);
         }
         private delegate void SetParticleAgeHandler(int t, int i, int age);
         public void SetParticleAge(int t, int i, int age)
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
         }
         void UpdateParticles_ImplSimpleParticle(int t, Autodesk.Max.IINode node)
         {
-            Impl.UpdateParticles(t, node!=null?(Autodesk.Max.IINode)((node as Autodesk.Max.IImplementable).Implementation):null);
+            Impl.UpdateParticles(t, node!=null?(Autodesk.Max.IINode)(node.Implementation):null);
         }
         private delegate void BuildEmitterHandler(int t, Autodesk.Max.IMesh amesh);
         public void BuildEmitter(int t, Autodesk.Max.IMesh amesh)
@@ -241,7 +241,7 @@ namespace Autodesk.Max.Remoting
         }
         void BuildEmitter_ImplSimpleParticle(int t, Autodesk.Max.IMesh amesh)
         {
-            Impl.BuildEmitter(t, amesh!=null?(Autodesk.Max.IMesh)((amesh as Autodesk.Max.IImplementable).Implementation):null);
+            Impl.BuildEmitter(t, amesh!=null?(Autodesk.Max.IMesh)(amesh.Implementation):null);
         }
         private delegate Autodesk.Max.IInterval GetValidityHandler(int t);
         public Autodesk.Max.IInterval GetValidity(int t)

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Reads the inner object's own Implementation, so equality and hashing compare the
                 // native object rather than the wrapper.
-                return ((Autodesk.Max.IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
         IntPtr Autodesk.Max.INativeObject.NativePointer
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             // The other object must be IImplementable; a plain ISimpleRandom that is not throws a
             // NullReferenceException.
-            return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         private delegate int RandSignHandler(int id);
         public int RandSign(int id)

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
-                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)((IImplementable)value).Implementation;
+                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)value.Implementation;
             }
         }
         /// <summary>
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
                 // The assigned value may be any IPolyShape or null.
-                Impl.Shape = value == null ? null : (Autodesk.Max.IPolyShape)((IImplementable)value).Implementation;
+                Impl.Shape = value == null ? null : (Autodesk.Max.IPolyShape)value.Implementation;
             }
         }
         public Autodesk.Max.IInterval Ivalid
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; }
-                Impl.Ivalid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation;
+                Impl.Ivalid = value == null ? null : (Autodesk.Max.IInterval)value.Implementation;
             }
         }
         public bool SuspendSnap
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting
         }
         void BuildMesh_ImplSimpleShape(int t, Autodesk.Max.IMesh mesh)
         {
-            Impl.BuildMesh(t, mesh!=null?(Autodesk.Max.IMesh)((mesh as Autodesk.Max.IImplementable).Implementation):null);
+            Impl.BuildMesh(t, mesh!=null?(Autodesk.Max.IMesh)(mesh.Implementation):null);
         }
         private delegate void ReadyGeneralParametersHandler();
         public void ReadyGeneralParameters()
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
         }
         void SimpleShapeClone_ImplSimpleShape(Autodesk.Max.ISimpleShape sshpSource)
         {
-            Impl.SimpleShapeClone(sshpSource!=null?(Autodesk.Max.ISimpleShape)((sshpSource as Autodesk.Max.IImplementable).Implementation):null);
+            Impl.SimpleShapeClone(sshpSource!=null?(Autodesk.Max.ISimpleShape)(sshpSource.Implementation):null);
         }
         private delegate void BuildShapeHandler(int t, Autodesk.Max.IPolyShape ashape);
         public void BuildShape(int t, Autodesk.Max.IPolyShape ashape)
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
         {
             // Native objects need native arguments, so the proxy is replaced by its
             // Implementation.
-            Impl.BuildShape(t, ashape!=null?(Autodesk.Max.IPolyShape)((ashape as Autodesk.Max.IImplementable).Implementation):null);
+            Impl.BuildShape(t, ashape!=null?(Autodesk.Max.IPolyShape)(ashape.Implementation):null);
         }
         private delegate bool ValidForDisplayHandler(int t);
         public bool ValidForDisplay(int t)

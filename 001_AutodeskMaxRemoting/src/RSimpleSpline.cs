@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ipblock = value)); return; }
-                Impl.Ipblock = value == null ? null : (Autodesk.Max.IIParamBlock)((IImplementable)value).Implementation;
+                Impl.Ipblock = value == null ? null : (Autodesk.Max.IIParamBlock)value.Implementation;
             }
         }
         public Autodesk.Max.IIParamBlock Pblock
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
-                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)((IImplementable)value).Implementation;
+                Impl.Pblock = value == null ? null : (Autodesk.Max.IIParamBlock)value.Implementation;
             }
         }
         public Autodesk.Max.IBezierShape Shape
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Shape = value)); return; }
-                Impl.Shape = value == null ? null : (Autodesk.Max.IBezierShape)((IImplementable)value).Implementation;
+                Impl.Shape = value == null ? null : (Autodesk.Max.IBezierShape)value.Implementation;
             }
         }
         public Autodesk.Max.IInterval Ivalid
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; }
-                Impl.Ivalid = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation;
+                Impl.Ivalid = value == null ? null : (Autodesk.Max.IInterval)value.Implementation;
             }
         }
         public bool SuspendSnap
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
         }
         void BuildMesh_ImplSimpleSpline(int t, Autodesk.Max.IMesh mesh)
         {
-            Impl.BuildMesh(t, mesh!=null?(Autodesk.Max.IMesh)((mesh as Autodesk.Max.IImplementable).Implementation):null);
+            Impl.BuildMesh(t, mesh!=null?(Autodesk.Max.IMesh)(mesh.Implementation):null);
         }
         private delegate void ReadyInterpParameterBlockHandler();
         /// <summary>
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting
         {
             // Both arguments are unwrapped on their own; either may be null without affecting the
             // other.
-            Impl.SimpleSplineClone(ssplSource!=null?(Autodesk.Max.ISimpleSpline)((ssplSource as Autodesk.Max.IImplementable).Implementation):null, remap!=null?(Autodesk.Max.IRemapDir)((remap as Autodesk.Max.IImplementable).Implementation):null);
+            Impl.SimpleSplineClone(ssplSource!=null?(Autodesk.Max.ISimpleSpline)(ssplSource.Implementation):null, remap!=null?(Autodesk.Max.IRemapDir)(remap.Implementation):null);
         }
         private delegate void BuildShapeHandler(int t, Autodesk.Max.IBezierShape ashape);
         public void BuildShape(int t, Autodesk.Max.IBezierShape ashape)
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
         }
         void BuildShape_ImplSimpleSpline(int t, Autodesk.Max.IBezierShape ashape)
         {
-            Impl.BuildShape(t, ashape!=null?(Autodesk.Max.IBezierShape)((ashape as Autodesk.Max.IImplementable).Implementation):null);
+            Impl.BuildShape(t, ashape!=null?(Autodesk.Max.IBezierShape)(ashape.Implementation):null);
         }
         private delegate bool ValidForDisplayHandler(int t);
         public bool ValidForDisplay(int t)

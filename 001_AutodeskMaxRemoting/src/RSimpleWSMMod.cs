@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.ObRef = value)); return; }
 				// The setter unwraps the value through IImplementable, so any IWSMObject can be
 				// assigned.
-				Impl.ObRef = value == null ? null : (IWSMObject) ((IImplementable) value).Implementation;
+				Impl.ObRef = value == null ? null : (IWSMObject) value.Implementation;
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.NodeRef = value)); return; }
-				Impl.NodeRef = value == null ? null : (IINode) ((IImplementable) value).Implementation;
+				Impl.NodeRef = value == null ? null : (IINode) value.Implementation;
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
-				Impl.Pblock = value == null ? null : (IIParamBlock) ((IImplementable) value).Implementation;
+				Impl.Pblock = value == null ? null : (IIParamBlock) value.Implementation;
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 			// Wrapped arguments are unwrapped before the native call, and null is passed through
 			// as null. An argument that is not IImplementable causes a null reference exception
 			// here.
-			Impl.SimpleWSMModClone((smodSource != null ? (ISimpleWSMMod) (smodSource as IImplementable).Implementation : null), (remap != null ? (IRemapDir) (remap as IImplementable).Implementation : null));
+			Impl.SimpleWSMModClone((smodSource != null ? (ISimpleWSMMod) smodSource.Implementation : null), (remap != null ? (IRemapDir) remap.Implementation : null));
 		}
 		private delegate IDeformer GetDeformerHandler(int t, IModContext mc, IMatrix3 mat, IMatrix3 invmat);
 		public IDeformer GetDeformer(int t, IModContext mc, IMatrix3 mat, IMatrix3 invmat)
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IDeformer GetDeformer_ImplSimpleWSMMod(int t, IModContext mc, IMatrix3 mat, IMatrix3 invmat)
 		{
-			return Impl.GetDeformer(t, (mc != null ? (IModContext) (mc as IImplementable).Implementation : null), (mat != null ? (IMatrix3) (mat as IImplementable).Implementation : null), (invmat != null ? (IMatrix3) (invmat as IImplementable).Implementation : null));
+			return Impl.GetDeformer(t, (mc != null ? (IModContext) mc.Implementation : null), (mat != null ? (IMatrix3) mat.Implementation : null), (invmat != null ? (IMatrix3) invmat.Implementation : null));
 		}
 		private delegate void InvalidateUIHandler();
 		public void InvalidateUI()

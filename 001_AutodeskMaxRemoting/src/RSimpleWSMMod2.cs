@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock2 = value)); return; }
-				Impl.Pblock2 = value == null ? null : (IIParamBlock2) ((IImplementable) value).Implementation;
+				Impl.Pblock2 = value == null ? null : (IIParamBlock2) value.Implementation;
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SimpleWSMModClone_ImplSimpleWSMMod2(ISimpleWSMMod2 smodSource, IRemapDir remap)
 		{
-			Impl.SimpleWSMModClone((smodSource != null ? (ISimpleWSMMod2) (smodSource as IImplementable).Implementation : null), (remap != null ? (IRemapDir) (remap as IImplementable).Implementation : null));
+			Impl.SimpleWSMModClone((smodSource != null ? (ISimpleWSMMod2) smodSource.Implementation : null), (remap != null ? (IRemapDir) remap.Implementation : null));
 		}
 	}
 }

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; }
-				Impl.Pblock = value == null ? null : (IIParamBlock) ((IImplementable) value).Implementation;
+				Impl.Pblock = value == null ? null : (IIParamBlock) value.Implementation;
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; }
-				Impl.Mesh = value == null ? null : (IMesh) ((IImplementable) value).Implementation;
+				Impl.Mesh = value == null ? null : (IMesh) value.Implementation;
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ivalid = value)); return; }
-				Impl.Ivalid = value == null ? null : (IInterval) ((IImplementable) value).Implementation;
+				Impl.Ivalid = value == null ? null : (IInterval) value.Implementation;
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock2 = value)); return; }
-				Impl.Pblock2 = value == null ? null : (IIParamBlock2) ((IImplementable) value).Implementation;
+				Impl.Pblock2 = value == null ? null : (IIParamBlock2) value.Implementation;
 			}
 		}
 	}

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The wrapped target is unwrapped before it is stored on the native maker; assigning
 			// null clears the reference.
-			Impl.Ref = (rt != null ? (IReferenceTarget) (rt as IImplementable).Implementation : null);
+			Impl.Ref = (rt != null ? (IReferenceTarget) rt.Implementation : null);
 		}
 		private delegate Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown AutoDropRefOnShutdownHandler();
 		private delegate void AutoDropRefOnShutdownHandlerSetter(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown);

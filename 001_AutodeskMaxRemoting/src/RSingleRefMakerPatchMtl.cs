@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Po = value)); return; }
-				Impl.Po = value == null ? null : (IPatchObject) ((IImplementable) value).Implementation;
+				Impl.Po = value == null ? null : (IPatchObject) value.Implementation;
 			}
 		}
 	}

@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
 
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ss = value)); return; }
-				Impl.Ss = value == null ? null : (ISplineShape) ((IImplementable) value).Implementation;
+				Impl.Ss = value == null ? null : (ISplineShape) value.Implementation;
 			}
 		}
 	}

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// All three points are unwrapped before the call, so the native method receives native
 			// points. A null point is passed on as null.
-			return Impl.Gather((origin != null ? (IPoint3) (origin as IImplementable).Implementation : null), (direction != null ? (IPoint3) (direction as IImplementable).Implementation : null), (radiance != null ? (IPoint3) (radiance as IImplementable).Implementation : null));
+			return Impl.Gather((origin != null ? (IPoint3) origin.Implementation : null), (direction != null ? (IPoint3) direction.Implementation : null), (radiance != null ? (IPoint3) radiance.Implementation : null));
 		}
 		private delegate IClass_ID ClassIDHandler();
 		public IClass_ID ClassID
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The comparison works on the unwrapped native object, because the wrappers themselves
 			// would never match the native sky.
-			return Impl.IsSameSky((sky != null ? (ISkyLightEval) (sky as IImplementable).Implementation : null));
+			return Impl.IsSameSky((sky != null ? (ISkyLightEval) sky.Implementation : null));
 		}
 	}
 }

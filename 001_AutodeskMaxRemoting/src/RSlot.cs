@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 		#region IImplementable Members
 
 		public object Implementation
-			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+			{ get { return impl.Implementation; } }
 
 		#endregion
 
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Autodesk.Max.ISlot other) {
 			if (other == null) return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Next; return v_ == null ? null : new Autodesk.Max.Remoting.RSlot(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
-				Impl.Next = value == null ? null : (Autodesk.Max.ISlot)((IImplementable)value).Implementation;
+				Impl.Next = value == null ? null : (Autodesk.Max.ISlot)value.Implementation;
 			}
 		}
 

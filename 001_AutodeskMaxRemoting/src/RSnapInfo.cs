@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
 		#region IImplementable Members
 
 		public object Implementation
-			{ get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+			{ get { return impl.Implementation; } }
 
 		#endregion
 
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Autodesk.Max.ISnapInfo other) {
 			if (other == null) return false;
-			return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		#endregion
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.Plane; return v_ == null ? null : new Autodesk.Max.Remoting.RMatrix3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Plane = value)); return; }
-				Impl.Plane = value == null ? null : (Autodesk.Max.IMatrix3)((IImplementable)value).Implementation;
+				Impl.Plane = value == null ? null : (Autodesk.Max.IMatrix3)value.Implementation;
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.BestWorld; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BestWorld = value)); return; }
-				Impl.BestWorld = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
+				Impl.BestWorld = value == null ? null : (Autodesk.Max.IPoint3)value.Implementation;
 			}
 		}
 
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting
 				var v_ = Impl.BestScreen; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint2(v_, __Sync);
 			}
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.BestScreen = value)); return; }
-				Impl.BestScreen = value == null ? null : (Autodesk.Max.IPoint2)((IImplementable)value).Implementation;
+				Impl.BestScreen = value == null ? null : (Autodesk.Max.IPoint2)value.Implementation;
 			}
 		}
 

@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting {
 		/// NativePointer therefore refer to the underlying native object, not to this proxy or to
 		/// impl.
 		/// </summary>
-		public object Implementation { get{ return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get{ return impl.Implementation; } }
 	
 		IntPtr INativeObject.NativePointer { get {return ((Autodesk.Max.INativeObject)Implementation).NativePointer;}}
 		/// <summary>
@@ -92,10 +92,10 @@ namespace Autodesk.Max.Remoting {
 		public bool Equals(ISnippet other) {
 			// The cast to object forces a reference null test, so no == overload on the interface
 			// type is used.
-			if ((object)other == null) return false;
+			if (other == null) return false;
 			// The other side must also implement IImplementable. Two proxies count as equal when
 			// they wrap equal native objects, even if they are different proxy instances.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		public int Visited
 		{
@@ -277,7 +277,7 @@ namespace Autodesk.Max.Remoting {
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Transitions = value)); return; }
 				// The value may be any ITransition. It is unwrapped so the native side receives
 				// its own object and never a proxy.
-				Impl.Transitions = value == null ? null : (Autodesk.Max.ITransition)((IImplementable)value).Implementation;
+				Impl.Transitions = value == null ? null : (Autodesk.Max.ITransition)value.Implementation;
 			}
 		}
 		public IntPtr Hwnd
@@ -325,7 +325,7 @@ namespace Autodesk.Max.Remoting {
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
 				// The value may be any ISnippet, and the native field receives the unwrapped
 				// object.
-				Impl.Next = value == null ? null : (Autodesk.Max.ISnippet)((IImplementable)value).Implementation;
+				Impl.Next = value == null ? null : (Autodesk.Max.ISnippet)value.Implementation;
 			}
 		}
 		public Autodesk.Max.Ianimal A
@@ -380,7 +380,7 @@ namespace Autodesk.Max.Remoting {
 		{
 			// Unwrapping rule used by every marshalled method: null passes through as null, and
 			// anything else is cast through IImplementable to reach the native object.
-			return Impl.ActivateTransitionTo(toSN == null ? null : ((toSN as IImplementable).Implementation as Autodesk.Max.ISnippet));
+			return Impl.ActivateTransitionTo(toSN == null ? null : (toSN.Implementation as Autodesk.Max.ISnippet));
 		}
 		public Autodesk.Max.ITransition GetTransitionTo(Autodesk.Max.ISnippet toSN)
 		{
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private Autodesk.Max.ITransition GetTransitionTo_ImplSnippet(Autodesk.Max.ISnippet toSN)
 		{
-			return Impl.GetTransitionTo(toSN == null ? null : ((toSN as IImplementable).Implementation as Autodesk.Max.ISnippet));
+			return Impl.GetTransitionTo(toSN == null ? null : (toSN.Implementation as Autodesk.Max.ISnippet));
 		}
 		public int GetTransitionIndex(Autodesk.Max.ITransition theTR)
 		{
@@ -406,7 +406,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private int GetTransitionIndex_ImplSnippet(Autodesk.Max.ITransition theTR)
 		{
-			return Impl.GetTransitionIndex(theTR == null ? null : ((theTR as IImplementable).Implementation as Autodesk.Max.ITransition));
+			return Impl.GetTransitionIndex(theTR == null ? null : (theTR.Implementation as Autodesk.Max.ITransition));
 		}
 		public float AddTransition(Autodesk.Max.ISnippet child, int optimize)
 		{
@@ -416,7 +416,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private float AddTransition_ImplSnippet(Autodesk.Max.ISnippet child, int optimize)
 		{
-			return Impl.AddTransition(child == null ? null : ((child as IImplementable).Implementation as Autodesk.Max.ISnippet), optimize);
+			return Impl.AddTransition(child == null ? null : (child.Implementation as Autodesk.Max.ISnippet), optimize);
 		}
 		public float ComputeTransitionPoints(Autodesk.Max.ITransition nTR, Autodesk.Max.ISnippet Src, Autodesk.Max.ISnippet Dest, int preference, int optimize)
 		{
@@ -428,7 +428,7 @@ namespace Autodesk.Max.Remoting {
 		{
 			// All three object arguments are unwrapped one by one, and each may independently be
 			// null.
-			return Impl.ComputeTransitionPoints(nTR == null ? null : ((nTR as IImplementable).Implementation as Autodesk.Max.ITransition), Src == null ? null : ((Src as IImplementable).Implementation as Autodesk.Max.ISnippet), Dest == null ? null : ((Dest as IImplementable).Implementation as Autodesk.Max.ISnippet), preference, optimize);
+			return Impl.ComputeTransitionPoints(nTR == null ? null : (nTR.Implementation as Autodesk.Max.ITransition), Src == null ? null : (Src.Implementation as Autodesk.Max.ISnippet), Dest == null ? null : (Dest.Implementation as Autodesk.Max.ISnippet), preference, optimize);
 		}
 		public float ComputeOptimalTransitionPoints(bool SearchAll, int PrefTranLen, int SearchBefore, int SearchAfter, Autodesk.Max.ITransition nTR, Autodesk.Max.ISnippet Src, Autodesk.Max.ISnippet Dst)
 		{
@@ -440,7 +440,7 @@ namespace Autodesk.Max.Remoting {
 		{
 			// The integer search parameters are passed through unchanged. Only the transition and
 			// the two snippets are unwrapped.
-			return Impl.ComputeOptimalTransitionPoints(SearchAll, PrefTranLen, SearchBefore, SearchAfter, nTR == null ? null : ((nTR as IImplementable).Implementation as Autodesk.Max.ITransition), Src == null ? null : ((Src as IImplementable).Implementation as Autodesk.Max.ISnippet), Dst == null ? null : ((Dst as IImplementable).Implementation as Autodesk.Max.ISnippet));
+			return Impl.ComputeOptimalTransitionPoints(SearchAll, PrefTranLen, SearchBefore, SearchAfter, nTR == null ? null : (nTR.Implementation as Autodesk.Max.ITransition), Src == null ? null : (Src.Implementation as Autodesk.Max.ISnippet), Dst == null ? null : (Dst.Implementation as Autodesk.Max.ISnippet));
 		}
 		public void RecomputeTransitions()
 		{
@@ -463,7 +463,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private int DeleteTransitionsTo_ImplSnippet(Autodesk.Max.ISnippet child)
 		{
-			return Impl.DeleteTransitionsTo(child == null ? null : ((child as IImplementable).Implementation as Autodesk.Max.ISnippet));
+			return Impl.DeleteTransitionsTo(child == null ? null : (child.Implementation as Autodesk.Max.ISnippet));
 		}
 		public int DeleteTransition(int index)
 		{
@@ -489,7 +489,7 @@ namespace Autodesk.Max.Remoting {
 		private void DeleteSelectedTransitions_ImplSnippet(Autodesk.Max.IMoFlow MF)
 		{
 			// The motion-flow argument is unwrapped the same way as snippet arguments.
-			Impl.DeleteSelectedTransitions(MF == null ? null : ((MF as IImplementable).Implementation as Autodesk.Max.IMoFlow));
+			Impl.DeleteSelectedTransitions(MF == null ? null : (MF.Implementation as Autodesk.Max.IMoFlow));
 		}
 		public bool IsChild(Autodesk.Max.ISnippet Child)
 		{
@@ -499,7 +499,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private bool IsChild_ImplSnippet(Autodesk.Max.ISnippet Child)
 		{
-			return Impl.IsChild(Child == null ? null : ((Child as IImplementable).Implementation as Autodesk.Max.ISnippet));
+			return Impl.IsChild(Child == null ? null : (Child.Implementation as Autodesk.Max.ISnippet));
 		}
 		public void UpdateUI()
 		{
@@ -526,7 +526,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private Autodesk.Max.ISnippet Assign_ImplSnippet(Autodesk.Max.ISnippet SN)
 		{
-			return Impl.Assign(SN == null ? null : ((SN as IImplementable).Implementation as Autodesk.Max.ISnippet));
+			return Impl.Assign(SN == null ? null : (SN.Implementation as Autodesk.Max.ISnippet));
 		}
 		public int LoadFile(bool UpdateTheUI, int ErrorType)
 		{
@@ -652,7 +652,7 @@ namespace Autodesk.Max.Remoting {
 		{
 			// Any non-null value must implement IImplementable, and it is unwrapped before it
 			// reaches the native side.
-			Impl.File_ = assetUser == null ? null : ((assetUser as IImplementable).Implementation as Autodesk.Max.MaxSDK.AssetManagement.IAssetUser);
+			Impl.File_ = assetUser == null ? null : (assetUser.Implementation as Autodesk.Max.MaxSDK.AssetManagement.IAssetUser);
 		}
 		public Autodesk.Max.IIPoint2 Position
 		{
@@ -805,7 +805,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		private void SetTransition_ImplSnippet(int Tindex, Autodesk.Max.ITransition ti)
 		{
-			Impl.SetTransition(Tindex, ti == null ? null : ((ti as IImplementable).Implementation as Autodesk.Max.ITransition));
+			Impl.SetTransition(Tindex, ti == null ? null : (ti.Implementation as Autodesk.Max.ITransition));
 		}
 	}
 }

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting {
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; }
 				// The value may be any IValue. The native field receives the unwrapped object.
-				Impl.FileName = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation;
+				Impl.FileName = value == null ? null : (Autodesk.Max.IValue)value.Implementation;
 			}
 		}
 		public Autodesk.Max.IValue Code
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; }
-				Impl.Code = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).Implementation;
+				Impl.Code = value == null ? null : (Autodesk.Max.IValue)value.Implementation;
 			}
 		}
 		public Autodesk.Max.IMSZipPackage Package
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Package = value)); return; }
-				Impl.Package = value == null ? null : (Autodesk.Max.IMSZipPackage)((IImplementable)value).Implementation;
+				Impl.Package = value == null ? null : (Autodesk.Max.IMSZipPackage)value.Implementation;
 			}
 		}
 		public uint Pos
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private Autodesk.Max.IValue ClassOfVf_ImplSourceFileWrapper(Autodesk.Max.IValue arg_list, int count)
 		{
-			return Impl.ClassOfVf(arg_list == null ? null : ((arg_list as IImplementable).Implementation as Autodesk.Max.IValue), count);
+			return Impl.ClassOfVf(arg_list == null ? null : (arg_list.Implementation as Autodesk.Max.IValue), count);
 		}
 		public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, int count)
 		{
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private Autodesk.Max.IValue SuperClassOfVf_ImplSourceFileWrapper(Autodesk.Max.IValue arg_list, int count)
 		{
-			return Impl.SuperClassOfVf(arg_list == null ? null : ((arg_list as IImplementable).Implementation as Autodesk.Max.IValue), count);
+			return Impl.SuperClassOfVf(arg_list == null ? null : (arg_list.Implementation as Autodesk.Max.IValue), count);
 		}
 		/// <summary>
 		/// Follows the same unwrap, invoke and rewrap sequence as ClassOfVf.
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private Autodesk.Max.IValue IsKindOfVf_ImplSourceFileWrapper(Autodesk.Max.IValue arg_list, int count)
 		{
-			return Impl.IsKindOfVf(arg_list == null ? null : ((arg_list as IImplementable).Implementation as Autodesk.Max.IValue), count);
+			return Impl.IsKindOfVf(arg_list == null ? null : (arg_list.Implementation as Autodesk.Max.IValue), count);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         {
             // The setter unwraps the incoming value through IImplementable, so any IValue is
             // accepted.
-            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code)); var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, this.__Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.Code = value)); else Impl.Code = value == null ? null : (Autodesk.Max.IValue)(((IImplementable)value).Implementation); }
+            get { if (InvokeRequired) return (Autodesk.Max.IValue)Invoke(new System.Func<Autodesk.Max.IValue>(() => this.Code)); var v_ = Impl.Code; return v_ == null ? null : new RValue(v_, this.__Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.Code = value)); else Impl.Code = value == null ? null : (Autodesk.Max.IValue)(value.Implementation); }
         }
         public System.UInt32 Pos
         {
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
         {
             // The real object expects unwrapped values, so arg_list is reduced to its
             // Implementation, and a null stays null rather than being cast.
-            return Impl.ClassOfVf(arg_list != null ? (Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null, count);
+            return Impl.ClassOfVf(arg_list != null ? (Autodesk.Max.IValue)arg_list.Implementation : null, count);
         }
         private delegate Autodesk.Max.IValue SuperClassOfVfHandler(Autodesk.Max.IValue arg_list, System.Int32 count);
         public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, System.Int32 count)
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IValue SuperClassOfVf_ImplSourcePositionWrapper(Autodesk.Max.IValue arg_list, System.Int32 count)
         {
-            return Impl.SuperClassOfVf(arg_list != null ? (Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null, count);
+            return Impl.SuperClassOfVf(arg_list != null ? (Autodesk.Max.IValue)arg_list.Implementation : null, count);
         }
         private delegate Autodesk.Max.IValue IsKindOfVfHandler(Autodesk.Max.IValue arg_list, System.Int32 count);
         public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, System.Int32 count)
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
         }
         private Autodesk.Max.IValue IsKindOfVf_ImplSourcePositionWrapper(Autodesk.Max.IValue arg_list, System.Int32 count)
         {
-            return Impl.IsKindOfVf(arg_list != null ? (Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null, count);
+            return Impl.IsKindOfVf(arg_list != null ? (Autodesk.Max.IValue)arg_list.Implementation : null, count);
         }
         #endregion
     }

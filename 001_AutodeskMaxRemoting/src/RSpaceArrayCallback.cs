@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
         /// Goes through IImplementable, so if impl is itself a proxy this yields the innermost
         /// object rather than impl.
         /// </summary>
-        public object Implementation => ((IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         /// <summary>
         /// Hashing and equality use the underlying object, so two proxies over the same object hash
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
             if (other == null) return false;
             // other must implement IImplementable, otherwise the cast throws instead of returning
             // false.
-            return Implementation.Equals((object)((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #region Methods
 
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
         }
         private ISpaceArrayCallback Assign_ImplSpaceArrayCallback(ISpaceArrayCallback other)
         {
-            return Impl.Assign(other != null ? (ISpaceArrayCallback)((IImplementable)other).Implementation : null);
+            return Impl.Assign(other != null ? (ISpaceArrayCallback)other.Implementation : null);
         }
         public bool IsModal => InvokeRequired ? (bool) Invoke(new IsModalHandler(IsModal_ImplSpaceArrayCallback)) : IsModal_ImplSpaceArrayCallback();
         private bool IsModal_ImplSpaceArrayCallback()
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting
         }
         private void Path_ImplSpaceArrayCallback(IShapeObject p)
         {
-            Impl.Path = p != null ? (IShapeObject)((IImplementable)p).Implementation : null;
+            Impl.Path = p != null ? (IShapeObject)p.Implementation : null;
         }
         public void SetPath(IPoint3 pt1, IPoint3 pt2)
         {
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting
         private void SetPath_ImplSpaceArrayCallback(IPoint3 pt1, IPoint3 pt2)
         {
             // Each point is unwrapped separately, so either one may be null on its own.
-            Impl.SetPath(pt1 != null ? (IPoint3)((IImplementable)pt1).Implementation : null, pt2 != null ? (IPoint3)((IImplementable)pt2).Implementation : null);
+            Impl.SetPath(pt1 != null ? (IPoint3)pt1.Implementation : null, pt2 != null ? (IPoint3)pt2.Implementation : null);
         }
         /// <summary>
         /// This overload's delegate type carries a trailing underscore so that its name does not
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
         }
         private void SetPath_ImplSpaceArrayCallback(ISpline3D s)
         {
-            Impl.SetPath(s != null ? (ISpline3D)((IImplementable)s).Implementation : null);
+            Impl.SetPath(s != null ? (ISpline3D)s.Implementation : null);
         }
         public float Start
         {

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting
         }
         private void Update_ImplSpecialFX(int t, IInterval valid)
         {
-            Impl.Update(t, valid != null ? (IInterval)((IImplementable)valid).Implementation : null);
+            Impl.Update(t, valid != null ? (IInterval)valid.Implementation : null);
         }
         public ISFXParamDlg CreateParamDialog(IIRendParams ip)
         {
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
         }
         private ISFXParamDlg CreateParamDialog_ImplSpecialFX(IIRendParams ip)
         {
-            return Impl.CreateParamDialog(ip != null ? (IIRendParams)((IImplementable)ip).Implementation : null);
+            return Impl.CreateParamDialog(ip != null ? (IIRendParams)ip.Implementation : null);
         }
         public bool SetDlgThing(ISFXParamDlg dlg)
         {
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
         {
             // dlg must be a proxy or another IImplementable, because its Implementation is what
             // the real object receives.
-            return Impl.SetDlgThing(dlg != null ? (ISFXParamDlg)((IImplementable)dlg).Implementation : null);
+            return Impl.SetDlgThing(dlg != null ? (ISFXParamDlg)dlg.Implementation : null);
         }
         public int NumGizmos => InvokeRequired ? (int) Invoke(new NumGizmosHandler(NumGizmos_ImplSpecialFX)) : NumGizmos_ImplSpecialFX();
 
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
         }
         private void AppendGizmo_ImplSpecialFX(IINode node)
         {
-            Impl.AppendGizmo(node != null ? (IINode)((IImplementable)node).Implementation : null);
+            Impl.AppendGizmo(node != null ? (IINode)node.Implementation : null);
         }
         public bool OKGizmo(IINode node)
         {
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool OKGizmo_ImplSpecialFX(IINode node)
         {
-            return Impl.OKGizmo(node != null ? (IINode)((IImplementable)node).Implementation : null);
+            return Impl.OKGizmo(node != null ? (IINode)node.Implementation : null);
         }
         public void EditGizmo(IINode node)
         {
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
         }
         private void EditGizmo_ImplSpecialFX(IINode node)
         {
-            Impl.EditGizmo(node != null ? (IINode)((IImplementable)node).Implementation : null);
+            Impl.EditGizmo(node != null ? (IINode)node.Implementation : null);
         }
         /// <summary>
         /// The index is forwarded as given, and only the node is unwrapped.
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting
         }
         private void InsertGizmo_ImplSpecialFX(int i, IINode node)
         {
-            Impl.InsertGizmo(i, node != null ? (IINode)((IImplementable)node).Implementation : null);
+            Impl.InsertGizmo(i, node != null ? (IINode)node.Implementation : null);
         }
         #endregion
     }

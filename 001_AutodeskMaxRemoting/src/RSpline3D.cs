@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
                 // The cast throws InvalidCastException when impl does not, and a null impl throws
                 // NullReferenceException here. Equality, hashing and the native pointer all go
                 // through this property.
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
                 return false;
             }
 
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #endregion IEquatable
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
         {
             // The argument is unwrapped so the wrapped spline receives its own implementation type
             // rather than a proxy. Null passes through unchanged.
-            return Impl.Assign(fromSpline == null ? null : (ISpline3D)((IImplementable)fromSpline).Implementation);
+            return Impl.Assign(fromSpline == null ? null : (ISpline3D)fromSpline.Implementation);
         }
 
         public ISpline3D Assign(IPolyLine fromLine)
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
 
         private ISpline3D Assign_ImplSpline3D(IPolyLine fromLine)
         {
-            return Impl.Assign(fromLine == null ? null : (IPolyLine)((IImplementable)fromLine).Implementation);
+            return Impl.Assign(fromLine == null ? null : (IPolyLine)fromLine.Implementation);
         }
 
         public void NewSpline()
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
         {
             // The knot is unwrapped before being added. A null knot is forwarded as null, and how
             // the wrapped spline handles it is up to that spline.
-            return Impl.AddKnot(k == null ? null : (ISplineKnot)((IImplementable)k).Implementation, where);
+            return Impl.AddKnot(k == null ? null : (ISplineKnot)k.Implementation, where);
         }
 
         public void SetKnot(int i, ISplineKnot k)
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetKnot_ImplSpline3D(int i, ISplineKnot k)
         {
-            Impl.SetKnot(i, k == null ? null : (ISplineKnot)((IImplementable)k).Implementation);
+            Impl.SetKnot(i, k == null ? null : (ISplineKnot)k.Implementation);
         }
 
         public ISplineKnot GetKnot(int i)
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Remoting
         {
             // Every object argument is unwrapped on its own, and any of them may be null. The int
             // arguments are boxed into the array and passed by value.
-            return Impl.Create(vpt == null ? null : (IViewExp)((IImplementable)vpt).Implementation, msg, point, vflags, m == null ? null : (IIPoint2)((IImplementable)m).Implementation, mat == null ? null : (IMatrix3)((IImplementable)mat).Implementation, ip == null ? null : (IIObjParam)((IImplementable)ip).Implementation);
+            return Impl.Create(vpt == null ? null : (IViewExp)vpt.Implementation, msg, point, vflags, m == null ? null : (IIPoint2)((IImplementable)m).Implementation, mat == null ? null : (IMatrix3)mat.Implementation, ip == null ? null : (IIObjParam)ip.Implementation);
         }
 
         public int StartInsert(IViewExp vpt, int msg, int point, int vflags, IIPoint2 theP, IMatrix3 mat, int where)
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting
 
         private int StartInsert_ImplSpline3D(IViewExp vpt, int msg, int point, int vflags, IIPoint2 theP, IMatrix3 mat, int where)
         {
-            return Impl.StartInsert(vpt == null ? null : (IViewExp)((IImplementable)vpt).Implementation, msg, point, vflags, theP == null ? null : (IIPoint2)((IImplementable)theP).Implementation, mat == null ? null : (IMatrix3)((IImplementable)mat).Implementation, where);
+            return Impl.StartInsert(vpt == null ? null : (IViewExp)vpt.Implementation, msg, point, vflags, theP == null ? null : (IIPoint2)((IImplementable)theP).Implementation, mat == null ? null : (IMatrix3)mat.Implementation, where);
         }
 
         public int SetParam(int index, float param)
@@ -496,7 +496,7 @@ namespace Autodesk.Max.Remoting
 
         private IPoint3 GetDragVector_ImplSpline3D(IViewExp vpt, IIPoint2 p, int i, IMatrix3 mat)
         {
-            return Impl.GetDragVector(vpt == null ? null : (IViewExp)((IImplementable)vpt).Implementation, p == null ? null : (IIPoint2)((IImplementable)p).Implementation, i, mat == null ? null : (IMatrix3)((IImplementable)mat).Implementation);
+            return Impl.GetDragVector(vpt == null ? null : (IViewExp)vpt.Implementation, p == null ? null : (IIPoint2)((IImplementable)p).Implementation, i, mat == null ? null : (IMatrix3)mat.Implementation);
         }
 
         public int AppendPoint(IViewExp vpt, IPoint3 p, int where)
@@ -507,7 +507,7 @@ namespace Autodesk.Max.Remoting
 
         private int AppendPoint_ImplSpline3D(IViewExp vpt, IPoint3 p, int where)
         {
-            return Impl.AppendPoint(vpt == null ? null : (IViewExp)((IImplementable)vpt).Implementation, p == null ? null : (IPoint3)((IImplementable)p).Implementation, where);
+            return Impl.AppendPoint(vpt == null ? null : (IViewExp)vpt.Implementation, p == null ? null : (IPoint3)p.Implementation, where);
         }
 
         public int DrawPhase => InvokeRequired ? (int)Invoke(new DrawPhaseHandler(DrawPhase_ImplSpline3D), new object[] { }) : DrawPhase_ImplSpline3D();
@@ -534,7 +534,7 @@ namespace Autodesk.Max.Remoting
 
         private void GetBBox_ImplSpline3D(int t, IMatrix3 tm, IBox3 box)
         {
-            Impl.GetBBox(t, tm == null ? null : (IMatrix3)((IImplementable)tm).Implementation, box == null ? null : (IBox3)((IImplementable)box).Implementation);
+            Impl.GetBBox(t, tm == null ? null : (IMatrix3)tm.Implementation, box == null ? null : (IBox3)box.Implementation);
         }
 
         public IIPoint2 ProjectPoint(IViewExp vpt, IPoint3 fp, IMatrix3 mat)
@@ -546,7 +546,7 @@ namespace Autodesk.Max.Remoting
 
         private IIPoint2 ProjectPoint_ImplSpline3D(IViewExp vpt, IPoint3 fp, IMatrix3 mat)
         {
-            return Impl.ProjectPoint(vpt == null ? null : (IViewExp)((IImplementable)vpt).Implementation, fp == null ? null : (IPoint3)((IImplementable)fp).Implementation, mat == null ? null : (IMatrix3)((IImplementable)mat).Implementation);
+            return Impl.ProjectPoint(vpt == null ? null : (IViewExp)vpt.Implementation, fp == null ? null : (IPoint3)fp.Implementation, mat == null ? null : (IMatrix3)mat.Implementation);
         }
 
         public void Snap(IGraphicsWindow gw, ISnapInfo snap, IIPoint2 p, IMatrix3 tm)
@@ -561,7 +561,7 @@ namespace Autodesk.Max.Remoting
 
         private void Snap_ImplSpline3D(IGraphicsWindow gw, ISnapInfo snap, IIPoint2 p, IMatrix3 tm)
         {
-            Impl.Snap(gw == null ? null : (IGraphicsWindow)((IImplementable)gw).Implementation, snap == null ? null : (ISnapInfo)((IImplementable)snap).Implementation, p == null ? null : (IIPoint2)((IImplementable)p).Implementation, tm == null ? null : (IMatrix3)((IImplementable)tm).Implementation);
+            Impl.Snap(gw == null ? null : (IGraphicsWindow)gw.Implementation, snap == null ? null : (ISnapInfo)snap.Implementation, p == null ? null : (IIPoint2)((IImplementable)p).Implementation, tm == null ? null : (IMatrix3)tm.Implementation);
         }
 
         public IOResult Save(IISave isave)
@@ -573,7 +573,7 @@ namespace Autodesk.Max.Remoting
 
         private IOResult Save_ImplSpline3D(IISave isave)
         {
-            return Impl.Save(isave == null ? null : (IISave)((IImplementable)isave).Implementation);
+            return Impl.Save(isave == null ? null : (IISave)isave.Implementation);
         }
 
         public IOResult Load(IILoad iload)
@@ -583,7 +583,7 @@ namespace Autodesk.Max.Remoting
 
         private IOResult Load_ImplSpline3D(IILoad iload)
         {
-            return Impl.Load(iload == null ? null : (IILoad)((IImplementable)iload).Implementation);
+            return Impl.Load(iload == null ? null : (IILoad)iload.Implementation);
         }
 
         public int SetClosed(int flag)
@@ -642,7 +642,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetInVec_ImplSpline3D(int i, IPoint3 p)
         {
-            Impl.SetInVec(i, p == null ? null : (IPoint3)((IImplementable)p).Implementation);
+            Impl.SetInVec(i, p == null ? null : (IPoint3)p.Implementation);
         }
 
         public IPoint3 GetRelInVec(int i)
@@ -667,7 +667,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetRelInVec_ImplSpline3D(int i, IPoint3 p)
         {
-            Impl.SetRelInVec(i, p == null ? null : (IPoint3)((IImplementable)p).Implementation);
+            Impl.SetRelInVec(i, p == null ? null : (IPoint3)p.Implementation);
         }
 
         public IPoint3 GetKnotPoint(int i)
@@ -692,7 +692,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetKnotPoint_ImplSpline3D(int i, IPoint3 p)
         {
-            Impl.SetKnotPoint(i, p == null ? null : (IPoint3)((IImplementable)p).Implementation);
+            Impl.SetKnotPoint(i, p == null ? null : (IPoint3)p.Implementation);
         }
 
         public IPoint3 GetOutVec(int i)
@@ -717,7 +717,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetOutVec_ImplSpline3D(int i, IPoint3 p)
         {
-            Impl.SetOutVec(i, p == null ? null : (IPoint3)((IImplementable)p).Implementation);
+            Impl.SetOutVec(i, p == null ? null : (IPoint3)p.Implementation);
         }
 
         public IPoint3 GetRelOutVec(int i)
@@ -742,7 +742,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetRelOutVec_ImplSpline3D(int i, IPoint3 p)
         {
-            Impl.SetRelOutVec(i, p == null ? null : (IPoint3)((IImplementable)p).Implementation);
+            Impl.SetRelOutVec(i, p == null ? null : (IPoint3)p.Implementation);
         }
 
         public bool GetKnotUserFlag(int i, uint fl)
@@ -808,7 +808,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetVert_ImplSpline3D(int i, IPoint3 p)
         {
-            Impl.SetVert(i, p == null ? null : (IPoint3)((IImplementable)p).Implementation);
+            Impl.SetVert(i, p == null ? null : (IPoint3)p.Implementation);
         }
 
         public int Verts => InvokeRequired ? (int)Invoke(new VertsHandler(Verts_ImplSpline3D), new object[] { }) : Verts_ImplSpline3D();
@@ -1034,7 +1034,7 @@ namespace Autodesk.Max.Remoting
 
         private void Transform_ImplSpline3D(IMatrix3 tm)
         {
-            Impl.Transform(tm == null ? null : (IMatrix3)((IImplementable)tm).Implementation);
+            Impl.Transform(tm == null ? null : (IMatrix3)tm.Implementation);
         }
 
         // Reverse direction
@@ -1064,7 +1064,7 @@ namespace Autodesk.Max.Remoting
         {
             // The other spline is unwrapped before it is appended. A null spline is forwarded as
             // null.
-            return Impl.Append(spline == null ? null : (ISpline3D)((IImplementable)spline).Implementation, weldCoincidentFirstVertex);
+            return Impl.Append(spline == null ? null : (ISpline3D)spline.Implementation, weldCoincidentFirstVertex);
         }
 
         // Prepend another spline
@@ -1076,7 +1076,7 @@ namespace Autodesk.Max.Remoting
 
         private bool Prepend_ImplSpline3D(ISpline3D spline, bool weldCoincidentLastVertex)
         {
-            return Impl.Prepend(spline == null ? null : (ISpline3D)((IImplementable)spline).Implementation, weldCoincidentLastVertex);
+            return Impl.Prepend(spline == null ? null : (ISpline3D)spline.Implementation, weldCoincidentLastVertex);
         }
 
         public bool IsClockWise => InvokeRequired ? (bool)Invoke(new IsClockWiseHandler(IsClockWise_ImplSpline3D), new object[] { }) : IsClockWise_ImplSpline3D();
@@ -1097,7 +1097,7 @@ namespace Autodesk.Max.Remoting
 
         private bool IntersectsSpline_ImplSpline3D(ISpline3D spline)
         {
-            return Impl.IntersectsSpline(spline == null ? null : (ISpline3D)((IImplementable)spline).Implementation);
+            return Impl.IntersectsSpline(spline == null ? null : (ISpline3D)spline.Implementation);
         }
 
         public bool SurroundsPoint(IPoint2 p)
@@ -1108,7 +1108,7 @@ namespace Autodesk.Max.Remoting
 
         private bool SurroundsPoint_ImplSpline3D(IPoint2 p)
         {
-            return Impl.SurroundsPoint(p == null ? null : (IPoint2)((IImplementable)p).Implementation);
+            return Impl.SurroundsPoint(p == null ? null : (IPoint2)p.Implementation);
         }
 
         public void MakePolyLine(IPolyLine line, int steps, bool optimize)
@@ -1123,7 +1123,7 @@ namespace Autodesk.Max.Remoting
 
         private void MakePolyLine_ImplSpline3D(IPolyLine line, int steps, bool optimize)
         {
-            Impl.MakePolyLine(line == null ? null : (IPolyLine)((IImplementable)line).Implementation, steps, optimize);
+            Impl.MakePolyLine(line == null ? null : (IPolyLine)line.Implementation, steps, optimize);
         }
 
         public void InvalidateGeomCache()
@@ -1155,7 +1155,7 @@ namespace Autodesk.Max.Remoting
         {
             // The map is unwrapped before the call, and the wrapped spline works on the underlying
             // table.
-            Impl.GetSmoothingMap(map == null ? null : (ITab<int>)((IImplementable)map).Implementation);
+            Impl.GetSmoothingMap(map == null ? null : (ITab<int>)map.Implementation);
         }
 
         #endregion Interface Implementations

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
 		/// through this, so two proxies over the same inner object compare equal. This property is
 		/// read directly, not marshalled.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		/// <summary>
 		/// The pointer comes from the unwrapped implementation, not from this proxy, so native code
 		/// gets the real knot.
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting
 			if (other == null) return false;
 			// The other side must implement IImplementable, or this cast throws. Equality compares
 			// the underlying objects, never the proxies.
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 		
 		public int Ktype
@@ -375,7 +375,7 @@ namespace Autodesk.Max.Remoting
 			// unwraps it with IImplementable.Implementation before handing it to the inner knot. A
 			// point that does not implement IImplementable throws InvalidCastException here. Null
 			// passes through as null.
-			Impl.Knot = p == null ? null : (IPoint3)((Autodesk.Max.IImplementable)p).Implementation;
+			Impl.Knot = p == null ? null : (IPoint3)p.Implementation;
 		}
 		
 		public IPoint3 InVec
@@ -408,7 +408,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps the proxy point before assignment in the same way as the Knot setter; null
 			// passes through.
-			Impl.InVec = p == null ? null : (IPoint3)((Autodesk.Max.IImplementable)p).Implementation;
+			Impl.InVec = p == null ? null : (IPoint3)p.Implementation;
 		}
 		
 		public IPoint3 OutVec
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps the proxy point before assignment in the same way as the Knot setter; null
 			// passes through.
-			Impl.OutVec = p == null ? null : (IPoint3)((Autodesk.Max.IImplementable)p).Implementation;
+			Impl.OutVec = p == null ? null : (IPoint3)p.Implementation;
 		}
 		
 		/// <summary>

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
             get {
                 // This cast throws InvalidCastException if the wrapped object does not implement
                 // IImplementable.
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
         IntPtr INativeObject.NativePointer {
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting {
             if(other == null) { return false; }
             // Equality compares the unwrapped implementations, so a fresh wrapper returned by a
             // getter still equals an earlier one for the same knot.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         /// <summary>
         /// Gets or sets the spline knot type: BEZIERKNOT, CORNERKNOT, BEZIERCORNER. This defines the knot smoothness.
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting {
             // Wrappers are stripped before the value reaches the wrapped knot. If the value does
             // not implement IImplementable, the "as" cast yields null and reading Implementation
             // throws NullReferenceException. A null value is passed through as null.
-            Impl.Knot = p != null ? (IPoint3)((p as IImplementable).Implementation) : null;
+            Impl.Knot = p != null ? (IPoint3)(p.Implementation) : null;
         }
         /// <summary>
         /// Gets or sets the coordinates of the incoming vector handle for the knot. This is an offset from the knot point position.
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting {
             return _result;
         }
         private void InVec_ImplSplineKnotAssy(IPoint3 p) {
-            Impl.InVec = p != null ? (IPoint3)((p as IImplementable).Implementation) : null;
+            Impl.InVec = p != null ? (IPoint3)(p.Implementation) : null;
         }
         /// <summary>
         /// Gets or sets the coordinates of the outgoing vector handle for the knot. This is an offset from the knot point position.
@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting {
             return _result;
         }
         private void OutVec_ImplSplineKnotAssy(IPoint3 p) {
-            Impl.OutVec = p != null ? (IPoint3)((p as IImplementable).Implementation) : null;
+            Impl.OutVec = p != null ? (IPoint3)(p.Implementation) : null;
         }
         /// <summary>
         /// Gets or sets the parameter value for the knot.
@@ -338,7 +338,7 @@ namespace Autodesk.Max.Remoting {
         private void SetVert_ImplSplineKnotAssy(int index,IPoint3 p) {
             // The same unwrapping rule applies as for the Knot setter, so only null or an
             // IImplementable point is accepted.
-            Impl.SetVert(index,p != null ? (IPoint3)((p as IImplementable).Implementation) : null);
+            Impl.SetVert(index,p != null ? (IPoint3)(p.Implementation) : null);
         }
         /// <summary>
         /// Gets or Sets the Spline point that references the Knot point.
@@ -371,7 +371,7 @@ namespace Autodesk.Max.Remoting {
         private void Knot__ImplSplineKnotAssy(ISplinePoint sp) {
             // The "as" cast yields null for a spline point that does not implement IImplementable,
             // and reading Implementation then throws.
-            Impl.Knot_ = sp != null ? (ISplinePoint)((sp as IImplementable).Implementation) : null;
+            Impl.Knot_ = sp != null ? (ISplinePoint)(sp.Implementation) : null;
         }
         /// <summary>
         /// Gets or Sets the Spline point that references the InVec point.
@@ -400,7 +400,7 @@ namespace Autodesk.Max.Remoting {
             return _result;
         }
         private void InVec__ImplSplineKnotAssy(ISplinePoint sp) {
-            Impl.InVec_ = sp != null ? (ISplinePoint)((sp as IImplementable).Implementation) : null;
+            Impl.InVec_ = sp != null ? (ISplinePoint)(sp.Implementation) : null;
         }
         /// <summary>
         /// Gets or Sets the Spline point that references the OutVec point.
@@ -429,7 +429,7 @@ namespace Autodesk.Max.Remoting {
             return _result;
         }
         private void OutVec__ImplSplineKnotAssy(ISplinePoint sp) {
-            Impl.OutVec_ = sp != null ? (ISplinePoint)((sp as IImplementable).Implementation) : null;
+            Impl.OutVec_ = sp != null ? (ISplinePoint)(sp.Implementation) : null;
         }
         /// <summary>
         /// Gets the flags.  These are used to store information about the knot.

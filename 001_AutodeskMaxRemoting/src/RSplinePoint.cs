@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
         }
         public object Implementation{
             get {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
         IntPtr INativeObject.NativePointer {
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting {
         }
         public bool Equals(ISplinePoint other) {
             if(other == null) { return false; }
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         /// <summary>
         /// Assigns the given spline point to this one.
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting {
         private ISplinePoint Assign_ImplSplinePoint(ISplinePoint fromSP) {
             // A non-null argument must implement IImplementable, otherwise reading Implementation
             // on the failed "as" cast throws NullReferenceException.
-            var _result = Impl.Assign(fromSP != null ? (ISplinePoint)((fromSP as IImplementable).Implementation) : null);
+            var _result = Impl.Assign(fromSP != null ? (ISplinePoint)(fromSP.Implementation) : null);
             return _result;
         }
         /// <summary>
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting {
         private void Point_ImplSplinePoint(IPoint3 p) {
             // Only null or an IImplementable point is accepted. Wrappers are removed before the
             // value is stored.
-            Impl.Point = p != null ? (IPoint3)((p as IImplementable).Implementation) : null;
+            Impl.Point = p != null ? (IPoint3)(p.Implementation) : null;
         }
         /// <summary>
         /// Gets the auxiliary data to the ispline hit object.

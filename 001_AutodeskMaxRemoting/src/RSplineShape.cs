@@ -381,7 +381,7 @@ namespace Autodesk.Max.Remoting
 		private ISplineShape Assign_ImplSplineShape(ISplineShape from) {
 			// The argument must be a proxy implementing IImplementable. Its native object is what
 			// is passed, and null passes through as null.
-			return Impl.Assign(from != null ? (ISplineShape)(from as IImplementable).Implementation : null);
+			return Impl.Assign(from != null ? (ISplineShape)from.Implementation : null);
 		}
 	
 		///<summary>
@@ -446,7 +446,7 @@ namespace Autodesk.Max.Remoting
 			// Both matrices are unwrapped to native objects before the call. A matrix that does
 			// not implement IImplementable throws NullReferenceException, while null is passed
 			// through.
-			Impl.XFormHandles(xproc, t, partm != null ? (IMatrix3)(partm as IImplementable).Implementation : null, tmAxis != null ? (IMatrix3)(tmAxis as IImplementable).Implementation : null);
+			Impl.XFormHandles(xproc, t, partm != null ? (IMatrix3)partm.Implementation : null, tmAxis != null ? (IMatrix3)tmAxis.Implementation : null);
 		}
 	
 		///<summary>
@@ -463,7 +463,7 @@ namespace Autodesk.Max.Remoting
 		private void XFormVerts_ImplSplineShape(System.IntPtr xproc, int t, IMatrix3 partm, IMatrix3 tmAxis) {
 			// Same unwrapping as XFormHandles: each matrix proxy gives way to its native object,
 			// and null stays null.
-			Impl.XFormVerts(xproc, t, partm != null ? (IMatrix3)(partm as IImplementable).Implementation : null, tmAxis != null ? (IMatrix3)(tmAxis as IImplementable).Implementation : null);
+			Impl.XFormVerts(xproc, t, partm != null ? (IMatrix3)partm.Implementation : null, tmAxis != null ? (IMatrix3)tmAxis.Implementation : null);
 		}
 	
 		///<summary>
@@ -638,7 +638,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ReplaceContArray_ImplSplineShape(ITab<IControl> nc) {
 			// The controller table must be a proxy so its native table can be handed over.
-			Impl.ReplaceContArray(nc != null ? (ITab<IControl>)(nc as IImplementable).Implementation : null);
+			Impl.ReplaceContArray(nc != null ? (ITab<IControl>)nc.Implementation : null);
 		}
 	
 		///<summary>
@@ -670,7 +670,7 @@ namespace Autodesk.Max.Remoting
 
 		private void DeletePointConts_ImplSplineShape(IBitArray set) {
 			// The bit array proxy is unwrapped. Its set bits select which controllers are deleted.
-			Impl.DeletePointConts(set != null ? (IBitArray)(set as IImplementable).Implementation : null);
+			Impl.DeletePointConts(set != null ? (IBitArray)set.Implementation : null);
 		}
 	
 		///<summary>
@@ -765,7 +765,7 @@ namespace Autodesk.Max.Remoting
 		private void SetPtCont_ImplSplineShape(int i, IControl c) {
 			// A null controller is passed to the native side as null. Any other value must be an
 			// IImplementable proxy.
-			Impl.SetPtCont(i, c != null ? (IControl)(c as IImplementable).Implementation : null);
+			Impl.SetPtCont(i, c != null ? (IControl)c.Implementation : null);
 		}
 	
 		///<summary>
@@ -781,7 +781,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetPointAnim_ImplSplineShape(int t, int poly, int vert, IPoint3 pt) {
 			// The point must be an IImplementable proxy or null.
-			Impl.SetPointAnim(t, poly, vert, pt != null ? (IPoint3)(pt as IImplementable).Implementation : null);
+			Impl.SetPointAnim(t, poly, vert, pt != null ? (IPoint3)pt.Implementation : null);
 		}
 	
 	
@@ -846,7 +846,7 @@ namespace Autodesk.Max.Remoting
 
 		private void MultiAttachObject_ImplSplineShape(IINodeTab nodeTab) {
 			// The node table proxy is unwrapped before being attached.
-			Impl.MultiAttachObject(nodeTab != null ? (IINodeTab)(nodeTab as IImplementable).Implementation : null);
+			Impl.MultiAttachObject(nodeTab != null ? (IINodeTab)nodeTab.Implementation : null);
 		}
 	
 		///<summary>
@@ -1059,7 +1059,7 @@ namespace Autodesk.Max.Remoting
 		private void DoSegBreak_ImplSplineShape(IViewExp vpt, IBezierShape shape, int poly, int seg, IIPoint2 p, IINode inode) {
 			// Every reference argument is unwrapped on the owning thread. Only poly and seg go
 			// through unchanged.
-			Impl.DoSegBreak(vpt != null ? (IViewExp)(vpt as IImplementable).Implementation : null, shape != null ? (IBezierShape)(shape as IImplementable).Implementation : null, poly, seg, p != null ? (IIPoint2)(p as IImplementable).Implementation : null, inode != null ? (IINode)(inode as IImplementable).Implementation : null);
+			Impl.DoSegBreak(vpt != null ? (IViewExp)vpt.Implementation : null, shape != null ? (IBezierShape)shape.Implementation : null, poly, seg, p != null ? (IIPoint2)(p as IImplementable).Implementation : null, inode != null ? (IINode)inode.Implementation : null);
 		}
 	
 		///<summary>
@@ -1091,7 +1091,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void DoSegRefine_ImplSplineShape(IViewExp vpt, IBezierShape shape, int poly, int seg, IIPoint2 p, IINode inode) {
-			Impl.DoSegRefine(vpt != null ? (IViewExp)(vpt as IImplementable).Implementation : null, shape != null ? (IBezierShape)(shape as IImplementable).Implementation : null, poly, seg, p != null ? (IIPoint2)(p as IImplementable).Implementation : null, inode != null ? (IINode)(inode as IImplementable).Implementation : null);
+			Impl.DoSegRefine(vpt != null ? (IViewExp)vpt.Implementation : null, shape != null ? (IBezierShape)shape.Implementation : null, poly, seg, p != null ? (IIPoint2)(p as IImplementable).Implementation : null, inode != null ? (IINode)inode.Implementation : null);
 		}
 	
 		///<summary>
@@ -1121,7 +1121,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void DoCrossInsert_ImplSplineShape(IViewExp vpt, IBezierShape shape, int poly1, int seg1, int poly2, int seg2, IIPoint2 p) {
-			Impl.DoCrossInsert(vpt != null ? (IViewExp)(vpt as IImplementable).Implementation : null, shape != null ? (IBezierShape)(shape as IImplementable).Implementation : null, poly1, seg1, poly2, seg2, p != null ? (IIPoint2)(p as IImplementable).Implementation : null);
+			Impl.DoCrossInsert(vpt != null ? (IViewExp)vpt.Implementation : null, shape != null ? (IBezierShape)shape.Implementation : null, poly1, seg1, poly2, seg2, p != null ? (IIPoint2)(p as IImplementable).Implementation : null);
 		}
 	
 		///<summary>
@@ -1152,7 +1152,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void DoVertConnect_ImplSplineShape(IViewExp vpt, IBezierShape shape, int poly1, int vert1, int poly2, int vert2) {
-			Impl.DoVertConnect(vpt != null ? (IViewExp)(vpt as IImplementable).Implementation : null, shape != null ? (IBezierShape)(shape as IImplementable).Implementation : null, poly1, vert1, poly2, vert2);
+			Impl.DoVertConnect(vpt != null ? (IViewExp)vpt.Implementation : null, shape != null ? (IBezierShape)shape.Implementation : null, poly1, vert1, poly2, vert2);
 		}
 	
 		///<summary>
@@ -1182,7 +1182,7 @@ namespace Autodesk.Max.Remoting
 
 		private int StartVertInsert_ImplSplineShape(IViewExp vpt, IBezierShape shape, int poly, int seg, int vert, IINode inode) {
 			// The int result is unboxed from Invoke on the marshalled path.
-			return Impl.StartVertInsert(vpt != null ? (IViewExp)(vpt as IImplementable).Implementation : null, shape != null ? (IBezierShape)(shape as IImplementable).Implementation : null, poly, seg, vert, inode != null ? (IINode)(inode as IImplementable).Implementation : null);
+			return Impl.StartVertInsert(vpt != null ? (IViewExp)vpt.Implementation : null, shape != null ? (IBezierShape)shape.Implementation : null, poly, seg, vert, inode != null ? (IINode)inode.Implementation : null);
 		}
 	
 		///<summary>
@@ -1227,7 +1227,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool StartCreateLine_ImplSplineShape(IBezierShape shape) {
 			// The shape proxy is unwrapped; the bool result reports the native outcome.
-			return Impl.StartCreateLine(shape != null ? (IBezierShape)(shape as IImplementable).Implementation : null);
+			return Impl.StartCreateLine(shape != null ? (IBezierShape)shape.Implementation : null);
 		}
 	
 		///<summary>
@@ -1371,7 +1371,7 @@ namespace Autodesk.Max.Remoting
 
 		private void HandleTrimExtend_ImplSplineShape(IViewExp vpt, IShapeHitData hit, IIPoint2 m, int operation) {
 			// The hit data, viewport and point proxies are all unwrapped to native objects.
-			Impl.HandleTrimExtend(vpt != null ? (IViewExp)(vpt as IImplementable).Implementation : null, hit != null ? (IShapeHitData)(hit as IImplementable).Implementation : null, m != null ? (IIPoint2)(m as IImplementable).Implementation : null, operation);
+			Impl.HandleTrimExtend(vpt != null ? (IViewExp)vpt.Implementation : null, hit != null ? (IShapeHitData)hit.Implementation : null, m != null ? (IIPoint2)(m as IImplementable).Implementation : null, operation);
 		}
 	
 		///<summary>
@@ -1389,7 +1389,7 @@ namespace Autodesk.Max.Remoting
 
 		private int DoAttach_ImplSplineShape(IINode node, ref bool canUndo) {
 			// The node proxy is unwrapped, and canUndo is passed by reference to the native call.
-			return Impl.DoAttach(node != null ? (IINode)(node as IImplementable).Implementation : null, ref canUndo);
+			return Impl.DoAttach(node != null ? (IINode)node.Implementation : null, ref canUndo);
 		}
 	
 		///<summary>
@@ -1405,7 +1405,7 @@ namespace Autodesk.Max.Remoting
 
 		private void DoCrossSection_ImplSplineShape(ITab<int> splineIndices) {
 			// The index table must be an ITab<int> proxy.
-			Impl.DoCrossSection(splineIndices != null ? (ITab<int>)(splineIndices as IImplementable).Implementation : null);
+			Impl.DoCrossSection(splineIndices != null ? (ITab<int>)splineIndices.Implementation : null);
 		}
 	
 		///<summary>
@@ -1893,7 +1893,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SplineShapeClone_ImplSplineShape(ISplineShape source) {
 			// The source must be a proxy; its native spline shape is what gets cloned.
-			Impl.SplineShapeClone(source != null ? (ISplineShape)(source as IImplementable).Implementation : null);
+			Impl.SplineShapeClone(source != null ? (ISplineShape)source.Implementation : null);
 		}
 	
 		///<summary>
@@ -1908,7 +1908,7 @@ namespace Autodesk.Max.Remoting
 
 		private int GetPointIndex_ImplSplineShape(ITab<IPoint3> vertList, IPoint3 point) {
 			// Both the list and the point are unwrapped before the native search.
-			return Impl.GetPointIndex(vertList != null ? (ITab<IPoint3>)(vertList as IImplementable).Implementation : null, point != null ? (IPoint3)(point as IImplementable).Implementation : null);
+			return Impl.GetPointIndex(vertList != null ? (ITab<IPoint3>)vertList.Implementation : null, point != null ? (IPoint3)point.Implementation : null);
 		}
 	
 		///<summary>
@@ -1936,7 +1936,7 @@ namespace Autodesk.Max.Remoting
 
 		private void InsertSpline_ImplSplineShape(ISpline3D spline, int poly) {
 			// The spline proxy is unwrapped before insertion at index poly.
-			Impl.InsertSpline(spline != null ? (ISpline3D)(spline as IImplementable).Implementation : null, poly);
+			Impl.InsertSpline(spline != null ? (ISpline3D)spline.Implementation : null, poly);
 		}
 	
 		///<summary>
@@ -1983,7 +1983,7 @@ namespace Autodesk.Max.Remoting
 
 		private void AddKnot_ImplSplineShape(int poly, ISplineKnot k, int where) {
 			// The knot proxy is unwrapped; where is passed to the native call unchanged.
-			Impl.AddKnot(poly, k != null ? (ISplineKnot)(k as IImplementable).Implementation : null, where);
+			Impl.AddKnot(poly, k != null ? (ISplineKnot)k.Implementation : null, where);
 		}
 	
 		///<summary>
@@ -1997,7 +1997,7 @@ namespace Autodesk.Max.Remoting
 		private bool Append_ImplSplineShape(int poly, ISpline3D spline, bool weldCoincidentFirstVertex) {
 			// The appended spline is unwrapped, and the bool result comes straight from the native
 			// call.
-			return Impl.Append(poly, spline != null ? (ISpline3D)(spline as IImplementable).Implementation : null, weldCoincidentFirstVertex);
+			return Impl.Append(poly, spline != null ? (ISpline3D)spline.Implementation : null, weldCoincidentFirstVertex);
 		}
 	
 		///<summary>
@@ -2010,7 +2010,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool Prepend_ImplSplineShape(int poly, ISpline3D spline, bool weldCoincidentLastVertex) {
 			// Same unwrapping as Append, but for prepending.
-			return Impl.Prepend(poly, spline != null ? (ISpline3D)(spline as IImplementable).Implementation : null, weldCoincidentLastVertex);
+			return Impl.Prepend(poly, spline != null ? (ISpline3D)spline.Implementation : null, weldCoincidentLastVertex);
 		}
 	
 		///<summary>
@@ -2027,7 +2027,7 @@ namespace Autodesk.Max.Remoting
 		private void ReplaceSpline_ImplSplineShape(int poly, ISpline3D spline) {
 			// The replacement spline is unwrapped; per the summary, the old spline at poly is
 			// freed.
-			Impl.ReplaceSpline(poly, spline != null ? (ISpline3D)(spline as IImplementable).Implementation : null);
+			Impl.ReplaceSpline(poly, spline != null ? (ISpline3D)spline.Implementation : null);
 		}
 	
 		///<summary>
@@ -2149,7 +2149,7 @@ namespace Autodesk.Max.Remoting
 		private void ResolveTopoChanges_ImplSplineShape(IBezierShape shape, int bindTrackingOptions) {
 			// Per the summary, this may deallocate control points when animated, so proxies held
 			// for them may no longer be valid afterwards.
-			Impl.ResolveTopoChanges(shape != null ? (IBezierShape)(shape as IImplementable).Implementation : null, bindTrackingOptions);
+			Impl.ResolveTopoChanges(shape != null ? (IBezierShape)shape.Implementation : null, bindTrackingOptions);
 		}
 	
 		///<summary>
@@ -2444,7 +2444,7 @@ namespace Autodesk.Max.Remoting
 
 		private void DoRefineConnect_ImplSplineShape(IViewExp vpt, IBezierShape shape, int poly, int seg, IIPoint2 p, IINode inode) {
 			// All reference arguments are unwrapped, as in DoSegRefine.
-			Impl.DoRefineConnect(vpt != null ? (IViewExp)(vpt as IImplementable).Implementation : null, shape != null ? (IBezierShape)(shape as IImplementable).Implementation : null, poly, seg, p != null ? (IIPoint2)(p as IImplementable).Implementation : null, inode != null ? (IINode)(inode as IImplementable).Implementation : null);
+			Impl.DoRefineConnect(vpt != null ? (IViewExp)vpt.Implementation : null, shape != null ? (IBezierShape)shape.Implementation : null, poly, seg, p != null ? (IIPoint2)(p as IImplementable).Implementation : null, inode != null ? (IINode)inode.Implementation : null);
 		}
 	
 		public void DoVertFuse() {
@@ -2692,7 +2692,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void StartCommandMode_ImplISplineOps(splineCommandMode mode) {
-			((IISplineOps)Impl).StartCommandMode(mode);
+			Impl.StartCommandMode(mode);
 		}
 		void IISplineOps.ButtonOp([MarshalAs(UnmanagedType.I1)] splineButtonOp opcode) {
 			if (InvokeRequired) {
@@ -2703,7 +2703,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void ButtonOp_ImplISplineOps(splineButtonOp opcode) {
-			((IISplineOps)Impl).ButtonOp(opcode);
+			Impl.ButtonOp(opcode);
 		}
 		void IISplineOps.GetUIParam([MarshalAs(UnmanagedType.I1)] splineUIParam uiCode, ref int ret) {
 			if (InvokeRequired) {
@@ -2716,7 +2716,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void GetUIParam_ImplISplineOps(splineUIParam uiCode, ref int ret) {
-			((IISplineOps)Impl).GetUIParam(uiCode, ref ret);
+			Impl.GetUIParam(uiCode, ref ret);
 		}
 		void IISplineOps.SetUIParam([MarshalAs(UnmanagedType.I1)] splineUIParam uiCode, int val) {
 			if (InvokeRequired) {
@@ -2727,7 +2727,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void SetUIParam_ImplISplineOps(splineUIParam uiCode, int val) {
-			((IISplineOps)Impl).SetUIParam(uiCode, val);
+			Impl.SetUIParam(uiCode, val);
 		}
 		void IISplineOps.GetUIParam([MarshalAs(UnmanagedType.I1)] splineUIParam uiCode, ref float ret) {
 			if (InvokeRequired) {
@@ -2740,7 +2740,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void GetUIParam_ImplISplineOps(splineUIParam uiCode, ref float ret) {
-			((IISplineOps)Impl).GetUIParam(uiCode, ref ret);
+			Impl.GetUIParam(uiCode, ref ret);
 		}
 		void IISplineOps.SetUIParam([MarshalAs(UnmanagedType.I1)] splineUIParam uiCode, float val) {
 			if (InvokeRequired) {
@@ -2751,7 +2751,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void SetUIParam_ImplISplineOps(splineUIParam uiCode, float val) {
-			((IISplineOps)Impl).SetUIParam(uiCode, val);
+			Impl.SetUIParam(uiCode, val);
 		}
 		public bool Equals([MarshalAs(UnmanagedType.Interface)] IISplineOps other) {
 			if (other == null) return false;
@@ -2776,11 +2776,11 @@ namespace Autodesk.Max.Remoting
 
 		private uint SelLevel_ImplISplineSelect() {
 			// Impl must also implement IISplineSelect for this cast to succeed.
-			return ((IISplineSelect)Impl).SelLevel;
+			return Impl.SelLevel;
 		}
 
 		private void SelLevel_ImplISplineSelect(uint level) {
-			((IISplineSelect)Impl).SelLevel = level;
+			Impl.SelLevel = level;
 		}
 		void IISplineSelect.LocalDataChanged() {
 			if (InvokeRequired) {
@@ -2791,7 +2791,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void LocalDataChanged_ImplISplineSelect() {
-			((IISplineSelect)Impl).LocalDataChanged();
+			Impl.LocalDataChanged();
 		}
 		public bool Equals([MarshalAs(UnmanagedType.Interface)] IISplineSelect other) {
 			if (other == null) return false;
@@ -2807,7 +2807,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IBitArray VertSel_ImplISplineSelectData() {
-			return ((IISplineSelectData)Impl).VertSel;
+			return Impl.VertSel;
 		}
 		IBitArray IISplineSelectData.SegmentSel {
 			get {
@@ -2817,7 +2817,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IBitArray SegmentSel_ImplISplineSelectData() {
-			return ((IISplineSelectData)Impl).SegmentSel;
+			return Impl.SegmentSel;
 		}
 		IBitArray IISplineSelectData.SplineSel {
 			get {
@@ -2827,7 +2827,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IBitArray SplineSel_ImplISplineSelectData() {
-			return ((IISplineSelectData)Impl).SplineSel;
+			return Impl.SplineSel;
 		}
 		void IISplineSelectData.SetVertSel([MarshalAs(UnmanagedType.Interface)] IBitArray set, [MarshalAs(UnmanagedType.Interface)] IISplineSelect imod, int t) {
 			if (InvokeRequired) {
@@ -2838,7 +2838,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void SetVertSel_ImplISplineSelectData(IBitArray set, IISplineSelect imod, int t) {
-			((IISplineSelectData)Impl).SetVertSel(set != null ? (IBitArray)(set as IImplementable).Implementation : null, imod != null ? (IISplineSelect)(imod as IImplementable).Implementation : null, t);
+			Impl.SetVertSel(set != null ? (IBitArray)set.Implementation : null, imod != null ? (IISplineSelect)imod.Implementation : null, t);
 		}
 		void IISplineSelectData.SetSegmentSel([MarshalAs(UnmanagedType.Interface)] IBitArray set, [MarshalAs(UnmanagedType.Interface)] IISplineSelect imod, int t) {
 			if (InvokeRequired) {
@@ -2849,7 +2849,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void SetSegmentSel_ImplISplineSelectData(IBitArray set, IISplineSelect imod, int t) {
-			((IISplineSelectData)Impl).SetSegmentSel(set != null ? (IBitArray)(set as IImplementable).Implementation : null, imod != null ? (IISplineSelect)(imod as IImplementable).Implementation : null, t);
+			Impl.SetSegmentSel(set != null ? (IBitArray)set.Implementation : null, imod != null ? (IISplineSelect)imod.Implementation : null, t);
 		}
 		void IISplineSelectData.SetSplineSel([MarshalAs(UnmanagedType.Interface)] IBitArray set, [MarshalAs(UnmanagedType.Interface)] IISplineSelect imod, int t) {
 			if (InvokeRequired) {
@@ -2860,7 +2860,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void SetSplineSel_ImplISplineSelectData(IBitArray set, IISplineSelect imod, int t) {
-			((IISplineSelectData)Impl).SetSplineSel(set != null ? (IBitArray)(set as IImplementable).Implementation : null, imod != null ? (IISplineSelect)(imod as IImplementable).Implementation : null, t);
+			Impl.SetSplineSel(set != null ? (IBitArray)set.Implementation : null, imod != null ? (IISplineSelect)imod.Implementation : null, t);
 		}
 		IGenericNamedSelSetList IISplineSelectData.NamedVertSelList {
 			get {
@@ -2871,7 +2871,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IGenericNamedSelSetList NamedVertSelList_ImplISplineSelectData() {
-			return ((IISplineSelectData)Impl).NamedVertSelList;
+			return Impl.NamedVertSelList;
 		}
 		IGenericNamedSelSetList IISplineSelectData.NamedSegmentSelList {
 			get {
@@ -2881,7 +2881,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IGenericNamedSelSetList NamedSegmentSelList_ImplISplineSelectData() {
-			return ((IISplineSelectData)Impl).NamedSegmentSelList;
+			return Impl.NamedSegmentSelList;
 		}
 		IGenericNamedSelSetList IISplineSelectData.NamedSplineSelList {
 			get {
@@ -2891,7 +2891,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private IGenericNamedSelSetList NamedSplineSelList_ImplISplineSelectData() {
-			return ((IISplineSelectData)Impl).NamedSplineSelList;
+			return Impl.NamedSplineSelList;
 		}
 		public bool Equals([MarshalAs(UnmanagedType.Interface)] IISplineSelectData other) {
 			if (other == null) return false;
@@ -2904,7 +2904,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private ushort GetNextAvailMtlID_ImplISubMtlAPI(IModContext mc) {
-			return ((IISubMtlAPI)Impl).GetNextAvailMtlID(mc != null ? (IModContext)(mc as IImplementable).Implementation : null);
+			return Impl.GetNextAvailMtlID(mc != null ? (IModContext)mc.Implementation : null);
 		}
 		bool IISubMtlAPI.HasFaceSelection([MarshalAs(UnmanagedType.Interface)] IModContext mc) {
 			if (InvokeRequired) return (bool)Invoke(new HasFaceSelectionHandlerAutodesk_Max_IISubMtlAPI(HasFaceSelection_ImplISubMtlAPI), new object[]{ mc });
@@ -2912,7 +2912,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private bool HasFaceSelection_ImplISubMtlAPI(IModContext mc) {
-			return ((IISubMtlAPI)Impl).HasFaceSelection(mc != null ? (IModContext)(mc as IImplementable).Implementation : null);
+			return Impl.HasFaceSelection(mc != null ? (IModContext)mc.Implementation : null);
 		}
 		void IISubMtlAPI.SetSelFaceMtlID([MarshalAs(UnmanagedType.Interface)] IModContext mc, ushort id, bool bResetUnsel) {
 			if (InvokeRequired) {
@@ -2923,7 +2923,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private void SetSelFaceMtlID_ImplISubMtlAPI(IModContext mc, ushort id, bool bResetUnsel) {
-			((IISubMtlAPI)Impl).SetSelFaceMtlID(mc != null ? (IModContext)(mc as IImplementable).Implementation : null, id, bResetUnsel);
+			Impl.SetSelFaceMtlID(mc != null ? (IModContext)mc.Implementation : null, id, bResetUnsel);
 		}
 		int IISubMtlAPI.GetSelFaceUniqueMtlID([MarshalAs(UnmanagedType.Interface)] IModContext mc) {
 			if (InvokeRequired) return (int)Invoke(new GetSelFaceUniqueMtlIDHandlerAutodesk_Max_IISubMtlAPI(GetSelFaceUniqueMtlID_ImplISubMtlAPI), new object[]{ mc });
@@ -2931,7 +2931,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private int GetSelFaceUniqueMtlID_ImplISubMtlAPI(IModContext mc) {
-			return ((IISubMtlAPI)Impl).GetSelFaceUniqueMtlID(mc != null ? (IModContext)(mc as IImplementable).Implementation : null);
+			return Impl.GetSelFaceUniqueMtlID(mc != null ? (IModContext)mc.Implementation : null);
 		}
 		int IISubMtlAPI.GetSelFaceAnyMtlID([MarshalAs(UnmanagedType.Interface)] IModContext mc) {
 			if (InvokeRequired) return (int)Invoke(new GetSelFaceAnyMtlIDHandlerAutodesk_Max_IISubMtlAPI(GetSelFaceAnyMtlID_ImplISubMtlAPI), new object[]{ mc });
@@ -2939,7 +2939,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private int GetSelFaceAnyMtlID_ImplISubMtlAPI(IModContext mc) {
-			return ((IISubMtlAPI)Impl).GetSelFaceAnyMtlID(mc != null ? (IModContext)(mc as IImplementable).Implementation : null);
+			return Impl.GetSelFaceAnyMtlID(mc != null ? (IModContext)mc.Implementation : null);
 		}
 		int IISubMtlAPI.GetMaxMtlID([MarshalAs(UnmanagedType.Interface)] IModContext mc) {
 			if (InvokeRequired) return (int)Invoke(new GetMaxMtlIDHandlerAutodesk_Max_IISubMtlAPI(GetMaxMtlID_ImplISubMtlAPI), new object[]{ mc });
@@ -2947,7 +2947,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private int GetMaxMtlID_ImplISubMtlAPI(IModContext mc) {
-			return ((IISubMtlAPI)Impl).GetMaxMtlID(mc != null ? (IModContext)(mc as IImplementable).Implementation : null);
+			return Impl.GetMaxMtlID(mc != null ? (IModContext)mc.Implementation : null);
 		}
 		public bool Equals([MarshalAs(UnmanagedType.Interface)] IISubMtlAPI other) {
 			if (other == null) return false;
@@ -2970,11 +2970,11 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private int AttachMat_ImplAttachMatDlgUser() {
-			return ((IAttachMatDlgUser)Impl).AttachMat;
+			return Impl.AttachMat;
 		}
 
 		private void AttachMat_ImplAttachMatDlgUser(int value) {
-			((IAttachMatDlgUser)Impl).AttachMat = value;
+			Impl.AttachMat = value;
 		}
 		bool IAttachMatDlgUser.CondenseMat {
 			get {
@@ -2991,11 +2991,11 @@ namespace Autodesk.Max.Remoting
 		}
 
 		private bool CondenseMat_ImplAttachMatDlgUser() {
-			return ((IAttachMatDlgUser)Impl).CondenseMat;
+			return Impl.CondenseMat;
 		}
 
 		private void CondenseMat_ImplAttachMatDlgUser(bool sw) {
-			((IAttachMatDlgUser)Impl).CondenseMat = sw;
+			Impl.CondenseMat = sw;
 		}
 		public bool Equals([MarshalAs(UnmanagedType.Interface)] IAttachMatDlgUser other) {
 			if (other == null) return false;

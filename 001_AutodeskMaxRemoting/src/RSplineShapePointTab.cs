@@ -11,7 +11,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 
 	internal ISplineShapePointTab Impl => this.impl;
 
-	public object Implementation => ((IImplementable)impl).Implementation;
+	public object Implementation => impl.Implementation;
 
 	nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -52,7 +52,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ptab = value)); return; }
 			// The setter casts to IImplementable, so it accepts any ITab.
-			Impl.Ptab = value == null ? null : (ITab<IPoint3>)((IImplementable)value).Implementation;
+			Impl.Ptab = value == null ? null : (ITab<IPoint3>)value.Implementation;
 		}
 	}
 
@@ -64,7 +64,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ktab = value)); return; }
-			Impl.Ktab = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
+			Impl.Ktab = value == null ? null : (ITab<int>)value.Implementation;
 		}
 	}
 
@@ -76,7 +76,7 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ltab = value)); return; }
-			Impl.Ltab = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
+			Impl.Ltab = value == null ? null : (ITab<int>)value.Implementation;
 		}
 	}
 
@@ -114,6 +114,6 @@ public class RSplineShapePointTab : Proxy, IImplementable, ISplineShapePointTab,
 		{
 			return false;
 		}
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 }

@@ -29,7 +29,7 @@ public class RSplineShapeVertexDelta : Proxy, IImplementable, ISplineShapeVertex
 
 	internal ISplineShapeVertexDelta Impl => this.impl;
 
-	public object Implementation => ((IImplementable)impl).Implementation;
+	public object Implementation => impl.Implementation;
 
 	nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -69,7 +69,7 @@ public class RSplineShapeVertexDelta : Proxy, IImplementable, ISplineShapeVertex
 		{
 			return false;
 		}
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 
 	/// <summary>
@@ -93,7 +93,7 @@ public class RSplineShapeVertexDelta : Proxy, IImplementable, ISplineShapeVertex
 		// The proxy point is unwrapped before it reaches the native call. Null passes through
 		// unchanged, and a non-null point that is not IImplementable throws
 		// NullReferenceException.
-		Impl.SetPoint(poly, i, (p != null) ? (IPoint3)(p as IImplementable).Implementation : null);
+		Impl.SetPoint(poly, i, (p != null) ? (IPoint3)p.Implementation : null);
 	}
 
 	public void SetKType(int poly, int i, int k)
@@ -144,7 +144,7 @@ public class RSplineShapeVertexDelta : Proxy, IImplementable, ISplineShapeVertex
 
 	private void Move_ImplSplineShapeVertexDelta(int poly, int i, IPoint3 p)
 	{
-		Impl.Move(poly, i, (p != null) ? (IPoint3)(p as IImplementable).Implementation : null);
+		Impl.Move(poly, i, (p != null) ? (IPoint3)p.Implementation : null);
 	}
 
 	public void ClearUsed(int poly)

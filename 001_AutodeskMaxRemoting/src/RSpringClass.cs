@@ -11,7 +11,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 
 	internal ISpringClass Impl => this.impl;
 
-	public object Implementation => ((IImplementable)impl).Implementation;
+	public object Implementation => impl.Implementation;
 
 	nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -26,7 +26,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Vel = value)); return; }
 			// Any IPoint3 value is accepted; it is unwrapped through IImplementable.
-			Impl.Vel = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+			Impl.Vel = value == null ? null : (IPoint3)value.Implementation;
 		}
 	}
 
@@ -38,7 +38,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Pos = value)); return; }
-			Impl.Pos = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+			Impl.Pos = value == null ? null : (IPoint3)value.Implementation;
 		}
 	}
 
@@ -50,7 +50,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.InitPos = value)); return; }
-			Impl.InitPos = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+			Impl.InitPos = value == null ? null : (IPoint3)value.Implementation;
 		}
 	}
 
@@ -86,7 +86,7 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		}
 		set
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.LocalPt = value)); return; }
-			Impl.LocalPt = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+			Impl.LocalPt = value == null ? null : (IPoint3)value.Implementation;
 		}
 	}
 
@@ -147,6 +147,6 @@ public class RSpringClass : Proxy, IImplementable, ISpringClass, IEquatable<ISpr
 		{
 			return false;
 		}
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 }

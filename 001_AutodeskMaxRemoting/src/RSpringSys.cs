@@ -92,7 +92,7 @@ public class RSpringSys : RBaseInterfaceServer, ISpringSys, IBaseInterfaceServer
 	{
 		// The argument is unwrapped to its native object before the call, and null passes straight
 		// through.
-		return Impl.Assign((from != null) ? (ISpringSys)(from as IImplementable).Implementation : null);
+		return Impl.Assign((from != null) ? (ISpringSys)from.Implementation : null);
 	}
 
 	public ISpringSys Copy(ISpringSys from)
@@ -107,7 +107,7 @@ public class RSpringSys : RBaseInterfaceServer, ISpringSys, IBaseInterfaceServer
 
 	private ISpringSys Copy_ImplSpringSys(ISpringSys from)
 	{
-		return Impl.Copy((from != null) ? (ISpringSys)(from as IImplementable).Implementation : null);
+		return Impl.Copy((from != null) ? (ISpringSys)from.Implementation : null);
 	}
 
 	private float ReferenceTime_ImplSpringSys()
@@ -159,7 +159,7 @@ public class RSpringSys : RBaseInterfaceServer, ISpringSys, IBaseInterfaceServer
 
 	private IOResult Load_ImplSpringSys(IILoad iload)
 	{
-		return Impl.Load((iload != null) ? (IILoad)(iload as IImplementable).Implementation : null);
+		return Impl.Load((iload != null) ? (IILoad)iload.Implementation : null);
 	}
 
 	public IOResult Save(IISave isave)
@@ -173,6 +173,6 @@ public class RSpringSys : RBaseInterfaceServer, ISpringSys, IBaseInterfaceServer
 
 	private IOResult Save_ImplSpringSys(IISave isave)
 	{
-		return Impl.Save((isave != null) ? (IISave)(isave as IImplementable).Implementation : null);
+		return Impl.Save((isave != null) ? (IISave)isave.Implementation : null);
 	}
 }

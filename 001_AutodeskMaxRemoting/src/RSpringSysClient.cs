@@ -16,7 +16,7 @@ public class RSpringSysClient : Proxy, IImplementable, ISpringSysClient, IEquata
 
 	internal ISpringSysClient Impl => this.impl;
 
-	public object Implementation => ((IImplementable)impl).Implementation;
+	public object Implementation => impl.Implementation;
 
 	nint INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -50,7 +50,7 @@ public class RSpringSysClient : Proxy, IImplementable, ISpringSysClient, IEquata
 		{
 			return false;
 		}
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 
 	public ITab<IMatrix3> GetForceMatrices(int t)
@@ -85,6 +85,6 @@ public class RSpringSysClient : Proxy, IImplementable, ISpringSysClient, IEquata
 	{
 		// Either point may be null, which is forwarded as null. Any non-null point must implement
 		// IImplementable.
-		return Impl.GetDynamicsForces(t, (pos != null) ? (IPoint3)(pos as IImplementable).Implementation : null, (vel != null) ? (IPoint3)(vel as IImplementable).Implementation : null);
+		return Impl.GetDynamicsForces(t, (pos != null) ? (IPoint3)pos.Implementation : null, (vel != null) ? (IPoint3)vel.Implementation : null);
 	}
 }

@@ -26,7 +26,7 @@ public class RStack<T> : Proxy, IImplementable, IStack<T>
 
 	internal IStack<T> Impl => this.impl;
 
-	public object Implementation => ((IImplementable)impl).Implementation;
+	public object Implementation => impl.Implementation;
 
 	/// <summary>
 	/// Reads by index on the owning thread. Range behaviour is whatever the native stack does.
@@ -73,7 +73,7 @@ public class RStack<T> : Proxy, IImplementable, IStack<T>
 		{
 			return false;
 		}
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 
 	private T Get_ImplStack(int i)

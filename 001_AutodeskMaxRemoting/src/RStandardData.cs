@@ -14,21 +14,21 @@ namespace Autodesk.Max.Remoting
 
         float IMSpin.Mass
         {
-            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Mass)); return ((IMSpin)Impl).Mass; }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Mass = value)); return; } ((IMSpin)Impl).Mass = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Mass)); return Impl.Mass; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Mass = value)); return; } Impl.Mass = value; }
         }
 
         IPoint3 IMSpin.Spinaxis
         {
             // Each read returns a new RPoint3 wrapper. A write accepts any IPoint3 or null.
-            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IMSpin)this).Spinaxis)); var v_ = ((IMSpin)Impl).Spinaxis; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Spinaxis = value)); return; } ((IMSpin)Impl).Spinaxis = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+            get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => ((IMSpin)this).Spinaxis)); var v_ = Impl.Spinaxis; return v_ == null ? null : new RPoint3(v_, __Sync); }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Spinaxis = value)); return; } Impl.Spinaxis = value == null ? null : (IPoint3)value.Implementation; }
         }
 
         float IMSpin.Stretch
         {
-            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Stretch)); return ((IMSpin)Impl).Stretch; }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Stretch = value)); return; } ((IMSpin)Impl).Stretch = value; }
+            get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => ((IMSpin)this).Stretch)); return Impl.Stretch; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => ((IMSpin)this).Stretch = value)); return; } Impl.Stretch = value; }
         }
 
 
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IMSpin other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

@@ -21,7 +21,7 @@ public class RStaticInterfaceMethod : RInterfaceFunction, IStaticInterfaceMethod
 		{ if (InvokeRequired) { Invoke(new System.Action(() => this.Fpiv = value)); return; }
 			// The setter accepts any IFPStaticMethodInterfaceValue; it is unwrapped through
 			// IImplementable.
-			Impl.Fpiv = value == null ? null : (IFPStaticMethodInterfaceValue)((IImplementable)value).Implementation;
+			Impl.Fpiv = value == null ? null : (IFPStaticMethodInterfaceValue)value.Implementation;
 		}
 	}
 
@@ -44,6 +44,6 @@ public class RStaticInterfaceMethod : RInterfaceFunction, IStaticInterfaceMethod
 
 	private IValue IsDeletedVf_ImplStaticInterfaceMethod(IValue arglist, int arg_count)
 	{
-		return Impl.IsDeletedVf((arglist != null) ? (IValue)(arglist as IImplementable).Implementation : null, arg_count);
+		return Impl.IsDeletedVf((arglist != null) ? (IValue)arglist.Implementation : null, arg_count);
 	}
 }

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 
 		public object Implementation
 		{
-			get { return ((IImplementable)this.impl).Implementation; }
+			get { return this.impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
@@ -56,10 +56,10 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
 		public System.Single Tseconds { get{ if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Tseconds)); return Impl.Tseconds; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tseconds = value)); return; } Impl.Tseconds = (System.Single)value; } }
-		public System.Int32 Frames { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Frames)); return Impl.Frames; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frames = value)); return; } Impl.Frames = (System.Int32)value; } }
+		public System.Int32 Frames { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Frames)); return Impl.Frames; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Frames = value)); return; } Impl.Frames = value; } }
 	}
 }

@@ -48,7 +48,7 @@ public class RStdControl : RControl, IStdControl, IControl, IReferenceTarget, IR
 
 	private void GetValueLocalTime_ImplStdControl(int t, nint val, IInterval valid, GetSetMethod method)
 	{
-		Impl.GetValueLocalTime(t, val, (valid != null) ? (IInterval)(valid as IImplementable).Implementation : null, method);
+		Impl.GetValueLocalTime(t, val, (valid != null) ? (IInterval)valid.Implementation : null, method);
 	}
 
 	public void SetValueLocalTime(int t, nint val, int commit, GetSetMethod method)
@@ -83,7 +83,7 @@ public class RStdControl : RControl, IStdControl, IControl, IReferenceTarget, IR
 	private void Extrapolate_ImplStdControl(IInterval range, int t, nint val, IInterval valid, int type)
 	{
 		// Each interval is unwrapped separately, and either may be null.
-		Impl.Extrapolate((range != null) ? (IInterval)(range as IImplementable).Implementation : null, t, val, (valid != null) ? (IInterval)(valid as IImplementable).Implementation : null, type);
+		Impl.Extrapolate((range != null) ? (IInterval)range.Implementation : null, t, val, (valid != null) ? (IInterval)valid.Implementation : null, type);
 	}
 
 	/// <summary>

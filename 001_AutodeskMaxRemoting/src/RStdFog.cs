@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
 			// The native call needs the underlying IColor, so the wrapper is unwrapped here. A
 			// null colour is passed on as null. An argument that is not IImplementable throws
 			// NullReferenceException.
-			Impl.SetColor( c != null ? ((c as IImplementable).Implementation) as IColor: null, t );
+			Impl.SetColor( c != null ? (c.Implementation) as IColor: null, t );
 		}
 		public void SetNear( float v, int t )
 		{
@@ -267,7 +267,7 @@ return Impl.ColorMap;
 		{
 			// Callers pass wrapped maps. The native setter gets the implementation behind them,
 			// and null clears the map.
-			Impl.ColorMap = tex != null ? ((tex as IImplementable).Implementation) as ITexmap : null; 
+			Impl.ColorMap = tex != null ? (tex.Implementation) as ITexmap : null; 
 		}
 		public ITexmap OpacMap
 		{
@@ -298,7 +298,7 @@ return Impl.OpacMap;
 		private void OpacMap_ImplStdFog( ITexmap tex )
 		{
 			// Same unwrapping as ColorMap; the argument must be IImplementable unless it is null.
-			Impl.OpacMap = tex != null ? ((tex as IImplementable).Implementation) as ITexmap : null; 
+			Impl.OpacMap = tex != null ? (tex.Implementation) as ITexmap : null; 
 		}
 		public bool FogBackground
 		{

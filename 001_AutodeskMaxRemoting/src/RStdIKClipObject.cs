@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
 			get
 			{ if (InvokeRequired) return (IJointParams)Invoke(new System.Func<IJointParams>(() => this.Jp));  var v_ = Impl.Jp; return v_ == null ? null : new RJointParams(v_, __Sync); } 
 			set
-			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Jp = value)); return; }  Impl.Jp = value == null ? null : (IJointParams)((IImplementable)value).Implementation; } 
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Jp = value)); return; }  Impl.Jp = value == null ? null : (IJointParams)value.Implementation; } 
 		}
 
 		public SClass_ID Sid
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 			{ if (InvokeRequired) return (IClass_ID)Invoke(new System.Func<IClass_ID>(() => this.Cid));  var v_ = Impl.Cid; return v_ == null ? null : new RClass_ID(v_, __Sync); } 
 			// Likewise any IClass_ID is accepted, and its implementation is stored.
 			set
-			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cid = value)); return; }  Impl.Cid = value == null ? null : (IClass_ID)((IImplementable)value).Implementation; } 
+			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cid = value)); return; }  Impl.Cid = value == null ? null : (IClass_ID)value.Implementation; } 
 		}
 
 	}

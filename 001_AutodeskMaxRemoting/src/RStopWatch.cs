@@ -4,6 +4,6 @@ namespace Autodesk.Max.Remoting
 	{
 		private global::Autodesk.Max.MaxSDK.Util.IStopWatch impl;
 		public RStopWatch(global::Autodesk.Max.MaxSDK.Util.IStopWatch impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
-		public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 	}
 }

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Unwraps the argument proxy so the native call gets the real object; null passes
 			// through as null, and a non-proxy argument fails the cast.
-			return Impl.ClassOfVf((arg_list != null)?(Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null,count);
+			return Impl.ClassOfVf((arg_list != null)?(Autodesk.Max.IValue)arg_list.Implementation : null,count);
 		}
 
 		//RString (local)
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue SuperClassOfVf_ImplString(IValue arg_list, int count)
 		{
-			return Impl.SuperClassOfVf((arg_list != null)?(Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null,count);
+			return Impl.SuperClassOfVf((arg_list != null)?(Autodesk.Max.IValue)arg_list.Implementation : null,count);
 		}
 
 		//RString (local)
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 
 		private IValue IsKindOfVf_ImplString(IValue arg_list, int count)
 		{
-			return Impl.IsKindOfVf((arg_list != null)?(Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null,count);
+			return Impl.IsKindOfVf((arg_list != null)?(Autodesk.Max.IValue)arg_list.Implementation : null,count);
 		}
 
 	}

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Cursor = value)); return; }
 				// The setter accepts any ICharIterator or null, unwrapped through IImplementable.
-				Impl.Cursor = value == null ? null : (Autodesk.Max.MaxSDK.Util.ICharIterator<char>)((IImplementable)value).Implementation;
+				Impl.Cursor = value == null ? null : (Autodesk.Max.MaxSDK.Util.ICharIterator<char>)value.Implementation;
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Reader = value)); return; }
 				// Any IParser is accepted; the raw parser it holds is what gets stored.
-				Impl.Reader = value == null ? null : (IParser)((IImplementable)value).Implementation;
+				Impl.Reader = value == null ? null : (IParser)value.Implementation;
 			}
 		}
 

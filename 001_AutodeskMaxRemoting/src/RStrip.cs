@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Unwraps one more level, so this is the object inside impl, not impl itself.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         /// <summary>
         /// Explicit implementation; the object under Implementation must be an INativeObject or
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
             if (other == null) return false;
             // The other side must be an IImplementable; a plain IStrip that is not one makes the
             // cast throw.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -73,17 +73,17 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Vertex indices.
         /// </summary>
-        public ITab<uint> V { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.V)); var v_ = Impl.V; return v_ == null ? null : new RTab<uint>(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; } Impl.V = value == null ? null : (ITab<uint>)((IImplementable)value).Implementation; } }
+        public ITab<uint> V { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.V)); var v_ = Impl.V; return v_ == null ? null : new RTab<uint>(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; } Impl.V = value == null ? null : (ITab<uint>)value.Implementation; } }
 
         /// <summary>
         /// Normal indices.
         /// </summary>
-        public ITab<uint> N { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.N)); var v_ = Impl.N; return v_ == null ? null : new RTab<uint>(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.N = value)); return; } Impl.N = value == null ? null : (ITab<uint>)((IImplementable)value).Implementation; } }
+        public ITab<uint> N { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.N)); var v_ = Impl.N; return v_ == null ? null : new RTab<uint>(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.N = value)); return; } Impl.N = value == null ? null : (ITab<uint>)value.Implementation; } }
 
         /// <summary>
         /// Texture vertex indices.
         /// </summary>
-        public ITab<uint> Tv { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.Tv)); var v_ = Impl.Tv; return v_ == null ? null : new RTab<uint>(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tv = value)); return; } Impl.Tv = value == null ? null : (ITab<uint>)((IImplementable)value).Implementation; } }
+        public ITab<uint> Tv { get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.Tv)); var v_ = Impl.Tv; return v_ == null ? null : new RTab<uint>(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tv = value)); return; } Impl.Tv = value == null ? null : (ITab<uint>)value.Implementation; } }
 
     	/// <summary>
     	/// Add a vertex to the strip.

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         /// <inheritdoc />
         public virtual void Dispose() { }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null) return false;
             // Throws if the other IStripData is not an IImplementable.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>

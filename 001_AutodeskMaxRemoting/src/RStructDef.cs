@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
         {
             // Unwraps the argument proxy; null passes through, and an argument that is not
             // IImplementable makes the cast throw.
-            return Impl.ClassOfVf((arg_list != null)?(Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null,count);
+            return Impl.ClassOfVf((arg_list != null)?(Autodesk.Max.IValue)arg_list.Implementation : null,count);
         }
 
         private delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue SuperClassOfVf_ImplStructDef(IValue arg_list, int count)
         {
-            return Impl.SuperClassOfVf((arg_list != null)?(Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null,count);
+            return Impl.SuperClassOfVf((arg_list != null)?(Autodesk.Max.IValue)arg_list.Implementation : null,count);
         }
 
         private delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue IsKindOfVf_ImplStructDef(IValue arg_list, int count)
         {
-            return Impl.IsKindOfVf((arg_list != null)?(Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null,count);
+            return Impl.IsKindOfVf((arg_list != null)?(Autodesk.Max.IValue)arg_list.Implementation : null,count);
         }
 
         private delegate bool IsPropertyPublicHandler(IValue prop);
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
         private bool IsPropertyPublic_ImplStructDef(IValue prop)
         {
             // The property is unwrapped before the check so the native side sees its own object.
-            return Impl.IsPropertyPublic((prop != null)?(Autodesk.Max.IValue)((IImplementable)prop).Implementation : null);
+            return Impl.IsPropertyPublic((prop != null)?(Autodesk.Max.IValue)prop.Implementation : null);
         }
 
         private delegate IValue NameHandler();
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
 
         private void MapMembers_ImplStructDef(IHashTabMapper mapper)
         {
-            Impl.MapMembers((mapper != null)?(Autodesk.Max.IHashTabMapper)((IImplementable)mapper).Implementation : null);
+            Impl.MapMembers((mapper != null)?(Autodesk.Max.IHashTabMapper)mapper.Implementation : null);
         }
 
         private delegate IValue GetMemberValueHandler(IValue key);
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue GetMemberValue_ImplStructDef(IValue key)
         {
-            return Impl.GetMemberValue((key != null)?(Autodesk.Max.IValue)((IImplementable)key).Implementation : null);
+            return Impl.GetMemberValue((key != null)?(Autodesk.Max.IValue)key.Implementation : null);
         }
 
         private delegate IValue PutMemberValueHandler(IValue key, IValue value);
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting
         private IValue PutMemberValue_ImplStructDef(IValue key, IValue value)
         {
             // Argument order is kept: the key comes first and the value second.
-            return Impl.PutMemberValue((key != null)?(Autodesk.Max.IValue)((IImplementable)key).Implementation : null,(value != null)?(Autodesk.Max.IValue)((IImplementable)value).Implementation : null);
+            return Impl.PutMemberValue((key != null)?(Autodesk.Max.IValue)key.Implementation : null,(value != null)?(Autodesk.Max.IValue)value.Implementation : null);
         }
 
     }

@@ -20,17 +20,17 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The struct this struct method belongs to. 
         /// </summary>
-        public IStruct ThisStruct { get { if (InvokeRequired) return (IStruct)Invoke(new System.Func<IStruct>(() => this.ThisStruct)); var v_ = Impl.ThisStruct; return v_ == null ? null : new RStruct(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ThisStruct = value)); return; } Impl.ThisStruct = value == null ? null : (IStruct)((IImplementable)value).Implementation; } }
+        public IStruct ThisStruct { get { if (InvokeRequired) return (IStruct)Invoke(new System.Func<IStruct>(() => this.ThisStruct)); var v_ = Impl.ThisStruct; return v_ == null ? null : new RStruct(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.ThisStruct = value)); return; } Impl.ThisStruct = value == null ? null : (IStruct)value.Implementation; } }
 
         /// <summary>
         /// The function of this struct method. 
         /// </summary>
-        public IValue Fn { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Fn)); var v_ = Impl.Fn; return v_ == null ? null : new RValue(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; } Impl.Fn = value == null ? null : (IValue)((IImplementable)value).Implementation; } }
+        public IValue Fn { get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Fn)); var v_ = Impl.Fn; return v_ == null ? null : new RValue(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Fn = value)); return; } Impl.Fn = value == null ? null : (IValue)value.Implementation; } }
 
         /// <summary>
         /// The struct def where this struct method is defined. 
         /// </summary>
-        public IStructDef OwningDef { get { if (InvokeRequired) return (IStructDef)Invoke(new System.Func<IStructDef>(() => this.OwningDef)); var v_ = Impl.OwningDef; return v_ == null ? null : new RStructDef(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.OwningDef = value)); return; } Impl.OwningDef = value == null ? null : (IStructDef)((IImplementable)value).Implementation; } }
+        public IStructDef OwningDef { get { if (InvokeRequired) return (IStructDef)Invoke(new System.Func<IStructDef>(() => this.OwningDef)); var v_ = Impl.OwningDef; return v_ == null ? null : new RStructDef(v_, this.__Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.OwningDef = value)); return; } Impl.OwningDef = value == null ? null : (IStructDef)value.Implementation; } }
 
         private delegate IValue ClassOfVfHandler(IValue arg_list, int count);
         /// <param name="arg_list"></param>
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
         private IValue ClassOfVf_ImplStructMethod(IValue arg_list, int count)
         {
             // Unwraps the argument list proxy; null passes through unchanged.
-            return Impl.ClassOfVf((arg_list != null)?(Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null,count);
+            return Impl.ClassOfVf((arg_list != null)?(Autodesk.Max.IValue)arg_list.Implementation : null,count);
         }
 
         private delegate IValue SuperClassOfVfHandler(IValue arg_list, int count);
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue SuperClassOfVf_ImplStructMethod(IValue arg_list, int count)
         {
-            return Impl.SuperClassOfVf((arg_list != null)?(Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null,count);
+            return Impl.SuperClassOfVf((arg_list != null)?(Autodesk.Max.IValue)arg_list.Implementation : null,count);
         }
 
         private delegate IValue IsKindOfVfHandler(IValue arg_list, int count);
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
 
         private IValue IsKindOfVf_ImplStructMethod(IValue arg_list, int count)
         {
-            return Impl.IsKindOfVf((arg_list != null)?(Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null,count);
+            return Impl.IsKindOfVf((arg_list != null)?(Autodesk.Max.IValue)arg_list.Implementation : null,count);
         }
 
     }

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
         }
         private int FindClass_ImplSubClassList(IClass_ID classID)
         {
-                return Impl.FindClass(classID == null ? null : (IClass_ID)(classID as IImplementable).Implementation);
+                return Impl.FindClass(classID == null ? null : (IClass_ID)classID.Implementation);
         }
         public int FindClass(string name)
         {
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
         }
         private void AddClass_ImplSubClassList(IClassDesc cld, int dllNum, int index, bool load)
         {
-                Impl.AddClass(cld == null ? null : (IClassDesc)(cld as IImplementable).Implementation, dllNum, index, load);
+                Impl.AddClass(cld == null ? null : (IClassDesc)cld.Implementation, dllNum, index, load);
         }
         public int Count(int accType)
         {
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
         }
         private int OperatorEquals_ImplSubClassList(ISubClassList lst)
         {
-                return Impl.OperatorEquals(lst == null ? null : (ISubClassList)(lst as IImplementable).Implementation);
+                return Impl.OperatorEquals(lst == null ? null : (ISubClassList)lst.Implementation);
         }
         public int DeleteClass(IClassDesc cld)
         {
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
         }
         private int DeleteClass_ImplSubClassList(IClassDesc cld)
         {
-                return Impl.DeleteClass(cld == null ? null : (IClassDesc)(cld as IImplementable).Implementation);
+                return Impl.DeleteClass(cld == null ? null : (IClassDesc)cld.Implementation);
         }
         public ISClassUIInfo UIInfo
         {
@@ -131,7 +131,7 @@ namespace Autodesk.Max.Remoting
         }
         private void UIInfo_ImplSubClassList(ISClassUIInfo uiInfo)
         {
-                Impl.UIInfo = uiInfo == null ? null : (ISClassUIInfo)(uiInfo as IImplementable).Implementation;
+                Impl.UIInfo = uiInfo == null ? null : (ISClassUIInfo)uiInfo.Implementation;
         }
         public void ReplaceClass(int idx, IClassDesc cld, int dllNum, int index, bool load)
         {
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ReplaceClass_ImplSubClassList(int idx, IClassDesc cld, int dllNum, int index, bool load)
         {
-                Impl.ReplaceClass(idx, cld == null ? null : (IClassDesc)(cld as IImplementable).Implementation, dllNum, index, load);
+                Impl.ReplaceClass(idx, cld == null ? null : (IClassDesc)cld.Implementation, dllNum, index, load);
         }
         private delegate void AddClassHandler(IClassDesc cld, int dllNum, int index, bool load);
         private delegate int CountHandler(int accType);

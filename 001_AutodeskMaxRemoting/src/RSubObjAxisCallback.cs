@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         }
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         IntPtr INativeObject.NativePointer
         {
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public void Center(IPoint3 c, int id)
         {
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
         }
         private void Center_ImplSubObjAxisCallback(IPoint3 c, int id)
         {
-                Impl.Center(c == null ? null : (IPoint3)(c as IImplementable).Implementation, id);
+                Impl.Center(c == null ? null : (IPoint3)c.Implementation, id);
         }
         public void Tm(IMatrix3 tm, int id)
         {
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
         }
         private void Tm_ImplSubObjAxisCallback(IMatrix3 tm, int id)
         {
-                Impl.Tm(tm == null ? null : (IMatrix3)(tm as IImplementable).Implementation, id);
+                Impl.Tm(tm == null ? null : (IMatrix3)tm.Implementation, id);
         }
         public int Type
         {

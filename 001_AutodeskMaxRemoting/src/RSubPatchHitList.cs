@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         }
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         IntPtr INativeObject.NativePointer
         {
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public IPatchSubHitRec First
         {
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
         }
         private void AddHit_ImplSubPatchHitList(uint dist, IPatchMesh patch, int index, int type)
         {
-                Impl.AddHit(dist, patch == null ? null : (IPatchMesh)(patch as IImplementable).Implementation, index, type);
+                Impl.AddHit(dist, patch == null ? null : (IPatchMesh)patch.Implementation, index, type);
         }
         private delegate void AddHitHandler(uint dist, IPatchMesh patch, int index, int type);
         private delegate IPatchSubHitRec FirstHandler();

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         }
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         IntPtr INativeObject.NativePointer
         {
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public IShapeSubHitRec First
         {
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
         }
         private void AddHit_ImplSubShapeHitList(uint dist, IBezierShape shape, int poly, int index)
         {
-                Impl.AddHit(dist, shape == null ? null : (IBezierShape)(shape as IImplementable).Implementation, poly, index);
+                Impl.AddHit(dist, shape == null ? null : (IBezierShape)shape.Implementation, poly, index);
         }
         public int Count
         {

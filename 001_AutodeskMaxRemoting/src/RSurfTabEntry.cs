@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 
 		public object Implementation
 		{
-			get { return ((IImplementable)this.impl).Implementation; }
+			get { return this.impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
@@ -52,13 +52,13 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>
 		/// Setting accepts any IUVWMapperDesc, unwrapped through IImplementable.
 		/// </summary>
-		public IUVWMapperDesc MpChannel1Mapper { get{ if (InvokeRequired) return (IUVWMapperDesc)Invoke(new System.Func<IUVWMapperDesc>(() => this.MpChannel1Mapper)); var v_ = Impl.MpChannel1Mapper; return v_ == null ? null : new RUVWMapperDesc(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpChannel1Mapper = value)); return; } Impl.MpChannel1Mapper = value == null ? null : (IUVWMapperDesc)((IImplementable)value).Implementation; } }
-		public IUVWMapperDesc MpChannel2Mapper { get{ if (InvokeRequired) return (IUVWMapperDesc)Invoke(new System.Func<IUVWMapperDesc>(() => this.MpChannel2Mapper)); var v_ = Impl.MpChannel2Mapper; return v_ == null ? null : new RUVWMapperDesc(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpChannel2Mapper = value)); return; } Impl.MpChannel2Mapper = value == null ? null : (IUVWMapperDesc)((IImplementable)value).Implementation; } }
+		public IUVWMapperDesc MpChannel1Mapper { get{ if (InvokeRequired) return (IUVWMapperDesc)Invoke(new System.Func<IUVWMapperDesc>(() => this.MpChannel1Mapper)); var v_ = Impl.MpChannel1Mapper; return v_ == null ? null : new RUVWMapperDesc(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpChannel1Mapper = value)); return; } Impl.MpChannel1Mapper = value == null ? null : (IUVWMapperDesc)value.Implementation; } }
+		public IUVWMapperDesc MpChannel2Mapper { get{ if (InvokeRequired) return (IUVWMapperDesc)Invoke(new System.Func<IUVWMapperDesc>(() => this.MpChannel2Mapper)); var v_ = Impl.MpChannel2Mapper; return v_ == null ? null : new RUVWMapperDesc(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpChannel2Mapper = value)); return; } Impl.MpChannel2Mapper = value == null ? null : (IUVWMapperDesc)value.Implementation; } }
 	}
 }

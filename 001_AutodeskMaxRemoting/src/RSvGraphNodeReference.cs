@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting
         }
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         IntPtr INativeObject.NativePointer
         {
@@ -40,14 +40,14 @@ namespace Autodesk.Max.Remoting
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public new IIGraphNode GNode
         {
             get { if (InvokeRequired) return (IIGraphNode)Invoke(new System.Func<IIGraphNode>(() => this.GNode)); var v_ = Impl.GNode; return v_ == null ? null : new RIGraphNode(v_, __Sync); }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.GNode = value)); return; }
-                Impl.GNode = value == null ? null : (IIGraphNode)((IImplementable)value).Implementation;
+                Impl.GNode = value == null ? null : (IIGraphNode)value.Implementation;
             }
         }
         public SvTraverseStatus Stat

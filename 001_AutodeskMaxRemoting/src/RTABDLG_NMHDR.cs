@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 
 		public object Implementation
 		{
-			get { return ((IImplementable)this.impl).Implementation; }
+			get { return this.impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
@@ -53,9 +53,9 @@ namespace Autodesk.Max.Remoting {
 			}
 			// Equality compares underlying implementations, so two wrappers of one object are
 			// equal.
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
-		public IntPtr DwInitParam { get{ if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.DwInitParam)); return Impl.DwInitParam; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.DwInitParam = value)); return; } Impl.DwInitParam = (IntPtr)value; } }
+		public IntPtr DwInitParam { get{ if (InvokeRequired) return (IntPtr)Invoke(new System.Func<IntPtr>(() => this.DwInitParam)); return Impl.DwInitParam; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.DwInitParam = value)); return; } Impl.DwInitParam = value; } }
 	}
 }

@@ -32,7 +32,7 @@ public class RTCBGraphParams : Proxy, IImplementable, ITCBGraphParams
     {
     }
 
-    public object Implementation => ((IImplementable) this.impl).Implementation;
+    public object Implementation => this.impl.Implementation;
     nint INativeObject.NativePointer => ((INativeObject) Implementation).NativePointer;
 
     public override int GetHashCode() => Implementation.GetHashCode();
@@ -47,6 +47,6 @@ public class RTCBGraphParams : Proxy, IImplementable, ITCBGraphParams
     {
         if (other == null) return false;
         // Equality compares implementations, so separate wrappers of one parameter set are equal.
-        return Implementation.Equals(((IImplementable) other).Implementation!);
+        return Implementation.Equals(other.Implementation!);
     }
 }

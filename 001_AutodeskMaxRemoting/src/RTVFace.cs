@@ -99,7 +99,7 @@ public class RTVFace : Proxy, IImplementable, ITVFace
     {
     }
 
-    public object Implementation => ((IImplementable) this.impl).Implementation;
+    public object Implementation => this.impl.Implementation;
     nint INativeObject.NativePointer => ((INativeObject) Implementation).NativePointer;
 
     public override int GetHashCode() => Implementation.GetHashCode();
@@ -114,6 +114,6 @@ public class RTVFace : Proxy, IImplementable, ITVFace
     {
         if (other == null) return false;
         // Equality compares implementations, so separate wrappers of one face are equal.
-        return Implementation.Equals(((IImplementable) other).Implementation!);
+        return Implementation.Equals(other.Implementation!);
     }
 }

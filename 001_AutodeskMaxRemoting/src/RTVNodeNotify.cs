@@ -24,7 +24,7 @@ public class RTVNodeNotify : Proxy, IImplementable, ITVNodeNotify
     private RefResult NotifyRefChanged_ImplTVNodeNotify(IInterval? changeInt,IReferenceTarget? hTarget,ref UIntPtr partID,RefMessage message,bool propagate)
     {
         // Arguments are unwrapped to their implementations, and null passes through as null.
-        return Impl.NotifyRefChanged((changeInt != null) ? (IInterval) ((IImplementable) changeInt).Implementation : null, (hTarget != null) ? (IReferenceTarget) ((IImplementable) hTarget).Implementation : null, ref partID, message, propagate);
+        return Impl.NotifyRefChanged((changeInt != null) ? (IInterval) changeInt.Implementation : null, (hTarget != null) ? (IReferenceTarget) hTarget.Implementation : null, ref partID, message, propagate);
     }
 
     #endregion
@@ -43,7 +43,7 @@ public class RTVNodeNotify : Proxy, IImplementable, ITVNodeNotify
     /// Unwraps through the implementation, so nested wrappers all resolve to the same innermost
     /// object.
     /// </summary>
-    public object Implementation => ((IImplementable) this.impl).Implementation;
+    public object Implementation => this.impl.Implementation;
     nint INativeObject.NativePointer => ((INativeObject) Implementation).NativePointer;
 
     public override int GetHashCode() => Implementation.GetHashCode();
@@ -57,6 +57,6 @@ public class RTVNodeNotify : Proxy, IImplementable, ITVNodeNotify
     public bool Equals(ITVNodeNotify? other)
     {
         if (other == null) return false;
-        return Implementation.Equals(((IImplementable) other).Implementation!);
+        return Implementation.Equals(other.Implementation!);
     }
 }

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting {
     	/// Both the wrapped object and anything passed to Equals must implement IImplementable, or
     	/// the cast throws.
     	/// </summary>
-    	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    	public object Implementation { get { return impl.Implementation; } }
          nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() {
     		return Implementation.GetHashCode();
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting {
     	public bool Equals(ITVPatch other) {
     		if (null == other)
     			return false;
-    		return Implementation.Equals(((IImplementable)other).Implementation);  
+    		return Implementation.Equals(other.Implementation);  
     	}
         public  int[] Tv { get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Tv)); return Impl.Tv; } }
         public  int[] Handles { get { if (InvokeRequired) return (int[])Invoke(new System.Func<int[]>(() => this.Handles)); return Impl.Handles; } }
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting {
         private  ITVPatch Assign_ImplTVPatch( ITVPatch from) {
              // A proxy argument is unwrapped to its implementation before it reaches native code.
              // Null is passed through as null.
-             return  Impl.Assign((null==from)?null: ((ITVPatch)(from as IImplementable).Implementation));
+             return  Impl.Assign((null==from)?null: ((ITVPatch)from.Implementation));
         }
         public  IOResult Save( IISave isave) {
             if (InvokeRequired) {
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting {
         private  IOResult Save_ImplTVPatch( IISave isave) {
              // Save and Load unwrap their stream arguments the same way. A non-proxy argument
              // makes the as-cast yield null and then throws on .Implementation.
-             return  Impl.Save((null==isave)?null: ((IISave)(isave as IImplementable).Implementation));
+             return  Impl.Save((null==isave)?null: ((IISave)isave.Implementation));
         }
         public  IOResult Load( IILoad iload) {
             if (InvokeRequired) {
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting {
             return Load_ImplTVPatch(iload);
         }
         private  IOResult Load_ImplTVPatch( IILoad iload) {
-             return  Impl.Load((null==iload)?null: ((IILoad)(iload as IImplementable).Implementation));
+             return  Impl.Load((null==iload)?null: ((IILoad)iload.Implementation));
         }
         private delegate nint AllTVertsHandler();
         private delegate ITVPatch AssignHandler(ITVPatch from);

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
         /// The wrapped object must itself be IImplementable, so calls are unwrapped one level to
         /// reach the native list.
         /// </summary>
-        public System.Object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public System.Object Implementation { get { return impl.Implementation; } }
 
         public override int GetHashCode()
         {
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals( ITab<T> other)
         {
             if (other == null)   return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         private delegate void InitHandler();
@@ -245,7 +245,7 @@ namespace Autodesk.Max.Remoting
 
         private ITab<T> Assign_ImplTab( ITab<T> tb)
         {
-            return Impl.Assign(tb != null ? (ITab<T>)((IImplementable)tb).Implementation : null);
+            return Impl.Assign(tb != null ? (ITab<T>)tb.Implementation : null);
         }
 
         private delegate T GetHandler( int i);

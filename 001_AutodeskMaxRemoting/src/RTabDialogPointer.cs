@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
 
     public object Implementation {
       get {
-        return ((IImplementable) impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -42,10 +42,10 @@ namespace Autodesk.Max.Remoting {
     }
 
     public bool Equals(Autodesk.Max.ITabDialogPointer other) {
-      if ((object) other == null) {
+      if (other == null) {
         return false;
       }
-      return Implementation.Equals(((IImplementable) other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     private delegate Autodesk.Max.ITabDialogPointer AssignHandler(IITabbedDialog dlg);
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private Autodesk.Max.ITabDialogPointer Assign_ImplTabDialogPointer(IITabbedDialog dlg) {
-      return Impl.Assign(dlg != null ? (IITabbedDialog) (dlg as IImplementable).Implementation : null);
+      return Impl.Assign(dlg != null ? (IITabbedDialog) dlg.Implementation : null);
     }
 
     /// <summary>
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private Autodesk.Max.ITabDialogPointer Assign_ImplTabDialogPointer(Autodesk.Max.ITabDialogPointer src) {
-      return Impl.Assign(src != null ? (Autodesk.Max.ITabDialogPointer) (src as IImplementable).Implementation : null);
+      return Impl.Assign(src != null ? (Autodesk.Max.ITabDialogPointer) src.Implementation : null);
     }
 
     private delegate Autodesk.Max.IITabbedDialog MultiplyHandler();
@@ -158,8 +158,8 @@ namespace Autodesk.Max.Remoting {
     private bool Create_ImplTabDialogPointer(nint parent, nint instance, string dlg, Autodesk.Max.IITabDialogProc mainProc, bool multiline, int tabID, uint helpID, Autodesk.Max.IClass_ID dialogID) {
       // Only mainProc and dialogID are unwrapped; the handles and string pass through unchanged,
       // and either wrapper, if not null, must implement IImplementable.
-      return Impl.Create(parent, instance, dlg, mainProc != null ? (Autodesk.Max.IITabDialogProc) (mainProc as IImplementable).Implementation : null, multiline, tabID, helpID,
-        dialogID != null ? (Autodesk.Max.IClass_ID) (dialogID as IImplementable).Implementation : null);
+      return Impl.Create(parent, instance, dlg, mainProc != null ? (Autodesk.Max.IITabDialogProc) mainProc.Implementation : null, multiline, tabID, helpID,
+        dialogID != null ? (Autodesk.Max.IClass_ID) dialogID.Implementation : null);
     }
   }
 }

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 
     public object Implementation {
       get {
-        return ((IImplementable) impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -41,10 +41,10 @@ namespace Autodesk.Max.Remoting {
     }
 
     public bool Equals(Autodesk.Max.ITabHd<T> other) {
-      if ((object) other == null) {
+      if (other == null) {
         return false;
       }
-      return Implementation.Equals(((IImplementable) other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     public int Count {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 
 		public object Implementation
 		{
-			get { return ((IImplementable)this.impl).Implementation; }
+			get { return this.impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
@@ -53,10 +53,10 @@ namespace Autodesk.Max.Remoting {
 				return false;
 			}
 			// Equality compares underlying implementations, not wrapper references.
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
-		public System.Int32 Count { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Count)); return Impl.Count; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = (System.Int32)value; } }
-		public System.Int32 Nalloc { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Nalloc)); return Impl.Nalloc; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Nalloc = value)); return; } Impl.Nalloc = (System.Int32)value; } }
+		public System.Int32 Count { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Count)); return Impl.Count; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Count = value)); return; } Impl.Count = value; } }
+		public System.Int32 Nalloc { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Nalloc)); return Impl.Nalloc; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Nalloc = value)); return; } Impl.Nalloc = value; } }
 	}
 }

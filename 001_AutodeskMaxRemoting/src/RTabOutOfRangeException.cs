@@ -4,8 +4,8 @@ namespace Autodesk.Max.Remoting
 	{
 		private global::Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException impl;
 		public RTabOutOfRangeException(global::Autodesk.Max.MaxSDK.Util.ITabOutOfRangeException impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
-		public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
-		System.IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)impl).NativePointer; } }
+		public object Implementation { get { return impl.Implementation; } }
+		System.IntPtr Autodesk.Max.INativeObject.NativePointer { get { return impl.NativePointer; } }
 		public virtual void Dispose() { }
 	}
 }

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         {
         }
 
-        public System.Object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public System.Object Implementation { get { return impl.Implementation; } }
 
         public override int GetHashCode()
         {
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals( ITabletCallback other)
         {
             if (other == null)   return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>

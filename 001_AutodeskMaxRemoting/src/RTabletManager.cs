@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 
     public object Implementation {
       get {
-        return ((IImplementable) impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -54,12 +54,12 @@ namespace Autodesk.Max.Remoting {
     }
 
     public bool Equals(Autodesk.Max.ITabletManager other) {
-      if ((object) other == null) {
+      if (other == null) {
         return false;
       }
       // Compares unwrapped implementations, so two distinct proxies over one object are equal; the
       // other side must implement IImplementable or the cast throws.
-      return Implementation.Equals(((IImplementable) other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     private delegate bool RegisterTabletCallbackHandler(ITabletCallback callback);
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting {
     private bool RegisterTabletCallback_ImplTabletManager(ITabletCallback callback) {
       // The SDK receives the callback's unwrapped implementation, not the proxy; a callback that
       // is not IImplementable makes "as" yield null and throws NullReferenceException.
-      return Impl.RegisterTabletCallback(callback != null ? (ITabletCallback) (callback as IImplementable).Implementation : null);
+      return Impl.RegisterTabletCallback(callback != null ? (ITabletCallback) callback.Implementation : null);
     }
 
     private delegate bool UnregisterTabletCallbackHandler(ITabletCallback callback);
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting {
     private bool UnregisterTabletCallback_ImplTabletManager(ITabletCallback callback) {
       // Must unwrap the same way as registration, or the SDK would be handed a different object
       // than the one it holds.
-      return Impl.UnregisterTabletCallback(callback != null ? (ITabletCallback) (callback as IImplementable).Implementation : null);
+      return Impl.UnregisterTabletCallback(callback != null ? (ITabletCallback) callback.Implementation : null);
     }
 
     private delegate bool PenDownHandler();

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
 
 		public object Implementation
 		{
-			get { return ((IImplementable)this.impl).Implementation; }
+			get { return this.impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
@@ -52,11 +52,11 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 		/// <summary>
 		/// Setting accepts any IPoint3, unwrapped through IImplementable.
 		/// </summary>
-		public IPoint3 UBasis { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.UBasis)); var v_ = Impl.UBasis; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.UBasis = value)); return; } Impl.UBasis = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }
-		public IPoint3 VBasis { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.VBasis)); var v_ = Impl.VBasis; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.VBasis = value)); return; } Impl.VBasis = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }	}
+		public IPoint3 UBasis { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.UBasis)); var v_ = Impl.UBasis; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.UBasis = value)); return; } Impl.UBasis = value == null ? null : (IPoint3)value.Implementation; } }
+		public IPoint3 VBasis { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.VBasis)); var v_ = Impl.VBasis; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.VBasis = value)); return; } Impl.VBasis = value == null ? null : (IPoint3)value.Implementation; } }	}
 }

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
 
     public object Implementation {
       get {
-        return ((IImplementable) impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -45,10 +45,10 @@ namespace Autodesk.Max.Remoting {
     }
 
     public bool Equals(Autodesk.Max.ITempBitmapManagerSilentMode other) {
-      if ((object) other == null) {
+      if (other == null) {
         return false;
       }
-      return Implementation.Equals(((IImplementable) other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     private delegate void RestoreHandler();

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 
     public object Implementation {
       get {
-        return ((IImplementable) impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -46,10 +46,10 @@ namespace Autodesk.Max.Remoting {
     }
 
     public bool Equals(Autodesk.Max.ITempStore other) {
-      if ((object) other == null) {
+      if (other == null) {
         return false;
       }
-      return Implementation.Equals(((IImplementable) other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     private delegate void ClearAllHandler();
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting {
     private void PutPoint3_ImplTempStore(IPoint3 f, nint ptr) {
       // The point's unwrapped implementation is passed so the SDK gets its own type; a non-null f
       // must implement IImplementable.
-      Impl.PutPoint3(f != null ? (IPoint3) (f as IImplementable).Implementation : null, ptr);
+      Impl.PutPoint3(f != null ? (IPoint3) f.Implementation : null, ptr);
     }
 
     private delegate void GetPoint3Handler(IPoint3 f, nint ptr);
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting {
     private void GetPoint3_ImplTempStore(IPoint3 f, nint ptr) {
       // f is filled in place, so the caller reads the result through the same point object
       // afterwards.
-      Impl.GetPoint3(f != null ? (IPoint3) (f as IImplementable).Implementation : null, ptr);
+      Impl.GetPoint3(f != null ? (IPoint3) f.Implementation : null, ptr);
     }
 
     private delegate void PutPoint4Handler(IPoint4 f, nint ptr);
@@ -219,7 +219,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private void PutPoint4_ImplTempStore(IPoint4 f, nint ptr) {
-      Impl.PutPoint4(f != null ? (IPoint4) (f as IImplementable).Implementation : null, ptr);
+      Impl.PutPoint4(f != null ? (IPoint4) f.Implementation : null, ptr);
     }
 
     private delegate void GetPoint4Handler(IPoint4 f, nint ptr);
@@ -233,7 +233,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private void GetPoint4_ImplTempStore(IPoint4 f, nint ptr) {
-      Impl.GetPoint4(f != null ? (IPoint4) (f as IImplementable).Implementation : null, ptr);
+      Impl.GetPoint4(f != null ? (IPoint4) f.Implementation : null, ptr);
     }
 
     private delegate void PutQuatHandler(IQuat f, nint ptr);
@@ -249,7 +249,7 @@ namespace Autodesk.Max.Remoting {
     private void PutQuat_ImplTempStore(IQuat f, nint ptr) {
       // Unwrapped like the point types; a non-null value that is not IImplementable throws
       // NullReferenceException.
-      Impl.PutQuat(f != null ? (IQuat) (f as IImplementable).Implementation : null, ptr);
+      Impl.PutQuat(f != null ? (IQuat) f.Implementation : null, ptr);
     }
 
     private delegate void GetQuatHandler(IQuat f, nint ptr);
@@ -263,7 +263,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private void GetQuat_ImplTempStore(IQuat f, nint ptr) {
-      Impl.GetQuat(f != null ? (IQuat) (f as IImplementable).Implementation : null, ptr);
+      Impl.GetQuat(f != null ? (IQuat) f.Implementation : null, ptr);
     }
 
     private delegate void PutScaleValueHandler(IScaleValue f, nint ptr);
@@ -277,7 +277,7 @@ namespace Autodesk.Max.Remoting {
     }
 
     private void PutScaleValue_ImplTempStore(IScaleValue f, nint ptr) {
-      Impl.PutScaleValue(f != null ? (IScaleValue) (f as IImplementable).Implementation : null, ptr);
+      Impl.PutScaleValue(f != null ? (IScaleValue) f.Implementation : null, ptr);
     }
 
     private delegate void GetScaleValueHandler(IScaleValue f, nint ptr);
@@ -292,7 +292,7 @@ namespace Autodesk.Max.Remoting {
 
     private void GetScaleValue_ImplTempStore(IScaleValue f, nint ptr) {
       // Fills f in place like the other Get methods; null is passed on to the SDK as null.
-      Impl.GetScaleValue(f != null ? (IScaleValue) (f as IImplementable).Implementation : null, ptr);
+      Impl.GetScaleValue(f != null ? (IScaleValue) f.Implementation : null, ptr);
     }
   }
 }

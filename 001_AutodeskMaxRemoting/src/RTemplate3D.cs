@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
 
     public object Implementation {
       get {
-        return ((IImplementable) impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -42,10 +42,10 @@ namespace Autodesk.Max.Remoting {
     }
 
     public bool Equals(Autodesk.Max.ITemplate3D other) {
-      if ((object) other == null) {
+      if (other == null) {
         return false;
       }
-      return Implementation.Equals(((IImplementable) other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     public int Points {
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pts = value)); return; }
         // The cast through IImplementable accepts any IPoint3 or null.
-        Impl.Pts = value == null ? null : (IPoint3) ((IImplementable) value).Implementation;
+        Impl.Pts = value == null ? null : (IPoint3) value.Implementation;
       }
     }
 

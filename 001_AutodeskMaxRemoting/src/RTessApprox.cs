@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 		#endregion // IDisposable
 		#region IImplementable implementation
 		public object Implementation {
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer {
 			// Assumes the implementation also implements INativeObject, otherwise the cast throws
@@ -51,11 +51,11 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		public bool Equals(ITessApprox other) {
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// The other side must be IImplementable; it is compared by its implementation, not by
 			// proxy identity.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting {
 		private ITessApprox Assign_ImplTessApprox(ITessApprox tess) {
 			// Arguments are unwrapped before reaching the implementation; a non-null argument that
 			// is not IImplementable causes a NullReferenceException.
-			return Impl.Assign(tess != null ? (ITessApprox)(tess as IImplementable).Implementation : (ITessApprox)null);
+			return Impl.Assign(tess != null ? (ITessApprox)tess.Implementation : null);
 		}
 
 		private delegate int OperatorEqualsHandler(ITessApprox tess);
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting {
 			return (int)Invoke(new OperatorEqualsHandler(OperatorEquals_ImplTessApprox) ,new object[]{tess});
 		}
 		private int OperatorEquals_ImplTessApprox(ITessApprox tess) {
-			return Impl.OperatorEquals(tess != null ? (ITessApprox)(tess as IImplementable).Implementation : (ITessApprox)null);
+			return Impl.OperatorEquals(tess != null ? (ITessApprox)tess.Implementation : null);
 		}
 
 		private delegate IOResult LoadHandler(IILoad iload);
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting {
 			return (IOResult)Invoke(new LoadHandler(Load_ImplTessApprox) ,new object[]{iload});
 		}
 		private IOResult Load_ImplTessApprox(IILoad iload) {
-			return Impl.Load(iload != null ? (IILoad)(iload as IImplementable).Implementation : (IILoad)null);
+			return Impl.Load(iload != null ? (IILoad)iload.Implementation : null);
 		}
 
 		private delegate IOResult SaveHandler(IISave isave);
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting {
 			return (IOResult)Invoke(new SaveHandler(Save_ImplTessApprox) ,new object[]{isave});
 		}
 		private IOResult Save_ImplTessApprox(IISave isave) {
-			return Impl.Save(isave != null ? (IISave)(isave as IImplementable).Implementation : (IISave)null);
+			return Impl.Save(isave != null ? (IISave)isave.Implementation : null);
 		}
 		#endregion // ITessApprox
 	} // RTessApprox

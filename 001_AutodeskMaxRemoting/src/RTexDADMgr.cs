@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private void Init_ImplTexDADMgr(IParamDlg d) {
 			// The dialog is unwrapped before the call; null passes through.
-			Impl.Init(d != null ? (IParamDlg)(d as IImplementable).Implementation : (IParamDlg)null);
+			Impl.Init(d != null ? (IParamDlg)d.Implementation : null);
 		}
 
 		#endregion // ITexDADMgr

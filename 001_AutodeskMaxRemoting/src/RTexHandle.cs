@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting {
 		#endregion // IDisposable
 		#region IImplementable implementation
 		public object Implementation {
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer {
 			get { return ((INativeObject)Implementation).NativePointer; }
@@ -46,9 +46,9 @@ namespace Autodesk.Max.Remoting {
 		}
 
 		public bool Equals(ITexHandle other) {
-			if ((object)other == null)
+			if (other == null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 				// Casts impl to IImplementable, so the wrapped object must implement it or this
 				// getter throws InvalidCastException. Equality, hashing and NativePointer all go
 				// through this getter.
-				return ((Autodesk.Max.IImplementable)impl).@Implementation;
+				return (impl).@Implementation;
 			}
 		}
 		///	<summary>Returns the remote pointer of this instance.</summary>
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting {
 		public bool Equals(Autodesk.Max.ITexHandleMaker other) {
 			// Two proxies are equal when their underlying implementations are equal, so separate
 			// wrappers around one kernel object compare equal.
-			return other!=null?Implementation.Equals(((Autodesk.Max.IImplementable)other).@Implementation):false;
+			return other!=null?Implementation.Equals((other).@Implementation):false;
 		}
 		public override bool Equals(object obj) {
 			return (obj!=null)?Equals(obj as Autodesk.Max.ITexHandleMaker):false;

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private IAColor EvalColor_ImplTexmap(IShadeContext sc) {
 			// The shade context is unwrapped to its implementation; null passes through as null.
-			return Impl.EvalColor(sc != null ? (IShadeContext)(sc as IImplementable).Implementation : (IShadeContext)null);
+			return Impl.EvalColor(sc != null ? (IShadeContext)sc.Implementation : null);
 		}
 
 		private delegate float EvalMonoHandler(IShadeContext sc);
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting {
 			return (float)Invoke(new EvalMonoHandler(EvalMono_ImplTexmap) ,new object[]{sc});
 		}
 		private float EvalMono_ImplTexmap(IShadeContext sc) {
-			return Impl.EvalMono(sc != null ? (IShadeContext)(sc as IImplementable).Implementation : (IShadeContext)null);
+			return Impl.EvalMono(sc != null ? (IShadeContext)sc.Implementation : null);
 		}
 
 		private delegate IPoint3 EvalNormalPerturbHandler(IShadeContext sc);
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting {
 			return obj == null ? (IPoint3)null : new RPoint3((IPoint3)obj, __Sync);
 		}
 		private IPoint3 EvalNormalPerturb_ImplTexmap(IShadeContext sc) {
-			return Impl.EvalNormalPerturb(sc != null ? (IShadeContext)(sc as IImplementable).Implementation : (IShadeContext)null);
+			return Impl.EvalNormalPerturb(sc != null ? (IShadeContext)sc.Implementation : null);
 		}
 
 		private delegate bool HandleOwnViewPerturbHandler();
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting {
 				GetUVTransform_ImplTexmap(uvtrans);
 		}
 		private void GetUVTransform_ImplTexmap(IMatrix3 uvtrans) {
-			Impl.GetUVTransform(uvtrans != null ? (IMatrix3)(uvtrans as IImplementable).Implementation : (IMatrix3)null);
+			Impl.GetUVTransform(uvtrans != null ? (IMatrix3)uvtrans.Implementation : null);
 		}
 
 		private delegate int TextureTilingHandler();
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting {
 			return (bool)Invoke(new IsOutputMeaningfulHandler(IsOutputMeaningful_ImplTexmap) ,new object[]{sc});
 		}
 		private bool IsOutputMeaningful_ImplTexmap(IShadeContext sc) {
-			return Impl.IsOutputMeaningful(sc != null ? (IShadeContext)(sc as IImplementable).Implementation : (IShadeContext)null);
+			return Impl.IsOutputMeaningful(sc != null ? (IShadeContext)sc.Implementation : null);
 		}
 
 		private delegate bool IsLocalOutputMeaningfulHandler(IShadeContext sc);
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting {
 			return (bool)Invoke(new IsLocalOutputMeaningfulHandler(IsLocalOutputMeaningful_ImplTexmap) ,new object[]{sc});
 		}
 		private bool IsLocalOutputMeaningful_ImplTexmap(IShadeContext sc) {
-			return Impl.IsLocalOutputMeaningful(sc != null ? (IShadeContext)(sc as IImplementable).Implementation : (IShadeContext)null);
+			return Impl.IsLocalOutputMeaningful(sc != null ? (IShadeContext)sc.Implementation : null);
 		}
 
 		private delegate int LoadMapFilesHandler(int t);
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting {
 				RenderBitmap_ImplTexmap(t, bm, scale3D, filter);
 		}
 		private void RenderBitmap_ImplTexmap(int t, IBitmap bm, float scale3D, bool filter) {
-			Impl.RenderBitmap(t, bm != null ? (IBitmap)(bm as IImplementable).Implementation : (IBitmap)null, scale3D, filter);
+			Impl.RenderBitmap(t, bm != null ? (IBitmap)bm.Implementation : null, scale3D, filter);
 		}
 
 		/// <summary>
@@ -226,7 +226,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		private IntPtr GetVPDisplayDIB_ImplTexmap(int t, ITexHandleMaker thmaker, IInterval valid, bool mono, int forceW, int forceH) {
 			// Both the handle maker and the validity interval are unwrapped, and each may be null.
-			return Impl.GetVPDisplayDIB(t, thmaker != null ? (ITexHandleMaker)(thmaker as IImplementable).Implementation : (ITexHandleMaker)null, valid != null ? (IInterval)(valid as IImplementable).Implementation : (IInterval)null, mono, forceW, forceH);
+			return Impl.GetVPDisplayDIB(t, thmaker != null ? (ITexHandleMaker)thmaker.Implementation : null, valid != null ? (IInterval)valid.Implementation : null, mono, forceW, forceH);
 		}
 
 		private delegate void RecursInitSlotTypeHandler(int sType);

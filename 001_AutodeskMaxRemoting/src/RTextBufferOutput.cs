@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 
 		public object Implementation
 		{
-			get { return ((IImplementable)this.impl).Implementation; }
+			get { return this.impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
@@ -51,10 +51,10 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
-		public System.Boolean Device { get{ if (InvokeRequired) return (System.Boolean)Invoke(new System.Func<System.Boolean>(() => this.Device)); return Impl.Device; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Device = value)); return; } Impl.Device = (System.Boolean)value; } }
+		public System.Boolean Device { get{ if (InvokeRequired) return (System.Boolean)Invoke(new System.Func<System.Boolean>(() => this.Device)); return Impl.Device; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Device = value)); return; } Impl.Device = value; } }
 		public System.Single Gamma { get{ if (InvokeRequired) return (System.Single)Invoke(new System.Func<System.Single>(() => this.Gamma)); return Impl.Gamma; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Gamma = value)); return; } Impl.Gamma = (System.Single)value; } }
 		/// <summary>
 		/// Returns whatever array the wrapped object hands back; this wrapper neither copies nor

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
 			// the same matrix.
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.TextTM)); var v_ = Impl.TextTM; return v_ == null ? null : new RMatrix3(v_, __Sync); }
 			// The value may be any IMatrix3 or null; it is unwrapped through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TextTM = value)); return; } Impl.TextTM = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; }
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.TextTM = value)); return; } Impl.TextTM = value == null ? null : (IMatrix3)value.Implementation; }
 		}
 
 		public byte[] Tiling {
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting {
 			return obj == null ? (ITextureInfo)null : new RTextureInfo((ITextureInfo)obj, __Sync);
 		}
 		private ITextureInfo Assign_ImplTextureInfo(ITextureInfo from) {
-			return Impl.Assign(from != null ? (ITextureInfo)(from as IImplementable).Implementation : (ITextureInfo)null);
+			return Impl.Assign(from != null ? (ITextureInfo)from.Implementation : null);
 		}
 
 		private delegate bool OperatorEqualsHandler(ITextureInfo b);
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting {
 			return (bool)Invoke(new OperatorEqualsHandler(OperatorEquals_ImplTextureInfo) ,new object[]{b});
 		}
 		private bool OperatorEquals_ImplTextureInfo(ITextureInfo b) {
-			return Impl.OperatorEquals(b != null ? (ITextureInfo)(b as IImplementable).Implementation : (ITextureInfo)null);
+			return Impl.OperatorEquals(b != null ? (ITextureInfo)b.Implementation : null);
 		}
 
 		#endregion // ITextureInfo

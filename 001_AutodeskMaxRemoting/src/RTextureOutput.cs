@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 			return obj == null ? (IAColor)null : new RAColor((IAColor)obj, __Sync);
 		}
 		private IAColor Filter_ImplTextureOutput(IAColor c) {
-			return Impl.Filter(c != null ? (IAColor)(c as IImplementable).Implementation : (IAColor)null);
+			return Impl.Filter(c != null ? (IAColor)c.Implementation : null);
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting {
 			return obj == null ? (IPoint3)null : new RPoint3((IPoint3)obj, __Sync);
 		}
 		private IPoint3 Filter_ImplTextureOutput(IPoint3 p) {
-			return Impl.Filter(p != null ? (IPoint3)(p as IImplementable).Implementation : (IPoint3)null);
+			return Impl.Filter(p != null ? (IPoint3)p.Implementation : null);
 		}
 
 		private delegate float GetOutputLevelHandler(int t);

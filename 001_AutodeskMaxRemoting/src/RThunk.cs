@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
 				// The value may be any IValue or null.
-				Impl.Name = value == null ? null : (Autodesk.Max.IValue)((IImplementable)value).@Implementation;
+				Impl.Name = value == null ? null : (Autodesk.Max.IValue)(value).@Implementation;
 			}
 		}
 		public bool ClearContainer {

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Target = value)); return; }
 				// The setter accepts any IThunk.
-				Impl.Target = value == null ? null : (Autodesk.Max.IThunk)((IImplementable)value).@Implementation;
+				Impl.Target = value == null ? null : (Autodesk.Max.IThunk)(value).@Implementation;
 			}
 		}
 	}

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting {
 			} 
 			set { if (InvokeRequired) { Invoke(new System.Action(() => this.Filter = value)); return; }
 				// The value may be any IImageFilter or null.
-				Impl.Filter = value == null ? null : (Autodesk.Max.IImageFilter)((IImplementable)value).@Implementation;
+				Impl.Filter = value == null ? null : (Autodesk.Max.IImageFilter)(value).@Implementation;
 			}
 		}
 	}

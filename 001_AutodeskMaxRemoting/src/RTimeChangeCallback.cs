@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting {
 		///	<summary>Returns the remote implementation of this instance.</summary>
 		public object Implementation {
 			get {
-				return ((Autodesk.Max.IImplementable)impl).@Implementation;
+				return (impl).@Implementation;
 			}
 		}
 		///	<summary>Returns the remote pointer of this instance.</summary>
@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting {
 		public bool Equals(Autodesk.Max.ITimeChangeCallback other) {
 			// Casts other to IImplementable. An ITimeChangeCallback that does not implement it
 			// makes this throw instead of returning false.
-			return other!=null?Implementation.Equals(((Autodesk.Max.IImplementable)other).@Implementation):false;
+			return other!=null?Implementation.Equals((other).@Implementation):false;
 		}
 		public override bool Equals(object obj) {
 			return (obj!=null)?Equals(obj as Autodesk.Max.ITimeChangeCallback):false;

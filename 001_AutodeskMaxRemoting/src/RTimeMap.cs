@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
 		///	<summary>Returns the remote implementation of this instance.</summary>
 		public object Implementation {
 			get {
-				return ((Autodesk.Max.IImplementable)impl).@Implementation;
+				return (impl).@Implementation;
 			}
 		}
 		///	<summary>Returns the remote pointer of this instance.</summary>
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		public bool Equals(Autodesk.Max.ITimeMap other) {
 			// Equality compares the underlying implementations, not the wrapper instances.
-			return other!=null?Implementation.Equals(((Autodesk.Max.IImplementable)other).@Implementation):false;
+			return other!=null?Implementation.Equals((other).@Implementation):false;
 		}
 		public override bool Equals(object obj) {
 			return (obj!=null)?Equals(obj as Autodesk.Max.ITimeMap):false;

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Each reference argument is unwrapped to its inner object. Null stays null; a
 			// non-null argument must implement IImplementable.
-			Impl.Update_(t, cameraNode == null ? null : (Autodesk.Max.IINode) (cameraNode as IImplementable).Implementation, renderResolution == null ? null : (Autodesk.Max.IIPoint2) (renderResolution as IImplementable).Implementation, pixelAspectRatio, validity == null ? null : (Autodesk.Max.IInterval) (validity as IImplementable).Implementation);
+			Impl.Update_(t, cameraNode == null ? null : (Autodesk.Max.IINode) cameraNode.Implementation, renderResolution == null ? null : (Autodesk.Max.IIPoint2) (renderResolution as IImplementable).Implementation, pixelAspectRatio, validity == null ? null : (Autodesk.Max.IInterval) validity.Implementation);
 		}
 		#endregion
 		#region Public Properties & Indexers

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting {
 			get {
 				// UpCast picks the wrapper from the object's actual type and gives it this
 				// instance's sync object. Whether null is handled depends on UpCast.
-				return (Autodesk.Max.IToneOperator)Utilities.@UpCast((object)((InvokeRequired) ? (Autodesk.Max.IToneOperator)Invoke(new ToneOperatorHandler(ToneOperator_ImplToneOperatorInterface),new object[]{}) : ToneOperator_ImplToneOperatorInterface()),__Sync);
+				return (Autodesk.Max.IToneOperator)Utilities.@UpCast(((InvokeRequired) ? (Autodesk.Max.IToneOperator)Invoke(new ToneOperatorHandler(ToneOperator_ImplToneOperatorInterface),new object[]{}) : ToneOperator_ImplToneOperatorInterface()),__Sync);
 			} 
 			set {
 				if(InvokeRequired)

@@ -45,13 +45,13 @@ namespace Autodesk.Max.Remoting
             // wrapper objects that compare equal through Equals.
             get { if (InvokeRequired) return (IMaxBmpFileIcon)Invoke(new System.Func<IMaxBmpFileIcon>(() => this.MpIcon)); var v_ = Impl.MpIcon; return v_ == null ? null : new RMaxBmpFileIcon(v_, __Sync); }
             // The value may be any IMaxBmpFileIcon or null; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpIcon = value)); else Impl.MpIcon = value == null ? null : (IMaxBmpFileIcon)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpIcon = value)); else Impl.MpIcon = value == null ? null : (IMaxBmpFileIcon)value.Implementation; }
         }
         public IMaxBmpFileIcon MpInIcon
         {
             get { if (InvokeRequired) return (IMaxBmpFileIcon)Invoke(new System.Func<IMaxBmpFileIcon>(() => this.MpInIcon)); var v_ = Impl.MpInIcon; return v_ == null ? null : new RMaxBmpFileIcon(v_, __Sync); }
             // Same rule as MpIcon: any IMaxBmpFileIcon is accepted.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpInIcon = value)); else Impl.MpInIcon = value == null ? null : (IMaxBmpFileIcon)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.MpInIcon = value)); else Impl.MpInIcon = value == null ? null : (IMaxBmpFileIcon)value.Implementation; }
         }
         public string MIconName
         {

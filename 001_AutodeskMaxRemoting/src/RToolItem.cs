@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         /// Identity is the innermost implementation, not the wrapper, so several wrappers of one
         /// item share hash and equality.
         /// </summary>
-        public object Implementation => ((IImplementable)(IToolItem)impl).Implementation;
+        public object Implementation => impl.Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode()
         {
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         {
             if (other is null) return false;
             // The other item must implement IImplementable, or the cast throws.
-            return Implementation.Equals(((IImplementable)(IToolItem)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public ToolItemType Type
         {

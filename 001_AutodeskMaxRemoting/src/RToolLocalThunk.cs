@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (IMouseTool)Invoke(new System.Func<IMouseTool>(() => this.Tool)); var v_ = Impl.Tool; return v_ == null ? null : new RMouseTool(v_, __Sync); }
             // Any IMouseTool or null is accepted; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Tool = value)); else Impl.Tool = value == null ? null : (IMouseTool)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Tool = value)); else Impl.Tool = value == null ? null : (IMouseTool)value.Implementation; }
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
         /// Identity and hashing follow the innermost implementation so wrappers of one extender
         /// compare equal.
         /// </summary>
-        public object Implementation => ((IImplementable)(IToolTipExtender)impl).Implementation;
+        public object Implementation => impl.Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode()
         {
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IToolTipExtender other)
         {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)(IToolTipExtender)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public void SetToolTip(IntPtr hWnd, string toolTipIn)
         {

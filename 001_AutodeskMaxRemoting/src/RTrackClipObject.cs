@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         /// Identity follows the innermost implementation so wrappers of one clip object compare
         /// equal.
         /// </summary>
-        public object Implementation => ((IImplementable)(ITrackClipObject)impl).Implementation;
+        public object Implementation => impl.Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode()
         {
@@ -39,14 +39,14 @@ namespace Autodesk.Max.Remoting
         public bool Equals(ITrackClipObject other)
         {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)(ITrackClipObject)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public IInterval Clip
         {
             // A new RInterval is built on every read.
             get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Clip)); var v_ = Impl.Clip; return v_ == null ? null : new RInterval(v_, __Sync); }
             // Any IInterval is accepted as the value.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Clip = value)); else Impl.Clip = value == null ? null : (IInterval)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Clip = value)); else Impl.Clip = value == null ? null : (IInterval)value.Implementation; }
         }
         public SClass_ID SuperClassID => InvokeRequired ? (SClass_ID)Invoke(new SuperClassIDHandler(SuperClassID_ImplTrackClipObject), System.Array.Empty<object>()) : SuperClassID_ImplTrackClipObject();
         private SClass_ID SuperClassID_ImplTrackClipObject()
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         public IClass_ID ClassID { get {
                 IClass_ID a = (InvokeRequired ? (IClass_ID)Invoke(new ClassIDHandler(ClassID_ImplTrackClipObject), System.Array.Empty<object>()) : ClassID_ImplTrackClipObject());
                 // A null class id is returned as null; only a non-null one is wrapped.
-                return a is null ? (IClass_ID)null : (IClass_ID)new RClass_ID(a, __Sync);
+                return a is null ? null : new RClass_ID(a, __Sync);
             } }
         private IClass_ID ClassID_ImplTrackClipObject()
         {

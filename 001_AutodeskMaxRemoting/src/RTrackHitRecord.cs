@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Identity follows the innermost implementation so wrappers of one record compare equal.
         /// </summary>
-        public object Implementation => ((IImplementable)(ITrackHitRecord)impl).Implementation;
+        public object Implementation => impl.Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode()
         {
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(ITrackHitRecord other)
         {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)(ITrackHitRecord)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public uint Hit
         {

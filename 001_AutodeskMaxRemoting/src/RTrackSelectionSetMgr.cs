@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
         {
             // Null lists are passed on as null; a non-null list that is not IImplementable throws
             // NullReferenceException because "as" yields null.
-            return Impl.Create(name, tracks != null ? (ITab<IReferenceTarget>)(tracks as IImplementable).Implementation : null, trackNames != null ? (ITab<string>)(trackNames as IImplementable).Implementation : null);
+            return Impl.Create(name, tracks != null ? (ITab<IReferenceTarget>)tracks.Implementation : null, trackNames != null ? (ITab<string>)trackNames.Implementation : null);
         }
         public bool Delete(string name)
         {
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
         private string GetCurrent_ImplTrackSelectionSetMgr(IITreeView tv)
         {
             // A null tree view is passed on as null; a non-null one must be IImplementable.
-            return Impl.GetCurrent(tv != null ? (IITreeView)(tv as IImplementable).Implementation : null);
+            return Impl.GetCurrent(tv != null ? (IITreeView)tv.Implementation : null);
         }
         /// <summary>
         /// tracks and trackNames act as output lists; the wrapped manager fills their
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
         }
         private void GetTracks_ImplTrackSelectionSetMgr(string name, ITab<IReferenceTarget> tracks, ITab<string> trackNames)
         {
-            Impl.GetTracks(name, tracks != null ? (ITab<IReferenceTarget>)(tracks as IImplementable).Implementation : null, trackNames != null ? (ITab<string>)(trackNames as IImplementable).Implementation : null);
+            Impl.GetTracks(name, tracks != null ? (ITab<IReferenceTarget>)tracks.Implementation : null, trackNames != null ? (ITab<string>)trackNames.Implementation : null);
         }
         public bool Add(string name, ITab<IReferenceTarget> tracks, ITab<string> trackNames)
         {
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool Add_ImplTrackSelectionSetMgr(string name, ITab<IReferenceTarget> tracks, ITab<string> trackNames)
         {
-            return Impl.Add(name, tracks != null ? (ITab<IReferenceTarget>)(tracks as IImplementable).Implementation : null, trackNames != null ? (ITab<string>)(trackNames as IImplementable).Implementation : null);
+            return Impl.Add(name, tracks != null ? (ITab<IReferenceTarget>)tracks.Implementation : null, trackNames != null ? (ITab<string>)trackNames.Implementation : null);
         }
         public bool Remove(string name, ITab<IReferenceTarget> tracks)
         {
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting
         private bool Remove_ImplTrackSelectionSetMgr(string name, ITab<IReferenceTarget> tracks)
         {
             // Only tracks is unwrapped here; there is no names list for Remove.
-            return Impl.Remove(name, tracks != null ? (ITab<IReferenceTarget>)(tracks as IImplementable).Implementation : null);
+            return Impl.Remove(name, tracks != null ? (ITab<IReferenceTarget>)tracks.Implementation : null);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting
         {
             // Null animatables are passed on as null; non-null ones must implement IImplementable
             // or the call throws.
-            return Impl.Proc(anim != null ? (IAnimatable)(anim as IImplementable).Implementation : null, client != null ? (IAnimatable)(client as IImplementable).Implementation : null, subNum);
+            return Impl.Proc(anim != null ? (IAnimatable)anim.Implementation : null, client != null ? (IAnimatable)client.Implementation : null, subNum);
         }
         public bool TextColor(IAnimatable anim, IAnimatable client, int subNum, ref System.Drawing.Color color)
         {
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting
         }
         private bool TextColor_ImplTrackViewFilter(IAnimatable anim, IAnimatable client, int subNum, ref System.Drawing.Color color)
         {
-            return Impl.TextColor(anim != null ? (IAnimatable)(anim as IImplementable).Implementation : null, client != null ? (IAnimatable)(client as IImplementable).Implementation : null, subNum, ref color);
+            return Impl.TextColor(anim != null ? (IAnimatable)anim.Implementation : null, client != null ? (IAnimatable)client.Implementation : null, subNum, ref color);
         }
     }
 }

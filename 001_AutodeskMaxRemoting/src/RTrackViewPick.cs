@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// Identity follows the innermost implementation so wrappers of one pick compare equal.
         /// </summary>
-        public object Implementation => ((IImplementable)(ITrackViewPick)impl).Implementation;
+        public object Implementation => impl.Implementation;
         IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
         public override int GetHashCode()
         {
@@ -37,18 +37,18 @@ namespace Autodesk.Max.Remoting
         public bool Equals(ITrackViewPick other)
         {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)(ITrackViewPick)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public IReferenceTarget Anim
         {
             get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.Anim)); var v_ = Impl.Anim; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // Any IReferenceTarget is accepted as the value.
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Anim = value)); else Impl.Anim = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Anim = value)); else Impl.Anim = value == null ? null : (IReferenceTarget)value.Implementation; }
         }
         public IReferenceTarget Client
         {
             get { if (InvokeRequired) return (IReferenceTarget)Invoke(new System.Func<IReferenceTarget>(() => this.Client)); var v_ = Impl.Client; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
-            set { if (InvokeRequired) Invoke(new System.Action(() => this.Client = value)); else Impl.Client = value == null ? null : (IReferenceTarget)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) Invoke(new System.Action(() => this.Client = value)); else Impl.Client = value == null ? null : (IReferenceTarget)value.Implementation; }
         }
         public int SubNum
         {
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
         private bool OperatorEquals_ImplTrackViewPick(ITrackViewPick b)
         {
             // A null argument is passed on as null; a non-null one must be IImplementable.
-            return Impl.OperatorEquals(b != null ? (ITrackViewPick)(b as IImplementable).Implementation : null);
+            return Impl.OperatorEquals(b != null ? (ITrackViewPick)b.Implementation : null);
         }
         delegate bool OperatorEqualsHandler(ITrackViewPick b);
     }

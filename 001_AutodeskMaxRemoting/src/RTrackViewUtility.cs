@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
       // Each proxied argument is replaced by the native object it wraps before reaching the
       // implementation. A null argument stays null, but a non-null argument that is not
       // IImplementable makes the "as" cast yield null and throws NullReferenceException.
-      Impl.BeginEditParams(ip==null ? null : (Autodesk.Max.IInterface)(ip as IImplementable).Implementation, iu==null ? null : (Autodesk.Max.IITVUtility)(iu as IImplementable).Implementation);
+      Impl.BeginEditParams(ip==null ? null : (Autodesk.Max.IInterface)ip.Implementation, iu==null ? null : (Autodesk.Max.IITVUtility)iu.Implementation);
     }
 
 
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
     }
     
     private void EndEditParams_ImplTrackViewUtility(Autodesk.Max.IInterface ip, Autodesk.Max.IITVUtility iu) {
-      Impl.EndEditParams(ip==null ? null : (Autodesk.Max.IInterface)(ip as IImplementable).Implementation, iu==null ? null : (Autodesk.Max.IITVUtility)(iu as IImplementable).Implementation);
+      Impl.EndEditParams(ip==null ? null : (Autodesk.Max.IInterface)ip.Implementation, iu==null ? null : (Autodesk.Max.IITVUtility)iu.Implementation);
     }
 
 
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
     }
     
     private int FilterAnim_ImplTrackViewUtility(Autodesk.Max.IAnimatable anim, Autodesk.Max.IAnimatable client, int subNum) {
-      return Impl.FilterAnim(anim==null ? null : (Autodesk.Max.IAnimatable)(anim as IImplementable).Implementation, client==null ? null : (Autodesk.Max.IAnimatable)(client as IImplementable).Implementation, subNum);
+      return Impl.FilterAnim(anim==null ? null : (Autodesk.Max.IAnimatable)anim.Implementation, client==null ? null : (Autodesk.Max.IAnimatable)client.Implementation, subNum);
     }
 
 

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(ITranInfo other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #region Methods
 
@@ -373,7 +373,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private ITranInfo Assign_ImplTranInfo(ITranInfo TI)
         {
-            ITranInfo result = Impl.Assign(TI != null ? (ITranInfo)(TI as IImplementable).Implementation : null);
+            ITranInfo result = Impl.Assign(TI != null ? (ITranInfo)TI.Implementation : null);
             return result;
         }
 
@@ -381,7 +381,7 @@ namespace Autodesk.Max.Remoting
         {
             // A non-null argument that does not implement IImplementable becomes null through as
             // and throws on member access.
-            int result = Impl.OperatorEquals(TI != null ? (ITranInfo)(TI as IImplementable).Implementation : null);
+            int result = Impl.OperatorEquals(TI != null ? (ITranInfo)TI.Implementation : null);
             return result;
         }
         #region Properties

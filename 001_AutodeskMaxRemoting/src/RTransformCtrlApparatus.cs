@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
     }
     
     private void DoTransform_ImplTransformCtrlApparatus(Autodesk.Max.IViewExp vpt) {
-      Impl.DoTransform(vpt==null ? null : (Autodesk.Max.IViewExp)(vpt as IImplementable).Implementation);
+      Impl.DoTransform(vpt==null ? null : (Autodesk.Max.IViewExp)vpt.Implementation);
     }
 
 

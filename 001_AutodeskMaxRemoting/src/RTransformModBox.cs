@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
     private void DoTransform_ImplTransformModBox(Autodesk.Max.IViewExp vpt) {
       // A non-null vpt that is not IImplementable throws NullReferenceException here, on the
       // owning thread.
-      Impl.DoTransform(vpt==null ? null : (Autodesk.Max.IViewExp)(vpt as IImplementable).Implementation);
+      Impl.DoTransform(vpt==null ? null : (Autodesk.Max.IViewExp)vpt.Implementation);
     }
 
 

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
     /// Asks the wrapped object for its own implementation, so impl must itself be IImplementable or
     /// this cast throws InvalidCastException.
     /// </summary>
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
     /// <summary>
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
     public bool Equals(ITransformer other) {
       if (other == null) return false;
       // other must be IImplementable, or this cast throws.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     #endregion // Interface Implementation_object
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting
     }
     
     private void BeginDrag_ImplTransformer(Autodesk.Max.IIPoint2 m, Autodesk.Max.IMatrix3 axis) {
-      Impl.BeginDrag(m==null ? null : (Autodesk.Max.IIPoint2)(m as IImplementable).Implementation, axis==null ? null : (Autodesk.Max.IMatrix3)(axis as IImplementable).Implementation);
+      Impl.BeginDrag(m==null ? null : (Autodesk.Max.IIPoint2)(m as IImplementable).Implementation, axis==null ? null : (Autodesk.Max.IMatrix3)axis.Implementation);
     }
 
 
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
     }
     
     private void SnapPreview_ImplTransformer(Autodesk.Max.IViewExp vpt, Autodesk.Max.IIPoint2 in_, Autodesk.Max.IIPoint2 out_, Autodesk.Max.IMatrix3 m, uint flags) {
-      Impl.SnapPreview(vpt==null ? null : (Autodesk.Max.IViewExp)(vpt as IImplementable).Implementation, in_==null ? null : (Autodesk.Max.IIPoint2)(in_ as IImplementable).Implementation, out_==null ? null : (Autodesk.Max.IIPoint2)(out_ as IImplementable).Implementation, m==null ? null : (Autodesk.Max.IMatrix3)(m as IImplementable).Implementation, flags);
+      Impl.SnapPreview(vpt==null ? null : (Autodesk.Max.IViewExp)vpt.Implementation, in_==null ? null : (Autodesk.Max.IIPoint2)(in_ as IImplementable).Implementation, out_==null ? null : (Autodesk.Max.IIPoint2)(out_ as IImplementable).Implementation, m==null ? null : (Autodesk.Max.IMatrix3)m.Implementation, flags);
     }
 
 

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(ITransition other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #region Methods
 
@@ -311,13 +311,13 @@ namespace Autodesk.Max.Remoting
         {
             get { if (InvokeRequired) return (ISnippet)Invoke(new System.Func<ISnippet>(() => this.From)); var v_ = Impl.From; return v_ == null ? null : new RSnippet(v_, __Sync); }
             set
-            { if (InvokeRequired) { Invoke(new System.Action(() => this.From = value)); return; } Impl.From = value == null ? null : (ISnippet)((IImplementable)value).Implementation;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.From = value)); return; } Impl.From = value == null ? null : (ISnippet)value.Implementation;}
         }
         public ISnippet To
         {
             get { if (InvokeRequired) return (ISnippet)Invoke(new System.Func<ISnippet>(() => this.To)); var v_ = Impl.To; return v_ == null ? null : new RSnippet(v_, __Sync); }
             set
-            { if (InvokeRequired) { Invoke(new System.Action(() => this.To = value)); return; } Impl.To = value == null ? null : (ISnippet)((IImplementable)value).Implementation;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.To = value)); return; } Impl.To = value == null ? null : (ISnippet)value.Implementation;}
         }
         public int Active
         {
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting
             // Creates a new RTranInfo on every read.
             get { if (InvokeRequired) return (ITranInfo)Invoke(new System.Func<ITranInfo>(() => this.TranList)); var v_ = Impl.TranList; return v_ == null ? null : new RTranInfo(v_, __Sync); }
             set
-            { if (InvokeRequired) { Invoke(new System.Action(() => this.TranList = value)); return; } Impl.TranList = value == null ? null : (ITranInfo)((IImplementable)value).Implementation;}
+            { if (InvokeRequired) { Invoke(new System.Action(() => this.TranList = value)); return; } Impl.TranList = value == null ? null : (ITranInfo)value.Implementation;}
         }
         public char[] Note
         {
@@ -453,7 +453,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private ITransition Assign_ImplTransition(ITransition T)
         {
-            ITransition result = Impl.Assign(T != null ? (ITransition)(T as IImplementable).Implementation : null);
+            ITransition result = Impl.Assign(T != null ? (ITransition)T.Implementation : null);
             return result;
         }
 
@@ -527,7 +527,7 @@ namespace Autodesk.Max.Remoting
         {
             // Null clears the snippet; any other value must implement IImplementable or the
             // as-cast yields null and the access throws NullReferenceException.
-            Impl.FromSnippet = s != null ? (ISnippet)(s as IImplementable).Implementation : null;
+            Impl.FromSnippet = s != null ? (ISnippet)s.Implementation : null;
         }
 
         private ISnippet ToSnippet_ImplTransition()
@@ -538,7 +538,7 @@ namespace Autodesk.Max.Remoting
 
         private void ToSnippet_ImplTransition(ISnippet s)
         {
-            Impl.ToSnippet = s != null ? (ISnippet)(s as IImplementable).Implementation : null;
+            Impl.ToSnippet = s != null ? (ISnippet)s.Implementation : null;
         }
 
         private bool Active__ImplTransition()
@@ -573,7 +573,7 @@ namespace Autodesk.Max.Remoting
         {
             // As in the snippet setters, a non-IImplementable argument throws
             // NullReferenceException.
-            Impl.SetTranInfo(TIindex, ti != null ? (ITranInfo)(ti as IImplementable).Implementation : null);
+            Impl.SetTranInfo(TIindex, ti != null ? (ITranInfo)ti.Implementation : null);
         }
 
         private void UpdateUI_ImplTransition(bool redraw)

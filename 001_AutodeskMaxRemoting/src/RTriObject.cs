@@ -23,13 +23,13 @@ public class RTriObject : RGeomObject, ITriObject
     {
         get { if (InvokeRequired) return (IMesh)Invoke(new System.Func<IMesh>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RMesh(v_, __Sync); }
         // The setter accepts any IMesh or null; it is unwrapped through IImplementable.
-        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = value == null ? null : (IMesh) ((IImplementable) value).Implementation; }
+        set { if (InvokeRequired) Invoke(new System.Action(() => this.Mesh = value)); else Impl.Mesh = value == null ? null : (IMesh) value.Implementation; }
     }
     public ITessApprox? MDispApprox
     {
         // Returns a new wrapper, or null when the implementation returns null.
         get { if (InvokeRequired) return (ITessApprox?)Invoke(new System.Func<ITessApprox?>(() => this.MDispApprox)); var v_ = Impl.MDispApprox; return v_ == null ? null : new RTessApprox(v_, __Sync); }
-        set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDispApprox = value)); return; } Impl.MDispApprox = value == null ? null : (ITessApprox) ((IImplementable) value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDispApprox = value)); return; } Impl.MDispApprox = value == null ? null : (ITessApprox) value.Implementation; }
     }
     public bool MSubDivideDisplacement { get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.MSubDivideDisplacement)) : Impl.MSubDivideDisplacement; set { if (InvokeRequired) Invoke(new System.Action(() => this.MSubDivideDisplacement = value)); else Impl.MSubDivideDisplacement = value; } }
     public bool MDisableDisplacement { get => InvokeRequired ? (bool)Invoke(new System.Func<bool>(() => this.MDisableDisplacement)) : Impl.MDisableDisplacement; set { if (InvokeRequired) Invoke(new System.Action(() => this.MDisableDisplacement = value)); else Impl.MDisableDisplacement = value; } }
@@ -97,7 +97,7 @@ public class RTriObject : RGeomObject, ITriObject
     {
         // Wrappers are unwrapped before the call, so the implementation only ever sees its own
         // objects; a null subAnim passes through as null.
-        Impl.NotifyMe((subAnim != null) ? (IAnimatable) ((IImplementable) subAnim).Implementation : null, message);
+        Impl.NotifyMe((subAnim != null) ? (IAnimatable) subAnim.Implementation : null, message);
     }
 
     public bool IsKeyable{get{if(InvokeRequired) return(bool)Invoke((IsKeyableHandler)IsKeyable_ImplTriObject);else return IsKeyable_ImplTriObject();}}

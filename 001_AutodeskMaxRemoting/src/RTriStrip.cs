@@ -30,8 +30,8 @@ public class RTriStrip : Proxy, IImplementable, ITriStrip
     /// Each read builds a new RTab, so two reads give separate wrappers over the same table; the
     /// setter accepts any ITab.
     /// </summary>
-    public ITab<uint> V {get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.V)); var v_ = Impl.V; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.V = value)); else Impl.V = value == null ? null : (ITab<uint>) ((IImplementable) value).Implementation; }}
-    public ITab<uint> N {get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.N)); var v_ = Impl.N; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.N = value)); else Impl.N = value == null ? null : (ITab<uint>) ((IImplementable) value).Implementation; }}
+    public ITab<uint> V {get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.V)); var v_ = Impl.V; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.V = value)); else Impl.V = value == null ? null : (ITab<uint>) value.Implementation; }}
+    public ITab<uint> N {get { if (InvokeRequired) return (ITab<uint>)Invoke(new System.Func<ITab<uint>>(() => this.N)); var v_ = Impl.N; return v_ == null ? null : new RTab<uint>(v_, __Sync); } set { if (InvokeRequired) Invoke(new System.Action(() => this.N = value)); else Impl.N = value == null ? null : (ITab<uint>) value.Implementation; }}
     /// <summary>
     /// Null stays null; otherwise every table in the array is wrapped. The array is rebuilt on each
     /// read, so writing into it does not change the strip.
@@ -148,7 +148,7 @@ public class RTriStrip : Proxy, IImplementable, ITriStrip
     /// Unwraps through the implementation, so nested wrappers all resolve to the same innermost
     /// object.
     /// </summary>
-    public object Implementation => ((IImplementable) this.impl).Implementation;
+    public object Implementation => this.impl.Implementation;
     nint INativeObject.NativePointer => ((INativeObject) Implementation).NativePointer;
 
     /// <summary>
@@ -166,6 +166,6 @@ public class RTriStrip : Proxy, IImplementable, ITriStrip
     {
         if (other == null) return false;
         // Equality compares implementations, not wrappers, matching GetHashCode.
-        return Implementation.Equals(((IImplementable) other).Implementation!);
+        return Implementation.Equals(other.Implementation!);
     }
 }

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
         /// hashing and native pointers are all taken from it, so two proxies over the same string
         /// agree.
         /// </summary>
-        public object Implementation { get { return ( (IImplementable)impl ).Implementation; } }
+        public object Implementation { get { return ( impl ).Implementation; } }
 
         /// <summary>
         /// The native pointer comes from the underlying implementation. A proxy and the object it
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
         /// Compares what both sides wrap, so equality holds between distinct proxy objects over the
         /// same string. A null argument is never equal.
         /// </summary>
-        public bool Equals( IUTF8Str other ) { if( other == null ) return false; return Implementation.Equals( ( (IImplementable)other ).Implementation ); }
+        public bool Equals( IUTF8Str other ) { if( other == null ) return false; return Implementation.Equals( ( other ).Implementation ); }
 
         public string Data { get {
             // Off the owning thread, the getter is marshalled through Invoke and the boxed result
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
         /// A proxy argument is unwrapped to its implementation before the call, because the wrapped
         /// string is handed the real object and not a proxy. A null argument is passed on as null.
         /// </summary>
-        private IUTF8Str Assign_ImplUTF8Str( IUTF8Str cs ) { return Impl.Assign( ( cs != null )? (IUTF8Str)(cs as IImplementable).Implementation: null ); }
+        private IUTF8Str Assign_ImplUTF8Str( IUTF8Str cs ) { return Impl.Assign( ( cs != null )? (IUTF8Str)cs.Implementation: null ); }
 
         public IUTF8Str Assign( IMaxString mstr )
         {
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
         /// group then binds to the matching private overload instead of an ambiguous one.
         /// </summary>
         private delegate IUTF8Str AssignHandler_( IMaxString mstr );
-        private IUTF8Str Assign_ImplUTF8Str( IMaxString mstr ) { return Impl.Assign( ( mstr != null )? (IMaxString)(mstr as IImplementable).Implementation: null ); }
+        private IUTF8Str Assign_ImplUTF8Str( IMaxString mstr ) { return Impl.Assign( ( mstr != null )? (IMaxString)mstr.Implementation: null ); }
 
         public IUTF8Str Assign( IMaxStringCastUTF8 param0 )
         {
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private delegate IUTF8Str AddHandler( IUTF8Str cs );
-        private IUTF8Str Add_ImplUTF8Str( IUTF8Str cs ) { return Impl.Add( ( cs != null )? (IUTF8Str)(cs as IImplementable).Implementation: null ); }
+        private IUTF8Str Add_ImplUTF8Str( IUTF8Str cs ) { return Impl.Add( ( cs != null )? (IUTF8Str)cs.Implementation: null ); }
 
         public IUTF8Str IncreaseBy( IUTF8Str cs )
         {
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private delegate IUTF8Str IncreaseByHandler( IUTF8Str cs );
-        private IUTF8Str IncreaseBy_ImplUTF8Str( IUTF8Str cs ) { return Impl.IncreaseBy( ( cs != null )? (IUTF8Str)(cs as IImplementable).Implementation: null ); }
+        private IUTF8Str IncreaseBy_ImplUTF8Str( IUTF8Str cs ) { return Impl.IncreaseBy( ( cs != null )? (IUTF8Str)cs.Implementation: null ); }
 
         public IUTF8Str Append( IUTF8Str cs )
         {
@@ -215,7 +215,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private delegate IUTF8Str AppendHandler( IUTF8Str cs );
-        private IUTF8Str Append_ImplUTF8Str( IUTF8Str cs ) { return Impl.Append( ( cs != null )? (IUTF8Str)(cs as IImplementable).Implementation: null ); }
+        private IUTF8Str Append_ImplUTF8Str( IUTF8Str cs ) { return Impl.Append( ( cs != null )? (IUTF8Str)cs.Implementation: null ); }
 
         public IUTF8Str Append_( IUTF8Str cs )
         {
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting
         }
 
         private delegate IUTF8Str Append_Handler( IUTF8Str cs );
-        private IUTF8Str Append__ImplUTF8Str( IUTF8Str cs ) { return Impl.Append_( ( cs != null )? (IUTF8Str)(cs as IImplementable).Implementation: null ); }
+        private IUTF8Str Append__ImplUTF8Str( IUTF8Str cs ) { return Impl.Append_( ( cs != null )? (IUTF8Str)cs.Implementation: null ); }
 
         public IUTF8Str MultiByteCharacterSubString( int firstCharacterIndex, int numberOfMBCharacters )
         {
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting
         /// Compares against the unwrapped argument, so a proxy and a direct implementation of the
         /// same string are treated alike.
         /// </summary>
-        private bool OperatorEquals_ImplUTF8Str( IUTF8Str cs ) { return Impl.OperatorEquals( ( cs != null )? (IUTF8Str)(cs as IImplementable).Implementation: null ); }
+        private bool OperatorEquals_ImplUTF8Str( IUTF8Str cs ) { return Impl.OperatorEquals( ( cs != null )? (IUTF8Str)cs.Implementation: null ); }
 
         public void ToUpper()
         {
@@ -344,7 +344,7 @@ namespace Autodesk.Max.Remoting
         /// A value being set is unwrapped first, so the wrapped string stores the real object
         /// rather than a proxy. Null is stored as null.
         /// </summary>
-        private void ToMaxString_ImplUTF8Str( IMaxString param0 ) { Impl.ToMaxString = ( param0 != null )? (IMaxString)(param0 as IImplementable).Implementation: null; }
+        private void ToMaxString_ImplUTF8Str( IMaxString param0 ) { Impl.ToMaxString = ( param0 != null )? (IMaxString)param0.Implementation: null; }
 
         public IUTF8Str ToUTF8Str()
         {
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The suffix is unwrapped before comparison. The case flag is passed through unchanged.
         /// </summary>
-        private bool EndsWith_ImplUTF8Str( IUTF8Str s, bool caseSensitive ) { return Impl.EndsWith( ( s != null )? (IUTF8Str)(s as IImplementable).Implementation: null, caseSensitive ); }
+        private bool EndsWith_ImplUTF8Str( IUTF8Str s, bool caseSensitive ) { return Impl.EndsWith( ( s != null )? (IUTF8Str)s.Implementation: null, caseSensitive ); }
 
         public bool StartsWith( IUTF8Str s, bool caseSensitive )
         {
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
         /// <summary>
         /// The prefix is unwrapped before comparison. The case flag is passed through unchanged.
         /// </summary>
-        private bool StartsWith_ImplUTF8Str( IUTF8Str s, bool caseSensitive ) { return Impl.StartsWith( ( s != null )? (IUTF8Str)(s as IImplementable).Implementation: null, caseSensitive ); }
+        private bool StartsWith_ImplUTF8Str( IUTF8Str s, bool caseSensitive ) { return Impl.StartsWith( ( s != null )? (IUTF8Str)s.Implementation: null, caseSensitive ); }
 
         public uint NumberOfLines { get {
             if( InvokeRequired ) return (uint)Invoke( new NumberOfLinesHandler( NumberOfLines_ImplUTF8Str ) );

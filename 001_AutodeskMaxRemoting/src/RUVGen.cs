@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
     {
         // Each proxy argument is unwrapped to its Implementation before the call. A null argument
         // passes through as null, but a non-null argument that is not IImplementable throws here.
-        Impl.GetUV((sc!=null)?(((IShadeContext)((sc as IImplementable).Implementation))):null, (UV!=null)?(((IPoint2)((UV as IImplementable).Implementation))):null, (dUV!=null)?(((IPoint2)((dUV as IImplementable).Implementation))):null);
+        Impl.GetUV((sc!=null)?(((IShadeContext)(sc.Implementation))):null, (UV!=null)?(((IPoint2)(UV.Implementation))):null, (dUV!=null)?(((IPoint2)(dUV.Implementation))):null);
     }
 
     delegate void GetUVHandler(IShadeContext sc, IPoint2 UV, IPoint2 dUV);
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
     IAColor EvalUVMap_ImplUVGen(IShadeContext sc, IMapSampler samp, bool filter)
     {
         var ret =
-            Impl.EvalUVMap((sc!=null)?(((IShadeContext)((sc as IImplementable).Implementation))):null, (samp!=null)?(((IMapSampler)((samp as IImplementable).Implementation))):null, filter);
+            Impl.EvalUVMap((sc!=null)?(((IShadeContext)(sc.Implementation))):null, (samp!=null)?(((IMapSampler)(samp.Implementation))):null, filter);
         return ret;
     }
 
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting
     float EvalUVMapMono_ImplUVGen(IShadeContext sc, IMapSampler samp, bool filter)
     {
         var ret =
-            Impl.EvalUVMapMono((sc!=null)?(((IShadeContext)((sc as IImplementable).Implementation))):null, (samp!=null)?(((IMapSampler)((samp as IImplementable).Implementation))):null, filter);
+            Impl.EvalUVMapMono((sc!=null)?(((IShadeContext)(sc.Implementation))):null, (samp!=null)?(((IMapSampler)(samp.Implementation))):null, filter);
         return ret;
     }
 
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
     IPoint2 EvalDeriv_ImplUVGen(IShadeContext sc, IMapSampler samp, bool filter)
     {
         var ret =
-            Impl.EvalDeriv((sc!=null)?(((IShadeContext)((sc as IImplementable).Implementation))):null, (samp!=null)?(((IMapSampler)((samp as IImplementable).Implementation))):null, filter);
+            Impl.EvalDeriv((sc!=null)?(((IShadeContext)(sc.Implementation))):null, (samp!=null)?(((IMapSampler)(samp.Implementation))):null, filter);
         return ret;
     }
 
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
 
     void GetBumpDP_ImplUVGen(IShadeContext sc, IPoint3 dPdu, IPoint3 dPdv)
     {
-        Impl.GetBumpDP((sc!=null)?(((IShadeContext)((sc as IImplementable).Implementation))):null, (dPdu!=null)?(((IPoint3)((dPdu as IImplementable).Implementation))):null, (dPdv!=null)?(((IPoint3)((dPdv as IImplementable).Implementation))):null);
+        Impl.GetBumpDP((sc!=null)?(((IShadeContext)(sc.Implementation))):null, (dPdu!=null)?(((IPoint3)(dPdu.Implementation))):null, (dPdv!=null)?(((IPoint3)(dPdv.Implementation))):null);
     }
 
     delegate void GetBumpDPHandler(IShadeContext sc, IPoint3 dPdu, IPoint3 dPdv);
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
 
     void GetUVTransform_ImplUVGen(IMatrix3 uvtrans)
     {
-        Impl.GetUVTransform((uvtrans!=null)?(((IMatrix3)((uvtrans as IImplementable).Implementation))):null);
+        Impl.GetUVTransform((uvtrans!=null)?(((IMatrix3)(uvtrans.Implementation))):null);
     }
 
     delegate void GetUVTransformHandler(IMatrix3 uvtrans);
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting
         get {
             return (InvokeRequired)?
             (int)Invoke(new TextureTilingHandler(TextureTiling_ImplUVGen)):
-            (int)TextureTiling_ImplUVGen();
+            TextureTiling_ImplUVGen();
         }
         set {
             if (InvokeRequired) {
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting
         get {
             return (InvokeRequired)?
             (int)Invoke(new UVWSourceHandler(UVWSource_ImplUVGen)):
-            (int)UVWSource_ImplUVGen();
+            UVWSource_ImplUVGen();
         }
         set {
             if (InvokeRequired) {
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting
         get {
             return (InvokeRequired)?
             (int)Invoke(new MapChannelHandler(MapChannel_ImplUVGen)):
-            (int)MapChannel_ImplUVGen();
+            MapChannel_ImplUVGen();
         }
         set {
             if (InvokeRequired) {
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting
         get {
             return (InvokeRequired)?
             (int)Invoke(new SymFlagsHandler(SymFlags_ImplUVGen)):
-            (int)SymFlags_ImplUVGen();
+            SymFlags_ImplUVGen();
         }
         set {
             if (InvokeRequired) {
@@ -270,7 +270,7 @@ namespace Autodesk.Max.Remoting
         get {
             return (InvokeRequired)?
             (int)Invoke(new SlotTypeHandler(SlotType_ImplUVGen)):
-            (int)SlotType_ImplUVGen();
+            SlotType_ImplUVGen();
         }
     }
 
@@ -302,7 +302,7 @@ namespace Autodesk.Max.Remoting
         get {
             return (InvokeRequired)?
             (int)Invoke(new AxisHandler(Axis_ImplUVGen)):
-            (int)Axis_ImplUVGen();
+            Axis_ImplUVGen();
         }
         set {
             if (InvokeRequired) {
@@ -332,7 +332,7 @@ namespace Autodesk.Max.Remoting
         get {
             return (InvokeRequired)?
             (bool)Invoke(new ClipFlagHandler(ClipFlag_ImplUVGen)):
-            (bool)ClipFlag_ImplUVGen();
+            ClipFlag_ImplUVGen();
         }
         set {
             if (InvokeRequired) {
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting
         get {
             return (InvokeRequired)?
             (bool)Invoke(new IsStdUVGenHandler(IsStdUVGen_ImplUVGen)):
-            (bool)IsStdUVGen_ImplUVGen();
+            IsStdUVGen_ImplUVGen();
         }
     }
 
@@ -378,7 +378,7 @@ namespace Autodesk.Max.Remoting
         get {
             return (InvokeRequired)?
             (bool)Invoke(new RollupOpenHandler(RollupOpen_ImplUVGen)):
-            (bool)RollupOpen_ImplUVGen();
+            RollupOpen_ImplUVGen();
         }
         set {
             if (InvokeRequired) {

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 
 		public object Implementation
 		{
-			get { return ((IImplementable)this.impl).Implementation; }
+			get { return this.impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
@@ -51,11 +51,11 @@ namespace Autodesk.Max.Remoting {
 			{
 				return false;
 			}
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 		/// <summary>
 		/// Setting accepts any IPoint3, unwrapped through IImplementable.
 		/// </summary>
-		public IPoint3 TangentU { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.TangentU)); var v_ = Impl.TangentU; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.TangentU = value)); return; } Impl.TangentU = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }
-		public IPoint3 TangentV { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.TangentV)); var v_ = Impl.TangentV; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.TangentV = value)); return; } Impl.TangentV = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }	}
+		public IPoint3 TangentU { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.TangentU)); var v_ = Impl.TangentU; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.TangentU = value)); return; } Impl.TangentU = value == null ? null : (IPoint3)value.Implementation; } }
+		public IPoint3 TangentV { get{ if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.TangentV)); var v_ = Impl.TangentV; return v_ == null ? null : new RPoint3(v_, __Sync); }set { if (InvokeRequired) { Invoke(new System.Action(() => this.TangentV = value)); return; } Impl.TangentV = value == null ? null : (IPoint3)value.Implementation; } }	}
 }

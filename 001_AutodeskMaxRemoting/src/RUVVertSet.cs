@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
         /// Gives the inner object's Implementation, not the inner object, so equality and hashing
         /// compare the innermost objects.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
         public override int GetHashCode()
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IUVVertSet other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
     
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.V = value)); return; }
                 // The value may be any IPoint3 or null; it is unwrapped through IImplementable.
-                Impl.V = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+                Impl.V = value == null ? null : (IPoint3)value.Implementation;
             }
         }
 
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
         IUVVertSet Assign_ImplUVVertSet(IUVVertSet from)
         {
             var ret =
-                Impl.Assign((from!=null)?(((IUVVertSet)((from as IImplementable).Implementation))):null);
+                Impl.Assign((from!=null)?(((IUVVertSet)(from.Implementation))):null);
             return ret;
         }
 

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
         /// Equality and hashing go by the innermost Implementation, so separate proxies over the
         /// same object compare equal.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
         public override int GetHashCode()
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IUVWMapper other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
     
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; }
                 // The value may be any IMatrix3 or null; it is unwrapped through IImplementable.
-                Impl.Tm = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
+                Impl.Tm = value == null ? null : (IMatrix3)value.Implementation;
             }
         }
 
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
         IPoint3 MapPoint_ImplUVWMapper(IPoint3 p, IPoint3 norm, IntPtr nan)
         {
             var ret =
-                Impl.MapPoint((p!=null)?(((IPoint3)((p as IImplementable).Implementation))):null, (norm!=null)?(((IPoint3)((norm as IImplementable).Implementation))):null, nan);
+                Impl.MapPoint((p!=null)?(((IPoint3)(p.Implementation))):null, (norm!=null)?(((IPoint3)(norm.Implementation))):null, nan);
             return ret;
         }
 
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting
         IPoint3 TileFlip_ImplUVWMapper(IPoint3 uvw)
         {
             var ret =
-                Impl.TileFlip((uvw!=null)?(((IPoint3)((uvw as IImplementable).Implementation))):null);
+                Impl.TileFlip((uvw!=null)?(((IPoint3)(uvw.Implementation))):null);
             return ret;
         }
 
@@ -171,13 +171,13 @@ namespace Autodesk.Max.Remoting
         {
             return (InvokeRequired)?
             (int)Invoke(new MainAxisHandler(MainAxis_ImplUVWMapper), new object[] { n } ):
-            (int)MainAxis_ImplUVWMapper(n);
+            MainAxis_ImplUVWMapper(n);
         }
 
         int MainAxis_ImplUVWMapper(IPoint3 n)
         {
             var ret =
-                Impl.MainAxis((n!=null)?(((IPoint3)((n as IImplementable).Implementation))):null);
+                Impl.MainAxis((n!=null)?(((IPoint3)(n.Implementation))):null);
             return ret;
         }
 
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting
             get {
                 return (InvokeRequired)?
                 (bool)Invoke(new NormalMattersHandler(NormalMatters_ImplUVWMapper)):
-                (bool)NormalMatters_ImplUVWMapper();
+                NormalMatters_ImplUVWMapper();
             }
         }
 

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
             return new RValue(val, __Sync);
         }
         private  IValue ClassOfVf_ImplUndefined( IValue arg_list,  int count) {
-             return  Impl.ClassOfVf((null==arg_list)?null: ((IValue)(arg_list as IImplementable).Implementation), count);
+             return  Impl.ClassOfVf((null==arg_list)?null: ((IValue)arg_list.Implementation), count);
         }
         public  IValue SuperClassOfVf( IValue arg_list,  int count) {
             IValue val;
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
             return new RValue(val, __Sync);
         }
         private  IValue SuperClassOfVf_ImplUndefined( IValue arg_list,  int count) {
-             return  Impl.SuperClassOfVf((null==arg_list)?null: ((IValue)(arg_list as IImplementable).Implementation), count);
+             return  Impl.SuperClassOfVf((null==arg_list)?null: ((IValue)arg_list.Implementation), count);
         }
         public  IValue IsKindOfVf( IValue arg_list,  int count) {
             IValue val;
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting {
             return new RValue(val, __Sync);
         }
         private  IValue IsKindOfVf_ImplUndefined( IValue arg_list,  int count) {
-             return  Impl.IsKindOfVf((null==arg_list)?null: ((IValue)(arg_list as IImplementable).Implementation), count);
+             return  Impl.IsKindOfVf((null==arg_list)?null: ((IValue)arg_list.Implementation), count);
         }
         /// <summary>
         /// CopyVf follows the same rule: the copy comes back as a generic RValue proxy.
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting {
             return new RValue(val, __Sync);
         }
         private  IValue CopyVf_ImplUndefined( IValue arg_list,  int count) {
-             return  Impl.CopyVf((null==arg_list)?null: ((IValue)(arg_list as IImplementable).Implementation), count);
+             return  Impl.CopyVf((null==arg_list)?null: ((IValue)arg_list.Implementation), count);
         }
         private delegate IValue ClassOfVfHandler(IValue arg_list, int count);
         private delegate IValue CopyVfHandler(IValue arg_list, int count);

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
             return new RValue(val, __Sync);
         }
         private  IValue ClassOfVf_ImplUnsupplied( IValue arg_list,  int count) {
-             return  Impl.ClassOfVf((null==arg_list)?null: ((IValue)(arg_list as IImplementable).Implementation), count);
+             return  Impl.ClassOfVf((null==arg_list)?null: ((IValue)arg_list.Implementation), count);
         }
         public  IValue SuperClassOfVf( IValue arg_list,  int count) {
             IValue val;
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting {
             return new RValue(val, __Sync);
         }
         private  IValue SuperClassOfVf_ImplUnsupplied( IValue arg_list,  int count) {
-             return  Impl.SuperClassOfVf((null==arg_list)?null: ((IValue)(arg_list as IImplementable).Implementation), count);
+             return  Impl.SuperClassOfVf((null==arg_list)?null: ((IValue)arg_list.Implementation), count);
         }
         public  IValue IsKindOfVf( IValue arg_list,  int count) {
             IValue val;
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting {
             return new RValue(val, __Sync);
         }
         private  IValue IsKindOfVf_ImplUnsupplied( IValue arg_list,  int count) {
-             return  Impl.IsKindOfVf((null==arg_list)?null: ((IValue)(arg_list as IImplementable).Implementation), count);
+             return  Impl.IsKindOfVf((null==arg_list)?null: ((IValue)arg_list.Implementation), count);
         }
         /// <summary>
         /// The copied value comes back wrapped in a new RValue bound to this synchronizer.
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting {
             return new RValue(val, __Sync);
         }
         private  IValue CopyVf_ImplUnsupplied( IValue arg_list,  int count) {
-             return  Impl.CopyVf((null==arg_list)?null: ((IValue)(arg_list as IImplementable).Implementation), count);
+             return  Impl.CopyVf((null==arg_list)?null: ((IValue)arg_list.Implementation), count);
         }
         private delegate IValue ClassOfVfHandler(IValue arg_list, int count);
         private delegate IValue CopyVfHandler(IValue arg_list, int count);

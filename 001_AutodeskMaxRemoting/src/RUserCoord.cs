@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 
 		public object Implementation
 		{
-			get { return ((IImplementable)this.impl).Implementation; }
+			get { return this.impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
@@ -52,18 +52,18 @@ namespace Autodesk.Max.Remoting {
 				return false;
 			}
 			// Equality compares underlying implementations, not wrapper references.
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
 		/// <summary>
 		/// Whatever integer is given reaches the wrapped object unchanged; any limits are left to
 		/// it.
 		/// </summary>
-		public System.Int32 Rotation { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Rotation)); return Impl.Rotation; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rotation = value)); return; } Impl.Rotation = (System.Int32)value; } }
-		public System.Int32 XAxis { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.XAxis)); return Impl.XAxis; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.XAxis = value)); return; } Impl.XAxis = (System.Int32)value; } }
-		public System.Int32 YAxis { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.YAxis)); return Impl.YAxis; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.YAxis = value)); return; } Impl.YAxis = (System.Int32)value; } }
-		public System.Int32 ZAxis { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.ZAxis)); return Impl.ZAxis; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.ZAxis = value)); return; } Impl.ZAxis = (System.Int32)value; } }
-		public System.Int32 UAxis { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.UAxis)); return Impl.UAxis; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.UAxis = value)); return; } Impl.UAxis = (System.Int32)value; } }
-		public System.Int32 VAxis { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.VAxis)); return Impl.VAxis; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.VAxis = value)); return; } Impl.VAxis = (System.Int32)value; } }
+		public System.Int32 Rotation { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.Rotation)); return Impl.Rotation; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rotation = value)); return; } Impl.Rotation = value; } }
+		public System.Int32 XAxis { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.XAxis)); return Impl.XAxis; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.XAxis = value)); return; } Impl.XAxis = value; } }
+		public System.Int32 YAxis { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.YAxis)); return Impl.YAxis; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.YAxis = value)); return; } Impl.YAxis = value; } }
+		public System.Int32 ZAxis { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.ZAxis)); return Impl.ZAxis; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.ZAxis = value)); return; } Impl.ZAxis = value; } }
+		public System.Int32 UAxis { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.UAxis)); return Impl.UAxis; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.UAxis = value)); return; } Impl.UAxis = value; } }
+		public System.Int32 VAxis { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.VAxis)); return Impl.VAxis; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.VAxis = value)); return; } Impl.VAxis = value; } }
 	}
 }

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting {
     
         public virtual void Dispose() {
         }
-    	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    	public object Implementation { get { return impl.Implementation; } }
          nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() {
     		return Implementation.GetHashCode();
@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
     	public bool Equals(IUserGeneric other) {
     		if (null == other)
     			return false;
-    		return Implementation.Equals(((IImplementable)other).Implementation);  
+    		return Implementation.Equals(other.Implementation);  
     	}
         /// <summary>
         /// The getter returns a new RValue, or null when Impl.Name is null. The setter accepts any
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.Name; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
-                Impl.Name = value == null ? null : (IValue)((IImplementable)value).Implementation;
+                Impl.Name = value == null ? null : (IValue)value.Implementation;
             }
         }
         /// <summary>

@@ -13,7 +13,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.FnName; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.FnName = value)); return; }
-                Impl.FnName = value == null ? null : (IValue)((IImplementable)value).Implementation;
+                Impl.FnName = value == null ? null : (IValue)value.Implementation;
             }
         }
         public  IValue OldFn {
@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.OldFn; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.OldFn = value)); return; }
-                Impl.OldFn = value == null ? null : (IValue)((IImplementable)value).Implementation;
+                Impl.OldFn = value == null ? null : (IValue)value.Implementation;
             }
         }
     }

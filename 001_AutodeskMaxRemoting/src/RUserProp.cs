@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting {
     
         public virtual void Dispose() {
         }
-    	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    	public object Implementation { get { return impl.Implementation; } }
          nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() {
     		return Implementation.GetHashCode();
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
     	public bool Equals(IUserProp other) {
     		if (null == other)
     			return false;
-    		return Implementation.Equals(((IImplementable)other).Implementation);  
+    		return Implementation.Equals(other.Implementation);  
     	}
         /// <summary>
         /// The setter accepts any IValue or null; it is unwrapped through IImplementable.
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.Prop; return v_ == null ? null : new RValue(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prop = value)); return; }
-                Impl.Prop = value == null ? null : (IValue)((IImplementable)value).Implementation;
+                Impl.Prop = value == null ? null : (IValue)value.Implementation;
             }
         }
         public  GlobalDelegates.Delegate20 Getter { get { if (InvokeRequired) return (GlobalDelegates.Delegate20)Invoke(new System.Func<GlobalDelegates.Delegate20>(() => this.Getter));return Impl.Getter;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.Getter = value)); return; }Impl.Getter=value;} }

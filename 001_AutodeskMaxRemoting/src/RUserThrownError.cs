@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting {
                 var v_ = Impl.Info; return v_ == null ? null : new RValueHolderMember(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Info = value)); return; }
-                Impl.Info = value == null ? null : (IValueHolderMember)((IImplementable)value).Implementation;
+                Impl.Info = value == null ? null : (IValueHolderMember)value.Implementation;
             }
         }
         public  bool DebugBreak {get { if (InvokeRequired) return (bool)Invoke(new System.Func<bool>(() => this.DebugBreak));return Impl.DebugBreak;} set { if (InvokeRequired) { Invoke(new System.Action(() => this.DebugBreak = value)); return; }Impl.DebugBreak=value;} }
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting {
             Init_ImplUserThrownError(d1, ii, dbgBreak);
         }
         private  void Init_ImplUserThrownError( string d1, IValue ii,  bool dbgBreak) {
-             Impl.Init(d1, (null==ii)?null: ((IValue)(ii as IImplementable).Implementation), dbgBreak);
+             Impl.Init(d1, (null==ii)?null: ((IValue)ii.Implementation), dbgBreak);
         }
         private delegate void InitHandler(string d1, IValue ii, bool dbgBreak);
     }

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting {
             return OperatorEquals_ImplUserType(t);
         }
         private  bool OperatorEquals_ImplUserType( IUserType t) {
-             return  Impl.OperatorEquals((null==t)?null: ((IUserType)(t as IImplementable).Implementation));
+             return  Impl.OperatorEquals((null==t)?null: ((IUserType)t.Implementation));
         }
         /// <summary>
         /// Returns a new RUserType over whatever Assign hands back. Null stays null.
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting {
             return new RUserType(val, __Sync);
         }
         private  IUserType Assign_ImplUserType( IUserType t) {
-             return  Impl.Assign((null==t)?null: ((IUserType)(t as IImplementable).Implementation));
+             return  Impl.Assign((null==t)?null: ((IUserType)t.Implementation));
         }
         private delegate IUserType AssignHandler(IUserType t);
         private delegate IControl CreateControllerHandler();

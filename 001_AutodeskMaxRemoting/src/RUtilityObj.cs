@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting {
     
         public virtual void Dispose() {
         }
-    	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    	public object Implementation { get { return impl.Implementation; } }
          nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() {
     		return Implementation.GetHashCode();
@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting {
     	public bool Equals(IUtilityObj other) {
     		if (null == other)
     			return false;
-    		return Implementation.Equals(((IImplementable)other).Implementation);  
+    		return Implementation.Equals(other.Implementation);  
     	}
         /// <summary>
         /// ip and iu are unwrapped to their implementations. Null stays null. Any non-proxy
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
             BeginEditParams_ImplUtilityObj(ip, iu);
         }
         private  void BeginEditParams_ImplUtilityObj( IInterface ip, IIUtil iu) {
-             Impl.BeginEditParams((null==ip)?null: ((IInterface)(ip as IImplementable).Implementation), (null==iu)?null: ((IIUtil)(iu as IImplementable).Implementation));
+             Impl.BeginEditParams((null==ip)?null: ((IInterface)ip.Implementation), (null==iu)?null: ((IIUtil)iu.Implementation));
         }
         /// <summary>
         /// EndEditParams unwraps its arguments the same way as BeginEditParams.
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting {
             EndEditParams_ImplUtilityObj(ip, iu);
         }
         private  void EndEditParams_ImplUtilityObj( IInterface ip, IIUtil iu) {
-             Impl.EndEditParams((null==ip)?null: ((IInterface)(ip as IImplementable).Implementation), (null==iu)?null: ((IIUtil)(iu as IImplementable).Implementation));
+             Impl.EndEditParams((null==ip)?null: ((IInterface)ip.Implementation), (null==iu)?null: ((IIUtil)iu.Implementation));
         }
         /// <summary>
         /// Runs on the owning thread so the utility sees the selection change in the same context
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting {
             SelectionSetChanged_ImplUtilityObj(ip, iu);
         }
         private  void SelectionSetChanged_ImplUtilityObj( IInterface ip, IIUtil iu) {
-             Impl.SelectionSetChanged((null==ip)?null: ((IInterface)(ip as IImplementable).Implementation), (null==iu)?null: ((IIUtil)(iu as IImplementable).Implementation));
+             Impl.SelectionSetChanged((null==ip)?null: ((IInterface)ip.Implementation), (null==iu)?null: ((IIUtil)iu.Implementation));
         }
         /// <summary>
         /// The string is forwarded unchanged. Null is not checked here.

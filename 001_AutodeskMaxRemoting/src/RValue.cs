@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
 			// another wrapper type, is accepted.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.Tag = value)); return; }
-				Impl.Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)((IImplementable)value).Implementation;
+				Impl.Tag = value == null ? null : (Autodesk.Max.IValueMetaClass)value.Implementation;
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 			// wrapper from this layer. A raw application object throws InvalidCastException here,
 			// on the application's thread when marshalled, and surfaces through Invoke. A null
 			// argument is forwarded as null.
-			return Impl.IsKindOf((null != c ? (Autodesk.Max.IValueMetaClass)((IImplementable)c).Implementation : null));
+			return Impl.IsKindOf((null != c ? (Autodesk.Max.IValueMetaClass)c.Implementation : null));
 		}
 
 		/// <summary>
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting
 			// Both arglist and cc are unwrapped with the same rule: wrappers are unwrapped, null
 			// stays null, and anything else fails the cast. count is passed through unchanged and
 			// is not checked against arglist.
-			return Impl.Apply((null != arglist ? (Autodesk.Max.IValue)((IImplementable)arglist).Implementation : null), count, (null != cc ? (Autodesk.Max.ICallContext)((IImplementable)cc).Implementation : null));
+			return Impl.Apply((null != arglist ? (Autodesk.Max.IValue)arglist.Implementation : null), count, (null != cc ? (Autodesk.Max.ICallContext)cc.Implementation : null));
 		}
 
 		private delegate Autodesk.Max.IValue RValue_ApplyNoAllocFrameHandler(Autodesk.Max.IValue arglist, int count, Autodesk.Max.ICallContext cc);
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue ApplyNoAllocFrame_ImplValue(Autodesk.Max.IValue arglist, int count, Autodesk.Max.ICallContext cc)
 		{
-			return Impl.ApplyNoAllocFrame((null != arglist ? (Autodesk.Max.IValue)((IImplementable)arglist).Implementation : null), count, (null != cc ? (Autodesk.Max.ICallContext)((IImplementable)cc).Implementation : null));
+			return Impl.ApplyNoAllocFrame((null != arglist ? (Autodesk.Max.IValue)arglist.Implementation : null), count, (null != cc ? (Autodesk.Max.ICallContext)cc.Implementation : null));
 		}
 
 		/// <summary>
@@ -216,7 +216,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Sprin1_ImplValue(Autodesk.Max.ICharStream stream)
 		{
-			Impl.Sprin1((null != stream ? (Autodesk.Max.ICharStream)((IImplementable)stream).Implementation : null));
+			Impl.Sprin1((null != stream ? (Autodesk.Max.ICharStream)stream.Implementation : null));
 		}
 
 		/// <summary>
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Remoting
 
 		private void Sprint_ImplValue(Autodesk.Max.ICharStream stream)
 		{
-			Impl.Sprint((null != stream ? (Autodesk.Max.ICharStream)((IImplementable)stream).Implementation : null));
+			Impl.Sprint((null != stream ? (Autodesk.Max.ICharStream)stream.Implementation : null));
 		}
 
 		private delegate void RValue_Prin1Handler();
@@ -1080,7 +1080,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ToFpvalue_ImplValue(Autodesk.Max.IFPValue v)
 		{
-			Impl.ToFpvalue((null != v ? (Autodesk.Max.IFPValue)((IImplementable)v).Implementation : null));
+			Impl.ToFpvalue((null != v ? (Autodesk.Max.IFPValue)v.Implementation : null));
 		}
 
 		private delegate Autodesk.Max.IRenderer RValue_ToRendererHandler();
@@ -1177,7 +1177,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue WidenTo_ImplValue(Autodesk.Max.IValue arg, Autodesk.Max.IValue arg_list)
 		{
-			return Impl.WidenTo((null != arg ? (Autodesk.Max.IValue)((IImplementable)arg).Implementation : null), (null != arg_list ? (Autodesk.Max.IValue)((IImplementable)arg_list).Implementation : null));
+			return Impl.WidenTo((null != arg ? (Autodesk.Max.IValue)arg.Implementation : null), (null != arg_list ? (Autodesk.Max.IValue)arg_list.Implementation : null));
 		}
 
 		/// <summary>
@@ -1193,7 +1193,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool Comparable_ImplValue(Autodesk.Max.IValue arg)
 		{
-			return Impl.Comparable((null != arg ? (Autodesk.Max.IValue)((IImplementable)arg).Implementation : null));
+			return Impl.Comparable((null != arg ? (Autodesk.Max.IValue)arg.Implementation : null));
 		}
 
 		private delegate bool RValue_SpecialCaseCompareHandler(Autodesk.Max.IValue arg, ref bool specialCaseCompareResult);
@@ -1225,7 +1225,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private bool SpecialCaseCompare_ImplValue(Autodesk.Max.IValue arg, ref bool specialCaseCompareResult)
 		{
-			return Impl.SpecialCaseCompare((null != arg ? (Autodesk.Max.IValue)((IImplementable)arg).Implementation : null), ref specialCaseCompareResult);
+			return Impl.SpecialCaseCompare((null != arg ? (Autodesk.Max.IValue)arg.Implementation : null), ref specialCaseCompareResult);
 		}
 
 		/// <summary>
@@ -1243,7 +1243,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue DeepCopy_ImplValue(Autodesk.Max.IHashTable remapper)
 		{
-			return Impl.DeepCopy((null != remapper ? (Autodesk.Max.IHashTable)((IImplementable)remapper).Implementation : null));
+			return Impl.DeepCopy((null != remapper ? (Autodesk.Max.IHashTable)remapper.Implementation : null));
 		}
 
 		/// <summary>
@@ -1279,7 +1279,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue _GetProperty_ImplValue(Autodesk.Max.IValue prop)
 		{
-			return Impl._GetProperty((null != prop ? (Autodesk.Max.IValue)((IImplementable)prop).Implementation : null));
+			return Impl._GetProperty((null != prop ? (Autodesk.Max.IValue)prop.Implementation : null));
 		}
 
 		/// <summary>
@@ -1296,7 +1296,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IValue _SetProperty_ImplValue(Autodesk.Max.IValue prop, Autodesk.Max.IValue val)
 		{
-			return Impl._SetProperty((null != prop ? (Autodesk.Max.IValue)((IImplementable)prop).Implementation : null), (null != val ? (Autodesk.Max.IValue)((IImplementable)val).Implementation : null));
+			return Impl._SetProperty((null != prop ? (Autodesk.Max.IValue)prop.Implementation : null), (null != val ? (Autodesk.Max.IValue)val.Implementation : null));
 		}
 
 		/// <summary>
@@ -1465,7 +1465,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private Autodesk.Max.IOResult Save_ImplValue(Autodesk.Max.IISave isave)
 		{
-			return Impl.Save((null != isave ? (Autodesk.Max.IISave)((IImplementable)isave).Implementation : null));
+			return Impl.Save((null != isave ? (Autodesk.Max.IISave)isave.Implementation : null));
 		}
 
 		/// <summary>
@@ -1497,7 +1497,7 @@ namespace Autodesk.Max.Remoting
 
 		private Autodesk.Max.IBaseInterface GetInterface_ImplValue(Autodesk.Max.IInterface_ID id)
 		{
-			return Impl.GetInterface((null != id ? (Autodesk.Max.IInterface_ID)((IImplementable)id).Implementation : null));
+			return Impl.GetInterface((null != id ? (Autodesk.Max.IInterface_ID)id.Implementation : null));
 		}
 
 		/// <summary>
@@ -1573,7 +1573,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private Autodesk.Max.IValue _GetProperty_ImplValue(Autodesk.Max.IValue prop, Autodesk.Max.IValue prop_name_as_parsed)
 		{
-			return Impl._GetProperty((null != prop ? (Autodesk.Max.IValue)((IImplementable)prop).Implementation : null), (null != prop_name_as_parsed ? (Autodesk.Max.IValue)((IImplementable)prop_name_as_parsed).Implementation : null));
+			return Impl._GetProperty((null != prop ? (Autodesk.Max.IValue)prop.Implementation : null), (null != prop_name_as_parsed ? (Autodesk.Max.IValue)prop_name_as_parsed.Implementation : null));
 		}
 
 		/// <summary>
@@ -1595,7 +1595,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private Autodesk.Max.IValue _SetProperty_ImplValue(Autodesk.Max.IValue prop, Autodesk.Max.IValue val, Autodesk.Max.IValue prop_name_as_parsed)
 		{
-			return Impl._SetProperty((null != prop ? (Autodesk.Max.IValue)((IImplementable)prop).Implementation : null), (null != val ? (Autodesk.Max.IValue)((IImplementable)val).Implementation : null), (null != prop_name_as_parsed ? (Autodesk.Max.IValue)((IImplementable)prop_name_as_parsed).Implementation : null));
+			return Impl._SetProperty((null != prop ? (Autodesk.Max.IValue)prop.Implementation : null), (null != val ? (Autodesk.Max.IValue)val.Implementation : null), (null != prop_name_as_parsed ? (Autodesk.Max.IValue)prop_name_as_parsed.Implementation : null));
 		}
 	}
 }

@@ -25,7 +25,7 @@ public class RValueConverter : RFPStaticInterface, Autodesk.Max.IValueConverter{
 	private void ValToFPValue_ImplValueConverter(Autodesk.Max.IValue v,Autodesk.Max.ParamType2 type,Autodesk.Max.IFPValue fpv,Autodesk.Max.IFPEnum e,Autodesk.Max.ITab<System.IntPtr> stringStorage,Autodesk.Max.IArray valueStore) {
 		// Each argument must be null or implement IImplementable; a non-null argument that does
 		// not would fail at the cast, while null is passed through as null.
-		Impl.ValToFPValue((v!=null)?(v as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null,type,(fpv!=null)?(fpv as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue: null,(e!=null)?(e as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPEnum: null,(stringStorage!=null)?(stringStorage as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.ITab<System.IntPtr>: null,(valueStore!=null)?(valueStore as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IArray: null);
+		Impl.ValToFPValue((v!=null)?v.Implementation as Autodesk.Max.IValue: null,type,(fpv!=null)?fpv.Implementation as Autodesk.Max.IFPValue: null,(e!=null)?e.Implementation as Autodesk.Max.IFPEnum: null,(stringStorage!=null)?stringStorage.Implementation as Autodesk.Max.ITab<System.IntPtr>: null,(valueStore!=null)?valueStore.Implementation as Autodesk.Max.IArray: null);
 	}
 		/// <summary>
 		/// Same as the six-argument overload without a value store; it needs its own delegate type
@@ -41,7 +41,7 @@ public class RValueConverter : RFPStaticInterface, Autodesk.Max.IValueConverter{
 		private delegate void ValToFPValueHandler_(Autodesk.Max.IValue v,Autodesk.Max.ParamType2 type,Autodesk.Max.IFPValue fpv,Autodesk.Max.IFPEnum e,Autodesk.Max.ITab<System.IntPtr> stringStorage);
 		
 	private void ValToFPValue_ImplValueConverter(Autodesk.Max.IValue v,Autodesk.Max.ParamType2 type,Autodesk.Max.IFPValue fpv,Autodesk.Max.IFPEnum e,Autodesk.Max.ITab<System.IntPtr> stringStorage) {
-		Impl.ValToFPValue((v!=null)?(v as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null,type,(fpv!=null)?(fpv as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue: null,(e!=null)?(e as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPEnum: null,(stringStorage!=null)?(stringStorage as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.ITab<System.IntPtr>: null);
+		Impl.ValToFPValue((v!=null)?v.Implementation as Autodesk.Max.IValue: null,type,(fpv!=null)?fpv.Implementation as Autodesk.Max.IFPValue: null,(e!=null)?e.Implementation as Autodesk.Max.IFPEnum: null,(stringStorage!=null)?stringStorage.Implementation as Autodesk.Max.ITab<System.IntPtr>: null);
 	}
 		/// <summary>
 		/// Four-argument overload; the converter receives no string storage or value store.
@@ -56,7 +56,7 @@ public class RValueConverter : RFPStaticInterface, Autodesk.Max.IValueConverter{
 		private delegate void ValToFPValueHandler__(Autodesk.Max.IValue v,Autodesk.Max.ParamType2 type,Autodesk.Max.IFPValue fpv,Autodesk.Max.IFPEnum e);
 		
 	private void ValToFPValue_ImplValueConverter(Autodesk.Max.IValue v,Autodesk.Max.ParamType2 type,Autodesk.Max.IFPValue fpv,Autodesk.Max.IFPEnum e) {
-		Impl.ValToFPValue((v!=null)?(v as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null,type,(fpv!=null)?(fpv as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue: null,(e!=null)?(e as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPEnum: null);
+		Impl.ValToFPValue((v!=null)?v.Implementation as Autodesk.Max.IValue: null,type,(fpv!=null)?fpv.Implementation as Autodesk.Max.IFPValue: null,(e!=null)?e.Implementation as Autodesk.Max.IFPEnum: null);
 	}
 		/// <summary>
 		/// The raw result is wrapped with the same sync so later calls on it are also routed to the
@@ -70,7 +70,7 @@ public class RValueConverter : RFPStaticInterface, Autodesk.Max.IValueConverter{
 		private delegate Autodesk.Max.IValue FPValueToValHandler(Autodesk.Max.IFPValue fpv,Autodesk.Max.IFPEnum e,Autodesk.Max.ValueConverter.FPValueSubtype subtype);
 		
 	private Autodesk.Max.IValue FPValueToVal_ImplValueConverter(Autodesk.Max.IFPValue fpv,Autodesk.Max.IFPEnum e,Autodesk.Max.ValueConverter.FPValueSubtype subtype) {
-		return Impl.FPValueToVal((fpv!=null)?(fpv as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue: null,(e!=null)?(e as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPEnum: null,subtype);
+		return Impl.FPValueToVal((fpv!=null)?fpv.Implementation as Autodesk.Max.IFPValue: null,(e!=null)?e.Implementation as Autodesk.Max.IFPEnum: null,subtype);
 	}
 		/// <summary>
 		/// Argument order differs from ValToFPValue: fpv comes first and v third.
@@ -85,7 +85,7 @@ public class RValueConverter : RFPStaticInterface, Autodesk.Max.IValueConverter{
 		private delegate void ReleaseParamHandler(Autodesk.Max.IFPValue fpv,Autodesk.Max.ParamType2 type,Autodesk.Max.IValue v,Autodesk.Max.IFPEnum e);
 		
 	private void ReleaseParam_ImplValueConverter(Autodesk.Max.IFPValue fpv,Autodesk.Max.ParamType2 type,Autodesk.Max.IValue v,Autodesk.Max.IFPEnum e) {
-		Impl.ReleaseParam((fpv!=null)?(fpv as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue: null,type,(v!=null)?(v as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null,(e!=null)?(e as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPEnum: null);
+		Impl.ReleaseParam((fpv!=null)?fpv.Implementation as Autodesk.Max.IFPValue: null,type,(v!=null)?v.Implementation as Autodesk.Max.IValue: null,(e!=null)?e.Implementation as Autodesk.Max.IFPEnum: null);
 	}
 		public void InitParam(Autodesk.Max.IFPValue fpv,Autodesk.Max.ParamType2 type) {
  			if(InvokeRequired){
@@ -97,7 +97,7 @@ public class RValueConverter : RFPStaticInterface, Autodesk.Max.IValueConverter{
 		private delegate void InitParamHandler(Autodesk.Max.IFPValue fpv,Autodesk.Max.ParamType2 type);
 		
 	private void InitParam_ImplValueConverter(Autodesk.Max.IFPValue fpv,Autodesk.Max.ParamType2 type) {
-		Impl.InitParam((fpv!=null)?(fpv as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue: null,type);
+		Impl.InitParam((fpv!=null)?fpv.Implementation as Autodesk.Max.IFPValue: null,type);
 	}
 		/// <summary>
 		/// fid and paramNum pass through unchanged; only the object arguments are unwrapped.
@@ -112,7 +112,7 @@ public class RValueConverter : RFPStaticInterface, Autodesk.Max.IValueConverter{
 		private delegate void ValidateParamsHandler(Autodesk.Max.IFPInterface fpi,short fid,Autodesk.Max.IFPParamDef pd,Autodesk.Max.ParamType2 type,int paramNum,Autodesk.Max.IFPValue val,Autodesk.Max.IValue v);
 		
 	private void ValidateParams_ImplValueConverter(Autodesk.Max.IFPInterface fpi,short fid,Autodesk.Max.IFPParamDef pd,Autodesk.Max.ParamType2 type,int paramNum,Autodesk.Max.IFPValue val,Autodesk.Max.IValue v) {
-		Impl.ValidateParams((fpi!=null)?(fpi as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPInterface: null,fid,(pd!=null)?(pd as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPParamDef: null,type,paramNum,(val!=null)?(val as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPValue: null,(v!=null)?(v as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null);
+		Impl.ValidateParams((fpi!=null)?fpi.Implementation as Autodesk.Max.IFPInterface: null,fid,(pd!=null)?pd.Implementation as Autodesk.Max.IFPParamDef: null,type,paramNum,(val!=null)?val.Implementation as Autodesk.Max.IFPValue: null,(v!=null)?v.Implementation as Autodesk.Max.IValue: null);
 	}
 		/// <summary>
 		/// A null result is returned as null; any other result is wrapped as RFPEnum bound to this
@@ -127,6 +127,6 @@ public class RValueConverter : RFPStaticInterface, Autodesk.Max.IValueConverter{
 		
 	private Autodesk.Max.IFPEnum FindEnum_ImplValueConverter(short id,Autodesk.Max.IFPInterfaceDesc fpid) {
 		// The cast to short is redundant since id is already short.
-		return Impl.FindEnum((short)id,(fpid!=null)?(fpid as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPInterfaceDesc: null);
+		return Impl.FindEnum(id,(fpid!=null)?fpid.Implementation as Autodesk.Max.IFPInterfaceDesc: null);
 	}
 }}

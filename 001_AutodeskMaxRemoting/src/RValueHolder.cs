@@ -19,7 +19,7 @@ public class RValueHolder : RValue, Autodesk.Max.IValueHolder{
 		private delegate Autodesk.Max.IValue ClassOfVfHandler(Autodesk.Max.IValue arg_list,int count);
 		
 	private Autodesk.Max.IValue ClassOfVf_ImplValueHolder(Autodesk.Max.IValue arg_list,int count) {
-		return Impl.ClassOfVf((arg_list!=null)?(arg_list as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null,count);
+		return Impl.ClassOfVf((arg_list!=null)?arg_list.Implementation as Autodesk.Max.IValue: null,count);
 	}
 		public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list,int count) {
  			var tmp=(InvokeRequired)?  (Autodesk.Max.IValue)Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplValueHolder), new object[]{arg_list,count}):SuperClassOfVf_ImplValueHolder(arg_list,count);
@@ -29,7 +29,7 @@ public class RValueHolder : RValue, Autodesk.Max.IValueHolder{
 		private delegate Autodesk.Max.IValue SuperClassOfVfHandler(Autodesk.Max.IValue arg_list,int count);
 		
 	private Autodesk.Max.IValue SuperClassOfVf_ImplValueHolder(Autodesk.Max.IValue arg_list,int count) {
-		return Impl.SuperClassOfVf((arg_list!=null)?(arg_list as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null,count);
+		return Impl.SuperClassOfVf((arg_list!=null)?arg_list.Implementation as Autodesk.Max.IValue: null,count);
 	}
 		public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list,int count) {
  			var tmp=(InvokeRequired)?  (Autodesk.Max.IValue)Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplValueHolder), new object[]{arg_list,count}):IsKindOfVf_ImplValueHolder(arg_list,count);
@@ -39,7 +39,7 @@ public class RValueHolder : RValue, Autodesk.Max.IValueHolder{
 		private delegate Autodesk.Max.IValue IsKindOfVfHandler(Autodesk.Max.IValue arg_list,int count);
 		
 	private Autodesk.Max.IValue IsKindOfVf_ImplValueHolder(Autodesk.Max.IValue arg_list,int count) {
-		return Impl.IsKindOfVf((arg_list!=null)?(arg_list as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null,count);
+		return Impl.IsKindOfVf((arg_list!=null)?arg_list.Implementation as Autodesk.Max.IValue: null,count);
 	}
 		/// <summary>
 		/// The getter returns a fresh RValue on each read, so two reads are different wrapper
@@ -68,6 +68,6 @@ public class RValueHolder : RValue, Autodesk.Max.IValueHolder{
 		private delegate void _ValueHandlerSetter(Autodesk.Max.IValue val);
 		
 	private void _Value_ImplValueHolder(Autodesk.Max.IValue val) {
-		Impl._Value=(val!=null)?(val as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null;
+		Impl._Value=(val!=null)?val.Implementation as Autodesk.Max.IValue: null;
 	}
 }}

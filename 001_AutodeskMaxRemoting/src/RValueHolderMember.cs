@@ -17,7 +17,7 @@ public class RValueHolderMember : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImp
 	/// Asks impl for its implementation, so impl itself must implement IImplementable or every use
 	/// of this property throws.
 	/// </summary>
-	public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 	IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
 	public override int GetHashCode() {
 		return Implementation.GetHashCode();
@@ -34,7 +34,7 @@ public class RValueHolderMember : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImp
 		}
 		// Two wrappers around the same implementation compare equal even if created on different
 		// calls.
-		return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	/// <summary>
 	/// The result is wrapped anew, so it is never reference-equal to this instance even if the
@@ -48,7 +48,7 @@ public class RValueHolderMember : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImp
 		private delegate Autodesk.Max.IValueHolderMember AssignHandler(Autodesk.Max.IValueHolderMember param0);
 		
 	private Autodesk.Max.IValueHolderMember Assign_ImplValueHolderMember(Autodesk.Max.IValueHolderMember param0) {
-		return Impl.Assign((param0!=null)?(param0 as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValueHolderMember: null);
+		return Impl.Assign((param0!=null)?param0.Implementation as Autodesk.Max.IValueHolderMember: null);
 	}
 		/// <summary>
 		/// Overload taking a plain value; it is unwrapped the same way as the member overload.
@@ -61,7 +61,7 @@ public class RValueHolderMember : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImp
 		private delegate Autodesk.Max.IValueHolderMember AssignHandler_(Autodesk.Max.IValue a);
 		
 	private Autodesk.Max.IValueHolderMember Assign_ImplValueHolderMember(Autodesk.Max.IValue a) {
-		return Impl.Assign((a!=null)?(a as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null);
+		return Impl.Assign((a!=null)?a.Implementation as Autodesk.Max.IValue: null);
 	}
 	/// <summary>
 	/// Reads and writes go to the owning thread; each read yields a new wrapper.
@@ -87,6 +87,6 @@ public class RValueHolderMember : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImp
 		private delegate void _ValueHandlerSetter(Autodesk.Max.IValue val);
 		
 	private void _Value_ImplValueHolderMember(Autodesk.Max.IValue val) {
-		Impl._Value=(val!=null)?(val as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null;
+		Impl._Value=(val!=null)?val.Implementation as Autodesk.Max.IValue: null;
 	}
 }}

@@ -12,7 +12,7 @@ public class RValueLoadCallback : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImp
 	} 
 	internal Autodesk.Max.IValueLoadCallback Impl { get { return impl; } }
 	public virtual void Dispose() {}
-	public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 	IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
 	public override int GetHashCode() {
 		return Implementation.GetHashCode();
@@ -27,7 +27,7 @@ public class RValueLoadCallback : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImp
 		if (other == null) {
 			return false;
 		}
-		return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	/// <summary>
 	/// Read-only; each read runs on the owning thread and wraps a non-null result in a new RValue.

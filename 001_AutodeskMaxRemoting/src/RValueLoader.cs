@@ -13,7 +13,7 @@ public class RValueLoader : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplement
 	} 
 	internal Autodesk.Max.IValueLoader Impl { get { return impl; } }
 	public virtual void Dispose() {}
-	public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 	IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
 	public override int GetHashCode() {
 		return Implementation.GetHashCode();
@@ -28,7 +28,7 @@ public class RValueLoader : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplement
 		if (other == null) {
 			return false;
 		}
-		return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	/// <summary>
 	/// The callback is unwrapped before registration, so it must be an IImplementable wrapper or
@@ -44,7 +44,7 @@ public class RValueLoader : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplement
 		private delegate void RegisterCallbackHandler(Autodesk.Max.IValueLoadCallback cb);
 		
 	private void RegisterCallback_ImplValueLoader(Autodesk.Max.IValueLoadCallback cb) {
-		Impl.RegisterCallback((cb!=null)?(cb as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValueLoadCallback: null);
+		Impl.RegisterCallback((cb!=null)?cb.Implementation as Autodesk.Max.IValueLoadCallback: null);
 	}
 		/// <summary>
 		/// Runs the loader's callback on the owning thread and blocks the caller until it finishes.

@@ -12,7 +12,7 @@ public class RValueMapper : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplement
 	} 
 	internal Autodesk.Max.IValueMapper Impl { get { return impl; } }
 	public virtual void Dispose() {}
-	public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 	IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
 	public override int GetHashCode() {
 		return Implementation.GetHashCode();
@@ -27,7 +27,7 @@ public class RValueMapper : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplement
 		if (other == null) {
 			return false;
 		}
-		return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	public void Map(Autodesk.Max.IValue val) {
  			if(InvokeRequired){
@@ -42,6 +42,6 @@ public class RValueMapper : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplement
 	/// A null value is forwarded as null, not skipped.
 	/// </summary>
 	private void Map_ImplValueMapper(Autodesk.Max.IValue val) {
-		Impl.Map((val!=null)?(val as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null);
+		Impl.Map((val!=null)?val.Implementation as Autodesk.Max.IValue: null);
 	}
 }}

@@ -13,7 +13,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
  				var v_ = Impl.UserProps; return v_ == null ? null : new RUserProp(v_, __Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.UserProps = value)); return; }
 				// The setter accepts any IUserProp or null.
-				Impl.UserProps=value == null ? null : (Autodesk.Max.IUserProp)((IImplementable)value).Implementation;
+				Impl.UserProps=value == null ? null : (Autodesk.Max.IUserProp)value.Implementation;
 			}
 		 }
 	public short UpropCount {
@@ -27,7 +27,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 			get{ if (InvokeRequired) return (Autodesk.Max.IUserGeneric)Invoke(new System.Func<Autodesk.Max.IUserGeneric>(() => this.UserGens));
  				var v_ = Impl.UserGens; return v_ == null ? null : new RUserGeneric(v_, __Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.UserGens = value)); return; }
-				Impl.UserGens=value == null ? null : (Autodesk.Max.IUserGeneric)((IImplementable)value).Implementation;
+				Impl.UserGens=value == null ? null : (Autodesk.Max.IUserGeneric)value.Implementation;
 			}
 		 }
 	public short UgenCount {
@@ -41,7 +41,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 			get{ if (InvokeRequired) return (Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>)Invoke(new System.Func<Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>>(() => this.PropInterfaces));
  				var v_ = Impl.PropInterfaces; return v_ == null ? null : new RTab<Autodesk.Max.IFPInterfaceDesc>(v_,__Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.PropInterfaces = value)); return; }
-				Impl.PropInterfaces=value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>)((IImplementable)value).Implementation;
+				Impl.PropInterfaces=value == null ? null : (Autodesk.Max.ITab<Autodesk.Max.IFPInterfaceDesc>)value.Implementation;
 			}
 		 }
 	/// <summary>
@@ -58,7 +58,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 		private delegate void AddUserPropHandler(string prop, GlobalDelegates.Delegate20 getter, GlobalDelegates.Delegate20 setter);
 		
 	private void AddUserProp_ImplValueMetaClass(string prop, GlobalDelegates.Delegate20 getter, GlobalDelegates.Delegate20 setter) {
-		Impl.AddUserProp((string)prop,getter,setter);
+		Impl.AddUserProp(prop,getter,setter);
 	}
 		public void AddUserGeneric(string pName, GlobalDelegates.Delegate20 fn) {
  			if(InvokeRequired){
@@ -70,7 +70,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 		private delegate void AddUserGenericHandler(string pName, GlobalDelegates.Delegate20 fn);
 		
 	private void AddUserGeneric_ImplValueMetaClass(string pName, GlobalDelegates.Delegate20 fn) {
-		Impl.AddUserGeneric((string)pName,fn);
+		Impl.AddUserGeneric(pName,fn);
 	}
 		/// <summary>
 		/// Null results are kept as null; others are wrapped as RUserGeneric.
@@ -83,7 +83,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 		private delegate Autodesk.Max.IUserGeneric FindUserGenHandler(Autodesk.Max.IValue pName);
 		
 	private Autodesk.Max.IUserGeneric FindUserGen_ImplValueMetaClass(Autodesk.Max.IValue pName) {
-		return Impl.FindUserGen((pName!=null)?(pName as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null);
+		return Impl.FindUserGen((pName!=null)?pName.Implementation as Autodesk.Max.IValue: null);
 	}
 		public Autodesk.Max.IUserProp FindUserProp(Autodesk.Max.IValue prop) {
  			var tmp=(InvokeRequired)?  (Autodesk.Max.IUserProp)Invoke(new FindUserPropHandler(FindUserProp_ImplValueMetaClass), new object[]{prop}):FindUserProp_ImplValueMetaClass(prop);
@@ -93,7 +93,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 		private delegate Autodesk.Max.IUserProp FindUserPropHandler(Autodesk.Max.IValue prop);
 		
 	private Autodesk.Max.IUserProp FindUserProp_ImplValueMetaClass(Autodesk.Max.IValue prop) {
-		return Impl.FindUserProp((prop!=null)?(prop as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IValue: null);
+		return Impl.FindUserProp((prop!=null)?prop.Implementation as Autodesk.Max.IValue: null);
 	}
 		public void AddPropInterface(Autodesk.Max.IFPInterfaceDesc fpd) {
  			if(InvokeRequired){
@@ -105,7 +105,7 @@ public class RValueMetaClass : RValue, Autodesk.Max.IValueMetaClass{
 		private delegate void AddPropInterfaceHandler(Autodesk.Max.IFPInterfaceDesc fpd);
 		
 	private void AddPropInterface_ImplValueMetaClass(Autodesk.Max.IFPInterfaceDesc fpd) {
-		Impl.AddPropInterface((fpd!=null)?(fpd as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IFPInterfaceDesc: null);
+		Impl.AddPropInterface((fpd!=null)?fpd.Implementation as Autodesk.Max.IFPInterfaceDesc: null);
 	}
 		/// <summary>
 		/// The count is a value type, so it is returned as is, without wrapping.

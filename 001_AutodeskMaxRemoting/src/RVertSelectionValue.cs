@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
                 /// </summary>
                 internal Autodesk.Max.IVertSelectionValue Impl { get { return (Autodesk.Max.IVertSelectionValue)Implementation; } }
                 
-                public RVertSelectionValue(Autodesk.Max.IVertSelectionValue impl, ISynchronizeInvoke sync) : base((Autodesk.Max.IMeshSelection)impl, sync)
+                public RVertSelectionValue(Autodesk.Max.IVertSelectionValue impl, ISynchronizeInvoke sync) : base(impl, sync)
                 {
                 }
                 

@@ -12,7 +12,7 @@ namespace Autodesk.Max.Remoting {
                 /// <summary>
                 /// The inner object is stored by the base, and Impl casts it back when needed.
                 /// </summary>
-                public RVertSelectionValueClass(Autodesk.Max.IVertSelectionValueClass impl, ISynchronizeInvoke sync) : base((Autodesk.Max.IValueMetaClass)impl, sync)
+                public RVertSelectionValueClass(Autodesk.Max.IVertSelectionValueClass impl, ISynchronizeInvoke sync) : base(impl, sync)
                 {
                 }
                 

@@ -12,7 +12,7 @@ public class RVertexBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplemen
 	} 
 	internal Autodesk.Max.IVertexBuffer Impl { get { return impl; } }
 	public virtual void Dispose() {}
-	public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 	IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
 	public override int GetHashCode() {
 		return Implementation.GetHashCode();
@@ -27,14 +27,14 @@ public class RVertexBuffer : Autodesk.Max.Remoting.Proxy, Autodesk.Max.IImplemen
 		if (other == null) {
 			return false;
 		}
-		return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	public Autodesk.Max.IPoint3 Position {
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Position));
  				var v_ = Impl.Position; return v_ == null ? null : new RPoint3(v_, __Sync);}
 			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Position = value)); return; }
 				// Any IPoint3 or null can be assigned; it is unwrapped through IImplementable.
-				Impl.Position=value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)value).Implementation;
+				Impl.Position=value == null ? null : (Autodesk.Max.IPoint3)value.Implementation;
 			}
 		 }
 	public uint Color {

@@ -13,7 +13,7 @@ public class RVertexNormalsCallback : Autodesk.Max.Remoting.Proxy, Autodesk.Max.
 	} 
 	internal Autodesk.Max.IVertexNormalsCallback Impl { get { return impl; } }
 	public virtual void Dispose() {}
-	public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 	IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
 	public override int GetHashCode() {
 		return Implementation.GetHashCode();
@@ -28,7 +28,7 @@ public class RVertexNormalsCallback : Autodesk.Max.Remoting.Proxy, Autodesk.Max.
 		if (other == null) {
 			return false;
 		}
-		return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	/// <summary>
 	/// The flag is passed through unchanged; the call runs on the owning thread and returns once it

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting {
                 /// Equality, hashing and the native pointer all go through this inner object, so
                 /// two proxies over the same object compare equal.
                 /// </summary>
-                public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+                public object Implementation { get { return impl.Implementation; } }
                 
                 System.IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
                 
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting {
                                 return false;
                         }
                         // The other side must implement IImplementable, or the cast throws.
-                        return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+                        return Implementation.Equals(other.Implementation);
                 }
                 
                         public void RegisterCallback( Autodesk.Max.IVertexNormalsCallback pCallback ) {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting {
                 {
                 }
                 
-                public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+                public object Implementation { get { return impl.Implementation; } }
                 
                 System.IntPtr Autodesk.Max.INativeObject.NativePointer { get { return ((Autodesk.Max.INativeObject)Implementation).NativePointer; } }
                 
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
                         {
                                 return false;
                         }
-                        return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+                        return Implementation.Equals(other.Implementation);
                 }
                 
                         public Autodesk.Max.IINode Node  { 

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting {
         {
                 internal Autodesk.Max.IView Impl { get { return (Autodesk.Max.IView)Implementation; } }
                 
-                public RView(Autodesk.Max.IView impl, ISynchronizeInvoke sync) : base((Autodesk.Max.IInterfaceServer)impl, sync)
+                public RView(Autodesk.Max.IView impl, ISynchronizeInvoke sync) : base(impl, sync)
                 {
                 }
                 

@@ -148,7 +148,7 @@ namespace Autodesk.Max.Remoting
 
     private float GetCPDisp_ImplViewExp(IPoint3 base_, IPoint3 dir, IIPoint2 sp1, IIPoint2 sp2, bool snap)
     {
-      var retval = Impl.GetCPDisp(base_ != null ? ((base_ as IImplementable).Implementation as Autodesk.Max.IPoint3) : null, dir != null ? ((dir as IImplementable).Implementation as Autodesk.Max.IPoint3) : null, sp1 != null ? ((sp1 as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, sp2 != null ? ((sp2 as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, snap);
+      var retval = Impl.GetCPDisp(base_ != null ? (base_.Implementation as Autodesk.Max.IPoint3) : null, dir != null ? (dir.Implementation as Autodesk.Max.IPoint3) : null, sp1 != null ? ((sp1 as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, sp2 != null ? ((sp2 as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, snap);
       return retval;
     }
 
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting
 
     private void MapScreenToWorldRay_ImplViewExp(float sx, float sy, IRay ray)
     {
-      Impl.MapScreenToWorldRay(sx, sy, ray != null ? ((ray as IImplementable).Implementation as Autodesk.Max.IRay) : null);
+      Impl.MapScreenToWorldRay(sx, sy, ray != null ? (ray.Implementation as Autodesk.Max.IRay) : null);
     }
 
     /// <summary>
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting
 
     private bool SetAffineTM_ImplViewExp(IMatrix3 m)
     {
-      var retval = Impl.SetAffineTM(m != null ? ((m as IImplementable).Implementation as Autodesk.Max.IMatrix3) : null);
+      var retval = Impl.SetAffineTM(m != null ? (m.Implementation as Autodesk.Max.IMatrix3) : null);
       return retval;
     }
 
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting
 
     private float GetScreenScaleFactor_ImplViewExp(IPoint3 worldPoint)
     {
-      var retval = Impl.GetScreenScaleFactor(worldPoint != null ? ((worldPoint as IImplementable).Implementation as Autodesk.Max.IPoint3) : null);
+      var retval = Impl.GetScreenScaleFactor(worldPoint != null ? (worldPoint.Implementation as Autodesk.Max.IPoint3) : null);
       return retval;
     }
 
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting
 
     private float GetVPWorldWidth_ImplViewExp(IPoint3 wPoint)
     {
-      var retval = Impl.GetVPWorldWidth(wPoint != null ? ((wPoint as IImplementable).Implementation as Autodesk.Max.IPoint3) : null);
+      var retval = Impl.GetVPWorldWidth(wPoint != null ? (wPoint.Implementation as Autodesk.Max.IPoint3) : null);
       return retval;
     }
 
@@ -270,7 +270,7 @@ namespace Autodesk.Max.Remoting
 
     private IPoint3 MapCPToWorld_ImplViewExp(IPoint3 cpPoint)
     {
-      var retval = Impl.MapCPToWorld(cpPoint != null ? ((cpPoint as IImplementable).Implementation as Autodesk.Max.IPoint3) : null);
+      var retval = Impl.MapCPToWorld(cpPoint != null ? (cpPoint.Implementation as Autodesk.Max.IPoint3) : null);
       return retval;
     }
 
@@ -307,7 +307,7 @@ namespace Autodesk.Max.Remoting
 
     private IPoint3 SnapPoint_ImplViewExp(IIPoint2 in_, IIPoint2 out_, IMatrix3 plane2d, SnapFlags flags)
     {
-      var retval = Impl.SnapPoint(in_ != null ? ((in_ as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, out_ != null ? ((out_ as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, plane2d != null ? ((plane2d as IImplementable).Implementation as Autodesk.Max.IMatrix3) : null, flags);
+      var retval = Impl.SnapPoint(in_ != null ? ((in_ as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, out_ != null ? ((out_ as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, plane2d != null ? (plane2d.Implementation as Autodesk.Max.IMatrix3) : null, flags);
       return retval;
     }
 
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Remoting
 
     private void SnapPreview_ImplViewExp(IIPoint2 in_, IIPoint2 out_, IMatrix3 plane2d, uint flags)
     {
-      Impl.SnapPreview(in_ != null ? ((in_ as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, out_ != null ? ((out_ as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, plane2d != null ? ((plane2d as IImplementable).Implementation as Autodesk.Max.IMatrix3) : null, flags);
+      Impl.SnapPreview(in_ != null ? ((in_ as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, out_ != null ? ((out_ as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, plane2d != null ? (plane2d.Implementation as Autodesk.Max.IMatrix3) : null, flags);
     }
 
     /// <summary>
@@ -426,7 +426,7 @@ namespace Autodesk.Max.Remoting
 
     private void GetConstructionTM_ImplViewExp(IMatrix3 tm)
     {
-      Impl.GetConstructionTM(tm != null ? ((tm as IImplementable).Implementation as Autodesk.Max.IMatrix3) : null);
+      Impl.GetConstructionTM(tm != null ? (tm.Implementation as Autodesk.Max.IMatrix3) : null);
     }
 
     public  float GridSize
@@ -751,7 +751,7 @@ namespace Autodesk.Max.Remoting
     {
       // Only proxies that carry a native IINode can be assigned; a foreign IINode that is not
       // IImplementable throws.
-      Impl.ViewCamera = camNode != null ? ((camNode as IImplementable).Implementation as Autodesk.Max.IINode) : null;
+      Impl.ViewCamera = camNode != null ? (camNode.Implementation as Autodesk.Max.IINode) : null;
     }
 
     /// <summary>
@@ -794,7 +794,7 @@ namespace Autodesk.Max.Remoting
 
     private void ViewSpot_ImplViewExp(IINode spotNode)
     {
-      Impl.ViewSpot = spotNode != null ? ((spotNode as IImplementable).Implementation as Autodesk.Max.IINode) : null;
+      Impl.ViewSpot = spotNode != null ? (spotNode.Implementation as Autodesk.Max.IINode) : null;
     }
 
     /// <summary>
@@ -880,7 +880,7 @@ namespace Autodesk.Max.Remoting
 
     private void LogHit_ImplViewExp(IINode nr, IModContext mc, uint dist, uint info, IHitData hitdata)
     {
-      Impl.LogHit(nr != null ? ((nr as IImplementable).Implementation as Autodesk.Max.IINode) : null, mc != null ? ((mc as IImplementable).Implementation as Autodesk.Max.IModContext) : null, dist, info, hitdata != null ? ((hitdata as IImplementable).Implementation as Autodesk.Max.IHitData) : null);
+      Impl.LogHit(nr != null ? (nr.Implementation as Autodesk.Max.IINode) : null, mc != null ? (mc.Implementation as Autodesk.Max.IModContext) : null, dist, info, hitdata != null ? (hitdata.Implementation as Autodesk.Max.IHitData) : null);
     }
 
     /// <summary>
@@ -946,7 +946,7 @@ namespace Autodesk.Max.Remoting
 
     private void CtrlLogHit_ImplViewExp(IINode nr, uint dist, uint info, uint infoExtra)
     {
-      Impl.CtrlLogHit(nr != null ? ((nr as IImplementable).Implementation as Autodesk.Max.IINode) : null, dist, info, infoExtra);
+      Impl.CtrlLogHit(nr != null ? (nr.Implementation as Autodesk.Max.IINode) : null, dist, info, infoExtra);
     }
 
     /// <summary>
@@ -994,7 +994,7 @@ namespace Autodesk.Max.Remoting
 
     private void TrackImplicitGrid_ImplViewExp(IIPoint2 m, IMatrix3 mat, uint hitTestFlags)
     {
-      Impl.TrackImplicitGrid(m != null ? ((m as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, mat != null ? ((mat as IImplementable).Implementation as Autodesk.Max.IMatrix3) : null, hitTestFlags);
+      Impl.TrackImplicitGrid(m != null ? ((m as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, mat != null ? (mat.Implementation as Autodesk.Max.IMatrix3) : null, hitTestFlags);
     }
 
     /// <summary>
@@ -1008,7 +1008,7 @@ namespace Autodesk.Max.Remoting
 
     private void CommitImplicitGrid_ImplViewExp(IIPoint2 m, int mouseflags, IMatrix3 mat)
     {
-      Impl.CommitImplicitGrid(m != null ? ((m as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, mouseflags, mat != null ? ((mat as IImplementable).Implementation as Autodesk.Max.IMatrix3) : null);
+      Impl.CommitImplicitGrid(m != null ? ((m as IImplementable).Implementation as Autodesk.Max.IIPoint2) : null, mouseflags, mat != null ? (mat.Implementation as Autodesk.Max.IMatrix3) : null);
     }
 
     /// <summary>
@@ -1094,7 +1094,7 @@ namespace Autodesk.Max.Remoting
 
     private IPoint2 MapViewToScreen_ImplViewExp(IPoint3 p)
     {
-      var retval = Impl.MapViewToScreen(p != null ? ((p as IImplementable).Implementation as Autodesk.Max.IPoint3) : null);
+      var retval = Impl.MapViewToScreen(p != null ? (p.Implementation as Autodesk.Max.IPoint3) : null);
       return retval;
     }
 
@@ -1175,7 +1175,7 @@ namespace Autodesk.Max.Remoting
 
     private void InvalidateRect_ImplViewExp(IBox2 rect)
     {
-      Impl.InvalidateRect(rect != null ? ((rect as IImplementable).Implementation as Autodesk.Max.IBox2) : null);
+      Impl.InvalidateRect(rect != null ? (rect.Implementation as Autodesk.Max.IBox2) : null);
     }
 
     /// <summary>

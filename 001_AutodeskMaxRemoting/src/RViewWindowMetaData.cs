@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 
 		public object Implementation
 		{
-			get { return ((IImplementable)this.impl).Implementation; }
+			get { return this.impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
@@ -53,9 +53,9 @@ namespace Autodesk.Max.Remoting {
 			}
 			// Equality compares underlying implementations, so separate wrappers of one object are
 			// equal.
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
-		public Autodesk.Max.ViewWindowMetaData.CreationTypeEnum MCreationType { get{ if (InvokeRequired) return (Autodesk.Max.ViewWindowMetaData.CreationTypeEnum)Invoke(new System.Func<Autodesk.Max.ViewWindowMetaData.CreationTypeEnum>(() => this.MCreationType)); return Impl.MCreationType; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCreationType = value)); return; } Impl.MCreationType = (Autodesk.Max.ViewWindowMetaData.CreationTypeEnum)value; } }
+		public Autodesk.Max.ViewWindowMetaData.CreationTypeEnum MCreationType { get{ if (InvokeRequired) return (Autodesk.Max.ViewWindowMetaData.CreationTypeEnum)Invoke(new System.Func<Autodesk.Max.ViewWindowMetaData.CreationTypeEnum>(() => this.MCreationType)); return Impl.MCreationType; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.MCreationType = value)); return; } Impl.MCreationType = value; } }
 	}
 }

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting {
         {
                 internal Autodesk.Max.IViewportDisplayCallback Impl { get { return (Autodesk.Max.IViewportDisplayCallback)Implementation; } }
                 
-                public RViewportDisplayCallback(Autodesk.Max.IViewportDisplayCallback impl, ISynchronizeInvoke sync) : base((Autodesk.Max.IInterfaceServer)impl, sync)
+                public RViewportDisplayCallback(Autodesk.Max.IViewportDisplayCallback impl, ISynchronizeInvoke sync) : base(impl, sync)
                 {
                 }
                 

@@ -9,7 +9,7 @@ namespace Autodesk.Max.Remoting {
         {
                 internal Autodesk.Max.IViewportTextButton Impl { get { return (Autodesk.Max.IViewportTextButton)Implementation; } }
                 
-                public RViewportTextButton(Autodesk.Max.IViewportTextButton impl, ISynchronizeInvoke sync) : base((Autodesk.Max.IIViewportButton)impl, sync)
+                public RViewportTextButton(Autodesk.Max.IViewportTextButton impl, ISynchronizeInvoke sync) : base(impl, sync)
                 {
                 }
                 

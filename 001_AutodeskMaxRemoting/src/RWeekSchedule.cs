@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 
 		public object Implementation
 		{
-			get { return ((IImplementable)this.impl).Implementation; }
+			get { return this.impl.Implementation; }
 		}
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 
@@ -52,10 +52,10 @@ namespace Autodesk.Max.Remoting {
 				return false;
 			}
 			// Equality compares underlying implementations, not wrapper references.
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
-		public System.Int32 AttendedPriority { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.AttendedPriority)); return Impl.AttendedPriority; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.AttendedPriority = value)); return; } Impl.AttendedPriority = (System.Int32)value; } }
-		public System.Int32 UnattendedPriority { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.UnattendedPriority)); return Impl.UnattendedPriority; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.UnattendedPriority = value)); return; } Impl.UnattendedPriority = (System.Int32)value; } }
+		public System.Int32 AttendedPriority { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.AttendedPriority)); return Impl.AttendedPriority; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.AttendedPriority = value)); return; } Impl.AttendedPriority = value; } }
+		public System.Int32 UnattendedPriority { get{ if (InvokeRequired) return (System.Int32)Invoke(new System.Func<System.Int32>(() => this.UnattendedPriority)); return Impl.UnattendedPriority; }set { if (InvokeRequired) { Invoke(new System.Action(() => this.UnattendedPriority = value)); return; } Impl.UnattendedPriority = value; } }
 	}
 }

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
         /// Does nothing: disposing the wrapper leaves the native object untouched.
         /// </summary>
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IWithTex); }
@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
         public bool Equals(IWithTex other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public byte Bytype
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
         {
             // Each read makes a new wrapper; a write accepts any IPoint3.
             get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Tv)); var v_ = Impl.Tv; return v_ == null ? null : new RPoint3(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tv = value)); return; } Impl.Tv = value == null ? null : (IPoint3)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tv = value)); return; } Impl.Tv = value == null ? null : (IPoint3)value.Implementation; }
         }
 
         public RWithTex(IWithTex impl, ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }

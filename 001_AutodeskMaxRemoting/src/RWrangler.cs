@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
 	  /// </summary>
 	  public ITab<IINode> Podlist {
 		get { if (InvokeRequired) return (ITab<IINode>)Invoke(new System.Func<ITab<IINode>>(() => this.Podlist)); var v_ = Impl.Podlist; return v_ == null ? null : new RTab<IINode>(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Podlist = value)); return; } Impl.Podlist = value == null ? null : (ITab<IINode>)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Podlist = value)); return; } Impl.Podlist = value == null ? null : (ITab<IINode>)value.Implementation; }
 	  }
 	  public int Podmax {
 		get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Podmax)); return Impl.Podmax; }
@@ -36,14 +36,14 @@ namespace Autodesk.Max.Remoting {
 	  /// </summary>
 	  public ITab<ITVNodeNotify> NotifyCBs {
 		get { if (InvokeRequired) return (ITab<ITVNodeNotify>)Invoke(new System.Func<ITab<ITVNodeNotify>>(() => this.NotifyCBs)); var v_ = Impl.NotifyCBs; return v_ == null ? null : new RTab<ITVNodeNotify>(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.NotifyCBs = value)); return; } Impl.NotifyCBs = value == null ? null : (ITab<ITVNodeNotify>)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.NotifyCBs = value)); return; } Impl.NotifyCBs = value == null ? null : (ITab<ITVNodeNotify>)value.Implementation; }
 	  }
 	  /// <summary>
 	  /// The setter accepts any IIParamBlock2; its Implementation is what is stored on the host.
 	  /// </summary>
 	  public IIParamBlock2 Pblock {
 		get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)value.Implementation; }
 	  }
 	  /// <summary>
 	  /// The arguments are boxed into an object array in delegate parameter order; Invoke relies on
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting {
 	  void AddPod_ImplWrangler(IINode node, int pos) {
 		// The proxy node is unwrapped to its host object before it is passed on. A null node stays
 		// null, and a node that is not IImplementable fails the cast.
-		Impl.AddPod(node == null ? null : (IINode)((IImplementable)node).Implementation, pos);
+		Impl.AddPod(node == null ? null : (IINode)node.Implementation, pos);
 	  }
 	  public int FindPod(IINode pod) {
 		if (InvokeRequired) {      
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting {
 	  int FindPod_ImplWrangler(IINode pod) {
 		// The lookup uses the unwrapped host node, so a proxy and the host object it wraps are
 		// found as the same pod.
-		return Impl.FindPod(pod == null ? null : (IINode)((IImplementable)pod).Implementation);
+		return Impl.FindPod(pod == null ? null : (IINode)pod.Implementation);
 	  }
 	  public void RemovePod(IINode pod) {
 		if (InvokeRequired) {      
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting {
 	  }
 	  delegate void RemovePodHandler(IINode pod);
 	  void RemovePod_ImplWrangler(IINode pod) {
-		Impl.RemovePod(pod == null ? null : (IINode)((IImplementable)pod).Implementation);
+		Impl.RemovePod(pod == null ? null : (IINode)pod.Implementation);
 	  }
 	  /// <summary>
 	  /// This overload removes by index and uses its own delegate type, RemovePodHandler_, so it
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting {
 	  }
 	  delegate IOResult Load_Handler(IILoad iload);
 	  IOResult Load__ImplWrangler(IILoad iload) {
-		return Impl.Load_(iload == null ? null : (IILoad)((IImplementable)iload).Implementation);
+		return Impl.Load_(iload == null ? null : (IILoad)iload.Implementation);
 	  }
 	  public IOResult Save_(IISave isave) {
 		if (InvokeRequired) {      
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting {
 	  }
 	  delegate IOResult Save_Handler(IISave isave);
 	  IOResult Save__ImplWrangler(IISave isave) {
-		return Impl.Save_(isave == null ? null : (IISave)((IImplementable)isave).Implementation);
+		return Impl.Save_(isave == null ? null : (IISave)isave.Implementation);
 	  }
 	}
 

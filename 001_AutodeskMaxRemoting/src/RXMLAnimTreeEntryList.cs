@@ -67,22 +67,22 @@ namespace Autodesk.Max.Remoting {
 		void ITab<IXMLAnimTreeEntry>.Init() { if (InvokeRequired) { Invoke(new InitHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(Init_ImplTab), null); return; } else { Init_ImplTab(); return; } }
 		delegate void InitHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_();
 		private void Init_ImplTab() {
-			((ITab<IXMLAnimTreeEntry>)Impl).Init();
+			Impl.Init();
 		}
 		int ITab<IXMLAnimTreeEntry>.Count { get { return InvokeRequired ? (int)Invoke(new CountHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(Count_ImplTab), null) : Count_ImplTab (); } }
 		delegate int CountHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_();		
 		private int Count_ImplTab() {
-			return ((ITab<IXMLAnimTreeEntry>)Impl).Count;
+			return Impl.Count;
 		}
 		void ITab<IXMLAnimTreeEntry>.ZeroCount() { if (InvokeRequired) { Invoke(new ZeroCountHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(ZeroCount_ImplTab), null); return; } else { ZeroCount_ImplTab(); return; } }
 		delegate void ZeroCountHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_();
 		private void ZeroCount_ImplTab() {
-			((ITab<IXMLAnimTreeEntry>)Impl).ZeroCount();
+			Impl.ZeroCount();
 		}
 		void ITab<IXMLAnimTreeEntry>.SetCount(int n, bool resize) { if (InvokeRequired) { Invoke(new SetCountHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(SetCount_ImplTab), new object[] { n, resize }); return; } else { SetCount_ImplTab(n, resize); return; } }
 		delegate void SetCountHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(int n, bool resize);
 		private void SetCount_ImplTab(int n, bool resize) {
-			((ITab<IXMLAnimTreeEntry>)Impl).SetCount(n, resize);
+			Impl.SetCount(n, resize);
 		}
 		/// <summary>
 		/// The pointers from Addr, Begin and End come from the owning thread; nothing here keeps
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
 		IntPtr ITab<IXMLAnimTreeEntry>.Addr(int i) { return InvokeRequired ? (IntPtr)Invoke(new AddrHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(Addr_ImplTab), new object[] { i }) : Addr_ImplTab (i); }
 		delegate IntPtr AddrHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(int i);
 		private IntPtr Addr_ImplTab(int i) {
-			return ((ITab<IXMLAnimTreeEntry>)Impl).Addr(i);
+			return Impl.Addr(i);
 		}
 		/// <summary>
 		/// el is a raw pointer passed through unchanged, so it is the caller's job to make it point
@@ -100,27 +100,27 @@ namespace Autodesk.Max.Remoting {
 		int ITab<IXMLAnimTreeEntry>.Insert(int at, int num, IntPtr el) { return InvokeRequired ? (int)Invoke(new InsertHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(Insert_ImplTab), new object[] { at, num, el }) : Insert_ImplTab (at, num, el); }
 		delegate int InsertHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(int at, int num, IntPtr el);
 		private int Insert_ImplTab(int at, int num, IntPtr el) {
-			return ((ITab<IXMLAnimTreeEntry>)Impl).Insert(at, num, el);
+			return Impl.Insert(at, num, el);
 		}
 		int ITab<IXMLAnimTreeEntry>.Append(int num, IntPtr el, int allocExtra) { return InvokeRequired ? (int)Invoke(new AppendHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(Append_ImplTab), new object[] { num, el, allocExtra }) : Append_ImplTab (num, el, allocExtra); }
 		delegate int AppendHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(int num, IntPtr el, int allocExtra);
 		private int Append_ImplTab(int num, IntPtr el, int allocExtra) {
-			return ((ITab<IXMLAnimTreeEntry>)Impl).Append(num, el, allocExtra);
+			return Impl.Append(num, el, allocExtra);
 		}
 		int ITab<IXMLAnimTreeEntry>.Delete(int start, int num) { return InvokeRequired ? (int)Invoke(new DeleteHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(Delete_ImplTab), new object[] { start, num }) : Delete_ImplTab (start, num); }
 		delegate int DeleteHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(int start, int num);
 		private int Delete_ImplTab(int start, int num) {
-			return ((ITab<IXMLAnimTreeEntry>)Impl).Delete(start, num);
+			return Impl.Delete(start, num);
 		}
 		int ITab<IXMLAnimTreeEntry>.Resize(int num) { return InvokeRequired ? (int)Invoke(new ResizeHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(Resize_ImplTab), new object[] { num }) : Resize_ImplTab (num); }
 		delegate int ResizeHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(int num);
 		private int Resize_ImplTab(int num) {
-			return ((ITab<IXMLAnimTreeEntry>)Impl).Resize(num);
+			return Impl.Resize(num);
 		}
 		void ITab<IXMLAnimTreeEntry>.Shrink() { if (InvokeRequired) { Invoke(new ShrinkHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(Shrink_ImplTab), null); return; } else { Shrink_ImplTab(); return; } }
 		delegate void ShrinkHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_();
 		private void Shrink_ImplTab() {
-			((ITab<IXMLAnimTreeEntry>)Impl).Shrink();
+			Impl.Shrink();
 		}
 		/// <summary>
 		/// The comparison delegate is passed on unchanged and is invoked by the underlying tab, on
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting {
 		void ITab<IXMLAnimTreeEntry>.Sort(GlobalDelegates.Delegate21 cmp) { if (InvokeRequired) { Invoke(new SortHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(Sort_ImplTab), new object[] { cmp }); return; } else { Sort_ImplTab(cmp); return; } }
 		delegate void SortHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(GlobalDelegates.Delegate21 cmp);
 		private void Sort_ImplTab(GlobalDelegates.Delegate21 cmp) {
-			((ITab<IXMLAnimTreeEntry>)Impl).Sort(cmp);
+			Impl.Sort(cmp);
 		}
 		ITab<IXMLAnimTreeEntry> ITab<IXMLAnimTreeEntry>.Assign(ITab<IXMLAnimTreeEntry> tb) { 
 			// Assign unwraps tb, and the result is wrapped as a generic RTab and not as an
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting {
 			return _impl_result ==  null ? null : new RTab<IXMLAnimTreeEntry>(_impl_result, __Sync); }
 		delegate ITab<IXMLAnimTreeEntry> AssignHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(ITab<IXMLAnimTreeEntry> tb);
 		private ITab<IXMLAnimTreeEntry> Assign_ImplTab(ITab<IXMLAnimTreeEntry> tb) {
-			return ((ITab<IXMLAnimTreeEntry>)Impl).Assign((ITab<IXMLAnimTreeEntry>)(tb as IImplementable)?.Implementation);
+			return Impl.Assign((ITab<IXMLAnimTreeEntry>)(tb as IImplementable)?.Implementation);
 		}
 		/// <summary>
 		/// Unlike Get_, the indexer returns the raw entry without wrapping it in a proxy.
@@ -151,12 +151,12 @@ namespace Autodesk.Max.Remoting {
 		IntPtr ITab<IXMLAnimTreeEntry>.Begin { get { return InvokeRequired ? (IntPtr)Invoke(new BeginHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(Begin_ImplTab), null) : Begin_ImplTab (); } }
 		delegate IntPtr BeginHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_();		
 		private IntPtr Begin_ImplTab() {
-			return ((ITab<IXMLAnimTreeEntry>)Impl).Begin;
+			return Impl.Begin;
 		}
 		IntPtr ITab<IXMLAnimTreeEntry>.End { get { return InvokeRequired ? (IntPtr)Invoke(new EndHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_(End_ImplTab), null) : End_ImplTab (); } }
 		delegate IntPtr EndHandlerAutodesk_Max_ITab_Autodesk_Max_IXMLAnimTreeEntry_();		
 		private IntPtr End_ImplTab() {
-			return ((ITab<IXMLAnimTreeEntry>)Impl).End;
+			return Impl.End;
 		}
 	}	
 }

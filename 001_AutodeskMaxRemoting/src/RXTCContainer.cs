@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting {
 		/// Implementation is taken from the held object in turn, so equality and hashing are based
 		/// on the innermost object and not on this proxy.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { 
@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting {
 		}
 		public bool Equals(IXTCContainer other) { 
 			if (other == null) return false; 
-			return Implementation.Equals( ((IImplementable)other).Implementation );
+			return Implementation.Equals( other.Implementation );
 		}
 		/// <summary>
 		/// The setter unwraps any IXTCObject through its Implementation.

@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
 					// Implementation so the native object never receives a proxy; null passes
 					// through as null. A non-null argument that is not IImplementable throws
 					// InvalidCastException here.
-					return Impl.Display(t, inode != null ? (IINode) ((IImplementable)inode).Implementation : null, vpt != null ? (IViewExp) ((IImplementable)vpt).Implementation : null, flags, pObj != null ? (IObject) ((IImplementable)pObj).Implementation : null);
+					return Impl.Display(t, inode != null ? (IINode) inode.Implementation : null, vpt != null ? (IViewExp) vpt.Implementation : null, flags, pObj != null ? (IObject) pObj.Implementation : null);
 				}
 
 		public void PreChanChangedNotify(int t, IModContext mc, IObjectState os, IINode node, IModifier mod, bool bEndOfPipeline) {
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 				private void PreChanChangedNotify_ImplXTCObject (int t, IModContext mc, IObjectState os, IINode node, IModifier mod, bool bEndOfPipeline) {
-					Impl.PreChanChangedNotify(t, mc != null ? (IModContext) ((IImplementable)mc).Implementation : null, os != null ? (IObjectState) ((IImplementable)os).Implementation : null, node != null ? (IINode) ((IImplementable)node).Implementation : null, mod != null ? (IModifier) ((IImplementable)mod).Implementation : null, bEndOfPipeline);
+					Impl.PreChanChangedNotify(t, mc != null ? (IModContext) mc.Implementation : null, os != null ? (IObjectState) os.Implementation : null, node != null ? (IINode) node.Implementation : null, mod != null ? (IModifier) mod.Implementation : null, bEndOfPipeline);
 				}
 
 		public void PostChanChangedNotify(int t, IModContext mc, IObjectState os, IINode node, IModifier mod, bool bEndOfPipeline) {
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 				private void PostChanChangedNotify_ImplXTCObject (int t, IModContext mc, IObjectState os, IINode node, IModifier mod, bool bEndOfPipeline) {
-					Impl.PostChanChangedNotify(t, mc != null ? (IModContext) ((IImplementable)mc).Implementation : null, os != null ? (IObjectState) ((IImplementable)os).Implementation : null, node != null ? (IINode) ((IImplementable)node).Implementation : null, mod != null ? (IModifier) ((IImplementable)mod).Implementation : null, bEndOfPipeline);
+					Impl.PostChanChangedNotify(t, mc != null ? (IModContext) mc.Implementation : null, os != null ? (IObjectState) os.Implementation : null, node != null ? (IINode) node.Implementation : null, mod != null ? (IModifier) mod.Implementation : null, bEndOfPipeline);
 				}
 
 		public bool SuspendObjectDisplay {
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
 				private void MaybeEnlargeViewportRect_ImplXTCObject (IGraphicsWindow gw, IBox2 rect) {
 					// Both the window and the rectangle are unwrapped, so any change the native
 					// side makes to rect lands on the underlying object, not on a copy.
-					Impl.MaybeEnlargeViewportRect(gw != null ? (IGraphicsWindow) ((IImplementable)gw).Implementation : null, rect != null ? (IBox2) ((IImplementable)rect).Implementation : null);
+					Impl.MaybeEnlargeViewportRect(gw != null ? (IGraphicsWindow) gw.Implementation : null, rect != null ? (IBox2) rect.Implementation : null);
 				}
 
 		public bool RemoveXTCObjectOnMergeBranches(IObject obFrom, IObject obTo) {
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 				private bool RemoveXTCObjectOnMergeBranches_ImplXTCObject (IObject obFrom, IObject obTo) {
-					return Impl.RemoveXTCObjectOnMergeBranches(obFrom != null ? (IObject) ((IImplementable)obFrom).Implementation : null, obTo != null ? (IObject) ((IImplementable)obTo).Implementation : null);
+					return Impl.RemoveXTCObjectOnMergeBranches(obFrom != null ? (IObject) obFrom.Implementation : null, obTo != null ? (IObject) obTo.Implementation : null);
 				}
 
 		public bool MergeXTCObject(IObject obFrom, IObject obTo, int prio, int branchID) {
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
 				private bool MergeXTCObject_ImplXTCObject (IObject obFrom, IObject obTo, int prio, int branchID) {
 					// prio and branchID are value types and pass through unchanged; only the two
 					// object arguments are unwrapped.
-					return Impl.MergeXTCObject(obFrom != null ? (IObject) ((IImplementable)obFrom).Implementation : null, obTo != null ? (IObject) ((IImplementable)obTo).Implementation : null, prio, branchID);
+					return Impl.MergeXTCObject(obFrom != null ? (IObject) obFrom.Implementation : null, obTo != null ? (IObject) obTo.Implementation : null, prio, branchID);
 				}
 
 		public bool RemoveXTCObjectOnBranchDeleted(IObject ComObj, int branchID, bool branchWillBeReordered) {
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting
 		}
 
 				private bool RemoveXTCObjectOnBranchDeleted_ImplXTCObject (IObject ComObj, int branchID, bool branchWillBeReordered) {
-					return Impl.RemoveXTCObjectOnBranchDeleted(ComObj != null ? (IObject) ((IImplementable)ComObj).Implementation : null, branchID, branchWillBeReordered);
+					return Impl.RemoveXTCObjectOnBranchDeleted(ComObj != null ? (IObject) ComObj.Implementation : null, branchID, branchWillBeReordered);
 				}
 
 	/// <summary>

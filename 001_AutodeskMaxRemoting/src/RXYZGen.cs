@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 				private void GetXYZ_ImplXYZGen (IShadeContext sc, IPoint3 p, IPoint3 dp) {
 					// p and dp are unwrapped, not copied, so values the native call writes into
 					// them land in the caller's underlying points.
-					Impl.GetXYZ(sc != null ? (IShadeContext) ((IImplementable)sc).Implementation : null, p != null ? (IPoint3) ((IImplementable)p).Implementation : null, dp != null ? (IPoint3) ((IImplementable)dp).Implementation : null);
+					Impl.GetXYZ(sc != null ? (IShadeContext) sc.Implementation : null, p != null ? (IPoint3) p.Implementation : null, dp != null ? (IPoint3) dp.Implementation : null);
 				}
 
 		public bool RollupOpen {
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 
 				private void GetBumpDP_ImplXYZGen (IShadeContext sc, IPoint3 dP) {
 					// dP is unwrapped so the native call writes into the caller's own point.
-					Impl.GetBumpDP(sc != null ? (IShadeContext) ((IImplementable)sc).Implementation : null, dP != null ? (IPoint3) ((IImplementable)dP).Implementation : null);
+					Impl.GetBumpDP(sc != null ? (IShadeContext) sc.Implementation : null, dP != null ? (IPoint3) dP.Implementation : null);
 				}
 
 	private delegate void GetBumpDPHandler(IShadeContext sc, IPoint3 dP);

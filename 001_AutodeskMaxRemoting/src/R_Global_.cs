@@ -22,17 +22,17 @@ public partial class R__GlobalMAXNode : Autodesk.Max.IGlobal.IGlobalMAXNode, IIm
 		// A null node is passed through as null. Any other node must implement IImplementable, or
 		// the cast throws InvalidCastException before Impl is reached. The real object under the
 		// wrapper is passed on, never the wrapper itself.
-		return Impl.Create(init_node==null?(IINode)null:(IINode)((IImplementable)init_node).Implementation);
+		return Impl.Create(init_node==null?null:(IINode)init_node.Implementation);
 	}
 	Autodesk.Max.IValue Intern_ImplMAXNode(Autodesk.Max.IINode init_node) {
 		// Same unwrapping rule as in Create_ImplMAXNode: null stays null, and a non-null argument
 		// is replaced by its Implementation.
-		return Impl.Intern(init_node==null?(IINode)null:(IINode)((IImplementable)init_node).Implementation);
+		return Impl.Intern(init_node==null?null:(IINode)init_node.Implementation);
 	}
 	Autodesk.Max.IValue ConvertTo_ImplMAXNode(Autodesk.Max.IINode node, Autodesk.Max.IClass_ID ccid) {
 		// Each argument is unwrapped on its own, so either one may be null without affecting the
 		// other. A non-null argument that is not IImplementable throws InvalidCastException.
-		return Impl.ConvertTo(node==null?(IINode)null:(IINode)((IImplementable)node).Implementation, ccid==null?(IClass_ID)null:(IClass_ID)((IImplementable)ccid).Implementation);
+		return Impl.ConvertTo(node==null?null:(IINode)node.Implementation, ccid==null?null:(IClass_ID)ccid.Implementation);
 	}
 	// Methods
 	override public Autodesk.Max.IValue Intern(Autodesk.Max.IINode init_node) {
@@ -71,11 +71,11 @@ public partial class R__GlobalMAXNodeChildrenArray : Autodesk.Max.IGlobal.IGloba
 	/// </summary>
 	delegate Autodesk.Max.IMAXNodeChildrenArray CreateHandler_(Autodesk.Max.IMAXNode parent);
 	Autodesk.Max.IMAXNodeChildrenArray Create_ImplMAXNodeChildrenArray(Autodesk.Max.IINode parent) {
-		return Impl.Create(parent==null?(IINode)null:(IINode)((IImplementable)parent).Implementation);
+		return Impl.Create(parent==null?null:(IINode)parent.Implementation);
 	}
 	Autodesk.Max.IMAXNodeChildrenArray Create_ImplMAXNodeChildrenArray(Autodesk.Max.IMAXNode parent) {
 		// Same unwrapping rule as the IINode overload, but the Implementation is cast to IMAXNode.
-		return Impl.Create(parent==null?(IMAXNode)null:(IMAXNode)((IImplementable)parent).Implementation);
+		return Impl.Create(parent==null?null:(IMAXNode)parent.Implementation);
 	}
 	private Autodesk.Max.IGlobal.IGlobalMAXNodeChildrenArray impl;
 	internal Autodesk.Max.IGlobal.IGlobalMAXNodeChildrenArray Impl {
@@ -276,10 +276,10 @@ public partial class R__GlobalMAXObject : Autodesk.Max.IGlobal.IGlobalMAXObject,
 	Autodesk.Max.IMAXObject Create_ImplMAXObject(Autodesk.Max.IObject o) {
 		// A non-null o must implement IImplementable. Null is passed through to Impl.Create
 		// unchanged.
-		return Impl.Create(o==null?(IObject)null:(IObject)((IImplementable)o).Implementation);
+		return Impl.Create(o==null?null:(IObject)o.Implementation);
 	}
 	Autodesk.Max.IValue Intern_ImplMAXObject(Autodesk.Max.IObject o) {
-		return Impl.Intern(o==null?(IObject)null:(IObject)((IImplementable)o).Implementation);
+		return Impl.Intern(o==null?null:(IObject)o.Implementation);
 	}
 	private Autodesk.Max.IGlobal.IGlobalMAXObject impl;
 	internal Autodesk.Max.IGlobal.IGlobalMAXObject Impl {
@@ -403,7 +403,7 @@ public partial class R__GlobalMAXPB2ArrayParam : Autodesk.Max.IGlobal.IGlobalMAX
 	Autodesk.Max.IValue Intern_ImplMAXPB2ArrayParam(Autodesk.Max.IIParamBlock2 pb, Autodesk.Max.IParamDef pd) {
 		// pb and pd are unwrapped on their own, so either one may be null without affecting the
 		// other.
-		return Impl.Intern(pb==null?(IIParamBlock2)null:(IIParamBlock2)((IImplementable)pb).Implementation, pd==null?(IParamDef)null:(IParamDef)((IImplementable)pd).Implementation);
+		return Impl.Intern(pb==null?null:(IIParamBlock2)pb.Implementation, pd==null?null:(IParamDef)pd.Implementation);
 	}
 	private Autodesk.Max.IGlobal.IGlobalMAXPB2ArrayParam impl;
 	internal Autodesk.Max.IGlobal.IGlobalMAXPB2ArrayParam Impl {
@@ -704,7 +704,7 @@ public partial class R__GlobalScopedMXSCallstackCaptureDisable : Autodesk.Max.IG
 	Autodesk.Max.MAXScriptException.IScopedMXSCallstackCaptureDisable Create_ImplScopedMXSCallstackCaptureDisable(Autodesk.Max.IMAXScript_TLS _tls, System.Boolean disable, System.Boolean clearErrorSourceData) {
 		// A null _tls is passed through as null, and a non-null one is replaced by its
 		// Implementation. The two Boolean flags are passed unchanged.
-		return Impl.Create(_tls==null?(IMAXScript_TLS)null:(IMAXScript_TLS)((IImplementable)_tls).Implementation, disable, clearErrorSourceData);
+		return Impl.Create(_tls==null?null:(IMAXScript_TLS)_tls.Implementation, disable, clearErrorSourceData);
 	}
 
 	private Autodesk.Max.IGlobal.IGlobalMAXScriptException.IGlobalScopedMXSCallstackCaptureDisable impl;

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
         {
             // The wrapper is replaced by the host object it holds, because the host API only
             // accepts its own objects.
-            var result = this.Impl.BreakCurve((obj == null) ? null : ((IObject)(obj as IImplementable).Implementation), id, u, t);
+            var result = this.Impl.BreakCurve((obj == null) ? null : ((IObject)obj.Implementation), id, u, t);
             return result;
         }
 
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult BreakSurface_Impl(IObject obj, nuint id, bool breakU, double param, int t)
         {
-            var result = this.Impl.BreakSurface((obj == null) ? null : ((IObject)(obj as IImplementable).Implementation), id, breakU, param, t);
+            var result = this.Impl.BreakSurface((obj == null) ? null : ((IObject)obj.Implementation), id, breakU, param, t);
             return result;
         }
 
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult JoinCurves_Impl(IObject obj, nuint id1, nuint id2, bool begin1, bool begin2, double tolerance, double ten1, double ten2, int t)
         {
-            var result = this.Impl.JoinCurves((obj == null) ? null : ((IObject)(obj as IImplementable).Implementation), id1, id2, begin1, begin2, tolerance, ten1, ten2, t);
+            var result = this.Impl.JoinCurves((obj == null) ? null : ((IObject)obj.Implementation), id1, id2, begin1, begin2, tolerance, ten1, ten2, t);
             return result;
         }
 
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult JoinSurfaces_Impl(IObject obj, nuint id1, nuint id2, int edge1, int edge2, double tolerance, double ten1, double ten2, int t)
         {
-            var result = this.Impl.JoinSurfaces((obj == null) ? null : ((IObject)(obj as IImplementable).Implementation), id1, id2, edge1, edge2, tolerance, ten1, ten2, t);
+            var result = this.Impl.JoinSurfaces((obj == null) ? null : ((IObject)obj.Implementation), id1, id2, edge1, edge2, tolerance, ten1, ten2, t);
             return result;
         }
 
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult ZipCurves_Impl(IObject obj, nuint id1, nuint id2, bool begin1, bool begin2, double tolerance, int t)
         {
-            var result = this.Impl.ZipCurves((obj == null) ? null : ((IObject)(obj as IImplementable).Implementation), id1, id2, begin1, begin2, tolerance, t);
+            var result = this.Impl.ZipCurves((obj == null) ? null : ((IObject)obj.Implementation), id1, id2, begin1, begin2, tolerance, t);
             return result;
         }
 
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult ZipSurfaces_Impl(IObject obj, nuint id1, nuint id2, int edge1, int edge2, double tolerance, int t)
         {
-            var result = this.Impl.ZipSurfaces((obj == null) ? null : ((IObject)(obj as IImplementable).Implementation), id1, id2, edge1, edge2, tolerance, t);
+            var result = this.Impl.ZipSurfaces((obj == null) ? null : ((IObject)obj.Implementation), id1, id2, edge1, edge2, tolerance, t);
             return result;
         }
 
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting
 
         private nuint MakeIndependent_Impl(IObject obj, nuint id, int t)
         {
-            var result = this.Impl.MakeIndependent((obj == null) ? null : ((IObject)(obj as IImplementable).Implementation), id, t);
+            var result = this.Impl.MakeIndependent((obj == null) ? null : ((IObject)obj.Implementation), id, t);
             return result;
         }
 
@@ -147,7 +147,7 @@ namespace Autodesk.Max.Remoting
 
         private nuint MakeRigid_Impl(IObject obj, nuint id, int t)
         {
-            var result = this.Impl.MakeRigid((obj == null) ? null : ((IObject)(obj as IImplementable).Implementation), id, t);
+            var result = this.Impl.MakeRigid((obj == null) ? null : ((IObject)obj.Implementation), id, t);
             return result;
         }
 
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetApproxPreset_Impl(IObject pObj, int i)
         {
-            this.Impl.SetApproxPreset((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), i);
+            this.Impl.SetApproxPreset((pObj == null) ? null : ((IObject)pObj.Implementation), i);
         }
 
         public override void ToggleShadedLattice(IObject pObj)
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting
 
         private void ToggleShadedLattice_Impl(IObject pObj)
         {
-            this.Impl.ToggleShadedLattice((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation));
+            this.Impl.ToggleShadedLattice((pObj == null) ? null : ((IObject)pObj.Implementation));
         }
 
         /// <summary>
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetTessPreset_Impl(int which, int preset, ITessApprox tess)
         {
-            this.Impl.SetTessPreset(which, preset, (tess == null) ? null : ((ITessApprox)(tess as IImplementable).Implementation));
+            this.Impl.SetTessPreset(which, preset, (tess == null) ? null : ((ITessApprox)tess.Implementation));
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting
 
         private IObject BuildEMObjectFromLofterObject_Impl(IObject loftObject, double tolerance)
         {
-            var result = this.Impl.BuildEMObjectFromLofterObject((loftObject == null) ? null : ((IObject)(loftObject as IImplementable).Implementation), tolerance);
+            var result = this.Impl.BuildEMObjectFromLofterObject((loftObject == null) ? null : ((IObject)loftObject.Implementation), tolerance);
             return result;
         }
 
@@ -253,7 +253,7 @@ namespace Autodesk.Max.Remoting
 
         private IObject BuildEMObjectFromPatchObject_Impl(IObject patchObject)
         {
-            var result = this.Impl.BuildEMObjectFromPatchObject((patchObject == null) ? null : ((IObject)(patchObject as IImplementable).Implementation));
+            var result = this.Impl.BuildEMObjectFromPatchObject((patchObject == null) ? null : ((IObject)patchObject.Implementation));
             return result;
         }
 
@@ -271,7 +271,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSSubObjectLevel GetSelectionLevel_Impl(IObject pObj)
         {
-            var result = this.Impl.GetSelectionLevel((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation));
+            var result = this.Impl.GetSelectionLevel((pObj == null) ? null : ((IObject)pObj.Implementation));
             return result;
         }
 
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult SetSelectionLLevel_Impl(IObject pObj, NURBSSubObjectLevel level)
         {
-            var result = this.Impl.SetSelectionLLevel((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level);
+            var result = this.Impl.SetSelectionLLevel((pObj == null) ? null : ((IObject)pObj.Implementation), level);
             return result;
         }
 
@@ -305,7 +305,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult GetSelection_Impl(IObject pObj, NURBSSubObjectLevel level, IBitArray selset)
         {
-            var result = this.Impl.GetSelection((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level, (selset == null) ? null : ((IBitArray)(selset as IImplementable).Implementation));
+            var result = this.Impl.GetSelection((pObj == null) ? null : ((IObject)pObj.Implementation), level, (selset == null) ? null : ((IBitArray)selset.Implementation));
             return result;
         }
 
@@ -320,7 +320,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult SetSelection_Impl(IObject pObj, NURBSSubObjectLevel level, IBitArray selset)
         {
-            var result = this.Impl.SetSelection((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level, (selset == null) ? null : ((IBitArray)(selset as IImplementable).Implementation));
+            var result = this.Impl.SetSelection((pObj == null) ? null : ((IObject)pObj.Implementation), level, (selset == null) ? null : ((IBitArray)selset.Implementation));
             return result;
         }
 
@@ -339,7 +339,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult MoveCurrentSelection_Impl(IObject pObj, NURBSSubObjectLevel level, int t, IMatrix3 partm, IMatrix3 tmAxis, IPoint3 val, bool localOrigin)
         {
-            var result = this.Impl.MoveCurrentSelection((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level, t, (partm == null) ? null : ((IMatrix3)(partm as IImplementable).Implementation), (tmAxis == null) ? null : ((IMatrix3)(tmAxis as IImplementable).Implementation), (val == null) ? null : ((IPoint3)(val as IImplementable).Implementation), localOrigin);
+            var result = this.Impl.MoveCurrentSelection((pObj == null) ? null : ((IObject)pObj.Implementation), level, t, (partm == null) ? null : ((IMatrix3)partm.Implementation), (tmAxis == null) ? null : ((IMatrix3)tmAxis.Implementation), (val == null) ? null : ((IPoint3)val.Implementation), localOrigin);
             return result;
         }
 
@@ -357,7 +357,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult RotateCurrentSelection_Impl(IObject pObj, NURBSSubObjectLevel level, int t, IMatrix3 partm, IMatrix3 tmAxis, IQuat val, bool localOrigin)
         {
-            var result = this.Impl.RotateCurrentSelection((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level, t, (partm == null) ? null : ((IMatrix3)(partm as IImplementable).Implementation), (tmAxis == null) ? null : ((IMatrix3)(tmAxis as IImplementable).Implementation), (val == null) ? null : ((IQuat)(val as IImplementable).Implementation), localOrigin);
+            var result = this.Impl.RotateCurrentSelection((pObj == null) ? null : ((IObject)pObj.Implementation), level, t, (partm == null) ? null : ((IMatrix3)partm.Implementation), (tmAxis == null) ? null : ((IMatrix3)tmAxis.Implementation), (val == null) ? null : ((IQuat)val.Implementation), localOrigin);
             return result;
         }
 
@@ -375,7 +375,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult ScaleCurrentSelection_Impl(IObject pObj, NURBSSubObjectLevel level, int t, IMatrix3 partm, IMatrix3 tmAxis, IPoint3 val, bool localOrigin)
         {
-            var result = this.Impl.ScaleCurrentSelection((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level, t, (partm == null) ? null : ((IMatrix3)(partm as IImplementable).Implementation), (tmAxis == null) ? null : ((IMatrix3)(tmAxis as IImplementable).Implementation), (val == null) ? null : ((IPoint3)(val as IImplementable).Implementation), localOrigin);
+            var result = this.Impl.ScaleCurrentSelection((pObj == null) ? null : ((IObject)pObj.Implementation), level, t, (partm == null) ? null : ((IMatrix3)partm.Implementation), (tmAxis == null) ? null : ((IMatrix3)tmAxis.Implementation), (val == null) ? null : ((IPoint3)val.Implementation), localOrigin);
             return result;
         }
 
@@ -390,7 +390,7 @@ namespace Autodesk.Max.Remoting
 
         private int SubObjectCount_Impl(IObject pObj, NURBSSubObjectLevel level)
         {
-            var result = this.Impl.SubObjectCount((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level);
+            var result = this.Impl.SubObjectCount((pObj == null) ? null : ((IObject)pObj.Implementation), level);
             return result;
         }
 
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting
 
         private int NamedSelSetCount_Impl(IObject pObj, NURBSSubObjectLevel level)
         {
-            var result = this.Impl.NamedSelSetCount((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level);
+            var result = this.Impl.NamedSelSetCount((pObj == null) ? null : ((IObject)pObj.Implementation), level);
             return result;
         }
 
@@ -423,7 +423,7 @@ namespace Autodesk.Max.Remoting
 
         private string GetNamedSelSetName_Impl(IObject pObj, NURBSSubObjectLevel level, int i)
         {
-            var result = this.Impl.GetNamedSelSetName((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level, i);
+            var result = this.Impl.GetNamedSelSetName((pObj == null) ? null : ((IObject)pObj.Implementation), level, i);
             return result;
         }
 
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult GetNamedSelSet_Impl(IObject pObj, NURBSSubObjectLevel level, string name, IBitArray selSet)
         {
-            var result = this.Impl.GetNamedSelSet((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level, name, (selSet == null) ? null : ((IBitArray)(selSet as IImplementable).Implementation));
+            var result = this.Impl.GetNamedSelSet((pObj == null) ? null : ((IObject)pObj.Implementation), level, name, (selSet == null) ? null : ((IBitArray)selSet.Implementation));
             return result;
         }
 
@@ -456,7 +456,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult SetNamedSelSet_Impl(IObject pObj, NURBSSubObjectLevel level, string name, IBitArray sel)
         {
-            var result = this.Impl.SetNamedSelSet((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level, name, (sel == null) ? null : ((IBitArray)(sel as IImplementable).Implementation));
+            var result = this.Impl.SetNamedSelSet((pObj == null) ? null : ((IObject)pObj.Implementation), level, name, (sel == null) ? null : ((IBitArray)sel.Implementation));
             return result;
         }
 
@@ -471,7 +471,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult AppendNamedSelSet_Impl(IObject pObj, NURBSSubObjectLevel level, string name, IBitArray sel)
         {
-            var result = this.Impl.AppendNamedSelSet((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level, name, (sel == null) ? null : ((IBitArray)(sel as IImplementable).Implementation));
+            var result = this.Impl.AppendNamedSelSet((pObj == null) ? null : ((IObject)pObj.Implementation), level, name, (sel == null) ? null : ((IBitArray)sel.Implementation));
             return result;
         }
 
@@ -486,7 +486,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult DeleteCurrentSelection_Impl(IObject pObj, NURBSSubObjectLevel level)
         {
-            var result = this.Impl.DeleteCurrentSelection((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), level);
+            var result = this.Impl.DeleteCurrentSelection((pObj == null) ? null : ((IObject)pObj.Implementation), level);
             return result;
         }
 
@@ -508,7 +508,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult MapNURBSIdToSelSetIndex_Impl(IObject pObj, nuint id, ref int index, ref NURBSSubObjectLevel level)
         {
-            var result = this.Impl.MapNURBSIdToSelSetIndex((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), id, ref index, ref level);
+            var result = this.Impl.MapNURBSIdToSelSetIndex((pObj == null) ? null : ((IObject)pObj.Implementation), id, ref index, ref level);
             return result;
         }
 
@@ -529,7 +529,7 @@ namespace Autodesk.Max.Remoting
 
         private NURBSResult MapSelSetIndexToNURBSId_Impl(IObject pObj, int index, NURBSSubObjectLevel level, ref nuint id)
         {
-            var result = this.Impl.MapSelSetIndexToNURBSId((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), index, level, ref id);
+            var result = this.Impl.MapSelSetIndexToNURBSId((pObj == null) ? null : ((IObject)pObj.Implementation), index, level, ref id);
             return result;
         }
 
@@ -550,7 +550,7 @@ namespace Autodesk.Max.Remoting
 
         private void ApplyUVWMapAsTextureSurface_Impl(IObject pObj, int type, float utile, float vtile, float wtile, int uflip, int vflip, int wflip, int cap, IMatrix3 tm, int channel)
         {
-            this.Impl.ApplyUVWMapAsTextureSurface((pObj == null) ? null : ((IObject)(pObj as IImplementable).Implementation), type, utile, vtile, wtile, uflip, vflip, wflip, cap, (tm == null) ? null : ((IMatrix3)(tm as IImplementable).Implementation), channel);
+            this.Impl.ApplyUVWMapAsTextureSurface((pObj == null) ? null : ((IObject)pObj.Implementation), type, utile, vtile, wtile, uflip, vflip, wflip, cap, (tm == null) ? null : ((IMatrix3)tm.Implementation), channel);
         }
 
         /// <summary>
@@ -569,7 +569,7 @@ namespace Autodesk.Max.Remoting
 
         private void UpdateSurfaceMapper_Impl(IModifier pMod)
         {
-            this.Impl.UpdateSurfaceMapper((pMod == null) ? null : ((IModifier)(pMod as IImplementable).Implementation));
+            this.Impl.UpdateSurfaceMapper((pMod == null) ? null : ((IModifier)pMod.Implementation));
         }
         #endregion IGlobal
 

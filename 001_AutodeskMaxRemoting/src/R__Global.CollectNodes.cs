@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
         }
         
         private Autodesk.Max.IValue CollectNodes_Impl(Autodesk.Max.IValue arg_list, int count) {
-            return Impl.CollectNodes(arg_list == null ? null : (Autodesk.Max.IValue)(arg_list as IImplementable).Implementation, count);
+            return Impl.CollectNodes(arg_list == null ? null : (Autodesk.Max.IValue)arg_list.Implementation, count);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting
             // Each remotable argument is replaced by its underlying object before it reaches Impl,
             // and null passes through as null. A non-null argument must implement IImplementable,
             // or the cast throws InvalidCastException.
-            return Impl.MakeSphere((pos != null) ? (IPoint3)((IImplementable)pos).Implementation : null, radius, segments);
+            return Impl.MakeSphere((pos != null) ? (IPoint3)pos.Implementation : null, radius, segments);
         }
         public override IMesh MakeTorus(IPoint3 pos, float radius, float radius2, int segs, int sides)
         {
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
 
         private IMesh MakeTorus_Impl(IPoint3 pos, Single radius, Single radius2, Int32 segs, Int32 sides)
         {
-            return Impl.MakeTorus((pos != null) ? (IPoint3)((IImplementable)pos).Implementation : null, radius, radius2, segs, sides);
+            return Impl.MakeTorus((pos != null) ? (IPoint3)pos.Implementation : null, radius, radius2, segs, sides);
         }
         public override IMesh MakeBox(IPoint3 pos, float l, float w, float h, int lsegs, int wsegs, int hsegs)
         {
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 
         private IMesh MakeBox_Impl(IPoint3 pos, Single l, Single w, Single h, Int32 lsegs, Int32 wsegs, Int32 hsegs)
         {
-            return Impl.MakeBox((pos != null) ? (IPoint3)((IImplementable)pos).Implementation : null, l, w, h, lsegs, wsegs, hsegs);
+            return Impl.MakeBox((pos != null) ? (IPoint3)pos.Implementation : null, l, w, h, lsegs, wsegs, hsegs);
         }
         public override void AddCubeShape(IPolyShape shape, IPoint3 pos, float size)
         {
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
 
         private void AddCubeShape_Impl(IPolyShape shape, IPoint3 pos, Single size)
         {
-            Impl.AddCubeShape((shape != null) ? (IPolyShape)((IImplementable)shape).Implementation : null, (pos != null) ? (IPoint3)((IImplementable)pos).Implementation : null, size);
+            Impl.AddCubeShape((shape != null) ? (IPolyShape)shape.Implementation : null, (pos != null) ? (IPoint3)pos.Implementation : null, size);
         }
         public override IMarketDefaults GetMarketDefaults(string name)
         {
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
 
         private IMatrix3 InverseHighPrecision_Impl(IMatrix3 M)
         {
-            return Impl.InverseHighPrecision((M != null) ? (IMatrix3)((IImplementable)M).Implementation : null);
+            return Impl.InverseHighPrecision((M != null) ? (IMatrix3)M.Implementation : null);
         }
         public override void SetDontRepeatRefMsg(bool value, bool commitToInit)
         {

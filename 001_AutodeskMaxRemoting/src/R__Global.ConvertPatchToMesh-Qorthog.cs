@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
 		private void ConvertPatchToMesh_Impl(global::Autodesk.Max.IPatchMesh pm, global::Autodesk.Max.IMesh m, uint flags)
 		{
 
-			Impl.ConvertPatchToMesh((pm!=null ? (global::Autodesk.Max.IPatchMesh)(pm as Autodesk.Max.IImplementable).Implementation : null),(m!=null ? (global::Autodesk.Max.IMesh)(m as Autodesk.Max.IImplementable).Implementation : null),flags);
+			Impl.ConvertPatchToMesh((pm!=null ? (global::Autodesk.Max.IPatchMesh)pm.Implementation : null),(m!=null ? (global::Autodesk.Max.IMesh)m.Implementation : null),flags);
 		}
 
 		/// <summary>
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 			// mapping is a proxy like the mesh arguments, so it is unwrapped to its native
 			// ITab<int>. A plain ITab<int> that does not implement IImplementable would throw here
 			// rather than be passed through.
-			Impl.ConvertPatchToMeshWithMapping((pm!=null ? (global::Autodesk.Max.IPatchMesh)(pm as Autodesk.Max.IImplementable).Implementation : null),(m!=null ? (global::Autodesk.Max.IMesh)(m as Autodesk.Max.IImplementable).Implementation : null),(mapping!=null ? (global::Autodesk.Max.ITab<int>)(mapping as Autodesk.Max.IImplementable).Implementation : null),flags);
+			Impl.ConvertPatchToMeshWithMapping((pm!=null ? (global::Autodesk.Max.IPatchMesh)pm.Implementation : null),(m!=null ? (global::Autodesk.Max.IMesh)m.Implementation : null),(mapping!=null ? (global::Autodesk.Max.ITab<int>)mapping.Implementation : null),flags);
 		}
 
 		public override void RelaxMesh(global::Autodesk.Max.IMesh mesh, float value, int iter, bool boundary, bool saddle)
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting
 		private void RelaxMesh_Impl(global::Autodesk.Max.IMesh mesh, float value, int iter, bool boundary, bool saddle)
 		{
 
-			Impl.RelaxMesh((mesh!=null ? (global::Autodesk.Max.IMesh)(mesh as Autodesk.Max.IImplementable).Implementation : null),value,iter,boundary,saddle);
+			Impl.RelaxMesh((mesh!=null ? (global::Autodesk.Max.IMesh)mesh.Implementation : null),value,iter,boundary,saddle);
 		}
 
 		public override bool IsMaxVersionNewerOrSame(uint maxRelease, uint maxExt)
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
 			// superID is passed through as is, while classID is a proxy and is unwrapped. A null
 			// classID reaches the native call as null.
 			return 
-				 Impl.CreateInstance(superID,(classID!=null ? (global::Autodesk.Max.IClass_ID)(classID as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.CreateInstance(superID,(classID!=null ? (global::Autodesk.Max.IClass_ID)classID.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IPoint2 Add(global::Autodesk.Max.IPoint2 a, float f)
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting
 			// The native result is cast to IPoint2 before leaving the owning thread. It is never
 			// returned unwrapped to a public caller.
 			return 
-				(global::Autodesk.Max.IPoint2)Impl.Add((a!=null ? (global::Autodesk.Max.IPoint2)(a as Autodesk.Max.IImplementable).Implementation : null),f);
+				Impl.Add((a!=null ? (global::Autodesk.Max.IPoint2)a.Implementation : null),f);
 		}
 
 		public override float Length(global::Autodesk.Max.IPoint2 param0)
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting
 		private float Length_Impl(global::Autodesk.Max.IPoint2 param0)
 		{
 			return 
-				 Impl.Length((param0!=null ? (global::Autodesk.Max.IPoint2)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.Length((param0!=null ? (global::Autodesk.Max.IPoint2)param0.Implementation : null));
 		}
 
 		public override int MaxComponent(global::Autodesk.Max.IPoint2 param0)
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting
 		private int MaxComponent_Impl(global::Autodesk.Max.IPoint2 param0)
 		{
 			return 
-				 Impl.MaxComponent((param0!=null ? (global::Autodesk.Max.IPoint2)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.MaxComponent((param0!=null ? (global::Autodesk.Max.IPoint2)param0.Implementation : null));
 		}
 
 		public override int MinComponent(global::Autodesk.Max.IPoint2 param0)
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Remoting
 		private int MinComponent_Impl(global::Autodesk.Max.IPoint2 param0)
 		{
 			return 
-				 Impl.MinComponent((param0!=null ? (global::Autodesk.Max.IPoint2)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.MinComponent((param0!=null ? (global::Autodesk.Max.IPoint2)param0.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IPoint2 Normalize(global::Autodesk.Max.IPoint2 param0)
@@ -177,7 +177,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint2 Normalize_Impl(global::Autodesk.Max.IPoint2 param0)
 		{
 			return 
-				(global::Autodesk.Max.IPoint2)Impl.Normalize((param0!=null ? (global::Autodesk.Max.IPoint2)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.Normalize((param0!=null ? (global::Autodesk.Max.IPoint2)param0.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IPoint2 Multiply(float param0, global::Autodesk.Max.IPoint2 param1)
@@ -192,7 +192,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint2 Multiply_Impl(float param0, global::Autodesk.Max.IPoint2 param1)
 		{
 			return 
-				(global::Autodesk.Max.IPoint2)Impl.Multiply(param0,(param1!=null ? (global::Autodesk.Max.IPoint2)(param1 as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.Multiply(param0,(param1!=null ? (global::Autodesk.Max.IPoint2)param1.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IPoint2 Multiply(global::Autodesk.Max.IPoint2 param0, float param1)
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint2 Multiply_Impl(global::Autodesk.Max.IPoint2 param0, float param1)
 		{
 			return 
-				(global::Autodesk.Max.IPoint2)Impl.Multiply((param0!=null ? (global::Autodesk.Max.IPoint2)(param0 as Autodesk.Max.IImplementable).Implementation : null),param1);
+				Impl.Multiply((param0!=null ? (global::Autodesk.Max.IPoint2)param0.Implementation : null),param1);
 		}
 
 		public override global::Autodesk.Max.IPoint2 Divide(global::Autodesk.Max.IPoint2 param0, float param1)
@@ -218,7 +218,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint2 Divide_Impl(global::Autodesk.Max.IPoint2 param0, float param1)
 		{
 			return 
-				(global::Autodesk.Max.IPoint2)Impl.Divide((param0!=null ? (global::Autodesk.Max.IPoint2)(param0 as Autodesk.Max.IImplementable).Implementation : null),param1);
+				Impl.Divide((param0!=null ? (global::Autodesk.Max.IPoint2)param0.Implementation : null),param1);
 		}
 
 		public override float LengthSquared(global::Autodesk.Max.IPoint2 v)
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Remoting
 		private float LengthSquared_Impl(global::Autodesk.Max.IPoint2 v)
 		{
 			return 
-				 Impl.LengthSquared((v!=null ? (global::Autodesk.Max.IPoint2)(v as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.LengthSquared((v!=null ? (global::Autodesk.Max.IPoint2)v.Implementation : null));
 		}
 
 		public override float Length(global::Autodesk.Max.IPoint3 param0)
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting
 		private float Length_Impl(global::Autodesk.Max.IPoint3 param0)
 		{
 			return 
-				 Impl.Length((param0!=null ? (global::Autodesk.Max.IPoint3)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.Length((param0!=null ? (global::Autodesk.Max.IPoint3)param0.Implementation : null));
 		}
 
 		public override float FLength(global::Autodesk.Max.IPoint3 param0)
@@ -258,7 +258,7 @@ namespace Autodesk.Max.Remoting
 		private float FLength_Impl(global::Autodesk.Max.IPoint3 param0)
 		{
 			return 
-				 Impl.FLength((param0!=null ? (global::Autodesk.Max.IPoint3)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.FLength((param0!=null ? (global::Autodesk.Max.IPoint3)param0.Implementation : null));
 		}
 
 		public override float LengthSquared(global::Autodesk.Max.IPoint3 param0)
@@ -270,7 +270,7 @@ namespace Autodesk.Max.Remoting
 		private float LengthSquared_Impl(global::Autodesk.Max.IPoint3 param0)
 		{
 			return 
-				 Impl.LengthSquared((param0!=null ? (global::Autodesk.Max.IPoint3)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.LengthSquared((param0!=null ? (global::Autodesk.Max.IPoint3)param0.Implementation : null));
 		}
 
 		public override int MaxComponent(global::Autodesk.Max.IPoint3 param0)
@@ -282,7 +282,7 @@ namespace Autodesk.Max.Remoting
 		private int MaxComponent_Impl(global::Autodesk.Max.IPoint3 param0)
 		{
 			return 
-				 Impl.MaxComponent((param0!=null ? (global::Autodesk.Max.IPoint3)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.MaxComponent((param0!=null ? (global::Autodesk.Max.IPoint3)param0.Implementation : null));
 		}
 
 		public override int MinComponent(global::Autodesk.Max.IPoint3 param0)
@@ -294,7 +294,7 @@ namespace Autodesk.Max.Remoting
 		private int MinComponent_Impl(global::Autodesk.Max.IPoint3 param0)
 		{
 			return 
-				 Impl.MinComponent((param0!=null ? (global::Autodesk.Max.IPoint3)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.MinComponent((param0!=null ? (global::Autodesk.Max.IPoint3)param0.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IPoint3 Normalize(global::Autodesk.Max.IPoint3 param0)
@@ -308,7 +308,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint3 Normalize_Impl(global::Autodesk.Max.IPoint3 param0)
 		{
 			return 
-				(global::Autodesk.Max.IPoint3)Impl.Normalize((param0!=null ? (global::Autodesk.Max.IPoint3)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.Normalize((param0!=null ? (global::Autodesk.Max.IPoint3)param0.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IPoint3 FNormalize(global::Autodesk.Max.IPoint3 param0)
@@ -320,7 +320,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint3 FNormalize_Impl(global::Autodesk.Max.IPoint3 param0)
 		{
 			return 
-				(global::Autodesk.Max.IPoint3)Impl.FNormalize((param0!=null ? (global::Autodesk.Max.IPoint3)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.FNormalize((param0!=null ? (global::Autodesk.Max.IPoint3)param0.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IPoint3 CrossProd(global::Autodesk.Max.IPoint3 a, global::Autodesk.Max.IPoint3 b)
@@ -334,7 +334,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint3 CrossProd_Impl(global::Autodesk.Max.IPoint3 a, global::Autodesk.Max.IPoint3 b)
 		{
 			return 
-				(global::Autodesk.Max.IPoint3)Impl.CrossProd((a!=null ? (global::Autodesk.Max.IPoint3)(a as Autodesk.Max.IImplementable).Implementation : null),(b!=null ? (global::Autodesk.Max.IPoint3)(b as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.CrossProd((a!=null ? (global::Autodesk.Max.IPoint3)a.Implementation : null),(b!=null ? (global::Autodesk.Max.IPoint3)b.Implementation : null));
 		}
 
 		public override float Length(global::Autodesk.Max.IPoint4 param0)
@@ -346,7 +346,7 @@ namespace Autodesk.Max.Remoting
 		private float Length_Impl(global::Autodesk.Max.IPoint4 param0)
 		{
 			return 
-				 Impl.Length((param0!=null ? (global::Autodesk.Max.IPoint4)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.Length((param0!=null ? (global::Autodesk.Max.IPoint4)param0.Implementation : null));
 		}
 
 		public override float FLength(global::Autodesk.Max.IPoint4 param0)
@@ -358,7 +358,7 @@ namespace Autodesk.Max.Remoting
 		private float FLength_Impl(global::Autodesk.Max.IPoint4 param0)
 		{
 			return 
-				 Impl.FLength((param0!=null ? (global::Autodesk.Max.IPoint4)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.FLength((param0!=null ? (global::Autodesk.Max.IPoint4)param0.Implementation : null));
 		}
 
 		public override float LengthSquared(global::Autodesk.Max.IPoint4 param0)
@@ -370,7 +370,7 @@ namespace Autodesk.Max.Remoting
 		private float LengthSquared_Impl(global::Autodesk.Max.IPoint4 param0)
 		{
 			return 
-				 Impl.LengthSquared((param0!=null ? (global::Autodesk.Max.IPoint4)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.LengthSquared((param0!=null ? (global::Autodesk.Max.IPoint4)param0.Implementation : null));
 		}
 
 		public override int MaxComponent(global::Autodesk.Max.IPoint4 param0)
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting
 		private int MaxComponent_Impl(global::Autodesk.Max.IPoint4 param0)
 		{
 			return 
-				 Impl.MaxComponent((param0!=null ? (global::Autodesk.Max.IPoint4)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.MaxComponent((param0!=null ? (global::Autodesk.Max.IPoint4)param0.Implementation : null));
 		}
 
 		public override int MinComponent(global::Autodesk.Max.IPoint4 param0)
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Remoting
 		private int MinComponent_Impl(global::Autodesk.Max.IPoint4 param0)
 		{
 			return 
-				 Impl.MinComponent((param0!=null ? (global::Autodesk.Max.IPoint4)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.MinComponent((param0!=null ? (global::Autodesk.Max.IPoint4)param0.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IPoint4 Normalize(global::Autodesk.Max.IPoint4 param0)
@@ -406,7 +406,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint4 Normalize_Impl(global::Autodesk.Max.IPoint4 param0)
 		{
 			return 
-				(global::Autodesk.Max.IPoint4)Impl.Normalize((param0!=null ? (global::Autodesk.Max.IPoint4)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.Normalize((param0!=null ? (global::Autodesk.Max.IPoint4)param0.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IPoint4 FNormalize(global::Autodesk.Max.IPoint4 param0)
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint4 FNormalize_Impl(global::Autodesk.Max.IPoint4 param0)
 		{
 			return 
-				(global::Autodesk.Max.IPoint4)Impl.FNormalize((param0!=null ? (global::Autodesk.Max.IPoint4)(param0 as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.FNormalize((param0!=null ? (global::Autodesk.Max.IPoint4)param0.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IPoint4 CrossProd(global::Autodesk.Max.IPoint4 a, global::Autodesk.Max.IPoint4 b, global::Autodesk.Max.IPoint4 c)
@@ -432,7 +432,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint4 CrossProd_Impl(global::Autodesk.Max.IPoint4 a, global::Autodesk.Max.IPoint4 b, global::Autodesk.Max.IPoint4 c)
 		{
 			return 
-				(global::Autodesk.Max.IPoint4)Impl.CrossProd((a!=null ? (global::Autodesk.Max.IPoint4)(a as Autodesk.Max.IImplementable).Implementation : null),(b!=null ? (global::Autodesk.Max.IPoint4)(b as Autodesk.Max.IImplementable).Implementation : null),(c!=null ? (global::Autodesk.Max.IPoint4)(c as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.CrossProd((a!=null ? (global::Autodesk.Max.IPoint4)a.Implementation : null),(b!=null ? (global::Autodesk.Max.IPoint4)b.Implementation : null),(c!=null ? (global::Autodesk.Max.IPoint4)c.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IPoint4 Multiply(float f, global::Autodesk.Max.IPoint4 a)
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint4 Multiply_Impl(float f, global::Autodesk.Max.IPoint4 a)
 		{
 			return 
-				(global::Autodesk.Max.IPoint4)Impl.Multiply(f,(a!=null ? (global::Autodesk.Max.IPoint4)(a as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.Multiply(f,(a!=null ? (global::Autodesk.Max.IPoint4)a.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IPoint4 Multiply(global::Autodesk.Max.IPoint4 a, float f)
@@ -456,7 +456,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint4 Multiply_Impl(global::Autodesk.Max.IPoint4 a, float f)
 		{
 			return 
-				(global::Autodesk.Max.IPoint4)Impl.Multiply((a!=null ? (global::Autodesk.Max.IPoint4)(a as Autodesk.Max.IImplementable).Implementation : null),f);
+				Impl.Multiply((a!=null ? (global::Autodesk.Max.IPoint4)a.Implementation : null),f);
 		}
 
 		public override global::Autodesk.Max.IPoint4 Divide(global::Autodesk.Max.IPoint4 a, float f)
@@ -468,7 +468,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint4 Divide_Impl(global::Autodesk.Max.IPoint4 a, float f)
 		{
 			return 
-				(global::Autodesk.Max.IPoint4)Impl.Divide((a!=null ? (global::Autodesk.Max.IPoint4)(a as Autodesk.Max.IImplementable).Implementation : null),f);
+				Impl.Divide((a!=null ? (global::Autodesk.Max.IPoint4)a.Implementation : null),f);
 		}
 
 		public override global::Autodesk.Max.IPoint4 Add(global::Autodesk.Max.IPoint4 a, float f)
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPoint4 Add_Impl(global::Autodesk.Max.IPoint4 a, float f)
 		{
 			return 
-				(global::Autodesk.Max.IPoint4)Impl.Add((a!=null ? (global::Autodesk.Max.IPoint4)(a as Autodesk.Max.IImplementable).Implementation : null),f);
+				Impl.Add((a!=null ? (global::Autodesk.Max.IPoint4)a.Implementation : null),f);
 		}
 
 		public override float DotProd(global::Autodesk.Max.IPoint4 a, global::Autodesk.Max.IPoint4 b)
@@ -495,7 +495,7 @@ namespace Autodesk.Max.Remoting
 		private float DotProd_Impl(global::Autodesk.Max.IPoint4 a, global::Autodesk.Max.IPoint4 b)
 		{
 			return 
-				 Impl.DotProd((a!=null ? (global::Autodesk.Max.IPoint4)(a as Autodesk.Max.IImplementable).Implementation : null),(b!=null ? (global::Autodesk.Max.IPoint4)(b as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.DotProd((a!=null ? (global::Autodesk.Max.IPoint4)a.Implementation : null),(b!=null ? (global::Autodesk.Max.IPoint4)b.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IClassDesc PolyObjDescriptor
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IClassDesc PolyObjDescriptor_Impl()
 		{
 			return 
-				(global::Autodesk.Max.IClassDesc)Impl.PolyObjDescriptor;
+				Impl.PolyObjDescriptor;
 		}
 
 		public override void RegisterEditPolyObjDesc(global::Autodesk.Max.IClassDesc desc)
@@ -526,7 +526,7 @@ namespace Autodesk.Max.Remoting
 		private void RegisterEditPolyObjDesc_Impl(global::Autodesk.Max.IClassDesc desc)
 		{
 
-			Impl.RegisterEditPolyObjDesc((desc!=null ? (global::Autodesk.Max.IClassDesc)(desc as Autodesk.Max.IImplementable).Implementation : null));
+			Impl.RegisterEditPolyObjDesc((desc!=null ? (global::Autodesk.Max.IClassDesc)desc.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IClassDesc EditPolyObjDesc
@@ -542,7 +542,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IClassDesc EditPolyObjDesc_Impl()
 		{
 			return 
-				(global::Autodesk.Max.IClassDesc)Impl.EditPolyObjDesc;
+				Impl.EditPolyObjDesc;
 		}
 
 		public override global::Autodesk.Max.IPolyObject CreateEditablePolyObject()
@@ -556,7 +556,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IPolyObject CreateEditablePolyObject_Impl()
 		{
 			return 
-				(global::Autodesk.Max.IPolyObject)Impl.CreateEditablePolyObject();
+				Impl.CreateEditablePolyObject();
 		}
 
 		public override void ConvertPolyToPatch(global::Autodesk.Max.IMNMesh from, global::Autodesk.Max.IPatchMesh to, uint flags)
@@ -572,7 +572,7 @@ namespace Autodesk.Max.Remoting
 
 			// The flags value is forwarded untouched. Its meaning is defined by the native
 			// conversion.
-			Impl.ConvertPolyToPatch((from!=null ? (global::Autodesk.Max.IMNMesh)(from as Autodesk.Max.IImplementable).Implementation : null),(to!=null ? (global::Autodesk.Max.IPatchMesh)(to as Autodesk.Max.IImplementable).Implementation : null),flags);
+			Impl.ConvertPolyToPatch((from!=null ? (global::Autodesk.Max.IMNMesh)from.Implementation : null),(to!=null ? (global::Autodesk.Max.IPatchMesh)to.Implementation : null),flags);
 		}
 
 		public override void ConvertPatchToPoly(global::Autodesk.Max.IPatchMesh from, global::Autodesk.Max.IMNMesh to, uint flags)
@@ -586,7 +586,7 @@ namespace Autodesk.Max.Remoting
 		private void ConvertPatchToPoly_Impl(global::Autodesk.Max.IPatchMesh from, global::Autodesk.Max.IMNMesh to, uint flags)
 		{
 
-			Impl.ConvertPatchToPoly((from!=null ? (global::Autodesk.Max.IPatchMesh)(from as Autodesk.Max.IImplementable).Implementation : null),(to!=null ? (global::Autodesk.Max.IMNMesh)(to as Autodesk.Max.IImplementable).Implementation : null),flags);
+			Impl.ConvertPatchToPoly((from!=null ? (global::Autodesk.Max.IPatchMesh)from.Implementation : null),(to!=null ? (global::Autodesk.Max.IMNMesh)to.Implementation : null),flags);
 		}
 
 		public override bool PreparePolyObjectDisplay(global::Autodesk.Max.IMNMesh mesh, global::Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext updateDisplayContext)
@@ -600,7 +600,7 @@ namespace Autodesk.Max.Remoting
 		private bool PreparePolyObjectDisplay_Impl(global::Autodesk.Max.IMNMesh mesh, global::Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext updateDisplayContext)
 		{
 			return 
-				 Impl.PreparePolyObjectDisplay((mesh!=null ? (global::Autodesk.Max.IMNMesh)(mesh as Autodesk.Max.IImplementable).Implementation : null),(updateDisplayContext!=null ? (global::Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext)(updateDisplayContext as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.PreparePolyObjectDisplay((mesh!=null ? (global::Autodesk.Max.IMNMesh)mesh.Implementation : null),(updateDisplayContext!=null ? (global::Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext)updateDisplayContext.Implementation : null));
 		}
 
 		public override bool UpdatePolyObjectPerNodeItemsDisplay(global::Autodesk.Max.IMNMesh mesh, global::Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext updateDisplayContext, global::Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext nodeContext, global::Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer targetRenderItemContainer)
@@ -616,7 +616,7 @@ namespace Autodesk.Max.Remoting
 			// The bool result comes straight from the native call. The render item container is
 			// modified natively through its unwrapped implementation, not through the proxy.
 			return 
-				 Impl.UpdatePolyObjectPerNodeItemsDisplay((mesh!=null ? (global::Autodesk.Max.IMNMesh)(mesh as Autodesk.Max.IImplementable).Implementation : null),(updateDisplayContext!=null ? (global::Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext)(updateDisplayContext as Autodesk.Max.IImplementable).Implementation : null),(nodeContext!=null ? (global::Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext)(nodeContext as Autodesk.Max.IImplementable).Implementation : null),(targetRenderItemContainer!=null ? (global::Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)(targetRenderItemContainer as Autodesk.Max.IImplementable).Implementation : null));
+				 Impl.UpdatePolyObjectPerNodeItemsDisplay((mesh!=null ? (global::Autodesk.Max.IMNMesh)mesh.Implementation : null),(updateDisplayContext!=null ? (global::Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext)updateDisplayContext.Implementation : null),(nodeContext!=null ? (global::Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext)nodeContext.Implementation : null),(targetRenderItemContainer!=null ? (global::Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)targetRenderItemContainer.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IQuat Multiply(float param0, global::Autodesk.Max.IQuat param1)
@@ -631,7 +631,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IQuat Multiply_Impl(float param0, global::Autodesk.Max.IQuat param1)
 		{
 			return 
-				(global::Autodesk.Max.IQuat)Impl.Multiply(param0,(param1!=null ? (global::Autodesk.Max.IQuat)(param1 as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.Multiply(param0,(param1!=null ? (global::Autodesk.Max.IQuat)param1.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IQuat Multiply(global::Autodesk.Max.IQuat param0, float param1)
@@ -643,7 +643,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IQuat Multiply_Impl(global::Autodesk.Max.IQuat param0, float param1)
 		{
 			return 
-				(global::Autodesk.Max.IQuat)Impl.Multiply((param0!=null ? (global::Autodesk.Max.IQuat)(param0 as Autodesk.Max.IImplementable).Implementation : null),param1);
+				Impl.Multiply((param0!=null ? (global::Autodesk.Max.IQuat)param0.Implementation : null),param1);
 		}
 
 		public override global::Autodesk.Max.IQuat Divide(global::Autodesk.Max.IQuat param0, float param1)
@@ -657,7 +657,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IQuat Divide_Impl(global::Autodesk.Max.IQuat param0, float param1)
 		{
 			return 
-				(global::Autodesk.Max.IQuat)Impl.Divide((param0!=null ? (global::Autodesk.Max.IQuat)(param0 as Autodesk.Max.IImplementable).Implementation : null),param1);
+				Impl.Divide((param0!=null ? (global::Autodesk.Max.IQuat)param0.Implementation : null),param1);
 		}
 
 		public override global::Autodesk.Max.IQuat Inverse(global::Autodesk.Max.IQuat q)
@@ -671,7 +671,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IQuat Inverse_Impl(global::Autodesk.Max.IQuat q)
 		{
 			return 
-				(global::Autodesk.Max.IQuat)Impl.Inverse((q!=null ? (global::Autodesk.Max.IQuat)(q as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.Inverse((q!=null ? (global::Autodesk.Max.IQuat)q.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IQuat Conjugate(global::Autodesk.Max.IQuat q)
@@ -683,7 +683,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IQuat Conjugate_Impl(global::Autodesk.Max.IQuat q)
 		{
 			return 
-				(global::Autodesk.Max.IQuat)Impl.Conjugate((q!=null ? (global::Autodesk.Max.IQuat)(q as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.Conjugate((q!=null ? (global::Autodesk.Max.IQuat)q.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IQuat LogN(global::Autodesk.Max.IQuat q)
@@ -695,7 +695,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IQuat LogN_Impl(global::Autodesk.Max.IQuat q)
 		{
 			return 
-				(global::Autodesk.Max.IQuat)Impl.LogN((q!=null ? (global::Autodesk.Max.IQuat)(q as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.LogN((q!=null ? (global::Autodesk.Max.IQuat)q.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IQuat Exp(global::Autodesk.Max.IQuat q)
@@ -707,7 +707,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IQuat Exp_Impl(global::Autodesk.Max.IQuat q)
 		{
 			return 
-				(global::Autodesk.Max.IQuat)Impl.Exp((q!=null ? (global::Autodesk.Max.IQuat)(q as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.Exp((q!=null ? (global::Autodesk.Max.IQuat)q.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IQuat Slerp(global::Autodesk.Max.IQuat p, global::Autodesk.Max.IQuat q, float t)
@@ -721,7 +721,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IQuat Slerp_Impl(global::Autodesk.Max.IQuat p, global::Autodesk.Max.IQuat q, float t)
 		{
 			return 
-				(global::Autodesk.Max.IQuat)Impl.Slerp((p!=null ? (global::Autodesk.Max.IQuat)(p as Autodesk.Max.IImplementable).Implementation : null),(q!=null ? (global::Autodesk.Max.IQuat)(q as Autodesk.Max.IImplementable).Implementation : null),t);
+				Impl.Slerp((p!=null ? (global::Autodesk.Max.IQuat)p.Implementation : null),(q!=null ? (global::Autodesk.Max.IQuat)q.Implementation : null),t);
 		}
 
 		public override global::Autodesk.Max.IQuat LnDif(global::Autodesk.Max.IQuat p, global::Autodesk.Max.IQuat q)
@@ -733,7 +733,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IQuat LnDif_Impl(global::Autodesk.Max.IQuat p, global::Autodesk.Max.IQuat q)
 		{
 			return 
-				(global::Autodesk.Max.IQuat)Impl.LnDif((p!=null ? (global::Autodesk.Max.IQuat)(p as Autodesk.Max.IImplementable).Implementation : null),(q!=null ? (global::Autodesk.Max.IQuat)(q as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.LnDif((p!=null ? (global::Autodesk.Max.IQuat)p.Implementation : null),(q!=null ? (global::Autodesk.Max.IQuat)q.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IQuat QCompA(global::Autodesk.Max.IQuat qprev, global::Autodesk.Max.IQuat q, global::Autodesk.Max.IQuat qnext)
@@ -747,7 +747,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IQuat QCompA_Impl(global::Autodesk.Max.IQuat qprev, global::Autodesk.Max.IQuat q, global::Autodesk.Max.IQuat qnext)
 		{
 			return 
-				(global::Autodesk.Max.IQuat)Impl.QCompA((qprev!=null ? (global::Autodesk.Max.IQuat)(qprev as Autodesk.Max.IImplementable).Implementation : null),(q!=null ? (global::Autodesk.Max.IQuat)(q as Autodesk.Max.IImplementable).Implementation : null),(qnext!=null ? (global::Autodesk.Max.IQuat)(qnext as Autodesk.Max.IImplementable).Implementation : null));
+				Impl.QCompA((qprev!=null ? (global::Autodesk.Max.IQuat)qprev.Implementation : null),(q!=null ? (global::Autodesk.Max.IQuat)q.Implementation : null),(qnext!=null ? (global::Autodesk.Max.IQuat)qnext.Implementation : null));
 		}
 
 		public override global::Autodesk.Max.IQuat Squad(global::Autodesk.Max.IQuat p, global::Autodesk.Max.IQuat a, global::Autodesk.Max.IQuat b, global::Autodesk.Max.IQuat q, float t)
@@ -761,7 +761,7 @@ namespace Autodesk.Max.Remoting
 		private global::Autodesk.Max.IQuat Squad_Impl(global::Autodesk.Max.IQuat p, global::Autodesk.Max.IQuat a, global::Autodesk.Max.IQuat b, global::Autodesk.Max.IQuat q, float t)
 		{
 			return 
-				(global::Autodesk.Max.IQuat)Impl.Squad((p!=null ? (global::Autodesk.Max.IQuat)(p as Autodesk.Max.IImplementable).Implementation : null),(a!=null ? (global::Autodesk.Max.IQuat)(a as Autodesk.Max.IImplementable).Implementation : null),(b!=null ? (global::Autodesk.Max.IQuat)(b as Autodesk.Max.IImplementable).Implementation : null),(q!=null ? (global::Autodesk.Max.IQuat)(q as Autodesk.Max.IImplementable).Implementation : null),t);
+				Impl.Squad((p!=null ? (global::Autodesk.Max.IQuat)p.Implementation : null),(a!=null ? (global::Autodesk.Max.IQuat)a.Implementation : null),(b!=null ? (global::Autodesk.Max.IQuat)b.Implementation : null),(q!=null ? (global::Autodesk.Max.IQuat)q.Implementation : null),t);
 		}
 
 		public override global::Autodesk.Max.IQuat Qorthog(global::Autodesk.Max.IQuat p, global::Autodesk.Max.IPoint3 axis)

@@ -26,7 +26,7 @@ public partial class R__Global : IGlobal, IImplementable
 		// argument stays null. A non-null argument must implement IImplementable: otherwise "as"
 		// yields null and reading Implementation throws NullReferenceException. Value arguments
 		// such as pb1Count pass through unchanged.
-		return Impl.CopyParamBlock2ToParamBlock(pb2 != null ? (IIParamBlock2) (pb2 as IImplementable).Implementation : null, pb1 != null ? (IIParamBlock) (pb1 as IImplementable).Implementation : null, pdescPB1 != null ? (IParamBlockDescID) (pdescPB1 as IImplementable).Implementation : null, pb1Count);
+		return Impl.CopyParamBlock2ToParamBlock(pb2 != null ? (IIParamBlock2) pb2.Implementation : null, pb1 != null ? (IIParamBlock) pb1.Implementation : null, pdescPB1 != null ? (IParamBlockDescID) pdescPB1.Implementation : null, pb1Count);
 	}
 
 	// Remote void ProcessPB2ToPB1SaveToPrevious(Autodesk.Max.IReferenceMaker, Autodesk.Max.IIParamBlock2, int, Autodesk.Max.IParamBlockDescID, int, uint)
@@ -49,7 +49,7 @@ public partial class R__Global : IGlobal, IImplementable
 	/// </summary>
 	void ProcessPB2ToPB1SaveToPrevious_Impl(IReferenceMaker pb2_owner, IIParamBlock2 pb2, int pb2_refno, IParamBlockDescID pdesc, int count, uint version)
 	{
-		Impl.ProcessPB2ToPB1SaveToPrevious(pb2_owner != null ? (IReferenceMaker) (pb2_owner as IImplementable).Implementation : null, pb2 != null ? (IIParamBlock2) (pb2 as IImplementable).Implementation : null, pb2_refno, pdesc != null ? (IParamBlockDescID) (pdesc as IImplementable).Implementation : null, count, version);
+		Impl.ProcessPB2ToPB1SaveToPrevious(pb2_owner != null ? (IReferenceMaker) pb2_owner.Implementation : null, pb2 != null ? (IIParamBlock2) pb2.Implementation : null, pb2_refno, pdesc != null ? (IParamBlockDescID) pdesc.Implementation : null, count, version);
 	}
 
 	// Remote bool IsParamTypeAnimatable(Autodesk.Max.ParamType2)
@@ -81,7 +81,7 @@ public partial class R__Global : IGlobal, IImplementable
 	/// </summary>
 	IIParamBlock CreateParameterBlock_Impl(IParamBlockDesc pdesc, int count)
 	{
-		return Impl.CreateParameterBlock(pdesc != null ? (IParamBlockDesc) (pdesc as IImplementable).Implementation : null, count);
+		return Impl.CreateParameterBlock(pdesc != null ? (IParamBlockDesc) pdesc.Implementation : null, count);
 	}
 
 	// Remote ref Autodesk.Max.IIParamBlock CreateParameterBlock(Autodesk.Max.IParamBlockDescID, int, uint)
@@ -96,7 +96,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	IIParamBlock CreateParameterBlock_Impl(IParamBlockDescID pdesc, int count, uint version)
 	{
-		return Impl.CreateParameterBlock(pdesc != null ? (IParamBlockDescID) (pdesc as IImplementable).Implementation : null, count, version);
+		return Impl.CreateParameterBlock(pdesc != null ? (IParamBlockDescID) pdesc.Implementation : null, count, version);
 	}
 
 	// Remote ref Autodesk.Max.IIParamBlock UpdateParameterBlock(Autodesk.Max.IParamBlockDescID, int, Autodesk.Max.IIParamBlock, Autodesk.Max.IParamBlockDescID, int, uint)
@@ -111,7 +111,7 @@ public partial class R__Global : IGlobal, IImplementable
 	{
 		// pdescOld, oldPB and pdescNew are each unwrapped separately, so any of them may be null.
 		// The counts and newVersion are forwarded as given.
-		return Impl.UpdateParameterBlock(pdescOld != null ? (IParamBlockDescID) (pdescOld as IImplementable).Implementation : null, oldCount, oldPB != null ? (IIParamBlock) (oldPB as IImplementable).Implementation : null, pdescNew != null ? (IParamBlockDescID) (pdescNew as IImplementable).Implementation : null, newCount, newVersion);
+		return Impl.UpdateParameterBlock(pdescOld != null ? (IParamBlockDescID) pdescOld.Implementation : null, oldCount, oldPB != null ? (IIParamBlock) oldPB.Implementation : null, pdescNew != null ? (IParamBlockDescID) pdescNew.Implementation : null, newCount, newVersion);
 	}
 
 	// Remote bool CreateModalParamMap2(short, Autodesk.Max.IIParamBlock2, int, nint, string, nint, Autodesk.Max.IParamMap2UserDlgProc)
@@ -124,7 +124,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	bool CreateModalParamMap2_Impl(short map_id, IIParamBlock2 pb, int t, nint hInst, string dlgTemplate, nint hParent, IParamMap2UserDlgProc proc)
 	{
-		return Impl.CreateModalParamMap2(map_id, pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, t, hInst, dlgTemplate, hParent, proc != null ? (IParamMap2UserDlgProc) (proc as IImplementable).Implementation : null);
+		return Impl.CreateModalParamMap2(map_id, pb != null ? (IIParamBlock2) pb.Implementation : null, t, hInst, dlgTemplate, hParent, proc != null ? (IParamMap2UserDlgProc) proc.Implementation : null);
 	}
 
 	// Remote bool CreateModalParamMap2(Autodesk.Max.IIParamBlock2, int, nint, string, nint, Autodesk.Max.IParamMap2UserDlgProc)
@@ -137,7 +137,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	bool CreateModalParamMap2_Impl(IIParamBlock2 pb, int t, nint hInst, string dlgTemplate, nint hParent, IParamMap2UserDlgProc proc)
 	{
-		return Impl.CreateModalParamMap2(pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, t, hInst, dlgTemplate, hParent, proc != null ? (IParamMap2UserDlgProc) (proc as IImplementable).Implementation : null);
+		return Impl.CreateModalParamMap2(pb != null ? (IIParamBlock2) pb.Implementation : null, t, hInst, dlgTemplate, hParent, proc != null ? (IParamMap2UserDlgProc) proc.Implementation : null);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateModelessParamMap2(short, Autodesk.Max.IIParamBlock2, int, nint, string, nint, Autodesk.Max.IParamMap2UserDlgProc)
@@ -154,7 +154,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	IIParamMap2 CreateModelessParamMap2_Impl(short map_id, IIParamBlock2 pb, int t, nint hInst, string dlgTemplate, nint hParent, IParamMap2UserDlgProc proc)
 	{
-		return Impl.CreateModelessParamMap2(map_id, pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, t, hInst, dlgTemplate, hParent, proc != null ? (IParamMap2UserDlgProc) (proc as IImplementable).Implementation : null);
+		return Impl.CreateModelessParamMap2(map_id, pb != null ? (IIParamBlock2) pb.Implementation : null, t, hInst, dlgTemplate, hParent, proc != null ? (IParamMap2UserDlgProc) proc.Implementation : null);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateModelessParamMap2(Autodesk.Max.IIParamBlock2, int, nint, string, nint, Autodesk.Max.IParamMap2UserDlgProc)
@@ -168,7 +168,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	IIParamMap2 CreateModelessParamMap2_Impl(IIParamBlock2 pb, int t, nint hInst, string dlgTemplate, nint hParent, IParamMap2UserDlgProc proc)
 	{
-		return Impl.CreateModelessParamMap2(pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, t, hInst, dlgTemplate, hParent, proc != null ? (IParamMap2UserDlgProc) (proc as IImplementable).Implementation : null);
+		return Impl.CreateModelessParamMap2(pb != null ? (IIParamBlock2) pb.Implementation : null, t, hInst, dlgTemplate, hParent, proc != null ? (IParamMap2UserDlgProc) proc.Implementation : null);
 	}
 
 	// Remote void DestroyModelessParamMap2(Autodesk.Max.IIParamMap2)
@@ -188,7 +188,7 @@ public partial class R__Global : IGlobal, IImplementable
 	void DestroyModelessParamMap2_Impl(IIParamMap2 m)
 	{
 		// A null m is forwarded to Impl as null. A non-null m must implement IImplementable.
-		Impl.DestroyModelessParamMap2(m != null ? (IIParamMap2) (m as IImplementable).Implementation : null);
+		Impl.DestroyModelessParamMap2(m != null ? (IIParamMap2) m.Implementation : null);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateCPParamMap2(short, Autodesk.Max.IIParamBlock2, Autodesk.Max.IInterface, nint, string, string, uint, Autodesk.Max.IParamMap2UserDlgProc, nint, int)
@@ -205,7 +205,7 @@ public partial class R__Global : IGlobal, IImplementable
 	{
 		// ip is unwrapped like pb and dlgProc. hInst, hOldRollup, flags, category and the two
 		// strings are forwarded as given.
-		return Impl.CreateCPParamMap2(map_id, pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, ip != null ? (IInterface) (ip as IImplementable).Implementation : null, hInst, dlgTemplate, title, flags, dlgProc != null ? (IParamMap2UserDlgProc) (dlgProc as IImplementable).Implementation : null, hOldRollup, category);
+		return Impl.CreateCPParamMap2(map_id, pb != null ? (IIParamBlock2) pb.Implementation : null, ip != null ? (IInterface) ip.Implementation : null, hInst, dlgTemplate, title, flags, dlgProc != null ? (IParamMap2UserDlgProc) dlgProc.Implementation : null, hOldRollup, category);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateCPParamMap2(Autodesk.Max.IIParamBlock2, Autodesk.Max.IInterface, nint, string, string, uint, Autodesk.Max.IParamMap2UserDlgProc, nint, int)
@@ -217,7 +217,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	IIParamMap2 CreateCPParamMap2_Impl(IIParamBlock2 pb, IInterface ip, nint hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, nint hOldRollup, int category)
 	{
-		return Impl.CreateCPParamMap2(pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, ip != null ? (IInterface) (ip as IImplementable).Implementation : null, hInst, dlgTemplate, title, flags, dlgProc != null ? (IParamMap2UserDlgProc) (dlgProc as IImplementable).Implementation : null, hOldRollup, category);
+		return Impl.CreateCPParamMap2(pb != null ? (IIParamBlock2) pb.Implementation : null, ip != null ? (IInterface) ip.Implementation : null, hInst, dlgTemplate, title, flags, dlgProc != null ? (IParamMap2UserDlgProc) dlgProc.Implementation : null, hOldRollup, category);
 	}
 
 	// Remote void DestroyCPParamMap2(Autodesk.Max.IIParamMap2)
@@ -236,7 +236,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	void DestroyCPParamMap2_Impl(IIParamMap2 m)
 	{
-		Impl.DestroyCPParamMap2(m != null ? (IIParamMap2) (m as IImplementable).Implementation : null);
+		Impl.DestroyCPParamMap2(m != null ? (IIParamMap2) m.Implementation : null);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateChildCPParamMap2(short, Autodesk.Max.IIParamBlock2, Autodesk.Max.IInterface, nint, Autodesk.Max.IIParamMap2, string, string, Autodesk.Max.IParamMap2UserDlgProc)
@@ -252,7 +252,7 @@ public partial class R__Global : IGlobal, IImplementable
 	{
 		// Four proxies are unwrapped here: pb, ip, parent and dlgProc. Each is checked for null
 		// independently.
-		return Impl.CreateChildCPParamMap2(map_id, pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, ip != null ? (IInterface) (ip as IImplementable).Implementation : null, hInst, parent != null ? (IIParamMap2) (parent as IImplementable).Implementation : null, dlgTemplate, title, dlgProc != null ? (IParamMap2UserDlgProc) (dlgProc as IImplementable).Implementation : null);
+		return Impl.CreateChildCPParamMap2(map_id, pb != null ? (IIParamBlock2) pb.Implementation : null, ip != null ? (IInterface) ip.Implementation : null, hInst, parent != null ? (IIParamMap2) parent.Implementation : null, dlgTemplate, title, dlgProc != null ? (IParamMap2UserDlgProc) dlgProc.Implementation : null);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateChildCPParamMap2(Autodesk.Max.IIParamBlock2, Autodesk.Max.IInterface, nint, Autodesk.Max.IIParamMap2, string, string, Autodesk.Max.IParamMap2UserDlgProc)
@@ -264,7 +264,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	IIParamMap2 CreateChildCPParamMap2_Impl(IIParamBlock2 pb, IInterface ip, nint hInst, IIParamMap2 parent, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc)
 	{
-		return Impl.CreateChildCPParamMap2(pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, ip != null ? (IInterface) (ip as IImplementable).Implementation : null, hInst, parent != null ? (IIParamMap2) (parent as IImplementable).Implementation : null, dlgTemplate, title, dlgProc != null ? (IParamMap2UserDlgProc) (dlgProc as IImplementable).Implementation : null);
+		return Impl.CreateChildCPParamMap2(pb != null ? (IIParamBlock2) pb.Implementation : null, ip != null ? (IInterface) ip.Implementation : null, hInst, parent != null ? (IIParamMap2) parent.Implementation : null, dlgTemplate, title, dlgProc != null ? (IParamMap2UserDlgProc) dlgProc.Implementation : null);
 	}
 
 	// Remote void DestroyChildCPParamMap2(Autodesk.Max.IIParamMap2)
@@ -282,7 +282,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	void DestroyChildCPParamMap2_Impl(IIParamMap2 m)
 	{
-		Impl.DestroyChildCPParamMap2(m != null ? (IIParamMap2) (m as IImplementable).Implementation : null);
+		Impl.DestroyChildCPParamMap2(m != null ? (IIParamMap2) m.Implementation : null);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateRParamMap2(short, Autodesk.Max.IIParamBlock2, Autodesk.Max.IIRendParams, nint, string, string, uint, Autodesk.Max.IParamMap2UserDlgProc, int)
@@ -296,7 +296,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	IIParamMap2 CreateRParamMap2_Impl(short map_id, IIParamBlock2 pb, IIRendParams ip, nint hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, int category)
 	{
-		return Impl.CreateRParamMap2(map_id, pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, ip != null ? (IIRendParams) (ip as IImplementable).Implementation : null, hInst, dlgTemplate, title, flags, dlgProc != null ? (IParamMap2UserDlgProc) (dlgProc as IImplementable).Implementation : null, category);
+		return Impl.CreateRParamMap2(map_id, pb != null ? (IIParamBlock2) pb.Implementation : null, ip != null ? (IIRendParams) ip.Implementation : null, hInst, dlgTemplate, title, flags, dlgProc != null ? (IParamMap2UserDlgProc) dlgProc.Implementation : null, category);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateRParamMap2(Autodesk.Max.IIParamBlock2, Autodesk.Max.IIRendParams, nint, string, string, uint, Autodesk.Max.IParamMap2UserDlgProc, int)
@@ -308,7 +308,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	IIParamMap2 CreateRParamMap2_Impl(IIParamBlock2 pb, IIRendParams ip, nint hInst, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, int category)
 	{
-		return Impl.CreateRParamMap2(pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, ip != null ? (IIRendParams) (ip as IImplementable).Implementation : null, hInst, dlgTemplate, title, flags, dlgProc != null ? (IParamMap2UserDlgProc) (dlgProc as IImplementable).Implementation : null, category);
+		return Impl.CreateRParamMap2(pb != null ? (IIParamBlock2) pb.Implementation : null, ip != null ? (IIRendParams) ip.Implementation : null, hInst, dlgTemplate, title, flags, dlgProc != null ? (IParamMap2UserDlgProc) dlgProc.Implementation : null, category);
 	}
 
 	// Remote void DestroyRParamMap2(Autodesk.Max.IIParamMap2)
@@ -326,7 +326,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	void DestroyRParamMap2_Impl(IIParamMap2 m)
 	{
-		Impl.DestroyRParamMap2(m != null ? (IIParamMap2) (m as IImplementable).Implementation : null);
+		Impl.DestroyRParamMap2(m != null ? (IIParamMap2) m.Implementation : null);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateChildRParamMap2(short, Autodesk.Max.IIParamBlock2, Autodesk.Max.IIRendParams, nint, Autodesk.Max.IIParamMap2, string, string, Autodesk.Max.IParamMap2UserDlgProc)
@@ -340,7 +340,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	IIParamMap2 CreateChildRParamMap2_Impl(short map_id, IIParamBlock2 pb, IIRendParams ip, nint hInst, IIParamMap2 parent, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc)
 	{
-		return Impl.CreateChildRParamMap2(map_id, pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, ip != null ? (IIRendParams) (ip as IImplementable).Implementation : null, hInst, parent != null ? (IIParamMap2) (parent as IImplementable).Implementation : null, dlgTemplate, title, dlgProc != null ? (IParamMap2UserDlgProc) (dlgProc as IImplementable).Implementation : null);
+		return Impl.CreateChildRParamMap2(map_id, pb != null ? (IIParamBlock2) pb.Implementation : null, ip != null ? (IIRendParams) ip.Implementation : null, hInst, parent != null ? (IIParamMap2) parent.Implementation : null, dlgTemplate, title, dlgProc != null ? (IParamMap2UserDlgProc) dlgProc.Implementation : null);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateChildRParamMap2(Autodesk.Max.IIParamBlock2, Autodesk.Max.IIRendParams, nint, Autodesk.Max.IIParamMap2, string, string, Autodesk.Max.IParamMap2UserDlgProc)
@@ -352,7 +352,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	IIParamMap2 CreateChildRParamMap2_Impl(IIParamBlock2 pb, IIRendParams ip, nint hInst, IIParamMap2 parent, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc)
 	{
-		return Impl.CreateChildRParamMap2(pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, ip != null ? (IIRendParams) (ip as IImplementable).Implementation : null, hInst, parent != null ? (IIParamMap2) (parent as IImplementable).Implementation : null, dlgTemplate, title, dlgProc != null ? (IParamMap2UserDlgProc) (dlgProc as IImplementable).Implementation : null);
+		return Impl.CreateChildRParamMap2(pb != null ? (IIParamBlock2) pb.Implementation : null, ip != null ? (IIRendParams) ip.Implementation : null, hInst, parent != null ? (IIParamMap2) parent.Implementation : null, dlgTemplate, title, dlgProc != null ? (IParamMap2UserDlgProc) dlgProc.Implementation : null);
 	}
 
 	// Remote void DestroyChildRParamMap2(Autodesk.Max.IIParamMap2)
@@ -370,7 +370,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	void DestroyChildRParamMap2_Impl(IIParamMap2 m)
 	{
-		Impl.DestroyChildRParamMap2(m != null ? (IIParamMap2) (m as IImplementable).Implementation : null);
+		Impl.DestroyChildRParamMap2(m != null ? (IIParamMap2) m.Implementation : null);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateMParamMap2(short, Autodesk.Max.IIParamBlock2, Autodesk.Max.IIMtlParams, nint, nint, Autodesk.Max.ITexDADMgr, Autodesk.Max.IMtlDADMgr, string, string, uint, Autodesk.Max.IParamMap2UserDlgProc, nint, int)
@@ -386,7 +386,7 @@ public partial class R__Global : IGlobal, IImplementable
 	{
 		// tdad and mdad are unwrapped to ITexDADMgr and IMtlDADMgr. hmedit is an nint and is
 		// forwarded untouched.
-		return Impl.CreateMParamMap2(map_id, pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, ip != null ? (IIMtlParams) (ip as IImplementable).Implementation : null, hInst, hmedit, tdad != null ? (ITexDADMgr) (tdad as IImplementable).Implementation : null, mdad != null ? (IMtlDADMgr) (mdad as IImplementable).Implementation : null, dlgTemplate, title, flags, dlgProc != null ? (IParamMap2UserDlgProc) (dlgProc as IImplementable).Implementation : null, hOldRollup, category);
+		return Impl.CreateMParamMap2(map_id, pb != null ? (IIParamBlock2) pb.Implementation : null, ip != null ? (IIMtlParams) ip.Implementation : null, hInst, hmedit, tdad != null ? (ITexDADMgr) tdad.Implementation : null, mdad != null ? (IMtlDADMgr) mdad.Implementation : null, dlgTemplate, title, flags, dlgProc != null ? (IParamMap2UserDlgProc) dlgProc.Implementation : null, hOldRollup, category);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateMParamMap2(Autodesk.Max.IIParamBlock2, Autodesk.Max.IIMtlParams, nint, nint, Autodesk.Max.ITexDADMgr, Autodesk.Max.IMtlDADMgr, string, string, uint, Autodesk.Max.IParamMap2UserDlgProc, nint, int)
@@ -398,7 +398,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	IIParamMap2 CreateMParamMap2_Impl(IIParamBlock2 pb, IIMtlParams ip, nint hInst, nint hmedit, ITexDADMgr tdad, IMtlDADMgr mdad, string dlgTemplate, string title, uint flags, IParamMap2UserDlgProc dlgProc, nint hOldRollup, int category)
 	{
-		return Impl.CreateMParamMap2(pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, ip != null ? (IIMtlParams) (ip as IImplementable).Implementation : null, hInst, hmedit, tdad != null ? (ITexDADMgr) (tdad as IImplementable).Implementation : null, mdad != null ? (IMtlDADMgr) (mdad as IImplementable).Implementation : null, dlgTemplate, title, flags, dlgProc != null ? (IParamMap2UserDlgProc) (dlgProc as IImplementable).Implementation : null, hOldRollup, category);
+		return Impl.CreateMParamMap2(pb != null ? (IIParamBlock2) pb.Implementation : null, ip != null ? (IIMtlParams) ip.Implementation : null, hInst, hmedit, tdad != null ? (ITexDADMgr) tdad.Implementation : null, mdad != null ? (IMtlDADMgr) mdad.Implementation : null, dlgTemplate, title, flags, dlgProc != null ? (IParamMap2UserDlgProc) dlgProc.Implementation : null, hOldRollup, category);
 	}
 
 	// Remote void DestroyMParamMap2(Autodesk.Max.IIParamMap2)
@@ -416,7 +416,7 @@ public partial class R__Global : IGlobal, IImplementable
 
 	void DestroyMParamMap2_Impl(IIParamMap2 m)
 	{
-		Impl.DestroyMParamMap2(m != null ? (IIParamMap2) (m as IImplementable).Implementation : null);
+		Impl.DestroyMParamMap2(m != null ? (IIParamMap2) m.Implementation : null);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateChildMParamMap2(short, Autodesk.Max.IIParamBlock2, Autodesk.Max.IIMtlParams, nint, Autodesk.Max.IIParamMap2, nint, Autodesk.Max.ITexDADMgr, Autodesk.Max.IMtlDADMgr, string, string, Autodesk.Max.IParamMap2UserDlgProc)
@@ -432,7 +432,7 @@ public partial class R__Global : IGlobal, IImplementable
 	{
 		// Five proxies are unwrapped: pb, ip, parent, tdad, mdad and dlgProc. Each may be null on
 		// its own.
-		return Impl.CreateChildMParamMap2(map_id, pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, ip != null ? (IIMtlParams) (ip as IImplementable).Implementation : null, hInst, parent != null ? (IIParamMap2) (parent as IImplementable).Implementation : null, hmedit, tdad != null ? (ITexDADMgr) (tdad as IImplementable).Implementation : null, mdad != null ? (IMtlDADMgr) (mdad as IImplementable).Implementation : null, dlgTemplate, title, dlgProc != null ? (IParamMap2UserDlgProc) (dlgProc as IImplementable).Implementation : null);
+		return Impl.CreateChildMParamMap2(map_id, pb != null ? (IIParamBlock2) pb.Implementation : null, ip != null ? (IIMtlParams) ip.Implementation : null, hInst, parent != null ? (IIParamMap2) parent.Implementation : null, hmedit, tdad != null ? (ITexDADMgr) tdad.Implementation : null, mdad != null ? (IMtlDADMgr) mdad.Implementation : null, dlgTemplate, title, dlgProc != null ? (IParamMap2UserDlgProc) dlgProc.Implementation : null);
 	}
 
 	// Remote ref Autodesk.Max.IIParamMap2 CreateChildMParamMap2(Autodesk.Max.IIParamBlock2, Autodesk.Max.IIMtlParams, nint, Autodesk.Max.IIParamMap2, nint, Autodesk.Max.ITexDADMgr, Autodesk.Max.IMtlDADMgr, string, string, Autodesk.Max.IParamMap2UserDlgProc)
@@ -444,6 +444,6 @@ public partial class R__Global : IGlobal, IImplementable
 
 	IIParamMap2 CreateChildMParamMap2_Impl(IIParamBlock2 pb, IIMtlParams ip, nint hInst, IIParamMap2 parent, nint hmedit, ITexDADMgr tdad, IMtlDADMgr mdad, string dlgTemplate, string title, IParamMap2UserDlgProc dlgProc)
 	{
-		return Impl.CreateChildMParamMap2(pb != null ? (IIParamBlock2) (pb as IImplementable).Implementation : null, ip != null ? (IIMtlParams) (ip as IImplementable).Implementation : null, hInst, parent != null ? (IIParamMap2) (parent as IImplementable).Implementation : null, hmedit, tdad != null ? (ITexDADMgr) (tdad as IImplementable).Implementation : null, mdad != null ? (IMtlDADMgr) (mdad as IImplementable).Implementation : null, dlgTemplate, title, dlgProc != null ? (IParamMap2UserDlgProc) (dlgProc as IImplementable).Implementation : null);
+		return Impl.CreateChildMParamMap2(pb != null ? (IIParamBlock2) pb.Implementation : null, ip != null ? (IIMtlParams) ip.Implementation : null, hInst, parent != null ? (IIParamMap2) parent.Implementation : null, hmedit, tdad != null ? (ITexDADMgr) tdad.Implementation : null, mdad != null ? (IMtlDADMgr) mdad.Implementation : null, dlgTemplate, title, dlgProc != null ? (IParamMap2UserDlgProc) dlgProc.Implementation : null);
 	}
 }

@@ -315,7 +315,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
       // still-wrapped proxy is passed, and Multiply_Impl unwraps it on the owning thread. Any
       // non-null argument must implement IImplementable: otherwise the "as" cast gives null and
       // reading Implementation throws NullReferenceException.
-      var u = InvokeRequired ? (Autodesk.Max.IAColor)Invoke(new MultiplyHandler(Multiply_Impl), new Object[]{f, a}) : Impl.Multiply(f, a != null ? (Autodesk.Max.IAColor)(a as IImplementable).Implementation : null);
+      var u = InvokeRequired ? (Autodesk.Max.IAColor)Invoke(new MultiplyHandler(Multiply_Impl), new Object[]{f, a}) : Impl.Multiply(f, a != null ? (Autodesk.Max.IAColor)a.Implementation : null);
       // A null result stays null and is never wrapped, so callers can test the result for null as
       // they would against the SDK.
       if (u == null) { return null; }
@@ -326,7 +326,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
 
    private Autodesk.Max.IAColor Multiply_Impl(float f, Autodesk.Max.IAColor a)
    {
-      return (Autodesk.Max.IAColor)Impl.Multiply(f, a != null ? (Autodesk.Max.IAColor)(a as IImplementable).Implementation : null);
+      return Impl.Multiply(f, a != null ? (Autodesk.Max.IAColor)a.Implementation : null);
    }
 
    /// <summary>
@@ -335,28 +335,28 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
    /// </summary>
    public override Autodesk.Max.IAColor Multiply(Autodesk.Max.IAColor a, float f)
    {
-      var u = InvokeRequired ? (Autodesk.Max.IAColor)Invoke(new MultiplyHandler_(Multiply_Impl), new Object[]{a, f}) : Impl.Multiply(a != null ? (Autodesk.Max.IAColor)(a as IImplementable).Implementation : null, f);
+      var u = InvokeRequired ? (Autodesk.Max.IAColor)Invoke(new MultiplyHandler_(Multiply_Impl), new Object[]{a, f}) : Impl.Multiply(a != null ? (Autodesk.Max.IAColor)a.Implementation : null, f);
       if (u == null) { return null; }
       return new RAColor(u, __Sync);
    }
 
    private Autodesk.Max.IAColor Multiply_Impl(Autodesk.Max.IAColor a, float f)
    {
-      return (Autodesk.Max.IAColor)Impl.Multiply(a != null ? (Autodesk.Max.IAColor)(a as IImplementable).Implementation : null, f);
+      return Impl.Multiply(a != null ? (Autodesk.Max.IAColor)a.Implementation : null, f);
    }
 
    public override Autodesk.Max.IAColor CompOver(Autodesk.Max.IAColor fg, Autodesk.Max.IAColor bg)
    {
       // Both colours are unwrapped independently. Either may be null, and only the non-null one is
       // unwrapped.
-      var u = InvokeRequired ? (Autodesk.Max.IAColor)Invoke(new CompOverHandler(CompOver_Impl), new Object[]{fg, bg}) : Impl.CompOver(fg != null ? (Autodesk.Max.IAColor)(fg as IImplementable).Implementation : null, bg != null ? (Autodesk.Max.IAColor)(bg as IImplementable).Implementation : null);
+      var u = InvokeRequired ? (Autodesk.Max.IAColor)Invoke(new CompOverHandler(CompOver_Impl), new Object[]{fg, bg}) : Impl.CompOver(fg != null ? (Autodesk.Max.IAColor)fg.Implementation : null, bg != null ? (Autodesk.Max.IAColor)bg.Implementation : null);
       if (u == null) { return null; }
       return new RAColor(u, __Sync);
    }
 
    private Autodesk.Max.IAColor CompOver_Impl(Autodesk.Max.IAColor fg, Autodesk.Max.IAColor bg)
    {
-      return (Autodesk.Max.IAColor)Impl.CompOver(fg != null ? (Autodesk.Max.IAColor)(fg as IImplementable).Implementation : null, bg != null ? (Autodesk.Max.IAColor)(bg as IImplementable).Implementation : null);
+      return Impl.CompOver(fg != null ? (Autodesk.Max.IAColor)fg.Implementation : null, bg != null ? (Autodesk.Max.IAColor)bg.Implementation : null);
    }
 
    public override float Intens(Autodesk.Max.IAColor c)
@@ -365,14 +365,14 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
       {
          // Unlike the object-returning members, this one returns a plain float, so nothing is
          // wrapped on the way out.
-         return Impl.Intens(c != null ? (Autodesk.Max.IAColor)(c as IImplementable).Implementation : null);
+         return Impl.Intens(c != null ? (Autodesk.Max.IAColor)c.Implementation : null);
       }
       return (float)Invoke(new IntensHandler(Intens_Impl), new Object[]{c});
    }
 
    private float Intens_Impl(Autodesk.Max.IAColor c)
    {
-      return Impl.Intens(c != null ? (Autodesk.Max.IAColor)(c as IImplementable).Implementation : null);
+      return Impl.Intens(c != null ? (Autodesk.Max.IAColor)c.Implementation : null);
    }
 
    public override Autodesk.Max.IAppLoad NewAppLoad(IntPtr buf, int bufSize)
@@ -386,7 +386,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
 
    private Autodesk.Max.IAppLoad NewAppLoad_Impl(IntPtr buf, int bufSize)
    {
-      return (Autodesk.Max.IAppLoad)Impl.NewAppLoad(buf, bufSize);
+      return Impl.NewAppLoad(buf, bufSize);
    }
 
    public override Autodesk.Max.IAppSave NewAppSave(int initBufSize)
@@ -398,21 +398,21 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
 
    private Autodesk.Max.IAppSave NewAppSave_Impl(int initBufSize)
    {
-      return (Autodesk.Max.IAppSave)Impl.NewAppSave(initBufSize);
+      return Impl.NewAppSave(initBufSize);
    }
 
    public override Autodesk.Max.IArcballDialog CreateArcballDialog(Autodesk.Max.IArcballCallback cb, IntPtr hwndOwner, string title)
    {
       // The callback proxy is unwrapped before it is passed down, so the SDK holds the underlying
       // callback object, not this proxy.
-      var u = InvokeRequired ? (Autodesk.Max.IArcballDialog)Invoke(new CreateArcballDialogHandler(CreateArcballDialog_Impl), new Object[]{cb, hwndOwner, title}) : Impl.CreateArcballDialog(cb != null ? (Autodesk.Max.IArcballCallback)(cb as IImplementable).Implementation : null, hwndOwner, title);
+      var u = InvokeRequired ? (Autodesk.Max.IArcballDialog)Invoke(new CreateArcballDialogHandler(CreateArcballDialog_Impl), new Object[]{cb, hwndOwner, title}) : Impl.CreateArcballDialog(cb != null ? (Autodesk.Max.IArcballCallback)cb.Implementation : null, hwndOwner, title);
       if (u == null) { return null; }
       return new RArcballDialog(u, __Sync);
    }
 
    private Autodesk.Max.IArcballDialog CreateArcballDialog_Impl(Autodesk.Max.IArcballCallback cb, IntPtr hwndOwner, string title)
    {
-      return (Autodesk.Max.IArcballDialog)Impl.CreateArcballDialog(cb != null ? (Autodesk.Max.IArcballCallback)(cb as IImplementable).Implementation : null, hwndOwner, title);
+      return Impl.CreateArcballDialog(cb != null ? (Autodesk.Max.IArcballCallback)cb.Implementation : null, hwndOwner, title);
    }
 
    public override int Assert1(int line, string file, string function, string expr)
@@ -450,14 +450,14 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
    public override Autodesk.Max.ICAssertCB SetAssertCB(Autodesk.Max.ICAssertCB cb)
    {
       // A null cb passes null down to the SDK unchanged.
-      var u = InvokeRequired ? (Autodesk.Max.ICAssertCB)Invoke(new SetAssertCBHandler(SetAssertCB_Impl), new Object[]{cb}) : Impl.SetAssertCB(cb != null ? (Autodesk.Max.ICAssertCB)(cb as IImplementable).Implementation : null);
+      var u = InvokeRequired ? (Autodesk.Max.ICAssertCB)Invoke(new SetAssertCBHandler(SetAssertCB_Impl), new Object[]{cb}) : Impl.SetAssertCB(cb != null ? (Autodesk.Max.ICAssertCB)cb.Implementation : null);
       if (u == null) { return null; }
       return new RCAssertCB(u, __Sync);
    }
 
    private Autodesk.Max.ICAssertCB SetAssertCB_Impl(Autodesk.Max.ICAssertCB cb)
    {
-      return (Autodesk.Max.ICAssertCB)Impl.SetAssertCB(cb != null ? (Autodesk.Max.ICAssertCB)(cb as IImplementable).Implementation : null);
+      return Impl.SetAssertCB(cb != null ? (Autodesk.Max.ICAssertCB)cb.Implementation : null);
    }
 
    /// <summary>
@@ -479,7 +479,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
 
    private Autodesk.Max.IIBitmapProxyManager BitmapProxyManager_Impl()
    {
-      return (Autodesk.Max.IIBitmapProxyManager)Impl.BitmapProxyManager;
+      return Impl.BitmapProxyManager;
    }
 
    public override void DeclareBitmapAsset(Autodesk.Max.IIEnumAuxAssetsCallback enumCallback, Autodesk.Max.IIAssetAccessor anAccessor, Autodesk.Max.IBitmapInfo bitmapInfo, int flags)
@@ -499,45 +499,45 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
    private void DeclareBitmapAsset_Impl(Autodesk.Max.IIEnumAuxAssetsCallback enumCallback, Autodesk.Max.IIAssetAccessor anAccessor, Autodesk.Max.IBitmapInfo bitmapInfo, int flags)
    {
       // All three proxy arguments are unwrapped. The flags value is passed through untouched.
-      Impl.DeclareBitmapAsset(enumCallback != null ? (Autodesk.Max.IIEnumAuxAssetsCallback)(enumCallback as IImplementable).Implementation : null, anAccessor != null ? (Autodesk.Max.IIAssetAccessor)(anAccessor as IImplementable).Implementation : null, bitmapInfo != null ? (Autodesk.Max.IBitmapInfo)(bitmapInfo as IImplementable).Implementation : null, flags);
+      Impl.DeclareBitmapAsset(enumCallback != null ? (Autodesk.Max.IIEnumAuxAssetsCallback)enumCallback.Implementation : null, anAccessor != null ? (Autodesk.Max.IIAssetAccessor)anAccessor.Implementation : null, bitmapInfo != null ? (Autodesk.Max.IBitmapInfo)bitmapInfo.Implementation : null, flags);
    }
 
    public override Autodesk.Max.IBitmapStorage BMMCreateStorage(Autodesk.Max.IBitmapManager manager, uint type)
    {
       // The manager is unwrapped before the call, and the storage returned is wrapped with the
       // same __Sync.
-      var u = InvokeRequired ? (Autodesk.Max.IBitmapStorage)Invoke(new BMMCreateStorageHandler(BMMCreateStorage_Impl), new Object[]{manager, type}) : Impl.BMMCreateStorage(manager != null ? (Autodesk.Max.IBitmapManager)(manager as IImplementable).Implementation : null, type);
+      var u = InvokeRequired ? (Autodesk.Max.IBitmapStorage)Invoke(new BMMCreateStorageHandler(BMMCreateStorage_Impl), new Object[]{manager, type}) : Impl.BMMCreateStorage(manager != null ? (Autodesk.Max.IBitmapManager)manager.Implementation : null, type);
       if (u == null) { return null; }
       return new RBitmapStorage(u, __Sync);
    }
 
    private Autodesk.Max.IBitmapStorage BMMCreateStorage_Impl(Autodesk.Max.IBitmapManager manager, uint type)
    {
-      return (Autodesk.Max.IBitmapStorage)Impl.BMMCreateStorage(manager != null ? (Autodesk.Max.IBitmapManager)(manager as IImplementable).Implementation : null, type);
+      return Impl.BMMCreateStorage(manager != null ? (Autodesk.Max.IBitmapManager)manager.Implementation : null, type);
    }
 
    public override Autodesk.Max.IBitmapFilter BMMCreateFilter(Autodesk.Max.IBitmapManager manager, uint type)
    {
-      var u = InvokeRequired ? (Autodesk.Max.IBitmapFilter)Invoke(new BMMCreateFilterHandler(BMMCreateFilter_Impl), new Object[]{manager, type}) : Impl.BMMCreateFilter(manager != null ? (Autodesk.Max.IBitmapManager)(manager as IImplementable).Implementation : null, type);
+      var u = InvokeRequired ? (Autodesk.Max.IBitmapFilter)Invoke(new BMMCreateFilterHandler(BMMCreateFilter_Impl), new Object[]{manager, type}) : Impl.BMMCreateFilter(manager != null ? (Autodesk.Max.IBitmapManager)manager.Implementation : null, type);
       if (u == null) { return null; }
       return new RBitmapFilter(u, __Sync);
    }
 
    private Autodesk.Max.IBitmapFilter BMMCreateFilter_Impl(Autodesk.Max.IBitmapManager manager, uint type)
    {
-      return (Autodesk.Max.IBitmapFilter)Impl.BMMCreateFilter(manager != null ? (Autodesk.Max.IBitmapManager)(manager as IImplementable).Implementation : null, type);
+      return Impl.BMMCreateFilter(manager != null ? (Autodesk.Max.IBitmapManager)manager.Implementation : null, type);
    }
 
    public override Autodesk.Max.IBitmapDither BMMCreateDither(Autodesk.Max.IBitmapManager manager, uint type)
    {
-      var u = InvokeRequired ? (Autodesk.Max.IBitmapDither)Invoke(new BMMCreateDitherHandler(BMMCreateDither_Impl), new Object[]{manager, type}) : Impl.BMMCreateDither(manager != null ? (Autodesk.Max.IBitmapManager)(manager as IImplementable).Implementation : null, type);
+      var u = InvokeRequired ? (Autodesk.Max.IBitmapDither)Invoke(new BMMCreateDitherHandler(BMMCreateDither_Impl), new Object[]{manager, type}) : Impl.BMMCreateDither(manager != null ? (Autodesk.Max.IBitmapManager)manager.Implementation : null, type);
       if (u == null) { return null; }
       return new RBitmapDither(u, __Sync);
    }
 
    private Autodesk.Max.IBitmapDither BMMCreateDither_Impl(Autodesk.Max.IBitmapManager manager, uint type)
    {
-      return (Autodesk.Max.IBitmapDither)Impl.BMMCreateDither(manager != null ? (Autodesk.Max.IBitmapManager)(manager as IImplementable).Implementation : null, type);
+      return Impl.BMMCreateDither(manager != null ? (Autodesk.Max.IBitmapManager)manager.Implementation : null, type);
    }
 
    /// <summary>
@@ -548,7 +548,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
    {
       if (!InvokeRequired)
       {
-         return Impl.BMMCalcPalette(map != null ? (Autodesk.Max.IBitmap)(map as IImplementable).Implementation : null, colors, palette != null ? (Autodesk.Max.IBMM_Color_48)(palette as IImplementable).Implementation : null);
+         return Impl.BMMCalcPalette(map != null ? (Autodesk.Max.IBitmap)map.Implementation : null, colors, palette != null ? (Autodesk.Max.IBMM_Color_48)(palette as IImplementable).Implementation : null);
       }
       // The int result is unboxed exactly, matching the declared return type of
       // BMMCalcPalette_Impl.
@@ -557,7 +557,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
 
    private int BMMCalcPalette_Impl(Autodesk.Max.IBitmap map, int colors, Autodesk.Max.IBMM_Color_48 palette)
    {
-      return Impl.BMMCalcPalette(map != null ? (Autodesk.Max.IBitmap)(map as IImplementable).Implementation : null, colors, palette != null ? (Autodesk.Max.IBMM_Color_48)(palette as IImplementable).Implementation : null);
+      return Impl.BMMCalcPalette(map != null ? (Autodesk.Max.IBitmap)map.Implementation : null, colors, palette != null ? (Autodesk.Max.IBMM_Color_48)(palette as IImplementable).Implementation : null);
    }
 
    public override byte BMMClosestColor(Autodesk.Max.IBMM_Color_64 color, Autodesk.Max.IBMM_Color_48 palette, int colors)
@@ -605,7 +605,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
 
    private void OpenBMM_Impl(Autodesk.Max.IBMMInterface i)
    {
-      Impl.OpenBMM(i != null ? (Autodesk.Max.IBMMInterface)(i as IImplementable).Implementation : null);
+      Impl.OpenBMM(i != null ? (Autodesk.Max.IBMMInterface)i.Implementation : null);
    }
 
    /// <summary>
@@ -653,28 +653,28 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
    {
       if (!InvokeRequired)
       {
-         return Impl.BMMFindNumberedFilenames(baseFilename != null ? (Autodesk.Max.MaxSDK.Util.IPath)(baseFilename as IImplementable).Implementation : null, foundFiles != null ? (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.MaxSDK.Util.IPath>)(foundFiles as IImplementable).Implementation : null);
+         return Impl.BMMFindNumberedFilenames(baseFilename != null ? (Autodesk.Max.MaxSDK.Util.IPath)baseFilename.Implementation : null, foundFiles != null ? (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.MaxSDK.Util.IPath>)foundFiles.Implementation : null);
       }
       return (int)Invoke(new BMMFindNumberedFilenamesHandler(BMMFindNumberedFilenames_Impl), new Object[]{baseFilename, foundFiles});
    }
 
    private int BMMFindNumberedFilenames_Impl(Autodesk.Max.MaxSDK.Util.IPath baseFilename, Autodesk.Max.MaxSDK.IArray<Autodesk.Max.MaxSDK.Util.IPath> foundFiles)
    {
-      return Impl.BMMFindNumberedFilenames(baseFilename != null ? (Autodesk.Max.MaxSDK.Util.IPath)(baseFilename as IImplementable).Implementation : null, foundFiles != null ? (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.MaxSDK.Util.IPath>)(foundFiles as IImplementable).Implementation : null);
+      return Impl.BMMFindNumberedFilenames(baseFilename != null ? (Autodesk.Max.MaxSDK.Util.IPath)baseFilename.Implementation : null, foundFiles != null ? (Autodesk.Max.MaxSDK.IArray<Autodesk.Max.MaxSDK.Util.IPath>)foundFiles.Implementation : null);
    }
 
    public override int BMMGetFullFilename(Autodesk.Max.IBitmapInfo bi)
    {
       if (!InvokeRequired)
       {
-         return Impl.BMMGetFullFilename(bi != null ? (Autodesk.Max.IBitmapInfo)(bi as IImplementable).Implementation : null);
+         return Impl.BMMGetFullFilename(bi != null ? (Autodesk.Max.IBitmapInfo)bi.Implementation : null);
       }
       return (int)Invoke(new BMMGetFullFilenameHandler(BMMGetFullFilename_Impl), new Object[]{bi});
    }
 
    private int BMMGetFullFilename_Impl(Autodesk.Max.IBitmapInfo bi)
    {
-      return Impl.BMMGetFullFilename(bi != null ? (Autodesk.Max.IBitmapInfo)(bi as IImplementable).Implementation : null);
+      return Impl.BMMGetFullFilename(bi != null ? (Autodesk.Max.IBitmapInfo)bi.Implementation : null);
    }
 
    /// <summary>
@@ -755,7 +755,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
 
    private Autodesk.Max.IQuantizer BMMNewQuantizer_Impl()
    {
-      return (Autodesk.Max.IQuantizer)Impl.BMMNewQuantizer;
+      return Impl.BMMNewQuantizer;
    }
 
    public override void BMMAppendSlash(string path)
@@ -883,7 +883,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
 
    private Autodesk.Max.IColorPacker BMMNewColorPacker_Impl(int w, Autodesk.Max.IBMM_Color_48 pal, int npal, IntPtr remap)
    {
-      return (Autodesk.Max.IColorPacker)Impl.BMMNewColorPacker(w, pal != null ? (Autodesk.Max.IBMM_Color_48)(pal as IImplementable).Implementation : null, npal, remap);
+      return Impl.BMMNewColorPacker(w, pal != null ? (Autodesk.Max.IBMM_Color_48)(pal as IImplementable).Implementation : null, npal, remap);
    }
 
    public override void FixPaletteForWindows(Autodesk.Max.IBMM_Color_48 pal, Autodesk.Max.IBMM_Color_48 newpal, int ncols, IntPtr remap)
@@ -916,7 +916,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
 
    private Autodesk.Max.IIBitmapPager IBitmapPager_Impl()
    {
-      return (Autodesk.Max.IIBitmapPager)Impl.IBitmapPager;
+      return Impl.IBitmapPager;
    }
 
    /// <summary>
@@ -935,7 +935,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
 
    private void PushAllocFrame_Impl(Autodesk.Max.IMAXScript_TLS _tls)
    {
-      Impl.PushAllocFrame(_tls != null ? (Autodesk.Max.IMAXScript_TLS)(_tls as IImplementable).Implementation : null);
+      Impl.PushAllocFrame(_tls != null ? (Autodesk.Max.IMAXScript_TLS)_tls.Implementation : null);
    }
 
    public override void PopAllocFrame(Autodesk.Max.IMAXScript_TLS _tls)
@@ -950,7 +950,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
 
    private void PopAllocFrame_Impl(Autodesk.Max.IMAXScript_TLS _tls)
    {
-      Impl.PopAllocFrame(_tls != null ? (Autodesk.Max.IMAXScript_TLS)(_tls as IImplementable).Implementation : null);
+      Impl.PopAllocFrame(_tls != null ? (Autodesk.Max.IMAXScript_TLS)_tls.Implementation : null);
    }
 
    /// <summary>
@@ -974,7 +974,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, IImplementable
    private void PopAllocFrame_Impl(ref Autodesk.Max.IValue result, Autodesk.Max.IMAXScript_TLS _tls)
    {
       // Only _tls is unwrapped here. The result is handed to Impl as given, without unwrapping.
-      Impl.PopAllocFrame(ref result, _tls != null ? (Autodesk.Max.IMAXScript_TLS)(_tls as IImplementable).Implementation : null);
+      Impl.PopAllocFrame(ref result, _tls != null ? (Autodesk.Max.IMAXScript_TLS)_tls.Implementation : null);
    }
 
    /// <summary>

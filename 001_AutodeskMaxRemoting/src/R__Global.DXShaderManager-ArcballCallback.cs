@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting
  
 				// A non-null a must implement IImplementable; the SDK receives its Implementation,
 				// never the proxy itself. A null a is forwarded as null.
-				return Impl.Multiply( f ,  (a!=null)?((a as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.Ivector):null );
+				return Impl.Multiply( f ,  (a!=null)?(a.Implementation as Autodesk.Max.Ivector):null );
 		}
 
 		public override Autodesk.Max.IPoint4 VtoP4( Autodesk.Max.Ivector v)
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
 		 Autodesk.Max.IPoint4  VtoP4_Impl ( Autodesk.Max.Ivector v)
 		{
  
-				return Impl.VtoP4(  (v!=null)?((v as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.Ivector):null );
+				return Impl.VtoP4(  (v!=null)?(v.Implementation as Autodesk.Max.Ivector):null );
 		}
 
 
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting
 		{
 
 			 // The TLS argument is unwrapped the same way; null is passed through unchanged.
-			 Impl.NeedsRedrawSet(  (tls!=null)?((tls as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMAXScript_TLS):null ); 
+			 Impl.NeedsRedrawSet(  (tls!=null)?(tls.Implementation as Autodesk.Max.IMAXScript_TLS):null ); 
 		}
 
 		public override void NeedsCompleteRedrawSet(Autodesk.Max.IMAXScript_TLS tls)
@@ -184,7 +184,7 @@ namespace Autodesk.Max.Remoting
 		void NeedsCompleteRedrawSet_Impl ( Autodesk.Max.IMAXScript_TLS tls)
 		{
 
-			 Impl.NeedsCompleteRedrawSet(  (tls!=null)?((tls as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMAXScript_TLS):null ); 
+			 Impl.NeedsCompleteRedrawSet(  (tls!=null)?(tls.Implementation as Autodesk.Max.IMAXScript_TLS):null ); 
 		}
 
 		public override void NeedsRedrawClear(Autodesk.Max.IMAXScript_TLS tls)
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
 		void NeedsRedrawClear_Impl ( Autodesk.Max.IMAXScript_TLS tls)
 		{
 
-			 Impl.NeedsRedrawClear(  (tls!=null)?((tls as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMAXScript_TLS):null ); 
+			 Impl.NeedsRedrawClear(  (tls!=null)?(tls.Implementation as Autodesk.Max.IMAXScript_TLS):null ); 
 		}
 
 		public override void InitThreadLocals()
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting
 		bool GetUsePhysicalScaleUVs_Impl ( Autodesk.Max.IAnimatable pAnim)
 		{
  
-				return Impl.GetUsePhysicalScaleUVs(  (pAnim!=null)?((pAnim as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IAnimatable):null );
+				return Impl.GetUsePhysicalScaleUVs(  (pAnim!=null)?(pAnim.Implementation as Autodesk.Max.IAnimatable):null );
 		}
 
 		public override void SetUsePhysicalScaleUVs(Autodesk.Max.IAnimatable pAnim,bool flag)
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting
 		void SetUsePhysicalScaleUVs_Impl ( Autodesk.Max.IAnimatable pAnim,bool flag)
 		{
 
-			 Impl.SetUsePhysicalScaleUVs(  (pAnim!=null)?((pAnim as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IAnimatable):null , flag ); 
+			 Impl.SetUsePhysicalScaleUVs(  (pAnim!=null)?(pAnim.Implementation as Autodesk.Max.IAnimatable):null , flag ); 
 		}
 
 
@@ -327,7 +327,7 @@ namespace Autodesk.Max.Remoting
 		void DiscardISect_Impl ( Autodesk.Max.IISect is_)
 		{
 
-			 Impl.DiscardISect(  (is_!=null)?((is_ as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IISect):null ); 
+			 Impl.DiscardISect(  (is_!=null)?(is_.Implementation as Autodesk.Max.IISect):null ); 
 		}
 
 
@@ -398,7 +398,7 @@ namespace Autodesk.Max.Remoting
 		void DestroyManager_Impl ( Autodesk.Max.IMaxNetManager mgr)
 		{
 
-			 Impl.DestroyManager(  (mgr!=null)?((mgr as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IMaxNetManager):null ); 
+			 Impl.DestroyManager(  (mgr!=null)?(mgr.Implementation as Autodesk.Max.IMaxNetManager):null ); 
 		}
 
 		/// <summary>
@@ -417,7 +417,7 @@ namespace Autodesk.Max.Remoting
  
 				// Each proxy argument is unwrapped on its own with the same null check; a null
 				// stays null at its own position.
-				return Impl.JobReadMAXProperties(  max_filename ,  (job!=null)?((job as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IJob):null, (jobText!=null)?((jobText as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.ICJobText):null );
+				return Impl.JobReadMAXProperties(  max_filename ,  (job!=null)?(job.Implementation as Autodesk.Max.IJob):null, (jobText!=null)?(jobText.Implementation as Autodesk.Max.ICJobText):null );
 		}
 
 		public override void JobSetJobDefaults(Autodesk.Max.IJob job)
@@ -435,7 +435,7 @@ namespace Autodesk.Max.Remoting
 		void JobSetJobDefaults_Impl ( Autodesk.Max.IJob job)
 		{
 
-			 Impl.JobSetJobDefaults(  (job!=null)?((job as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IJob):null ); 
+			 Impl.JobSetJobDefaults(  (job!=null)?(job.Implementation as Autodesk.Max.IJob):null ); 
 		}
 
 		/// <summary>
@@ -573,7 +573,7 @@ namespace Autodesk.Max.Remoting
 		void InitConfigurationInfo_Impl ( Autodesk.Max.IConfigurationBlock cb,char workdisk)
 		{
 
-			 Impl.InitConfigurationInfo(  (cb!=null)?((cb as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IConfigurationBlock):null , workdisk ); 
+			 Impl.InitConfigurationInfo(  (cb!=null)?(cb.Implementation as Autodesk.Max.IConfigurationBlock):null , workdisk ); 
 		}
 
 		/// <summary>
@@ -590,7 +590,7 @@ namespace Autodesk.Max.Remoting
 		bool MatchServers_Impl ( Autodesk.Max.IHSERVER srv1,Autodesk.Max.IHSERVER srv2)
 		{
  
-				return Impl.MatchServers(  (srv1!=null)?((srv1 as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IHSERVER):null, (srv2!=null)?((srv2 as Autodesk.Max.IImplementable).Implementation as Autodesk.Max.IHSERVER):null );
+				return Impl.MatchServers(  (srv1!=null)?(srv1.Implementation as Autodesk.Max.IHSERVER):null, (srv2!=null)?(srv2.Implementation as Autodesk.Max.IHSERVER):null );
 		}
 
 		/// <summary>

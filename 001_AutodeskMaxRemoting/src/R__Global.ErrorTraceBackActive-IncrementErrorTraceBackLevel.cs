@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
 		/// The property setter's value reaches the underlying property here, on the owning thread.
 		/// </summary>
 		private void ErrorTraceBackActive_Impl(bool isTraceBackActive) {
-			Impl.ErrorTraceBackActive = (bool)isTraceBackActive;
+			Impl.ErrorTraceBackActive = isTraceBackActive;
 		}
 		
 		public override bool ErrorTraceBackDisabled {
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting {
 		/// This is the bool setter overload chosen by ErrorTraceBackDisabledHandlerSetter.
 		/// </summary>
 		private void ErrorTraceBackDisabled_Impl(bool isTraceBackDisabled) {
-			Impl.ErrorTraceBackDisabled = (bool)isTraceBackDisabled;
+			Impl.ErrorTraceBackDisabled = isTraceBackDisabled;
 		}
 		
 		public override int ErrorTraceBackLevel {
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting {
 		/// This is the int setter overload chosen by ErrorTraceBackLevelHandlerSetter.
 		/// </summary>
 		private void ErrorTraceBackLevel_Impl(int level) {
-			Impl.ErrorTraceBackLevel = (int)level;
+			Impl.ErrorTraceBackLevel = level;
 		}
 		
 		/// <summary>

@@ -354,7 +354,7 @@ namespace Autodesk.Max.Remoting
          // is passed on as null. A non-null argument that does not implement IImplementable throws
          // InvalidCastException. An Implementation that is not an IValue is passed on as null,
          // because the conversion uses "as".
-         return this.Impl.HeapPtr((object)v == null ? (Autodesk.Max.IValue)null : ((IImplementable)v).Implementation as Autodesk.Max.IValue);
+         return this.Impl.HeapPtr(v == null ? null : v.Implementation as Autodesk.Max.IValue);
       }
       #endregion
       #region LivePtr
@@ -374,7 +374,7 @@ namespace Autodesk.Max.Remoting
          // Same unwrapping rule as HeapPtr_Impl: null passes through, a non-IImplementable
          // argument throws InvalidCastException, and an Implementation of the wrong type becomes
          // null.
-         return this.Impl.LivePtr((object)v == null ? (Autodesk.Max.IValue)null : ((IImplementable)v).Implementation as Autodesk.Max.IValue);
+         return this.Impl.LivePtr(v == null ? null : v.Implementation as Autodesk.Max.IValue);
       }
       #endregion
       #region SaveErrorSourceData
@@ -390,7 +390,7 @@ namespace Autodesk.Max.Remoting
          // The tls argument is replaced by its Implementation before the call. A proxy whose
          // Implementation is not an IMAXScript_TLS reaches Impl as null. An argument that is not
          // IImplementable throws InvalidCastException.
-         Impl.SaveErrorSourceData(tls == null ? (Autodesk.Max.IMAXScript_TLS)null : ((IImplementable)tls).Implementation as Autodesk.Max.IMAXScript_TLS);
+         Impl.SaveErrorSourceData(tls == null ? null : tls.Implementation as Autodesk.Max.IMAXScript_TLS);
       }
       #endregion
       #region ClearErrorSourceData
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting
       {
          // Same unwrapping as SaveErrorSourceData_Impl: null passes through, and an Implementation
          // of the wrong type becomes null.
-         Impl.ClearErrorSourceData(tls == null ? (Autodesk.Max.IMAXScript_TLS)null : ((IImplementable)tls).Implementation as Autodesk.Max.IMAXScript_TLS);
+         Impl.ClearErrorSourceData(tls == null ? null : tls.Implementation as Autodesk.Max.IMAXScript_TLS);
       }
       #endregion
       #region Property ViewFileCreate
@@ -443,7 +443,7 @@ namespace Autodesk.Max.Remoting
       {
          // The view file proxy is unwrapped to its Implementation, so Impl receives the real
          // object. A null argument is passed on as null.
-         Impl.ViewFileDestroy(v == null ? (Autodesk.Max.IViewFile)null : ((IImplementable)v).Implementation as Autodesk.Max.IViewFile);
+         Impl.ViewFileDestroy(v == null ? null : v.Implementation as Autodesk.Max.IViewFile);
       }
       #endregion
       #region Property VisualMSMgr
@@ -638,7 +638,7 @@ namespace Autodesk.Max.Remoting
       {
          // The rectangle proxy is unwrapped before the call, so Impl writes into the underlying
          // IBox2 and not into the proxy. A null rect is passed on as null.
-         Impl.GetClientRectP(hwnd, rect == null ? (Autodesk.Max.IBox2)null : ((IImplementable)rect).Implementation as Autodesk.Max.IBox2);
+         Impl.GetClientRectP(hwnd, rect == null ? null : rect.Implementation as Autodesk.Max.IBox2);
       }
       #endregion
       #region DrawIconButton
@@ -653,7 +653,7 @@ namespace Autodesk.Max.Remoting
       {
          // Both boxes are unwrapped on their own, so either one may be null independently of the
          // other. The Bitmap and the device context handle are passed through unchanged.
-         Impl.DrawIconButton(hdc, hBitmap, wrect == null ? (Autodesk.Max.IBox2)null : ((IImplementable)wrect).Implementation as Autodesk.Max.IBox2, brect == null ? (Autodesk.Max.IBox2)null : ((IImplementable)brect).Implementation as Autodesk.Max.IBox2, in_);
+         Impl.DrawIconButton(hdc, hBitmap, wrect == null ? null : wrect.Implementation as Autodesk.Max.IBox2, brect == null ? null : brect.Implementation as Autodesk.Max.IBox2, in_);
       }
       #endregion
       #region GetListHieght

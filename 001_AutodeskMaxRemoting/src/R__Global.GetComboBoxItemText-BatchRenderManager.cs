@@ -424,8 +424,8 @@ namespace Autodesk.Max.Remoting
       // Each argument is unwrapped on its own. A null `ip` or `user` is passed as null, and any
       // non-null argument must implement `IImplementable`.
       return Impl.DoAttachMatOptionDialog(
-        ip == null ? null : (Autodesk.Max.IIObjParam)(ip as Autodesk.Max.IImplementable).Implementation,
-        user == null ? null : (Autodesk.Max.IAttachMatDlgUser)(user as Autodesk.Max.IImplementable).Implementation);
+        ip == null ? null : (Autodesk.Max.IIObjParam)ip.Implementation,
+        user == null ? null : (Autodesk.Max.IAttachMatDlgUser)user.Implementation);
     }
     public override bool DoAttachMatOptionDialog(Autodesk.Max.IIObjParam ip, Autodesk.Max.IAttachMatDlgUser user)
     {
@@ -457,7 +457,7 @@ namespace Autodesk.Max.Remoting
 
     private Autodesk.Max.IBevelProfileCurveInterface CreateStandardBevelProfileCurve_Impl(Autodesk.Max.IBevelProfileCurveUser user)
     {
-      return Impl.CreateStandardBevelProfileCurve(user == null ? null : (Autodesk.Max.IBevelProfileCurveUser)(user as Autodesk.Max.IImplementable).Implementation);
+      return Impl.CreateStandardBevelProfileCurve(user == null ? null : (Autodesk.Max.IBevelProfileCurveUser)user.Implementation);
     }
     public override Autodesk.Max.IBevelProfileCurveInterface CreateStandardBevelProfileCurve(Autodesk.Max.IBevelProfileCurveUser user)
     {
@@ -474,7 +474,7 @@ namespace Autodesk.Max.Remoting
     {
       // Only `wpos` is a wrapped object and needs unwrapping. All the counts, flags and floats are
       // value types, which are boxed for `Invoke` and passed as is.
-      return Impl.CreateNewBiped(height, angle, wpos == null ? null : (Autodesk.Max.IPoint3)(wpos as Autodesk.Max.IImplementable).Implementation, arms, triPelvis, nnecklinks, nspinelinks, nleglinks, ntaillinks, npony1links, npony2links, numfingers, nfinglinks, numtoes, ntoelinks, ankleAttach, prop1exists, prop2exists, prop3exists, forearmTwistLinks, upperarmTwistLinks, thighTwistLinks, calfTwistLinks, horseTwistLinks);
+      return Impl.CreateNewBiped(height, angle, wpos == null ? null : (Autodesk.Max.IPoint3)wpos.Implementation, arms, triPelvis, nnecklinks, nspinelinks, nleglinks, ntaillinks, npony1links, npony2links, numfingers, nfinglinks, numtoes, ntoelinks, ankleAttach, prop1exists, prop2exists, prop3exists, forearmTwistLinks, upperarmTwistLinks, thighTwistLinks, calfTwistLinks, horseTwistLinks);
     }
     public override Autodesk.Max.IIBipMaster CreateNewBiped(float height, float angle, Autodesk.Max.IPoint3 wpos, bool arms, bool triPelvis, int nnecklinks, int nspinelinks, int nleglinks, int ntaillinks, int npony1links, int npony2links, int numfingers, int nfinglinks, int numtoes, int ntoelinks, float ankleAttach, bool prop1exists, bool prop2exists, bool prop3exists, int forearmTwistLinks, int upperarmTwistLinks, int thighTwistLinks, int calfTwistLinks, int horseTwistLinks)
     {
@@ -551,7 +551,7 @@ namespace Autodesk.Max.Remoting
     {
       // The recorder is unwrapped before registration, so `Impl` keeps the inner object, not this
       // layer's proxy.
-      Impl.SetMacroRecorderInterface(mri == null ? null : (Autodesk.Max.IMacroRecorder)(mri as Autodesk.Max.IImplementable).Implementation);
+      Impl.SetMacroRecorderInterface(mri == null ? null : (Autodesk.Max.IMacroRecorder)mri.Implementation);
     }
     public override void SetMacroRecorderInterface(Autodesk.Max.IMacroRecorder mri)
     {
@@ -566,7 +566,7 @@ namespace Autodesk.Max.Remoting
 
     private void SetMacroScriptInterface_Impl(Autodesk.Max.IMacroDir msd)
     {
-      Impl.SetMacroScriptInterface(msd == null ? null : (Autodesk.Max.IMacroDir)(msd as Autodesk.Max.IImplementable).Implementation);
+      Impl.SetMacroScriptInterface(msd == null ? null : (Autodesk.Max.IMacroDir)msd.Implementation);
     }
     public override void SetMacroScriptInterface(Autodesk.Max.IMacroDir msd)
     {
@@ -912,7 +912,7 @@ namespace Autodesk.Max.Remoting
       // Registration receives the inner implementation, not the proxy. Lookups through
       // `GetCOREInterface` therefore go back through `UpCast` rather than returning the object
       // that was registered.
-      Impl.RegisterCOREInterface(fpi == null ? null : (Autodesk.Max.IFPInterface)(fpi as Autodesk.Max.IImplementable).Implementation);
+      Impl.RegisterCOREInterface(fpi == null ? null : (Autodesk.Max.IFPInterface)fpi.Implementation);
     }
     public override void RegisterCOREInterface(Autodesk.Max.IFPInterface fpi)
     {
@@ -927,7 +927,7 @@ namespace Autodesk.Max.Remoting
 
     private Autodesk.Max.IFPInterface GetCOREInterface_Impl(Autodesk.Max.IInterface_ID id)
     {
-      return Impl.GetCOREInterface(id == null ? null : (Autodesk.Max.IInterface_ID)(id as Autodesk.Max.IImplementable).Implementation);
+      return Impl.GetCOREInterface(id == null ? null : (Autodesk.Max.IInterface_ID)id.Implementation);
     }
     public override Autodesk.Max.IFPInterface GetCOREInterface(Autodesk.Max.IInterface_ID id)
     {
@@ -982,7 +982,7 @@ namespace Autodesk.Max.Remoting
     {
       // The argument is unwrapped the same way as in registration, so `Impl` sees the same inner
       // object it was given.
-      Impl.UnregisterCOREInterface(fpi == null ? null : (Autodesk.Max.IFPInterface)(fpi as Autodesk.Max.IImplementable).Implementation);
+      Impl.UnregisterCOREInterface(fpi == null ? null : (Autodesk.Max.IFPInterface)fpi.Implementation);
     }
     public override void UnregisterCOREInterface(Autodesk.Max.IFPInterface fpi)
     {
@@ -1000,8 +1000,8 @@ namespace Autodesk.Max.Remoting
       // `super` is a value type and passes through unchanged. Only the class and interface IDs are
       // wrapped objects and need unwrapping.
       return Impl.GetInterface(super,
-        cls == null ? null : (Autodesk.Max.IClass_ID)(cls as Autodesk.Max.IImplementable).Implementation,
-        id == null ? null : (Autodesk.Max.IInterface_ID)(id as Autodesk.Max.IImplementable).Implementation);
+        cls == null ? null : (Autodesk.Max.IClass_ID)cls.Implementation,
+        id == null ? null : (Autodesk.Max.IInterface_ID)id.Implementation);
     }
     public override Autodesk.Max.IFPInterface GetInterface(Autodesk.Max.SClass_ID super, Autodesk.Max.IClass_ID cls, Autodesk.Max.IInterface_ID id)
     {

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting {
     private void ReleaseICUIFrame_Impl(Autodesk.Max.IICUIFrame icf) {
         // Unwrapping happens inside _Impl so that it runs on the owning thread. An IICUIFrame that
         // is not IImplementable throws NullReferenceException here.
-        Impl.ReleaseICUIFrame(icf == null ? null : (Autodesk.Max.IICUIFrame)(icf as IImplementable).Implementation);
+        Impl.ReleaseICUIFrame(icf == null ? null : (Autodesk.Max.IICUIFrame)icf.Implementation);
     }
 
     /// <summary>

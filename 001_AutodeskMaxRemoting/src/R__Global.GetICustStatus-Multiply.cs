@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting {
 			// Any non-null argument must implement IImplementable. A plain IICustStatus that was
 			// not produced by this remoting layer fails the cast with InvalidCastException. Null
 			// is passed through as null.
-			Impl.ReleaseICustStatus(ics == null ? null : (IICustStatus) ((IImplementable) ics).Implementation);
+			Impl.ReleaseICustStatus(ics == null ? null : (IICustStatus) ics.Implementation);
 		}
 		public override IICustSeparator GetICustSeparator(IntPtr hCtrl) {
 			var retVal = InvokeRequired ? (IICustSeparator) Invoke(new GetICustSeparatorHandler(GetICustSeparator_Impl), hCtrl) : GetICustSeparator_Impl(hCtrl);
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting {
 			ReleaseICustSeparator_Impl(ics);
 		}
 		void ReleaseICustSeparator_Impl(IICustSeparator ics) {
-			Impl.ReleaseICustSeparator(ics == null ? null : (IICustSeparator) ((IImplementable) ics).Implementation);
+			Impl.ReleaseICustSeparator(ics == null ? null : (IICustSeparator) ics.Implementation);
 		}
 		public override IICustToolbar GetICustToolbar(IntPtr hCtrl) {
 			var retVal = InvokeRequired ? (IICustToolbar) Invoke(new GetICustToolbarHandler(GetICustToolbar_Impl), hCtrl) : GetICustToolbar_Impl(hCtrl);
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting {
 			ReleaseICustToolbar_Impl(ict);
 		}
 		void ReleaseICustToolbar_Impl(IICustToolbar ict) {
-			Impl.ReleaseICustToolbar(ict == null ? null : (IICustToolbar) ((IImplementable) ict).Implementation);
+			Impl.ReleaseICustToolbar(ict == null ? null : (IICustToolbar) ict.Implementation);
 		}
 		public override IIVertToolbar GetIVertToolbar(IntPtr hCtrl) {
 			var retVal = InvokeRequired ? (IIVertToolbar) Invoke(new GetIVertToolbarHandler(GetIVertToolbar_Impl), hCtrl) : GetIVertToolbar_Impl(hCtrl);
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting {
 			ReleaseIVertToolbar_Impl(ict);
 		}
 		void ReleaseIVertToolbar_Impl(IIVertToolbar ict) {
-			Impl.ReleaseIVertToolbar(ict == null ? null : (IIVertToolbar) ((IImplementable) ict).Implementation);
+			Impl.ReleaseIVertToolbar(ict == null ? null : (IIVertToolbar) ict.Implementation);
 		}
 		public override IICustImage GetICustImage(IntPtr hCtrl) {
 			var retVal = InvokeRequired ? (IICustImage) Invoke(new GetICustImageHandler(GetICustImage_Impl), hCtrl) : GetICustImage_Impl(hCtrl);
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting {
 			ReleaseICustImage_Impl(ici);
 		}
 		void ReleaseICustImage_Impl(IICustImage ici) {
-			Impl.ReleaseICustImage(ici == null ? null : (IICustImage) ((IImplementable) ici).Implementation);
+			Impl.ReleaseICustImage(ici == null ? null : (IICustImage) ici.Implementation);
 		}
 		/// <summary>
 		/// The buffer returned here is a wrapper. It must go back through DestroyIOffScreenBuf so
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting {
 			DestroyIOffScreenBuf_Impl(iBuf);
 		}
 		void DestroyIOffScreenBuf_Impl(IIOffScreenBuf iBuf) {
-			Impl.DestroyIOffScreenBuf(iBuf == null ? null : (IIOffScreenBuf) ((IImplementable) iBuf).Implementation);
+			Impl.DestroyIOffScreenBuf(iBuf == null ? null : (IIOffScreenBuf) iBuf.Implementation);
 		}
 		/// <summary>
 		/// This overload and the IAColor and handle-only overloads share the name
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting {
 		IIColorSwatch GetIColorSwatch_Impl(IntPtr hCtrl, IColor col, string name) {
 			// A null col is forwarded as null rather than rejected. name is a string and is passed
 			// unchanged.
-			return Impl.GetIColorSwatch(hCtrl, col == null ? null : (IColor) ((IImplementable) col).Implementation, name);
+			return Impl.GetIColorSwatch(hCtrl, col == null ? null : (IColor) col.Implementation, name);
 		}
 		public override IIColorSwatch GetIColorSwatch(IntPtr hCtrl, IAColor col, string name) {
 			// GetIColorSwatchHandler_ must match the IAColor signature. Reusing
@@ -158,7 +158,7 @@ namespace Autodesk.Max.Remoting {
 			return retVal == null ? null : new RIColorSwatch (retVal, __Sync);
 		}
 		IIColorSwatch GetIColorSwatch_Impl(IntPtr hCtrl, IAColor col, string name) {
-			return Impl.GetIColorSwatch(hCtrl, col == null ? null : (IAColor) ((IImplementable) col).Implementation, name);
+			return Impl.GetIColorSwatch(hCtrl, col == null ? null : (IAColor) col.Implementation, name);
 		}
 		public override IIColorSwatch GetIColorSwatch(IntPtr hCtrl) {
 			var retVal = InvokeRequired ? (IIColorSwatch) Invoke(new GetIColorSwatchHandler__(GetIColorSwatch_Impl), hCtrl) : GetIColorSwatch_Impl(hCtrl);
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting {
 			ReleaseIColorSwatch_Impl(ics);
 		}
 		void ReleaseIColorSwatch_Impl(IIColorSwatch ics) {
-			Impl.ReleaseIColorSwatch(ics == null ? null : (IIColorSwatch) ((IImplementable) ics).Implementation);
+			Impl.ReleaseIColorSwatch(ics == null ? null : (IIColorSwatch) ics.Implementation);
 		}
 		/// <summary>
 		/// There are no arguments and no result, so the only work done here is the move onto the
@@ -206,7 +206,7 @@ namespace Autodesk.Max.Remoting {
 			ReleaseIDADWindow_Impl(idw);
 		}
 		void ReleaseIDADWindow_Impl(IIDADWindow idw) {
-			Impl.ReleaseIDADWindow(idw == null ? null : (IIDADWindow) ((IImplementable) idw).Implementation);
+			Impl.ReleaseIDADWindow(idw == null ? null : (IIDADWindow) idw.Implementation);
 		}
 		/// <summary>
 		/// min, max and val are passed through unchanged. No range check, such as min &lt;= val
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting {
 		void SpectralDecomp_Impl(IMatrix3 m, IPoint3 s, IQuat q) {
 			// All three arguments are unwrapped on the owning thread. Any one of them can be null,
 			// and it is then forwarded as null.
-			Impl.SpectralDecomp(m == null ? null : (IMatrix3) ((IImplementable) m).Implementation, s == null ? null : (IPoint3) ((IImplementable) s).Implementation, q == null ? null : (IQuat) ((IImplementable) q).Implementation);
+			Impl.SpectralDecomp(m == null ? null : (IMatrix3) m.Implementation, s == null ? null : (IPoint3) s.Implementation, q == null ? null : (IQuat) q.Implementation);
 		}
 		/// <summary>
 		/// parts is filled in by Impl. The method has no return value, so the caller reads the
@@ -376,7 +376,7 @@ namespace Autodesk.Max.Remoting {
 			DecompAffine_Impl(A, parts);
 		}
 		void DecompAffine_Impl(IMatrix3 A, IAffineParts parts) {
-			Impl.DecompAffine(A == null ? null : (IMatrix3) ((IImplementable) A).Implementation, parts == null ? null : (IAffineParts) ((IImplementable) parts).Implementation);
+			Impl.DecompAffine(A == null ? null : (IMatrix3) A.Implementation, parts == null ? null : (IAffineParts) ((IImplementable) parts).Implementation);
 		}
 		/// <summary>
 		/// parts is the input and inverse is the output. They are distinct parameters, but nothing
@@ -422,7 +422,7 @@ namespace Autodesk.Max.Remoting {
 			return retVal == null ? null : new RDMatrix3 (retVal, __Sync);
 		}
 		IDMatrix3 TransMatrix_Impl(IDPoint3 p) {
-			return Impl.TransMatrix(p == null ? null : (IDPoint3) ((IImplementable) p).Implementation);
+			return Impl.TransMatrix(p == null ? null : (IDPoint3) p.Implementation);
 		}
 		/// <summary>
 		/// yaw, pitch and roll keep their order through Invoke. The params array order must match
@@ -440,7 +440,7 @@ namespace Autodesk.Max.Remoting {
 			return retVal == null ? null : new RDMatrix3 (retVal, __Sync);
 		}
 		IDMatrix3 RotAngleAxisMatrix_Impl(IDPoint3 axis, Double angle) {
-			return Impl.RotAngleAxisMatrix(axis == null ? null : (IDPoint3) ((IImplementable) axis).Implementation, angle);
+			return Impl.RotAngleAxisMatrix(axis == null ? null : (IDPoint3) axis.Implementation, angle);
 		}
 		/// <summary>
 		/// This overload returns a new matrix. Inverse(outMatrix, m) further down writes into
@@ -451,7 +451,7 @@ namespace Autodesk.Max.Remoting {
 			return retVal == null ? null : new RDMatrix3 (retVal, __Sync);
 		}
 		IDMatrix3 Inverse_Impl(IDMatrix3 m) {
-			return Impl.Inverse(m == null ? null : (IDMatrix3) ((IImplementable) m).Implementation);
+			return Impl.Inverse(m == null ? null : (IDMatrix3) m.Implementation);
 		}
 		/// <summary>
 		/// The argument order chooses the overload. (matrix, point) uses MultiplyHandler______ and
@@ -463,14 +463,14 @@ namespace Autodesk.Max.Remoting {
 			return retVal == null ? null : new RDPoint3 (retVal, __Sync);
 		}
 		IDPoint3 Multiply_Impl(IDMatrix3 a, IDPoint3 v) {
-			return Impl.Multiply(a == null ? null : (IDMatrix3) ((IImplementable) a).Implementation, v == null ? null : (IDPoint3) ((IImplementable) v).Implementation);
+			return Impl.Multiply(a == null ? null : (IDMatrix3) a.Implementation, v == null ? null : (IDPoint3) v.Implementation);
 		}
 		public override IDPoint3 Multiply(IDPoint3 v, IDMatrix3 a) {
 			var retVal = InvokeRequired ? (IDPoint3) Invoke(new MultiplyHandler_______(Multiply_Impl), v, a) : Multiply_Impl(v, a);
 			return retVal == null ? null : new RDPoint3 (retVal, __Sync);
 		}
 		IDPoint3 Multiply_Impl(IDPoint3 v, IDMatrix3 a) {
-			return Impl.Multiply(v == null ? null : (IDPoint3) ((IImplementable) v).Implementation, a == null ? null : (IDMatrix3) ((IImplementable) a).Implementation);
+			return Impl.Multiply(v == null ? null : (IDPoint3) v.Implementation, a == null ? null : (IDMatrix3) a.Implementation);
 		}
 		/// <summary>
 		/// VectorTransform comes in (matrix, vector) and (vector, matrix) forms, told apart by
@@ -481,14 +481,14 @@ namespace Autodesk.Max.Remoting {
 			return retVal == null ? null : new RDPoint3 (retVal, __Sync);
 		}
 		IDPoint3 VectorTransform_Impl(IDMatrix3 m, IDPoint3 v) {
-			return Impl.VectorTransform(m == null ? null : (IDMatrix3) ((IImplementable) m).Implementation, v == null ? null : (IDPoint3) ((IImplementable) v).Implementation);
+			return Impl.VectorTransform(m == null ? null : (IDMatrix3) m.Implementation, v == null ? null : (IDPoint3) v.Implementation);
 		}
 		public override IDPoint3 VectorTransform(IDPoint3 v, IDMatrix3 m) {
 			var retVal = InvokeRequired ? (IDPoint3) Invoke(new VectorTransformHandler_(VectorTransform_Impl), v, m) : VectorTransform_Impl(v, m);
 			return retVal == null ? null : new RDPoint3 (retVal, __Sync);
 		}
 		IDPoint3 VectorTransform_Impl(IDPoint3 v, IDMatrix3 m) {
-			return Impl.VectorTransform(v == null ? null : (IDPoint3) ((IImplementable) v).Implementation, m == null ? null : (IDMatrix3) ((IImplementable) m).Implementation);
+			return Impl.VectorTransform(v == null ? null : (IDPoint3) v.Implementation, m == null ? null : (IDMatrix3) m.Implementation);
 		}
 		/// <summary>
 		/// The result is an IPoint4 and is wrapped as RPoint4, not as a DPoint type.
@@ -498,14 +498,14 @@ namespace Autodesk.Max.Remoting {
 			return retVal == null ? null : new RPoint4 (retVal, __Sync);
 		}
 		IPoint4 TransformPlane_Impl(IDMatrix3 m, IPoint4 plane) {
-			return Impl.TransformPlane(m == null ? null : (IDMatrix3) ((IImplementable) m).Implementation, plane == null ? null : (IPoint4) ((IImplementable) plane).Implementation);
+			return Impl.TransformPlane(m == null ? null : (IDMatrix3) m.Implementation, plane == null ? null : (IPoint4) plane.Implementation);
 		}
 		public override IDMatrix3 XFormMat(IDMatrix3 xm, IDMatrix3 m) {
 			var retVal = InvokeRequired ? (IDMatrix3) Invoke(new XFormMatHandler(XFormMat_Impl), xm, m) : XFormMat_Impl(xm, m);
 			return retVal == null ? null : new RDMatrix3 (retVal, __Sync);
 		}
 		IDMatrix3 XFormMat_Impl(IDMatrix3 xm, IDMatrix3 m) {
-			return Impl.XFormMat(xm == null ? null : (IDMatrix3) ((IImplementable) xm).Implementation, m == null ? null : (IDMatrix3) ((IImplementable) m).Implementation);
+			return Impl.XFormMat(xm == null ? null : (IDMatrix3) xm.Implementation, m == null ? null : (IDMatrix3) m.Implementation);
 		}
 		/// <summary>
 		/// axis is an enum and scaleMatrix a Boolean, so both cross threads unchanged. Only tm is
@@ -519,7 +519,7 @@ namespace Autodesk.Max.Remoting {
 			MirrorMatrix_Impl(tm, axis, scaleMatrix);
 		}
 		void MirrorMatrix_Impl(IDMatrix3 tm, Axis axis, Boolean scaleMatrix) {
-			Impl.MirrorMatrix(tm == null ? null : (IDMatrix3) ((IImplementable) tm).Implementation, axis, scaleMatrix);
+			Impl.MirrorMatrix(tm == null ? null : (IDMatrix3) tm.Implementation, axis, scaleMatrix);
 		}
 		/// <summary>
 		/// outMatrix receives the product of matrixA and matrixB. The argument order is kept when
@@ -533,7 +533,7 @@ namespace Autodesk.Max.Remoting {
 			MatrixMultiply_Impl(outMatrix, matrixA, matrixB);
 		}
 		void MatrixMultiply_Impl(IDMatrix3 outMatrix, IDMatrix3 matrixA, IDMatrix3 matrixB) {
-			Impl.MatrixMultiply(outMatrix == null ? null : (IDMatrix3) ((IImplementable) outMatrix).Implementation, matrixA == null ? null : (IDMatrix3) ((IImplementable) matrixA).Implementation, matrixB == null ? null : (IDMatrix3) ((IImplementable) matrixB).Implementation);
+			Impl.MatrixMultiply(outMatrix == null ? null : (IDMatrix3) outMatrix.Implementation, matrixA == null ? null : (IDMatrix3) matrixA.Implementation, matrixB == null ? null : (IDMatrix3) matrixB.Implementation);
 		}
 		public override void Inverse(IDMatrix3 outMatrix, IDMatrix3 m) {
 			if (InvokeRequired) {
@@ -543,7 +543,7 @@ namespace Autodesk.Max.Remoting {
 			Inverse_Impl(outMatrix, m);
 		}
 		void Inverse_Impl(IDMatrix3 outMatrix, IDMatrix3 m) {
-			Impl.Inverse(outMatrix == null ? null : (IDMatrix3) ((IImplementable) outMatrix).Implementation, m == null ? null : (IDMatrix3) ((IImplementable) m).Implementation);
+			Impl.Inverse(outMatrix == null ? null : (IDMatrix3) outMatrix.Implementation, m == null ? null : (IDMatrix3) m.Implementation);
 		}
 		/// <summary>
 		/// The results of Length, MaxComponent and MinComponent are value types that Invoke returns
@@ -553,7 +553,7 @@ namespace Autodesk.Max.Remoting {
 			return InvokeRequired ? (Double) Invoke(new LengthHandler_(Length_Impl), p) : Length_Impl(p);
 		}
 		Double Length_Impl(IDPoint2 p) {
-			return Impl.Length(p == null ? null : (IDPoint2) ((IImplementable) p).Implementation);
+			return Impl.Length(p == null ? null : (IDPoint2) p.Implementation);
 		}
 		/// <summary>
 		/// LengthHandler_, MaxComponentHandler_ and MinComponentHandler_ carry the trailing
@@ -563,13 +563,13 @@ namespace Autodesk.Max.Remoting {
 			return InvokeRequired ? (Int32) Invoke(new MaxComponentHandler_(MaxComponent_Impl), p) : MaxComponent_Impl(p);
 		}
 		Int32 MaxComponent_Impl(IDPoint2 p) {
-			return Impl.MaxComponent(p == null ? null : (IDPoint2) ((IImplementable) p).Implementation);
+			return Impl.MaxComponent(p == null ? null : (IDPoint2) p.Implementation);
 		}
 		public override Int32 MinComponent(IDPoint2 p) {
 			return InvokeRequired ? (Int32) Invoke(new MinComponentHandler_(MinComponent_Impl), p) : MinComponent_Impl(p);
 		}
 		Int32 MinComponent_Impl(IDPoint2 p) {
-			return Impl.MinComponent(p == null ? null : (IDPoint2) ((IImplementable) p).Implementation);
+			return Impl.MinComponent(p == null ? null : (IDPoint2) p.Implementation);
 		}
 		/// <summary>
 		/// A null p is forwarded to Impl as null. Whatever Impl returns is wrapped only when it is
@@ -580,7 +580,7 @@ namespace Autodesk.Max.Remoting {
 			return retVal == null ? null : new RDPoint2 (retVal, __Sync);
 		}
 		IDPoint2 Normalize_Impl(IDPoint2 p) {
-			return Impl.Normalize(p == null ? null : (IDPoint2) ((IImplementable) p).Implementation);
+			return Impl.Normalize(p == null ? null : (IDPoint2) p.Implementation);
 		}
 		/// <summary>
 		/// The scalar comes first here, (Double, IDPoint2). MultiplyHandler________ must have that

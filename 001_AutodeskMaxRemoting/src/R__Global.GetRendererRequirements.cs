@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting
             // makes the "as" cast yield null, and reading Implementation then throws
             // NullReferenceException. The native object is passed on, never the proxy, and null is
             // forwarded as null.
-            return Impl.GetRendererRequirements(renderer != null ? (IRenderer)(renderer as IImplementable).Implementation : null);
+            return Impl.GetRendererRequirements(renderer != null ? (IRenderer)renderer.Implementation : null);
         }
     }
 }

@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting {
       // Unwrapping rule used by every member: null stays null, and a proxy is swapped for its
       // Implementation before reaching Impl. A non-null argument that is not an IImplementable
       // makes the "as" cast yield null, and the member access then throws NullReferenceException.
-      return Impl.GetNaturalLightClass ( s , id == null ? null : ( IClass_ID ) ( id as IImplementable ) . Implementation );
+      return Impl.GetNaturalLightClass ( s , id == null ? null : ( IClass_ID ) ( id ) . Implementation );
     }
     public override IINaturalLightClass GetNaturalLightClass ( IAnimatable a ) {
       IINaturalLightClass __result__;
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting {
       return __result__ == null ? null : new RINaturalLightClass ( __result__ , __Sync ) ;
     }
     private IINaturalLightClass GetNaturalLightClass_Impl ( IAnimatable a ) {
-      return Impl.GetNaturalLightClass ( a == null ? null : ( IAnimatable ) ( a as IImplementable ) . Implementation );
+      return Impl.GetNaturalLightClass ( a == null ? null : ( IAnimatable ) ( a ) . Implementation );
     }
     public override IINaturalLightClass GetNaturalLightClassInterface ( IClassDesc c ) {
       IINaturalLightClass __result__;
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting {
       return __result__ == null ? null : new RINaturalLightClass ( __result__ , __Sync ) ;
     }
     private IINaturalLightClass GetNaturalLightClassInterface_Impl ( IClassDesc c ) {
-      return Impl.GetNaturalLightClassInterface ( c == null ? null : ( IClassDesc ) ( c as IImplementable ) . Implementation );
+      return Impl.GetNaturalLightClassInterface ( c == null ? null : ( IClassDesc ) ( c ) . Implementation );
     }
     public override IISunLight GetSunLightInterface ( IAnimatable o ) {
       IISunLight __result__;
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting {
       return __result__ == null ? null : new RISunLight ( __result__ , __Sync ) ;
     }
     private IISunLight GetSunLightInterface_Impl ( IAnimatable o ) {
-      return Impl.GetSunLightInterface ( o == null ? null : ( IAnimatable ) ( o as IImplementable ) . Implementation );
+      return Impl.GetSunLightInterface ( o == null ? null : ( IAnimatable ) ( o ) . Implementation );
     }
     public override IISkyLight GetSkyLightInterface ( IAnimatable o ) {
       IISkyLight __result__;
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting {
       return __result__ == null ? null : new RISkyLight ( __result__ , __Sync ) ;
     }
     private IISkyLight GetSkyLightInterface_Impl ( IAnimatable o ) {
-      return Impl.GetSkyLightInterface ( o == null ? null : ( IAnimatable ) ( o as IImplementable ) . Implementation );
+      return Impl.GetSkyLightInterface ( o == null ? null : ( IAnimatable ) ( o ) . Implementation );
     }
     /// <summary>
     /// Every read of this property calls Impl again, and a non-null result is wrapped in a new
@@ -210,7 +210,7 @@ namespace Autodesk.Max.Remoting {
       SetMeshNamedSelClip_Impl ( clip , which );
     }
     private void SetMeshNamedSelClip_Impl ( IMeshNamedSelClip clip , int which ) {
-      Impl.SetMeshNamedSelClip ( clip == null ? null : ( IMeshNamedSelClip ) ( clip as IImplementable ) . Implementation , which );
+      Impl.SetMeshNamedSelClip ( clip == null ? null : ( IMeshNamedSelClip ) ( clip ) . Implementation , which );
     }
     /// <summary>
     /// Each call that returns non-null creates a new RMeshNamedSelClip around the result. Two calls
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting {
       SetPatchNamedSelClip_Impl ( clip , which );
     }
     private void SetPatchNamedSelClip_Impl ( IPatchNamedSelClip clip , int which ) {
-      Impl.SetPatchNamedSelClip ( clip == null ? null : ( IPatchNamedSelClip ) ( clip as IImplementable ) . Implementation , which );
+      Impl.SetPatchNamedSelClip ( clip == null ? null : ( IPatchNamedSelClip ) ( clip ) . Implementation , which );
     }
     public override IPatchNamedSelClip GetPatchNamedSelClip ( int which ) {
       IPatchNamedSelClip __result__;
@@ -282,7 +282,7 @@ namespace Autodesk.Max.Remoting {
       return Impl.ShapeNamedVertSelClip_;
     }
     private void ShapeNamedVertSelClip__Impl ( IShapeNamedVertSelClip clip ) {
-      Impl.ShapeNamedVertSelClip_ = clip == null ? null : ( IShapeNamedVertSelClip ) ( clip as IImplementable ) . Implementation;
+      Impl.ShapeNamedVertSelClip_ = clip == null ? null : ( IShapeNamedVertSelClip ) ( clip ) . Implementation;
     }
     public override IShapeNamedSegSelClip ShapeNamedSegSelClip_ {
       get {
@@ -306,7 +306,7 @@ namespace Autodesk.Max.Remoting {
       return Impl.ShapeNamedSegSelClip_;
     }
     private void ShapeNamedSegSelClip__Impl ( IShapeNamedSegSelClip clip ) {
-      Impl.ShapeNamedSegSelClip_ = clip == null ? null : ( IShapeNamedSegSelClip ) ( clip as IImplementable ) . Implementation;
+      Impl.ShapeNamedSegSelClip_ = clip == null ? null : ( IShapeNamedSegSelClip ) ( clip ) . Implementation;
     }
     public override IShapeNamedPolySelClip ShapeNamedPolySelClip_ {
       get {
@@ -330,7 +330,7 @@ namespace Autodesk.Max.Remoting {
       return Impl.ShapeNamedPolySelClip_;
     }
     private void ShapeNamedPolySelClip__Impl ( IShapeNamedPolySelClip clip ) {
-      Impl.ShapeNamedPolySelClip_ = clip == null ? null : ( IShapeNamedPolySelClip ) ( clip as IImplementable ) . Implementation;
+      Impl.ShapeNamedPolySelClip_ = clip == null ? null : ( IShapeNamedPolySelClip ) ( clip ) . Implementation;
     }
     /// <summary>
     /// Plain int property with no translation. Values are neither checked nor mapped in this layer.
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Remoting {
       MakeHitRegion_Impl ( hr , type , crossing , epsi , p );
     }
     private void MakeHitRegion_Impl ( IHitRegion hr , int type , int crossing , int epsi , IIPoint2 p ) {
-      Impl.MakeHitRegion ( hr == null ? null : ( IHitRegion ) ( hr as IImplementable ) . Implementation , type , crossing , epsi , p == null ? null : ( IIPoint2 ) ( p as IImplementable ) . Implementation );
+      Impl.MakeHitRegion ( hr == null ? null : ( IHitRegion ) ( hr ) . Implementation , type , crossing , epsi , p == null ? null : ( IIPoint2 ) ( p as IImplementable ) . Implementation );
     }
     /// <summary>
     /// All three arguments are unwrapped individually, so any of them may be null without a throw
@@ -455,7 +455,7 @@ namespace Autodesk.Max.Remoting {
       DoModifiedBox_Impl ( box , def , lp );
     }
     private void DoModifiedBox_Impl ( IBox3 box , IDeformer def , IPolyLineProc lp ) {
-      Impl.DoModifiedBox ( box == null ? null : ( IBox3 ) ( box as IImplementable ) . Implementation , def == null ? null : ( IDeformer ) ( def as IImplementable ) . Implementation , lp == null ? null : ( IPolyLineProc ) ( lp as IImplementable ) . Implementation );
+      Impl.DoModifiedBox ( box == null ? null : ( IBox3 ) ( box ) . Implementation , def == null ? null : ( IDeformer ) ( def ) . Implementation , lp == null ? null : ( IPolyLineProc ) ( lp ) . Implementation );
     }
     /// <summary>
     /// z and axis are forwarded unchanged, and this layer does not check axis against any range.
@@ -468,7 +468,7 @@ namespace Autodesk.Max.Remoting {
       DoModifiedLimit_Impl ( box , z , axis , def , lp );
     }
     private void DoModifiedLimit_Impl ( IBox3 box , float z , int axis , IDeformer def , IPolyLineProc lp ) {
-      Impl.DoModifiedLimit ( box == null ? null : ( IBox3 ) ( box as IImplementable ) . Implementation , z , axis , def == null ? null : ( IDeformer ) ( def as IImplementable ) . Implementation , lp == null ? null : ( IPolyLineProc ) ( lp as IImplementable ) . Implementation );
+      Impl.DoModifiedLimit ( box == null ? null : ( IBox3 ) ( box ) . Implementation , z , axis , def == null ? null : ( IDeformer ) ( def ) . Implementation , lp == null ? null : ( IPolyLineProc ) ( lp ) . Implementation );
     }
     public override void DrawCenterMark ( IPolyLineProc lp , IBox3 box ) {
       if ( InvokeRequired ) {
@@ -478,7 +478,7 @@ namespace Autodesk.Max.Remoting {
       DrawCenterMark_Impl ( lp , box );
     }
     private void DrawCenterMark_Impl ( IPolyLineProc lp , IBox3 box ) {
-      Impl.DrawCenterMark ( lp == null ? null : ( IPolyLineProc ) ( lp as IImplementable ) . Implementation , box == null ? null : ( IBox3 ) ( box as IImplementable ) . Implementation );
+      Impl.DrawCenterMark ( lp == null ? null : ( IPolyLineProc ) ( lp ) . Implementation , box == null ? null : ( IBox3 ) ( box ) . Implementation );
     }
     /// <summary>
     /// Map-icon helpers unwrap only the line proc. Sizes and the selection flag pass straight
@@ -492,7 +492,7 @@ namespace Autodesk.Max.Remoting {
       DoSphericalMapIcon_Impl ( sel , radius , lp );
     }
     private void DoSphericalMapIcon_Impl ( bool sel , float radius , IPolyLineProc lp ) {
-      Impl.DoSphericalMapIcon ( sel , radius , lp == null ? null : ( IPolyLineProc ) ( lp as IImplementable ) . Implementation );
+      Impl.DoSphericalMapIcon ( sel , radius , lp == null ? null : ( IPolyLineProc ) ( lp ) . Implementation );
     }
     public override void DoCylindricalMapIcon ( bool sel , float radius , float height , IPolyLineProc lp ) {
       if ( InvokeRequired ) {
@@ -502,7 +502,7 @@ namespace Autodesk.Max.Remoting {
       DoCylindricalMapIcon_Impl ( sel , radius , height , lp );
     }
     private void DoCylindricalMapIcon_Impl ( bool sel , float radius , float height , IPolyLineProc lp ) {
-      Impl.DoCylindricalMapIcon ( sel , radius , height , lp == null ? null : ( IPolyLineProc ) ( lp as IImplementable ) . Implementation );
+      Impl.DoCylindricalMapIcon ( sel , radius , height , lp == null ? null : ( IPolyLineProc ) ( lp ) . Implementation );
     }
     public override void DoPlanarMapIcon ( bool sel , float width , float length , IPolyLineProc lp ) {
       if ( InvokeRequired ) {
@@ -512,7 +512,7 @@ namespace Autodesk.Max.Remoting {
       DoPlanarMapIcon_Impl ( sel , width , length , lp );
     }
     private void DoPlanarMapIcon_Impl ( bool sel , float width , float length , IPolyLineProc lp ) {
-      Impl.DoPlanarMapIcon ( sel , width , length , lp == null ? null : ( IPolyLineProc ) ( lp as IImplementable ) . Implementation );
+      Impl.DoPlanarMapIcon ( sel , width , length , lp == null ? null : ( IPolyLineProc ) ( lp ) . Implementation );
     }
     public override IObject MakeObjectDerivedObject ( IObject obj ) {
       IObject __result__;
@@ -526,7 +526,7 @@ namespace Autodesk.Max.Remoting {
       return ( IObject ) Utilities.UpCast ( __result__ , __Sync );
     }
     private IObject MakeObjectDerivedObject_Impl ( IObject obj ) {
-      return Impl.MakeObjectDerivedObject ( obj == null ? null : ( IObject ) ( obj as IImplementable ) . Implementation );
+      return Impl.MakeObjectDerivedObject ( obj == null ? null : ( IObject ) ( obj ) . Implementation );
     }
     /// <summary>
     /// The returned string is not wrapped, since strings are not proxied.
@@ -553,7 +553,7 @@ namespace Autodesk.Max.Remoting {
       return  ( bool ) Invoke ( new RegisterObjectConverterHandler ( RegisterObjectConverter_Impl ) , conv ) ;
     }
     private bool RegisterObjectConverter_Impl ( IObjectConverter conv ) {
-      return Impl.RegisterObjectConverter ( conv == null ? null : ( IObjectConverter ) ( conv as IImplementable ) . Implementation );
+      return Impl.RegisterObjectConverter ( conv == null ? null : ( IObjectConverter ) ( conv ) . Implementation );
     }
     /// <summary>
     /// CanConvert methods unwrap the target class id and return Impl's int unchanged.
@@ -566,7 +566,7 @@ namespace Autodesk.Max.Remoting {
       return  ( int ) Invoke ( new CanConvertTriObjectHandler ( CanConvertTriObject_Impl ) , to ) ;
     }
     private int CanConvertTriObject_Impl ( IClass_ID to ) {
-      return Impl.CanConvertTriObject ( to == null ? null : ( IClass_ID ) ( to as IImplementable ) . Implementation );
+      return Impl.CanConvertTriObject ( to == null ? null : ( IClass_ID ) ( to ) . Implementation );
     }
     public override int CanConvertPatchObject ( IClass_ID to ) {
       if ( ! InvokeRequired ) {
@@ -576,7 +576,7 @@ namespace Autodesk.Max.Remoting {
       return  ( int ) Invoke ( new CanConvertPatchObjectHandler ( CanConvertPatchObject_Impl ) , to ) ;
     }
     private int CanConvertPatchObject_Impl ( IClass_ID to ) {
-      return Impl.CanConvertPatchObject ( to == null ? null : ( IClass_ID ) ( to as IImplementable ) . Implementation );
+      return Impl.CanConvertPatchObject ( to == null ? null : ( IClass_ID ) ( to ) . Implementation );
     }
     public override int CanConvertSplineShape ( IClass_ID to ) {
       if ( ! InvokeRequired ) {
@@ -586,7 +586,7 @@ namespace Autodesk.Max.Remoting {
       return  ( int ) Invoke ( new CanConvertSplineShapeHandler ( CanConvertSplineShape_Impl ) , to ) ;
     }
     private int CanConvertSplineShape_Impl ( IClass_ID to ) {
-      return Impl.CanConvertSplineShape ( to == null ? null : ( IClass_ID ) ( to as IImplementable ) . Implementation );
+      return Impl.CanConvertSplineShape ( to == null ? null : ( IClass_ID ) ( to ) . Implementation );
     }
     public override void RegisterStaticEditTri ( IObject triob ) {
       if ( InvokeRequired ) {
@@ -596,7 +596,7 @@ namespace Autodesk.Max.Remoting {
       RegisterStaticEditTri_Impl ( triob );
     }
     private void RegisterStaticEditTri_Impl ( IObject triob ) {
-      Impl.RegisterStaticEditTri ( triob == null ? null : ( IObject ) ( triob as IImplementable ) . Implementation );
+      Impl.RegisterStaticEditTri ( triob == null ? null : ( IObject ) ( triob ) . Implementation );
     }
     /// <summary>
     /// name and canSelfConvert pass unchanged. Only the class id is unwrapped.
@@ -609,7 +609,7 @@ namespace Autodesk.Max.Remoting {
       RegisterCollapseType_Impl ( cid , name , canSelfConvert );
     }
     private void RegisterCollapseType_Impl ( IClass_ID cid , string name , bool canSelfConvert ) {
-      Impl.RegisterCollapseType ( cid == null ? null : ( IClass_ID ) ( cid as IImplementable ) . Implementation , name , canSelfConvert );
+      Impl.RegisterCollapseType ( cid == null ? null : ( IClass_ID ) ( cid ) . Implementation , name , canSelfConvert );
     }
     /// <summary>
     /// Float settings pass through by value in both directions and are unboxed with a cast after
@@ -727,7 +727,7 @@ namespace Autodesk.Max.Remoting {
       InstallRolloutControl_Impl ( name , creator );
     }
     private void InstallRolloutControl_Impl ( IValue name , GlobalDelegates.Delegate17 creator ) {
-      Impl.InstallRolloutControl ( name == null ? null : ( IValue ) ( name as IImplementable ) . Implementation , creator );
+      Impl.InstallRolloutControl ( name == null ? null : ( IValue ) ( name ) . Implementation , creator );
     }
     /// <summary>
     /// The descriptor from Impl is wrapped in a new RClassDesc on each read.
@@ -771,7 +771,7 @@ namespace Autodesk.Max.Remoting {
       ConvertMeshToPatch_Impl ( m , pm , flags );
     }
     private void ConvertMeshToPatch_Impl ( IMesh m , IPatchMesh pm , uint flags ) {
-      Impl.ConvertMeshToPatch ( m == null ? null : ( IMesh ) ( m as IImplementable ) . Implementation , pm == null ? null : ( IPatchMesh ) ( pm as IImplementable ) . Implementation , flags );
+      Impl.ConvertMeshToPatch ( m == null ? null : ( IMesh ) ( m ) . Implementation , pm == null ? null : ( IPatchMesh ) ( pm ) . Implementation , flags );
     }
     /// <summary>
     /// Patch mesh comes first and mesh second here, the mirror of ConvertMeshToPatch.

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
 		/// to object before comparing with null makes it a plain reference test, so no == operator
 		/// defined on the interface type is used.
 		/// </summary>
-		private IISpecularCompositeShader GetSpecularCompositeShader_Impl(IInterfaceServer s){ return Impl.GetSpecularCompositeShader((object)s==null ? null : (IInterfaceServer)(s as IImplementable).Implementation); }
+		private IISpecularCompositeShader GetSpecularCompositeShader_Impl(IInterfaceServer s){ return Impl.GetSpecularCompositeShader(s==null ? null : (IInterfaceServer)s.Implementation); }
 		public delegate void ChooseSpecularMethodHandler(IInterfaceServer s,int t,Autodesk.Max.IRenderGlobalContext rgc);
 		public override void ChooseSpecularMethod(IInterfaceServer s,int t,Autodesk.Max.IRenderGlobalContext rgc) {
 			// The return after Invoke matters: without it the call would run a second time on the
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting {
 		/// Both s and rgc are unwrapped to their Implementation before the call. The int t is a
 		/// value type and passes through unchanged.
 		/// </summary>
-		private void ChooseSpecularMethod_Impl(IInterfaceServer s,int t,Autodesk.Max.IRenderGlobalContext rgc){ Impl.ChooseSpecularMethod((object)s==null ? null : (IInterfaceServer)(s as IImplementable).Implementation,t,(object)rgc==null ? null : (IRenderGlobalContext)(rgc as IImplementable).Implementation); }
+		private void ChooseSpecularMethod_Impl(IInterfaceServer s,int t,Autodesk.Max.IRenderGlobalContext rgc){ Impl.ChooseSpecularMethod(s==null ? null : (IInterfaceServer)s.Implementation,t,rgc==null ? null : (IRenderGlobalContext)rgc.Implementation); }
 		public delegate IIContainerManager ContainerManagerInterfaceHandler();
 		/// <summary>
 		/// The property getter follows the same pattern as the methods: marshal if needed, then
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			SetErrorCallBack_Impl(proc);
 		}
-		private void SetErrorCallBack_Impl(Autodesk.Max.IIGameErrorCallBack proc){ Impl.SetErrorCallBack((object)proc==null ? null : (IIGameErrorCallBack)(proc as IImplementable).Implementation); }
+		private void SetErrorCallBack_Impl(Autodesk.Max.IIGameErrorCallBack proc){ Impl.SetErrorCallBack(proc==null ? null : (IIGameErrorCallBack)proc.Implementation); }
 		public delegate void ResetErrorHandler();
 		/// <summary>
 		/// This runs on the owning thread like the other calls, so it is ordered with respect to
@@ -221,7 +221,7 @@ namespace Autodesk.Max.Remoting {
 			// in RPoint3. The caller therefore never receives the raw SDK point.
 			return ret==null ? null : new RPoint3(ret,__Sync);
 		}
-		private Autodesk.Max.IPoint3 Multiply_Impl(Autodesk.Max.IPoint3 V,Autodesk.Max.IGMatrix A){ return Impl.Multiply((object)V==null ? null : (IPoint3)(V as IImplementable).Implementation,(object)A==null ? null : (IGMatrix)(A as IImplementable).Implementation); }
+		private Autodesk.Max.IPoint3 Multiply_Impl(Autodesk.Max.IPoint3 V,Autodesk.Max.IGMatrix A){ return Impl.Multiply(V==null ? null : (IPoint3)V.Implementation,A==null ? null : (IGMatrix)A.Implementation); }
 		public delegate Autodesk.Max.IIGlobalDXDisplayManager GlobalDXDisplayManagerHandler();
 		/// <summary>
 		/// This member and GlobalDXDisplayManager2 are separate SDK members, each wrapped in its
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (IILinkTMCtrl)Invoke(new GetLinkTMInterfaceHandler(GetLinkTMInterface_Impl),new object[]{c});
 			return ret==null ? null : new RILinkTMCtrl(ret,__Sync);
 		}
-		private IILinkTMCtrl GetLinkTMInterface_Impl(IControl c){ return Impl.GetLinkTMInterface((object)c==null ? null : (IControl)(c as IImplementable).Implementation); }
+		private IILinkTMCtrl GetLinkTMInterface_Impl(IControl c){ return Impl.GetLinkTMInterface(c==null ? null : (IControl)c.Implementation); }
 		public delegate Autodesk.Max.IISubTargetCtrl GetSubTargetInterfaceHandler(IControl c);
 		public override IISubTargetCtrl GetSubTargetInterface(IControl c) {
 			Autodesk.Max.IISubTargetCtrl ret;
@@ -285,7 +285,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IISubTargetCtrl)Invoke(new GetSubTargetInterfaceHandler(GetSubTargetInterface_Impl),new object[]{c});
 			return ret==null ? null : new RISubTargetCtrl(ret,__Sync);
 		}
-		private Autodesk.Max.IISubTargetCtrl GetSubTargetInterface_Impl(IControl c){ return Impl.GetSubTargetInterface((object)c==null ? null : (IControl)(c as IImplementable).Implementation); }
+		private Autodesk.Max.IISubTargetCtrl GetSubTargetInterface_Impl(IControl c){ return Impl.GetSubTargetInterface(c==null ? null : (IControl)c.Implementation); }
 		public delegate void UpdateMotionFlowGraphHandler();
 		/// <summary>
 		/// The void call is marshalled and nothing is returned. Exceptions thrown on the owning
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IISubMtlMap_BrowserFilter)Invoke(new GetISubMtlMapBrowserFilterHandler(GetISubMtlMapBrowserFilter_Impl),new object[]{iserver});
 			return ret==null ? null : new RISubMtlMap_BrowserFilter(ret,__Sync);
 		}
-		private Autodesk.Max.IISubMtlMap_BrowserFilter GetISubMtlMapBrowserFilter_Impl(IInterfaceServer iserver){ return Impl.GetISubMtlMapBrowserFilter((object)iserver==null ? null : (IInterfaceServer)(iserver as IImplementable).Implementation); }
+		private Autodesk.Max.IISubMtlMap_BrowserFilter GetISubMtlMapBrowserFilter_Impl(IInterfaceServer iserver){ return Impl.GetISubMtlMapBrowserFilter(iserver==null ? null : (IInterfaceServer)iserver.Implementation); }
 		/// <summary>
 		/// The misspelled "Compability" here is the member name declared by the interface, so the
 		/// override must keep it for the signature to match.
@@ -340,7 +340,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// A null descriptor is forwarded as null. A non-null one must be an IImplementable proxy.
 		/// </summary>
-		private IIMtlRender_Compatibility_MtlBase GetIMtlRenderCompabilityMtlBase_Impl(IClassDesc mtlBaseClassDesc){ return Impl.GetIMtlRenderCompabilityMtlBase((object)mtlBaseClassDesc==null ? null : (IClassDesc)(mtlBaseClassDesc as IImplementable).Implementation); }
+		private IIMtlRender_Compatibility_MtlBase GetIMtlRenderCompabilityMtlBase_Impl(IClassDesc mtlBaseClassDesc){ return Impl.GetIMtlRenderCompabilityMtlBase(mtlBaseClassDesc==null ? null : (IClassDesc)mtlBaseClassDesc.Implementation); }
 		public delegate IIMtlRender_Compatibility_Renderer GetIMtlRenderCompatibilityRendererHandler(IClassDesc rendererClassDesc);
 		public override IIMtlRender_Compatibility_Renderer GetIMtlRenderCompatibilityRenderer(IClassDesc rendererClassDesc) {
 			IIMtlRender_Compatibility_Renderer ret;
@@ -350,7 +350,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (IIMtlRender_Compatibility_Renderer)Invoke(new GetIMtlRenderCompatibilityRendererHandler(GetIMtlRenderCompatibilityRenderer_Impl),new object[]{rendererClassDesc});
 			return ret==null ? null : new RIMtlRender_Compatibility_Renderer(ret,__Sync);
 		}
-		private IIMtlRender_Compatibility_Renderer GetIMtlRenderCompatibilityRenderer_Impl(IClassDesc rendererClassDesc){ return Impl.GetIMtlRenderCompatibilityRenderer((object)rendererClassDesc==null ? null : (IClassDesc)(rendererClassDesc as IImplementable).Implementation); }
+		private IIMtlRender_Compatibility_Renderer GetIMtlRenderCompatibilityRenderer_Impl(IClassDesc rendererClassDesc){ return Impl.GetIMtlRenderCompatibilityRenderer(rendererClassDesc==null ? null : (IClassDesc)rendererClassDesc.Implementation); }
 		public delegate System.Boolean AreMtlAndRendererCompatibleHandler(IClassDesc mtlBaseClassDesc,IClassDesc rendererClassDesc);
 		/// <summary>
 		/// Both class descriptors go through the same unwrap rule, and either one may be null. The
@@ -361,7 +361,7 @@ namespace Autodesk.Max.Remoting {
 				return AreMtlAndRendererCompatible_Impl(mtlBaseClassDesc,rendererClassDesc);
 			return (System.Boolean)Invoke(new AreMtlAndRendererCompatibleHandler(AreMtlAndRendererCompatible_Impl),new object[]{mtlBaseClassDesc,rendererClassDesc});
 		}
-		private System.Boolean AreMtlAndRendererCompatible_Impl(IClassDesc mtlBaseClassDesc,IClassDesc rendererClassDesc){ return Impl.AreMtlAndRendererCompatible((object)mtlBaseClassDesc==null ? null : (IClassDesc)(mtlBaseClassDesc as IImplementable).Implementation,(object)rendererClassDesc==null ? null : (IClassDesc)(rendererClassDesc as IImplementable).Implementation); }
+		private System.Boolean AreMtlAndRendererCompatible_Impl(IClassDesc mtlBaseClassDesc,IClassDesc rendererClassDesc){ return Impl.AreMtlAndRendererCompatible(mtlBaseClassDesc==null ? null : (IClassDesc)mtlBaseClassDesc.Implementation,rendererClassDesc==null ? null : (IClassDesc)rendererClassDesc.Implementation); }
 		public delegate Autodesk.Max.IIParamPubMgr ParamPubMgrHandler();
 		public override IIParamPubMgr ParamPubMgr {
 			get {
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting {
 			// declared IObject type.
 			return (IObject)Utilities.UpCast(ret,__Sync);
 		}
-		private Autodesk.Max.IObject GetPFObject_Impl(IObject obj){ return Impl.GetPFObject((object)obj==null ? null : (IObject)(obj as IImplementable).Implementation); }
+		private Autodesk.Max.IObject GetPFObject_Impl(IObject obj){ return Impl.GetPFObject(obj==null ? null : (IObject)obj.Implementation); }
 		public delegate Autodesk.Max.IIParticleGroup ParticleGroupInterfaceHandler(IObject obj);
 		/// <summary>
 		/// The IObject and IINode overloads forward to different SDK overloads. A bare null
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIParticleGroup)Invoke(new ParticleGroupInterfaceHandler(ParticleGroupInterface_Impl),new object[]{obj});
 			return ret==null ? null : new RIParticleGroup(ret,__Sync);
 		}
-		private Autodesk.Max.IIParticleGroup ParticleGroupInterface_Impl(IObject obj){ return Impl.ParticleGroupInterface((object)obj==null ? null : (IObject)(obj as IImplementable).Implementation); }
+		private Autodesk.Max.IIParticleGroup ParticleGroupInterface_Impl(IObject obj){ return Impl.ParticleGroupInterface(obj==null ? null : (IObject)obj.Implementation); }
 		/// <summary>
 		/// The trailing underscore keeps this delegate apart from the one for the IObject overload.
 		/// Both would otherwise share the name ParticleGroupInterfaceHandler, and a nested type
@@ -424,7 +424,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIParticleGroup)Invoke(new ParticleGroupInterfaceHandler_(ParticleGroupInterface_Impl),new object[]{node});
 			return ret==null ? null : new RIParticleGroup(ret,__Sync);
 		}
-		private Autodesk.Max.IIParticleGroup ParticleGroupInterface_Impl(IINode node){ return Impl.ParticleGroupInterface((object)node==null ? null : (IINode)(node as IImplementable).Implementation); }
+		private Autodesk.Max.IIParticleGroup ParticleGroupInterface_Impl(IINode node){ return Impl.ParticleGroupInterface(node==null ? null : (IINode)node.Implementation); }
 		public delegate Autodesk.Max.IIParticleGroupExt ParticleGroupExtInterfaceHandler(IObject obj);
 		public override IIParticleGroupExt ParticleGroupExtInterface(IObject obj) {
 			Autodesk.Max.IIParticleGroupExt ret;
@@ -434,7 +434,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIParticleGroupExt)Invoke(new ParticleGroupExtInterfaceHandler(ParticleGroupExtInterface_Impl),new object[]{obj});
 			return ret==null ? null : new RIParticleGroupExt(ret,__Sync);
 		}
-		private Autodesk.Max.IIParticleGroupExt ParticleGroupExtInterface_Impl(IObject obj){ return Impl.ParticleGroupExtInterface((object)obj==null ? null : (IObject)(obj as IImplementable).Implementation); }
+		private Autodesk.Max.IIParticleGroupExt ParticleGroupExtInterface_Impl(IObject obj){ return Impl.ParticleGroupExtInterface(obj==null ? null : (IObject)obj.Implementation); }
 		public delegate Autodesk.Max.IIParticleGroupExt ParticleGroupExtInterfaceHandler_(IINode node);
 		public override IIParticleGroupExt ParticleGroupExtInterface(IINode node) {
 			Autodesk.Max.IIParticleGroupExt ret;
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIParticleGroupExt)Invoke(new ParticleGroupExtInterfaceHandler_(ParticleGroupExtInterface_Impl),new object[]{node});
 			return ret==null ? null : new RIParticleGroupExt(ret,__Sync);
 		}
-		private Autodesk.Max.IIParticleGroupExt ParticleGroupExtInterface_Impl(IINode node){ return Impl.ParticleGroupExtInterface((object)node==null ? null : (IINode)(node as IImplementable).Implementation); }
+		private Autodesk.Max.IIParticleGroupExt ParticleGroupExtInterface_Impl(IINode node){ return Impl.ParticleGroupExtInterface(node==null ? null : (IINode)node.Implementation); }
 		public delegate Autodesk.Max.IIProjectionRenderMgr IProjectionRenderMgrHandler();
 		/// <summary>
 		/// The projection render manager is wrapped like the other manager properties.
@@ -469,7 +469,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFAction)Invoke(new PFActionInterfaceHandler(PFActionInterface_Impl),new object[]{obj});
 			return ret==null ? null : new RIPFAction(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFAction PFActionInterface_Impl(IObject obj){ return Impl.PFActionInterface((object)obj==null ? null : (IObject)(obj as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFAction PFActionInterface_Impl(IObject obj){ return Impl.PFActionInterface(obj==null ? null : (IObject)obj.Implementation); }
 		public delegate Autodesk.Max.IIPFAction PFActionInterfaceHandler_(IINode node);
 		public override IIPFAction PFActionInterface(IINode node) {
 			Autodesk.Max.IIPFAction ret;
@@ -479,7 +479,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFAction)Invoke(new PFActionInterfaceHandler_(PFActionInterface_Impl),new object[]{node});
 			return ret==null ? null : new RIPFAction(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFAction PFActionInterface_Impl(IINode node){ return Impl.PFActionInterface((object)node==null ? null : (IINode)(node as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFAction PFActionInterface_Impl(IINode node){ return Impl.PFActionInterface(node==null ? null : (IINode)node.Implementation); }
 		public delegate System.Boolean IsPFActionActiveHandler(IINode actionNode);
 		/// <summary>
 		/// The result is unboxed from Invoke on the cross-thread path. A null actionNode is
@@ -490,7 +490,7 @@ namespace Autodesk.Max.Remoting {
 				return IsPFActionActive_Impl(actionNode);
 			return (System.Boolean)Invoke(new IsPFActionActiveHandler(IsPFActionActive_Impl),new object[]{actionNode});
 		}
-		private System.Boolean IsPFActionActive_Impl(IINode actionNode){ return Impl.IsPFActionActive((object)actionNode==null ? null : (IINode)(actionNode as IImplementable).Implementation); }
+		private System.Boolean IsPFActionActive_Impl(IINode actionNode){ return Impl.IsPFActionActive(actionNode==null ? null : (IINode)actionNode.Implementation); }
 		public delegate System.Boolean IsUndefinedPFActionHandler(IINode actionNode);
 		/// <summary>
 		/// Same marshalling and unwrapping as IsPFActionActive. Only the SDK method that is called
@@ -501,7 +501,7 @@ namespace Autodesk.Max.Remoting {
 				return IsUndefinedPFAction_Impl(actionNode);
 			return (System.Boolean)Invoke(new IsUndefinedPFActionHandler(IsUndefinedPFAction_Impl),new object[]{actionNode});
 		}
-		private System.Boolean IsUndefinedPFAction_Impl(IINode actionNode){ return Impl.IsUndefinedPFAction((object)actionNode==null ? null : (IINode)(actionNode as IImplementable).Implementation); }
+		private System.Boolean IsUndefinedPFAction_Impl(IINode actionNode){ return Impl.IsUndefinedPFAction(actionNode==null ? null : (IINode)actionNode.Implementation); }
 		public delegate Autodesk.Max.IIPFActionExt PFActionExtInterfaceHandler(IObject obj);
 		public override IIPFActionExt PFActionExtInterface(IObject obj) {
 			Autodesk.Max.IIPFActionExt ret;
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFActionExt)Invoke(new PFActionExtInterfaceHandler(PFActionExtInterface_Impl),new object[]{obj});
 			return ret==null ? null : new RIPFActionExt(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFActionExt PFActionExtInterface_Impl(IObject obj){ return Impl.PFActionExtInterface((object)obj==null ? null : (IObject)(obj as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFActionExt PFActionExtInterface_Impl(IObject obj){ return Impl.PFActionExtInterface(obj==null ? null : (IObject)obj.Implementation); }
 		public delegate Autodesk.Max.IIPFActionExt PFActionExtInterfaceHandler_(IINode node);
 		public override IIPFActionExt PFActionExtInterface(IINode node) {
 			Autodesk.Max.IIPFActionExt ret;
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFActionExt)Invoke(new PFActionExtInterfaceHandler_(PFActionExtInterface_Impl),new object[]{node});
 			return ret==null ? null : new RIPFActionExt(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFActionExt PFActionExtInterface_Impl(IINode node){ return Impl.PFActionExtInterface((object)node==null ? null : (IINode)(node as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFActionExt PFActionExtInterface_Impl(IINode node){ return Impl.PFActionExtInterface(node==null ? null : (IINode)node.Implementation); }
 		public delegate Autodesk.Max.IIPFActionList GetParentPFActionListHandler(IINode actionNode);
 		/// <summary>
 		/// The returned action list is wrapped, so callers get an RIPFActionList bound to the same
@@ -535,7 +535,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFActionList)Invoke(new GetParentPFActionListHandler(GetParentPFActionList_Impl),new object[]{actionNode});
 			return ret==null ? null : new RIPFActionList(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFActionList GetParentPFActionList_Impl(IINode actionNode){ return Impl.GetParentPFActionList((object)actionNode==null ? null : (IINode)(actionNode as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFActionList GetParentPFActionList_Impl(IINode actionNode){ return Impl.GetParentPFActionList(actionNode==null ? null : (IINode)actionNode.Implementation); }
 		public delegate Autodesk.Max.IIPFActionList PFActionListInterfaceHandler(IObject obj);
 		public override IIPFActionList PFActionListInterface(IObject obj) {
 			Autodesk.Max.IIPFActionList ret;
@@ -545,7 +545,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFActionList)Invoke(new PFActionListInterfaceHandler(PFActionListInterface_Impl),new object[]{obj});
 			return ret==null ? null : new RIPFActionList(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFActionList PFActionListInterface_Impl(IObject obj){ return Impl.PFActionListInterface((object)obj==null ? null : (IObject)(obj as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFActionList PFActionListInterface_Impl(IObject obj){ return Impl.PFActionListInterface(obj==null ? null : (IObject)obj.Implementation); }
 		public delegate Autodesk.Max.IIPFActionList PFActionListInterfaceHandler_(IINode node);
 		public override IIPFActionList PFActionListInterface(IINode node) {
 			Autodesk.Max.IIPFActionList ret;
@@ -555,7 +555,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFActionList)Invoke(new PFActionListInterfaceHandler_(PFActionListInterface_Impl),new object[]{node});
 			return ret==null ? null : new RIPFActionList(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFActionList PFActionListInterface_Impl(IINode node){ return Impl.PFActionListInterface((object)node==null ? null : (IINode)(node as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFActionList PFActionListInterface_Impl(IINode node){ return Impl.PFActionListInterface(node==null ? null : (IINode)node.Implementation); }
 		public delegate Autodesk.Max.IIPFActionListMaterialHolder PFActionListMaterialHolderInterfaceHandler(IObject obj);
 		public override IIPFActionListMaterialHolder PFActionListMaterialHolderInterface(IObject obj) {
 			Autodesk.Max.IIPFActionListMaterialHolder ret;
@@ -565,7 +565,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFActionListMaterialHolder)Invoke(new PFActionListMaterialHolderInterfaceHandler(PFActionListMaterialHolderInterface_Impl),new object[]{obj});
 			return ret==null ? null : new RIPFActionListMaterialHolder(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFActionListMaterialHolder PFActionListMaterialHolderInterface_Impl(IObject obj){ return Impl.PFActionListMaterialHolderInterface((object)obj==null ? null : (IObject)(obj as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFActionListMaterialHolder PFActionListMaterialHolderInterface_Impl(IObject obj){ return Impl.PFActionListMaterialHolderInterface(obj==null ? null : (IObject)obj.Implementation); }
 		public delegate Autodesk.Max.IIPFActionListMaterialHolder PFActionListMaterialHolderInterfaceHandler_(IINode node);
 		public override IIPFActionListMaterialHolder PFActionListMaterialHolderInterface(IINode node) {
 			Autodesk.Max.IIPFActionListMaterialHolder ret;
@@ -575,7 +575,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFActionListMaterialHolder)Invoke(new PFActionListMaterialHolderInterfaceHandler_(PFActionListMaterialHolderInterface_Impl),new object[]{node});
 			return ret==null ? null : new RIPFActionListMaterialHolder(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFActionListMaterialHolder PFActionListMaterialHolderInterface_Impl(IINode node){ return Impl.PFActionListMaterialHolderInterface((object)node==null ? null : (IINode)(node as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFActionListMaterialHolder PFActionListMaterialHolderInterface_Impl(IINode node){ return Impl.PFActionListMaterialHolderInterface(node==null ? null : (IINode)node.Implementation); }
 		public delegate Autodesk.Max.IIPFActionListPool PFActionListPoolHandler();
 		/// <summary>
 		/// The pool proxy is created on every read.
@@ -600,7 +600,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFActionListSet)Invoke(new PFActionListSetInterfaceHandler(PFActionListSetInterface_Impl),new object[]{obj});
 			return ret==null ? null : new RIPFActionListSet(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFActionListSet PFActionListSetInterface_Impl(IObject obj){ return Impl.PFActionListSetInterface((object)obj==null ? null : (IObject)(obj as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFActionListSet PFActionListSetInterface_Impl(IObject obj){ return Impl.PFActionListSetInterface(obj==null ? null : (IObject)obj.Implementation); }
 		public delegate Autodesk.Max.IIPFActionListSet PFActionListSetInterfaceHandler_(IINode node);
 		public override IIPFActionListSet PFActionListSetInterface(IINode node) {
 			Autodesk.Max.IIPFActionListSet ret;
@@ -610,7 +610,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFActionListSet)Invoke(new PFActionListSetInterfaceHandler_(PFActionListSetInterface_Impl),new object[]{node});
 			return ret==null ? null : new RIPFActionListSet(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFActionListSet PFActionListSetInterface_Impl(IINode node){ return Impl.PFActionListSetInterface((object)node==null ? null : (IINode)(node as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFActionListSet PFActionListSetInterface_Impl(IINode node){ return Impl.PFActionListSetInterface(node==null ? null : (IINode)node.Implementation); }
 		public delegate Autodesk.Max.IIPFArrow PFArrowInterfaceHandler(IObject obj);
 		public override IIPFArrow PFArrowInterface(IObject obj) {
 			Autodesk.Max.IIPFArrow ret;
@@ -620,7 +620,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFArrow)Invoke(new PFArrowInterfaceHandler(PFArrowInterface_Impl),new object[]{obj});
 			return ret==null ? null : new RIPFArrow(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFArrow PFArrowInterface_Impl(IObject obj){ return Impl.PFArrowInterface((object)obj==null ? null : (IObject)(obj as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFArrow PFArrowInterface_Impl(IObject obj){ return Impl.PFArrowInterface(obj==null ? null : (IObject)obj.Implementation); }
 		public delegate Autodesk.Max.IIPFArrow PFArrowInterfaceHandler_(IINode node);
 		public override IIPFArrow PFArrowInterface(IINode node) {
 			Autodesk.Max.IIPFArrow ret;
@@ -630,7 +630,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFArrow)Invoke(new PFArrowInterfaceHandler_(PFArrowInterface_Impl),new object[]{node});
 			return ret==null ? null : new RIPFArrow(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFArrow PFArrowInterface_Impl(IINode node){ return Impl.PFArrowInterface((object)node==null ? null : (IINode)(node as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFArrow PFArrowInterface_Impl(IINode node){ return Impl.PFArrowInterface(node==null ? null : (IINode)node.Implementation); }
 		public delegate Autodesk.Max.IIPFIntegrator PFIntegratorHandler();
 		/// <summary>
 		/// Each read returns a new RIPFIntegrator around whatever the SDK returns.
@@ -662,7 +662,7 @@ namespace Autodesk.Max.Remoting {
 		/// <summary>
 		/// The integrator is unwrapped on the owning thread just before the release call.
 		/// </summary>
-		private void ReleasePFIntegrator_Impl(IIPFIntegrator integrator){ Impl.ReleasePFIntegrator((object)integrator==null ? null : (IIPFIntegrator)(integrator as IImplementable).Implementation); }
+		private void ReleasePFIntegrator_Impl(IIPFIntegrator integrator){ Impl.ReleasePFIntegrator(integrator==null ? null : (IIPFIntegrator)integrator.Implementation); }
 		public delegate Autodesk.Max.IIPFOperator PFOperatorInterfaceHandler(IObject obj);
 		/// <summary>
 		/// This follows the same shape as the other IObject/IINode pairs. Keep both overloads and
@@ -676,7 +676,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFOperator)Invoke(new PFOperatorInterfaceHandler(PFOperatorInterface_Impl),new object[]{obj});
 			return ret==null ? null : new RIPFOperator(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFOperator PFOperatorInterface_Impl(IObject obj){ return Impl.PFOperatorInterface((object)obj==null ? null : (IObject)(obj as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFOperator PFOperatorInterface_Impl(IObject obj){ return Impl.PFOperatorInterface(obj==null ? null : (IObject)obj.Implementation); }
 		public delegate Autodesk.Max.IIPFOperator PFOperatorInterfaceHandler_(IINode node);
 		public override IIPFOperator PFOperatorInterface(IINode node) {
 			Autodesk.Max.IIPFOperator ret;
@@ -686,7 +686,7 @@ namespace Autodesk.Max.Remoting {
 				ret = (Autodesk.Max.IIPFOperator)Invoke(new PFOperatorInterfaceHandler_(PFOperatorInterface_Impl),new object[]{node});
 			return ret==null ? null : new RIPFOperator(ret,__Sync);
 		}
-		private Autodesk.Max.IIPFOperator PFOperatorInterface_Impl(IINode node){ return Impl.PFOperatorInterface((object)node==null ? null : (IINode)(node as IImplementable).Implementation); }
+		private Autodesk.Max.IIPFOperator PFOperatorInterface_Impl(IINode node){ return Impl.PFOperatorInterface(node==null ? null : (IINode)node.Implementation); }
 	}
 	#endregion
 }

@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 			// A non-null argument must implement IImplementable. With "as", any other object gives
 			// null, and reading Implementation then throws NullReferenceException. Only a null
 			// argument is passed through as null.
-			return Impl.GetFPInterface(bi == null ? null : (IBaseInterface)(bi as IImplementable).Implementation);
+			return Impl.GetFPInterface(bi == null ? null : (IBaseInterface)bi.Implementation);
 		}
 
 		public override IFPInterfaceDesc GetFPInterfaceDesc(IBaseInterface bi)
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IFPInterfaceDesc GetFPInterfaceDesc_Impl(IBaseInterface bi)
 		{
-			return Impl.GetFPInterfaceDesc(bi == null ? null : (IBaseInterface)(bi as IImplementable).Implementation);
+			return Impl.GetFPInterfaceDesc(bi == null ? null : (IBaseInterface)bi.Implementation);
 		}
 
 		public override IFPMixinInterface GetFPMixinInterface(IBaseInterface bi)
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IFPMixinInterface GetFPMixinInterface_Impl(IBaseInterface bi)
 		{
-			return Impl.GetFPMixinInterface(bi == null ? null : (IBaseInterface)(bi as IImplementable).Implementation);
+			return Impl.GetFPMixinInterface(bi == null ? null : (IBaseInterface)bi.Implementation);
 		}
 
 		public override IIMaxBitmapViewer CreateIMaxBitmapViewer(IBitmap pBitmap, Autodesk.Max.IImageViewer.DisplayStyle displayStyle)
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private IIMaxBitmapViewer CreateIMaxBitmapViewer_Impl(IBitmap pBitmap, Autodesk.Max.IImageViewer.DisplayStyle displayStyle)
 		{
-			return Impl.CreateIMaxBitmapViewer(pBitmap == null ? null : (IBitmap)(pBitmap as IImplementable).Implementation, displayStyle);
+			return Impl.CreateIMaxBitmapViewer(pBitmap == null ? null : (IBitmap)pBitmap.Implementation, displayStyle);
 		}
 
 		public override void ReleaseIMaxBitmapViewer(IIMaxBitmapViewer param0)
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// Both arguments are unwrapped independently. Either may be null, but each non-null
 			// one must be an IImplementable wrapper.
-			return Impl.CreateIKSlaveControl(master == null ? null : (IIKMasterControl)(master as IImplementable).Implementation, slaveNode == null ? null : (IINode)(slaveNode as IImplementable).Implementation);
+			return Impl.CreateIKSlaveControl(master == null ? null : (IIKMasterControl)master.Implementation, slaveNode == null ? null : (IINode)slaveNode.Implementation);
 		}
 
 		public override IMacroDir MacroScriptDir
@@ -221,7 +221,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool OperatorEquals_Impl(IItemID a, IItemID b)
 		{
-			return Impl.OperatorEquals(a == null ? null : (IItemID)(a as IImplementable).Implementation, b == null ? null : (IItemID)(b as IImplementable).Implementation);
+			return Impl.OperatorEquals(a == null ? null : (IItemID)a.Implementation, b == null ? null : (IItemID)b.Implementation);
 		}
 
 		/// <summary>
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private Color MakeCOLORREF_Impl(IColor c)
 		{
-			return Impl.MakeCOLORREF(c == null ? null : (IColor)(c as IImplementable).Implementation);
+			return Impl.MakeCOLORREF(c == null ? null : (IColor)c.Implementation);
 		}
 
 		public override IIQuadMenuSettings QuadSettings
@@ -292,7 +292,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ReleaseIMenuItem_Impl(IIMenuItem param0)
 		{
-			Impl.ReleaseIMenuItem(param0 == null ? null : (IIMenuItem)(param0 as IImplementable).Implementation);
+			Impl.ReleaseIMenuItem(param0 == null ? null : (IIMenuItem)param0.Implementation);
 		}
 
 		public override IIMenu IMenu
@@ -330,7 +330,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ReleaseIMenu_Impl(IIMenu param0)
 		{
-			Impl.ReleaseIMenu(param0 == null ? null : (IIMenu)(param0 as IImplementable).Implementation);
+			Impl.ReleaseIMenu(param0 == null ? null : (IIMenu)param0.Implementation);
 		}
 
 		public override IIQuadMenu IQuadMenu
@@ -365,7 +365,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void ReleaseIQuadMenu_Impl(IIQuadMenu param0)
 		{
-			Impl.ReleaseIQuadMenu(param0 == null ? null : (IIQuadMenu)(param0 as IImplementable).Implementation);
+			Impl.ReleaseIQuadMenu(param0 == null ? null : (IIQuadMenu)param0.Implementation);
 		}
 
 		public override IIMSZipMgr MSZipMgr
@@ -419,7 +419,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SetLoadingMtlLib_Impl(IMtlLib ml)
 		{
-			Impl.SetLoadingMtlLib(ml == null ? null : (IMtlLib)(ml as IImplementable).Implementation);
+			Impl.SetLoadingMtlLib(ml == null ? null : (IMtlLib)ml.Implementation);
 		}
 
 		public override void SetLoadingMtlBaseLib(IMtlBaseLib ml)
@@ -438,7 +438,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SetLoadingMtlBaseLib_Impl(IMtlBaseLib ml)
 		{
-			Impl.SetLoadingMtlBaseLib(ml == null ? null : (IMtlBaseLib)(ml as IImplementable).Implementation);
+			Impl.SetLoadingMtlBaseLib(ml == null ? null : (IMtlBaseLib)ml.Implementation);
 		}
 
 		/// <summary>
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool IsMtl_Impl(IAnimatable m)
 		{
-			return Impl.IsMtl(m == null ? null : (IAnimatable)(m as IImplementable).Implementation);
+			return Impl.IsMtl(m == null ? null : (IAnimatable)m.Implementation);
 		}
 
 		public override bool IsTex(IAnimatable m)
@@ -466,7 +466,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool IsTex_Impl(IAnimatable m)
 		{
-			return Impl.IsTex(m == null ? null : (IAnimatable)(m as IImplementable).Implementation);
+			return Impl.IsTex(m == null ? null : (IAnimatable)m.Implementation);
 		}
 
 		public override bool IsMtlBase(IAnimatable m)
@@ -478,7 +478,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool IsMtlBase_Impl(IAnimatable m)
 		{
-			return Impl.IsMtlBase(m == null ? null : (IAnimatable)(m as IImplementable).Implementation);
+			return Impl.IsMtlBase(m == null ? null : (IAnimatable)m.Implementation);
 		}
 
 		/// <summary>
@@ -505,7 +505,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IMtl CombineMaterials_Impl(IMtl mat1, IMtl mat2, ref Int32 mat2Offset)
 		{
-			return Impl.CombineMaterials(mat1 == null ? null : (IMtl)(mat1 as IImplementable).Implementation, mat2 == null ? null : (IMtl)(mat2 as IImplementable).Implementation, ref mat2Offset);
+			return Impl.CombineMaterials(mat1 == null ? null : (IMtl)mat1.Implementation, mat2 == null ? null : (IMtl)mat2.Implementation, ref mat2Offset);
 		}
 
 		/// <summary>
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IMtl FitMaterialToMeshIDs_Impl(IMesh mesh, IMtl mat)
 		{
-			return Impl.FitMaterialToMeshIDs(mesh == null ? null : (IMesh)(mesh as IImplementable).Implementation, mat == null ? null : (IMtl)(mat as IImplementable).Implementation);
+			return Impl.FitMaterialToMeshIDs(mesh == null ? null : (IMesh)mesh.Implementation, mat == null ? null : (IMtl)mat.Implementation);
 		}
 
 		public override IMtl FitMaterialToShapeIDs(IBezierShape shape, IMtl mat)
@@ -533,7 +533,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IMtl FitMaterialToShapeIDs_Impl(IBezierShape shape, IMtl mat)
 		{
-			return Impl.FitMaterialToShapeIDs(shape == null ? null : (IBezierShape)(shape as IImplementable).Implementation, mat == null ? null : (IMtl)(mat as IImplementable).Implementation);
+			return Impl.FitMaterialToShapeIDs(shape == null ? null : (IBezierShape)shape.Implementation, mat == null ? null : (IMtl)mat.Implementation);
 		}
 
 		public override IMtl FitMaterialToPatchIDs(IPatchMesh patch, IMtl mat)
@@ -545,7 +545,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IMtl FitMaterialToPatchIDs_Impl(IPatchMesh patch, IMtl mat)
 		{
-			return Impl.FitMaterialToPatchIDs(patch == null ? null : (IPatchMesh)(patch as IImplementable).Implementation, mat == null ? null : (IMtl)(mat as IImplementable).Implementation);
+			return Impl.FitMaterialToPatchIDs(patch == null ? null : (IPatchMesh)patch.Implementation, mat == null ? null : (IMtl)mat.Implementation);
 		}
 
 		public override IMtl FitMaterialToPolyMeshIDs(IMNMesh mesh, IMtl mat)
@@ -557,7 +557,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IMtl FitMaterialToPolyMeshIDs_Impl(IMNMesh mesh, IMtl mat)
 		{
-			return Impl.FitMaterialToPolyMeshIDs(mesh == null ? null : (IMNMesh)(mesh as IImplementable).Implementation, mat == null ? null : (IMtl)(mat as IImplementable).Implementation);
+			return Impl.FitMaterialToPolyMeshIDs(mesh == null ? null : (IMNMesh)mesh.Implementation, mat == null ? null : (IMtl)mat.Implementation);
 		}
 
 		/// <summary>
@@ -580,7 +580,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void FitMeshIDsToMaterial_Impl(IMesh mesh, IMtl mat)
 		{
-			Impl.FitMeshIDsToMaterial(mesh == null ? null : (IMesh)(mesh as IImplementable).Implementation, mat == null ? null : (IMtl)(mat as IImplementable).Implementation);
+			Impl.FitMeshIDsToMaterial(mesh == null ? null : (IMesh)mesh.Implementation, mat == null ? null : (IMtl)mat.Implementation);
 		}
 
 		public override void FitShapeIDsToMaterial(IBezierShape shape, IMtl mat)
@@ -599,7 +599,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void FitShapeIDsToMaterial_Impl(IBezierShape shape, IMtl mat)
 		{
-			Impl.FitShapeIDsToMaterial(shape == null ? null : (IBezierShape)(shape as IImplementable).Implementation, mat == null ? null : (IMtl)(mat as IImplementable).Implementation);
+			Impl.FitShapeIDsToMaterial(shape == null ? null : (IBezierShape)shape.Implementation, mat == null ? null : (IMtl)mat.Implementation);
 		}
 
 		public override void FitPatchIDsToMaterial(IPatchMesh patch, IMtl mat)
@@ -618,7 +618,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void FitPatchIDsToMaterial_Impl(IPatchMesh patch, IMtl mat)
 		{
-			Impl.FitPatchIDsToMaterial(patch == null ? null : (IPatchMesh)(patch as IImplementable).Implementation, mat == null ? null : (IMtl)(mat as IImplementable).Implementation);
+			Impl.FitPatchIDsToMaterial(patch == null ? null : (IPatchMesh)patch.Implementation, mat == null ? null : (IMtl)mat.Implementation);
 		}
 
 		public override void FitPolyMeshIDsToMaterial(IMNMesh mesh, IMtl mat)
@@ -637,7 +637,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void FitPolyMeshIDsToMaterial_Impl(IMNMesh mesh, IMtl mat)
 		{
-			Impl.FitPolyMeshIDsToMaterial(mesh == null ? null : (IMNMesh)(mesh as IImplementable).Implementation, mat == null ? null : (IMtl)(mat as IImplementable).Implementation);
+			Impl.FitPolyMeshIDsToMaterial(mesh == null ? null : (IMNMesh)mesh.Implementation, mat == null ? null : (IMtl)mat.Implementation);
 		}
 
 		public override IMtl CondenseMatAssignments(IMesh mesh, IMtl mat)
@@ -649,7 +649,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IMtl CondenseMatAssignments_Impl(IMesh mesh, IMtl mat)
 		{
-			return Impl.CondenseMatAssignments(mesh == null ? null : (IMesh)(mesh as IImplementable).Implementation, mat == null ? null : (IMtl)(mat as IImplementable).Implementation);
+			return Impl.CondenseMatAssignments(mesh == null ? null : (IMesh)mesh.Implementation, mat == null ? null : (IMtl)mat.Implementation);
 		}
 
 		/// <summary>
@@ -666,7 +666,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IMtl CondenseMatAssignments_Impl(IBezierShape shape, IMtl mat)
 		{
-			return Impl.CondenseMatAssignments(shape == null ? null : (IBezierShape)(shape as IImplementable).Implementation, mat == null ? null : (IMtl)(mat as IImplementable).Implementation);
+			return Impl.CondenseMatAssignments(shape == null ? null : (IBezierShape)shape.Implementation, mat == null ? null : (IMtl)mat.Implementation);
 		}
 
 		public override IMtl CondenseMatAssignments(IPatchMesh patch, IMtl mat)
@@ -678,7 +678,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IMtl CondenseMatAssignments_Impl(IPatchMesh patch, IMtl mat)
 		{
-			return Impl.CondenseMatAssignments(patch == null ? null : (IPatchMesh)(patch as IImplementable).Implementation, mat == null ? null : (IMtl)(mat as IImplementable).Implementation);
+			return Impl.CondenseMatAssignments(patch == null ? null : (IPatchMesh)patch.Implementation, mat == null ? null : (IMtl)mat.Implementation);
 		}
 
 		public override IMtl CondenseMatAssignments(IMNMesh mesh, IMtl mat)
@@ -690,7 +690,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IMtl CondenseMatAssignments_Impl(IMNMesh mesh, IMtl mat)
 		{
-			return Impl.CondenseMatAssignments(mesh == null ? null : (IMNMesh)(mesh as IImplementable).Implementation, mat == null ? null : (IMtl)(mat as IImplementable).Implementation);
+			return Impl.CondenseMatAssignments(mesh == null ? null : (IMNMesh)mesh.Implementation, mat == null ? null : (IMtl)mat.Implementation);
 		}
 
 		/// <summary>
@@ -713,7 +713,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void DeleteINodeTransformed_Impl(IINodeTransformed n)
 		{
-			Impl.DeleteINodeTransformed(n == null ? null : (IINodeTransformed)(n as IImplementable).Implementation);
+			Impl.DeleteINodeTransformed(n == null ? null : (IINodeTransformed)n.Implementation);
 		}
 
 		public override IINodeTransformed CreateINodeTransformed(IINode n, IMatrix3 tm, bool dm)
@@ -729,7 +729,7 @@ namespace Autodesk.Max.Remoting
 		private IINodeTransformed CreateINodeTransformed_Impl(IINode n, IMatrix3 tm, bool dm)
 		{
 			// The node and the matrix are unwrapped. The bool flag is passed straight through.
-			return Impl.CreateINodeTransformed(n == null ? null : (IINode)(n as IImplementable).Implementation, tm == null ? null : (IMatrix3)(tm as IImplementable).Implementation, dm);
+			return Impl.CreateINodeTransformed(n == null ? null : (IINode)n.Implementation, tm == null ? null : (IMatrix3)tm.Implementation, dm);
 		}
 
 		/// <summary>
@@ -752,7 +752,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void QuatBeginIKParams_Impl(IControl cont, IIObjParam ip, UInt32 flags, IAnimatable prev)
 		{
-			Impl.QuatBeginIKParams(cont == null ? null : (IControl)(cont as IImplementable).Implementation, ip == null ? null : (IIObjParam)(ip as IImplementable).Implementation, flags, prev == null ? null : (IAnimatable)(prev as IImplementable).Implementation);
+			Impl.QuatBeginIKParams(cont == null ? null : (IControl)cont.Implementation, ip == null ? null : (IIObjParam)ip.Implementation, flags, prev == null ? null : (IAnimatable)prev.Implementation);
 		}
 
 		/// <summary>
@@ -767,7 +767,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private bool CanCopyIKParams_Impl(IControl cont, Int32 which)
 		{
-			return Impl.CanCopyIKParams(cont == null ? null : (IControl)(cont as IImplementable).Implementation, which);
+			return Impl.CanCopyIKParams(cont == null ? null : (IControl)cont.Implementation, which);
 		}
 
 		/// <summary>
@@ -784,7 +784,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IIKClipObject CopyIKParams_Impl(IControl cont, Int32 which)
 		{
-			return Impl.CopyIKParams(cont == null ? null : (IControl)(cont as IImplementable).Implementation, which);
+			return Impl.CopyIKParams(cont == null ? null : (IControl)cont.Implementation, which);
 		}
 
 		public override bool CanPasteIKParams(IControl cont, IIKClipObject co, Int32 which)
@@ -797,7 +797,7 @@ namespace Autodesk.Max.Remoting
 		private bool CanPasteIKParams_Impl(IControl cont, IIKClipObject co, Int32 which)
 		{
 			// The control and the clip object are both unwrapped. which is passed through.
-			return Impl.CanPasteIKParams(cont == null ? null : (IControl)(cont as IImplementable).Implementation, co == null ? null : (IIKClipObject)(co as IImplementable).Implementation, which);
+			return Impl.CanPasteIKParams(cont == null ? null : (IControl)cont.Implementation, co == null ? null : (IIKClipObject)co.Implementation, which);
 		}
 
 		public override void PasteIKParams(IControl cont, IIKClipObject co, Int32 which)
@@ -816,7 +816,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void PasteIKParams_Impl(IControl cont, IIKClipObject co, Int32 which)
 		{
-			Impl.PasteIKParams(cont == null ? null : (IControl)(cont as IImplementable).Implementation, co == null ? null : (IIKClipObject)(co as IImplementable).Implementation, which);
+			Impl.PasteIKParams(cont == null ? null : (IControl)cont.Implementation, co == null ? null : (IIKClipObject)co.Implementation, which);
 		}
 
 		/// <summary>
@@ -856,7 +856,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IIParamBlock2 CreateParameterBlock2_Impl(IParamBlockDesc2 pdesc, IReferenceMaker iowner)
 		{
-			return Impl.CreateParameterBlock2(pdesc == null ? null : (IParamBlockDesc2)(pdesc as IImplementable).Implementation, iowner == null ? null : (IReferenceMaker)(iowner as IImplementable).Implementation);
+			return Impl.CreateParameterBlock2(pdesc == null ? null : (IParamBlockDesc2)pdesc.Implementation, iowner == null ? null : (IReferenceMaker)iowner.Implementation);
 		}
 
 		public override void SetPB2MacroRecorderInterface(IMacroRecorder mri)
@@ -875,7 +875,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private void SetPB2MacroRecorderInterface_Impl(IMacroRecorder mri)
 		{
-			Impl.SetPB2MacroRecorderInterface(mri == null ? null : (IMacroRecorder)(mri as IImplementable).Implementation);
+			Impl.SetPB2MacroRecorderInterface(mri == null ? null : (IMacroRecorder)mri.Implementation);
 		}
 
 		/// <summary>
@@ -894,7 +894,7 @@ namespace Autodesk.Max.Remoting
 		}
 		private IIParamBlock2 UpdateParameterBlock2_Impl(IParamBlockDescID pdescOld, Int32 oldCount, IIParamBlock oldPB, IParamBlockDesc2 pdescNew, IIParamBlock2 newPB)
 		{
-			return Impl.UpdateParameterBlock2(pdescOld == null ? null : (IParamBlockDescID)(pdescOld as IImplementable).Implementation, oldCount, oldPB == null ? null : (IIParamBlock)(oldPB as IImplementable).Implementation, pdescNew == null ? null : (IParamBlockDesc2)(pdescNew as IImplementable).Implementation, newPB == null ? null : (IIParamBlock2)(newPB as IImplementable).Implementation);
+			return Impl.UpdateParameterBlock2(pdescOld == null ? null : (IParamBlockDescID)pdescOld.Implementation, oldCount, oldPB == null ? null : (IIParamBlock)oldPB.Implementation, pdescNew == null ? null : (IParamBlockDesc2)pdescNew.Implementation, newPB == null ? null : (IIParamBlock2)newPB.Implementation);
 		}
 
 	}

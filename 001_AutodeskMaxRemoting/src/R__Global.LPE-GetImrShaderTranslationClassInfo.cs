@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
 
 			Autodesk.Max.IimrShader GetIMRShader_Impl(Autodesk.Max.IInterfaceServer iserver) {
 		
-					return Impl.GetIMRShader(iserver!=null? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)iserver).Implementation:null);
+					return Impl.GetIMRShader(iserver!=null? (Autodesk.Max.IInterfaceServer)iserver.Implementation:null);
 			}
 
 			public override bool IsIMRShader(Autodesk.Max.IInterfaceServer iserver) {
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting {
 
 			bool IsIMRShader_Impl(Autodesk.Max.IInterfaceServer iserver) {
 		
-					return Impl.IsIMRShader(iserver!=null? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)iserver).Implementation:null);
+					return Impl.IsIMRShader(iserver!=null? (Autodesk.Max.IInterfaceServer)iserver.Implementation:null);
 			}
 
 			public override Autodesk.Max.IReferenceTarget GetReferenceTarget(Autodesk.Max.IimrShader shader) {
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting {
 
 			Autodesk.Max.IReferenceTarget GetReferenceTarget_Impl(Autodesk.Max.IimrShader shader) {
 		
-					return Impl.GetReferenceTarget(shader!=null? (Autodesk.Max.IimrShader)((Autodesk.Max.IImplementable)shader).Implementation:null);
+					return Impl.GetReferenceTarget(shader!=null? (Autodesk.Max.IimrShader)shader.Implementation:null);
 			}
 
 			/// <summary>
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting {
 
 			Autodesk.Max.IimrShaderClassDesc GetMrShaderClassDesc_Impl(Autodesk.Max.IClassDesc cd) {
 		
-					return Impl.GetMrShaderClassDesc(cd!=null? (Autodesk.Max.IClassDesc)((Autodesk.Max.IImplementable)cd).Implementation:null);
+					return Impl.GetMrShaderClassDesc(cd!=null? (Autodesk.Max.IClassDesc)cd.Implementation:null);
 			}
 
 			public override Autodesk.Max.IimrShaderTranslation GetIMRShaderTranslation(Autodesk.Max.IInterfaceServer iserver) {
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting {
 
 			Autodesk.Max.IimrShaderTranslation GetIMRShaderTranslation_Impl(Autodesk.Max.IInterfaceServer iserver) {
 		
-					return Impl.GetIMRShaderTranslation(iserver!=null? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)iserver).Implementation:null);
+					return Impl.GetIMRShaderTranslation(iserver!=null? (Autodesk.Max.IInterfaceServer)iserver.Implementation:null);
 			}
 
 			public override Autodesk.Max.IimrMaterialPhenomenonTranslation GetIMRMaterialPhenomenonTranslation(Autodesk.Max.IInterfaceServer iserver) {
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting {
 
 			Autodesk.Max.IimrMaterialPhenomenonTranslation GetIMRMaterialPhenomenonTranslation_Impl(Autodesk.Max.IInterfaceServer iserver) {
 		
-					return Impl.GetIMRMaterialPhenomenonTranslation(iserver!=null? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)iserver).Implementation:null);
+					return Impl.GetIMRMaterialPhenomenonTranslation(iserver!=null? (Autodesk.Max.IInterfaceServer)iserver.Implementation:null);
 			}
 
 			public override Autodesk.Max.IimrGeomShaderTranslation GetIMRGeomShaderTranslation(Autodesk.Max.IInterfaceServer iserver) {
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting {
 
 			Autodesk.Max.IimrGeomShaderTranslation GetIMRGeomShaderTranslation_Impl(Autodesk.Max.IInterfaceServer iserver) {
 		
-					return Impl.GetIMRGeomShaderTranslation(iserver!=null? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)iserver).Implementation:null);
+					return Impl.GetIMRGeomShaderTranslation(iserver!=null? (Autodesk.Max.IInterfaceServer)iserver.Implementation:null);
 			}
 
 			public override Autodesk.Max.IimrShaderTranslation_ClassInfo GetImrShaderTranslationClassInfo(Autodesk.Max.IClassDesc mtlBaseClassDesc) {
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting {
 
 			Autodesk.Max.IimrShaderTranslation_ClassInfo GetImrShaderTranslationClassInfo_Impl(Autodesk.Max.IClassDesc mtlBaseClassDesc) {
 		
-					return Impl.GetImrShaderTranslationClassInfo(mtlBaseClassDesc!=null? (Autodesk.Max.IClassDesc)((Autodesk.Max.IImplementable)mtlBaseClassDesc).Implementation:null);
+					return Impl.GetImrShaderTranslationClassInfo(mtlBaseClassDesc!=null? (Autodesk.Max.IClassDesc)mtlBaseClassDesc.Implementation:null);
 			}
 	}
 }

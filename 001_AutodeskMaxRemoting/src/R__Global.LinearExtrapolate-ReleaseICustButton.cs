@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting
         {
             // The result comes back unwrapped. The public caller wraps it once it is back on the
             // calling thread.
-            return Impl.LinearExtrapolate(t0, t1, val0 == null ? null : (IScaleValue)(val0 as IImplementable).Implementation, val1 == null ? null : (IScaleValue)(val1 as IImplementable).Implementation, endVal == null ? null : (IScaleValue)(endVal as IImplementable).Implementation);
+            return Impl.LinearExtrapolate(t0, t1, val0 == null ? null : (IScaleValue)val0.Implementation, val1 == null ? null : (IScaleValue)val1.Implementation, endVal == null ? null : (IScaleValue)endVal.Implementation);
 
         }
         /// <summary>
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
         {
             // The interval is unwrapped the same way as the scale values. Only t, a plain int,
             // passes through unchanged.
-            return Impl.RepeatExtrapolate(range == null ? null : (IInterval)(range as IImplementable).Implementation, t, startVal == null ? null : (IScaleValue)(startVal as IImplementable).Implementation, endVal == null ? null : (IScaleValue)(endVal as IImplementable).Implementation, cycleVal == null ? null : (IScaleValue)(cycleVal as IImplementable).Implementation);
+            return Impl.RepeatExtrapolate(range == null ? null : (IInterval)range.Implementation, t, startVal == null ? null : (IScaleValue)startVal.Implementation, endVal == null ? null : (IScaleValue)endVal.Implementation, cycleVal == null ? null : (IScaleValue)cycleVal.Implementation);
 
         }
         /// <summary>
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting
         }
         private IScaleValue IdentityExtrapolate_Impl(int endPoint, int t, IScaleValue endVal)
         {
-            return Impl.IdentityExtrapolate(endPoint, t, endVal == null ? null : (IScaleValue)(endVal as IImplementable).Implementation);
+            return Impl.IdentityExtrapolate(endPoint, t, endVal == null ? null : (IScaleValue)endVal.Implementation);
 
         }
         /// <summary>
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
         private IMatrix3 LinearExtrapolate_Impl(int t0, int t1, IMatrix3 val0, IMatrix3 val1, IMatrix3 endVal)
         {
             // All three matrices are unwrapped. Each one must be null or implement IImplementable.
-            return Impl.LinearExtrapolate(t0, t1, val0 == null ? null : (IMatrix3)(val0 as IImplementable).Implementation, val1 == null ? null : (IMatrix3)(val1 as IImplementable).Implementation, endVal == null ? null : (IMatrix3)(endVal as IImplementable).Implementation);
+            return Impl.LinearExtrapolate(t0, t1, val0 == null ? null : (IMatrix3)val0.Implementation, val1 == null ? null : (IMatrix3)val1.Implementation, endVal == null ? null : (IMatrix3)endVal.Implementation);
 
         }
         public override IMatrix3 RepeatExtrapolate(IInterval range, int t, IMatrix3 startVal, IMatrix3 endVal, IMatrix3 cycleVal)
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
         }
         private IMatrix3 RepeatExtrapolate_Impl(IInterval range, int t, IMatrix3 startVal, IMatrix3 endVal, IMatrix3 cycleVal)
         {
-            return Impl.RepeatExtrapolate(range == null ? null : (IInterval)(range as IImplementable).Implementation, t, startVal == null ? null : (IMatrix3)(startVal as IImplementable).Implementation, endVal == null ? null : (IMatrix3)(endVal as IImplementable).Implementation, cycleVal == null ? null : (IMatrix3)(cycleVal as IImplementable).Implementation);
+            return Impl.RepeatExtrapolate(range == null ? null : (IInterval)range.Implementation, t, startVal == null ? null : (IMatrix3)startVal.Implementation, endVal == null ? null : (IMatrix3)endVal.Implementation, cycleVal == null ? null : (IMatrix3)cycleVal.Implementation);
 
         }
         public override IMatrix3 IdentityExtrapolate(int endPoint, int t, IMatrix3 endVal)
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
         }
         private IMatrix3 IdentityExtrapolate_Impl(int endPoint, int t, IMatrix3 endVal)
         {
-            return Impl.IdentityExtrapolate(endPoint, t, endVal == null ? null : (IMatrix3)(endVal as IImplementable).Implementation);
+            return Impl.IdentityExtrapolate(endPoint, t, endVal == null ? null : (IMatrix3)endVal.Implementation);
 
         }
         public override IQuat LinearInterpolate(IQuat v0, IQuat v1, float u)
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
         }
         private IQuat LinearInterpolate_Impl(IQuat v0, IQuat v1, float u)
         {
-            return Impl.LinearInterpolate(v0 == null ? null : (IQuat)(v0 as IImplementable).Implementation, v1 == null ? null : (IQuat)(v1 as IImplementable).Implementation, u);
+            return Impl.LinearInterpolate(v0 == null ? null : (IQuat)v0.Implementation, v1 == null ? null : (IQuat)v1.Implementation, u);
 
         }
         public override IScaleValue LinearInterpolate(IScaleValue v0, IScaleValue v1, float u)
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting
         }
         private IScaleValue LinearInterpolate_Impl(IScaleValue v0, IScaleValue v1, float u)
         {
-            return Impl.LinearInterpolate(v0 == null ? null : (IScaleValue)(v0 as IImplementable).Implementation, v1 == null ? null : (IScaleValue)(v1 as IImplementable).Implementation, u);
+            return Impl.LinearInterpolate(v0 == null ? null : (IScaleValue)v0.Implementation, v1 == null ? null : (IScaleValue)v1.Implementation, u);
 
         }
         /// <summary>
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
         }
         private IInterval TestInterval_Impl(IInterval iv, uint flags)
         {
-            return Impl.TestInterval(iv == null ? null : (IInterval)(iv as IImplementable).Implementation, flags);
+            return Impl.TestInterval(iv == null ? null : (IInterval)iv.Implementation, flags);
 
         }
         public override IQuat ScaleQuat(IQuat q, float s)
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting
         }
         private IQuat ScaleQuat_Impl(IQuat q, float s)
         {
-            return Impl.ScaleQuat(q == null ? null : (IQuat)(q as IImplementable).Implementation, s);
+            return Impl.ScaleQuat(q == null ? null : (IQuat)q.Implementation, s);
 
         }
         /// <summary>
@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
         }
         private IIPublishedCustAttrib GetPublishedCustAttribInterface_Impl(IInterfaceServer iServer)
         {
-            return Impl.GetPublishedCustAttribInterface(iServer == null ? null : (IInterfaceServer)(iServer as IImplementable).Implementation);
+            return Impl.GetPublishedCustAttribInterface(iServer == null ? null : (IInterfaceServer)iServer.Implementation);
 
         }
         /// <summary>
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
         private void ReleaseISpinner_Impl(IISpinnerControl isc)
         {
             // A null spinner is passed on as null. Any other value must implement IImplementable.
-            Impl.ReleaseISpinner(isc == null ? null : (IISpinnerControl)(isc as IImplementable).Implementation);
+            Impl.ReleaseISpinner(isc == null ? null : (IISpinnerControl)isc.Implementation);
 
         }
         /// <summary>
@@ -625,7 +625,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ReleaseISlider_Impl(IISliderControl isc)
         {
-            Impl.ReleaseISlider(isc == null ? null : (IISliderControl)(isc as IImplementable).Implementation);
+            Impl.ReleaseISlider(isc == null ? null : (IISliderControl)isc.Implementation);
 
         }
         /// <summary>
@@ -743,7 +743,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ReleaseIRollup_Impl(IIRollupWindow irw)
         {
-            Impl.ReleaseIRollup(irw == null ? null : (IIRollupWindow)(irw as IImplementable).Implementation);
+            Impl.ReleaseIRollup(irw == null ? null : (IIRollupWindow)irw.Implementation);
 
         }
         /// <summary>
@@ -775,7 +775,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ReleaseICustEdit_Impl(IICustEdit ice)
         {
-            Impl.ReleaseICustEdit(ice == null ? null : (IICustEdit)(ice as IImplementable).Implementation);
+            Impl.ReleaseICustEdit(ice == null ? null : (IICustEdit)ice.Implementation);
 
         }
         /// <summary>
@@ -808,7 +808,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ReleaseICustStatusEdit_Impl(IICustStatusEdit ice)
         {
-            Impl.ReleaseICustStatusEdit(ice == null ? null : (IICustStatusEdit)(ice as IImplementable).Implementation);
+            Impl.ReleaseICustStatusEdit(ice == null ? null : (IICustStatusEdit)ice.Implementation);
 
         }
         /// <summary>
@@ -840,7 +840,7 @@ namespace Autodesk.Max.Remoting
         }
         private void ReleaseICustButton_Impl(IICustButton icb)
         {
-            Impl.ReleaseICustButton(icb == null ? null : (IICustButton)(icb as IImplementable).Implementation);
+            Impl.ReleaseICustButton(icb == null ? null : (IICustButton)icb.Implementation);
 
         }
     }

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
             // A null argument goes through as null. A non-null argument that does not implement
             // IImplementable makes the "as" cast yield null, so reading Implementation throws
             // NullReferenceException.
-            Impl.MsMakeCollectable(v == null ? null : (ICollectable)(v as IImplementable).Implementation); 
+            Impl.MsMakeCollectable(v == null ? null : (ICollectable)v.Implementation); 
         }
 
         public override IRealPixel MakeRealPixel(float r, float g, float b)
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 
         private void ExpandRealPixel_Impl(IRealPixel rp, ref float r, ref float g, ref float b)
         { 
-             Impl.ExpandRealPixel(rp == null ? null : (IRealPixel)(rp as IImplementable).Implementation, ref r, ref g, ref b); 
+             Impl.ExpandRealPixel(rp == null ? null : (IRealPixel)rp.Implementation, ref r, ref g, ref b); 
         }
 
 
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting
 
         private int MaxComponent_Impl(IColor param0)
         {
-            return Impl.MaxComponent(param0 == null ? null : (IColor)(param0 as IImplementable).Implementation);
+            return Impl.MaxComponent(param0 == null ? null : (IColor)param0.Implementation);
         }
 
 
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
 
         private int MinComponent_Impl(IColor param0)
         {
-            return Impl.MinComponent(param0 == null ? null : (IColor)(param0 as IImplementable).Implementation);
+            return Impl.MinComponent(param0 == null ? null : (IColor)param0.Implementation);
         }
 
 
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting
 
         private float MaxVal_Impl(IColor param0)
         {
-            return Impl.MaxVal(param0 == null ? null : (IColor)(param0 as IImplementable).Implementation);
+            return Impl.MaxVal(param0 == null ? null : (IColor)param0.Implementation);
         }
 
 
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting
 
         private float MinVal_Impl(IColor param0)
         {
-            return Impl.MinVal(param0 == null ? null : (IColor)(param0 as IImplementable).Implementation);
+            return Impl.MinVal(param0 == null ? null : (IColor)param0.Implementation);
         }
 
 
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
 
         private float Length_Impl(IColor v)
         {
-            return Impl.Length(v == null ? null : (IColor)(v as IImplementable).Implementation);
+            return Impl.Length(v == null ? null : (IColor)v.Implementation);
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting
  
         private IColor Multiply_Impl(float f, IColor a)
         { 
-             return Impl.Multiply( f,  a == null ? null : (IColor)(a as IImplementable).Implementation); 
+             return Impl.Multiply( f,  a == null ? null : (IColor)a.Implementation); 
         }
 
         /// <summary>
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
  
         private IColor Multiply_Impl(IColor a, float f)
         { 
-             return Impl.Multiply( a == null ? null : (IColor)(a as IImplementable).Implementation,  f); 
+             return Impl.Multiply( a == null ? null : (IColor)a.Implementation,  f); 
         }
 
         public override IColor Divide(IColor a, float f)
@@ -180,7 +180,7 @@ namespace Autodesk.Max.Remoting
  
         private IColor Divide_Impl(IColor a, float f)
         { 
-             return Impl.Divide( a == null ? null : (IColor)(a as IImplementable).Implementation,  f); 
+             return Impl.Divide( a == null ? null : (IColor)a.Implementation,  f); 
         }
 
         public override IColor Add(IColor a, float f)
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting
  
         private IColor Add_Impl(IColor a, float f)
         { 
-             return Impl.Add( a == null ? null : (IColor)(a as IImplementable).Implementation,  f); 
+             return Impl.Add( a == null ? null : (IColor)a.Implementation,  f); 
         }
 
         public override IColor Add(float f, IColor a)
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting
  
         private IColor Add_Impl(float f, IColor a)
         { 
-             return Impl.Add( f,  a == null ? null : (IColor)(a as IImplementable).Implementation); 
+             return Impl.Add( f,  a == null ? null : (IColor)a.Implementation); 
         }
 
         public override IColor Subtract(IColor a, float f)
@@ -216,7 +216,7 @@ namespace Autodesk.Max.Remoting
  
         private IColor Subtract_Impl(IColor a, float f)
         { 
-             return Impl.Subtract( a == null ? null : (IColor)(a as IImplementable).Implementation,  f); 
+             return Impl.Subtract( a == null ? null : (IColor)a.Implementation,  f); 
         }
 
         public override IColor Subtract(float f, IColor a)
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting
  
         private IColor Subtract_Impl(float f, IColor a)
         { 
-             return Impl.Subtract( f,  a == null ? null : (IColor)(a as IImplementable).Implementation); 
+             return Impl.Subtract( f,  a == null ? null : (IColor)a.Implementation); 
         }
 
 
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting
 
         private float Intens_Impl(IColor c)
         {
-            return Impl.Intens(c == null ? null : (IColor)(c as IImplementable).Implementation);
+            return Impl.Intens(c == null ? null : (IColor)c.Implementation);
         }
 
         /// <summary>
@@ -260,11 +260,11 @@ namespace Autodesk.Max.Remoting
         private IPoint3 RepeatExtrapolate_Impl(IInterval range, int t, IPoint3 startVal, IPoint3 endVal, IPoint3 cycleVal)
         { 
              return Impl.RepeatExtrapolate(
-                 range == null ? null : (IInterval)(range as IImplementable).Implementation,
+                 range == null ? null : (IInterval)range.Implementation,
                  t,
-                 startVal == null ? null : (IPoint3)(startVal as IImplementable).Implementation,
-                 endVal == null ? null : (IPoint3)(endVal as IImplementable).Implementation,
-                 cycleVal == null ? null : (IPoint3)(cycleVal as IImplementable).Implementation); 
+                 startVal == null ? null : (IPoint3)startVal.Implementation,
+                 endVal == null ? null : (IPoint3)endVal.Implementation,
+                 cycleVal == null ? null : (IPoint3)cycleVal.Implementation); 
         }
 
         /// <summary>
@@ -388,7 +388,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetDefaultController_Impl(SClass_ID sid, IClassDesc desc)
         {
-            Impl.SetDefaultController( sid,  desc == null ? null : (IClassDesc)(desc as IImplementable).Implementation);
+            Impl.SetDefaultController( sid,  desc == null ? null : (IClassDesc)desc.Implementation);
         }
 
         /// <summary>
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetDefaultColorController_Impl(IClassDesc desc)
         {
-            Impl.SetDefaultColorController( desc == null ? null : (IClassDesc)(desc as IImplementable).Implementation);
+            Impl.SetDefaultColorController( desc == null ? null : (IClassDesc)desc.Implementation);
         }
 
         public override void SetDefaultFRGBAController(IClassDesc desc)
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetDefaultFRGBAController_Impl(IClassDesc desc)
         {
-            Impl.SetDefaultFRGBAController( desc == null ? null : (IClassDesc)(desc as IImplementable).Implementation);
+            Impl.SetDefaultFRGBAController( desc == null ? null : (IClassDesc)desc.Implementation);
         }
 
         public override void SetDefaultBoolController(IClassDesc desc)
@@ -448,7 +448,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetDefaultBoolController_Impl(IClassDesc desc)
         {
-            Impl.SetDefaultBoolController( desc == null ? null : (IClassDesc)(desc as IImplementable).Implementation);
+            Impl.SetDefaultBoolController( desc == null ? null : (IClassDesc)desc.Implementation);
         }
 
 
@@ -764,7 +764,7 @@ namespace Autodesk.Max.Remoting
 
         private void ApplyScaling_Impl(IMatrix3 m, IScaleValue v)
         {
-            Impl.ApplyScaling( m == null ? null : (IMatrix3)(m as IImplementable).Implementation,  v == null ? null : (IScaleValue)(v as IImplementable).Implementation);
+            Impl.ApplyScaling( m == null ? null : (IMatrix3)m.Implementation,  v == null ? null : (IScaleValue)v.Implementation);
         }
 
         /// <summary>
@@ -779,7 +779,7 @@ namespace Autodesk.Max.Remoting
  
         private IScaleValue Add_Impl(IScaleValue s0, IScaleValue s1)
         { 
-             return Impl.Add( s0 == null ? null : (IScaleValue)(s0 as IImplementable).Implementation,  s1 == null ? null : (IScaleValue)(s1 as IImplementable).Implementation); 
+             return Impl.Add( s0 == null ? null : (IScaleValue)s0.Implementation,  s1 == null ? null : (IScaleValue)s1.Implementation); 
         }
 
         public override IScaleValue Subtract(IScaleValue s0, IScaleValue s1)
@@ -790,7 +790,7 @@ namespace Autodesk.Max.Remoting
  
         private IScaleValue Subtract_Impl(IScaleValue s0, IScaleValue s1)
         { 
-             return Impl.Subtract( s0 == null ? null : (IScaleValue)(s0 as IImplementable).Implementation,  s1 == null ? null : (IScaleValue)(s1 as IImplementable).Implementation); 
+             return Impl.Subtract( s0 == null ? null : (IScaleValue)s0.Implementation,  s1 == null ? null : (IScaleValue)s1.Implementation); 
         }
 
         public override IScaleValue Multiply(IScaleValue s, float f)
@@ -801,7 +801,7 @@ namespace Autodesk.Max.Remoting
  
         private IScaleValue Multiply_Impl(IScaleValue s, float f)
         { 
-             return Impl.Multiply( s == null ? null : (IScaleValue)(s as IImplementable).Implementation,  f); 
+             return Impl.Multiply( s == null ? null : (IScaleValue)s.Implementation,  f); 
         }
 
         /// <summary>
@@ -816,7 +816,7 @@ namespace Autodesk.Max.Remoting
  
         private IScaleValue Multiply_Impl(float f, IScaleValue s)
         { 
-             return Impl.Multiply( f,  s == null ? null : (IScaleValue)(s as IImplementable).Implementation); 
+             return Impl.Multiply( f,  s == null ? null : (IScaleValue)s.Implementation); 
         }
 
         public override IScaleValue Add(IScaleValue s, float f)
@@ -827,7 +827,7 @@ namespace Autodesk.Max.Remoting
  
         private IScaleValue Add_Impl(IScaleValue s, float f)
         { 
-             return Impl.Add( s == null ? null : (IScaleValue)(s as IImplementable).Implementation,  f); 
+             return Impl.Add( s == null ? null : (IScaleValue)s.Implementation,  f); 
         }
 
         public override IScaleValue Add(float f, IScaleValue s)
@@ -838,7 +838,7 @@ namespace Autodesk.Max.Remoting
  
         private IScaleValue Add_Impl(float f, IScaleValue s)
         { 
-             return Impl.Add( f,  s == null ? null : (IScaleValue)(s as IImplementable).Implementation); 
+             return Impl.Add( f,  s == null ? null : (IScaleValue)s.Implementation); 
         }
 
         /// <summary>
@@ -854,7 +854,7 @@ namespace Autodesk.Max.Remoting
 
         private int CycleTime_Impl(IInterval i, int t)
         {
-            return Impl.CycleTime(i == null ? null : (IInterval)(i as IImplementable).Implementation, t);
+            return Impl.CycleTime(i == null ? null : (IInterval)i.Implementation, t);
         }
 
 
@@ -867,7 +867,7 @@ namespace Autodesk.Max.Remoting
 
         private int NumCycles_Impl(IInterval i, int t)
         {
-            return Impl.NumCycles(i == null ? null : (IInterval)(i as IImplementable).Implementation, t);
+            return Impl.NumCycles(i == null ? null : (IInterval)i.Implementation, t);
         }
 
         /// <summary>
@@ -884,9 +884,9 @@ namespace Autodesk.Max.Remoting
              return Impl.LinearExtrapolate(
                  t0,
                  t1,
-                 val0 == null ? null : (IQuat)(val0 as IImplementable).Implementation,
-                 val1 == null ? null : (IQuat)(val1 as IImplementable).Implementation,
-                 endVal == null ? null : (IQuat)(endVal as IImplementable).Implementation); 
+                 val0 == null ? null : (IQuat)val0.Implementation,
+                 val1 == null ? null : (IQuat)val1.Implementation,
+                 endVal == null ? null : (IQuat)endVal.Implementation); 
         }
 
         /// <summary>
@@ -902,11 +902,11 @@ namespace Autodesk.Max.Remoting
         private IQuat RepeatExtrapolate_Impl(IInterval range, int t, IQuat startVal, IQuat endVal, IQuat cycleVal)
         { 
              return Impl.RepeatExtrapolate(
-                 range == null ? null : (IInterval)(range as IImplementable).Implementation,
+                 range == null ? null : (IInterval)range.Implementation,
                  t,
-                 startVal == null ? null : (IQuat)(startVal as IImplementable).Implementation,
-                 endVal == null ? null : (IQuat)(endVal as IImplementable).Implementation,
-                 cycleVal == null ? null : (IQuat)(cycleVal as IImplementable).Implementation); 
+                 startVal == null ? null : (IQuat)startVal.Implementation,
+                 endVal == null ? null : (IQuat)endVal.Implementation,
+                 cycleVal == null ? null : (IQuat)cycleVal.Implementation); 
         }
 
         /// <summary>
@@ -920,7 +920,7 @@ namespace Autodesk.Max.Remoting
  
         private IQuat IdentityExtrapolate_Impl(int endPoint, int t, IQuat endVal)
         { 
-             return Impl.IdentityExtrapolate( endPoint,  t,  endVal == null ? null : (IQuat)(endVal as IImplementable).Implementation); 
+             return Impl.IdentityExtrapolate( endPoint,  t,  endVal == null ? null : (IQuat)endVal.Implementation); 
         }
 
         /// <summary>

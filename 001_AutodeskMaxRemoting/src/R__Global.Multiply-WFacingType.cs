@@ -11,7 +11,7 @@ namespace Autodesk.Max.Remoting
     {
       // Argument order (scalar, point) is kept as given, so this overload and the (point, scalar)
       // one each reach their own counterpart on Impl.
-      return this.Impl.Multiply(m, p == null ? (IDPoint2) null : (IDPoint2) (p as IImplementable).Implementation);
+      return this.Impl.Multiply(m, p == null ? null : (IDPoint2) p.Implementation);
     }
 
     /// <summary>
@@ -24,15 +24,15 @@ namespace Autodesk.Max.Remoting
       // On the owning thread the call runs directly. From any other thread it is marshalled
       // through Invoke, and the boxed result is cast back. A null result stays null, and anything
       // else is rewrapped with __Sync so later calls on it are marshalled too.
-      IDPoint2 point2 = this.InvokeRequired ? (IDPoint2) this.Invoke((System.Delegate) new R__Global.MultiplyHandler_________(this.Multiply_Impl), (object) p, (object) m) : this.Multiply_Impl(p, m);
+      IDPoint2 point2 = this.InvokeRequired ? (IDPoint2) this.Invoke(new R__Global.MultiplyHandler_________(this.Multiply_Impl), p, m) : this.Multiply_Impl(p, m);
       if (point2 == null)
-        return (IDPoint2) null;
+        return null;
       return new RDPoint2(point2, this.__Sync);
     }
 
     private IDPoint2 Multiply_Impl(IDPoint2 p, double m)
     {
-      return this.Impl.Multiply(p == null ? (IDPoint2) null : (IDPoint2) (p as IImplementable).Implementation, m);
+      return this.Impl.Multiply(p == null ? null : (IDPoint2) p.Implementation, m);
     }
 
     /// <summary>
@@ -41,15 +41,15 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public override IDPoint2 Divide(IDPoint2 p, double d)
     {
-      IDPoint2 point2 = this.InvokeRequired ? (IDPoint2) this.Invoke((System.Delegate) new R__Global.DivideHandler_(this.Divide_Impl), (object) p, (object) d) : this.Divide_Impl(p, d);
+      IDPoint2 point2 = this.InvokeRequired ? (IDPoint2) this.Invoke(new R__Global.DivideHandler_(this.Divide_Impl), p, d) : this.Divide_Impl(p, d);
       if (point2 == null)
-        return (IDPoint2) null;
+        return null;
       return new RDPoint2(point2, this.__Sync);
     }
 
     private IDPoint2 Divide_Impl(IDPoint2 p, double d)
     {
-      return this.Impl.Divide(p == null ? (IDPoint2) null : (IDPoint2) (p as IImplementable).Implementation, d);
+      return this.Impl.Divide(p == null ? null : (IDPoint2) p.Implementation, d);
     }
 
     /// <summary>
@@ -60,12 +60,12 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.DotProd_Impl(a, b);
-      return (double) this.Invoke((System.Delegate) new R__Global.DotProdHandler(this.DotProd_Impl), (object) a, (object) b);
+      return (double) this.Invoke(new R__Global.DotProdHandler(this.DotProd_Impl), a, b);
     }
 
     private double DotProd_Impl(IDPoint2 a, IDPoint2 b)
     {
-      return this.Impl.DotProd(a == null ? (IDPoint2) null : (IDPoint2) (a as IImplementable).Implementation, b == null ? (IDPoint2) null : (IDPoint2) (b as IImplementable).Implementation);
+      return this.Impl.DotProd(a == null ? null : (IDPoint2) a.Implementation, b == null ? null : (IDPoint2) b.Implementation);
     }
 
     /// <summary>
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.DoublePrecisionLineSegmentIntersection_Impl(seg1Start, seg1End, seg2Start, seg2End, intersectPoint);
-      return (int) this.Invoke((System.Delegate) new R__Global.DoublePrecisionLineSegmentIntersectionHandler(this.DoublePrecisionLineSegmentIntersection_Impl), (object) seg1Start, (object) seg1End, (object) seg2Start, (object) seg2End, (object) intersectPoint);
+      return (int) this.Invoke(new R__Global.DoublePrecisionLineSegmentIntersectionHandler(this.DoublePrecisionLineSegmentIntersection_Impl), seg1Start, seg1End, seg2Start, seg2End, intersectPoint);
     }
 
     /// <summary>
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     private int DoublePrecisionLineSegmentIntersection_Impl(IDPoint2 seg1Start, IDPoint2 seg1End, IDPoint2 seg2Start, IDPoint2 seg2End, IDPoint2 intersectPoint)
     {
-      return this.Impl.DoublePrecisionLineSegmentIntersection(seg1Start == null ? (IDPoint2) null : (IDPoint2) (seg1Start as IImplementable).Implementation, seg1End == null ? (IDPoint2) null : (IDPoint2) (seg1End as IImplementable).Implementation, seg2Start == null ? (IDPoint2) null : (IDPoint2) (seg2Start as IImplementable).Implementation, seg2End == null ? (IDPoint2) null : (IDPoint2) (seg2End as IImplementable).Implementation, intersectPoint == null ? (IDPoint2) null : (IDPoint2) (intersectPoint as IImplementable).Implementation);
+      return this.Impl.DoublePrecisionLineSegmentIntersection(seg1Start == null ? null : (IDPoint2) seg1Start.Implementation, seg1End == null ? null : (IDPoint2) seg1End.Implementation, seg2Start == null ? null : (IDPoint2) seg2Start.Implementation, seg2End == null ? null : (IDPoint2) seg2End.Implementation, intersectPoint == null ? null : (IDPoint2) intersectPoint.Implementation);
     }
 
     /// <summary>
@@ -96,12 +96,12 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.DoublePrecisionLineIntersection_Impl(line1PointA, line1PointB, line2PointA, line2PointB, intersectPoint);
-      return (int) this.Invoke((System.Delegate) new R__Global.DoublePrecisionLineIntersectionHandler(this.DoublePrecisionLineIntersection_Impl), (object) line1PointA, (object) line1PointB, (object) line2PointA, (object) line2PointB, (object) intersectPoint);
+      return (int) this.Invoke(new R__Global.DoublePrecisionLineIntersectionHandler(this.DoublePrecisionLineIntersection_Impl), line1PointA, line1PointB, line2PointA, line2PointB, intersectPoint);
     }
 
     private int DoublePrecisionLineIntersection_Impl(IDPoint2 line1PointA, IDPoint2 line1PointB, IDPoint2 line2PointA, IDPoint2 line2PointB, IDPoint2 intersectPoint)
     {
-      return this.Impl.DoublePrecisionLineIntersection(line1PointA == null ? (IDPoint2) null : (IDPoint2) (line1PointA as IImplementable).Implementation, line1PointB == null ? (IDPoint2) null : (IDPoint2) (line1PointB as IImplementable).Implementation, line2PointA == null ? (IDPoint2) null : (IDPoint2) (line2PointA as IImplementable).Implementation, line2PointB == null ? (IDPoint2) null : (IDPoint2) (line2PointB as IImplementable).Implementation, intersectPoint == null ? (IDPoint2) null : (IDPoint2) (intersectPoint as IImplementable).Implementation);
+      return this.Impl.DoublePrecisionLineIntersection(line1PointA == null ? null : (IDPoint2) line1PointA.Implementation, line1PointB == null ? null : (IDPoint2) line1PointB.Implementation, line2PointA == null ? null : (IDPoint2) line2PointA.Implementation, line2PointB == null ? null : (IDPoint2) line2PointB.Implementation, intersectPoint == null ? null : (IDPoint2) intersectPoint.Implementation);
     }
 
     /// <summary>
@@ -111,12 +111,12 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.Length_Impl(param0);
-      return (double) this.Invoke((System.Delegate) new R__Global.LengthHandler__(this.Length_Impl), (object) param0);
+      return (double) this.Invoke(new R__Global.LengthHandler__(this.Length_Impl), param0);
     }
 
     private double Length_Impl(IDPoint3 param0)
     {
-      return this.Impl.Length(param0 == null ? (IDPoint3) null : (IDPoint3) (param0 as IImplementable).Implementation);
+      return this.Impl.Length(param0 == null ? null : (IDPoint3) param0.Implementation);
     }
 
     /// <summary>
@@ -126,24 +126,24 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.MaxComponent_Impl(param0);
-      return (int) this.Invoke((System.Delegate) new R__Global.MaxComponentHandler__(this.MaxComponent_Impl), (object) param0);
+      return (int) this.Invoke(new R__Global.MaxComponentHandler__(this.MaxComponent_Impl), param0);
     }
 
     private int MaxComponent_Impl(IDPoint3 param0)
     {
-      return this.Impl.MaxComponent(param0 == null ? (IDPoint3) null : (IDPoint3) (param0 as IImplementable).Implementation);
+      return this.Impl.MaxComponent(param0 == null ? null : (IDPoint3) param0.Implementation);
     }
 
     public override int MinComponent(IDPoint3 param0)
     {
       if (!this.InvokeRequired)
         return this.MinComponent_Impl(param0);
-      return (int) this.Invoke((System.Delegate) new R__Global.MinComponentHandler__(this.MinComponent_Impl), (object) param0);
+      return (int) this.Invoke(new R__Global.MinComponentHandler__(this.MinComponent_Impl), param0);
     }
 
     private int MinComponent_Impl(IDPoint3 param0)
     {
-      return this.Impl.MinComponent(param0 == null ? (IDPoint3) null : (IDPoint3) (param0 as IImplementable).Implementation);
+      return this.Impl.MinComponent(param0 == null ? null : (IDPoint3) param0.Implementation);
     }
 
     /// <summary>
@@ -152,15 +152,15 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public override IDPoint3 Normalize(IDPoint3 param0)
     {
-      IDPoint3 param1 = this.InvokeRequired ? (IDPoint3) this.Invoke((System.Delegate) new R__Global.NormalizeHandler_(this.Normalize_Impl), (object) param0) : this.Normalize_Impl(param0);
+      IDPoint3 param1 = this.InvokeRequired ? (IDPoint3) this.Invoke(new R__Global.NormalizeHandler_(this.Normalize_Impl), param0) : this.Normalize_Impl(param0);
       if (param1 == null)
-        return (IDPoint3) null;
+        return null;
       return new RDPoint3(param1, this.__Sync);
     }
 
     private IDPoint3 Normalize_Impl(IDPoint3 param0)
     {
-      return this.Impl.Normalize(param0 == null ? (IDPoint3) null : (IDPoint3) (param0 as IImplementable).Implementation);
+      return this.Impl.Normalize(param0 == null ? null : (IDPoint3) param0.Implementation);
     }
 
     /// <summary>
@@ -169,41 +169,41 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public override IDPoint3 Multiply(double param0, IDPoint3 param1)
     {
-      IDPoint3 param2 = this.InvokeRequired ? (IDPoint3) this.Invoke((System.Delegate) new R__Global.MultiplyHandler__________(this.Multiply_Impl), (object) param0, (object) param1) : this.Multiply_Impl(param0, param1);
+      IDPoint3 param2 = this.InvokeRequired ? (IDPoint3) this.Invoke(new R__Global.MultiplyHandler__________(this.Multiply_Impl), param0, param1) : this.Multiply_Impl(param0, param1);
       if (param2 == null)
-        return (IDPoint3) null;
+        return null;
       return new RDPoint3(param2, this.__Sync);
     }
 
     private IDPoint3 Multiply_Impl(double param0, IDPoint3 param1)
     {
-      return this.Impl.Multiply(param0, param1 == null ? (IDPoint3) null : (IDPoint3) (param1 as IImplementable).Implementation);
+      return this.Impl.Multiply(param0, param1 == null ? null : (IDPoint3) param1.Implementation);
     }
 
     public override IDPoint3 Multiply(IDPoint3 param0, double param1)
     {
-      IDPoint3 param2 = this.InvokeRequired ? (IDPoint3) this.Invoke((System.Delegate) new R__Global.MultiplyHandler___________(this.Multiply_Impl), (object) param0, (object) param1) : this.Multiply_Impl(param0, param1);
+      IDPoint3 param2 = this.InvokeRequired ? (IDPoint3) this.Invoke(new R__Global.MultiplyHandler___________(this.Multiply_Impl), param0, param1) : this.Multiply_Impl(param0, param1);
       if (param2 == null)
-        return (IDPoint3) null;
+        return null;
       return new RDPoint3(param2, this.__Sync);
     }
 
     private IDPoint3 Multiply_Impl(IDPoint3 param0, double param1)
     {
-      return this.Impl.Multiply(param0 == null ? (IDPoint3) null : (IDPoint3) (param0 as IImplementable).Implementation, param1);
+      return this.Impl.Multiply(param0 == null ? null : (IDPoint3) param0.Implementation, param1);
     }
 
     public override IDPoint3 Divide(IDPoint3 param0, double param1)
     {
-      IDPoint3 param2 = this.InvokeRequired ? (IDPoint3) this.Invoke((System.Delegate) new R__Global.DivideHandler__(this.Divide_Impl), (object) param0, (object) param1) : this.Divide_Impl(param0, param1);
+      IDPoint3 param2 = this.InvokeRequired ? (IDPoint3) this.Invoke(new R__Global.DivideHandler__(this.Divide_Impl), param0, param1) : this.Divide_Impl(param0, param1);
       if (param2 == null)
-        return (IDPoint3) null;
+        return null;
       return new RDPoint3(param2, this.__Sync);
     }
 
     private IDPoint3 Divide_Impl(IDPoint3 param0, double param1)
     {
-      return this.Impl.Divide(param0 == null ? (IDPoint3) null : (IDPoint3) (param0 as IImplementable).Implementation, param1);
+      return this.Impl.Divide(param0 == null ? null : (IDPoint3) param0.Implementation, param1);
     }
 
     /// <summary>
@@ -212,27 +212,27 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public override IDPoint3 CrossProd(IDPoint3 a, IDPoint3 b)
     {
-      IDPoint3 point3 = this.InvokeRequired ? (IDPoint3) this.Invoke((System.Delegate) new R__Global.CrossProdHandler(this.CrossProd_Impl), (object) a, (object) b) : this.CrossProd_Impl(a, b);
+      IDPoint3 point3 = this.InvokeRequired ? (IDPoint3) this.Invoke(new R__Global.CrossProdHandler(this.CrossProd_Impl), a, b) : this.CrossProd_Impl(a, b);
       if (point3 == null)
-        return (IDPoint3) null;
+        return null;
       return new RDPoint3(point3, this.__Sync);
     }
 
     private IDPoint3 CrossProd_Impl(IDPoint3 a, IDPoint3 b)
     {
-      return this.Impl.CrossProd(a == null ? (IDPoint3) null : (IDPoint3) (a as IImplementable).Implementation, b == null ? (IDPoint3) null : (IDPoint3) (b as IImplementable).Implementation);
+      return this.Impl.CrossProd(a == null ? null : (IDPoint3) a.Implementation, b == null ? null : (IDPoint3) b.Implementation);
     }
 
     public override double DotProd(IDPoint3 a, IDPoint3 b)
     {
       if (!this.InvokeRequired)
         return this.DotProd_Impl(a, b);
-      return (double) this.Invoke((System.Delegate) new R__Global.DotProdHandler_(this.DotProd_Impl), (object) a, (object) b);
+      return (double) this.Invoke(new R__Global.DotProdHandler_(this.DotProd_Impl), a, b);
     }
 
     private double DotProd_Impl(IDPoint3 a, IDPoint3 b)
     {
-      return this.Impl.DotProd(a == null ? (IDPoint3) null : (IDPoint3) (a as IImplementable).Implementation, b == null ? (IDPoint3) null : (IDPoint3) (b as IImplementable).Implementation);
+      return this.Impl.DotProd(a == null ? null : (IDPoint3) a.Implementation, b == null ? null : (IDPoint3) b.Implementation);
     }
 
     /// <summary>
@@ -243,9 +243,9 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        IClassDesc descriptor = this.InvokeRequired ? (IClassDesc) this.Invoke((System.Delegate) new R__Global.DummyObjDescriptorHandler(this.DummyObjDescriptor_Impl)) : this.DummyObjDescriptor_Impl();
+        IClassDesc descriptor = this.InvokeRequired ? (IClassDesc) this.Invoke(new R__Global.DummyObjDescriptorHandler(this.DummyObjDescriptor_Impl)) : this.DummyObjDescriptor_Impl();
         if (descriptor == null)
-          return (IClassDesc) null;
+          return null;
         return new RClassDesc(descriptor, this.__Sync);
       }
     }
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting
       {
         // The void path returns right after Invoke so the implementation is not run a second time
         // on the calling thread.
-        this.Invoke((System.Delegate) new R__Global.QuatToEulerHandler(this.QuatToEuler_Impl), (object) q, (object) ang, (object) type, (object) flag);
+        this.Invoke(new R__Global.QuatToEulerHandler(this.QuatToEuler_Impl), q, ang, type, flag);
         return;
       }
       this.QuatToEuler_Impl(q, ang, type, flag);
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting
 
     private void QuatToEuler_Impl(IQuat q, System.IntPtr ang, int type, bool flag)
     {
-      this.Impl.QuatToEuler(q == null ? (IQuat) null : (IQuat) (q as IImplementable).Implementation, ang, type, flag);
+      this.Impl.QuatToEuler(q == null ? null : (IQuat) q.Implementation, ang, type, flag);
     }
 
     /// <summary>
@@ -284,7 +284,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((System.Delegate) new R__Global.EulerToQuatHandler(this.EulerToQuat_Impl), (object) ang, (object) q, (object) type);
+        this.Invoke(new R__Global.EulerToQuatHandler(this.EulerToQuat_Impl), ang, q, type);
         return;
       }
       this.EulerToQuat_Impl(ang, q, type);
@@ -292,7 +292,7 @@ namespace Autodesk.Max.Remoting
 
     private void EulerToQuat_Impl(System.IntPtr ang, IQuat q, int type)
     {
-      this.Impl.EulerToQuat(ang, q == null ? (IQuat) null : (IQuat) (q as IImplementable).Implementation, type);
+      this.Impl.EulerToQuat(ang, q == null ? null : (IQuat) q.Implementation, type);
     }
 
     /// <summary>
@@ -302,7 +302,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((System.Delegate) new R__Global.MatrixToEulerHandler(this.MatrixToEuler_Impl), (object) mat, (object) ang, (object) type, (object) flag);
+        this.Invoke(new R__Global.MatrixToEulerHandler(this.MatrixToEuler_Impl), mat, ang, type, flag);
         return;
       }
       this.MatrixToEuler_Impl(mat, ang, type, flag);
@@ -310,7 +310,7 @@ namespace Autodesk.Max.Remoting
 
     private void MatrixToEuler_Impl(IMatrix3 mat, System.IntPtr ang, int type, bool flag)
     {
-      this.Impl.MatrixToEuler(mat == null ? (IMatrix3) null : (IMatrix3) (mat as IImplementable).Implementation, ang, type, flag);
+      this.Impl.MatrixToEuler(mat == null ? null : (IMatrix3) mat.Implementation, ang, type, flag);
     }
 
     /// <summary>
@@ -321,7 +321,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((System.Delegate) new R__Global.EulerToMatrixHandler(this.EulerToMatrix_Impl), (object) ang, (object) mat, (object) type);
+        this.Invoke(new R__Global.EulerToMatrixHandler(this.EulerToMatrix_Impl), ang, mat, type);
         return;
       }
       this.EulerToMatrix_Impl(ang, mat, type);
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting
 
     private void EulerToMatrix_Impl(System.IntPtr ang, IMatrix3 mat, int type)
     {
-      this.Impl.EulerToMatrix(ang, mat == null ? (IMatrix3) null : (IMatrix3) (mat as IImplementable).Implementation, type);
+      this.Impl.EulerToMatrix(ang, mat == null ? null : (IMatrix3) mat.Implementation, type);
     }
 
     /// <summary>
@@ -340,24 +340,24 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GetEulerQuatAngleRatio_Impl(quat1, quat2, euler1, euler2, type);
-      return (float) this.Invoke((System.Delegate) new R__Global.GetEulerQuatAngleRatioHandler(this.GetEulerQuatAngleRatio_Impl), (object) quat1, (object) quat2, (object) euler1, (object) euler2, (object) type);
+      return (float) this.Invoke(new R__Global.GetEulerQuatAngleRatioHandler(this.GetEulerQuatAngleRatio_Impl), quat1, quat2, euler1, euler2, type);
     }
 
     private float GetEulerQuatAngleRatio_Impl(IQuat quat1, IQuat quat2, System.IntPtr euler1, System.IntPtr euler2, int type)
     {
-      return this.Impl.GetEulerQuatAngleRatio(quat1 == null ? (IQuat) null : (IQuat) (quat1 as IImplementable).Implementation, quat2 == null ? (IQuat) null : (IQuat) (quat2 as IImplementable).Implementation, euler1, euler2, type);
+      return this.Impl.GetEulerQuatAngleRatio(quat1 == null ? null : (IQuat) quat1.Implementation, quat2 == null ? null : (IQuat) quat2.Implementation, euler1, euler2, type);
     }
 
     public override float GetEulerMatAngleRatio(IMatrix3 mat1, IMatrix3 mat2, System.IntPtr euler1, System.IntPtr euler2, int type)
     {
       if (!this.InvokeRequired)
         return this.GetEulerMatAngleRatio_Impl(mat1, mat2, euler1, euler2, type);
-      return (float) this.Invoke((System.Delegate) new R__Global.GetEulerMatAngleRatioHandler(this.GetEulerMatAngleRatio_Impl), (object) mat1, (object) mat2, (object) euler1, (object) euler2, (object) type);
+      return (float) this.Invoke(new R__Global.GetEulerMatAngleRatioHandler(this.GetEulerMatAngleRatio_Impl), mat1, mat2, euler1, euler2, type);
     }
 
     private float GetEulerMatAngleRatio_Impl(IMatrix3 mat1, IMatrix3 mat2, System.IntPtr euler1, System.IntPtr euler2, int type)
     {
-      return this.Impl.GetEulerMatAngleRatio(mat1 == null ? (IMatrix3) null : (IMatrix3) (mat1 as IImplementable).Implementation, mat2 == null ? (IMatrix3) null : (IMatrix3) (mat2 as IImplementable).Implementation, euler1, euler2, type);
+      return this.Impl.GetEulerMatAngleRatio(mat1 == null ? null : (IMatrix3) mat1.Implementation, mat2 == null ? null : (IMatrix3) mat2.Implementation, euler1, euler2, type);
     }
 
     /// <summary>
@@ -368,7 +368,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((System.Delegate) new R__Global.ProcessMAXScriptExceptionHandler(this.ProcessMAXScriptException_Impl), (object) e, (object) caption, (object) displayErrorMessageBox, (object) showSourcePosition, (object) isTerminalHandling, (object) quietErrors);
+        this.Invoke(new R__Global.ProcessMAXScriptExceptionHandler(this.ProcessMAXScriptException_Impl), e, caption, displayErrorMessageBox, showSourcePosition, isTerminalHandling, quietErrors);
         return;
       }
       this.ProcessMAXScriptException_Impl(e, caption, displayErrorMessageBox, showSourcePosition, isTerminalHandling, quietErrors);
@@ -376,7 +376,7 @@ namespace Autodesk.Max.Remoting
 
     private void ProcessMAXScriptException_Impl(IMAXScriptException e, string caption, bool displayErrorMessageBox, bool showSourcePosition, bool isTerminalHandling, bool quietErrors)
     {
-      this.Impl.ProcessMAXScriptException(e == null ? (IMAXScriptException) null : (IMAXScriptException) (e as IImplementable).Implementation, caption, displayErrorMessageBox, showSourcePosition, isTerminalHandling, quietErrors);
+      this.Impl.ProcessMAXScriptException(e == null ? null : (IMAXScriptException) e.Implementation, caption, displayErrorMessageBox, showSourcePosition, isTerminalHandling, quietErrors);
     }
 
     /// <summary>
@@ -385,15 +385,15 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public override IExposureMaterialControl GetExposureMaterialControl(IInterfaceServer mtl)
     {
-      IExposureMaterialControl materialControl = this.InvokeRequired ? (IExposureMaterialControl) this.Invoke((System.Delegate) new R__Global.GetExposureMaterialControlHandler(this.GetExposureMaterialControl_Impl), (object) mtl) : this.GetExposureMaterialControl_Impl(mtl);
+      IExposureMaterialControl materialControl = this.InvokeRequired ? (IExposureMaterialControl) this.Invoke(new R__Global.GetExposureMaterialControlHandler(this.GetExposureMaterialControl_Impl), mtl) : this.GetExposureMaterialControl_Impl(mtl);
       if (materialControl == null)
-        return (IExposureMaterialControl) null;
+        return null;
       return new RExposureMaterialControl(materialControl, this.__Sync);
     }
 
     private IExposureMaterialControl GetExposureMaterialControl_Impl(IInterfaceServer mtl)
     {
-      return this.Impl.GetExposureMaterialControl(mtl == null ? (IInterfaceServer) null : (IInterfaceServer) (mtl as IImplementable).Implementation);
+      return this.Impl.GetExposureMaterialControl(mtl == null ? null : (IInterfaceServer) mtl.Implementation);
     }
 
     /// <summary>
@@ -404,7 +404,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((System.Delegate) new R__Global.OpenFLTHandler(this.OpenFLT_Impl), (object) i);
+        this.Invoke(new R__Global.OpenFLTHandler(this.OpenFLT_Impl), i);
         return;
       }
       this.OpenFLT_Impl(i);
@@ -412,14 +412,14 @@ namespace Autodesk.Max.Remoting
 
     private void OpenFLT_Impl(IFLTInterface i)
     {
-      this.Impl.OpenFLT(i == null ? (IFLTInterface) null : (IFLTInterface) (i as IImplementable).Implementation);
+      this.Impl.OpenFLT(i == null ? null : (IFLTInterface) i.Implementation);
     }
 
     public override void CloseFLT()
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((System.Delegate) new R__Global.CloseFLTHandler(this.CloseFLT_Impl));
+        this.Invoke(new R__Global.CloseFLTHandler(this.CloseFLT_Impl));
         return;
       }
       this.CloseFLT_Impl();
@@ -438,7 +438,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.Fnv1aHashBytes_Impl(first, count);
-      return (uint) this.Invoke((System.Delegate) new R__Global.Fnv1aHashBytesHandler(this.Fnv1aHashBytes_Impl), (object) first, (object) count);
+      return (uint) this.Invoke(new R__Global.Fnv1aHashBytesHandler(this.Fnv1aHashBytes_Impl), first, count);
     }
 
     private uint Fnv1aHashBytes_Impl(System.IntPtr first, uint count)
@@ -452,15 +452,15 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public override IValue CreateWrappedMAXScriptFunction(IValue val, IMAXScript_TLS _tls)
     {
-      IValue _impls = this.InvokeRequired ? (IValue) this.Invoke((System.Delegate) new R__Global.CreateWrappedMAXScriptFunctionHandler(this.CreateWrappedMAXScriptFunction_Impl), (object) val, (object) _tls) : this.CreateWrappedMAXScriptFunction_Impl(val, _tls);
+      IValue _impls = this.InvokeRequired ? (IValue) this.Invoke(new R__Global.CreateWrappedMAXScriptFunctionHandler(this.CreateWrappedMAXScriptFunction_Impl), val, _tls) : this.CreateWrappedMAXScriptFunction_Impl(val, _tls);
       if (_impls == null)
-        return (IValue) null;
+        return null;
       return new RValue(_impls, this.__Sync);
     }
 
     private IValue CreateWrappedMAXScriptFunction_Impl(IValue val, IMAXScript_TLS _tls)
     {
-      return this.Impl.CreateWrappedMAXScriptFunction(val == null ? (IValue) null : (IValue) (val as IImplementable).Implementation, _tls == null ? (IMAXScript_TLS) null : (IMAXScript_TLS) (_tls as IImplementable).Implementation);
+      return this.Impl.CreateWrappedMAXScriptFunction(val == null ? null : (IValue) val.Implementation, _tls == null ? null : (IMAXScript_TLS) _tls.Implementation);
     }
 
     /// <summary>
@@ -473,17 +473,17 @@ namespace Autodesk.Max.Remoting
         return this.GetMAXScriptFunctionParameterCount_Impl(val, ref parameterCount);
       object[] args = new object[2]
       {
-        (object) val,
-        (object) parameterCount
+        val,
+        parameterCount
       };
-      bool result = (bool) this.Invoke((System.Delegate) new R__Global.GetMAXScriptFunctionParameterCountHandler(this.GetMAXScriptFunctionParameterCount_Impl), args);
+      bool result = (bool) this.Invoke(new R__Global.GetMAXScriptFunctionParameterCountHandler(this.GetMAXScriptFunctionParameterCount_Impl), args);
       parameterCount = (int) args[1];
       return result;
     }
 
     private bool GetMAXScriptFunctionParameterCount_Impl(IValue val, ref int parameterCount)
     {
-      return this.Impl.GetMAXScriptFunctionParameterCount(val == null ? (IValue) null : (IValue) (val as IImplementable).Implementation, ref parameterCount);
+      return this.Impl.GetMAXScriptFunctionParameterCount(val == null ? null : (IValue) val.Implementation, ref parameterCount);
     }
 
     /// <summary>
@@ -494,25 +494,25 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.IsSameMAXScriptFunction_Impl(fn1, fn2, _tls);
-      return (bool) this.Invoke((System.Delegate) new R__Global.IsSameMAXScriptFunctionHandler(this.IsSameMAXScriptFunction_Impl), (object) fn1, (object) fn2, (object) _tls);
+      return (bool) this.Invoke(new R__Global.IsSameMAXScriptFunctionHandler(this.IsSameMAXScriptFunction_Impl), fn1, fn2, _tls);
     }
 
     private bool IsSameMAXScriptFunction_Impl(IValue fn1, IValue fn2, IMAXScript_TLS _tls)
     {
-      return this.Impl.IsSameMAXScriptFunction(fn1 == null ? (IValue) null : (IValue) (fn1 as IImplementable).Implementation, fn2 == null ? (IValue) null : (IValue) (fn2 as IImplementable).Implementation, _tls == null ? (IMAXScript_TLS) null : (IMAXScript_TLS) (_tls as IImplementable).Implementation);
+      return this.Impl.IsSameMAXScriptFunction(fn1 == null ? null : (IValue) fn1.Implementation, fn2 == null ? null : (IValue) fn2.Implementation, _tls == null ? null : (IMAXScript_TLS) _tls.Implementation);
     }
 
     public override IValue GetWrappedMAXScriptFunction(IValue val)
     {
-      IValue _impls = this.InvokeRequired ? (IValue) this.Invoke((System.Delegate) new R__Global.GetWrappedMAXScriptFunctionHandler(this.GetWrappedMAXScriptFunction_Impl), (object) val) : this.GetWrappedMAXScriptFunction_Impl(val);
+      IValue _impls = this.InvokeRequired ? (IValue) this.Invoke(new R__Global.GetWrappedMAXScriptFunctionHandler(this.GetWrappedMAXScriptFunction_Impl), val) : this.GetWrappedMAXScriptFunction_Impl(val);
       if (_impls == null)
-        return (IValue) null;
+        return null;
       return new RValue(_impls, this.__Sync);
     }
 
     private IValue GetWrappedMAXScriptFunction_Impl(IValue val)
     {
-      return this.Impl.GetWrappedMAXScriptFunction(val == null ? (IValue) null : (IValue) (val as IImplementable).Implementation);
+      return this.Impl.GetWrappedMAXScriptFunction(val == null ? null : (IValue) val.Implementation);
     }
 
     /// <summary>
@@ -522,7 +522,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GammaCorrect_Impl(c);
-      return (System.Drawing.Color) this.Invoke((System.Delegate) new R__Global.GammaCorrectHandler(this.GammaCorrect_Impl), (object) c);
+      return (System.Drawing.Color) this.Invoke(new R__Global.GammaCorrectHandler(this.GammaCorrect_Impl), c);
     }
 
     private System.Drawing.Color GammaCorrect_Impl(uint c)
@@ -538,7 +538,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GammaCorrect_Impl(b);
-      return (byte) this.Invoke((System.Delegate) new R__Global.GammaCorrectHandler_(this.GammaCorrect_Impl), (object) b);
+      return (byte) this.Invoke(new R__Global.GammaCorrectHandler_(this.GammaCorrect_Impl), b);
     }
 
     private byte GammaCorrect_Impl(byte b)
@@ -550,7 +550,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GammaCorrect_Impl(v, gamma);
-      return (float) this.Invoke((System.Delegate) new R__Global.GammaCorrectHandler__(this.GammaCorrect_Impl), (object) v, (object) gamma);
+      return (float) this.Invoke(new R__Global.GammaCorrectHandler__(this.GammaCorrect_Impl), v, gamma);
     }
 
     private float GammaCorrect_Impl(float v, float gamma)
@@ -565,7 +565,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.DeGammaCorrect_Impl(v, gamma);
-      return (float) this.Invoke((System.Delegate) new R__Global.DeGammaCorrectHandler(this.DeGammaCorrect_Impl), (object) v, (object) gamma);
+      return (float) this.Invoke(new R__Global.DeGammaCorrectHandler(this.DeGammaCorrect_Impl), v, gamma);
     }
 
     private float DeGammaCorrect_Impl(float v, float gamma)
@@ -577,7 +577,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GammaCorrect_Impl(v, gamma);
-      return (byte) this.Invoke((System.Delegate) new R__Global.GammaCorrectHandler___(this.GammaCorrect_Impl), (object) v, (object) gamma);
+      return (byte) this.Invoke(new R__Global.GammaCorrectHandler___(this.GammaCorrect_Impl), v, gamma);
     }
 
     private byte GammaCorrect_Impl(byte v, float gamma)
@@ -589,7 +589,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.DeGammaCorrect_Impl(v, gamma);
-      return (byte) this.Invoke((System.Delegate) new R__Global.DeGammaCorrectHandler_(this.DeGammaCorrect_Impl), (object) v, (object) gamma);
+      return (byte) this.Invoke(new R__Global.DeGammaCorrectHandler_(this.DeGammaCorrect_Impl), v, gamma);
     }
 
     private byte DeGammaCorrect_Impl(byte v, float gamma)
@@ -601,7 +601,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GammaCorrect_Impl(c, gamma);
-      return (ushort) this.Invoke((System.Delegate) new R__Global.GammaCorrectHandler____(this.GammaCorrect_Impl), (object) c, (object) gamma);
+      return (ushort) this.Invoke(new R__Global.GammaCorrectHandler____(this.GammaCorrect_Impl), c, gamma);
     }
 
     private ushort GammaCorrect_Impl(ushort c, float gamma)
@@ -613,7 +613,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.DeGammaCorrect_Impl(c, gamma);
-      return (ushort) this.Invoke((System.Delegate) new R__Global.DeGammaCorrectHandler__(this.DeGammaCorrect_Impl), (object) c, (object) gamma);
+      return (ushort) this.Invoke(new R__Global.DeGammaCorrectHandler__(this.DeGammaCorrect_Impl), c, gamma);
     }
 
     private ushort DeGammaCorrect_Impl(ushort c, float gamma)
@@ -628,7 +628,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GBDataSize_Impl(i);
-      return (int) this.Invoke((System.Delegate) new R__Global.GBDataSizeHandler(this.GBDataSize_Impl), (object) i);
+      return (int) this.Invoke(new R__Global.GBDataSizeHandler(this.GBDataSize_Impl), i);
     }
 
     private int GBDataSize_Impl(int i)
@@ -643,7 +643,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.GBChannelName_Impl(i);
-      return (string) this.Invoke((System.Delegate) new R__Global.GBChannelNameHandler(this.GBChannelName_Impl), (object) i);
+      return (string) this.Invoke(new R__Global.GBChannelNameHandler(this.GBChannelName_Impl), i);
     }
 
     private string GBChannelName_Impl(int i)
@@ -661,13 +661,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.MaximumGBufferLayerDepth__Impl();
-        return (int) this.Invoke((System.Delegate) new R__Global.MaximumGBufferLayerDepth_Handler(this.MaximumGBufferLayerDepth__Impl));
+        return (int) this.Invoke(new R__Global.MaximumGBufferLayerDepth_Handler(this.MaximumGBufferLayerDepth__Impl));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((System.Delegate) new R__Global.MaximumGBufferLayerDepth_HandlerSetter(this.MaximumGBufferLayerDepth__Impl), (object) value);
+          this.Invoke(new R__Global.MaximumGBufferLayerDepth_HandlerSetter(this.MaximumGBufferLayerDepth__Impl), value);
           return;
         }
         this.MaximumGBufferLayerDepth__Impl(value);
@@ -692,9 +692,9 @@ namespace Autodesk.Max.Remoting
     {
       get
       {
-        IGBuffer buffer = this.InvokeRequired ? (IGBuffer) this.Invoke((System.Delegate) new R__Global.NewDefaultGBufferHandler(this.NewDefaultGBuffer_Impl)) : this.NewDefaultGBuffer_Impl();
+        IGBuffer buffer = this.InvokeRequired ? (IGBuffer) this.Invoke(new R__Global.NewDefaultGBufferHandler(this.NewDefaultGBuffer_Impl)) : this.NewDefaultGBuffer_Impl();
         if (buffer == null)
-          return (IGBuffer) null;
+          return null;
         return new RGBuffer(buffer, this.__Sync);
       }
     }
@@ -712,7 +712,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((System.Delegate) new R__Global.SinCosHandler(this.SinCos_Impl), (object) angle, (object) sine, (object) cosine);
+        this.Invoke(new R__Global.SinCosHandler(this.SinCos_Impl), angle, sine, cosine);
         return;
       }
       this.SinCos_Impl(angle, sine, cosine);
@@ -727,7 +727,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.Sin_Impl(angle);
-      return (float) this.Invoke((System.Delegate) new R__Global.SinHandler(this.Sin_Impl), (object) angle);
+      return (float) this.Invoke(new R__Global.SinHandler(this.Sin_Impl), angle);
     }
 
     private float Sin_Impl(float angle)
@@ -739,7 +739,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.Cos_Impl(angle);
-      return (float) this.Invoke((System.Delegate) new R__Global.CosHandler(this.Cos_Impl), (object) angle);
+      return (float) this.Invoke(new R__Global.CosHandler(this.Cos_Impl), angle);
     }
 
     private float Cos_Impl(float angle)
@@ -751,7 +751,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.Sqrt_Impl(arg);
-      return (float) this.Invoke((System.Delegate) new R__Global.SqrtHandler(this.Sqrt_Impl), (object) arg);
+      return (float) this.Invoke(new R__Global.SqrtHandler(this.Sqrt_Impl), arg);
     }
 
     private float Sqrt_Impl(float arg)
@@ -768,13 +768,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.AutoCross__Impl();
-        return (int) this.Invoke((System.Delegate) new R__Global.AutoCross_Handler(this.AutoCross__Impl));
+        return (int) this.Invoke(new R__Global.AutoCross_Handler(this.AutoCross__Impl));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((System.Delegate) new R__Global.AutoCross_HandlerSetter(this.AutoCross__Impl), (object) value);
+          this.Invoke(new R__Global.AutoCross_HandlerSetter(this.AutoCross__Impl), value);
           return;
         }
         this.AutoCross__Impl(value);
@@ -797,13 +797,13 @@ namespace Autodesk.Max.Remoting
       {
         if (!this.InvokeRequired)
           return this.AutoCrossDir__Impl();
-        return (int) this.Invoke((System.Delegate) new R__Global.AutoCrossDir_Handler(this.AutoCrossDir__Impl));
+        return (int) this.Invoke(new R__Global.AutoCrossDir_Handler(this.AutoCrossDir__Impl));
       }
       set
       {
         if (this.InvokeRequired)
         {
-          this.Invoke((System.Delegate) new R__Global.AutoCrossDir_HandlerSetter(this.AutoCrossDir__Impl), (object) value);
+          this.Invoke(new R__Global.AutoCrossDir_HandlerSetter(this.AutoCrossDir__Impl), value);
           return;
         }
         this.AutoCrossDir__Impl(value);
@@ -825,9 +825,9 @@ namespace Autodesk.Max.Remoting
     /// </summary>
     public override IPoint3 GetUIColor(int which)
     {
-      IPoint3 point3 = this.InvokeRequired ? (IPoint3) this.Invoke((System.Delegate) new R__Global.GetUIColorHandler(this.GetUIColor_Impl), (object) which) : this.GetUIColor_Impl(which);
+      IPoint3 point3 = this.InvokeRequired ? (IPoint3) this.Invoke(new R__Global.GetUIColorHandler(this.GetUIColor_Impl), which) : this.GetUIColor_Impl(which);
       if (point3 == null)
-        return (IPoint3) null;
+        return null;
       return new RPoint3(point3, this.__Sync);
     }
 
@@ -843,7 +843,7 @@ namespace Autodesk.Max.Remoting
     {
       if (this.InvokeRequired)
       {
-        this.Invoke((System.Delegate) new R__Global.SetUIColorHandler(this.SetUIColor_Impl), (object) which, (object) clr);
+        this.Invoke(new R__Global.SetUIColorHandler(this.SetUIColor_Impl), which, clr);
         return;
       }
       this.SetUIColor_Impl(which, clr);
@@ -851,14 +851,14 @@ namespace Autodesk.Max.Remoting
 
     private void SetUIColor_Impl(int which, IPoint3 clr)
     {
-      this.Impl.SetUIColor(which, clr == null ? (IPoint3) null : (IPoint3) (clr as IImplementable).Implementation);
+      this.Impl.SetUIColor(which, clr == null ? null : (IPoint3) clr.Implementation);
     }
 
     public override IPoint3 GetDefaultUIColor(int which)
     {
-      IPoint3 point3 = this.InvokeRequired ? (IPoint3) this.Invoke((System.Delegate) new R__Global.GetDefaultUIColorHandler(this.GetDefaultUIColor_Impl), (object) which) : this.GetDefaultUIColor_Impl(which);
+      IPoint3 point3 = this.InvokeRequired ? (IPoint3) this.Invoke(new R__Global.GetDefaultUIColorHandler(this.GetDefaultUIColor_Impl), which) : this.GetDefaultUIColor_Impl(which);
       if (point3 == null)
-        return (IPoint3) null;
+        return null;
       return new RPoint3(point3, this.__Sync);
     }
 
@@ -871,7 +871,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.Abs_Impl(x);
-      return (int) this.Invoke((System.Delegate) new R__Global.AbsHandler(this.Abs_Impl), (object) x);
+      return (int) this.Invoke(new R__Global.AbsHandler(this.Abs_Impl), x);
     }
 
     private int Abs_Impl(int x)
@@ -886,24 +886,24 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.WIsFacingBack_Impl(v0, v1, v2, flip);
-      return (int) this.Invoke((System.Delegate) new R__Global.WIsFacingBackHandler(this.WIsFacingBack_Impl), (object) v0, (object) v1, (object) v2, (object) flip);
+      return (int) this.Invoke(new R__Global.WIsFacingBackHandler(this.WIsFacingBack_Impl), v0, v1, v2, flip);
     }
 
     private int WIsFacingBack_Impl(IIPoint3 v0, IIPoint3 v1, IIPoint3 v2, int flip)
     {
-      return this.Impl.WIsFacingBack(v0 == null ? (IIPoint3) null : (IIPoint3) (v0 as IImplementable).Implementation, v1 == null ? (IIPoint3) null : (IIPoint3) (v1 as IImplementable).Implementation, v2 == null ? (IIPoint3) null : (IIPoint3) (v2 as IImplementable).Implementation, flip);
+      return this.Impl.WIsFacingBack(v0 == null ? null : (IIPoint3) (v0 as IImplementable).Implementation, v1 == null ? null : (IIPoint3) (v1 as IImplementable).Implementation, v2 == null ? null : (IIPoint3) (v2 as IImplementable).Implementation, flip);
     }
 
     public override int HIsFacingBack(IIPoint3 v0, IIPoint3 v1, IIPoint3 v2, int flip)
     {
       if (!this.InvokeRequired)
         return this.HIsFacingBack_Impl(v0, v1, v2, flip);
-      return (int) this.Invoke((System.Delegate) new R__Global.HIsFacingBackHandler(this.HIsFacingBack_Impl), (object) v0, (object) v1, (object) v2, (object) flip);
+      return (int) this.Invoke(new R__Global.HIsFacingBackHandler(this.HIsFacingBack_Impl), v0, v1, v2, flip);
     }
 
     private int HIsFacingBack_Impl(IIPoint3 v0, IIPoint3 v1, IIPoint3 v2, int flip)
     {
-      return this.Impl.HIsFacingBack(v0 == null ? (IIPoint3) null : (IIPoint3) (v0 as IImplementable).Implementation, v1 == null ? (IIPoint3) null : (IIPoint3) (v1 as IImplementable).Implementation, v2 == null ? (IIPoint3) null : (IIPoint3) (v2 as IImplementable).Implementation, flip);
+      return this.Impl.HIsFacingBack(v0 == null ? null : (IIPoint3) (v0 as IImplementable).Implementation, v1 == null ? null : (IIPoint3) (v1 as IImplementable).Implementation, v2 == null ? null : (IIPoint3) (v2 as IImplementable).Implementation, flip);
     }
 
     /// <summary>
@@ -913,7 +913,7 @@ namespace Autodesk.Max.Remoting
     {
       if (!this.InvokeRequired)
         return this.WFacingType_Impl(v0, v1, v2, flip);
-      return (FacingType) this.Invoke((System.Delegate) new R__Global.WFacingTypeHandler(this.WFacingType_Impl), (object) v0, (object) v1, (object) v2, (object) flip);
+      return (FacingType) this.Invoke(new R__Global.WFacingTypeHandler(this.WFacingType_Impl), v0, v1, v2, flip);
     }
   }
 }

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting
 			// argument is passed through as null. Any non-null argument must implement
 			// IImplementable, because otherwise the "as" cast yields null and reading
 			// Implementation throws NullReferenceException.
-			return Impl.PFOperatorPhysXWorldInterface(obj == null ? (Autodesk.Max.IObject)null : (Autodesk.Max.IObject)(obj as Autodesk.Max.IImplementable).Implementation);
+			return Impl.PFOperatorPhysXWorldInterface(obj == null ? null : (Autodesk.Max.IObject)obj.Implementation);
 		}
 		
 		public  override Autodesk.Max.IIPFOperatorPhysXWorld PFOperatorPhysXWorldInterface(Autodesk.Max.IINode node) {
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
 		private Autodesk.Max.IIPFOperatorPhysXWorld PFOperatorPhysXWorldInterface_Impl(Autodesk.Max.IINode node) {
 			// Same unwrapping rule as the IObject overload: null stays null, and any other node
 			// must implement IImplementable.
-			return Impl.PFOperatorPhysXWorldInterface(node == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation);
+			return Impl.PFOperatorPhysXWorldInterface(node == null ? null : (Autodesk.Max.IINode)node.Implementation);
 		}
 		
 		public  override Autodesk.Max.IIPFRender PFRenderInterface(Autodesk.Max.IObject obj) {
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.IIPFRender PFRenderInterface_Impl(Autodesk.Max.IObject obj) {
-			return Impl.PFRenderInterface(obj == null ? (Autodesk.Max.IObject)null : (Autodesk.Max.IObject)(obj as Autodesk.Max.IImplementable).Implementation);
+			return Impl.PFRenderInterface(obj == null ? null : (Autodesk.Max.IObject)obj.Implementation);
 		}
 		
 		public  override Autodesk.Max.IIPFRender PFRenderInterface(Autodesk.Max.IINode node) {
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.IIPFRender PFRenderInterface_Impl(Autodesk.Max.IINode node) {
-			return Impl.PFRenderInterface(node == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation);
+			return Impl.PFRenderInterface(node == null ? null : (Autodesk.Max.IINode)node.Implementation);
 		}
 		
 		public  override Autodesk.Max.IIPFSystem PFSystemInterface(Autodesk.Max.IObject obj) {
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.IIPFSystem PFSystemInterface_Impl(Autodesk.Max.IObject obj) {
-			return Impl.PFSystemInterface(obj == null ? (Autodesk.Max.IObject)null : (Autodesk.Max.IObject)(obj as Autodesk.Max.IImplementable).Implementation);
+			return Impl.PFSystemInterface(obj == null ? null : (Autodesk.Max.IObject)obj.Implementation);
 		}
 		
 		public  override Autodesk.Max.IIPFSystem PFSystemInterface(Autodesk.Max.IINode node) {
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.IIPFSystem PFSystemInterface_Impl(Autodesk.Max.IINode node) {
-			return Impl.PFSystemInterface(node == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation);
+			return Impl.PFSystemInterface(node == null ? null : (Autodesk.Max.IINode)node.Implementation);
 		}
 		
 		public  override Autodesk.Max.IIPFSystemPool PFSystemPool { get {
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.IIPFTest PFTestInterface_Impl(Autodesk.Max.IObject obj) {
-			return Impl.PFTestInterface(obj == null ? (Autodesk.Max.IObject)null : (Autodesk.Max.IObject)(obj as Autodesk.Max.IImplementable).Implementation);
+			return Impl.PFTestInterface(obj == null ? null : (Autodesk.Max.IObject)obj.Implementation);
 		}
 		
 		public  override Autodesk.Max.IIPFTest PFTestInterface(Autodesk.Max.IINode node) {
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.IIPFTest PFTestInterface_Impl(Autodesk.Max.IINode node) {
-			return Impl.PFTestInterface(node == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation);
+			return Impl.PFTestInterface(node == null ? null : (Autodesk.Max.IINode)node.Implementation);
 		}
 		
 		public  override Autodesk.Max.IIPFViewport PFViewportInterface(Autodesk.Max.IObject obj) {
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.IIPFViewport PFViewportInterface_Impl(Autodesk.Max.IObject obj) {
-			return Impl.PFViewportInterface(obj == null ? (Autodesk.Max.IObject)null : (Autodesk.Max.IObject)(obj as Autodesk.Max.IImplementable).Implementation);
+			return Impl.PFViewportInterface(obj == null ? null : (Autodesk.Max.IObject)obj.Implementation);
 		}
 		
 		public  override Autodesk.Max.IIPFViewport PFViewportInterface(Autodesk.Max.IINode node) {
@@ -163,7 +163,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.IIPFViewport PFViewportInterface_Impl(Autodesk.Max.IINode node) {
-			return Impl.PFViewportInterface(node == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation);
+			return Impl.PFViewportInterface(node == null ? null : (Autodesk.Max.IINode)node.Implementation);
 		}
 		
 		public  override Autodesk.Max.IIPViewItem PViewItemInterface(Autodesk.Max.IObject obj) {
@@ -175,7 +175,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.IIPViewItem PViewItemInterface_Impl(Autodesk.Max.IObject obj) {
-			return Impl.PViewItemInterface(obj == null ? (Autodesk.Max.IObject)null : (Autodesk.Max.IObject)(obj as Autodesk.Max.IImplementable).Implementation);
+			return Impl.PViewItemInterface(obj == null ? null : (Autodesk.Max.IObject)obj.Implementation);
 		}
 		
 		public  override Autodesk.Max.IIPViewItem PViewItemInterface(Autodesk.Max.IINode node) {
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.IIPViewItem PViewItemInterface_Impl(Autodesk.Max.IINode node) {
-			return Impl.PViewItemInterface(node == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation);
+			return Impl.PViewItemInterface(node == null ? null : (Autodesk.Max.IINode)node.Implementation);
 		}
 		
 		public  override Autodesk.Max.IIPViewManager PViewManager { get {
@@ -213,7 +213,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.IINode CreatePFNode_Impl(Autodesk.Max.IObject obj) {
-			return Impl.CreatePFNode(obj == null ? (Autodesk.Max.IObject)null : (Autodesk.Max.IObject)(obj as Autodesk.Max.IImplementable).Implementation);
+			return Impl.CreatePFNode(obj == null ? null : (Autodesk.Max.IObject)obj.Implementation);
 		}
 		
 		public  override void DeletePFNode(Autodesk.Max.IINode node) {
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Remoting
 		private void DeletePFNode_Impl(Autodesk.Max.IINode node) {
 			// The node is unwrapped on the owning thread. Once this call returns, the wrapper
 			// passed in by the caller still exists on the managed side.
-			Impl.DeletePFNode(node == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation);
+			Impl.DeletePFNode(node == null ? null : (Autodesk.Max.IINode)node.Implementation);
 		}
 		
 		public  override bool AppendPFAction(Autodesk.Max.IINode actionList, Autodesk.Max.IINode action) {
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool AppendPFAction_Impl(Autodesk.Max.IINode actionList, Autodesk.Max.IINode action) {
 			// Both nodes are unwrapped independently, and either one may be null.
-			return Impl.AppendPFAction(actionList == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(actionList as Autodesk.Max.IImplementable).Implementation, action == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(action as Autodesk.Max.IImplementable).Implementation);
+			return Impl.AppendPFAction(actionList == null ? null : (Autodesk.Max.IINode)actionList.Implementation, action == null ? null : (Autodesk.Max.IINode)action.Implementation);
 		}
 		
 		public  override bool InsertPFAction(Autodesk.Max.IINode actionList, Autodesk.Max.IINode action, int indexAt) {
@@ -259,7 +259,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private bool InsertPFAction_Impl(Autodesk.Max.IINode actionList, Autodesk.Max.IINode action, int indexAt) {
-			return Impl.InsertPFAction(actionList == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(actionList as Autodesk.Max.IImplementable).Implementation, action == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(action as Autodesk.Max.IImplementable).Implementation, indexAt);
+			return Impl.InsertPFAction(actionList == null ? null : (Autodesk.Max.IINode)actionList.Implementation, action == null ? null : (Autodesk.Max.IINode)action.Implementation, indexAt);
 		}
 		
 		public  override bool RemovePFAction(Autodesk.Max.IINode actionList, int index) {
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private bool RemovePFAction_Impl(Autodesk.Max.IINode actionList, int index) {
-			return Impl.RemovePFAction(actionList == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(actionList as Autodesk.Max.IImplementable).Implementation, index);
+			return Impl.RemovePFAction(actionList == null ? null : (Autodesk.Max.IINode)actionList.Implementation, index);
 		}
 		
 		public  override bool RemovePFAction(Autodesk.Max.IINode actionList, Autodesk.Max.IINode action) {
@@ -285,7 +285,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private bool RemovePFAction_Impl(Autodesk.Max.IINode actionList, Autodesk.Max.IINode action) {
-			return Impl.RemovePFAction(actionList == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(actionList as Autodesk.Max.IImplementable).Implementation, action == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(action as Autodesk.Max.IImplementable).Implementation);
+			return Impl.RemovePFAction(actionList == null ? null : (Autodesk.Max.IINode)actionList.Implementation, action == null ? null : (Autodesk.Max.IINode)action.Implementation);
 		}
 		
 		public  override int GetPViewVacantSpace(Autodesk.Max.IINode excludeNode) {
@@ -298,7 +298,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private int GetPViewVacantSpace_Impl(Autodesk.Max.IINode excludeNode) {
-			return Impl.GetPViewVacantSpace(excludeNode == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(excludeNode as Autodesk.Max.IImplementable).Implementation);
+			return Impl.GetPViewVacantSpace(excludeNode == null ? null : (Autodesk.Max.IINode)excludeNode.Implementation);
 		}
 		
 		public  override int GetPViewMaximumZOrderIndex(Autodesk.Max.IINode excludeNode) {
@@ -309,7 +309,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private int GetPViewMaximumZOrderIndex_Impl(Autodesk.Max.IINode excludeNode) {
-			return Impl.GetPViewMaximumZOrderIndex(excludeNode == null ? (Autodesk.Max.IINode)null : (Autodesk.Max.IINode)(excludeNode as Autodesk.Max.IImplementable).Implementation);
+			return Impl.GetPViewMaximumZOrderIndex(excludeNode == null ? null : (Autodesk.Max.IINode)excludeNode.Implementation);
 		}
 		
 		public  override bool CompactPViewZOrder { get {
@@ -413,7 +413,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private int GetPFInt_Impl(Autodesk.Max.IIParamBlock2 pblock, short id, int t, int tabIndex) {
-			return Impl.GetPFInt(pblock == null ? (Autodesk.Max.IIParamBlock2)null : (Autodesk.Max.IIParamBlock2)(pblock as Autodesk.Max.IImplementable).Implementation, id, t, tabIndex);
+			return Impl.GetPFInt(pblock == null ? null : (Autodesk.Max.IIParamBlock2)pblock.Implementation, id, t, tabIndex);
 		}
 		
 		public  override float GetPFFloat(Autodesk.Max.IIParamBlock2 pblock, short id, int t, int tabIndex) {
@@ -426,7 +426,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private float GetPFFloat_Impl(Autodesk.Max.IIParamBlock2 pblock, short id, int t, int tabIndex) {
-			return Impl.GetPFFloat(pblock == null ? (Autodesk.Max.IIParamBlock2)null : (Autodesk.Max.IIParamBlock2)(pblock as Autodesk.Max.IImplementable).Implementation, id, t, tabIndex);
+			return Impl.GetPFFloat(pblock == null ? null : (Autodesk.Max.IIParamBlock2)pblock.Implementation, id, t, tabIndex);
 		}
 		
 		public  override int GetPFTimeValue(Autodesk.Max.IIParamBlock2 pblock, short id, int t, int tabIndex) {
@@ -439,7 +439,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private int GetPFTimeValue_Impl(Autodesk.Max.IIParamBlock2 pblock, short id, int t, int tabIndex) {
-			return Impl.GetPFTimeValue(pblock == null ? (Autodesk.Max.IIParamBlock2)null : (Autodesk.Max.IIParamBlock2)(pblock as Autodesk.Max.IImplementable).Implementation, id, t, tabIndex);
+			return Impl.GetPFTimeValue(pblock == null ? null : (Autodesk.Max.IIParamBlock2)pblock.Implementation, id, t, tabIndex);
 		}
 		
 		public  override bool ValidateParticleFlows { get {
@@ -896,7 +896,7 @@ namespace Autodesk.Max.Remoting
 		}
 		
 		private Autodesk.Max.IIShadeContextExtension8 GetIShadeContextExtension8_Impl(Autodesk.Max.IShadeContext sc) {
-			return Impl.GetIShadeContextExtension8(sc == null ? (Autodesk.Max.IShadeContext)null : (Autodesk.Max.IShadeContext)(sc as Autodesk.Max.IImplementable).Implementation);
+			return Impl.GetIShadeContextExtension8(sc == null ? null : (Autodesk.Max.IShadeContext)sc.Implementation);
 		}
 		
 		public  override Autodesk.Max.IITabDialogManager TabDialogManager { get {
@@ -924,7 +924,7 @@ namespace Autodesk.Max.Remoting
 		private Autodesk.Max.IITabDialogObject GetTabDialogObject_Impl(Autodesk.Max.IInterfaceServer obj) {
 			// The unwrapped object is cast back to IInterfaceServer. If its Implementation does
 			// not implement IInterfaceServer, the cast throws InvalidCastException.
-			return Impl.GetTabDialogObject(obj == null ? (Autodesk.Max.IInterfaceServer)null : (Autodesk.Max.IInterfaceServer)(obj as Autodesk.Max.IImplementable).Implementation);
+			return Impl.GetTabDialogObject(obj == null ? null : (Autodesk.Max.IInterfaceServer)obj.Implementation);
 		}
 		
 		

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
             // Every proxy argument is unwrapped with "as IImplementable". A non-null argument that
             // does not implement IImplementable makes the cast yield null, and dereferencing it
             // throws NullReferenceException. Null arguments pass through to Impl as null.
-            return Impl.Qorthog(p == null ? (IQuat)null : (IQuat)(p as IImplementable).Implementation, axis == null ? (IPoint3)null : (IPoint3)(axis as IImplementable).Implementation);
+            return Impl.Qorthog(p == null ? null : (IQuat)p.Implementation, axis == null ? null : (IPoint3)axis.Implementation);
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
         }
         IQuat Squadrev_Impl(float angle, IPoint3 axis, IQuat p, IQuat a, IQuat b, IQuat q, float t)
         {
-            return Impl.Squadrev(angle, axis == null ? (IPoint3)null : (IPoint3)(axis as IImplementable).Implementation, p == null ? (IQuat)null : (IQuat)(p as IImplementable).Implementation, a == null ? (IQuat)null : (IQuat)(a as IImplementable).Implementation, b == null ? (IQuat)null : (IQuat)(b as IImplementable).Implementation, q == null ? (IQuat)null : (IQuat)(q as IImplementable).Implementation, t);
+            return Impl.Squadrev(angle, axis == null ? null : (IPoint3)axis.Implementation, p == null ? null : (IQuat)p.Implementation, a == null ? null : (IQuat)a.Implementation, b == null ? null : (IQuat)b.Implementation, q == null ? null : (IQuat)q.Implementation, t);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
         }
         void RotateMatrix_Impl(IMatrix3 mat, IQuat q)
         {
-            Impl.RotateMatrix(mat == null ? (IMatrix3)null : (IMatrix3)(mat as IImplementable).Implementation, q == null ? (IQuat)null : (IQuat)(q as IImplementable).Implementation);
+            Impl.RotateMatrix(mat == null ? null : (IMatrix3)mat.Implementation, q == null ? null : (IQuat)q.Implementation);
         }
 
         public override void PreRotateMatrix(IMatrix3 mat, IQuat q)
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
         }
         void PreRotateMatrix_Impl(IMatrix3 mat, IQuat q)
         {
-            Impl.PreRotateMatrix(mat == null ? (IMatrix3)null : (IMatrix3)(mat as IImplementable).Implementation, q == null ? (IQuat)null : (IQuat)(q as IImplementable).Implementation);
+            Impl.PreRotateMatrix(mat == null ? null : (IMatrix3)mat.Implementation, q == null ? null : (IQuat)q.Implementation);
         }
 
         public override IQuat QFromAngAxis(float ang, IPoint3 axis)
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
         }
         IQuat QFromAngAxis_Impl(float ang, IPoint3 axis)
         {
-            return Impl.QFromAngAxis(ang, axis == null ? (IPoint3)null : (IPoint3)(axis as IImplementable).Implementation);
+            return Impl.QFromAngAxis(ang, axis == null ? null : (IPoint3)axis.Implementation);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting
         }
         void AngAxisFromQ_Impl(IQuat q, IntPtr ang, IPoint3 axis)
         {
-            Impl.AngAxisFromQ(q == null ? (IQuat)null : (IQuat)(q as IImplementable).Implementation, ang, axis == null ? (IPoint3)null : (IPoint3)(axis as IImplementable).Implementation);
+            Impl.AngAxisFromQ(q == null ? null : (IQuat)q.Implementation, ang, axis == null ? null : (IPoint3)axis.Implementation);
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting
         }
         float QangAxis_Impl(IQuat p, IQuat q, IPoint3 axis)
         {
-            return Impl.QangAxis(p == null ? (IQuat)null : (IQuat)(p as IImplementable).Implementation, q == null ? (IQuat)null : (IQuat)(q as IImplementable).Implementation, axis == null ? (IPoint3)null : (IPoint3)(axis as IImplementable).Implementation);
+            return Impl.QangAxis(p == null ? null : (IQuat)p.Implementation, q == null ? null : (IQuat)q.Implementation, axis == null ? null : (IPoint3)axis.Implementation);
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting
         }
         void DecomposeMatrix_Impl(IMatrix3 mat, IPoint3 p, IQuat q, IPoint3 s)
         {
-            Impl.DecomposeMatrix(mat == null ? (IMatrix3)null : (IMatrix3)(mat as IImplementable).Implementation, p == null ? (IPoint3)null : (IPoint3)(p as IImplementable).Implementation, q == null ? (IQuat)null : (IQuat)(q as IImplementable).Implementation, s == null ? (IPoint3)null : (IPoint3)(s as IImplementable).Implementation);
+            Impl.DecomposeMatrix(mat == null ? null : (IMatrix3)mat.Implementation, p == null ? null : (IPoint3)p.Implementation, q == null ? null : (IQuat)q.Implementation, s == null ? null : (IPoint3)s.Implementation);
         }
 
         public override IQuat TransformQuat(IMatrix3 m, IQuat q)
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting
         }
         IQuat TransformQuat_Impl(IMatrix3 m, IQuat q)
         {
-            return Impl.TransformQuat(m == null ? (IMatrix3)null : (IMatrix3)(m as IImplementable).Implementation, q == null ? (IQuat)null : (IQuat)(q as IImplementable).Implementation);
+            return Impl.TransformQuat(m == null ? null : (IMatrix3)m.Implementation, q == null ? null : (IQuat)q.Implementation);
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace Autodesk.Max.Remoting
         }
         void QuatToEuler_Impl(IQuat q, IntPtr ang)
         {
-            Impl.QuatToEuler(q == null ? (IQuat)null : (IQuat)(q as IImplementable).Implementation, ang);
+            Impl.QuatToEuler(q == null ? null : (IQuat)q.Implementation, ang);
         }
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
         }
         void EulerToQuat_Impl(IntPtr ang, IQuat q)
         {
-            Impl.EulerToQuat(ang, q == null ? (IQuat)null : (IQuat)(q as IImplementable).Implementation);
+            Impl.EulerToQuat(ang, q == null ? null : (IQuat)q.Implementation);
         }
 
         public override IRadiosityMesh GetRadiosityMesh(IRadiosityEffect rad)
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting
         }
         IRadiosityMesh GetRadiosityMesh_Impl(IRadiosityEffect rad)
         {
-            return Impl.GetRadiosityMesh(rad == null ? (IRadiosityEffect)null : (IRadiosityEffect)(rad as IImplementable).Implementation);
+            return Impl.GetRadiosityMesh(rad == null ? null : (IRadiosityEffect)rad.Implementation);
         }
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting
         }
         IReferenceTarget CloneRefHierarchy_Impl(IReferenceTarget rm)
         {
-            return Impl.CloneRefHierarchy(rm == null ? (IReferenceTarget)null : (IReferenceTarget)(rm as IImplementable).Implementation);
+            return Impl.CloneRefHierarchy(rm == null ? null : (IReferenceTarget)rm.Implementation);
         }
 
         /// <summary>
@@ -278,7 +278,7 @@ namespace Autodesk.Max.Remoting
         }
         void RegisterGlobalReference_Impl(Autodesk.Max.IGlobalReferenceMaker maker)
         {
-            Impl.RegisterGlobalReference(maker == null ? (Autodesk.Max.IGlobalReferenceMaker)null : (Autodesk.Max.IGlobalReferenceMaker)(maker as IImplementable).Implementation);
+            Impl.RegisterGlobalReference(maker == null ? null : (Autodesk.Max.IGlobalReferenceMaker)maker.Implementation);
         }
 
         public override void UnRegisterGlobalReference(Autodesk.Max.IGlobalReferenceMaker maker)
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting
         }
         void UnRegisterGlobalReference_Impl(Autodesk.Max.IGlobalReferenceMaker maker)
         {
-            Impl.UnRegisterGlobalReference(maker == null ? (Autodesk.Max.IGlobalReferenceMaker)null : (Autodesk.Max.IGlobalReferenceMaker)(maker as IImplementable).Implementation);
+            Impl.UnRegisterGlobalReference(maker == null ? null : (Autodesk.Max.IGlobalReferenceMaker)maker.Implementation);
         }
 
         public override void ClearAFlagInHierarchy(IReferenceMaker rm, uint mask)
@@ -302,7 +302,7 @@ namespace Autodesk.Max.Remoting
         }
         void ClearAFlagInHierarchy_Impl(IReferenceMaker rm, uint mask)
         {
-            Impl.ClearAFlagInHierarchy(rm == null ? (IReferenceMaker)null : (IReferenceMaker)(rm as IImplementable).Implementation, mask);
+            Impl.ClearAFlagInHierarchy(rm == null ? null : (IReferenceMaker)rm.Implementation, mask);
         }
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting
         }
         bool DependsOn_Impl(IReferenceMaker mkr, IReferenceMaker targ)
         {
-            return Impl.DependsOn(mkr == null ? (IReferenceMaker)null : (IReferenceMaker)(mkr as IImplementable).Implementation, targ == null ? (IReferenceMaker)null : (IReferenceMaker)(targ as IImplementable).Implementation);
+            return Impl.DependsOn(mkr == null ? null : (IReferenceMaker)mkr.Implementation, targ == null ? null : (IReferenceMaker)targ.Implementation);
         }
 
         /// <summary>
@@ -423,7 +423,7 @@ namespace Autodesk.Max.Remoting
         }
         IIRenderElementRequirements GetRenderElementRequirements_Impl(IIRenderElement element)
         {
-            return Impl.GetRenderElementRequirements(element == null ? (IIRenderElement)null : (IIRenderElement)(element as IImplementable).Implementation);
+            return Impl.GetRenderElementRequirements(element == null ? null : (IIRenderElement)element.Implementation);
         }
 
         public override bool RendererHasRequirement(IRenderer renderer, Autodesk.Max.Renderer.Requirement requirement)
@@ -435,7 +435,7 @@ namespace Autodesk.Max.Remoting
         }
         bool RendererHasRequirement_Impl(IRenderer renderer, Autodesk.Max.Renderer.Requirement requirement)
         {
-            return Impl.RendererHasRequirement(renderer == null ? (IRenderer)null : (IRenderer)(renderer as IImplementable).Implementation, requirement);
+            return Impl.RendererHasRequirement(renderer == null ? null : (IRenderer)renderer.Implementation, requirement);
         }
 
         /// <summary>
@@ -450,7 +450,7 @@ namespace Autodesk.Max.Remoting
         }
         IValue _GetControlParam_Impl(IValue keyparms, int count, IValue key_name)
         {
-            return Impl._GetControlParam(keyparms == null ? (IValue)null : (IValue)(keyparms as IImplementable).Implementation, count, key_name == null ? (IValue)null : (IValue)(key_name as IImplementable).Implementation);
+            return Impl._GetControlParam(keyparms == null ? null : (IValue)keyparms.Implementation, count, key_name == null ? null : (IValue)key_name.Implementation);
         }
 
         public override IValue _GetControlParamOrDefault(IValue keyparms, int count, IValue key_name, IValue def)
@@ -462,7 +462,7 @@ namespace Autodesk.Max.Remoting
         }
         IValue _GetControlParamOrDefault_Impl(IValue keyparms, int count, IValue key_name, IValue def)
         {
-            return Impl._GetControlParamOrDefault(keyparms == null ? (IValue)null : (IValue)(keyparms as IImplementable).Implementation, count, key_name == null ? (IValue)null : (IValue)(key_name as IImplementable).Implementation, def == null ? (IValue)null : (IValue)(def as IImplementable).Implementation);
+            return Impl._GetControlParamOrDefault(keyparms == null ? null : (IValue)keyparms.Implementation, count, key_name == null ? null : (IValue)key_name.Implementation, def == null ? null : (IValue)def.Implementation);
         }
 
         public override IValue LoadValue(IILoad iload, IValueLoader vload)
@@ -474,7 +474,7 @@ namespace Autodesk.Max.Remoting
         }
         IValue LoadValue_Impl(IILoad iload, IValueLoader vload)
         {
-            return Impl.LoadValue(iload == null ? (IILoad)null : (IILoad)(iload as IImplementable).Implementation, vload == null ? (IValueLoader)null : (IValueLoader)(vload as IImplementable).Implementation);
+            return Impl.LoadValue(iload == null ? null : (IILoad)iload.Implementation, vload == null ? null : (IValueLoader)vload.Implementation);
         }
 
         /// <summary>
@@ -489,7 +489,7 @@ namespace Autodesk.Max.Remoting
         }
         void OpenScript_Impl(string filename, Iedit_window ew, string path)
         {
-            Impl.OpenScript(filename, ew == null ? (Iedit_window)null : (Iedit_window)(ew as IImplementable).Implementation, path);
+            Impl.OpenScript(filename, ew == null ? null : (Iedit_window)ew.Implementation, path);
         }
 
         /// <summary>
@@ -696,7 +696,7 @@ namespace Autodesk.Max.Remoting
         }
         int ApplyOffset_Impl(IInterface intf, IINode node, float amount)
         {
-            return Impl.ApplyOffset(intf == null ? (IInterface)null : (IInterface)(intf as IImplementable).Implementation, node == null ? (IINode)null : (IINode)(node as IImplementable).Implementation, amount);
+            return Impl.ApplyOffset(intf == null ? null : (IInterface)intf.Implementation, node == null ? null : (IINode)node.Implementation, amount);
         }
 
         /// <summary>
@@ -712,7 +712,7 @@ namespace Autodesk.Max.Remoting
         }
         int MeasureOffset_Impl(IInterface intf, IINode node, IPoint3 point, IntPtr result)
         {
-            return Impl.MeasureOffset(intf == null ? (IInterface)null : (IInterface)(intf as IImplementable).Implementation, node == null ? (IINode)null : (IINode)(node as IImplementable).Implementation, point == null ? (IPoint3)null : (IPoint3)(point as IImplementable).Implementation, result);
+            return Impl.MeasureOffset(intf == null ? null : (IInterface)intf.Implementation, node == null ? null : (IINode)node.Implementation, point == null ? null : (IPoint3)point.Implementation, result);
         }
 
         /// <summary>
@@ -727,7 +727,7 @@ namespace Autodesk.Max.Remoting
         }
         void RegisterSXPReader_Impl(string sxpName, IClass_ID cid)
         {
-            Impl.RegisterSXPReader(sxpName, cid == null ? (IClass_ID)null : (IClass_ID)(cid as IImplementable).Implementation);
+            Impl.RegisterSXPReader(sxpName, cid == null ? null : (IClass_ID)cid.Implementation);
         }
 
         public override ITex3D GetSXPReaderClass(string sxpName)

@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             private IActionDescription Create_ImplActionDescription()
             {
-                return (IActionDescription)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             private IAffineParts Create_ImplAffineParts()
             {
-                return (IAffineParts)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             private Iclass_key Create_Implclass_key()
             {
-                return (Iclass_key)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -285,7 +285,7 @@ namespace Autodesk.Max.Remoting
             }
             private Iclass_table Create_Implclass_table()
             {
-                return (Iclass_table)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting
             }
             private Iedit_window Create_Impledit_window()
             {
-                return (Iedit_window)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -385,7 +385,7 @@ namespace Autodesk.Max.Remoting
             }
             private Ifree_mem Create_Implfree_mem()
             {
-                return (Ifree_mem)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -434,7 +434,7 @@ namespace Autodesk.Max.Remoting
             }
             private Ilayout_data Create_Impllayout_data()
             {
-                return (Ilayout_data)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -484,7 +484,7 @@ namespace Autodesk.Max.Remoting
             }
             private Imbm_window Create_Implmbm_window()
             {
-                return (Imbm_window)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -534,7 +534,7 @@ namespace Autodesk.Max.Remoting
             }
             private Imessage_box_data Create_Implmessage_box_data()
             {
-                return (Imessage_box_data)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -584,7 +584,7 @@ namespace Autodesk.Max.Remoting
             }
             private Imessage_box_data_ex Create_Implmessage_box_data_ex()
             {
-                return (Imessage_box_data_ex)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -634,7 +634,7 @@ namespace Autodesk.Max.Remoting
             }
             private Imxs_value_id_pair Create_Implmxs_value_id_pair()
             {
-                return (Imxs_value_id_pair)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -684,7 +684,7 @@ namespace Autodesk.Max.Remoting
             }
             private Iparm_desc Create_Implparm_desc()
             {
-                return (Iparm_desc)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -734,7 +734,7 @@ namespace Autodesk.Max.Remoting
             }
             private Iproperty_accessors Create_Implproperty_accessors()
             {
-                return (Iproperty_accessors)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -784,7 +784,7 @@ namespace Autodesk.Max.Remoting
             }
             private Irollout_control Create_Implrollout_control()
             {
-                return (Irollout_control)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -834,7 +834,7 @@ namespace Autodesk.Max.Remoting
             }
             private Isecondary Create_Implsecondary()
             {
-                return (Isecondary)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -884,7 +884,7 @@ namespace Autodesk.Max.Remoting
             }
             private Isuperclass_table Create_Implsuperclass_table()
             {
-                return (Isuperclass_table)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion
@@ -938,7 +938,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             private Iz_stream_s Create_Implz_stream_s()
             {
-                return (Iz_stream_s)Impl.Create();
+                return Impl.Create();
             }
         }
         #endregion

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting{
 				// factory. The cast to IImplementable throws InvalidCastException if a non-null
 				// argument does not implement IImplementable. A null argument is forwarded as
 				// null.
-				return Impl.Create(amesh != null ? (Autodesk.Max.IMesh)((IImplementable)amesh).Implementation : null);
+				return Impl.Create(amesh != null ? (Autodesk.Max.IMesh)amesh.Implementation : null);
 			}
 			private delegate IAdjEdgeList CreateHandler(Autodesk.Max.IMesh amesh);
 		}
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting{
 			private IAdjFaceList Create_ImplAdjFaceList(Autodesk.Max.IMesh mesh, IAdjEdgeList el) {
 				// Each argument is unwrapped on its own, so either one may be null while the other
 				// is still unwrapped.
-				return Impl.Create(mesh != null ? (Autodesk.Max.IMesh)((IImplementable)mesh).Implementation : null, el != null ? (IAdjEdgeList)((IImplementable)el).Implementation : null);
+				return Impl.Create(mesh != null ? (Autodesk.Max.IMesh)mesh.Implementation : null, el != null ? (IAdjEdgeList)el.Implementation : null);
 			}
 			private delegate IAdjFaceList CreateHandler(Autodesk.Max.IMesh mesh, IAdjEdgeList el);
 		}
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting{
 			private IAngAxis Create_ImplAngAxis(Autodesk.Max.IPoint3 axis, float angle) {
 				// Only the axis is unwrapped. The angle is a value type and is passed through
 				// unchanged.
-				return Impl.Create(axis != null ? (Autodesk.Max.IPoint3)((IImplementable)axis).Implementation : null, angle);
+				return Impl.Create(axis != null ? (Autodesk.Max.IPoint3)axis.Implementation : null, angle);
 			}
 			/// <inheritdoc/>
 			public override IAngAxis Create(Autodesk.Max.IQuat q) {
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting{
 				return __ret_value == null ? null : new RAngAxis(__ret_value, __Sync);
 			}
 			private IAngAxis Create_ImplAngAxis(Autodesk.Max.IQuat q) {
-				return Impl.Create(q != null ? (Autodesk.Max.IQuat)((IImplementable)q).Implementation : null);
+				return Impl.Create(q != null ? (Autodesk.Max.IQuat)q.Implementation : null);
 			}
 			/// <inheritdoc/>
 			public override IAngAxis Create(Autodesk.Max.IMatrix3 m) {
@@ -245,7 +245,7 @@ namespace Autodesk.Max.Remoting{
 				return __ret_value == null ? null : new RAngAxis(__ret_value, __Sync);
 			}
 			private IAngAxis Create_ImplAngAxis(Autodesk.Max.IMatrix3 m) {
-				return Impl.Create(m != null ? (Autodesk.Max.IMatrix3)((IImplementable)m).Implementation : null);
+				return Impl.Create(m != null ? (Autodesk.Max.IMatrix3)m.Implementation : null);
 			}
 			/// <summary>
 			/// These delegate types differ only by the number of trailing underscores. Each one
@@ -306,7 +306,7 @@ namespace Autodesk.Max.Remoting{
 				return __ret_value == null ? null : new RAngAxisValue(__ret_value, __Sync);
 			}
 			private IAngAxisValue Create_ImplAngAxisValue(Autodesk.Max.IAngAxis iaa) {
-				return Impl.Create(iaa != null ? (Autodesk.Max.IAngAxis)((IImplementable)iaa).Implementation : null);
+				return Impl.Create(iaa != null ? (Autodesk.Max.IAngAxis)iaa.Implementation : null);
 			}
 			/// <inheritdoc/>
 			public override IAngAxisValue Create(Autodesk.Max.IQuat q) {
@@ -314,7 +314,7 @@ namespace Autodesk.Max.Remoting{
 				return __ret_value == null ? null : new RAngAxisValue(__ret_value, __Sync);
 			}
 			private IAngAxisValue Create_ImplAngAxisValue(Autodesk.Max.IQuat q) {
-				return Impl.Create(q != null ? (Autodesk.Max.IQuat)((IImplementable)q).Implementation : null);
+				return Impl.Create(q != null ? (Autodesk.Max.IQuat)q.Implementation : null);
 			}
 			/// <inheritdoc/>
 			public override IAngAxisValue Create(Autodesk.Max.IMatrix3 m) {
@@ -322,7 +322,7 @@ namespace Autodesk.Max.Remoting{
 				return __ret_value == null ? null : new RAngAxisValue(__ret_value, __Sync);
 			}
 			private IAngAxisValue Create_ImplAngAxisValue(Autodesk.Max.IMatrix3 m) {
-				return Impl.Create(m != null ? (Autodesk.Max.IMatrix3)((IImplementable)m).Implementation : null);
+				return Impl.Create(m != null ? (Autodesk.Max.IMatrix3)m.Implementation : null);
 			}
 			/// <inheritdoc/>
 			public override IAngAxisValue Create(System.IntPtr angles) {
@@ -340,7 +340,7 @@ namespace Autodesk.Max.Remoting{
 				return __ret_value == null ? null : new RAngAxisValue(__ret_value, __Sync);
 			}
 			private IAngAxisValue Create_ImplAngAxisValue(float angle, Autodesk.Max.IPoint3 axis) {
-				return Impl.Create(angle, axis != null ? (Autodesk.Max.IPoint3)((IImplementable)axis).Implementation : null);
+				return Impl.Create(angle, axis != null ? (Autodesk.Max.IPoint3)axis.Implementation : null);
 			}
 			/// <inheritdoc/>
 			public override IAngAxisValue Create(Autodesk.Max.IValue param0) {
@@ -348,7 +348,7 @@ namespace Autodesk.Max.Remoting{
 				return __ret_value == null ? null : new RAngAxisValue(__ret_value, __Sync);
 			}
 			private IAngAxisValue Create_ImplAngAxisValue(Autodesk.Max.IValue param0) {
-				return Impl.Create(param0 != null ? (Autodesk.Max.IValue)((IImplementable)param0).Implementation : null);
+				return Impl.Create(param0 != null ? (Autodesk.Max.IValue)param0.Implementation : null);
 			}
 			/// <inheritdoc/>
 			public override IAngAxisValue Create(Autodesk.Max.IValue angle, Autodesk.Max.IValue axis) {
@@ -357,7 +357,7 @@ namespace Autodesk.Max.Remoting{
 			}
 			private IAngAxisValue Create_ImplAngAxisValue(Autodesk.Max.IValue angle, Autodesk.Max.IValue axis) {
 				// Both IValue arguments are unwrapped independently before the call.
-				return Impl.Create(angle != null ? (Autodesk.Max.IValue)((IImplementable)angle).Implementation : null, axis != null ? (Autodesk.Max.IValue)((IImplementable)axis).Implementation : null);
+				return Impl.Create(angle != null ? (Autodesk.Max.IValue)angle.Implementation : null, axis != null ? (Autodesk.Max.IValue)axis.Implementation : null);
 			}
 			private delegate IAngAxisValue CreateHandler(Autodesk.Max.IAngAxis iaa);
 			private delegate IAngAxisValue CreateHandler_(Autodesk.Max.IQuat q);
@@ -502,7 +502,7 @@ namespace Autodesk.Max.Remoting{
 			private bool IsDeleted_ImplAnimatable(Autodesk.Max.IAnimatable anim) {
 				// The animatable is unwrapped before the check, so the query sees the object
 				// behind the proxy and not the proxy itself.
-				return Impl.IsDeleted(anim != null ? (Autodesk.Max.IAnimatable)((IImplementable)anim).Implementation : null);
+				return Impl.IsDeleted(anim != null ? (Autodesk.Max.IAnimatable)anim.Implementation : null);
 			}
 			/// <inheritdoc/>
 			public override System.UIntPtr GetHandleByAnim(Autodesk.Max.IAnimatable anim) {
@@ -511,7 +511,7 @@ namespace Autodesk.Max.Remoting{
 				return InvokeRequired ? (System.UIntPtr) Invoke(new GetHandleByAnimHandler(GetHandleByAnim_ImplAnimatable), new object[]{ anim}) : GetHandleByAnim_ImplAnimatable(anim);
 			}
 			private System.UIntPtr GetHandleByAnim_ImplAnimatable(Autodesk.Max.IAnimatable anim) {
-				return Impl.GetHandleByAnim(anim != null ? (Autodesk.Max.IAnimatable)((IImplementable)anim).Implementation : null);
+				return Impl.GetHandleByAnim(anim != null ? (Autodesk.Max.IAnimatable)anim.Implementation : null);
 			}
 			/// <inheritdoc/>
 			public override Autodesk.Max.IAnimatable GetAnimByHandle(System.UIntPtr handle) {
@@ -533,7 +533,7 @@ namespace Autodesk.Max.Remoting{
 			private void EnumerateAllAnimatables_ImplAnimatable(Autodesk.Max.Animatable.IEnumAnimList enumProcObject) {
 				// The enumeration callback is unwrapped to its inner object, so the enumeration
 				// calls that object directly and not this proxy.
-				Impl.EnumerateAllAnimatables(enumProcObject != null ? (Autodesk.Max.Animatable.IEnumAnimList)((IImplementable)enumProcObject).Implementation : null);
+				Impl.EnumerateAllAnimatables(enumProcObject != null ? (Autodesk.Max.Animatable.IEnumAnimList)enumProcObject.Implementation : null);
 			}
 			/// <inheritdoc/>
 			public override IGlobalEnumAnimList EnumAnimList { get {

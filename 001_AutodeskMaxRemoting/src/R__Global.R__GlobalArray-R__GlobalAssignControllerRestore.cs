@@ -22,9 +22,9 @@ namespace Autodesk.Max.Remoting
 			/// </summary>
 			public override bool ArrayPerformDeepCopy(bool type) {
 				if (InvokeRequired) {
-					return (bool)Invoke(new ArrayPerformDeepCopyHandler(ArrayPerformDeepCopy_ImplArray), new object[]{(bool)type});
+					return (bool)Invoke(new ArrayPerformDeepCopyHandler(ArrayPerformDeepCopy_ImplArray), new object[]{type});
 				} else {
-					return ArrayPerformDeepCopy_ImplArray((bool)type);
+					return ArrayPerformDeepCopy_ImplArray(type);
 				}
 			}
 			
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting
 			public override global::Autodesk.Max.IAssignControllerRestore Create(bool p) {
 				global::Autodesk.Max.IAssignControllerRestore __V__;
 				if (InvokeRequired) {
-					__V__ = (IAssignControllerRestore)Invoke(new CreateHandler(Create_ImplAssignControllerRestore), new object[]{(object)p});
+					__V__ = (IAssignControllerRestore)Invoke(new CreateHandler(Create_ImplAssignControllerRestore), new object[]{p});
 				} else {
 					__V__ = Create_ImplAssignControllerRestore(p);
 				}

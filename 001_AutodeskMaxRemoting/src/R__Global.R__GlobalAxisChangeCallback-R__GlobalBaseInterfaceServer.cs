@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting
                 // null argument is passed on as null. A non-null argument must implement
                 // IImplementable; the `as` cast otherwise yields null and reading Implementation
                 // throws NullReferenceException.
-                return Impl.Create(param0 != null ? (Autodesk.Max.IAColor)(param0 as Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create(param0 != null ? (Autodesk.Max.IAColor)param0.Implementation : null);
             }
 
             public override Autodesk.Max.IAColor Create(Autodesk.Max.IColor c, float alph)
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting
 
             private Autodesk.Max.IAColor Create_ImplAColor(Autodesk.Max.IColor c, float alph)
             {
-                return Impl.Create(c != null ? (Autodesk.Max.IColor)(c as Autodesk.Max.IImplementable).Implementation : null, alph);
+                return Impl.Create(c != null ? (Autodesk.Max.IColor)c.Implementation : null, alph);
             }
 
             public override Autodesk.Max.IAColor Create(uint rgb, float alph)
@@ -253,7 +253,7 @@ namespace Autodesk.Max.Remoting
 
             private Autodesk.Max.IAColor Create_ImplAColor(Autodesk.Max.IPoint4 p)
             {
-                return Impl.Create(p != null ? (Autodesk.Max.IPoint4)(p as Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create(p != null ? (Autodesk.Max.IPoint4)p.Implementation : null);
             }
 
             public override Autodesk.Max.IAColor Create(float[] af)
@@ -936,7 +936,7 @@ namespace Autodesk.Max.Remoting
                 // The callback is unwrapped to the object it proxies before it is registered.
                 // pClientPtr is passed through unchanged. Any later unregistration has to hand in
                 // a callback that unwraps to the same underlying object.
-                return Impl.RegisterATSNotification(pCallback != null ? (Autodesk.Max.IIATSNotifyCallback)(pCallback as Autodesk.Max.IImplementable).Implementation : null, pClientPtr);
+                return Impl.RegisterATSNotification(pCallback != null ? (Autodesk.Max.IIATSNotifyCallback)pCallback.Implementation : null, pClientPtr);
             }
 
             public override bool UnRegisterATSNotification(Autodesk.Max.IIATSNotifyCallback pCallback)
@@ -952,7 +952,7 @@ namespace Autodesk.Max.Remoting
             {
                 // This unwraps the callback the same way registration does, so the underlying
                 // object that Impl receives matches the one stored by RegisterATSNotification.
-                return Impl.UnRegisterATSNotification(pCallback != null ? (Autodesk.Max.IIATSNotifyCallback)(pCallback as Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.UnRegisterATSNotification(pCallback != null ? (Autodesk.Max.IIATSNotifyCallback)pCallback.Implementation : null);
             }
 
             public override uint BroadcastATSNotification(Autodesk.Max.IATSNotifyParams pATSNotifyParamsn)
@@ -970,7 +970,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The parameters object is unwrapped to the object it proxies before it is
                 // broadcast. A null stays null.
-                return Impl.BroadcastATSNotification(pATSNotifyParamsn != null ? (Autodesk.Max.IATSNotifyParams)(pATSNotifyParamsn as Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.BroadcastATSNotification(pATSNotifyParamsn != null ? (Autodesk.Max.IATSNotifyParams)pATSNotifyParamsn.Implementation : null);
             }
 
             public override uint BroadcastATSNotification(uint id, uint uProviderIndex)

@@ -391,9 +391,9 @@ namespace Autodesk.Max.Remoting
                 // implement IImplementable makes the as-cast yield null, and reading
                 // Implementation then throws NullReferenceException.
                 Impl.BasisFromZDir(
-                    (zDir == null ? null : (IPoint3)(zDir as IImplementable).Implementation),
-                    (xDir == null ? null : (IPoint3)(xDir as IImplementable).Implementation),
-                    (yDir == null ? null : (IPoint3)(yDir as IImplementable).Implementation));
+                    (zDir == null ? null : (IPoint3)zDir.Implementation),
+                    (xDir == null ? null : (IPoint3)xDir.Implementation),
+                    (yDir == null ? null : (IPoint3)yDir.Implementation));
             }
 
             #endregion
@@ -752,7 +752,7 @@ namespace Autodesk.Max.Remoting
                 // The source shape is unwrapped to its Implementation before the SDK sees it. A
                 // null fromShape is forwarded as null, and a non-IImplementable argument throws
                 // NullReferenceException.
-                return Impl.Create((fromShape == null ? null : (IBezierShape)(fromShape as IImplementable).Implementation));
+                return Impl.Create((fromShape == null ? null : (IBezierShape)fromShape.Implementation));
             }
 
             #endregion
@@ -1058,7 +1058,7 @@ namespace Autodesk.Max.Remoting
             {
                 // A null descriptor is passed on as null; otherwise its Implementation is handed
                 // to the SDK.
-                return Impl.Create((d == null ? null : (IClassDesc)(d as IImplementable).Implementation));
+                return Impl.Create((d == null ? null : (IClassDesc)d.Implementation));
             }
 
             #endregion
@@ -1348,7 +1348,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Only the metrics object is unwrapped, since the strings and numbers cross
                 // threads as plain values. A null m is forwarded as null.
-                return Impl.Create(fam, n, s, t, f, (m == null ? null : (IBezFontMetrics)(m as IImplementable).Implementation));
+                return Impl.Create(fam, n, s, t, f, (m == null ? null : (IBezFontMetrics)m.Implementation));
             }
 
             #endregion

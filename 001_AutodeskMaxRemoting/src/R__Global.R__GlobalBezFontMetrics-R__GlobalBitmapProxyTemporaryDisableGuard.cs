@@ -194,7 +194,7 @@ public partial class R__Global : IGlobal, IImplementable
 		// (IImplementable), since its Implementation is unwrapped so the underlying factory
 		// receives its own object rather than a wrapper. A non-wrapper object yields null from the
 		// "as" cast and the Implementation access throws.
-		return Impl.Create(from != null ? (IBigMatrix)((from as IImplementable).Implementation) : null);
+		return Impl.Create(from != null ? (IBigMatrix)(from.Implementation) : null);
 	}
 
 	/// <summary>
@@ -607,7 +607,7 @@ public partial class R__Global : IGlobal, IImplementable
 	{
 		// The asset is unwrapped the same way as other wrapped arguments; it must implement
 		// IImplementable or the Implementation access throws. Null is forwarded as null.
-		return Impl.Create(asset != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((asset as IImplementable).Implementation) : null);
+		return Impl.Create(asset != null ? (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)(asset.Implementation) : null);
 	}
 	public override IBitmapInfo Create(IBitmapInfo bi)
 	{
@@ -620,7 +620,7 @@ public partial class R__Global : IGlobal, IImplementable
 	{
 		// Copy-style overload: the source wrapper is unwrapped so the underlying factory copies
 		// from its own object. Null is forwarded as null.
-		return Impl.Create(bi != null ? (IBitmapInfo)((bi as IImplementable).Implementation) : null);
+		return Impl.Create(bi != null ? (IBitmapInfo)(bi.Implementation) : null);
 	}
 
 	private delegate IBitmapInfo CreateHandler();

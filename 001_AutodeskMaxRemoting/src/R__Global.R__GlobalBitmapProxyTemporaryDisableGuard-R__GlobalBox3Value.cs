@@ -682,7 +682,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             private IBitArray Create_ImplBitArray(Autodesk.Max.IBitArray b)
             {
-                return this.Impl.Create(((b == null) ? null : ((Autodesk.Max.IBitArray)(((IImplementable)(b)).Implementation))));
+                return this.Impl.Create(((b == null) ? null : ((Autodesk.Max.IBitArray)(((b)).Implementation))));
             }
             
             /// <summary>
@@ -875,7 +875,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The bit array is unwrapped so the host receives its real object; null stays
                 // null.
-                return this.Impl.Create(((b == null) ? null : ((Autodesk.Max.IBitArray)(((IImplementable)(b)).Implementation))));
+                return this.Impl.Create(((b == null) ? null : ((Autodesk.Max.IBitArray)(((b)).Implementation))));
             }
             
             /// <summary>
@@ -1332,7 +1332,7 @@ namespace Autodesk.Max.Remoting
             private IBox3 Create_ImplBox3(Autodesk.Max.IPoint3 p, Autodesk.Max.IPoint3 q)
             {
                 // Both points are unwrapped before the host builds the box; null stays null.
-                return this.Impl.Create(((p == null) ? null : ((Autodesk.Max.IPoint3)(((IImplementable)(p)).Implementation))), ((q == null) ? null : ((Autodesk.Max.IPoint3)(((IImplementable)(q)).Implementation))));
+                return this.Impl.Create(((p == null) ? null : ((Autodesk.Max.IPoint3)(((p)).Implementation))), ((q == null) ? null : ((Autodesk.Max.IPoint3)(((q)).Implementation))));
             }
         }
         
@@ -1439,7 +1439,7 @@ namespace Autodesk.Max.Remoting
             private IBox3Value Create_ImplBox3Value(Autodesk.Max.IBox3 box)
             {
                 // The box is unwrapped so the host receives its real object; null stays null.
-                return this.Impl.Create(((box == null) ? null : ((Autodesk.Max.IBox3)(((IImplementable)(box)).Implementation))));
+                return this.Impl.Create(((box == null) ? null : ((Autodesk.Max.IBox3)(((box)).Implementation))));
             }
         }
     }

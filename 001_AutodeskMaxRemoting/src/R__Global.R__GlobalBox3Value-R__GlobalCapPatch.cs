@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting {
 				// is unwrapped through IImplementable.Implementation. A null argument is passed on
 				// as null instead of being dereferenced. Any non-null argument must implement
 				// IImplementable, or the cast throws.
-				return Impl.Create(pmin != null ? (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)pmin).Implementation : null, pmax != null ? (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)pmax).Implementation : null);
+				return Impl.Create(pmin != null ? (Autodesk.Max.IPoint3)pmin.Implementation : null, pmax != null ? (Autodesk.Max.IPoint3)pmax.Implementation : null);
 			}
 			private delegate Autodesk.Max.IBox3Value Create__Handler(Autodesk.Max.IPoint3 pmin, Autodesk.Max.IPoint3 pmax);
 			public override Autodesk.Max.IBox3Value Create(Autodesk.Max.IValue pmin, Autodesk.Max.IValue pmax) {
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IBox3Value Create_Impl(Autodesk.Max.IValue pmin, Autodesk.Max.IValue pmax) {
 				// Arguments are unwrapped the same way as for the IPoint3 overload. The result is
 				// still an IBox3Value and is wrapped as RBox3Value by the caller.
-				return Impl.Create(pmin != null ? (Autodesk.Max.IValue)((Autodesk.Max.IImplementable)pmin).Implementation : null, pmax != null ? (Autodesk.Max.IValue)((Autodesk.Max.IImplementable)pmax).Implementation : null);
+				return Impl.Create(pmin != null ? (Autodesk.Max.IValue)pmin.Implementation : null, pmax != null ? (Autodesk.Max.IValue)pmax.Implementation : null);
 			}
 			private delegate Autodesk.Max.IBox3Value Create___Handler(Autodesk.Max.IValue pmin, Autodesk.Max.IValue pmax);
 			public override Autodesk.Max.IValue MakeCubeUg(Autodesk.Max.IValue arg_list, int count) {
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			private Autodesk.Max.IValue MakeCubeUg_Impl(Autodesk.Max.IValue arg_list, int count) {
 				// arg_list is unwrapped to the real value. count is passed through unchanged.
-				return Impl.MakeCubeUg(arg_list != null ? (Autodesk.Max.IValue)((Autodesk.Max.IImplementable)arg_list).Implementation : null, count);
+				return Impl.MakeCubeUg(arg_list != null ? (Autodesk.Max.IValue)arg_list.Implementation : null, count);
 			}
 			private delegate Autodesk.Max.IValue MakeCubeUgHandler(Autodesk.Max.IValue arg_list, int count);
 			public override Autodesk.Max.IValue EnlargeByUg(Autodesk.Max.IValue arg_list, int count) {
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting {
 				return new RValue(ret__, __Sync);
 			}
 			private Autodesk.Max.IValue EnlargeByUg_Impl(Autodesk.Max.IValue arg_list, int count) {
-				return Impl.EnlargeByUg(arg_list != null ? (Autodesk.Max.IValue)((Autodesk.Max.IImplementable)arg_list).Implementation : null, count);
+				return Impl.EnlargeByUg(arg_list != null ? (Autodesk.Max.IValue)arg_list.Implementation : null, count);
 			}
 			private delegate Autodesk.Max.IValue EnlargeByUgHandler(Autodesk.Max.IValue arg_list, int count);
 			public override Autodesk.Max.IValue ExpandToIncludeUg(Autodesk.Max.IValue arg_list, int count) {
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting {
 				return new RValue(ret__, __Sync);
 			}
 			private Autodesk.Max.IValue ExpandToIncludeUg_Impl(Autodesk.Max.IValue arg_list, int count) {
-				return Impl.ExpandToIncludeUg(arg_list != null ? (Autodesk.Max.IValue)((Autodesk.Max.IImplementable)arg_list).Implementation : null, count);
+				return Impl.ExpandToIncludeUg(arg_list != null ? (Autodesk.Max.IValue)arg_list.Implementation : null, count);
 			}
 			private delegate Autodesk.Max.IValue ExpandToIncludeUgHandler(Autodesk.Max.IValue arg_list, int count);
 		}
@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			private Autodesk.Max.IBoxLineProc Create_Impl(Autodesk.Max.IMatrix3 m) {
 				// The matrix is unwrapped to its real object, and a null matrix stays null.
-				return Impl.Create(m != null ? (Autodesk.Max.IMatrix3)((Autodesk.Max.IImplementable)m).Implementation : null);
+				return Impl.Create(m != null ? (Autodesk.Max.IMatrix3)m.Implementation : null);
 			}
 			private delegate Autodesk.Max.IBoxLineProc Create__Handler(Autodesk.Max.IMatrix3 m);
 		}
@@ -500,7 +500,7 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.ICallbackScript Create_Impl(string iscript, Autodesk.Max.IValue iid, short iflags) {
 				// iscript is not unwrapped, because strings are not proxies. iid is unwrapped, or
 				// stays null.
-				return Impl.Create(iscript, iid != null ? (Autodesk.Max.IValue)((Autodesk.Max.IImplementable)iid).Implementation : null, iflags);
+				return Impl.Create(iscript, iid != null ? (Autodesk.Max.IValue)iid.Implementation : null, iflags);
 			}
 			private delegate Autodesk.Max.ICallbackScript CreateHandler(string iscript, Autodesk.Max.IValue iid, short iflags);
 			public override Autodesk.Max.ICallbackScript Create(Autodesk.Max.IValue function, string iscript, Autodesk.Max.IValue iid, short iflags) {
@@ -515,7 +515,7 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.ICallbackScript Create_Impl(Autodesk.Max.IValue function, string iscript, Autodesk.Max.IValue iid, short iflags) {
 				// function and iid are each unwrapped independently, so either one may be null
 				// without affecting the other.
-				return Impl.Create(function != null ? (Autodesk.Max.IValue)((Autodesk.Max.IImplementable)function).Implementation : null, iscript, iid != null ? (Autodesk.Max.IValue)((Autodesk.Max.IImplementable)iid).Implementation : null, iflags);
+				return Impl.Create(function != null ? (Autodesk.Max.IValue)function.Implementation : null, iscript, iid != null ? (Autodesk.Max.IValue)iid.Implementation : null, iflags);
 			}
 			private delegate Autodesk.Max.ICallbackScript Create__Handler(Autodesk.Max.IValue function, string iscript, Autodesk.Max.IValue iid, short iflags);
 		}
@@ -585,7 +585,7 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.ICallContext Create_Impl(Autodesk.Max.ICallContext previous) {
 				// A null previous is passed through as null, so the real factory decides what a
 				// missing parent means.
-				return Impl.Create(previous != null ? (Autodesk.Max.ICallContext)((Autodesk.Max.IImplementable)previous).Implementation : null);
+				return Impl.Create(previous != null ? (Autodesk.Max.ICallContext)previous.Implementation : null);
 			}
 			private delegate Autodesk.Max.ICallContext Create__Handler(Autodesk.Max.ICallContext previous);
 		}

@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting {
                 // The wrapped factory receives the raw object under the wrapper, not the wrapper.
                 // A null argument is passed through as null. The unwrap happens inside the
                 // marshalled method, so it runs on the owning thread.
-                return Impl.Create((o != null) ? ((o as IImplementable).Implementation as IReferenceTarget) : null);
+                return Impl.Create((o != null) ? (o.Implementation as IReferenceTarget) : null);
             }
 
             delegate IChangeFGObject CreateHandler();
@@ -620,7 +620,7 @@ namespace Autodesk.Max.Remoting {
             IClassEntry Create_ImplClassEntry(IClassEntry ce) {
                 // The wrapped factory receives the raw entry under ce, so nested wrappers are
                 // peeled down to the innermost object. Null stays null.
-                return Impl.Create((ce != null) ? ((ce as IImplementable).Implementation as IClassEntry) : null);
+                return Impl.Create((ce != null) ? (ce.Implementation as IClassEntry) : null);
             }
 
             public override IClassEntry Create(IClassDesc cld, int dllN, int index, bool load) {
@@ -637,7 +637,7 @@ namespace Autodesk.Max.Remoting {
             IClassEntry Create_ImplClassEntry(IClassDesc cld, int dllN, int index, bool load) {
                 // Only cld is unwrapped. dllN, index and load are value types and are passed
                 // through unchanged.
-                return Impl.Create((cld != null) ? ((cld as IImplementable).Implementation as IClassDesc) : null, dllN, index, load);
+                return Impl.Create((cld != null) ? (cld.Implementation as IClassDesc) : null, dllN, index, load);
             }
 
             delegate IClassEntry CreateHandler();
@@ -706,7 +706,7 @@ namespace Autodesk.Max.Remoting {
 
             IClass_ID Create_ImplClass_ID(IClass_ID cid) {
                 // The wrapped factory receives the raw id under cid, or null when cid is null.
-                return Impl.Create((cid != null) ? ((cid as IImplementable).Implementation as IClass_ID) : null);
+                return Impl.Create((cid != null) ? (cid.Implementation as IClass_ID) : null);
             }
 
             public override IClass_ID Create(uint aa, uint bb) {

@@ -63,7 +63,7 @@ namespace  Autodesk.Max.Remoting
 				// Each wrapper argument is swapped for the object it wraps before it reaches the
 				// native call, so the native side never receives a wrapper; a null argument stays
 				// null instead of being dereferenced through the IImplementable cast.
-				Impl.ForAllValues(map_fn,(((object)mapper != null) ? (IValueMapper)(object)(mapper as IImplementable).Implementation : null), (((object)c != null) ? (IValueMetaClass)(object)(c as IImplementable).Implementation : null));
+				Impl.ForAllValues(map_fn,((mapper != null) ? (IValueMapper)mapper.Implementation : null), ((c != null) ? (IValueMetaClass)c.Implementation : null));
 			}
 			private delegate void GcHandler();
 
@@ -409,7 +409,7 @@ namespace  Autodesk.Max.Remoting
 				// The native result is wrapped again with the same synchronizer, so a colour
 				// handed back to a caller on another thread keeps routing its own calls through
 				// the owning thread; a null result is passed through unwrapped.
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor() {
@@ -427,7 +427,7 @@ namespace  Autodesk.Max.Remoting
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler_(Create_ImplColor),R,G,B):
 					Create_ImplColor(R,G,B);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(float R, float G, float B) {
@@ -438,7 +438,7 @@ namespace  Autodesk.Max.Remoting
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler__(Create_ImplColor),R,G,B):
 					Create_ImplColor(R,G,B);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(double R, double G, double B) {
@@ -449,7 +449,7 @@ namespace  Autodesk.Max.Remoting
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler___(Create_ImplColor),R,G,B):
 					Create_ImplColor(R,G,B);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(int R, int G, int B) {
@@ -460,14 +460,14 @@ namespace  Autodesk.Max.Remoting
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler____(Create_ImplColor),param0):
 					Create_ImplColor(param0);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(IColor param0) {
 				// The incoming colour is unwrapped before the native call; an argument that is not
 				// an IImplementable would make the "as" cast yield null and the member access
 				// throw.
-				return Impl.Create((((object)param0 != null) ? (IColor)(object)(param0 as IImplementable).Implementation : null));
+				return Impl.Create(((param0 != null) ? (IColor)param0.Implementation : null));
 			}
 			private delegate IColor CreateHandler_____(uint rgb);
 			/// <summary>
@@ -477,7 +477,7 @@ namespace  Autodesk.Max.Remoting
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler_____(Create_ImplColor),rgb):
 					Create_ImplColor(rgb);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(uint rgb) {
@@ -488,11 +488,11 @@ namespace  Autodesk.Max.Remoting
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler______(Create_ImplColor),p):
 					Create_ImplColor(p);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(IPoint3 p) {
-				return Impl.Create((((object)p != null) ? (IPoint3)(object)(p as IImplementable).Implementation : null));
+				return Impl.Create(((p != null) ? (IPoint3)p.Implementation : null));
 			}
 			private delegate IColor CreateHandler_______(float[] af);
 			/// <summary>
@@ -503,7 +503,7 @@ namespace  Autodesk.Max.Remoting
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler_______(Create_ImplColor),af):
 					Create_ImplColor(af);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(float[] af) {
@@ -514,66 +514,66 @@ namespace  Autodesk.Max.Remoting
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler________(Create_ImplColor),rp):
 					Create_ImplColor(rp);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(IRealPixel rp) {
-				return Impl.Create((((object)rp != null) ? (IRealPixel)(object)(rp as IImplementable).Implementation : null));
+				return Impl.Create(((rp != null) ? (IRealPixel)rp.Implementation : null));
 			}
 			private delegate IColor CreateHandler_________(IBMM_Color_24 c);
 			public override IColor Create(IBMM_Color_24 c) {
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler_________(Create_ImplColor),c):
 					Create_ImplColor(c);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(IBMM_Color_24 c) {
-				return Impl.Create((((object)c != null) ? (IBMM_Color_24)(object)(c as IImplementable).Implementation : null));
+				return Impl.Create(((c != null) ? (IBMM_Color_24)(c as IImplementable).Implementation : null));
 			}
 			private delegate IColor CreateHandler__________(IBMM_Color_32 c);
 			public override IColor Create(IBMM_Color_32 c) {
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler__________(Create_ImplColor),c):
 					Create_ImplColor(c);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(IBMM_Color_32 c) {
-				return Impl.Create((((object)c != null) ? (IBMM_Color_32)(object)(c as IImplementable).Implementation : null));
+				return Impl.Create(((c != null) ? (IBMM_Color_32)(c as IImplementable).Implementation : null));
 			}
 			private delegate IColor CreateHandler___________(IBMM_Color_48 c);
 			public override IColor Create(IBMM_Color_48 c) {
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler___________(Create_ImplColor),c):
 					Create_ImplColor(c);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(IBMM_Color_48 c) {
-				return Impl.Create((((object)c != null) ? (IBMM_Color_48)(object)(c as IImplementable).Implementation : null));
+				return Impl.Create(((c != null) ? (IBMM_Color_48)(c as IImplementable).Implementation : null));
 			}
 			private delegate IColor CreateHandler____________(IBMM_Color_64 c);
 			public override IColor Create(IBMM_Color_64 c) {
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler____________(Create_ImplColor),c):
 					Create_ImplColor(c);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(IBMM_Color_64 c) {
-				return Impl.Create((((object)c != null) ? (IBMM_Color_64)(object)(c as IImplementable).Implementation : null));
+				return Impl.Create(((c != null) ? (IBMM_Color_64)(c as IImplementable).Implementation : null));
 			}
 			private delegate IColor CreateHandler_____________(IBMM_Color_fl c);
 			public override IColor Create(IBMM_Color_fl c) {
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new CreateHandler_____________(Create_ImplColor),c):
 					Create_ImplColor(c);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor Create_ImplColor(IBMM_Color_fl c) {
-				return Impl.Create((((object)c != null) ? (IBMM_Color_fl)(object)(c as IImplementable).Implementation : null));
+				return Impl.Create(((c != null) ? (IBMM_Color_fl)(c as IImplementable).Implementation : null));
 			}
 			private delegate IColor FromKelvinTemperatureHandler(float kelvin_temperature, float intensity);
 			/// <summary>
@@ -584,7 +584,7 @@ namespace  Autodesk.Max.Remoting
 				IColor _retval = InvokeRequired ? 
 					(IColor)Invoke(new FromKelvinTemperatureHandler(FromKelvinTemperature_ImplColor),kelvin_temperature,intensity):
 					FromKelvinTemperature_ImplColor(kelvin_temperature,intensity);
-				return ((object)_retval != null) ? new RColor (_retval, __Sync):null;
+				return (_retval != null) ? new RColor (_retval, __Sync):null;
 			}
 
 			private  IColor FromKelvinTemperature_ImplColor(float kelvin_temperature, float intensity) {
@@ -736,13 +736,13 @@ namespace  Autodesk.Max.Remoting
 					Intern_ImplColorValue(col);
 				// Interned values are wrapped with this instance's synchronizer so later use from
 				// other threads is marshalled back like every other call.
-				return ((object)_retval != null) ? new RValue (_retval, __Sync):null;
+				return (_retval != null) ? new RValue (_retval, __Sync):null;
 			}
 
 			private  IValue Intern_ImplColorValue(IAColor col) {
 				// A null colour is forwarded as null; otherwise the wrapped object is unwrapped
 				// first.
-				return Impl.Intern((((object)col != null) ? (IAColor)(object)(col as IImplementable).Implementation : null));
+				return Impl.Intern(((col != null) ? (IAColor)col.Implementation : null));
 			}
 			private delegate IValue InternHandler_(float r, float g, float b, float a);
 			/// <summary>
@@ -752,7 +752,7 @@ namespace  Autodesk.Max.Remoting
 				IValue _retval = InvokeRequired ? 
 					(IValue)Invoke(new InternHandler_(Intern_ImplColorValue),r,g,b,a):
 					Intern_ImplColorValue(r,g,b,a);
-				return ((object)_retval != null) ? new RValue (_retval, __Sync):null;
+				return (_retval != null) ? new RValue (_retval, __Sync):null;
 			}
 
 			private  IValue Intern_ImplColorValue(float r, float g, float b, float a) {
@@ -763,11 +763,11 @@ namespace  Autodesk.Max.Remoting
 				IValue _retval = InvokeRequired ? 
 					(IValue)Invoke(new InternHandler__(Intern_ImplColorValue),col):
 					Intern_ImplColorValue(col);
-				return ((object)_retval != null) ? new RValue (_retval, __Sync):null;
+				return (_retval != null) ? new RValue (_retval, __Sync):null;
 			}
 
 			private  IValue Intern_ImplColorValue(IBMM_Color_64 col) {
-				return Impl.Intern((((object)col != null) ? (IBMM_Color_64)(object)(col as IImplementable).Implementation : null));
+				return Impl.Intern(((col != null) ? (IBMM_Color_64)(col as IImplementable).Implementation : null));
 			}
 		}
         public partial class R__GlobalColPick : IGlobal.IGlobalColPick, IImplementable {

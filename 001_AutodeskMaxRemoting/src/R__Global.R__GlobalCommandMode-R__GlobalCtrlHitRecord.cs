@@ -657,7 +657,7 @@ using ConstObject = Autodesk.Max.Plugins.ConstObject;
 			/// </summary>
 			private IConversionError Create_ImplConversionError(IValue v, System.String t) {
 				if (v != null)
-					v = (IValue)(v as IImplementable).Implementation;
+					v = (IValue)v.Implementation;
 				var ret1 = Impl.Create(v, t);
 				
 				return ret1;
@@ -742,7 +742,7 @@ using ConstObject = Autodesk.Max.Plugins.ConstObject;
 				// real counted object before it reaches Impl, so the real factory never sees a
 				// wrapper. A null param0 stays null.
 				if (param0 != null)
-					param0 = (ICountedObject<Obj>)(param0 as IImplementable).Implementation;
+					param0 = (ICountedObject<Obj>)param0.Implementation;
 				var ret1 = Impl.Create(param0);
 				
 				return ret1;
@@ -893,7 +893,7 @@ using ConstObject = Autodesk.Max.Plugins.ConstObject;
 				// Only cd is unwrapped. The same IImplementable rule applies: a non-null cd that
 				// is not a wrapper makes the member access throw.
 				if (cd != null)
-					cd = (IClassDesc)(cd as IImplementable).Implementation;
+					cd = (IClassDesc)cd.Implementation;
 				var ret1 = Impl.Create(i, cd);
 				
 				return ret1;

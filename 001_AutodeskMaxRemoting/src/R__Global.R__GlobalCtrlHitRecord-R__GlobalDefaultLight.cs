@@ -46,7 +46,7 @@ public partial class R__Global {
         private ICtrlHitRecord Create_ImplCtrlHitRecord(ICtrlHitRecord nxt, IINode nr, uint d, uint inf, uint extra) {
             // Both reference arguments are unwrapped independently. Passing null for nxt or nr
             // forwards null, while d, inf and extra are value types and go through unchanged.
-            return Impl.Create(nxt != null ? (ICtrlHitRecord)(nxt as IImplementable).Implementation : null,nr != null ? (IINode)(nr as IImplementable).Implementation : null,d,inf,extra);
+            return Impl.Create(nxt != null ? (ICtrlHitRecord)nxt.Implementation : null,nr != null ? (IINode)nr.Implementation : null,d,inf,extra);
         }
     }
     public partial class R__GlobalCurvePoint:IGlobal.IGlobalCurvePoint,IImplementable {
@@ -306,7 +306,7 @@ public partial class R__Global {
         private IDebuggerRuntimeError Create_ImplDebuggerRuntimeError(string d1, IValue ii) {
             // Only the IValue argument is unwrapped, and d1 goes through as given. A null ii stays
             // null.
-            return Impl.Create(d1,ii != null ? (IValue)(ii as IImplementable).Implementation : null);
+            return Impl.Create(d1,ii != null ? (IValue)ii.Implementation : null);
         }
         private delegate IDebuggerRuntimeError CreateHandler___(string d1, string d2, IValue ii);
         public override IDebuggerRuntimeError Create(string d1, string d2, IValue ii) {
@@ -317,7 +317,7 @@ public partial class R__Global {
         }
         private IDebuggerRuntimeError Create_ImplDebuggerRuntimeError(string d1, string d2, IValue ii) {
             // Both strings pass through, and only ii is replaced by the object it wraps.
-            return Impl.Create(d1,d2,ii != null ? (IValue)(ii as IImplementable).Implementation : null);
+            return Impl.Create(d1,d2,ii != null ? (IValue)ii.Implementation : null);
         }
         private delegate IDebuggerRuntimeError CreateHandler____(IValue ii);
         public override IDebuggerRuntimeError Create(IValue ii) {
@@ -329,7 +329,7 @@ public partial class R__Global {
         private IDebuggerRuntimeError Create_ImplDebuggerRuntimeError(IValue ii) {
             // This is a single-argument overload; a null ii still reaches the factory as null, so
             // the factory decides how to treat it.
-            return Impl.Create(ii != null ? (IValue)(ii as IImplementable).Implementation : null);
+            return Impl.Create(ii != null ? (IValue)ii.Implementation : null);
         }
     }
     public partial class R__GlobalDefaultLight:IGlobal.IGlobalDefaultLight,IImplementable {

@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
 				// The argument is reduced to its underlying object before it reaches the factory,
 				// because the factory expects unwrapped objects. A null argument is passed on as
 				// null.
-				return Impl.Create((src == null) ? null : ((Autodesk.Max.IDelayedMatrix3) (src as IImplementable).Implementation));
+				return Impl.Create((src == null) ? null : ((Autodesk.Max.IDelayedMatrix3) src.Implementation));
 			}
 			public override Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp DelayedOp { get => InvokeRequired ? (Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp)Invoke(new System.Func<Autodesk.Max.IGlobal.IGlobalDelayedMatrix3.IGlobalDelayedOp>(() => this.DelayedOp)) : new Autodesk.Max.Remoting.R__Global.R__GlobalDelayedMatrix3.R__GlobalDelayedOp(Impl.DelayedOp, __Sync); }
 			/// <summary>
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Remoting
 					// p is unwrapped to its underlying IPoint3. The cast needs p to implement
 					// IImplementable, so a foreign IPoint3 that is not a wrapper cannot be passed
 					// here.
-					return Impl.Create((p == null) ? null : ((Autodesk.Max.IPoint3) (p as IImplementable).Implementation));
+					return Impl.Create((p == null) ? null : ((Autodesk.Max.IPoint3) p.Implementation));
 				}
 				public override Autodesk.Max.DelayedMatrix3.IDelayedOp Create(Autodesk.Max.IQuat q)
 				{
@@ -266,7 +266,7 @@ namespace Autodesk.Max.Remoting
 
 				Autodesk.Max.DelayedMatrix3.IDelayedOp Create_ImplDelayedOp(Autodesk.Max.IQuat q)
 				{
-					return Impl.Create((q == null) ? null : ((Autodesk.Max.IQuat) (q as IImplementable).Implementation));
+					return Impl.Create((q == null) ? null : ((Autodesk.Max.IQuat) q.Implementation));
 				}
 				/// <summary>
 				/// x is boxed as a float for Invoke. Passing a double or an int literal through
@@ -416,7 +416,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// A null n reaches the factory as null. Any other n must be a wrapper, because its
 				// Implementation is what the factory receives.
-				return Impl.Create((n == null) ? null : ((Autodesk.Max.IINode) (n as IImplementable).Implementation), t0);
+				return Impl.Create((n == null) ? null : ((Autodesk.Max.IINode) n.Implementation), t0);
 			}
 			public override Autodesk.Max.IDelayedNodeMat Create(Autodesk.Max.IDelayedNodeMat src)
 			{
@@ -428,7 +428,7 @@ namespace Autodesk.Max.Remoting
 
 			Autodesk.Max.IDelayedNodeMat Create_ImplDelayedNodeMat(Autodesk.Max.IDelayedNodeMat src)
 			{
-				return Impl.Create((src == null) ? null : ((Autodesk.Max.IDelayedNodeMat) (src as IImplementable).Implementation));
+				return Impl.Create((src == null) ? null : ((Autodesk.Max.IDelayedNodeMat) src.Implementation));
 			}
 			delegate Autodesk.Max.IDelayedNodeMat CreateHandler(Autodesk.Max.IINode n, int t0);
 			delegate Autodesk.Max.IDelayedNodeMat CreateHandler_(Autodesk.Max.IDelayedNodeMat src);
@@ -485,7 +485,7 @@ namespace Autodesk.Max.Remoting
 
 			Autodesk.Max.IDeletedRestore Create_ImplDeletedRestore(Autodesk.Max.IReferenceMaker an)
 			{
-				return Impl.Create((an == null) ? null : ((Autodesk.Max.IReferenceMaker) (an as IImplementable).Implementation));
+				return Impl.Create((an == null) ? null : ((Autodesk.Max.IReferenceMaker) an.Implementation));
 			}
 			delegate Autodesk.Max.IDeletedRestore CreateHandler();
 			delegate Autodesk.Max.IDeletedRestore CreateHandler_(Autodesk.Max.IReferenceMaker an);
@@ -534,7 +534,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Arguments are unwrapped left to right in the same order as the factory's
 				// parameters. Each one is null-checked separately.
-				return Impl.Create((a == null) ? null : ((Autodesk.Max.ISpecialFX) (a as IImplementable).Implementation), (n == null) ? null : ((Autodesk.Max.IINode) (n as IImplementable).Implementation), i);
+				return Impl.Create((a == null) ? null : ((Autodesk.Max.ISpecialFX) a.Implementation), (n == null) ? null : ((Autodesk.Max.IINode) n.Implementation), i);
 			}
 			delegate Autodesk.Max.IDeleteGizmoRestore CreateHandler(Autodesk.Max.ISpecialFX a, Autodesk.Max.IINode n, int i);
 		}
@@ -617,7 +617,7 @@ namespace Autodesk.Max.Remoting
 
 			Autodesk.Max.IDependentIterator Create_ImplDependentIterator(Autodesk.Max.IReferenceTarget rtarg)
 			{
-				return Impl.Create((rtarg == null) ? null : ((Autodesk.Max.IReferenceTarget) (rtarg as IImplementable).Implementation));
+				return Impl.Create((rtarg == null) ? null : ((Autodesk.Max.IReferenceTarget) rtarg.Implementation));
 			}
 			delegate Autodesk.Max.IDependentIterator CreateHandler(Autodesk.Max.IReferenceTarget rtarg);
 		}

@@ -8,7 +8,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The callback must be null or an IImplementable wrapper. Only its implementation
 				// object is handed to Impl.
-				return Impl.Create( pCallback != null ? (IDynamicMenuCallback)(pCallback as IImplementable).Implementation : null );
+				return Impl.Create( pCallback != null ? (IDynamicMenuCallback)pCallback.Implementation : null );
 			}
 			
 			/// <summary>
@@ -501,7 +501,7 @@ namespace Autodesk.Max.Remoting
 				// implementation object is passed on instead of the wrapper. A non-null argument
 				// of any other type makes the 'as' cast yield null and throws
 				// NullReferenceException here.
-				return Impl.Create( p != null ? (IDPoint2)(p as IImplementable).Implementation : null, q != null ? (IDPoint2)(q as IImplementable).Implementation : null );
+				return Impl.Create( p != null ? (IDPoint2)p.Implementation : null, q != null ? (IDPoint2)q.Implementation : null );
 			}
 		}
 
@@ -637,7 +637,7 @@ namespace Autodesk.Max.Remoting
 				// All four rows follow the same rule: null passes through as null, and any other
 				// value must be an IImplementable wrapper or the call throws. The rows are
 				// unwrapped and passed in order row0 to row3.
-				return Impl.Create( row0 != null ? (IDPoint3)(row0 as IImplementable).Implementation : null, row1 != null ? (IDPoint3)(row1 as IImplementable).Implementation : null, row2 != null ? (IDPoint3)(row2 as IImplementable).Implementation : null, row3 != null ? (IDPoint3)(row3 as IImplementable).Implementation : null );
+				return Impl.Create( row0 != null ? (IDPoint3)row0.Implementation : null, row1 != null ? (IDPoint3)row1.Implementation : null, row2 != null ? (IDPoint3)row2.Implementation : null, row3 != null ? (IDPoint3)row3.Implementation : null );
 			}
 		}
 
@@ -855,7 +855,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The argument is unwrapped to its implementation before crossing to Impl. A null
 				// argument is passed on as null, not replaced with a default point.
-				return Impl.Create( a != null ? (IDPoint2)(a as IImplementable).Implementation : null );
+				return Impl.Create( a != null ? (IDPoint2)a.Implementation : null );
 			}
 			
 			private delegate IDPoint2 CreateHandler___(IPoint2 a);
@@ -878,7 +878,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The IPoint2 overload unwraps the same way as the IDPoint2 one. A non-null
 				// argument that does not implement IImplementable throws here.
-				return Impl.Create( a != null ? (IPoint2)(a as IImplementable).Implementation : null );
+				return Impl.Create( a != null ? (IPoint2)a.Implementation : null );
 			}
 			
 			private delegate IDPoint2 CreateHandler____(double[] af);
@@ -1057,7 +1057,7 @@ namespace Autodesk.Max.Remoting
 			private IDPoint3 Create_ImplDPoint3(IDPoint3 a)
 			{
 				// The argument is unwrapped to its implementation. Null passes through as null.
-				return Impl.Create( a != null ? (IDPoint3)(a as IImplementable).Implementation : null );
+				return Impl.Create( a != null ? (IDPoint3)a.Implementation : null );
 			}
 			
 			private delegate IDPoint3 CreateHandler___(IPoint3 a);
@@ -1079,7 +1079,7 @@ namespace Autodesk.Max.Remoting
 			private IDPoint3 Create_ImplDPoint3(IPoint3 a)
 			{
 				// The IPoint3 argument follows the same unwrap rule as the IDPoint3 overload.
-				return Impl.Create( a != null ? (IPoint3)(a as IImplementable).Implementation : null );
+				return Impl.Create( a != null ? (IPoint3)a.Implementation : null );
 			}
 			
 			private delegate IDPoint3 CreateHandler____(double[] af);

@@ -517,7 +517,7 @@ namespace Autodesk.Max.Remoting {
                 // throws NullReferenceException. If its native object is not of the expected type,
                 // as yields null and that null is what Impl.Create receives. Null arguments pass
                 // through as null.
-                return Impl.Create(mesh == null ? null : (((mesh as IImplementable).Implementation) as Autodesk.Max.IMesh), adj == null ? null : (((adj as IImplementable).Implementation) as Autodesk.Max.IAdjFaceList), angle, useSel);
+                return Impl.Create(mesh == null ? null : ((mesh.Implementation) as Autodesk.Max.IMesh), adj == null ? null : ((adj.Implementation) as Autodesk.Max.IAdjFaceList), angle, useSel);
             }
             /// <summary>
             /// Creates an IFaceClusterList instance from an IBitArray and IAdjFaceList.
@@ -532,7 +532,7 @@ namespace Autodesk.Max.Remoting {
             private Autodesk.Max.IFaceClusterList Create_ImplFaceClusterList(Autodesk.Max.IBitArray fsel, Autodesk.Max.IAdjFaceList adj) {
                 // The unwrapping rules are the same as for the mesh overload: null stays null, and
                 // non-null arguments must implement IImplementable.
-                return Impl.Create(fsel == null ? null : (((fsel as IImplementable).Implementation) as Autodesk.Max.IBitArray), adj == null ? null : (((adj as IImplementable).Implementation) as Autodesk.Max.IAdjFaceList));
+                return Impl.Create(fsel == null ? null : ((fsel.Implementation) as Autodesk.Max.IBitArray), adj == null ? null : ((adj.Implementation) as Autodesk.Max.IAdjFaceList));
             }
         }
         public partial class R__GlobalFaceCreate : Autodesk.Max.IGlobal.IGlobalFaceCreate, IImplementable {

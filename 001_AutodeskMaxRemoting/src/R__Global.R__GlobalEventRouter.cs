@@ -651,7 +651,7 @@ namespace Autodesk.Max.Remoting
 				// passed to the application instead. A null cd is passed through as null. The
 				// integer string IDs are passed unchanged.
 				return Impl.Create(cd != null
-					? (Autodesk.Max.IClassDesc)(cd as IImplementable).Implementation
+					? (Autodesk.Max.IClassDesc)cd.Implementation
 					: null,idsDescrString,idsNoExposureString,idsInvertSelfIllumString,idsInvertReflectString,idsInvertRefractString);
 			}
 

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
 			/// a remoting wrapper. A non-null fpi that does not implement IImplementable makes the
 			/// "as" yield null and throws a NullReferenceException.
 			/// </summary>
-			private IFPStaticMethodInterfaceValue Intern_ImplFPStaticMethodInterfaceValue(IFPInterface fpi, ParamType2 type, IntPtr object_) { return (Impl.Intern((((object)fpi) != null ? (IFPInterface)((((object)fpi) as IImplementable).Implementation) : null), type, object_)!); }
+			private IFPStaticMethodInterfaceValue Intern_ImplFPStaticMethodInterfaceValue(IFPInterface fpi, ParamType2 type, IntPtr object_) { return (Impl.Intern(((fpi) != null ? (IFPInterface)((((object)fpi) as IImplementable).Implementation) : null), type, object_)!); }
 		}
 		/// <summary>
 		/// Wraps the FPStaticMethodInterfaceValueClass factory; Create runs on the owning thread
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting {
 			/// Impl.Create sees it; a null from is passed through as null, and an argument that is
 			/// not IImplementable throws.
 			/// </summary>
-			private IFPValue Create_ImplFPValue(IFPValue from) { return (Impl.Create((((object)from) != null ? (IFPValue)((((object)from) as IImplementable).Implementation) : null))!); }
+			private IFPValue Create_ImplFPValue(IFPValue from) { return (Impl.Create(((from) != null ? (IFPValue)((((object)from) as IImplementable).Implementation) : null))!); }
 			/// <summary>
 			/// The param1 array is handed to Invoke as one element of the argument list, so it
 			/// reaches Create_ImplFPValue as a single array and is not spread out as separate

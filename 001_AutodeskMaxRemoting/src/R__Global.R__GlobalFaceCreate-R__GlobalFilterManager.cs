@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
         // Proxy arguments are unwrapped to the object they stand for before reaching Impl, since
         // Impl works with underlying objects rather than proxies. Null passes through as null, so
         // callers may still pass null where the underlying Create accepts it.
-        return this.Impl.Create(f, (fc != null) ? ((Autodesk.Max.IFace)(((fc as IImplementable).Implementation))) : (null));
+        return this.Impl.Create(f, (fc != null) ? ((Autodesk.Max.IFace)((fc.Implementation))) : (null));
       }
 
       public override Autodesk.Max.IFaceCreate Create(Autodesk.Max.IFace fc) {
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting {
       }
 
       private Autodesk.Max.IFaceCreate Create_ImplFaceCreate(Autodesk.Max.IFace fc) {
-        return this.Impl.Create((fc != null) ? ((Autodesk.Max.IFace)(((fc as IImplementable).Implementation))) : (null));
+        return this.Impl.Create((fc != null) ? ((Autodesk.Max.IFace)((fc.Implementation))) : (null));
       }
 
       public override Autodesk.Max.IFaceCreate Create(uint f) {
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting {
       private Autodesk.Max.IFaceCreate Create_ImplFaceCreate(Autodesk.Max.IFaceCreate fc) {
         // Here the argument is itself an IFaceCreate. It is unwrapped like any other proxy, so a
         // proxy from this layer can be passed back in as the source.
-        return this.Impl.Create((fc != null) ? ((Autodesk.Max.IFaceCreate)(((fc as IImplementable).Implementation))) : (null));
+        return this.Impl.Create((fc != null) ? ((Autodesk.Max.IFaceCreate)((fc.Implementation))) : (null));
       }
     }
 
@@ -259,7 +259,7 @@ namespace Autodesk.Max.Remoting {
         // Both mesh and adjacency list are unwrapped separately, and each may be null on its own.
         // The helper runs on the owning thread when marshalled, so the unwrapping happens there
         // too.
-        return this.Impl.Create((mesh != null) ? ((Autodesk.Max.IMesh)(((mesh as IImplementable).Implementation))) : (null), (af != null) ? ((Autodesk.Max.IAdjFaceList)(((af as IImplementable).Implementation))) : (null));
+        return this.Impl.Create((mesh != null) ? ((Autodesk.Max.IMesh)((mesh.Implementation))) : (null), (af != null) ? ((Autodesk.Max.IAdjFaceList)((af.Implementation))) : (null));
       }
     }
 
@@ -474,7 +474,7 @@ namespace Autodesk.Max.Remoting {
       private Autodesk.Max.IFaceSelectionValue Create_ImplFaceSelectionValue(Autodesk.Max.IMAXWrapper own, byte stype, int indx) {
         // The owner wrapper is unwrapped while stype and indx pass through as they are. The index
         // is a signed int, so negative values reach Impl untouched.
-        return this.Impl.Create((own != null) ? ((Autodesk.Max.IMAXWrapper)(((own as IImplementable).Implementation))) : (null), stype, indx);
+        return this.Impl.Create((own != null) ? ((Autodesk.Max.IMAXWrapper)((own.Implementation))) : (null), stype, indx);
       }
     }
 
@@ -716,7 +716,7 @@ namespace Autodesk.Max.Remoting {
       }
 
       private Autodesk.Max.IFileDropType FindDropType_ImplFileDropType(string filename, Autodesk.Max.IIDataObject pDataObject) {
-        return this.Impl.FindDropType(filename, (pDataObject != null) ? ((Autodesk.Max.IIDataObject)(((pDataObject as IImplementable).Implementation))) : (null));
+        return this.Impl.FindDropType(filename, (pDataObject != null) ? ((Autodesk.Max.IIDataObject)((pDataObject.Implementation))) : (null));
       }
 
       public override bool DownloadPackage(Autodesk.Max.IURLTab package, string szDirectory, System.IntPtr hwnd, bool showProgress) {
@@ -728,7 +728,7 @@ namespace Autodesk.Max.Remoting {
       private bool DownloadPackage_ImplFileDropType(Autodesk.Max.IURLTab package, string szDirectory, System.IntPtr hwnd, bool showProgress) {
         // The package proxy is unwrapped to its underlying tab, and a null package passes through
         // as null.
-        return this.Impl.DownloadPackage((package != null) ? ((Autodesk.Max.IURLTab)(((package as IImplementable).Implementation))) : (null), szDirectory, hwnd, showProgress);
+        return this.Impl.DownloadPackage((package != null) ? ((Autodesk.Max.IURLTab)((package.Implementation))) : (null), szDirectory, hwnd, showProgress);
       }
 
       public override string DownloadDirectory {
@@ -1026,7 +1026,7 @@ namespace Autodesk.Max.Remoting {
       private Autodesk.Max.IFilterManager Create_ImplFilterManager(Autodesk.Max.IFLTInterface i) {
         // The interface proxy is unwrapped before the filter manager is created, and a null
         // interface passes through as null.
-        return this.Impl.Create((i != null) ? ((Autodesk.Max.IFLTInterface)(((i as IImplementable).Implementation))) : (null));
+        return this.Impl.Create((i != null) ? ((Autodesk.Max.IFLTInterface)((i.Implementation))) : (null));
       }
 
       public override Autodesk.Max.IFilterManager Create(Autodesk.Max.IFLTInterface i, string name) {
@@ -1040,7 +1040,7 @@ namespace Autodesk.Max.Remoting {
       private Autodesk.Max.IFilterManager Create_ImplFilterManager(Autodesk.Max.IFLTInterface i, string name) {
         // This overload works like the one above but also forwards the name, which passes through
         // as it is.
-        return this.Impl.Create((i != null) ? ((Autodesk.Max.IFLTInterface)(((i as IImplementable).Implementation))) : (null), name);
+        return this.Impl.Create((i != null) ? ((Autodesk.Max.IFLTInterface)((i.Implementation))) : (null), name);
       }
     }
   }

@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
 				    // indicesPerElement is boxed into the argument array and unboxed by Invoke, so
 				    // the delegate parameter must stay uint.
 				    Autodesk.Max.GFX_MESH.IHWIndex16Bit tmp = InvokeRequired ? (Autodesk.Max.GFX_MESH.IHWIndex16Bit)Invoke(new CreateHandler(this.Create_ImplHWIndex16Bit), new object[] { indicesPerElement }) : Create_ImplHWIndex16Bit( indicesPerElement);
-				    return tmp==null ? (Autodesk.Max.GFX_MESH.IHWIndex16Bit)null : ((Autodesk.Max.GFX_MESH.IHWIndex16Bit)new Autodesk.Max.Remoting.GFX_MESH.RHWIndex16Bit(tmp, __Sync));
+				    return tmp==null ? null : (new Autodesk.Max.Remoting.GFX_MESH.RHWIndex16Bit(tmp, __Sync));
 				}
 
 				private Autodesk.Max.GFX_MESH.IHWIndex16Bit Create_ImplHWIndex16Bit(uint indicesPerElement)
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
 				public override Autodesk.Max.GFX_MESH.IHWIndex32Bit Create(uint indicesPerElement)
 				{
 				    Autodesk.Max.GFX_MESH.IHWIndex32Bit tmp = InvokeRequired ? (Autodesk.Max.GFX_MESH.IHWIndex32Bit)Invoke(new CreateHandler(this.Create_ImplHWIndex32Bit), new object[] { indicesPerElement }) : Create_ImplHWIndex32Bit( indicesPerElement);
-				    return tmp==null ? (Autodesk.Max.GFX_MESH.IHWIndex32Bit)null : ((Autodesk.Max.GFX_MESH.IHWIndex32Bit)new Autodesk.Max.Remoting.GFX_MESH.RHWIndex32Bit(tmp, __Sync));
+				    return tmp==null ? null : (new Autodesk.Max.Remoting.GFX_MESH.RHWIndex32Bit(tmp, __Sync));
 				}
 
 				private Autodesk.Max.GFX_MESH.IHWIndex32Bit Create_ImplHWIndex32Bit(uint indicesPerElement)
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Remoting
 				    // The array order count, indicesPerPrimitive, use16Bit must match
 				    // CreateHandler's parameter order, or Invoke binds the wrong values or throws.
 				    Autodesk.Max.GFX_MESH.IHWIndexBuffer tmp = InvokeRequired ? (Autodesk.Max.GFX_MESH.IHWIndexBuffer)Invoke(new CreateHandler(this.Create_ImplHWIndexBuffer), new object[] { count, indicesPerPrimitive, use16Bit }) : Create_ImplHWIndexBuffer( count, indicesPerPrimitive, use16Bit);
-				    return tmp==null ? (Autodesk.Max.GFX_MESH.IHWIndexBuffer)null : ((Autodesk.Max.GFX_MESH.IHWIndexBuffer)new Autodesk.Max.Remoting.GFX_MESH.RHWIndexBuffer(tmp, __Sync));
+				    return tmp==null ? null : (new Autodesk.Max.Remoting.GFX_MESH.RHWIndexBuffer(tmp, __Sync));
 				}
 
 				private Autodesk.Max.GFX_MESH.IHWIndexBuffer Create_ImplHWIndexBuffer(uint count, uint indicesPerPrimitive, bool use16Bit)
@@ -291,7 +291,7 @@ namespace Autodesk.Max.Remoting
 				public override Autodesk.Max.GFX_MESH.IHWTupleMesh Create(uint vertexType)
 				{
 				    Autodesk.Max.GFX_MESH.IHWTupleMesh tmp = InvokeRequired ? (Autodesk.Max.GFX_MESH.IHWTupleMesh)Invoke(new CreateHandler(this.Create_ImplHWTupleMesh), new object[] { vertexType }) : Create_ImplHWTupleMesh( vertexType);
-				    return tmp==null ? (Autodesk.Max.GFX_MESH.IHWTupleMesh)null : ((Autodesk.Max.GFX_MESH.IHWTupleMesh)new Autodesk.Max.Remoting.GFX_MESH.RHWTupleMesh(tmp, __Sync));
+				    return tmp==null ? null : (new Autodesk.Max.Remoting.GFX_MESH.RHWTupleMesh(tmp, __Sync));
 				}
 
 				private Autodesk.Max.GFX_MESH.IHWTupleMesh Create_ImplHWTupleMesh(uint vertexType)
@@ -347,7 +347,7 @@ namespace Autodesk.Max.Remoting
 				public override Autodesk.Max.GFX_MESH.IHWTupleMeshContainer Create()
 				{
 				    Autodesk.Max.GFX_MESH.IHWTupleMeshContainer tmp = InvokeRequired ? (Autodesk.Max.GFX_MESH.IHWTupleMeshContainer)Invoke(new CreateHandler(this.Create_ImplHWTupleMeshContainer)) : Create_ImplHWTupleMeshContainer();
-				    return tmp==null ? (Autodesk.Max.GFX_MESH.IHWTupleMeshContainer)null : ((Autodesk.Max.GFX_MESH.IHWTupleMeshContainer)new Autodesk.Max.Remoting.GFX_MESH.RHWTupleMeshContainer(tmp, __Sync));
+				    return tmp==null ? null : (new Autodesk.Max.Remoting.GFX_MESH.RHWTupleMeshContainer(tmp, __Sync));
 				}
 
 				private Autodesk.Max.GFX_MESH.IHWTupleMeshContainer Create_ImplHWTupleMeshContainer()
@@ -410,7 +410,7 @@ namespace Autodesk.Max.Remoting
 				public override Autodesk.Max.GFX_MESH.IHWVertex Create(uint vType)
 				{
 				    Autodesk.Max.GFX_MESH.IHWVertex tmp = InvokeRequired ? (Autodesk.Max.GFX_MESH.IHWVertex)Invoke(new CreateHandler(this.Create_ImplHWVertex), new object[] { vType }) : Create_ImplHWVertex( vType);
-				    return tmp==null ? (Autodesk.Max.GFX_MESH.IHWVertex)null : ((Autodesk.Max.GFX_MESH.IHWVertex)new Autodesk.Max.Remoting.GFX_MESH.RHWVertex(tmp, __Sync));
+				    return tmp==null ? null : (new Autodesk.Max.Remoting.GFX_MESH.RHWVertex(tmp, __Sync));
 				}
 
 				private Autodesk.Max.GFX_MESH.IHWVertex Create_ImplHWVertex(uint vType)
@@ -426,7 +426,7 @@ namespace Autodesk.Max.Remoting
 				public override Autodesk.Max.GFX_MESH.IHWVertex Create()
 				{
 				    Autodesk.Max.GFX_MESH.IHWVertex tmp = InvokeRequired ? (Autodesk.Max.GFX_MESH.IHWVertex)Invoke(new CreateHandler_(this.Create_ImplHWVertex)) : Create_ImplHWVertex();
-				    return tmp==null ? (Autodesk.Max.GFX_MESH.IHWVertex)null : ((Autodesk.Max.GFX_MESH.IHWVertex)new Autodesk.Max.Remoting.GFX_MESH.RHWVertex(tmp, __Sync));
+				    return tmp==null ? null : (new Autodesk.Max.Remoting.GFX_MESH.RHWVertex(tmp, __Sync));
 				}
 
 				private Autodesk.Max.GFX_MESH.IHWVertex Create_ImplHWVertex()
@@ -481,7 +481,7 @@ namespace Autodesk.Max.Remoting
 				public override Autodesk.Max.GFX_MESH.IHWVertexBuffer Create(uint vType)
 				{
 				    Autodesk.Max.GFX_MESH.IHWVertexBuffer tmp = InvokeRequired ? (Autodesk.Max.GFX_MESH.IHWVertexBuffer)Invoke(new CreateHandler(this.Create_ImplHWVertexBuffer), new object[] { vType }) : Create_ImplHWVertexBuffer( vType);
-				    return tmp==null ? (Autodesk.Max.GFX_MESH.IHWVertexBuffer)null : ((Autodesk.Max.GFX_MESH.IHWVertexBuffer)new Autodesk.Max.Remoting.GFX_MESH.RHWVertexBuffer(tmp, __Sync));
+				    return tmp==null ? null : (new Autodesk.Max.Remoting.GFX_MESH.RHWVertexBuffer(tmp, __Sync));
 				}
 
 				private Autodesk.Max.GFX_MESH.IHWVertexBuffer Create_ImplHWVertexBuffer(uint vType)
@@ -622,7 +622,7 @@ namespace Autodesk.Max.Remoting
 				public override Autodesk.Max.GFX_MESH.IMeshVertex Create()
 				{
 				    Autodesk.Max.GFX_MESH.IMeshVertex tmp = InvokeRequired ? (Autodesk.Max.GFX_MESH.IMeshVertex)Invoke(new CreateHandler(this.Create_ImplMeshVertex)) : Create_ImplMeshVertex();
-				    return tmp==null ? (Autodesk.Max.GFX_MESH.IMeshVertex)null : ((Autodesk.Max.GFX_MESH.IMeshVertex)new Autodesk.Max.Remoting.GFX_MESH.RMeshVertex(tmp, __Sync));
+				    return tmp==null ? null : (new Autodesk.Max.Remoting.GFX_MESH.RMeshVertex(tmp, __Sync));
 				}
 
 				private Autodesk.Max.GFX_MESH.IMeshVertex Create_ImplMeshVertex()

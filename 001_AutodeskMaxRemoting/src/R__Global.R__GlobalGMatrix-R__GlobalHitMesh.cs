@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
 				// A wrapper argument is unwrapped to the object it wraps before it reaches the
 				// host; null stays null. An argument whose type does not implement IImplementable
 				// fails the cast here.
-				return Impl.Create((param0 == null) ? null : (IMatrix3)((IImplementable)param0).Implementation);
+				return Impl.Create((param0 == null) ? null : (IMatrix3)param0.Implementation);
 			}
 
 		}
@@ -756,7 +756,7 @@ namespace Autodesk.Max.Remoting
 			private IGUPManager Create_ImplGUPManager(IGUPInterface i)
 			{
 				// A null interface is forwarded to the host as null.
-				return Impl.Create((i == null) ? null : (IGUPInterface)((IImplementable)i).Implementation);
+				return Impl.Create((i == null) ? null : (IGUPInterface)i.Implementation);
 			}
 
 		}
@@ -1357,7 +1357,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Each of p and s is unwrapped on its own, so either may be null while the other
 				// is a wrapper.
-				return Impl.Create(d, (p == null) ? null : (IHierarchyEntry)((IImplementable)p).Implementation, (s == null) ? null : (IHierarchyEntry)((IImplementable)s).Implementation);
+				return Impl.Create(d, (p == null) ? null : (IHierarchyEntry)p.Implementation, (s == null) ? null : (IHierarchyEntry)s.Implementation);
 			}
 
 		}

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting
                 // A non-null argument must implement IImplementable, or the 'as' cast yields null
                 // and reading Implementation throws NullReferenceException; null passes through as
                 // null.
-                return Impl.Create((block != null) ? (IGartarixTrueBlock)(block as IImplementable).Implementation : null);
+                return Impl.Create((block != null) ? (IGartarixTrueBlock)block.Implementation : null);
             }
         }
         /// <summary>
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Every proxy argument is unwrapped independently, so any of p3, s or m may be
                 // null while the others are real; sub is passed through unchanged.
-                return Impl.Create((p3 != null) ? (IPoint3)(p3 as IImplementable).Implementation : null, (s != null) ? (IOsnap)(s as IImplementable).Implementation : null, sub, (m != null) ? (IHitMesh)(m as IImplementable).Implementation : null);
+                return Impl.Create((p3 != null) ? (IPoint3)p3.Implementation : null, (s != null) ? (IOsnap)s.Implementation : null, sub, (m != null) ? (IHitMesh)m.Implementation : null);
             }
             delegate IOsnapHit CreateHandler_(IPoint3 pt);
             public override IOsnapHit Create(IPoint3 pt)
@@ -242,7 +242,7 @@ namespace Autodesk.Max.Remoting
 
                private IOsnapHit Create_ImplOsnapHit(IPoint3 pt)
             {
-                return Impl.Create((pt != null) ? (IPoint3)(pt as IImplementable).Implementation : null);
+                return Impl.Create((pt != null) ? (IPoint3)pt.Implementation : null);
             }
             delegate IOsnapHit CreateHandler__(IOsnapHit h);
             public override IOsnapHit Create(IOsnapHit h)
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Remoting
 
                private IOsnapHit Create_ImplOsnapHit(IOsnapHit h)
             {
-                return Impl.Create((h != null) ? (IOsnapHit)(h as IImplementable).Implementation : null);
+                return Impl.Create((h != null) ? (IOsnapHit)h.Implementation : null);
             }
         }
         public partial class R__GlobalOsnapMarker : IGlobal.IGlobalOsnapMarker, IImplementable
@@ -343,7 +343,7 @@ namespace Autodesk.Max.Remoting
                private IOsnapMarker Create_ImplOsnapMarker(IOsnapMarker om)
             {
                 // The marker to copy is unwrapped to its real object; null is passed on as null.
-                return Impl.Create((om != null) ? (IOsnapMarker)(om as IImplementable).Implementation : null);
+                return Impl.Create((om != null) ? (IOsnapMarker)om.Implementation : null);
             }
         }
         /// <summary>
@@ -651,7 +651,7 @@ namespace Autodesk.Max.Remoting
 
                private IOSnapDecorator Create_ImplOSnapDecorator(IOsnap pOsnap)
             {
-                return Impl.Create((pOsnap != null) ? (IOsnap)(pOsnap as IImplementable).Implementation : null);
+                return Impl.Create((pOsnap != null) ? (IOsnap)pOsnap.Implementation : null);
             }
         }
         /// <summary>
@@ -809,7 +809,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each proxy argument must implement IImplementable when non-null, or the unwrap
                 // throws NullReferenceException.
-                return Impl.Create((v != null) ? (IParamVersionDesc)(v as IImplementable).Implementation : null, cnt, (pd != null) ? (IParamBlockDesc2)(pd as IImplementable).Implementation : null, (t != null) ? (IReferenceTarget)(t as IImplementable).Implementation : null, refNum);
+                return Impl.Create((v != null) ? (IParamVersionDesc)v.Implementation : null, cnt, (pd != null) ? (IParamBlockDesc2)pd.Implementation : null, (t != null) ? (IReferenceTarget)t.Implementation : null, refNum);
             }
         }
         public partial class R__GlobalParamBlockDesc : IGlobal.IGlobalParamBlockDesc, IImplementable
@@ -924,7 +924,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Only cd is unwrapped; the elements of param5 reach the factory exactly as given,
                 // including any proxies among them.
-                return Impl.Create(ID, int_name, local_name, (cd != null) ? (IClassDesc2)(cd as IImplementable).Implementation : null, flags, param5);
+                return Impl.Create(ID, int_name, local_name, (cd != null) ? (IClassDesc2)cd.Implementation : null, flags, param5);
             }
 
             /// <summary>

@@ -695,7 +695,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			// expects. A null argument stays null. A non-null argument must implement
 			// IImplementable, because otherwise the "as" cast yields null and reading
 			// Implementation throws NullReferenceException.
-			return this.Impl.GetBipMaster11Interface(anim == null ? null : (Autodesk.Max.IAnimatable)(anim as Autodesk.Max.IImplementable).Implementation);
+			return this.Impl.GetBipMaster11Interface(anim == null ? null : (Autodesk.Max.IAnimatable)anim.Implementation);
 		}
 	}
 }
@@ -774,7 +774,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		{
 			// Same unwrapping rule as the version 11 factory: null passes through, and a non-null
 			// argument that does not implement IImplementable throws NullReferenceException here.
-			return this.Impl.GetBipMaster12Interface(anim == null ? null : (Autodesk.Max.IAnimatable)(anim as Autodesk.Max.IImplementable).Implementation);
+			return this.Impl.GetBipMaster12Interface(anim == null ? null : (Autodesk.Max.IAnimatable)anim.Implementation);
 		}
 	}
 }

@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting {
 			/// finished.
 			/// </summary>
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
@@ -27,11 +27,11 @@ namespace Autodesk.Max.Remoting {
 			/// the delegate's result as object.
 			/// </summary>
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -86,17 +86,17 @@ namespace Autodesk.Max.Remoting {
 			/// must be passed to EndInvoke to get the value or any exception.
 			/// </summary>
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting {
 			/// This is true when the current thread is not the one the synchronizer marshals to.
 			/// Every marshaled member checks it before choosing to call directly or through Invoke.
 			/// </summary>
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -134,21 +134,21 @@ namespace Autodesk.Max.Remoting {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 			
  
@@ -212,21 +212,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -256,21 +256,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 			
  
@@ -306,21 +306,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 			
  
@@ -379,21 +379,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 			
  
@@ -429,21 +429,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -473,21 +473,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -517,21 +517,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -561,21 +561,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -605,21 +605,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -649,21 +649,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -693,21 +693,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -737,21 +737,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -781,21 +781,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -825,21 +825,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 			
  
@@ -898,21 +898,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 			
  
@@ -948,21 +948,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -992,21 +992,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -1036,21 +1036,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 		}
  
@@ -1084,21 +1084,21 @@ get {
 
  
 			public System.IAsyncResult BeginInvoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).BeginInvoke(method, args);
+			return this.sync.BeginInvoke(method, args);
 			}
 			
  
 			public object EndInvoke(System.IAsyncResult result) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).EndInvoke(result);
+			return this.sync.EndInvoke(result);
 			}
 			
  
 			public object Invoke(System.Delegate method, params object[] args) {
-			return ((System.ComponentModel.ISynchronizeInvoke)this.sync).Invoke(method, args);
+			return this.sync.Invoke(method, args);
 			}
 			
  
-			public bool InvokeRequired { get { return ((System.ComponentModel.ISynchronizeInvoke)this.sync).InvokeRequired; } }
+			public bool InvokeRequired { get { return this.sync.InvokeRequired; } }
 
 			
  

@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             private void Delete_ImplICUIFrameDestructorPolicy(Autodesk.Max.IICUIFrame iFrame)
             {
-                this.Impl.Delete(((iFrame != null) ? ((Autodesk.Max.IICUIFrame)((iFrame as Autodesk.Max.IImplementable).Implementation)) : null));
+                this.Impl.Delete(((iFrame != null) ? ((Autodesk.Max.IICUIFrame)(iFrame.Implementation)) : null));
             }
             
             private delegate Autodesk.Max.IICUIFrameDestructorPolicy CreateHandler();

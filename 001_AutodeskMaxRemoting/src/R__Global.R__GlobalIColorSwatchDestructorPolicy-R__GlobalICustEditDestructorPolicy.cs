@@ -17,7 +17,7 @@ public partial class R__GlobalIColorSwatchDestructorPolicy : Autodesk.Max.IGloba
     // and not this remoting layer's wrapper. A null swatch is passed on as null. A non-null swatch
     // must implement IImplementable; otherwise the "as" cast yields null and reading
     // Implementation throws a NullReferenceException.
-    Impl.Delete(colorSwatch == null ? null : (Autodesk.Max.IIColorSwatch)(colorSwatch as Autodesk.Max.IImplementable).Implementation);
+    Impl.Delete(colorSwatch == null ? null : (Autodesk.Max.IIColorSwatch)colorSwatch.Implementation);
   }
 }
 
@@ -192,7 +192,7 @@ public partial class R__GlobalIContainerObject : Autodesk.Max.IGlobal.IGlobalICo
   {
     // Same unwrapping rule as for other arguments: null passes through as null, and any other
     // value must implement IImplementable to reach the host.
-    return Impl.GetInterface(anim == null ? null : (Autodesk.Max.IAnimatable)(anim as Autodesk.Max.IImplementable).Implementation);
+    return Impl.GetInterface(anim == null ? null : (Autodesk.Max.IAnimatable)anim.Implementation);
   }
 }
 
@@ -237,7 +237,7 @@ public partial class R__GlobalIContainerObject13 : Autodesk.Max.IGlobal.IGlobalI
   {
     // anim is unwrapped here, on the thread that actually runs the host call, after any
     // marshalling has happened.
-    return Impl.GetInterface_(anim == null ? null : (Autodesk.Max.IAnimatable)(anim as Autodesk.Max.IImplementable).Implementation);
+    return Impl.GetInterface_(anim == null ? null : (Autodesk.Max.IAnimatable)anim.Implementation);
   }
 }
 
@@ -281,7 +281,7 @@ public partial class R__GlobalIContainerObject16 : Autodesk.Max.IGlobal.IGlobalI
   private Autodesk.Max.IIContainerObject16 GetInterface___ImplIContainerObject16(Autodesk.Max.IAnimatable anim)
   {
     // The null and IImplementable rules for anim apply here as well.
-    return Impl.GetInterface__(anim == null ? null : (Autodesk.Max.IAnimatable)(anim as Autodesk.Max.IImplementable).Implementation);
+    return Impl.GetInterface__(anim == null ? null : (Autodesk.Max.IAnimatable)anim.Implementation);
   }
 }
 
@@ -665,7 +665,7 @@ public partial class R__GlobalICustButtonDestructorPolicy : Autodesk.Max.IGlobal
   {
     // btn is unwrapped so that the host receives its own button object. A null btn is passed as
     // null. A non-null btn must implement IImplementable.
-    Impl.Delete(btn == null ? null : (Autodesk.Max.IICustButton)(btn as Autodesk.Max.IImplementable).Implementation);
+    Impl.Delete(btn == null ? null : (Autodesk.Max.IICustButton)btn.Implementation);
   }
 }
 

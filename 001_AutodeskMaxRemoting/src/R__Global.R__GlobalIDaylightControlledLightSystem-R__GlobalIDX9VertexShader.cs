@@ -232,7 +232,7 @@ namespace Autodesk.Max.Remoting
 					// directly, which avoids queueing a call to the thread that is itself waiting
 					// on it.
 					Autodesk.Max.IIDaylightSystemFactory r = InvokeRequired ?
-						(Autodesk.Max.IIDaylightSystemFactory)Invoke(new InstanceHandler(Instance_ImplIDaylightSystemFactory), (object[])new object[] { }) :
+						(Autodesk.Max.IIDaylightSystemFactory)Invoke(new InstanceHandler(Instance_ImplIDaylightSystemFactory), new object[] { }) :
 						Instance_ImplIDaylightSystemFactory();
 					// A non-null result is wrapped with the same synchronizer, so calls on the
 					// returned factory are marshalled to the same owning thread. A null result
@@ -354,7 +354,7 @@ namespace Autodesk.Max.Remoting
 				// InvokeRequired is true, otherwise Impl is called in place. The cast is needed
 				// because Invoke returns object.
 				Autodesk.Max.IIDelegate r = InvokeRequired ?
-					(Autodesk.Max.IIDelegate)Invoke(new CreateHandler(Create_ImplIDelegate), (object[])new object[] { }) :
+					(Autodesk.Max.IIDelegate)Invoke(new CreateHandler(Create_ImplIDelegate), new object[] { }) :
 					Create_ImplIDelegate();
 				// The new IDelegate is wrapped with this object's synchronizer, so it shares the
 				// owning thread. A null from Create is returned as null.
@@ -424,7 +424,7 @@ namespace Autodesk.Max.Remoting
 				// When InvokeRequired is true, the call is marshalled through sync to the owning
 				// thread and blocks. The argument is passed as received, without unwrapping.
 				if (InvokeRequired) {
-					Invoke(new CreateUnmanagedWrapperHandler(CreateUnmanagedWrapper_ImplIDerivedObject), (object[])new object[] { pluggableClass });
+					Invoke(new CreateUnmanagedWrapperHandler(CreateUnmanagedWrapper_ImplIDerivedObject), new object[] { pluggableClass });
 					return;
 				}
 				CreateUnmanagedWrapper_ImplIDerivedObject(pluggableClass);
@@ -804,7 +804,7 @@ namespace Autodesk.Max.Remoting
 					// When InvokeRequired is true, the property read is marshalled to the owning
 					// thread and blocks. Otherwise Impl is read directly.
 					Autodesk.Max.IIDxSceneManager r = InvokeRequired ?
-						(Autodesk.Max.IIDxSceneManager)Invoke(new IDxSceneManagerHandler(IDxSceneManager_ImplIDxSceneManager), (object[])new object[] { }) :
+						(Autodesk.Max.IIDxSceneManager)Invoke(new IDxSceneManagerHandler(IDxSceneManager_ImplIDxSceneManager), new object[] { }) :
 						IDxSceneManager_ImplIDxSceneManager();
 					// Every non-null scene manager handed out is wrapped with the shared
 					// synchronizer. Each read creates a new wrapper, so two reads give different
@@ -966,7 +966,7 @@ namespace Autodesk.Max.Remoting
 				// Creation is marshalled the same way as the other members: it blocks on Invoke
 				// from a foreign thread and runs directly on the owning thread.
 				Autodesk.Max.IIDADWindowDestructorPolicy r = InvokeRequired ?
-					(Autodesk.Max.IIDADWindowDestructorPolicy)Invoke(new CreateHandler(Create_ImplIDADWindowDestructorPolicy), (object[])new object[] { }) :
+					(Autodesk.Max.IIDADWindowDestructorPolicy)Invoke(new CreateHandler(Create_ImplIDADWindowDestructorPolicy), new object[] { }) :
 					Create_ImplIDADWindowDestructorPolicy();
 				// The created policy is wrapped with this synchronizer. A null result is returned
 				// as null.
@@ -993,7 +993,7 @@ namespace Autodesk.Max.Remoting
 					// The argument array must hold exactly one element to match DeleteHandler's
 					// single parameter. A different count or type makes the delegate invocation
 					// fail.
-					Invoke(new DeleteHandler(Delete_ImplIDADWindowDestructorPolicy),(object[])new object[] { idw});
+					Invoke(new DeleteHandler(Delete_ImplIDADWindowDestructorPolicy),new object[] { idw});
 					// Without this return, the delete would also run a second time on the calling
 					// thread after the marshalled run.
 					return;
@@ -1014,7 +1014,7 @@ namespace Autodesk.Max.Remoting
 				// IImplementable or it throws InvalidCastException. A null idw is passed on as
 				// null. The unwrapping runs inside the handler, so when marshalled it happens on
 				// the owning thread.
-				Impl.Delete(idw != null ? (Autodesk.Max.IIDADWindow)((Autodesk.Max.IImplementable)idw).Implementation : null);
+				Impl.Delete(idw != null ? (Autodesk.Max.IIDADWindow)idw.Implementation : null);
 			}
 
 			#endregion

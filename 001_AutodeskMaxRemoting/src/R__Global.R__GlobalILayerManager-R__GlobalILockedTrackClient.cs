@@ -629,7 +629,7 @@ namespace Autodesk.Max.Remoting
                 // native object before it reaches the host. A null argument is passed on as null
                 // instead of being dereferenced. An argument that is not an IImplementable would
                 // make the "as" cast yield null and throw here, on the owning thread.
-                return this.Impl.GetBaseLimitInterface (anim == null ? null : (IAnimatable)(anim as IImplementable).Implementation);
+                return this.Impl.GetBaseLimitInterface (anim == null ? null : (IAnimatable)anim.Implementation);
             }
             #endregion
         }

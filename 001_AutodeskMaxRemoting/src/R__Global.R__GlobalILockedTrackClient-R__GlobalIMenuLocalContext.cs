@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting
                 // The new object is wrapped with this wrapper's own sync, so its members go to the
                 // same owning thread. Without that wrapper, calls on it would skip the thread
                 // switch.
-                return __ret_impl != null ? new RILockedTrackImp(((IILockedTrackImp)__ret_impl), __Sync) : null; 
+                return __ret_impl != null ? new RILockedTrackImp((__ret_impl), __Sync) : null; 
             }
             /// <summary>
             /// This runs on the owning thread when marshaled. The result is raw and is wrapped by
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting
                     IIMainThreadTaskManager __ret_impl = InvokeRequired ? (IIMainThreadTaskManager)this.Invoke(new InstanceHandler(Instance_ImplIMainThreadTaskManager)) : Instance_ImplIMainThreadTaskManager();
                     // Null passes through unwrapped. Any non-null value gets the shared sync so
                     // later calls on it go to the same thread.
-                    return __ret_impl != null ? new RIMainThreadTaskManager(((IIMainThreadTaskManager)__ret_impl), __Sync) : null; 
+                    return __ret_impl != null ? new RIMainThreadTaskManager((__ret_impl), __Sync) : null; 
                 }
             }
             /// <summary>
@@ -326,7 +326,7 @@ namespace Autodesk.Max.Remoting
                 // non-null material that does not implement IImplementable throws
                 // InvalidCastException here, on the owning thread, and Invoke passes that back to
                 // the caller. A null material is passed through as null.
-                return Impl.IsShadingModelSupported(material != null ? (IMtlBase)((IImplementable)material).Implementation : null, model);
+                return Impl.IsShadingModelSupported(material != null ? (IMtlBase)material.Implementation : null, model);
             }
             public override Autodesk.Max.IMaterialViewportShading.ShadingModel GetCurrentShadingModel(IMtlBase material) {
                 // The cast unboxes the enum returned by Invoke. The direct branch gives the same
@@ -334,7 +334,7 @@ namespace Autodesk.Max.Remoting
                 return InvokeRequired ? (Autodesk.Max.IMaterialViewportShading.ShadingModel)this.Invoke(new GetCurrentShadingModelHandler(GetCurrentShadingModel_ImplIMaterialViewportShading), material) : GetCurrentShadingModel_ImplIMaterialViewportShading(material);
             }
             private Autodesk.Max.IMaterialViewportShading.ShadingModel GetCurrentShadingModel_ImplIMaterialViewportShading(IMtlBase material) {
-                return Impl.GetCurrentShadingModel(material != null ? (IMtlBase)((IImplementable)material).Implementation : null);
+                return Impl.GetCurrentShadingModel(material != null ? (IMtlBase)material.Implementation : null);
             }
             public override bool SetCurrentShadingModel(IMtlBase material, Autodesk.Max.IMaterialViewportShading.ShadingModel model) {
                 // This has the same marshaling as IsShadingModelSupported. The bool comes from
@@ -342,7 +342,7 @@ namespace Autodesk.Max.Remoting
                 return InvokeRequired ? (bool)this.Invoke(new SetCurrentShadingModelHandler(SetCurrentShadingModel_ImplIMaterialViewportShading), material, model) : SetCurrentShadingModel_ImplIMaterialViewportShading(material, model);
             }
             private bool SetCurrentShadingModel_ImplIMaterialViewportShading(IMtlBase material, Autodesk.Max.IMaterialViewportShading.ShadingModel model) {
-                return Impl.SetCurrentShadingModel(material != null ? (IMtlBase)((IImplementable)material).Implementation : null, model);
+                return Impl.SetCurrentShadingModel(material != null ? (IMtlBase)material.Implementation : null, model);
             }
             public override int GetSupportedMapLevels(IMtlBase material) {
                 // The int is unboxed from Invoke's object result. Any value Impl returns is passed
@@ -350,7 +350,7 @@ namespace Autodesk.Max.Remoting
                 return InvokeRequired ? (int)this.Invoke(new GetSupportedMapLevelsHandler(GetSupportedMapLevels_ImplIMaterialViewportShading), material) : GetSupportedMapLevels_ImplIMaterialViewportShading(material);
             }
             private int GetSupportedMapLevels_ImplIMaterialViewportShading(IMtlBase material) {
-                return Impl.GetSupportedMapLevels(material != null ? (IMtlBase)((IImplementable)material).Implementation : null);
+                return Impl.GetSupportedMapLevels(material != null ? (IMtlBase)material.Implementation : null);
             }
 
             /// <summary>

@@ -465,7 +465,7 @@ namespace Autodesk.Max.Remoting
             /// unwrapped. An argument that does not implement IImplementable makes the "as" cast
             /// yield null, and reading Implementation then throws a NullReferenceException.
             /// </summary>
-            Autodesk.Max.IINodeExposure GetINodeExposure_ImplINodeExposure(Autodesk.Max.IINode n) { return this.Impl.GetINodeExposure(n == null ? null : (Autodesk.Max.IINode)(n as Autodesk.Max.IImplementable).Implementation); }
+            Autodesk.Max.IINodeExposure GetINodeExposure_ImplINodeExposure(Autodesk.Max.IINode n) { return this.Impl.GetINodeExposure(n == null ? null : (Autodesk.Max.IINode)n.Implementation); }
             public override Autodesk.Max.IINodeExposure AppendINodeExposure(Autodesk.Max.IINode n) {
                 Autodesk.Max.IINodeExposure _ret_val_;
                 // Takes the same marshalling path as GetINodeExposure. Only the target method on
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
             /// same null rule. It must run on the owning thread because it touches the real
             /// factory.
             /// </summary>
-            Autodesk.Max.IINodeExposure AppendINodeExposure_ImplINodeExposure(Autodesk.Max.IINode n) { return this.Impl.AppendINodeExposure(n == null ? null : (Autodesk.Max.IINode)(n as Autodesk.Max.IImplementable).Implementation); }
+            Autodesk.Max.IINodeExposure AppendINodeExposure_ImplINodeExposure(Autodesk.Max.IINode n) { return this.Impl.AppendINodeExposure(n == null ? null : (Autodesk.Max.IINode)n.Implementation); }
             /// <summary>
             /// Private delegate types give Invoke a strongly typed target whose signature matches
             /// the implementation helper exactly. Invoke checks the argument array against this
@@ -609,7 +609,7 @@ namespace Autodesk.Max.Remoting
             /// Runs on the owning thread. The node is unwrapped to its Implementation before the
             /// real factory sees it, and a null node stays null.
             /// </summary>
-            Autodesk.Max.IINodeMentalRayProperties GetINodeMentalRayProperties_ImplINodeMentalRayProperties(Autodesk.Max.IINode node) { return this.Impl.GetINodeMentalRayProperties(node == null ? null : (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation); }
+            Autodesk.Max.IINodeMentalRayProperties GetINodeMentalRayProperties_ImplINodeMentalRayProperties(Autodesk.Max.IINode node) { return this.Impl.GetINodeMentalRayProperties(node == null ? null : (Autodesk.Max.IINode)node.Implementation); }
             private delegate Autodesk.Max.IINodeMentalRayProperties GetINodeMentalRayPropertiesHandler(Autodesk.Max.IINode node);
         }
 

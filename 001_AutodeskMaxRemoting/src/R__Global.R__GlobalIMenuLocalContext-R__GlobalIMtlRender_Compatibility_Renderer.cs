@@ -499,7 +499,7 @@ namespace Autodesk.Max.Remoting {
           // A null instance is passed through as null rather than wrapped, so callers never hold a
           // wrapper around nothing. The cast to object makes this a reference comparison and skips
           // any == operator the interface type might bring in.
-          if ((object)result == null) {
+          if (result == null) {
             return null;
           }
           return new RIMetaDataManager(result, this.__Sync);
@@ -571,7 +571,7 @@ namespace Autodesk.Max.Remoting {
           Autodesk.Max.IMetaDataManager.IParamDescriptor result = this.InvokeRequired ? (Autodesk.Max.IMetaDataManager.IParamDescriptor)this.Invoke(new CreateHandler(this.Create_ImplParamDescriptor)) : this.Create_ImplParamDescriptor();
           // The object cast forces a reference null test, and it does so without running any
           // overloaded equality operator.
-          if ((object)result == null) {
+          if (result == null) {
             return null;
           }
           return new Autodesk.Max.Remoting.IMetaDataManager.RParamDescriptor(result, this.__Sync);

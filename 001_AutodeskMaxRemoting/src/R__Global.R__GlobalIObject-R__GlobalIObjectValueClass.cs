@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
         // The proxy is unwrapped to its raw Implementation before it reaches the underlying
         // factory. A non-null argument that is not IImplementable throws NullReferenceException
         // from the "as" cast.
-        return Impl.GetInterface(((is_ == null)?null:((IInterfaceServer)(is_ as IImplementable).Implementation)));
+        return Impl.GetInterface(((is_ == null)?null:((IInterfaceServer)is_.Implementation)));
       }
 
       // We use a delegate to forward our call because of missing freethreading support in the marshaller.

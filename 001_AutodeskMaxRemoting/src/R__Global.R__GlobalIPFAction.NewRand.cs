@@ -15,7 +15,7 @@ namespace Autodesk.Max.Remoting
       {
         // A non-null parameter block must implement IImplementable; its inner object is passed on,
         // and null is passed through as null.
-        return this.Impl.NewRand((pblock != null) ? (IIParamBlock2)((pblock as IImplementable).Implementation) : null, randomSeedParamID);
+        return this.Impl.NewRand((pblock != null) ? (IIParamBlock2)(pblock.Implementation) : null, randomSeedParamID);
       }
     }
 

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
         // A null result stays null; any other result is wrapped with the same invoker so later
         // calls on it are routed the same way.
         if (retVal == null) return null;
-        else return new RIPFActionExt((IIPFActionExt)retVal, this.__Sync);
+        else return new RIPFActionExt(retVal, this.__Sync);
       } // method
     }
   }

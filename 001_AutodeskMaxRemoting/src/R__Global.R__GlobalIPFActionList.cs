@@ -39,17 +39,17 @@ namespace Autodesk.Max.Remoting
       {
         // A non-null node must implement IImplementable, since its inner node is what the wrapped
         // helper receives; null is passed on as null.
-        return this.Impl.IsAction((action != null) ? (IINode)((action as IImplementable).Implementation) : null);
+        return this.Impl.IsAction((action != null) ? (IINode)(action.Implementation) : null);
       }
       private delegate bool IsOperatorHandler(IINode action);
       private bool IsOperator_ImplIPFActionList(IINode action)
       {
-        return this.Impl.IsOperator((action != null) ? (IINode)((action as IImplementable).Implementation) : null);
+        return this.Impl.IsOperator((action != null) ? (IINode)(action.Implementation) : null);
       }
       private delegate bool IsTestHandler(IINode action);
       private bool IsTest_ImplIPFActionList(IINode action)
       {
-        return this.Impl.IsTest((action != null) ? (IINode)((action as IImplementable).Implementation) : null);
+        return this.Impl.IsTest((action != null) ? (IINode)(action.Implementation) : null);
       }
       public override bool IsAction(IINode action)
       {

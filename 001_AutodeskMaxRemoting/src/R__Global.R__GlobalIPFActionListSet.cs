@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
       {
         // A non-null node must implement IImplementable; its inner node is checked, and null is
         // passed on as null.
-        return this.Impl.IsActionList((alist != null) ? (IINode)((alist as IImplementable).Implementation) : null);
+        return this.Impl.IsActionList((alist != null) ? (IINode)(alist.Implementation) : null);
       }
       public override bool IsActionList(IINode alist)
       {

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
         // Null is returned as is; a created object is wrapped with this invoker so its own calls
         // are marshalled too.
         if (retVal == null) return null;
-        else return new RIPFViewportExtension2((IIPFViewportExtension2)retVal, this.__Sync);
+        else return new RIPFViewportExtension2(retVal, this.__Sync);
       } // method
     }
 

@@ -39,12 +39,12 @@ namespace Autodesk.Max.Remoting
       {
         // A non-null node must implement IImplementable; its inner node is passed on, and null is
         // passed on as null.
-        return this.Impl.GetWireExtension((node != null) ? (IINode)((node as IImplementable).Implementation) : null, ref wireHeight);
+        return this.Impl.GetWireExtension((node != null) ? (IINode)(node.Implementation) : null, ref wireHeight);
       }
       private delegate void SetWireExtensionHandler(IINode node, int wireLen, int wireHight);
       private void SetWireExtension_ImplIPViewItem(IINode node, int wireLen, int wireHight)
       {
-        this.Impl.SetWireExtension((node != null) ? (IINode)((node as IImplementable).Implementation) : null, wireLen, wireHight);
+        this.Impl.SetWireExtension((node != null) ? (IINode)(node.Implementation) : null, wireLen, wireHight);
       }
       public override int GetWireExtension(IINode node, ref int wireHeight)
       {

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
         // Null is returned as is; a created object is wrapped with the same invoker so its calls
         // are routed the same way.
         if (retVal == null) return null;
-        else return new RIPViewItemCreator((IIPViewItemCreator)retVal, this.__Sync);
+        else return new RIPViewItemCreator(retVal, this.__Sync);
       } // method
     }
   }

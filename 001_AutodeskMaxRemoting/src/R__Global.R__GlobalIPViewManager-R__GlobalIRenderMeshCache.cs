@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting {
                 // The argument arrives as a wrapper, so its Implementation is passed on and the
                 // real object receives the object it knows. Null is forwarded as null. This runs
                 // on the owning thread, so reading Implementation never crosses threads.
-                Impl.RegisterModule(moduleID != null ? (IClass_ID)(moduleID as IImplementable).Implementation : null);
+                Impl.RegisterModule(moduleID != null ? (IClass_ID)moduleID.Implementation : null);
             }
             private delegate void RegisterModuleHandler(IClass_ID moduleID);
             /// <summary>
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting {
                 // As in RegisterModule, the wrapper is swapped for its Implementation before the
                 // real object sees it, and null stays null. The result is a plain bool, so it
                 // needs no wrapping on the way back.
-                return Impl.IsModuleRegistered(moduleID != null ? (IClass_ID)(moduleID as IImplementable).Implementation : null);
+                return Impl.IsModuleRegistered(moduleID != null ? (IClass_ID)moduleID.Implementation : null);
             }
             private delegate bool IsModuleRegisteredHandler(IClass_ID moduleID);
 
@@ -989,7 +989,7 @@ namespace Autodesk.Max.Remoting {
                 // wrappingObject is unwrapped to its Implementation so that the real object
                 // receives the object it knows, while null is passed through unchanged. recurse is
                 // a value type and goes through unchanged.
-                return Impl.GetWrappedObject((Autodesk.Max.IReferenceTarget)(wrappingObject != null ? ((Autodesk.Max.IReferenceTarget)(wrappingObject as Autodesk.Max.IImplementable).Implementation) : null), recurse);
+                return Impl.GetWrappedObject((wrappingObject != null ? ((Autodesk.Max.IReferenceTarget)wrappingObject.Implementation) : null), recurse);
             }
             /// <generated/>
             private delegate Autodesk.Max.IReferenceTarget GetWrappedObjectHandler(Autodesk.Max.IReferenceTarget wrappingObject, bool recurse);

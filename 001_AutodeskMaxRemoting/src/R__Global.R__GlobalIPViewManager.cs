@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
         // A null descriptor stays null; any other one is wrapped so calls made on it are also
         // marshalled.
         if (retVal == null) return null;
-        else return new RClassDesc((IClassDesc)retVal, this.__Sync); }
+        else return new RClassDesc(retVal, this.__Sync); }
     }
   }
 }

@@ -64,28 +64,28 @@ namespace Autodesk.Max.Remoting {
       /// runs later on the thread sync dispatches to.
       /// </summary>
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       /// <summary>
       /// Blocks until the call started by BeginInvoke finishes. result must come from BeginInvoke
       /// on this same sync object.
       /// </summary>
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       /// <summary>
       /// Blocks the caller until the delegate has run on sync's thread, then returns whatever sync
       /// reports as its result.
       /// </summary>
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       /// <summary>
       /// True when the calling thread is not the one sync dispatches to. Callers use it to choose
       /// between calling impl directly and going through Invoke or BeginInvoke.
       /// </summary>
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -121,16 +121,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -163,16 +163,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -201,16 +201,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -239,16 +239,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -281,16 +281,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -318,16 +318,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -356,16 +356,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -394,16 +394,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -431,16 +431,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -469,16 +469,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -510,16 +510,16 @@ namespace Autodesk.Max.Remoting {
       /// </summary>
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -547,16 +547,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -585,16 +585,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -622,16 +622,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -660,16 +660,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -697,16 +697,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -735,16 +735,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -773,16 +773,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -810,16 +810,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -847,16 +847,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -884,16 +884,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
     /// <summary>
@@ -926,16 +926,16 @@ namespace Autodesk.Max.Remoting {
       }
       protected System.ComponentModel.ISynchronizeInvoke __Sync {get{ return this.sync;}}
       public IAsyncResult BeginInvoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).BeginInvoke(method, args);
+        return sync.BeginInvoke(method, args);
       }
       public Object EndInvoke(IAsyncResult result) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).EndInvoke(result);
+        return sync.EndInvoke(result);
       }
       public Object Invoke(Delegate method, params object[] args) {
-        return ((System.ComponentModel.ISynchronizeInvoke)sync).Invoke(method, args);
+        return sync.Invoke(method, args);
       }
       public bool InvokeRequired { 
-        get{ return ((System.ComponentModel.ISynchronizeInvoke)sync).InvokeRequired;}
+        get{ return sync.InvokeRequired;}
       }
     }
   }

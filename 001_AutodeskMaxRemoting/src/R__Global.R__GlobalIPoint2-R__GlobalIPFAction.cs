@@ -537,7 +537,7 @@ namespace Autodesk.Max.Remoting
 			private IIProjection_WorkingModelInfo GetInterface_ImplIProjection_WorkingModelInfo(IShadeContext shadeContext) {
 				// A null shade context reaches the host as null. Any other value must implement
 				// IImplementable, or reading Implementation throws.
-				return Impl.GetInterface(shadeContext != null ? (IShadeContext)(shadeContext as IImplementable).Implementation : null);
+				return Impl.GetInterface(shadeContext != null ? (IShadeContext)shadeContext.Implementation : null);
 			}
 		}
 		public partial class R__GlobalIPropertyContainer :  IGlobal.IGlobalIPropertyContainer, IImplementable {

@@ -1268,7 +1268,7 @@ namespace Autodesk.Max.Remoting
 				// for before it reaches Impl. This relies on every non-null IShapeObject passed
 				// here also implementing IImplementable; any other object makes the cast throw. A
 				// null argument is passed on as null.
-				return Impl.Create(so is not null ? (IShapeObject)((IImplementable)so).Implementation : default);
+				return Impl.Create(so is not null ? (IShapeObject)so.Implementation : default);
 			}
 			#endregion
 		}

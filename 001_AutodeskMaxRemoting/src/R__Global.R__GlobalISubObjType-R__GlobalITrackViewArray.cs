@@ -497,8 +497,8 @@ namespace Autodesk.Max.Remoting
                 // argument that does not implement IImplementable makes the "as" cast yield null
                 // and the member access throw.
                 return Impl.AcceptTab(
-                    (filter == null ? null : ((IITabDialogFilter)(filter as IImplementable).Implementation)),
-                    (tab == null ? null : ((IITabDialogPluginTab)(tab as IImplementable).Implementation)));
+                    (filter == null ? null : ((IITabDialogFilter)filter.Implementation)),
+                    (tab == null ? null : ((IITabDialogPluginTab)tab.Implementation)));
             }
 
             /// <summary>

@@ -190,7 +190,7 @@ namespace Autodesk.Max.Remoting
 				}
 				// This branch runs only when the current thread already owns the synchronizer, so
 				// calling straight through cannot deadlock waiting on itself.
-				Delete_ImplIVertToolbarDestructorPolicy((IIVertToolbar) custVToolbar);
+				Delete_ImplIVertToolbarDestructorPolicy(custVToolbar);
 			}
 			/// <summary>
 			/// The parameter list must match the single-element argument array passed to Invoke
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting
 				// An argument that does not implement IImplementable makes the "as" yield null,
 				// and reading Implementation on it then throws a NullReferenceException on the
 				// owning thread.
-				Impl.Delete(((object) custVToolbar) == null? null: (IIVertToolbar)((IImplementable) ((object) custVToolbar as IImplementable)).Implementation);
+				Impl.Delete((custVToolbar) == null? null: (IIVertToolbar)(((object) custVToolbar as IImplementable)).Implementation);
 			}
         }
         public partial class R__GlobalIViewportButton : IGlobal.IGlobalIViewportButton, IImplementable

@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting {
         // A non-null argument must implement IImplementable, or the cast throws
         // InvalidCastException; its Implementation is handed to Impl so the underlying object
         // never receives a wrapper. Null passes through as null.
-        return Impl.IsIXRefAtmospheric(animatable != null ? (Autodesk.Max.IAnimatable)((Autodesk.Max.IImplementable)animatable).Implementation : null);
+        return Impl.IsIXRefAtmospheric(animatable != null ? (Autodesk.Max.IAnimatable)animatable.Implementation : null);
       }
 
       /// <summary>
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting {
       private Autodesk.Max.IIXRefAtmospheric GetInterface_ImplIXRefAtmospheric(Autodesk.Max.IInterfaceServer is_) {
         // Unwraps the argument the same way as the type check: a non-null value must implement
         // IImplementable, and null is forwarded as null.
-        return Impl.GetInterface(is_ != null ? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)is_).Implementation : null);
+        return Impl.GetInterface(is_ != null ? (Autodesk.Max.IInterfaceServer)is_.Implementation : null);
       }
 
       /// <summary>
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting {
         return (bool)Invoke(new IsIXRefCtrlHandler(IsIXRefCtrl_ImplIXRefCtrl), new object[] {animatable} );
       }
       private bool IsIXRefCtrl_ImplIXRefCtrl(Autodesk.Max.IAnimatable animatable) {
-        return Impl.IsIXRefCtrl(animatable != null ? (Autodesk.Max.IAnimatable)((Autodesk.Max.IImplementable)animatable).Implementation : null);
+        return Impl.IsIXRefCtrl(animatable != null ? (Autodesk.Max.IAnimatable)animatable.Implementation : null);
       }
 
       /// <summary>
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting {
         return (result == null) ? null : new Autodesk.Max.Remoting.RIXRefCtrl(result, __Sync);
       }
       private Autodesk.Max.IIXRefCtrl GetInterface_ImplIXRefCtrl(Autodesk.Max.IInterfaceServer is_) {
-        return Impl.GetInterface(is_ != null ? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)is_).Implementation : null);
+        return Impl.GetInterface(is_ != null ? (Autodesk.Max.IInterfaceServer)is_.Implementation : null);
       }
 
       private delegate Autodesk.Max.IIXRefCtrl GetInterfaceHandler(Autodesk.Max.IInterfaceServer is_);
@@ -248,7 +248,7 @@ namespace Autodesk.Max.Remoting {
         return (bool)Invoke(new IsIXRefItemHandler(IsIXRefItem_ImplIXRefItem), new object[] {is_} );
       }
       private bool IsIXRefItem_ImplIXRefItem(Autodesk.Max.IInterfaceServer is_) {
-        return Impl.IsIXRefItem(is_ != null ? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)is_).Implementation : null);
+        return Impl.IsIXRefItem(is_ != null ? (Autodesk.Max.IInterfaceServer)is_.Implementation : null);
       }
 
       /// <summary>
@@ -260,7 +260,7 @@ namespace Autodesk.Max.Remoting {
         return (result == null) ? null : new Autodesk.Max.Remoting.RIXRefItem(result, __Sync);
       }
       private Autodesk.Max.IIXRefItem GetInterface_ImplIXRefItem(Autodesk.Max.IInterfaceServer is_) {
-        return Impl.GetInterface(is_ != null ? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)is_).Implementation : null);
+        return Impl.GetInterface(is_ != null ? (Autodesk.Max.IInterfaceServer)is_.Implementation : null);
       }
 
       private delegate Autodesk.Max.IIXRefItem GetInterfaceHandler(Autodesk.Max.IInterfaceServer is_);
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Remoting {
         return (bool)Invoke(new IsIXRefMaterialHandler(IsIXRefMaterial_ImplIXRefMaterial), new object[] {animatable} );
       }
       private bool IsIXRefMaterial_ImplIXRefMaterial(Autodesk.Max.IAnimatable animatable) {
-        return Impl.IsIXRefMaterial(animatable != null ? (Autodesk.Max.IAnimatable)((Autodesk.Max.IImplementable)animatable).Implementation : null);
+        return Impl.IsIXRefMaterial(animatable != null ? (Autodesk.Max.IAnimatable)animatable.Implementation : null);
       }
 
       /// <summary>
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting {
         return (result == null) ? null : new Autodesk.Max.Remoting.RIXRefMaterial(result, __Sync);
       }
       private Autodesk.Max.IIXRefMaterial GetInterface_ImplIXRefMaterial(Autodesk.Max.IInterfaceServer is_) {
-        return Impl.GetInterface(is_ != null ? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)is_).Implementation : null);
+        return Impl.GetInterface(is_ != null ? (Autodesk.Max.IInterfaceServer)is_.Implementation : null);
       }
 
       private delegate Autodesk.Max.IIXRefMaterial GetInterfaceHandler(Autodesk.Max.IInterfaceServer is_);
@@ -357,7 +357,7 @@ namespace Autodesk.Max.Remoting {
         return (result == null) ? null : new Autodesk.Max.Remoting.RIXRefMaterial18(result, __Sync);
       }
       private Autodesk.Max.IIXRefMaterial18 GetInterface__ImplIXRefMaterial18(Autodesk.Max.IInterfaceServer is_) {
-        return Impl.GetInterface_(is_ != null ? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)is_).Implementation : null);
+        return Impl.GetInterface_(is_ != null ? (Autodesk.Max.IInterfaceServer)is_.Implementation : null);
       }
 
       private delegate Autodesk.Max.IIXRefMaterial18 GetInterface_Handler(Autodesk.Max.IInterfaceServer is_);
@@ -421,7 +421,7 @@ namespace Autodesk.Max.Remoting {
         return (bool)Invoke(new IsIXRefObject8Handler(IsIXRefObject8_ImplIXRefObject8), new object[] {animatable} );
       }
       private bool IsIXRefObject8_ImplIXRefObject8(Autodesk.Max.IAnimatable animatable) {
-        return Impl.IsIXRefObject8(animatable != null ? (Autodesk.Max.IAnimatable)((Autodesk.Max.IImplementable)animatable).Implementation : null);
+        return Impl.IsIXRefObject8(animatable != null ? (Autodesk.Max.IAnimatable)animatable.Implementation : null);
       }
 
       /// <summary>
@@ -432,7 +432,7 @@ namespace Autodesk.Max.Remoting {
         return (result == null) ? null : new Autodesk.Max.Remoting.RIXRefObject8(result, __Sync);
       }
       private Autodesk.Max.IIXRefObject8 GetInterface_ImplIXRefObject8(Autodesk.Max.IInterfaceServer is_) {
-        return Impl.GetInterface(is_ != null ? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)is_).Implementation : null);
+        return Impl.GetInterface(is_ != null ? (Autodesk.Max.IInterfaceServer)is_.Implementation : null);
       }
 
       private delegate Autodesk.Max.IIXRefObject8 GetInterfaceHandler(Autodesk.Max.IInterfaceServer is_);
@@ -473,7 +473,7 @@ namespace Autodesk.Max.Remoting {
         return (bool)Invoke(new IsIXRefProxyHandler(IsIXRefProxy_ImplIXRefProxy), new object[] {is_} );
       }
       private bool IsIXRefProxy_ImplIXRefProxy(Autodesk.Max.IInterfaceServer is_) {
-        return Impl.IsIXRefProxy(is_ != null ? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)is_).Implementation : null);
+        return Impl.IsIXRefProxy(is_ != null ? (Autodesk.Max.IInterfaceServer)is_.Implementation : null);
       }
 
       /// <summary>
@@ -484,7 +484,7 @@ namespace Autodesk.Max.Remoting {
         return (result == null) ? null : new Autodesk.Max.Remoting.RIXRefProxy(result, __Sync);
       }
       private Autodesk.Max.IIXRefProxy GetInterface_ImplIXRefProxy(Autodesk.Max.IInterfaceServer is_) {
-        return Impl.GetInterface(is_ != null ? (Autodesk.Max.IInterfaceServer)((Autodesk.Max.IImplementable)is_).Implementation : null);
+        return Impl.GetInterface(is_ != null ? (Autodesk.Max.IInterfaceServer)is_.Implementation : null);
       }
 
       private delegate Autodesk.Max.IIXRefProxy GetInterfaceHandler(Autodesk.Max.IInterfaceServer is_);
@@ -549,7 +549,7 @@ namespace Autodesk.Max.Remoting {
       private Autodesk.Max.IJointDlgData Create_ImplJointDlgData(Autodesk.Max.IInterpCtrlUI ui, Autodesk.Max.IJointParams jp) {
         // Each argument is unwrapped on its own: null stays null, and any other value must
         // implement IImplementable or the cast throws.
-        return Impl.Create(ui != null ? (Autodesk.Max.IInterpCtrlUI)((Autodesk.Max.IImplementable)ui).Implementation : null, jp != null ? (Autodesk.Max.IJointParams)((Autodesk.Max.IImplementable)jp).Implementation : null);
+        return Impl.Create(ui != null ? (Autodesk.Max.IInterpCtrlUI)ui.Implementation : null, jp != null ? (Autodesk.Max.IJointParams)jp.Implementation : null);
       }
 
       private delegate Autodesk.Max.IJointDlgData CreateHandler(Autodesk.Max.IInterpCtrlUI ui, Autodesk.Max.IJointParams jp);
@@ -601,7 +601,7 @@ namespace Autodesk.Max.Remoting {
       private Autodesk.Max.IJointParams Create_ImplJointParams(Autodesk.Max.IJointParams j) {
         // The source joint parameters are unwrapped to their Implementation before being passed
         // on; null is forwarded as null.
-        return Impl.Create(j != null ? (Autodesk.Max.IJointParams)((Autodesk.Max.IImplementable)j).Implementation : null);
+        return Impl.Create(j != null ? (Autodesk.Max.IJointParams)j.Implementation : null);
       }
 
       /// <summary>

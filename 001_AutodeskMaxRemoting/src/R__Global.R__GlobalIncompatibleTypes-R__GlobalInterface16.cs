@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
 									// must implement IImplementable; if it does not, the "as" cast
 									// yields null and reading Implementation throws
 									// NullReferenceException.
-									return Impl.Create((v1 == null ? null : (Autodesk.Max.IValue)((v1 as global::Autodesk.Max.IImplementable).Implementation)), (v2 == null ? null : (Autodesk.Max.IValue)((v2 as global::Autodesk.Max.IImplementable).Implementation)));
+									return Impl.Create((v1 == null ? null : (Autodesk.Max.IValue)(v1.Implementation)), (v2 == null ? null : (Autodesk.Max.IValue)(v2.Implementation)));
 								}
 		}
 			/// <summary>

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
           // IImplementable makes the 'as' cast give null, and reading Implementation then throws a
           // NullReferenceException. The cast to System.Object makes the null test a plain
           // reference comparison, whatever equality operators the interface types may have.
-          return Impl.Create(h, (System.Object)(i) != null ? (Autodesk.Max.IIObjParam)((i as global::Autodesk.Max.IImplementable).Implementation) : null, (System.Object)(c) != null ? (Autodesk.Max.IControl)((c as global::Autodesk.Max.IImplementable).Implementation) : null);
+          return Impl.Create(h, (i) != null ? (Autodesk.Max.IIObjParam)(i.Implementation) : null, (c) != null ? (Autodesk.Max.IControl)(c.Implementation) : null);
       }
       #endregion //IGlobalInterpCtrlUI API
       /// <summary>
@@ -807,7 +807,7 @@ namespace Autodesk.Max.Remoting
       {
           // A null is_ is passed through as null. A non-null one must implement IImplementable, or
           // reading Implementation throws.
-          return Impl.GetInterface((System.Object)(is_) != null ? (Autodesk.Max.IInterfaceServer)((is_ as global::Autodesk.Max.IImplementable).Implementation) : null);
+          return Impl.GetInterface((is_) != null ? (Autodesk.Max.IInterfaceServer)(is_.Implementation) : null);
       }
       #endregion //IIAnimTrack API
       /// <summary>

@@ -1098,8 +1098,8 @@ namespace Autodesk.Max.Remoting
 				// neither null nor an IImplementable makes the "as" cast null and throws a
 				// NullReferenceException here.
 				var ret = Impl.Create(
-					owner == null ? null : (Autodesk.Max.IAnimatable)(owner as IImplementable).Implementation,
-					custAttr == null ? null : (Autodesk.Max.IAnimatable)(custAttr as IImplementable).Implementation);
+					owner == null ? null : (Autodesk.Max.IAnimatable)owner.Implementation,
+					custAttr == null ? null : (Autodesk.Max.IAnimatable)custAttr.Implementation);
 				return ret;
 			}
 		}

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
             // IImplementable and its Implementation is passed instead. A null argument stays null
             // rather than being dereferenced. Any non-null argument must implement IImplementable,
             // or the cast throws InvalidCastException.
-            return Impl.Create(j != null ? ((Autodesk.Max.IJointParams2)(((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)j)).Implementation)) : null);
+            return Impl.Create(j != null ? ((Autodesk.Max.IJointParams2)((((Autodesk.Max.IImplementable)j)).Implementation)) : null);
          }
          public override Autodesk.Max.IJointParams2 Create(IJointParams j)
          {
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
          {
             // The argument is unwrapped as IJointParams, not IJointParams2, matching the parameter
             // type this native overload expects.
-            return Impl.Create(j != null ? ((Autodesk.Max.IJointParams)(((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)j)).Implementation)) : null);
+            return Impl.Create(j != null ? ((Autodesk.Max.IJointParams)((((Autodesk.Max.IImplementable)j)).Implementation)) : null);
          }
       }
       #endregion Nested Interfaces: R__GlobalJointParams2
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting
                // ends at the native object that the unwrapping code in other wrappers passes to
                // native calls. impl must implement IImplementable, or this getter throws
                // InvalidCastException.
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
          {
             // The IJointParams argument is unwrapped to its native Implementation before reaching
             // the factory. A null argument stays null.
-            return Impl.Create(j != null ? ((Autodesk.Max.IJointParams)(((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)j)).Implementation)) : null);
+            return Impl.Create(j != null ? ((Autodesk.Max.IJointParams)((((Autodesk.Max.IImplementable)j)).Implementation)) : null);
          }
       }
       #endregion Nested Interfaces: R__GlobalJPLimitsRestore
@@ -180,7 +180,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -275,7 +275,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -400,7 +400,7 @@ namespace Autodesk.Max.Remoting
             {
                get
                {
-                  return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+                  return (((Autodesk.Max.IImplementable)impl)).Implementation;
                }
             }
             protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting
          {
             // attrib is replaced by its native Implementation when non-null. A null attrib reaches
             // the native call as null.
-            return Impl.GetAreaLightCustAttrib(attrib != null ? ((Autodesk.Max.ICustAttrib)(((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)attrib)).Implementation)) : null);
+            return Impl.GetAreaLightCustAttrib(attrib != null ? ((Autodesk.Max.ICustAttrib)((((Autodesk.Max.IImplementable)attrib)).Implementation)) : null);
          }
          /// <summary>
          /// Each read creates a new wrapper around Impl.AreaLightCustAttrib. Two reads therefore
@@ -521,7 +521,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -569,7 +569,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -632,7 +632,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -684,7 +684,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -732,7 +732,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -796,7 +796,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -860,7 +860,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -931,7 +931,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -978,7 +978,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -1043,7 +1043,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -1090,7 +1090,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
@@ -1138,7 +1138,7 @@ namespace Autodesk.Max.Remoting
          {
             get
             {
-               return ((Autodesk.Max.IImplementable)((Autodesk.Max.IImplementable)impl)).Implementation;
+               return (((Autodesk.Max.IImplementable)impl)).Implementation;
             }
          }
          /// <summary>

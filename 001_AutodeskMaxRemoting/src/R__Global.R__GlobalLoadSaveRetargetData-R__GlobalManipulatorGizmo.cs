@@ -1214,7 +1214,7 @@ public override void CreateUnmanagedWrapper(Autodesk.Max.Plugins.LockableStdCont
         // Implementation, and never the wrappers themselves. A null argument stays null. A
         // non-null argument must implement IImplementable: otherwise the "as" cast yields null and
         // reading Implementation throws a NullReferenceException.
-        return impl.Create((pShape != null) ? (IPolyShape)((pShape as IImplementable).Implementation) : null, flags, (unselColor != null) ? (IPoint3)((unselColor as IImplementable).Implementation) : null, (selColor != null) ? (IPoint3)((selColor as IImplementable).Implementation) : null);
+        return impl.Create((pShape != null) ? (IPolyShape)(pShape.Implementation) : null, flags, (unselColor != null) ? (IPoint3)(unselColor.Implementation) : null, (selColor != null) ? (IPoint3)(selColor.Implementation) : null);
     }
         }
 

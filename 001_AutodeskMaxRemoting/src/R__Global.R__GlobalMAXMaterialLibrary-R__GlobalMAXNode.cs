@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting
 			/// yields null and reading Implementation throws NullReferenceException. A null
 			/// argument is passed on as null.
 			/// </summary>
-			private IMAXModifier Create_ImplMAXModifier( IModifier imod ) { return Impl.Create( (imod!=null? (global::Autodesk.Max.IModifier?)((global::Autodesk.Max.IModifier)((imod as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
+			private IMAXModifier Create_ImplMAXModifier( IModifier imod ) { return Impl.Create( (imod!=null? ((global::Autodesk.Max.IModifier)((imod as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
 			
 			
 			
@@ -334,7 +334,7 @@ namespace Autodesk.Max.Remoting
 			/// The modifier is unwrapped to its host object on the thread where Intern runs. A null
 			/// modifier is passed as null, and a non-IImplementable one throws.
 			/// </summary>
-			private IValue Intern_ImplMAXModifier( IModifier imod ) { return Impl.Intern( (imod!=null? (global::Autodesk.Max.IModifier?)((global::Autodesk.Max.IModifier)((imod as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
+			private IValue Intern_ImplMAXModifier( IModifier imod ) { return Impl.Intern( (imod!=null? ((global::Autodesk.Max.IModifier)((imod as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
 		}
 		
 		public partial class R__GlobalMAXModifierArray : IGlobal.IGlobalMAXModifierArray, IImplementable
@@ -399,7 +399,7 @@ namespace Autodesk.Max.Remoting
 			/// The IINode argument is unwrapped to its host object in the same way as in the other
 			/// wrappers: null passes through as null, and a non-IImplementable argument throws.
 			/// </summary>
-			private IMAXModifierArray Create_ImplMAXModifierArray( IINode node ) { return Impl.Create( (node!=null? (global::Autodesk.Max.IINode?)((global::Autodesk.Max.IINode)((node as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
+			private IMAXModifierArray Create_ImplMAXModifierArray( IINode node ) { return Impl.Create( (node!=null? ((global::Autodesk.Max.IINode)((node as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
 
 			/// <summary>
 			/// A separate delegate type is needed for the IMAXNode overload. Building the delegate
@@ -419,7 +419,7 @@ namespace Autodesk.Max.Remoting
 			/// The IMAXNode argument is unwrapped the same way as the IINode one, but it is cast to
 			/// IMAXNode so that the matching Impl.Create overload is chosen.
 			/// </summary>
-			private IMAXModifierArray Create_ImplMAXModifierArray( IMAXNode node ) { return Impl.Create( (node!=null? (global::Autodesk.Max.IMAXNode?)((global::Autodesk.Max.IMAXNode)((node as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
+			private IMAXModifierArray Create_ImplMAXModifierArray( IMAXNode node ) { return Impl.Create( (node!=null? ((global::Autodesk.Max.IMAXNode)((node as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
 		}
 		
 		public partial class R__GlobalMAXModifierArrayClass : IGlobal.IGlobalMAXModifierArrayClass, IImplementable
@@ -604,7 +604,7 @@ namespace Autodesk.Max.Remoting
 			/// A null material stays null. A non-null material must be IImplementable, or reading
 			/// Implementation throws.
 			/// </summary>
-			private IValue Intern_ImplMAXMtlBase( IMtlBase imtl ) { return Impl.Intern( (imtl!=null? (global::Autodesk.Max.IMtlBase?)((global::Autodesk.Max.IMtlBase)((imtl as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
+			private IValue Intern_ImplMAXMtlBase( IMtlBase imtl ) { return Impl.Intern( (imtl!=null? ((global::Autodesk.Max.IMtlBase)((imtl as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
 		}
 		
 		public partial class R__GlobalMAXMtlBaseClass : IGlobal.IGlobalMAXMtlBaseClass, IImplementable
@@ -729,7 +729,7 @@ namespace Autodesk.Max.Remoting
 			/// The multi-material is unwrapped to its host object. A null argument passes through
 			/// as null, and a non-IImplementable one throws.
 			/// </summary>
-			private IValue Intern_ImplMAXMultiMaterial( IMultiMtl imat ) { return Impl.Intern( (imat!=null? (global::Autodesk.Max.IMultiMtl?)((global::Autodesk.Max.IMultiMtl)((imat as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
+			private IValue Intern_ImplMAXMultiMaterial( IMultiMtl imat ) { return Impl.Intern( (imat!=null? ((global::Autodesk.Max.IMultiMtl)((imat as global::Autodesk.Max.IImplementable)!.Implementation))!: null) ); }
 		}
 		
 		public partial class R__GlobalMAXMultiMaterialClass : IGlobal.IGlobalMAXMultiMaterialClass, IImplementable

@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting
         		/// and the param4 elements are passed unchanged, so wrapped objects inside param4
         		/// reach the factory as wrappers.
         		/// </summary>
-        		private IMAXSuperClass Create_ImplMAXSuperClass(System.String cname, SClass_ID sid, IValue superClass, GlobalDelegates.Delegate24 maker, params System.Object[] param4) {return Impl.Create(cname, sid, superClass == null ? null : (IValue)((IImplementable)superClass).Implementation, maker, param4);}
+        		private IMAXSuperClass Create_ImplMAXSuperClass(System.String cname, SClass_ID sid, IValue superClass, GlobalDelegates.Delegate24 maker, params System.Object[] param4) {return Impl.Create(cname, sid, superClass == null ? null : (IValue)superClass.Implementation, maker, param4);}
         		private delegate IMAXSuperClass CreateHandler(System.String cname, SClass_ID sid, IValue superClass, GlobalDelegates.Delegate24 maker, params System.Object[] param4);
         		}public partial class R__GlobalMAXTexture : IGlobal.IGlobalMAXTexture, IImplementable {private IGlobal.IGlobalMAXTexture impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -193,7 +193,7 @@ namespace Autodesk.Max.Remoting
         		/// call is marshalled. A non-null map that does not implement IImplementable throws
         		/// InvalidCastException.
         		/// </summary>
-        		private IValue Intern_ImplMAXTexture(ITexmap imap) {return Impl.Intern(imap == null ? null : (ITexmap)((IImplementable)imap).Implementation);}
+        		private IValue Intern_ImplMAXTexture(ITexmap imap) {return Impl.Intern(imap == null ? null : (ITexmap)imap.Implementation);}
         		private delegate IValue InternHandler(ITexmap imap);
         		}public partial class R__GlobalMAXTextureClass : IGlobal.IGlobalMAXTextureClass, IImplementable {private IGlobal.IGlobalMAXTextureClass impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Remoting
         		/// Each of the three arguments is unwrapped on its own. Any of them may be null and
         		/// is passed on as null.
         		/// </summary>
-        		private IValue GetProperty_ImplMAXWrapper(IReferenceTarget ref_, IValue prop, IValue owner) {return Impl.GetProperty(ref_ == null ? null : (IReferenceTarget)((IImplementable)ref_).Implementation, prop == null ? null : (IValue)((IImplementable)prop).Implementation, owner == null ? null : (IValue)((IImplementable)owner).Implementation);}
+        		private IValue GetProperty_ImplMAXWrapper(IReferenceTarget ref_, IValue prop, IValue owner) {return Impl.GetProperty(ref_ == null ? null : (IReferenceTarget)ref_.Implementation, prop == null ? null : (IValue)prop.Implementation, owner == null ? null : (IValue)owner.Implementation);}
         		private delegate IValue GetPropertyHandler(IReferenceTarget ref_, IValue prop, IValue owner);
         		/// <summary>
         		/// Same marshalling and unwrapping as GetProperty. The returned value, if any, is
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Remoting
         			{
         			var temp = this.InvokeRequired ? (IValue)Invoke( (SetPropertyHandler)SetProperty_ImplMAXWrapper, ref_, prop, val) : SetProperty_ImplMAXWrapper(ref_, prop, val); if (temp == null) return null;
         			return new RValue(temp, this.__Sync);}
-        		private IValue SetProperty_ImplMAXWrapper(IReferenceTarget ref_, IValue prop, IValue val) {return Impl.SetProperty(ref_ == null ? null : (IReferenceTarget)((IImplementable)ref_).Implementation, prop == null ? null : (IValue)((IImplementable)prop).Implementation, val == null ? null : (IValue)((IImplementable)val).Implementation);}
+        		private IValue SetProperty_ImplMAXWrapper(IReferenceTarget ref_, IValue prop, IValue val) {return Impl.SetProperty(ref_ == null ? null : (IReferenceTarget)ref_.Implementation, prop == null ? null : (IValue)prop.Implementation, val == null ? null : (IValue)val.Implementation);}
         		private delegate IValue SetPropertyHandler(IReferenceTarget ref_, IValue prop, IValue val);
         		/// <summary>
         		/// Unlike the other methods, there is no null check and no direct wrapper
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting
         		/// ref_, prop and pdim are unwrapped when not null, as in the other wrapper
         		/// methods.
         		/// </summary>
-        		private IControl GetMaxPropController_ImplMAXWrapper(IReferenceTarget ref_, IValue prop, IParamDimension pdim) {return Impl.GetMaxPropController(ref_ == null ? null : (IReferenceTarget)((IImplementable)ref_).Implementation, prop == null ? null : (IValue)((IImplementable)prop).Implementation, pdim == null ? null : (IParamDimension)((IImplementable)pdim).Implementation);}
+        		private IControl GetMaxPropController_ImplMAXWrapper(IReferenceTarget ref_, IValue prop, IParamDimension pdim) {return Impl.GetMaxPropController(ref_ == null ? null : (IReferenceTarget)ref_.Implementation, prop == null ? null : (IValue)prop.Implementation, pdim == null ? null : (IParamDimension)pdim.Implementation);}
         		private delegate IControl GetMaxPropControllerHandler(IReferenceTarget ref_, IValue prop, IParamDimension pdim);
         		/// <summary>
         		/// chunkID is a 16-bit value passed through unchanged. Only iload and vload are
@@ -287,7 +287,7 @@ namespace Autodesk.Max.Remoting
         		/// A null loader or value loader is forwarded as null, without going through the
         		/// Implementation property.
         		/// </summary>
-        		private IValue Load_ImplMAXWrapper(IILoad iload, System.UInt16 chunkID, IValueLoader vload) {return Impl.Load(iload == null ? null : (IILoad)((IImplementable)iload).Implementation, chunkID, vload == null ? null : (IValueLoader)((IImplementable)vload).Implementation);}
+        		private IValue Load_ImplMAXWrapper(IILoad iload, System.UInt16 chunkID, IValueLoader vload) {return Impl.Load(iload == null ? null : (IILoad)iload.Implementation, chunkID, vload == null ? null : (IValueLoader)vload.Implementation);}
         		private delegate IValue LoadHandler(IILoad iload, System.UInt16 chunkID, IValueLoader vload);
         		}public partial class R__GlobalMAXWrapperClass : IGlobal.IGlobalMAXWrapperClass, IImplementable {private IGlobal.IGlobalMAXWrapperClass impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -441,7 +441,7 @@ namespace Autodesk.Max.Remoting
         		/// <summary>
         		/// Passing a null mesh forwards null to the factory.
         		/// </summary>
-        		private IMNChamferData Create_ImplMNChamferData(IMNMesh m) {return Impl.Create(m == null ? null : (IMNMesh)((IImplementable)m).Implementation);}
+        		private IMNChamferData Create_ImplMNChamferData(IMNMesh m) {return Impl.Create(m == null ? null : (IMNMesh)m.Implementation);}
         		private delegate IMNChamferData CreateHandler_(IMNMesh m);
         		}public partial class R__GlobalMNChamferData10 : IGlobal.IGlobalMNChamferData10, IImplementable {private IGlobal.IGlobalMNChamferData10 impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;
@@ -473,7 +473,7 @@ namespace Autodesk.Max.Remoting
         		/// <summary>
         		/// in_data must be null or implement IImplementable, otherwise the cast throws.
         		/// </summary>
-        		private IMNChamferData10 Create_ImplMNChamferData10(IMNChamferData in_data) {return Impl.Create(in_data == null ? null : (IMNChamferData)((IImplementable)in_data).Implementation);}
+        		private IMNChamferData10 Create_ImplMNChamferData10(IMNChamferData in_data) {return Impl.Create(in_data == null ? null : (IMNChamferData)in_data.Implementation);}
         		private delegate IMNChamferData10 CreateHandler(IMNChamferData in_data);
         		}public partial class R__GlobalMNDiagonalHitData : IGlobal.IGlobalMNDiagonalHitData, IImplementable {private IGlobal.IGlobalMNDiagonalHitData impl;
         		private System.ComponentModel.ISynchronizeInvoke sync;

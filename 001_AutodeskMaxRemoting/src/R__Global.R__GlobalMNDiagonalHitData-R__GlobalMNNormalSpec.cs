@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting {
 			/// Impl exposes the wrapped factory to code in the same assembly. The cast repeats the
 			/// field's own type, so it cannot fail.
 			/// </summary>
-			internal Autodesk.Max.IGlobal.IGlobalMNEdge Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNEdge)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNEdge Impl { get { return impl; } }
 			/// <summary>
 			/// Dispose has an empty body, so disposing this wrapper never releases the wrapped
 			/// factory or the synchronizer.
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting {
 			/// unwrapping in the other wrappers relies on this chain.
 			/// </summary>
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			/// <summary>
 			/// These four members forward ISynchronizeInvoke to the synchronizer given to the
 			/// constructor. All marshalling in this class goes through that one object.
@@ -94,10 +94,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNEdgeClusters impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNEdgeClusters(Autodesk.Max.IGlobal.IGlobalMNEdgeClusters impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNEdgeClusters Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNEdgeClusters)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNEdgeClusters Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting {
 				// null and reading Implementation throws NullReferenceException on the owning
 				// thread, and Invoke passes that back to the caller. A null mesh is passed through
 				// as null.
-				return impl.Create(mesh!=null?(IMNMesh)((mesh as IImplementable).Implementation):null,clusterFlags);
+				return impl.Create(mesh!=null?(IMNMesh)(mesh.Implementation):null,clusterFlags);
 			}
 		}
 	
@@ -133,10 +133,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNFace impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNFace(Autodesk.Max.IGlobal.IGlobalMNFace impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNFace Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNFace)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNFace Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
@@ -179,7 +179,7 @@ namespace Autodesk.Max.Remoting {
 				// The face being copied from is unwrapped before the API sees it, with the same
 				// rules as for meshes. A non-null value must implement IImplementable, and null
 				// stays null.
-				return impl.Create(from!=null?(Autodesk.Max.IMNFace)((from as IImplementable).Implementation):null);
+				return impl.Create(from!=null?(Autodesk.Max.IMNFace)(from.Implementation):null);
 			}
 		}
 	
@@ -187,10 +187,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNFaceClusters impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNFaceClusters(Autodesk.Max.IGlobal.IGlobalMNFaceClusters impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNFaceClusters Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNFaceClusters)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNFaceClusters Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting {
 			private IMNFaceClusters Create_ImplMNFaceClusters(IMNMesh mesh,uint clusterFlags) {
 				// This is the same unwrapping rule as for edge clusters. A null mesh is passed
 				// through as null, and a non-null mesh that is not IImplementable throws.
-				return impl.Create(mesh!=null?(IMNMesh)((mesh as IImplementable).Implementation):null,clusterFlags);
+				return impl.Create(mesh!=null?(IMNMesh)(mesh.Implementation):null,clusterFlags);
 			}
 
 			delegate IMNFaceClusters CreateHandler_(IMNMesh mesh,float angle,uint clusterFlags);
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting {
 			private IMNFaceClusters Create_ImplMNFaceClusters(IMNMesh mesh,float angle,uint clusterFlags) {
 				// The angle is passed through unchanged between the mesh and the flags. The
 				// argument array in the public overload lists them in this same order.
-				return impl.Create(mesh!=null?(IMNMesh)((mesh as IImplementable).Implementation):null,angle,clusterFlags);
+				return impl.Create(mesh!=null?(IMNMesh)(mesh.Implementation):null,angle,clusterFlags);
 			}
 		}
 	
@@ -228,10 +228,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNFaceElement impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNFaceElement(Autodesk.Max.IGlobal.IGlobalMNFaceElement impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNFaceElement Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNFaceElement)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNFaceElement Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting {
 			private IMNFaceElement Create_ImplMNFaceElement(IMNMesh mesh) {
 				// The mesh is unwrapped before the call, so the element helper is built on the
 				// API's own mesh object and not on the wrapper.
-				return impl.Create(mesh!=null?(IMNMesh)((mesh as IImplementable).Implementation):null);
+				return impl.Create(mesh!=null?(IMNMesh)(mesh.Implementation):null);
 			}
 		}
 	
@@ -254,10 +254,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNMap impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMap(Autodesk.Max.IGlobal.IGlobalMNMap impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNMap Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNMap)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNMap Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
@@ -278,10 +278,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNMapFace impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMapFace(Autodesk.Max.IGlobal.IGlobalMNMapFace impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNMapFace Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNMapFace)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNMapFace Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
@@ -314,10 +314,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNMapPreserveData impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMapPreserveData(Autodesk.Max.IGlobal.IGlobalMNMapPreserveData impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNMapPreserveData Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNMapPreserveData)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNMapPreserveData Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
@@ -338,10 +338,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNMesh impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMesh(Autodesk.Max.IGlobal.IGlobalMNMesh impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNMesh Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNMesh)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNMesh Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Remoting {
 			private IMNMesh Create_ImplMNMesh(Autodesk.Max.IMesh from) {
 				// The plain mesh is unwrapped to the object it wraps. Passing the remoting wrapper
 				// itself would give the API an object it does not own.
-				return impl.Create(from!=null?(Autodesk.Max.IMesh)((from as IImplementable).Implementation):null);
+				return impl.Create(from!=null?(Autodesk.Max.IMesh)(from.Implementation):null);
 			}
 
 			delegate IMNMesh CreateHandler__(IMNMesh from);
@@ -379,7 +379,7 @@ namespace Autodesk.Max.Remoting {
 				// This overload takes an existing poly mesh and unwraps it the same way. The cast
 				// target differs from the IMesh overload, so each overload needs its own delegate
 				// type to bind correctly.
-				return impl.Create(from!=null?(Autodesk.Max.IMNMesh)((from as IImplementable).Implementation):null);
+				return impl.Create(from!=null?(Autodesk.Max.IMNMesh)(from.Implementation):null);
 			}
 		}
 	
@@ -387,10 +387,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNMeshBorder impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMeshBorder(Autodesk.Max.IGlobal.IGlobalMNMeshBorder impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNMeshBorder Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNMeshBorder)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNMeshBorder Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
@@ -411,10 +411,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNMeshSelectionConverter impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMeshSelectionConverter(Autodesk.Max.IGlobal.IGlobalMNMeshSelectionConverter impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNMeshSelectionConverter Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNMeshSelectionConverter)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNMeshSelectionConverter Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
@@ -435,10 +435,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNMeshUtilities impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNMeshUtilities(Autodesk.Max.IGlobal.IGlobalMNMeshUtilities impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNMeshUtilities Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNMeshUtilities)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNMeshUtilities Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
@@ -453,7 +453,7 @@ namespace Autodesk.Max.Remoting {
 			private IMNMeshUtilities Create_ImplMNMeshUtilities(IMNMesh mesh) {
 				// The utilities object is created on the mesh the wrapper points to. A non-null
 				// mesh must implement IImplementable.
-				return impl.Create(mesh!=null?(IMNMesh)((mesh as IImplementable).Implementation):null);
+				return impl.Create(mesh!=null?(IMNMesh)(mesh.Implementation):null);
 			}
 		}
 	
@@ -461,10 +461,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNNormalFace impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNNormalFace(Autodesk.Max.IGlobal.IGlobalMNNormalFace impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNNormalFace Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNNormalFace)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNNormalFace Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 
@@ -496,10 +496,10 @@ namespace Autodesk.Max.Remoting {
 			private Autodesk.Max.IGlobal.IGlobalMNNormalSpec impl;
 			private System.ComponentModel.ISynchronizeInvoke sync;
 			public R__GlobalMNNormalSpec(Autodesk.Max.IGlobal.IGlobalMNNormalSpec impl, System.ComponentModel.ISynchronizeInvoke sync) { this.sync = sync; this.impl = impl; }
-			internal Autodesk.Max.IGlobal.IGlobalMNNormalSpec Impl { get { return (Autodesk.Max.IGlobal.IGlobalMNNormalSpec)impl; } }
+			internal Autodesk.Max.IGlobal.IGlobalMNNormalSpec Impl { get { return impl; } }
 			public virtual void Dispose() {}
 			public object Implementation { get { return ((IImplementable)impl).Implementation; } }
-			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return (System.ComponentModel.ISynchronizeInvoke)sync; } }
+			protected System.ComponentModel.ISynchronizeInvoke __Sync { get { return sync; } }
 			public System.IAsyncResult BeginInvoke (System.Delegate method, params object[] args) { return sync.BeginInvoke(method, args); } 
 			public object EndInvoke(System.IAsyncResult result) { return sync.EndInvoke(result); } 
 			public object Invoke(System.Delegate method, params object[] args) { return sync.Invoke(method, args); } 

@@ -446,7 +446,7 @@ namespace Autodesk.Max.Remoting
                 // IImplementable or the cast throws InvalidCastException. If its Implementation is
                 // not an Autodesk.Max.IValue, the "as" conversion passes null on silently. A null
                 // key is passed as null.
-                return Impl.KeyValueProperType((key != null) ? ((Autodesk.Max.IImplementable)key).Implementation as Autodesk.Max.IValue : null, keyType ); 
+                return Impl.KeyValueProperType((key != null) ? key.Implementation as Autodesk.Max.IValue : null, keyType ); 
             }
         }
 
@@ -724,7 +724,7 @@ namespace Autodesk.Max.Remoting
                 // real object. A non-null tls must implement IImplementable or the cast throws. If
                 // its Implementation is not an IMAXScript_TLS, null is passed instead. A null tls
                 // goes through as null.
-                return Impl.Create(validateFrame, (tls != null) ? ((Autodesk.Max.IImplementable)tls).Implementation as Autodesk.Max.IMAXScript_TLS : null ); 
+                return Impl.Create(validateFrame, (tls != null) ? tls.Implementation as Autodesk.Max.IMAXScript_TLS : null ); 
             }
 
             /// <summary>
@@ -749,7 +749,7 @@ namespace Autodesk.Max.Remoting
                 // The same unwrapping rule as the two-argument overload applies here. A non-null
                 // tls must implement IImplementable. An Implementation of the wrong type becomes
                 // null.
-                return Impl.Create((tls != null) ? ((Autodesk.Max.IImplementable)tls).Implementation as Autodesk.Max.IMAXScript_TLS : null ); 
+                return Impl.Create((tls != null) ? tls.Implementation as Autodesk.Max.IMAXScript_TLS : null ); 
             }
         }
 

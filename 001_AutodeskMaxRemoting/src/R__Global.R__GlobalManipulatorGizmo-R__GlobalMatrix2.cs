@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             Autodesk.Max.IManipulatorGizmo Create_ImplManipulatorGizmo(Autodesk.Max.IMesh pMesh, uint flags, Autodesk.Max.IPoint3 unselColor, Autodesk.Max.IPoint3 selColor)
             {
-                return Impl.Create(((pMesh != null) ? (Autodesk.Max.IMesh)(pMesh as IImplementable).Implementation : null), flags, ((unselColor != null) ? (Autodesk.Max.IPoint3)(unselColor as IImplementable).Implementation : null), ((selColor != null) ? (Autodesk.Max.IPoint3)(selColor as IImplementable).Implementation : null));
+                return Impl.Create(((pMesh != null) ? (Autodesk.Max.IMesh)pMesh.Implementation : null), flags, ((unselColor != null) ? (Autodesk.Max.IPoint3)unselColor.Implementation : null), ((selColor != null) ? (Autodesk.Max.IPoint3)selColor.Implementation : null));
             }
 
             /// <summary>
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             Autodesk.Max.IManipulatorGizmo Create_ImplManipulatorGizmo(Autodesk.Max.MarkerType markerType, Autodesk.Max.IPoint3 position, uint flags, Autodesk.Max.IPoint3 unselColor, Autodesk.Max.IPoint3 selColor)
             {
-                return Impl.Create(markerType, ((position != null) ? (Autodesk.Max.IPoint3)(position as IImplementable).Implementation : null), flags, ((unselColor != null) ? (Autodesk.Max.IPoint3)(unselColor as IImplementable).Implementation : null), ((selColor != null) ? (Autodesk.Max.IPoint3)(selColor as IImplementable).Implementation : null));
+                return Impl.Create(markerType, ((position != null) ? (Autodesk.Max.IPoint3)position.Implementation : null), flags, ((unselColor != null) ? (Autodesk.Max.IPoint3)unselColor.Implementation : null), ((selColor != null) ? (Autodesk.Max.IPoint3)selColor.Implementation : null));
             }
 
             /// <summary>
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting
             Autodesk.Max.IManipulatorGizmo Create_ImplManipulatorGizmo(string pText, Autodesk.Max.IPoint3 position, uint flags, Autodesk.Max.IPoint3 unselColor, Autodesk.Max.IPoint3 selColor)
             {
                 // A null pText is handed to the native factory unchanged.
-                return Impl.Create(pText, ((position != null) ? (Autodesk.Max.IPoint3)(position as IImplementable).Implementation : null), flags, ((unselColor != null) ? (Autodesk.Max.IPoint3)(unselColor as IImplementable).Implementation : null), ((selColor != null) ? (Autodesk.Max.IPoint3)(selColor as IImplementable).Implementation : null));
+                return Impl.Create(pText, ((position != null) ? (Autodesk.Max.IPoint3)position.Implementation : null), flags, ((unselColor != null) ? (Autodesk.Max.IPoint3)unselColor.Implementation : null), ((selColor != null) ? (Autodesk.Max.IPoint3)selColor.Implementation : null));
             }
 
             public override uint KGizmoDontDisplay
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting
 
             Autodesk.Max.IManipHitData Create_ImplManipHitData(Autodesk.Max.IManipulator pManip)
             {
-                return impl.Create(((pManip != null) ? (Autodesk.Max.IManipulator)(pManip as IImplementable).Implementation : null));
+                return impl.Create(((pManip != null) ? (Autodesk.Max.IManipulator)pManip.Implementation : null));
             }
 
             /// <summary>
@@ -930,7 +930,7 @@ namespace Autodesk.Max.Remoting
 
             bool CheckNULL_ImplMarketDefaults(Autodesk.Max.IClass_ID id)
             {
-                return impl.CheckNULL(((id != null) ? (Autodesk.Max.IClass_ID)(id as IImplementable).Implementation : null));
+                return impl.CheckNULL(((id != null) ? (Autodesk.Max.IClass_ID)id.Implementation : null));
             }
 
 
@@ -1127,7 +1127,7 @@ namespace Autodesk.Max.Remoting
 
             Autodesk.Max.IMaterial Create_ImplMaterial(Autodesk.Max.IMaterial from)
             {
-                return impl.Create(((from != null) ? (Autodesk.Max.IMaterial)(from as IImplementable).Implementation : null));
+                return impl.Create(((from != null) ? (Autodesk.Max.IMaterial)from.Implementation : null));
             }
 
 

@@ -190,7 +190,7 @@ namespace Autodesk.Max.Remoting
 				// Implementation, so the factory receives its own objects and never a remoting
 				// wrapper. A non-null argument that does not implement IImplementable makes the
 				// "as" cast yield null and the call throws NullReferenceException.
-				return Impl.Create(U != null ? (global::Autodesk.Max.IPoint3)(U as global::Autodesk.Max.IImplementable).Implementation : null, V != null ? (global::Autodesk.Max.IPoint3)(V as global::Autodesk.Max.IImplementable).Implementation : null, N != null ? (global::Autodesk.Max.IPoint3)(N as global::Autodesk.Max.IImplementable).Implementation : null, T != null ? (global::Autodesk.Max.IPoint3)(T as global::Autodesk.Max.IImplementable).Implementation : null);
+				return Impl.Create(U != null ? (global::Autodesk.Max.IPoint3)U.Implementation : null, V != null ? (global::Autodesk.Max.IPoint3)V.Implementation : null, N != null ? (global::Autodesk.Max.IPoint3)N.Implementation : null, T != null ? (global::Autodesk.Max.IPoint3)T.Implementation : null);
 			}
 			public override global::Autodesk.Max.IMatrix3 Identity
 			{
@@ -281,7 +281,7 @@ namespace Autodesk.Max.Remoting
 				// The matrix argument is unwrapped through IImplementable before being passed on,
 				// so the factory sees the object behind the wrapper; a null matrix is passed
 				// through as null.
-				return Impl.Create(m != null ? (global::Autodesk.Max.IMatrix3)(m as global::Autodesk.Max.IImplementable).Implementation : null);
+				return Impl.Create(m != null ? (global::Autodesk.Max.IMatrix3)m.Implementation : null);
 			}
 		}
 		/// <summary>
@@ -439,7 +439,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The matrix argument is unwrapped through IImplementable before the call; null
 				// stays null and is handed to the factory unchanged.
-				return Impl.Create(im != null ? (global::Autodesk.Max.IMatrix3)(im as global::Autodesk.Max.IImplementable).Implementation : null);
+				return Impl.Create(im != null ? (global::Autodesk.Max.IMatrix3)im.Implementation : null);
 			}
 			private delegate global::Autodesk.Max.IMatrix3Value CreateHandler__(global::Autodesk.Max.IQuat q);
 			public override global::Autodesk.Max.IMatrix3Value Create(global::Autodesk.Max.IQuat q)
@@ -452,7 +452,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The quaternion argument is unwrapped the same way as the matrix overloads; a
 				// non-null argument without IImplementable throws instead of being passed as is.
-				return Impl.Create(q != null ? (global::Autodesk.Max.IQuat)(q as global::Autodesk.Max.IImplementable).Implementation : null);
+				return Impl.Create(q != null ? (global::Autodesk.Max.IQuat)q.Implementation : null);
 			}
 			private delegate global::Autodesk.Max.IMatrix3Value CreateHandler___(global::Autodesk.Max.IAngAxis aa);
 			public override global::Autodesk.Max.IMatrix3Value Create(global::Autodesk.Max.IAngAxis aa)
@@ -465,7 +465,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The angle-axis argument is unwrapped through IImplementable; null is forwarded
 				// as null.
-				return Impl.Create(aa != null ? (global::Autodesk.Max.IAngAxis)(aa as global::Autodesk.Max.IImplementable).Implementation : null);
+				return Impl.Create(aa != null ? (global::Autodesk.Max.IAngAxis)aa.Implementation : null);
 			}
 			/// <summary>
 			/// The angles pointer is forwarded as a raw native-sized integer; this wrapper neither
@@ -494,7 +494,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// All four rows are unwrapped independently, so any row may be null while the
 				// others are still converted to the objects behind their wrappers.
-				return Impl.Create(row0 != null ? (global::Autodesk.Max.IPoint3)(row0 as global::Autodesk.Max.IImplementable).Implementation : null, row1 != null ? (global::Autodesk.Max.IPoint3)(row1 as global::Autodesk.Max.IImplementable).Implementation : null, row2 != null ? (global::Autodesk.Max.IPoint3)(row2 as global::Autodesk.Max.IImplementable).Implementation : null, row3 != null ? (global::Autodesk.Max.IPoint3)(row3 as global::Autodesk.Max.IImplementable).Implementation : null);
+				return Impl.Create(row0 != null ? (global::Autodesk.Max.IPoint3)row0.Implementation : null, row1 != null ? (global::Autodesk.Max.IPoint3)row1.Implementation : null, row2 != null ? (global::Autodesk.Max.IPoint3)row2.Implementation : null, row3 != null ? (global::Autodesk.Max.IPoint3)row3.Implementation : null);
 			}
 		}
 		/// <summary>
@@ -754,7 +754,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Only the class ID is unwrapped; the super class ID is a value passed straight
 				// through.
-				return Impl.Create(sid, cid != null ? (global::Autodesk.Max.IClass_ID)(cid as global::Autodesk.Max.IImplementable).Implementation : null);
+				return Impl.Create(sid, cid != null ? (global::Autodesk.Max.IClass_ID)cid.Implementation : null);
 			}
 		}
 		public partial class R__GlobalMaxIcon : global::Autodesk.Max.IGlobal.IGlobalMaxIcon, global::Autodesk.Max.IImplementable

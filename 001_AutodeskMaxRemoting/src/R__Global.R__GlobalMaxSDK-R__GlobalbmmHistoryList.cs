@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
 					// The argument is unwrapped to its underlying implementation before it reaches
 					// Impl, so the native side never sees a wrapper. Null stays null. An argument
 					// that is not IImplementable throws InvalidCastException here.
-					return this.Impl.Create((null != n)? (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)n).Implementation : null, s);
+					return this.Impl.Create((null != n)? (Autodesk.Max.IPoint3)n.Implementation : null, s);
 				}
 				public override Autodesk.Max.MaxSDK.IVertexNormal Create(Autodesk.Max.MaxSDK.IVertexNormal copyVNormal)
 				{
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting
 				{
 					// The copy source is unwrapped the same way as in the other overloads. A null
 					// source is forwarded as null.
-					return this.Impl.Create((null != copyVNormal)? (Autodesk.Max.MaxSDK.IVertexNormal)((Autodesk.Max.IImplementable)copyVNormal).Implementation : null);
+					return this.Impl.Create((null != copyVNormal)? (Autodesk.Max.MaxSDK.IVertexNormal)copyVNormal.Implementation : null);
 				}
 			}
 			public partial class R__GlobalWindowsMessageFilter : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalWindowsMessageFilter, Autodesk.Max.IImplementable
@@ -456,7 +456,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The node is unwrapped before the lookup, so a wrapper and its implementation
 				// give the same key. A null node is forwarded as null.
-				return Impl.GetKeyByNode((null != node)? (Autodesk.Max.IINode)((Autodesk.Max.IImplementable)node).Implementation : null);
+				return Impl.GetKeyByNode((null != node)? (Autodesk.Max.IINode)node.Implementation : null);
 			}
 			public override Autodesk.Max.IINode GetNodeByKey(System.UIntPtr nodeKey)
 			{

@@ -35,8 +35,8 @@ private Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Mult
     // Arguments must be proxies implementing IImplementable, because the cast throws
     // InvalidCastException for any other implementation of IRGBValue. A null argument is passed on
     // as null instead of being dereferenced.
-    return Impl.Multiply(a is null ? null : (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue)((IImplementable)a).Implementation
-,b is null ? null : (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue)((IImplementable)b).Implementation
+    return Impl.Multiply(a is null ? null : (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue)a.Implementation
+,b is null ? null : (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue)b.Implementation
 );
 }
 public override Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Add(Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue a,Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue b){
@@ -45,8 +45,8 @@ public override Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBVa
     return ret == null ? null : new MaxSDK.IPhysicalCamera_BitmapApertureSampler.RRGBValue(ret, __Sync);
   }
 private Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Add_Impl(Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue a,Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue b){
-    return Impl.Add(a is null ? null : (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue)((IImplementable)a).Implementation
-,b is null ? null : (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue)((IImplementable)b).Implementation
+    return Impl.Add(a is null ? null : (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue)a.Implementation
+,b is null ? null : (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue)b.Implementation
 );
 }
 public override Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Subtract(Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue a,Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue b){
@@ -55,8 +55,8 @@ public override Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBVa
     return ret == null ? null : new MaxSDK.IPhysicalCamera_BitmapApertureSampler.RRGBValue(ret, __Sync);
   }
 private Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue Subtract_Impl(Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue a,Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue b){
-    return Impl.Subtract(a is null ? null : (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue)((IImplementable)a).Implementation
-,b is null ? null : (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue)((IImplementable)b).Implementation
+    return Impl.Subtract(a is null ? null : (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue)a.Implementation
+,b is null ? null : (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue)b.Implementation
 );
 }
  
@@ -89,7 +89,7 @@ GetTriangles_Impl(deg,diag,tri);
 private void GetTriangles_Impl(int deg,IntPtr diag,ITab<int> tri){
     // Only tri is unwrapped, since it is a proxy. deg and diag are plain values and are passed
     // through unchanged.
-    Impl.GetTriangles(deg,diag,tri is null ? null : (ITab<int>)((IImplementable)tri).Implementation
+    Impl.GetTriangles(deg,diag,tri is null ? null : (ITab<int>)tri.Implementation
 );
 }
  
@@ -551,7 +551,7 @@ public override Autodesk.Max.MaxSDK.AssetManagement.IAssetUser Create(Autodesk.M
     return ret == null ? null : new MaxSDK.AssetManagement.RAssetUser(ret, __Sync);
   }
 private Autodesk.Max.MaxSDK.AssetManagement.IAssetUser Create_ImplAssetUser(Autodesk.Max.MaxSDK.AssetManagement.IAssetId assetId){
-    return Impl.Create(assetId is null ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)((IImplementable)assetId).Implementation
+    return Impl.Create(assetId is null ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetId)assetId.Implementation
 );
 }
 /// <summary>
@@ -564,7 +564,7 @@ public override Autodesk.Max.MaxSDK.AssetManagement.IAssetUser Create(Autodesk.M
     return ret == null ? null : new MaxSDK.AssetManagement.RAssetUser(ret, __Sync);
   }
 private Autodesk.Max.MaxSDK.AssetManagement.IAssetUser Create_ImplAssetUser(Autodesk.Max.MaxSDK.AssetManagement.IAssetUser assetU){
-    return Impl.Create(assetU is null ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)((IImplementable)assetU).Implementation
+    return Impl.Create(assetU is null ? null : (Autodesk.Max.MaxSDK.AssetManagement.IAssetUser)assetU.Implementation
 );
 }
 /// <summary>

@@ -455,7 +455,7 @@ namespace Autodesk.Max.Remoting
             // so the inner object receives the object it created and not this remoting wrapper. A
             // null param0 is passed through as null. A non-null argument that does not implement
             // IImplementable makes the 'as' cast yield null and throws a NullReferenceException.
-            Impl.Dispose((param0 == null) ? null : (Autodesk.Max.MaxSDK.GeomBind.IIContext)((param0 as IImplementable).Implementation));
+            Impl.Dispose((param0 == null) ? null : (Autodesk.Max.MaxSDK.GeomBind.IIContext)(param0.Implementation));
           }
         }
 
@@ -577,7 +577,7 @@ namespace Autodesk.Max.Remoting
           {
             // Same unwrap rule as for contexts: null passes through, and any non-null mesh must be
             // an IImplementable wrapper or the access to Implementation throws.
-            Impl.Dispose((param0 == null) ? null : (Autodesk.Max.MaxSDK.GeomBind.IIMesh)((param0 as IImplementable).Implementation));
+            Impl.Dispose((param0 == null) ? null : (Autodesk.Max.MaxSDK.GeomBind.IIMesh)(param0.Implementation));
           }
         }
 
@@ -954,7 +954,7 @@ namespace Autodesk.Max.Remoting
           {
             // Same unwrap rule: null is forwarded as null, and a non-null hierarchy must implement
             // IImplementable.
-            Impl.Dispose((param0 == null) ? null : (Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy)((param0 as IImplementable).Implementation));
+            Impl.Dispose((param0 == null) ? null : (Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy)(param0.Implementation));
           }
         }
 

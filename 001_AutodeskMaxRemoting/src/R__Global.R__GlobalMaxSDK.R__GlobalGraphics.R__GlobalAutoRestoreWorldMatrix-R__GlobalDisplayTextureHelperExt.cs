@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting {
             // implement IImplementable makes the cast throw InvalidCastException. The unwrapping
             // happens inside the handler, so when Create goes through Invoke it also runs on
             // sync's thread.
-            return Impl.Create(render == null ? null : (Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer)(((IImplementable)render).Implementation));
+            return Impl.Create(render == null ? null : (Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer)(render.Implementation));
           }
           #endregion Invoke handlers
         } // R__GlobalAutoRestoreWorldMatrix
@@ -188,7 +188,7 @@ namespace Autodesk.Max.Remoting {
           private Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle Create_ImplBaseMaterialHandle(Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle from) {
             // A null from stays null. A non-null from must implement IImplementable, or the cast
             // throws.
-            return Impl.Create(from == null ? null : (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)(((IImplementable)from).Implementation));
+            return Impl.Create(from == null ? null : (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)(from.Implementation));
           }
         } // R__GlobalBaseMaterialHandle
         public partial class R__GlobalBaseRasterHandle: IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalBaseRasterHandle, IImplementable {
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting {
           private Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle Create_ImplBaseRasterHandle(Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle from) {
             // A null from stays null. A non-null from must implement IImplementable, or the cast
             // throws.
-            return Impl.Create(from == null ? null : (Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle)(((IImplementable)from).Implementation));
+            return Impl.Create(from == null ? null : (Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle)(from.Implementation));
           }
           public override Autodesk.Max.IClass_ID ClassID{ get {
             // Marshalled the same way as Create: through Invoke when off sync's thread, otherwise
@@ -403,7 +403,7 @@ namespace Autodesk.Max.Remoting {
           private Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle Create_ImplCustomRenderItemHandle(Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle from) {
             // A null from stays null. A non-null from must implement IImplementable, or the cast
             // throws.
-            return Impl.Create(from == null ? null : (Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle)(((IImplementable)from).Implementation));
+            return Impl.Create(from == null ? null : (Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle)(from.Implementation));
           }
         } // R__GlobalCustomRenderItemHandle
         public partial class R__GlobalCustomRenderStageHandle: IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalCustomRenderStageHandle, IImplementable {
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Remoting {
           private Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle Create_ImplCustomRenderStageHandle(Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle from) {
             // A null from stays null. A non-null from must implement IImplementable, or the cast
             // throws.
-            return Impl.Create(from == null ? null : (Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle)(((IImplementable)from).Implementation));
+            return Impl.Create(from == null ? null : (Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle)(from.Implementation));
           }
         } // R__GlobalCustomRenderStageHandle
         public partial class R__GlobalDefaultLifeTimePolicy: IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalDefaultLifeTimePolicy, IImplementable {

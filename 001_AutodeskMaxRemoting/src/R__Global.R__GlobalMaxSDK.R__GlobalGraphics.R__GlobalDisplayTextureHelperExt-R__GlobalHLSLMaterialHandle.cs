@@ -238,7 +238,7 @@ namespace Autodesk.Max.Remoting {
 						// and this happens on the owning thread. A non-null from must implement
 						// IImplementable, or the as cast yields null and the access throws
 						// NullReferenceException. A null from is passed on as null.
-						return this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IEffectHandle)((from as IImplementable).Implementation)) : (null)));
+						return this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IEffectHandle)(from.Implementation)) : (null)));
 					}
 					
 					 /// <summary>
@@ -333,7 +333,7 @@ namespace Autodesk.Max.Remoting {
 					 private Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle Create_ImplEffectInstanceHandle(Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle from) {
 						// The source must be a wrapper implementing IImplementable when it is not
 						// null. Its Implementation is what the SDK receives.
-						return this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle)((from as IImplementable).Implementation)) : (null)));
+						return this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle)(from.Implementation)) : (null)));
 					}
 					
 					 private delegate Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle CreateHandler();
@@ -614,7 +614,7 @@ namespace Autodesk.Max.Remoting {
 					 private Autodesk.Max.MaxSDK.Graphics.IGeometryRenderItemHandle Create_ImplGeometryRenderItemHandle(Autodesk.Max.MaxSDK.Graphics.IGeometryRenderItemHandle from) {
 						// A non-null from must be an IImplementable wrapper. Null is passed
 						// through as null.
-						return this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IGeometryRenderItemHandle)((from as IImplementable).Implementation)) : (null)));
+						return this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IGeometryRenderItemHandle)(from.Implementation)) : (null)));
 					}
 					
 					 private delegate Autodesk.Max.MaxSDK.Graphics.IGeometryRenderItemHandle CreateHandler();
@@ -750,7 +750,7 @@ namespace Autodesk.Max.Remoting {
 					 private Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle Create_ImplHLSLMaterialHandle(Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle from) {
 						// A non-null source must implement IImplementable so that the SDK receives
 						// the underlying handle and never the wrapper.
-						return this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle)((from as IImplementable).Implementation)) : (null)));
+						return this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle)(from.Implementation)) : (null)));
 					}
 					
 					public override IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalHLSLMaterialHandle.IGlobalParameterDesc ParameterDesc {

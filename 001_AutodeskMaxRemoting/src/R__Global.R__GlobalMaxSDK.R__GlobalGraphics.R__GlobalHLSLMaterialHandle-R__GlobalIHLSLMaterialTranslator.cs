@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting {
 					{
 						// The SDK receives the underlying object, never the wrapper. This keeps
 						// the wrapper layer out of native calls.
-						return Impl.Create(from!=null?(IImmediateFragment)(from as IImplementable).Implementation:null);
+						return Impl.Create(from!=null?(IImmediateFragment)from.Implementation:null);
 					}
 
 					/// <summary>
@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting {
 					IImmediateRenderItemHandle Create_ImplImmediateRenderItemHandle( IImmediateRenderItemHandle from)
 					{
 						// A null from stays null. Any other from must implement IImplementable.
-						return Impl.Create(from!=null?(IImmediateRenderItemHandle)(from as IImplementable).Implementation:null);
+						return Impl.Create(from!=null?(IImmediateRenderItemHandle)from.Implementation:null);
 					}
 
 					/// <summary>
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting {
 					{
 						// The SDK receives the underlying handle of from, or null when from is
 						// null.
-						return Impl.Create(from!=null?(IIndexBufferHandle)(from as IImplementable).Implementation:null);
+						return Impl.Create(from!=null?(IIndexBufferHandle)from.Implementation:null);
 					}
 
 					/// <summary>

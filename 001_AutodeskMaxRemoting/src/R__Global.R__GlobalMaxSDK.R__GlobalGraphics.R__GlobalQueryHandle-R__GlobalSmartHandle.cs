@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting {
         /// IImplementable); it is unwrapped to its underlying object before reaching the factory,
         /// and a null argument is passed through as null.
         /// </summary>
-        private Autodesk.Max.MaxSDK.Graphics.IQueryHandle Create_ImplQueryHandle(Autodesk.Max.MaxSDK.Graphics.IQueryHandle from) { return Impl.Create((from != null) ? (Autodesk.Max.MaxSDK.Graphics.IQueryHandle)(from as IImplementable).Implementation : null); }
+        private Autodesk.Max.MaxSDK.Graphics.IQueryHandle Create_ImplQueryHandle(Autodesk.Max.MaxSDK.Graphics.IQueryHandle from) { return Impl.Create((from != null) ? (Autodesk.Max.MaxSDK.Graphics.IQueryHandle)from.Implementation : null); }
         #endregion
     }
     #endregion
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting {
         /// Unwraps the source handle so the underlying factory sees its own object, not the
         /// remoting wrapper; null stays null.
         /// </summary>
-        private Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle Create_ImplRenderItemHandle(Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle from) { return Impl.Create((from != null) ? (Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle)(from as IImplementable).Implementation : null); }
+        private Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle Create_ImplRenderItemHandle(Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle from) { return Impl.Create((from != null) ? (Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle)from.Implementation : null); }
         #endregion
     }
     #endregion
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting {
         /// The source array arrives as a wrapper and is unwrapped before the underlying factory
         /// sees it; null is forwarded unchanged.
         /// </summary>
-        private Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleArray Create_ImplRenderItemHandleArray(Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleArray from) { return Impl.Create((from != null) ? (Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleArray)(from as IImplementable).Implementation : null); }
+        private Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleArray Create_ImplRenderItemHandleArray(Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleArray from) { return Impl.Create((from != null) ? (Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleArray)from.Implementation : null); }
         #endregion
     }
     #endregion
@@ -258,7 +258,7 @@ namespace Autodesk.Max.Remoting {
             Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleDecorator value = InvokeRequired ? ((Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleDecorator)Invoke(new CreateHandler_(Create_ImplRenderItemHandleDecorator), new object[]{from})) : Create_ImplRenderItemHandleDecorator(from);
             return (value != null) ? new Autodesk.Max.Remoting.MaxSDK.Graphics.RRenderItemHandleDecorator(value, __Sync) : null;
         }
-        private Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleDecorator Create_ImplRenderItemHandleDecorator(Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleDecorator from) { return Impl.Create((from != null) ? (Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleDecorator)(from as IImplementable).Implementation : null); }
+        private Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleDecorator Create_ImplRenderItemHandleDecorator(Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleDecorator from) { return Impl.Create((from != null) ? (Autodesk.Max.MaxSDK.Graphics.IRenderItemHandleDecorator)from.Implementation : null); }
         #endregion
     }
     #endregion
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Remoting {
             Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle value = InvokeRequired ? ((Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)Invoke(new CreateHandler_(Create_ImplRenderNodeHandle), new object[]{from})) : Create_ImplRenderNodeHandle(from);
             return (value != null) ? new Autodesk.Max.Remoting.MaxSDK.Graphics.RRenderNodeHandle(value, __Sync) : null;
         }
-        private Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle Create_ImplRenderNodeHandle(Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle from) { return Impl.Create((from != null) ? (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)(from as IImplementable).Implementation : null); }
+        private Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle Create_ImplRenderNodeHandle(Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle from) { return Impl.Create((from != null) ? (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)from.Implementation : null); }
         #endregion
     }
     #endregion
@@ -344,7 +344,7 @@ namespace Autodesk.Max.Remoting {
         /// rhs must be a wrapper exposing Implementation. A null rhs is passed as null to the
         /// underlying factory.
         /// </summary>
-        private Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator Create_ImplRenderNodeIterator(Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator rhs) { return Impl.Create((rhs != null) ? (Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator)(rhs as IImplementable).Implementation : null); }
+        private Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator Create_ImplRenderNodeIterator(Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator rhs) { return Impl.Create((rhs != null) ? (Autodesk.Max.MaxSDK.Graphics.IRenderNodeIterator)rhs.Implementation : null); }
         #endregion
     }
     #endregion
@@ -387,7 +387,7 @@ namespace Autodesk.Max.Remoting {
             Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle value = InvokeRequired ? ((Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle)Invoke(new CreateHandler_(Create_ImplRenderWorldHandle), new object[]{from})) : Create_ImplRenderWorldHandle(from);
             return (value != null) ? new Autodesk.Max.Remoting.MaxSDK.Graphics.RRenderWorldHandle(value, __Sync) : null;
         }
-        private Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle Create_ImplRenderWorldHandle(Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle from) { return Impl.Create((from != null) ? (Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle)(from as IImplementable).Implementation : null); }
+        private Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle Create_ImplRenderWorldHandle(Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle from) { return Impl.Create((from != null) ? (Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle)from.Implementation : null); }
         /// <summary>
         /// Delegate for the property getter, which Invoke cannot target directly.
         /// </summary>

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
                         // NullReferenceException. A null param0 is passed through as null. The
                         // wrapper is peeled off here, on the owning thread, so the underlying
                         // factory only ever receives the raw object and never a wrapper.
-                        return this.Impl.Create(((param0 != null) ? ((Autodesk.Max.MaxSDK.Graphics.ISmartHandle) (param0 as IImplementable).Implementation) : null));
+                        return this.Impl.Create(((param0 != null) ? ((Autodesk.Max.MaxSDK.Graphics.ISmartHandle) param0.Implementation) : null));
                     }
 
                     /// <summary>
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting
                     /// NullReferenceException.
                     /// </summary>
                     private Autodesk.Max.MaxSDK.Graphics.ISolidColorMaterialHandle Create_ImplSolidColorMaterialHandle(Autodesk.Max.MaxSDK.Graphics.ISolidColorMaterialHandle from) => 
-                        this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.ISolidColorMaterialHandle) (from as IImplementable).Implementation) : null));
+                        this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.ISolidColorMaterialHandle) from.Implementation) : null));
 
                     public virtual void Dispose()
                     {
@@ -210,7 +210,7 @@ namespace Autodesk.Max.Remoting
                     /// non-null one without IImplementable throws NullReferenceException.
                     /// </summary>
                     private Autodesk.Max.MaxSDK.Graphics.IStandardMaterialHandle Create_ImplStandardMaterialHandle(Autodesk.Max.MaxSDK.Graphics.IStandardMaterialHandle from) => 
-                        this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IStandardMaterialHandle) (from as IImplementable).Implementation) : null));
+                        this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.IStandardMaterialHandle) from.Implementation) : null));
 
                     public virtual void Dispose()
                     {
@@ -361,7 +361,7 @@ namespace Autodesk.Max.Remoting
                     /// via IImplementable.
                     /// </summary>
                     private Autodesk.Max.MaxSDK.Graphics.ITargetHandle Create_ImplTargetHandle(Autodesk.Max.MaxSDK.Graphics.ITargetHandle from) => 
-                        this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.ITargetHandle) (from as IImplementable).Implementation) : null));
+                        this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.ITargetHandle) from.Implementation) : null));
 
                     public override IClass_ID ClassID_
                     {
@@ -451,7 +451,7 @@ namespace Autodesk.Max.Remoting
                     /// through, and a non-IImplementable value throws.
                     /// </summary>
                     private Autodesk.Max.MaxSDK.Graphics.ITextureHandle Create_ImplTextureHandle(Autodesk.Max.MaxSDK.Graphics.ITextureHandle from) => 
-                        this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.ITextureHandle) (from as IImplementable).Implementation) : null));
+                        this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.ITextureHandle) from.Implementation) : null));
 
                     public virtual void Dispose()
                     {
@@ -527,7 +527,7 @@ namespace Autodesk.Max.Remoting
                     /// NullReferenceException. t is passed unchanged.
                     /// </summary>
                     private Autodesk.Max.MaxSDK.Graphics.ITextureHandle CreateTextureHandle_ImplTextureHandleUtility(ITexmap pTexmap, int t) => 
-                        this.Impl.CreateTextureHandle(((pTexmap != null) ? ((ITexmap) (pTexmap as IImplementable).Implementation) : null), t);
+                        this.Impl.CreateTextureHandle(((pTexmap != null) ? ((ITexmap) pTexmap.Implementation) : null), t);
 
                     public virtual void Dispose()
                     {
@@ -596,7 +596,7 @@ namespace Autodesk.Max.Remoting
                     /// IImplementable.
                     /// </summary>
                     private Autodesk.Max.MaxSDK.Graphics.ITextureMaterialHandle Create_ImplTextureMaterialHandle(Autodesk.Max.MaxSDK.Graphics.ITextureMaterialHandle from) => 
-                        this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.ITextureMaterialHandle) (from as IImplementable).Implementation) : null));
+                        this.Impl.Create(((from != null) ? ((Autodesk.Max.MaxSDK.Graphics.ITextureMaterialHandle) from.Implementation) : null));
 
                     public virtual void Dispose()
                     {

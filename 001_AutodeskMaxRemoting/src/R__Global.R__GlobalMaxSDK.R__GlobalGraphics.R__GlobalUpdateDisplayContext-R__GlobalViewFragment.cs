@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting
                         // makes the "as" cast yield null, and reading Implementation then throws
                         // NullReferenceException. If the unwrapped object is not an IIRefObject,
                         // null is passed on.
-                        return Impl.Create((pRefObject != null) ? ((pRefObject as IImplementable).Implementation as Autodesk.Max.MaxSDK.Graphics.IIRefObject) : null);
+                        return Impl.Create((pRefObject != null) ? (pRefObject.Implementation as Autodesk.Max.MaxSDK.Graphics.IIRefObject) : null);
                     }
 
                     private delegate Autodesk.Max.MaxSDK.Graphics.IVariable CreateHandler_____________(Autodesk.Max.MaxSDK.Graphics.IVariable from);
@@ -452,7 +452,7 @@ namespace Autodesk.Max.Remoting
                         // factory never receives a proxy. The same rules apply: null passes
                         // through, a non-proxy throws NullReferenceException, and an unwrapped
                         // object of the wrong type becomes null.
-                        return Impl.Create((from != null) ? ((from as IImplementable).Implementation as Autodesk.Max.MaxSDK.Graphics.IVariable) : null);
+                        return Impl.Create((from != null) ? (from.Implementation as Autodesk.Max.MaxSDK.Graphics.IVariable) : null);
                     }
 
                     private delegate uint NetStringCountHandler();
@@ -546,7 +546,7 @@ namespace Autodesk.Max.Remoting
                         // The "from" handle is unwrapped to the real IVertexBufferHandle before
                         // the copy is made. Null stays null, and a non-proxy argument throws
                         // NullReferenceException.
-                        return Impl.Create((from != null) ? ((from as IImplementable).Implementation as Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle) : null);
+                        return Impl.Create((from != null) ? (from.Implementation as Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle) : null);
                     }
 
                 }
@@ -619,7 +619,7 @@ namespace Autodesk.Max.Remoting
                         // The "from" handle is unwrapped to the real IVertexColorMaterialHandle
                         // before the copy is made. Null stays null, and a non-proxy argument
                         // throws NullReferenceException.
-                        return Impl.Create((from != null) ? ((from as IImplementable).Implementation as Autodesk.Max.MaxSDK.Graphics.IVertexColorMaterialHandle) : null);
+                        return Impl.Create((from != null) ? (from.Implementation as Autodesk.Max.MaxSDK.Graphics.IVertexColorMaterialHandle) : null);
                     }
 
                 }

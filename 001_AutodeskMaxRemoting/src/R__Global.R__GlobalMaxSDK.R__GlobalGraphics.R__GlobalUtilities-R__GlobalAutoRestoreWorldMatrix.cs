@@ -160,7 +160,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                          // underlying object before it reaches Impl. A null key stays null. Any
                          // non-null argument must implement IImplementable, otherwise the cast
                          // throws InvalidCastException before Impl is called.
-                         return Impl.Create(((Autodesk.Max.MaxSDK.Graphics.Utilities.IMeshEdgeKey)from != null ? (Autodesk.Max.MaxSDK.Graphics.Utilities.IMeshEdgeKey)((Autodesk.Max.IImplementable)from).Implementation : null));
+                         return Impl.Create((from != null ? (Autodesk.Max.MaxSDK.Graphics.Utilities.IMeshEdgeKey)from.Implementation : null));
                     }
                 }
                 public partial class R__GlobalMeshEdgeRenderItem : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalMeshEdgeRenderItem, Autodesk.Max.IImplementable {
@@ -209,7 +209,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                          // The mesh is unwrapped from its remoting wrapper before the call.
                          // fixedSize and copyMesh reach Impl unchanged. A non-null mesh that does
                          // not implement IImplementable throws InvalidCastException here.
-                         return Impl.Create(((Autodesk.Max.IMesh)pMesh != null ? (Autodesk.Max.IMesh)((Autodesk.Max.IImplementable)pMesh).Implementation : null), fixedSize, copyMesh);
+                         return Impl.Create((pMesh != null ? (Autodesk.Max.IMesh)pMesh.Implementation : null), fixedSize, copyMesh);
                     }
                 }
                 /// <summary>
@@ -343,7 +343,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                     private Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey Create_ImplSplineItemKey (Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey param0) {
                          // Same unwrapping as the mesh edge key: a null key passes through, and a
                          // non-null one must implement IImplementable.
-                         return Impl.Create(((Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey)param0 != null ? (Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey)((Autodesk.Max.IImplementable)param0).Implementation : null));
+                         return Impl.Create((param0 != null ? (Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey)param0.Implementation : null));
                     }
                 }
                 public partial class R__GlobalSplineRenderItem : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalUtilities.IGlobalSplineRenderItem, Autodesk.Max.IImplementable {
@@ -483,7 +483,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
                      // Both handles are unwrapped separately, and each null passes through as
                      // null. A non-null handle that does not implement IImplementable makes the
                      // cast throw before Impl.Create runs, so the restorer is never created.
-                     return Impl.Create(((Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)node != null ? (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)((Autodesk.Max.IImplementable)node).Implementation : null), ((Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)newSolidMeshMaterial != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)((Autodesk.Max.IImplementable)newSolidMeshMaterial).Implementation : null));
+                     return Impl.Create((node != null ? (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)node.Implementation : null), (newSolidMeshMaterial != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)newSolidMeshMaterial.Implementation : null));
                 }
             }
             public partial class R__GlobalAutoRestoreWorldMatrix : Autodesk.Max.IGlobal.IGlobalMaxSDK.IGlobalGraphics.IGlobalAutoRestoreWorldMatrix, Autodesk.Max.IImplementable {

@@ -648,7 +648,7 @@ public partial class R__Global : IGlobal, IImplementable {
                 /// through as null. A non-null source must implement IImplementable, since the
                 /// result of the "as" cast is dereferenced without a check.
                 /// </summary>
-                private Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreamElement Create_ImplMaterialRequiredStreamElement(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreamElement from) { return Impl.Create(from != null ? (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreamElement)((from as IImplementable).Implementation) : null); }
+                private Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreamElement Create_ImplMaterialRequiredStreamElement(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreamElement from) { return Impl.Create(from != null ? (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreamElement)(from.Implementation) : null); }
                 /// <summary>
                 /// This delegate binds the parameterless overload. Invoke needs a concrete delegate
                 /// type, and the two overloads need two delegate types so the compiler can tell
@@ -917,7 +917,7 @@ public partial class R__Global : IGlobal, IImplementable {
                 /// IImplementable, because the cast through "as" is dereferenced at once. The
                 /// boolean goes through unchanged.
                 /// </summary>
-                private Autodesk.Max.MaxSDK.Graphics.IRenderRegion Create_ImplRenderRegion(bool bScalingBeforeClipping, IPoint2 scale, IFBox2 rect, IPoint2 offset) { return Impl.Create(bScalingBeforeClipping, scale != null ? (IPoint2)((scale as IImplementable).Implementation) : null, rect != null ? (IFBox2)((rect as IImplementable).Implementation) : null, offset != null ? (IPoint2)((offset as IImplementable).Implementation) : null); }
+                private Autodesk.Max.MaxSDK.Graphics.IRenderRegion Create_ImplRenderRegion(bool bScalingBeforeClipping, IPoint2 scale, IFBox2 rect, IPoint2 offset) { return Impl.Create(bScalingBeforeClipping, scale != null ? (IPoint2)(scale.Implementation) : null, rect != null ? (IFBox2)(rect.Implementation) : null, offset != null ? (IPoint2)(offset.Implementation) : null); }
                 /// <summary>Creates and returns a IRenderRegion.</summary>
                 /// <param name="from">The object to initialize the new object with.</param>
                 /// <returns>The IRenderRegion object.</returns>
@@ -928,7 +928,7 @@ public partial class R__Global : IGlobal, IImplementable {
                 /// IImplementable for the unwrap to succeed. This method runs on the owning thread
                 /// when reached through Create(from), so the unwrap also happens there.
                 /// </summary>
-                private Autodesk.Max.MaxSDK.Graphics.IRenderRegion Create_ImplRenderRegion(Autodesk.Max.MaxSDK.Graphics.IRenderRegion from) { return Impl.Create(from != null ? (Autodesk.Max.MaxSDK.Graphics.IRenderRegion)((from as IImplementable).Implementation) : null); }
+                private Autodesk.Max.MaxSDK.Graphics.IRenderRegion Create_ImplRenderRegion(Autodesk.Max.MaxSDK.Graphics.IRenderRegion from) { return Impl.Create(from != null ? (Autodesk.Max.MaxSDK.Graphics.IRenderRegion)(from.Implementation) : null); }
             }
         }
     }

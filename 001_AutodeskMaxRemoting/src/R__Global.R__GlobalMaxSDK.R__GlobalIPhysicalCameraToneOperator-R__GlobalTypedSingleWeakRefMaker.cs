@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting
                 /// through "as" and then throws NullReferenceException when Implementation is read.
                 /// </summary>
                 private Autodesk.Max.MaxSDK.IIPhysicalCamera_BitmapApertureSampler Create_ImplIPhysicalCamera_BitmapApertureSampler(Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IIApertureBitmapAccess aperture_bitmap_access, System.Single center_bias, System.Boolean bitmap_affects_exposure)
-                { return Impl.Create( aperture_bitmap_access != null ? (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IIApertureBitmapAccess)((aperture_bitmap_access as Autodesk.Max.IImplementable).Implementation) : null, center_bias, bitmap_affects_exposure); }
+                { return Impl.Create( aperture_bitmap_access != null ? (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IIApertureBitmapAccess)(aperture_bitmap_access.Implementation) : null, center_bias, bitmap_affects_exposure); }
 
                 /// <summary>
                 /// The delegate's parameter list must match the argument order given to Invoke
@@ -725,7 +725,7 @@ namespace Autodesk.Max.Remoting
                 /// marshalled that exception reaches the caller through Invoke.
                 /// </summary>
                 private Autodesk.Max.MaxSDK.ISingleWeakRefMaker Create_ImplSingleWeakRefMaker(Autodesk.Max.IReferenceTarget refTarg)
-                { return Impl.Create( refTarg != null ? (Autodesk.Max.IReferenceTarget)((refTarg as Autodesk.Max.IImplementable).Implementation) : null); }
+                { return Impl.Create( refTarg != null ? (Autodesk.Max.IReferenceTarget)(refTarg.Implementation) : null); }
 
                 private delegate Autodesk.Max.MaxSDK.ISingleWeakRefMaker CreateHandler(Autodesk.Max.IReferenceTarget refTarg);
                 public override uint SuperClassId

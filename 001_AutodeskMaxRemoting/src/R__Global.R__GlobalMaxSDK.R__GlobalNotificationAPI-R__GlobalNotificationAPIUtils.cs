@@ -374,7 +374,7 @@ namespace Autodesk.Max.Remoting
                             // The reference is compared as object so that the check tests for a
                             // null reference itself, bypassing any == operator the interface type
                             // may define.
-                            if (((object) retval) == null)
+                            if ((retval) == null)
                             {
                                 // A null from the host is returned as null rather than wrapped, so
                                 // callers never receive a proxy around nothing.
@@ -850,7 +850,7 @@ namespace Autodesk.Max.Remoting
                         // Create goes to the host on the owning thread. Each call builds a new
                         // wrapper, so two calls never return the same proxy instance.
                         Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData retval = this.InvokeRequired ? (Autodesk.Max.MaxSDK.NotificationAPI.IParamBlockData) this.Invoke(new CreateHandler(this.Create_ImplParamBlockData)) : this.Create_ImplParamBlockData();
-                        if (((object) retval) == null)
+                        if ((retval) == null)
                         {
                             return null;
                         }
@@ -933,7 +933,7 @@ namespace Autodesk.Max.Remoting
                             // The same marshal-then-wrap pattern as the outer Create, here for the
                             // nested container-type-and-index object.
                             Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex retval = this.InvokeRequired ? (Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex) this.Invoke(new CreateHandler(this.Create_ImplContainerTypeAndIndex)) : this.Create_ImplContainerTypeAndIndex();
-                            if (((object) retval) == null)
+                            if ((retval) == null)
                             {
                                 return null;
                             }

@@ -1007,7 +1007,7 @@ namespace Autodesk.Max.Remoting
                         // Implementation throws NullReferenceException. Only a null obj skips the
                         // unwrap and passes null through. The unwrap runs here rather than in the
                         // public method, so it happens on whichever thread executes the call.
-                        return this.impl.GetPopulateFlowInterface((obj != null) ? (IObject) ((IObject)(obj as IImplementable).Implementation) : null);
+                        return this.impl.GetPopulateFlowInterface((obj != null) ? ((IObject)obj.Implementation) : null);
                     }
                     
                     /// <summary>

@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting
    // through IImplementable.Implementation before the call. A null argument is passed on as null.
    // A non-null argument that does not implement IImplementable makes the "as" cast yield null,
    // and reading Implementation then throws NullReferenceException.
-   return Impl.GetPopulateSeatInterface(obj is null ? null : (Autodesk.Max.IObject)(obj as Autodesk.Max.IImplementable).Implementation);}
+   return Impl.GetPopulateSeatInterface(obj is null ? null : (Autodesk.Max.IObject)obj.Implementation);}
      /// <summary>
      /// This delegate must match GetPopulateSeatInterface_ImplIPopulateSeat exactly: one IObject
      /// parameter and the same return type. Otherwise Invoke fails when it binds the arguments.

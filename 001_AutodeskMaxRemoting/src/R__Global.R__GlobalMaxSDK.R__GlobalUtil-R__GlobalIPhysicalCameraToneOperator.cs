@@ -1065,7 +1065,7 @@ namespace Autodesk.Max.Remoting
 						// before it reaches the wrapped factory. A null node stays null. A
 						// non-null node that does not implement IImplementable makes the "as" cast
 						// yield null and throws NullReferenceException here, on the owning thread.
-						return Impl.Create((node != null ? (global::Autodesk.Max.IINode)(node as global::Autodesk.Max.IImplementable).Implementation : null), t);
+						return Impl.Create((node != null ? (global::Autodesk.Max.IINode)node.Implementation : null), t);
 					}
 				}
 			}

@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting {
                         // underlying object before reaching Impl; a null argument passes through
                         // as null. Any argument that is not null must implement IImplementable or
                         // the cast throws InvalidCastException.
-                        return Impl.Create<ChType>(p == null ? null : (Autodesk.Max.MaxSDK.Util.ICharIterator<ChType>)((IImplementable)p).Implementation);
+                        return Impl.Create<ChType>(p == null ? null : (Autodesk.Max.MaxSDK.Util.ICharIterator<ChType>)p.Implementation);
                     }
                 }
                 /// <remarks>Inner implementation of type GlobalException
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting {
                         // IImplementable.Implementation before the call, so Impl never receives a
                         // wrapper; null stays null. An argument that is not null and does not
                         // implement IImplementable throws InvalidCastException here.
-                        return Impl.Create(param0 == null ? null : (Autodesk.Max.MaxSDK.Util.IException)((IImplementable)param0).Implementation);
+                        return Impl.Create(param0 == null ? null : (Autodesk.Max.MaxSDK.Util.IException)param0.Implementation);
                     }
                 }
                 /// <remarks>Inner implementation of type GlobalFileMutexObject
@@ -546,7 +546,7 @@ namespace Autodesk.Max.Remoting {
                     Autodesk.Max.MaxSDK.Util.IMaxString Create_ImplMaxString(Autodesk.Max.MaxSDK.Util.IMaxString param0) {
                         // Unwraps a proxied string to its underlying object before handing it to
                         // Impl, since Impl works on raw objects; null is passed on unchanged.
-                        return Impl.Create(param0 == null ? null : (Autodesk.Max.MaxSDK.Util.IMaxString)((IImplementable)param0).Implementation);
+                        return Impl.Create(param0 == null ? null : (Autodesk.Max.MaxSDK.Util.IMaxString)param0.Implementation);
                     }
                     public override Autodesk.Max.MaxSDK.Util.IMaxString FromWin32Error(uint err) {
                         // err is a value type, so Invoke boxes it; the delegate signature must
@@ -712,7 +712,7 @@ namespace Autodesk.Max.Remoting {
                         // Only the string argument is unwrapped from its proxy; w is a plain
                         // native-sized integer and goes through as given. A null string stays
                         // null.
-                        return Impl.Create<ChType>(string_ == null ? null : (Autodesk.Max.MaxSDK.Util.IMaxString)((IImplementable)string_).Implementation, w);
+                        return Impl.Create<ChType>(string_ == null ? null : (Autodesk.Max.MaxSDK.Util.IMaxString)string_.Implementation, w);
                     }
                 }
                 /// <remarks>Inner implementation of type GlobalMaxStringCastCP

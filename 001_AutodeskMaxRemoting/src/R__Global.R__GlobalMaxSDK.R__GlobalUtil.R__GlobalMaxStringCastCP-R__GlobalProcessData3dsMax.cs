@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 						// reaches Impl, so the inner factory receives an object of its own layer
 						// rather than the synchronizing wrapper around it. A null argument is
 						// passed through as null and is not unwrapped.
-						return Impl.Create(string_ != null ? (IMaxString)((string_ as IImplementable).Implementation) : null, w);
+						return Impl.Create(string_ != null ? (IMaxString)(string_.Implementation) : null, w);
 					}
 				}
 				#endregion
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting
 						// The IMaxString argument is unwrapped here for the same reason as in the
 						// CP cast: Impl must be given the inner object, not the wrapper. Null
 						// stays null, and w is passed on unchanged.
-						return Impl.Create(string_ != null ? (IMaxString)((string_ as IImplementable).Implementation) : null, w);
+						return Impl.Create(string_ != null ? (IMaxString)(string_.Implementation) : null, w);
 					}
 				}
 				#endregion
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting
 					{
 						// Impl is cast to the nested interface type so that Create binds to the
 						// factory method declared on that interface.
-						return ((IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalNullDereferenceException)Impl).Create(message);
+						return Impl.Create(message);
 					}
 				}
 				#endregion
@@ -379,7 +379,7 @@ namespace Autodesk.Max.Remoting
 					{
 						// This uses the same cast to the nested interface as the other exception
 						// factories, so the call binds to that interface's Create.
-						return ((IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalOutOfRangeException)Impl).Create(message);
+						return Impl.Create(message);
 					}
 				}
 				#endregion
@@ -508,7 +508,7 @@ namespace Autodesk.Max.Remoting
 						// The other path is unwrapped before the copy is made, so Impl copies from
 						// its own inner object. A null other reaches Impl as null, and what
 						// happens then is up to Impl.
-						return Impl.Create(other != null ? (IPath)((other as IImplementable).Implementation) : null);
+						return Impl.Create(other != null ? (IPath)(other.Implementation) : null);
 					}
 				}
 				#endregion
@@ -578,7 +578,7 @@ namespace Autodesk.Max.Remoting
 					{
 						// This uses the same cast to the nested interface as the other exception
 						// factories, so the call binds to that interface's Create.
-						return ((IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalRunTimeException)Impl).Create(message);
+						return Impl.Create(message);
 					}
 				}
 				#endregion
@@ -815,7 +815,7 @@ namespace Autodesk.Max.Remoting
 					{
 						// This uses the same cast to the nested interface as the other exception
 						// factories, so the call binds to that interface's Create.
-						return ((IGlobal.IGlobalMaxSDK.IGlobalUtil.IGlobalTabOutOfRangeException)Impl).Create(message);
+						return Impl.Create(message);
 					}
 				}
 				#endregion

@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
                             // A null from the underlying factory passes through as null rather
                             // than being wrapped, so callers see the same "no object" result
                             // either way.
-                            if ((object)result0 == null)
+                            if (result0 == null)
                             {
                                 return null;
                             }
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting
                             // thread, marshalled call otherwise, with null passed through
                             // unwrapped.
                             result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.TextFile.IReaderWriter)(this.Invoke((R__GlobalUtil.R__GlobalTextFile.R__GlobalReaderWriter.CreateHandler)(this.Create_ImplReaderWriter), new object[0]))) : (this.Create_ImplReaderWriter());
-                            if ((object)result0 == null)
+                            if (result0 == null)
                             {
                                 return null;
                             }
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting
                             // Direct or marshalled creation of the writer, and a null result is
                             // returned as null.
                             result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.TextFile.IWriter)(this.Invoke((R__GlobalUtil.R__GlobalTextFile.R__GlobalWriter.CreateHandler)(this.Create_ImplWriter), new object[0]))) : (this.Create_ImplWriter());
-                            if ((object)result0 == null)
+                            if (result0 == null)
                             {
                                 return null;
                             }
@@ -399,7 +399,7 @@ namespace Autodesk.Max.Remoting
                         // The bail-out manager is created on the owning thread whenever the caller
                         // is elsewhere, and null is not wrapped.
                         result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.IBailOutManager)(this.Invoke((R__GlobalUtil.R__GlobalBailOutManager.CreateHandler)(this.Create_ImplBailOutManager), new object[0]))) : (this.Create_ImplBailOutManager());
-                        if ((object)result0 == null)
+                        if (result0 == null)
                         {
                             return null;
                         }
@@ -514,7 +514,7 @@ namespace Autodesk.Max.Remoting
                         // mode is boxed into the argument array. The order fileName, mode, error
                         // must match FromFilenameHandler.
                         result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.IBinaryStream)(this.Invoke((R__GlobalUtil.R__GlobalBinaryStream.FromFilenameHandler)(this.FromFilename_ImplBinaryStream), new object[] { fileName, mode, error }))) : (this.FromFilename_ImplBinaryStream(fileName, mode, error));
-                        if ((object)result0 == null)
+                        if (result0 == null)
                         {
                             return null;
                         }
@@ -527,7 +527,7 @@ namespace Autodesk.Max.Remoting
                         // its own object type. A null argument stays null instead of failing the
                         // cast. The unwrapping happens here, after marshalling, so it runs on the
                         // owning thread.
-                        return Impl.FromFilename(((Autodesk.Max.MaxSDK.Util.IMaxString)(((object)(fileName)) == null ? null : ((Autodesk.Max.IImplementable)(fileName)).Implementation)), mode, ((Autodesk.Max.MaxSDK.Util.IMaxString)(((object)(error)) == null ? null : ((Autodesk.Max.IImplementable)(error)).Implementation)));
+                        return Impl.FromFilename(((Autodesk.Max.MaxSDK.Util.IMaxString)(((fileName)) == null ? null : ((fileName)).Implementation)), mode, ((Autodesk.Max.MaxSDK.Util.IMaxString)(((error)) == null ? null : ((error)).Implementation)));
                     }
                     public override Autodesk.Max.MaxSDK.Util.IBinaryStream FromFilename(Autodesk.Max.MaxSDK.Util.IMaxString fileName, bool write, bool truncate, bool exclusive, Autodesk.Max.MaxSDK.Util.IMaxString error)
                     {
@@ -536,7 +536,7 @@ namespace Autodesk.Max.Remoting
                         // The three flags are boxed in declaration order. Reordering them in the
                         // array would silently swap write, truncate and exclusive.
                         result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.IBinaryStream)(this.Invoke((R__GlobalUtil.R__GlobalBinaryStream.FromFilenameHandler_)(this.FromFilename_ImplBinaryStream), new object[] { fileName, write, truncate, exclusive, error }))) : (this.FromFilename_ImplBinaryStream(fileName, write, truncate, exclusive, error));
-                        if ((object)result0 == null)
+                        if (result0 == null)
                         {
                             return null;
                         }
@@ -547,7 +547,7 @@ namespace Autodesk.Max.Remoting
                     {
                         // Same unwrapping of fileName and error as the mode-based overload. The
                         // flags pass through unchanged.
-                        return Impl.FromFilename(((Autodesk.Max.MaxSDK.Util.IMaxString)(((object)(fileName)) == null ? null : ((Autodesk.Max.IImplementable)(fileName)).Implementation)), write, truncate, exclusive, ((Autodesk.Max.MaxSDK.Util.IMaxString)(((object)(error)) == null ? null : ((Autodesk.Max.IImplementable)(error)).Implementation)));
+                        return Impl.FromFilename(((Autodesk.Max.MaxSDK.Util.IMaxString)(((fileName)) == null ? null : ((fileName)).Implementation)), write, truncate, exclusive, ((Autodesk.Max.MaxSDK.Util.IMaxString)(((error)) == null ? null : ((error)).Implementation)));
                     }
                     public override Autodesk.Max.MaxSDK.Util.IBinaryStream FromFileHandle(IntPtr handle, bool closeOnDelete)
                     {
@@ -556,7 +556,7 @@ namespace Autodesk.Max.Remoting
                         // The handle and closeOnDelete are boxed in that order to match
                         // FromFileHandleHandler.
                         result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.IBinaryStream)(this.Invoke((R__GlobalUtil.R__GlobalBinaryStream.FromFileHandleHandler)(this.FromFileHandle_ImplBinaryStream), new object[] { handle, closeOnDelete }))) : (this.FromFileHandle_ImplBinaryStream(handle, closeOnDelete));
-                        if ((object)result0 == null)
+                        if (result0 == null)
                         {
                             return null;
                         }
@@ -717,7 +717,7 @@ namespace Autodesk.Max.Remoting
                         // The parameterless overload. The empty array matches CreateHandler's zero
                         // parameters.
                         result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.IChar)(this.Invoke((R__GlobalUtil.R__GlobalChar.CreateHandler)(this.Create_ImplChar), new object[0]))) : (this.Create_ImplChar());
-                        if ((object)result0 == null)
+                        if (result0 == null)
                         {
                             return null;
                         }
@@ -737,7 +737,7 @@ namespace Autodesk.Max.Remoting
                         // The char is boxed into the argument array. CreateHandler_ selects the
                         // char overload of Create_ImplChar.
                         result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.IChar)(this.Invoke((R__GlobalUtil.R__GlobalChar.CreateHandler_)(this.Create_ImplChar), new object[] { param0 }))) : (this.Create_ImplChar(param0));
-                        if ((object)result0 == null)
+                        if (result0 == null)
                         {
                             return null;
                         }
@@ -755,7 +755,7 @@ namespace Autodesk.Max.Remoting
                         // CreateHandler__ selects the IMaxString overload. The argument is
                         // unwrapped there, on the target thread.
                         result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.IChar)(this.Invoke((R__GlobalUtil.R__GlobalChar.CreateHandler__)(this.Create_ImplChar), new object[] { param0 }))) : (this.Create_ImplChar(param0));
-                        if ((object)result0 == null)
+                        if (result0 == null)
                         {
                             return null;
                         }
@@ -766,7 +766,7 @@ namespace Autodesk.Max.Remoting
                     {
                         // A proxy string is unwrapped to its Implementation, and null passes
                         // through as null.
-                        return Impl.Create(((Autodesk.Max.MaxSDK.Util.IMaxString)(((object)(param0)) == null ? null : ((Autodesk.Max.IImplementable)(param0)).Implementation)));
+                        return Impl.Create(((Autodesk.Max.MaxSDK.Util.IMaxString)(((param0)) == null ? null : ((param0)).Implementation)));
                     }
                     public override Autodesk.Max.MaxSDK.Util.IChar Create(string param0)
                     {
@@ -775,7 +775,7 @@ namespace Autodesk.Max.Remoting
                         // CreateHandler___ selects the string overload. A .NET string needs no
                         // unwrapping.
                         result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.IChar)(this.Invoke((R__GlobalUtil.R__GlobalChar.CreateHandler___)(this.Create_ImplChar), new object[] { param0 }))) : (this.Create_ImplChar(param0));
-                        if ((object)result0 == null)
+                        if (result0 == null)
                         {
                             return null;
                         }
@@ -794,7 +794,7 @@ namespace Autodesk.Max.Remoting
                         // the order would fail at invoke time, because the argument types would
                         // not match.
                         result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.IChar)(this.Invoke((R__GlobalUtil.R__GlobalChar.CreateHandler____)(this.Create_ImplChar), new object[] { code_page, param1 }))) : (this.Create_ImplChar(code_page, param1));
-                        if ((object)result0 == null)
+                        if (result0 == null)
                         {
                             return null;
                         }
@@ -812,7 +812,7 @@ namespace Autodesk.Max.Remoting
                         // CreateHandler_____ selects the uint overload. This keeps a uint code
                         // from being routed to the char overload.
                         result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.IChar)(this.Invoke((R__GlobalUtil.R__GlobalChar.CreateHandler_____)(this.Create_ImplChar), new object[] { ch }))) : (this.Create_ImplChar(ch));
-                        if ((object)result0 == null)
+                        if (result0 == null)
                         {
                             return null;
                         }
@@ -919,7 +919,7 @@ namespace Autodesk.Max.Remoting
                         // Direct or marshalled creation of the accumulator. A null result is
                         // returned unwrapped.
                         result0 = this.InvokeRequired ? ((Autodesk.Max.MaxSDK.Util.ICharAccumulator)(this.Invoke((R__GlobalUtil.R__GlobalCharAccumulator.CreateHandler)(this.Create_ImplCharAccumulator), new object[0]))) : (this.Create_ImplCharAccumulator());
-                        if ((object)result0 == null)
+                        if (result0 == null)
                         {
                             return null;
                         }

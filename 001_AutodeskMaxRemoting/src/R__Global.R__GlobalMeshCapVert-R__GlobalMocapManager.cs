@@ -53,7 +53,7 @@ public partial class R__Global :  IGlobal, IImplementable {
          // run there and hands back its return value as an object, so the cast restores the
          // interface type. On the owning thread the private method is called directly, which
          // avoids queuing a call onto the thread that is already running it.
-         IMeshChamferData result = (InvokeRequired) ? (IMeshChamferData) Invoke(new CreateHandler(Create_ImplMeshChamferData), new object[] {}) : (IMeshChamferData) Create_ImplMeshChamferData();
+         IMeshChamferData result = (InvokeRequired) ? (IMeshChamferData) Invoke(new CreateHandler(Create_ImplMeshChamferData), new object[] {}) : Create_ImplMeshChamferData();
          // A null from the factory stays null instead of being wrapped. Any other result is
          // wrapped with this wrapper's sync object, so the chamfer data's own later calls are
          // routed to the same thread.
@@ -76,7 +76,7 @@ public partial class R__Global :  IGlobal, IImplementable {
          // itself. A null mesh is passed on as null. A non-null mesh must implement
          // IImplementable, or the "as" cast yields null and dereferencing it throws a
          // NullReferenceException.
-         return impl.Create(m==null ? null : (IMesh) (m as IImplementable).Implementation);
+         return impl.Create(m==null ? null : (IMesh) m.Implementation);
       }
    }
    /// <summary>
@@ -101,7 +101,7 @@ public partial class R__Global :  IGlobal, IImplementable {
       public override IMeshData Create(){
          // This uses the same routing as every parameterless Create here: Invoke with an empty
          // argument array off the owning thread, and a direct call otherwise.
-         IMeshData result = (InvokeRequired) ? (IMeshData) Invoke(new CreateHandler(Create_ImplMeshData), new object[] {}) : (IMeshData) Create_ImplMeshData();
+         IMeshData result = (InvokeRequired) ? (IMeshData) Invoke(new CreateHandler(Create_ImplMeshData), new object[] {}) : Create_ImplMeshData();
          // Null passes through unwrapped. Any other mesh data is wrapped with the shared sync
          // object.
          return result==null ? null : new RMeshData(result, __Sync); }
@@ -132,7 +132,7 @@ public partial class R__Global :  IGlobal, IImplementable {
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
       // override functions:
       public override IMeshDelta Create(){
-         IMeshDelta result = (InvokeRequired) ? (IMeshDelta) Invoke(new CreateHandler(Create_ImplMeshDelta), new object[] {}) : (IMeshDelta) Create_ImplMeshDelta();
+         IMeshDelta result = (InvokeRequired) ? (IMeshDelta) Invoke(new CreateHandler(Create_ImplMeshDelta), new object[] {}) : Create_ImplMeshDelta();
          return result==null ? null : new RMeshDelta(result, __Sync); }
       // delegates:
       private delegate IMeshDelta CreateHandler();
@@ -151,7 +151,7 @@ public partial class R__Global :  IGlobal, IImplementable {
       private IMeshDelta Create_ImplMeshDelta(IMesh m) {
          // The wrapped mesh object is handed to the factory, and null stays null. A non-null mesh
          // that does not implement IImplementable throws a NullReferenceException here.
-         return impl.Create(m==null ? null : (IMesh) (m as IImplementable).Implementation);
+         return impl.Create(m==null ? null : (IMesh) m.Implementation);
       }
    }
    /// <summary>
@@ -212,7 +212,7 @@ public partial class R__Global :  IGlobal, IImplementable {
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
       // override functions:
       public override IMeshFaceData Create(){
-         IMeshFaceData result = (InvokeRequired) ? (IMeshFaceData) Invoke(new CreateHandler(Create_ImplMeshFaceData), new object[] {}) : (IMeshFaceData) Create_ImplMeshFaceData();
+         IMeshFaceData result = (InvokeRequired) ? (IMeshFaceData) Invoke(new CreateHandler(Create_ImplMeshFaceData), new object[] {}) : Create_ImplMeshFaceData();
          return result==null ? null : new RMeshFaceData(result, __Sync); }
       // delegates:
       private delegate IMeshFaceData CreateHandler();
@@ -240,7 +240,7 @@ public partial class R__Global :  IGlobal, IImplementable {
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
       // override functions:
       public override IMeshMap Create(){
-         IMeshMap result = (InvokeRequired) ? (IMeshMap) Invoke(new CreateHandler(Create_ImplMeshMap), new object[] {}) : (IMeshMap) Create_ImplMeshMap();
+         IMeshMap result = (InvokeRequired) ? (IMeshMap) Invoke(new CreateHandler(Create_ImplMeshMap), new object[] {}) : Create_ImplMeshMap();
          return result==null ? null : new RMeshMap(result, __Sync); }
       // delegates:
       private delegate IMeshMap CreateHandler();
@@ -303,7 +303,7 @@ public partial class R__Global :  IGlobal, IImplementable {
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
       // override functions:
       public override IMeshNormalFace Create(){
-         IMeshNormalFace result = (InvokeRequired) ? (IMeshNormalFace) Invoke(new CreateHandler(Create_ImplMeshNormalFace), new object[] {}) : (IMeshNormalFace) Create_ImplMeshNormalFace();
+         IMeshNormalFace result = (InvokeRequired) ? (IMeshNormalFace) Invoke(new CreateHandler(Create_ImplMeshNormalFace), new object[] {}) : Create_ImplMeshNormalFace();
          return result==null ? null : new RMeshNormalFace(result, __Sync); }
       // delegates:
       private delegate IMeshNormalFace CreateHandler();
@@ -331,7 +331,7 @@ public partial class R__Global :  IGlobal, IImplementable {
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
       // override functions:
       public override IMeshNormalSpec Create(){
-         IMeshNormalSpec result = (InvokeRequired) ? (IMeshNormalSpec) Invoke(new CreateHandler(Create_ImplMeshNormalSpec), new object[] {}) : (IMeshNormalSpec) Create_ImplMeshNormalSpec();
+         IMeshNormalSpec result = (InvokeRequired) ? (IMeshNormalSpec) Invoke(new CreateHandler(Create_ImplMeshNormalSpec), new object[] {}) : Create_ImplMeshNormalSpec();
          return result==null ? null : new RMeshNormalSpec(result, __Sync); }
       // delegates:
       private delegate IMeshNormalSpec CreateHandler();
@@ -416,7 +416,7 @@ public partial class R__Global :  IGlobal, IImplementable {
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
       // override functions:
       public override IMeshSelectionConverter Create(){
-         IMeshSelectionConverter result = (InvokeRequired) ? (IMeshSelectionConverter) Invoke(new CreateHandler(Create_ImplMeshSelectionConverter), new object[] {}) : (IMeshSelectionConverter) Create_ImplMeshSelectionConverter();
+         IMeshSelectionConverter result = (InvokeRequired) ? (IMeshSelectionConverter) Invoke(new CreateHandler(Create_ImplMeshSelectionConverter), new object[] {}) : Create_ImplMeshSelectionConverter();
          return result==null ? null : new RMeshSelectionConverter(result, __Sync); }
       // delegates:
       private delegate IMeshSelectionConverter CreateHandler();
@@ -445,7 +445,7 @@ public partial class R__Global :  IGlobal, IImplementable {
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
       // override functions:
       public override IMeshTempData Create(){
-         IMeshTempData result = (InvokeRequired) ? (IMeshTempData) Invoke(new CreateHandler(Create_ImplMeshTempData), new object[] {}) : (IMeshTempData) Create_ImplMeshTempData();
+         IMeshTempData result = (InvokeRequired) ? (IMeshTempData) Invoke(new CreateHandler(Create_ImplMeshTempData), new object[] {}) : Create_ImplMeshTempData();
          return result==null ? null : new RMeshTempData(result, __Sync); }
       // delegates:
       private delegate IMeshTempData CreateHandler();
@@ -461,7 +461,7 @@ public partial class R__Global :  IGlobal, IImplementable {
       private delegate IMeshTempData CreateHandler_(IMesh m);
       private IMeshTempData Create_ImplMeshTempData(IMesh m) {
          // A null mesh goes through as null. A non-null mesh must implement IImplementable.
-         return impl.Create(m==null ? null : (IMesh) (m as IImplementable).Implementation);
+         return impl.Create(m==null ? null : (IMesh) m.Implementation);
       }
    }
    /// <summary>
@@ -484,7 +484,7 @@ public partial class R__Global :  IGlobal, IImplementable {
       public bool InvokeRequired { get { return sync.InvokeRequired; } }
       // override functions:
       public override IMetaParticle Create(){
-         IMetaParticle result = (InvokeRequired) ? (IMetaParticle) Invoke(new CreateHandler(Create_ImplMetaParticle), new object[] {}) : (IMetaParticle) Create_ImplMetaParticle();
+         IMetaParticle result = (InvokeRequired) ? (IMetaParticle) Invoke(new CreateHandler(Create_ImplMetaParticle), new object[] {}) : Create_ImplMetaParticle();
          return result==null ? null : new RMetaParticle(result, __Sync); }
       // delegates:
       private delegate IMetaParticle CreateHandler();
@@ -514,7 +514,7 @@ public partial class R__Global :  IGlobal, IImplementable {
       // override functions:
       public override IMixerManager Create(){
          // Off the owning thread this blocks until the mixer manager has been created there.
-         IMixerManager result = (InvokeRequired) ? (IMixerManager) Invoke(new CreateHandler(Create_ImplMixerManager), new object[] {}) : (IMixerManager) Create_ImplMixerManager();
+         IMixerManager result = (InvokeRequired) ? (IMixerManager) Invoke(new CreateHandler(Create_ImplMixerManager), new object[] {}) : Create_ImplMixerManager();
          return result==null ? null : new RMixerManager(result, __Sync); }
       // delegates:
       private delegate IMixerManager CreateHandler();

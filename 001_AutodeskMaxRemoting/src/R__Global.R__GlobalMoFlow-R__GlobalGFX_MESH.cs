@@ -1129,7 +1129,7 @@ namespace Autodesk.Max.Remoting
             	// wrapped API, which expects the raw type. A null list stays null. A non-null
             	// argument that is not IImplementable makes the as-cast yield null and the
             	// Implementation access throw NullReferenceException.
-            	return this.Impl.DoMissingMapsDialog((names != null) ? ((Autodesk.Max.INameTab)(names as IImplementable).Implementation) : null, hwnd);
+            	return this.Impl.DoMissingMapsDialog((names != null) ? ((Autodesk.Max.INameTab)names.Implementation) : null, hwnd);
         	}
 
         	/// <summary>
@@ -1155,7 +1155,7 @@ namespace Autodesk.Max.Remoting
         	{
             	// Same unwrapping rule as for the missing maps dialog: null passes through, and a
             	// non-IImplementable argument throws.
-            	return this.Impl.DoMissingUVWChannelsDialog((missingUVWEntries != null) ? ((Autodesk.Max.INameTab)(missingUVWEntries as IImplementable).Implementation) : null, hwnd);
+            	return this.Impl.DoMissingUVWChannelsDialog((missingUVWEntries != null) ? ((Autodesk.Max.INameTab)missingUVWEntries.Implementation) : null, hwnd);
         	}
 
 		}

@@ -236,7 +236,7 @@ namespace Autodesk.Max.Remoting
 				// because Impl works on those objects rather than on the wrappers. A null argument
 				// stays null. A non-null argument that does not implement IImplementable makes the
 				// cast throw InvalidCastException.
-				return Impl.GetInputType(cd==null? null:(IClassDesc)((IImplementable)cd).Implementation,inputType==null? null:(IClass_ID)((IImplementable)inputType).Implementation);
+				return Impl.GetInputType(cd==null? null:(IClassDesc)cd.Implementation,inputType==null? null:(IClass_ID)inputType.Implementation);
 			}
 
 			#endregion
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Remoting
 			{ 
 				// mc may already be a wrapper, so it is unwrapped to the object Impl expects. A
 				// null mc stays null.
-				return Impl.Create(mc==null? null:(IModContext)((IImplementable)mc).Implementation);
+				return Impl.Create(mc==null? null:(IModContext)mc.Implementation);
 			}
 
 			#endregion
@@ -363,7 +363,7 @@ namespace Autodesk.Max.Remoting
 			{ 
 				// Each of the three arguments is unwrapped on its own, and any of them may be null
 				// independently of the others.
-				return Impl.Create(tm==null? null:(IMatrix3)((IImplementable)tm).Implementation,box==null? null:(IBox3)((IImplementable)box).Implementation,localData==null? null:(ILocalModData)((IImplementable)localData).Implementation);
+				return Impl.Create(tm==null? null:(IMatrix3)tm.Implementation,box==null? null:(IBox3)box.Implementation,localData==null? null:(ILocalModData)localData.Implementation);
 			}
 
 			#endregion
@@ -1203,7 +1203,7 @@ namespace Autodesk.Max.Remoting
 			{ 
 				// c and i are each unwrapped when non-null. A non-null argument that is not
 				// IImplementable throws InvalidCastException.
-				return Impl.Create(c==null? null:(IControl)((IImplementable)c).Implementation,i==null? null:(IIObjParam)((IImplementable)i).Implementation);
+				return Impl.Create(c==null? null:(IControl)c.Implementation,i==null? null:(IIObjParam)i.Implementation);
 			}
 
 			#endregion
@@ -1281,7 +1281,7 @@ namespace Autodesk.Max.Remoting
 			private IMoveCtrlApparatusCMode Create_ImplMoveCtrlApparatusCMode(IControl c, IIObjParam i)
 			{ 
 				// Both arguments are unwrapped independently, and null stays null.
-				return Impl.Create(c==null? null:(IControl)((IImplementable)c).Implementation,i==null? null:(IIObjParam)((IImplementable)i).Implementation);
+				return Impl.Create(c==null? null:(IControl)c.Implementation,i==null? null:(IIObjParam)i.Implementation);
 			}
 
 			#endregion

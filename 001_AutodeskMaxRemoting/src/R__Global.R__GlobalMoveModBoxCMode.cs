@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting
 			/// </summary>
 			private IMoveModBoxCMode Create_ImplMoveModBoxCMode(Autodesk.Max.IBaseObject o, Autodesk.Max.IIObjParam i)
 			{
-				return Impl.Create(o != null ? ((Autodesk.Max.IBaseObject)((Autodesk.Max.IImplementable)o).Implementation) : null, i != null ? ((Autodesk.Max.IIObjParam)((Autodesk.Max.IImplementable)i).Implementation) : null);
+				return Impl.Create(o != null ? ((Autodesk.Max.IBaseObject)o.Implementation) : null, i != null ? ((Autodesk.Max.IIObjParam)i.Implementation) : null);
 			}
 			
 		}

@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting
 			/// </summary>
 			private IMoveTransformer Create_ImplMoveTransformer(Autodesk.Max.IIObjParam i, bool so)
 			{
-				return Impl.Create(i != null ? ((Autodesk.Max.IIObjParam)((Autodesk.Max.IImplementable)i).Implementation) : null, so);
+				return Impl.Create(i != null ? ((Autodesk.Max.IIObjParam)i.Implementation) : null, so);
 			}
 			
 		}

@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
 			/// </summary>
 			private IMtlDADMgr Create_ImplMtlDADMgr(Autodesk.Max.IParamDlg d)
 			{
-				return Impl.Create(d != null ? ((Autodesk.Max.IParamDlg)((Autodesk.Max.IImplementable)d).Implementation) : null);
+				return Impl.Create(d != null ? ((Autodesk.Max.IParamDlg)d.Implementation) : null);
 			}
 			
 		}

@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting
             {
                 // gait is boxed into the params array because Invoke takes its arguments as
                 // objects. The delegate unboxes it back to int.
-                IMultFprintParams ret = this.InvokeRequired ? (IMultFprintParams)Invoke(new CreateHandler(Create_ImplMultFprintParams), ((object)gait)) : Create_ImplMultFprintParams(gait);
+                IMultFprintParams ret = this.InvokeRequired ? (IMultFprintParams)Invoke(new CreateHandler(Create_ImplMultFprintParams), (gait)) : Create_ImplMultFprintParams(gait);
                 if ((null == ret))
                 {
                     return null;
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override IMAXBitMapClass Create(string name)
             {
-                IMAXBitMapClass ret = this.InvokeRequired ? (IMAXBitMapClass)Invoke(new CreateHandler(Create_ImplMAXBitMapClass), ((object)name)) : Create_ImplMAXBitMapClass(name);
+                IMAXBitMapClass ret = this.InvokeRequired ? (IMAXBitMapClass)Invoke(new CreateHandler(Create_ImplMAXBitMapClass), (name)) : Create_ImplMAXBitMapClass(name);
                 if ((null == ret))
                 {
                     return null;
@@ -375,7 +375,7 @@ namespace Autodesk.Max.Remoting
             {
                 // scid is passed as it is. Only cid is a wrapper and needs unwrapping, and that
                 // happens on the owning thread.
-                IMAXClass ret = this.InvokeRequired ? (IMAXClass)Invoke(new LookupClassHandler(LookupClass_ImplMAXClass), cid, scid, ((object)make_new_if_missing)) : LookupClass_ImplMAXClass(cid, scid, make_new_if_missing);
+                IMAXClass ret = this.InvokeRequired ? (IMAXClass)Invoke(new LookupClassHandler(LookupClass_ImplMAXClass), cid, scid, (make_new_if_missing)) : LookupClass_ImplMAXClass(cid, scid, make_new_if_missing);
                 if ((null == ret))
                 {
                     return null;
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
                 // A wrapper argument is swapped for its native object before reaching Impl,
                 // because Impl expects unwrapped objects. Null stays null. A non-null cid that
                 // does not implement IImplementable makes the cast throw.
-                return Impl.LookupClass((cid != null ? (IClass_ID)(object)((IImplementable)cid).Implementation : null), scid, make_new_if_missing);
+                return Impl.LookupClass((cid != null ? (IClass_ID)cid.Implementation : null), scid, make_new_if_missing);
             }
 
             private delegate IMAXClass LookupClassHandler(IClass_ID cid, SClass_ID scid, bool make_new_if_missing);
@@ -417,7 +417,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The reference target is unwrapped in the same way. A null argument is forwarded
                 // as null.
-                return Impl.MakeWrapperFor((ref_ != null ? (IReferenceTarget)(object)((IImplementable)ref_).Implementation : null));
+                return Impl.MakeWrapperFor((ref_ != null ? (IReferenceTarget)ref_.Implementation : null));
             }
 
             private delegate IValue MakeWrapperForHandler(IReferenceTarget ref_);
@@ -430,7 +430,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The two ints are boxed for the params array. The object arguments keep the order
                 // the delegate declares: pb, pd, tabIndex, t, valid.
-                IValue ret = this.InvokeRequired ? (IValue)Invoke(new GetPb2PropertyHandler(GetPb2Property_ImplMAXClass), pb, pd, ((object)tabIndex), ((object)t), valid) : GetPb2Property_ImplMAXClass(pb, pd, tabIndex, t, valid);
+                IValue ret = this.InvokeRequired ? (IValue)Invoke(new GetPb2PropertyHandler(GetPb2Property_ImplMAXClass), pb, pd, (tabIndex), (t), valid) : GetPb2Property_ImplMAXClass(pb, pd, tabIndex, t, valid);
                 if ((null == ret))
                 {
                     return null;
@@ -445,7 +445,7 @@ namespace Autodesk.Max.Remoting
             {
                 // All three wrapper arguments must implement IImplementable when not null, or the
                 // cast throws before Impl is reached.
-                return Impl.GetPb2Property((pb != null ? (IIParamBlock2)(object)((IImplementable)pb).Implementation : null), (pd != null ? (IParamDef)(object)((IImplementable)pd).Implementation : null), tabIndex, t, (valid != null ? (IInterval)(object)((IImplementable)valid).Implementation : null));
+                return Impl.GetPb2Property((pb != null ? (IIParamBlock2)pb.Implementation : null), (pd != null ? (IParamDef)pd.Implementation : null), tabIndex, t, (valid != null ? (IInterval)valid.Implementation : null));
             }
 
             private delegate IValue GetPb2PropertyHandler(IIParamBlock2 pb, IParamDef pd, int tabIndex, int t, IInterval valid);
@@ -606,7 +606,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             public override IMAXException Create(string msg, int code)
             {
-                IMAXException ret = this.InvokeRequired ? (IMAXException)Invoke(new CreateHandler(Create_ImplMAXException), msg, ((object)code)) : Create_ImplMAXException(msg, code);
+                IMAXException ret = this.InvokeRequired ? (IMAXException)Invoke(new CreateHandler(Create_ImplMAXException), msg, (code)) : Create_ImplMAXException(msg, code);
                 if ((null == ret))
                 {
                     return null;
@@ -824,7 +824,7 @@ namespace Autodesk.Max.Remoting
             {
                 // icont and dim are unwrapped only inside the implementation method, which runs on
                 // the owning thread.
-                IMAXKey ret = this.InvokeRequired ? (IMAXKey)Invoke(new CreateHandler(Create_ImplMAXKey), icont, ((object)ikey), dim) : Create_ImplMAXKey(icont, ikey, dim);
+                IMAXKey ret = this.InvokeRequired ? (IMAXKey)Invoke(new CreateHandler(Create_ImplMAXKey), icont, (ikey), dim) : Create_ImplMAXKey(icont, ikey, dim);
                 if ((null == ret))
                 {
                     return null;
@@ -839,7 +839,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Both wrapper arguments are unwrapped, with null passed through. ikey is
                 // forwarded unchanged.
-                return Impl.Create((icont != null ? (IControl)(object)((IImplementable)icont).Implementation : null), ikey, (dim != null ? (IParamDimension)(object)((IImplementable)dim).Implementation : null));
+                return Impl.Create((icont != null ? (IControl)icont.Implementation : null), ikey, (dim != null ? (IParamDimension)dim.Implementation : null));
             }
 
             /// <summary>
@@ -852,7 +852,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Binds to the two-argument Create_ImplMAXKey through CreateHandler_. Using
                 // CreateHandler here would not match that method's signature.
-                IMAXKey ret = this.InvokeRequired ? (IMAXKey)Invoke(new CreateHandler_(Create_ImplMAXKey), icont, ((object)ikey)) : Create_ImplMAXKey(icont, ikey);
+                IMAXKey ret = this.InvokeRequired ? (IMAXKey)Invoke(new CreateHandler_(Create_ImplMAXKey), icont, (ikey)) : Create_ImplMAXKey(icont, ikey);
                 if ((null == ret))
                 {
                     return null;
@@ -865,7 +865,7 @@ namespace Autodesk.Max.Remoting
 
             private IMAXKey Create_ImplMAXKey(IControl icont, int ikey)
             {
-                return Impl.Create((icont != null ? (IControl)(object)((IImplementable)icont).Implementation : null), ikey);
+                return Impl.Create((icont != null ? (IControl)icont.Implementation : null), ikey);
             }
 
             private delegate IMAXKey CreateHandler_(IControl icont, int ikey);
@@ -951,7 +951,7 @@ namespace Autodesk.Max.Remoting
 
             private IMAXKeyArray Create_ImplMAXKeyArray(IControl icont, IParamDimension idim)
             {
-                return Impl.Create((icont != null ? (IControl)(object)((IImplementable)icont).Implementation : null), (idim != null ? (IParamDimension)(object)((IImplementable)idim).Implementation : null));
+                return Impl.Create((icont != null ? (IControl)icont.Implementation : null), (idim != null ? (IParamDimension)idim.Implementation : null));
             }
 
             private delegate IMAXKeyArray CreateHandler(IControl icont, IParamDimension idim);
@@ -1204,7 +1204,7 @@ namespace Autodesk.Max.Remoting
 
             private IValue Intern_ImplMAXMaterial(IMtl imat)
             {
-                return Impl.Intern((imat != null ? (IMtl)(object)((IImplementable)imat).Implementation : null));
+                return Impl.Intern((imat != null ? (IMtl)imat.Implementation : null));
             }
 
             private delegate IValue InternHandler(IMtl imat);
@@ -1374,7 +1374,7 @@ namespace Autodesk.Max.Remoting
 
             private IValue Intern_ImplMAXMaterialLibrary(IMtlBaseLib ilib)
             {
-                return Impl.Intern((ilib != null ? (IMtlBaseLib)(object)((IImplementable)ilib).Implementation : null));
+                return Impl.Intern((ilib != null ? (IMtlBaseLib)ilib.Implementation : null));
             }
 
             /// <summary>
@@ -1395,7 +1395,7 @@ namespace Autodesk.Max.Remoting
 
             private IValue Intern__ImplMAXMaterialLibrary(IMtlBaseLib ilib)
             {
-                return Impl.Intern_((ilib != null ? (IMtlBaseLib)(object)((IImplementable)ilib).Implementation : null));
+                return Impl.Intern_((ilib != null ? (IMtlBaseLib)ilib.Implementation : null));
             }
 
             private IGlobal.IGlobalMAXMaterialLibrary impl;

@@ -554,7 +554,7 @@ namespace Autodesk.Max.Remoting
                 // own objects and not remoting wrappers. Null stays null. An argument that is not
                 // IImplementable makes the "as" cast yield null, and reading Implementation then
                 // throws.
-                return Impl.Create((ptr != null ? (Autodesk.Max.ICollectable)(ptr as IImplementable).Implementation : null), (next != null ? (INewCollectableLinkedListItem)(next as IImplementable).Implementation : null));
+                return Impl.Create((ptr != null ? (Autodesk.Max.ICollectable)ptr.Implementation : null), (next != null ? (INewCollectableLinkedListItem)next.Implementation : null));
             }
         }
 
@@ -645,7 +645,7 @@ namespace Autodesk.Max.Remoting
             {
 
                 // Null is passed on as null. A non-null param0 must implement IImplementable.
-                return Impl.Create((param0 != null ? (INodeAndAnims)(param0 as IImplementable).Implementation : null));
+                return Impl.Create((param0 != null ? (INodeAndAnims)param0.Implementation : null));
             }
         }
 
@@ -965,7 +965,7 @@ namespace Autodesk.Max.Remoting
             private INoteAnimProperty Create_NoteAnimProperty(INoteTrack n)
             {
 
-                return Impl.Create((n != null ? (INoteTrack)(n as IImplementable).Implementation : null));
+                return Impl.Create((n != null ? (INoteTrack)n.Implementation : null));
             }
         }
 
@@ -1062,7 +1062,7 @@ namespace Autodesk.Max.Remoting
 
                 // Only the unwrapped key reaches the inner factory. The result is wrapped again by
                 // the caller of this method.
-                return Impl.Create((n != null ? (Autodesk.Max.INoteKey)(n as IImplementable).Implementation : null));
+                return Impl.Create((n != null ? (Autodesk.Max.INoteKey)n.Implementation : null));
             }
         }
 
@@ -1132,7 +1132,7 @@ namespace Autodesk.Max.Remoting
 
                 // A non-null iv that does not implement IImplementable gives null from the "as"
                 // cast, and reading Implementation then throws.
-                return Impl.Create((iv != null ? (Autodesk.Max.IInterval)(iv as IImplementable).Implementation : null));
+                return Impl.Create((iv != null ? (Autodesk.Max.IInterval)iv.Implementation : null));
             }
         }
 

@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
 
             global::Autodesk.Max.INodeTab Create_ImplNodeTab()
             {
-               return (global::Autodesk.Max.INodeTab)Impl.Create();
+               return Impl.Create();
             }
 			}
 

@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting {
         if (result == null) return null;
         // The new proxy shares this factory's synchronizer, so its own calls are marshalled to the
         // same owning thread.
-        return new RNotifyInfo((INotifyInfo)result, this.__Sync);
+        return new RNotifyInfo(result, this.__Sync);
       }
 
       /// <summary>
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting {
       {
         INotifyPostMerge2Param result = this.InvokeRequired ? (INotifyPostMerge2Param)this.Invoke(new CreateHandler(this.Create_ImplNotifyPostMerge2Param)) : Create_ImplNotifyPostMerge2Param();
         if (result == null) return null;
-        return new RNotifyPostMerge2Param((INotifyPostMerge2Param)result, this.__Sync);
+        return new RNotifyPostMerge2Param(result, this.__Sync);
       }
 
       private delegate INotifyPostMerge2Param CreateHandler();
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting {
       {
         INotifyPostMerge3Param result = this.InvokeRequired ? (INotifyPostMerge3Param)this.Invoke(new CreateHandler(this.Create_ImplNotifyPostMerge3Param)) : Create_ImplNotifyPostMerge3Param();
         if (result == null) return null;
-        return new RNotifyPostMerge3Param((INotifyPostMerge3Param)result, this.__Sync);
+        return new RNotifyPostMerge3Param(result, this.__Sync);
       }
 
       private delegate INotifyPostMerge3Param CreateHandler();
@@ -330,7 +330,7 @@ namespace Autodesk.Max.Remoting {
       {
         INotifyPostOpenParam result = this.InvokeRequired ? (INotifyPostOpenParam)this.Invoke(new CreateHandler(this.Create_ImplNotifyPostOpenParam), fileIOType, fileSaveVersion, fileSaveAsVersion) : Create_ImplNotifyPostOpenParam(fileIOType, fileSaveVersion, fileSaveAsVersion);
         if (result == null) return null;
-        return new RNotifyPostOpenParam((INotifyPostOpenParam)result, this.__Sync);
+        return new RNotifyPostOpenParam(result, this.__Sync);
       }
 
       private delegate INotifyPostOpenParam CreateHandler(FileIOType fileIOType, uint fileSaveVersion, uint fileSaveAsVersion);
@@ -407,7 +407,7 @@ namespace Autodesk.Max.Remoting {
       {
         INotifyPreEval_FrameInfo result = this.InvokeRequired ? (INotifyPreEval_FrameInfo)this.Invoke(new CreateHandler(this.Create_ImplNotifyPreEval_FrameInfo)) : Create_ImplNotifyPreEval_FrameInfo();
         if (result == null) return null;
-        return new RNotifyPreEval_FrameInfo((INotifyPreEval_FrameInfo)result, this.__Sync);
+        return new RNotifyPreEval_FrameInfo(result, this.__Sync);
       }
 
       private delegate INotifyPreEval_FrameInfo CreateHandler();
@@ -483,7 +483,7 @@ namespace Autodesk.Max.Remoting {
         // the type first, then the pointer.
         IObjectDefinitionChangeNotificationParam result = this.InvokeRequired ? (IObjectDefinitionChangeNotificationParam)this.Invoke(new CreateHandler(this.Create_ImplObjectDefinitionChangeNotificationParam), type, definition) : Create_ImplObjectDefinitionChangeNotificationParam(type, definition);
         if (result == null) return null;
-        return new RObjectDefinitionChangeNotificationParam((IObjectDefinitionChangeNotificationParam)result, this.__Sync);
+        return new RObjectDefinitionChangeNotificationParam(result, this.__Sync);
       }
 
       private delegate IObjectDefinitionChangeNotificationParam CreateHandler(ObjectDefinitionChangeNotificationParam.ObjectDefinitionType type, IntPtr definition);
@@ -560,7 +560,7 @@ namespace Autodesk.Max.Remoting {
       {
         IParamAlias result = this.InvokeRequired ? (IParamAlias)this.Invoke(new CreateHandler(this.Create_ImplParamAlias)) : Create_ImplParamAlias();
         if (result == null) return null;
-        return new RParamAlias((IParamAlias)result, this.__Sync);
+        return new RParamAlias(result, this.__Sync);
       }
 
       private delegate IParamAlias CreateHandler();
@@ -632,7 +632,7 @@ namespace Autodesk.Max.Remoting {
       {
         IParamDef result = this.InvokeRequired ? (IParamDef)this.Invoke(new CreateHandler(this.Create_ImplParamDef)) : Create_ImplParamDef();
         if (result == null) return null;
-        return new RParamDef((IParamDef)result, this.__Sync);
+        return new RParamDef(result, this.__Sync);
       }
 
       private delegate IParamDef CreateHandler();
@@ -704,7 +704,7 @@ namespace Autodesk.Max.Remoting {
       {
         IParticleID result = this.InvokeRequired ? (IParticleID)this.Invoke(new CreateHandler(this.Create_ImplParticleID)) : Create_ImplParticleID();
         if (result == null) return null;
-        return new RParticleID((IParticleID)result, this.__Sync);
+        return new RParticleID(result, this.__Sync);
       }
 
       private delegate IParticleID CreateHandler();
@@ -776,7 +776,7 @@ namespace Autodesk.Max.Remoting {
       {
         IPerformOut result = this.InvokeRequired ? (IPerformOut)this.Invoke(new CreateHandler(this.Create_ImplPerformOut)) : Create_ImplPerformOut();
         if (result == null) return null;
-        return new RPerformOut((IPerformOut)result, this.__Sync);
+        return new RPerformOut(result, this.__Sync);
       }
 
       private delegate IPerformOut CreateHandler();
@@ -849,7 +849,7 @@ namespace Autodesk.Max.Remoting {
       {
         IPB2Value result = this.InvokeRequired ? (IPB2Value)this.Invoke(new CreateHandler(this.Create_ImplPB2Value)) : Create_ImplPB2Value();
         if (result == null) return null;
-        return new RPB2Value((IPB2Value)result, this.__Sync);
+        return new RPB2Value(result, this.__Sync);
       }
 
       private delegate IPB2Value CreateHandler();
@@ -938,7 +938,7 @@ namespace Autodesk.Max.Remoting {
       {
         IPFActiveActionDataRequest result = this.InvokeRequired ? (IPFActiveActionDataRequest)this.Invoke(new CreateHandler(this.Create_ImplPFActiveActionDataRequest)) : Create_ImplPFActiveActionDataRequest();
         if (result == null) return null;
-        return new RPFActiveActionDataRequest((IPFActiveActionDataRequest)result, this.__Sync);
+        return new RPFActiveActionDataRequest(result, this.__Sync);
       }
 
       private delegate IPFActiveActionDataRequest CreateHandler();
@@ -1011,7 +1011,7 @@ namespace Autodesk.Max.Remoting {
       {
         IRealPixel result = this.InvokeRequired ? (IRealPixel)this.Invoke(new CreateHandler(this.Create_ImplRealPixel)) : Create_ImplRealPixel();
         if (result == null) return null;
-        return new RRealPixel((IRealPixel)result, this.__Sync);
+        return new RRealPixel(result, this.__Sync);
       }
 
       private delegate IRealPixel CreateHandler();
@@ -1082,7 +1082,7 @@ namespace Autodesk.Max.Remoting {
       {
         ISaveSubAnimInfo result = this.InvokeRequired ? (ISaveSubAnimInfo)this.Invoke(new CreateHandler(this.Create_ImplSaveSubAnimInfo)) : Create_ImplSaveSubAnimInfo();
         if (result == null) return null;
-        return new RSaveSubAnimInfo((ISaveSubAnimInfo)result, this.__Sync);
+        return new RSaveSubAnimInfo(result, this.__Sync);
       }
 
       private delegate ISaveSubAnimInfo CreateHandler();
@@ -1154,7 +1154,7 @@ namespace Autodesk.Max.Remoting {
       {
         ISceneInfo result = this.InvokeRequired ? (ISceneInfo)this.Invoke(new CreateHandler(this.Create_ImplSceneInfo)) : Create_ImplSceneInfo();
         if (result == null) return null;
-        return new RSceneInfo((ISceneInfo)result, this.__Sync);
+        return new RSceneInfo(result, this.__Sync);
       }
 
       private delegate ISceneInfo CreateHandler();
@@ -1229,7 +1229,7 @@ namespace Autodesk.Max.Remoting {
       {
         ISchedule result = this.InvokeRequired ? (ISchedule)this.Invoke(new CreateHandler(this.Create_ImplSchedule)) : Create_ImplSchedule();
         if (result == null) return null;
-        return new RSchedule((ISchedule)result, this.__Sync);
+        return new RSchedule(result, this.__Sync);
       }
 
       private delegate ISchedule CreateHandler();

@@ -536,7 +536,7 @@ public partial class R__Global : IGlobal, IImplementable {
             // Implementation before reaching the real factory, so the underlying object never
             // receives a wrapper it cannot use. A null argument passes through as null instead of
             // being dereferenced.
-            return Impl.Create((tsurf != null) ? ((INURBSTextureSurface)(object)((IImplementable)(object)tsurf).Implementation) : null);
+            return Impl.Create((tsurf != null) ? ((INURBSTextureSurface)((IImplementable)(object)tsurf).Implementation) : null);
         }
     }
 
@@ -809,7 +809,7 @@ public partial class R__Global : IGlobal, IImplementable {
         private INUScaleCtrlApparatusCMode Create_ImplNUScaleCtrlApparatusCMode(IControl c, IIObjParam i) {
             // Both arguments are unwrapped to their Implementation independently. Either may be
             // null and is then forwarded as null, so the real factory sees raw objects only.
-            return Impl.Create((c != null) ? ((IControl)(object)((IImplementable)(object)c).Implementation) : null, (i != null) ? ((IIObjParam)(object)((IImplementable)(object)i).Implementation) : null);
+            return Impl.Create((c != null) ? ((IControl)((IImplementable)(object)c).Implementation) : null, (i != null) ? ((IIObjParam)((IImplementable)(object)i).Implementation) : null);
         }
     }
 
@@ -864,7 +864,7 @@ public partial class R__Global : IGlobal, IImplementable {
         private INUScaleModBoxCMode Create_ImplNUScaleModBoxCMode(IBaseObject o, IIObjParam i) {
             // Same unwrapping as the scale-control factory: each non-null argument is replaced by
             // its Implementation, and a null stays null.
-            return Impl.Create((o != null) ? ((IBaseObject)(object)((IImplementable)(object)o).Implementation) : null, (i != null) ? ((IIObjParam)(object)((IImplementable)(object)i).Implementation) : null);
+            return Impl.Create((o != null) ? ((IBaseObject)((IImplementable)(object)o).Implementation) : null, (i != null) ? ((IIObjParam)((IImplementable)(object)i).Implementation) : null);
         }
     }
 }

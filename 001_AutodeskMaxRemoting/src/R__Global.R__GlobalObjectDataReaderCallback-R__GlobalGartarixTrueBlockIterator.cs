@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting
                 // factory expects its own types, not proxies. The argument must implement
                 // IImplementable, or the cast yields null and reading Implementation throws. A
                 // null argument is passed through as null.
-                return Impl.Create(ob != null ? (IObject) (ob as IImplementable).Implementation : null);
+                return Impl.Create(ob != null ? (IObject) ob.Implementation : null);
             }
 
             public override IObjectState Create(IObjectState os)
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The source state is unwrapped to its SDK object before the copy is made. A null
                 // argument stays null.
-                return Impl.Create(os != null ? (IObjectState) (os as IImplementable).Implementation : null);
+                return Impl.Create(os != null ? (IObjectState) os.Implementation : null);
             }
         }
         /// <summary>
@@ -280,7 +280,7 @@ namespace Autodesk.Max.Remoting
             {
                 // A non-null node must implement IImplementable, so that its SDK object can be
                 // passed to the real factory.
-                return Impl.Create(n != null ? (IINode) (n as IImplementable).Implementation : null);
+                return Impl.Create(n != null ? (IINode) n.Implementation : null);
             }
         }
         public partial class R__GlobalOk : IGlobalOk, IImplementable
@@ -437,7 +437,7 @@ namespace Autodesk.Max.Remoting
             {
                 // i, f and h are value types and are passed unchanged. Only l is replaced by its
                 // SDK object, and only when it is not null.
-                return Impl.Create(i, f, h, l != null ? (IBezFont) (l as IImplementable).Implementation : null);
+                return Impl.Create(i, f, h, l != null ? (IBezFont) l.Implementation : null);
             }
         }
         public partial class R__GlobalOpenSubdivParameters : IGlobalOpenSubdivParameters, IImplementable
@@ -571,7 +571,7 @@ namespace Autodesk.Max.Remoting
             {
                 // refTarget is unwrapped when it is not null. commandResId, commandName and
                 // moduleInst pass through unchanged.
-                return Impl.Create(commandResId, commandName, moduleInst, refTarget != null ? (IReferenceTarget) (refTarget as IImplementable).Implementation : null);
+                return Impl.Create(commandResId, commandName, moduleInst, refTarget != null ? (IReferenceTarget) refTarget.Implementation : null);
             }
 
             public override IOperationDesc Create(int commandResId, string commandName, IntPtr moduleInst, IClassDesc classDesc)
@@ -588,7 +588,7 @@ namespace Autodesk.Max.Remoting
             {
                 // classDesc is unwrapped the same way as refTarget in the overload above. A null
                 // argument stays null.
-                return Impl.Create(commandResId, commandName, moduleInst, classDesc != null ? (IClassDesc) (classDesc as IImplementable).Implementation : null);
+                return Impl.Create(commandResId, commandName, moduleInst, classDesc != null ? (IClassDesc) classDesc.Implementation : null);
             }
 
             public override IOperationDesc Create(int commandResId, string commandName, IntPtr moduleInst, string commandDetails)
@@ -672,7 +672,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The source block is unwrapped to its SDK object before the copy is made. A null
                 // argument stays null.
-                return Impl.Create(block != null ? (IGartarixTrueBlock) (block as IImplementable).Implementation : null);
+                return Impl.Create(block != null ? (IGartarixTrueBlock) block.Implementation : null);
             }
 
             public override IGartarixTrueBlock Create(int majorIndex, uint blockIndices)

@@ -112,7 +112,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			Autodesk.Max.IPBAccessor @__retVal = @InvokeRequired ? (Autodesk.Max.IPBAccessor)(@Invoke(new R__Global.R__GlobalPBAccessor.CreateHandler(@Create_ImplPBAccessor) , System.Array.Empty<object>() )) : @Create_ImplPBAccessor();
 			// A null from the factory is passed through as null rather than wrapped, so callers
 			// can still test the result against null.
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			// The result is wrapped with this wrapper's own sync, so calls made on the returned
@@ -181,7 +181,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			// unwrapping, so the wrapper is what crosses threads and Create_ImplPBBitmap unwraps
 			// it on the owning thread.
 			Autodesk.Max.IPBBitmap @__retVal = @InvokeRequired ? (Autodesk.Max.IPBBitmap)(@Invoke(new R__Global.R__GlobalPBBitmap.CreateHandler(@Create_ImplPBBitmap) , new object[]{ @bi }  )) : @Create_ImplPBBitmap(@bi);
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RPBBitmap(@__retVal, @__Sync);
@@ -192,14 +192,14 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			// Implementation before it reaches Impl. A null argument stays null. A non-null
 			// argument that is not IImplementable throws InvalidCastException here. One whose
 			// Implementation is not an IBitmapInfo reaches Impl as null, because of the as cast.
-			return @Impl.@Create(@bi as System.Object != null ? (((Autodesk.Max.IImplementable)@bi).Implementation as Autodesk.Max.IBitmapInfo) : null);
+			return @Impl.@Create(@bi != null ? (@bi.Implementation as Autodesk.Max.IBitmapInfo) : null);
 		}
 		public override Autodesk.Max.IPBBitmap Create(  )
 		{
 			// Array.Empty supplies the zero-argument case without allocating a new array on each
 			// call.
 			Autodesk.Max.IPBBitmap @__retVal = @InvokeRequired ? (Autodesk.Max.IPBBitmap)(@Invoke(new R__Global.R__GlobalPBBitmap.CreateHandler_(@Create_ImplPBBitmap) , System.Array.Empty<object>() )) : @Create_ImplPBBitmap();
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RPBBitmap(@__retVal, @__Sync);
@@ -268,7 +268,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		public override Autodesk.Max.IPBRescaleParamAccessor Create(  )
 		{
 			Autodesk.Max.IPBRescaleParamAccessor @__retVal = @InvokeRequired ? (Autodesk.Max.IPBRescaleParamAccessor)(@Invoke(new R__Global.R__GlobalPBRescaleParamAccessor.CreateHandler(@Create_ImplPBRescaleParamAccessor) , System.Array.Empty<object>() )) : @Create_ImplPBRescaleParamAccessor();
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RPBRescaleParamAccessor(@__retVal, @__Sync);
@@ -429,7 +429,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		public override Autodesk.Max.IPFHitData Create(  )
 		{
 			Autodesk.Max.IPFHitData @__retVal = @InvokeRequired ? (Autodesk.Max.IPFHitData)(@Invoke(new R__Global.R__GlobalPFHitData.CreateHandler(@Create_ImplPFHitData) , System.Array.Empty<object>() )) : @Create_ImplPFHitData();
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RPFHitData(@__retVal, @__Sync);
@@ -443,7 +443,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			// The argument order in the array must match CreateHandler_, pgroup first and alist
 			// second. Invoke binds by position.
 			Autodesk.Max.IPFHitData @__retVal = @InvokeRequired ? (Autodesk.Max.IPFHitData)(@Invoke(new R__Global.R__GlobalPFHitData.CreateHandler_(@Create_ImplPFHitData) , new object[]{ @pgroup, @alist }  )) : @Create_ImplPFHitData(@pgroup, @alist);
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RPFHitData(@__retVal, @__Sync);
@@ -451,7 +451,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		private Autodesk.Max.IPFHitData Create_ImplPFHitData( Autodesk.Max.IINode @pgroup, Autodesk.Max.IINode @alist )
 		{
 			// Each node is unwrapped on its own, so either may be null independently of the other.
-			return @Impl.@Create(@pgroup as System.Object != null ? (((Autodesk.Max.IImplementable)@pgroup).Implementation as Autodesk.Max.IINode) : null, @alist as System.Object != null ? (((Autodesk.Max.IImplementable)@alist).Implementation as Autodesk.Max.IINode) : null);
+			return @Impl.@Create(@pgroup != null ? (@pgroup.Implementation as Autodesk.Max.IINode) : null, @alist != null ? (@alist.Implementation as Autodesk.Max.IINode) : null);
 		}
 		private delegate Autodesk.Max.IPFHitData CreateHandler();
 		private delegate Autodesk.Max.IPFHitData CreateHandler_( Autodesk.Max.IINode @pgroup, Autodesk.Max.IINode @alist );
@@ -791,7 +791,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		public override Autodesk.Max.IPRVertex Create(  )
 		{
 			Autodesk.Max.IPRVertex @__retVal = @InvokeRequired ? (Autodesk.Max.IPRVertex)(@Invoke(new R__Global.R__GlobalPRVertex.CreateHandler(@Create_ImplPRVertex) , System.Array.Empty<object>() )) : @Create_ImplPRVertex();
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RPRVertex(@__retVal, @__Sync);
@@ -949,7 +949,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		public override Autodesk.Max.IQuat Create(  )
 		{
 			Autodesk.Max.IQuat @__retVal = @InvokeRequired ? (Autodesk.Max.IQuat)(@Invoke(new R__Global.R__GlobalQuat.CreateHandler(@Create_ImplQuat) , System.Array.Empty<object>() )) : @Create_ImplQuat();
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RQuat(@__retVal, @__Sync);
@@ -965,7 +965,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			// floats or doubles in the argument array must match that delegate's parameter types,
 			// or the dynamic call throws.
 			Autodesk.Max.IQuat @__retVal = @InvokeRequired ? (Autodesk.Max.IQuat)(@Invoke(new R__Global.R__GlobalQuat.CreateHandler_(@Create_ImplQuat) , new object[]{ @X, @Y, @Z, @W }  )) : @Create_ImplQuat(@X, @Y, @Z, @W);
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RQuat(@__retVal, @__Sync);
@@ -979,7 +979,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			// The doubles are boxed as doubles, which matches CreateHandler__. Passing them to the
 			// float delegate would fail at dispatch.
 			Autodesk.Max.IQuat @__retVal = @InvokeRequired ? (Autodesk.Max.IQuat)(@Invoke(new R__Global.R__GlobalQuat.CreateHandler__(@Create_ImplQuat) , new object[]{ @X, @Y, @Z, @W }  )) : @Create_ImplQuat(@X, @Y, @Z, @W);
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RQuat(@__retVal, @__Sync);
@@ -991,7 +991,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		public override Autodesk.Max.IQuat Create( Autodesk.Max.IQuat @a )
 		{
 			Autodesk.Max.IQuat @__retVal = @InvokeRequired ? (Autodesk.Max.IQuat)(@Invoke(new R__Global.R__GlobalQuat.CreateHandler___(@Create_ImplQuat) , new object[]{ @a }  )) : @Create_ImplQuat(@a);
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RQuat(@__retVal, @__Sync);
@@ -1000,7 +1000,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		{
 			// The quaternion argument is unwrapped the same way as other wrapped arguments. A null
 			// stays null, and a non-IImplementable object throws InvalidCastException.
-			return @Impl.@Create(@a as System.Object != null ? (((Autodesk.Max.IImplementable)@a).Implementation as Autodesk.Max.IQuat) : null);
+			return @Impl.@Create(@a != null ? (@a.Implementation as Autodesk.Max.IQuat) : null);
 		}
 		public override Autodesk.Max.IQuat Create( System.Single[] @af )
 		{
@@ -1008,7 +1008,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			// it reaches Create_ImplQuat as one Single[] argument and is never spread across
 			// several parameters.
 			Autodesk.Max.IQuat @__retVal = @InvokeRequired ? (Autodesk.Max.IQuat)(@Invoke(new R__Global.R__GlobalQuat.CreateHandler____(@Create_ImplQuat) , new object[]{ @af }  )) : @Create_ImplQuat(@af);
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RQuat(@__retVal, @__Sync);
@@ -1022,7 +1022,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		public override Autodesk.Max.IQuat Create( Autodesk.Max.IMatrix3 @mat )
 		{
 			Autodesk.Max.IQuat @__retVal = @InvokeRequired ? (Autodesk.Max.IQuat)(@Invoke(new R__Global.R__GlobalQuat.CreateHandler_____(@Create_ImplQuat) , new object[]{ @mat }  )) : @Create_ImplQuat(@mat);
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RQuat(@__retVal, @__Sync);
@@ -1031,12 +1031,12 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		{
 			// The matrix is unwrapped to its Implementation. An Implementation that is not an
 			// IMatrix3 reaches Impl as null.
-			return @Impl.@Create(@mat as System.Object != null ? (((Autodesk.Max.IImplementable)@mat).Implementation as Autodesk.Max.IMatrix3) : null);
+			return @Impl.@Create(@mat != null ? (@mat.Implementation as Autodesk.Max.IMatrix3) : null);
 		}
 		public override Autodesk.Max.IQuat Create( Autodesk.Max.IAngAxis @aa )
 		{
 			Autodesk.Max.IQuat @__retVal = @InvokeRequired ? (Autodesk.Max.IQuat)(@Invoke(new R__Global.R__GlobalQuat.CreateHandler______(@Create_ImplQuat) , new object[]{ @aa }  )) : @Create_ImplQuat(@aa);
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RQuat(@__retVal, @__Sync);
@@ -1044,12 +1044,12 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		private Autodesk.Max.IQuat Create_ImplQuat( Autodesk.Max.IAngAxis @aa )
 		{
 			// The angle-axis argument follows the same unwrapping rule as the matrix argument.
-			return @Impl.@Create(@aa as System.Object != null ? (((Autodesk.Max.IImplementable)@aa).Implementation as Autodesk.Max.IAngAxis) : null);
+			return @Impl.@Create(@aa != null ? (@aa.Implementation as Autodesk.Max.IAngAxis) : null);
 		}
 		public override Autodesk.Max.IQuat Create( Autodesk.Max.IPoint3 @V, float @W )
 		{
 			Autodesk.Max.IQuat @__retVal = @InvokeRequired ? (Autodesk.Max.IQuat)(@Invoke(new R__Global.R__GlobalQuat.CreateHandler_______(@Create_ImplQuat) , new object[]{ @V, @W }  )) : @Create_ImplQuat(@V, @W);
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RQuat(@__retVal, @__Sync);
@@ -1057,7 +1057,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		private Autodesk.Max.IQuat Create_ImplQuat( Autodesk.Max.IPoint3 @V, float @W )
 		{
 			// Only the Point3 is unwrapped. W is a plain float and is passed unchanged.
-			return @Impl.@Create(@V as System.Object != null ? (((Autodesk.Max.IImplementable)@V).Implementation as Autodesk.Max.IPoint3) : null, @W);
+			return @Impl.@Create(@V != null ? (@V.Implementation as Autodesk.Max.IPoint3) : null, @W);
 		}
 		/// <summary>
 		/// The order and names of these delegates carry no meaning beyond pairing each one with its
@@ -1123,7 +1123,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 			// The call goes through Invoke only when off the owning thread. The returned value is
 			// wrapped with the same sync.
 			Autodesk.Max.IQuatValue @__retVal = @InvokeRequired ? (Autodesk.Max.IQuatValue)(@Invoke(new R__Global.R__GlobalQuatValue.CreateHandler(@Create_ImplQuatValue) , new object[]{ @init_quat }  )) : @Create_ImplQuatValue(@init_quat);
-			if (((object)@__retVal) == null) {
+			if ((@__retVal) == null) {
 				return null;
 			}
 			return new Autodesk.Max.Remoting.RQuatValue(@__retVal, @__Sync);
@@ -1132,7 +1132,7 @@ public partial class R__Global : Autodesk.Max.IGlobal, Autodesk.Max.IImplementab
 		{
 			// A null init_quat reaches Impl as null. What Impl does with it is up to the
 			// implementation.
-			return @Impl.@Create(@init_quat as System.Object != null ? (((Autodesk.Max.IImplementable)@init_quat).Implementation as Autodesk.Max.IQuat) : null);
+			return @Impl.@Create(@init_quat != null ? (@init_quat.Implementation as Autodesk.Max.IQuat) : null);
 		}
 	}
 }

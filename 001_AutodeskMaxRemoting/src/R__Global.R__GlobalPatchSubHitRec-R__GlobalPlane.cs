@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
           // Runs on the owning thread. Each wrapped argument is replaced by its underlying
           // implementation before it reaches Impl, and null arguments stay null. The two int
           // values are passed through unchanged.
-          return Impl.Create(dist, patch != null ? (IPatchMesh) ((patch as IImplementable).Implementation) : (IPatchMesh) null, index, type, next != null ? (IPatchSubHitRec) ((next as IImplementable).Implementation) : (IPatchSubHitRec) null);
+          return Impl.Create(dist, patch != null ? (IPatchMesh) (patch.Implementation) : null, index, type, next != null ? (IPatchSubHitRec) (next.Implementation) : null);
       }
     }
     /// <summary>(internal use only)</summary>
@@ -283,7 +283,7 @@ namespace Autodesk.Max.Remoting
       {
           // Passes the underlying implementation of from to Impl rather than the wrapper. Null is
           // forwarded as null.
-          return Impl.Create(from != null ? (IPatchVec) ((from as IImplementable).Implementation) : (IPatchVec) null);
+          return Impl.Create(from != null ? (IPatchVec) (from.Implementation) : null);
       }
     }
     /// <summary>(internal use only)</summary>
@@ -378,7 +378,7 @@ namespace Autodesk.Max.Remoting
       {
           // Passes the underlying implementation of from to Impl rather than the wrapper. Null is
           // forwarded as null.
-          return Impl.Create(from != null ? (IPatchVert) ((from as IImplementable).Implementation) : (IPatchVert) null);
+          return Impl.Create(from != null ? (IPatchVert) (from.Implementation) : null);
       }
     }
     /// <summary>(internal use only)</summary>
@@ -1246,7 +1246,7 @@ namespace Autodesk.Max.Remoting
       {
           // Both points are replaced by their underlying implementations. Null is forwarded as
           // null for either argument independently.
-          return Impl.Create(normal != null ? (IPoint3) ((normal as IImplementable).Implementation) : (IPoint3) null, point != null ? (IPoint3) ((point as IImplementable).Implementation) : (IPoint3) null);
+          return Impl.Create(normal != null ? (IPoint3) (normal.Implementation) : null, point != null ? (IPoint3) (point.Implementation) : null);
       }
       /// <summary>Create a new Plane.
       /// Plane* CreatePlane(Point3* normal, Point3* point); (full: ?CreatePlane@@YAPEAUPlane@@PEAUPoint3@@0@Z)

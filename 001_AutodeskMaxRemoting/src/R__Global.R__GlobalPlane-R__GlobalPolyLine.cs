@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 { if (InvokeRequired) return (Autodesk.Max.IPlane)Invoke(new System.Func<Autodesk.Max.IPlane>(() => this.MsXYPlane));
-                    var v_ = (global::Autodesk.Max.IPlane)(Impl.MsXYPlane); return v_ == null ? null : new global::Autodesk.Max.Remoting.RPlane(v_, __Sync);
+                    var v_ = (Impl.MsXYPlane); return v_ == null ? null : new global::Autodesk.Max.Remoting.RPlane(v_, __Sync);
                 }
             }
         
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 { if (InvokeRequired) return (Autodesk.Max.IPlane)Invoke(new System.Func<Autodesk.Max.IPlane>(() => this.MsXZPlane));
-                    var v_ = (global::Autodesk.Max.IPlane)(Impl.MsXZPlane); return v_ == null ? null : new global::Autodesk.Max.Remoting.RPlane(v_, __Sync);
+                    var v_ = (Impl.MsXZPlane); return v_ == null ? null : new global::Autodesk.Max.Remoting.RPlane(v_, __Sync);
                 }
             }
         
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
             {
                 get
                 { if (InvokeRequired) return (Autodesk.Max.IPlane)Invoke(new System.Func<Autodesk.Max.IPlane>(() => this.MsYZPlane));
-                    var v_ = (global::Autodesk.Max.IPlane)(Impl.MsYZPlane); return v_ == null ? null : new global::Autodesk.Max.Remoting.RPlane(v_, __Sync);
+                    var v_ = (Impl.MsYZPlane); return v_ == null ? null : new global::Autodesk.Max.Remoting.RPlane(v_, __Sync);
                 }
             }
             
@@ -493,7 +493,7 @@ namespace Autodesk.Max.Remoting
                 // its Implementation. A null argument is passed through as null. Any non-null
                 // argument must implement IImplementable, or the member access throws
                 // NullReferenceException.
-                return Impl.Create(a != null ? (Autodesk.Max.IPoint2)((a as IImplementable).Implementation) : null);
+                return Impl.Create(a != null ? (Autodesk.Max.IPoint2)(a.Implementation) : null);
             }
             
             /// <summary>
@@ -647,7 +647,7 @@ namespace Autodesk.Max.Remoting
             private IPoint2Value Create_ImplPoint2Value(Autodesk.Max.IPoint2 ipoint)
             {
                 // Replaces a wrapped point with its native object and passes null through as null.
-                return Impl.Create(ipoint != null ? (Autodesk.Max.IPoint2)((ipoint as IImplementable).Implementation) : null);
+                return Impl.Create(ipoint != null ? (Autodesk.Max.IPoint2)(ipoint.Implementation) : null);
             }
             
             /// <summary>
@@ -702,7 +702,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each IValue argument is swapped for its native object when non-null. A null
                 // argument goes to the native factory as null.
-                return Impl.Create(x != null ? (Autodesk.Max.IValue)((x as IImplementable).Implementation) : null, y != null ? (Autodesk.Max.IValue)((y as IImplementable).Implementation) : null);
+                return Impl.Create(x != null ? (Autodesk.Max.IValue)(x.Implementation) : null, y != null ? (Autodesk.Max.IValue)(y.Implementation) : null);
             }
 
             private delegate IPoint2Value CreateHandler(Autodesk.Max.IPoint2 ipoint);
@@ -881,7 +881,7 @@ namespace Autodesk.Max.Remoting
             private IPoint3 Create_ImplPoint3(Autodesk.Max.IPoint3 a)
             {
                 // Passes null through and otherwise hands over the argument's native object.
-                return Impl.Create(a != null ? (Autodesk.Max.IPoint3)((a as IImplementable).Implementation) : null);
+                return Impl.Create(a != null ? (Autodesk.Max.IPoint3)(a.Implementation) : null);
             }
             
             /// <summary>
@@ -918,7 +918,7 @@ namespace Autodesk.Max.Remoting
             private IPoint3 Create_ImplPoint3(Autodesk.Max.IColor c)
             {
                 // Passes null through as null; a non-null colour must implement IImplementable.
-                return Impl.Create(c != null ? (Autodesk.Max.IColor)((c as IImplementable).Implementation) : null);
+                return Impl.Create(c != null ? (Autodesk.Max.IColor)(c.Implementation) : null);
             }
             
             public override IPoint3 Create(Autodesk.Max.IAColor c)
@@ -935,7 +935,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Passes null through as null; a non-null alpha colour must implement
                 // IImplementable.
-                return Impl.Create(c != null ? (Autodesk.Max.IAColor)((c as IImplementable).Implementation) : null);
+                return Impl.Create(c != null ? (Autodesk.Max.IAColor)(c.Implementation) : null);
             }
             
             /// <summary>
@@ -956,7 +956,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Passes null through as null and unwraps a non-null 4D point to its native
                 // object.
-                return Impl.Create(p != null ? (Autodesk.Max.IPoint4)((p as IImplementable).Implementation) : null);
+                return Impl.Create(p != null ? (Autodesk.Max.IPoint4)(p.Implementation) : null);
             }
 
             /// <summary>
@@ -1221,7 +1221,7 @@ namespace Autodesk.Max.Remoting
             private IPoint4 Create_ImplPoint4(Autodesk.Max.IPoint3 a, float W)
             {
                 // A null 3D point is passed through as null together with W.
-                return Impl.Create(a != null ? (Autodesk.Max.IPoint3)((a as IImplementable).Implementation) : null, W);
+                return Impl.Create(a != null ? (Autodesk.Max.IPoint3)(a.Implementation) : null, W);
             }
             
             public override IPoint4 Create(Autodesk.Max.IPoint4 param0)
@@ -1239,7 +1239,7 @@ namespace Autodesk.Max.Remoting
             /// </summary>
             private IPoint4 Create_ImplPoint4(Autodesk.Max.IPoint4 param0)
             {
-                return Impl.Create(param0 != null ? (Autodesk.Max.IPoint4)((param0 as IImplementable).Implementation) : null);
+                return Impl.Create(param0 != null ? (Autodesk.Max.IPoint4)(param0.Implementation) : null);
             }
             
             /// <summary>
@@ -1365,7 +1365,7 @@ namespace Autodesk.Max.Remoting
             
             private IPoint4Value Create_ImplPoint4Value(Autodesk.Max.IPoint4 init_point)
             {
-                return Impl.Create(init_point != null ? (Autodesk.Max.IPoint4)((init_point as IImplementable).Implementation) : null);
+                return Impl.Create(init_point != null ? (Autodesk.Max.IPoint4)(init_point.Implementation) : null);
             }
             
             public override IPoint4Value Create(float x, float y, float z, float w)
@@ -1401,7 +1401,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each non-null argument must implement IImplementable. A null argument is passed
                 // to the native factory as null.
-                return Impl.Create(x != null ? (Autodesk.Max.IValue)((x as IImplementable).Implementation) : null, y != null ? (Autodesk.Max.IValue)((y as IImplementable).Implementation) : null, z != null ? (Autodesk.Max.IValue)((z as IImplementable).Implementation) : null, w != null ? (Autodesk.Max.IValue)((w as IImplementable).Implementation) : null);
+                return Impl.Create(x != null ? (Autodesk.Max.IValue)(x.Implementation) : null, y != null ? (Autodesk.Max.IValue)(y.Implementation) : null, z != null ? (Autodesk.Max.IValue)(z.Implementation) : null, w != null ? (Autodesk.Max.IValue)(w.Implementation) : null);
             }
 
             private delegate IPoint4Value CreateHandler(Autodesk.Max.IPoint4 init_point);

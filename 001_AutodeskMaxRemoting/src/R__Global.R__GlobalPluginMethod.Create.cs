@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 				{ return (result != null) ? new RPluginMethod(result, __Sync) : null; }
 			}
 			private Autodesk.Max.IPluginMethod Create_ImplPluginMethod(Autodesk.Max.IMSPlugin t, Autodesk.Max.IValue f) 	
-				{ return Impl.Create((t != null) ? (Autodesk.Max.IMSPlugin)(t as Autodesk.Max.IImplementable).Implementation : null, (f != null) ? (Autodesk.Max.IValue)(f as Autodesk.Max.IImplementable).Implementation : null); }
+				{ return Impl.Create((t != null) ? (Autodesk.Max.IMSPlugin)t.Implementation : null, (f != null) ? (Autodesk.Max.IValue)f.Implementation : null); }
 
 		}
 			}

@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting {
                 // A proxy argument is swapped for the object it wraps before it reaches the real
                 // factory. A null stays null. The argument must implement IImplementable, or the
                 // "as" cast yields null and reading Implementation throws.
-                return Impl.Create(from != null ? (Autodesk.Max.IPolyLine)(from as Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create(from != null ? (Autodesk.Max.IPolyLine)from.Implementation : null);
             }
         }
 
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting {
             private Autodesk.Max.IPolyPt Create_ImplPolyPt(Autodesk.Max.IPoint3 ip, uint f, int a, uint f2) {
                 // Only ip is a proxy and needs unwrapping; f, a and f2 are value types and pass
                 // through unchanged.
-                return Impl.Create(ip != null ? (Autodesk.Max.IPoint3)(ip as Autodesk.Max.IImplementable).Implementation : null, f, a, f2);
+                return Impl.Create(ip != null ? (Autodesk.Max.IPoint3)ip.Implementation : null, f, a, f2);
             }
         }
 
@@ -374,7 +374,7 @@ namespace Autodesk.Max.Remoting {
             private Autodesk.Max.IPolyShape Create_ImplPolyShape(Autodesk.Max.IPolyShape from) {
                 // A null source reaches the real factory as null; any other source must be an
                 // IImplementable proxy.
-                return Impl.Create(from != null ? (Autodesk.Max.IPolyShape)(from as Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create(from != null ? (Autodesk.Max.IPolyShape)from.Implementation : null);
             }
         }
 
@@ -619,7 +619,7 @@ namespace Autodesk.Max.Remoting {
             private Autodesk.Max.IPreciseTimeValue Create_ImplPreciseTimeValue(Autodesk.Max.IPreciseTimeValue v) {
                 // Only this overload takes a proxy, so only it unwraps; null passes through as
                 // null.
-                return Impl.Create(v != null ? (Autodesk.Max.IPreciseTimeValue)(v as Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create(v != null ? (Autodesk.Max.IPreciseTimeValue)v.Implementation : null);
             }
         }
 

@@ -57,7 +57,7 @@ public partial class R__GlobalQuatValue : IGlobal.IGlobalQuatValue, IImplementab
       // Each wrapper argument is unwrapped to its underlying object before it reaches Impl, and a
       // null argument stays null. Because this runs inside the marshalled call, the unwrapping
       // happens on the owning thread.
-      return Impl.Create(w != null ? ((IValue) (w as IImplementable).Implementation) : null, x != null ? ((IValue) (x as IImplementable).Implementation) : null, y != null ? ((IValue) (y as IImplementable).Implementation) : null, z != null ? ((IValue) (z as IImplementable).Implementation) : null);
+      return Impl.Create(w != null ? ((IValue) w.Implementation) : null, x != null ? ((IValue) x.Implementation) : null, y != null ? ((IValue) y.Implementation) : null, z != null ? ((IValue) z.Implementation) : null);
     }
     public override IQuatValue Create(IValue val)
     {
@@ -76,7 +76,7 @@ public partial class R__GlobalQuatValue : IGlobal.IGlobalQuatValue, IImplementab
     {
       // The unwrapping happens here rather than in Create, so it runs on whichever thread executes
       // the call.
-      return Impl.Create(val != null ? ((IValue) (val as IImplementable).Implementation) : null);
+      return Impl.Create(val != null ? ((IValue) val.Implementation) : null);
     }
     public override IQuatValue Create(IAngAxis aa)
     {
@@ -93,7 +93,7 @@ public partial class R__GlobalQuatValue : IGlobal.IGlobalQuatValue, IImplementab
 
     private IQuatValue Create_ImplQuatValue(IAngAxis aa)
     {
-      return Impl.Create(aa != null ? ((IAngAxis) (aa as IImplementable).Implementation) : null);
+      return Impl.Create(aa != null ? ((IAngAxis) aa.Implementation) : null);
     }
     public override IQuatValue Create(IntPtr angles)
     {
@@ -127,7 +127,7 @@ public partial class R__GlobalQuatValue : IGlobal.IGlobalQuatValue, IImplementab
     private IQuatValue Create_ImplQuatValue(IMatrix3 m)
     {
       // A null matrix reaches Impl.Create as null.
-      return Impl.Create(m != null ? ((IMatrix3) (m as IImplementable).Implementation) : null);
+      return Impl.Create(m != null ? ((IMatrix3) m.Implementation) : null);
     }
 
     private delegate IQuatValue CreateHandler(IQuat init_quat);
@@ -708,7 +708,7 @@ public partial class R__GlobalRay : IGlobal.IGlobalRay, IImplementable
     {
       // Both points are unwrapped independently, so either one may be null without affecting the
       // other.
-      return Impl.Create(p_p != null ? ((IPoint3) (p_p as IImplementable).Implementation) : null, p_dir != null ? ((IPoint3) (p_dir as IImplementable).Implementation) : null);
+      return Impl.Create(p_p != null ? ((IPoint3) p_p.Implementation) : null, p_dir != null ? ((IPoint3) p_dir.Implementation) : null);
     }
 }
 public partial class R__GlobalRayValue : IGlobal.IGlobalRayValue, IImplementable
@@ -780,7 +780,7 @@ public partial class R__GlobalRayValue : IGlobal.IGlobalRayValue, IImplementable
 
     private IRayValue Create_ImplRayValue(IPoint3 init_origin, IPoint3 init_dir)
     {
-      return Impl.Create(init_origin != null ? ((IPoint3) (init_origin as IImplementable).Implementation) : null, init_dir != null ? ((IPoint3) (init_dir as IImplementable).Implementation) : null);
+      return Impl.Create(init_origin != null ? ((IPoint3) init_origin.Implementation) : null, init_dir != null ? ((IPoint3) init_dir.Implementation) : null);
     }
     public override IRayValue Create(IRay init_ray)
     {
@@ -797,7 +797,7 @@ public partial class R__GlobalRayValue : IGlobal.IGlobalRayValue, IImplementable
 
     private IRayValue Create_ImplRayValue(IRay init_ray)
     {
-      return Impl.Create(init_ray != null ? ((IRay) (init_ray as IImplementable).Implementation) : null);
+      return Impl.Create(init_ray != null ? ((IRay) init_ray.Implementation) : null);
     }
 }
 public partial class R__GlobalReadonlyTextFileStream : IGlobal.IGlobalReadonlyTextFileStream, IImplementable

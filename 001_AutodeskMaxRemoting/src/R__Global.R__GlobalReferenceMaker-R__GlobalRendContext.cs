@@ -384,7 +384,7 @@ namespace Autodesk.Max.Remoting
 				// factory. A null argument stays null. A non-null argument that does not implement
 				// IImplementable makes the "as" cast null and throws NullReferenceException. The
 				// int "which" is passed through unchanged.
-				return Impl.Create<T> (mgr != null ? (IRefMgr<T>)(mgr as IImplementable).Implementation : null, which, ref_ != null ? (IReferenceTarget)(ref_ as IImplementable).Implementation : null);
+				return Impl.Create<T> (mgr != null ? (IRefMgr<T>)mgr.Implementation : null, which, ref_ != null ? (IReferenceTarget)ref_.Implementation : null);
 			}
 
 			/// <summary>
@@ -457,7 +457,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Both arguments must be null or implement IImplementable. Otherwise the unwrap
 				// throws before the factory is reached.
-				return Impl.Create (ref_ != null ? (IReferenceTarget)(ref_ as IImplementable).Implementation : null, valid != null ? (IInterval)(valid as IImplementable).Implementation : null);
+				return Impl.Create (ref_ != null ? (IReferenceTarget)ref_.Implementation : null, valid != null ? (IInterval)valid.Implementation : null);
 			}
 			public override IRefTarget Create (IRefTarget refTarget)
 			{
@@ -473,7 +473,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// refTarget is usually an RRefTarget from an earlier Create call. Unwrapping it
 				// hands the factory the underlying object rather than the wrapper.
-				return Impl.Create (refTarget != null ? (IRefTarget)(refTarget as IImplementable).Implementation : null);
+				return Impl.Create (refTarget != null ? (IRefTarget)refTarget.Implementation : null);
 			}
 
 			/// <summary>
@@ -794,7 +794,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// categories is unwrapped to its underlying bit array, and null passes through.
 				// version goes to the factory unchanged.
-				return Impl.Create (version, categories != null ? (IBitArray)(categories as IImplementable).Implementation : null);
+				return Impl.Create (version, categories != null ? (IBitArray)categories.Implementation : null);
 			}
 
 			private delegate IRenderPresetsContext CreateHandler(int version, IBitArray categories);

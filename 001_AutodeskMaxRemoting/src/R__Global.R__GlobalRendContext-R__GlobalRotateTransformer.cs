@@ -456,7 +456,7 @@ if(__retVal == null) return null;
       /// null. The unwrapping sits inside the marshalled body, so Implementation is read on the
       /// owning thread.
       /// </summary>
-      private IRotateCtrlApparatus Create_ImplRotateCtrlApparatus(IControl c, IIObjParam i) { return Impl.Create(c != null ? (IControl)(c as IImplementable).Implementation : null, i != null ? (IIObjParam)(i as IImplementable).Implementation : null); }
+      private IRotateCtrlApparatus Create_ImplRotateCtrlApparatus(IControl c, IIObjParam i) { return Impl.Create(c != null ? (IControl)c.Implementation : null, i != null ? (IIObjParam)i.Implementation : null); }
       
       /// <summary>
       /// Parameter order here fixes the order of the object array built in Create.
@@ -497,7 +497,7 @@ if(__retVal == null) return null;
       /// <summary>
       /// A non-null c or i must implement IImplementable. A null is forwarded as null.
       /// </summary>
-      private IRotateCtrlApparatusCMode Create_ImplRotateCtrlApparatusCMode(IControl c, IIObjParam i) { return Impl.Create(c != null ? (IControl)(c as IImplementable).Implementation : null, i != null ? (IIObjParam)(i as IImplementable).Implementation : null); }
+      private IRotateCtrlApparatusCMode Create_ImplRotateCtrlApparatusCMode(IControl c, IIObjParam i) { return Impl.Create(c != null ? (IControl)c.Implementation : null, i != null ? (IIObjParam)i.Implementation : null); }
       
       private delegate IRotateCtrlApparatusCMode CreateHandler(IControl c, IIObjParam i);
       #endregion
@@ -537,7 +537,7 @@ if(__retVal == null) return null;
       /// A non-null o or i must implement IImplementable, since its underlying object is what the
       /// real factory receives.
       /// </summary>
-      private IRotateModBox Create_ImplRotateModBox(IBaseObject o, IIObjParam i) { return Impl.Create(o != null ? (IBaseObject)(o as IImplementable).Implementation : null, i != null ? (IIObjParam)(i as IImplementable).Implementation : null); }
+      private IRotateModBox Create_ImplRotateModBox(IBaseObject o, IIObjParam i) { return Impl.Create(o != null ? (IBaseObject)o.Implementation : null, i != null ? (IIObjParam)i.Implementation : null); }
       
       private delegate IRotateModBox CreateHandler(IBaseObject o, IIObjParam i);
       #endregion
@@ -574,7 +574,7 @@ if(__retVal == null) return null;
       /// <summary>
       /// The unwrapping runs inside the marshalled body, on the owning thread.
       /// </summary>
-      private IRotateModBoxCMode Create_ImplRotateModBoxCMode(IBaseObject o, IIObjParam i) { return Impl.Create(o != null ? (IBaseObject)(o as IImplementable).Implementation : null, i != null ? (IIObjParam)(i as IImplementable).Implementation : null); }
+      private IRotateModBoxCMode Create_ImplRotateModBoxCMode(IBaseObject o, IIObjParam i) { return Impl.Create(o != null ? (IBaseObject)o.Implementation : null, i != null ? (IIObjParam)i.Implementation : null); }
       
       private delegate IRotateModBoxCMode CreateHandler(IBaseObject o, IIObjParam i);
       #endregion

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting {
 				// The argument is unwrapped to its underlying object before it reaches the real
 				// factory. Null passes through unchanged, and an argument that does not implement
 				// IImplementable fails the cast with InvalidCastException.
-				return Impl.Create(i == null ? null : (IIObjParam)((IImplementable)i).Implementation, so);
+				return Impl.Create(i == null ? null : (IIObjParam)i.Implementation, so);
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			private IRotationValue Create_ImplRotationValue(IPoint3 a, Autodesk.Max.RotationValue.EulerType et) {
 				// The point is unwrapped, and a null point is forwarded as null.
-				return impl.Create(a == null ? null : (IPoint3)((IImplementable)a).Implementation, et);
+				return impl.Create(a == null ? null : (IPoint3)a.Implementation, et);
 			}
 
 			private delegate IRotationValue CreateHandler__(IQuat q);
@@ -152,7 +152,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			private IRotationValue Create_ImplRotationValue(IQuat q) {
 				// Null is forwarded; any other value must implement IImplementable.
-				return impl.Create(q == null ? null : (IQuat)((IImplementable)q).Implementation);
+				return impl.Create(q == null ? null : (IQuat)q.Implementation);
 			}
 
 			private delegate IRotationValue CreateHandler___(IRotationValue src);
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting {
 				return new RRotationValue(ret, __Sync);
 			}
 			private IRotationValue Create_ImplRotationValue(IRotationValue src) {
-				return impl.Create(src == null ? null : (IRotationValue)((IImplementable)src).Implementation);
+				return impl.Create(src == null ? null : (IRotationValue)src.Implementation);
 			}
 
 			private delegate bool IsEulerHandler(int rep);
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			private IRuntimeError Create_ImplRuntimeError(string d1, IValue ii) {
 				// A null value is forwarded as null instead of being dereferenced.
-				return impl.Create(d1, ii == null ? null : (IValue)((IImplementable)ii).Implementation);
+				return impl.Create(d1, ii == null ? null : (IValue)ii.Implementation);
 			}
 
 			private delegate IRuntimeError CreateHandler___(string d1, string d2, IValue ii);
@@ -304,7 +304,7 @@ namespace Autodesk.Max.Remoting {
 			private IRuntimeError Create_ImplRuntimeError(string d1, string d2, IValue ii) {
 				// The strings are forwarded unchanged and ii is unwrapped, keeping the same
 				// argument order as the public overload.
-				return impl.Create(d1, d2, ii == null ? null : (IValue)((IImplementable)ii).Implementation);
+				return impl.Create(d1, d2, ii == null ? null : (IValue)ii.Implementation);
 			}
 
 			private delegate IRuntimeError CreateHandler____(IValue ii);
@@ -319,7 +319,7 @@ namespace Autodesk.Max.Remoting {
 			}
 			private IRuntimeError Create_ImplRuntimeError(IValue ii) {
 				// Unwraps the single value; null is forwarded as null.
-				return impl.Create(ii == null ? null : (IValue)((IImplementable)ii).Implementation);
+				return impl.Create(ii == null ? null : (IValue)ii.Implementation);
 			}
 		}
 
@@ -596,7 +596,7 @@ namespace Autodesk.Max.Remoting {
 				return new RSafeArrayWrapper(ret, __Sync);
 			}
 			private ISafeArrayWrapper Create_ImplSafeArrayWrapper(IArray dataArray, int nDims) {
-				return impl.Create(dataArray == null ? null : (IArray)((IImplementable)dataArray).Implementation, nDims);
+				return impl.Create(dataArray == null ? null : (IArray)dataArray.Implementation, nDims);
 			}
 
 			private delegate ISafeArrayWrapper CreateHandler__(IArray dataArray, IArray lBoundsArray, int nDims);
@@ -614,7 +614,7 @@ namespace Autodesk.Max.Remoting {
 			private ISafeArrayWrapper Create_ImplSafeArrayWrapper(IArray dataArray, IArray lBoundsArray, int nDims) {
 				// Each array is unwrapped on its own, so either one may be null without affecting
 				// the other.
-				return impl.Create(dataArray == null ? null : (IArray)((IImplementable)dataArray).Implementation, lBoundsArray == null ? null : (IArray)((IImplementable)lBoundsArray).Implementation, nDims);
+				return impl.Create(dataArray == null ? null : (IArray)dataArray.Implementation, lBoundsArray == null ? null : (IArray)lBoundsArray.Implementation, nDims);
 			}
 
 			private delegate int GetDataArrayDimensionsHandler(IArray testArray);
@@ -628,7 +628,7 @@ namespace Autodesk.Max.Remoting {
 				else return (int)Invoke(new GetDataArrayDimensionsHandler(GetDataArrayDimensions_ImplSafeArrayWrapper), new object[] {testArray});
 			}
 			private int GetDataArrayDimensions_ImplSafeArrayWrapper(IArray testArray) {
-				return impl.GetDataArrayDimensions(testArray == null ? null : (IArray)((IImplementable)testArray).Implementation); 
+				return impl.GetDataArrayDimensions(testArray == null ? null : (IArray)testArray.Implementation); 
 			}
 
 			private delegate void CheckDataArrayHandler(IArray testArray, int nDims, IntPtr pCount);
@@ -649,7 +649,7 @@ namespace Autodesk.Max.Remoting {
 			private void CheckDataArray_ImplSafeArrayWrapper(IArray testArray, int nDims, IntPtr pCount) {
 				// pCount is a raw pointer and is handed to the factory as it is, without
 				// unwrapping.
-				impl.CheckDataArray(testArray == null ? null : (IArray)((IImplementable)testArray).Implementation, nDims, pCount); 
+				impl.CheckDataArray(testArray == null ? null : (IArray)testArray.Implementation, nDims, pCount); 
 			}
 		}
 

@@ -45,7 +45,7 @@ public partial class R__Global {
 		private ISSFilletTransformer Create_ImplSSFilletTransformer(Autodesk.Max.IIObjParam i) {
 			// The wrapped object is unwrapped before the call, so a non-null i must implement
 			// IImplementable or the cast throws.
-			return Impl.Create(i == null ? null : (Autodesk.Max.IIObjParam)(i as IImplementable).Implementation);
+			return Impl.Create(i == null ? null : (Autodesk.Max.IIObjParam)i.Implementation);
 		}
 		/// <summary>
 		/// Typed delegate so Invoke can call the private implementation with the boxed argument

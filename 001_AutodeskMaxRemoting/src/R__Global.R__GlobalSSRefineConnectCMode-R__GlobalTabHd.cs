@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting
 				// Proxies passed in are unwrapped to their underlying implementation before
 				// reaching the native factory; a null argument passes through as null. An argument
 				// that does not implement IImplementable fails here with an exception.
-				return Impl.Create(i == null ? null : (Autodesk.Max.IIObjParam)((Autodesk.Max.IImplementable)(i as Autodesk.Max.IImplementable)).Implementation);
+				return Impl.Create(i == null ? null : (Autodesk.Max.IIObjParam)((i as Autodesk.Max.IImplementable)).Implementation);
 			}
 		}
 
@@ -354,7 +354,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Only the reference-type arguments are unwrapped; the float values t and d pass
 				// through unchanged.
-				return Impl.Create(b == null ? null : (Autodesk.Max.ISSConstraintPoint)((Autodesk.Max.IImplementable)(b as Autodesk.Max.IImplementable)).Implementation, l == null ? null : (Autodesk.Max.IPoint3)((Autodesk.Max.IImplementable)(l as Autodesk.Max.IImplementable)).Implementation, t, d);
+				return Impl.Create(b == null ? null : (Autodesk.Max.ISSConstraintPoint)((b as Autodesk.Max.IImplementable)).Implementation, l == null ? null : (Autodesk.Max.IPoint3)((l as Autodesk.Max.IImplementable)).Implementation, t, d);
 			}
 		}
 
@@ -635,7 +635,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The incoming table must be a proxy that implements IImplementable; its
 				// implementation, not the proxy itself, is handed to the native factory.
-				return Impl.Create<T>(tb == null ? null : (Autodesk.Max.ITab<T>)((Autodesk.Max.IImplementable)(tb as Autodesk.Max.IImplementable)).Implementation);
+				return Impl.Create<T>(tb == null ? null : (Autodesk.Max.ITab<T>)((tb as Autodesk.Max.IImplementable)).Implementation);
 			}
 		}
 
@@ -786,7 +786,7 @@ namespace Autodesk.Max.Remoting
 			}
 			Autodesk.Max.ITabDialogPointer Create_ImplTabDialogPointer(Autodesk.Max.IITabbedDialog dlg)
 			{
-				return Impl.Create(dlg == null ? null : (Autodesk.Max.IITabbedDialog)((Autodesk.Max.IImplementable)(dlg as Autodesk.Max.IImplementable)).Implementation);
+				return Impl.Create(dlg == null ? null : (Autodesk.Max.IITabbedDialog)((dlg as Autodesk.Max.IImplementable)).Implementation);
 			}
 			/// <summary>
 			/// Each additional overload needs its own delegate type, so the name gains another
@@ -805,7 +805,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The source pointer is unwrapped like any other proxy argument, so a copy is made
 				// from the native object rather than from its proxy.
-				return Impl.Create(src == null ? null : (Autodesk.Max.ITabDialogPointer)((Autodesk.Max.IImplementable)(src as Autodesk.Max.IImplementable)).Implementation);
+				return Impl.Create(src == null ? null : (Autodesk.Max.ITabDialogPointer)((src as Autodesk.Max.IImplementable)).Implementation);
 			}
 			private delegate Autodesk.Max.ITabDialogPointer CreateHandler___(System.IntPtr parent, System.IntPtr instance, string dlg, Autodesk.Max.IITabDialogProc mainProc, bool multiline, uint helpID, int tabID, Autodesk.Max.IClass_ID dialogID);
 			/// <summary>
@@ -825,7 +825,7 @@ namespace Autodesk.Max.Remoting
 				// The window handles, string, flag and numeric ids pass through as given; only
 				// mainProc and dialogID are unwrapped, each becoming null when the argument is
 				// null.
-				return Impl.Create(parent, instance, dlg, mainProc == null ? null : (Autodesk.Max.IITabDialogProc)((Autodesk.Max.IImplementable)(mainProc as Autodesk.Max.IImplementable)).Implementation, multiline, helpID, tabID, dialogID == null ? null : (Autodesk.Max.IClass_ID)((Autodesk.Max.IImplementable)(dialogID as Autodesk.Max.IImplementable)).Implementation);
+				return Impl.Create(parent, instance, dlg, mainProc == null ? null : (Autodesk.Max.IITabDialogProc)((mainProc as Autodesk.Max.IImplementable)).Implementation, multiline, helpID, tabID, dialogID == null ? null : (Autodesk.Max.IClass_ID)((dialogID as Autodesk.Max.IImplementable)).Implementation);
 			}
 		}
 

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
                 // wrappers. A null argument is passed on as null. A non-null argument that does
                 // not implement IImplementable makes the "as" cast yield null, and reading
                 // Implementation then throws NullReferenceException.
-                return Impl.Create(tls == null ? null : (IMAXScript_TLS)(tls as IImplementable).Implementation);
+                return Impl.Create(tls == null ? null : (IMAXScript_TLS)tls.Implementation);
             }
 
             /// <summary>
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The count goes through as it is, and only the tls wrapper is unwrapped. A null
                 // tls stays null.
-                return Impl.Create(count, tls == null ? null : (IMAXScript_TLS)(tls as IImplementable).Implementation);
+                return Impl.Create(count, tls == null ? null : (IMAXScript_TLS)tls.Implementation);
             }
 
             public override IScopedValueTempArray Create(IMAXScript_TLS tls)
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting
 
             private IScopedValueTempArray Create_ImplScopedValueTempArray(IMAXScript_TLS tls)
             {
-                return Impl.Create(tls == null ? null : (IMAXScript_TLS)(tls as IImplementable).Implementation);
+                return Impl.Create(tls == null ? null : (IMAXScript_TLS)tls.Implementation);
             }
 
             private delegate IScopedValueTempArray CreateHandler(uint count, IMAXScript_TLS tls);
@@ -596,7 +596,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each argument is unwrapped on its own. Either one may be null without affecting
                 // the other, but a non-null argument that is not IImplementable throws here.
-                return Impl.Create(c == null ? null : (IControl)(c as IImplementable).Implementation, i == null ? null : (IIObjParam)(i as IImplementable).Implementation);
+                return Impl.Create(c == null ? null : (IControl)c.Implementation, i == null ? null : (IIObjParam)i.Implementation);
             }
 
             private delegate ISelectCtrlApparatus CreateHandler(IControl c, IIObjParam i);
@@ -662,7 +662,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Nulls pass through, and each non-null argument is replaced by its underlying
                 // implementation.
-                return Impl.Create(c == null ? null : (IControl)(c as IImplementable).Implementation, i == null ? null : (IIObjParam)(i as IImplementable).Implementation);
+                return Impl.Create(c == null ? null : (IControl)c.Implementation, i == null ? null : (IIObjParam)i.Implementation);
             }
 
             private delegate ISelectCtrlApparatusCMode CreateHandler(IControl c, IIObjParam i);
@@ -782,7 +782,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Unwrapping happens inside the marshalled method, so Implementation is read on
                 // the synchronising thread.
-                return Impl.Create(o == null ? null : (IBaseObject)(o as IImplementable).Implementation, i == null ? null : (IIObjParam)(i as IImplementable).Implementation);
+                return Impl.Create(o == null ? null : (IBaseObject)o.Implementation, i == null ? null : (IIObjParam)i.Implementation);
             }
 
             private delegate ISelectModBox CreateHandler(IBaseObject o, IIObjParam i);
@@ -846,7 +846,7 @@ namespace Autodesk.Max.Remoting
 
             private ISelectModBoxCMode Create_ImplSelectModBoxCMode(IBaseObject o, IIObjParam i)
             {
-                return Impl.Create(o == null ? null : (IBaseObject)(o as IImplementable).Implementation, i == null ? null : (IIObjParam)(i as IImplementable).Implementation);
+                return Impl.Create(o == null ? null : (IBaseObject)o.Implementation, i == null ? null : (IIObjParam)i.Implementation);
             }
 
             private delegate ISelectModBoxCMode CreateHandler(IBaseObject o, IIObjParam i);

@@ -937,7 +937,7 @@ namespace Autodesk.Max.Remoting {
         // native factory, and null stays null. A non-null argument must implement IImplementable:
         // otherwise the "as" cast yields null and reading Implementation throws. rot is an IntPtr
         // and passes through unchanged.
-        return Impl.Create((pos == null ? null : (IPoint3)(pos as IImplementable).Implementation), (posInv == null ? null : (IInterval)(posInv as IImplementable).Implementation), rot, (rotInv == null ? null : (IInterval)(rotInv as IImplementable).Implementation), (scl == null ? null : (IScaleValue)(scl as IImplementable).Implementation), (sclInv == null ? null : (IInterval)(sclInv as IImplementable).Implementation));
+        return Impl.Create((pos == null ? null : (IPoint3)pos.Implementation), (posInv == null ? null : (IInterval)posInv.Implementation), rot, (rotInv == null ? null : (IInterval)rotInv.Implementation), (scl == null ? null : (IScaleValue)scl.Implementation), (sclInv == null ? null : (IInterval)sclInv.Implementation));
       }
     }
   
@@ -1094,7 +1094,7 @@ namespace Autodesk.Max.Remoting {
       private IUVTangentVectors Create_ImplUVTangentVectors(Autodesk.Max.IPoint3 u, Autodesk.Max.IPoint3 v) {
         // Unwraps the same way as the six-argument overload. A null u or v passes as null; any
         // other value must implement IImplementable.
-        return Impl.Create((u == null ? null : (IPoint3)(u as IImplementable).Implementation), (v == null ? null : (IPoint3)(v as IImplementable).Implementation));
+        return Impl.Create((u == null ? null : (IPoint3)u.Implementation), (v == null ? null : (IPoint3)v.Implementation));
       }
     }
   

@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting
                 // A null source is passed on as null. Any other source must implement
                 // IImplementable, because the as-cast is dereferenced directly and a
                 // non-implementing object ends in a NullReferenceException.
-                return impl.Create(from == null ? null : (Autodesk.Max.IShapePSel)((from as Autodesk.Max.IImplementable).Implementation));
+                return impl.Create(from == null ? null : (Autodesk.Max.IShapePSel)(from.Implementation));
             }
             #endregion
         }
@@ -262,7 +262,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each reference argument is unwrapped on its own: null stays null, and anything
                 // else must implement IImplementable.
-                return impl.Create( dist, shape == null ? null : (Autodesk.Max.IBezierShape)((shape as Autodesk.Max.IImplementable).Implementation), poly, index, next == null ? null : (Autodesk.Max.IShapeSubHitRec)((next as Autodesk.Max.IImplementable).Implementation));
+                return impl.Create( dist, shape == null ? null : (Autodesk.Max.IBezierShape)(shape.Implementation), poly, index, next == null ? null : (Autodesk.Max.IShapeSubHitRec)(next.Implementation));
             }
             #endregion
         }
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting
             {
                 // A null source passes through as null; a non-null source must implement
                 // IImplementable.
-                return impl.Create(from == null ? null : (Autodesk.Max.IShapeSSel)((from as Autodesk.Max.IImplementable).Implementation));
+                return impl.Create(from == null ? null : (Autodesk.Max.IShapeSSel)(from.Implementation));
             }
             #endregion
         }
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting
             {
                 // A null source passes through as null; a non-null source must implement
                 // IImplementable.
-                return impl.Create(from == null ? null : (Autodesk.Max.IShapeVSel)((from as Autodesk.Max.IImplementable).Implementation));
+                return impl.Create(from == null ? null : (Autodesk.Max.IShapeVSel)(from.Implementation));
             }
             #endregion
         }
@@ -503,7 +503,7 @@ namespace Autodesk.Max.Remoting
             {
                 // A null manipulator passes through as null; a non-null one must implement
                 // IImplementable.
-                return impl.Create( shapeIndex, pManip == null ? null : (Autodesk.Max.IManipulator)((pManip as Autodesk.Max.IImplementable).Implementation));
+                return impl.Create( shapeIndex, pManip == null ? null : (Autodesk.Max.IManipulator)(pManip.Implementation));
             }
             public override ISimpleManipHitData Create()
             {

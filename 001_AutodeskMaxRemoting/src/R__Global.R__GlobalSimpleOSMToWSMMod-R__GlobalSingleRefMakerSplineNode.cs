@@ -34,7 +34,7 @@ namespace Autodesk .Max .Remoting
       {
         // The node must implement IImplementable. Otherwise the "as" cast yields null and reading
         // Implementation throws NullReferenceException.
-        return Impl.Create(node != null ? (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation : null);
+        return Impl.Create(node != null ? (Autodesk.Max.IINode)node.Implementation : null);
       }
     
       private delegate Autodesk.Max.ISimpleOSMToWSMMod CreateHandler();
@@ -163,7 +163,7 @@ namespace Autodesk .Max .Remoting
       /// </summary>
       private Autodesk.Max.ISimpleOSMToWSMMod2 Create_ImplSimpleOSMToWSMMod2(Autodesk.Max.IINode node)
       {
-        return Impl.Create(node != null ? (Autodesk.Max.IINode)(node as Autodesk.Max.IImplementable).Implementation : null);
+        return Impl.Create(node != null ? (Autodesk.Max.IINode)node.Implementation : null);
       }
     
       /// <summary>
@@ -274,7 +274,7 @@ namespace Autodesk .Max .Remoting
       {
         // m must implement IImplementable when it is non-null. Otherwise the "as" cast yields null
         // and reading Implementation throws.
-        return Impl.Create(m != null ? (Autodesk.Max.ISimpleModBase)(m as Autodesk.Max.IImplementable).Implementation : null);
+        return Impl.Create(m != null ? (Autodesk.Max.ISimpleModBase)m.Implementation : null);
       }
     
       private delegate Autodesk.Max.ISimpleOSMToWSMObject CreateHandler();
@@ -1040,7 +1040,7 @@ namespace Autodesk .Max .Remoting
       {
         // A non-null refTarg must implement IImplementable, or reading Implementation throws
         // NullReferenceException.
-        return Impl.Create(refTarg != null ? (Autodesk.Max.IReferenceTarget)(refTarg as Autodesk.Max.IImplementable).Implementation : null, autoDropRefOnShutdown);
+        return Impl.Create(refTarg != null ? (Autodesk.Max.IReferenceTarget)refTarg.Implementation : null, autoDropRefOnShutdown);
       }
     
       private delegate Autodesk.Max.ISingleRefMaker CreateHandler(Autodesk.Max.SingleRefMaker.AutoDropRefOnShutdown autoDropRefOnShutdown);

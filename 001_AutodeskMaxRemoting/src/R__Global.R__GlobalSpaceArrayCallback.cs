@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting
                 // A remote wrapper must be unwrapped to its underlying object before being passed
                 // to the factory. A null stays null, and a non-null argument that is not
                 // IImplementable throws InvalidCastException.
-                return Impl.Create(other == null ? null : (ISpaceArrayCallback)((IImplementable)other).Implementation);
+                return Impl.Create(other == null ? null : (ISpaceArrayCallback)other.Implementation);
             }
         }
     }

@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The source spline may be a remote wrapper, so it is unwrapped to the underlying
                 // object before reaching the factory. Passing null forwards null.
-                return Impl.Create(fromSpline == null ? null : (ISpline3D)((IImplementable)fromSpline).Implementation);
+                return Impl.Create(fromSpline == null ? null : (ISpline3D)fromSpline.Implementation);
             }
         }
     }

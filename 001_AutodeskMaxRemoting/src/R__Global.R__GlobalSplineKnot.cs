@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each of the three point arguments is unwrapped on its own, and a null one stays
                 // null. The ints and the flag pass through unchanged.
-                return Impl.Create(k, l, p == null ? null : (IPoint3)((IImplementable)p).Implementation, in_ == null ? null : (IPoint3)((IImplementable)in_).Implementation, out_ == null ? null : (IPoint3)((IImplementable)out_).Implementation, a1, a2, a3, Ia1, Ia2, Ia3, Oa1, Oa2, Oa3, f);
+                return Impl.Create(k, l, p == null ? null : (IPoint3)p.Implementation, in_ == null ? null : (IPoint3)in_.Implementation, out_ == null ? null : (IPoint3)out_.Implementation, a1, a2, a3, Ia1, Ia2, Ia3, Oa1, Oa2, Oa3, f);
             }
             /// <summary>
             /// The double underscore separates this delegate from the other two, whose parameter
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting
             {
                 // The knot assembly argument must be IImplementable when it is non-null; otherwise
                 // the cast throws.
-                return Impl.Create(k == null ? null : (ISplineKnotAssy)((IImplementable)k).Implementation);
+                return Impl.Create(k == null ? null : (ISplineKnotAssy)k.Implementation);
             }
         }
     }

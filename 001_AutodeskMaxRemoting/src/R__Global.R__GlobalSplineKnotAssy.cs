@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
             private ISplineKnotAssy Create_ImplSplineKnotAssy(int k, int l, IPoint3 p, IPoint3 in_, IPoint3 out_, int a1, int a2, int a3, int Ia1, int Ia2, int Ia3, int Oa1, int Oa2, int Oa3, uint f)
             {
                 // The point arguments are unwrapped one by one, and any null stays null.
-                return Impl.Create(k, l, p == null ? null : (IPoint3)((IImplementable)p).Implementation, in_ == null ? null : (IPoint3)((IImplementable)in_).Implementation, out_ == null ? null : (IPoint3)((IImplementable)out_).Implementation, a1, a2, a3, Ia1, Ia2, Ia3, Oa1, Oa2, Oa3, f);
+                return Impl.Create(k, l, p == null ? null : (IPoint3)p.Implementation, in_ == null ? null : (IPoint3)in_.Implementation, out_ == null ? null : (IPoint3)out_.Implementation, a1, a2, a3, Ia1, Ia2, Ia3, Oa1, Oa2, Oa3, f);
             }
             /// <summary>
             /// This overload takes spline points instead of raw points and separate ints, and needs
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each spline point is unwrapped on its own, so a mix of null and non-null
                 // arguments is allowed.
-                return Impl.Create(k, l, p == null ? null : (ISplinePoint)((IImplementable)p).Implementation, in_ == null ? null : (ISplinePoint)((IImplementable)in_).Implementation, out_ == null ? null : (ISplinePoint)((IImplementable)out_).Implementation, f);
+                return Impl.Create(k, l, p == null ? null : (ISplinePoint)p.Implementation, in_ == null ? null : (ISplinePoint)in_.Implementation, out_ == null ? null : (ISplinePoint)out_.Implementation, f);
             }
             /// <summary>
             /// The triple underscore keeps this delegate distinct from the three other handler
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting
             {
                 // A knot built by another remote factory is unwrapped here before being converted
                 // into an assembly.
-                return Impl.Create(k == null ? null : (ISplineKnot)((IImplementable)k).Implementation);
+                return Impl.Create(k == null ? null : (ISplineKnot)k.Implementation);
             }
         }
     }

@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Only p is unwrapped; the three ints pass through unchanged. A non-IImplementable
                 // p throws InvalidCastException.
-                return Impl.Create(p == null ? null : (IPoint3)((IImplementable)p).Implementation, a1, a2, a3);
+                return Impl.Create(p == null ? null : (IPoint3)p.Implementation, a1, a2, a3);
             }
         }
     }

@@ -484,7 +484,7 @@ namespace Autodesk.Max.Remoting
         // The argument is unwrapped to its Implementation before it reaches the native API, so the
         // inner call never receives a remoting wrapper. A null client is passed on as null, and
         // count is passed through unchanged.
-        return Impl.Create((c != null) ? (Autodesk.Max.ISpringSysClient)(c as Autodesk.Max.IImplementable).Implementation : null, count);
+        return Impl.Create((c != null) ? (Autodesk.Max.ISpringSysClient)c.Implementation : null, count);
       }
 
       private delegate Autodesk.Max.ISpringSys CreateHandler();
@@ -597,7 +597,7 @@ namespace Autodesk.Max.Remoting
       {
         // Both arguments are unwrapped to their underlying implementations before the call. Each
         // null is forwarded as null on its own, so either argument may be omitted.
-        return Impl.Create((c != null) ? (Autodesk.Max.IControl)(c as Autodesk.Max.IImplementable).Implementation : null, (i != null) ? (Autodesk.Max.IIObjParam)(i as Autodesk.Max.IImplementable).Implementation : null);
+        return Impl.Create((c != null) ? (Autodesk.Max.IControl)c.Implementation : null, (i != null) ? (Autodesk.Max.IIObjParam)i.Implementation : null);
       }
 
       private delegate Autodesk.Max.ISquashCtrlApparatusCMode CreateHandler(Autodesk.Max.IControl c, Autodesk.Max.IIObjParam i);
@@ -657,7 +657,7 @@ namespace Autodesk.Max.Remoting
       {
         // The object and the parameter interface are each unwrapped independently. A null for
         // either one reaches the native factory as null.
-        return Impl.Create((o != null) ? (Autodesk.Max.IBaseObject)(o as Autodesk.Max.IImplementable).Implementation : null, (i != null) ? (Autodesk.Max.IIObjParam)(i as Autodesk.Max.IImplementable).Implementation : null);
+        return Impl.Create((o != null) ? (Autodesk.Max.IBaseObject)o.Implementation : null, (i != null) ? (Autodesk.Max.IIObjParam)i.Implementation : null);
       }
 
       private delegate Autodesk.Max.ISquashModBoxCMode CreateHandler(Autodesk.Max.IBaseObject o, Autodesk.Max.IIObjParam i);
@@ -719,7 +719,7 @@ namespace Autodesk.Max.Remoting
       {
         // Both interface-value arguments are unwrapped before Intern runs. Nulls pass straight
         // through.
-        return Impl.Intern((fpiv != null) ? (Autodesk.Max.IFPStaticMethodInterfaceValue)(fpiv as Autodesk.Max.IImplementable).Implementation : null, (fd != null) ? (Autodesk.Max.IFPFunctionDef)(fd as Autodesk.Max.IImplementable).Implementation : null);
+        return Impl.Intern((fpiv != null) ? (Autodesk.Max.IFPStaticMethodInterfaceValue)fpiv.Implementation : null, (fd != null) ? (Autodesk.Max.IFPFunctionDef)fd.Implementation : null);
       }
 
       private delegate Autodesk.Max.IStaticInterfaceMethod InternHandler(Autodesk.Max.IFPStaticMethodInterfaceValue fpiv, Autodesk.Max.IFPFunctionDef fd);
@@ -934,7 +934,7 @@ namespace Autodesk.Max.Remoting
       {
         // The SClass_ID is passed as it stands with no unwrapping. Only the interface-typed class
         // ID and joint parameters are unwrapped, and each null is forwarded as null.
-        return Impl.Create(s, (c != null) ? (Autodesk.Max.IClass_ID)(c as Autodesk.Max.IImplementable).Implementation : null, (j != null) ? (Autodesk.Max.IJointParams)(j as Autodesk.Max.IImplementable).Implementation : null);
+        return Impl.Create(s, (c != null) ? (Autodesk.Max.IClass_ID)c.Implementation : null, (j != null) ? (Autodesk.Max.IJointParams)j.Implementation : null);
       }
 
       private delegate Autodesk.Max.IStdIKClipObject CreateHandler(Autodesk.Max.SClass_ID s, Autodesk.Max.IClass_ID c, Autodesk.Max.IJointParams j);

@@ -381,7 +381,7 @@ namespace Autodesk.Max.Remoting
                 // A non-null argument must implement IImplementable. The as cast gives null
                 // otherwise, and reading Implementation then throws. Null passes straight through
                 // as null, so the underlying factory sees the raw object and never the proxy.
-                return Impl.Create(init_string_value != null ? (global::Autodesk.Max.IValue)(init_string_value as global::Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create(init_string_value != null ? (global::Autodesk.Max.IValue)init_string_value.Implementation : null);
             }
         }
 
@@ -733,7 +733,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each non-null argument must implement IImplementable, or reading Implementation
                 // throws. Each argument is unwrapped to the object the underlying factory expects.
-                return Impl.Create(t != null ? (global::Autodesk.Max.IStruct)(t as global::Autodesk.Max.IImplementable).Implementation : null, f != null ? (global::Autodesk.Max.IValue)(f as global::Autodesk.Max.IImplementable).Implementation : null, d != null ? (global::Autodesk.Max.IStructDef)(d as global::Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create(t != null ? (global::Autodesk.Max.IStruct)t.Implementation : null, f != null ? (global::Autodesk.Max.IValue)f.Implementation : null, d != null ? (global::Autodesk.Max.IStructDef)d.Implementation : null);
             }
         }
 
@@ -854,7 +854,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each non-null argument must implement IImplementable, or reading Implementation
                 // throws. A null argument is forwarded as null.
-                return Impl.Create(tc != null ? (global::Autodesk.Max.ITransformCtrlApparatus)(tc as global::Autodesk.Max.IImplementable).Implementation : null, c != null ? (global::Autodesk.Max.IControl)(c as global::Autodesk.Max.IImplementable).Implementation : null, i != null ? (global::Autodesk.Max.IIObjParam)(i as global::Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create(tc != null ? (global::Autodesk.Max.ITransformCtrlApparatus)tc.Implementation : null, c != null ? (global::Autodesk.Max.IControl)c.Implementation : null, i != null ? (global::Autodesk.Max.IIObjParam)i.Implementation : null);
             }
         }
 
@@ -926,7 +926,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Each non-null argument must implement IImplementable, or reading Implementation
                 // throws. A null argument is forwarded as null.
-                return Impl.Create(mc != null ? (global::Autodesk.Max.ITransformModBox)(mc as global::Autodesk.Max.IImplementable).Implementation : null, o != null ? (global::Autodesk.Max.IBaseObject)(o as global::Autodesk.Max.IImplementable).Implementation : null, i != null ? (global::Autodesk.Max.IIObjParam)(i as global::Autodesk.Max.IImplementable).Implementation : null);
+                return Impl.Create(mc != null ? (global::Autodesk.Max.ITransformModBox)mc.Implementation : null, o != null ? (global::Autodesk.Max.IBaseObject)o.Implementation : null, i != null ? (global::Autodesk.Max.IIObjParam)i.Implementation : null);
             }
         }
 

@@ -499,7 +499,7 @@ namespace Autodesk.Max.Remoting {
         // it wraps, so it is replaced by its Implementation before the call. A null argument stays
         // null. A non-null argument must implement IImplementable; otherwise the 'as' cast yields
         // null and reading Implementation throws.
-        return Impl.Create(i == null ? null : (IIObjParam)(i as Autodesk.Max.IImplementable).Implementation);
+        return Impl.Create(i == null ? null : (IIObjParam)i.Implementation);
       }
     }
 

@@ -438,7 +438,7 @@ namespace Autodesk.Max.Remoting {
                 // factory. A null argument is passed through as null rather than unwrapped. The
                 // unwrap runs inside the marshalled call, so on a foreign thread it happens on the
                 // owning thread too.
-                return this.Impl.Create(tess == null ? null : (Autodesk.Max.ITessApprox)(tess as Autodesk.Max.IImplementable).Implementation);
+                return this.Impl.Create(tess == null ? null : (Autodesk.Max.ITessApprox)tess.Implementation);
             }
 
             /// <summary>
@@ -736,7 +736,7 @@ namespace Autodesk.Max.Remoting {
                 // The dialog argument is unwrapped to its Implementation before the real factory
                 // sees it, mirroring the TessApprox copy overload. Null stays null, so the factory
                 // receives the same null the caller passed.
-                return this.Impl.Create(d == null ? null : (IParamDlg)(d as IImplementable).Implementation);
+                return this.Impl.Create(d == null ? null : (IParamDlg)d.Implementation);
             }
 
             private delegate ITexDADMgr CreateHandler(IParamDlg d);

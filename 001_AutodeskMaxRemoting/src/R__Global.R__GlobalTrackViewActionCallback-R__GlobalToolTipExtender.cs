@@ -509,7 +509,7 @@ namespace Autodesk.Max.Remoting {
 				var __v = InvokeRequired ? (ITransformer)Invoke (new CreateHandler(Create_ImplTransformer),i) : Create_ImplTransformer (i);
 				return __v == null ? null : new RTransformer(__v, __Sync);
 			}
-			private ITransformer Create_ImplTransformer (IIObjParam i) { return impl.Create (i != null ? ((IIObjParam)(i as IImplementable).Implementation) : null); }
+			private ITransformer Create_ImplTransformer (IIObjParam i) { return impl.Create (i != null ? ((IIObjParam)i.Implementation) : null); }
 			#endregion
 		} // class
 
@@ -1176,7 +1176,7 @@ namespace Autodesk.Max.Remoting {
 				var __v = InvokeRequired ? (ITypeError)Invoke (new CreateHandler(Create_ImplTypeError),d, t, c) : Create_ImplTypeError (d, t, c);
 				return __v == null ? null : new RTypeError(__v, __Sync);
 			}
-			private ITypeError Create_ImplTypeError (string d, IValue t, IValueMetaClass c) { return impl.Create ( d,  (t != null ? ((IValue)(t as IImplementable).Implementation) : null),  (c != null ? ((IValueMetaClass)(c as IImplementable).Implementation) : null)); }
+			private ITypeError Create_ImplTypeError (string d, IValue t, IValueMetaClass c) { return impl.Create ( d,  (t != null ? ((IValue)t.Implementation) : null),  (c != null ? ((IValueMetaClass)c.Implementation) : null)); }
 			#endregion
 		} // class
 

@@ -326,7 +326,7 @@ namespace Autodesk.Max.Remoting
 				// the real factory, and null passes through as null. A non-null argument must
 				// implement IImplementable; otherwise the "as" yields null and reading
 				// Implementation throws NullReferenceException.
-				return Impl.Create( fromPatch != null ? (Autodesk.Max.ITVPatch)( fromPatch as IImplementable ).Implementation : null );
+				return Impl.Create( fromPatch != null ? (Autodesk.Max.ITVPatch)( fromPatch ).Implementation : null );
 			}
 			public override  Autodesk.Max.ITVPatch Marshal( System.IntPtr handle )
 			{
@@ -628,7 +628,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Only the value is unwrapped. The Delegate20 callback is handed to the real
 				// factory as it is, so the factory invokes the caller's own delegate.
-				return Impl.Create( n != null ? (Autodesk.Max.IValue)( n as IImplementable ).Implementation : null, f );
+				return Impl.Create( n != null ? (Autodesk.Max.IValue)( n ).Implementation : null, f );
 			}
 			public override  Autodesk.Max.IUserGeneric Marshal( System.IntPtr handle )
 			{
@@ -691,7 +691,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Each value argument is unwrapped on its own, so either one may be null
 				// independently of the other. Both unwrappings run on the owning thread.
-				return Impl.Create( name != null ? (Autodesk.Max.IValue)( name as IImplementable ).Implementation : null, old_fn != null ? (Autodesk.Max.IValue)( old_fn as IImplementable ).Implementation : null );
+				return Impl.Create( name != null ? (Autodesk.Max.IValue)( name ).Implementation : null, old_fn != null ? (Autodesk.Max.IValue)( old_fn ).Implementation : null );
 			}
 			public override  Autodesk.Max.IUserGenericValue Marshal( System.IntPtr handle )
 			{
@@ -817,7 +817,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// Only the property value is unwrapped. The getter and setter callbacks are passed
 				// through unchanged and in the same order, g before s.
-				return Impl.Create( p != null ? (Autodesk.Max.IValue)( p as IImplementable ).Implementation : null, g, s );
+				return Impl.Create( p != null ? (Autodesk.Max.IValue)( p ).Implementation : null, g, s );
 			}
 			public override  Autodesk.Max.IUserProp Marshal( System.IntPtr handle )
 			{
@@ -880,7 +880,7 @@ namespace Autodesk.Max.Remoting
 			{
 				// The message string and the debug-break flag pass through unchanged. Only the
 				// value is unwrapped, with null kept as null.
-				return Impl.Create( d1, ii != null ? (Autodesk.Max.IValue)( ii as IImplementable ).Implementation : null, dbgBreak );
+				return Impl.Create( d1, ii != null ? (Autodesk.Max.IValue)( ii ).Implementation : null, dbgBreak );
 			}
 			public override  Autodesk.Max.IUserThrownError Create( string di, bool dbgBreak )
 			{

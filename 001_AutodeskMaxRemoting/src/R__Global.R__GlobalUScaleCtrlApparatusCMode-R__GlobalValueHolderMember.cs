@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
             /// IImplementable fails the cast with an InvalidCastException. On the marshalled path
             /// that failure happens on the owning thread.
             /// </summary>
-            private IUScaleCtrlApparatusCMode Create_ImplUScaleCtrlApparatusCMode(IControl c, IIObjParam i) { return Impl.Create(c == null ? (IControl)null : (IControl)((IImplementable)c).Implementation, i == null ? (IIObjParam)null : (IIObjParam)((IImplementable)i).Implementation); }
+            private IUScaleCtrlApparatusCMode Create_ImplUScaleCtrlApparatusCMode(IControl c, IIObjParam i) { return Impl.Create(c == null ? null : (IControl)c.Implementation, i == null ? null : (IIObjParam)i.Implementation); }
         }
         /// <summary>
         /// Proxy for the global factory of these box modes. It follows the same pattern as the
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting
                 return new RUScaleModBoxCMode(ret, __Sync);
             }
             delegate IUScaleModBoxCMode CreateHandler(IBaseObject o, IIObjParam i);
-            private IUScaleModBoxCMode Create_ImplUScaleModBoxCMode(IBaseObject o, IIObjParam i) { return Impl.Create(o == null ? (IBaseObject)null : (IBaseObject)((IImplementable)o).Implementation, i == null ? (IIObjParam)null : (IIObjParam)((IImplementable)i).Implementation); }
+            private IUScaleModBoxCMode Create_ImplUScaleModBoxCMode(IBaseObject o, IIObjParam i) { return Impl.Create(o == null ? null : (IBaseObject)o.Implementation, i == null ? null : (IIObjParam)i.Implementation); }
         }
         /// <summary>
         /// Proxy for the UTF-8 string factory. Every overload returns a fresh RUTF8Str that is
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting
             /// An IUTF8Str argument is usually a wrapper returned by this same factory. Unwrapping
             /// it hands the implementation the underlying string object.
             /// </summary>
-            private IUTF8Str Create_ImplUTF8Str(IUTF8Str ws) { return Impl.Create(ws == null ? (IUTF8Str)null : (IUTF8Str)((IImplementable)ws).Implementation); }
+            private IUTF8Str Create_ImplUTF8Str(IUTF8Str ws) { return Impl.Create(ws == null ? null : (IUTF8Str)ws.Implementation); }
             public override IUTF8Str Create(Autodesk.Max.MaxSDK.Util.IMaxString ws)
             {
                 IUTF8Str ret = InvokeRequired ? (IUTF8Str)Invoke(new CreateHandler___(Create_ImplUTF8Str), new object[] { ws }) : Create_ImplUTF8Str(ws);
@@ -169,7 +169,7 @@ namespace Autodesk.Max.Remoting
             /// This IMaxString argument is unwrapped in the same way, so it must come from a
             /// wrapper that implements IImplementable.
             /// </summary>
-            private IUTF8Str Create_ImplUTF8Str(Autodesk.Max.MaxSDK.Util.IMaxString ws) { return Impl.Create(ws == null ? (Autodesk.Max.MaxSDK.Util.IMaxString)null : (Autodesk.Max.MaxSDK.Util.IMaxString)((IImplementable)ws).Implementation); }
+            private IUTF8Str Create_ImplUTF8Str(Autodesk.Max.MaxSDK.Util.IMaxString ws) { return Impl.Create(ws == null ? null : (Autodesk.Max.MaxSDK.Util.IMaxString)ws.Implementation); }
             public override IUTF8Str Create(Autodesk.Max.MaxSDK.Util.IMaxStringCastUTF8 param0)
             {
                 IUTF8Str ret = InvokeRequired ? (IUTF8Str)Invoke(new CreateHandler____(Create_ImplUTF8Str), new object[] { param0 }) : Create_ImplUTF8Str(param0);
@@ -181,7 +181,7 @@ namespace Autodesk.Max.Remoting
             /// This cast-helper argument is also unwrapped, so it too must implement
             /// IImplementable.
             /// </summary>
-            private IUTF8Str Create_ImplUTF8Str(Autodesk.Max.MaxSDK.Util.IMaxStringCastUTF8 param0) { return Impl.Create(param0 == null ? (Autodesk.Max.MaxSDK.Util.IMaxStringCastUTF8)null : (Autodesk.Max.MaxSDK.Util.IMaxStringCastUTF8)((IImplementable)param0).Implementation); }
+            private IUTF8Str Create_ImplUTF8Str(Autodesk.Max.MaxSDK.Util.IMaxStringCastUTF8 param0) { return Impl.Create(param0 == null ? null : (Autodesk.Max.MaxSDK.Util.IMaxStringCastUTF8)param0.Implementation); }
             public override IUTF8Str FromMaxString(Autodesk.Max.MaxSDK.Util.IMaxString string_)
             {
                 IUTF8Str ret = InvokeRequired ? (IUTF8Str)Invoke(new FromMaxStringHandler(FromMaxString_ImplUTF8Str), new object[] { string_ }) : FromMaxString_ImplUTF8Str(string_);
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting
                 return new RUTF8Str(ret, __Sync);
             }
             delegate IUTF8Str FromMaxStringHandler(Autodesk.Max.MaxSDK.Util.IMaxString string_);
-            private IUTF8Str FromMaxString_ImplUTF8Str(Autodesk.Max.MaxSDK.Util.IMaxString string_) { return Impl.FromMaxString(string_ == null ? (Autodesk.Max.MaxSDK.Util.IMaxString)null : (Autodesk.Max.MaxSDK.Util.IMaxString)((IImplementable)string_).Implementation); }
+            private IUTF8Str FromMaxString_ImplUTF8Str(Autodesk.Max.MaxSDK.Util.IMaxString string_) { return Impl.FromMaxString(string_ == null ? null : (Autodesk.Max.MaxSDK.Util.IMaxString)string_.Implementation); }
             public override IUTF8Str FromUTF8Str(IUTF8Str string_)
             {
                 IUTF8Str ret = InvokeRequired ? (IUTF8Str)Invoke(new FromUTF8StrHandler(FromUTF8Str_ImplUTF8Str), new object[] { string_ }) : FromUTF8Str_ImplUTF8Str(string_);
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting
                 return new RUTF8Str(ret, __Sync);
             }
             delegate IUTF8Str FromUTF8StrHandler(IUTF8Str string_);
-            private IUTF8Str FromUTF8Str_ImplUTF8Str(IUTF8Str string_) { return Impl.FromUTF8Str(string_ == null ? (IUTF8Str)null : (IUTF8Str)((IImplementable)string_).Implementation); }
+            private IUTF8Str FromUTF8Str_ImplUTF8Str(IUTF8Str string_) { return Impl.FromUTF8Str(string_ == null ? null : (IUTF8Str)string_.Implementation); }
             public override IUTF8Str FromWStr(string string_)
             {
                 IUTF8Str ret = InvokeRequired ? (IUTF8Str)Invoke(new FromWStrHandler(FromWStr_ImplUTF8Str), new object[] { string_ }) : FromWStr_ImplUTF8Str(string_);
@@ -296,7 +296,7 @@ namespace Autodesk.Max.Remoting
             /// <summary>
             /// A null point is passed on as null and is not replaced by a default point.
             /// </summary>
-            private IUVVertSet Create_ImplUVVertSet(uint i, IPoint3 p) { return Impl.Create(i, p == null ? (IPoint3)null : (IPoint3)((IImplementable)p).Implementation); }
+            private IUVVertSet Create_ImplUVVertSet(uint i, IPoint3 p) { return Impl.Create(i, p == null ? null : (IPoint3)p.Implementation); }
         }
         /// <summary>
         /// Proxy for the UVW mapper factory. The nine-argument overload passes everything except
@@ -341,7 +341,7 @@ namespace Autodesk.Max.Remoting
             /// Only tm is unwrapped. The type, cap, tile and flip arguments are value types and
             /// reach the implementation unchanged.
             /// </summary>
-            private IUVWMapper Create_ImplUVWMapper(int type, IMatrix3 tm, int cap, float utile, float vtile, float wtile, int uflip, int vflip, int wflip) { return Impl.Create(type, tm == null ? (IMatrix3)null : (IMatrix3)((IImplementable)tm).Implementation, cap, utile, vtile, wtile, uflip, vflip, wflip); }
+            private IUVWMapper Create_ImplUVWMapper(int type, IMatrix3 tm, int cap, float utile, float vtile, float wtile, int uflip, int vflip, int wflip) { return Impl.Create(type, tm == null ? null : (IMatrix3)tm.Implementation, cap, utile, vtile, wtile, uflip, vflip, wflip); }
             public override IUVWMapper Create(IUVWMapper m)
             {
                 IUVWMapper ret = InvokeRequired ? (IUVWMapper)Invoke(new CreateHandler__(Create_ImplUVWMapper), new object[] { m }) : Create_ImplUVWMapper(m);
@@ -353,7 +353,7 @@ namespace Autodesk.Max.Remoting
             /// When copying from another mapper, the source must be a wrapper whose Implementation
             /// resolves to an underlying mapper.
             /// </summary>
-            private IUVWMapper Create_ImplUVWMapper(IUVWMapper m) { return Impl.Create(m == null ? (IUVWMapper)null : (IUVWMapper)((IImplementable)m).Implementation); }
+            private IUVWMapper Create_ImplUVWMapper(IUVWMapper m) { return Impl.Create(m == null ? null : (IUVWMapper)m.Implementation); }
         }
         /// <summary>
         /// Proxy for the UVW mapper description factory. Its copy overload unwraps its source the
@@ -391,7 +391,7 @@ namespace Autodesk.Max.Remoting
                 return new RUVWMapperDesc(ret, __Sync);
             }
             delegate IUVWMapperDesc CreateHandler_(IUVWMapperDesc m);
-            private IUVWMapperDesc Create_ImplUVWMapperDesc(IUVWMapperDesc m) { return Impl.Create(m == null ? (IUVWMapperDesc)null : (IUVWMapperDesc)((IImplementable)m).Implementation); }
+            private IUVWMapperDesc Create_ImplUVWMapperDesc(IUVWMapperDesc m) { return Impl.Create(m == null ? null : (IUVWMapperDesc)m.Implementation); }
         }
         /// <summary>
         /// Proxy with no factory members of its own. It only carries the wrapped object and the
@@ -534,7 +534,7 @@ namespace Autodesk.Max.Remoting
                 return new RValueHolderMember(ret, __Sync);
             }
             delegate IValueHolderMember CreateHandler(IValue val);
-            private IValueHolderMember Create_ImplValueHolderMember(IValue val) { return Impl.Create(val == null ? (IValue)null : (IValue)((IImplementable)val).Implementation); }
+            private IValueHolderMember Create_ImplValueHolderMember(IValue val) { return Impl.Create(val == null ? null : (IValue)val.Implementation); }
             /// <summary>
             /// The copy overload is bound through CreateHandler_, which separates it from the
             /// IValue overload that uses CreateHandler.
@@ -550,7 +550,7 @@ namespace Autodesk.Max.Remoting
             /// The source member is unwrapped so that the implementation copies the underlying
             /// member and not the proxy.
             /// </summary>
-            private IValueHolderMember Create_ImplValueHolderMember(IValueHolderMember param0) { return Impl.Create(param0 == null ? (IValueHolderMember)null : (IValueHolderMember)((IImplementable)param0).Implementation); }
+            private IValueHolderMember Create_ImplValueHolderMember(IValueHolderMember param0) { return Impl.Create(param0 == null ? null : (IValueHolderMember)param0.Implementation); }
         }
     }
 }

@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
                                 // underlying object before it reaches the application; a non-null
                                 // object that is not would fail on the member access. Null is
                                 // passed through unchanged.
-                                return Impl.GetInterface(iserver != null ? (IInterfaceServer)(iserver as IImplementable).Implementation : null);
+                                return Impl.GetInterface(iserver != null ? (IInterfaceServer)iserver.Implementation : null);
                         }
                         public override IGlobal.IGlobalimrLightTranslation.IGlobalAreaPrimitive AreaPrimitive
                         {

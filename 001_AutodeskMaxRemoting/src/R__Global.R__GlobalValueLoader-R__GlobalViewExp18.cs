@@ -1102,7 +1102,7 @@ namespace Autodesk.Max.Remoting
 							IPoint3 p) {
 						// The factory is given the application's own point, not the wrapper. A
 						// null p stays null instead of being unwrapped.
-						return Impl.Create(i, p != null ? (IPoint3)(p as IImplementable).Implementation : null);
+						return Impl.Create(i, p != null ? (IPoint3)p.Implementation : null);
 			        }
 					/// <summary>
 					/// Named apart from CreateHandler because both delegates are nested in this
@@ -1228,7 +1228,7 @@ namespace Autodesk.Max.Remoting
 					// Only own is unwrapped. stype and indx are value types and are passed on
 					// unchanged. When own is not null it must implement IImplementable, and a null
 					// own reaches the factory as null.
-					return Impl.Create(own != null ? (IMAXWrapper)(own as IImplementable).Implementation : null, stype, indx);
+					return Impl.Create(own != null ? (IMAXWrapper)own.Implementation : null, stype, indx);
 		        }
 				/// <summary>
 				/// Its parameter list must match Create_ImplVertSelectionValue exactly, because

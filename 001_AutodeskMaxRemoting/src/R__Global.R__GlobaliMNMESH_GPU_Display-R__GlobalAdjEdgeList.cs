@@ -240,7 +240,7 @@ namespace Autodesk.Max.Remoting
         // factory. A null hSender passes through as null. A non-null hSender that does not
         // implement IImplementable gives a null from the as cast, and reading .Implementation then
         // throws NullReferenceException.
-        return Impl.Create((global::Autodesk.Max.IReferenceTarget) (hSender != null ? (global::Autodesk.Max.IReferenceTarget) (hSender as global::Autodesk.Max.IImplementable).Implementation : null), partID, message);
+        return Impl.Create((hSender != null ? (global::Autodesk.Max.IReferenceTarget) hSender.Implementation : null), partID, message);
       }
             private delegate global::Autodesk.Max.Imxs_notify_ref_data CreateHandler(global::Autodesk.Max.IReferenceTarget hSender, System.UIntPtr partID, global::Autodesk.Max.RefMessage message);
         }
@@ -602,7 +602,7 @@ namespace Autodesk.Max.Remoting
         // Same unwrapping rule as the other factories: a null p is passed on as null, while a
         // non-null p must implement IImplementable or the as cast yields null and the dereference
         // throws.
-        return Impl.Create((global::Autodesk.Max.IPoint4) (p != null ? (global::Autodesk.Max.IPoint4) (p as global::Autodesk.Max.IImplementable).Implementation : null));
+        return Impl.Create((p != null ? (global::Autodesk.Max.IPoint4) p.Implementation : null));
       }
             private delegate global::Autodesk.Max.Ivector CreateHandler();
             private delegate global::Autodesk.Max.Ivector CreateHandler_(float X, float Y, float Z);
@@ -675,7 +675,7 @@ namespace Autodesk.Max.Remoting
         // Each of t and p is unwrapped on its own. Either may be null, and a null is passed
         // through unchanged. A non-null argument has to implement IImplementable, or reading
         // .Implementation throws.
-        return Impl.Create((global::Autodesk.Max.IValue) (t != null ? (global::Autodesk.Max.IValue) (t as global::Autodesk.Max.IImplementable).Implementation : null), (global::Autodesk.Max.IValue) (p != null ? (global::Autodesk.Max.IValue) (p as global::Autodesk.Max.IImplementable).Implementation : null));
+        return Impl.Create((t != null ? (global::Autodesk.Max.IValue) t.Implementation : null), (p != null ? (global::Autodesk.Max.IValue) p.Implementation : null));
       }
             private delegate global::Autodesk.Max.IAccessorError CreateHandler(global::Autodesk.Max.IValue t, global::Autodesk.Max.IValue p);
         }

@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
                 }
 
                 private IAdditionalDependency Create_ImplAdditionalDependency(IReferenceTarget rt, bool assign) => 
-                    this.Impl.Create((rt != null) ? ((IReferenceTarget) (rt as IImplementable).Implementation) : null, assign);
+                    this.Impl.Create((rt != null) ? ((IReferenceTarget) rt.Implementation) : null, assign);
 
                 public object EndInvoke(System.IAsyncResult result) => 
                     this.sync.EndInvoke(result);

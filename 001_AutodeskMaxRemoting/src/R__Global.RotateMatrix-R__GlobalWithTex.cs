@@ -24,7 +24,7 @@ public partial class R__Global {
         return result;
     }
     private bool ExecuteMAXScriptScript_Impl(string s, bool quietErrors, global::Autodesk.Max.IFPValue fpv) {
-        return Impl.ExecuteMAXScriptScript(s, quietErrors, fpv != null ? (global::Autodesk.Max.IFPValue)(fpv as IImplementable).Implementation : null);
+        return Impl.ExecuteMAXScriptScript(s, quietErrors, fpv != null ? (global::Autodesk.Max.IFPValue)fpv.Implementation : null);
     }
     private delegate int TBCopyHandler_(global::Autodesk.Max.ITabHdr pth, int at, int num, global::System.IntPtr el, int elsize);
     public override int TBCopy(global::Autodesk.Max.ITabHdr pth, int at, int num, global::System.IntPtr el, int elsize) {
@@ -33,7 +33,7 @@ public partial class R__Global {
         return result;
     }
     private int TBCopy_Impl(global::Autodesk.Max.ITabHdr pth, int at, int num, global::System.IntPtr el, int elsize) {
-        return Impl.TBCopy(pth != null ? (global::Autodesk.Max.ITabHdr)(pth as IImplementable).Implementation : null, at, num, el, elsize);
+        return Impl.TBCopy(pth != null ? (global::Autodesk.Max.ITabHdr)pth.Implementation : null, at, num, el, elsize);
     }
     private delegate global::Autodesk.Max.IIActionItemStandin GetIActionItemStandinHandler(global::Autodesk.Max.IActionItem a);
     public override global::Autodesk.Max.IIActionItemStandin GetIActionItemStandin(global::Autodesk.Max.IActionItem a) {
@@ -43,7 +43,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RIActionItemStandin(result,__Sync);
     }
     private global::Autodesk.Max.IIActionItemStandin GetIActionItemStandin_Impl(global::Autodesk.Max.IActionItem a) {
-        return Impl.GetIActionItemStandin(a != null ? (global::Autodesk.Max.IActionItem)(a as IImplementable).Implementation : null);
+        return Impl.GetIActionItemStandin(a != null ? (global::Autodesk.Max.IActionItem)a.Implementation : null);
     }
     private delegate global::Autodesk.Max.IIAssembly2 GetAssemblyInterface2Handler(global::Autodesk.Max.IBaseInterface baseIfc);
     public override global::Autodesk.Max.IIAssembly2 GetAssemblyInterface2(global::Autodesk.Max.IBaseInterface baseIfc) {
@@ -53,7 +53,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RIAssembly2(result,__Sync);
     }
     private global::Autodesk.Max.IIAssembly2 GetAssemblyInterface2_Impl(global::Autodesk.Max.IBaseInterface baseIfc) {
-        return Impl.GetAssemblyInterface2(baseIfc != null ? (global::Autodesk.Max.IBaseInterface)(baseIfc as IImplementable).Implementation : null);
+        return Impl.GetAssemblyInterface2(baseIfc != null ? (global::Autodesk.Max.IBaseInterface)baseIfc.Implementation : null);
     }
     private delegate float DotProdHandler___(global::Autodesk.Max.IPoint3 a, global::Autodesk.Max.IPoint3 b);
     public override float DotProd(global::Autodesk.Max.IPoint3 a, global::Autodesk.Max.IPoint3 b) {
@@ -62,7 +62,7 @@ public partial class R__Global {
         return result;
     }
     private float DotProd_Impl(global::Autodesk.Max.IPoint3 a, global::Autodesk.Max.IPoint3 b) {
-        return Impl.DotProd(a != null ? (global::Autodesk.Max.IPoint3)(a as IImplementable).Implementation : null, b != null ? (global::Autodesk.Max.IPoint3)(b as IImplementable).Implementation : null);
+        return Impl.DotProd(a != null ? (global::Autodesk.Max.IPoint3)a.Implementation : null, b != null ? (global::Autodesk.Max.IPoint3)b.Implementation : null);
     }
     private delegate global::Autodesk.Max.IMatrix2 TransMatrixHandler___(global::Autodesk.Max.IPoint2 p);
     public override global::Autodesk.Max.IMatrix2 TransMatrix(global::Autodesk.Max.IPoint2 p) {
@@ -72,7 +72,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RMatrix2(result,__Sync);
     }
     private global::Autodesk.Max.IMatrix2 TransMatrix_Impl(global::Autodesk.Max.IPoint2 p) {
-        return Impl.TransMatrix(p != null ? (global::Autodesk.Max.IPoint2)(p as IImplementable).Implementation : null);
+        return Impl.TransMatrix(p != null ? (global::Autodesk.Max.IPoint2)p.Implementation : null);
     }
     private delegate global::Autodesk.Max.IMatrix2 InverseHandler______(global::Autodesk.Max.IMatrix2 M);
     public override global::Autodesk.Max.IMatrix2 Inverse(global::Autodesk.Max.IMatrix2 M) {
@@ -82,7 +82,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RMatrix2(result,__Sync);
     }
     private global::Autodesk.Max.IMatrix2 Inverse_Impl(global::Autodesk.Max.IMatrix2 M) {
-        return Impl.Inverse(M != null ? (global::Autodesk.Max.IMatrix2)(M as IImplementable).Implementation : null);
+        return Impl.Inverse(M != null ? (global::Autodesk.Max.IMatrix2)M.Implementation : null);
     }
     private delegate global::Autodesk.Max.IPoint2 MultiplyHandler__________________________(global::Autodesk.Max.IMatrix2 A, global::Autodesk.Max.IPoint2 V);
     public override global::Autodesk.Max.IPoint2 Multiply(global::Autodesk.Max.IMatrix2 A, global::Autodesk.Max.IPoint2 V) {
@@ -92,7 +92,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RPoint2(result,__Sync);
     }
     private global::Autodesk.Max.IPoint2 Multiply_Impl(global::Autodesk.Max.IMatrix2 A, global::Autodesk.Max.IPoint2 V) {
-        return Impl.Multiply(A != null ? (global::Autodesk.Max.IMatrix2)(A as IImplementable).Implementation : null, V != null ? (global::Autodesk.Max.IPoint2)(V as IImplementable).Implementation : null);
+        return Impl.Multiply(A != null ? (global::Autodesk.Max.IMatrix2)A.Implementation : null, V != null ? (global::Autodesk.Max.IPoint2)V.Implementation : null);
     }
     private delegate global::Autodesk.Max.IPoint2 MultiplyHandler___________________________(global::Autodesk.Max.IPoint2 V, global::Autodesk.Max.IMatrix2 A);
     public override global::Autodesk.Max.IPoint2 Multiply(global::Autodesk.Max.IPoint2 V, global::Autodesk.Max.IMatrix2 A) {
@@ -102,7 +102,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RPoint2(result,__Sync);
     }
     private global::Autodesk.Max.IPoint2 Multiply_Impl(global::Autodesk.Max.IPoint2 V, global::Autodesk.Max.IMatrix2 A) {
-        return Impl.Multiply(V != null ? (global::Autodesk.Max.IPoint2)(V as IImplementable).Implementation : null, A != null ? (global::Autodesk.Max.IMatrix2)(A as IImplementable).Implementation : null);
+        return Impl.Multiply(V != null ? (global::Autodesk.Max.IPoint2)V.Implementation : null, A != null ? (global::Autodesk.Max.IMatrix2)A.Implementation : null);
     }
     private delegate global::Autodesk.Max.IPoint2 VectorTransformHandler_____(global::Autodesk.Max.IMatrix2 M, global::Autodesk.Max.IPoint2 V);
     public override global::Autodesk.Max.IPoint2 VectorTransform(global::Autodesk.Max.IMatrix2 M, global::Autodesk.Max.IPoint2 V) {
@@ -112,7 +112,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RPoint2(result,__Sync);
     }
     private global::Autodesk.Max.IPoint2 VectorTransform_Impl(global::Autodesk.Max.IMatrix2 M, global::Autodesk.Max.IPoint2 V) {
-        return Impl.VectorTransform(M != null ? (global::Autodesk.Max.IMatrix2)(M as IImplementable).Implementation : null, V != null ? (global::Autodesk.Max.IPoint2)(V as IImplementable).Implementation : null);
+        return Impl.VectorTransform(M != null ? (global::Autodesk.Max.IMatrix2)M.Implementation : null, V != null ? (global::Autodesk.Max.IPoint2)V.Implementation : null);
     }
     private delegate global::Autodesk.Max.IMatrix3 RotateXMatrixHandler__(float angle);
     public override global::Autodesk.Max.IMatrix3 RotateXMatrix(float angle) {
@@ -152,7 +152,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RMatrix3(result,__Sync);
     }
     private global::Autodesk.Max.IMatrix3 TransMatrix_Impl(global::Autodesk.Max.IPoint3 p) {
-        return Impl.TransMatrix(p != null ? (global::Autodesk.Max.IPoint3)(p as IImplementable).Implementation : null);
+        return Impl.TransMatrix(p != null ? (global::Autodesk.Max.IPoint3)p.Implementation : null);
     }
     private delegate global::Autodesk.Max.IMatrix3 RotateYPRMatrixHandler__(float Yaw, float Pitch, float Roll);
     public override global::Autodesk.Max.IMatrix3 RotateYPRMatrix(float Yaw, float Pitch, float Roll) {
@@ -172,7 +172,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RMatrix3(result,__Sync);
     }
     private global::Autodesk.Max.IMatrix3 RotAngleAxisMatrix_Impl(global::Autodesk.Max.IPoint3 axis, float angle) {
-        return Impl.RotAngleAxisMatrix(axis != null ? (global::Autodesk.Max.IPoint3)(axis as IImplementable).Implementation : null, angle);
+        return Impl.RotAngleAxisMatrix(axis != null ? (global::Autodesk.Max.IPoint3)axis.Implementation : null, angle);
     }
     private delegate global::Autodesk.Max.IMatrix3 InverseHandler_______(global::Autodesk.Max.IMatrix3 M);
     public override global::Autodesk.Max.IMatrix3 Inverse(global::Autodesk.Max.IMatrix3 M) {
@@ -182,7 +182,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RMatrix3(result,__Sync);
     }
     private global::Autodesk.Max.IMatrix3 Inverse_Impl(global::Autodesk.Max.IMatrix3 M) {
-        return Impl.Inverse(M != null ? (global::Autodesk.Max.IMatrix3)(M as IImplementable).Implementation : null);
+        return Impl.Inverse(M != null ? (global::Autodesk.Max.IMatrix3)M.Implementation : null);
     }
     private delegate global::Autodesk.Max.IPoint3 MultiplyHandler____________________________(global::Autodesk.Max.IMatrix3 A, global::Autodesk.Max.IPoint3 V);
     public override global::Autodesk.Max.IPoint3 Multiply(global::Autodesk.Max.IMatrix3 A, global::Autodesk.Max.IPoint3 V) {
@@ -192,7 +192,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RPoint3(result,__Sync);
     }
     private global::Autodesk.Max.IPoint3 Multiply_Impl(global::Autodesk.Max.IMatrix3 A, global::Autodesk.Max.IPoint3 V) {
-        return Impl.Multiply(A != null ? (global::Autodesk.Max.IMatrix3)(A as IImplementable).Implementation : null, V != null ? (global::Autodesk.Max.IPoint3)(V as IImplementable).Implementation : null);
+        return Impl.Multiply(A != null ? (global::Autodesk.Max.IMatrix3)A.Implementation : null, V != null ? (global::Autodesk.Max.IPoint3)V.Implementation : null);
     }
     private delegate global::Autodesk.Max.IPoint3 MultiplyHandler_____________________________(global::Autodesk.Max.IPoint3 V, global::Autodesk.Max.IMatrix3 A);
     public override global::Autodesk.Max.IPoint3 Multiply(global::Autodesk.Max.IPoint3 V, global::Autodesk.Max.IMatrix3 A) {
@@ -202,7 +202,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RPoint3(result,__Sync);
     }
     private global::Autodesk.Max.IPoint3 Multiply_Impl(global::Autodesk.Max.IPoint3 V, global::Autodesk.Max.IMatrix3 A) {
-        return Impl.Multiply(V != null ? (global::Autodesk.Max.IPoint3)(V as IImplementable).Implementation : null, A != null ? (global::Autodesk.Max.IMatrix3)(A as IImplementable).Implementation : null);
+        return Impl.Multiply(V != null ? (global::Autodesk.Max.IPoint3)V.Implementation : null, A != null ? (global::Autodesk.Max.IMatrix3)A.Implementation : null);
     }
     private delegate global::Autodesk.Max.IPoint3 VectorTransformHandler______(global::Autodesk.Max.IMatrix3 M, global::Autodesk.Max.IPoint3 V);
     public override global::Autodesk.Max.IPoint3 VectorTransform(global::Autodesk.Max.IMatrix3 M, global::Autodesk.Max.IPoint3 V) {
@@ -212,7 +212,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RPoint3(result,__Sync);
     }
     private global::Autodesk.Max.IPoint3 VectorTransform_Impl(global::Autodesk.Max.IMatrix3 M, global::Autodesk.Max.IPoint3 V) {
-        return Impl.VectorTransform(M != null ? (global::Autodesk.Max.IMatrix3)(M as IImplementable).Implementation : null, V != null ? (global::Autodesk.Max.IPoint3)(V as IImplementable).Implementation : null);
+        return Impl.VectorTransform(M != null ? (global::Autodesk.Max.IMatrix3)M.Implementation : null, V != null ? (global::Autodesk.Max.IPoint3)V.Implementation : null);
     }
     private delegate global::Autodesk.Max.IPoint3 VectorTransformHandler_______(global::Autodesk.Max.IPoint3 V, global::Autodesk.Max.IMatrix3 M);
     public override global::Autodesk.Max.IPoint3 VectorTransform(global::Autodesk.Max.IPoint3 V, global::Autodesk.Max.IMatrix3 M) {
@@ -222,7 +222,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RPoint3(result,__Sync);
     }
     private global::Autodesk.Max.IPoint3 VectorTransform_Impl(global::Autodesk.Max.IPoint3 V, global::Autodesk.Max.IMatrix3 M) {
-        return Impl.VectorTransform(V != null ? (global::Autodesk.Max.IPoint3)(V as IImplementable).Implementation : null, M != null ? (global::Autodesk.Max.IMatrix3)(M as IImplementable).Implementation : null);
+        return Impl.VectorTransform(V != null ? (global::Autodesk.Max.IPoint3)V.Implementation : null, M != null ? (global::Autodesk.Max.IMatrix3)M.Implementation : null);
     }
     private delegate global::Autodesk.Max.IPoint4 TransformPlaneHandler__(global::Autodesk.Max.IMatrix3 M, global::Autodesk.Max.IPoint4 plane);
     public override global::Autodesk.Max.IPoint4 TransformPlane(global::Autodesk.Max.IMatrix3 M, global::Autodesk.Max.IPoint4 plane) {
@@ -232,7 +232,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RPoint4(result,__Sync);
     }
     private global::Autodesk.Max.IPoint4 TransformPlane_Impl(global::Autodesk.Max.IMatrix3 M, global::Autodesk.Max.IPoint4 plane) {
-        return Impl.TransformPlane(M != null ? (global::Autodesk.Max.IMatrix3)(M as IImplementable).Implementation : null, plane != null ? (global::Autodesk.Max.IPoint4)(plane as IImplementable).Implementation : null);
+        return Impl.TransformPlane(M != null ? (global::Autodesk.Max.IMatrix3)M.Implementation : null, plane != null ? (global::Autodesk.Max.IPoint4)plane.Implementation : null);
     }
     private delegate global::Autodesk.Max.IMatrix3 XFormMatHandler__(global::Autodesk.Max.IMatrix3 xm, global::Autodesk.Max.IMatrix3 m);
     public override global::Autodesk.Max.IMatrix3 XFormMat(global::Autodesk.Max.IMatrix3 xm, global::Autodesk.Max.IMatrix3 m) {
@@ -242,7 +242,7 @@ public partial class R__Global {
         return new global::Autodesk.Max.Remoting.RMatrix3(result,__Sync);
     }
     private global::Autodesk.Max.IMatrix3 XFormMat_Impl(global::Autodesk.Max.IMatrix3 xm, global::Autodesk.Max.IMatrix3 m) {
-        return Impl.XFormMat(xm != null ? (global::Autodesk.Max.IMatrix3)(xm as IImplementable).Implementation : null, m != null ? (global::Autodesk.Max.IMatrix3)(m as IImplementable).Implementation : null);
+        return Impl.XFormMat(xm != null ? (global::Autodesk.Max.IMatrix3)xm.Implementation : null, m != null ? (global::Autodesk.Max.IMatrix3)m.Implementation : null);
     }
     private delegate void SetUtilityInstallerHandler_(global::Autodesk.Max.GlobalDelegates.Delegate25 ui);
     public override void SetUtilityInstaller(global::Autodesk.Max.GlobalDelegates.Delegate25 ui) {
@@ -478,7 +478,7 @@ public partial class R__Global {
             return new global::Autodesk.Max.Remoting.RBezFontInfo(result,__Sync);
         }
         private global::Autodesk.Max.IBezFontInfo Create_ImplBezFontInfo(string n, string s, int t, uint f, global::Autodesk.Max.IBezFontMetrics m) {
-            return Impl.Create(n, s, t, f, m != null ? (global::Autodesk.Max.IBezFontMetrics)(m as IImplementable).Implementation : null);
+            return Impl.Create(n, s, t, f, m != null ? (global::Autodesk.Max.IBezFontMetrics)m.Implementation : null);
         }
     }
     public partial class R__GlobalBoxGizmoObject {
@@ -496,7 +496,7 @@ public partial class R__Global {
             if (InvokeRequired) Invoke(new ForAllValuesHandler_(ForAllValues_ImplCollectable), new object[] { map_fn, mapper, c }); else ForAllValues_ImplCollectable(map_fn, mapper, c);
         }
         private void ForAllValues_ImplCollectable(global::Autodesk.Max.GlobalDelegates.Delegate21 map_fn, global::Autodesk.Max.IValueMapper mapper, global::Autodesk.Max.IValueMetaClass c) {
-            Impl.ForAllValues(map_fn, mapper != null ? (global::Autodesk.Max.IValueMapper)(mapper as IImplementable).Implementation : null, c != null ? (global::Autodesk.Max.IValueMetaClass)(c as IImplementable).Implementation : null);
+            Impl.ForAllValues(map_fn, mapper != null ? (global::Autodesk.Max.IValueMapper)mapper.Implementation : null, c != null ? (global::Autodesk.Max.IValueMetaClass)c.Implementation : null);
         }
     }
     public partial class R__GlobalCylGizmoObject {
@@ -553,7 +553,7 @@ public partial class R__Global {
             return new global::Autodesk.Max.Remoting.RIContainerObject13(result,__Sync);
         }
         private global::Autodesk.Max.IIContainerObject13 GetInterface_ImplIContainerObject13(global::Autodesk.Max.IAnimatable anim) {
-            return Impl.GetInterface(anim != null ? (global::Autodesk.Max.IAnimatable)(anim as IImplementable).Implementation : null);
+            return Impl.GetInterface(anim != null ? (global::Autodesk.Max.IAnimatable)anim.Implementation : null);
         }
     }
     public partial class R__GlobalInteger64 {
@@ -635,7 +635,7 @@ public partial class R__Global {
             return new global::Autodesk.Max.Remoting.RMeshSubHitRec(result,__Sync);
         }
         private global::Autodesk.Max.IMeshSubHitRec Create_ImplMeshSubHitRec(uint dist, int index, global::Autodesk.Max.IMeshSubHitRec next) {
-            return Impl.Create(dist, index, next != null ? (global::Autodesk.Max.IMeshSubHitRec)(next as IImplementable).Implementation : null);
+            return Impl.Create(dist, index, next != null ? (global::Autodesk.Max.IMeshSubHitRec)next.Implementation : null);
         }
     }
     public partial class R__GlobalMtlBaseLib {
@@ -674,7 +674,7 @@ public partial class R__Global {
             return new global::Autodesk.Max.Remoting.RSimpleOSMToWSMObject(result,__Sync);
         }
         private global::Autodesk.Max.ISimpleOSMToWSMObject Create_ImplSimpleOSMToWSMObject(global::Autodesk.Max.ISimpleMod m) {
-            return Impl.Create(m != null ? (global::Autodesk.Max.ISimpleMod)(m as IImplementable).Implementation : null);
+            return Impl.Create(m != null ? (global::Autodesk.Max.ISimpleMod)m.Implementation : null);
         }
     }
     public partial class R__GlobalSingleRefMaker {
@@ -698,7 +698,7 @@ public partial class R__Global {
             return new global::Autodesk.Max.Remoting.RUserGeneric(result,__Sync);
         }
         private global::Autodesk.Max.IUserGeneric Create_ImplUserGeneric(global::Autodesk.Max.IValue n, global::Autodesk.Max.GlobalDelegates.Delegate22 f) {
-            return Impl.Create(n != null ? (global::Autodesk.Max.IValue)(n as IImplementable).Implementation : null, f);
+            return Impl.Create(n != null ? (global::Autodesk.Max.IValue)n.Implementation : null, f);
         }
     }
     public partial class R__GlobalUserProp {
@@ -710,7 +710,7 @@ public partial class R__Global {
             return new global::Autodesk.Max.Remoting.RUserProp(result,__Sync);
         }
         private global::Autodesk.Max.IUserProp Create_ImplUserProp(global::Autodesk.Max.IValue p, global::Autodesk.Max.GlobalDelegates.Delegate22 g, global::Autodesk.Max.GlobalDelegates.Delegate22 s) {
-            return Impl.Create(p != null ? (global::Autodesk.Max.IValue)(p as IImplementable).Implementation : null, g, s);
+            return Impl.Create(p != null ? (global::Autodesk.Max.IValue)p.Implementation : null, g, s);
         }
     }
     public class R__GlobalActionItemStandin : global::Autodesk.Max.IGlobal.IGlobalActionItemStandin, IImplementable {

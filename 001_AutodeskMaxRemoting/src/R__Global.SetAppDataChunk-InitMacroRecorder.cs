@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 
         private IIADTCategory GetADTCategoryInterface_Impl(IBaseInterface baseIfc)
         {
-            return Impl.GetADTCategoryInterface(baseIfc != null ? (IBaseInterface)(baseIfc as IImplementable).Implementation : null);
+            return Impl.GetADTCategoryInterface(baseIfc != null ? (IBaseInterface)baseIfc.Implementation : null);
         }
 
         public override IIADTStyle GetADTStyleInterface(IBaseInterface baseIfc)
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting
 
         private IIADTStyle GetADTStyleInterface_Impl(IBaseInterface baseIfc)
         {
-            return Impl.GetADTStyleInterface(baseIfc != null ? (IBaseInterface)(baseIfc as IImplementable).Implementation : null);
+            return Impl.GetADTStyleInterface(baseIfc != null ? (IBaseInterface)baseIfc.Implementation : null);
         }
 
         public override IIBlockRefComponent GetBlockRefComponent(IINode n)
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting
 
         private IIBlockRefComponent GetBlockRefComponent_Impl(IINode n)
         {
-            return Impl.GetBlockRefComponent(n != null ? (IINode)(n as IImplementable).Implementation : null);
+            return Impl.GetBlockRefComponent(n != null ? (IINode)n.Implementation : null);
         }
 
         public override IILuminaire GetLuminaireInterface(IBaseInterface baseIfc)
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting
 
         private IILuminaire GetLuminaireInterface_Impl(IBaseInterface baseIfc)
         {
-            return Impl.GetLuminaireInterface(baseIfc != null ? (IBaseInterface)(baseIfc as IImplementable).Implementation : null);
+            return Impl.GetLuminaireInterface(baseIfc != null ? (IBaseInterface)baseIfc.Implementation : null);
         }
 
         public override IIObjXRefManager ObjXRefManager
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting
 
         private int ApplyKeyReduction_Impl(IControl cont, IInterval range, float thresh, int step, IKeyReduceStatus status)
         {
-            return Impl.ApplyKeyReduction(cont != null ? (IControl)(cont as IImplementable).Implementation : null, range != null ? (IInterval)(range as IImplementable).Implementation : null, thresh, step, status != null ? (IKeyReduceStatus)(status as IImplementable).Implementation : null);
+            return Impl.ApplyKeyReduction(cont != null ? (IControl)cont.Implementation : null, range != null ? (IInterval)range.Implementation : null, thresh, step, status != null ? (IKeyReduceStatus)status.Implementation : null);
         }
 
         public override IClassDesc LinearShapeDescriptor

@@ -24,49 +24,49 @@ namespace Autodesk.Max.Remoting {
 			// argument that does not implement it throws InvalidCastException. The "as" cast
 			// returns null when the inner object is the wrong type, and that null is then handed
 			// to native code without any error.
-			Impl.MatrixFromNormal(normal==null?null:((IImplementable)normal).Implementation as IPoint3,mat==null?null:((IImplementable)mat).Implementation as IMatrix3);
+			Impl.MatrixFromNormal(normal==null?null:normal.Implementation as IPoint3,mat==null?null:mat.Implementation as IMatrix3);
 		}
 
 
 		public override void AverageVertexNormals( IMesh mesh,ITab<IPoint3> vnormals ){ if (InvokeRequired){  Invoke(new AverageVertexNormalsHandler(this.AverageVertexNormals_Impl), new object[] { mesh,vnormals });  return; } AverageVertexNormals_Impl(mesh,vnormals); }
 
 		private void AverageVertexNormals_Impl( IMesh mesh,ITab<IPoint3> vnormals ){
-			Impl.AverageVertexNormals(mesh==null?null:((IImplementable)mesh).Implementation as IMesh,vnormals==null?null:((IImplementable)vnormals).Implementation as ITab<IPoint3>);
+			Impl.AverageVertexNormals(mesh==null?null:mesh.Implementation as IMesh,vnormals==null?null:vnormals.Implementation as ITab<IPoint3>);
 		}
 
 
 		public override IPoint3 AverageSelVertNormal( IMesh mesh ){ IPoint3 result = InvokeRequired?(IPoint3)Invoke(new AverageSelVertNormalHandler(this.AverageSelVertNormal_Impl), new object[] { mesh }):AverageSelVertNormal_Impl(mesh); return result==null?null:new RPoint3(result, __Sync); }
 
 		private IPoint3 AverageSelVertNormal_Impl( IMesh mesh ){
-			return Impl.AverageSelVertNormal(mesh==null?null:((IImplementable)mesh).Implementation as IMesh);
+			return Impl.AverageSelVertNormal(mesh==null?null:mesh.Implementation as IMesh);
 		}
 
 
 		public override IPoint3 AverageSelVertCenter( IMesh mesh ){ IPoint3 result = InvokeRequired?(IPoint3)Invoke(new AverageSelVertCenterHandler(this.AverageSelVertCenter_Impl), new object[] { mesh }):AverageSelVertCenter_Impl(mesh); return result==null?null:new RPoint3(result, __Sync); }
 
 		private IPoint3 AverageSelVertCenter_Impl( IMesh mesh ){
-			return Impl.AverageSelVertCenter(mesh==null?null:((IImplementable)mesh).Implementation as IMesh);
+			return Impl.AverageSelVertCenter(mesh==null?null:mesh.Implementation as IMesh);
 		}
 
 
 	public override void DeselectHiddenFaces( IMesh mesh ){ if (InvokeRequired){  Invoke(new DeselectHiddenFacesHandler(this.DeselectHiddenFaces_Impl), new object[] { mesh });  return; } DeselectHiddenFaces_Impl(mesh); }
 
 		private void DeselectHiddenFaces_Impl( IMesh mesh ){
-			Impl.DeselectHiddenFaces(mesh==null?null:((IImplementable)mesh).Implementation as IMesh);
+			Impl.DeselectHiddenFaces(mesh==null?null:mesh.Implementation as IMesh);
 		}
 
 
 		public override void DeselectHiddenEdges( IMesh mesh ){ if (InvokeRequired){  Invoke(new DeselectHiddenEdgesHandler(this.DeselectHiddenEdges_Impl), new object[] { mesh });  return; } DeselectHiddenEdges_Impl(mesh); }
 
 		private void DeselectHiddenEdges_Impl( IMesh mesh ){
-			Impl.DeselectHiddenEdges(mesh==null?null:((IImplementable)mesh).Implementation as IMesh);
+			Impl.DeselectHiddenEdges(mesh==null?null:mesh.Implementation as IMesh);
 		}
 
 
 		public override void HiddenFacesToVerts( IMesh mesh,IBitArray alsoHide ){ if (InvokeRequired){  Invoke(new HiddenFacesToVertsHandler(this.HiddenFacesToVerts_Impl), new object[] { mesh,alsoHide });  return; } HiddenFacesToVerts_Impl(mesh,alsoHide); }
 
 		private void HiddenFacesToVerts_Impl( IMesh mesh,IBitArray alsoHide ){
-			Impl.HiddenFacesToVerts(mesh==null?null:((IImplementable)mesh).Implementation as IMesh,alsoHide==null?null:((IImplementable)alsoHide).Implementation as IBitArray);
+			Impl.HiddenFacesToVerts(mesh==null?null:mesh.Implementation as IMesh,alsoHide==null?null:alsoHide.Implementation as IBitArray);
 		}
 
 
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting {
 		public override void SelectionDistance( IPoint3 vertArray,int vertNum,int vertStep,IBitArray selMask,IntPtr selDist,float falloffLimit ){ if (InvokeRequired){  Invoke(new SelectionDistanceHandler(this.SelectionDistance_Impl), new object[] { vertArray,vertNum,vertStep,selMask,selDist,falloffLimit });  return; } SelectionDistance_Impl(vertArray,vertNum,vertStep,selMask,selDist,falloffLimit); }
 
 		private void SelectionDistance_Impl( IPoint3 vertArray,int vertNum,int vertStep,IBitArray selMask,IntPtr selDist,float falloffLimit ){
-			Impl.SelectionDistance(vertArray==null?null:((IImplementable)vertArray).Implementation as IPoint3,vertNum,vertStep,selMask==null?null:((IImplementable)selMask).Implementation as IBitArray,selDist,falloffLimit);
+			Impl.SelectionDistance(vertArray==null?null:vertArray.Implementation as IPoint3,vertNum,vertStep,selMask==null?null:selMask.Implementation as IBitArray,selDist,falloffLimit);
 		}
 
 
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting {
 	public override void SelectionDistance( IMesh mesh,IntPtr selDist,int iters,IAdjEdgeList ae ){ if (InvokeRequired){  Invoke(new SelectionDistanceHandler_(this.SelectionDistance_Impl), new object[] { mesh,selDist,iters,ae });  return; } SelectionDistance_Impl(mesh,selDist,iters,ae); }
 
 		private void SelectionDistance_Impl( IMesh mesh,IntPtr selDist,int iters,IAdjEdgeList ae ){
-			Impl.SelectionDistance(mesh==null?null:((IImplementable)mesh).Implementation as IMesh,selDist,iters,ae==null?null:((IImplementable)ae).Implementation as IAdjEdgeList);
+			Impl.SelectionDistance(mesh==null?null:mesh.Implementation as IMesh,selDist,iters,ae==null?null:ae.Implementation as IAdjEdgeList);
 		}
 
 
@@ -101,14 +101,14 @@ namespace Autodesk.Max.Remoting {
 		public override void ClustDistances( IMesh mesh,uint numClusts,IntPtr vclust,ITab<float> clustDist ){ if (InvokeRequired){  Invoke(new ClustDistancesHandler(this.ClustDistances_Impl), new object[] { mesh,numClusts,vclust,clustDist });  return; } ClustDistances_Impl(mesh,numClusts,vclust,clustDist); }
 
 		private void ClustDistances_Impl( IMesh mesh,uint numClusts,IntPtr vclust,ITab<float> clustDist ){
-			Impl.ClustDistances(mesh==null?null:((IImplementable)mesh).Implementation as IMesh,numClusts,vclust,clustDist==null?null:((IImplementable)clustDist).Implementation as ITab<float>);
+			Impl.ClustDistances(mesh==null?null:mesh.Implementation as IMesh,numClusts,vclust,clustDist==null?null:clustDist.Implementation as ITab<float>);
 		}
 
 
 	public override void ClustDistances( IMesh mesh,uint numClusts,IntPtr vclust,ITab<float> clustDist,int iters,IAdjEdgeList ae ){ if (InvokeRequired){  Invoke(new ClustDistancesHandler_(this.ClustDistances_Impl), new object[] { mesh,numClusts,vclust,clustDist,iters,ae });  return; } ClustDistances_Impl(mesh,numClusts,vclust,clustDist,iters,ae); }
 
 		private void ClustDistances_Impl( IMesh mesh,uint numClusts,IntPtr vclust,ITab<float> clustDist,int iters,IAdjEdgeList ae ){
-			Impl.ClustDistances(mesh==null?null:((IImplementable)mesh).Implementation as IMesh,numClusts,vclust,clustDist==null?null:((IImplementable)clustDist).Implementation as ITab<float>,iters,ae==null?null:((IImplementable)ae).Implementation as IAdjEdgeList);
+			Impl.ClustDistances(mesh==null?null:mesh.Implementation as IMesh,numClusts,vclust,clustDist==null?null:clustDist.Implementation as ITab<float>,iters,ae==null?null:ae.Implementation as IAdjEdgeList);
 		}
 
 
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting {
 		public override void FindTriangulation( IMesh m,int deg,IntPtr vv,IntPtr tri ){ if (InvokeRequired){  Invoke(new FindTriangulationHandler(this.FindTriangulation_Impl), new object[] { m,deg,vv,tri });  return; } FindTriangulation_Impl(m,deg,vv,tri); }
 
 		private void FindTriangulation_Impl( IMesh m,int deg,IntPtr vv,IntPtr tri ){
-			Impl.FindTriangulation(m==null?null:((IImplementable)m).Implementation as IMesh,deg,vv,tri);
+			Impl.FindTriangulation(m==null?null:m.Implementation as IMesh,deg,vv,tri);
 		}
 
 
@@ -249,21 +249,21 @@ namespace Autodesk.Max.Remoting {
 		public override int CalcBoolOp( IMesh mesh,IMesh mesh1,IMesh mesh2,int op,IMeshOpProgress prog,IMatrix3 tm1,IMatrix3 tm2,int whichInv,int weld ){ if (InvokeRequired)  return (int)(Invoke(new CalcBoolOpHandler(this.CalcBoolOp_Impl), new object[] { mesh,mesh1,mesh2,op,prog,tm1,tm2,whichInv,weld }));  return CalcBoolOp_Impl(mesh,mesh1,mesh2,op,prog,tm1,tm2,whichInv,weld); }
 
 		private int CalcBoolOp_Impl( IMesh mesh,IMesh mesh1,IMesh mesh2,int op,IMeshOpProgress prog,IMatrix3 tm1,IMatrix3 tm2,int whichInv,int weld ){
-			return Impl.CalcBoolOp(mesh==null?null:((IImplementable)mesh).Implementation as IMesh,mesh1==null?null:((IImplementable)mesh1).Implementation as IMesh,mesh2==null?null:((IImplementable)mesh2).Implementation as IMesh,op,prog==null?null:((IImplementable)prog).Implementation as IMeshOpProgress,tm1==null?null:((IImplementable)tm1).Implementation as IMatrix3,tm2==null?null:((IImplementable)tm2).Implementation as IMatrix3,whichInv,weld);
+			return Impl.CalcBoolOp(mesh==null?null:mesh.Implementation as IMesh,mesh1==null?null:mesh1.Implementation as IMesh,mesh2==null?null:mesh2.Implementation as IMesh,op,prog==null?null:prog.Implementation as IMeshOpProgress,tm1==null?null:tm1.Implementation as IMatrix3,tm2==null?null:tm2.Implementation as IMatrix3,whichInv,weld);
 		}
 
 
 		public override void CombineMeshes( IMesh mesh,IMesh mesh1,IMesh mesh2,IMatrix3 tm1,IMatrix3 tm2,int whichInv ){ if (InvokeRequired){  Invoke(new CombineMeshesHandler(this.CombineMeshes_Impl), new object[] { mesh,mesh1,mesh2,tm1,tm2,whichInv });  return; } CombineMeshes_Impl(mesh,mesh1,mesh2,tm1,tm2,whichInv); }
 
 		private void CombineMeshes_Impl( IMesh mesh,IMesh mesh1,IMesh mesh2,IMatrix3 tm1,IMatrix3 tm2,int whichInv ){
-			Impl.CombineMeshes(mesh==null?null:((IImplementable)mesh).Implementation as IMesh,mesh1==null?null:((IImplementable)mesh1).Implementation as IMesh,mesh2==null?null:((IImplementable)mesh2).Implementation as IMesh,tm1==null?null:((IImplementable)tm1).Implementation as IMatrix3,tm2==null?null:((IImplementable)tm2).Implementation as IMatrix3,whichInv);
+			Impl.CombineMeshes(mesh==null?null:mesh.Implementation as IMesh,mesh1==null?null:mesh1.Implementation as IMesh,mesh2==null?null:mesh2.Implementation as IMesh,tm1==null?null:tm1.Implementation as IMatrix3,tm2==null?null:tm2.Implementation as IMatrix3,whichInv);
 		}
 
 
 		public override void SliceMesh( IMesh mesh,IPoint3 N,float off,bool split,bool remove ){ if (InvokeRequired){  Invoke(new SliceMeshHandler(this.SliceMesh_Impl), new object[] { mesh,N,off,split,remove });  return; } SliceMesh_Impl(mesh,N,off,split,remove); }
 
 		private void SliceMesh_Impl( IMesh mesh,IPoint3 N,float off,bool split,bool remove ){
-			Impl.SliceMesh(mesh==null?null:((IImplementable)mesh).Implementation as IMesh,N==null?null:((IImplementable)N).Implementation as IPoint3,off,split,remove);
+			Impl.SliceMesh(mesh==null?null:mesh.Implementation as IMesh,N==null?null:N.Implementation as IPoint3,off,split,remove);
 		}
 
 
@@ -316,7 +316,7 @@ namespace Autodesk.Max.Remoting {
 		public override bool BigMatMult( IBigMatrix a,IBigMatrix b,IBigMatrix c ){ if (InvokeRequired)  return (bool)(Invoke(new BigMatMultHandler(this.BigMatMult_Impl), new object[] { a,b,c }));  return BigMatMult_Impl(a,b,c); }
 
 		private bool BigMatMult_Impl( IBigMatrix a,IBigMatrix b,IBigMatrix c ){
-			return Impl.BigMatMult(a==null?null:((IImplementable)a).Implementation as IBigMatrix,b==null?null:((IImplementable)b).Implementation as IBigMatrix,c==null?null:((IImplementable)c).Implementation as IBigMatrix);
+			return Impl.BigMatMult(a==null?null:a.Implementation as IBigMatrix,b==null?null:b.Implementation as IBigMatrix,c==null?null:c.Implementation as IBigMatrix);
 		}
 
 
@@ -344,7 +344,7 @@ namespace Autodesk.Max.Remoting {
 		public override void SelectionDistance( IMNMesh mesh,IntPtr selDist,int iters,uint selFlags ){ if (InvokeRequired){  Invoke(new SelectionDistanceHandler__(this.SelectionDistance_Impl), new object[] { mesh,selDist,iters,selFlags });  return; } SelectionDistance_Impl(mesh,selDist,iters,selFlags); }
 
 		private void SelectionDistance_Impl( IMNMesh mesh,IntPtr selDist,int iters,uint selFlags ){
-			Impl.SelectionDistance(mesh==null?null:((IImplementable)mesh).Implementation as IMNMesh,selDist,iters,selFlags);
+			Impl.SelectionDistance(mesh==null?null:mesh.Implementation as IMNMesh,selDist,iters,selFlags);
 		}
 
 
@@ -355,14 +355,14 @@ namespace Autodesk.Max.Remoting {
 	public override void ClustDistances( IMNMesh mesh,int numClusts,IntPtr vclust,ITab<float> clustDist ){ if (InvokeRequired){  Invoke(new ClustDistancesHandler__(this.ClustDistances_Impl), new object[] { mesh,numClusts,vclust,clustDist });  return; } ClustDistances_Impl(mesh,numClusts,vclust,clustDist); }
 
 		private void ClustDistances_Impl( IMNMesh mesh,int numClusts,IntPtr vclust,ITab<float> clustDist ){
-			Impl.ClustDistances(mesh==null?null:((IImplementable)mesh).Implementation as IMNMesh,numClusts,vclust,clustDist==null?null:((IImplementable)clustDist).Implementation as ITab<float>);
+			Impl.ClustDistances(mesh==null?null:mesh.Implementation as IMNMesh,numClusts,vclust,clustDist==null?null:clustDist.Implementation as ITab<float>);
 		}
 
 
 	public override void ClustDistances( IMNMesh mesh,int numClusts,IntPtr vclust,ITab<float> clustDist,int iters ){ if (InvokeRequired){  Invoke(new ClustDistancesHandler___(this.ClustDistances_Impl), new object[] { mesh,numClusts,vclust,clustDist,iters });  return; } ClustDistances_Impl(mesh,numClusts,vclust,clustDist,iters); }
 
 		private void ClustDistances_Impl( IMNMesh mesh,int numClusts,IntPtr vclust,ITab<float> clustDist,int iters ){
-			Impl.ClustDistances(mesh==null?null:((IImplementable)mesh).Implementation as IMNMesh,numClusts,vclust,clustDist==null?null:((IImplementable)clustDist).Implementation as ITab<float>,iters);
+			Impl.ClustDistances(mesh==null?null:mesh.Implementation as IMNMesh,numClusts,vclust,clustDist==null?null:clustDist.Implementation as ITab<float>,iters);
 		}
 
 
@@ -374,7 +374,7 @@ namespace Autodesk.Max.Remoting {
 		public override IIDerivedObject CreateWSDerivedObject( IObject pob ){ return (IIDerivedObject)Utilities.UpCast(InvokeRequired?(IIDerivedObject)Invoke(new CreateWSDerivedObjectHandler(this.CreateWSDerivedObject_Impl), new object[] { pob }):CreateWSDerivedObject_Impl(pob), __Sync); }
 
 		private IIDerivedObject CreateWSDerivedObject_Impl( IObject pob ){
-			return Impl.CreateWSDerivedObject(pob==null?null:((IImplementable)pob).Implementation as IObject);
+			return Impl.CreateWSDerivedObject(pob==null?null:pob.Implementation as IObject);
 		}
 
 
@@ -385,7 +385,7 @@ namespace Autodesk.Max.Remoting {
 		public override IIDerivedObject CreateDerivedObject( IObject pob ){ return (IIDerivedObject)Utilities.UpCast(InvokeRequired?(IIDerivedObject)Invoke(new CreateDerivedObjectHandler(this.CreateDerivedObject_Impl), new object[] { pob }):CreateDerivedObject_Impl(pob), __Sync); }
 
 		private IIDerivedObject CreateDerivedObject_Impl( IObject pob ){
-			return Impl.CreateDerivedObject(pob==null?null:((IImplementable)pob).Implementation as IObject);
+			return Impl.CreateDerivedObject(pob==null?null:pob.Implementation as IObject);
 		}
 
 
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting {
 		public override int EnumGeomPipeline( IGeomPipelineEnumProc gpep,IINode start,bool includeEmptyDOs ){ if (InvokeRequired)  return (int)(Invoke(new EnumGeomPipelineHandler(this.EnumGeomPipeline_Impl), new object[] { gpep,start,includeEmptyDOs }));  return EnumGeomPipeline_Impl(gpep,start,includeEmptyDOs); }
 
 		private int EnumGeomPipeline_Impl( IGeomPipelineEnumProc gpep,IINode start,bool includeEmptyDOs ){
-			return Impl.EnumGeomPipeline(gpep==null?null:((IImplementable)gpep).Implementation as IGeomPipelineEnumProc,start==null?null:((IImplementable)start).Implementation as IINode,includeEmptyDOs);
+			return Impl.EnumGeomPipeline(gpep==null?null:gpep.Implementation as IGeomPipelineEnumProc,start==null?null:start.Implementation as IINode,includeEmptyDOs);
 		}
 
 
@@ -407,7 +407,7 @@ namespace Autodesk.Max.Remoting {
 	public override int EnumGeomPipeline( IGeomPipelineEnumProc gpep,IObject start,bool includeEmptyDOs ){ if (InvokeRequired)  return (int)(Invoke(new EnumGeomPipelineHandler_(this.EnumGeomPipeline_Impl), new object[] { gpep,start,includeEmptyDOs }));  return EnumGeomPipeline_Impl(gpep,start,includeEmptyDOs); }
 
 		private int EnumGeomPipeline_Impl( IGeomPipelineEnumProc gpep,IObject start,bool includeEmptyDOs ){
-			return Impl.EnumGeomPipeline(gpep==null?null:((IImplementable)gpep).Implementation as IGeomPipelineEnumProc,start==null?null:((IImplementable)start).Implementation as IObject,includeEmptyDOs);
+			return Impl.EnumGeomPipeline(gpep==null?null:gpep.Implementation as IGeomPipelineEnumProc,start==null?null:start.Implementation as IObject,includeEmptyDOs);
 		}
 
 
@@ -417,7 +417,7 @@ namespace Autodesk.Max.Remoting {
 	public override int EnumGeomPipeline( IGeomPipelineEnumProc gpep,IIDerivedObject start,int modIndex,bool includeEmptyDOs ){ if (InvokeRequired)  return (int)(Invoke(new EnumGeomPipelineHandler__(this.EnumGeomPipeline_Impl), new object[] { gpep,start,modIndex,includeEmptyDOs }));  return EnumGeomPipeline_Impl(gpep,start,modIndex,includeEmptyDOs); }
 
 		private int EnumGeomPipeline_Impl( IGeomPipelineEnumProc gpep,IIDerivedObject start,int modIndex,bool includeEmptyDOs ){
-			return Impl.EnumGeomPipeline(gpep==null?null:((IImplementable)gpep).Implementation as IGeomPipelineEnumProc,start==null?null:((IImplementable)start).Implementation as IIDerivedObject,modIndex,includeEmptyDOs);
+			return Impl.EnumGeomPipeline(gpep==null?null:gpep.Implementation as IGeomPipelineEnumProc,start==null?null:start.Implementation as IIDerivedObject,modIndex,includeEmptyDOs);
 		}
 
 
@@ -457,7 +457,7 @@ namespace Autodesk.Max.Remoting {
 	public override IMAXClass LookupMAXClass( IClass_ID cid,SClass_ID scid,bool make_new_if_missing ){ IMAXClass result = InvokeRequired?(IMAXClass)Invoke(new LookupMAXClassHandler(this.LookupMAXClass_Impl), new object[] { cid,scid,make_new_if_missing }):LookupMAXClass_Impl(cid,scid,make_new_if_missing); return result==null?null:new RMAXClass(result, __Sync); }
 
 		private IMAXClass LookupMAXClass_Impl( IClass_ID cid,SClass_ID scid,bool make_new_if_missing ){
-			return Impl.LookupMAXClass(cid==null?null:((IImplementable)cid).Implementation as IClass_ID,scid,make_new_if_missing);
+			return Impl.LookupMAXClass(cid==null?null:cid.Implementation as IClass_ID,scid,make_new_if_missing);
 		}
 
 
@@ -485,7 +485,7 @@ namespace Autodesk.Max.Remoting {
 		public override void InvalidateNodeRect( IINode node,int t ){ if (InvokeRequired){  Invoke(new InvalidateNodeRectHandler(this.InvalidateNodeRect_Impl), new object[] { node,t });  return; } InvalidateNodeRect_Impl(node,t); }
 
 		private void InvalidateNodeRect_Impl( IINode node,int t ){
-			Impl.InvalidateNodeRect(node==null?null:((IImplementable)node).Implementation as IINode,t);
+			Impl.InvalidateNodeRect(node==null?null:node.Implementation as IINode,t);
 		}
 
 
@@ -496,7 +496,7 @@ namespace Autodesk.Max.Remoting {
 		public override GetINodeTabResult GetINodeTabFromValue( IValue val,IINodeTab nodeTab,IINodeTab pResult ){ if (InvokeRequired)  return (GetINodeTabResult)(Invoke(new GetINodeTabFromValueHandler(this.GetINodeTabFromValue_Impl), new object[] { val,nodeTab,pResult }));  return GetINodeTabFromValue_Impl(val,nodeTab,pResult); }
 
 		private GetINodeTabResult GetINodeTabFromValue_Impl( IValue val,IINodeTab nodeTab,IINodeTab pResult ){
-			return Impl.GetINodeTabFromValue(val==null?null:((IImplementable)val).Implementation as IValue,nodeTab==null?null:((IImplementable)nodeTab).Implementation as IINodeTab,pResult==null?null:((IImplementable)pResult).Implementation as IINodeTab);
+			return Impl.GetINodeTabFromValue(val==null?null:val.Implementation as IValue,nodeTab==null?null:nodeTab.Implementation as IINodeTab,pResult==null?null:pResult.Implementation as IINodeTab);
 		}
 		#endregion Methods
 	}

@@ -73,18 +73,18 @@ namespace Autodesk.Max.Remoting
 		/// argument that does not implement IImplementable, including one that is already a raw
 		/// implementation object, reaches Impl as null rather than as itself.
 		/// </summary>
-		private int TBMakeSize_Impl(ITabHdr pth,int num,int elsize){ return (int)( Impl.TBMakeSize((ITabHdr)((pth as IImplementable)?.Implementation), num,elsize)); }
+		private int TBMakeSize_Impl(ITabHdr pth,int num,int elsize){ return ( Impl.TBMakeSize((ITabHdr)((pth as IImplementable)?.Implementation), num,elsize)); }
 		/// <summary>
 		/// IntPtr arguments such as el are passed through unchanged. They must be addresses that
 		/// are valid in the process that runs Impl, and elsize must match the element size that the
 		/// pointer refers to.
 		/// </summary>
 		public override int TBInsertAt(ITabHdr pth,int at,int num,IntPtr el,int elsize,int extra){ return (int)(this.InvokeRequired? this.Invoke(new TBInsertAtHandler( TBInsertAt_Impl ),new object[]{pth,at,num,el,elsize,extra}): TBInsertAt_Impl(pth,at,num,el,elsize,extra));}
-		private int TBInsertAt_Impl(ITabHdr pth,int at,int num,IntPtr el,int elsize,int extra){ return (int)( Impl.TBInsertAt((ITabHdr)((pth as IImplementable)?.Implementation), at,num,el,elsize,extra)); }
+		private int TBInsertAt_Impl(ITabHdr pth,int at,int num,IntPtr el,int elsize,int extra){ return ( Impl.TBInsertAt((ITabHdr)((pth as IImplementable)?.Implementation), at,num,el,elsize,extra)); }
 		public override int TBCopy(ITabHdr pth,int num,IntPtr el,int elsize){ return (int)(this.InvokeRequired? this.Invoke(new TBCopyHandler( TBCopy_Impl ),new object[]{pth,num,el,elsize}): TBCopy_Impl(pth,num,el,elsize));}
-		private int TBCopy_Impl(ITabHdr pth,int num,IntPtr el,int elsize){ return (int)( Impl.TBCopy((ITabHdr)((pth as IImplementable)?.Implementation), num,el,elsize)); }
+		private int TBCopy_Impl(ITabHdr pth,int num,IntPtr el,int elsize){ return ( Impl.TBCopy((ITabHdr)((pth as IImplementable)?.Implementation), num,el,elsize)); }
 		public override int TBDelete(ITabHdr pth,int starting,int num,int elsize){ return (int)(this.InvokeRequired? this.Invoke(new TBDeleteHandler( TBDelete_Impl ),new object[]{pth,starting,num,elsize}): TBDelete_Impl(pth,starting,num,elsize));}
-		private int TBDelete_Impl(ITabHdr pth,int starting,int num,int elsize){ return (int)( Impl.TBDelete((ITabHdr)((pth as IImplementable)?.Implementation), starting,num,elsize)); }
+		private int TBDelete_Impl(ITabHdr pth,int starting,int num,int elsize){ return ( Impl.TBDelete((ITabHdr)((pth as IImplementable)?.Implementation), starting,num,elsize)); }
 		/// <summary>
 		/// The void members still block on Invoke when marshalled, so the call has finished before
 		/// this returns.
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting
 		/// through as they are.
 		/// </summary>
 		public override int GapTessellate(IntPtr surf,SurfaceType type,IMatrix3 otm,IMesh mesh,ITessApprox tess,ITessApprox disp,IView view,IMtl mtl,bool dumpMiFile,bool splitmesh){ return (int)(this.InvokeRequired? this.Invoke(new GapTessellateHandler( GapTessellate_Impl ),new object[]{surf,type,otm,mesh,tess,disp,view,mtl,dumpMiFile,splitmesh}): GapTessellate_Impl(surf,type,otm,mesh,tess,disp,view,mtl,dumpMiFile,splitmesh));}
-		private int GapTessellate_Impl(IntPtr surf,SurfaceType type,IMatrix3 otm,IMesh mesh,ITessApprox tess,ITessApprox disp,IView view,IMtl mtl,bool dumpMiFile,bool splitmesh){ return (int)( Impl.GapTessellate(surf,type,(IMatrix3)((otm as IImplementable)?.Implementation), (IMesh)((mesh as IImplementable)?.Implementation), (ITessApprox)((tess as IImplementable)?.Implementation), (ITessApprox)((disp as IImplementable)?.Implementation), (IView)((view as IImplementable)?.Implementation), (IMtl)((mtl as IImplementable)?.Implementation), dumpMiFile,splitmesh)); }
+		private int GapTessellate_Impl(IntPtr surf,SurfaceType type,IMatrix3 otm,IMesh mesh,ITessApprox tess,ITessApprox disp,IView view,IMtl mtl,bool dumpMiFile,bool splitmesh){ return ( Impl.GapTessellate(surf,type,(IMatrix3)((otm as IImplementable)?.Implementation), (IMesh)((mesh as IImplementable)?.Implementation), (ITessApprox)((tess as IImplementable)?.Implementation), (ITessApprox)((disp as IImplementable)?.Implementation), (IView)((view as IImplementable)?.Implementation), (IMtl)((mtl as IImplementable)?.Implementation), dumpMiFile,splitmesh)); }
 		public override float Bias(float a,float b){ return (float)(this.InvokeRequired? this.Invoke(new BiasHandler( Bias_Impl ),new object[]{a,b}): Bias_Impl(a,b));}
 		private float Bias_Impl(float a,float b){ return (float)( Impl.Bias(a,b)); }
 		public override float Gain(float a,float b){ return (float)(this.InvokeRequired? this.Invoke(new GainHandler( Gain_Impl ),new object[]{a,b}): Gain_Impl(a,b));}
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting
 		/// Invoke calls.
 		/// </summary>
 		public override int Mod(int x,int m){ return (int)(this.InvokeRequired? this.Invoke(new ModHandler_( Mod_Impl ),new object[]{x,m}): Mod_Impl(x,m));}
-		private int Mod_Impl(int x,int m){ return (int)( Impl.Mod(x,m)); }
+		private int Mod_Impl(int x,int m){ return ( Impl.Mod(x,m)); }
 		public override float Sramp(float x,float a,float b,float d){ return (float)(this.InvokeRequired? this.Invoke(new SrampHandler( Sramp_Impl ),new object[]{x,a,b,d}): Sramp_Impl(x,a,b,d));}
 		private float Sramp_Impl(float x,float a,float b,float d){ return (float)( Impl.Sramp(x,a,b,d)); }
 		public override float Threshold(float x,float a,float b){ return (float)(this.InvokeRequired? this.Invoke(new ThresholdHandler( Threshold_Impl ),new object[]{x,a,b}): Threshold_Impl(x,a,b));}
@@ -144,7 +144,7 @@ namespace Autodesk.Max.Remoting
 		public override float Turbulence(IPoint3 p,float freq){ return (float)(this.InvokeRequired? this.Invoke(new TurbulenceHandler( Turbulence_Impl ),new object[]{p,freq}): Turbulence_Impl(p,freq));}
 		private float Turbulence_Impl(IPoint3 p,float freq){ return (float)( Impl.Turbulence((IPoint3)((p as IImplementable)?.Implementation), freq)); }
 		public override int Perm(int v){ return (int)(this.InvokeRequired? this.Invoke(new PermHandler( Perm_Impl ),new object[]{v}): Perm_Impl(v));}
-		private int Perm_Impl(int v){ return (int)( Impl.Perm(v)); }
+		private int Perm_Impl(int v){ return ( Impl.Perm(v)); }
 		public override float FBm1(float point,float H,float lacunarity,float octaves){ return (float)(this.InvokeRequired? this.Invoke(new FBm1Handler( FBm1_Impl ),new object[]{point,H,lacunarity,octaves}): FBm1_Impl(point,H,lacunarity,octaves));}
 		private float FBm1_Impl(float point,float H,float lacunarity,float octaves){ return (float)( Impl.FBm1(point,H,lacunarity,octaves)); }
 		/// <summary>
@@ -172,9 +172,9 @@ namespace Autodesk.Max.Remoting
 			var __fo0_0 = new RColor( __retweak0, __Sync );
 			return __fo0_0;
 		}
-		private IColor ColorSpline_Impl(float x,int nknots,IColor knot){ return (IColor)( Impl.ColorSpline(x,nknots,(IColor)((knot as IImplementable)?.Implementation))); }
+		private IColor ColorSpline_Impl(float x,int nknots,IColor knot){ return ( Impl.ColorSpline(x,nknots,(IColor)((knot as IImplementable)?.Implementation))); }
 		public override int Floor(float x){ return (int)(this.InvokeRequired? this.Invoke(new FloorHandler( Floor_Impl ),new object[]{x}): Floor_Impl(x));}
-		private int Floor_Impl(float x){ return (int)( Impl.Floor(x)); }
+		private int Floor_Impl(float x){ return ( Impl.Floor(x)); }
 		public override float Frac(float x){ return (float)(this.InvokeRequired? this.Invoke(new FracHandler( Frac_Impl ),new object[]{x}): Frac_Impl(x));}
 		private float Frac_Impl(float x){ return (float)( Impl.Frac(x)); }
 		public override float Fastfmax(float x,float y){ return (float)(this.InvokeRequired? this.Invoke(new FastfmaxHandler( Fastfmax_Impl ),new object[]{x,y}): Fastfmax_Impl(x,y));}
@@ -191,7 +191,7 @@ namespace Autodesk.Max.Remoting
 			var __fo0_0 = new RAColor( __retweak0, __Sync );
 			return __fo0_0;
 		}
-		private IAColor AComp_Impl(IAColor cbot,IAColor ctop){ return (IAColor)( Impl.AComp((IAColor)((cbot as IImplementable)?.Implementation), (IAColor)((ctop as IImplementable)?.Implementation))); }
+		private IAColor AComp_Impl(IAColor cbot,IAColor ctop){ return ( Impl.AComp((IAColor)((cbot as IImplementable)?.Implementation), (IAColor)((ctop as IImplementable)?.Implementation))); }
 		/// <summary>
 		/// dist and celIDs are raw pointers passed through for Impl to use. grads is unwrapped like
 		/// other point proxies, and n is forwarded without checks.
@@ -267,7 +267,7 @@ namespace Autodesk.Max.Remoting
 		public override void GetMasterUnitInfo(IntPtr type,IntPtr scale){ if(this.InvokeRequired) this.Invoke(new GetMasterUnitInfoHandler( GetMasterUnitInfo_Impl ),new object[]{type,scale});else GetMasterUnitInfo_Impl(type,scale);}
 		private void GetMasterUnitInfo_Impl(IntPtr type,IntPtr scale){ Impl.GetMasterUnitInfo(type,scale); }
 		public override int SetMasterUnitInfo(int type,float scale){ return (int)(this.InvokeRequired? this.Invoke(new SetMasterUnitInfoHandler( SetMasterUnitInfo_Impl ),new object[]{type,scale}): SetMasterUnitInfo_Impl(type,scale));}
-		private int SetMasterUnitInfo_Impl(int type,float scale){ return (int)( Impl.SetMasterUnitInfo(type,scale)); }
+		private int SetMasterUnitInfo_Impl(int type,float scale){ return ( Impl.SetMasterUnitInfo(type,scale)); }
 		/// <summary>
 		/// info is unwrapped before the call. A caller that expects info to be filled in must pass
 		/// a proxy, because any other object reaches Impl as null.
@@ -278,13 +278,13 @@ namespace Autodesk.Max.Remoting
 		/// The int result from Impl is returned without being interpreted.
 		/// </summary>
 		public override int SetUnitDisplayInfo(IDispInfo info){ return (int)(this.InvokeRequired? this.Invoke(new SetUnitDisplayInfoHandler( SetUnitDisplayInfo_Impl ),new object[]{info}): SetUnitDisplayInfo_Impl(info));}
-		private int SetUnitDisplayInfo_Impl(IDispInfo info){ return (int)( Impl.SetUnitDisplayInfo((IDispInfo)((info as IImplementable)?.Implementation))); }
+		private int SetUnitDisplayInfo_Impl(IDispInfo info){ return ( Impl.SetUnitDisplayInfo((IDispInfo)((info as IImplementable)?.Implementation))); }
 		public override int UnitDisplayType{get{ return (int)(this.InvokeRequired? this.Invoke(new UnitDisplayTypeHandler( UnitDisplayType_Impl ),new object[]{}): UnitDisplayType_Impl());}}
 		private int UnitDisplayType_Impl(){ return Impl.UnitDisplayType; }
 		public override int SetUnitDisplayType(int type){ return (int)(this.InvokeRequired? this.Invoke(new SetUnitDisplayTypeHandler( SetUnitDisplayType_Impl ),new object[]{type}): SetUnitDisplayType_Impl(type));}
-		private int SetUnitDisplayType_Impl(int type){ return (int)( Impl.SetUnitDisplayType(type)); }
+		private int SetUnitDisplayType_Impl(int type){ return ( Impl.SetUnitDisplayType(type)); }
 		public override bool IsValidUnitCharacter(int ch){ return (bool)(this.InvokeRequired? this.Invoke(new IsValidUnitCharacterHandler( IsValidUnitCharacter_Impl ),new object[]{ch}): IsValidUnitCharacter_Impl(ch));}
-		private bool IsValidUnitCharacter_Impl(int ch){ return (bool)( Impl.IsValidUnitCharacter(ch)); }
+		private bool IsValidUnitCharacter_Impl(int ch){ return ( Impl.IsValidUnitCharacter(ch)); }
 		/// <summary>
 		/// The setter uses a separate delegate type, USDefaultUnit_HandlerSetter, because the
 		/// getter and setter _Impl methods share one name. The delegate type picks the overload

@@ -355,7 +355,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void _QuatToEuler_Impl(global::Autodesk.Max.IQuat q, System.IntPtr ang)
         {
-            this.Impl._QuatToEuler(((q != null) ? ((global::Autodesk.Max.IQuat)(((global::Autodesk.Max.IImplementable)(q)).Implementation)) : null), ang);
+            this.Impl._QuatToEuler(((q != null) ? ((global::Autodesk.Max.IQuat)(((q)).Implementation)) : null), ang);
         }
         /// <summary>
         /// The pattern matches _QuatToEuler, but the parameter order is reversed, with ang first
@@ -380,7 +380,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void _EulerToQuat_Impl(System.IntPtr ang, global::Autodesk.Max.IQuat q)
         {
-            this.Impl._EulerToQuat(ang, ((q != null) ? ((global::Autodesk.Max.IQuat)(((global::Autodesk.Max.IImplementable)(q)).Implementation)) : null));
+            this.Impl._EulerToQuat(ang, ((q != null) ? ((global::Autodesk.Max.IQuat)(((q)).Implementation)) : null));
         }
         /// <summary>
         /// The result comes back through Invoke as object and is unboxed to bool. Its type must

@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting
                 // The caller's window is usually a wrapper. It is unwrapped to its Implementation
                 // before reaching the application, and null stays null. A non-null argument that
                 // does not implement IImplementable throws NullReferenceException here.
-                return Impl.Create(g != null ? (IGraphicsWindow)(g as IImplementable).Implementation : null);
+                return Impl.Create(g != null ? (IGraphicsWindow)g.Implementation : null);
             }
         }
     }

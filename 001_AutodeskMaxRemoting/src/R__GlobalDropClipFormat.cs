@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Unwraps the caller's data object before passing it on, and keeps null as null. A
                 // non-null argument without IImplementable throws NullReferenceException.
-                return Impl.FindClipFormat(pDataObject != null ? (IIDataObject)(pDataObject as IImplementable).Implementation : null);
+                return Impl.FindClipFormat(pDataObject != null ? (IIDataObject)pDataObject.Implementation : null);
             }
         }
     }

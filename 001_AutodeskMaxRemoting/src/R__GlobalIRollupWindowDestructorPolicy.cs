@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting
                 // The wrapper is unwrapped before the call; a non-null rw that is not
                 // IImplementable makes the as-cast null and throws, while null passes through as
                 // null.
-                Impl.Delete(rw == null ? (IIRollupWindow)null : (global::Autodesk.Max.IIRollupWindow)((rw as IImplementable).Implementation));
+                Impl.Delete(rw == null ? null : (global::Autodesk.Max.IIRollupWindow)(rw.Implementation));
             }
 
             /// <summary>

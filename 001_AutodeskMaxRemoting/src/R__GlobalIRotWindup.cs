@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting
             {
                 // Null passes through as null; a non-null argument that is not IImplementable
                 // makes the as-cast null and throws.
-                return Impl.GetIRotWindup(a == null ? (IAnimatable)null : (global::Autodesk.Max.IAnimatable)((a as IImplementable).Implementation));
+                return Impl.GetIRotWindup(a == null ? null : (global::Autodesk.Max.IAnimatable)(a.Implementation));
             }
 
             /// <summary>

@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting {
         // The proxy argument is swapped for its underlying object before it reaches impl. A
         // non-null argument that is not IImplementable makes the as-cast yield null, and reading
         // Implementation then throws.
-        return Impl.Create(i != null ? ((IIObjParam)((i as IImplementable).Implementation)) : null);
+        return Impl.Create(i != null ? ((IIObjParam)(i.Implementation)) : null);
       }
     }
   }

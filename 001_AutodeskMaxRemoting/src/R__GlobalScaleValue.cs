@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting {
       private delegate IScaleValue CreateHandler_(IPoint3 as_);
       private IScaleValue Create_ImplScaleValue(IPoint3 as_) {
         // A null point is passed on as null. It is not wrapped and not rejected.
-        return Impl.Create(as_ != null ? ((IPoint3)((as_ as IImplementable).Implementation)) : null);
+        return Impl.Create(as_ != null ? ((IPoint3)(as_.Implementation)) : null);
       }
       public override IScaleValue Create(IPoint3 as_, IQuat aq) {
         // Arguments go to Invoke in declaration order. They must match CreateHandler__ exactly, or
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting {
       private IScaleValue Create_ImplScaleValue(IPoint3 as_, IQuat aq) {
         // Each argument is unwrapped on its own, so either one may be null without affecting the
         // other.
-        return Impl.Create(as_ != null ? ((IPoint3)((as_ as IImplementable).Implementation)) : null, aq != null ? ((IQuat)((aq as IImplementable).Implementation)) : null);
+        return Impl.Create(as_ != null ? ((IPoint3)(as_.Implementation)) : null, aq != null ? ((IQuat)(aq.Implementation)) : null);
       }
     }
   }

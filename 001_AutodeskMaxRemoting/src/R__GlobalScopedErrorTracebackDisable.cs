@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting {
       private delegate IScopedErrorTracebackDisable CreateHandler(bool doTraceBackDisable, IMAXScript_TLS _tls);
       private IScopedErrorTracebackDisable Create_ImplScopedErrorTracebackDisable(bool doTraceBackDisable, IMAXScript_TLS _tls) {
         // A null _tls is forwarded as null. What impl does with that is up to impl.
-        return Impl.Create(doTraceBackDisable, _tls != null ? ((Autodesk.Max.IMAXScript_TLS)((_tls as IImplementable).Implementation)) : null);
+        return Impl.Create(doTraceBackDisable, _tls != null ? ((Autodesk.Max.IMAXScript_TLS)(_tls.Implementation)) : null);
       }
     }
   }

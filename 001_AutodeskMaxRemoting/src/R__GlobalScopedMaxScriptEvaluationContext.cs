@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting {
       private IScopedMaxScriptEvaluationContext Create_ImplScopedMaxScriptEvaluationContext(bool initThreadLocals, IMAXScript_TLS _tls) {
         // _tls is unwrapped to its underlying object. A non-IImplementable argument throws when
         // Implementation is read.
-        return Impl.Create(initThreadLocals, _tls != null ? ((Autodesk.Max.IMAXScript_TLS)((_tls as IImplementable).Implementation)) : null);
+        return Impl.Create(initThreadLocals, _tls != null ? ((Autodesk.Max.IMAXScript_TLS)(_tls.Implementation)) : null);
       }
     }
   }

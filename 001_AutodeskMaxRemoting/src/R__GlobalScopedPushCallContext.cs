@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting {
       private IScopedPushCallContext Create_ImplScopedPushCallContext(ICallContext c) {
         // A non-null c must implement IImplementable. Otherwise the as-cast gives null and reading
         // Implementation throws.
-        return Impl.Create(c != null ? ((ICallContext)((c as IImplementable).Implementation)) : null);
+        return Impl.Create(c != null ? ((ICallContext)(c.Implementation)) : null);
       }
     }
   }

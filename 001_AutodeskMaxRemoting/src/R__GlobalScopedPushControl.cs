@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting {
       private IScopedPushControl Create_ImplScopedPushControl(IControl c, IMAXScript_TLS tls) {
         // Each argument is unwrapped on its own, and either may be null. A non-null argument that
         // lacks IImplementable throws.
-        return Impl.Create(c != null ? ((IControl)((c as IImplementable).Implementation)) : null, tls != null ? ((Autodesk.Max.IMAXScript_TLS)((tls as IImplementable).Implementation)) : null);
+        return Impl.Create(c != null ? ((IControl)(c.Implementation)) : null, tls != null ? ((Autodesk.Max.IMAXScript_TLS)(tls.Implementation)) : null);
       }
     }
   }

@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting {
       private IScopedPushStruct Create_ImplScopedPushStruct(IStruct _struct, IMAXScript_TLS tls) {
         // Null arguments are forwarded as null. Non-null ones must implement IImplementable, or
         // reading Implementation throws.
-        return Impl.Create(_struct != null ? ((IStruct)((_struct as IImplementable).Implementation)) : null, tls != null ? ((Autodesk.Max.IMAXScript_TLS)((tls as IImplementable).Implementation)) : null);
+        return Impl.Create(_struct != null ? ((IStruct)(_struct.Implementation)) : null, tls != null ? ((Autodesk.Max.IMAXScript_TLS)(tls.Implementation)) : null);
       }
     }
   }

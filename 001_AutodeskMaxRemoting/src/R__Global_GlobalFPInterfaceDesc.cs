@@ -66,7 +66,7 @@ public partial class R__Global {
       // Wrapped arguments are unwrapped to the objects underneath before they reach the factory,
       // and nulls pass through unchanged. A non-null argument that is not IImplementable causes a
       // NullReferenceException.
-      return Impl.Create(id == null ? null : ((Autodesk.Max.IInterface_ID)(id as IImplementable).Implementation), int_name, descr, cd == null ? null : ((Autodesk.Max.IClassDesc)(cd as IImplementable).Implementation), flag, param5);
+      return Impl.Create(id == null ? null : ((Autodesk.Max.IInterface_ID)id.Implementation), int_name, descr, cd == null ? null : ((Autodesk.Max.IClassDesc)cd.Implementation), flag, param5);
     }
     /// <summary>
     /// A separate delegate type is needed because CreateHandler already names the parameterless

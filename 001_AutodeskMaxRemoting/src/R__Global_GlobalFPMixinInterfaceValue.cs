@@ -51,7 +51,7 @@ public partial class R__Global {
     {
       // Each argument is unwrapped on its own, and null passes through. A non-null value without
       // IImplementable throws NullReferenceException.
-      return Impl.Intern(prop_name == null ? null : ((Autodesk.Max.IValue)(prop_name as IImplementable).Implementation), target == null ? null : ((Autodesk.Max.IValue)(target as IImplementable).Implementation));
+      return Impl.Intern(prop_name == null ? null : ((Autodesk.Max.IValue)prop_name.Implementation), target == null ? null : ((Autodesk.Max.IValue)target.Implementation));
     }
     private delegate Autodesk.Max.IFPMixinInterfaceValue InternHandler(Autodesk.Max.IValue prop_name, Autodesk.Max.IValue target);
 
@@ -67,7 +67,7 @@ public partial class R__Global {
 
     private Autodesk.Max.IFPMixinInterfaceValue Intern_ImplFPMixinInterfaceValue(Autodesk.Max.IFPInterface fpi)
     {
-      return Impl.Intern(fpi == null ? null : ((Autodesk.Max.IFPInterface)(fpi as IImplementable).Implementation));
+      return Impl.Intern(fpi == null ? null : ((Autodesk.Max.IFPInterface)fpi.Implementation));
     }
     /// <summary>
     /// This delegate has a separate name so it does not clash with InternHandler, whose signature

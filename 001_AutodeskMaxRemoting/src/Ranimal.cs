@@ -8,7 +8,7 @@ public class Ranimal : Proxy, IImplementable, Autodesk.Max.Ianimal, System.IEqua
 {
         private Autodesk.Max.Ianimal impl;
         public Ranimal(Autodesk.Max.Ianimal impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.Ianimal)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.Ianimal Impl {
@@ -17,7 +17,7 @@ public class Ranimal : Proxy, IImplementable, Autodesk.Max.Ianimal, System.IEqua
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class Ranimal : Proxy, IImplementable, Autodesk.Max.Ianimal, System.IEqua
 
         public bool Equals(Autodesk.Max.Ianimal other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

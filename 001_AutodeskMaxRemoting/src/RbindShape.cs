@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (IbindShape other) {
 			if (other == null) return false;
-			return Implementation.Equals (((IImplementable)other).Implementation);
+			return Implementation.Equals (other.Implementation);
 		}
 	
 		
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.BindPoint = value)); return; }
 			// The value may be any IPoint3 or null; it is unwrapped through IImplementable.
-			Impl.BindPoint = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+			Impl.BindPoint = value == null ? null : (IPoint3)value.Implementation;
 		}
 	}
 
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.SegPoint; return v_ == null ? null : new RPoint3(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.SegPoint = value)); return; }
-			Impl.SegPoint = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+			Impl.SegPoint = value == null ? null : (IPoint3)value.Implementation;
 		}
 	}
 
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting
 	}
 
 			private bool OperatorEquals_ImplbindShape (IbindShape b) {
-				return Impl.OperatorEquals(b != null ? (IbindShape) ((IImplementable)b).Implementation : null);
+				return Impl.OperatorEquals(b != null ? (IbindShape) b.Implementation : null);
 			}
 
 	private delegate bool OperatorEqualsHandler(IbindShape b);

@@ -9,7 +9,7 @@ public class RbmmHistoryList : Proxy, IImplementable, Autodesk.Max.IbmmHistoryLi
 {
         private Autodesk.Max.IbmmHistoryList impl;
         public RbmmHistoryList(Autodesk.Max.IbmmHistoryList impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.IbmmHistoryList)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.IbmmHistoryList Impl {
@@ -18,7 +18,7 @@ public class RbmmHistoryList : Proxy, IImplementable, Autodesk.Max.IbmmHistoryLi
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -32,7 +32,7 @@ public class RbmmHistoryList : Proxy, IImplementable, Autodesk.Max.IbmmHistoryLi
         public bool Equals(Autodesk.Max.IbmmHistoryList other) {
             if (other is null) return false;
             // Throws if the other object does not implement IImplementable.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #region Methods

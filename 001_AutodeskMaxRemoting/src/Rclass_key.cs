@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Iclass_key other) {
 			if (other == null) return false;
-			return Implementation.Equals (((IImplementable)other).Implementation);
+			return Implementation.Equals (other.Implementation);
 		}
 	
 		
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cid = value)); return; }
 			// The setter accepts any IClass_ID; it is unwrapped through IImplementable.
-			Impl.Cid = value == null ? null : (IClass_ID)((IImplementable)value).Implementation;
+			Impl.Cid = value == null ? null : (IClass_ID)value.Implementation;
 		}
 	}
 

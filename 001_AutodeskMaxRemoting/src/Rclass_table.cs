@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Iclass_table other) {
 			if (other == null) return false;
-			return Implementation.Equals (((IImplementable)other).Implementation);
+			return Implementation.Equals (other.Implementation);
 		}
 	
 		
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Key = value)); return; }
 			// The setter accepts any Iclass_key; it is unwrapped through IImplementable.
-			Impl.Key = value == null ? null : (Iclass_key)((IImplementable)value).Implementation;
+			Impl.Key = value == null ? null : (Iclass_key)value.Implementation;
 		}
 	}
 
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.MxClass; return v_ == null ? null : new RMAXClass(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MxClass = value)); return; }
-			Impl.MxClass = value == null ? null : (IMAXClass)((IImplementable)value).Implementation;
+			Impl.MxClass = value == null ? null : (IMAXClass)value.Implementation;
 		}
 	}
 	}

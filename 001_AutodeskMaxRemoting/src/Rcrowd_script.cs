@@ -8,7 +8,7 @@ public class Rcrowd_script : Proxy, IImplementable, Autodesk.Max.Icrowd_script, 
 {
         private Autodesk.Max.Icrowd_script impl;
         public Rcrowd_script(Autodesk.Max.Icrowd_script impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.Icrowd_script)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.Icrowd_script Impl {
@@ -17,7 +17,7 @@ public class Rcrowd_script : Proxy, IImplementable, Autodesk.Max.Icrowd_script, 
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class Rcrowd_script : Proxy, IImplementable, Autodesk.Max.Icrowd_script, 
 
         public bool Equals(Autodesk.Max.Icrowd_script other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Iedit_window other) {
 			if (other == null) return false;
-			return Implementation.Equals (((IImplementable)other).Implementation);
+			return Implementation.Equals (other.Implementation);
 		}
 	
 		
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
 			// Assigning a link stores the unwrapped record, so the native list sees the real
 			// neighbour. The value may be any Iedit_window.
-			Impl.Next = value == null ? null : (Iedit_window)((IImplementable)value).Implementation;
+			Impl.Next = value == null ? null : (Iedit_window)value.Implementation;
 		}
 	}
 
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.Prev; return v_ == null ? null : new Redit_window(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; }
-			Impl.Prev = value == null ? null : (Iedit_window)((IImplementable)value).Implementation;
+			Impl.Prev = value == null ? null : (Iedit_window)value.Implementation;
 		}
 	}
 
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.FileName; return v_ == null ? null : new RValue(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.FileName = value)); return; }
-			Impl.FileName = value == null ? null : (IValue)((IImplementable)value).Implementation;
+			Impl.FileName = value == null ? null : (IValue)value.Implementation;
 		}
 	}
 

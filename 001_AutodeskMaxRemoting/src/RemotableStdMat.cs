@@ -167,7 +167,7 @@ namespace Autodesk.Max.Remoting
         // because the material expects its own object and not a wrapper. This runs on the owning
         // thread, inside the marshalled call. A colour that does not implement IImplementable
         // fails the cast with InvalidCastException; null is passed through as null.
-        Impl.SetFilter((c!=null)?(IColor)((IImplementable)c).Implementation:null, t);
+        Impl.SetFilter((c!=null)?(IColor)c.Implementation:null, t);
         }
 
         public void SetShinStr(float v, int t)
@@ -959,7 +959,7 @@ namespace Autodesk.Max.Remoting
         {
         // A class id is unwrapped to its underlying Implementation before the material sees it.
         // null is passed through unchanged.
-        return Impl.SwitchShader((id!=null)?(IClass_ID)((IImplementable)id).Implementation:null);
+        return Impl.SwitchShader((id!=null)?(IClass_ID)id.Implementation:null);
         }
 
         public IShader Shader
@@ -1048,7 +1048,7 @@ namespace Autodesk.Max.Remoting
 
         private bool SwitchSampler_ImplStdMat2(IClass_ID id)
         {
-        return Impl.SwitchSampler((id!=null)?(IClass_ID)((IImplementable)id).Implementation:null);
+        return Impl.SwitchSampler((id!=null)?(IClass_ID)id.Implementation:null);
         }
 
         public IColor GetSelfIllumColor(int t)
@@ -1093,7 +1093,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetSelfIllumColor_ImplStdMat2(IColor c, int t)
         {
-        Impl.SetSelfIllumColor((c!=null)?(IColor)((IImplementable)c).Implementation:null, t);
+        Impl.SetSelfIllumColor((c!=null)?(IColor)c.Implementation:null, t);
         }
 
         public float GetReflectionDim(float diffIllumIntensity)
@@ -1126,7 +1126,7 @@ namespace Autodesk.Max.Remoting
         {
         // Both colours are unwrapped independently, so a null filter with a non-null diffuse, or
         // the reverse, reaches the material with only the null one left as null.
-        return Impl.TranspColor(opac, (filt!=null)?(IColor)((IImplementable)filt).Implementation:null, (diff!=null)?(IColor)((IImplementable)diff).Implementation:null);
+        return Impl.TranspColor(opac, (filt!=null)?(IColor)filt.Implementation:null, (diff!=null)?(IColor)diff.Implementation:null);
         }
 
         public float GetEffOpacity(IShadeContext sc, float opac)
@@ -1145,7 +1145,7 @@ namespace Autodesk.Max.Remoting
         {
         // The shade context is unwrapped like the colours. It must implement IImplementable unless
         // it is null; otherwise the cast throws.
-        return Impl.GetEffOpacity((sc!=null)?(IShadeContext)((IImplementable)sc).Implementation:null, opac);
+        return Impl.GetEffOpacity((sc!=null)?(IShadeContext)sc.Implementation:null, opac);
         }
         /// <summary>
         /// These delegates mirror the signatures of the _ImplStdMat2 methods above, the same way

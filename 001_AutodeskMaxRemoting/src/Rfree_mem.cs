@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Ifree_mem other) {
 			if (other == null) return false;
-			return Implementation.Equals (((IImplementable)other).Implementation);
+			return Implementation.Equals (other.Implementation);
 		}
 	
 		
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.Next; return v_ == null ? null : new Rfree_mem(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
-			Impl.Next = value == null ? null : (Ifree_mem)((IImplementable)value).Implementation;
+			Impl.Next = value == null ? null : (Ifree_mem)value.Implementation;
 		}
 	}
 
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 			var v_ = Impl.Prev; return v_ == null ? null : new Rfree_mem(v_, __Sync);
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Prev = value)); return; }
-			Impl.Prev = value == null ? null : (Ifree_mem)((IImplementable)value).Implementation;
+			Impl.Prev = value == null ? null : (Ifree_mem)value.Implementation;
 		}
 	}
 

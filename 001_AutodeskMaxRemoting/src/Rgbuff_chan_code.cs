@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
 		/// An empty Dispose, so disposing never releases the native object.
 		/// </summary>
 		public virtual void Dispose() { }
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		/// <summary>
 		/// The hash and equality come from the native Implementation, so two wrappers over the same
@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 		/// </summary>
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Igbuff_chan_code); }
-		public bool Equals(Igbuff_chan_code other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(Igbuff_chan_code other) { return other == null ? false : Implementation.Equals(other.Implementation); }
 		public string Name { get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.Name)); return Impl.Name; } }
 		public int Code { get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.Code)); return Impl.Code; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; } Impl.Code = value; } }
 

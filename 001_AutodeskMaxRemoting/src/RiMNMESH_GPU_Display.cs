@@ -10,7 +10,7 @@ public class RiMNMESH_GPU_Display : RBaseInterface, Autodesk.Max.IiMNMESH_GPU_Di
             // The cast is valid because the constructor only accepts this interface type.
             get { return (Autodesk.Max.IiMNMESH_GPU_Display)Implementation; }
         }
-        public RiMNMESH_GPU_Display(Autodesk.Max.IiMNMESH_GPU_Display impl, System.ComponentModel.ISynchronizeInvoke sync) : base((Autodesk.Max.IBaseInterface)impl,sync) {
+        public RiMNMESH_GPU_Display(Autodesk.Max.IiMNMESH_GPU_Display impl, System.ComponentModel.ISynchronizeInvoke sync) : base(impl,sync) {
         }
         #region Methods
 

@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting
         {
             // Impl writes the scale into the unwrapped IPoint3, so the caller's proxy sees the
             // result through the same underlying object.
-            Impl.GetScale(scale != null ? (IPoint3)((Autodesk.Max.IImplementable)scale).Implementation : null);
+            Impl.GetScale(scale != null ? (IPoint3)scale.Implementation : null);
         }
 
         private delegate Autodesk.Max.IReferenceTarget GeomShaderHandler();

@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
         {
             // A null node is passed to Impl as null, and any other node is unwrapped to its
             // implementation.
-            return Impl.GetLightShader(node != null ? (IINode)((Autodesk.Max.IImplementable)node).Implementation : null);
+            return Impl.GetLightShader(node != null ? (IINode)node.Implementation : null);
         }
 
         public ITexmap GetPhotonEmitterShader(IINode node)
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.ITexmap GetPhotonEmitterShader_ImplimrLightTranslation(IINode node)
         {
-            return Impl.GetPhotonEmitterShader(node != null ? (IINode)((Autodesk.Max.IImplementable)node).Implementation : null);
+            return Impl.GetPhotonEmitterShader(node != null ? (IINode)node.Implementation : null);
         }
 
         public Boolean HasCustomFlux(IINode node)
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 
         private Boolean HasCustomFlux_ImplimrLightTranslation(IINode node)
         {
-            return Impl.HasCustomFlux(node != null ? (IINode)((Autodesk.Max.IImplementable)node).Implementation : null);
+            return Impl.HasCustomFlux(node != null ? (IINode)node.Implementation : null);
         }
 
         public Single GetFlux(IINode node, IimrTranslation translationInterface, Int32 t, IInterval valid)
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting
         {
             // The translation interface is a proxy too and is unwrapped like the node, so Impl
             // never gets the wrapper.
-            return Impl.GetFlux(node != null ? (IINode)((Autodesk.Max.IImplementable)node).Implementation : null, translationInterface != null ? (IimrTranslation)((Autodesk.Max.IImplementable)translationInterface).Implementation : null, t, valid != null ? (IInterval)((Autodesk.Max.IImplementable)valid).Implementation : null);
+            return Impl.GetFlux(node != null ? (IINode)node.Implementation : null, translationInterface != null ? (IimrTranslation)translationInterface.Implementation : null, t, valid != null ? (IInterval)valid.Implementation : null);
         }
 
         public Autodesk.Max.imrLightTranslation.LightType GetLightType(Int32 t, IInterval validity)
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting
         {
             // Impl may narrow the validity interval through the unwrapped object, and the caller's
             // proxy sees that change.
-            return Impl.GetLightType(t, validity != null ? (IInterval)((Autodesk.Max.IImplementable)validity).Implementation : null);
+            return Impl.GetLightType(t, validity != null ? (IInterval)validity.Implementation : null);
         }
 
         public Autodesk.Max.imrLightTranslation.AreaType GetAreaType(Int32 t, IInterval validity)
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting
 
         private Autodesk.Max.imrLightTranslation.AreaType GetAreaType_ImplimrLightTranslation(Int32 t, IInterval validity)
         {
-            return Impl.GetAreaType(t, validity != null ? (IInterval)((Autodesk.Max.IImplementable)validity).Implementation : null);
+            return Impl.GetAreaType(t, validity != null ? (IInterval)validity.Implementation : null);
         }
 
         public void GetAreaPrimitive(Autodesk.Max.imrLightTranslation.IAreaPrimitive areaPrimitive, Int32 t, IInterval validity)
@@ -174,7 +174,7 @@ namespace Autodesk.Max.Remoting
         {
             // The area primitive is unwrapped to its implementation so that Impl fills the object
             // the caller holds.
-            Impl.GetAreaPrimitive(areaPrimitive != null ? (Autodesk.Max.imrLightTranslation.IAreaPrimitive)((Autodesk.Max.IImplementable)areaPrimitive).Implementation : null, t, validity != null ? (IInterval)((Autodesk.Max.IImplementable)validity).Implementation : null);
+            Impl.GetAreaPrimitive(areaPrimitive != null ? (Autodesk.Max.imrLightTranslation.IAreaPrimitive)areaPrimitive.Implementation : null, t, validity != null ? (IInterval)validity.Implementation : null);
         }
 
         public Int16 GetAreaSamples(Int32 t, IInterval validity)
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting
 
         private Int16 GetAreaSamples_ImplimrLightTranslation(Int32 t, IInterval validity)
         {
-            return Impl.GetAreaSamples(t, validity != null ? (IInterval)((Autodesk.Max.IImplementable)validity).Implementation : null);
+            return Impl.GetAreaSamples(t, validity != null ? (IInterval)validity.Implementation : null);
         }
 
         public Int16 GetAreaLowSamples(Int32 t, IInterval validity)
@@ -214,7 +214,7 @@ namespace Autodesk.Max.Remoting
 
         private Int16 GetAreaLowSamples_ImplimrLightTranslation(Int32 t, IInterval validity)
         {
-            return Impl.GetAreaLowSamples(t, validity != null ? (IInterval)((Autodesk.Max.IImplementable)validity).Implementation : null);
+            return Impl.GetAreaLowSamples(t, validity != null ? (IInterval)validity.Implementation : null);
         }
 
         public Int16 GetAreaLowLevel(Int32 t, IInterval validity)
@@ -233,7 +233,7 @@ namespace Autodesk.Max.Remoting
 
         private Int16 GetAreaLowLevel_ImplimrLightTranslation(Int32 t, IInterval validity)
         {
-            return Impl.GetAreaLowLevel(t, validity != null ? (IInterval)((Autodesk.Max.IImplementable)validity).Implementation : null);
+            return Impl.GetAreaLowLevel(t, validity != null ? (IInterval)validity.Implementation : null);
         }
 
         public Boolean GetAreaVisible(Int32 t, IInterval validity)
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting
 
         private Boolean GetAreaVisible_ImplimrLightTranslation(Int32 t, IInterval validity)
         {
-            return Impl.GetAreaVisible(t, validity != null ? (IInterval)((Autodesk.Max.IImplementable)validity).Implementation : null);
+            return Impl.GetAreaVisible(t, validity != null ? (IInterval)validity.Implementation : null);
         }
 
         private delegate Int16 GetAreaLowLevelHandler(Int32 t, IInterval validity);

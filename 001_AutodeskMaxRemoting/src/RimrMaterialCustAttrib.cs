@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting
         {
             // The caller passes in a proxy texmap, and it is unwrapped before it is stored in the
             // slot. A null shader is passed on as null.
-            Impl.SetShader(slot, shader != null ? (ITexmap)((Autodesk.Max.IImplementable)shader).Implementation : null);
+            Impl.SetShader(slot, shader != null ? (ITexmap)shader.Implementation : null);
         }
 
         public Boolean GetLockEnabled(Autodesk.Max.imrMaterialCustAttrib.ShaderSlot slot)

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The custom attribute must be a wrapper with IImplementable when not null, so the
 			// inner object reaches the wrapped interface.
-			Impl.InitializeMtlOverrides(mtlCustAttrib != null ? (IimrMaterialCustAttrib) (mtlCustAttrib as IImplementable).Implementation : (IimrMaterialCustAttrib) null);
+			Impl.InitializeMtlOverrides(mtlCustAttrib != null ? (IimrMaterialCustAttrib) mtlCustAttrib.Implementation : null);
 		}
 	}
 }

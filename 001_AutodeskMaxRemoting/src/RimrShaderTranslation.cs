@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting
 			// Arguments passed in are expected to be wrappers that implement IImplementable; the
 			// inner object is handed on so the wrapped interface never receives a wrapper. A
 			// non-null argument without IImplementable makes the "as" yield null and throws here.
-			return Impl.GetMRShader(shaderCreation != null ? (IimrShaderCreation) (shaderCreation as IImplementable).Implementation : (IimrShaderCreation) null);
+			return Impl.GetMRShader(shaderCreation != null ? (IimrShaderCreation) shaderCreation.Implementation : null);
 		}
 		
 		delegate void ReleaseMRShaderHandler();
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// t is passed through unchanged; each of the three reference arguments is unwrapped
 			// separately and may be null on its own.
-			Impl.TranslateParameters(translationInterface != null ? (IimrTranslation) (translationInterface as IImplementable).Implementation : (IimrTranslation) null, shader != null ? (IimrShader) (shader as IImplementable).Implementation : (IimrShader) null, t, valid != null ? (IInterval) (valid as IImplementable).Implementation : (IInterval) null);
+			Impl.TranslateParameters(translationInterface != null ? (IimrTranslation) translationInterface.Implementation : null, shader != null ? (IimrShader) shader.Implementation : null, t, valid != null ? (IInterval) valid.Implementation : null);
 		}
 		
 		delegate void GetAdditionalReferenceDependenciesHandler(ITab<Autodesk.Max.imrShaderTranslation.IAdditionalDependency> refTargets);
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// The tab is unwrapped too, so it must be a wrapper itself; the wrapped interface
 			// fills the inner tab, which the caller sees through its own wrapper.
-			Impl.GetAdditionalReferenceDependencies(refTargets != null ? (ITab<Autodesk.Max.imrShaderTranslation.IAdditionalDependency>) (refTargets as IImplementable).Implementation : (ITab<Autodesk.Max.imrShaderTranslation.IAdditionalDependency>) null);
+			Impl.GetAdditionalReferenceDependencies(refTargets != null ? (ITab<Autodesk.Max.imrShaderTranslation.IAdditionalDependency>) refTargets.Implementation : null);
 		}
 		
 		delegate void TranslateParametersAdvancedHandler(IimrAdvancedTranslation advancedTranslation, int t, IInterval valid);
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting
 		
 		private void TranslateParametersAdvanced_ImplimrShaderTranslation(IimrAdvancedTranslation advancedTranslation, int t, IInterval valid)
 		{
-			Impl.TranslateParametersAdvanced(advancedTranslation != null ? (IimrAdvancedTranslation) (advancedTranslation as IImplementable).Implementation : (IimrAdvancedTranslation) null, t, valid != null ? (IInterval) (valid as IImplementable).Implementation : (IInterval) null);
+			Impl.TranslateParametersAdvanced(advancedTranslation != null ? (IimrAdvancedTranslation) advancedTranslation.Implementation : null, t, valid != null ? (IInterval) valid.Implementation : null);
 		}
 		
 		/// <summary>
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting
 		
 		private bool HasRequirement_ImplimrShaderTranslation(Autodesk.Max.imrShaderTranslation.Requirement requirement, int t, IInterval valid, IntPtr arg)
 		{
-			return Impl.HasRequirement(requirement, t, valid != null ? (IInterval) (valid as IImplementable).Implementation : (IInterval) null, arg);
+			return Impl.HasRequirement(requirement, t, valid != null ? (IInterval) valid.Implementation : null, arg);
 		}
 	}
 }

@@ -50,7 +50,7 @@ namespace Autodesk.Max.Remoting
         {
             // Proxy arguments are unwrapped to their Implementation before reaching Impl; a null
             // argument is passed on as null rather than cast.
-            Impl.CalculateSceneBoundingBox(t, nodeForSpace != null ? (IINode)((Autodesk.Max.IImplementable)nodeForSpace).Implementation : null, sceneBox != null ? (IBox3)((Autodesk.Max.IImplementable)sceneBox).Implementation : null, valid != null ? (IInterval)((Autodesk.Max.IImplementable)valid).Implementation : null);
+            Impl.CalculateSceneBoundingBox(t, nodeForSpace != null ? (IINode)nodeForSpace.Implementation : null, sceneBox != null ? (IBox3)sceneBox.Implementation : null, valid != null ? (IInterval)valid.Implementation : null);
         }
 
         private delegate void CalculateSceneBoundingBoxHandler(Int32 t, IINode nodeForSpace, IBox3 sceneBox, IInterval valid);

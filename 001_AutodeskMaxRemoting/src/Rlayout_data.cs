@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Ilayout_data other) {
 			if (other == null) return false;
-			return Implementation.Equals (((IImplementable)other).Implementation);
+			return Implementation.Equals (other.Implementation);
 		}
 	
 		

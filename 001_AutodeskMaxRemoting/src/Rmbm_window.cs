@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Imbm_window other) {
 			if (other == null) return false;
-			return Implementation.Equals (((IImplementable)other).Implementation);
+			return Implementation.Equals (other.Implementation);
 		}
 	
 		
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mbm = value)); return; }
 			// The setter accepts any IMAXBitMap; it is unwrapped through IImplementable.
-			Impl.Mbm = value == null ? null : (IMAXBitMap)((IImplementable)value).Implementation;
+			Impl.Mbm = value == null ? null : (IMAXBitMap)value.Implementation;
 		}
 	}
 	}

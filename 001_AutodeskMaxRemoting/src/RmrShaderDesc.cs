@@ -8,7 +8,7 @@ public class RmrShaderDesc : Proxy, IImplementable, Autodesk.Max.ImrShaderDesc, 
 {
         private Autodesk.Max.ImrShaderDesc impl;
         public RmrShaderDesc(Autodesk.Max.ImrShaderDesc impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.ImrShaderDesc)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.ImrShaderDesc Impl {
@@ -17,7 +17,7 @@ public class RmrShaderDesc : Proxy, IImplementable, Autodesk.Max.ImrShaderDesc, 
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class RmrShaderDesc : Proxy, IImplementable, Autodesk.Max.ImrShaderDesc, 
 
         public bool Equals(Autodesk.Max.ImrShaderDesc other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 }
 }

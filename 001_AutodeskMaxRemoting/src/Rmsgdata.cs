@@ -7,7 +7,7 @@ public class Rmsgdata : Proxy, IImplementable, Autodesk.Max.Imsgdata, System.IEq
 {
         private Autodesk.Max.Imsgdata impl;
         public Rmsgdata(Autodesk.Max.Imsgdata impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.Imsgdata)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.Imsgdata Impl {
@@ -16,7 +16,7 @@ public class Rmsgdata : Proxy, IImplementable, Autodesk.Max.Imsgdata, System.IEq
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -29,7 +29,7 @@ public class Rmsgdata : Proxy, IImplementable, Autodesk.Max.Imsgdata, System.IEq
 
         public bool Equals(Autodesk.Max.Imsgdata other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public int Recipient {

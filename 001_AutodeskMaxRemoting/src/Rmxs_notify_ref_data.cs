@@ -8,7 +8,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
 {
         private Autodesk.Max.Imxs_notify_ref_data impl;
         public Rmxs_notify_ref_data(Autodesk.Max.Imxs_notify_ref_data impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.Imxs_notify_ref_data)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.Imxs_notify_ref_data Impl {
@@ -17,7 +17,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
 
         public bool Equals(Autodesk.Max.Imxs_notify_ref_data other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public Autodesk.Max.IReferenceTarget HSender {
@@ -39,7 +39,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
             get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => this.HSender)); var v_ = Impl.HSender; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // The setter accepts any implementation of the interface; it is unwrapped through
             // IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HSender = value)); return; } Impl.HSender = value == null ? null : (Autodesk.Max.IReferenceTarget)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HSender = value)); return; } Impl.HSender = value == null ? null : (Autodesk.Max.IReferenceTarget)value.Implementation; }
         }
 
         public Autodesk.Max.IInterval ChangeInt {
@@ -47,7 +47,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
             get { if (InvokeRequired) return (Autodesk.Max.IInterval)Invoke(new System.Func<Autodesk.Max.IInterval>(() => this.ChangeInt)); var v_ = Impl.ChangeInt; return v_ == null ? null : new RInterval(v_, __Sync); }
             // The value may be any IInterval, and its unwrapped implementation is stored, not the
             // proxy itself.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ChangeInt = value)); return; } Impl.ChangeInt = value == null ? null : (Autodesk.Max.IInterval)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.ChangeInt = value)); return; } Impl.ChangeInt = value == null ? null : (Autodesk.Max.IInterval)value.Implementation; }
         }
 
         public System.UIntPtr PartID {
@@ -75,7 +75,7 @@ public class Rmxs_notify_ref_data : Proxy, IImplementable, Autodesk.Max.Imxs_not
             get { if (InvokeRequired) return (Autodesk.Max.IReferenceTarget)Invoke(new System.Func<Autodesk.Max.IReferenceTarget>(() => this.HTarg)); var v_ = Impl.HTarg; return v_ == null ? null : new RReferenceTarget(v_, __Sync); }
             // Same wrapping rule as the sender: a fresh proxy on each read, and the setter
             // accepts any IReferenceTarget.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HTarg = value)); return; } Impl.HTarg = value == null ? null : (Autodesk.Max.IReferenceTarget)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HTarg = value)); return; } Impl.HTarg = value == null ? null : (Autodesk.Max.IReferenceTarget)value.Implementation; }
         }
 
         public Autodesk.Max.RefResult Result {

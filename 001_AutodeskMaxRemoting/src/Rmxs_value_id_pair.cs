@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 		
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting
 
 		public bool Equals (Imxs_value_id_pair other) {
 			if (other == null) return false;
-			return Implementation.Equals (((IImplementable)other).Implementation);
+			return Implementation.Equals (other.Implementation);
 		}
 	
 		
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 		}
 		set { if (InvokeRequired) { Invoke(new System.Action(() => this.Val = value)); return; }
 			// The setter accepts any IValue; it is unwrapped through IImplementable.
-			Impl.Val = value == null ? null : (IValue)((IImplementable)value).Implementation;
+			Impl.Val = value == null ? null : (IValue)value.Implementation;
 		}
 	}
 	}

@@ -15,14 +15,14 @@ namespace Autodesk.Max.Remoting {
 		internal Inode_find Impl { get { return impl; } }
 
 		public virtual void Dispose() { }
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		/// <summary>
 		/// Unwraps twice: first to the implementation, then to its native pointer.
 		/// </summary>
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Inode_find); }
-		public bool Equals(Inode_find other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(Inode_find other) { return other == null ? false : Implementation.Equals(other.Implementation); }
 		/// <summary>
 		/// The raw pointers are returned as they are, and nothing here checks their lifetime.
 		/// </summary>

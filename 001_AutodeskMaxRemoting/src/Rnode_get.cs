@@ -12,11 +12,11 @@ namespace Autodesk.Max.Remoting {
 		internal Inode_get Impl { get { return impl; } }
 
 		public virtual void Dispose() { }
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Inode_get); }
-		public bool Equals(Inode_get other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(Inode_get other) { return other == null ? false : Implementation.Equals(other.Implementation); }
 		/// <summary>
 		/// Each read gives a new RPathName. The setter accepts only an RPathName or null.
 		/// </summary>

@@ -12,11 +12,11 @@ namespace Autodesk.Max.Remoting {
 		internal Inode_map Impl { get { return impl; } }
 
 		public virtual void Dispose() { }
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { return obj == null ? false : Equals(obj as Inode_map); }
-		public bool Equals(Inode_map other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(Inode_map other) { return other == null ? false : Implementation.Equals(other.Implementation); }
 		/// <summary>
 		/// The delegate is stored and returned as it is, with no wrapping.
 		/// </summary>

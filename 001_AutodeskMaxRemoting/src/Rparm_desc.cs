@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 // Any IValue or null is accepted here; it is unwrapped through IImplementable.
-                Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) ((IImplementable)value).Implementation;
+                Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) value.Implementation;
             } 
         }
         public metadata_flag DescType

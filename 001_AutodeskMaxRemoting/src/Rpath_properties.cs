@@ -8,7 +8,7 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
 {
         private Autodesk.Max.Ipath_properties impl;
         public Rpath_properties(Autodesk.Max.Ipath_properties impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) {
-            this.impl = (Autodesk.Max.Ipath_properties)impl;
+            this.impl = impl;
         }
 
         internal Autodesk.Max.Ipath_properties Impl {
@@ -17,7 +17,7 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
         public virtual void Dispose() {
         }
         public object Implementation { 
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         System.IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -30,7 +30,7 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
 
         public bool Equals(Autodesk.Max.Ipath_properties other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public float TurnAngle {
@@ -63,7 +63,7 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
             // synchronizer.
             get { if (InvokeRequired) return (Autodesk.Max.Ivector)Invoke(new System.Func<Autodesk.Max.Ivector>(() => this.Direction)); var v_ = Impl.Direction; return v_ == null ? null : new Rvector(v_, __Sync); }
             // The setter accepts any Ivector; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Direction = value)); return; } Impl.Direction = value == null ? null : (Autodesk.Max.Ivector)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Direction = value)); return; } Impl.Direction = value == null ? null : (Autodesk.Max.Ivector)value.Implementation; }
         }
 
         public Autodesk.Max.Ipath_property MinSpeed {
@@ -71,17 +71,17 @@ public class Rpath_properties : Proxy, IImplementable, Autodesk.Max.Ipath_proper
             // reference identity.
             get { if (InvokeRequired) return (Autodesk.Max.Ipath_property)Invoke(new System.Func<Autodesk.Max.Ipath_property>(() => this.MinSpeed)); var v_ = Impl.MinSpeed; return v_ == null ? null : new Rpath_property(v_, __Sync); }
             // Stores the unwrapped implementation; any Ipath_property or null is accepted.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MinSpeed = value)); return; } Impl.MinSpeed = value == null ? null : (Autodesk.Max.Ipath_property)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MinSpeed = value)); return; } Impl.MinSpeed = value == null ? null : (Autodesk.Max.Ipath_property)value.Implementation; }
         }
 
         public Autodesk.Max.Ipath_property MaxSpeed {
             get { if (InvokeRequired) return (Autodesk.Max.Ipath_property)Invoke(new System.Func<Autodesk.Max.Ipath_property>(() => this.MaxSpeed)); var v_ = Impl.MaxSpeed; return v_ == null ? null : new Rpath_property(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxSpeed = value)); return; } Impl.MaxSpeed = value == null ? null : (Autodesk.Max.Ipath_property)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MaxSpeed = value)); return; } Impl.MaxSpeed = value == null ? null : (Autodesk.Max.Ipath_property)value.Implementation; }
         }
 
         public Autodesk.Max.Ipath_property Stop {
             get { if (InvokeRequired) return (Autodesk.Max.Ipath_property)Invoke(new System.Func<Autodesk.Max.Ipath_property>(() => this.Stop)); var v_ = Impl.Stop; return v_ == null ? null : new Rpath_property(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stop = value)); return; } Impl.Stop = value == null ? null : (Autodesk.Max.Ipath_property)((IImplementable)value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Stop = value)); return; } Impl.Stop = value == null ? null : (Autodesk.Max.Ipath_property)value.Implementation; }
         }
 }
 }

@@ -28,7 +28,7 @@ public class Rpath_property : Proxy, IImplementable, Ipath_property {
     
     #region Implementation of IImplementable
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     #endregion
     #region Process INativeObject.NativePointer
 
@@ -53,7 +53,7 @@ public class Rpath_property : Proxy, IImplementable, Ipath_property {
         if (other == null) return false;
         // Throws if other does not implement IImplementable. Two proxies over the same native
         // object compare equal.
-        bool result =  Implementation.Equals(((IImplementable)other).Implementation);
+        bool result =  Implementation.Equals(other.Implementation);
         return result;
     }
     #endregion

@@ -54,7 +54,7 @@ public class RIVertToolbar : RICustomControl, IIVertToolbar {
 	void AddTool_ImplIVertToolbar(IToolItem entry, int pos) {
 		// The entry must be an IImplementable proxy; the native item is handed on, because the
 		// implementation does not accept a proxy.
-		Impl.AddTool( entry!=null?(IToolItem)(entry as IImplementable).Implementation:null, pos );
+		Impl.AddTool( entry!=null?(IToolItem)entry.Implementation:null, pos );
 	}
 
 	public void DeleteTools(int start, int num) {

@@ -35,7 +35,7 @@ public class RIVertToolbarDestructorPolicy : Proxy, IImplementable, IIVertToolba
 
 	#region IImplementable Members
 	public Object Implementation {
-		get { return ((IImplementable)impl).Implementation; }
+		get { return impl.Implementation; }
 	}
 	#endregion
 
@@ -55,7 +55,7 @@ public class RIVertToolbarDestructorPolicy : Proxy, IImplementable, IIVertToolba
 	public bool Equals(IIVertToolbarDestructorPolicy other) {
 		if( other == null ) return false;
 		// The other object must also be IImplementable, or the cast throws.
-		return Implementation.Equals( ((IImplementable)other).Implementation );
+		return Implementation.Equals( other.Implementation );
 	}
 
 	#endregion

@@ -47,7 +47,7 @@ public class RIViewportButton : Proxy, IImplementable, IIViewportButton {
 
 	#region IImplementable Members
 	public Object Implementation {
-		get { return ((IImplementable)impl).Implementation; }
+		get { return impl.Implementation; }
 	}
 	#endregion
 
@@ -66,7 +66,7 @@ public class RIViewportButton : Proxy, IImplementable, IIViewportButton {
 		if( other == null ) return false;
 		// Equality compares implementations, so a fresh wrapper from GetViewportButton equals an
 		// earlier one of the same button.
-		return Implementation.Equals( ((IImplementable)other).Implementation );
+		return Implementation.Equals( other.Implementation );
 	}
 
 	#endregion
@@ -168,7 +168,7 @@ public class RIViewportButton : Proxy, IImplementable, IIViewportButton {
 
 	void Color_ImplIViewportButton(IColor c) {
 		// Same unwrapping as Location; null clears the color as far as this code is concerned.
-		Impl.Color = c!=null?(IColor)(c as IImplementable).Implementation:null;
+		Impl.Color = c!=null?(IColor)c.Implementation:null;
 	}
 
 	public bool ShowInActiveViewportOnly {
@@ -188,7 +188,7 @@ public class RIViewportButton : Proxy, IImplementable, IIViewportButton {
 	bool OnAction_ImplIViewportButton(IntPtr hwnd, IGraphicsWindow gw, IIPoint2 hitLoc, Autodesk.Max.IViewportButton.Action action) {
 		// Both the window and hit point are unwrapped; action and hwnd are values and pass
 		// unchanged.
-		return Impl.OnAction( hwnd, gw!=null?(IGraphicsWindow)(gw as IImplementable).Implementation:null, hitLoc!=null?(IIPoint2)(hitLoc as IImplementable).Implementation:null, action );
+		return Impl.OnAction( hwnd, gw!=null?(IGraphicsWindow)gw.Implementation:null, hitLoc!=null?(IIPoint2)(hitLoc as IImplementable).Implementation:null, action );
 	}
 
 	public bool OnUpdate(IntPtr hwnd, IViewExp vpt) {
@@ -196,7 +196,7 @@ public class RIViewportButton : Proxy, IImplementable, IIViewportButton {
 	}
 
 	bool OnUpdate_ImplIViewportButton(IntPtr hwnd, IViewExp vpt) {
-		return Impl.OnUpdate( hwnd, vpt!=null?(IViewExp)(vpt as IImplementable).Implementation:null );
+		return Impl.OnUpdate( hwnd, vpt!=null?(IViewExp)vpt.Implementation:null );
 	}
 
 	public void Display(int t, IViewExp vpt, int flags) {
@@ -208,7 +208,7 @@ public class RIViewportButton : Proxy, IImplementable, IIViewportButton {
 	}
 
 	void Display_ImplIViewportButton(int t, IViewExp vpt, int flags) {
-		Impl.Display( t, vpt!=null?(IViewExp)(vpt as IImplementable).Implementation:null, flags );
+		Impl.Display( t, vpt!=null?(IViewExp)vpt.Implementation:null, flags );
 	}
 
 	public void GetViewportRect(int t, IViewExp vpt, IBox2 rect) {
@@ -222,7 +222,7 @@ public class RIViewportButton : Proxy, IImplementable, IIViewportButton {
 	void GetViewportRect_ImplIViewportButton(int t, IViewExp vpt, IBox2 rect) {
 		// The rect is handed on as the native box, so the implementation writes into the object
 		// the caller's proxy wraps.
-		Impl.GetViewportRect( t, vpt!=null?(IViewExp)(vpt as IImplementable).Implementation:null, rect!=null?(IBox2)(rect as IImplementable).Implementation:null );
+		Impl.GetViewportRect( t, vpt!=null?(IViewExp)vpt.Implementation:null, rect!=null?(IBox2)rect.Implementation:null );
 	}
 
 	#endregion

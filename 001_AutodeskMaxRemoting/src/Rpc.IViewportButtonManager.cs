@@ -45,7 +45,7 @@ public class RIViewportButtonManager : RFPStaticInterface, IIViewportButtonManag
 	void RegisterButton_ImplIViewportButtonManager(IIViewportButton button) {
 		// Registers the native button behind the proxy, so registration holds whichever proxy
 		// instance is later used.
-		Impl.RegisterButton( button!=null?(IIViewportButton)(button as IImplementable).Implementation:null );
+		Impl.RegisterButton( button!=null?(IIViewportButton)button.Implementation:null );
 	}
 
 	public void UnRegisterButton(IIViewportButton button) {
@@ -59,7 +59,7 @@ public class RIViewportButtonManager : RFPStaticInterface, IIViewportButtonManag
 	void UnRegisterButton_ImplIViewportButtonManager(IIViewportButton button) {
 		// Unregistering with a different proxy of the same native button matches, because only the
 		// implementation is passed.
-		Impl.UnRegisterButton( button!=null?(IIViewportButton)(button as IImplementable).Implementation:null );
+		Impl.UnRegisterButton( button!=null?(IIViewportButton)button.Implementation:null );
 	}
 
 	public bool IsButtonRegistered(IIViewportButton button) {
@@ -68,7 +68,7 @@ public class RIViewportButtonManager : RFPStaticInterface, IIViewportButtonManag
 
 	bool IsButtonRegistered_ImplIViewportButtonManager(IIViewportButton button) {
 		// The membership test likewise sees only the native button, not the proxy.
-		return Impl.IsButtonRegistered( button!=null?(IIViewportButton)(button as IImplementable).Implementation:null );
+		return Impl.IsButtonRegistered( button!=null?(IIViewportButton)button.Implementation:null );
 	}
 
 	public int NumRegisteredButtons {
@@ -121,7 +121,7 @@ public class RIViewportButtonManager : RFPStaticInterface, IIViewportButtonManag
 	}
 
 	bool OnAction_ImplIViewportButtonManager(IntPtr hwnd, IGraphicsWindow gw, IIPoint2 hitLoc, Autodesk.Max.IViewportButton.Action action) {
-		return Impl.OnAction( hwnd, gw!=null?(IGraphicsWindow)(gw as IImplementable).Implementation:null, hitLoc!=null?(IIPoint2)(hitLoc as IImplementable).Implementation:null, action );
+		return Impl.OnAction( hwnd, gw!=null?(IGraphicsWindow)gw.Implementation:null, hitLoc!=null?(IIPoint2)(hitLoc as IImplementable).Implementation:null, action );
 	}
 
 	public bool OnUpdate(IntPtr hwnd, IViewExp vpt) {
@@ -129,7 +129,7 @@ public class RIViewportButtonManager : RFPStaticInterface, IIViewportButtonManag
 	}
 
 	bool OnUpdate_ImplIViewportButtonManager(IntPtr hwnd, IViewExp vpt) {
-		return Impl.OnUpdate( hwnd, vpt!=null?(IViewExp)(vpt as IImplementable).Implementation:null );
+		return Impl.OnUpdate( hwnd, vpt!=null?(IViewExp)vpt.Implementation:null );
 	}
 
 	public bool HitTest(IntPtr hwnd, IGraphicsWindow gw, IIPoint2 stringStartLoc, IIPoint2 hitLoc, string string_) {
@@ -140,7 +140,7 @@ public class RIViewportButtonManager : RFPStaticInterface, IIViewportButtonManag
 
 	bool HitTest_ImplIViewportButtonManager(IntPtr hwnd, IGraphicsWindow gw, IIPoint2 stringStartLoc, IIPoint2 hitLoc, string string_) {
 		// Any null point or window stays null and is forwarded as null.
-		return Impl.HitTest( hwnd, gw!=null?(IGraphicsWindow)(gw as IImplementable).Implementation:null, stringStartLoc!=null?(IIPoint2)(stringStartLoc as IImplementable).Implementation:null, hitLoc!=null?(IIPoint2)(hitLoc as IImplementable).Implementation:null, string_ );
+		return Impl.HitTest( hwnd, gw!=null?(IGraphicsWindow)gw.Implementation:null, stringStartLoc!=null?(IIPoint2)(stringStartLoc as IImplementable).Implementation:null, hitLoc!=null?(IIPoint2)(hitLoc as IImplementable).Implementation:null, string_ );
 	}
 
 	public bool HitTest(IntPtr hwnd, IGraphicsWindow gw, IIPoint2 hitLoc) {
@@ -150,7 +150,7 @@ public class RIViewportButtonManager : RFPStaticInterface, IIViewportButtonManag
 	}
 
 	bool HitTest_ImplIViewportButtonManager(IntPtr hwnd, IGraphicsWindow gw, IIPoint2 hitLoc) {
-		return Impl.HitTest( hwnd, gw!=null?(IGraphicsWindow)(gw as IImplementable).Implementation:null, hitLoc!=null?(IIPoint2)(hitLoc as IImplementable).Implementation:null );
+		return Impl.HitTest( hwnd, gw!=null?(IGraphicsWindow)gw.Implementation:null, hitLoc!=null?(IIPoint2)(hitLoc as IImplementable).Implementation:null );
 	}
 
 	public void DrawButtons(IViewExp vpt, IBox2 rect) {
@@ -163,7 +163,7 @@ public class RIViewportButtonManager : RFPStaticInterface, IIViewportButtonManag
 
 	void DrawButtons_ImplIViewportButtonManager(IViewExp vpt, IBox2 rect) {
 		// The rect is passed as the native box, not as a copy.
-		Impl.DrawButtons( vpt!=null?(IViewExp)(vpt as IImplementable).Implementation:null, rect!=null?(IBox2)(rect as IImplementable).Implementation:null );
+		Impl.DrawButtons( vpt!=null?(IViewExp)vpt.Implementation:null, rect!=null?(IBox2)rect.Implementation:null );
 	}
 
 	public void RefreshButtonDisplay() {

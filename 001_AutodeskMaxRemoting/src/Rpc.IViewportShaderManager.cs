@@ -75,7 +75,7 @@ public class RIViewportShaderManager : RFPMixinInterface, IIViewportShaderManage
 
 	void ActivateEffect_ImplIViewportShaderManager(IMtlBase mtl, bool State) {
 		// The material is unwrapped to its implementation; a null material is forwarded as null.
-		Impl.ActivateEffect( mtl!=null?(IMtlBase)(mtl as IImplementable).Implementation:null, State );
+		Impl.ActivateEffect( mtl!=null?(IMtlBase)mtl.Implementation:null, State );
 	}
 
 	#endregion

@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Name = value)); return; }
                 // The setter accepts any IValue or null; it is unwrapped through IImplementable.
-                Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) ((IImplementable)value).Implementation;
+                Impl.Name = value == null ? null : (global::Autodesk.Max.IValue) value.Implementation;
             } 
         }
         public global::Autodesk.Max.GlobalDelegates.Delegate17 Creator

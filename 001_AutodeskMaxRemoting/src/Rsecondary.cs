@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Bindings = value)); return; }
                 // Any Ibinding or null can be assigned; it is unwrapped through IImplementable.
-                Impl.Bindings = value == null ? null : (global::Autodesk.Max.Ibinding) ((IImplementable)value).Implementation;
+                Impl.Bindings = value == null ? null : (global::Autodesk.Max.Ibinding) value.Implementation;
             } 
         }
         #endregion

@@ -25,7 +25,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
     
     #region Implementation of IImplementable
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     #endregion
     #region Process INativeObject.NativePointer
 
@@ -48,7 +48,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
 
     public bool Equals(Isrc_info other) {
         if (other == null) return false;
-        bool result =  Implementation.Equals(((IImplementable)other).Implementation);
+        bool result =  Implementation.Equals(other.Implementation);
         return result;
     }
     #endregion
@@ -64,7 +64,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Next = value)); return; }
             
             // Any Isrc_info or null is accepted; it is unwrapped through IImplementable.
-            Impl.Next = value == null ? null : (Isrc_info)((IImplementable)value).Implementation;
+            Impl.Next = value == null ? null : (Isrc_info)value.Implementation;
             
         }
     }
@@ -79,7 +79,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.Start = value)); return; }
             
             // The value may be any IChar.
-            Impl.Start = value == null ? null : (Autodesk.Max.MaxSDK.Util.IChar)((IImplementable)value).Implementation;
+            Impl.Start = value == null ? null : (Autodesk.Max.MaxSDK.Util.IChar)value.Implementation;
             
         }
     }
@@ -94,7 +94,7 @@ public class Rsrc_info : Proxy, IImplementable, Isrc_info {
         set { if (InvokeRequired) { Invoke(new System.Action(() => this.File = value)); return; }
             
             // The value may be any IValue.
-            Impl.File = value == null ? null : (IValue)((IImplementable)value).Implementation;
+            Impl.File = value == null ? null : (IValue)value.Implementation;
             
         }
     }

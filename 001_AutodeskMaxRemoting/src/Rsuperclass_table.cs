@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
             set 
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MxSuperclass = value)); return; }
                 // The value may be any IMAXSuperClass or null, unwrapped through IImplementable.
-                Impl.MxSuperclass = value == null ? null : (global::Autodesk.Max.IMAXSuperClass) ((IImplementable)value).Implementation;
+                Impl.MxSuperclass = value == null ? null : (global::Autodesk.Max.IMAXSuperClass) value.Implementation;
             } 
         }
         #endregion

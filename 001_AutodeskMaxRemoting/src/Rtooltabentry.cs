@@ -25,7 +25,7 @@ public class Rtooltabentry : Proxy, IImplementable, Itooltabentry {
     
     #region Implementation of IImplementable
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     #endregion
     #region Process INativeObject.NativePointer
 
@@ -48,7 +48,7 @@ public class Rtooltabentry : Proxy, IImplementable, Itooltabentry {
 
     public bool Equals(Itooltabentry other) {
         if (other == null) return false;
-        bool result =  Implementation.Equals(((IImplementable)other).Implementation);
+        bool result =  Implementation.Equals(other.Implementation);
         return result;
     }
     #endregion

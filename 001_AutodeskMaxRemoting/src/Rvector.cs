@@ -25,7 +25,7 @@ public class Rvector : Proxy, IImplementable, Ivector {
     
     #region Implementation of IImplementable
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     #endregion
     #region Process INativeObject.NativePointer
 
@@ -48,7 +48,7 @@ public class Rvector : Proxy, IImplementable, Ivector {
 
     public bool Equals(Ivector other) {
         if (other == null) return false;
-        bool result =  Implementation.Equals(((IImplementable)other).Implementation);
+        bool result =  Implementation.Equals(other.Implementation);
         return result;
     }
     #endregion
@@ -129,7 +129,7 @@ public class Rvector : Proxy, IImplementable, Ivector {
     private Ivector Subtract_Implvector(Ivector param0) {
         // A null operand is forwarded as null. A non-null operand that is not IImplementable
         // throws a NullReferenceException here.
-        return Impl.Subtract(param0 == null ? null : ((Ivector)(param0 as IImplementable).Implementation));
+        return Impl.Subtract(param0 == null ? null : ((Ivector)param0.Implementation));
     }
     #endregion
     #region Ivector Add(Ivector param0)
@@ -144,7 +144,7 @@ public class Rvector : Proxy, IImplementable, Ivector {
     }
 
     private Ivector Add_Implvector(Ivector param0) {
-        return Impl.Add(param0 == null ? null : ((Ivector)(param0 as IImplementable).Implementation));
+        return Impl.Add(param0 == null ? null : ((Ivector)param0.Implementation));
     }
     #endregion
 

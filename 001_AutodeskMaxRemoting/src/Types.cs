@@ -60,7 +60,7 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
         /// InvalidCastException.
         /// </summary>
         private INURBSSurface Assign_ImplNURBSSurface(INURBSSurface surf) {
-            return Impl.Assign(surf == null ? null : (INURBSSurface)((IImplementable)surf).Implementation);
+            return Impl.Assign(surf == null ? null : (INURBSSurface)surf.Implementation);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
         private void SetTextureUVs_ImplNURBSSurface(int t, int i, IPoint2 pt, int channel) {
             // A null point is forwarded as null rather than rejected. A non-null one must be a
             // proxy (IImplementable), or the cast throws.
-            Impl.SetTextureUVs(t, i, pt == null ? null : (IPoint2)((IImplementable)pt).Implementation, channel);
+            Impl.SetTextureUVs(t, i, pt == null ? null : (IPoint2)pt.Implementation, channel);
         }
 
     /// <summary>
@@ -211,7 +211,7 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
     }
         private void SetTextureSurface_ImplNURBSSurface(int channel, INURBSTextureSurface texSurf) {
             // The proxy is unwrapped so the native object receives its own type, not the wrapper.
-            Impl.SetTextureSurface(channel, texSurf == null ? null : (INURBSTextureSurface)((IImplementable)texSurf).Implementation);
+            Impl.SetTextureSurface(channel, texSurf == null ? null : (INURBSTextureSurface)texSurf.Implementation);
         }
 
     public int NumChannels
@@ -260,7 +260,7 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
         return (bool)Invoke(new EvaluateHandler(Evaluate_ImplNURBSSurface),new object[]{t, u, v, pt, dPdU, dPdV});
     }
         private bool Evaluate_ImplNURBSSurface(int t, double u, double v, IPoint3 pt, IPoint3 dPdU, IPoint3 dPdV) {
-            return Impl.Evaluate(t, u, v, pt == null ? null : (IPoint3)((IImplementable)pt).Implementation, dPdU == null ? null : (IPoint3)((IImplementable)dPdU).Implementation, dPdV == null ? null : (IPoint3)((IImplementable)dPdV).Implementation);
+            return Impl.Evaluate(t, u, v, pt == null ? null : (IPoint3)pt.Implementation, dPdU == null ? null : (IPoint3)dPdU.Implementation, dPdV == null ? null : (IPoint3)dPdV.Implementation);
         }
 
     /// <summary>
@@ -275,7 +275,7 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
         private bool Evaluate_ImplNURBSSurface(int t, double u, double v, IPoint3 pt, IPoint3 dPdU, IPoint3 dPdV, IPoint3 d2PdU2, IPoint3 d2PdV2, IPoint3 d2PdUdV) {
             // Same unwrapping as the shorter overload, applied to each of the six points
             // independently.
-            return Impl.Evaluate(t, u, v, pt == null ? null : (IPoint3)((IImplementable)pt).Implementation, dPdU == null ? null : (IPoint3)((IImplementable)dPdU).Implementation, dPdV == null ? null : (IPoint3)((IImplementable)dPdV).Implementation, d2PdU2 == null ? null : (IPoint3)((IImplementable)d2PdU2).Implementation, d2PdV2 == null ? null : (IPoint3)((IImplementable)d2PdV2).Implementation, d2PdUdV == null ? null : (IPoint3)((IImplementable)d2PdUdV).Implementation);
+            return Impl.Evaluate(t, u, v, pt == null ? null : (IPoint3)pt.Implementation, dPdU == null ? null : (IPoint3)dPdU.Implementation, dPdV == null ? null : (IPoint3)dPdV.Implementation, d2PdU2 == null ? null : (IPoint3)d2PdU2.Implementation, d2PdV2 == null ? null : (IPoint3)d2PdV2.Implementation, d2PdUdV == null ? null : (IPoint3)d2PdUdV.Implementation);
         }
 
     /// <summary>
@@ -316,7 +316,7 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
         return result;
     }
         private bool GetNURBSData_ImplNURBSSurface(int t, ref int degreeInU, ref int degreeInV, ref int numInU, ref int numInV, ITab<INURBSControlVertex> cvs, ref int numKnotsInU, ref int numKnotsInV, ITab<double> uKnots, ITab<double> vKnots) {
-            return Impl.GetNURBSData(t, ref degreeInU, ref degreeInV, ref numInU, ref numInV, cvs == null ? null : (ITab<INURBSControlVertex>)((IImplementable)cvs).Implementation, ref numKnotsInU, ref numKnotsInV, uKnots == null ? null : (ITab<double>)((IImplementable)uKnots).Implementation, vKnots == null ? null : (ITab<double>)((IImplementable)vKnots).Implementation);
+            return Impl.GetNURBSData(t, ref degreeInU, ref degreeInV, ref numInU, ref numInV, cvs == null ? null : (ITab<INURBSControlVertex>)cvs.Implementation, ref numKnotsInU, ref numKnotsInV, uKnots == null ? null : (ITab<double>)uKnots.Implementation, vKnots == null ? null : (ITab<double>)vKnots.Implementation);
         }
 
     /// <summary>
@@ -336,7 +336,7 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
         return result;
     }
         private bool GetCLPTextureSurfaceData_ImplNURBSSurface(int t, int channel, ref int degreeInU, ref int degreeInV, ref int numInU, ref int numInV, ITab<INURBSControlVertex> cvs, ref int numKnotsInU, ref int numKnotsInV, ITab<double> uKnots, ITab<double> vKnots) {
-            return Impl.GetCLPTextureSurfaceData(t, channel, ref degreeInU, ref degreeInV, ref numInU, ref numInV, cvs == null ? null : (ITab<INURBSControlVertex>)((IImplementable)cvs).Implementation, ref numKnotsInU, ref numKnotsInV, uKnots == null ? null : (ITab<double>)((IImplementable)uKnots).Implementation, vKnots == null ? null : (ITab<double>)((IImplementable)vKnots).Implementation);
+            return Impl.GetCLPTextureSurfaceData(t, channel, ref degreeInU, ref degreeInV, ref numInU, ref numInV, cvs == null ? null : (ITab<INURBSControlVertex>)cvs.Implementation, ref numKnotsInU, ref numKnotsInV, uKnots == null ? null : (ITab<double>)uKnots.Implementation, vKnots == null ? null : (ITab<double>)vKnots.Implementation);
         }
 
     public int NumTrimLoops(int t) {
@@ -372,7 +372,7 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
         return result;
     }
         private bool Get2dTrimCurveData_ImplNURBSSurface(int t, int loop, int curve, ref int degree, ref int numCVs, ITab<INURBSControlVertex> cvs, ref int numKnots, ITab<double> knots) {
-            return Impl.Get2dTrimCurveData(t, loop, curve, ref degree, ref numCVs, cvs == null ? null : (ITab<INURBSControlVertex>)((IImplementable)cvs).Implementation, ref numKnots, knots == null ? null : (ITab<double>)((IImplementable)knots).Implementation);
+            return Impl.Get2dTrimCurveData(t, loop, curve, ref degree, ref numCVs, cvs == null ? null : (ITab<INURBSControlVertex>)cvs.Implementation, ref numKnots, knots == null ? null : (ITab<double>)knots.Implementation);
         }
 
     public bool Get3dTrimCurveData(int t, int loop, int curve, ref int degree, ref int numCVs, ITab<INURBSControlVertex> cvs, ref int numKnots, ITab<double> knots) {
@@ -386,7 +386,7 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
         return result;
     }
         private bool Get3dTrimCurveData_ImplNURBSSurface(int t, int loop, int curve, ref int degree, ref int numCVs, ITab<INURBSControlVertex> cvs, ref int numKnots, ITab<double> knots) {
-            return Impl.Get3dTrimCurveData(t, loop, curve, ref degree, ref numCVs, cvs == null ? null : (ITab<INURBSControlVertex>)((IImplementable)cvs).Implementation, ref numKnots, knots == null ? null : (ITab<double>)((IImplementable)knots).Implementation);
+            return Impl.Get3dTrimCurveData(t, loop, curve, ref degree, ref numCVs, cvs == null ? null : (ITab<INURBSControlVertex>)cvs.Implementation, ref numKnots, knots == null ? null : (ITab<double>)knots.Implementation);
         }
 
     /// <summary>
@@ -424,7 +424,7 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
         /// throws.
         /// </summary>
         private void SetProdTess_ImplNURBSSurface(ITessApprox tess, NURBSTessType type) {
-            Impl.SetProdTess(tess == null ? null : (ITessApprox)((IImplementable)tess).Implementation, type);
+            Impl.SetProdTess(tess == null ? null : (ITessApprox)tess.Implementation, type);
         }
 
     public void SetViewTess(ITessApprox tess, NURBSTessType type) {
@@ -434,7 +434,7 @@ public class RNURBSSurface : RNURBSObject, INURBSSurface, IEquatable<INURBSObjec
             SetViewTess_ImplNURBSSurface(tess, type);
     }
         private void SetViewTess_ImplNURBSSurface(ITessApprox tess, NURBSTessType type) {
-            Impl.SetViewTess(tess == null ? null : (ITessApprox)((IImplementable)tess).Implementation, type);
+            Impl.SetViewTess(tess == null ? null : (ITessApprox)tess.Implementation, type);
         }
 
     public void ClearViewTess(NURBSTessType type) {
@@ -523,7 +523,7 @@ public class RNURBSSurfaceEdgeCurve : RNURBSCurve, INURBSSurfaceEdgeCurve, IEqua
 
         private INURBSSurfaceEdgeCurve Assign_ImplNURBSSurfaceEdgeCurve(INURBSSurfaceEdgeCurve curve) {
             // A non-proxy curve argument fails the IImplementable cast.
-            return Impl.Assign(curve == null ? null : (INURBSSurfaceEdgeCurve)((IImplementable)curve).Implementation);
+            return Impl.Assign(curve == null ? null : (INURBSSurfaceEdgeCurve)curve.Implementation);
         }
 
     public int Parent
@@ -579,7 +579,7 @@ public class RNURBSSurfaceEdgeCurve : RNURBSCurve, INURBSSurfaceEdgeCurve, IEqua
         }
 
         private void Seed_ImplNURBSSurfaceEdgeCurve(IPoint2 seed) {
-            Impl.Seed = seed == null ? null : (IPoint2)((IImplementable)seed).Implementation;
+            Impl.Seed = seed == null ? null : (IPoint2)seed.Implementation;
         }
         /// <summary>
         /// These handlers are private to this class, so their names may repeat names used in

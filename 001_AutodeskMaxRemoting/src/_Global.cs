@@ -224,7 +224,7 @@ public R__GlobalAppendGizmoRestore(IGlobal.IGlobalAppendGizmoRestore impl,System
 							// null. A non-null argument must implement IImplementable: otherwise
 							// the as-cast yields null and the Implementation access throws
 							// NullReferenceException.
-							return Impl.Create(f==null?null:(ISpecialFX)((f) as IImplementable).Implementation,n==null?null:(IINode)((n) as IImplementable).Implementation);
+							return Impl.Create(f==null?null:(ISpecialFX)f.Implementation,n==null?null:(IINode)n.Implementation);
 						}
 						public override	IAppendGizmoRestore Create(ISpecialFX f,IINode n)
 						{
@@ -282,7 +282,7 @@ public R__GlobalAppDataChunk(IGlobal.IGlobalAppDataChunk impl,System.ComponentMo
 							// Only cid is unwrapped. sid, sbid, len and data pass through
 							// unchanged. The wrapper never reads through data. The pointer is only
 							// handed on, and Invoke blocks until the factory returns.
-							return Impl.Create(cid==null?null:(IClass_ID)((cid) as IImplementable).Implementation,sid,sbid,len,data);
+							return Impl.Create(cid==null?null:(IClass_ID)cid.Implementation,sid,sbid,len,data);
 						}
 						public override	IAppDataChunk Create(IClass_ID cid,SClass_ID sid,uint sbid,uint len,System.IntPtr data)
 						{
@@ -731,7 +731,7 @@ public R__GlobalAssignToConstError(IGlobal.IGlobalAssignToConstError impl,System
 						{
 							// t is unwrapped on the owning thread under the same IImplementable
 							// rule as the other wrapped arguments.
-							return Impl.Create(t==null?null:(IThunk)((t) as IImplementable).Implementation);
+							return Impl.Create(t==null?null:(IThunk)t.Implementation);
 						}
 						public override	IAssignToConstError Create(IThunk t)
 						{
@@ -883,7 +883,7 @@ public R__GlobalAvailableFont(IGlobal.IGlobalAvailableFont impl,System.Component
 						private delegate IAvailableFont CreateHandler_(IBezFontInfo i,System.IntPtr di,IDllData dd);
 						private IAvailableFont Create_ImplAvailableFont(IBezFontInfo i,System.IntPtr di,IDllData dd)
 						{
-							return Impl.Create(i==null?null:(IBezFontInfo)((i) as IImplementable).Implementation,di,dd==null?null:(IDllData)((dd) as IImplementable).Implementation);
+							return Impl.Create(i==null?null:(IBezFontInfo)i.Implementation,di,dd==null?null:(IDllData)dd.Implementation);
 						}
 						public override	IAvailableFont Create(IBezFontInfo i,System.IntPtr di,IDllData dd)
 						{

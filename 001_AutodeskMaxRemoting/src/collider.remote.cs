@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting
 		/// Point arguments must be wrappers implementing IImplementable; a non-null point of
 		/// another type makes the "as" yield null and throws NullReferenceException.
 		/// </summary>
-		private bool CheckCollision_ImplCollisionObject(int t, IPoint3 pos, IPoint3 vel, float dt, int index, System.IntPtr ct, bool UpdatePastCollide) { return Impl.CheckCollision(t,pos!=null?(IPoint3)(pos as IImplementable).Implementation:null,vel!=null?(IPoint3)(vel as IImplementable).Implementation:null,dt,index,ct,UpdatePastCollide); }
+		private bool CheckCollision_ImplCollisionObject(int t, IPoint3 pos, IPoint3 vel, float dt, int index, System.IntPtr ct, bool UpdatePastCollide) { return Impl.CheckCollision(t,pos!=null?(IPoint3)pos.Implementation:null,vel!=null?(IPoint3)vel.Implementation:null,dt,index,ct,UpdatePastCollide); }
 		private delegate IObject SWObjectHandler();
 		public IObject SWObject
 		{

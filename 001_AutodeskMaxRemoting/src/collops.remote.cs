@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting
 			else
 				return (int)Invoke(new SuppportedCollisionsHandler(SuppportedCollisions_ImplCollisionOps),new object[]{r});
 		}
-		private int SuppportedCollisions_ImplCollisionOps(IReferenceTarget r) { return Impl.SuppportedCollisions(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null); }
+		private int SuppportedCollisions_ImplCollisionOps(IReferenceTarget r) { return Impl.SuppportedCollisions(r!=null?(IReferenceTarget)r.Implementation:null); }
 		private delegate void PreFrameHandler(IReferenceTarget r, ref int t, ref int dt);
 		public void PreFrame(IReferenceTarget r, ref int t, ref int dt)
 		{
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting
 			else
 				PreFrame_ImplCollisionOps(r,ref t,ref dt);
 		}
-		private void PreFrame_ImplCollisionOps(IReferenceTarget r, ref int t, ref int dt) { Impl.PreFrame(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null,ref t,ref dt); }
+		private void PreFrame_ImplCollisionOps(IReferenceTarget r, ref int t, ref int dt) { Impl.PreFrame(r!=null?(IReferenceTarget)r.Implementation:null,ref t,ref dt); }
 		private delegate void PostFrameHandler(IReferenceTarget r, ref int t, ref int dt);
 		public void PostFrame(IReferenceTarget r, ref int t, ref int dt)
 		{
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting
 			else
 				PostFrame_ImplCollisionOps(r,ref t,ref dt);
 		}
-		private void PostFrame_ImplCollisionOps(IReferenceTarget r, ref int t, ref int dt) { Impl.PostFrame(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null,ref t,ref dt); }
+		private void PostFrame_ImplCollisionOps(IReferenceTarget r, ref int t, ref int dt) { Impl.PostFrame(r!=null?(IReferenceTarget)r.Implementation:null,ref t,ref dt); }
 		private delegate bool CheckCollisionHandler(IReferenceTarget r, ref int t, IPoint3 pos, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel);
 		public bool CheckCollision(IReferenceTarget r, ref int t, IPoint3 pos, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel)
 		{
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting
 		/// passed as its underlying native object, so results written into them land in the
 		/// caller's wrappers' shared native points.
 		/// </summary>
-		private bool CheckCollision_ImplCollisionOps(IReferenceTarget r, ref int t, IPoint3 pos, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel) { return Impl.CheckCollision(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null,ref t,pos!=null?(IPoint3)(pos as IImplementable).Implementation:null,vel!=null?(IPoint3)(vel as IImplementable).Implementation:null,ref dt,ref at,hitPoint!=null?(IPoint3)(hitPoint as IImplementable).Implementation:null,norm!=null?(IPoint3)(norm as IImplementable).Implementation:null,friction!=null?(IPoint3)(friction as IImplementable).Implementation:null,inheritedVel!=null?(IPoint3)(inheritedVel as IImplementable).Implementation:null); }
+		private bool CheckCollision_ImplCollisionOps(IReferenceTarget r, ref int t, IPoint3 pos, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel) { return Impl.CheckCollision(r!=null?(IReferenceTarget)r.Implementation:null,ref t,pos!=null?(IPoint3)pos.Implementation:null,vel!=null?(IPoint3)vel.Implementation:null,ref dt,ref at,hitPoint!=null?(IPoint3)hitPoint.Implementation:null,norm!=null?(IPoint3)norm.Implementation:null,friction!=null?(IPoint3)friction.Implementation:null,inheritedVel!=null?(IPoint3)inheritedVel.Implementation:null); }
 		/// <summary>
 		/// Trailing underscores only keep the delegate names distinct across the CheckCollision
 		/// overloads; each must match its overload's signature exactly.
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting
 				return result;
 			}
 		}
-		private bool CheckCollision_ImplCollisionOps(IReferenceTarget r, ref int t, IPoint3 pos, ref float radius, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel) { return Impl.CheckCollision(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null,ref t,pos!=null?(IPoint3)(pos as IImplementable).Implementation:null,ref radius,vel!=null?(IPoint3)(vel as IImplementable).Implementation:null,ref dt,ref at,hitPoint!=null?(IPoint3)(hitPoint as IImplementable).Implementation:null,norm!=null?(IPoint3)(norm as IImplementable).Implementation:null,friction!=null?(IPoint3)(friction as IImplementable).Implementation:null,inheritedVel!=null?(IPoint3)(inheritedVel as IImplementable).Implementation:null); }
+		private bool CheckCollision_ImplCollisionOps(IReferenceTarget r, ref int t, IPoint3 pos, ref float radius, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel) { return Impl.CheckCollision(r!=null?(IReferenceTarget)r.Implementation:null,ref t,pos!=null?(IPoint3)pos.Implementation:null,ref radius,vel!=null?(IPoint3)vel.Implementation:null,ref dt,ref at,hitPoint!=null?(IPoint3)hitPoint.Implementation:null,norm!=null?(IPoint3)norm.Implementation:null,friction!=null?(IPoint3)friction.Implementation:null,inheritedVel!=null?(IPoint3)inheritedVel.Implementation:null); }
 		private delegate bool CheckCollisionHandler__(IReferenceTarget r, ref int t, IPoint3 boxCenter, ref float w, ref float h, ref float d, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel);
 		public bool CheckCollision(IReferenceTarget r, ref int t, IPoint3 boxCenter, ref float w, ref float h, ref float d, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel)
 		{
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting
 				return result;
 			}
 		}
-		private bool CheckCollision_ImplCollisionOps(IReferenceTarget r, ref int t, IPoint3 boxCenter, ref float w, ref float h, ref float d, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel) { return Impl.CheckCollision(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null,ref t,boxCenter!=null?(IPoint3)(boxCenter as IImplementable).Implementation:null,ref w,ref h,ref d,vel!=null?(IPoint3)(vel as IImplementable).Implementation:null,ref dt,ref at,hitPoint!=null?(IPoint3)(hitPoint as IImplementable).Implementation:null,norm!=null?(IPoint3)(norm as IImplementable).Implementation:null,friction!=null?(IPoint3)(friction as IImplementable).Implementation:null,inheritedVel!=null?(IPoint3)(inheritedVel as IImplementable).Implementation:null); }
+		private bool CheckCollision_ImplCollisionOps(IReferenceTarget r, ref int t, IPoint3 boxCenter, ref float w, ref float h, ref float d, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel) { return Impl.CheckCollision(r!=null?(IReferenceTarget)r.Implementation:null,ref t,boxCenter!=null?(IPoint3)boxCenter.Implementation:null,ref w,ref h,ref d,vel!=null?(IPoint3)vel.Implementation:null,ref dt,ref at,hitPoint!=null?(IPoint3)hitPoint.Implementation:null,norm!=null?(IPoint3)norm.Implementation:null,friction!=null?(IPoint3)friction.Implementation:null,inheritedVel!=null?(IPoint3)inheritedVel.Implementation:null); }
 		private delegate bool CheckCollisionHandler___(IReferenceTarget r, ref int t, IPoint3 edgeA, IPoint3 edgeB, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel);
 		public bool CheckCollision(IReferenceTarget r, ref int t, IPoint3 edgeA, IPoint3 edgeB, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel)
 		{
@@ -136,6 +136,6 @@ namespace Autodesk.Max.Remoting
 				return result;
 			}
 		}
-		private bool CheckCollision_ImplCollisionOps(IReferenceTarget r, ref int t, IPoint3 edgeA, IPoint3 edgeB, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel) { return Impl.CheckCollision(r!=null?(IReferenceTarget)(r as IImplementable).Implementation:null,ref t,edgeA!=null?(IPoint3)(edgeA as IImplementable).Implementation:null,edgeB!=null?(IPoint3)(edgeB as IImplementable).Implementation:null,vel!=null?(IPoint3)(vel as IImplementable).Implementation:null,ref dt,ref at,hitPoint!=null?(IPoint3)(hitPoint as IImplementable).Implementation:null,norm!=null?(IPoint3)(norm as IImplementable).Implementation:null,friction!=null?(IPoint3)(friction as IImplementable).Implementation:null,inheritedVel!=null?(IPoint3)(inheritedVel as IImplementable).Implementation:null); }
+		private bool CheckCollision_ImplCollisionOps(IReferenceTarget r, ref int t, IPoint3 edgeA, IPoint3 edgeB, IPoint3 vel, ref float dt, ref float at, IPoint3 hitPoint, IPoint3 norm, IPoint3 friction, IPoint3 inheritedVel) { return Impl.CheckCollision(r!=null?(IReferenceTarget)r.Implementation:null,ref t,edgeA!=null?(IPoint3)edgeA.Implementation:null,edgeB!=null?(IPoint3)edgeB.Implementation:null,vel!=null?(IPoint3)vel.Implementation:null,ref dt,ref at,hitPoint!=null?(IPoint3)hitPoint.Implementation:null,norm!=null?(IPoint3)norm.Implementation:null,friction!=null?(IPoint3)friction.Implementation:null,inheritedVel!=null?(IPoint3)inheritedVel.Implementation:null); }
 	}
 }

@@ -12,11 +12,11 @@ namespace Autodesk.Max.Remoting
 		internal ICollisionPlane Impl { get { return (ICollisionPlane)Implementation; } }
 		public RCollisionPlane(ICollisionPlane impl, ISynchronizeInvoke sync) : base(impl, sync) { }
 
-		public IIParamBlock2 Pblock { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)(((IImplementable)value).Implementation); } }
-		public IInterval Validity { get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Validity)); var v_ = Impl.Validity; return v_ == null ? null : new RInterval(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Validity = value)); return; } Impl.Validity = value == null ? null : (IInterval)(((IImplementable)value).Implementation); } }
-		public IMatrix3 Tm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } Impl.Tm = value == null ? null : (IMatrix3)(((IImplementable)value).Implementation); } }
-		public IMatrix3 Invtm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Invtm)); var v_ = Impl.Invtm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Invtm = value)); return; } Impl.Invtm = value == null ? null : (IMatrix3)(((IImplementable)value).Implementation); } }
-		public IMatrix3 PrevInvTm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.PrevInvTm)); var v_ = Impl.PrevInvTm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PrevInvTm = value)); return; } Impl.PrevInvTm = value == null ? null : (IMatrix3)(((IImplementable)value).Implementation); } }
+		public IIParamBlock2 Pblock { get { if (InvokeRequired) return (IIParamBlock2)Invoke(new System.Func<IIParamBlock2>(() => this.Pblock)); var v_ = Impl.Pblock; return v_ == null ? null : new RIParamBlock2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Pblock = value)); return; } Impl.Pblock = value == null ? null : (IIParamBlock2)(value.Implementation); } }
+		public IInterval Validity { get { if (InvokeRequired) return (IInterval)Invoke(new System.Func<IInterval>(() => this.Validity)); var v_ = Impl.Validity; return v_ == null ? null : new RInterval(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Validity = value)); return; } Impl.Validity = value == null ? null : (IInterval)(value.Implementation); } }
+		public IMatrix3 Tm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Tm)); var v_ = Impl.Tm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Tm = value)); return; } Impl.Tm = value == null ? null : (IMatrix3)(value.Implementation); } }
+		public IMatrix3 Invtm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.Invtm)); var v_ = Impl.Invtm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Invtm = value)); return; } Impl.Invtm = value == null ? null : (IMatrix3)(value.Implementation); } }
+		public IMatrix3 PrevInvTm { get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.PrevInvTm)); var v_ = Impl.PrevInvTm; return v_ == null ? null : new RMatrix3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.PrevInvTm = value)); return; } Impl.PrevInvTm = value == null ? null : (IMatrix3)(value.Implementation); } }
 		/// <summary>
 		/// Plain values pass straight through.
 		/// </summary>
@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
 		/// <summary>
 		/// The list setter accepts any ITab implementation.
 		/// </summary>
-		public ITab<IMatrix3> InvTmList { get { if (InvokeRequired) return (ITab<IMatrix3>)Invoke(new System.Func<ITab<IMatrix3>>(() => this.InvTmList)); var v_ = Impl.InvTmList; return v_ == null ? null : new RTab<IMatrix3>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InvTmList = value)); return; } Impl.InvTmList = value == null ? null : (ITab<IMatrix3>)(((IImplementable)value).Implementation); } }
+		public ITab<IMatrix3> InvTmList { get { if (InvokeRequired) return (ITab<IMatrix3>)Invoke(new System.Func<ITab<IMatrix3>>(() => this.InvTmList)); var v_ = Impl.InvTmList; return v_ == null ? null : new RTab<IMatrix3>(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.InvTmList = value)); return; } Impl.InvTmList = value == null ? null : (ITab<IMatrix3>)(value.Implementation); } }
 
 		public float Width { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Width)); return Impl.Width; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Width = value)); return; } Impl.Width = value; } }
 		public float Height { get { if (InvokeRequired) return (float)Invoke(new System.Func<float>(() => this.Height)); return Impl.Height; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Height = value)); return; } Impl.Height = value; } }
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting
 			else
 				SetNode_ImplCollisionPlane(t,n);
 		}
-		private void SetNode_ImplCollisionPlane(int t, IINode n) { Impl.SetNode(t,n!=null?(IINode)(n as IImplementable).Implementation:null); }
+		private void SetNode_ImplCollisionPlane(int t, IINode n) { Impl.SetNode(t,n!=null?(IINode)n.Implementation:null); }
 		private delegate void SetWidthHandler_(IControl c);
 		/// <summary>
 		/// Overloads taking IControl pass the controller's native object; null is forwarded as
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 			else
 				SetWidth_ImplCollisionPlane(c);
 		}
-		private void SetWidth_ImplCollisionPlane(IControl c) { Impl.SetWidth(c!=null?(IControl)(c as IImplementable).Implementation:null); }
+		private void SetWidth_ImplCollisionPlane(IControl c) { Impl.SetWidth(c!=null?(IControl)c.Implementation:null); }
 		private delegate void SetHeightHandler_(IControl c);
 		public void SetHeight(IControl c)
 		{
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting
 			else
 				SetHeight_ImplCollisionPlane(c);
 		}
-		private void SetHeight_ImplCollisionPlane(IControl c) { Impl.SetHeight(c!=null?(IControl)(c as IImplementable).Implementation:null); }
+		private void SetHeight_ImplCollisionPlane(IControl c) { Impl.SetHeight(c!=null?(IControl)c.Implementation:null); }
 		private delegate void SetQualityHandler_(IControl c);
 		public void SetQuality(IControl c)
 		{
@@ -99,6 +99,6 @@ namespace Autodesk.Max.Remoting
 			else
 				SetQuality_ImplCollisionPlane(c);
 		}
-		private void SetQuality_ImplCollisionPlane(IControl c) { Impl.SetQuality(c!=null?(IControl)(c as IImplementable).Implementation:null); }
+		private void SetQuality_ImplCollisionPlane(IControl c) { Impl.SetQuality(c!=null?(IControl)c.Implementation:null); }
 	}
 }

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting
 			// Invoke returns object, so the boxed enum is unboxed back to RefResult. The array
 			// must hold the arguments in the same order and count as the handler's parameters, or
 			// the delegate call fails at run time.
-			return (RefResult)(object)Invoke((TransferReferencesHandlerAutodesk_Max_IReferenceTarget)TransferReferences_ImplReferenceTarget, new object[2] { oldTarget, delOld });
+			return (RefResult)Invoke((TransferReferencesHandlerAutodesk_Max_IReferenceTarget)TransferReferences_ImplReferenceTarget, new object[2] { oldTarget, delOld });
 		}
 
 		/// <summary>
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting
 		{
 			// A non-null argument must implement IImplementable. Otherwise the "as" cast yields
 			// null and reading Implementation throws. Null is passed through as null.
-			return ((IReferenceTarget)Impl).TransferReferences(oldTarget != null ? (IReferenceTarget)(object)(oldTarget as IImplementable).Implementation : null, delOld);
+			return Impl.TransferReferences(oldTarget != null ? (IReferenceTarget)oldTarget.Implementation : null, delOld);
 		}
 
 		IReferenceTarget IReferenceTarget.Clone(IRemapDir remap)
@@ -39,14 +39,14 @@ namespace Autodesk.Max.Remoting
 			// The native clone is passed through Utilities.UpCast with this proxy's __Sync, so the
 			// caller gets an object tied to the same owning thread. UpCast runs on the calling
 			// thread after any marshalling.
-			return (IReferenceTarget)Utilities.UpCast((object)(InvokeRequired ? ((IReferenceTarget)Invoke((CloneHandlerAutodesk_Max_IReferenceTarget)Clone_ImplReferenceTarget, new object[1] { remap })) : Clone_ImplReferenceTarget(remap)), __Sync);
+			return (IReferenceTarget)Utilities.UpCast((InvokeRequired ? ((IReferenceTarget)Invoke((CloneHandlerAutodesk_Max_IReferenceTarget)Clone_ImplReferenceTarget, new object[1] { remap })) : Clone_ImplReferenceTarget(remap)), __Sync);
 		}
 
 		private IReferenceTarget Clone_ImplReferenceTarget(IRemapDir remap)
 		{
 			// A null remap stays null. A non-null remap must be a proxy that exposes its
 			// Implementation.
-			return ((IReferenceTarget)Impl).Clone(remap != null ? (IRemapDir)(object)(remap as IImplementable).Implementation : null);
+			return Impl.Clone(remap != null ? (IRemapDir)remap.Implementation : null);
 		}
 
 		/// <summary>
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting
 
 		private void BaseClone_ImplReferenceTarget(IReferenceTarget from, IReferenceTarget to, IRemapDir remap)
 		{
-			((IReferenceTarget)Impl).BaseClone(from != null ? (IReferenceTarget)(object)(from as IImplementable).Implementation : null, to != null ? (IReferenceTarget)(object)(to as IImplementable).Implementation : null, remap != null ? (IRemapDir)(object)(remap as IImplementable).Implementation : null);
+			Impl.BaseClone(from != null ? (IReferenceTarget)from.Implementation : null, to != null ? (IReferenceTarget)to.Implementation : null, remap != null ? (IRemapDir)remap.Implementation : null);
 		}
 
 		/// <summary>
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting
 
 		private void FlagDependents_ImplReferenceTarget(int t, nuint which)
 		{
-			((IReferenceTarget)Impl).FlagDependents(t, which);
+			Impl.FlagDependents(t, which);
 		}
 
 		void IReferenceTarget.NotifyForeground(int t)
@@ -100,7 +100,7 @@ namespace Autodesk.Max.Remoting
 
 		private void NotifyForeground_ImplReferenceTarget(int t)
 		{
-			((IReferenceTarget)Impl).NotifyForeground(t);
+			Impl.NotifyForeground(t);
 		}
 
 		/// <summary>
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting
 
 		private void NotifyTarget_ImplReferenceTarget(int message, IReferenceMaker hMaker)
 		{
-			((IReferenceTarget)Impl).NotifyTarget(message, hMaker != null ? (IReferenceMaker)(object)(hMaker as IImplementable).Implementation : null);
+			Impl.NotifyTarget(message, hMaker != null ? (IReferenceMaker)hMaker.Implementation : null);
 		}
 
 		/// <summary>
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting
 
 		private void DeleteMe_ImplReferenceMaker()
 		{
-			((IReferenceMaker)Impl).DeleteMe();
+			Impl.DeleteMe();
 		}
 
 		/// <summary>
@@ -152,12 +152,12 @@ namespace Autodesk.Max.Remoting
 				return ReplaceReference_ImplReferenceMaker(which, newtarg, delOld);
 			}
 			// The RefResult comes back boxed from Invoke and is unboxed through object.
-			return (RefResult)(object)Invoke((ReplaceReferenceHandlerAutodesk_Max_IReferenceMaker)ReplaceReference_ImplReferenceMaker, new object[3] { which, newtarg, delOld });
+			return (RefResult)Invoke((ReplaceReferenceHandlerAutodesk_Max_IReferenceMaker)ReplaceReference_ImplReferenceMaker, new object[3] { which, newtarg, delOld });
 		}
 
 		private RefResult ReplaceReference_ImplReferenceMaker(int which, IReferenceTarget newtarg, bool delOld)
 		{
-			return ((IReferenceMaker)Impl).ReplaceReference(which, newtarg != null ? (IReferenceTarget)(object)(newtarg as IImplementable).Implementation : null, delOld);
+			return Impl.ReplaceReference(which, newtarg != null ? (IReferenceTarget)newtarg.Implementation : null, delOld);
 		}
 
 		RefResult IReferenceMaker.DeleteAllRefsFromMe()
@@ -166,12 +166,12 @@ namespace Autodesk.Max.Remoting
 			{
 				return DeleteAllRefsFromMe_ImplReferenceMaker();
 			}
-			return (RefResult)(object)Invoke((DeleteAllRefsFromMeHandlerAutodesk_Max_IReferenceMaker)DeleteAllRefsFromMe_ImplReferenceMaker, Array.Empty<object>());
+			return (RefResult)Invoke((DeleteAllRefsFromMeHandlerAutodesk_Max_IReferenceMaker)DeleteAllRefsFromMe_ImplReferenceMaker, Array.Empty<object>());
 		}
 
 		private RefResult DeleteAllRefsFromMe_ImplReferenceMaker()
 		{
-			return ((IReferenceMaker)Impl).DeleteAllRefsFromMe();
+			return Impl.DeleteAllRefsFromMe();
 		}
 
 		RefResult IReferenceMaker.DeleteAllRefsToMe()
@@ -180,12 +180,12 @@ namespace Autodesk.Max.Remoting
 			{
 				return DeleteAllRefsToMe_ImplReferenceMaker();
 			}
-			return (RefResult)(object)Invoke((DeleteAllRefsToMeHandlerAutodesk_Max_IReferenceMaker)DeleteAllRefsToMe_ImplReferenceMaker, Array.Empty<object>());
+			return (RefResult)Invoke((DeleteAllRefsToMeHandlerAutodesk_Max_IReferenceMaker)DeleteAllRefsToMe_ImplReferenceMaker, Array.Empty<object>());
 		}
 
 		private RefResult DeleteAllRefsToMe_ImplReferenceMaker()
 		{
-			return ((IReferenceMaker)Impl).DeleteAllRefsToMe();
+			return Impl.DeleteAllRefsToMe();
 		}
 
 		RefResult IReferenceMaker.DeleteAllRefs()
@@ -194,12 +194,12 @@ namespace Autodesk.Max.Remoting
 			{
 				return DeleteAllRefs_ImplReferenceMaker();
 			}
-			return (RefResult)(object)Invoke((DeleteAllRefsHandlerAutodesk_Max_IReferenceMaker)DeleteAllRefs_ImplReferenceMaker, Array.Empty<object>());
+			return (RefResult)Invoke((DeleteAllRefsHandlerAutodesk_Max_IReferenceMaker)DeleteAllRefs_ImplReferenceMaker, Array.Empty<object>());
 		}
 
 		private RefResult DeleteAllRefs_ImplReferenceMaker()
 		{
-			return ((IReferenceMaker)Impl).DeleteAllRefs();
+			return Impl.DeleteAllRefs();
 		}
 
 		RefResult IReferenceMaker.DeleteReference(int i)
@@ -208,12 +208,12 @@ namespace Autodesk.Max.Remoting
 			{
 				return DeleteReference_ImplReferenceMaker(i);
 			}
-			return (RefResult)(object)Invoke((DeleteReferenceHandlerAutodesk_Max_IReferenceMaker)DeleteReference_ImplReferenceMaker, new object[1] { i });
+			return (RefResult)Invoke((DeleteReferenceHandlerAutodesk_Max_IReferenceMaker)DeleteReference_ImplReferenceMaker, new object[1] { i });
 		}
 
 		private RefResult DeleteReference_ImplReferenceMaker(int i)
 		{
-			return ((IReferenceMaker)Impl).DeleteReference(i);
+			return Impl.DeleteReference(i);
 		}
 
 		bool IReferenceMaker.CanTransferReference(int i)
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool CanTransferReference_ImplReferenceMaker(int i)
 		{
-			return ((IReferenceMaker)Impl).CanTransferReference(i);
+			return Impl.CanTransferReference(i);
 		}
 
 		void IReferenceMaker.SetReference(int i, IReferenceTarget rtarg)
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetReference_ImplReferenceMaker(int i, IReferenceTarget rtarg)
 		{
-			((IReferenceMaker)Impl).SetReference(i, rtarg != null ? (IReferenceTarget)(object)(rtarg as IImplementable).Implementation : null);
+			Impl.SetReference(i, rtarg != null ? (IReferenceTarget)rtarg.Implementation : null);
 		}
 
 		/// <summary>
@@ -264,19 +264,19 @@ namespace Autodesk.Max.Remoting
 
 		private int NumRefs_ImplReferenceMaker()
 		{
-			return ((IReferenceMaker)Impl).NumRefs;
+			return Impl.NumRefs;
 		}
 
 		IReferenceTarget IReferenceMaker.GetReference(int i)
 		{
 			// The reference is wrapped via UpCast with __Sync, so callers never hold the bare
 			// native target. A null result is passed to UpCast as null.
-			return (IReferenceTarget)Utilities.UpCast((object)(InvokeRequired ? ((IReferenceTarget)Invoke((GetReferenceHandlerAutodesk_Max_IReferenceMaker)GetReference_ImplReferenceMaker, new object[1] { i })) : GetReference_ImplReferenceMaker(i)), __Sync);
+			return (IReferenceTarget)Utilities.UpCast((InvokeRequired ? ((IReferenceTarget)Invoke((GetReferenceHandlerAutodesk_Max_IReferenceMaker)GetReference_ImplReferenceMaker, new object[1] { i })) : GetReference_ImplReferenceMaker(i)), __Sync);
 		}
 
 		private IReferenceTarget GetReference_ImplReferenceMaker(int i)
 		{
-			return ((IReferenceMaker)Impl).GetReference(i);
+			return Impl.GetReference(i);
 		}
 
 		IReferenceSaveManager IReferenceMaker.ReferenceSaveManager
@@ -303,7 +303,7 @@ namespace Autodesk.Max.Remoting
 
 		private IReferenceSaveManager ReferenceSaveManager_ImplReferenceMaker()
 		{
-			return ((IReferenceMaker)Impl).ReferenceSaveManager;
+			return Impl.ReferenceSaveManager;
 		}
 
 		/// <summary>
@@ -316,12 +316,12 @@ namespace Autodesk.Max.Remoting
 			{
 				return Save_ImplReferenceMaker(isave);
 			}
-			return (IOResult)(object)Invoke((SaveHandlerAutodesk_Max_IReferenceMaker)Save_ImplReferenceMaker, new object[1] { isave });
+			return (IOResult)Invoke((SaveHandlerAutodesk_Max_IReferenceMaker)Save_ImplReferenceMaker, new object[1] { isave });
 		}
 
 		private IOResult Save_ImplReferenceMaker(IISave isave)
 		{
-			return ((IReferenceMaker)Impl).Save(isave != null ? (IISave)(object)(isave as IImplementable).Implementation : null);
+			return Impl.Save(isave != null ? (IISave)isave.Implementation : null);
 		}
 
 		IOResult IReferenceMaker.Load(IILoad iload)
@@ -330,12 +330,12 @@ namespace Autodesk.Max.Remoting
 			{
 				return Load_ImplReferenceMaker(iload);
 			}
-			return (IOResult)(object)Invoke((LoadHandlerAutodesk_Max_IReferenceMaker)Load_ImplReferenceMaker, new object[1] { iload });
+			return (IOResult)Invoke((LoadHandlerAutodesk_Max_IReferenceMaker)Load_ImplReferenceMaker, new object[1] { iload });
 		}
 
 		private IOResult Load_ImplReferenceMaker(IILoad iload)
 		{
-			return ((IReferenceMaker)Impl).Load(iload != null ? (IILoad)(object)(iload as IImplementable).Implementation : null);
+			return Impl.Load(iload != null ? (IILoad)iload.Implementation : null);
 		}
 
 		int IReferenceMaker.RemapRefOnLoad(int iref)
@@ -349,7 +349,7 @@ namespace Autodesk.Max.Remoting
 
 		private int RemapRefOnLoad_ImplReferenceMaker(int iref)
 		{
-			return ((IReferenceMaker)Impl).RemapRefOnLoad(iref);
+			return Impl.RemapRefOnLoad(iref);
 		}
 
 		void IReferenceMaker.RescaleWorldUnits(float f)
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting
 
 		private void RescaleWorldUnits_ImplReferenceMaker(float f)
 		{
-			((IReferenceMaker)Impl).RescaleWorldUnits(f);
+			Impl.RescaleWorldUnits(f);
 		}
 
 		/// <summary>
@@ -377,12 +377,12 @@ namespace Autodesk.Max.Remoting
 			{
 				return NotifyDependents_ImplReferenceMaker(changeInt, partID, message, sclass, propagate, hTarg, notifyDependentsOption);
 			}
-			return (RefResult)(object)Invoke((NotifyDependentsHandlerAutodesk_Max_IReferenceMaker)NotifyDependents_ImplReferenceMaker, new object[7] { changeInt, partID, message, sclass, propagate, hTarg, notifyDependentsOption });
+			return (RefResult)Invoke((NotifyDependentsHandlerAutodesk_Max_IReferenceMaker)NotifyDependents_ImplReferenceMaker, new object[7] { changeInt, partID, message, sclass, propagate, hTarg, notifyDependentsOption });
 		}
 
 		private RefResult NotifyDependents_ImplReferenceMaker(IInterval changeInt, nuint partID, RefMessage message, SClass_ID sclass, bool propagate, IReferenceTarget hTarg, NotifyDependentsOption notifyDependentsOption)
 		{
-			return ((IReferenceMaker)Impl).NotifyDependents(changeInt != null ? (IInterval)(object)(changeInt as IImplementable).Implementation : null, partID, message, sclass, propagate, hTarg != null ? (IReferenceTarget)(object)(hTarg as IImplementable).Implementation : null, notifyDependentsOption);
+			return Impl.NotifyDependents(changeInt != null ? (IInterval)changeInt.Implementation : null, partID, message, sclass, propagate, hTarg != null ? (IReferenceTarget)hTarg.Implementation : null, notifyDependentsOption);
 		}
 
 		void IReferenceMaker.SaveEnum(ISaveEnumProc sep, bool isNodeCall)
@@ -397,7 +397,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SaveEnum_ImplReferenceMaker(ISaveEnumProc sep, bool isNodeCall)
 		{
-			((IReferenceMaker)Impl).SaveEnum(sep != null ? (ISaveEnumProc)(object)(sep as IImplementable).Implementation : null, isNodeCall);
+			Impl.SaveEnum(sep != null ? (ISaveEnumProc)sep.Implementation : null, isNodeCall);
 		}
 
 		/// <summary>
@@ -415,7 +415,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool SpecifySaveReferences_ImplReferenceMaker(IReferenceSaveManager referenceSaveManager)
 		{
-			return ((IReferenceMaker)Impl).SpecifySaveReferences(referenceSaveManager != null ? (IReferenceSaveManager)(object)(referenceSaveManager as IImplementable).Implementation : null);
+			return Impl.SpecifySaveReferences(referenceSaveManager != null ? (IReferenceSaveManager)referenceSaveManager.Implementation : null);
 		}
 
 		/// <summary>
@@ -433,7 +433,7 @@ namespace Autodesk.Max.Remoting
 
 		private int DoEnumDependents_ImplReferenceMaker(IDependentEnumProc dep)
 		{
-			return ((IReferenceMaker)Impl).DoEnumDependents(dep != null ? (IDependentEnumProc)(object)(dep as IImplementable).Implementation : null);
+			return Impl.DoEnumDependents(dep != null ? (IDependentEnumProc)dep.Implementation : null);
 		}
 
 		int IReferenceMaker.DoEnumDependentsImpl(IDependentEnumProc dep)
@@ -447,7 +447,7 @@ namespace Autodesk.Max.Remoting
 
 		private int DoEnumDependentsImpl_ImplReferenceMaker(IDependentEnumProc dep)
 		{
-			return ((IReferenceMaker)Impl).DoEnumDependentsImpl(dep != null ? (IDependentEnumProc)(object)(dep as IImplementable).Implementation : null);
+			return Impl.DoEnumDependentsImpl(dep != null ? (IDependentEnumProc)dep.Implementation : null);
 		}
 
 		/// <summary>
@@ -464,7 +464,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool EnumRefHierarchy_ImplReferenceMaker(IRefEnumProc proc, bool includeCustAttribs, bool includeIndirectRefs, bool includeNonPersistentRefs, bool preventDuplicatesViaFlag)
 		{
-			return ((IReferenceMaker)Impl).EnumRefHierarchy(proc != null ? (IRefEnumProc)(object)(proc as IImplementable).Implementation : null, includeCustAttribs, includeIndirectRefs, includeNonPersistentRefs, preventDuplicatesViaFlag);
+			return Impl.EnumRefHierarchy(proc != null ? (IRefEnumProc)proc.Implementation : null, includeCustAttribs, includeIndirectRefs, includeNonPersistentRefs, preventDuplicatesViaFlag);
 		}
 
 		int IReferenceMaker.FindRef(IReferenceTarget rtarg)
@@ -478,7 +478,7 @@ namespace Autodesk.Max.Remoting
 
 		private int FindRef_ImplReferenceMaker(IReferenceTarget rtarg)
 		{
-			return ((IReferenceMaker)Impl).FindRef(rtarg != null ? (IReferenceTarget)(object)(rtarg as IImplementable).Implementation : null);
+			return Impl.FindRef(rtarg != null ? (IReferenceTarget)rtarg.Implementation : null);
 		}
 
 		bool IReferenceMaker.IsRefTarget
@@ -495,7 +495,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsRefTarget_ImplReferenceMaker()
 		{
-			return ((IReferenceMaker)Impl).IsRefTarget;
+			return Impl.IsRefTarget;
 		}
 
 		bool IReferenceMaker.IsRealDependency(IReferenceTarget rtarg)
@@ -509,7 +509,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool IsRealDependency_ImplReferenceMaker(IReferenceTarget rtarg)
 		{
-			return ((IReferenceMaker)Impl).IsRealDependency(rtarg != null ? (IReferenceTarget)(object)(rtarg as IImplementable).Implementation : null);
+			return Impl.IsRealDependency(rtarg != null ? (IReferenceTarget)rtarg.Implementation : null);
 		}
 
 		bool IReferenceMaker.ShouldPersistWeakRef(IReferenceTarget rtarg)
@@ -523,7 +523,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool ShouldPersistWeakRef_ImplReferenceMaker(IReferenceTarget rtarg)
 		{
-			return ((IReferenceMaker)Impl).ShouldPersistWeakRef(rtarg != null ? (IReferenceTarget)(object)(rtarg as IImplementable).Implementation : null);
+			return Impl.ShouldPersistWeakRef(rtarg != null ? (IReferenceTarget)rtarg.Implementation : null);
 		}
 
 		/// <summary>
@@ -538,7 +538,7 @@ namespace Autodesk.Max.Remoting
 				return NotifyRefChanged_ImplReferenceMaker(changeInt, hTarget, ref partID, message, propagate);
 			}
 			object[] args = new object[5] { changeInt, hTarget, partID, message, propagate };
-			RefResult result = (RefResult)(object)Invoke((NotifyRefChangedHandlerAutodesk_Max_IReferenceMaker)NotifyRefChanged_ImplReferenceMaker, args);
+			RefResult result = (RefResult)Invoke((NotifyRefChangedHandlerAutodesk_Max_IReferenceMaker)NotifyRefChanged_ImplReferenceMaker, args);
 			partID = (nuint)args[2];
 			return result;
 		}
@@ -548,7 +548,7 @@ namespace Autodesk.Max.Remoting
 		/// </summary>
 		private RefResult NotifyRefChanged_ImplReferenceMaker(IInterval changeInt, IReferenceTarget hTarget, ref nuint partID, RefMessage message, bool propagate)
 		{
-			return ((IReferenceMaker)Impl).NotifyRefChanged(changeInt != null ? (IInterval)(object)(changeInt as IImplementable).Implementation : null, hTarget != null ? (IReferenceTarget)(object)(hTarget as IImplementable).Implementation : null, ref partID, message, propagate);
+			return Impl.NotifyRefChanged(changeInt != null ? (IInterval)changeInt.Implementation : null, hTarget != null ? (IReferenceTarget)hTarget.Implementation : null, ref partID, message, propagate);
 		}
 
 		/// <summary>
@@ -569,7 +569,7 @@ namespace Autodesk.Max.Remoting
 
 		private string ClassName_ImplAnimatable()
 		{
-			return ((IAnimatable)Impl).ClassName;
+			return Impl.ClassName;
 		}
 
 		string IAnimatable.ClassName_
@@ -586,7 +586,7 @@ namespace Autodesk.Max.Remoting
 
 		private string ClassName__ImplAnimatable()
 		{
-			return ((IAnimatable)Impl).ClassName_;
+			return Impl.ClassName_;
 		}
 
 		SClass_ID IAnimatable.SuperClassID
@@ -603,7 +603,7 @@ namespace Autodesk.Max.Remoting
 
 		private SClass_ID SuperClassID_ImplAnimatable()
 		{
-			return ((IAnimatable)Impl).SuperClassID;
+			return Impl.SuperClassID;
 		}
 
 		/// <summary>
@@ -630,7 +630,7 @@ namespace Autodesk.Max.Remoting
 
 		private IClass_ID ClassID_ImplAnimatable()
 		{
-			return ((IAnimatable)Impl).ClassID;
+			return Impl.ClassID;
 		}
 
 		/// <summary>
@@ -649,7 +649,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetAFlag_ImplAnimatable(AnimatableFlags mask)
 		{
-			((IAnimatable)Impl).SetAFlag(mask);
+			Impl.SetAFlag(mask);
 		}
 
 		void IAnimatable.ClearAFlag(AnimatableFlags mask)
@@ -664,7 +664,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ClearAFlag_ImplAnimatable(AnimatableFlags mask)
 		{
-			((IAnimatable)Impl).ClearAFlag(mask);
+			Impl.ClearAFlag(mask);
 		}
 
 		bool IAnimatable.TestAFlag(AnimatableFlags mask)
@@ -678,7 +678,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool TestAFlag_ImplAnimatable(AnimatableFlags mask)
 		{
-			return ((IAnimatable)Impl).TestAFlag(mask);
+			return Impl.TestAFlag(mask);
 		}
 
 		void IAnimatable.SetAFlagEx(AnimatableFlags mask)
@@ -693,7 +693,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetAFlagEx_ImplAnimatable(AnimatableFlags mask)
 		{
-			((IAnimatable)Impl).SetAFlagEx(mask);
+			Impl.SetAFlagEx(mask);
 		}
 
 		void IAnimatable.ClearAFlagEx(AnimatableFlags mask)
@@ -708,7 +708,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ClearAFlagEx_ImplAnimatable(AnimatableFlags mask)
 		{
-			((IAnimatable)Impl).ClearAFlagEx(mask);
+			Impl.ClearAFlagEx(mask);
 		}
 
 		bool IAnimatable.TestAFlagEx(AnimatableFlags mask)
@@ -722,7 +722,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool TestAFlagEx_ImplAnimatable(AnimatableFlags mask)
 		{
-			return ((IAnimatable)Impl).TestAFlagEx(mask);
+			return Impl.TestAFlagEx(mask);
 		}
 
 		/// <summary>
@@ -739,7 +739,7 @@ namespace Autodesk.Max.Remoting
 
 		private bool TestFlagBit_ImplAnimatable(int index)
 		{
-			return ((IAnimatable)Impl).TestFlagBit(index);
+			return Impl.TestFlagBit(index);
 		}
 
 		void IAnimatable.SetFlagBit(int index, bool newValue)
@@ -754,7 +754,7 @@ namespace Autodesk.Max.Remoting
 
 		private void SetFlagBit_ImplAnimatable(int index, bool newValue)
 		{
-			((IAnimatable)Impl).SetFlagBit(index, newValue);
+			Impl.SetFlagBit(index, newValue);
 		}
 
 		void IAnimatable.ClearFlagBit(int index)
@@ -769,7 +769,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ClearFlagBit_ImplAnimatable(int index)
 		{
-			((IAnimatable)Impl).ClearFlagBit(index);
+			Impl.ClearFlagBit(index);
 		}
 
 		/// <summary>
@@ -787,7 +787,7 @@ namespace Autodesk.Max.Remoting
 
 		private void BeginEditParams_ImplAnimatable(IIObjParam ip, uint flags, IAnimatable prev)
 		{
-			((IAnimatable)Impl).BeginEditParams(ip != null ? (IIObjParam)(object)(ip as IImplementable).Implementation : null, flags, prev != null ? (IAnimatable)(object)(prev as IImplementable).Implementation : null);
+			Impl.BeginEditParams(ip != null ? (IIObjParam)ip.Implementation : null, flags, prev != null ? (IAnimatable)prev.Implementation : null);
 		}
 
 		void IAnimatable.EndEditParams(IIObjParam ip, uint flags, IAnimatable next)
@@ -802,7 +802,7 @@ namespace Autodesk.Max.Remoting
 
 		private void EndEditParams_ImplAnimatable(IIObjParam ip, uint flags, IAnimatable next)
 		{
-			((IAnimatable)Impl).EndEditParams(ip != null ? (IIObjParam)(object)(ip as IImplementable).Implementation : null, flags, next != null ? (IAnimatable)(object)(next as IImplementable).Implementation : null);
+			Impl.EndEditParams(ip != null ? (IIObjParam)ip.Implementation : null, flags, next != null ? (IAnimatable)next.Implementation : null);
 		}
 
 		/// <summary>
@@ -820,7 +820,7 @@ namespace Autodesk.Max.Remoting
 
 		private object GetInterface_ImplAnimatable(InterfaceID id)
 		{
-			return ((IAnimatable)Impl).GetInterface(id);
+			return Impl.GetInterface(id);
 		}
 
 		void IAnimatable.ReleaseInterface(uint id, nint i)
@@ -835,7 +835,7 @@ namespace Autodesk.Max.Remoting
 
 		private void ReleaseInterface_ImplAnimatable(uint id, nint i)
 		{
-			((IAnimatable)Impl).ReleaseInterface(id, i);
+			Impl.ReleaseInterface(id, i);
 		}
 
 		/// <summary>
@@ -852,7 +852,7 @@ namespace Autodesk.Max.Remoting
 
 		private int SetProperty_ImplAnimatable(uint id, nint data)
 		{
-			return ((IAnimatable)Impl).SetProperty(id, data);
+			return Impl.SetProperty(id, data);
 		}
 
 		nint IAnimatable.GetProperty(uint id)
@@ -867,7 +867,7 @@ namespace Autodesk.Max.Remoting
 
 		private nint GetProperty_ImplAnimatable(uint id)
 		{
-			return ((IAnimatable)Impl).GetProperty(id);
+			return Impl.GetProperty(id);
 		}
 
 		/// <summary>
@@ -885,7 +885,7 @@ namespace Autodesk.Max.Remoting
 
 		private void AppendProperty_ImplAnimatable(IAnimProperty prop)
 		{
-			((IAnimatable)Impl).AppendProperty(prop != null ? (IAnimProperty)(object)(prop as IImplementable).Implementation : null);
+			Impl.AppendProperty(prop != null ? (IAnimProperty)prop.Implementation : null);
 		}
 
 		/// <summary>
@@ -909,7 +909,7 @@ namespace Autodesk.Max.Remoting
 
 		private IAnimProperty FindProperty_ImplAnimatable(uint id)
 		{
-			return ((IAnimatable)Impl).FindProperty(id);
+			return Impl.FindProperty(id);
 		}
 	}
 }

@@ -307,7 +307,7 @@ namespace Autodesk.Max.Remoting
 				/// passed on, because the real SDK expects its own object rather than this wrapper;
 				/// null is passed through as null.
 				/// </summary>
-				private uint GetPrivateProfileStringW_Impl(string pSection, string pKeyName, string pDefault, Autodesk.Max.MaxSDK.IArray<char> returnedString, string pFileName) { return Impl.GetPrivateProfileStringW(pSection, pKeyName, pDefault, returnedString != null ? (Autodesk.Max.MaxSDK.IArray<char>)((IImplementable)returnedString).Implementation : null, pFileName); }
+				private uint GetPrivateProfileStringW_Impl(string pSection, string pKeyName, string pDefault, Autodesk.Max.MaxSDK.IArray<char> returnedString, string pFileName) { return Impl.GetPrivateProfileStringW(pSection, pKeyName, pDefault, returnedString != null ? (Autodesk.Max.MaxSDK.IArray<char>)returnedString.Implementation : null, pFileName); }
 
 				public override bool GetPrivateProfileStructW(string pSection, string pKeyName, nint pStruct, uint uSizeStruct, string pFileName)
 				{
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting
 				/// Same unwrapping as the other IArray overloads: the wrapper is replaced by its
 				/// Implementation, and null stays null.
 				/// </summary>
-				private uint GetPrivateProfileSectionNamesW_Impl(Autodesk.Max.MaxSDK.IArray<char> returnedString, string pFileName) { return Impl.GetPrivateProfileSectionNamesW(returnedString != null ? (Autodesk.Max.MaxSDK.IArray<char>)((IImplementable)returnedString).Implementation : null, pFileName); }
+				private uint GetPrivateProfileSectionNamesW_Impl(Autodesk.Max.MaxSDK.IArray<char> returnedString, string pFileName) { return Impl.GetPrivateProfileSectionNamesW(returnedString != null ? (Autodesk.Max.MaxSDK.IArray<char>)returnedString.Implementation : null, pFileName); }
 
 				public override uint GetPrivateProfileSectionW(string pSection, string pReturnedString, uint nSize, string pFileName)
 				{
@@ -355,7 +355,7 @@ namespace Autodesk.Max.Remoting
 				/// Same unwrapping as the other IArray overloads: the wrapper is replaced by its
 				/// Implementation, and null stays null.
 				/// </summary>
-				private uint GetPrivateProfileSectionW_Impl(string pSection, Autodesk.Max.MaxSDK.IArray<char> returnedString, string pFileName) { return Impl.GetPrivateProfileSectionW(pSection, returnedString != null ? (Autodesk.Max.MaxSDK.IArray<char>)((IImplementable)returnedString).Implementation : null, pFileName); }
+				private uint GetPrivateProfileSectionW_Impl(string pSection, Autodesk.Max.MaxSDK.IArray<char> returnedString, string pFileName) { return Impl.GetPrivateProfileSectionW(pSection, returnedString != null ? (Autodesk.Max.MaxSDK.IArray<char>)returnedString.Implementation : null, pFileName); }
 
 				public override uint GetPrivateProfileIntW(string pSection, string pKeyName, int nDefault, string pFileName)
 				{

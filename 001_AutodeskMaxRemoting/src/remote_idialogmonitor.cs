@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting {
 		else
 				return (bool)Invoke(new RegisterNotificationHandler(RegisterNotification_ImplIDialogMonitor),new object[]{pNotification});
 	}
-	bool RegisterNotification_ImplIDialogMonitor(IIDialogMonitorNotification pNotification) { return Impl.RegisterNotification(pNotification==null ? null : (IIDialogMonitorNotification)(pNotification as IImplementable).Implementation); }
+	bool RegisterNotification_ImplIDialogMonitor(IIDialogMonitorNotification pNotification) { return Impl.RegisterNotification(pNotification==null ? null : (IIDialogMonitorNotification)pNotification.Implementation); }
 
 	public bool UnRegisterNotification(IIDialogMonitorNotification pNotification) {
 		if(!InvokeRequired)
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting {
 		else
 				return (bool)Invoke(new UnRegisterNotificationHandler(UnRegisterNotification_ImplIDialogMonitor),new object[]{pNotification});
 	}
-	bool UnRegisterNotification_ImplIDialogMonitor(IIDialogMonitorNotification pNotification) { return Impl.UnRegisterNotification(pNotification==null ? null : (IIDialogMonitorNotification)(pNotification as IImplementable).Implementation); }
+	bool UnRegisterNotification_ImplIDialogMonitor(IIDialogMonitorNotification pNotification) { return Impl.UnRegisterNotification(pNotification==null ? null : (IIDialogMonitorNotification)pNotification.Implementation); }
 	/// <summary>
 	/// Invoke needs a delegate type matching the target method's signature, so each member has one.
 	/// </summary>

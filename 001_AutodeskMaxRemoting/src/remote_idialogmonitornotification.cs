@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting {
 	// returns the implementation which is the actual object.
 	internal IIDialogMonitorNotification Impl { get { return impl; } }
 	virtual public void Dispose() { }
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 	public override int GetHashCode() { return Implementation.GetHashCode(); }
 	public override bool Equals(object obj) {
 		if(obj==null) return false;
@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting {
 	
 	public bool Equals(IIDialogMonitorNotification other) {
 		if(other==null) return false;
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	
 	nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }

@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting {
 		else
 			AddModifier_ImplIDerivedObject(mod,mc,before);
 		}
-	void AddModifier_ImplIDerivedObject(IModifier mod, IModContext mc, int before) { Impl.AddModifier(mod==null ? null : (IModifier)(mod as IImplementable).Implementation,mc==null ? null : (IModContext)(mc as IImplementable).Implementation,before); }
+	void AddModifier_ImplIDerivedObject(IModifier mod, IModContext mc, int before) { Impl.AddModifier(mod==null ? null : (IModifier)mod.Implementation,mc==null ? null : (IModContext)mc.Implementation,before); }
 
 	public void DeleteModifier(int index) { 
 		if(InvokeRequired)
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting {
 		else
 				return (RefResult)Invoke(new ReferenceObjectHandler(ReferenceObject_ImplIDerivedObject),new object[]{pob});
 	}
-	RefResult ReferenceObject_ImplIDerivedObject(IObject pob) { return Impl.ReferenceObject(pob==null ? null : (IObject)(pob as IImplementable).Implementation); }
+	RefResult ReferenceObject_ImplIDerivedObject(IObject pob) { return Impl.ReferenceObject(pob==null ? null : (IObject)pob.Implementation); }
 
 	/// <summary>
 	/// Like ObjRef, the modifier returned from the owning thread goes through Utilities.UpCast with
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting {
 		else
 			SetModifier_ImplIDerivedObject(index,mod);
 		}
-	void SetModifier_ImplIDerivedObject(int index, IModifier mod) { Impl.SetModifier(index,mod==null ? null : (IModifier)(mod as IImplementable).Implementation); }
+	void SetModifier_ImplIDerivedObject(int index, IModifier mod) { Impl.SetModifier(index,mod==null ? null : (IModifier)mod.Implementation); }
 
 	public IModContext GetModContext(int index) { 
 		IModContext val = InvokeRequired ? (IModContext)Invoke(new GetModContextHandler(GetModContext_ImplIDerivedObject),new object[]{index})

@@ -10,7 +10,7 @@ namespace Autodesk.Max.Remoting {
 	// returns the implementation which is the actual object.
 	internal IIDelegate Impl { get { return impl; } }
 	virtual public void Dispose() { }
-	public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	public object Implementation { get { return impl.Implementation; } }
 	public override int GetHashCode() { return Implementation.GetHashCode(); }
 	public override bool Equals(object obj) {
 		if(obj==null) return false;
@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting {
 	
 	public bool Equals(IIDelegate other) {
 		if(other==null) return false;
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	
 	nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting {
 			: GetTM_ImplIDelegate(node,t);
 		return val==null ? null : new RMatrix3(val, __Sync); 
 		}
-	IMatrix3 GetTM_ImplIDelegate(IINode node, int t) { return Impl.GetTM(node==null ? null : (IINode)(node as IImplementable).Implementation,t); }
+	IMatrix3 GetTM_ImplIDelegate(IINode node, int t) { return Impl.GetTM(node==null ? null : (IINode)node.Implementation,t); }
 
 	public IPoint3 CurrentPosition { 
 			get {
@@ -189,7 +189,7 @@ namespace Autodesk.Max.Remoting {
 			: GetSimStartVelocity_ImplIDelegate(n,StartTime);
 		return val==null ? null : new RPoint3(val, __Sync); 
 		}
-	IPoint3 GetSimStartVelocity_ImplIDelegate(IINode n, int StartTime) { return Impl.GetSimStartVelocity(n==null ? null : (IINode)(n as IImplementable).Implementation,StartTime); }
+	IPoint3 GetSimStartVelocity_ImplIDelegate(IINode n, int StartTime) { return Impl.GetSimStartVelocity(n==null ? null : (IINode)n.Implementation,StartTime); }
 
 	public void LineDisplay(IPoint3 pt1, IPoint3 pt2, IColor clr, bool scale) { 
 		if(InvokeRequired)
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting {
 	/// <summary>
 	/// Every object argument is unwrapped before the call. The bool scale is passed unchanged.
 	/// </summary>
-	void LineDisplay_ImplIDelegate(IPoint3 pt1, IPoint3 pt2, IColor clr, bool scale) { Impl.LineDisplay(pt1==null ? null : (IPoint3)(pt1 as IImplementable).Implementation,pt2==null ? null : (IPoint3)(pt2 as IImplementable).Implementation,clr==null ? null : (IColor)(clr as IImplementable).Implementation,scale); }
+	void LineDisplay_ImplIDelegate(IPoint3 pt1, IPoint3 pt2, IColor clr, bool scale) { Impl.LineDisplay(pt1==null ? null : (IPoint3)pt1.Implementation,pt2==null ? null : (IPoint3)pt2.Implementation,clr==null ? null : (IColor)clr.Implementation,scale); }
 
 	public void BboxDisplay(IPoint3 pt1, IPoint3 pt2, IColor clr) { 
 		if(InvokeRequired)
@@ -208,7 +208,7 @@ namespace Autodesk.Max.Remoting {
 		else
 			BboxDisplay_ImplIDelegate(pt1,pt2,clr);
 		}
-	void BboxDisplay_ImplIDelegate(IPoint3 pt1, IPoint3 pt2, IColor clr) { Impl.BboxDisplay(pt1==null ? null : (IPoint3)(pt1 as IImplementable).Implementation,pt2==null ? null : (IPoint3)(pt2 as IImplementable).Implementation,clr==null ? null : (IColor)(clr as IImplementable).Implementation); }
+	void BboxDisplay_ImplIDelegate(IPoint3 pt1, IPoint3 pt2, IColor clr) { Impl.BboxDisplay(pt1==null ? null : (IPoint3)pt1.Implementation,pt2==null ? null : (IPoint3)pt2.Implementation,clr==null ? null : (IColor)clr.Implementation); }
 
 	public void SphereDisplay(IPoint3 pt1, float radius, IColor clr) { 
 		if(InvokeRequired)
@@ -216,7 +216,7 @@ namespace Autodesk.Max.Remoting {
 		else
 			SphereDisplay_ImplIDelegate(pt1,radius,clr);
 		}
-	void SphereDisplay_ImplIDelegate(IPoint3 pt1, float radius, IColor clr) { Impl.SphereDisplay(pt1==null ? null : (IPoint3)(pt1 as IImplementable).Implementation,radius,clr==null ? null : (IColor)(clr as IImplementable).Implementation); }
+	void SphereDisplay_ImplIDelegate(IPoint3 pt1, float radius, IColor clr) { Impl.SphereDisplay(pt1==null ? null : (IPoint3)pt1.Implementation,radius,clr==null ? null : (IColor)clr.Implementation); }
 
 	/// <summary>
 	/// The string needs no unwrapping and is passed as it is.
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting {
 		else
 			TextDisplay_ImplIDelegate(pt1,clr,str);
 		}
-	void TextDisplay_ImplIDelegate(IPoint3 pt1, IColor clr, string str) { Impl.TextDisplay(pt1==null ? null : (IPoint3)(pt1 as IImplementable).Implementation,clr==null ? null : (IColor)(clr as IImplementable).Implementation,str); }
+	void TextDisplay_ImplIDelegate(IPoint3 pt1, IColor clr, string str) { Impl.TextDisplay(pt1==null ? null : (IPoint3)pt1.Implementation,clr==null ? null : (IColor)clr.Implementation,str); }
 
 	public bool IsComputing { 
 			get {

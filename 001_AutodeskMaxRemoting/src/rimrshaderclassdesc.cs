@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting
       private IIAutoMParamDlg CreateShaderParamDlgs_ImplimrShaderClassDesc(IntPtr hwMtlEdit, IIMtlParams imp, IReferenceTarget obj) {
          // Each argument is cast to IImplementable without a check; an argument that is not a
          // proxy gives null from the "as" and then a NullReferenceException.
-         return Impl.CreateShaderParamDlgs(hwMtlEdit, ((imp != null) ? (Autodesk.Max.IIMtlParams)((imp) as IImplementable).Implementation : null), ((obj != null) ? (Autodesk.Max.IReferenceTarget)((obj) as IImplementable).Implementation : null));
+         return Impl.CreateShaderParamDlgs(hwMtlEdit, ((imp != null) ? (Autodesk.Max.IIMtlParams)imp.Implementation : null), ((obj != null) ? (Autodesk.Max.IReferenceTarget)obj.Implementation : null));
       }
       /// <summary>
       /// Explicit implementation; the result type is unknown here, so UpCast picks the proxy for
@@ -221,14 +221,14 @@ namespace Autodesk.Max.Remoting
       }
 
       private IBaseInterface GetInterface_ImplInterfaceServer(IInterface_ID id) {
-         return ((IInterfaceServer)Impl).GetInterface(((id != null) ? (Autodesk.Max.IInterface_ID)((id) as IImplementable).Implementation : null));
+         return ((IInterfaceServer)Impl).GetInterface(((id != null) ? (Autodesk.Max.IInterface_ID)id.Implementation : null));
       }
       /// <summary>
       /// Equality compares native implementations, so two proxies around the same object are equal.
       /// </summary>
       public bool Equals(IInterfaceServer other) {
          if (other == null) return false;
-         return Implementation.Equals(((IImplementable)other).Implementation);
+         return Implementation.Equals(other.Implementation);
       }
       /// <summary>
       /// The delegates let Invoke marshal each private implementation method; their signatures must

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting
       /// <summary>
       /// Unwraps one more level, so Implementation is the native object, not the held interface.
       /// </summary>
-      public object Implementation { get {return ((IImplementable)impl).Implementation; } }
+      public object Implementation { get {return impl.Implementation; } }
 
       System.IntPtr INativeObject.NativePointer {  get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting
 
       public bool Equals(IimrShaderCreation other) {
          if (other == null) return false;
-         return Implementation.Equals((((IImplementable)other).Implementation));
+         return Implementation.Equals((other.Implementation));
       }
       /// <summary>
       /// Both strings are passed through unchanged; a null result stays null and any other is

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting
       }
 
       private void Init_ImplimrShaderTranslation_ClassInfo(IClassDesc classDesc) {
-         Impl.Init(((classDesc != null) ? (Autodesk.Max.IClassDesc)((classDesc) as IImplementable).Implementation : null));
+         Impl.Init(((classDesc != null) ? (Autodesk.Max.IClassDesc)classDesc.Implementation : null));
       }
       /// <summary>
       /// Read on the owning thread when needed; the boxed UInt32 from Invoke is unboxed by the

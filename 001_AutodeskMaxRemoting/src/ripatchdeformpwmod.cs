@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private int GetNumberOfPoints_ImplIPatchDeformPWMod(IINode node)
         {
-            return Impl.GetNumberOfPoints(node != null ? (IINode)((IImplementable)node).Implementation : null);
+            return Impl.GetNumberOfPoints(node != null ? (IINode)node.Implementation : null);
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace Autodesk.Max.Remoting
 
         private IPoint3 GetPointUVW_ImplIPatchDeformPWMod(IINode node, int index)
         {
-            return Impl.GetPointUVW(node != null ? (IINode)((IImplementable)node).Implementation : null, index);
+            return Impl.GetPointUVW(node != null ? (IINode)node.Implementation : null, index);
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting
 
         private IPoint3 GetPointLocalSpace_ImplIPatchDeformPWMod(IINode node, int index)
         {
-            return Impl.GetPointLocalSpace(node != null ? (IINode)((IImplementable)node).Implementation : null, index);
+            return Impl.GetPointLocalSpace(node != null ? (IINode)node.Implementation : null, index);
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting
 
         private IPoint3 GetPointPatchSpace_ImplIPatchDeformPWMod(IINode node, int index)
         {
-            return Impl.GetPointPatchSpace(node != null ? (IINode)((IImplementable)node).Implementation : null, index);
+            return Impl.GetPointPatchSpace(node != null ? (IINode)node.Implementation : null, index);
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
 
         private int GetPointPatchIndex_ImplIPatchDeformPWMod(IINode node, int index)
         {
-            return Impl.GetPointPatchIndex(node != null ? (IINode)((IImplementable)node).Implementation : null, index);
+            return Impl.GetPointPatchIndex(node != null ? (IINode)node.Implementation : null, index);
         }
     }
 }

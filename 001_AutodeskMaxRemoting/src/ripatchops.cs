@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting
         /// This unwraps through the held object, so impl must itself implement IImplementable or
         /// the cast throws.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IIPatchOps); }
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting
         /// Equality compares the underlying objects, not the proxies, so wrapping one object twice
         /// still compares equal.
         /// </summary>
-        public bool Equals(IIPatchOps other) { if ((object)other == null) return false; return Implementation.Equals((object)((IImplementable)other).Implementation); }
+        public bool Equals(IIPatchOps other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
         /// <summary>
         /// The mode is an enum, so it crosses threads boxed in the argument array and is unboxed by

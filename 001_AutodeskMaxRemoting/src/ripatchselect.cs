@@ -22,11 +22,11 @@ namespace Autodesk.Max.Remoting
 
         public RIPatchSelect(IIPatchSelect impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IIPatchSelect); }
-        public bool Equals(IIPatchSelect other) { if ((object)other == null) return false; return Implementation.Equals((object)((IImplementable)other).Implementation); }
+        public bool Equals(IIPatchSelect other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
         /// <summary>
         /// The level is a plain uint, so it is returned unwrapped. The getter and setter use

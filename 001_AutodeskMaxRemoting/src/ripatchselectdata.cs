@@ -27,11 +27,11 @@ namespace Autodesk.Max.Remoting
 
         public RIPatchSelectData(IIPatchSelectData impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
         public virtual void Dispose() { }
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IIPatchSelectData); }
-        public bool Equals(IIPatchSelectData other) { if ((object)other == null) return false; return Implementation.Equals((object)((IImplementable)other).Implementation); }
+        public bool Equals(IIPatchSelectData other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
         /// <summary>
         /// A new wrapper is made on every read, so two reads give distinct proxies. They still
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting
         /// </summary>
         private void SetVecSel_ImplIPatchSelectData(IBitArray set, IIPatchSelect imod, int t)
         {
-            Impl.SetVecSel(set != null ? (IBitArray)((IImplementable)set).Implementation : null, imod != null ? (IIPatchSelect)((IImplementable)imod).Implementation : null, t);
+            Impl.SetVecSel(set != null ? (IBitArray)set.Implementation : null, imod != null ? (IIPatchSelect)imod.Implementation : null, t);
         }
         private delegate void SetVecSelHandler(IBitArray set, IIPatchSelect imod, int t);
 
@@ -149,7 +149,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetVertSel_ImplIPatchSelectData(IBitArray set, IIPatchSelect imod, int t)
         {
-            Impl.SetVertSel(set != null ? (IBitArray)((IImplementable)set).Implementation : null, imod != null ? (IIPatchSelect)((IImplementable)imod).Implementation : null, t);
+            Impl.SetVertSel(set != null ? (IBitArray)set.Implementation : null, imod != null ? (IIPatchSelect)imod.Implementation : null, t);
         }
         private delegate void SetVertSelHandler(IBitArray set, IIPatchSelect imod, int t);
 
@@ -168,7 +168,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetEdgeSel_ImplIPatchSelectData(IBitArray set, IIPatchSelect imod, int t)
         {
-            Impl.SetEdgeSel(set != null ? (IBitArray)((IImplementable)set).Implementation : null, imod != null ? (IIPatchSelect)((IImplementable)imod).Implementation : null, t);
+            Impl.SetEdgeSel(set != null ? (IBitArray)set.Implementation : null, imod != null ? (IIPatchSelect)imod.Implementation : null, t);
         }
         private delegate void SetEdgeSelHandler(IBitArray set, IIPatchSelect imod, int t);
 
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting
 
         private void SetPatchSel_ImplIPatchSelectData(IBitArray set, IIPatchSelect imod, int t)
         {
-            Impl.SetPatchSel(set != null ? (IBitArray)((IImplementable)set).Implementation : null, imod != null ? (IIPatchSelect)((IImplementable)imod).Implementation : null, t);
+            Impl.SetPatchSel(set != null ? (IBitArray)set.Implementation : null, imod != null ? (IIPatchSelect)imod.Implementation : null, t);
         }
         private delegate void SetPatchSelHandler(IBitArray set, IIPatchSelect imod, int t);
 

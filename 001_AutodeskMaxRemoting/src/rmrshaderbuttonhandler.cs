@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting
       /// Overloads the getter's name; the setter delegate picks this one by its signature.
       /// </summary>
       private void Shader_ImplmrShaderButtonHandler(ITexmap shader) {
-         Impl.Shader = ((shader != null) ? (Autodesk.Max.ITexmap)((shader) as IImplementable).Implementation : null);
+         Impl.Shader = ((shader != null) ? (Autodesk.Max.ITexmap)shader.Implementation : null);
       }
       /// <summary>
       /// Strings need no wrapping, so the value is returned as it comes back from the owning

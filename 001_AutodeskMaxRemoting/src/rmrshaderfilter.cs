@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting
       /// IPBValidator.
       /// </summary>
       private bool Validate_ImplPBValidator(IPB2Value v) {
-         return ((IPBValidator)Impl).Validate(((v != null) ? (Autodesk.Max.IPB2Value)((v) as IImplementable).Implementation : null));
+         return Impl.Validate(((v != null) ? (Autodesk.Max.IPB2Value)v.Implementation : null));
       }
       /// <summary>
       /// The trailing underscore in the delegate name tells this overload's handler apart from the
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting
       private bool Validate_ImplPBValidator(IPB2Value v, IReferenceMaker owner, Int16 id, Int32 tabIndex) {
          // Owner is unwrapped like v; id and tabIndex are value types and pass through as they
          // are.
-         return ((IPBValidator)Impl).Validate(((v != null) ? (Autodesk.Max.IPB2Value)((v) as IImplementable).Implementation : null), ((owner != null) ? (Autodesk.Max.IReferenceMaker)((owner) as IImplementable).Implementation : null), id, tabIndex);
+         return Impl.Validate(((v != null) ? (Autodesk.Max.IPB2Value)v.Implementation : null), ((owner != null) ? (Autodesk.Max.IReferenceMaker)owner.Implementation : null), id, tabIndex);
       }
       private delegate bool ValidateHandlerAutodesk_Max_IPBValidator(IPB2Value v);
       private delegate bool ValidateHandlerAutodesk_Max_IPBValidator_(IPB2Value v, IReferenceMaker owner, Int16 id, Int32 tabIndex);

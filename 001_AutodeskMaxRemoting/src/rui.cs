@@ -524,7 +524,7 @@ public class RIColorManager : RFPStaticInterface, Autodesk.Max.IIColorManager
         // The caller passes a proxy, so it is unwrapped to the object it wraps before reaching the
         // application. A non-null clr must implement IImplementable, or the cast yields null and
         // the Implementation access throws. A null clr is passed through as null.
-        Impl.SetOldUIColor(which, clr != null ? (IPoint3)(clr as IImplementable).Implementation : null);
+        Impl.SetOldUIColor(which, clr != null ? (IPoint3)clr.Implementation : null);
     }
 
     public Autodesk.Max.IPoint3 GetOldDefaultUIColor(GuiColors which)

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.Animatable
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 	
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting.Animatable
 		public bool Equals(Autodesk.Max.Animatable.IFlagBitHelper other) {
 			if (other == null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 	
 		private delegate int FlagBitHandler();

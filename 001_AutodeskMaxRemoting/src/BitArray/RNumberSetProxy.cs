@@ -4,6 +4,6 @@ namespace Autodesk.Max.Remoting.BitArray
 	{
 		private global::Autodesk.Max.BitArray.INumberSetProxy impl;
 		public RNumberSetProxy(global::Autodesk.Max.BitArray.INumberSetProxy impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
-		public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 	}
 }

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting.CatAPI
 		/// Identity comes from the wrapped object, so impl must itself implement IImplementable or
 		/// this cast throws.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 		#region INativeObject
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)this.Implementation).NativePointer; } }
 		#endregion
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting.CatAPI
 
 			// Compares underlying implementations, not proxies; other must implement
 			// IImplementable or the cast throws.
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 
 		#region IHIKDefinition Members
@@ -72,25 +72,25 @@ namespace Autodesk.Max.Remoting.CatAPI
 			// proxy instances; compare them with Equals, not by reference.
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MPelvis)); IINode node = this.Impl.MPelvis; return node == null ? null : new RINode(node, base.__Sync);}
 			// Any IINode value or null is accepted and forwarded, unwrapped through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPelvis = value)); return; } this.Impl.MPelvis = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPelvis = value)); return; } this.Impl.MPelvis = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode MLeftThigh
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftThigh)); var v_ = this.Impl.MLeftThigh; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftThigh = value)); return; } this.Impl.MLeftThigh = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftThigh = value)); return; } this.Impl.MLeftThigh = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode MLeftCalf
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftCalf)); var v_ = this.Impl.MLeftCalf; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftCalf = value)); return; } this.Impl.MLeftCalf = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftCalf = value)); return; } this.Impl.MLeftCalf = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode MLeftAnkle
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftAnkle)); var v_ = this.Impl.MLeftAnkle; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftAnkle = value)); return; } this.Impl.MLeftAnkle = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftAnkle = value)); return; } this.Impl.MLeftAnkle = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		/// <summary>
@@ -105,19 +105,19 @@ namespace Autodesk.Max.Remoting.CatAPI
 		public IINode MRightThigh
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightThigh)); var v_ = this.Impl.MRightThigh; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightThigh = value)); return; } this.Impl.MRightThigh = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightThigh = value)); return; } this.Impl.MRightThigh = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode MRightCalf
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightCalf)); var v_ = this.Impl.MRightCalf; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightCalf = value)); return; } this.Impl.MRightCalf = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightCalf = value)); return; } this.Impl.MRightCalf = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode MRightAnkle
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightAnkle)); var v_ = this.Impl.MRightAnkle; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightAnkle = value)); return; } this.Impl.MRightAnkle = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightAnkle = value)); return; } this.Impl.MRightAnkle = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode[,] MRightToes
@@ -133,31 +133,31 @@ namespace Autodesk.Max.Remoting.CatAPI
 		public IINode MRibcage
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRibcage)); var v_ = this.Impl.MRibcage; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRibcage = value)); return; } this.Impl.MRibcage = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRibcage = value)); return; } this.Impl.MRibcage = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode MLeftCollar
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftCollar)); var v_ = this.Impl.MLeftCollar; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftCollar = value)); return; } this.Impl.MLeftCollar = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftCollar = value)); return; } this.Impl.MLeftCollar = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode MLeftUpperArm
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftUpperArm)); var v_ = this.Impl.MLeftUpperArm; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftUpperArm = value)); return; } this.Impl.MLeftUpperArm = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftUpperArm = value)); return; } this.Impl.MLeftUpperArm = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode MLeftForearm
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftForearm)); var v_ = this.Impl.MLeftForearm; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftForearm = value)); return; } this.Impl.MLeftForearm = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftForearm = value)); return; } this.Impl.MLeftForearm = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode MLeftPalm
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MLeftPalm)); var v_ = this.Impl.MLeftPalm; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftPalm = value)); return; } this.Impl.MLeftPalm = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MLeftPalm = value)); return; } this.Impl.MLeftPalm = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode[,] MLeftFingers
@@ -168,25 +168,25 @@ namespace Autodesk.Max.Remoting.CatAPI
 		public IINode MRightCollar
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightCollar)); var v_ = this.Impl.MRightCollar; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightCollar = value)); return; } this.Impl.MRightCollar = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightCollar = value)); return; } this.Impl.MRightCollar = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode MRightUpperArm
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightUpperArm)); var v_ = this.Impl.MRightUpperArm; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightUpperArm = value)); return; } this.Impl.MRightUpperArm = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightUpperArm = value)); return; } this.Impl.MRightUpperArm = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode MRightForearm
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightForearm)); var v_ = this.Impl.MRightForearm; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightForearm = value)); return; } this.Impl.MRightForearm = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightForearm = value)); return; } this.Impl.MRightForearm = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode MRightPalm
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MRightPalm)); var v_ = this.Impl.MRightPalm; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightPalm = value)); return; } this.Impl.MRightPalm = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRightPalm = value)); return; } this.Impl.MRightPalm = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		public IINode[,] MRightFingers
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting.CatAPI
 		public IINode MHead
 		{
 			get { if (InvokeRequired) return (IINode)Invoke(new System.Func<IINode>(() => this.MHead)); var v_ = this.Impl.MHead; return v_ == null ? null : new RINode(v_, base.__Sync);}
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MHead = value)); return; } this.Impl.MHead = value == null ? null : (IINode)((IImplementable)value).Implementation;}
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MHead = value)); return; } this.Impl.MHead = value == null ? null : (IINode)value.Implementation;}
 		}
 
 		#endregion

@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting.CatAPI
             private  void  PasteLayer_ImplICATControl(Autodesk.Max.IControl ctrl, int fromindex, int toindex, bool instance)
             {
                 // A proxied control is unwrapped before the paste; null is passed through as null.
-                Impl.PasteLayer(ctrl != null?((Autodesk.Max.IControl)(((Autodesk.Max.IImplementable)ctrl).Implementation)):null, fromindex, toindex, instance);
+                Impl.PasteLayer(ctrl != null?((Autodesk.Max.IControl)(ctrl.Implementation)):null, fromindex, toindex, instance);
             }
 
             public  bool  PasteFromCtrl(Autodesk.Max.IReferenceTarget ctrl, bool bMirrorData)
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting.CatAPI
             {
                 // A proxied reference target is unwrapped to its implementation; null is passed
                 // through unchanged.
-                return Impl.PasteFromCtrl(ctrl != null?((Autodesk.Max.IReferenceTarget)(((Autodesk.Max.IImplementable)ctrl).Implementation)):null, bMirrorData);
+                return Impl.PasteFromCtrl(ctrl != null?((Autodesk.Max.IReferenceTarget)(ctrl.Implementation)):null, bMirrorData);
             }
 
             public  bool  SaveClip(string filename, int start_t, int end_t)

@@ -1168,7 +1168,7 @@ namespace Autodesk.Max.Remoting.CatAPI
             // The native side needs the underlying object, not a proxy. A null definition is
             // passed on as null. A non-null definition must implement IImplementable; otherwise
             // the "as" cast gives null and reading Implementation throws NullReferenceException.
-            return this.Impl.FillHIKDefinition(definition == null ? null : ((Autodesk.Max.CatAPI.IHIKDefinition)(definition as IImplementable).Implementation));
+            return this.Impl.FillHIKDefinition(definition == null ? null : ((Autodesk.Max.CatAPI.IHIKDefinition)definition.Implementation));
         }
         #endregion
   

@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting.CatAPI
             // wrapper, so a proxied color is unwrapped here; this cast assumes any non-null color
             // also implements IImplementable, and anything else throws InvalidCastException on the
             // owning thread. Null passes through unchanged.
-            return this.Impl.SetLayerColor(index, ((newColor != null) ? ((Autodesk.Max.IColor)(((Autodesk.Max.IImplementable)(newColor)).Implementation)) : null));
+            return this.Impl.SetLayerColor(index, ((newColor != null) ? ((Autodesk.Max.IColor)(((newColor)).Implementation)) : null));
         }
 
         private delegate void SelectLayerHandler(int layer);

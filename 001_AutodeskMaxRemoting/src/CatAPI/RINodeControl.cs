@@ -188,7 +188,7 @@ namespace Autodesk.Max.Remoting.CatAPI
         {
             // The argument must implement IImplementable. Anything else makes the as-cast yield
             // null, and dereferencing that throws NullReferenceException.
-            Impl.SetupMatrix = tmSetup is not null ? (Autodesk.Max.IMatrix3)((tmSetup as Autodesk.Max.IImplementable).Implementation) : null;
+            Impl.SetupMatrix = tmSetup is not null ? (Autodesk.Max.IMatrix3)(tmSetup.Implementation) : null;
         }
         public Autodesk.Max.IPoint3 BoneDimensions
         {
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting.CatAPI
         /// </summary>
         private void SetupModeLocks_ImplINodeControl(Autodesk.Max.IBitArray locks)
         {
-            Impl.SetupModeLocks = locks is not null ? (Autodesk.Max.IBitArray)((locks as Autodesk.Max.IImplementable).Implementation) : null;
+            Impl.SetupModeLocks = locks is not null ? (Autodesk.Max.IBitArray)(locks.Implementation) : null;
         }
         /// <summary>
         /// Same wrap and unwrap pattern as SetupModeLocks.
@@ -383,7 +383,7 @@ namespace Autodesk.Max.Remoting.CatAPI
         /// </summary>
         private void AnimationLocks_ImplINodeControl(Autodesk.Max.IBitArray locks)
         {
-            Impl.AnimationLocks = locks is not null ? (Autodesk.Max.IBitArray)((locks as Autodesk.Max.IImplementable).Implementation) : null;
+            Impl.AnimationLocks = locks is not null ? (Autodesk.Max.IBitArray)(locks.Implementation) : null;
         }
         public bool RelativeToSetupMode
         {
@@ -436,7 +436,7 @@ namespace Autodesk.Max.Remoting.CatAPI
         }
         private void SetupModeInheritance_ImplINodeControl(Autodesk.Max.IBitArray v)
         {
-            Impl.SetupModeInheritance = v is not null ? (Autodesk.Max.IBitArray)((v as Autodesk.Max.IImplementable).Implementation) : null;
+            Impl.SetupModeInheritance = v is not null ? (Autodesk.Max.IBitArray)(v.Implementation) : null;
         }
         /// <summary>
         /// Same wrap and unwrap pattern as SetupModeInheritance.
@@ -465,7 +465,7 @@ namespace Autodesk.Max.Remoting.CatAPI
         }
         private void AnimModeInheritance_ImplINodeControl(Autodesk.Max.IBitArray v)
         {
-            Impl.AnimModeInheritance = v is not null ? (Autodesk.Max.IBitArray)((v as Autodesk.Max.IImplementable).Implementation) : null;
+            Impl.AnimModeInheritance = v is not null ? (Autodesk.Max.IBitArray)(v.Implementation) : null;
         }
         /// <summary>
         /// The getter wraps the node in RINode. The setter expects a wrapped node, or null to pass
@@ -499,7 +499,7 @@ namespace Autodesk.Max.Remoting.CatAPI
         /// </summary>
         private void MirrorBone_ImplINodeControl(Autodesk.Max.IINode node)
         {
-            Impl.MirrorBone = node is not null ? (Autodesk.Max.IINode)((node as Autodesk.Max.IImplementable).Implementation) : null;
+            Impl.MirrorBone = node is not null ? (Autodesk.Max.IINode)(node.Implementation) : null;
         }
         public bool IsThisBoneSelected
         {

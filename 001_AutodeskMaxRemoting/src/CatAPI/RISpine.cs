@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting.CatAPI
         {
             // A null interval stays null. A non-null value that is not IImplementable throws
             // NullReferenceException.
-            return Impl.GetAbsRel(t, valid is not null ? (Autodesk.Max.IInterval)((valid as Autodesk.Max.IImplementable).Implementation) : null);
+            return Impl.GetAbsRel(t, valid is not null ? (Autodesk.Max.IInterval)(valid.Implementation) : null);
         }
         #region "Delegates"
         /// <summary>

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
         public bool Equals(global::Autodesk.Max.DelayedMatrix3.IDelayedOp other)
         {
             if (ReferenceEquals(other, null)) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public Autodesk.Max.DelayedMatrix3.DelayedOp.OpCode Code
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; }
-                Impl.Code = (Autodesk.Max.DelayedMatrix3.DelayedOp.OpCode)value;
+                Impl.Code = value;
             }
         }
 
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Arg = value)); return; }
                 // The value assigned may be any IQuat or null, unwrapped through IImplementable.
-                Impl.Arg = value == null ? null : (global::Autodesk.Max.IQuat)((IImplementable)value).Implementation;
+                Impl.Arg = value == null ? null : (global::Autodesk.Max.IQuat)value.Implementation;
             }
         }
 
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
             // The comparison runs on the owning thread when a marshal is needed, and directly
             // otherwise.
             if (!InvokeRequired)
-                return (bool)OperatorEquals_ImplDelayedOp(b);
+                return OperatorEquals_ImplDelayedOp(b);
             else
                 return (bool)Invoke(new OperatorEqualsHandler(OperatorEquals_ImplDelayedOp), new object[] { b });
         }
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
         {
             // The other operation is unwrapped only if it is IImplementable. Otherwise null is
             // compared against.
-            return (bool)Impl.OperatorEquals(b is global::Autodesk.Max.IImplementable ret ? (global::Autodesk.Max.DelayedMatrix3.IDelayedOp)ret.Implementation : (global::Autodesk.Max.DelayedMatrix3.IDelayedOp)null);
+            return Impl.OperatorEquals(b is global::Autodesk.Max.IImplementable ret ? (global::Autodesk.Max.DelayedMatrix3.IDelayedOp)ret.Implementation : null);
         }
     }
 }

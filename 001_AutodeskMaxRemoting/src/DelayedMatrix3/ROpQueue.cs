@@ -4,7 +4,7 @@ namespace Autodesk.Max.Remoting.DelayedMatrix3
 	{
 		private global::Autodesk.Max.DelayedMatrix3.IOpQueue impl;
 		public ROpQueue(global::Autodesk.Max.DelayedMatrix3.IOpQueue impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
-		public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		public virtual void Dispose() { }
 	}
 }

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.FPEnum
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting.FPEnum
         public bool Equals(global::Autodesk.Max.FPEnum.Ienum_code other)
         {
             if (ReferenceEquals(other, null)) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting.FPEnum
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Code = value)); return; }
                 // The code is forwarded without checking it for uniqueness within its enum.
-                Impl.Code = (int)value;
+                Impl.Code = value;
             }
         }
     }

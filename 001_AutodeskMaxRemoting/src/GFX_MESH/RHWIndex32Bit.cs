@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH {
 		/// <summary>
 		/// Returns the underlying object that this object is a proxy for
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 		#region INativeObject Members——非托管指针功能已被替换为Implementation。
 		IntPtr INativeObject.NativePointer {
 			get { return ((INativeObject)Implementation).NativePointer; }
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH {
 			if(other == null) {
 				return false;
 			}
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 		//——方法区
 		#region Methods

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH {
 		/// <summary>
 		/// Returns the underlying object that this object is a proxy for
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 		#region INativeObject Members——非托管指针功能已被替换为Implementation。
 		IntPtr INativeObject.NativePointer {
 			get { return ((INativeObject)Implementation).NativePointer; }
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH {
 			if(other == null) {
 				return false;
 			}
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 		//——方法区
 		#region Methods
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH {
 			Autodesk.Max.GFX_MESH.IHWIndex32Bit ret = this.InvokeRequired ? (Autodesk.Max.GFX_MESH.IHWIndex32Bit)this.Invoke(new GetHWIndex32BitHandler(this.GetHWIndex32Bit_ImplHWIndexBuffer), index)  
 			  : this.GetHWIndex32Bit_ImplHWIndexBuffer(index);
 			// A null view stays null; a non-null one is rewrapped so its own calls are marshalled.
-			return (Autodesk.Max.GFX_MESH.IHWIndex32Bit) (ret != null ? new RHWIndex32Bit(ret, this.__Sync) : null);
+			return (ret != null ? new RHWIndex32Bit(ret, this.__Sync) : null);
 		}
 		
 		Autodesk.Max.GFX_MESH.IHWIndex32Bit GetHWIndex32Bit_ImplHWIndexBuffer(int index) {
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH {
 			Autodesk.Max.GFX_MESH.IHWIndex16Bit ret = this.InvokeRequired ? (Autodesk.Max.GFX_MESH.IHWIndex16Bit)this.Invoke(new GetHWIndex16BitHandler(this.GetHWIndex16Bit_ImplHWIndexBuffer), index)  
 			  : this.GetHWIndex16Bit_ImplHWIndexBuffer(index);
 			// Same wrapping rule as the 32-bit view: a null view stays null.
-			return (Autodesk.Max.GFX_MESH.IHWIndex16Bit) (ret != null ? new RHWIndex16Bit(ret, this.__Sync) : null);
+			return (ret != null ? new RHWIndex16Bit(ret, this.__Sync) : null);
 		}
 		
 		Autodesk.Max.GFX_MESH.IHWIndex16Bit GetHWIndex16Bit_ImplHWIndexBuffer(int index) {

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 			// Unwraps through impl, so a wrapper around another wrapper still reaches the
 			// innermost object. Equality, hashing and the native pointer all go through this, so
 			// two proxies around the same object compare equal.
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -60,11 +60,11 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 
 		public bool Equals(Autodesk.Max.GFX_MESH.IHWTupleMesh other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// The other side must implement IImplementable, or the cast throws. A plain
 			// IHWTupleMesh that is not wrapped cannot be compared.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate uint SizeHandler();
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 		}		
 		private void UpdateVertexBuffer_ImplHWTupleMesh(IPoint3 vertexList, IPoint3 gfxNormalList, IPoint3 faceNormalList, IBitArray changedVerts, int count)
 		{
-			Impl.UpdateVertexBuffer(vertexList == null ? null : ((IPoint3)(vertexList as IImplementable).Implementation), gfxNormalList == null ? null : ((IPoint3)(gfxNormalList as IImplementable).Implementation), faceNormalList == null ? null : ((IPoint3)(faceNormalList as IImplementable).Implementation), changedVerts == null ? null : ((IBitArray)(changedVerts as IImplementable).Implementation), count);
+			Impl.UpdateVertexBuffer(vertexList == null ? null : ((IPoint3)vertexList.Implementation), gfxNormalList == null ? null : ((IPoint3)gfxNormalList.Implementation), faceNormalList == null ? null : ((IPoint3)faceNormalList.Implementation), changedVerts == null ? null : ((IBitArray)changedVerts.Implementation), count);
 		}
 	}
 	#pragma warning restore 618

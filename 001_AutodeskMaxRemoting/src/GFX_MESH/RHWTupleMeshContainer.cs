@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 		{
 			// Appends the unwrapped inner mesh, not the proxy, so the container never holds a
 			// wrapper. A non-null argument must implement IImplementable, or this throws.
-			Impl.Append(hwMesh == null ? null : ((Autodesk.Max.GFX_MESH.IHWTupleMesh)(hwMesh as IImplementable).Implementation));
+			Impl.Append(hwMesh == null ? null : ((Autodesk.Max.GFX_MESH.IHWTupleMesh)hwMesh.Implementation));
 		}		
 	}
 	

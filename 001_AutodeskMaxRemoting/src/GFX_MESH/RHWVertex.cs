@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -54,10 +54,10 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 
 		public bool Equals(Autodesk.Max.GFX_MESH.IHWVertex other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			// The argument must implement IImplementable, or the cast throws.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate uint VertexTypeHandler();
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 		{
 			// Stores the unwrapped point. A non-null value must implement IImplementable, or the
 			// as-cast gives null and dereferencing it throws.
-			Impl.Pos = p == null ? null : ((IPoint3)(p as IImplementable).Implementation);
+			Impl.Pos = p == null ? null : ((IPoint3)p.Implementation);
 		}
 				
 		private delegate IPoint3 PosPtrHandler();
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 				
 		private void Normal_ImplHWVertex(IPoint3 p)
 		{
-			Impl.Normal = p == null ? null : ((IPoint3)(p as IImplementable).Implementation);
+			Impl.Normal = p == null ? null : ((IPoint3)p.Implementation);
 		}
 				
 		private delegate IPoint3 NormalPtrHandler();
@@ -374,7 +374,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 				
 		private void Tangent_ImplHWVertex(IPoint3 p)
 		{
-			Impl.Tangent = p == null ? null : ((IPoint3)(p as IImplementable).Implementation);
+			Impl.Tangent = p == null ? null : ((IPoint3)p.Implementation);
 		}
 				
 		private delegate IPoint3 TangentPtrHandler();
@@ -415,7 +415,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 				
 		private void Binormal_ImplHWVertex(IPoint3 p)
 		{
-			Impl.Binormal = p == null ? null : ((IPoint3)(p as IImplementable).Implementation);
+			Impl.Binormal = p == null ? null : ((IPoint3)p.Implementation);
 		}
 				
 		private delegate IPoint3 BinormalPtrHandler();
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
 		{
 			// Passes the unwrapped source vertex. A non-null source must implement IImplementable,
 			// or this throws. Null is forwarded as null.
-			Impl.CopyDataFrom(hwVertSource == null ? null : ((Autodesk.Max.GFX_MESH.IHWVertex)(hwVertSource as IImplementable).Implementation));
+			Impl.CopyDataFrom(hwVertSource == null ? null : ((Autodesk.Max.GFX_MESH.IHWVertex)hwVertSource.Implementation));
 		}
 				
 		private delegate IntPtr RawBufferPointerHandler();

@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
                 // Proxy arguments are unwrapped to their implementation before the native call,
                 // since the wrapped object expects real objects. A null window is passed through
                 // as null.
-                Impl.Draw(gw != null?((Autodesk.Max.IGraphicsWindow)(((Autodesk.Max.IImplementable)gw).Implementation)):null, attribute);
+                Impl.Draw(gw != null?((Autodesk.Max.IGraphicsWindow)(gw.Implementation)):null, attribute);
             }
 
             public  void  UpdateVertexBuffer(Autodesk.Max.IPoint3 vertexList, Autodesk.Max.IPoint3 gfxNormalList, Autodesk.Max.IPoint3 faceNormalList, Autodesk.Max.IBitArray changedVerts, int count, IntPtr vertMapList, IntPtr normalsMapList)
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
                 // Each proxied argument is unwrapped, with null kept as null. The IntPtr lists and
                 // count go through unchanged, so those pointers must stay valid until the
                 // marshalled call returns.
-                Impl.UpdateVertexBuffer(vertexList != null?((Autodesk.Max.IPoint3)(((Autodesk.Max.IImplementable)vertexList).Implementation)):null, gfxNormalList != null?((Autodesk.Max.IPoint3)(((Autodesk.Max.IImplementable)gfxNormalList).Implementation)):null, faceNormalList != null?((Autodesk.Max.IPoint3)(((Autodesk.Max.IImplementable)faceNormalList).Implementation)):null, changedVerts != null?((Autodesk.Max.IBitArray)(((Autodesk.Max.IImplementable)changedVerts).Implementation)):null, count, vertMapList, normalsMapList);
+                Impl.UpdateVertexBuffer(vertexList != null?((Autodesk.Max.IPoint3)(vertexList.Implementation)):null, gfxNormalList != null?((Autodesk.Max.IPoint3)(gfxNormalList.Implementation)):null, faceNormalList != null?((Autodesk.Max.IPoint3)(faceNormalList.Implementation)):null, changedVerts != null?((Autodesk.Max.IBitArray)(changedVerts.Implementation)):null, count, vertMapList, normalsMapList);
             }
 
             /// <summary>

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
             {
                 // The graphics window is unwrapped to its implementation before the native draw;
                 // null stays null.
-                Impl.Draw(gw != null?((Autodesk.Max.IGraphicsWindow)(((Autodesk.Max.IImplementable)gw).Implementation)):null, attribute);
+                Impl.Draw(gw != null?((Autodesk.Max.IGraphicsWindow)(gw.Implementation)):null, attribute);
             }
 
             public  void  UpdateVertexBuffer(Autodesk.Max.IPoint3 vertexList, Autodesk.Max.IPoint3 gfxNormalList, Autodesk.Max.IPoint3 faceNormalList, Autodesk.Max.IBitArray changedVerts, int count, IntPtr vertMapList, IntPtr normalsMapList)
@@ -104,7 +104,7 @@ namespace Autodesk.Max.Remoting.GFX_MESH
             {
                 // Proxied arguments are unwrapped and null is preserved. The raw pointers are
                 // passed as is and must outlive the synchronous call.
-                Impl.UpdateVertexBuffer(vertexList != null?((Autodesk.Max.IPoint3)(((Autodesk.Max.IImplementable)vertexList).Implementation)):null, gfxNormalList != null?((Autodesk.Max.IPoint3)(((Autodesk.Max.IImplementable)gfxNormalList).Implementation)):null, faceNormalList != null?((Autodesk.Max.IPoint3)(((Autodesk.Max.IImplementable)faceNormalList).Implementation)):null, changedVerts != null?((Autodesk.Max.IBitArray)(((Autodesk.Max.IImplementable)changedVerts).Implementation)):null, count, vertMapList, normalsMapList);
+                Impl.UpdateVertexBuffer(vertexList != null?((Autodesk.Max.IPoint3)(vertexList.Implementation)):null, gfxNormalList != null?((Autodesk.Max.IPoint3)(gfxNormalList.Implementation)):null, faceNormalList != null?((Autodesk.Max.IPoint3)(faceNormalList.Implementation)):null, changedVerts != null?((Autodesk.Max.IBitArray)(changedVerts.Implementation)):null, count, vertMapList, normalsMapList);
             }
 
             private delegate void DrawHandler(Autodesk.Max.IGraphicsWindow gw, uint attribute); 

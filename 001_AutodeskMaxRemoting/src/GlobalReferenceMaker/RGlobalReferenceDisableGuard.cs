@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.GlobalReferenceMaker
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting.GlobalReferenceMaker
         public bool Equals(global::Autodesk.Max.GlobalReferenceMaker.IGlobalReferenceDisableGuard other)
         {
             if (ReferenceEquals(other, null)) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

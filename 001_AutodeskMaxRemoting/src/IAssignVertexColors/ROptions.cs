@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
         public bool Equals(global::Autodesk.Max.IAssignVertexColors.IOptions other)
         {
             if (ReferenceEquals(other, null)) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MapChannel = value)); return; }
-                Impl.MapChannel = (int)value;
+                Impl.MapChannel = value;
             }
         }
 
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
             // through as set.
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MixVertColors = value)); return; }
-                Impl.MixVertColors = (bool)value;
+                Impl.MixVertColors = value;
             }
         }
 
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.CastShadows = value)); return; }
-                Impl.CastShadows = (bool)value;
+                Impl.CastShadows = value;
             }
         }
 
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.UseMaps = value)); return; }
-                Impl.UseMaps = (bool)value;
+                Impl.UseMaps = value;
             }
         }
 
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.UseRadiosity = value)); return; }
-                Impl.UseRadiosity = (bool)value;
+                Impl.UseRadiosity = value;
             }
         }
 
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.RadiosityOnly = value)); return; }
-                Impl.RadiosityOnly = (bool)value;
+                Impl.RadiosityOnly = value;
             }
         }
 
@@ -155,7 +155,7 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.LightingModel = value)); return; }
-                Impl.LightingModel = (Autodesk.Max.LightingModel.LightingModel)value;
+                Impl.LightingModel = value;
             }
         }
     }

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.IAssignVertexColors_R7
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.ReuseIllumination = value)); return; }
-                Impl.ReuseIllumination = (bool)value;
+                Impl.ReuseIllumination = value;
             }
         }
     }

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         public bool Equals(global::Autodesk.Max.IBaseGrip.IComboLabel other)
         {
             if (ReferenceEquals(other, null)) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting.IBaseGrip
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MLabel = value)); return; }
                 // The string is forwarded unchanged. Null and empty are not checked here, so how
                 // they are handled is up to the wrapped object.
-                Impl.MLabel = (string)value;
+                Impl.MLabel = value;
             }
         }
 
@@ -102,7 +102,7 @@ namespace Autodesk.Max.Remoting.IBaseGrip
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MIcon = value)); return; }
                 // The icon string is stored whether or not USE_ICON is enabled. That flag only
                 // decides whether the value gets used.
-                Impl.MIcon = (string)value;
+                Impl.MIcon = value;
             }
         }
     }

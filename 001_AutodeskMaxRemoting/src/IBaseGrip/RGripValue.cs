@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting.IBaseGrip
         public bool Equals(global::Autodesk.Max.IBaseGrip.IGripValue other)
         {
             if (ReferenceEquals(other, null)) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting.IBaseGrip
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MInt = value)); return; }
-                Impl.MInt = (int)value;
+                Impl.MInt = value;
             }
         }
 
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting.IBaseGrip
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MCombo = value)); return; }
-                Impl.MCombo = (int)value;
+                Impl.MCombo = value;
             }
         }
 
@@ -125,7 +125,7 @@ namespace Autodesk.Max.Remoting.IBaseGrip
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.Mbool = value)); return; }
-                Impl.Mbool = (bool)value;
+                Impl.Mbool = value;
             }
         }
 
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting.IBaseGrip
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MFlag = value)); return; }
-                Impl.MFlag = (uint)value;
+                Impl.MFlag = value;
             }
         }
     }

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting.IDaylightControlledLightSystem
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting.IDaylightControlledLightSystem
         public bool Equals(global::Autodesk.Max.IDaylightControlledLightSystem.IDaylightSimulationParams other)
         {
             if (ReferenceEquals(other, null)) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public float MDryBulbTemperature

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.IGeometryChecker
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting.IGeometryChecker
         public bool Equals(global::Autodesk.Max.IGeometryChecker.IOutputVal other)
         {
             if (ReferenceEquals(other, null)) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public ITab<int> MIndex
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting.IGeometryChecker
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.MIndex = value)); return; }
                 // The value assigned may be any ITab<int> or null.
-                Impl.MIndex = value == null ? null : (ITab<int>)((IImplementable)value).Implementation;
+                Impl.MIndex = value == null ? null : (ITab<int>)value.Implementation;
             }
         }
     }

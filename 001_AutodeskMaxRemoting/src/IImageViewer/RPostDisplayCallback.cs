@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting.IImageViewer
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting.IImageViewer
         public bool Equals(global::Autodesk.Max.IImageViewer.IPostDisplayCallback other)
         {
             if (ReferenceEquals(other, null)) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting.IImageViewer
         {
             // Only an IImplementable id is unwrapped. Any other id, including null, is passed as
             // null to the wrapped GetInterface.
-            return Impl.GetInterface(id is global::Autodesk.Max.IImplementable ret ? (global::Autodesk.Max.IInterface_ID)ret.Implementation : (global::Autodesk.Max.IInterface_ID)null);
+            return Impl.GetInterface(id is global::Autodesk.Max.IImplementable ret ? (global::Autodesk.Max.IInterface_ID)ret.Implementation : null);
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting.IImageViewer
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting.IImageViewer
         public bool Equals(global::Autodesk.Max.IImageViewer.IPreEventHandlerCallback other)
         {
             if (ReferenceEquals(other, null)) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public IntPtr EventHandlerCB(IntPtr hWnd, uint message, UIntPtr wParam, IntPtr lParam, ref bool propagate)
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting.IImageViewer
             // The direct path passes propagate by reference, so the wrapped handler can change the
             // caller's flag.
             if (!InvokeRequired)
-                return ((IntPtr)EventHandlerCB_ImplPreEventHandlerCallback(hWnd, message, wParam, lParam, ref propagate));
+                return (EventHandlerCB_ImplPreEventHandlerCallback(hWnd, message, wParam, lParam, ref propagate));
             else
             {
                 object[] args = new object[] { hWnd, message, wParam, lParam, propagate };
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting.IImageViewer
         private IBaseInterface GetInterface_ImplPreEventHandlerCallback(IInterface_ID id)
         {
             // A non-IImplementable id, including null, is forwarded as null.
-            return Impl.GetInterface(id is global::Autodesk.Max.IImplementable ret ? (global::Autodesk.Max.IInterface_ID)ret.Implementation : (global::Autodesk.Max.IInterface_ID)null);
+            return Impl.GetInterface(id is global::Autodesk.Max.IImplementable ret ? (global::Autodesk.Max.IInterface_ID)ret.Implementation : null);
         }
     }
 }

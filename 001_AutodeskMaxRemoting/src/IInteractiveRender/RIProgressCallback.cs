@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.IInteractiveRender
         private delegate void ProgressLineOrientationHandlerSetter(global::Autodesk.Max.IInteractiveRender.IProgressCallback.LineOrientation orientation);
         private void ProgressLineOrientation_ImplIProgressCallback(global::Autodesk.Max.IInteractiveRender.IProgressCallback.LineOrientation orientation)
         {
-            Impl.ProgressLineOrientation = (global::Autodesk.Max.IInteractiveRender.IProgressCallback.LineOrientation)orientation;
+            Impl.ProgressLineOrientation = orientation;
         }
 
         public IColor ProgressLineColor
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting.IInteractiveRender
         {
             // A colour that is not IImplementable, including null, is passed on as null, so only
             // wrapped colours reach the underlying object.
-            Impl.ProgressLineColor = (global::Autodesk.Max.IColor)color is global::Autodesk.Max.IImplementable ret ? (global::Autodesk.Max.IColor)ret.Implementation : (global::Autodesk.Max.IColor)null;
+            Impl.ProgressLineColor = color is global::Autodesk.Max.IImplementable ret ? (global::Autodesk.Max.IColor)ret.Implementation : null;
         }
 
         public string IRenderTitle

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 		/// <summary>
 		/// Returns the underlying object that this object is a proxy for
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 		#region INativeObject Members——非托管指针功能已被替换为Implementation。
 		IntPtr INativeObject.NativePointer {
 			get { return ((INativeObject)Implementation).NativePointer; }
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 			}
 			// Both sides must implement IImplementable; other IDofSet types throw on the cast
 			// instead of comparing unequal.
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 		
 		//——属性区

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
 
     #region INativeObject impl
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.IKSys {
     public bool Equals(IIterJoint other) {
       if (other == null)
         return false;
-      return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     #region Delegates
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Remoting.IKSys {
     }
 
     private void JointAngles_ImplIterJoint(Autodesk.Max.IPoint3 param0) {
-      Impl.JointAngles = (param0 != null ? (Autodesk.Max.IPoint3)((param0 as Autodesk.Max.IImplementable).Implementation): null);
+      Impl.JointAngles = (param0 != null ? (Autodesk.Max.IPoint3)(param0.Implementation): null);
     }
 
     public bool Next {

@@ -14,7 +14,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 
     public virtual void Dispose() { }
     public object Implementation {
-      get { return ((IImplementable)impl).Implementation; }
+      get { return impl.Implementation; }
     }
 
     #region INativeObject impl
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.IKSys {
     public bool Equals(ILink other) {
       if (other == null)
         return false;
-      return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     #region Delegates
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting.IKSys {
         return ret == null ? null : new RPoint2(ret, __Sync); 
       }
       set { 
-        LimitsSetter setter = p => Impl.Limits = p != null ? (Autodesk.Max.IPoint2)((p as Autodesk.Max.IImplementable).Implementation) : null;
+        LimitsSetter setter = p => Impl.Limits = p != null ? (Autodesk.Max.IPoint2)(p.Implementation) : null;
         if (InvokeRequired) Invoke(setter, new object[]{value}); else setter(value); 
       }
     }
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting.IKSys {
     }
 
     private Autodesk.Max.IMatrix3 DofMatrix__ImplLink(Autodesk.Max.IMatrix3 mat) {
-      return Impl.DofMatrix_(mat != null ? (Autodesk.Max.IMatrix3)((mat as Autodesk.Max.IImplementable).Implementation): null);
+      return Impl.DofMatrix_(mat != null ? (Autodesk.Max.IMatrix3)(mat.Implementation): null);
     }
 
     public Autodesk.Max.IMatrix3 LinkMatrix(bool include_dof) {
@@ -254,7 +254,7 @@ namespace Autodesk.Max.Remoting.IKSys {
     }
 
     private Autodesk.Max.IMatrix3 ApplyLinkMatrix_ImplLink(Autodesk.Max.IMatrix3 mat, bool include_dof) {
-      return Impl.ApplyLinkMatrix(mat != null ? (Autodesk.Max.IMatrix3)((mat as Autodesk.Max.IImplementable).Implementation): null, include_dof);
+      return Impl.ApplyLinkMatrix(mat != null ? (Autodesk.Max.IMatrix3)(mat.Implementation): null, include_dof);
     }
 
     public void SetRigidExtend(Autodesk.Max.IMatrix3 mat) {
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting.IKSys {
     }
 
     private void SetRigidExtend_ImplLink(Autodesk.Max.IMatrix3 mat) {
-      Impl.SetRigidExtend(mat != null ? (Autodesk.Max.IMatrix3)((mat as Autodesk.Max.IImplementable).Implementation): null);
+      Impl.SetRigidExtend(mat != null ? (Autodesk.Max.IMatrix3)(mat.Implementation): null);
     }
 
     #endregion

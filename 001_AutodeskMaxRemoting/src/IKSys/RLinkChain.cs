@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 		/// <summary>
 		/// Returns the underlying object that this object is a proxy for
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 		#region INativeObject Members——非托管指针功能已被替换为Implementation。
 		IntPtr INativeObject.NativePointer {
 			get { return ((INativeObject)Implementation).NativePointer; }
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 			if(other == null) {
 				return false;
 			}
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 		
 		//——属性区
@@ -64,13 +64,13 @@ namespace Autodesk.Max.Remoting.IKSys {
 		public Autodesk.Max.IMatrix3 ParentMatrix {
 			get{ if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.ParentMatrix)); var v_ = Impl.ParentMatrix; return v_ == null ? null : new RMatrix3(v_, this.__Sync); }
 			// The setter takes any IMatrix3 or null, unwrapped through IImplementable.
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.ParentMatrix = value)); return; } Impl.ParentMatrix = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IMatrix3; }
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.ParentMatrix = value)); return; } Impl.ParentMatrix = value == null ? null : value.Implementation as Autodesk.Max.IMatrix3; }
 		}
 
 		public Autodesk.Max.IKSys.IRootLink RootLink {
 			get{ if (InvokeRequired) return (Autodesk.Max.IKSys.IRootLink)Invoke(new System.Func<Autodesk.Max.IKSys.IRootLink>(() => this.RootLink)); var v_ = Impl.RootLink; return v_ == null ? null : new RRootLink(v_, this.__Sync); }
 			// The same rule applies here: any IRootLink is accepted.
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RootLink = value)); return; } Impl.RootLink = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IKSys.IRootLink; }
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RootLink = value)); return; } Impl.RootLink = value == null ? null : value.Implementation as Autodesk.Max.IKSys.IRootLink; }
 		}
 		#endregion
 		
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 			Autodesk.Max.IKSys.ILink ret = this.InvokeRequired ? (Autodesk.Max.IKSys.ILink)this.Invoke(new LinkOfHandler(this.LinkOf_ImplLinkChain), i)  
 			  : this.LinkOf_ImplLinkChain(i);
 			// Links that are not null come back as RLink proxies bound to the same sync.
-			return (Autodesk.Max.IKSys.ILink) (ret != null ? new RLink(ret, this.__Sync) : null);
+			return (ret != null ? new RLink(ret, this.__Sync) : null);
 		}
 		
 		Autodesk.Max.IKSys.ILink LinkOf_ImplLinkChain(uint i) {
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 		}
 		void IKGoal_ImplLinkChain(Autodesk.Max.IBaseInterface ikgoal) {
 			// A goal that is not null must implement IImplementable, or the cast throws.
-			Impl.IKGoal = ikgoal != null ? (Autodesk.Max.IBaseInterface)((IImplementable)ikgoal).Implementation : null;
+			Impl.IKGoal = ikgoal != null ? (Autodesk.Max.IBaseInterface)ikgoal.Implementation : null;
 		}
 
 		/// <summary>

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 		/// <summary>
 		/// Returns the underlying object that this object is a proxy for
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 		#region INativeObject Members——非托管指针功能已被替换为Implementation。
 		IntPtr INativeObject.NativePointer {
 			get { return ((INativeObject)Implementation).NativePointer; }
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 			if(other == null) {
 				return false;
 			}
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 		
 		//——属性区
@@ -67,32 +67,32 @@ namespace Autodesk.Max.Remoting.IKSys {
 			// are still Equal.
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.RotXYZ)); var v_ = Impl.RotXYZ; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
 			// Any IPoint3 or null is accepted; it is unwrapped through IImplementable.
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RotXYZ = value)); return; } Impl.RotXYZ = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RotXYZ = value)); return; } Impl.RotXYZ = value == null ? null : value.Implementation as Autodesk.Max.IPoint3; }
 		}
 
 		public Autodesk.Max.IPoint3 InitXYZ {
 			// The getter has the same wrapping rule as RotXYZ, and the setter accepts any
 			// IPoint3.
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.InitXYZ)); var v_ = Impl.InitXYZ; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.InitXYZ = value)); return; } Impl.InitXYZ = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.InitXYZ = value)); return; } Impl.InitXYZ = value == null ? null : value.Implementation as Autodesk.Max.IPoint3; }
 		}
 
 		public Autodesk.Max.IPoint3 Llimits {
 			// Lower limits; whether they apply per axis is controlled by SetLLimited.
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Llimits)); var v_ = Impl.Llimits; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Llimits = value)); return; } Impl.Llimits = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Llimits = value)); return; } Impl.Llimits = value == null ? null : value.Implementation as Autodesk.Max.IPoint3; }
 		}
 
 		public Autodesk.Max.IPoint3 Ulimits {
 			// Upper limits; whether they apply per axis is controlled by SetULimited.
 			get{ if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.Ulimits)); var v_ = Impl.Ulimits; return v_ == null ? null : new RPoint3(v_, this.__Sync); }
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ulimits = value)); return; } Impl.Ulimits = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IPoint3; }
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.Ulimits = value)); return; } Impl.Ulimits = value == null ? null : value.Implementation as Autodesk.Max.IPoint3; }
 		}
 
 		public Autodesk.Max.IMatrix3 RigidExtend {
 			// The setter accepts any IMatrix3 or null.
 			get{ if (InvokeRequired) return (Autodesk.Max.IMatrix3)Invoke(new System.Func<Autodesk.Max.IMatrix3>(() => this.RigidExtend)); var v_ = Impl.RigidExtend; return v_ == null ? null : new RMatrix3(v_, this.__Sync); }
-			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RigidExtend = value)); return; } Impl.RigidExtend = value == null ? null : ((IImplementable)value).Implementation as Autodesk.Max.IMatrix3; }
+			set{ if (InvokeRequired) { Invoke(new System.Action(() => this.RigidExtend = value)); return; } Impl.RigidExtend = value == null ? null : value.Implementation as Autodesk.Max.IMatrix3; }
 		}
 
 		#endregion
@@ -132,19 +132,19 @@ namespace Autodesk.Max.Remoting.IKSys {
 			// delegate order.
 			Autodesk.Max.IMatrix3 ret = this.InvokeRequired ? (Autodesk.Max.IMatrix3)this.Invoke(new RotateByAxisHandler(this.RotateByAxis_ImplRootLink), mat, i)  
 			  : this.RotateByAxis_ImplRootLink(mat, i);
-			return (Autodesk.Max.IMatrix3) (ret != null ? new RMatrix3(ret, this.__Sync) : null);
+			return (ret != null ? new RMatrix3(ret, this.__Sync) : null);
 		}
 		
 		Autodesk.Max.IMatrix3 RotateByAxis_ImplRootLink(Autodesk.Max.IMatrix3 mat, uint i) {
 			// A null matrix is passed to the host as null, and other values are unwrapped first.
-			return this.Impl.RotateByAxis(mat != null ? (Autodesk.Max.IMatrix3)((IImplementable)mat).Implementation : null, i);
+			return this.Impl.RotateByAxis(mat != null ? (Autodesk.Max.IMatrix3)mat.Implementation : null, i);
 		}
 		
 		public Autodesk.Max.IMatrix3 LinkMatrix(System.Boolean include_rot) {
 			// A null result stays null; otherwise it is wrapped with this sync.
 			Autodesk.Max.IMatrix3 ret = this.InvokeRequired ? (Autodesk.Max.IMatrix3)this.Invoke(new LinkMatrixHandler(this.LinkMatrix_ImplRootLink), include_rot)  
 			  : this.LinkMatrix_ImplRootLink(include_rot);
-			return (Autodesk.Max.IMatrix3) (ret != null ? new RMatrix3(ret, this.__Sync) : null);
+			return (ret != null ? new RMatrix3(ret, this.__Sync) : null);
 		}
 		
 		Autodesk.Max.IMatrix3 LinkMatrix_ImplRootLink(System.Boolean include_rot) {
@@ -154,13 +154,13 @@ namespace Autodesk.Max.Remoting.IKSys {
 		public Autodesk.Max.IMatrix3 ApplyLinkMatrix(Autodesk.Max.IMatrix3 mat, System.Boolean include_rot) {
 			Autodesk.Max.IMatrix3 ret = this.InvokeRequired ? (Autodesk.Max.IMatrix3)this.Invoke(new ApplyLinkMatrixHandler(this.ApplyLinkMatrix_ImplRootLink), mat, include_rot)  
 			  : this.ApplyLinkMatrix_ImplRootLink(mat, include_rot);
-			return (Autodesk.Max.IMatrix3) (ret != null ? new RMatrix3(ret, this.__Sync) : null);
+			return (ret != null ? new RMatrix3(ret, this.__Sync) : null);
 		}
 		
 		Autodesk.Max.IMatrix3 ApplyLinkMatrix_ImplRootLink(Autodesk.Max.IMatrix3 mat, System.Boolean include_rot) {
 			// The input is unwrapped and a new proxy is returned; the caller's proxy object itself
 			// is not changed.
-			return this.Impl.ApplyLinkMatrix(mat != null ? (Autodesk.Max.IMatrix3)((IImplementable)mat).Implementation : null, include_rot);
+			return this.Impl.ApplyLinkMatrix(mat != null ? (Autodesk.Max.IMatrix3)mat.Implementation : null, include_rot);
 		}
 		
 		public void SetActive(uint i, Boolean s) {

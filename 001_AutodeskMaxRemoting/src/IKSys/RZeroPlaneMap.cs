@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 		/// <summary>
 		/// Returns the underlying object that this object is a proxy for
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)this.impl).Implementation; } }
+		public object Implementation { get { return this.impl.Implementation; } }
 		#region INativeObject Members——非托管指针功能已被替换为Implementation。
 		IntPtr INativeObject.NativePointer {
 			get { return ((INativeObject)Implementation).NativePointer; }
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting.IKSys {
 			}
 			// Equality and hash both go through Implementation, so two proxies over the same real
 			// object are equal.
-			return this.Implementation.Equals(((IImplementable)other).Implementation);
+			return this.Implementation.Equals(other.Implementation);
 		}
 		
 		//——方法区
@@ -73,13 +73,13 @@ namespace Autodesk.Max.Remoting.IKSys {
 			  : this.Get_ImplZeroPlaneMap(EEAxis);
 			// A null result stays null; anything else is rewrapped with the same sync so later
 			// calls are marshalled too.
-			return (Autodesk.Max.IPoint3) (ret != null ? new RPoint3(ret, this.__Sync) : null);
+			return (ret != null ? new RPoint3(ret, this.__Sync) : null);
 		}
 		
 		Autodesk.Max.IPoint3 Get_ImplZeroPlaneMap(Autodesk.Max.IPoint3 EEAxis) {
 			// The argument is unwrapped to its real object before reaching the host; it must
 			// implement IImplementable or the cast throws.
-			return this.Impl.Get(EEAxis != null ? (Autodesk.Max.IPoint3)((IImplementable)EEAxis).Implementation : null);
+			return this.Impl.Get(EEAxis != null ? (Autodesk.Max.IPoint3)EEAxis.Implementation : null);
 		}
 		
 		delegate Autodesk.Max.IPoint3 GetHandler(Autodesk.Max.IPoint3 EEAxis);

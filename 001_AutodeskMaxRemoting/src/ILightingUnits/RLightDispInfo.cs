@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting.ILightingUnits
             {
                 // Unwraps one level. impl must itself implement IImplementable, or this cast
                 // throws InvalidCastException.
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.ILightingUnits
             // Identity is decided by the unwrapped objects, not by the wrappers. The other object
             // must also implement IImplementable.
             if (ReferenceEquals(other, null)) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public LightingSystems LightingSystem
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting.ILightingUnits
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.LightingSystem = value)); return; }
-                Impl.LightingSystem = (LightingSystems)value;
+                Impl.LightingSystem = value;
             }
         }
 
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting.ILightingUnits
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.LuminanceUnits = value)); return; }
-                Impl.LuminanceUnits = (string)value;
+                Impl.LuminanceUnits = value;
             }
         }
 
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting.ILightingUnits
             }
             set
             { if (InvokeRequired) { Invoke(new System.Action(() => this.IlluminanceUnits = value)); return; }
-                Impl.IlluminanceUnits = (string)value;
+                Impl.IlluminanceUnits = value;
             }
         }
     }

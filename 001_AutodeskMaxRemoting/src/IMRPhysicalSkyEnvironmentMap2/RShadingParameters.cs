@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
 		/// Unwraps through impl, so hashing and equality follow the innermost object rather than
 		/// this wrapper.
 		/// </summary>
-		public object Implementation { get { return (impl as IImplementable).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		System.IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { return obj != null && Equals(obj as Autodesk.Max.IMRPhysicalSkyEnvironmentMap2.IShadingParameters); }
-		public bool Equals(Autodesk.Max.IMRPhysicalSkyEnvironmentMap2.IShadingParameters other) { return other != null && Implementation.Equals((other as IImplementable).Implementation); }
+		public bool Equals(Autodesk.Max.IMRPhysicalSkyEnvironmentMap2.IShadingParameters other) { return other != null && Implementation.Equals(other.Implementation); }
 		
 		        #region Public Properties & Indexers
         public Autodesk.Max.IPoint3 SunDirection
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
             // synchronizer along.
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.SunDirection)); var v_ = Impl.SunDirection; return v_ == null ? null : new Autodesk.Max.Remoting.RPoint3(v_, __Sync); }
             // The value may be any IPoint3 or null, unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SunDirection = value)); return; } Impl.SunDirection = value == null ? null : (Autodesk.Max.IPoint3) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SunDirection = value)); return; } Impl.SunDirection = value == null ? null : (Autodesk.Max.IPoint3) value.Implementation; }
         }
         public System.Single Multiplier
         {
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         {
             get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.RgbUnitConversion)); var v_ = Impl.RgbUnitConversion; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
             // As with SunDirection, any IAColor or null is accepted.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RgbUnitConversion = value)); return; } Impl.RgbUnitConversion = value == null ? null : (Autodesk.Max.IAColor) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RgbUnitConversion = value)); return; } Impl.RgbUnitConversion = value == null ? null : (Autodesk.Max.IAColor) value.Implementation; }
         }
         public System.Single Haze
         {
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
             // reference; compare them with Equals.
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.HazeTexture)); var v_ = Impl.HazeTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
             // Any ITexmap or null is accepted.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HazeTexture = value)); return; } Impl.HazeTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.HazeTexture = value)); return; } Impl.HazeTexture = value == null ? null : (Autodesk.Max.ITexmap) value.Implementation; }
         }
         public System.Single RedBlueShift
         {
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         public Autodesk.Max.ITexmap RedBlueShiftTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.RedBlueShiftTexture)); var v_ = Impl.RedBlueShiftTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RedBlueShiftTexture = value)); return; } Impl.RedBlueShiftTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.RedBlueShiftTexture = value)); return; } Impl.RedBlueShiftTexture = value == null ? null : (Autodesk.Max.ITexmap) value.Implementation; }
         }
         public System.Single Saturation
         {
@@ -76,27 +76,27 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         public Autodesk.Max.ITexmap SaturationTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.SaturationTexture)); var v_ = Impl.SaturationTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SaturationTexture = value)); return; } Impl.SaturationTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.SaturationTexture = value)); return; } Impl.SaturationTexture = value == null ? null : (Autodesk.Max.ITexmap) value.Implementation; }
         }
         public Autodesk.Max.IAColor GroundColor
         {
             get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.GroundColor)); var v_ = Impl.GroundColor; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColor = value)); return; } Impl.GroundColor = value == null ? null : (Autodesk.Max.IAColor) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColor = value)); return; } Impl.GroundColor = value == null ? null : (Autodesk.Max.IAColor) value.Implementation; }
         }
         public Autodesk.Max.ITexmap GroundColorTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.GroundColorTexture)); var v_ = Impl.GroundColorTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColorTexture = value)); return; } Impl.GroundColorTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.GroundColorTexture = value)); return; } Impl.GroundColorTexture = value == null ? null : (Autodesk.Max.ITexmap) value.Implementation; }
         }
         public Autodesk.Max.IAColor NightColor
         {
             get { if (InvokeRequired) return (Autodesk.Max.IAColor)Invoke(new System.Func<Autodesk.Max.IAColor>(() => this.NightColor)); var v_ = Impl.NightColor; return v_ == null ? null : new Autodesk.Max.Remoting.RAColor(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColor = value)); return; } Impl.NightColor = value == null ? null : (Autodesk.Max.IAColor) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColor = value)); return; } Impl.NightColor = value == null ? null : (Autodesk.Max.IAColor) value.Implementation; }
         }
         public Autodesk.Max.ITexmap NightColorTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.NightColorTexture)); var v_ = Impl.NightColorTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColorTexture = value)); return; } Impl.NightColorTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.NightColorTexture = value)); return; } Impl.NightColorTexture = value == null ? null : (Autodesk.Max.ITexmap) value.Implementation; }
         }
         public System.Single HorizonHeight
         {
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting.IMRPhysicalSkyEnvironmentMap2
         public Autodesk.Max.ITexmap BackgroundTexture
         {
             get { if (InvokeRequired) return (Autodesk.Max.ITexmap)Invoke(new System.Func<Autodesk.Max.ITexmap>(() => this.BackgroundTexture)); var v_ = Impl.BackgroundTexture; return v_ == null ? null : new Autodesk.Max.Remoting.RTexmap(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackgroundTexture = value)); return; } Impl.BackgroundTexture = value == null ? null : (Autodesk.Max.ITexmap) ((IImplementable) value).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.BackgroundTexture = value)); return; } Impl.BackgroundTexture = value == null ? null : (Autodesk.Max.ITexmap) value.Implementation; }
         }
         public System.Single SunDiskScale
         {

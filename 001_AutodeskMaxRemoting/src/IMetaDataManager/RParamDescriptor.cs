@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
 
         public object Implementation
         {
-            get => ((IImplementable)impl).Implementation;
+            get => impl.Implementation;
         }
 
         IntPtr INativeObject.NativePointer
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
         public bool Equals(Autodesk.Max.IMetaDataManager.IParamDescriptor other)
         {
             if (object.ReferenceEquals(other, null)) return false;
-            return ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+            return ((IImplementable)this).Implementation.Equals(other.Implementation);
         }
 
         public string MName
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
         {
             get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.MDefValue)); var v_ = Impl.MDefValue; return v_ == null ? null : new RPB2Value(v_, __Sync); }
             // Any IPB2Value or null can be assigned; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDefValue = value)); return; } Impl.MDefValue = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)((IImplementable)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDefValue = value)); return; } Impl.MDefValue = value == null ? null : (Autodesk.Max.IPB2Value)(((IImplementable)value)).Implementation; }
         }
 
         public ulong MFlags
@@ -76,13 +76,13 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
             get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.MRangeLow)); var v_ = Impl.MRangeLow; return v_ == null ? null : new RPB2Value(v_, __Sync); }
             // The low and high range are set independently, and nothing here checks that low is at
             // most high.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRangeLow = value)); return; } Impl.MRangeLow = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)((IImplementable)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRangeLow = value)); return; } Impl.MRangeLow = value == null ? null : (Autodesk.Max.IPB2Value)(((IImplementable)value)).Implementation; }
         }
 
         public Autodesk.Max.IPB2Value MRangeHigh
         {
             get { if (InvokeRequired) return (Autodesk.Max.IPB2Value)Invoke(new System.Func<Autodesk.Max.IPB2Value>(() => this.MRangeHigh)); var v_ = Impl.MRangeHigh; return v_ == null ? null : new RPB2Value(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRangeHigh = value)); return; } Impl.MRangeHigh = value == null ? null : (Autodesk.Max.IPB2Value)((IImplementable)((IImplementable)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MRangeHigh = value)); return; } Impl.MRangeHigh = value == null ? null : (Autodesk.Max.IPB2Value)(((IImplementable)value)).Implementation; }
         }
 
         public ControlType2 MCtrlType
@@ -111,7 +111,7 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
         public Autodesk.Max.IIPoint2 MOffset
         {
             get { if (InvokeRequired) return (Autodesk.Max.IIPoint2)Invoke(new System.Func<Autodesk.Max.IIPoint2>(() => this.MOffset)); var v_ = Impl.MOffset; return v_ == null ? null : new RIPoint2(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOffset = value)); return; } Impl.MOffset = value == null ? null : (Autodesk.Max.IIPoint2)((IImplementable)((IImplementable)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOffset = value)); return; } Impl.MOffset = value == null ? null : (Autodesk.Max.IIPoint2)(((IImplementable)value)).Implementation; }
         }
 
         public Autodesk.Max.IMetaDataManager.ControlAlign MCtrlAlign
@@ -143,7 +143,7 @@ namespace Autodesk.Max.Remoting.IMetaDataManager
             get { if (InvokeRequired) return (Autodesk.Max.IColor)Invoke(new System.Func<Autodesk.Max.IColor>(() => this.MHighlightColor)); var v_ = Impl.MHighlightColor; return v_ == null ? null : new RColor(v_, __Sync); }
             // Each get returns a new RColor wrapper, so mutations must be written back through the
             // setter to be relied upon.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MHighlightColor = value)); return; } Impl.MHighlightColor = value == null ? null : (Autodesk.Max.IColor)((IImplementable)((IImplementable)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.MHighlightColor = value)); return; } Impl.MHighlightColor = value == null ? null : (Autodesk.Max.IColor)(((IImplementable)value)).Implementation; }
         }
     }
 }

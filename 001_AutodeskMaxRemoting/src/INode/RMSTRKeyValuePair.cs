@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.INode
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 	
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting.INode
 		public bool Equals(Autodesk.Max.INode.IMSTRKeyValuePair other) {
 			if (other == null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		public string MKey {
 			get { if (InvokeRequired) return (string)Invoke(new System.Func<string>(() => this.MKey));
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting.INode
 		private bool OperatorEquals_ImplMSTRKeyValuePair(Autodesk.Max.INode.IMSTRKeyValuePair other) {
 			// The argument is unwrapped to its implementation before forwarding; a null argument,
 			// or one that is not IImplementable, is passed on as null.
-			return Impl.OperatorEquals((Autodesk.Max.INode.IMSTRKeyValuePair)(object)(other as IImplementable)?.Implementation);
+			return Impl.OperatorEquals((Autodesk.Max.INode.IMSTRKeyValuePair)(other as IImplementable)?.Implementation);
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.IPerezAllWeather
 
         public object Implementation
         {
-            get => ((IImplementable)impl).Implementation;
+            get => impl.Implementation;
         }
 
         IntPtr INativeObject.NativePointer
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting.IPerezAllWeather
         public bool Equals(Autodesk.Max.IPerezAllWeather.IPerezParams other)
         {
             if (object.ReferenceEquals(other, null)) return false;
-            return ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+            return ((IImplementable)this).Implementation.Equals(other.Implementation);
         }
 
         public float A

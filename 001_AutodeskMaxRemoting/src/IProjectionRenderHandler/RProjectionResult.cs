@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting.IProjectionRenderHandler
 
         public object Implementation
         {
-            get => ((IImplementable)impl).Implementation;
+            get => impl.Implementation;
         }
 
         IntPtr INativeObject.NativePointer
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting.IProjectionRenderHandler
         public bool Equals(Autodesk.Max.IProjectionRenderHandler.IProjectionResult other)
         {
             if (object.ReferenceEquals(other, null)) return false;
-            return ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+            return ((IImplementable)this).Implementation.Equals(other.Implementation);
         }
 
         public Autodesk.Max.IRenderInstance Inst
@@ -49,13 +49,13 @@ namespace Autodesk.Max.Remoting.IProjectionRenderHandler
             // Each read returns a fresh wrapper around the same native instance.
             get { if (InvokeRequired) return (Autodesk.Max.IRenderInstance)Invoke(new System.Func<Autodesk.Max.IRenderInstance>(() => this.Inst)); var v_ = Impl.Inst; return v_ == null ? null : new RRenderInstance(v_, __Sync); }
             // The setter accepts any IRenderInstance; it is unwrapped through IImplementable.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; } Impl.Inst = value == null ? null : (Autodesk.Max.IRenderInstance)((IImplementable)((IImplementable)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Inst = value)); return; } Impl.Inst = value == null ? null : (Autodesk.Max.IRenderInstance)(((IImplementable)value)).Implementation; }
         }
 
         public Autodesk.Max.IIMeshWrapper Mesh
         {
             get { if (InvokeRequired) return (Autodesk.Max.IIMeshWrapper)Invoke(new System.Func<Autodesk.Max.IIMeshWrapper>(() => this.Mesh)); var v_ = Impl.Mesh; return v_ == null ? null : new RIMeshWrapper(v_, __Sync); }
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; } Impl.Mesh = value == null ? null : (Autodesk.Max.IIMeshWrapper)((IImplementable)((IImplementable)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.Mesh = value)); return; } Impl.Mesh = value == null ? null : (Autodesk.Max.IIMeshWrapper)(((IImplementable)value)).Implementation; }
         }
 
         public float Dist
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting.IProjectionRenderHandler
             get { if (InvokeRequired) return (Autodesk.Max.IPoint3)Invoke(new System.Func<Autodesk.Max.IPoint3>(() => this.FaceBary)); var v_ = Impl.FaceBary; return v_ == null ? null : new RPoint3(v_, __Sync); }
             // Assigning sets the native reference to the point's underlying object, so later
             // changes to that point show through here.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceBary = value)); return; } Impl.FaceBary = value == null ? null : (Autodesk.Max.IPoint3)((IImplementable)((IImplementable)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.FaceBary = value)); return; } Impl.FaceBary = value == null ? null : (Autodesk.Max.IPoint3)(((IImplementable)value)).Implementation; }
         }
 
         public bool IsBackfacing

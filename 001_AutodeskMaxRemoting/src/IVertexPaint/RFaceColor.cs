@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting.IVertexPaint
 
         public object Implementation
         {
-            get => ((IImplementable)impl).Implementation;
+            get => impl.Implementation;
         }
 
         IntPtr INativeObject.NativePointer
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.IVertexPaint
         public bool Equals(Autodesk.Max.IVertexPaint.IFaceColor other)
         {
             if (object.ReferenceEquals(other, null)) return false;
-            return ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+            return ((IImplementable)this).Implementation.Equals(other.Implementation);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.Interface
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting.Interface
         public bool Equals(global::Autodesk.Max.Interface.ISuspendSceneRedrawGuard other)
         {
             if (ReferenceEquals(other, null)) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>

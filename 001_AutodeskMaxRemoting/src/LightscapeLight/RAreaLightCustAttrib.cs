@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting.LightscapeLight
         {
             // The interval is unwrapped before the native call, so the native side receives the
             // underlying object; null is passed through unchanged.
-            return Impl.GetNumSamples(t, valid != null ? (Autodesk.Max.IInterval)((IImplementable)(valid as IImplementable)).Implementation : null);
+            return Impl.GetNumSamples(t, valid != null ? (Autodesk.Max.IInterval)((valid as IImplementable)).Implementation : null);
         }
 
         public void SetNumSamples(int t, int numSamples)
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting.LightscapeLight
 
         private bool AreaLightComputationEnabled_ImplAreaLightCustAttrib(int t, IInterval valid)
         {
-            return Impl.AreaLightComputationEnabled(t, valid != null ? (Autodesk.Max.IInterval)((IImplementable)(valid as IImplementable)).Implementation : null);
+            return Impl.AreaLightComputationEnabled(t, valid != null ? (Autodesk.Max.IInterval)((valid as IImplementable)).Implementation : null);
         }
 
         public bool IsLightShapeRenderingEnabled(int t, IInterval valid)
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting.LightscapeLight
 
         private bool IsLightShapeRenderingEnabled_ImplAreaLightCustAttrib(int t, IInterval valid)
         {
-            return Impl.IsLightShapeRenderingEnabled(t, valid != null ? (Autodesk.Max.IInterval)((IImplementable)(valid as IImplementable)).Implementation : null);
+            return Impl.IsLightShapeRenderingEnabled(t, valid != null ? (Autodesk.Max.IInterval)((valid as IImplementable)).Implementation : null);
         }
 
         public void LightShapeRenderingEnabled(int t, bool on)

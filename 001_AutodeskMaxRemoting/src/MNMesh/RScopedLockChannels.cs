@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting.MNMesh
         
         public override int GetHashCode() { return  Implementation.GetHashCode();}
         public override bool  Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.MNMesh.IScopedLockChannels);}
-        public bool  Equals(Autodesk.Max.MNMesh.IScopedLockChannels other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        public bool  Equals(Autodesk.Max.MNMesh.IScopedLockChannels other) {if (other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
         
         
         

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting.MacroRecorder
 
         public object Implementation
         {
-            get => ((IImplementable)impl).Implementation;
+            get => impl.Implementation;
         }
 
         IntPtr INativeObject.NativePointer
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.MacroRecorder
         public bool Equals(Autodesk.Max.MacroRecorder.IMacroRecorderDisable other)
         {
             if (object.ReferenceEquals(other, null)) return false;
-            return ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+            return ((IImplementable)this).Implementation.Equals(other.Implementation);
         }
 
         /// <summary>

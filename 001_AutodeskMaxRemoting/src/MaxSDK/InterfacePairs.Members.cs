@@ -2,9 +2,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
 	public partial class RHLSLMaterialHandle
 	{
-		global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle.Assign(global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle from) { return (global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle)Assign((global::Autodesk.Max.IHLSLMaterialHandle)from); }
-		void global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle.SetMatrixParameter(int index, global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 value) { SetMatrixParameter(index, (global::Autodesk.Max.IMatrix44)value); }
-		void global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle.SetMatrixArrayParameter(int index, global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 value, uint count) { SetMatrixArrayParameter(index, (global::Autodesk.Max.IMatrix44)value, count); }
+		global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle.Assign(global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle from) { return (global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle)Assign(from); }
+		void global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle.SetMatrixParameter(int index, global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 value) { SetMatrixParameter(index, value); }
+		void global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle.SetMatrixArrayParameter(int index, global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 value, uint count) { SetMatrixArrayParameter(index, value, count); }
 		void global::Autodesk.Max.MaxSDK.Graphics.IHLSLMaterialHandle.SetTextureParameter(int index, global::Autodesk.Max.MaxSDK.Graphics.ITextureHandle textureHandle) { SetTextureParameter(index, (global::Autodesk.Max.ITextureHandle)textureHandle); }
 	}
 }
@@ -12,10 +12,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 {
 	public partial class RMatrix44
 	{
-		global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 global::Autodesk.Max.MaxSDK.Graphics.IMatrix44.Assign(global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 from) { return (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)Assign((global::Autodesk.Max.IMatrix44)from); }
+		global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 global::Autodesk.Max.MaxSDK.Graphics.IMatrix44.Assign(global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 from) { return (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)Assign(from); }
 		global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 global::Autodesk.Max.MaxSDK.Graphics.IMatrix44.MakeTranspose { get { return (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)MakeTranspose; } }
 		global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 global::Autodesk.Max.MaxSDK.Graphics.IMatrix44.MakeIdentity { get { return (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)MakeIdentity; } }
-		global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 global::Autodesk.Max.MaxSDK.Graphics.IMatrix44.MakeMultiply(global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 m2) { return (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)MakeMultiply((global::Autodesk.Max.IMatrix44)m2); }
+		global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 global::Autodesk.Max.MaxSDK.Graphics.IMatrix44.MakeMultiply(global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 m2) { return (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)MakeMultiply(m2); }
 		global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 global::Autodesk.Max.MaxSDK.Graphics.IMatrix44.MakeTranslation(global::Autodesk.Max.IPoint3 offset) { return (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)MakeTranslation(offset); }
 		global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 global::Autodesk.Max.MaxSDK.Graphics.IMatrix44.MakeTranslation(float xOffset, float yOffset, float zOffset) { return (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)MakeTranslation(xOffset, yOffset, zOffset); }
 		global::Autodesk.Max.MaxSDK.Graphics.IMatrix44 global::Autodesk.Max.MaxSDK.Graphics.IMatrix44.MakeScale(global::Autodesk.Max.IPoint3 scale) { return (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)MakeScale(scale); }
@@ -34,20 +34,20 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.Utilities
 {
 	public partial class RSplineItemKey
 	{
-		global::Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey global::Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey.Assign(global::Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey rhs) { return (global::Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey)Assign((global::Autodesk.Max.ISplineItemKey)rhs); }
-		bool global::Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey.OperatorEquals(global::Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey rhs) { return (bool)OperatorEquals((global::Autodesk.Max.IIConsolidationKey)rhs); }
+		global::Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey global::Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey.Assign(global::Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey rhs) { return (global::Autodesk.Max.MaxSDK.Graphics.Utilities.ISplineItemKey)Assign(rhs); }
+		bool global::Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey.OperatorEquals(global::Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey rhs) { return OperatorEquals(rhs); }
 	}
 }
 namespace Autodesk.Max.Remoting.MaxSDK.Util
 {
 	public partial class RMaxString
 	{
-		global::Autodesk.Max.MaxSDK.Util.IMaxString global::Autodesk.Max.MaxSDK.Util.IMaxString.Assign(global::Autodesk.Max.MaxSDK.Util.IMaxString param0) { return (global::Autodesk.Max.MaxSDK.Util.IMaxString)Assign((global::Autodesk.Max.IMaxString)param0); }
-		global::Autodesk.Max.MaxSDK.Util.IMaxString global::Autodesk.Max.MaxSDK.Util.IMaxString.IncreaseBy(global::Autodesk.Max.MaxSDK.Util.IMaxString param0) { return (global::Autodesk.Max.MaxSDK.Util.IMaxString)IncreaseBy((global::Autodesk.Max.IMaxString)param0); }
-		int global::Autodesk.Max.MaxSDK.Util.IMaxString.Compare(global::Autodesk.Max.MaxSDK.Util.IMaxString param0) { return (int)Compare((global::Autodesk.Max.IMaxString)param0); }
-		int global::Autodesk.Max.MaxSDK.Util.IMaxString.CompareIgnoreCase(global::Autodesk.Max.MaxSDK.Util.IMaxString param0) { return (int)CompareIgnoreCase((global::Autodesk.Max.IMaxString)param0); }
-		bool global::Autodesk.Max.MaxSDK.Util.IMaxString.OperatorEquals(global::Autodesk.Max.MaxSDK.Util.IMaxString param0) { return (bool)OperatorEquals((global::Autodesk.Max.IMaxString)param0); }
-		uint global::Autodesk.Max.MaxSDK.Util.IMaxString.CommonLosslessCP(global::Autodesk.Max.MaxSDK.Util.IMaxString param0) { return (uint)CommonLosslessCP((global::Autodesk.Max.IMaxString)param0); }
+		global::Autodesk.Max.MaxSDK.Util.IMaxString global::Autodesk.Max.MaxSDK.Util.IMaxString.Assign(global::Autodesk.Max.MaxSDK.Util.IMaxString param0) { return (global::Autodesk.Max.MaxSDK.Util.IMaxString)Assign(param0); }
+		global::Autodesk.Max.MaxSDK.Util.IMaxString global::Autodesk.Max.MaxSDK.Util.IMaxString.IncreaseBy(global::Autodesk.Max.MaxSDK.Util.IMaxString param0) { return (global::Autodesk.Max.MaxSDK.Util.IMaxString)IncreaseBy(param0); }
+		int global::Autodesk.Max.MaxSDK.Util.IMaxString.Compare(global::Autodesk.Max.MaxSDK.Util.IMaxString param0) { return Compare(param0); }
+		int global::Autodesk.Max.MaxSDK.Util.IMaxString.CompareIgnoreCase(global::Autodesk.Max.MaxSDK.Util.IMaxString param0) { return CompareIgnoreCase(param0); }
+		bool global::Autodesk.Max.MaxSDK.Util.IMaxString.OperatorEquals(global::Autodesk.Max.MaxSDK.Util.IMaxString param0) { return OperatorEquals(param0); }
+		uint global::Autodesk.Max.MaxSDK.Util.IMaxString.CommonLosslessCP(global::Autodesk.Max.MaxSDK.Util.IMaxString param0) { return CommonLosslessCP(param0); }
 	}
 }
 namespace Autodesk.Max.Remoting.MaxSDK.Graphics

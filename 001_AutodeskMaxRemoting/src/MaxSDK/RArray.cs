@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         {
         }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         public override int GetHashCode()
         {

@@ -4,7 +4,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 	{
 		private global::Autodesk.Max.MaxSDK.IBufferProxy<T> impl;
 		public RBufferProxy(global::Autodesk.Max.MaxSDK.IBufferProxy<T> impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
-		public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		public virtual void Dispose() { }
 	}
 }

@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			// Hashing, equality and the native pointer all go through this, so the wrapped object
 			// must itself implement IImplementable or the cast throws.
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		
 		/// <summary>
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public bool Equals(IDeleteThisDestructor other)
 		{
 			if (other != null)
-				return Implementation.Equals(((IImplementable) other).Implementation);
+				return Implementation.Equals(other.Implementation);
 			else
 				return false;
 		}

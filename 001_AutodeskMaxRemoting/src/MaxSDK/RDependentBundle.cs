@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public virtual void Dispose()
 		{
 		}
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		  if (other == null)
 			return false;
 
-		  return Implementation.Equals(((IImplementable)other).Implementation);
+		  return Implementation.Equals(other.Implementation);
 		}
 
 		/// Get/Set method
@@ -124,7 +124,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 		  // The argument is unwrapped to its raw implementation before being forwarded. Null is
 		  // passed through as null.
-		  return Impl.Assign(other != null ? (Autodesk.Max.MaxSDK.IDependentBundle)((other as IImplementable).Implementation) : null);
+		  return Impl.Assign(other != null ? (Autodesk.Max.MaxSDK.IDependentBundle)(other.Implementation) : null);
 		}
 
 		private delegate bool OperatorEqualsHandler(IDependentBundle other);
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 		  // The argument is unwrapped the same way as in Assign, so the comparison runs on the raw
 		  // objects.
-		  return Impl.OperatorEquals(other != null ? (Autodesk.Max.MaxSDK.IDependentBundle)((other as IImplementable).Implementation) : null);
+		  return Impl.OperatorEquals(other != null ? (Autodesk.Max.MaxSDK.IDependentBundle)(other.Implementation) : null);
 		}
 
 		private delegate bool LessThanHandler(IDependentBundle other);
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 		  // This is the ordering comparison of the raw objects, with the same unwrapping and null
 		  // handling as OperatorEquals.
-		  return Impl.LessThan(other != null ? (Autodesk.Max.MaxSDK.IDependentBundle)((other as IImplementable).Implementation) : null);
+		  return Impl.LessThan(other != null ? (Autodesk.Max.MaxSDK.IDependentBundle)(other.Implementation) : null);
 		}
 
 	}

@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		
 		IntPtr INativeObject.NativePointer
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public bool Equals(IEdgeDescr other)
 		{
 			if (other != null)
-				return Implementation.Equals(((IImplementable) other).Implementation);
+				return Implementation.Equals(other.Implementation);
 			else
 				return false;
 		}

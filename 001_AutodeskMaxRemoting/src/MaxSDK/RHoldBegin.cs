@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		
 		IntPtr INativeObject.NativePointer
@@ -132,7 +132,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public bool Equals(IHoldBegin other)
 		{
 			if (other != null)
-				return Implementation.Equals(((IImplementable) other).Implementation);
+				return Implementation.Equals(other.Implementation);
 			else
 				return false;
 		}

@@ -12,11 +12,11 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		/// Unwraps through impl, so hashing and equality follow the innermost object; two proxies
 		/// over the same renderer compare equal.
 		/// </summary>
-		public object Implementation { get { return (impl as IImplementable).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		System.IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { return obj != null && Equals(obj as Autodesk.Max.MaxSDK.IIAbortableRenderer); }
-		public bool Equals(Autodesk.Max.MaxSDK.IIAbortableRenderer other) { return other != null && Implementation.Equals((other as IImplementable).Implementation); }
+		public bool Equals(Autodesk.Max.MaxSDK.IIAbortableRenderer other) { return other != null && Implementation.Equals(other.Implementation); }
 		#region Public Methods
 		public void AbortRender()
 		{

@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 			// A proxied fragment is unwrapped to its implementation before it reaches the manager,
 			// and null passes through as null. The argument must implement IImplementable or the
 			// cast throws.
-			return Impl.GetActiveShadeFragmentProgressCallback(pActiveshadeFragment != null ? (Autodesk.Max.MaxSDK.Graphics.IViewFragment) ((IImplementable)pActiveshadeFragment).Implementation : null);
+			return Impl.GetActiveShadeFragmentProgressCallback(pActiveshadeFragment != null ? (Autodesk.Max.MaxSDK.Graphics.IViewFragment) pActiveshadeFragment.Implementation : null);
 		}
 		
 		#endregion
@@ -259,7 +259,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			// Unwrapped the same way as in GetActiveShadeFragmentProgressCallback, so passing a
 			// proxy or the object it wraps reaches the manager as the same fragment.
-			return Impl.RemoveActiveShadeFragmentProgressCallback(pActiveshadeFragment != null ? (Autodesk.Max.MaxSDK.Graphics.IViewFragment) ((IImplementable)pActiveshadeFragment).Implementation : null);
+			return Impl.RemoveActiveShadeFragmentProgressCallback(pActiveshadeFragment != null ? (Autodesk.Max.MaxSDK.Graphics.IViewFragment) pActiveshadeFragment.Implementation : null);
 		}
 		
 		#endregion

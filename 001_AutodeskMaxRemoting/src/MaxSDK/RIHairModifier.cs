@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		
 		private Autodesk.Max.MaxSDK.IHairModifier.IShadingParameters GetShadingParameters_ImplIHairModifier(int t, IInterval inout_validity)
 		{
-			return Impl.GetShadingParameters(t, inout_validity != null ? (IInterval) ((IImplementable)inout_validity).Implementation : null);
+			return Impl.GetShadingParameters(t, inout_validity != null ? (IInterval) inout_validity.Implementation : null);
 		}
 		
 		#endregion
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 			// Each argument is unwrapped on its own; a null stays null and is not replaced with an
 			// empty array. Every non-null argument must implement IImplementable or its cast
 			// throws.
-			return Impl.GetHairDefinition(t, node != null ? (IINode) ((IImplementable)node).Implementation : null, per_hair_vertex_count != null ? (Autodesk.Max.MaxSDK.IArray<uint>) ((IImplementable)per_hair_vertex_count).Implementation : null, vertices != null ? (Autodesk.Max.MaxSDK.IArray<IPoint3>) ((IImplementable)vertices).Implementation : null, per_vertex_radius != null ? (Autodesk.Max.MaxSDK.IArray<float>) ((IImplementable)per_vertex_radius).Implementation : null, per_vertex_color != null ? (Autodesk.Max.MaxSDK.IArray<IColor>) ((IImplementable)per_vertex_color).Implementation : null, per_vertex_normal != null ? (Autodesk.Max.MaxSDK.IArray<IPoint3>) ((IImplementable)per_vertex_normal).Implementation : null, per_vertex_velocity != null ? (Autodesk.Max.MaxSDK.IArray<IPoint3>) ((IImplementable)per_vertex_velocity).Implementation : null, per_vertex_opacity != null ? (Autodesk.Max.MaxSDK.IArray<float>) ((IImplementable)per_vertex_opacity).Implementation : null, per_vertex_uv != null ? (Autodesk.Max.MaxSDK.IArray<IPoint2>) ((IImplementable)per_vertex_uv).Implementation : null);
+			return Impl.GetHairDefinition(t, node != null ? (IINode) node.Implementation : null, per_hair_vertex_count != null ? (Autodesk.Max.MaxSDK.IArray<uint>) per_hair_vertex_count.Implementation : null, vertices != null ? (Autodesk.Max.MaxSDK.IArray<IPoint3>) vertices.Implementation : null, per_vertex_radius != null ? (Autodesk.Max.MaxSDK.IArray<float>) per_vertex_radius.Implementation : null, per_vertex_color != null ? (Autodesk.Max.MaxSDK.IArray<IColor>) per_vertex_color.Implementation : null, per_vertex_normal != null ? (Autodesk.Max.MaxSDK.IArray<IPoint3>) per_vertex_normal.Implementation : null, per_vertex_velocity != null ? (Autodesk.Max.MaxSDK.IArray<IPoint3>) per_vertex_velocity.Implementation : null, per_vertex_opacity != null ? (Autodesk.Max.MaxSDK.IArray<float>) per_vertex_opacity.Implementation : null, per_vertex_uv != null ? (Autodesk.Max.MaxSDK.IArray<IPoint2>) per_vertex_uv.Implementation : null);
 		}
 		
 		#endregion
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		
 		public object Implementation
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		
 		IntPtr INativeObject.NativePointer
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public bool Equals(IIHairModifier other)
 		{
 			if (other != null)
-				return Implementation.Equals(((IImplementable) other).Implementation);
+				return Implementation.Equals(other.Implementation);
 			else
 				return false;
 		}

@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 
 		public object Implementation
 		{
-			get { return ((IImplementable) impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		public bool Equals(IINoSignalCheckProgress other)
@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 			if (other == null) return false;
 			// Two proxies are equal when they wrap the same implementation object, so distinct
 			// proxies over one native object compare equal and hash alike.
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		nint INativeObject.NativePointer

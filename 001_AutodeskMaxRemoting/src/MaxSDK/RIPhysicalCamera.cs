@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 			// native object; a null interval is passed through as null.
 			return Impl.GetFilmWidth(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetEffectiveLensFocalLength( int t,IInterval validity )
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetEffectiveLensFocalLength(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetCropZoomFactor( int t,IInterval validity )
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetCropZoomFactor(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetLensApertureRadius( int t,IInterval validity,bool adjustForBlades )
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetLensApertureRadius(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null,
+				validity != null ? (IInterval) validity.Implementation : null,
 				adjustForBlades );
 		}
 		
@@ -182,7 +182,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetLensApertureFNumber(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public bool GetMotionBlurEnabled( int t,IInterval validity )
@@ -201,7 +201,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetMotionBlurEnabled(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetShutterDurationInFrames( int t,IInterval validity )
@@ -220,7 +220,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetShutterDurationInFrames(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetShutterOffsetInFrames( int t,IInterval validity )
@@ -239,7 +239,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetShutterOffsetInFrames(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetFocusDistance( int t,IInterval validity )
@@ -258,7 +258,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetFocusDistance(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetEffectiveISO( int t,IInterval validity )
@@ -277,7 +277,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetEffectiveISO(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetEffectiveEV( int t,IInterval validity )
@@ -296,7 +296,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetEffectiveEV(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		/// <summary>
@@ -313,7 +313,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetWhitePoint(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetExposureVignettingAmount( int t,IInterval validity )
@@ -332,7 +332,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetExposureVignettingAmount(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public bool GetDOFEnabled( int t,IInterval validity )
@@ -351,7 +351,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetDOFEnabled(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public Autodesk.Max.MaxSDK.IPhysicalCamera.BokehShape GetBokehShape( int t,IInterval validity )
@@ -370,7 +370,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetBokehShape(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public int GetBokehNumberOfBlades( int t,IInterval validity )
@@ -389,7 +389,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetBokehNumberOfBlades(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetBokehBladesRotationDegrees( int t,IInterval validity )
@@ -408,7 +408,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetBokehBladesRotationDegrees(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		/// <summary>
@@ -424,7 +424,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetBokehTexture(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public bool GetBokehTextureAffectExposure( int t,IInterval validity )
@@ -443,7 +443,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetBokehTextureAffectExposure(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetBokehOpticalVignetting( int t,IInterval validity )
@@ -462,7 +462,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetBokehOpticalVignetting(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetBokehCenterBias( int t,IInterval validity )
@@ -481,7 +481,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetBokehCenterBias(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetBokehAnisotropy( int t,IInterval validity )
@@ -500,7 +500,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetBokehAnisotropy(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public Autodesk.Max.MaxSDK.IPhysicalCamera.LensDistortionType GetLensDistortionType( int t,IInterval validity )
@@ -519,7 +519,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetLensDistortionType(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public float GetLensDistortionCubicAmount( int t,IInterval validity )
@@ -538,7 +538,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetLensDistortionCubicAmount(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public ITexmap GetLensDistortionTexture( int t,IInterval validity )
@@ -550,7 +550,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetLensDistortionTexture(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public IPoint2 GetFilmPlaneOffset( int t,IInterval validity )
@@ -563,7 +563,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetFilmPlaneOffset(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		/// <summary>
@@ -582,7 +582,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 				resolution != null ? (IIPoint2) ((IImplementable) resolution).Implementation : null,
 				pixelAspectRatio,
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		public IPoint2 GetTiltCorrection( int t,IInterval validity )
@@ -595,7 +595,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		{
 			return Impl.GetTiltCorrection(
 				t,
-				validity != null ? (IInterval) ((IImplementable) validity).Implementation : null );
+				validity != null ? (IInterval) validity.Implementation : null );
 		}
 		
 		/// <summary>

@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 				sample_v,
 				ref sampled_position_u,
 				ref sampled_position_v,
-				sample_weight != null ? (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue) ((IImplementable) sample_weight).Implementation : null );
+				sample_weight != null ? (Autodesk.Max.MaxSDK.IPhysicalCamera_BitmapApertureSampler.IRGBValue) sample_weight.Implementation : null );
 		}
 		
 		private delegate int _XResolutionHandler( );
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 
 		public object Implementation
 		{
-			get { return ((IImplementable) impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		public bool Equals(IIPhysicalCamera_BitmapApertureSampler other)
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 			if (other == null) return false;
 			// Equality and hashing both go through the wrapped implementation, keeping them
 			// consistent for proxies over the same object.
-			return Implementation.Equals(((IImplementable) other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		nint INativeObject.NativePointer

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// Runs on the owning thread. A wrapped interval is unwrapped to the object it holds before
         /// it reaches the native call; null passes through as null.
         /// </summary>
-        private Autodesk.Max.IPoint3 GetSunDirection_ImplISunPositioner(System.Int32 t, Autodesk.Max.IInterval validity) { return Impl.GetSunDirection(t, (validity == null) ? null : (Autodesk.Max.IInterval)(validity as IImplementable).Implementation); }
+        private Autodesk.Max.IPoint3 GetSunDirection_ImplISunPositioner(System.Int32 t, Autodesk.Max.IInterval validity) { return Impl.GetSunDirection(t, (validity == null) ? null : (Autodesk.Max.IInterval)validity.Implementation); }
 
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         {
             return InvokeRequired ? (System.Boolean)Invoke(new GetWeatherMeasurementsHandler(GetWeatherMeasurements_ImplISunPositioner), measurements, t, validity) : GetWeatherMeasurements_ImplISunPositioner(measurements, t, validity);
         }
-        private System.Boolean GetWeatherMeasurements_ImplISunPositioner(Autodesk.Max.MaxSDK.ISunPositioner.IWeatherMeasurements measurements, System.Int32 t, Autodesk.Max.IInterval validity) { return Impl.GetWeatherMeasurements((measurements == null) ? null : (Autodesk.Max.MaxSDK.ISunPositioner.IWeatherMeasurements)(measurements as IImplementable).Implementation, t, (validity == null) ? null : (Autodesk.Max.IInterval)(validity as IImplementable).Implementation); }
+        private System.Boolean GetWeatherMeasurements_ImplISunPositioner(Autodesk.Max.MaxSDK.ISunPositioner.IWeatherMeasurements measurements, System.Int32 t, Autodesk.Max.IInterval validity) { return Impl.GetWeatherMeasurements((measurements == null) ? null : (Autodesk.Max.MaxSDK.ISunPositioner.IWeatherMeasurements)measurements.Implementation, t, (validity == null) ? null : (Autodesk.Max.IInterval)validity.Implementation); }
 
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// The ref parameter is handed straight to the native call, so any value it writes lands in
         /// the variable given here.
         /// </summary>
-        private System.Boolean GetDayOfYear_ImplISunPositioner(ref System.Int32 day_of_year, System.Int32 t, Autodesk.Max.IInterval validity) { return Impl.GetDayOfYear(ref day_of_year, t, (validity == null) ? null : (Autodesk.Max.IInterval)(validity as IImplementable).Implementation); }
+        private System.Boolean GetDayOfYear_ImplISunPositioner(ref System.Int32 day_of_year, System.Int32 t, Autodesk.Max.IInterval validity) { return Impl.GetDayOfYear(ref day_of_year, t, (validity == null) ? null : (Autodesk.Max.IInterval)validity.Implementation); }
 
 
     }

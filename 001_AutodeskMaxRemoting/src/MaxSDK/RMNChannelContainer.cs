@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 	
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public bool Equals(Autodesk.Max.MaxSDK.IMNChannelContainer other) {
 			if (other == null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		private delegate void ShallowCopyChannelDataHandler(Autodesk.Max.MaxSDK.IMNChannelContainer fromOb, uint channels);
 		/// <summary>
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		private void ShallowCopyChannelData_ImplMNChannelContainer(Autodesk.Max.MaxSDK.IMNChannelContainer fromOb, uint channels) {
 			// The source is unwrapped to its implementation; a null source, or one that is not
 			// IImplementable, arrives as null.
-			Impl.ShallowCopyChannelData((Autodesk.Max.MaxSDK.IMNChannelContainer)(object)(fromOb as IImplementable)?.Implementation, channels);
+			Impl.ShallowCopyChannelData((Autodesk.Max.MaxSDK.IMNChannelContainer)(fromOb as IImplementable)?.Implementation, channels);
 		}
 		private delegate void NewAndCopyChannelDataHandler(uint channels);
 		public void NewAndCopyChannelData(uint channels) {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public virtual void Dispose()
 		{
 		}
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		/// <summary>
 		/// Casts Implementation to INativeObject. This throws if the wrapped object does not expose
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		  if (other == null)
 			return false;
 
-		  return Implementation.Equals(((IImplementable)other).Implementation);
+		  return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate string ToString_Handler(bool lowerCaseResult, bool includeBraces);

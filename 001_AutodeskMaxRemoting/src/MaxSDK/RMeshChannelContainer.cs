@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 	
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		public bool Equals(Autodesk.Max.MaxSDK.IMeshChannelContainer other) {
 			if (other == null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		private delegate void ShallowCopyChannelDataHandler(Autodesk.Max.MaxSDK.IMeshChannelContainer fromOb, uint channels);
 		/// <summary>
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		private void ShallowCopyChannelData_ImplMeshChannelContainer(Autodesk.Max.MaxSDK.IMeshChannelContainer fromOb, uint channels) {
 			// The source proxy is unwrapped so the wrapped object receives its own implementation;
 			// a null source, or one that is not IImplementable, arrives as null.
-			Impl.ShallowCopyChannelData((Autodesk.Max.MaxSDK.IMeshChannelContainer)(object)(fromOb as IImplementable)?.Implementation, channels);
+			Impl.ShallowCopyChannelData((Autodesk.Max.MaxSDK.IMeshChannelContainer)(fromOb as IImplementable)?.Implementation, channels);
 		}
 		private delegate void NewAndCopyChannelDataHandler(uint channels);
 		public void NewAndCopyChannelData(uint channels) {

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		private IMtl GetActiveMtl_ImplMtlSwitcherInterface(int param0, Autodesk.Max.IInterval ivalid) {
 			// The validity interval is unwrapped before forwarding; a null or non-IImplementable
 			// interval is passed on as null.
-			return Impl.GetActiveMtl(param0, (Autodesk.Max.IInterval)(object)(ivalid as IImplementable)?.Implementation);
+			return Impl.GetActiveMtl(param0, (Autodesk.Max.IInterval)(ivalid as IImplementable)?.Implementation);
 		}
 	}
 }

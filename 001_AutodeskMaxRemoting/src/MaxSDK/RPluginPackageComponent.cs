@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// <summary>
         /// Unwraps one level, so a wrapper around a wrapper still reports the innermost object.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         /// <summary>
         /// The native pointer comes from the unwrapped object, never from this proxy.
         /// </summary>
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// <summary>
         /// Compares the unwrapped objects, not the proxies themselves.
         /// </summary>
-        public bool Equals(Autodesk.Max.MaxSDK.IPluginPackageComponent other) { if (other == null) { return false; } return Implementation.Equals((other as IImplementable).Implementation); }
+        public bool Equals(Autodesk.Max.MaxSDK.IPluginPackageComponent other) { if (other == null) { return false; } return Implementation.Equals(other.Implementation); }
         /// <summary>
         /// Reads the name straight through on the owning thread; from any other thread it blocks in
         /// Invoke until that thread has run the getter.

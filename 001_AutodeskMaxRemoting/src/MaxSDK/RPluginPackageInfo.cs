@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// <summary>
         /// Unwraps one level; a wrapper around a wrapper still reports the innermost object.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         /// <summary>
         /// The pointer is read from the unwrapped object rather than from this proxy.
         /// </summary>
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// <summary>
         /// Equal exactly when both sides unwrap to equal objects.
         /// </summary>
-        public bool Equals(Autodesk.Max.MaxSDK.IPluginPackageInfo other) { if (other == null) { return false; } return Implementation.Equals((other as IImplementable).Implementation); }
+        public bool Equals(Autodesk.Max.MaxSDK.IPluginPackageInfo other) { if (other == null) { return false; } return Implementation.Equals(other.Implementation); }
         /// <summary>
         /// The same pattern holds for every property below: it is read directly on the owning
         /// thread and sent through Invoke from any other thread. Each value is a plain string and

@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// <summary>
         /// Unwraps one level to the innermost object.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         /// <summary>
         /// The pointer is taken from the unwrapped object.
         /// </summary>
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as Autodesk.Max.MaxSDK.IPluginPackageManager); }
-        public bool Equals(Autodesk.Max.MaxSDK.IPluginPackageManager other) { if (other == null) { return false; } return Implementation.Equals((other as IImplementable).Implementation); }
+        public bool Equals(Autodesk.Max.MaxSDK.IPluginPackageManager other) { if (other == null) { return false; } return Implementation.Equals(other.Implementation); }
         /// <summary>
         /// The two install paths are read directly on the owning thread and marshalled from any
         /// other thread, like every member below.

@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// <summary>
         /// Unwraps one level to the innermost object.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         /// <summary>
         /// The pointer is taken from the unwrapped object.
         /// </summary>
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// </summary>
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) { return false; } return Equals(obj as Autodesk.Max.MaxSDK.IPointToPointPath); }
-        public bool Equals(Autodesk.Max.MaxSDK.IPointToPointPath other) { if (other == null) { return false; } return Implementation.Equals((other as IImplementable).Implementation); }
+        public bool Equals(Autodesk.Max.MaxSDK.IPointToPointPath other) { if (other == null) { return false; } return Implementation.Equals(other.Implementation); }
         /// <summary>
         /// Every call below is marshalled, and when marshalled, Invoke blocks until the owning
         /// thread finishes. Calls from one thread therefore reach the native path in the order they
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
                 this.AddNode_ImplPointToPointPath(index, connectedEdges);
             }
         }
-        private void AddNode_ImplPointToPointPath(System.Int32 index, Autodesk.Max.ITab<Autodesk.Max.MaxSDK.IEdgeDescr> connectedEdges) { Impl.AddNode(index, (connectedEdges == null) ? null : (Autodesk.Max.ITab<Autodesk.Max.MaxSDK.IEdgeDescr>)(connectedEdges as IImplementable).Implementation); }
+        private void AddNode_ImplPointToPointPath(System.Int32 index, Autodesk.Max.ITab<Autodesk.Max.MaxSDK.IEdgeDescr> connectedEdges) { Impl.AddNode(index, (connectedEdges == null) ? null : (Autodesk.Max.ITab<Autodesk.Max.MaxSDK.IEdgeDescr>)connectedEdges.Implementation); }
 
 
         public void SetStartPoint(System.Int32 index)
@@ -121,7 +121,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
         /// The edge tab is unwrapped the same way, and the float result is unboxed after Invoke.
         /// </summary>
         public System.Single GetPath(Autodesk.Max.ITab<Autodesk.Max.MaxSDK.IEdgeDescr> connectedEdges) { return !InvokeRequired ? this.GetPath_ImplPointToPointPath(connectedEdges) : (System.Single)Invoke(new GetPathHandler(GetPath_ImplPointToPointPath), connectedEdges); }
-        private System.Single GetPath_ImplPointToPointPath(Autodesk.Max.ITab<Autodesk.Max.MaxSDK.IEdgeDescr> connectedEdges) { return Impl.GetPath((connectedEdges == null) ? null : (Autodesk.Max.ITab<Autodesk.Max.MaxSDK.IEdgeDescr>)(connectedEdges as IImplementable).Implementation); }
+        private System.Single GetPath_ImplPointToPointPath(Autodesk.Max.ITab<Autodesk.Max.MaxSDK.IEdgeDescr> connectedEdges) { return Impl.GetPath((connectedEdges == null) ? null : (Autodesk.Max.ITab<Autodesk.Max.MaxSDK.IEdgeDescr>)connectedEdges.Implementation); }
 
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		/// Unwraps one level through IImplementable, so equality and hashing compare the underlying
 		/// objects rather than the proxy instances.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 
 		  // The other side must implement IImplementable, otherwise the cast throws. Two proxies
 		  // over the same object compare equal.
-		  return Implementation.Equals(((IImplementable)other).Implementation);
+		  return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate bool IsTopologyAlteredHandler();

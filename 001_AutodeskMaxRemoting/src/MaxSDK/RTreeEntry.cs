@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		/// <summary>
 		/// Equality, hashing and NativePointer all go through this unwrapped object.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 
 		  // Proxies are equal when they wrap equal underlying objects, not when they are the same
 		  // proxy instance.
-		  return Implementation.Equals(((IImplementable)other).Implementation);
+		  return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate UIntPtr AnimHandleHandler();
@@ -435,7 +435,7 @@ namespace Autodesk.Max.Remoting.MaxSDK
 		  // The wrapped object expects raw entries, so a proxy argument is unwrapped first. A
 		  // non-null argument that is not IImplementable throws NullReferenceException. Null is
 		  // passed through as null.
-		  return Impl.OperatorEquals(other != null ? (ITreeEntry)((other as IImplementable).Implementation) : null);
+		  return Impl.OperatorEquals(other != null ? (ITreeEntry)(other.Implementation) : null);
 		}
 	}
 }

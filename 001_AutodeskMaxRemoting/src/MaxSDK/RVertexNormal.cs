@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting.MaxSDK {
 
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK {
         public bool Equals(IVertexNormal other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 #pragma warning disable
         

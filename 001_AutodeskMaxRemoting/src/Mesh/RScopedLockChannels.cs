@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting.Mesh
 	
 		public object Implementation {
 			get {
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 	
@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting.Mesh
 		public bool Equals(Autodesk.Max.Mesh.IScopedLockChannels other) {
 			if (other == null)
 				return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		private delegate void ResetHandler();
 		public void Reset() {

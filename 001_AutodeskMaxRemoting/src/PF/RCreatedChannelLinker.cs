@@ -4,6 +4,6 @@ namespace Autodesk.Max.Remoting.PF
 	{
 		private global::Autodesk.Max.PF.ICreatedChannelLinker impl;
 		public RCreatedChannelLinker(global::Autodesk.Max.PF.ICreatedChannelLinker impl, System.ComponentModel.ISynchronizeInvoke sync) : base(sync) { this.impl = impl; }
-		public object Implementation { get { return ((Autodesk.Max.IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 	}
 }

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.ParamBlockDesc2
 
         public object Implementation
         {
-            get => ((IImplementable)impl).Implementation;
+            get => impl.Implementation;
         }
 
         IntPtr INativeObject.NativePointer
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting.ParamBlockDesc2
         public bool Equals(Autodesk.Max.ParamBlockDesc2.Imap_spec other)
         {
             if (object.ReferenceEquals(other, null)) return false;
-            return ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+            return ((IImplementable)this).Implementation.Equals(other.Implementation);
         }
 
         public short MapId
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting.ParamBlockDesc2
             // reference.
             get { if (InvokeRequired) return (Autodesk.Max.IParamMap2UserDlgProc)Invoke(new System.Func<Autodesk.Max.IParamMap2UserDlgProc>(() => this.DlgProc)); var proc = Impl.DlgProc; return proc == null ? null : new RParamMap2UserDlgProc(proc, __Sync); }
             // Any IParamMap2UserDlgProc or null is accepted.
-            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = value == null ? null : (Autodesk.Max.IParamMap2UserDlgProc)((IImplementable)((IImplementable)value)).Implementation; }
+            set { if (InvokeRequired) { Invoke(new System.Action(() => this.DlgProc = value)); return; } Impl.DlgProc = value == null ? null : (Autodesk.Max.IParamMap2UserDlgProc)(((IImplementable)value)).Implementation; }
         }
 
         public int Category

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting.Point3Octree
         
         public override int GetHashCode() { return  Implementation.GetHashCode();}
         public override bool  Equals(object obj) { if (obj == null) return false; return Equals(obj as Autodesk.Max.Point3Octree.IOctreeNode);}
-        public bool  Equals(Autodesk.Max.Point3Octree.IOctreeNode other) {if ((object)other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
+        public bool  Equals(Autodesk.Max.Point3Octree.IOctreeNode other) {if (other == null) return false; return Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);}
         
         
         

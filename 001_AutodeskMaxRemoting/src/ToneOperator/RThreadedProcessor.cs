@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting.ToneOperator
         {
             // Unwraps one level, so two wrappers around the same underlying object report the same
             // Implementation.
-            get => ((IImplementable)impl).Implementation;
+            get => impl.Implementation;
         }
 
         IntPtr INativeObject.NativePointer
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting.ToneOperator
         {
             if (object.ReferenceEquals(other, null)) return false;
             // The other object must implement IImplementable, or the cast throws.
-            return ((IImplementable)this).Implementation.Equals(((IImplementable)other).Implementation);
+            return ((IImplementable)this).Implementation.Equals(other.Implementation);
         }
 
         public void ScaledToRGB(float[] energy, IPoint2 xyCoord)
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting.ToneOperator
         {
             // A wrapped point is unwrapped before it goes to the native call; null passes through
             // as null. A non-null argument that is not IImplementable fails the cast.
-            Impl.ScaledToRGB(energy, xyCoord != null ? (Autodesk.Max.IPoint2)((IImplementable)(xyCoord as IImplementable)).Implementation : null);
+            Impl.ScaledToRGB(energy, xyCoord != null ? (Autodesk.Max.IPoint2)((xyCoord as IImplementable)).Implementation : null);
         }
 
         public float ScaledToRGB(float energy, IPoint2 xyCoord)
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting.ToneOperator
 
         private float ScaledToRGB_ImplThreadedProcessor(float energy, IPoint2 xyCoord)
         {
-            return Impl.ScaledToRGB(energy, xyCoord != null ? (Autodesk.Max.IPoint2)((IImplementable)(xyCoord as IImplementable)).Implementation : null);
+            return Impl.ScaledToRGB(energy, xyCoord != null ? (Autodesk.Max.IPoint2)((xyCoord as IImplementable)).Implementation : null);
         }
 
         public bool CanInvert
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting.ToneOperator
 
         private void InverseMap_ImplThreadedProcessor(float[] rgb, IPoint2 xyCoord)
         {
-            Impl.InverseMap(rgb, xyCoord != null ? (Autodesk.Max.IPoint2)((IImplementable)(xyCoord as IImplementable)).Implementation : null);
+            Impl.InverseMap(rgb, xyCoord != null ? (Autodesk.Max.IPoint2)((xyCoord as IImplementable)).Implementation : null);
         }
 
         public float InverseMap(float rgb, IPoint2 xyCoord)
@@ -119,7 +119,7 @@ namespace Autodesk.Max.Remoting.ToneOperator
 
         private float InverseMap_ImplThreadedProcessor(float rgb, IPoint2 xyCoord)
         {
-            return Impl.InverseMap(rgb, xyCoord != null ? (Autodesk.Max.IPoint2)((IImplementable)(xyCoord as IImplementable)).Implementation : null);
+            return Impl.InverseMap(rgb, xyCoord != null ? (Autodesk.Max.IPoint2)((xyCoord as IImplementable)).Implementation : null);
         }
 
         private delegate bool CanInvertHandler();

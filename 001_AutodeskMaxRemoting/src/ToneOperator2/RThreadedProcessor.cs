@@ -8,11 +8,11 @@ namespace Autodesk.Max.Remoting.ToneOperator2
 		public virtual void Dispose()
 		{
 		}
-		public object Implementation { get { return (impl as IImplementable).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		System.IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { return obj != null && Equals(obj as Autodesk.Max.ToneOperator2.IThreadedProcessor); }
-		public bool Equals(Autodesk.Max.ToneOperator2.IThreadedProcessor other) { return other != null && Implementation.Equals((other as IImplementable).Implementation); }
+		public bool Equals(Autodesk.Max.ToneOperator2.IThreadedProcessor other) { return other != null && Implementation.Equals(other.Implementation); }
 		#region Public Methods
 		public void ScaledToRGB(System.Single[] energy, IPoint2 xyCoord)
 		{
@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting.ToneOperator2
 		private void ScaledToRGB_ImplThreadedProcessor(System.Single[] energy, IPoint2 xyCoord)
 		{
 			// A non-null xyCoord must implement IImplementable; null is passed through as null.
-			Impl.ScaledToRGB(energy, xyCoord == null ? null : (Autodesk.Max.IPoint2) (xyCoord as IImplementable).Implementation);
+			Impl.ScaledToRGB(energy, xyCoord == null ? null : (Autodesk.Max.IPoint2) xyCoord.Implementation);
 		}
 		public System.Single ScaledToRGB(System.Single energy, IPoint2 xyCoord)
 		{
@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting.ToneOperator2
 		}
 		private System.Single ScaledToRGB_ImplThreadedProcessor(System.Single energy, IPoint2 xyCoord)
 		{
-			return Impl.ScaledToRGB(energy, xyCoord == null ? null : (Autodesk.Max.IPoint2) (xyCoord as IImplementable).Implementation);
+			return Impl.ScaledToRGB(energy, xyCoord == null ? null : (Autodesk.Max.IPoint2) xyCoord.Implementation);
 		}
 		#endregion
 		#region Delegates

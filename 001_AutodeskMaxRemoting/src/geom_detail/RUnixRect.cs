@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting.geom_detail
 		{
 			get
 			{
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 
@@ -60,11 +60,11 @@ namespace Autodesk.Max.Remoting.geom_detail
 
     public bool Equals(Autodesk.Max.geom_detail.IUnixRect other)
     {
-      if ((object) other == null)
+      if (other == null)
         return false;
       // Equality compares wrapped implementations, matching GetHashCode so proxies work as
       // dictionary keys.
-      return this.Implementation.Equals(((IImplementable) other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
   }
 }

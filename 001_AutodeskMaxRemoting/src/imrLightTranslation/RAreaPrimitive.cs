@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
 
         public object Implementation {
             get {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -55,10 +55,10 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
         }
 
         public bool Equals(Autodesk.Max.imrLightTranslation.IAreaPrimitive other) {
-            if ( ((object)other)==null) {
+            if ( (other)==null) {
                 return false;
             }
-            return Implementation.Equals (((IImplementable)other).Implementation);
+            return Implementation.Equals (other.Implementation);
         }
 
 
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
             }
             // The setter accepts any IAreaLight_rectangle or null.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rectangle = value)); return; }
-                Impl.Rectangle = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)(((IImplementable)value).Implementation);
+                Impl.Rectangle = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle)(value.Implementation);
             }
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
                 var v_ = Impl.Disc; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_disc(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Disc = value)); return; }
-                Impl.Disc = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)(((IImplementable)value).Implementation);
+                Impl.Disc = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc)(value.Implementation);
             }
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
                 var v_ = Impl.Sphere; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_sphere(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Sphere = value)); return; }
-                Impl.Sphere = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)(((IImplementable)value).Implementation);
+                Impl.Sphere = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere)(value.Implementation);
             }
         }
         /// <summary>
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
                 var v_ = Impl.Cylinder; return v_ == null ? null : new Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive.RAreaLight_cylinder(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Cylinder = value)); return; }
-                Impl.Cylinder = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder)(((IImplementable)value).Implementation);
+                Impl.Cylinder = value == null ? null : (Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_cylinder)(value.Implementation);
             }
         }
     }     //  End of Class

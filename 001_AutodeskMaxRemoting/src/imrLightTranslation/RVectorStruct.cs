@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
         /// </summary>
         public object Implementation {
             get {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -63,11 +63,11 @@ namespace Autodesk.Max.Remoting.imrLightTranslation
         }
 
         public bool Equals(Autodesk.Max.imrLightTranslation.IVectorStruct other) {
-            if ( ((object)other)==null) {
+            if ( (other)==null) {
                 return false;
             }
             // The other vector must implement IImplementable, otherwise this cast throws.
-            return Implementation.Equals (((IImplementable)other).Implementation);
+            return Implementation.Equals (other.Implementation);
         }
 
 

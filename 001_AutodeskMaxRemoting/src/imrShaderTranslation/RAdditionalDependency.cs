@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting.imrShaderTranslation
 
         public object Implementation {
             get {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -54,10 +54,10 @@ namespace Autodesk.Max.Remoting.imrShaderTranslation
         }
 
         public bool Equals(Autodesk.Max.imrShaderTranslation.IAdditionalDependency other) {
-            if ( ((object)other)==null) {
+            if ( (other)==null) {
                 return false;
             }
-            return Implementation.Equals (((IImplementable)other).Implementation);
+            return Implementation.Equals (other.Implementation);
         }
 
 
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting.imrShaderTranslation
             }
             // Any IReferenceTarget or null is accepted; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.RefTarg = value)); return; }
-                Impl.RefTarg = value == null ? null : (Autodesk.Max.IReferenceTarget)(((IImplementable)value).Implementation);
+                Impl.RefTarg = value == null ? null : (Autodesk.Max.IReferenceTarget)(value.Implementation);
             }
         }
         public bool AssignAsChild {

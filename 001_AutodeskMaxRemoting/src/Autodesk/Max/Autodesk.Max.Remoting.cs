@@ -29,7 +29,7 @@ namespace Autodesk.Max
                 get { if (InvokeRequired) return (Autodesk.Max.IQuat)Invoke(new System.Func<Autodesk.Max.IQuat>(() => this.Q)); var v_ = Impl.Q; return v_ == null ? null : new Autodesk.Max.Remoting.RQuat(v_, __Sync); }
                 // The setter accepts any IQuat or null, unwrapped through IImplementable.
                 // The native Q receives the wrapped object, not the proxy.
-                set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = value == null ? null : (Autodesk.Max.IQuat)((IImplementable)value).Implementation; }
+                set { if (InvokeRequired) { Invoke(new System.Action(() => this.Q = value)); return; } Impl.Q = value == null ? null : (Autodesk.Max.IQuat)value.Implementation; }
             }
             /// <summary>
             /// <para>--- native routine args: arg_list (Value *), count (int) returns: ClassOf (Value *) ---</para>
@@ -48,7 +48,7 @@ namespace Autodesk.Max
             /// An argument that does not implement IImplementable, including null, is passed on as
             /// null, so callers must pass proxies rather than their own IValue implementations.
             /// </summary>
-            private IValue ClassOfVf_ImplQuatValue(Autodesk.Max.IValue arg_list, int count) {return (IValue)Impl.ClassOfVf((arg_list as IImplementable) != null ? ((arg_list as IImplementable)?.Implementation as IValue) : null, count); }
+            private IValue ClassOfVf_ImplQuatValue(Autodesk.Max.IValue arg_list, int count) {return Impl.ClassOfVf(arg_list != null ? ((arg_list as IImplementable)?.Implementation as IValue) : null, count); }
 
             /// <summary>
             /// <para>--- native routine args: arg_list (Value *), count (int) returns: SuperClassOf (Value *) ---</para>
@@ -59,7 +59,7 @@ namespace Autodesk.Max
             /// as null, not wrapped.
             /// </summary>
             public Autodesk.Max.IValue SuperClassOfVf(Autodesk.Max.IValue arg_list, int count) { var retvalue = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new SuperClassOfVfHandler(SuperClassOfVf_ImplQuatValue), new object[] {arg_list, count} ) : SuperClassOfVf_ImplQuatValue(arg_list, count); return (retvalue == null) ? null : new Autodesk.Max.Remoting.RValue(retvalue, __Sync); }
-            private IValue SuperClassOfVf_ImplQuatValue(Autodesk.Max.IValue arg_list, int count) {return (IValue)Impl.SuperClassOfVf((arg_list as IImplementable) != null ? ((arg_list as IImplementable)?.Implementation as IValue) : null, count); }
+            private IValue SuperClassOfVf_ImplQuatValue(Autodesk.Max.IValue arg_list, int count) {return Impl.SuperClassOfVf(arg_list != null ? ((arg_list as IImplementable)?.Implementation as IValue) : null, count); }
 
             /// <summary>
             /// <para>--- native routine args: arg_list (Value *), count (int) returns: IsKindOf (Value *) ---</para>
@@ -70,7 +70,7 @@ namespace Autodesk.Max
             /// RValue whatever its native kind.
             /// </summary>
             public Autodesk.Max.IValue IsKindOfVf(Autodesk.Max.IValue arg_list, int count) { var retvalue = InvokeRequired ? (Autodesk.Max.IValue)Invoke(new IsKindOfVfHandler(IsKindOfVf_ImplQuatValue), new object[] {arg_list, count} ) : IsKindOfVf_ImplQuatValue(arg_list, count); return (retvalue == null) ? null : new Autodesk.Max.Remoting.RValue(retvalue, __Sync); }
-            private IValue IsKindOfVf_ImplQuatValue(Autodesk.Max.IValue arg_list, int count) {return (IValue)Impl.IsKindOfVf((arg_list as IImplementable) != null ? ((arg_list as IImplementable)?.Implementation as IValue) : null, count); }
+            private IValue IsKindOfVf_ImplQuatValue(Autodesk.Max.IValue arg_list, int count) {return Impl.IsKindOfVf(arg_list != null ? ((arg_list as IImplementable)?.Implementation as IValue) : null, count); }
 
         }
     }
@@ -113,7 +113,7 @@ namespace Autodesk.Max
             /// as null.
             /// </summary>
             public Autodesk.Max.IOResult Merge(Autodesk.Max.IILoad iload, Autodesk.Max.IClass_ID id) { return InvokeRequired ? (Autodesk.Max.IOResult)Invoke(new MergeHandler(Merge_ImplRadiosityEffect), new object[] {iload, id} ) : Merge_ImplRadiosityEffect(iload, id); }
-            private IOResult Merge_ImplRadiosityEffect(Autodesk.Max.IILoad iload, Autodesk.Max.IClass_ID id) {return (IOResult)Impl.Merge((iload as IImplementable) != null ? ((iload as IImplementable)?.Implementation as IILoad) : null, (id as IImplementable) != null ? ((id as IImplementable)?.Implementation as IClass_ID) : null); }
+            private IOResult Merge_ImplRadiosityEffect(Autodesk.Max.IILoad iload, Autodesk.Max.IClass_ID id) {return Impl.Merge(iload != null ? ((iload as IImplementable)?.Implementation as IILoad) : null, id != null ? ((id as IImplementable)?.Implementation as IClass_ID) : null); }
 
             /// <summary>
             /// <para>--- native routine args: node (INode *), recalcSolution (bool) returns: TRUE to use in a light list ---</para>
@@ -124,7 +124,7 @@ namespace Autodesk.Max
             /// reaches the native call as null.
             /// </summary>
             public bool UseLight(Autodesk.Max.IINode node, bool recalcSolution) { return InvokeRequired ? (bool)Invoke(new UseLightHandler(UseLight_ImplRadiosityEffect), new object[] {node, recalcSolution} ) : UseLight_ImplRadiosityEffect(node, recalcSolution); }
-            private bool UseLight_ImplRadiosityEffect(Autodesk.Max.IINode node, bool recalcSolution) {return (bool)Impl.UseLight((node as IImplementable) != null ? ((node as IImplementable)?.Implementation as IINode) : null, recalcSolution); }
+            private bool UseLight_ImplRadiosityEffect(Autodesk.Max.IINode node, bool recalcSolution) {return Impl.UseLight(node != null ? ((node as IImplementable)?.Implementation as IINode) : null, recalcSolution); }
 
             /// <summary>
             /// <para>--- native getter: None returns: The number of lights described ---</para>
@@ -135,7 +135,7 @@ namespace Autodesk.Max
             /// owning thread.
             /// </summary>
             public int NumLightDesc { get { return InvokeRequired ? (int)Invoke(new NumLightDescHandler(NumLightDesc_ImplRadiosityEffect), new object[] { } ) : NumLightDesc_ImplRadiosityEffect(); } }
-            private int NumLightDesc_ImplRadiosityEffect() {return (int)Impl.NumLightDesc; }
+            private int NumLightDesc_ImplRadiosityEffect() {return Impl.NumLightDesc; }
 
             /// <summary>
             /// <para>--- native routine args: buffer (ObjLightDesc *) returns: None ---</para>
@@ -146,7 +146,7 @@ namespace Autodesk.Max
             /// itself.
             /// </summary>
             public void CreateLightDesc(Autodesk.Max.IObjLightDesc buffer) { if (InvokeRequired) { Invoke(new CreateLightDescHandler(CreateLightDesc_ImplRadiosityEffect), new object[] {buffer} ); } else { CreateLightDesc_ImplRadiosityEffect(buffer); } }
-            private void CreateLightDesc_ImplRadiosityEffect(Autodesk.Max.IObjLightDesc buffer) {Impl.CreateLightDesc((buffer as IImplementable) != null ? ((buffer as IImplementable)?.Implementation as IObjLightDesc) : null); }
+            private void CreateLightDesc_ImplRadiosityEffect(Autodesk.Max.IObjLightDesc buffer) {Impl.CreateLightDesc(buffer != null ? ((buffer as IImplementable)?.Implementation as IObjLightDesc) : null); }
 
             /// <summary>
             /// <para>--- native routine args: t (int), rgc (RendGlobalContext *), interactiveRender (bool) returns: None ---</para>
@@ -156,7 +156,7 @@ namespace Autodesk.Max
             /// A render context that is not a proxy is passed to the native call as null.
             /// </summary>
             public void RunProcess(int t, Autodesk.Max.IRenderGlobalContext rgc, bool interactiveRender) { if (InvokeRequired) { Invoke(new RunProcessHandler(RunProcess_ImplRadiosityEffect), new object[] {t, rgc, interactiveRender} ); } else { RunProcess_ImplRadiosityEffect(t, rgc, interactiveRender); } }
-            private void RunProcess_ImplRadiosityEffect(int t, Autodesk.Max.IRenderGlobalContext rgc, bool interactiveRender) {Impl.RunProcess(t, (rgc as IImplementable) != null ? ((rgc as IImplementable)?.Implementation as IRenderGlobalContext) : null, interactiveRender); }
+            private void RunProcess_ImplRadiosityEffect(int t, Autodesk.Max.IRenderGlobalContext rgc, bool interactiveRender) {Impl.RunProcess(t, rgc != null ? ((rgc as IImplementable)?.Implementation as IRenderGlobalContext) : null, interactiveRender); }
 
             /// <summary>
             /// <para>--- native routine args: allowAbort (bool) returns: None ---</para>
@@ -185,7 +185,7 @@ namespace Autodesk.Max
             /// wrapped, because it is an enum value.
             /// </summary>
             public Autodesk.Max.RadiosityEffect.CompletionCode WaitForCompletion(Autodesk.Max.IRendContext rc, uint timeout) { return InvokeRequired ? (Autodesk.Max.RadiosityEffect.CompletionCode)Invoke(new WaitForCompletionHandler(WaitForCompletion_ImplRadiosityEffect), new object[] {rc, timeout} ) : WaitForCompletion_ImplRadiosityEffect(rc, timeout); }
-            private Autodesk.Max.RadiosityEffect.CompletionCode WaitForCompletion_ImplRadiosityEffect(Autodesk.Max.IRendContext rc, uint timeout) {return (Autodesk.Max.RadiosityEffect.CompletionCode)Impl.WaitForCompletion((rc as IImplementable) != null ? ((rc as IImplementable)?.Implementation as IRendContext) : null, timeout); }
+            private Autodesk.Max.RadiosityEffect.CompletionCode WaitForCompletion_ImplRadiosityEffect(Autodesk.Max.IRendContext rc, uint timeout) {return Impl.WaitForCompletion(rc != null ? ((rc as IImplementable)?.Implementation as IRendContext) : null, timeout); }
 
             /// <summary>
             /// <para>--- native routine args: t (TimeValue), rgc (RendGlobalContext *), interactiveRender (bool), saveMem (bool) returns: bool ---</para>
@@ -196,7 +196,7 @@ namespace Autodesk.Max
             /// render context needs unwrapping.
             /// </summary>
             public bool NeedsCamVerts(int t, Autodesk.Max.IRenderGlobalContext rgc, bool interactiveRender, bool saveMem) { return InvokeRequired ? (bool)Invoke(new NeedsCamVertsHandler(NeedsCamVerts_ImplRadiosityEffect), new object[] {t, rgc, interactiveRender, saveMem} ) : NeedsCamVerts_ImplRadiosityEffect(t, rgc, interactiveRender, saveMem); }
-            private bool NeedsCamVerts_ImplRadiosityEffect(int t, Autodesk.Max.IRenderGlobalContext rgc, bool interactiveRender, bool saveMem) {return (bool)Impl.NeedsCamVerts(t, (rgc as IImplementable) != null ? ((rgc as IImplementable)?.Implementation as IRenderGlobalContext) : null, interactiveRender, saveMem); }
+            private bool NeedsCamVerts_ImplRadiosityEffect(int t, Autodesk.Max.IRenderGlobalContext rgc, bool interactiveRender, bool saveMem) {return Impl.NeedsCamVerts(t, rgc != null ? ((rgc as IImplementable)?.Implementation as IRenderGlobalContext) : null, interactiveRender, saveMem); }
 
         }
     }
@@ -250,13 +250,13 @@ namespace Autodesk.Max
             /// the value to the owning thread, where it is unwrapped.
             /// </summary>
             public IRadiosityEffect Radiosity { get { return (IRadiosityEffect)Autodesk.Max.Remoting.Utilities.UpCast ((InvokeRequired ? (IRadiosityEffect)Invoke(new RadiosityHandler(Radiosity_ImplRadiosityInterface), new object[] { } ) : Radiosity_ImplRadiosityInterface()), __Sync); } set { if (InvokeRequired) { Invoke(new RadiosityHandlerSetter(Radiosity_ImplRadiosityInterface), new object[] { value } ); } else { Radiosity_ImplRadiosityInterface(value); } } }
-            private IRadiosityEffect Radiosity_ImplRadiosityInterface() {return (IRadiosityEffect)Impl.Radiosity; }
+            private IRadiosityEffect Radiosity_ImplRadiosityInterface() {return Impl.Radiosity; }
             private delegate void RadiosityHandlerSetter(IRadiosityEffect op);
             /// <summary>
             /// Only a proxy's native implementation is stored. A non-proxy value, or null, sets the
             /// native Radiosity to null.
             /// </summary>
-            private void Radiosity_ImplRadiosityInterface(Autodesk.Max.IRadiosityEffect op) { Impl.Radiosity = (op as IImplementable) != null ? ((op as IImplementable)?.Implementation as IRadiosityEffect) : null; }
+            private void Radiosity_ImplRadiosityInterface(Autodesk.Max.IRadiosityEffect op) { Impl.Radiosity = op != null ? ((op as IImplementable)?.Implementation as IRadiosityEffect) : null; }
 
         }
     }
@@ -285,7 +285,7 @@ namespace Autodesk.Max
             /// here.
             /// </summary>
             public bool DoesSolutionExist { get { return InvokeRequired ? (bool)Invoke(new DoesSolutionExistHandler(DoesSolutionExist_ImplRadiosityMesh), new object[] { } ) : DoesSolutionExist_ImplRadiosityMesh(); } }
-            private bool DoesSolutionExist_ImplRadiosityMesh() {return (bool)Impl.DoesSolutionExist; }
+            private bool DoesSolutionExist_ImplRadiosityMesh() {return Impl.DoesSolutionExist; }
 
             /// <summary>
             /// <para>--- native routine args: node (INode *) returns: Whether the specified node has a mesh ---</para>
@@ -295,7 +295,7 @@ namespace Autodesk.Max
             /// A node that is not a proxy reaches the native call as null.
             /// </summary>
             public bool DoesMeshExist(Autodesk.Max.IINode node) { return InvokeRequired ? (bool)Invoke(new DoesMeshExistHandler(DoesMeshExist_ImplRadiosityMesh), new object[] {node} ) : DoesMeshExist_ImplRadiosityMesh(node); }
-            private bool DoesMeshExist_ImplRadiosityMesh(Autodesk.Max.IINode node) {return (bool)Impl.DoesMeshExist((node as IImplementable) != null ? ((node as IImplementable)?.Implementation as IINode) : null); }
+            private bool DoesMeshExist_ImplRadiosityMesh(Autodesk.Max.IINode node) {return Impl.DoesMeshExist(node != null ? ((node as IImplementable)?.Implementation as IINode) : null); }
 
             /// <summary>
             /// <para>--- native routine args: t (int), node (INode *), rendering (bool) returns: Whether the mesh for the given node is valid ---</para>
@@ -305,7 +305,7 @@ namespace Autodesk.Max
             /// The time t is passed as a plain int, together with the node and the rendering flag.
             /// </summary>
             public bool IsMeshValid(int t, Autodesk.Max.IINode node, bool rendering) { return InvokeRequired ? (bool)Invoke(new IsMeshValidHandler(IsMeshValid_ImplRadiosityMesh), new object[] {t, node, rendering} ) : IsMeshValid_ImplRadiosityMesh(t, node, rendering); }
-            private bool IsMeshValid_ImplRadiosityMesh(int t, Autodesk.Max.IINode node, bool rendering) {return (bool)Impl.IsMeshValid(t, (node as IImplementable) != null ? ((node as IImplementable)?.Implementation as IINode) : null, rendering); }
+            private bool IsMeshValid_ImplRadiosityMesh(int t, Autodesk.Max.IINode node, bool rendering) {return Impl.IsMeshValid(t, node != null ? ((node as IImplementable)?.Implementation as IINode) : null, rendering); }
 
             /// <summary>
             /// <para>--- native routine args: t (int), node (INode *) returns: The mesh validity interval for the given node ---</para>
@@ -316,7 +316,7 @@ namespace Autodesk.Max
             /// synchronizer.
             /// </summary>
             public Autodesk.Max.IInterval GetValidity(int t, Autodesk.Max.IINode node) { var retvalue = InvokeRequired ? (Autodesk.Max.IInterval)Invoke(new GetValidityHandler(GetValidity_ImplRadiosityMesh), new object[] {t, node} ) : GetValidity_ImplRadiosityMesh(t, node); return (retvalue == null) ? null : new Autodesk.Max.Remoting.RInterval(retvalue, __Sync); }
-            private IInterval GetValidity_ImplRadiosityMesh(int t, Autodesk.Max.IINode node) {return (IInterval)Impl.GetValidity(t, (node as IImplementable) != null ? ((node as IImplementable)?.Implementation as IINode) : null); }
+            private IInterval GetValidity_ImplRadiosityMesh(int t, Autodesk.Max.IINode node) {return Impl.GetValidity(t, node != null ? ((node as IImplementable)?.Implementation as IINode) : null); }
 
             /// <summary>
             /// <para>--- native routine args: t (int), rgc (RendGlobalContext *) returns: Whether any meshes were recreated ---</para>
@@ -327,7 +327,7 @@ namespace Autodesk.Max
             /// null.
             /// </summary>
             public bool CreateMeshes(int t, Autodesk.Max.IRenderGlobalContext rgc) { return InvokeRequired ? (bool)Invoke(new CreateMeshesHandler(CreateMeshes_ImplRadiosityMesh), new object[] {t, rgc} ) : CreateMeshes_ImplRadiosityMesh(t, rgc); }
-            private bool CreateMeshes_ImplRadiosityMesh(int t, Autodesk.Max.IRenderGlobalContext rgc) {return (bool)Impl.CreateMeshes(t, (rgc as IImplementable) != null ? ((rgc as IImplementable)?.Implementation as IRenderGlobalContext) : null); }
+            private bool CreateMeshes_ImplRadiosityMesh(int t, Autodesk.Max.IRenderGlobalContext rgc) {return Impl.CreateMeshes(t, rgc != null ? ((rgc as IImplementable)?.Implementation as IRenderGlobalContext) : null); }
 
             /// <summary>
             /// <para>--- native routine args: node (INode *), mesh (Mesh &), validity (Interval *) returns: Whether meshPtr was modified. ---</para>
@@ -345,7 +345,7 @@ namespace Autodesk.Max
             /// Node and validity are unwrapped to their native objects. The mesh reference is
             /// passed through as it stands so the native call can replace it.
             /// </summary>
-            private bool GetMesh_ImplRadiosityMesh(Autodesk.Max.IINode node, ref Autodesk.Max.IMesh  mesh, Autodesk.Max.IInterval validity) {return (bool)Impl.GetMesh((node as IImplementable) != null ? ((node as IImplementable)?.Implementation as IINode) : null, ref mesh, (validity as IImplementable) != null ? ((validity as IImplementable)?.Implementation as IInterval) : null); }
+            private bool GetMesh_ImplRadiosityMesh(Autodesk.Max.IINode node, ref Autodesk.Max.IMesh  mesh, Autodesk.Max.IInterval validity) {return Impl.GetMesh(node != null ? ((node as IImplementable)?.Implementation as IINode) : null, ref mesh, validity != null ? ((validity as IImplementable)?.Implementation as IInterval) : null); }
 
             /// <summary>
             /// <para>--- native routine args: node (INode *), mesh (Mesh &) returns: Whether meshPtr was modified. ---</para>
@@ -357,7 +357,7 @@ namespace Autodesk.Max
             /// Invoke.
             /// </summary>
             public bool GetMesh(Autodesk.Max.IINode node, ref Autodesk.Max.IMesh mesh) { if (InvokeRequired) { var args = new object[] { node, mesh}; var retvalue = Invoke(new GetMeshHandler_(GetMesh_ImplRadiosityMesh), args); mesh = (Autodesk.Max.IMesh)args[1]; return (bool)retvalue; } else { return GetMesh_ImplRadiosityMesh(node, ref mesh); } }
-            private bool GetMesh_ImplRadiosityMesh(Autodesk.Max.IINode node, ref Autodesk.Max.IMesh  mesh) {return (bool)Impl.GetMesh((node as IImplementable) != null ? ((node as IImplementable)?.Implementation as IINode) : null, ref mesh); }
+            private bool GetMesh_ImplRadiosityMesh(Autodesk.Max.IINode node, ref Autodesk.Max.IMesh  mesh) {return Impl.GetMesh(node != null ? ((node as IImplementable)?.Implementation as IINode) : null, ref mesh); }
 
             /// <summary>
             /// <para>--- native routine args: node (INode *), TM (Matrix3 &), validity (Interval *) returns: Whether tmPtr was modified. ---</para>
@@ -368,7 +368,7 @@ namespace Autodesk.Max
             /// objects receive the results, because a non-proxy is replaced by null.
             /// </summary>
             public bool GetMeshTM(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM, Autodesk.Max.IInterval validity) { return InvokeRequired ? (bool)Invoke(new GetMeshTMHandler(GetMeshTM_ImplRadiosityMesh), new object[] {node, TM, validity} ) : GetMeshTM_ImplRadiosityMesh(node, TM, validity); }
-            private bool GetMeshTM_ImplRadiosityMesh(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM, Autodesk.Max.IInterval validity) {return (bool)Impl.GetMeshTM((node as IImplementable) != null ? ((node as IImplementable)?.Implementation as IINode) : null, (TM as IImplementable) != null ? ((TM as IImplementable)?.Implementation as IMatrix3) : null, (validity as IImplementable) != null ? ((validity as IImplementable)?.Implementation as IInterval) : null); }
+            private bool GetMeshTM_ImplRadiosityMesh(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM, Autodesk.Max.IInterval validity) {return Impl.GetMeshTM(node != null ? ((node as IImplementable)?.Implementation as IINode) : null, TM != null ? ((TM as IImplementable)?.Implementation as IMatrix3) : null, validity != null ? ((validity as IImplementable)?.Implementation as IInterval) : null); }
 
             /// <summary>
             /// <para>--- native routine args: node (INode *), TM (Matrix3 &) returns: Whether tmPtr was modified. ---</para>
@@ -378,7 +378,7 @@ namespace Autodesk.Max
             /// Same unwrapping rules as the three-argument GetMeshTM, without a validity interval.
             /// </summary>
             public bool GetMeshTM(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM) { return InvokeRequired ? (bool)Invoke(new GetMeshTMHandler_(GetMeshTM_ImplRadiosityMesh), new object[] {node, TM} ) : GetMeshTM_ImplRadiosityMesh(node, TM); }
-            private bool GetMeshTM_ImplRadiosityMesh(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM) {return (bool)Impl.GetMeshTM((node as IImplementable) != null ? ((node as IImplementable)?.Implementation as IINode) : null, (TM as IImplementable) != null ? ((TM as IImplementable)?.Implementation as IMatrix3) : null); }
+            private bool GetMeshTM_ImplRadiosityMesh(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM) {return Impl.GetMeshTM(node != null ? ((node as IImplementable)?.Implementation as IINode) : null, TM != null ? ((TM as IImplementable)?.Implementation as IMatrix3) : null); }
 
             /// <summary>
             /// <para>--- native routine args: node (INode *), TM (Matrix3 &), meshValid (Interval &), tmValid (Interval &) returns: The mesh, or null ---</para>
@@ -390,7 +390,7 @@ namespace Autodesk.Max
             /// synchronizer.
             /// </summary>
             public Autodesk.Max.IMesh GetMeshAndTM(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM, Autodesk.Max.IInterval meshValid, Autodesk.Max.IInterval tmValid) { var retvalue = InvokeRequired ? (Autodesk.Max.IMesh)Invoke(new GetMeshAndTMHandler(GetMeshAndTM_ImplRadiosityMesh), new object[] {node, TM, meshValid, tmValid} ) : GetMeshAndTM_ImplRadiosityMesh(node, TM, meshValid, tmValid); return (retvalue == null) ? null : new Autodesk.Max.Remoting.RMesh(retvalue, __Sync); }
-            private IMesh GetMeshAndTM_ImplRadiosityMesh(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM, Autodesk.Max.IInterval meshValid, Autodesk.Max.IInterval tmValid) {return (IMesh)Impl.GetMeshAndTM((node as IImplementable) != null ? ((node as IImplementable)?.Implementation as IINode) : null, (TM as IImplementable) != null ? ((TM as IImplementable)?.Implementation as IMatrix3) : null, (meshValid as IImplementable) != null ? ((meshValid as IImplementable)?.Implementation as IInterval) : null, (tmValid as IImplementable) != null ? ((tmValid as IImplementable)?.Implementation as IInterval) : null); }
+            private IMesh GetMeshAndTM_ImplRadiosityMesh(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM, Autodesk.Max.IInterval meshValid, Autodesk.Max.IInterval tmValid) {return Impl.GetMeshAndTM(node != null ? ((node as IImplementable)?.Implementation as IINode) : null, TM != null ? ((TM as IImplementable)?.Implementation as IMatrix3) : null, meshValid != null ? ((meshValid as IImplementable)?.Implementation as IInterval) : null, tmValid != null ? ((tmValid as IImplementable)?.Implementation as IInterval) : null); }
 
             /// <summary>
             /// <para>--- native routine args: node (INode *), TM (Matrix3 &), meshValid (Interval &) returns: The mesh, or null ---</para>
@@ -401,7 +401,7 @@ namespace Autodesk.Max
             /// handler delegate because delegates cannot be overloaded by signature.
             /// </summary>
             public Autodesk.Max.IMesh GetMeshAndTM(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM, Autodesk.Max.IInterval meshValid) { var retvalue = InvokeRequired ? (Autodesk.Max.IMesh)Invoke(new GetMeshAndTMHandler_(GetMeshAndTM_ImplRadiosityMesh), new object[] {node, TM, meshValid} ) : GetMeshAndTM_ImplRadiosityMesh(node, TM, meshValid); return (retvalue == null) ? null : new Autodesk.Max.Remoting.RMesh(retvalue, __Sync); }
-            private IMesh GetMeshAndTM_ImplRadiosityMesh(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM, Autodesk.Max.IInterval meshValid) {return (IMesh)Impl.GetMeshAndTM((node as IImplementable) != null ? ((node as IImplementable)?.Implementation as IINode) : null, (TM as IImplementable) != null ? ((TM as IImplementable)?.Implementation as IMatrix3) : null, (meshValid as IImplementable) != null ? ((meshValid as IImplementable)?.Implementation as IInterval) : null); }
+            private IMesh GetMeshAndTM_ImplRadiosityMesh(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM, Autodesk.Max.IInterval meshValid) {return Impl.GetMeshAndTM(node != null ? ((node as IImplementable)?.Implementation as IINode) : null, TM != null ? ((TM as IImplementable)?.Implementation as IMatrix3) : null, meshValid != null ? ((meshValid as IImplementable)?.Implementation as IInterval) : null); }
 
             /// <summary>
             /// <para>--- native routine args: node (INode *), TM (Matrix3 &) returns: The mesh, or null ---</para>
@@ -411,7 +411,7 @@ namespace Autodesk.Max
             /// The two-argument form returns the mesh and fills only TM.
             /// </summary>
             public Autodesk.Max.IMesh GetMeshAndTM(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM) { var retvalue = InvokeRequired ? (Autodesk.Max.IMesh)Invoke(new GetMeshAndTMHandler__(GetMeshAndTM_ImplRadiosityMesh), new object[] {node, TM} ) : GetMeshAndTM_ImplRadiosityMesh(node, TM); return (retvalue == null) ? null : new Autodesk.Max.Remoting.RMesh(retvalue, __Sync); }
-            private IMesh GetMeshAndTM_ImplRadiosityMesh(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM) {return (IMesh)Impl.GetMeshAndTM((node as IImplementable) != null ? ((node as IImplementable)?.Implementation as IINode) : null, (TM as IImplementable) != null ? ((TM as IImplementable)?.Implementation as IMatrix3) : null); }
+            private IMesh GetMeshAndTM_ImplRadiosityMesh(Autodesk.Max.IINode node, Autodesk.Max.IMatrix3 TM) {return Impl.GetMeshAndTM(node != null ? ((node as IImplementable)?.Implementation as IINode) : null, TM != null ? ((TM as IImplementable)?.Implementation as IMatrix3) : null); }
 
         }
     }
@@ -433,12 +433,12 @@ namespace Autodesk.Max
             public RRadioControl(IRadioControl impl, ISynchronizeInvoke sync) : base(impl, sync) { }
             public int State
             {
-                get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.State)); return (int)Impl.State; }
+                get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.State)); return Impl.State; }
                 set { if (InvokeRequired) { Invoke(new System.Action(() => this.State = value)); return; } Impl.State = value; }
             }
             public int BtnCount
             {
-                get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BtnCount)); return (int)Impl.BtnCount; }
+                get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.BtnCount)); return Impl.BtnCount; }
                 set { if (InvokeRequired) { Invoke(new System.Action(() => this.BtnCount = value)); return; } Impl.BtnCount = value; }
             }
             public Autodesk.Max.MaxSDK.IArray<Autodesk.Max.IIPoint2> Offsets
@@ -477,7 +477,7 @@ namespace Autodesk.Max
             /// <summary>
             /// Implements IImplementable
             /// </summary>
-            public object Implementation { get { return (impl as IImplementable).Implementation; } }
+            public object Implementation { get { return impl.Implementation; } }
             /// <summary>
             /// Gets a native pointer to the implementation object.
             /// </summary>
@@ -493,7 +493,7 @@ namespace Autodesk.Max
             /// <summary>
             /// Implements IEquatable<IRandom>
             /// </summary>
-            public bool Equals(IRandom other) { return (other == null) ? false : Implementation.Equals((other as IImplementable).Implementation); }
+            public bool Equals(IRandom other) { return (other == null) ? false : Implementation.Equals(other.Implementation); }
             /// <summary>
             /// <para>--- native routine args: seed (ULONG) returns: None ---</para>
             /// </summary>
@@ -513,7 +513,7 @@ namespace Autodesk.Max
             /// Per the native description the value has 15 bits, so it lies in 0 to 32767.
             /// </summary>
             public int Rand { get { return InvokeRequired ? (int)Invoke(new RandHandler(Rand_ImplRandom), new object[] { } ) : Rand_ImplRandom(); } }
-            private int Rand_ImplRandom() {return (int)Impl.Rand; }
+            private int Rand_ImplRandom() {return Impl.Rand; }
 
             /// <summary>
             /// <para>--- native routine args: max_exclusive (int), min_inclusive (int) returns: integer within range, exclusive on max, inclusive on min ---</para>
@@ -524,7 +524,7 @@ namespace Autodesk.Max
             /// inclusive. For example, Get(10, 2) yields 2 through 9.
             /// </summary>
             public int Get(int max_exclusive, int min_inclusive) { return InvokeRequired ? (int)Invoke(new GetHandler(Get_ImplRandom), new object[] {max_exclusive, min_inclusive} ) : Get_ImplRandom(max_exclusive, min_inclusive); }
-            private int Get_ImplRandom(int max_exclusive, int min_inclusive) {return (int)Impl.Get(max_exclusive, min_inclusive); }
+            private int Get_ImplRandom(int max_exclusive, int min_inclusive) {return Impl.Get(max_exclusive, min_inclusive); }
 
             /// <summary>
             /// <para>--- native routine args: max_exclusive (float), min_inclusive (float) returns: float within range, exclusive on max, inclusive on min ---</para>
@@ -560,7 +560,7 @@ namespace Autodesk.Max
             /// <summary>
             /// Implements IImplementable
             /// </summary>
-            public object Implementation { get { return (impl as IImplementable).Implementation; } }
+            public object Implementation { get { return impl.Implementation; } }
             /// <summary>
             /// Gets a native pointer to the implementation object.
             /// </summary>
@@ -576,7 +576,7 @@ namespace Autodesk.Max
             /// <summary>
             /// Implements IEquatable<IRandGenerator>
             /// </summary>
-            public bool Equals(IRandGenerator other) { return (other == null) ? false : Implementation.Equals((other as IImplementable).Implementation); }
+            public bool Equals(IRandGenerator other) { return (other == null) ? false : Implementation.Equals(other.Implementation); }
             /// <summary>
             /// <para>--- native routine args: seed (ULONG) returns: None ---</para>
             /// </summary>
@@ -595,7 +595,7 @@ namespace Autodesk.Max
             /// Unlike RRandom.Rand, the result here is unsigned.
             /// </summary>
             public uint Rand { get { return InvokeRequired ? (uint)Invoke(new RandHandler(Rand_ImplRandGenerator), new object[] { } ) : Rand_ImplRandGenerator(); } }
-            private uint Rand_ImplRandGenerator() {return (uint)Impl.Rand; }
+            private uint Rand_ImplRandGenerator() {return Impl.Rand; }
 
             /// <summary>
             /// <para>--- native getter: None returns: returns -1 or 1 ---</para>
@@ -605,7 +605,7 @@ namespace Autodesk.Max
             /// Per the native description the result is only ever -1 or 1.
             /// </summary>
             public int RandSign { get { return InvokeRequired ? (int)Invoke(new RandSignHandler(RandSign_ImplRandGenerator), new object[] { } ) : RandSign_ImplRandGenerator(); } }
-            private int RandSign_ImplRandGenerator() {return (int)Impl.RandSign; }
+            private int RandSign_ImplRandGenerator() {return Impl.RandSign; }
 
             /// <summary>
             /// <para>--- native routine args: None returns: Single precision call: 0 .. 1 ---</para>
@@ -641,7 +641,7 @@ namespace Autodesk.Max
             /// return 0, 1, 2 or 3.
             /// </summary>
             public int Rand0X(int maxnum) { return InvokeRequired ? (int)Invoke(new Rand0XHandler(Rand0X_ImplRandGenerator), new object[] {maxnum} ) : Rand0X_ImplRandGenerator(maxnum); }
-            private int Rand0X_ImplRandGenerator(int maxnum) {return (int)Impl.Rand0X(maxnum); }
+            private int Rand0X_ImplRandGenerator(int maxnum) {return Impl.Rand0X(maxnum); }
 
             /// <summary>
             /// <para>--- native getter: None returns: ---</para>
@@ -651,7 +651,7 @@ namespace Autodesk.Max
             /// Marshalled like the other getters. The native result is returned unchanged.
             /// </summary>
             public bool Valid { get { return InvokeRequired ? (bool)Invoke(new ValidHandler(Valid_ImplRandGenerator), new object[] { } ) : Valid_ImplRandGenerator(); } }
-            private bool Valid_ImplRandGenerator() {return (bool)Impl.Valid; }
+            private bool Valid_ImplRandGenerator() {return Impl.Valid; }
 
         }
     }

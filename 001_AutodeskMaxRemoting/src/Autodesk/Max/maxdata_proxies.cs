@@ -40,7 +40,7 @@ namespace Autodesk.Max {
       private IValue ClassOfVf_ImplFaceSelectionValue(Autodesk.Max.IValue arg_list, int count) {
         // An argument that is not null but is not IImplementable makes the as cast yield null, and
         // reading Implementation on it throws.
-        return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue) ((arg_list as IImplementable).Implementation), count);
+        return Impl.ClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue) (arg_list.Implementation), count);
       }
       
       private delegate IValue IsKindOfVfHandler(Autodesk.Max.IValue arg_list, int count);
@@ -52,7 +52,7 @@ namespace Autodesk.Max {
         return new RValue(_result, __Sync);
       }
       private IValue IsKindOfVf_ImplFaceSelectionValue(Autodesk.Max.IValue arg_list, int count) {
-        return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue) ((arg_list as IImplementable).Implementation), count);
+        return Impl.IsKindOfVf(arg_list == null ? null : (Autodesk.Max.IValue) (arg_list.Implementation), count);
       }
       
       private delegate IValue SuperClassOfVfHandler(Autodesk.Max.IValue arg_list, int count);
@@ -64,7 +64,7 @@ namespace Autodesk.Max {
         return new RValue(_result, __Sync);
       }
       private IValue SuperClassOfVf_ImplFaceSelectionValue(Autodesk.Max.IValue arg_list, int count) {
-        return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue) ((arg_list as IImplementable).Implementation), count);
+        return Impl.SuperClassOfVf(arg_list == null ? null : (Autodesk.Max.IValue) (arg_list.Implementation), count);
       }
     }
     
@@ -91,7 +91,7 @@ namespace Autodesk.Max {
       public Object Implementation {
         // Implementation is taken from the wrapped object's own Implementation, so nested wrappers
         // resolve to the innermost object.
-        get { return ((IImplementable) impl).Implementation; }
+        get { return impl.Implementation; }
       }
       
       IntPtr INativeObject.NativePointer {
@@ -108,10 +108,10 @@ namespace Autodesk.Max {
         return this.Equals(obj as IFaceSmooth);
       }
       public bool Equals(IFaceSmooth other) {
-        if ((object) other == null) return false;
+        if (other == null) return false;
         // Equality compares the underlying implementations, not the proxy instances, so separate
         // wrappers of one object are equal.
-        return Implementation.Equals(((IImplementable) other).Implementation);
+        return Implementation.Equals(other.Implementation);
       }
       
       public uint F {
@@ -147,7 +147,7 @@ namespace Autodesk.Max {
         Apply_ImplFaceSmooth(ff);
       }
       private void Apply_ImplFaceSmooth(IFace ff) {
-        Impl.Apply(ff == null ? null : (IFace) ((ff as IImplementable).Implementation));
+        Impl.Apply(ff == null ? null : (IFace) (ff.Implementation));
       }
       
       /// <summary>
@@ -168,7 +168,7 @@ namespace Autodesk.Max {
       private void Apply_ImplFaceSmooth(IFaceSmooth fs) {
         // The source is unwrapped to its implementation so the native object receives its own type
         // rather than a proxy.
-        Impl.Apply(fs == null ? null : (IFaceSmooth) ((fs as IImplementable).Implementation));
+        Impl.Apply(fs == null ? null : (IFaceSmooth) (fs.Implementation));
       }
     }
     
@@ -215,13 +215,13 @@ namespace Autodesk.Max {
       public  ICharStream Log {
         get { if (InvokeRequired) return (ICharStream)Invoke(new System.Func<ICharStream>(() => this.Log)); var v_ = Impl.Log; return v_ == null ? null : new RCharStream(v_, __Sync); }
         // The setter accepts any ICharStream; it is unwrapped through IImplementable.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Log = value)); return; } Impl.Log = value == null ? null : (ICharStream) ((IImplementable) value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Log = value)); return; } Impl.Log = value == null ? null : (ICharStream) value.Implementation; }
       }
       
       public  IParser Reader {
         get { if (InvokeRequired) return (IParser)Invoke(new System.Func<IParser>(() => this.Reader)); var v_ = Impl.Reader; return v_ == null ? null : new RParser(v_, __Sync); }
         // Same rule as Log: any IParser is accepted when setting.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Reader = value)); return; } Impl.Reader = value == null ? null : (IParser) ((IImplementable) value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Reader = value)); return; } Impl.Reader = value == null ? null : (IParser) value.Implementation; }
       }
       
       /// <summary>
@@ -494,7 +494,7 @@ namespace Autodesk.Max {
       public virtual void Dispose() {}
       
       public Object Implementation {
-        get { return ((IImplementable) impl).Implementation; }
+        get { return impl.Implementation; }
       }
       
       IntPtr INativeObject.NativePointer {
@@ -509,8 +509,8 @@ namespace Autodesk.Max {
       public bool Equals(IFilterList other) {
         // The cast to object makes the null test a reference check even if an equality operator is
         // defined.
-        if ((object) other == null) return false;
-        return Implementation.Equals(((IImplementable) other).Implementation);
+        if (other == null) return false;
+        return Implementation.Equals(other.Implementation);
       }
       
       private delegate void AppendHandler(string name);
@@ -544,7 +544,7 @@ namespace Autodesk.Max {
       }
       private void Append_ImplFilterList(IFilterList filters) {
         // The other list is unwrapped so the native list appends from its own implementation.
-        Impl.Append(filters == null ? null : (IFilterList) ((filters as IImplementable).Implementation));
+        Impl.Append(filters == null ? null : (IFilterList) (filters.Implementation));
       }
       
       /// <summary>
@@ -649,7 +649,7 @@ namespace Autodesk.Max {
       public virtual void Dispose() {}
       
       public Object Implementation {
-        get { return ((IImplementable) impl).Implementation; }
+        get { return impl.Implementation; }
       }
       
       IntPtr INativeObject.NativePointer {
@@ -662,8 +662,8 @@ namespace Autodesk.Max {
         return this.Equals(obj as IFilterManager);
       }
       public bool Equals(IFilterManager other) {
-        if ((object) other == null) return false;
-        return Implementation.Equals(((IImplementable) other).Implementation);
+        if (other == null) return false;
+        return Implementation.Equals(other.Implementation);
       }
       
       public  IFLT_FilterList FltList {
@@ -794,7 +794,7 @@ namespace Autodesk.Max {
       private bool RenderFilter_ImplFilterManager(IntPtr hWnd, IImageFilterInfo ii, IBitmap map, IBitmap foreMap) {
         // Each of the three object arguments is unwrapped independently, and any of them may be
         // null.
-        return Impl.RenderFilter(hWnd, ii == null ? null : (Autodesk.Max.IImageFilterInfo) ((ii as IImplementable).Implementation), map == null ? null : (Autodesk.Max.IBitmap) ((map as IImplementable).Implementation), foreMap == null ? null : (Autodesk.Max.IBitmap) ((foreMap as IImplementable).Implementation));
+        return Impl.RenderFilter(hWnd, ii == null ? null : (Autodesk.Max.IImageFilterInfo) (ii.Implementation), map == null ? null : (Autodesk.Max.IBitmap) (map.Implementation), foreMap == null ? null : (Autodesk.Max.IBitmap) (foreMap.Implementation));
       }
       
       private delegate bool SelectImageFilterHandler(IntPtr hWnd, IImageFilterInfo ii);
@@ -806,7 +806,7 @@ namespace Autodesk.Max {
         return SelectImageFilter_ImplFilterManager(hWnd, ii);
       }
       private bool SelectImageFilter_ImplFilterManager(IntPtr hWnd, IImageFilterInfo ii) {
-        return Impl.SelectImageFilter(hWnd, ii == null ? null : (Autodesk.Max.IImageFilterInfo) ((ii as IImplementable).Implementation));
+        return Impl.SelectImageFilter(hWnd, ii == null ? null : (Autodesk.Max.IImageFilterInfo) (ii.Implementation));
       }
       
       private delegate void ListMaskOptionsHandler(IntPtr hWnd, int item);
@@ -836,7 +836,7 @@ namespace Autodesk.Max {
         UpdateFilter_ImplFilterManager(ii);
       }
       private void UpdateFilter_ImplFilterManager(IImageFilterInfo ii) {
-        Impl.UpdateFilter(ii == null ? null : (Autodesk.Max.IImageFilterInfo) ((ii as IImplementable).Implementation));
+        Impl.UpdateFilter(ii == null ? null : (Autodesk.Max.IImageFilterInfo) (ii.Implementation));
       }
     }
     
@@ -850,13 +850,13 @@ namespace Autodesk.Max {
       public  IReferenceMaker Rm {
         get { if (InvokeRequired) return (IReferenceMaker)Invoke(new System.Func<IReferenceMaker>(() => this.Rm)); var v_ = Impl.Rm; return v_ == null ? null : new RReferenceMaker(v_, __Sync); }
         // Setting accepts any IReferenceMaker; it is unwrapped through IImplementable.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rm = value)); return; } Impl.Rm = value == null ? null : (IReferenceMaker) ((IImplementable) value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Rm = value)); return; } Impl.Rm = value == null ? null : (IReferenceMaker) value.Implementation; }
       }
       
       public  ICustAttrib TargCa {
         get { if (InvokeRequired) return (ICustAttrib)Invoke(new System.Func<ICustAttrib>(() => this.TargCa)); var v_ = Impl.TargCa; return v_ == null ? null : new RCustAttrib(v_, __Sync); }
         // Setting accepts any ICustAttrib.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => this.TargCa = value)); return; } Impl.TargCa = value == null ? null : (ICustAttrib) ((IImplementable) value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.TargCa = value)); return; } Impl.TargCa = value == null ? null : (ICustAttrib) value.Implementation; }
       }
     }
     
@@ -870,7 +870,7 @@ namespace Autodesk.Max {
       public  IValue Result {
         get { if (InvokeRequired) return (IValue)Invoke(new System.Func<IValue>(() => this.Result)); var v_ = Impl.Result; return v_ == null ? null : new RValue(v_, __Sync); }
         // Setting accepts any IValue; it is unwrapped through IImplementable.
-        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = value == null ? null : (IValue) ((IImplementable) value).Implementation; }
+        set { if (InvokeRequired) { Invoke(new System.Action(() => this.Result = value)); return; } Impl.Result = value == null ? null : (IValue) value.Implementation; }
       }
     }
   }

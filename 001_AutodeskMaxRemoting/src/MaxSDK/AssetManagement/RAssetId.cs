@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
             {
                 // This is the inner implementation of the wrapped object, so wrapping a proxy
                 // inside another proxy still resolves to the same underlying object.
-                return ((IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
             {
                 return false;
             }
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
     }
 }

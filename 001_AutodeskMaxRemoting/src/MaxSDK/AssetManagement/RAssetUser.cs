@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         {
             // The argument must implement IImplementable. A plain IAssetUser that is not a proxy
             // makes this cast throw InvalidCastException.
-            return this.Impl.Assign(((assetU != null) ? ((IAssetUser)((IImplementable)(assetU)).Implementation) : null));
+            return this.Impl.Assign(((assetU != null) ? ((IAssetUser)((assetU)).Implementation) : null));
         }
         
         public IAssetId Id_
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         {
             // A non-null path must implement IImplementable, because it is unwrapped before it
             // reaches the native call.
-            return this.Impl.GetFullFilePath(((filePath != null) ? ((Autodesk.Max.MaxSDK.Util.IPath)(((IImplementable)(filePath)).Implementation)) : null));
+            return this.Impl.GetFullFilePath(((filePath != null) ? ((Autodesk.Max.MaxSDK.Util.IPath)(((filePath)).Implementation)) : null));
         }
         
         public bool GetFullFilePath(ref string filePath)
@@ -261,7 +261,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         private IOResult Save_ImplAssetUser(IISave isave)
         {
             // A null isave is passed through as null; it is not turned into an error here.
-            return this.Impl.Save(((isave != null) ? ((IISave)(((IImplementable)(isave)).Implementation)) : null));
+            return this.Impl.Save(((isave != null) ? ((IISave)(((isave)).Implementation)) : null));
         }
         
         public bool ModifyCapitalizationOfFileName(string filename)

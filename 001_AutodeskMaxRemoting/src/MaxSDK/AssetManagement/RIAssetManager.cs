@@ -53,7 +53,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         {
             // A non-null path must be a proxy, meaning it implements IImplementable, or the cast
             // throws.
-            return this.Impl.GetAsset(((filename != null) ? ((Autodesk.Max.MaxSDK.Util.IPath)(((IImplementable)(filename)).Implementation)) : null), type, autoAcquire);
+            return this.Impl.GetAsset(((filename != null) ? ((Autodesk.Max.MaxSDK.Util.IPath)(((filename)).Implementation)) : null), type, autoAcquire);
         }
         
         public IAssetUser GetAsset(string filename, AssetType type, bool autoAcquire)
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         
         private IAssetUser GetAsset_ImplIAssetManager(IAssetId assetId)
         {
-            return this.Impl.GetAsset(((assetId != null) ? ((IAssetId)(((IImplementable)(assetId)).Implementation)) : null));
+            return this.Impl.GetAsset(((assetId != null) ? ((IAssetId)(((assetId)).Implementation)) : null));
         }
         
         /// <summary>
@@ -153,7 +153,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         {
             // The asset ID is unwrapped, so passing an RAssetId works. An IAssetId that is not a
             // proxy makes the cast throw.
-            return this.Impl.ReleaseReference(((assetId != null) ? ((IAssetId)(((IImplementable)(assetId)).Implementation)) : null));
+            return this.Impl.ReleaseReference(((assetId != null) ? ((IAssetId)(((assetId)).Implementation)) : null));
         }
         
         public bool ReleaseReference(string guid_string)
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         
         private bool AddReference_ImplIAssetManager(IAssetId assetid)
         {
-            return this.Impl.AddReference(((assetid != null) ? ((IAssetId)(((IImplementable)(assetid)).Implementation)) : null));
+            return this.Impl.AddReference(((assetid != null) ? ((IAssetId)(((assetid)).Implementation)) : null));
         }
         
         public bool AddReference(string guid_string)
@@ -221,7 +221,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         
         private string AssetIdToString_ImplIAssetManager(IAssetId assetId)
         {
-            return this.Impl.AssetIdToString(((assetId != null) ? ((IAssetId)(((IImplementable)(assetId)).Implementation)) : null));
+            return this.Impl.AssetIdToString(((assetId != null) ? ((IAssetId)(((assetId)).Implementation)) : null));
         }
         
         /// <summary>
@@ -242,7 +242,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         
         private bool StringToAssetId_ImplIAssetManager(string string_, IAssetId assetId)
         {
-            return this.Impl.StringToAssetId(string_, ((assetId != null) ? ((IAssetId)(((IImplementable)(assetId)).Implementation)) : null));
+            return this.Impl.StringToAssetId(string_, ((assetId != null) ? ((IAssetId)(((assetId)).Implementation)) : null));
         }
         
         public IOResult LoadAsset(IILoad iload, IAssetUser assetUser)
@@ -260,7 +260,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         private IOResult LoadAsset_ImplIAssetManager(IILoad iload, IAssetUser assetUser)
         {
             // Both arguments are unwrapped separately, and either one may be null.
-            return this.Impl.LoadAsset(((iload != null) ? ((IILoad)(((IImplementable)(iload)).Implementation)) : null), ((assetUser != null) ? ((IAssetUser)(((IImplementable)(assetUser)).Implementation)) : null));
+            return this.Impl.LoadAsset(((iload != null) ? ((IILoad)(((iload)).Implementation)) : null), ((assetUser != null) ? ((IAssetUser)(((assetUser)).Implementation)) : null));
         }
         
         public void RemapLoadedAssetID(IAssetId assetId)
@@ -277,7 +277,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         
         private void RemapLoadedAssetID_ImplIAssetManager(IAssetId assetId)
         {
-            this.Impl.RemapLoadedAssetID(((assetId != null) ? ((IAssetId)(((IImplementable)(assetId)).Implementation)) : null));
+            this.Impl.RemapLoadedAssetID(((assetId != null) ? ((IAssetId)(((assetId)).Implementation)) : null));
         }
         
         public void RegisterAssetMetaData(IAssetId assetId, string filename, AssetType type)
@@ -294,7 +294,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         
         private void RegisterAssetMetaData_ImplIAssetManager(IAssetId assetId, string filename, AssetType type)
         {
-            this.Impl.RegisterAssetMetaData(((assetId != null) ? ((IAssetId)(((IImplementable)(assetId)).Implementation)) : null), filename, type);
+            this.Impl.RegisterAssetMetaData(((assetId != null) ? ((IAssetId)(((assetId)).Implementation)) : null), filename, type);
         }
         
         public IOResult Save(IISave isave)
@@ -311,7 +311,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         
         private IOResult Save_ImplIAssetManager(IISave isave)
         {
-            return this.Impl.Save(((isave != null) ? ((IISave)(((IImplementable)(isave)).Implementation)) : null));
+            return this.Impl.Save(((isave != null) ? ((IISave)(((isave)).Implementation)) : null));
         }
         
         public IOResult Load(IILoad iload)
@@ -328,7 +328,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         
         private IOResult Load_ImplIAssetManager(IILoad iload)
         {
-            return this.Impl.Load(((iload != null) ? ((IILoad)(((IImplementable)(iload)).Implementation)) : null));
+            return this.Impl.Load(((iload != null) ? ((IILoad)(((iload)).Implementation)) : null));
         }
         
         /// <summary>
@@ -349,7 +349,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         
         private void PreSave_ImplIAssetManager(IISave isave)
         {
-            this.Impl.PreSave(((isave != null) ? ((IISave)(((IImplementable)(isave)).Implementation)) : null));
+            this.Impl.PreSave(((isave != null) ? ((IISave)(((isave)).Implementation)) : null));
         }
         
         public void PreLoad(IILoad iload)
@@ -366,7 +366,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         
         private void PreLoad_ImplIAssetManager(IILoad iload)
         {
-            this.Impl.PreLoad(((iload != null) ? ((IILoad)(((IImplementable)(iload)).Implementation)) : null));
+            this.Impl.PreLoad(((iload != null) ? ((IILoad)(((iload)).Implementation)) : null));
         }
         
         public void PostLoad(IILoad iload)
@@ -383,7 +383,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
         
         private void PostLoad_ImplIAssetManager(IILoad iload)
         {
-            this.Impl.PostLoad(((iload != null) ? ((IILoad)(((IImplementable)(iload)).Implementation)) : null));
+            this.Impl.PostLoad(((iload != null) ? ((IILoad)(((iload)).Implementation)) : null));
         }
         
         /// <summary>
@@ -396,7 +396,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.AssetManagement
             {
                 return false;
             }
-            return this.Implementation.Equals(((IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         
         private delegate bool AddReferenceHandler(IAssetId assetid);

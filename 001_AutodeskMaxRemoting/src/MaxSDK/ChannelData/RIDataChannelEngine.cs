@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
             // A null argument passes through as null. Any other argument must implement
             // IImplementable, otherwise the `as` yields null and the member access throws
             // NullReferenceException.
-            Impl.InputType(data==null?null:(Autodesk.Max.MaxSDK.ChannelData.IIOutputData)((data as IImplementable).Implementation));
+            Impl.InputType(data==null?null:(Autodesk.Max.MaxSDK.ChannelData.IIOutputData)(data.Implementation));
         }
         public bool ValidConditions(ref string errorString) {
             if (InvokeRequired) {
@@ -142,7 +142,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
         private void SetPerInstanceData_ImplIDataChannelEngine(Autodesk.Max.MaxSDK.IArray<int> data) {
             // The array proxy is unwrapped to its native Implementation before the call, with null
             // kept as null, the same way as in InputType.
-            Impl.SetPerInstanceData(data==null?null:(Autodesk.Max.MaxSDK.IArray<int>)((data as IImplementable).Implementation));
+            Impl.SetPerInstanceData(data==null?null:(Autodesk.Max.MaxSDK.IArray<int>)(data.Implementation));
         }
         public bool ForceAsInputEngine {
             get {
@@ -180,7 +180,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
         private IInterface_ID Id_ImplBaseInterface() {
             // Impl is viewed as IBaseInterface so the base interface's member is reached rather
             // than anything the engine interface declares.
-            return (Impl as IBaseInterface).Id;
+            return Impl.Id;
         }
         Autodesk.Max.BaseInterface.LifetimeType IBaseInterface.LifetimeControl {
             get {
@@ -190,7 +190,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
             }
         }
         private Autodesk.Max.BaseInterface.LifetimeType LifetimeControl_ImplBaseInterface() {
-            return (Impl as IBaseInterface).LifetimeControl;
+            return Impl.LifetimeControl;
         }
         bool IBaseInterface.RegisterNotifyCallback(IInterfaceNotifyCallback incb) {
             if (InvokeRequired)
@@ -200,7 +200,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
         private bool RegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
             // The callback proxy is unwrapped to the native callback, so the engine registers the
             // underlying object rather than this wrapper. Null passes through as null.
-            return (Impl as IBaseInterface).RegisterNotifyCallback(incb==null?null:(IInterfaceNotifyCallback)((incb as IImplementable).Implementation));
+            return Impl.RegisterNotifyCallback(incb==null?null:(IInterfaceNotifyCallback)(incb.Implementation));
         }
         void IBaseInterface.UnRegisterNotifyCallback(IInterfaceNotifyCallback incb) {
             if (InvokeRequired) {
@@ -210,17 +210,17 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
             }
         }
         private void UnRegisterNotifyCallback_ImplBaseInterface(IInterfaceNotifyCallback incb) {
-            (Impl as IBaseInterface).UnRegisterNotifyCallback(incb==null?null:(IInterfaceNotifyCallback)((incb as IImplementable).Implementation));
+            Impl.UnRegisterNotifyCallback(incb==null?null:(IInterfaceNotifyCallback)(incb.Implementation));
         }
         IBaseInterface IBaseInterface.AcquireInterface {
             get {
                 // Utilities.UpCast rewraps the returned native interface with __Sync, so callers
                 // receive a proxy and not the raw object.
-                return (IBaseInterface)Utilities.UpCast((object)(InvokeRequired ? (IBaseInterface)Invoke(new AcquireInterfaceHandlerAutodesk_Max_IBaseInterface(AcquireInterface_ImplBaseInterface), new object[] {}) : AcquireInterface_ImplBaseInterface()), __Sync);
+                return (IBaseInterface)Utilities.UpCast((InvokeRequired ? (IBaseInterface)Invoke(new AcquireInterfaceHandlerAutodesk_Max_IBaseInterface(AcquireInterface_ImplBaseInterface), new object[] {}) : AcquireInterface_ImplBaseInterface()), __Sync);
             }
         }
         private IBaseInterface AcquireInterface_ImplBaseInterface() {
-            return (Impl as IBaseInterface).AcquireInterface;
+            return Impl.AcquireInterface;
         }
         void IBaseInterface.ReleaseInterface() {
             if (InvokeRequired) {
@@ -230,7 +230,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
             }
         }
         private void ReleaseInterface_ImplBaseInterface() {
-            (Impl as IBaseInterface).ReleaseInterface();
+            Impl.ReleaseInterface();
         }
         void IBaseInterface.DeleteInterface() {
             if (InvokeRequired) {
@@ -240,15 +240,15 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
             }
         }
         private void DeleteInterface_ImplBaseInterface() {
-            (Impl as IBaseInterface).DeleteInterface();
+            Impl.DeleteInterface();
         }
         IBaseInterface IBaseInterface.CloneInterface(System.IntPtr remapDir) {
             // remapDir is passed through untouched as an IntPtr, and the clone is rewrapped
             // through UpCast with the same sync object.
-            return (IBaseInterface)Utilities.UpCast((object)(InvokeRequired ? (IBaseInterface)Invoke(new CloneInterfaceHandlerAutodesk_Max_IBaseInterface(CloneInterface_ImplBaseInterface), new object[] {remapDir}) : CloneInterface_ImplBaseInterface(remapDir)), __Sync);
+            return (IBaseInterface)Utilities.UpCast((InvokeRequired ? (IBaseInterface)Invoke(new CloneInterfaceHandlerAutodesk_Max_IBaseInterface(CloneInterface_ImplBaseInterface), new object[] {remapDir}) : CloneInterface_ImplBaseInterface(remapDir)), __Sync);
         }
         private IBaseInterface CloneInterface_ImplBaseInterface(System.IntPtr remapDir) {
-            return (Impl as IBaseInterface).CloneInterface(remapDir);
+            return Impl.CloneInterface(remapDir);
         }
         /// <summary>
         /// Delegate names carry an IBaseInterface suffix to keep them apart from engine-level

@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
         /// Does nothing; the proxy never frees the native input data.
         /// </summary>
         public virtual void Dispose() {}
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         /// <summary>
         /// Equality and hashing follow the wrapped Implementation, as in the other proxies.
@@ -54,9 +54,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
             return Equals(obj as Autodesk.Max.MaxSDK.ChannelData.IIInputData);
         }
         public bool Equals(Autodesk.Max.MaxSDK.ChannelData.IIInputData other) {
-            if ((object)other == null)
+            if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         private delegate nint GetHandler();
         private delegate Autodesk.Max.MaxSDK.ChannelData.InputDataType GetType_Handler();

@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
         /// Does nothing; the native output data is not released here.
         /// </summary>
         public virtual void Dispose() {}
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         /// <summary>
         /// Hash follows Implementation, so proxies wrapping the same native object land in the same
@@ -120,9 +120,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.ChannelData {
             return Equals(obj as Autodesk.Max.MaxSDK.ChannelData.IIOutputData);
         }
         public bool Equals(Autodesk.Max.MaxSDK.ChannelData.IIOutputData other) {
-            if ((object)other == null)
+            if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         /// <summary>
         /// Each getter and setter pair has its own delegate type so Invoke can bind the intended

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 
 		public  object Implementation 
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		public override int GetHashCode()
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public bool Equals(CM.IColorConverter<TSRC, TDST> other)
 		{			
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 

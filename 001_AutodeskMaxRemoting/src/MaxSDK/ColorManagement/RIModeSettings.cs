@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement {
     /// </summary>
     public object Implementation {
       get {
-        return ((IImplementable)(impl)).Implementation;
+        return ((impl)).Implementation;
       }
     }
 
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement {
       if ((other == null)) {
         return false;
       }
-      return Implementation.Equals(((IImplementable)(other)).Implementation);
+      return Implementation.Equals(((other)).Implementation);
     }
     /// <summary>
     /// Each forwarded member gets its own delegate type so Invoke can run the matching private

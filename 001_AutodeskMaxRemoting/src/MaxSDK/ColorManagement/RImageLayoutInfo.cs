@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 
 		public  object Implementation 
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public bool Equals(CM.IImageLayoutInfo other)
 		{			
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 	}

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 
 		public  object Implementation 
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 		public bool Equals(CM.IInputColorSpaceInfo other)
 		{			
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 
@@ -161,7 +161,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement
 			// b is unwrapped to its implementation before the call, so it must be an
 			// IImplementable proxy; otherwise the as-cast yields null and .Implementation throws.
 			// A null b is passed through as null.
-			return Impl.OperatorEquals(b != null ? (CM.IInputColorSpaceInfo)((b as IImplementable).Implementation) : null);
+			return Impl.OperatorEquals(b != null ? (CM.IInputColorSpaceInfo)(b.Implementation) : null);
 		}
 		delegate void ResetHandler();
 		public void Reset()

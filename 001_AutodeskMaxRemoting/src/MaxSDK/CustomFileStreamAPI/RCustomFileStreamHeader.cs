@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.CustomFileStreamAPI {
         /// Does nothing, because this wrapper owns no resource of its own.
         /// </summary>
         public virtual void Dispose() {}
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         /// <summary>
         /// Identity is the wrapped Implementation, matching Equals below.
@@ -58,9 +58,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.CustomFileStreamAPI {
             return Equals(obj as Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader);
         }
         public bool Equals(Autodesk.Max.MaxSDK.CustomFileStreamAPI.ICustomFileStreamHeader other) {
-            if ((object)other == null)
+            if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

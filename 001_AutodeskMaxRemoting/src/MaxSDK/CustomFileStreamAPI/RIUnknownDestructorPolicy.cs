@@ -18,7 +18,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.CustomFileStreamAPI {
         /// Unwraps one level. impl is itself expected to be IImplementable, so Implementation is
         /// the innermost object; otherwise the cast throws.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         /// <summary>
         /// Hashing and equality both go through Implementation, so two proxies around the same
@@ -33,9 +33,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.CustomFileStreamAPI {
             return Equals(obj as Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy);
         }
         public bool Equals(Autodesk.Max.MaxSDK.CustomFileStreamAPI.IIUnknownDestructorPolicy other) {
-            if ((object)other == null)
+            if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

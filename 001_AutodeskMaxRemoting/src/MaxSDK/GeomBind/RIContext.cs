@@ -27,7 +27,7 @@ public class RIContext: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.IICo
     public virtual void Dispose()
     {
     }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     #region INativeObject
     IntPtr INativeObject.NativePointer
     {
@@ -52,7 +52,7 @@ public class RIContext: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.IICo
     public bool Equals(Autodesk.Max.MaxSDK.GeomBind.IIContext other)
     {
         if (other== null) return false;
-        return Implementation.Equals((other as IImplementable).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     public void MakeCurrent() 
@@ -87,7 +87,7 @@ public class RIContext: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.IICo
         // Wrapper arguments are unwrapped to their Implementation before reaching the native call,
         // which would not recognise the remoting wrappers; null stays null. An argument that is
         // not IImplementable throws at the member access.
-        return Impl.BindSparseGV((mesh!= null) ? ((mesh as IImplementable).Implementation as Autodesk.Max.MaxSDK.GeomBind.IIMesh) : null, (hierarchy!= null) ? ((hierarchy as IImplementable).Implementation as Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy) : null, (progress!= null) ? ((progress as IImplementable).Implementation as Autodesk.Max.MaxSDK.GeomBind.IIProgress) : null, falloff, maxInfluences, maxResolution, useWindingNumbers);
+        return Impl.BindSparseGV((mesh!= null) ? (mesh.Implementation as Autodesk.Max.MaxSDK.GeomBind.IIMesh) : null, (hierarchy!= null) ? (hierarchy.Implementation as Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy) : null, (progress!= null) ? (progress.Implementation as Autodesk.Max.MaxSDK.GeomBind.IIProgress) : null, falloff, maxInfluences, maxResolution, useWindingNumbers);
     }
 
     /// <summary>
@@ -104,7 +104,7 @@ public class RIContext: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.IICo
     private delegate Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights BindHeatmapHandler(Autodesk.Max.MaxSDK.GeomBind.IIMesh mesh, Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy hierarchy, Autodesk.Max.MaxSDK.GeomBind.IIProgress progress, float falloff, int maxInfluences);
     private Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights BindHeatmap_ImplIContext(Autodesk.Max.MaxSDK.GeomBind.IIMesh mesh, Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy hierarchy, Autodesk.Max.MaxSDK.GeomBind.IIProgress progress, float falloff, int maxInfluences) 
     {
-        return Impl.BindHeatmap((mesh!= null) ? ((mesh as IImplementable).Implementation as Autodesk.Max.MaxSDK.GeomBind.IIMesh) : null, (hierarchy!= null) ? ((hierarchy as IImplementable).Implementation as Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy) : null, (progress!= null) ? ((progress as IImplementable).Implementation as Autodesk.Max.MaxSDK.GeomBind.IIProgress) : null, falloff, maxInfluences);
+        return Impl.BindHeatmap((mesh!= null) ? (mesh.Implementation as Autodesk.Max.MaxSDK.GeomBind.IIMesh) : null, (hierarchy!= null) ? (hierarchy.Implementation as Autodesk.Max.MaxSDK.GeomBind.IITransformHierarchy) : null, (progress!= null) ? (progress.Implementation as Autodesk.Max.MaxSDK.GeomBind.IIProgress) : null, falloff, maxInfluences);
     }
 
    

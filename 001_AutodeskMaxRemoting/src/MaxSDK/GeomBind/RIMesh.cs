@@ -23,7 +23,7 @@ public class RIMesh: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.IIMesh
     public virtual void Dispose()
     {
     }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     #region INativeObject
     IntPtr INativeObject.NativePointer
     {
@@ -48,7 +48,7 @@ public class RIMesh: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.IIMesh
     public bool Equals(Autodesk.Max.MaxSDK.GeomBind.IIMesh other)
     {
         if (other== null) return false;
-        return Implementation.Equals((other as IImplementable).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     /// <summary>

@@ -23,7 +23,7 @@ public class RIProgress: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.IIP
     public virtual void Dispose()
     {
     }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     #region INativeObject
     IntPtr INativeObject.NativePointer
     {
@@ -48,7 +48,7 @@ public class RIProgress: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.IIP
     public bool Equals(Autodesk.Max.MaxSDK.GeomBind.IIProgress other)
     {
         if (other== null) return false;
-        return Implementation.Equals((other as IImplementable).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     /// <summary>

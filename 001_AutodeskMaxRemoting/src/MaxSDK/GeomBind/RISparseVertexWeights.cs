@@ -23,7 +23,7 @@ public class RISparseVertexWeights: Proxy, IImplementable, Autodesk.Max.MaxSDK.G
     public virtual void Dispose()
     {
     }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     #region INativeObject
     IntPtr INativeObject.NativePointer
     {
@@ -48,7 +48,7 @@ public class RISparseVertexWeights: Proxy, IImplementable, Autodesk.Max.MaxSDK.G
     public bool Equals(Autodesk.Max.MaxSDK.GeomBind.IISparseVertexWeights other)
     {
         if (other== null) return false;
-        return Implementation.Equals((other as IImplementable).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     /// <summary>

@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IAtomicRefCounter other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable) other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         /// <summary>
         /// Reading this property increments the counter on the owning thread and returns the value
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             return Impl.Decrement;
         }
         private delegate int DecrementHandler();
-        public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get {  return ((INativeObject) this.Implementation).NativePointer; } }
     }
     /// <summary>
@@ -84,9 +84,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IAutoRestoreRenderNodeMaterial other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable) other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
-        public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get {  return ((INativeObject) this.Implementation).NativePointer; } }
     }
     /// <summary>
@@ -118,9 +118,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IAutoRestoreWorldMatrix other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable) other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
-        public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get {  return ((INativeObject) this.Implementation).NativePointer; } }
     }
     /// <summary>
@@ -162,7 +162,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle Assign_ImplBaseMaterialHandle(Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle from)
         {
-            return Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle) ((IImplementable)from).Implementation: null);
+            return Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle) from.Implementation: null);
         }
         private delegate Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle AssignHandler(Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle from);
         public Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams RequiredStreams
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void Activate_ImplBaseMaterialHandle(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext)
         {
-            Impl.Activate(drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext) ((IImplementable)drawContext).Implementation: null);
+            Impl.Activate(drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext) drawContext.Implementation: null);
         }
         private delegate void ActivateHandler(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext);
         public void Terminate()
@@ -224,7 +224,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private uint GetPassCount_ImplBaseMaterialHandle(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext)
         {
-            return Impl.GetPassCount(drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext) ((IImplementable)drawContext).Implementation: null);
+            return Impl.GetPassCount(drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext) drawContext.Implementation: null);
         }
         private delegate uint GetPassCountHandler(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext);
         /// <summary>
@@ -244,7 +244,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void ActivatePass_ImplBaseMaterialHandle(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext, uint pass)
         {
-            Impl.ActivatePass(drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext) ((IImplementable)drawContext).Implementation: null, pass);
+            Impl.ActivatePass(drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext) drawContext.Implementation: null, pass);
         }
         private delegate void ActivatePassHandler(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext, uint pass);
         public void PassesFinished(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext)
@@ -260,7 +260,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void PassesFinished_ImplBaseMaterialHandle(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext)
         {
-            Impl.PassesFinished(drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext) ((IImplementable)drawContext).Implementation: null);
+            Impl.PassesFinished(drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext) drawContext.Implementation: null);
         }
         private delegate void PassesFinishedHandler(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext);
     }
@@ -286,7 +286,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle Assign_ImplBaseRasterHandle(Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle from)
         {
-            return Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle) ((IImplementable)from).Implementation: null);
+            return Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle) from.Implementation: null);
         }
         private delegate Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle AssignHandler(Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle from);
         public uint Width => InvokeRequired ? (uint) Invoke(new WidthHandler(Width_ImplBaseRasterHandle), new object[] {}) : Width_ImplBaseRasterHandle();
@@ -361,7 +361,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The source handle is unwrapped so that the wrapped object gets its own type. A null
             // source is passed through as null.
-            Impl.CopyFrom(sourceRasterHandle != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle) ((IImplementable)sourceRasterHandle).Implementation: null);
+            Impl.CopyFrom(sourceRasterHandle != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle) sourceRasterHandle.Implementation: null);
         }
         private delegate void CopyFromHandler(Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle sourceRasterHandle);
     }
@@ -394,7 +394,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IBlendState other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable) other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public bool AlphaToCoverageEnabled
         {
@@ -480,7 +480,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The setter unwraps the point before assigning it, so the value must be an
             // IImplementable proxy or null.
-            Impl.BlendFactor = factor != null ? (IPoint4) ((IImplementable)factor).Implementation: null;
+            Impl.BlendFactor = factor != null ? (IPoint4) factor.Implementation: null;
         }
         private delegate IPoint4 BlendFactorHandler();
         private delegate void BlendFactorHandlerSetter(IPoint4 factor);
@@ -509,7 +509,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private delegate uint MultiSampleMaskHandler();
         private delegate void MultiSampleMaskHandlerSetter(uint mask);
-        public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get {  return ((INativeObject) this.Implementation).NativePointer; } }
     }
     /// <summary>
@@ -542,7 +542,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IConnectionPoint other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable) other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public Autodesk.Max.MaxSDK.Graphics.IFragment OwnerFragment
         {
@@ -577,7 +577,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             return Impl.TypeID;
         }
         private delegate IClass_ID TypeIDHandler();
-        public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get {  return ((INativeObject) this.Implementation).NativePointer; } }
     }
 }

@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 	  void AddRenderItem_ImplChildObjectDisplayCallback(IRenderItemHandle pRenderItem, IBaseMaterialHandle pMaterial) {
 		// A null item or material is passed on as null. A non-null argument must be
 		// IImplementable, or the cast throws.
-		Impl.AddRenderItem(pRenderItem == null ? null : (IRenderItemHandle)((IImplementable)pRenderItem).Implementation, pMaterial == null ? null : (IBaseMaterialHandle)((IImplementable)pMaterial).Implementation);
+		Impl.AddRenderItem(pRenderItem == null ? null : (IRenderItemHandle)pRenderItem.Implementation, pMaterial == null ? null : (IBaseMaterialHandle)((IImplementable)pMaterial).Implementation);
 	  }
 	  /// <summary>
 	  /// With no arguments, the empty args array matches the parameterless handler.

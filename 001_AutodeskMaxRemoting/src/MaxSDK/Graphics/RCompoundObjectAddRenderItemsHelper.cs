@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 	  }
 	  delegate IChildObjectDisplayCallback CreateChildObjectDisplayCallbackHandler(IBaseObject pChildObject, IntPtr objectData);
 	  IChildObjectDisplayCallback CreateChildObjectDisplayCallback_ImplCompoundObjectAddRenderItemsHelper(IBaseObject pChildObject, IntPtr objectData) {
-		return Impl.CreateChildObjectDisplayCallback(pChildObject == null ? null : (IBaseObject)((IImplementable)pChildObject).Implementation, objectData);
+		return Impl.CreateChildObjectDisplayCallback(pChildObject == null ? null : (IBaseObject)pChildObject.Implementation, objectData);
 	  }
 	}
 

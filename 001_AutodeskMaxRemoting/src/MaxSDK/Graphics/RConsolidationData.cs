@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         /// Identity is the innermost implementation, so two proxies around the same object compare
         /// equal and hash alike.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }        nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        public object Implementation { get { return impl.Implementation; } }        nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         
         public override int GetHashCode() {
             return Implementation.GetHashCode();
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             {
                 return false;
             }
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public IIConsolidationStrategy Strategy {
             get { if (InvokeRequired) return (IIConsolidationStrategy)Invoke(new System.Func<IIConsolidationStrategy>(() => this.Strategy));
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
                 return key == null ? null : new RIConsolidationKey(key, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Key = value)); return; }
-                Impl.Key = value == null ? null : (IIConsolidationKey) ((IImplementable) value).Implementation;
+                Impl.Key = value == null ? null : (IIConsolidationKey) value.Implementation;
             }
         }
     }

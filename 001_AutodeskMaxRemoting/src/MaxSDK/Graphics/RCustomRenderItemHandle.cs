@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// </summary>
         public Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle Assign(Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle from)
         {
-            var result = (Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle)(this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle)this.Invoke(new AssignHandler(Assign_ImplCustomRenderItemHandle), new object[] {
+            var result = (this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle)this.Invoke(new AssignHandler(Assign_ImplCustomRenderItemHandle), new object[] {
                         from}) : this.Assign_ImplCustomRenderItemHandle(from));
 
 
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The "as" cast yields null for an argument that is not IImplementable, so such an
             // argument throws here rather than being passed through.
-            return this.Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle)(from as Autodesk.Max.IImplementable).Implementation : null);
+            return this.Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.ICustomRenderItemHandle)from.Implementation : null);
         }
         private delegate void InitializeHandler();
         public void Initialize()
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void SetCustomImplementation_ImplCustomRenderItemHandle(Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem impl)
         {
-            this.Impl.SetCustomImplementation(impl != null ? (Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem)(impl as Autodesk.Max.IImplementable).Implementation : null);
+            this.Impl.SetCustomImplementation(impl != null ? (Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem)impl.Implementation : null);
         }
         private delegate Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem CustomeImplementationHandler();
         /// <summary>
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             get
             {
-                var result = (Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem)(this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem)this.Invoke(new CustomeImplementationHandler(CustomeImplementation_ImplCustomRenderItemHandle), new object[] {}) : this.CustomeImplementation_ImplCustomRenderItemHandle());
+                var result = (this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IICustomRenderItem)this.Invoke(new CustomeImplementationHandler(CustomeImplementation_ImplCustomRenderItemHandle), new object[] {}) : this.CustomeImplementation_ImplCustomRenderItemHandle());
                 if (result == null)
                 {
                     return null;

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// </summary>
         public Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle Assign(Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle from)
         {
-            var result = (Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle)(this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle)this.Invoke(new AssignHandler(Assign_ImplCustomRenderStageHandle), new object[] {
+            var result = (this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle)this.Invoke(new AssignHandler(Assign_ImplCustomRenderStageHandle), new object[] {
                         from}) : this.Assign_ImplCustomRenderStageHandle(from));
 
 
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// </summary>
         private Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle Assign_ImplCustomRenderStageHandle(Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle from)
         {
-            return this.Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle)(from as Autodesk.Max.IImplementable).Implementation : null);
+            return this.Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.ICustomRenderStageHandle)from.Implementation : null);
         }
         private delegate void InitializeHandler();
         public void Initialize()
@@ -107,7 +107,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             get
             {
-                var result = (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)(this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)this.Invoke(new ColorTargetHandler(ColorTarget_ImplCustomRenderStageHandle), new object[] {}) : this.ColorTarget_ImplCustomRenderStageHandle());
+                var result = (this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)this.Invoke(new ColorTargetHandler(ColorTarget_ImplCustomRenderStageHandle), new object[] {}) : this.ColorTarget_ImplCustomRenderStageHandle());
                 if (result == null)
                 {
                     return null;
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// </summary>
         private void ColorTarget_ImplCustomRenderStageHandle(Autodesk.Max.MaxSDK.Graphics.ITargetHandle pColorTarget)
         {
-            this.Impl.ColorTarget = pColorTarget != null ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)(pColorTarget as Autodesk.Max.IImplementable).Implementation : null;
+            this.Impl.ColorTarget = pColorTarget != null ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)pColorTarget.Implementation : null;
         }
         private delegate Autodesk.Max.MaxSDK.Graphics.ITargetHandle DepthTargetHandler();
         private delegate void DepthTargetHandlerSetter(Autodesk.Max.MaxSDK.Graphics.ITargetHandle pDepthTarget);
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             get
             {
-                var result = (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)(this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)this.Invoke(new DepthTargetHandler(DepthTarget_ImplCustomRenderStageHandle), new object[] {}) : this.DepthTarget_ImplCustomRenderStageHandle());
+                var result = (this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)this.Invoke(new DepthTargetHandler(DepthTarget_ImplCustomRenderStageHandle), new object[] {}) : this.DepthTarget_ImplCustomRenderStageHandle());
                 if (result == null)
                 {
                     return null;
@@ -187,7 +187,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void DepthTarget_ImplCustomRenderStageHandle(Autodesk.Max.MaxSDK.Graphics.ITargetHandle pDepthTarget)
         {
-            this.Impl.DepthTarget = pDepthTarget != null ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)(pDepthTarget as Autodesk.Max.IImplementable).Implementation : null;
+            this.Impl.DepthTarget = pDepthTarget != null ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)pDepthTarget.Implementation : null;
         }
         private delegate Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle RenderWorldHandler();
         private delegate void RenderWorldHandlerSetter(Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle pRenderWorld);
@@ -199,7 +199,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             get
             {
-                var result = (Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle)(this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle)this.Invoke(new RenderWorldHandler(RenderWorld_ImplCustomRenderStageHandle), new object[] {}) : this.RenderWorld_ImplCustomRenderStageHandle());
+                var result = (this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle)this.Invoke(new RenderWorldHandler(RenderWorld_ImplCustomRenderStageHandle), new object[] {}) : this.RenderWorld_ImplCustomRenderStageHandle());
                 if (result == null)
                 {
                     return null;
@@ -229,7 +229,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void RenderWorld_ImplCustomRenderStageHandle(Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle pRenderWorld)
         {
-            this.Impl.RenderWorld = pRenderWorld != null ? (Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle)(pRenderWorld as Autodesk.Max.IImplementable).Implementation : null;
+            this.Impl.RenderWorld = pRenderWorld != null ? (Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle)pRenderWorld.Implementation : null;
         }
         private delegate Autodesk.Max.MaxSDK.Graphics.RenderItemVisibilityGroup VisibilityGroupHandler();
         private delegate void VisibilityGroupHandlerSetter(Autodesk.Max.MaxSDK.Graphics.RenderItemVisibilityGroup visibilityGroup);
@@ -282,7 +282,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             get
             {
-                var result = (Autodesk.Max.IAColor)(this.InvokeRequired ? (Autodesk.Max.IAColor)this.Invoke(new BackgroundColorHandler(BackgroundColor_ImplCustomRenderStageHandle), new object[] {}) : this.BackgroundColor_ImplCustomRenderStageHandle());
+                var result = (this.InvokeRequired ? (Autodesk.Max.IAColor)this.Invoke(new BackgroundColorHandler(BackgroundColor_ImplCustomRenderStageHandle), new object[] {}) : this.BackgroundColor_ImplCustomRenderStageHandle());
 
 
 
@@ -317,7 +317,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // A color that is not IImplementable makes the "as" cast null and throws on the
             // Implementation access.
-            this.Impl.BackgroundColor = color != null ? (Autodesk.Max.IAColor)(color as Autodesk.Max.IImplementable).Implementation : null;
+            this.Impl.BackgroundColor = color != null ? (Autodesk.Max.IAColor)color.Implementation : null;
         }
         private delegate Autodesk.Max.IPoint4 ViewportHandler();
         private delegate void ViewportHandlerSetter(Autodesk.Max.IPoint4 viewport);
@@ -329,7 +329,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             get
             {
-                var result = (Autodesk.Max.IPoint4)(this.InvokeRequired ? (Autodesk.Max.IPoint4)this.Invoke(new ViewportHandler(Viewport_ImplCustomRenderStageHandle), new object[] {}) : this.Viewport_ImplCustomRenderStageHandle());
+                var result = (this.InvokeRequired ? (Autodesk.Max.IPoint4)this.Invoke(new ViewportHandler(Viewport_ImplCustomRenderStageHandle), new object[] {}) : this.Viewport_ImplCustomRenderStageHandle());
 
 
 
@@ -362,7 +362,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void Viewport_ImplCustomRenderStageHandle(Autodesk.Max.IPoint4 viewport)
         {
-            this.Impl.Viewport = viewport != null ? (Autodesk.Max.IPoint4)(viewport as Autodesk.Max.IImplementable).Implementation : null;
+            this.Impl.Viewport = viewport != null ? (Autodesk.Max.IPoint4)viewport.Implementation : null;
         }
         private delegate bool ClearDepthHandler();
         private delegate void ClearDepthHandlerSetter(bool bClear);
@@ -449,7 +449,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             get
             {
-                var result = (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)(this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)this.Invoke(new OverrideMaterialHandler(OverrideMaterial_ImplCustomRenderStageHandle), new object[] {}) : this.OverrideMaterial_ImplCustomRenderStageHandle());
+                var result = (this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)this.Invoke(new OverrideMaterialHandler(OverrideMaterial_ImplCustomRenderStageHandle), new object[] {}) : this.OverrideMaterial_ImplCustomRenderStageHandle());
                 if (result == null)
                 {
                     return null;
@@ -479,7 +479,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void OverrideMaterial_ImplCustomRenderStageHandle(Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle pOverrideMaterial)
         {
-            this.Impl.OverrideMaterial = pOverrideMaterial != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)(pOverrideMaterial as Autodesk.Max.IImplementable).Implementation : null;
+            this.Impl.OverrideMaterial = pOverrideMaterial != null ? (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)pOverrideMaterial.Implementation : null;
         }
     }
 }

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// Identity comes from the innermost Implementation, so two wrappers of the same native
         /// object compare equal.
         /// </summary>
-        public object Implementation => ((Autodesk.Max.IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
         
         public override int GetHashCode()
         {
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             }
             // other must be IImplementable or the cast throws; plain implementations cannot be
             // compared with this.
-            return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// Dispose is empty, so the wrapped state is not released by disposing this proxy.
         /// </summary>
         public virtual void Dispose() {}
-        public object Implementation => ((Autodesk.Max.IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
         
         /// <summary>
         /// The explicit interface member forwards the native pointer of the innermost object, not
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             }
             // Equality is by underlying Implementation, so a fresh wrapper from a getter still
             // equals an earlier one.
-            return this.Implementation.Equals(((Autodesk.Max.IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         /// <summary>
         /// Depth and stencil flags are value types, so each get and set goes through Invoke boxed
@@ -289,7 +289,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             get
             {
-                var result = (Autodesk.Max.MaxSDK.Graphics.IStencilOperation)(this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IStencilOperation)this.Invoke(new FrontFaceOperationHandler(FrontFaceOperation_ImplDepthStencilState), new object[] {}) : this.FrontFaceOperation_ImplDepthStencilState());
+                var result = (this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IStencilOperation)this.Invoke(new FrontFaceOperationHandler(FrontFaceOperation_ImplDepthStencilState), new object[] {}) : this.FrontFaceOperation_ImplDepthStencilState());
                 if (result == null)
                 {
                     return null;
@@ -310,7 +310,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             get
             {
-                var result = (Autodesk.Max.MaxSDK.Graphics.IStencilOperation)(this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IStencilOperation)this.Invoke(new BackFaceOperationHandler(BackFaceOperation_ImplDepthStencilState), new object[] {}) : this.BackFaceOperation_ImplDepthStencilState());
+                var result = (this.InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IStencilOperation)this.Invoke(new BackFaceOperationHandler(BackFaceOperation_ImplDepthStencilState), new object[] {}) : this.BackFaceOperation_ImplDepthStencilState());
                 if (result == null)
                 {
                     return null;

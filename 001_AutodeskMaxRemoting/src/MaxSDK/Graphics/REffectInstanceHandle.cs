@@ -46,7 +46,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 		// underneath is what gets assigned. A bare SDK object that does not implement
 		// IImplementable makes the "as" cast yield null, and reading Implementation then throws
 		// NullReferenceException. A null argument is passed through as null rather than unwrapped.
-		return Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle)(from as IImplementable).Implementation : null);
+		return Impl.Assign(from != null ? (Autodesk.Max.MaxSDK.Graphics.IEffectInstanceHandle)from.Implementation : null);
 	}
 
 	public Autodesk.Max.MaxSDK.Graphics.IEffectHandle ParentEffect
@@ -93,7 +93,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 	{
 		// The draw context is unwrapped the same way as in Assign. A context that is not a
 		// remoting wrapper throws instead of being forwarded.
-		Impl.Apply(dc != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext)(dc as IImplementable).Implementation : null);
+		Impl.Apply(dc != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext)dc.Implementation : null);
 	}
 
 	public Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams RequiredStreams
@@ -463,7 +463,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetFloatParameter_ImplEffectInstanceHandle(string parameterName, IPoint2 value)
 	{
-		Impl.SetFloatParameter(parameterName, value != null ? (IPoint2)(value as IImplementable).Implementation : null);
+		Impl.SetFloatParameter(parameterName, value != null ? (IPoint2)value.Implementation : null);
 	}
 
 	public void SetFloatParameter(int index, IPoint2 value)
@@ -480,7 +480,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetFloatParameter_ImplEffectInstanceHandle(int index, IPoint2 value)
 	{
-		Impl.SetFloatParameter(index, value != null ? (IPoint2)(value as IImplementable).Implementation : null);
+		Impl.SetFloatParameter(index, value != null ? (IPoint2)value.Implementation : null);
 	}
 
 	public void SetFloatParameter(string parameterName, IPoint3 value)
@@ -497,7 +497,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetFloatParameter_ImplEffectInstanceHandle(string parameterName, IPoint3 value)
 	{
-		Impl.SetFloatParameter(parameterName, value != null ? (IPoint3)(value as IImplementable).Implementation : null);
+		Impl.SetFloatParameter(parameterName, value != null ? (IPoint3)value.Implementation : null);
 	}
 
 	public void SetFloatParameter(int index, IPoint3 value)
@@ -514,7 +514,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetFloatParameter_ImplEffectInstanceHandle(int index, IPoint3 value)
 	{
-		Impl.SetFloatParameter(index, value != null ? (IPoint3)(value as IImplementable).Implementation : null);
+		Impl.SetFloatParameter(index, value != null ? (IPoint3)value.Implementation : null);
 	}
 
 	public void SetFloatParameter(string parameterName, IPoint4 value)
@@ -531,7 +531,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetFloatParameter_ImplEffectInstanceHandle(string parameterName, IPoint4 value)
 	{
-		Impl.SetFloatParameter(parameterName, value != null ? (IPoint4)(value as IImplementable).Implementation : null);
+		Impl.SetFloatParameter(parameterName, value != null ? (IPoint4)value.Implementation : null);
 	}
 
 	public void SetFloatParameter(int index, IPoint4 value)
@@ -548,7 +548,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetFloatParameter_ImplEffectInstanceHandle(int index, IPoint4 value)
 	{
-		Impl.SetFloatParameter(index, value != null ? (IPoint4)(value as IImplementable).Implementation : null);
+		Impl.SetFloatParameter(index, value != null ? (IPoint4)value.Implementation : null);
 	}
 
 	/// <summary>
@@ -603,7 +603,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetFloatArrayParameter_ImplEffectInstanceHandle(int index, IPoint2 value, uint count)
 	{
-		Impl.SetFloatArrayParameter(index, value != null ? (IPoint2)(value as IImplementable).Implementation : null, count);
+		Impl.SetFloatArrayParameter(index, value != null ? (IPoint2)value.Implementation : null, count);
 	}
 
 	public void SetFloatArrayParameter(string parameterName, IPoint2 value, uint count)
@@ -620,7 +620,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetFloatArrayParameter_ImplEffectInstanceHandle(string parameterName, IPoint2 value, uint count)
 	{
-		Impl.SetFloatArrayParameter(parameterName, value != null ? (IPoint2)(value as IImplementable).Implementation : null, count);
+		Impl.SetFloatArrayParameter(parameterName, value != null ? (IPoint2)value.Implementation : null, count);
 	}
 
 	public void SetFloatArrayParameter(int index, IPoint3 value, uint count)
@@ -637,7 +637,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetFloatArrayParameter_ImplEffectInstanceHandle(int index, IPoint3 value, uint count)
 	{
-		Impl.SetFloatArrayParameter(index, value != null ? (IPoint3)(value as IImplementable).Implementation : null, count);
+		Impl.SetFloatArrayParameter(index, value != null ? (IPoint3)value.Implementation : null, count);
 	}
 
 	public void SetFloatArrayParameter(string parameterName, IPoint3 value, uint count)
@@ -654,7 +654,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetFloatArrayParameter_ImplEffectInstanceHandle(string parameterName, IPoint3 value, uint count)
 	{
-		Impl.SetFloatArrayParameter(parameterName, value != null ? (IPoint3)(value as IImplementable).Implementation : null, count);
+		Impl.SetFloatArrayParameter(parameterName, value != null ? (IPoint3)value.Implementation : null, count);
 	}
 
 	public void SetFloatArrayParameter(string parameterName, IPoint4 value, uint count)
@@ -671,7 +671,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetFloatArrayParameter_ImplEffectInstanceHandle(string parameterName, IPoint4 value, uint count)
 	{
-		Impl.SetFloatArrayParameter(parameterName, value != null ? (IPoint4)(value as IImplementable).Implementation : null, count);
+		Impl.SetFloatArrayParameter(parameterName, value != null ? (IPoint4)value.Implementation : null, count);
 	}
 
 	public void SetFloatArrayParameter(int index, IPoint4 value, uint count)
@@ -688,7 +688,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetFloatArrayParameter_ImplEffectInstanceHandle(int index, IPoint4 value, uint count)
 	{
-		Impl.SetFloatArrayParameter(index, value != null ? (IPoint4)(value as IImplementable).Implementation : null, count);
+		Impl.SetFloatArrayParameter(index, value != null ? (IPoint4)value.Implementation : null, count);
 	}
 
 	public void SetBoolParameter(string parameterName, bool value)
@@ -779,7 +779,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetMatrixParameter_ImplEffectInstanceHandle(string parameterName, Autodesk.Max.MaxSDK.Graphics.IMatrix44 value)
 	{
-		Impl.SetMatrixParameter(parameterName, value != null ? (Autodesk.Max.MaxSDK.Graphics.IMatrix44)(value as IImplementable).Implementation : null);
+		Impl.SetMatrixParameter(parameterName, value != null ? (Autodesk.Max.MaxSDK.Graphics.IMatrix44)value.Implementation : null);
 	}
 
 	public void SetMatrixParameter(int index, Autodesk.Max.MaxSDK.Graphics.IMatrix44 value)
@@ -796,7 +796,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetMatrixParameter_ImplEffectInstanceHandle(int index, Autodesk.Max.MaxSDK.Graphics.IMatrix44 value)
 	{
-		Impl.SetMatrixParameter(index, value != null ? (Autodesk.Max.MaxSDK.Graphics.IMatrix44)(value as IImplementable).Implementation : null);
+		Impl.SetMatrixParameter(index, value != null ? (Autodesk.Max.MaxSDK.Graphics.IMatrix44)value.Implementation : null);
 	}
 
 	public void SetMatrixArrayParameter(string parameterName, Autodesk.Max.MaxSDK.Graphics.IMatrix44 value, uint count)
@@ -813,7 +813,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetMatrixArrayParameter_ImplEffectInstanceHandle(string parameterName, Autodesk.Max.MaxSDK.Graphics.IMatrix44 value, uint count)
 	{
-		Impl.SetMatrixArrayParameter(parameterName, value != null ? (Autodesk.Max.MaxSDK.Graphics.IMatrix44)(value as IImplementable).Implementation : null, count);
+		Impl.SetMatrixArrayParameter(parameterName, value != null ? (Autodesk.Max.MaxSDK.Graphics.IMatrix44)value.Implementation : null, count);
 	}
 
 	public void SetMatrixArrayParameter(int index, Autodesk.Max.MaxSDK.Graphics.IMatrix44 value, uint count)
@@ -830,7 +830,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetMatrixArrayParameter_ImplEffectInstanceHandle(int index, Autodesk.Max.MaxSDK.Graphics.IMatrix44 value, uint count)
 	{
-		Impl.SetMatrixArrayParameter(index, value != null ? (Autodesk.Max.MaxSDK.Graphics.IMatrix44)(value as IImplementable).Implementation : null, count);
+		Impl.SetMatrixArrayParameter(index, value != null ? (Autodesk.Max.MaxSDK.Graphics.IMatrix44)value.Implementation : null, count);
 	}
 
 	/// <summary>
@@ -851,7 +851,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetTextureParameter_ImplEffectInstanceHandle(string parameterName, Autodesk.Max.MaxSDK.Graphics.ITextureHandle textureHandle)
 	{
-		Impl.SetTextureParameter(parameterName, textureHandle != null ? (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)(textureHandle as IImplementable).Implementation : null);
+		Impl.SetTextureParameter(parameterName, textureHandle != null ? (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)textureHandle.Implementation : null);
 	}
 
 	/// <summary>
@@ -872,7 +872,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetTextureParameter_ImplEffectInstanceHandle(string parameterName, Autodesk.Max.MaxSDK.Graphics.ITargetHandle textureHandle)
 	{
-		Impl.SetTextureParameter(parameterName, textureHandle != null ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)(textureHandle as IImplementable).Implementation : null);
+		Impl.SetTextureParameter(parameterName, textureHandle != null ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)textureHandle.Implementation : null);
 	}
 
 	public void SetTextureParameter(int index, Autodesk.Max.MaxSDK.Graphics.ITextureHandle textureHandle)
@@ -889,7 +889,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetTextureParameter_ImplEffectInstanceHandle(int index, Autodesk.Max.MaxSDK.Graphics.ITextureHandle textureHandle)
 	{
-		Impl.SetTextureParameter(index, textureHandle != null ? (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)(textureHandle as IImplementable).Implementation : null);
+		Impl.SetTextureParameter(index, textureHandle != null ? (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)textureHandle.Implementation : null);
 	}
 
 	public void SetTextureParameter(int index, Autodesk.Max.MaxSDK.Graphics.ITargetHandle targetHandle)
@@ -906,7 +906,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetTextureParameter_ImplEffectInstanceHandle(int index, Autodesk.Max.MaxSDK.Graphics.ITargetHandle targetHandle)
 	{
-		Impl.SetTextureParameter(index, targetHandle != null ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)(targetHandle as IImplementable).Implementation : null);
+		Impl.SetTextureParameter(index, targetHandle != null ? (Autodesk.Max.MaxSDK.Graphics.ITargetHandle)targetHandle.Implementation : null);
 	}
 
 	/// <summary>
@@ -927,7 +927,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetBufferParameter_ImplEffectInstanceHandle(string parameterName, Autodesk.Max.MaxSDK.Graphics.ISmartHandle bufferHandle)
 	{
-		Impl.SetBufferParameter(parameterName, bufferHandle != null ? (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)(bufferHandle as IImplementable).Implementation : null);
+		Impl.SetBufferParameter(parameterName, bufferHandle != null ? (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)bufferHandle.Implementation : null);
 	}
 
 	public void SetBufferParameter(int index, Autodesk.Max.MaxSDK.Graphics.ISmartHandle bufferHandle)
@@ -944,7 +944,7 @@ public class REffectInstanceHandle : RSmartHandle, Autodesk.Max.MaxSDK.Graphics.
 
 	private void SetBufferParameter_ImplEffectInstanceHandle(int index, Autodesk.Max.MaxSDK.Graphics.ISmartHandle bufferHandle)
 	{
-		Impl.SetBufferParameter(index, bufferHandle != null ? (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)(bufferHandle as IImplementable).Implementation : null);
+		Impl.SetBufferParameter(index, bufferHandle != null ? (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)bufferHandle.Implementation : null);
 	}
 
 		//Delegate declaration

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         /// <summary>
         /// Proxies wrapping the same implementation are equal and share a hash code.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }        nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        public object Implementation { get { return impl.Implementation; } }        nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         
         public override int GetHashCode() {
             return Implementation.GetHashCode();
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             {
                 return false;
             }
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public uint ViewDirtyFlag {
             get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.ViewDirtyFlag));

@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// The value must implement IImplementable. A raw IFragment that does not makes the
 			// 'as' yield null, and reading Implementation then throws NullReferenceException.
-			Impl.Parent = pParent == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IFragment)(pParent as IImplementable).Implementation);
+			Impl.Parent = pParent == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IFragment)pParent.Implementation);
 		}
 
 		private delegate Autodesk.Max.MaxSDK.Graphics.IFragment ParentHandler();
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// The message parameter is unwrapped to its Implementation, so the same IImplementable
 			// rule as the Parent setter applies.
-			return Impl.OnMessage(param == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IFragmentMessageParameter)(param as IImplementable).Implementation));
+			return Impl.OnMessage(param == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IFragmentMessageParameter)param.Implementation));
 		}
 
 		private delegate bool OnMessageHandler(Autodesk.Max.MaxSDK.Graphics.IFragmentMessageParameter param);
@@ -233,7 +233,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
 		Autodesk.Max.MaxSDK.Graphics.IInput CreateInput_ImplFragment(Autodesk.Max.IClass_ID typeID)
 		{
-			return Impl.CreateInput(typeID == null ? null : ((Autodesk.Max.IClass_ID)(typeID as IImplementable).Implementation));
+			return Impl.CreateInput(typeID == null ? null : ((Autodesk.Max.IClass_ID)typeID.Implementation));
 		}
 
 		private delegate Autodesk.Max.MaxSDK.Graphics.IInput CreateInputHandler(Autodesk.Max.IClass_ID typeID);
@@ -246,7 +246,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
 		Autodesk.Max.MaxSDK.Graphics.IOutput CreateOutput_ImplFragment(Autodesk.Max.IClass_ID typeID)
 		{
-			return Impl.CreateOutput(typeID == null ? null : ((Autodesk.Max.IClass_ID)(typeID as IImplementable).Implementation));
+			return Impl.CreateOutput(typeID == null ? null : ((Autodesk.Max.IClass_ID)typeID.Implementation));
 		}
 
 		private delegate Autodesk.Max.MaxSDK.Graphics.IOutput CreateOutputHandler(Autodesk.Max.IClass_ID typeID);
@@ -281,7 +281,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		void HandleSubFragmentFlagChanged_ImplFragment(Autodesk.Max.MaxSDK.Graphics.IFragment pSubFragment, Autodesk.Max.MaxSDK.Graphics.FragmentFlags flag, bool oldValue)
 		{
 			// Only pSubFragment needs unwrapping. The flag and the bool pass through unchanged.
-			Impl.HandleSubFragmentFlagChanged(pSubFragment == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IFragment)(pSubFragment as IImplementable).Implementation), flag, oldValue);
+			Impl.HandleSubFragmentFlagChanged(pSubFragment == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IFragment)pSubFragment.Implementation), flag, oldValue);
 		}
 
 		private delegate void HandleSubFragmentFlagChangedHandler(Autodesk.Max.MaxSDK.Graphics.IFragment pSubFragment, Autodesk.Max.MaxSDK.Graphics.FragmentFlags flag, bool oldValue);

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         /// Identity comes from the underlying implementation, so separate wrappers of one message
         /// compare equal.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }        nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
+        public object Implementation { get { return impl.Implementation; } }        nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
         
         public override int GetHashCode() {
             return Implementation.GetHashCode();
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             {
                 return false;
             }
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public uint MessageID {
             get { if (InvokeRequired) return (uint)Invoke(new System.Func<uint>(() => this.MessageID));

@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		/// Delegates to the wrapped object's own Implementation. impl must therefore also implement
 		/// IImplementable, or the cast throws.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		IntPtr INativeObject.NativePointer {
 			get { return ((INativeObject)Implementation).NativePointer; }
 		}
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 				return false;
 			// other must implement IImplementable, because its Implementation is compared against
 			// this one's.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		public Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams RequiredStreams
@@ -135,7 +135,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// The description proxy is unwrapped to its implementation, and only that
 			// implementation is stored by the wrapped context. Null is passed on as null.
-			Impl.AddMeshElementDescription(meshElementDescription == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription)(meshElementDescription as IImplementable).Implementation));
+			Impl.AddMeshElementDescription(meshElementDescription == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription)meshElementDescription.Implementation));
 		}
 
 		private delegate void AddMeshElementDescriptionHandler(Autodesk.Max.MaxSDK.Graphics.IMeshElementDescription meshElementDescription);
@@ -207,7 +207,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
 		void GenerateDefaultContext_ImplGenerateMeshRenderItemsContext(Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext updateDisplayContext)
 		{
-			Impl.GenerateDefaultContext(updateDisplayContext == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext)(updateDisplayContext as IImplementable).Implementation));
+			Impl.GenerateDefaultContext(updateDisplayContext == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext)updateDisplayContext.Implementation));
 		}
 
 		private delegate void GenerateDefaultContextHandler(Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext updateDisplayContext);
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
 		void RemoveInvisibleMeshElementDescriptions_ImplGenerateMeshRenderItemsContext(Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle hRenderNode)
 		{
-			Impl.RemoveInvisibleMeshElementDescriptions(hRenderNode == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)(hRenderNode as IImplementable).Implementation));
+			Impl.RemoveInvisibleMeshElementDescriptions(hRenderNode == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)hRenderNode.Implementation));
 		}
 
 		private delegate void RemoveInvisibleMeshElementDescriptionsHandler(Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle hRenderNode);
@@ -237,7 +237,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
 		void AddRequiredStreams_ImplGenerateMeshRenderItemsContext(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams materialRequiredStreams)
 		{
-			Impl.AddRequiredStreams(materialRequiredStreams == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)(materialRequiredStreams as IImplementable).Implementation));
+			Impl.AddRequiredStreams(materialRequiredStreams == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)materialRequiredStreams.Implementation));
 		}
 
 		private delegate void AddRequiredStreamsHandler(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams materialRequiredStreams);
@@ -271,7 +271,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// The value must be an IImplementable proxy, or reading Implementation on the null
 			// from 'as' throws.
-			Impl.InstanceData = instanceData == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)(instanceData as IImplementable).Implementation);
+			Impl.InstanceData = instanceData == null ? null : ((Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)instanceData.Implementation);
 		}
 
 		private delegate Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle InstanceDataHandler();

@@ -30,7 +30,7 @@ public class RGeometryRenderItemHandle : RRenderItemHandle, IGeometryRenderItemH
     /// The argument is unwrapped to its underlying object before the call, so it must be null or
     /// implement IImplementable; a null argument passes through as null.
     /// </summary>
-    private IGeometryRenderItemHandle Assign_ImplGeometryRenderItemHandle(IGeometryRenderItemHandle from) => Impl.Assign(from != null ? (IGeometryRenderItemHandle)(from as IImplementable).Implementation : (IGeometryRenderItemHandle)null);
+    private IGeometryRenderItemHandle Assign_ImplGeometryRenderItemHandle(IGeometryRenderItemHandle from) => Impl.Assign(from != null ? (IGeometryRenderItemHandle)from.Implementation : null);
 
     public void Initialize()
     {

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             // wrapper is swapped for its Implementation before the call. Null is passed through as
             // null. The swap happens here, on the owning thread, and therefore runs on both the
             // direct and the routed path.
-            return Impl.Assign((from != null) ? (IHLSLMaterialHandle)(from as IImplementable).Implementation : null);
+            return Impl.Assign((from != null) ? (IHLSLMaterialHandle)from.Implementation : null);
         }
         public bool InitializeWithFile(string fileName)
         {
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // Null is forwarded as null. Otherwise the wrapper is replaced by the object it wraps,
             // so the native call writes into the instance the caller holds.
-            return Impl.GetParameterDescription(index, (parameterDesc != null) ? (IParameterDesc)(parameterDesc as IImplementable).Implementation : null);
+            return Impl.GetParameterDescription(index, (parameterDesc != null) ? (IParameterDesc)parameterDesc.Implementation : null);
         }
         public int GetParameterIndex(string parameterName)
         {
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The point is unwrapped to its Implementation on the owning thread, so the native
             // side receives its own point type.
-            Impl.SetFloat4Parameter(parameterName, (value != null) ? (IPoint4)(value as IImplementable).Implementation : null);
+            Impl.SetFloat4Parameter(parameterName, (value != null) ? (IPoint4)value.Implementation : null);
         }
         public void SetFloat4Parameter(int index, IPoint4 value)
         {
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetFloat4Parameter_ImplHLSLMaterialHandle(int index, IPoint4 value)
         {
-            Impl.SetFloat4Parameter(index, (value != null) ? (IPoint4)(value as IImplementable).Implementation : null);
+            Impl.SetFloat4Parameter(index, (value != null) ? (IPoint4)value.Implementation : null);
         }
         public void SetFloat4ArrayParameter(string parameterName, IPoint4 value, uint count)
         {
@@ -290,7 +290,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         void SetFloat4ArrayParameter_ImplHLSLMaterialHandle(string parameterName, IPoint4 value, uint count)
         {
             // Only value itself is unwrapped. count is forwarded unchanged.
-            Impl.SetFloat4ArrayParameter(parameterName, (value != null) ? (IPoint4)(value as IImplementable).Implementation : null, count);
+            Impl.SetFloat4ArrayParameter(parameterName, (value != null) ? (IPoint4)value.Implementation : null, count);
         }
         public void SetFloat4ArrayParameter(int index, IPoint4 value, uint count)
         {
@@ -301,7 +301,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetFloat4ArrayParameter_ImplHLSLMaterialHandle(int index, IPoint4 value, uint count)
         {
-            Impl.SetFloat4ArrayParameter(index, (value != null) ? (IPoint4)(value as IImplementable).Implementation : null, count);
+            Impl.SetFloat4ArrayParameter(index, (value != null) ? (IPoint4)value.Implementation : null, count);
         }
         public void SetFloat3Parameter(string parameterName, IPoint3 value)
         {
@@ -312,7 +312,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetFloat3Parameter_ImplHLSLMaterialHandle(string parameterName, IPoint3 value)
         {
-            Impl.SetFloat3Parameter(parameterName, (value != null) ? (IPoint3)(value as IImplementable).Implementation : null);
+            Impl.SetFloat3Parameter(parameterName, (value != null) ? (IPoint3)value.Implementation : null);
         }
         public void SetFloat3Parameter(int index, IPoint3 value)
         {
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetFloat3Parameter_ImplHLSLMaterialHandle(int index, IPoint3 value)
         {
-            Impl.SetFloat3Parameter(index, (value != null) ? (IPoint3)(value as IImplementable).Implementation : null);
+            Impl.SetFloat3Parameter(index, (value != null) ? (IPoint3)value.Implementation : null);
         }
         public void SetFloat3ArrayParameter(string parameterName, IPoint3 value, uint count)
         {
@@ -336,7 +336,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetFloat3ArrayParameter_ImplHLSLMaterialHandle(string parameterName, IPoint3 value, uint count)
         {
-            Impl.SetFloat3ArrayParameter(parameterName, (value != null) ? (IPoint3)(value as IImplementable).Implementation : null, count);
+            Impl.SetFloat3ArrayParameter(parameterName, (value != null) ? (IPoint3)value.Implementation : null, count);
         }
         public void SetFloat3ArrayParameter(int index, IPoint3 value, uint count)
         {
@@ -347,7 +347,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetFloat3ArrayParameter_ImplHLSLMaterialHandle(int index, IPoint3 value, uint count)
         {
-            Impl.SetFloat3ArrayParameter(index, (value != null) ? (IPoint3)(value as IImplementable).Implementation : null, count);
+            Impl.SetFloat3ArrayParameter(index, (value != null) ? (IPoint3)value.Implementation : null, count);
         }
         public void SetMatrixParameter(string parameterName, IMatrix44 value)
         {
@@ -358,7 +358,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetMatrixParameter_ImplHLSLMaterialHandle(string parameterName, IMatrix44 value)
         {
-            Impl.SetMatrixParameter(parameterName, (value != null) ? (IMatrix44)(value as IImplementable).Implementation : null);
+            Impl.SetMatrixParameter(parameterName, (value != null) ? (IMatrix44)value.Implementation : null);
         }
         public void SetMatrixParameter(int index, IMatrix44 value)
         {
@@ -369,7 +369,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetMatrixParameter_ImplHLSLMaterialHandle(int index, IMatrix44 value)
         {
-            Impl.SetMatrixParameter(index, (value != null) ? (IMatrix44)(value as IImplementable).Implementation : null);
+            Impl.SetMatrixParameter(index, (value != null) ? (IMatrix44)value.Implementation : null);
         }
         public void SetMatrixArrayParameter(string parameterName, IMatrix44 value, uint count)
         {
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetMatrixArrayParameter_ImplHLSLMaterialHandle(string parameterName, IMatrix44 value, uint count)
         {
-            Impl.SetMatrixArrayParameter(parameterName, (value != null) ? (IMatrix44)(value as IImplementable).Implementation : null, count);
+            Impl.SetMatrixArrayParameter(parameterName, (value != null) ? (IMatrix44)value.Implementation : null, count);
         }
         public void SetMatrixArrayParameter(int index, IMatrix44 value, uint count)
         {
@@ -393,7 +393,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetMatrixArrayParameter_ImplHLSLMaterialHandle(int index, IMatrix44 value, uint count)
         {
-            Impl.SetMatrixArrayParameter(index, (value != null) ? (IMatrix44)(value as IImplementable).Implementation : null, count);
+            Impl.SetMatrixArrayParameter(index, (value != null) ? (IMatrix44)value.Implementation : null, count);
         }
         /// <summary>
         /// Texture and render-target overloads share one name. Overload resolution picks the method
@@ -411,7 +411,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The texture wrapper is swapped for its native handle. A null texture is forwarded as
             // null.
-            Impl.SetTextureParameter(parameterName, (textureHandle != null) ? (ITextureHandle)(textureHandle as IImplementable).Implementation : null);
+            Impl.SetTextureParameter(parameterName, (textureHandle != null) ? (ITextureHandle)textureHandle.Implementation : null);
         }
         public void SetTextureParameter(string parameterName, ITargetHandle textureHandle)
         {
@@ -424,7 +424,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetTextureParameter_ImplHLSLMaterialHandle(string parameterName, ITargetHandle textureHandle)
         {
-            Impl.SetTextureParameter(parameterName, (textureHandle != null) ? (ITargetHandle)(textureHandle as IImplementable).Implementation : null);
+            Impl.SetTextureParameter(parameterName, (textureHandle != null) ? (ITargetHandle)textureHandle.Implementation : null);
         }
         public void SetTextureParameter(int index, ITextureHandle textureHandle)
         {
@@ -437,7 +437,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetTextureParameter_ImplHLSLMaterialHandle(int index, ITextureHandle textureHandle)
         {
-            Impl.SetTextureParameter(index, (textureHandle != null) ? (ITextureHandle)(textureHandle as IImplementable).Implementation : null);
+            Impl.SetTextureParameter(index, (textureHandle != null) ? (ITextureHandle)textureHandle.Implementation : null);
         }
         public void SetTextureParameter(int index, ITargetHandle textureHandle)
         {
@@ -448,7 +448,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetTextureParameter_ImplHLSLMaterialHandle(int index, ITargetHandle textureHandle)
         {
-            Impl.SetTextureParameter(index, (textureHandle != null) ? (ITargetHandle)(textureHandle as IImplementable).Implementation : null);
+            Impl.SetTextureParameter(index, (textureHandle != null) ? (ITargetHandle)textureHandle.Implementation : null);
         }
         public void SetBufferParameter(string parameterName, ISmartHandle bufferHandle)
         {
@@ -461,7 +461,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetBufferParameter_ImplHLSLMaterialHandle(string parameterName, ISmartHandle bufferHandle)
         {
-            Impl.SetBufferParameter(parameterName, (bufferHandle != null) ? (ISmartHandle)(bufferHandle as IImplementable).Implementation : null);
+            Impl.SetBufferParameter(parameterName, (bufferHandle != null) ? (ISmartHandle)bufferHandle.Implementation : null);
         }
         public void SetBufferParameter(int index, ISmartHandle bufferHandle)
         {
@@ -472,7 +472,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         void SetBufferParameter_ImplHLSLMaterialHandle(int index, ISmartHandle bufferHandle)
         {
-            Impl.SetBufferParameter(index, (bufferHandle != null) ? (ISmartHandle)(bufferHandle as IImplementable).Implementation : null);
+            Impl.SetBufferParameter(index, (bufferHandle != null) ? (ISmartHandle)bufferHandle.Implementation : null);
         }
         public void SetMapChannelParameter(int textureCoordinateIndex, int maxMapChannel)
         {

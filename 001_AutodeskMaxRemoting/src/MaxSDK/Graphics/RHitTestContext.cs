@@ -23,7 +23,7 @@ public class RHitTestContext : Proxy, IImplementable, IHitTestContext
     public virtual void Dispose()
     { }
 
-    public object Implementation => ((IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
     IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
     /// <summary>
     /// Hash and equality go by the underlying implementation, so two proxies over the same object
@@ -31,7 +31,7 @@ public class RHitTestContext : Proxy, IImplementable, IHitTestContext
     /// </summary>
     public override int GetHashCode() => Implementation.GetHashCode();
     public override bool Equals(object obj) => obj == null ? false : Equals(obj as IHitTestContext);
-    public bool Equals(IHitTestContext other) => other == null ? false : Implementation.Equals(((IImplementable)other).Implementation);
+    public bool Equals(IHitTestContext other) => other == null ? false : Implementation.Equals(other.Implementation);
 
     // HIT TEST CONTEXT METHODS
 
@@ -62,5 +62,5 @@ public class RHitTestContext : Proxy, IImplementable, IHitTestContext
     /// Proxies are unwrapped before reaching the native context, so the window passed in must be
     /// null or implement IImplementable.
     /// </summary>
-    private void ReleaseHitTestGW_ImplHitTestContext(IGraphicsWindow gw) => Impl.ReleaseHitTestGW(gw != null ? (IGraphicsWindow)(gw as IImplementable).Implementation : (IGraphicsWindow)null);
+    private void ReleaseHitTestGW_ImplHitTestContext(IGraphicsWindow gw) => Impl.ReleaseHitTestGW(gw != null ? (IGraphicsWindow)gw.Implementation : null);
 }

@@ -32,12 +32,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 
     public bool Equals(IIActiveShadeFragment other) {
       if (other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     public object Implementation {
       get {
-        return ((IImplementable)impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
     delegate void ActiveShadeRendererHandlerSetter(IRenderer pRenderer);
     private void ActiveShadeRenderer_ImplIActiveShadeFragment(IRenderer pRenderer) {
       // Null clears the renderer. A non-null value must implement IImplementable.
-      Impl.ActiveShadeRenderer = pRenderer == null ? null : (IRenderer)((IImplementable)pRenderer).Implementation;
+      Impl.ActiveShadeRenderer = pRenderer == null ? null : (IRenderer)pRenderer.Implementation;
     }
 
   }

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 	  bool AddRenderItems_ImplIAddRenderItemsHelper(IMaxContext maxContext, IRenderNodeHandle hTargetNode, IIRenderItemContainer targetRenderItemContainer) {
 		// Each argument is unwrapped to its host object on its own. Any of them may be null and is
 		// then forwarded as null.
-		return Impl.AddRenderItems(maxContext == null ? null : (IMaxContext)((IImplementable)maxContext).Implementation, hTargetNode == null ? null : (IRenderNodeHandle)((IImplementable)hTargetNode).Implementation, targetRenderItemContainer == null ? null : (IIRenderItemContainer)((IImplementable)targetRenderItemContainer).Implementation);
+		return Impl.AddRenderItems(maxContext == null ? null : (IMaxContext)maxContext.Implementation, hTargetNode == null ? null : (IRenderNodeHandle)hTargetNode.Implementation, targetRenderItemContainer == null ? null : (IIRenderItemContainer)targetRenderItemContainer.Implementation);
 	  }
 	}
 

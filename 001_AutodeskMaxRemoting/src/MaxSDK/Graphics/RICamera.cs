@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The matrix is unwrapped before it is assigned to Impl; a null value is assigned as
             // null.
-            Impl.ViewMatrix = viewMatrix != null ? ((IImplementable)viewMatrix).Implementation as IMatrix44 : (IMatrix44)null;
+            Impl.ViewMatrix = viewMatrix != null ? viewMatrix.Implementation as IMatrix44 : null;
         }
 
         public  IMatrix44 ProjectionMatrix
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // This follows the same unwrap rule as the view matrix: a wrapper is required, and
             // null is allowed.
-            Impl.ProjectionMatrix = projectionMatrix != null ? ((IImplementable)projectionMatrix).Implementation as IMatrix44 : (IMatrix44)null;
+            Impl.ProjectionMatrix = projectionMatrix != null ? projectionMatrix.Implementation as IMatrix44 : null;
         }
 
         public  float TargetDistance
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private  bool IsPerspective_ImplICamera()
         {
-            return (bool)Impl.IsPerspective;
+            return Impl.IsPerspective;
         }
 
             private delegate IMatrix44 ViewMatrixHandler();

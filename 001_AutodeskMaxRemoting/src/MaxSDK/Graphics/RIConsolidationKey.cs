@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private  uint HashKey_ImplIConsolidationKey()
         {
-            return (uint)Impl.HashKey;
+            return Impl.HashKey;
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // rhs is unwrapped so Impl compares against the underlying key, not against the
             // wrapper.
-            return Impl.Equals(rhs != null ? ((IImplementable)rhs).Implementation as IIConsolidationKey : (IIConsolidationKey)null);
+            return Impl.Equals(rhs != null ? rhs.Implementation as IIConsolidationKey : null);
         }
 
         public  IClass_ID ClassID
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // OperatorEquals is kept apart from Equals and forwards to its own Impl method, with
             // the same unwrapping of rhs.
-            return Impl.OperatorEquals(rhs != null ? ((IImplementable)rhs).Implementation as IIConsolidationKey : (IIConsolidationKey)null);
+            return Impl.OperatorEquals(rhs != null ? rhs.Implementation as IIConsolidationKey : null);
         }
 
             private delegate uint HashKeyHandler();

@@ -40,12 +40,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIConsolidationStrategy other) {
-            if ((object)other == null) {
+            if (other == null) {
                 return false;
             }
             // Both sides are unwrapped, so a proxy bound to another sync object still equals this
             // one when the native object matches.
-            return Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+            return Implementation.Equals(((IImplementable)(object)other).Implementation);
         }
         public Autodesk.Max.MaxSDK.Graphics.IIConsolidationRenderItem CreateConsolidationItem(Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey key) {
             // The raw result is taken on the owning thread, then wrapped here with the same sync
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         }
         private Autodesk.Max.MaxSDK.Graphics.IIConsolidationRenderItem CreateConsolidationItem_ImplIConsolidationStrategy(Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey key) {
             // The key is unwrapped before it reaches the SDK; a null key goes through as null.
-            return Impl.CreateConsolidationItem((object)key != null ? (Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey)(object)((object)key as IImplementable).Implementation : null);
+            return Impl.CreateConsolidationItem(key != null ? (Autodesk.Max.MaxSDK.Graphics.IIConsolidationKey)((object)key as IImplementable).Implementation : null);
         }
         public bool ImmediateConsolidationEnabled {
             get {

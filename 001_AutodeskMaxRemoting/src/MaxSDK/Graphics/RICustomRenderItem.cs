@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private void Realize_ImplICustomRenderItem(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext) {
             // The draw context is unwrapped so the SDK receives its own object and not this proxy;
             // null is passed through.
-            Impl.Realize((object)drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext)(object)((object)drawContext as IImplementable).Implementation : null);
+            Impl.Realize(drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext)((object)drawContext as IImplementable).Implementation : null);
         }
         public void Display(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext) {
             if (InvokeRequired) {
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             Display_ImplICustomRenderItem(drawContext);
         }
         private void Display_ImplICustomRenderItem(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext) {
-            Impl.Display((object)drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext)(object)((object)drawContext as IImplementable).Implementation : null);
+            Impl.Display(drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext)((object)drawContext as IImplementable).Implementation : null);
         }
         public uint PrimitiveCount {
             get {
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private void HitTest_ImplICustomRenderItem(Autodesk.Max.MaxSDK.Graphics.IHitTestContext param0, Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext) {
             // Both arguments are unwrapped on their own, and either may be null without affecting
             // the other.
-            Impl.HitTest((object)param0 != null ? (Autodesk.Max.MaxSDK.Graphics.IHitTestContext)(object)((object)param0 as IImplementable).Implementation : null, (object)drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext)(object)((object)drawContext as IImplementable).Implementation : null);
+            Impl.HitTest(param0 != null ? (Autodesk.Max.MaxSDK.Graphics.IHitTestContext)((object)param0 as IImplementable).Implementation : null, drawContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext)((object)drawContext as IImplementable).Implementation : null);
         }
         public void OnHit(Autodesk.Max.MaxSDK.Graphics.IHitTestContext param0, Autodesk.Max.MaxSDK.Graphics.IDrawContext param1) {
             if (InvokeRequired) {
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             OnHit_ImplICustomRenderItem(param0, param1);
         }
         private void OnHit_ImplICustomRenderItem(Autodesk.Max.MaxSDK.Graphics.IHitTestContext param0, Autodesk.Max.MaxSDK.Graphics.IDrawContext param1) {
-            Impl.OnHit((object)param0 != null ? (Autodesk.Max.MaxSDK.Graphics.IHitTestContext)(object)((object)param0 as IImplementable).Implementation : null, (object)param1 != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext)(object)((object)param1 as IImplementable).Implementation : null);
+            Impl.OnHit(param0 != null ? (Autodesk.Max.MaxSDK.Graphics.IHitTestContext)((object)param0 as IImplementable).Implementation : null, param1 != null ? (Autodesk.Max.MaxSDK.Graphics.IDrawContext)((object)param1 as IImplementable).Implementation : null);
         }
         /// <summary>
         /// Reference counting is passed straight to the native object. The proxy keeps no count of
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             }
         }
         private int AddRef_ImplIRefObject() {
-            return ((Autodesk.Max.MaxSDK.Graphics.IIRefObject)Impl).AddRef;
+            return Impl.AddRef;
         }
         int Autodesk.Max.MaxSDK.Graphics.IIRefObject.Release {
             get {
@@ -91,7 +91,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             }
         }
         private int Release_ImplIRefObject() {
-            return ((Autodesk.Max.MaxSDK.Graphics.IIRefObject)Impl).Release;
+            return Impl.Release;
         }
         Autodesk.Max.MaxSDK.Graphics.IIRefObject Autodesk.Max.MaxSDK.Graphics.IIRefObject.QueryInterface(IInterface_ID interfaceID) {
             // The returned interface is wrapped again so that callers never hold an unmarshalled
@@ -104,15 +104,15 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         }
         private Autodesk.Max.MaxSDK.Graphics.IIRefObject QueryInterface_ImplIRefObject(IInterface_ID interfaceID) {
             // A null interface ID is passed as null and not unwrapped.
-            return ((Autodesk.Max.MaxSDK.Graphics.IIRefObject)Impl).QueryInterface((object)interfaceID != null ? (IInterface_ID)(object)((object)interfaceID as IImplementable).Implementation : null);
+            return Impl.QueryInterface(interfaceID != null ? (IInterface_ID)((object)interfaceID as IImplementable).Implementation : null);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIRefObject other) {
-            if ((object)other == null) {
+            if (other == null) {
                 return false;
             }
             // Equality is decided by the underlying implementation, not by the identity of the
             // proxy.
-            return Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+            return Implementation.Equals(((IImplementable)(object)other).Implementation);
         }
         private delegate int AddRefHandlerAutodesk_Max_MaxSDK_Graphics_IIRefObject();
         private delegate void DisplayHandler(Autodesk.Max.MaxSDK.Graphics.IDrawContext drawContext);

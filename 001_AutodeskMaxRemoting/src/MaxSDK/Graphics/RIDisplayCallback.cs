@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         }
         private void Display_ImplIDisplayCallback(int t, Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer renderer, Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext displayContext) {
             // The renderer and the context are unwrapped one at a time, and either may be null.
-            Impl.Display(t, (object)renderer != null ? (Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer)(object)((object)renderer as IImplementable).Implementation : null, (object)displayContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext)(object)((object)displayContext as IImplementable).Implementation : null);
+            Impl.Display(t, renderer != null ? (Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer)((object)renderer as IImplementable).Implementation : null, displayContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext)((object)displayContext as IImplementable).Implementation : null);
         }
         public void DoDisplay(int t, Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer renderer, Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext displayContext) {
             if (InvokeRequired) {
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             DoDisplay_ImplIDisplayCallback(t, renderer, displayContext);
         }
         private void DoDisplay_ImplIDisplayCallback(int t, Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer renderer, Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext displayContext) {
-            Impl.DoDisplay(t, (object)renderer != null ? (Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer)(object)((object)renderer as IImplementable).Implementation : null, (object)displayContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext)(object)((object)displayContext as IImplementable).Implementation : null);
+            Impl.DoDisplay(t, renderer != null ? (Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer)((object)renderer as IImplementable).Implementation : null, displayContext != null ? (Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext)((object)displayContext as IImplementable).Implementation : null);
         }
         /// <summary>
         /// Dispose_ is marshalled like every other call, so native disposal always runs on the
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             Dispose__ImplIDisposable();
         }
         private void Dispose__ImplIDisposable() {
-            ((Autodesk.Max.MaxSDK.Graphics.IIDisposable)Impl).Dispose_();
+            Impl.Dispose_();
         }
         bool Autodesk.Max.MaxSDK.Graphics.IIDisposable.IsDisposed {
             get {
@@ -56,16 +56,16 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             }
         }
         private bool IsDisposed_ImplIDisposable() {
-            return ((Autodesk.Max.MaxSDK.Graphics.IIDisposable)Impl).IsDisposed;
+            return Impl.IsDisposed;
         }
         /// <summary>
         /// Objects are equal when their implementations are equal, whichever proxy type wraps them.
         /// </summary>
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIDisposable other) {
-            if ((object)other == null) {
+            if (other == null) {
                 return false;
             }
-            return Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+            return Implementation.Equals(((IImplementable)(object)other).Implementation);
         }
         private delegate void DisplayHandler(int t, Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer renderer, Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext displayContext);
         private delegate void Dispose_HandlerAutodesk_Max_MaxSDK_Graphics_IIDisposable();

@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private bool IsHardwareHitTesting_ImplIDisplayManager(IViewExp vpt) {
             // The viewport is unwrapped before the SDK call; a null viewport reaches the SDK as
             // null.
-            return Impl.IsHardwareHitTesting((object)vpt != null ? (IViewExp)(object)((object)vpt as IImplementable).Implementation : null);
+            return Impl.IsHardwareHitTesting(vpt != null ? (IViewExp)((object)vpt as IImplementable).Implementation : null);
         }
         /// <summary>
         /// The caps object is handed over unwrapped so the SDK fills in the real instance; the
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             return (bool)Invoke(new GetDeviceCapsHandler(GetDeviceCaps_ImplIDisplayManager), new object[]{caps});
         }
         private bool GetDeviceCaps_ImplIDisplayManager(Autodesk.Max.MaxSDK.Graphics.IDeviceCaps caps) {
-            return Impl.GetDeviceCaps((object)caps != null ? (Autodesk.Max.MaxSDK.Graphics.IDeviceCaps)(object)((object)caps as IImplementable).Implementation : null);
+            return Impl.GetDeviceCaps(caps != null ? (Autodesk.Max.MaxSDK.Graphics.IDeviceCaps)((object)caps as IImplementable).Implementation : null);
         }
         private delegate bool GetDeviceCapsHandler(Autodesk.Max.MaxSDK.Graphics.IDeviceCaps caps);
         private delegate bool IsHardwareHitTestingHandler(IViewExp vpt);

@@ -37,10 +37,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IIDisposable);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIDisposable other) {
-            if ((object)other == null) {
+            if (other == null) {
                 return false;
             }
-            return Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+            return Implementation.Equals(((IImplementable)(object)other).Implementation);
         }
         public void Dispose_() {
             if (InvokeRequired) {

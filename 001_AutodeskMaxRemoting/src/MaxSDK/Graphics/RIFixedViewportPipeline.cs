@@ -37,10 +37,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline);
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIFixedViewportPipeline other) {
-            if ((object)other == null) {
+            if (other == null) {
                 return false;
             }
-            return Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+            return Implementation.Equals(((IImplementable)(object)other).Implementation);
         }
         /// <summary>
         /// The count is read on the owning thread but can change before a later Delete call; an

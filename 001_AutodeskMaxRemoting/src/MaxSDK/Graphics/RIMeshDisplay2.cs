@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// Each of the three arguments is unwrapped on its own. A null container is passed on
 			// as null, and the call is still made.
-			return Impl.GetRenderItems(generateRenderItemsContext != null?(generateRenderItemsContext as IImplementable).Implementation as IGenerateMeshRenderItemsContext:null, nodeContext != null?(nodeContext as IImplementable).Implementation as IUpdateNodeContext:null, targetRenderItemContainer != null?(targetRenderItemContainer as IImplementable).Implementation as IIRenderItemContainer:null);
+			return Impl.GetRenderItems(generateRenderItemsContext != null?(generateRenderItemsContext as IImplementable).Implementation as IGenerateMeshRenderItemsContext:null, nodeContext != null?nodeContext.Implementation as IUpdateNodeContext:null, targetRenderItemContainer != null?targetRenderItemContainer.Implementation as IIRenderItemContainer:null);
 		}
 
 		

@@ -198,7 +198,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 			// A non-null iSave must be a wrapper that exposes IImplementable, because only the
 			// inner IISave reaches the manager. Null is forwarded as null, and the IOResult comes
 			// back unchanged.
-			return Impl.Save(iSave != null?(iSave as IImplementable).Implementation as IISave:null);
+			return Impl.Save(iSave != null?iSave.Implementation as IISave:null);
 		}
 
 		public IOResult Load( IILoad iLoad)
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// Load unwraps its argument in the same way as Save, so a wrapped loader from the same
 			// remoting layer is required.
-			return Impl.Load(iLoad != null?(iLoad as IImplementable).Implementation as IILoad:null);
+			return Impl.Load(iLoad != null?iLoad.Implementation as IILoad:null);
 		}
 
 		 /// <summary>

@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 	  }
 	  delegate bool UpdateDisplayHandler(IMaxContext maxContext, IUpdateDisplayContext displayContext);
 	  bool UpdateDisplay_ImplIObjectDisplay(IMaxContext maxContext, IUpdateDisplayContext displayContext) {
-		return Impl.UpdateDisplay(maxContext == null ? null : (IMaxContext)((IImplementable)maxContext).Implementation, displayContext == null ? null : (IUpdateDisplayContext)((IImplementable)displayContext).Implementation);
+		return Impl.UpdateDisplay(maxContext == null ? null : (IMaxContext)maxContext.Implementation, displayContext == null ? null : (IUpdateDisplayContext)displayContext.Implementation);
 	  }
 	  /// <summary>
 	  /// This keeps a separate AddRenderItemsHandler nested in this class. It shares the name with
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 	  }
 	  delegate bool AddRenderItemsHandler(IMaxContext maxContext, IRenderNodeHandle hTargetNode, IIRenderItemContainer targetRenderItemContainer);
 	  bool AddRenderItems_ImplIObjectDisplay(IMaxContext maxContext, IRenderNodeHandle hTargetNode, IIRenderItemContainer targetRenderItemContainer) {
-		return Impl.AddRenderItems(maxContext == null ? null : (IMaxContext)((IImplementable)maxContext).Implementation, hTargetNode == null ? null : (IRenderNodeHandle)((IImplementable)hTargetNode).Implementation, targetRenderItemContainer == null ? null : (IIRenderItemContainer)((IImplementable)targetRenderItemContainer).Implementation);
+		return Impl.AddRenderItems(maxContext == null ? null : (IMaxContext)maxContext.Implementation, hTargetNode == null ? null : (IRenderNodeHandle)hTargetNode.Implementation, targetRenderItemContainer == null ? null : (IIRenderItemContainer)targetRenderItemContainer.Implementation);
 	  }
 	  /// <summary>
 	  /// The host array is fetched on the owning thread and then wrapped in RRenderItemHandleArray

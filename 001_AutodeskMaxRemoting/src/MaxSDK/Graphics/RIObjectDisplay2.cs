@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// The context is unwrapped to its Implementation. A non-IImplementable argument yields
 			// null from the as cast and throws on access.
-			return Impl.PrepareDisplay(prepareDisplayContext != null?(prepareDisplayContext as IImplementable).Implementation as IUpdateDisplayContext:null);
+			return Impl.PrepareDisplay(prepareDisplayContext != null?prepareDisplayContext.Implementation as IUpdateDisplayContext:null);
 		}
 
 		public Boolean UpdatePerNodeItems( IUpdateDisplayContext updateDisplayContext,  IUpdateNodeContext nodeContext,  IIRenderItemContainer targetRenderItemContainer)
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// The node context and container are unwrapped independently. Any of them may be null,
 			// and a null one is forwarded as null.
-			return Impl.UpdatePerNodeItems(updateDisplayContext != null?(updateDisplayContext as IImplementable).Implementation as IUpdateDisplayContext:null, nodeContext != null?(nodeContext as IImplementable).Implementation as IUpdateNodeContext:null, targetRenderItemContainer != null?(targetRenderItemContainer as IImplementable).Implementation as IIRenderItemContainer:null);
+			return Impl.UpdatePerNodeItems(updateDisplayContext != null?updateDisplayContext.Implementation as IUpdateDisplayContext:null, nodeContext != null?nodeContext.Implementation as IUpdateNodeContext:null, targetRenderItemContainer != null?targetRenderItemContainer.Implementation as IIRenderItemContainer:null);
 		}
 
 		public Boolean UpdatePerViewItems( IUpdateDisplayContext updateDisplayContext,  IUpdateNodeContext nodeContext,  IUpdateViewContext viewContext,  IIRenderItemContainer targetRenderItemContainer)
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// The view context is unwrapped like the others, so all four arguments reach the inner
 			// interface as their inner objects.
-			return Impl.UpdatePerViewItems(updateDisplayContext != null?(updateDisplayContext as IImplementable).Implementation as IUpdateDisplayContext:null, nodeContext != null?(nodeContext as IImplementable).Implementation as IUpdateNodeContext:null, viewContext != null?(viewContext as IImplementable).Implementation as IUpdateViewContext:null, targetRenderItemContainer != null?(targetRenderItemContainer as IImplementable).Implementation as IIRenderItemContainer:null);
+			return Impl.UpdatePerViewItems(updateDisplayContext != null?updateDisplayContext.Implementation as IUpdateDisplayContext:null, nodeContext != null?nodeContext.Implementation as IUpdateNodeContext:null, viewContext != null?viewContext.Implementation as IUpdateViewContext:null, targetRenderItemContainer != null?targetRenderItemContainer.Implementation as IIRenderItemContainer:null);
 		}
 
 		 private delegate UInt32 ObjectDisplayRequirementHandler();

@@ -39,7 +39,7 @@ public class RIPerViewportFilter : Proxy, IImplementable, IIPerViewportFilter
         get {
             // Goes through the wrapped object's own Implementation, so nested wrappers resolve to
             // the innermost object.
-            return ((IImplementable) impl).Implementation;
+            return impl.Implementation;
         }
     }
 
@@ -65,8 +65,8 @@ public class RIPerViewportFilter : Proxy, IImplementable, IIPerViewportFilter
 
     public bool Equals (IIPerViewportFilter other)
     {
-        if (other as Object == null) return false;
-        return Implementation.Equals (((IImplementable) other).Implementation);
+        if (other == null) return false;
+        return Implementation.Equals (other.Implementation);
     }
 
     public bool IsNodeFiltered (INode node)
@@ -81,7 +81,7 @@ public class RIPerViewportFilter : Proxy, IImplementable, IIPerViewportFilter
     bool IsNodeFiltered_ImplIPerViewportFilter (INode node)
     {
         // Proxies are unwrapped before reaching impl; a null node is passed on as null.
-        return impl.IsNodeFiltered (node != null ? (INode)(node as IImplementable).Implementation : null);
+        return impl.IsNodeFiltered (node != null ? (INode)node.Implementation : null);
     }
     public bool IsNodeFiltered (UInt32 nodeSuperClassID, IClass_ID nodeClassID, bool nodeRenderable, INode node)
     {
@@ -93,7 +93,7 @@ public class RIPerViewportFilter : Proxy, IImplementable, IIPerViewportFilter
     bool IsNodeFiltered_ImplIPerViewportFilter (UInt32 nodeSuperClassID, IClass_ID nodeClassID, bool nodeRenderable, INode node)
     {
         // Both the class ID and the node are unwrapped, and each may be null.
-        return impl.IsNodeFiltered (nodeSuperClassID, nodeClassID != null ? (IClass_ID)(nodeClassID as IImplementable).Implementation : null, nodeRenderable, node != null ? (INode)(node as IImplementable).Implementation : null);
+        return impl.IsNodeFiltered (nodeSuperClassID, nodeClassID != null ? (IClass_ID)nodeClassID.Implementation : null, nodeRenderable, node != null ? (INode)node.Implementation : null);
     }
 }
 }

@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             get {
                 // This cast throws InvalidCastException if impl does not also implement
                 // IImplementable. Equality, hashing and NativePointer all depend on this property.
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIPrimitiveRenderer other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         }
 
         private void WorldMatrix_ImplIPrimitiveRenderer(Autodesk.Max.MaxSDK.Graphics.IMatrix44 worldMatrix) {
-            Impl.WorldMatrix = worldMatrix is null ? null : (Autodesk.Max.MaxSDK.Graphics.IMatrix44)((worldMatrix as IImplementable).Implementation);
+            Impl.WorldMatrix = worldMatrix is null ? null : (Autodesk.Max.MaxSDK.Graphics.IMatrix44)(worldMatrix.Implementation);
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         }
 
         private void ViewMatrix_ImplIPrimitiveRenderer(Autodesk.Max.MaxSDK.Graphics.IMatrix44 viewMatrix) {
-            Impl.ViewMatrix = viewMatrix is null ? null : (Autodesk.Max.MaxSDK.Graphics.IMatrix44)((viewMatrix as IImplementable).Implementation);
+            Impl.ViewMatrix = viewMatrix is null ? null : (Autodesk.Max.MaxSDK.Graphics.IMatrix44)(viewMatrix.Implementation);
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         }
 
         private void ProjectionMatrix_ImplIPrimitiveRenderer(Autodesk.Max.MaxSDK.Graphics.IMatrix44 projMatrix) {
-            Impl.ProjectionMatrix = projMatrix is null ? null : (Autodesk.Max.MaxSDK.Graphics.IMatrix44)((projMatrix as IImplementable).Implementation);
+            Impl.ProjectionMatrix = projMatrix is null ? null : (Autodesk.Max.MaxSDK.Graphics.IMatrix44)(projMatrix.Implementation);
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private void SetScreenSpace_ImplIPrimitiveRenderer(IBox2 r, IPoint2 depth) {
             // Both arguments are unwrapped independently, so either one may be null without
             // affecting the other.
-            Impl.SetScreenSpace(r is null ? null : (IBox2)((r as IImplementable).Implementation), depth is null ? null : (IPoint2)((depth as IImplementable).Implementation));
+            Impl.SetScreenSpace(r is null ? null : (IBox2)(r.Implementation), depth is null ? null : (IPoint2)(depth.Implementation));
         }
 
         public void Clear(Autodesk.Max.MaxSDK.Graphics.BufferClearFlag flags, IAColor color, float z, int stencil) {
@@ -211,7 +211,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         }
 
         private void Clear_ImplIPrimitiveRenderer(Autodesk.Max.MaxSDK.Graphics.BufferClearFlag flags, IAColor color, float z, int stencil) {
-            Impl.Clear(flags, color is null ? null : (IAColor)((color as IImplementable).Implementation), z, stencil);
+            Impl.Clear(flags, color is null ? null : (IAColor)(color.Implementation), z, stencil);
         }
 
         public void Clear(IIPoint2 upperleft, IIPoint2 bottomright, Autodesk.Max.MaxSDK.Graphics.BufferClearFlag flags, IAColor color, float z, int stencil) {
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private void Clear_ImplIPrimitiveRenderer(IIPoint2 upperleft, IIPoint2 bottomright, Autodesk.Max.MaxSDK.Graphics.BufferClearFlag flags, IAColor color, float z, int stencil) {
             // The corner points and the colour are unwrapped, and each may be null. The flags,
             // depth and stencil values are passed unchanged.
-            Impl.Clear(upperleft is null ? null : (IIPoint2)((upperleft as IImplementable).Implementation), bottomright is null ? null : (IIPoint2)((bottomright as IImplementable).Implementation), flags, color is null ? null : (IAColor)((color as IImplementable).Implementation), z, stencil);
+            Impl.Clear(upperleft is null ? null : (IIPoint2)((upperleft as IImplementable).Implementation), bottomright is null ? null : (IIPoint2)((bottomright as IImplementable).Implementation), flags, color is null ? null : (IAColor)(color.Implementation), z, stencil);
         }
 
         public void DrawIndexedPrimitiveUP(Autodesk.Max.MaxSDK.Graphics.PrimitiveType primitiveType, Autodesk.Max.MaxSDK.Graphics.ISimpleVertexStream vertices, int primitiveCount, IntPtr indices, int indexCount) {
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private void DrawIndexedPrimitiveUP_ImplIPrimitiveRenderer(Autodesk.Max.MaxSDK.Graphics.PrimitiveType primitiveType, Autodesk.Max.MaxSDK.Graphics.ISimpleVertexStream vertices, int primitiveCount, IntPtr indices, int indexCount) {
             // Only the vertex stream is unwrapped. The raw index pointer and the counts go to the
             // engine unchanged.
-            Impl.DrawIndexedPrimitiveUP(primitiveType, vertices is null ? null : (Autodesk.Max.MaxSDK.Graphics.ISimpleVertexStream)((vertices as IImplementable).Implementation), primitiveCount, indices, indexCount);
+            Impl.DrawIndexedPrimitiveUP(primitiveType, vertices is null ? null : (Autodesk.Max.MaxSDK.Graphics.ISimpleVertexStream)(vertices.Implementation), primitiveCount, indices, indexCount);
         }
 
         public void DrawPrimitiveUP(Autodesk.Max.MaxSDK.Graphics.PrimitiveType primitiveType, Autodesk.Max.MaxSDK.Graphics.ISimpleVertexStream vertices, int primitiveCount) {
@@ -256,7 +256,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 
         private void DrawPrimitiveUP_ImplIPrimitiveRenderer(Autodesk.Max.MaxSDK.Graphics.PrimitiveType primitiveType, Autodesk.Max.MaxSDK.Graphics.ISimpleVertexStream vertices, int primitiveCount) {
             // The vertex stream is unwrapped, or passed as null when it is null.
-            Impl.DrawPrimitiveUP(primitiveType, vertices is null ? null : (Autodesk.Max.MaxSDK.Graphics.ISimpleVertexStream)((vertices as IImplementable).Implementation), primitiveCount);
+            Impl.DrawPrimitiveUP(primitiveType, vertices is null ? null : (Autodesk.Max.MaxSDK.Graphics.ISimpleVertexStream)(vertices.Implementation), primitiveCount);
         }
 
         public void DrawPrimitive(Autodesk.Max.MaxSDK.Graphics.PrimitiveType primitiveType, int vertexStart, int primitiveCount) {
@@ -294,7 +294,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private void DrawRenderItem_ImplIPrimitiveRenderer(Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext displayContext, Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle hRenderItem) {
             // Both the context and the render item handle are unwrapped before they reach the
             // engine.
-            Impl.DrawRenderItem(displayContext is null ? null : (Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext)((displayContext as IImplementable).Implementation), hRenderItem is null ? null : (Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle)((hRenderItem as IImplementable).Implementation));
+            Impl.DrawRenderItem(displayContext is null ? null : (Autodesk.Max.MaxSDK.Graphics.IDisplayCallbackContext)(displayContext.Implementation), hRenderItem is null ? null : (Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle)(hRenderItem.Implementation));
         }
 
         public void DrawScreenQuad(float z) {
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private void DrawText_ImplIPrimitiveRenderer(IPoint3 xyz, string s) {
             // The point is unwrapped. The string is passed through as it is, including when it is
             // null.
-            Impl.DrawText(xyz is null ? null : (IPoint3)((xyz as IImplementable).Implementation), s);
+            Impl.DrawText(xyz is null ? null : (IPoint3)(xyz.Implementation), s);
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private bool AddMarkers_ImplIPrimitiveRenderer(MarkerType type, IPoint3 xyz, uint count, IColor color) {
             // Both the point and the colour are unwrapped. count is forwarded unchanged and is not
             // checked against anything.
-            return Impl.AddMarkers(type, xyz is null ? null : (IPoint3)((xyz as IImplementable).Implementation), count, color is null ? null : (IColor)((color as IImplementable).Implementation));
+            return Impl.AddMarkers(type, xyz is null ? null : (IPoint3)(xyz.Implementation), count, color is null ? null : (IColor)(color.Implementation));
         }
 
         public bool AddScreenSpaceMarkers(MarkerType type, IPoint3 xyz, uint count, IColor color) {
@@ -380,7 +380,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 
         private bool AddScreenSpaceMarkers_ImplIPrimitiveRenderer(MarkerType type, IPoint3 xyz, uint count, IColor color) {
             // Both the point and the colour are unwrapped. count is forwarded unchanged.
-            return Impl.AddScreenSpaceMarkers(type, xyz is null ? null : (IPoint3)((xyz as IImplementable).Implementation), count, color is null ? null : (IColor)((color as IImplementable).Implementation));
+            return Impl.AddScreenSpaceMarkers(type, xyz is null ? null : (IPoint3)(xyz.Implementation), count, color is null ? null : (IColor)(color.Implementation));
         }
 
         public void EndMarker() {
@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private bool SetMaterial_ImplIPrimitiveRenderer(Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle material) {
             // The material handle is unwrapped before it reaches the engine. The engine's bool
             // result is returned.
-            return Impl.SetMaterial(material is null ? null : (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)((material as IImplementable).Implementation));
+            return Impl.SetMaterial(material is null ? null : (Autodesk.Max.MaxSDK.Graphics.IBaseMaterialHandle)(material.Implementation));
         }
 
         /// <summary>
@@ -439,7 +439,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private void SetVertexBuffer_ImplIPrimitiveRenderer(uint count, Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle pBuffers) {
             // count is forwarded without any check against the single buffer handle that is
             // passed. The handle is unwrapped, or passed as null.
-            Impl.SetVertexBuffer(count, pBuffers is null ? null : (Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)((pBuffers as IImplementable).Implementation));
+            Impl.SetVertexBuffer(count, pBuffers is null ? null : (Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)(pBuffers.Implementation));
         }
 
         /// <summary>
@@ -455,7 +455,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 
         private void SetIndexBuffer_ImplIPrimitiveRenderer(Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle pIndexBuffer) {
             // The index buffer handle is unwrapped, or passed as null.
-            Impl.SetIndexBuffer(pIndexBuffer is null ? null : (Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle)((pIndexBuffer as IImplementable).Implementation));
+            Impl.SetIndexBuffer(pIndexBuffer is null ? null : (Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle)(pIndexBuffer.Implementation));
         }
 
         public Autodesk.Max.MaxSDK.Graphics.IIRenderStateManager RenderStates {

@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         /// <summary>
         public object Implementation {
             get {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIRefObject other) {
             if (other is null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         }
 
         private Autodesk.Max.MaxSDK.Graphics.IIRefObject QueryInterface_ImplIRefObject(IInterface_ID interfaceID) {
-            return Impl.QueryInterface(interfaceID is null ? null : (IInterface_ID)((interfaceID as IImplementable).Implementation));
+            return Impl.QueryInterface(interfaceID is null ? null : (IInterface_ID)(interfaceID.Implementation));
         }
 
         private delegate int AddRefHandler();

@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private delegate void PrimitiveTypeHandlerSetter(PrimitiveType type);
         private PrimitiveType PrimitiveType_ImplIRenderGeometry()
         {
-            return (PrimitiveType)(Impl.PrimitiveType);
+            return Impl.PrimitiveType;
         }
         private void PrimitiveType_ImplIRenderGeometry(PrimitiveType type)
         {
@@ -85,7 +85,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private delegate uint PrimitiveCountHandler();
         private uint PrimitiveCount_ImplIRenderGeometry()
         {
-            return (uint)(Impl.PrimitiveCount);
+            return Impl.PrimitiveCount;
         }
         public uint VertexCount
         {
@@ -97,7 +97,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private delegate uint VertexCountHandler();
         private uint VertexCount_ImplIRenderGeometry()
         {
-            return (uint)(Impl.VertexCount);
+            return Impl.VertexCount;
         }
         public int StartPrimitive
         {
@@ -109,7 +109,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private delegate int StartPrimitiveHandler();
         private int StartPrimitive_ImplIRenderGeometry()
         {
-            return (int)(Impl.StartPrimitive);
+            return Impl.StartPrimitive;
         }
         public IMaterialRequiredStreams SteamRequirement
         {
@@ -157,7 +157,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private delegate int AddRefHandlerAutodesk_Max_MaxSDK_Graphics_IIRefObject();
         private int AddRef_ImplIRefObject()
         {
-            return (int)(((global::Autodesk.Max.MaxSDK.Graphics.IIRefObject)(Impl)).AddRef);
+            return (((global::Autodesk.Max.MaxSDK.Graphics.IIRefObject)(Impl)).AddRef);
         }
         /// <summary>
         /// Reading this property releases a native reference; reading it once too often can free
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private delegate int ReleaseHandlerAutodesk_Max_MaxSDK_Graphics_IIRefObject();
         private int Release_ImplIRefObject()
         {
-            return (int)(((global::Autodesk.Max.MaxSDK.Graphics.IIRefObject)(Impl)).Release);
+            return (((global::Autodesk.Max.MaxSDK.Graphics.IIRefObject)(Impl)).Release);
         }
         IIRefObject IIRefObject.QueryInterface(IInterface_ID interfaceID)
         {
@@ -187,14 +187,14 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The interface ID is unwrapped before it is passed down, and null is forwarded as
             // null.
-            return (((global::Autodesk.Max.MaxSDK.Graphics.IIRefObject)(Impl)).QueryInterface(interfaceID == null ? null : (IInterface_ID)(((IImplementable)interfaceID).Implementation)));
+            return (((global::Autodesk.Max.MaxSDK.Graphics.IIRefObject)(Impl)).QueryInterface(interfaceID == null ? null : (IInterface_ID)(interfaceID.Implementation)));
         }
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IIRefObject other)
         {
             if (other == null) return (false);
             // Equality compares the underlying objects, so two wrappers around the same object are
             // equal; other must implement IImplementable.
-            return (this.Implementation.Equals(((IImplementable)other).Implementation));
+            return (this.Implementation.Equals(other.Implementation));
         }
         #endregion
 

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // Reads the implementation of the wrapped object, so impl must itself implement
             // IImplementable.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
         #endregion
         #region INativeObject Members
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         public bool Equals(IIRenderItemContainer other)
         {
             if (other == null) return (false);
-            return (this.Implementation.Equals(((IImplementable)other).Implementation));
+            return (this.Implementation.Equals(other.Implementation));
         }
 
 
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private delegate uint NumberOfRenderItemsHandler();
         private uint NumberOfRenderItems_ImplIRenderItemContainer()
         {
-            return (uint)(Impl.NumberOfRenderItems);
+            return Impl.NumberOfRenderItems;
         }
         public IRenderItemHandle GetRenderItem(uint i)
         {
@@ -123,7 +123,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The handle is unwrapped to its underlying object, so only IImplementable handles can
             // be added.
-            Impl.AddRenderItem(pRenderItem == null ? null : (Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle)(((IImplementable)pRenderItem).Implementation));
+            Impl.AddRenderItem(pRenderItem == null ? null : (Autodesk.Max.MaxSDK.Graphics.IRenderItemHandle)(pRenderItem.Implementation));
         }
         public void AddRenderItems(IIRenderItemContainer renderItemContainer)
         {
@@ -141,7 +141,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The source container is unwrapped before the call, so a wrapper of this class or any
             // IImplementable container works.
-            Impl.AddRenderItems(renderItemContainer == null ? null : (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)(((IImplementable)renderItemContainer).Implementation));
+            Impl.AddRenderItems(renderItemContainer == null ? null : (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)(renderItemContainer.Implementation));
         }
         public void RemoveRenderItem(uint i)
         {

@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
       /// </summary>
       public object Implementation
       {
-         get { return (impl as IImplementable).Implementation; }
+         get { return impl.Implementation; }
       }
 
       #endregion
@@ -139,7 +139,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
       {
          if (other == null)
             return false;
-         return Implementation.Equals((other as IImplementable).Implementation);
+         return Implementation.Equals(other.Implementation);
       }
       #region IRenderStateManager Members
 
@@ -373,7 +373,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
       {
          // The setter expects a wrapper that implements IImplementable and hands the
          // implementation it exposes to the wrapped manager; null clears the factor.
-         Impl.BlendFactor = factor != null ? (factor as IImplementable).Implementation as IPoint4 : null;
+         Impl.BlendFactor = factor != null ? factor.Implementation as IPoint4 : null;
       }
 
 

@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
       {
          // Unwraps the caller's region proxy before handing it on, so the wrapped view never
          // receives a proxy object.
-         Impl.RenderRegion = renderRegion != null ? (renderRegion as IImplementable).Implementation as IRenderRegion : null;
+         Impl.RenderRegion = renderRegion != null ? renderRegion.Implementation as IRenderRegion : null;
       }
       #endregion
    }

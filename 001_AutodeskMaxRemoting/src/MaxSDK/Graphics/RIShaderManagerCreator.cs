@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The wrapper is peeled off the reference target before the call, so the wrapped
             // creator only ever sees unwrapped objects; a null target is passed through as null.
-            return Impl.CreateShaderManager(type, className, shaderFileName, pRefTarget != null ? (IReferenceTarget)((IImplementable)pRefTarget).Implementation : null);
+            return Impl.CreateShaderManager(type, className, shaderFileName, pRefTarget != null ? (IReferenceTarget)pRefTarget.Implementation : null);
         }
 
         private delegate void DeleteShaderManagerHandler(IIShaderManager pShaderGraphManager);
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The manager must be one this layer wrapped, because it is cast to IImplementable to
             // reach the object the creator made; a null manager is passed through as null.
-            Impl.DeleteShaderManager(pShaderGraphManager != null ? (IIShaderManager)((IImplementable)pShaderGraphManager).Implementation : null);
+            Impl.DeleteShaderManager(pShaderGraphManager != null ? (IIShaderManager)pShaderGraphManager.Implementation : null);
         }
     }
 }

@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The setter expects a wrapped color, because it unwraps through IImplementable; null
             // clears the color by passing null through.
-            Impl.AmbientColor = color != null ? (IAColor)((IImplementable)color).Implementation : null;
+            Impl.AmbientColor = color != null ? (IAColor)color.Implementation : null;
         }
 
         private delegate IAColor DiffuseColorHandler();
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private void DiffuseColor_ImplISimpleMaterial(IAColor color)
         {
-            Impl.DiffuseColor = color != null ? (IAColor)((IImplementable)color).Implementation : null;
+            Impl.DiffuseColor = color != null ? (IAColor)color.Implementation : null;
         }
 
         private delegate IAColor SpecularColorHandler();
@@ -150,7 +150,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private void SpecularColor_ImplISimpleMaterial(IAColor color)
         {
-            Impl.SpecularColor = color != null ? (IAColor)((IImplementable)color).Implementation : null;
+            Impl.SpecularColor = color != null ? (IAColor)color.Implementation : null;
         }
 
         private delegate IAColor EmissiveColorHandler();
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private void EmissiveColor_ImplISimpleMaterial(IAColor color)
         {
-            Impl.EmissiveColor = color != null ? (IAColor)((IImplementable)color).Implementation : null;
+            Impl.EmissiveColor = color != null ? (IAColor)color.Implementation : null;
         }
 
         private delegate float SpecularPowerHandler();
@@ -273,7 +273,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private bool SetTextureTransform_ImplISimpleMaterial(ISimpleMaterial.MapUsage usage, IMatrix3 transform)
         {
             // The matrix is unwrapped before the call, and null is passed through as null.
-            return Impl.SetTextureTransform(usage, transform != null ? (IMatrix3)((IImplementable)transform).Implementation : null);
+            return Impl.SetTextureTransform(usage, transform != null ? (IMatrix3)transform.Implementation : null);
         }
 
         private delegate IMatrix3 GetTextureTransformHandler(ISimpleMaterial.MapUsage usage);
@@ -299,7 +299,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The texture handle must be a wrapper, because it is unwrapped through
             // IImplementable; null is passed through.
-            return Impl.SetTexture(pTexture != null ? (ITexHandle)((IImplementable)pTexture).Implementation : null, usage);
+            return Impl.SetTexture(pTexture != null ? (ITexHandle)pTexture.Implementation : null, usage);
         }
 
         private delegate ITexHandle GetTextureHandler(ISimpleMaterial.MapUsage usage);
@@ -340,7 +340,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The border color is unwrapped in the same way as the color setters, and null is
             // passed through.
-            return Impl.SetBorderColor(usage, color != null ? (IAColor)((IImplementable)color).Implementation : null);
+            return Impl.SetBorderColor(usage, color != null ? (IAColor)color.Implementation : null);
         }
 
         private delegate IAColor GetBorderColorHandler(ISimpleMaterial.MapUsage usage);

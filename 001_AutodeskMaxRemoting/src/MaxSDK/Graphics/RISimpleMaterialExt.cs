@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private bool SetStageTexture_ImplISimpleMaterialExt(uint stage, ITexHandle pTexture)
         {
             // The texture is unwrapped before the call, and null is passed through as null.
-            return Impl.SetStageTexture(stage, pTexture != null ? (ITexHandle)((IImplementable)pTexture).Implementation : null);
+            return Impl.SetStageTexture(stage, pTexture != null ? (ITexHandle)pTexture.Implementation : null);
         }
 
         private delegate bool SetTextureColorOperationHandler(uint stage, ISimpleMaterialExt.TextureOperation colorOp);

@@ -32,7 +32,7 @@ public class RIViewportFragmentManager : RFPStaticInterface, IIViewportFragmentM
             // are also marshalled.
             var result = InvokeRequired ? (IIActiveShadeFragment) Invoke (new ActiveShadeFragmentFromActiveViewportHandler (ActiveShadeFragmentFromActiveViewport_ImplIViewportFragmentManager), new object[] {}) : ActiveShadeFragmentFromActiveViewport_ImplIViewportFragmentManager ();
             // A null fragment is returned as null instead of being wrapped.
-            if (result as Object == null) return null;
+            if (result == null) return null;
             return new RIActiveShadeFragment (result, __Sync);
         }
     }
@@ -45,7 +45,7 @@ public class RIViewportFragmentManager : RFPStaticInterface, IIViewportFragmentM
     public IIActiveShadeFragment GetActiveShadeFragment (IViewExp viewExp)
     {
         var result = InvokeRequired ? (IIActiveShadeFragment) Invoke (new GetActiveShadeFragmentHandler (GetActiveShadeFragment_ImplIViewportFragmentManager), new object[] {viewExp}) : GetActiveShadeFragment_ImplIViewportFragmentManager (viewExp);
-        if (result as Object == null) return null;
+        if (result == null) return null;
         return new RIActiveShadeFragment (result, __Sync);
     }
 
@@ -53,7 +53,7 @@ public class RIViewportFragmentManager : RFPStaticInterface, IIViewportFragmentM
     IIActiveShadeFragment GetActiveShadeFragment_ImplIViewportFragmentManager (IViewExp viewExp)
     {
         // The view is unwrapped before being handed to the implementation; a null view stays null.
-        return Impl.GetActiveShadeFragment (viewExp != null ? (IViewExp)(viewExp as IImplementable).Implementation : null);
+        return Impl.GetActiveShadeFragment (viewExp != null ? (IViewExp)viewExp.Implementation : null);
     }
     public IClass_ID GetDefaultCustomShadingFragmentClassID (ref Boolean bUseSameFragmentForWireframeViews)
     {
@@ -64,7 +64,7 @@ public class RIViewportFragmentManager : RFPStaticInterface, IIViewportFragmentM
         object[] args = new object[] {bUseSameFragmentForWireframeViews};
         var result = invoke ? (IClass_ID) Invoke (new GetDefaultCustomShadingFragmentClassIDHandler (GetDefaultCustomShadingFragmentClassID_ImplIViewportFragmentManager), args) : GetDefaultCustomShadingFragmentClassID_ImplIViewportFragmentManager (ref bUseSameFragmentForWireframeViews);
         if (invoke) bUseSameFragmentForWireframeViews = (Boolean)args[0];
-        if (result as Object == null) return null;
+        if (result == null) return null;
         // The class ID is wrapped so that further access to it goes through the same sync.
         return new RClass_ID (result, __Sync);
     }
@@ -84,7 +84,7 @@ public class RIViewportFragmentManager : RFPStaticInterface, IIViewportFragmentM
     Boolean SetDefaultCustomShadingFragmentClassID_ImplIViewportFragmentManager (IClass_ID classID, Boolean bUseSameFragmentForWireframeViews)
     {
         // The class ID is unwrapped to the native object; null is passed through unchanged.
-        return Impl.SetDefaultCustomShadingFragmentClassID (classID != null ? (IClass_ID)(classID as IImplementable).Implementation : null, bUseSameFragmentForWireframeViews);
+        return Impl.SetDefaultCustomShadingFragmentClassID (classID != null ? (IClass_ID)classID.Implementation : null, bUseSameFragmentForWireframeViews);
     }
     public void RemoveDefaultCustomShadingFragmentClassID ()
     {

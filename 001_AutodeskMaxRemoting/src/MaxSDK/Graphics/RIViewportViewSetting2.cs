@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             // The implementation expects its own point type, so a wrapper is swapped for the
             // object it wraps; null passes through as null. A value that is not an IImplementable
             // makes the "as" yield null and the member access throws.
-            Impl.BloomTintColor = c != null ? (IPoint3)(c as IImplementable).Implementation : null;
+            Impl.BloomTintColor = c != null ? (IPoint3)c.Implementation : null;
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// Get the implementation object.
         /// </summary>
         public object Implementation
-        { get { return ((IImplementable)impl).Implementation; } }
+        { get { return impl.Implementation; } }
         #endregion
 
         #region INativeObject Members
@@ -117,7 +117,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             // Equality goes by the underlying implementation, so two proxies over the same device
             // compare equal even when they use different wrapper instances. The other object must
             // implement IImplementable.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
 
@@ -311,7 +311,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 			// A proxy is unwrapped to its implementation before it is stored, so the device never
 			// holds a wrapper bound to another sync object. If the implementation is not an
 			// IRasterizerState, the "as" cast passes null. A null argument is passed on as null.
-			impl.RasterizerState = (newState != null ? ((IImplementable)newState as IImplementable).Implementation as Autodesk.Max.MaxSDK.Graphics.IRasterizerState : null);
+			impl.RasterizerState = (newState != null ? ((IImplementable)newState).Implementation as Autodesk.Max.MaxSDK.Graphics.IRasterizerState : null);
 		}
 		delegate Autodesk.Max.MaxSDK.Graphics.IRasterizerState RasterizerStateHandler();
 		delegate void RasterizerStateHandlerSetter(Autodesk.Max.MaxSDK.Graphics.IRasterizerState newState);
@@ -356,7 +356,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// The proxy is unwrapped to its implementation before it is assigned. A null argument,
 			// or an implementation of another type, sets null.
-			impl.DepthStencilState = (newState != null ? ((IImplementable)newState as IImplementable).Implementation as Autodesk.Max.MaxSDK.Graphics.IDepthStencilState : null);
+			impl.DepthStencilState = (newState != null ? ((IImplementable)newState).Implementation as Autodesk.Max.MaxSDK.Graphics.IDepthStencilState : null);
 		}
 		delegate Autodesk.Max.MaxSDK.Graphics.IDepthStencilState DepthStencilStateHandler();
 		delegate void DepthStencilStateHandlerSetter(Autodesk.Max.MaxSDK.Graphics.IDepthStencilState newState);
@@ -399,7 +399,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		private void BlendState_ImplIVirtualDevice(Autodesk.Max.MaxSDK.Graphics.IBlendState newState)
 		{
 			// The device receives the unwrapped implementation, or null.
-			impl.BlendState = (newState != null ? ((IImplementable)newState as IImplementable).Implementation as Autodesk.Max.MaxSDK.Graphics.IBlendState : null);
+			impl.BlendState = (newState != null ? ((IImplementable)newState).Implementation as Autodesk.Max.MaxSDK.Graphics.IBlendState : null);
 		}
 		delegate Autodesk.Max.MaxSDK.Graphics.IBlendState BlendStateHandler();
 		delegate void BlendStateHandlerSetter(Autodesk.Max.MaxSDK.Graphics.IBlendState newState);
@@ -444,7 +444,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// The caller's box is unwrapped first, so the device gets its own box type, not the
 			// proxy.
-			impl.Viewport = (vp != null ? ((IImplementable)vp as IImplementable).Implementation as Autodesk.Max.IBox2 : null);
+			impl.Viewport = (vp != null ? ((IImplementable)vp).Implementation as Autodesk.Max.IBox2 : null);
 		}
 		delegate Autodesk.Max.IBox2 ViewportHandler();
 		delegate void ViewportHandlerSetter(Autodesk.Max.IBox2 vp);
@@ -488,7 +488,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// The point is unwrapped to its implementation; a null argument or a mismatched type
 			// sets null.
-			impl.DepthRange = (depthRange != null ? ((IImplementable)depthRange as IImplementable).Implementation as Autodesk.Max.IPoint2 : null);
+			impl.DepthRange = (depthRange != null ? ((IImplementable)depthRange).Implementation as Autodesk.Max.IPoint2 : null);
 		}
 		delegate Autodesk.Max.IPoint2 DepthRangeHandler();
 		delegate void DepthRangeHandlerSetter(Autodesk.Max.IPoint2 depthRange);
@@ -531,7 +531,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		private void ScissorBox_ImplIVirtualDevice(Autodesk.Max.IBox2 box)
 		{
 			// The box is unwrapped before it is assigned, as the viewport setter does.
-			impl.ScissorBox = (box != null ? ((IImplementable)box as IImplementable).Implementation as Autodesk.Max.IBox2 : null);
+			impl.ScissorBox = (box != null ? ((IImplementable)box).Implementation as Autodesk.Max.IBox2 : null);
 		}
 		delegate Autodesk.Max.IBox2 ScissorBoxHandler();
 		delegate void ScissorBoxHandlerSetter(Autodesk.Max.IBox2 box);
@@ -597,7 +597,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		private void SetStreamFormat_ImplIVirtualDevice(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams format)
 		{
 			// The format proxy is unwrapped on the owning thread; null passes as null.
-			Impl.SetStreamFormat(format != null ? ((IImplementable)format as IImplementable).Implementation as Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams : null);
+			Impl.SetStreamFormat(format != null ? ((IImplementable)format).Implementation as Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams : null);
 		}
 		delegate void SetStreamFormatHandler(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams format);
 
@@ -662,7 +662,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// Target and depth buffer are unwrapped independently, so either may be null while the
 			// other is set.
-			Impl.SetTarget(target != null ? ((IImplementable)target as IImplementable).Implementation as Autodesk.Max.MaxSDK.Graphics.ITargetHandle : null, zBuffer != null ? ((IImplementable)zBuffer as IImplementable).Implementation as Autodesk.Max.MaxSDK.Graphics.ITargetHandle : null);
+			Impl.SetTarget(target != null ? ((IImplementable)target).Implementation as Autodesk.Max.MaxSDK.Graphics.ITargetHandle : null, zBuffer != null ? ((IImplementable)zBuffer).Implementation as Autodesk.Max.MaxSDK.Graphics.ITargetHandle : null);
 		}
 		delegate void SetTargetHandler(Autodesk.Max.MaxSDK.Graphics.ITargetHandle target, Autodesk.Max.MaxSDK.Graphics.ITargetHandle zBuffer);
 
@@ -774,7 +774,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// The handle is unwrapped before it is assigned; a null argument or a mismatched type
 			// sets null.
-			impl.IndexBuffer = (indexBuffer != null ? ((IImplementable)indexBuffer as IImplementable).Implementation as Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle : null);
+			impl.IndexBuffer = (indexBuffer != null ? ((IImplementable)indexBuffer).Implementation as Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle : null);
 		}
 		delegate Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle IndexBufferHandler();
 		delegate void IndexBufferHandlerSetter(Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle indexBuffer);
@@ -838,7 +838,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		{
 			// Only the color is unwrapped. The flags, depth and stencil are value types and are
 			// passed as they are.
-			Impl.Clear(flags, color != null ? ((IImplementable)color as IImplementable).Implementation as Autodesk.Max.IAColor : null, z, stencil);
+			Impl.Clear(flags, color != null ? ((IImplementable)color).Implementation as Autodesk.Max.IAColor : null, z, stencil);
 		}
 		delegate void ClearHandler(Autodesk.Max.MaxSDK.Graphics.BufferClearFlag flags, Autodesk.Max.IAColor color, float z, int stencil);
 
@@ -858,7 +858,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		private void ClearRegion_ImplIVirtualDevice(Autodesk.Max.IBox2 rect, Autodesk.Max.MaxSDK.Graphics.BufferClearFlag flags, Autodesk.Max.IAColor color, float z, int stencil)
 		{
 			// Both the rect and the color are unwrapped, and either may be null.
-			Impl.ClearRegion(rect != null ? ((IImplementable)rect as IImplementable).Implementation as Autodesk.Max.IBox2 : null, flags, color != null ? ((IImplementable)color as IImplementable).Implementation as Autodesk.Max.IAColor : null, z, stencil);
+			Impl.ClearRegion(rect != null ? ((IImplementable)rect).Implementation as Autodesk.Max.IBox2 : null, flags, color != null ? ((IImplementable)color).Implementation as Autodesk.Max.IAColor : null, z, stencil);
 		}
 		delegate void ClearRegionHandler(Autodesk.Max.IBox2 rect, Autodesk.Max.MaxSDK.Graphics.BufferClearFlag flags, Autodesk.Max.IAColor color, float z, int stencil);
 
@@ -878,7 +878,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 		private void ClearUnorderedAccessView_ImplIVirtualDevice(Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle buffer, uint[] vals)
 		{
 			// The buffer is unwrapped; vals goes to the implementation unchanged.
-			Impl.ClearUnorderedAccessView(buffer != null ? ((IImplementable)buffer as IImplementable).Implementation as Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle : null, vals);
+			Impl.ClearUnorderedAccessView(buffer != null ? ((IImplementable)buffer).Implementation as Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle : null, vals);
 		}
 		delegate void ClearUnorderedAccessViewHandler(Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle buffer, uint[] vals);
 

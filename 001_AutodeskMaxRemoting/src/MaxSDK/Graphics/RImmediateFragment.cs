@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // Arguments arrive as wrappers and must be unwrapped to the underlying object before
             // they reach Impl; a null argument is passed on as null.
-            return Impl.Assign(from != null ? ((IImplementable)from).Implementation as IImmediateFragment : (IImmediateFragment)null);
+            return Impl.Assign(from != null ? from.Implementation as IImmediateFragment : null);
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private  bool Initialize_ImplImmediateFragment()
         {
-            return (bool)Impl.Initialize;
+            return Impl.Initialize;
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private  bool Begin_ImplImmediateFragment()
         {
-            return (bool)Impl.Begin;
+            return Impl.Begin;
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The value must carry an Implementation; the cast to IImplementable throws if a
             // non-wrapper object is passed.
-            Impl.Target = target != null ? ((IImplementable)target).Implementation as ITargetHandle : (ITargetHandle)null;
+            Impl.Target = target != null ? target.Implementation as ITargetHandle : null;
         }
 
         public  bool Clear(IColor color)
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private  bool Clear_ImplImmediateFragment(IColor color)
         {
-            return Impl.Clear(color != null ? ((IImplementable)color).Implementation as IColor : (IColor)null);
+            return Impl.Clear(color != null ? color.Implementation as IColor : null);
         }
 
         public void SetUseDepthTarget(bool bUse)
@@ -154,7 +154,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         }
         private void SetWorldMatrix_ImplImmediateFragment(IMatrix44 matrix)
         {
-            Impl.SetWorldMatrix(matrix != null ? ((IImplementable)matrix).Implementation as IMatrix44 : (IMatrix44)null);
+            Impl.SetWorldMatrix(matrix != null ? matrix.Implementation as IMatrix44 : null);
         }
 
             /// <summary>

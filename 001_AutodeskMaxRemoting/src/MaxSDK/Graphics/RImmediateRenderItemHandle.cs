@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The wrapper passed in is unwrapped before it reaches Impl, and null passes through
             // unchanged.
-            return Impl.Assign(from != null ? ((IImplementable)from).Implementation as IImmediateRenderItemHandle : (IImmediateRenderItemHandle)null);
+            return Impl.Assign(from != null ? from.Implementation as IImmediateRenderItemHandle : null);
         }
 
         public  bool Initialize
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private  bool Initialize_ImplImmediateRenderItemHandle()
         {
-            return (bool)Impl.Initialize;
+            return Impl.Initialize;
         }
 
             private delegate IImmediateRenderItemHandle AssignHandler(IImmediateRenderItemHandle from);

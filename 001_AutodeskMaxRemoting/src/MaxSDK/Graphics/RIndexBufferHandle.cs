@@ -29,7 +29,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The source wrapper is unwrapped first; a plain non-wrapper argument fails the
             // IImplementable cast.
-            return Impl.Assign(from != null ? ((IImplementable)from).Implementation as IIndexBufferHandle : (IIndexBufferHandle)null);
+            return Impl.Assign(from != null ? from.Implementation as IIndexBufferHandle : null);
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private  IndexType GetType__ImplIndexBufferHandle()
         {
             // The cast to IndexType only restates the type of the value already returned.
-            return (IndexType)Impl.GetType_;
+            return Impl.GetType_;
         }
 
         public  uint NumberOfIndices
@@ -67,7 +67,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private  uint NumberOfIndices_ImplIndexBufferHandle()
         {
-            return (uint)Impl.NumberOfIndices;
+            return Impl.NumberOfIndices;
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private  BufferUsageType BufferUsageType_ImplIndexBufferHandle()
         {
-            return (BufferUsageType)Impl.BufferUsageType;
+            return Impl.BufferUsageType;
         }
 
         public  BufferPoolType BufferPoolType
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private  BufferPoolType BufferPoolType_ImplIndexBufferHandle()
         {
-            return (BufferPoolType)Impl.BufferPoolType;
+            return Impl.BufferPoolType;
         }
 
         public  AccessType BufferAccessType
@@ -130,7 +130,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private  AccessType BufferAccessType_ImplIndexBufferHandle()
         {
-            return (AccessType)Impl.BufferAccessType;
+            return Impl.BufferAccessType;
         }
 
         public  IIndexBufferHandle Clone
@@ -164,7 +164,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
 
         private  uint StartOffset_ImplIndexBufferHandle()
         {
-            return (uint)Impl.StartOffset;
+            return Impl.StartOffset;
         }
 
         public  bool CopyFrom(IIndexBufferHandle srcBuffer)
@@ -178,7 +178,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // The source buffer is unwrapped before it reaches Impl.CopyFrom; a null source passes
             // through as null.
-            return Impl.CopyFrom(srcBuffer != null ? ((IImplementable)srcBuffer).Implementation as IIndexBufferHandle : (IIndexBufferHandle)null);
+            return Impl.CopyFrom(srcBuffer != null ? srcBuffer.Implementation as IIndexBufferHandle : null);
         }
 
         public  bool RealizeToSysMemory(bool keepHWBuffer)

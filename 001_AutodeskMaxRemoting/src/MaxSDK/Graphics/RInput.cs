@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // pVarSource must be a wrapper exposing Implementation, and null is forwarded so Impl
             // gets null.
-            return Impl.SetVarSource(pVarSource != null ? ((IImplementable)pVarSource).Implementation as IOutput : (IOutput)null);
+            return Impl.SetVarSource(pVarSource != null ? pVarSource.Implementation as IOutput : null);
         }
 
             private delegate IOutput VarSourceHandler();

@@ -38,7 +38,7 @@ public virtual void Dispose()
 /// Hashing and equality go through this underlying object, so two proxies around the same object
 /// compare equal and hash alike.
 /// </summary>
-public object Implementation => ((IImplementable)impl).Implementation;
+public object Implementation => impl.Implementation;
 
 IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -60,7 +60,7 @@ public bool Equals(IMaterialRequiredStreamElement other)
     if (other == null)
         return false;
     // The other side must implement IImplementable, otherwise the cast throws.
-    return Implementation.Equals(((IImplementable)other).Implementation);
+    return Implementation.Equals(other.Implementation);
 }
 
 
@@ -88,7 +88,7 @@ public bool Equals(IMaterialRequiredStreamElement other)
     {
         // The argument is unwrapped to its underlying object before the call, because the wrapped
         // API expects raw objects, not proxies. A null argument is passed on as null.
-        return Impl.Assign(from != null ? (IMaterialRequiredStreamElement)((from as IImplementable).Implementation) : null);
+        return Impl.Assign(from != null ? (IMaterialRequiredStreamElement)(from.Implementation) : null);
     }
 
     delegate IMaterialRequiredStreamElement AssignHandler(IMaterialRequiredStreamElement from);
@@ -107,7 +107,7 @@ public bool Equals(IMaterialRequiredStreamElement other)
     {
         // The argument must implement IImplementable. The "as" cast yields null for any other
         // type, and reading Implementation from it then throws NullReferenceException.
-        return Impl.Compare(rhs != null ? (IMaterialRequiredStreamElement)((rhs as IImplementable).Implementation) : null);
+        return Impl.Compare(rhs != null ? (IMaterialRequiredStreamElement)(rhs.Implementation) : null);
     }
 
     delegate int CompareHandler(IMaterialRequiredStreamElement rhs);
@@ -370,7 +370,7 @@ public bool Equals(IMaterialRequiredStreamElement other)
 
     bool OperatorEquals_ImplMaterialRequiredStreamElement(IMaterialRequiredStreamElement rhs)
     {
-        return Impl.OperatorEquals(rhs != null ? (IMaterialRequiredStreamElement)((rhs as IImplementable).Implementation) : null);
+        return Impl.OperatorEquals(rhs != null ? (IMaterialRequiredStreamElement)(rhs.Implementation) : null);
     }
 
     delegate bool OperatorEqualsHandler(IMaterialRequiredStreamElement rhs);
@@ -385,7 +385,7 @@ public bool Equals(IMaterialRequiredStreamElement other)
 
     bool OperatorNotEquals_ImplMaterialRequiredStreamElement(IMaterialRequiredStreamElement rhs)
     {
-        return Impl.OperatorNotEquals(rhs != null ? (IMaterialRequiredStreamElement)((rhs as IImplementable).Implementation) : null);
+        return Impl.OperatorNotEquals(rhs != null ? (IMaterialRequiredStreamElement)(rhs.Implementation) : null);
     }
 
     delegate bool OperatorNotEqualsHandler(IMaterialRequiredStreamElement rhs);
@@ -400,7 +400,7 @@ public bool Equals(IMaterialRequiredStreamElement other)
 
     bool LessThan_ImplMaterialRequiredStreamElement(IMaterialRequiredStreamElement rhs)
     {
-        return Impl.LessThan(rhs != null ? (IMaterialRequiredStreamElement)((rhs as IImplementable).Implementation) : null);
+        return Impl.LessThan(rhs != null ? (IMaterialRequiredStreamElement)(rhs.Implementation) : null);
     }
 
     delegate bool LessThanHandler(IMaterialRequiredStreamElement rhs);
@@ -415,7 +415,7 @@ public bool Equals(IMaterialRequiredStreamElement other)
 
     bool LessThanOrEqualTo_ImplMaterialRequiredStreamElement(IMaterialRequiredStreamElement rhs)
     {
-        return Impl.LessThanOrEqualTo(rhs != null ? (IMaterialRequiredStreamElement)((rhs as IImplementable).Implementation) : null);
+        return Impl.LessThanOrEqualTo(rhs != null ? (IMaterialRequiredStreamElement)(rhs.Implementation) : null);
     }
 
     delegate bool LessThanOrEqualToHandler(IMaterialRequiredStreamElement rhs);
@@ -430,7 +430,7 @@ public bool Equals(IMaterialRequiredStreamElement other)
 
     bool GreaterThan_ImplMaterialRequiredStreamElement(IMaterialRequiredStreamElement rhs)
     {
-        return Impl.GreaterThan(rhs != null ? (IMaterialRequiredStreamElement)((rhs as IImplementable).Implementation) : null);
+        return Impl.GreaterThan(rhs != null ? (IMaterialRequiredStreamElement)(rhs.Implementation) : null);
     }
 
     delegate bool GreaterThanHandler(IMaterialRequiredStreamElement rhs);
@@ -445,7 +445,7 @@ public bool Equals(IMaterialRequiredStreamElement other)
 
     bool GreaterThanOrEqualTo_ImplMaterialRequiredStreamElement(IMaterialRequiredStreamElement rhs)
     {
-        return Impl.GreaterThanOrEqualTo(rhs != null ? (IMaterialRequiredStreamElement)((rhs as IImplementable).Implementation) : null);
+        return Impl.GreaterThanOrEqualTo(rhs != null ? (IMaterialRequiredStreamElement)(rhs.Implementation) : null);
     }
 
     delegate bool GreaterThanOrEqualToHandler(IMaterialRequiredStreamElement rhs);

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     {
     }
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
 
     /// <summary>
     /// Reads the pointer from the implementation, which must itself implement INativeObject or the
@@ -58,11 +58,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     public bool Equals(IMaterialRequiredStreams other)
     {
       // Cast to object so that this null test cannot call an overloaded equality operator.
-      if ((object)other == null)
+      if (other == null)
         return false;
       // Equality compares the underlying implementations, not the proxies, so two proxies around
       // the same object are equal. It runs on the calling thread without marshalling.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     public IMaterialRequiredStreams Assign(IMaterialRequiredStreams from)
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
       // Arguments are unwrapped to their underlying Implementation before the call, so the wrapped
       // object never receives another proxy; an argument that does not implement IImplementable
       // throws a NullReferenceException here.
-      return Impl.Assign(from != null ? (IMaterialRequiredStreams)(from as IImplementable).Implementation : null);
+      return Impl.Assign(from != null ? (IMaterialRequiredStreams)from.Implementation : null);
     }
 
     public void Clear()
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     delegate uint AddStreamHandler(IMaterialRequiredStreamElement streamElement);
     uint AddStream_ImplMaterialRequiredStreams(IMaterialRequiredStreamElement streamElement)
     {
-      return Impl.AddStream(streamElement != null ? (IMaterialRequiredStreamElement)(streamElement as IImplementable).Implementation : null);
+      return Impl.AddStream(streamElement != null ? (IMaterialRequiredStreamElement)streamElement.Implementation : null);
     }
 
     public uint FindStream(IMaterialRequiredStreamElement streamElement)
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     delegate uint FindStreamHandler(IMaterialRequiredStreamElement streamElement);
     uint FindStream_ImplMaterialRequiredStreams(IMaterialRequiredStreamElement streamElement)
     {
-      return Impl.FindStream(streamElement != null ? (IMaterialRequiredStreamElement)(streamElement as IImplementable).Implementation : null);
+      return Impl.FindStream(streamElement != null ? (IMaterialRequiredStreamElement)streamElement.Implementation : null);
     }
 
     public uint NumberOfStreams
@@ -137,7 +137,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     delegate int CompareHandler(IMaterialRequiredStreams rhs);
     int Compare_ImplMaterialRequiredStreams(IMaterialRequiredStreams rhs)
     {
-      return Impl.Compare(rhs != null ? (IMaterialRequiredStreams)(rhs as IImplementable).Implementation : null);
+      return Impl.Compare(rhs != null ? (IMaterialRequiredStreams)rhs.Implementation : null);
     }
 
     public uint Flags
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     {
       // Swap exchanges contents with the implementation behind from, so the proxy passed in sees
       // the change too.
-      Impl.Swap(from != null ? (IMaterialRequiredStreams)(from as IImplementable).Implementation : null);
+      Impl.Swap(from != null ? (IMaterialRequiredStreams)from.Implementation : null);
     }
 
     public ushort MaxMaterialID
@@ -202,7 +202,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     delegate bool OperatorEqualsHandler(IMaterialRequiredStreams rhs);
     bool OperatorEquals_ImplMaterialRequiredStreams(IMaterialRequiredStreams rhs)
     {
-      return Impl.OperatorEquals(rhs != null ? (IMaterialRequiredStreams)(rhs as IImplementable).Implementation : null);
+      return Impl.OperatorEquals(rhs != null ? (IMaterialRequiredStreams)rhs.Implementation : null);
     }
 
     public bool OperatorNotEquals(IMaterialRequiredStreams rhs)
@@ -212,7 +212,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     delegate bool OperatorNotEqualsHandler(IMaterialRequiredStreams rhs);
     bool OperatorNotEquals_ImplMaterialRequiredStreams(IMaterialRequiredStreams rhs)
     {
-      return Impl.OperatorNotEquals(rhs != null ? (IMaterialRequiredStreams)(rhs as IImplementable).Implementation : null);
+      return Impl.OperatorNotEquals(rhs != null ? (IMaterialRequiredStreams)rhs.Implementation : null);
     }
 
     public bool LessThan(IMaterialRequiredStreams rhs)
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     delegate bool LessThanHandler(IMaterialRequiredStreams rhs);
     bool LessThan_ImplMaterialRequiredStreams(IMaterialRequiredStreams rhs)
     {
-      return Impl.LessThan(rhs != null ? (IMaterialRequiredStreams)(rhs as IImplementable).Implementation : null);
+      return Impl.LessThan(rhs != null ? (IMaterialRequiredStreams)rhs.Implementation : null);
     }
 
     public bool LessThanOrEqualTo(IMaterialRequiredStreams rhs)
@@ -232,7 +232,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     delegate bool LessThanOrEqualToHandler(IMaterialRequiredStreams rhs);
     bool LessThanOrEqualTo_ImplMaterialRequiredStreams(IMaterialRequiredStreams rhs)
     {
-      return Impl.LessThanOrEqualTo(rhs != null ? (IMaterialRequiredStreams)(rhs as IImplementable).Implementation : null);
+      return Impl.LessThanOrEqualTo(rhs != null ? (IMaterialRequiredStreams)rhs.Implementation : null);
     }
 
     public bool GreaterThan(IMaterialRequiredStreams rhs)
@@ -242,7 +242,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     delegate bool GreaterThanHandler(IMaterialRequiredStreams rhs);
     bool GreaterThan_ImplMaterialRequiredStreams(IMaterialRequiredStreams rhs)
     {
-      return Impl.GreaterThan(rhs != null ? (IMaterialRequiredStreams)(rhs as IImplementable).Implementation : null);
+      return Impl.GreaterThan(rhs != null ? (IMaterialRequiredStreams)rhs.Implementation : null);
     }
 
     public bool GreaterThanOrEqualTo(IMaterialRequiredStreams rhs)
@@ -252,7 +252,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
     delegate bool GreaterThanOrEqualToHandler(IMaterialRequiredStreams rhs);
     bool GreaterThanOrEqualTo_ImplMaterialRequiredStreams(IMaterialRequiredStreams rhs)
     {
-      return Impl.GreaterThanOrEqualTo(rhs != null ? (IMaterialRequiredStreams)(rhs as IImplementable).Implementation : null);
+      return Impl.GreaterThanOrEqualTo(rhs != null ? (IMaterialRequiredStreams)rhs.Implementation : null);
     }
   }
 }

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             {
                 // Unwraps one level. If impl is itself a proxy, this yields its underlying object,
                 // so nested proxies compare and hash by the innermost object.
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
                 return false;
             // Equality is identity of the underlying objects, not element-wise comparison. The
             // cast throws if other does not implement IImplementable.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #region IMatrix44 Members
@@ -311,7 +311,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // A null from stays null. Any non-null argument must implement IImplementable or the
             // cast throws.
-            return impl.Assign(from != null ? ((IImplementable)from).Implementation as IMatrix44 : null);
+            return impl.Assign(from != null ? from.Implementation as IMatrix44 : null);
         }
 
         public IMatrix44 MakeTranspose
@@ -376,7 +376,7 @@ return InvokeRequired ?
         private delegate IMatrix44 MakeMultiplyHandler(IMatrix44 m2);
         private IMatrix44 MakeMultiply_ImplMatrix44(IMatrix44 m2)
         {
-            return impl.MakeMultiply(m2 != null ? ((IImplementable)m2).Implementation as IMatrix44 : null);
+            return impl.MakeMultiply(m2 != null ? m2.Implementation as IMatrix44 : null);
         }
 
         public IMatrix44 MakeTranslation(float xOffset, float yOffset, float zOffset)
@@ -407,7 +407,7 @@ return InvokeRequired ?
         private delegate IMatrix44 MakeTranslationHandler_(IPoint3 offset);
         private IMatrix44 MakeTranslation_ImplMatrix44(IPoint3 offset)
         {
-            return impl.MakeTranslation(offset != null ? ((IImplementable)offset).Implementation as IPoint3 : null);
+            return impl.MakeTranslation(offset != null ? offset.Implementation as IPoint3 : null);
         }
 
         public IMatrix44 MakeScale(float xScale, float yScale, float zScale)
@@ -433,7 +433,7 @@ return InvokeRequired ?
         private delegate IMatrix44 MakeScaleHandler_(IPoint3 scale);
         private IMatrix44 MakeScale_ImplMatrix44(IPoint3 scale)
         {
-            return impl.MakeScale(scale != null ? ((IImplementable)scale).Implementation as IPoint3 : null);
+            return impl.MakeScale(scale != null ? scale.Implementation as IPoint3 : null);
         }
 
         public IMatrix44 MakeRotation(IPoint3 axis, float rotationRadius)
@@ -446,7 +446,7 @@ return InvokeRequired ?
         private delegate IMatrix44 MakeRotationHandler(IPoint3 axis, float rotationRadius);
         private IMatrix44 MakeRotation_ImplMatrix44(IPoint3 axis, float rotationRadius)
         {
-            return impl.MakeRotation(axis != null ? ((IImplementable)axis).Implementation as IPoint3 : null, rotationRadius);
+            return impl.MakeRotation(axis != null ? axis.Implementation as IPoint3 : null, rotationRadius);
         }
 
         public IMatrix44 MakeLookAt(IPoint3 eyePos, IPoint3 direction, IPoint3 approxUp)
@@ -461,7 +461,7 @@ return InvokeRequired ?
         {
             // Each of the three points is unwrapped independently. Any one of them may be null and
             // is passed through as null.
-            return impl.MakeLookAt(eyePos != null ? ((IImplementable)eyePos).Implementation as IPoint3 : null, direction != null ? ((IImplementable)direction).Implementation as IPoint3 : null, approxUp != null ? ((IImplementable)approxUp).Implementation as IPoint3 : null);
+            return impl.MakeLookAt(eyePos != null ? eyePos.Implementation as IPoint3 : null, direction != null ? direction.Implementation as IPoint3 : null, approxUp != null ? approxUp.Implementation as IPoint3 : null);
         }
 
         public IMatrix44 MakeOrthoProjection(float w, float h, float znear, float zfar, bool lefthand)

@@ -16,7 +16,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 	  }
 	  internal Autodesk.Max.MaxSDK.Graphics.IMaxContext Impl { get { return impl; } }
 	  public virtual void Dispose() { }
-	  public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+	  public object Implementation { get { return impl.Implementation; } }
 	  IntPtr INativeObject.NativePointer {
 		get { return ((INativeObject)Implementation).NativePointer; }
 	  }
@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 	  public bool Equals(Autodesk.Max.MaxSDK.Graphics.IMaxContext other) {
 		if (other == null) return false;
 		// Equality compares the host objects behind both proxies, not the wrappers.
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	  }
 	  /// <summary>
 	  /// The viewport count is read on the owning thread. When called elsewhere, the request passes

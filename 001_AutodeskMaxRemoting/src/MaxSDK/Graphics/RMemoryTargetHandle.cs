@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private delegate IMemoryTargetHandle AssignHandler(IMemoryTargetHandle from);
         private IMemoryTargetHandle Assign_ImplMemoryTargetHandle(IMemoryTargetHandle from)
         {
-            return Impl.Assign(from != null ? ((IImplementable)from).Implementation as IMemoryTargetHandle : null);
+            return Impl.Assign(from != null ? from.Implementation as IMemoryTargetHandle : null);
         }
         #endregion
     }

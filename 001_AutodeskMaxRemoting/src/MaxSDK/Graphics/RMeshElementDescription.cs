@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             get
             {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             if (other == null)
                 return false;
             // Equality compares the underlying objects by identity, not field values.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         #region IMeshElementDescription Members
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private delegate IMeshElementDescription AssignHandler(IMeshElementDescription from);
         private IMeshElementDescription Assign_ImplMeshElementDescription(IMeshElementDescription from)
         {
-            return impl.Assign(from != null ? ((IImplementable)from).Implementation as IMeshElementDescription : null);
+            return impl.Assign(from != null ? from.Implementation as IMeshElementDescription : null);
         }
 
         public MeshElementType MeshElementType

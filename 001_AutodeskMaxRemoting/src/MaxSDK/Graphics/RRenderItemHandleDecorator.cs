@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		private IRenderItemHandleDecorator Assign_ImplRenderItemHandleDecorator(IRenderItemHandleDecorator from) {
 			// A non-null argument must implement IImplementable, or the as-cast yields null and
 			// dereferencing it throws; the underlying object, not the proxy, is handed on.
-			return Impl.Assign(from == null? null : (IRenderItemHandleDecorator)((from as IImplementable).Implementation));
+			return Impl.Assign(from == null? null : (IRenderItemHandleDecorator)(from.Implementation));
 		}
 		
 		public bool Initialize(IRenderItemHandle itemToDecorate) {
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		private bool Initialize_ImplRenderItemHandleDecorator(IRenderItemHandle itemToDecorate) {
 			// Same unwrapping rule as Assign: passing a proxy straight through would hand the
 			// wrapped object a wrapper instead of the item itself.
-			return Impl.Initialize(itemToDecorate == null? null : (IRenderItemHandle)((itemToDecorate as IImplementable).Implementation));
+			return Impl.Initialize(itemToDecorate == null? null : (IRenderItemHandle)(itemToDecorate.Implementation));
 		}
 		
 		public IRenderItemHandle DecoratedRenderItem {
@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		}
 		
 		private void SetOffsetMatrix_ImplRenderItemHandleDecorator(IMatrix44 offsetMatrix) {
-			Impl.SetOffsetMatrix(offsetMatrix == null? null : (IMatrix44)((offsetMatrix as IImplementable).Implementation));
+			Impl.SetOffsetMatrix(offsetMatrix == null? null : (IMatrix44)(offsetMatrix.Implementation));
 		}
 		
 		public bool GetOffsetMatrix(IMatrix44 offsetMatrix) {
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		}
 		
 		private bool GetOffsetMatrix_ImplRenderItemHandleDecorator(IMatrix44 offsetMatrix) {
-			return Impl.GetOffsetMatrix(offsetMatrix == null? null : (IMatrix44)((offsetMatrix as IImplementable).Implementation));
+			return Impl.GetOffsetMatrix(offsetMatrix == null? null : (IMatrix44)(offsetMatrix.Implementation));
 		}
 		
 		public void SetAbsoluteMatrix(IMatrix44 absoluteMatrix) {
@@ -78,7 +78,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		}
 		
 		private void SetAbsoluteMatrix_ImplRenderItemHandleDecorator(IMatrix44 absoluteMatrix) {
-			Impl.SetAbsoluteMatrix(absoluteMatrix == null? null : (IMatrix44)((absoluteMatrix as IImplementable).Implementation));
+			Impl.SetAbsoluteMatrix(absoluteMatrix == null? null : (IMatrix44)(absoluteMatrix.Implementation));
 		}
 		
 		public bool GetAbsoluteMatrix(IMatrix44 absoluteMatrix) {
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		}
 		
 		private bool GetAbsoluteMatrix_ImplRenderItemHandleDecorator(IMatrix44 absoluteMatrix) {
-			return Impl.GetAbsoluteMatrix(absoluteMatrix == null? null : (IMatrix44)((absoluteMatrix as IImplementable).Implementation));
+			return Impl.GetAbsoluteMatrix(absoluteMatrix == null? null : (IMatrix44)(absoluteMatrix.Implementation));
 		}
 		/// <summary>
 		/// Private delegates give Invoke a typed target for each overload; the sync object takes a

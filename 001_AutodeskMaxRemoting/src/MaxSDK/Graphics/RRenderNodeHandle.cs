@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		}
 		
 		private IRenderNodeHandle Assign_ImplRenderNodeHandle(IRenderNodeHandle from) {
-			return Impl.Assign(from == null? null : (IRenderNodeHandle)((from as IImplementable).Implementation));
+			return Impl.Assign(from == null? null : (IRenderNodeHandle)(from.Implementation));
 		}
 		
 		/// <summary>
@@ -63,7 +63,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		private void WorldMatrix_ImplRenderNodeHandle(IMatrix44 matWorld) {
 			// Setting null passes null through; any other value must implement IImplementable so
 			// its underlying matrix is assigned.
-			Impl.WorldMatrix = matWorld == null? null : (IMatrix44)((matWorld as IImplementable).Implementation);
+			Impl.WorldMatrix = matWorld == null? null : (IMatrix44)(matWorld.Implementation);
 		}
 		
 		public void SetObjectBox(IBox3 bbox) {
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		private void SetObjectBox_ImplRenderNodeHandle(IBox3 bbox) {
 			// The box is unwrapped before the call; a proxy that does not implement IImplementable
 			// throws here.
-			Impl.SetObjectBox(bbox == null? null : (IBox3)((bbox as IImplementable).Implementation));
+			Impl.SetObjectBox(bbox == null? null : (IBox3)(bbox.Implementation));
 		}
 		
 		public IINode MaxNode  {
@@ -223,7 +223,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		private void AddRenderItem_ImplRenderNodeHandle(IRenderItemHandle pRenderItem) {
 			// The item is unwrapped before adding, so the node holds the underlying item, not this
 			// proxy.
-			Impl.AddRenderItem(pRenderItem == null? null : (IRenderItemHandle)((pRenderItem as IImplementable).Implementation));
+			Impl.AddRenderItem(pRenderItem == null? null : (IRenderItemHandle)(pRenderItem.Implementation));
 		}
 		
 		public IBaseMaterialHandle SolidMaterial {

@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		public object Implementation {
 			// Returns the innermost object, reached through the wrapped iterator's own
 			// Implementation, so the wrapped iterator must implement IImplementable.
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 		
 		IntPtr INativeObject.NativePointer {
@@ -51,7 +51,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		public bool Equals(IRenderNodeIterator other) {
 			if (other == null) return false;
 			// The other side must implement IImplementable, or the cast throws.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		
 		public IRenderNodeIterator Increment {
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		}
 		
 		private IRenderNodeIterator Assign_ImplRenderNodeIterator(IRenderNodeIterator right) {
-			return Impl.Assign(right == null? null : (IRenderNodeIterator)((right as IImplementable).Implementation));
+			return Impl.Assign(right == null? null : (IRenderNodeIterator)(right.Implementation));
 		}
 		
 		/// <summary>
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		}
 		
 		private bool OperatorEquals_ImplRenderNodeIterator(IRenderNodeIterator right) {
-			return Impl.OperatorEquals(right == null? null : (IRenderNodeIterator)((right as IImplementable).Implementation));
+			return Impl.OperatorEquals(right == null? null : (IRenderNodeIterator)(right.Implementation));
 		}
 		
 		/// <summary>

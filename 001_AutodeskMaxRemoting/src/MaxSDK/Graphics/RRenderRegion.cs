@@ -25,7 +25,7 @@ public virtual void Dispose()
 {
 }
 
-public object Implementation => ((IImplementable)impl).Implementation;
+public object Implementation => impl.Implementation;
 
 IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -46,7 +46,7 @@ public bool Equals(IRenderRegion other)
 {
     if (other == null)
         return false;
-    return Implementation.Equals(((IImplementable)other).Implementation);
+    return Implementation.Equals(other.Implementation);
 }
 
 
@@ -54,12 +54,12 @@ public bool Equals(IRenderRegion other)
     /// <summary>
     /// The getter wraps a new RPoint2 on every read. The setter accepts any IPoint2 or null.
     /// </summary>
-    public IPoint2 MScreenSpaceScale { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceScale)); var v_ = Impl.MScreenSpaceScale; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceScale = value)); return; } Impl.MScreenSpaceScale = value == null ? null : (IPoint2)((IImplementable)value).Implementation; } }
+    public IPoint2 MScreenSpaceScale { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceScale)); var v_ = Impl.MScreenSpaceScale; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceScale = value)); return; } Impl.MScreenSpaceScale = value == null ? null : (IPoint2)value.Implementation; } }
     /// <summary>
     /// The setter accepts any IFBox2, like the point setters.
     /// </summary>
-    public IFBox2 MPostRenderClippingRegion { get { if (InvokeRequired) return (IFBox2)Invoke(new System.Func<IFBox2>(() => this.MPostRenderClippingRegion)); var v_ = Impl.MPostRenderClippingRegion; return v_ == null ? null : new RFBox2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPostRenderClippingRegion = value)); return; } Impl.MPostRenderClippingRegion = value == null ? null : (IFBox2)((IImplementable)value).Implementation; } }
-    public IPoint2 MScreenSpaceOffset { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceOffset)); var v_ = Impl.MScreenSpaceOffset; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceOffset = value)); return; } Impl.MScreenSpaceOffset = value == null ? null : (IPoint2)((IImplementable)value).Implementation; } }
+    public IFBox2 MPostRenderClippingRegion { get { if (InvokeRequired) return (IFBox2)Invoke(new System.Func<IFBox2>(() => this.MPostRenderClippingRegion)); var v_ = Impl.MPostRenderClippingRegion; return v_ == null ? null : new RFBox2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPostRenderClippingRegion = value)); return; } Impl.MPostRenderClippingRegion = value == null ? null : (IFBox2)value.Implementation; } }
+    public IPoint2 MScreenSpaceOffset { get { if (InvokeRequired) return (IPoint2)Invoke(new System.Func<IPoint2>(() => this.MScreenSpaceOffset)); var v_ = Impl.MScreenSpaceOffset; return v_ == null ? null : new RPoint2(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MScreenSpaceOffset = value)); return; } Impl.MScreenSpaceOffset = value == null ? null : (IPoint2)value.Implementation; } }
 
     public IRenderRegion Assign(IRenderRegion from)
     {
@@ -78,7 +78,7 @@ public bool Equals(IRenderRegion other)
 
     IRenderRegion Assign_ImplRenderRegion(IRenderRegion from)
     {
-        return Impl.Assign(from != null ? (IRenderRegion)((from as IImplementable).Implementation) : null);
+        return Impl.Assign(from != null ? (IRenderRegion)(from.Implementation) : null);
     }
 
     delegate IRenderRegion AssignHandler(IRenderRegion from);

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             // A null argument is passed through as null. A non-null argument that is not
             // IImplementable makes the "as" yield null, and the access to Implementation then
             // throws.
-            return this.Impl.Assign(((object)from == null ? null : (Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle)((object)from as IImplementable).Implementation));
+            return this.Impl.Assign((from == null ? null : (Autodesk.Max.MaxSDK.Graphics.IRenderWorldHandle)((object)from as IImplementable).Implementation));
         }
         
         public bool Initialize
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // Returns the native result unchanged. What a false result means is decided by the
             // native world.
-            return this.Impl.AddNode(((object)node == null ? null : (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)((object)node as IImplementable).Implementation));
+            return this.Impl.AddNode((node == null ? null : (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)((object)node as IImplementable).Implementation));
         }
         
         /// <summary>
@@ -115,7 +115,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private void RemoveNode_ImplRenderWorldHandle(Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle node)
         {
-            this.Impl.RemoveNode(((object)node == null ? null : (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)((object)node as IImplementable).Implementation));
+            this.Impl.RemoveNode((node == null ? null : (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)((object)node as IImplementable).Implementation));
         }
         
         /// <summary>

@@ -26,10 +26,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
 		/// the properties.
 		/// </summary>
 		public virtual void Dispose() { }
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 		public override int GetHashCode() { return Implementation.GetHashCode(); }
 		public override bool Equals(object obj) { return obj == null ? false : Equals(obj as ISafeReferenceObjectProxy<RefObjectType>); }
-		public bool Equals(ISafeReferenceObjectProxy<RefObjectType> other) { return (object)other == null ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(ISafeReferenceObjectProxy<RefObjectType> other) { return other == null ? false : Implementation.Equals(other.Implementation); }
 		/// <summary>
 		/// This is a property, but reading it changes the native reference count, so each read adds
 		/// one reference. A debugger watch counts as a read.

@@ -50,15 +50,15 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             // Every wrapped argument is unwrapped to its implementation and null stays null; the
             // ref values are passed straight through so the implementation can write results back.
             return ((IShadowMapData)Impl).GetShadowMapData(
-                node != null ? (IINode)(node as IImplementable).Implementation : null,
-                shadowcolor != null ? (IAColor)(shadowcolor as IImplementable).Implementation : null,
+                node != null ? (IINode)node.Implementation : null,
+                shadowcolor != null ? (IAColor)shadowcolor.Implementation : null,
                 ref shadowDepthBias,
                 ref shadowSlopeBias,
-                shadowDepthRange != null ? (IPoint2)(shadowDepthRange as IImplementable).Implementation : null,
+                shadowDepthRange != null ? (IPoint2)shadowDepthRange.Implementation : null,
                 ref shadowMapResolution,
-                shadowCubeMatrix != null ? (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)(shadowCubeMatrix as IImplementable).Implementation : null,
-                viewProjMatricesPerFaceCube != null ? (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)(viewProjMatricesPerFaceCube as IImplementable).Implementation : null,
-                viewMatricesPerFaceCube != null ? (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)(viewMatricesPerFaceCube as IImplementable).Implementation : null,
+                shadowCubeMatrix != null ? (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)shadowCubeMatrix.Implementation : null,
+                viewProjMatricesPerFaceCube != null ? (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)viewProjMatricesPerFaceCube.Implementation : null,
+                viewMatricesPerFaceCube != null ? (global::Autodesk.Max.MaxSDK.Graphics.IMatrix44)viewMatricesPerFaceCube.Implementation : null,
                 ref bShadowMapIsCubemap);
         }
     }

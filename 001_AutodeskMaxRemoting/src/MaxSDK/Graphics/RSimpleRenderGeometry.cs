@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         {
             // Passes the native stream format object rather than the proxy. Null is allowed
             // through unchanged.
-            this.Impl.SetSteamRequirement(((object)streamFormat == null ? null : (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)((object)streamFormat as IImplementable).Implementation));
+            this.Impl.SetSteamRequirement((streamFormat == null ? null : (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)((object)streamFormat as IImplementable).Implementation));
         }
         
         public void SetIndexBuffer(Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle indexBuffer)
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         private void SetIndexBuffer_ImplSimpleRenderGeometry(Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle indexBuffer)
         {
             // The proxy is unwrapped on the owning thread, right before the native call.
-            this.Impl.SetIndexBuffer(((object)indexBuffer == null ? null : (Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle)((object)indexBuffer as IImplementable).Implementation));
+            this.Impl.SetIndexBuffer((indexBuffer == null ? null : (Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle)((object)indexBuffer as IImplementable).Implementation));
         }
         
         /// <summary>
@@ -75,7 +75,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private void AddVertexBuffer_ImplSimpleRenderGeometry(Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle vertexBuffer)
         {
-            this.Impl.AddVertexBuffer(((object)vertexBuffer == null ? null : (Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)((object)vertexBuffer as IImplementable).Implementation));
+            this.Impl.AddVertexBuffer((vertexBuffer == null ? null : (Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)((object)vertexBuffer as IImplementable).Implementation));
         }
         
         public uint VertexBufferCount

@@ -25,7 +25,7 @@ public virtual void Dispose()
 {
 }
 
-public object Implementation => ((IImplementable)impl).Implementation;
+public object Implementation => impl.Implementation;
 
 IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -46,16 +46,16 @@ public bool Equals(ISimpleVertexStream other)
 {
     if (other == null)
         return false;
-    return Implementation.Equals(((IImplementable)other).Implementation);
+    return Implementation.Equals(other.Implementation);
 }
 
 
     /// <summary>
     /// The setter accepts any IPoint3; it is unwrapped through IImplementable.
     /// </summary>
-    public IPoint3 Positions { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Positions)); var v_ = Impl.Positions; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Positions = value)); return; } Impl.Positions = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }
-    public IPoint3 Normals { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Normals)); var v_ = Impl.Normals; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Normals = value)); return; } Impl.Normals = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } }
-    public IPoint4 Colors { get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.Colors)); var v_ = Impl.Colors; return v_ == null ? null : new RPoint4(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Colors = value)); return; } Impl.Colors = value == null ? null : (IPoint4)((IImplementable)value).Implementation; } }
+    public IPoint3 Positions { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Positions)); var v_ = Impl.Positions; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Positions = value)); return; } Impl.Positions = value == null ? null : (IPoint3)value.Implementation; } }
+    public IPoint3 Normals { get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.Normals)); var v_ = Impl.Normals; return v_ == null ? null : new RPoint3(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Normals = value)); return; } Impl.Normals = value == null ? null : (IPoint3)value.Implementation; } }
+    public IPoint4 Colors { get { if (InvokeRequired) return (IPoint4)Invoke(new System.Func<IPoint4>(() => this.Colors)); var v_ = Impl.Colors; return v_ == null ? null : new RPoint4(v_, __Sync); } set { if (InvokeRequired) { Invoke(new System.Action(() => this.Colors = value)); return; } Impl.Colors = value == null ? null : (IPoint4)value.Implementation; } }
     /// <summary>
     /// Read-only. Each read builds a new array, so writing into the returned array never changes
     /// the wrapped streams.

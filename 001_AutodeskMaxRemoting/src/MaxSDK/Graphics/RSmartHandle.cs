@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             }
             // Equality is by native object, not by proxy reference, because every wrapping call
             // creates a new proxy.
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
         
         public bool IsValid
@@ -172,7 +172,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private bool OperatorEquals_ImplSmartHandle(Autodesk.Max.MaxSDK.Graphics.ISmartHandle rhs)
         {
-            return this.Impl.OperatorEquals(((object)rhs == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)rhs as IImplementable).Implementation));
+            return this.Impl.OperatorEquals((rhs == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)rhs as IImplementable).Implementation));
         }
         
         public bool OperatorNotEquals(Autodesk.Max.MaxSDK.Graphics.ISmartHandle rhs)
@@ -183,7 +183,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private bool OperatorNotEquals_ImplSmartHandle(Autodesk.Max.MaxSDK.Graphics.ISmartHandle rhs)
         {
-            return this.Impl.OperatorNotEquals(((object)rhs == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)rhs as IImplementable).Implementation));
+            return this.Impl.OperatorNotEquals((rhs == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)rhs as IImplementable).Implementation));
         }
         
         public bool LessThan(Autodesk.Max.MaxSDK.Graphics.ISmartHandle rhs)
@@ -194,7 +194,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private bool LessThan_ImplSmartHandle(Autodesk.Max.MaxSDK.Graphics.ISmartHandle rhs)
         {
-            return this.Impl.LessThan(((object)rhs == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)rhs as IImplementable).Implementation));
+            return this.Impl.LessThan((rhs == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)rhs as IImplementable).Implementation));
         }
         
         public bool LessThanOrEqualTo(Autodesk.Max.MaxSDK.Graphics.ISmartHandle rhs)
@@ -205,7 +205,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private bool LessThanOrEqualTo_ImplSmartHandle(Autodesk.Max.MaxSDK.Graphics.ISmartHandle rhs)
         {
-            return this.Impl.LessThanOrEqualTo(((object)rhs == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)rhs as IImplementable).Implementation));
+            return this.Impl.LessThanOrEqualTo((rhs == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)rhs as IImplementable).Implementation));
         }
         
         public bool GreaterThan(Autodesk.Max.MaxSDK.Graphics.ISmartHandle rhs)
@@ -216,7 +216,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private bool GreaterThan_ImplSmartHandle(Autodesk.Max.MaxSDK.Graphics.ISmartHandle rhs)
         {
-            return this.Impl.GreaterThan(((object)rhs == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)rhs as IImplementable).Implementation));
+            return this.Impl.GreaterThan((rhs == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)rhs as IImplementable).Implementation));
         }
         
         public bool GreaterThanOrEqualTo(Autodesk.Max.MaxSDK.Graphics.ISmartHandle rhs)
@@ -227,7 +227,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private bool GreaterThanOrEqualTo_ImplSmartHandle(Autodesk.Max.MaxSDK.Graphics.ISmartHandle rhs)
         {
-            return this.Impl.GreaterThanOrEqualTo(((object)rhs == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)rhs as IImplementable).Implementation));
+            return this.Impl.GreaterThanOrEqualTo((rhs == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)rhs as IImplementable).Implementation));
         }
         
         /// <summary>
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private Autodesk.Max.MaxSDK.Graphics.ISmartHandle Assign_ImplSmartHandle(Autodesk.Max.MaxSDK.Graphics.ISmartHandle param0)
         {
-            return this.Impl.Assign(((object)param0 == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)param0 as IImplementable).Implementation));
+            return this.Impl.Assign((param0 == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISmartHandle)((object)param0 as IImplementable).Implementation));
         }
         
         private delegate ISmartHandle AssignHandler(ISmartHandle param0);

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         
         private Autodesk.Max.MaxSDK.Graphics.ISolidColorMaterialHandle Assign_ImplSolidColorMaterialHandle(Autodesk.Max.MaxSDK.Graphics.ISolidColorMaterialHandle from)
         {
-            return this.Impl.Assign(((object)from == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISolidColorMaterialHandle)((object)from as IImplementable).Implementation));
+            return this.Impl.Assign((from == null ? null : (Autodesk.Max.MaxSDK.Graphics.ISolidColorMaterialHandle)((object)from as IImplementable).Implementation));
         }
         
         public bool Initialize

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
         /// Identity, equality and the native pointer all go through this. A wrapped object that
         /// does not implement IImplementable throws InvalidCastException here.
         /// </summary>
-        public object Implementation{get{return ((IImplementable)impl).Implementation;}}
+        public object Implementation{get{return impl.Implementation;}}
 
         /// <summary>
         /// Implemented explicitly, so it can only be reached through an INativeObject reference.
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics
             if (other == null) return false;
             // Compares underlying objects rather than proxies. "other" must implement
             // IImplementable or the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation); 
+            return Implementation.Equals(other.Implementation); 
         }
         
         #endregion

@@ -29,7 +29,7 @@ public virtual void Dispose(){
 /// over the same object share one identity.
 /// </summary>
 public object Implementation{
-get{return ((IImplementable)this.impl).Implementation;}
+get{return this.impl.Implementation;}
 }
 /// <summary>
 /// This casts the innermost object to INativeObject, so it throws InvalidCastException if that
@@ -56,7 +56,7 @@ return Equals(obj as Autodesk.Max.MaxSDK.Graphics.ITargetBlendState);
 public bool Equals(Autodesk.Max.MaxSDK.Graphics.ITargetBlendState other){
 if(other == null)
  return false;
-return this.Implementation.Equals(((IImplementable)other).Implementation);
+return this.Implementation.Equals(other.Implementation);
 }
 private delegate bool BlendEnabledHandler();
 public bool BlendEnabled{get{

@@ -29,7 +29,7 @@ private Autodesk.Max.MaxSDK.Graphics.ITargetHandle Assign_ImplTargetHandle(Autod
 // The argument is unwrapped to its innermost object before it reaches the native Assign. A null
 // argument is passed through as null. A non-null argument that is not IImplementable throws
 // NullReferenceException.
-return this.Impl.Assign(from != null?(Autodesk.Max.MaxSDK.Graphics.ITargetHandle)((from as IImplementable).Implementation):null);
+return this.Impl.Assign(from != null?(Autodesk.Max.MaxSDK.Graphics.ITargetHandle)(from.Implementation):null);
 }
 }
 }

@@ -25,7 +25,7 @@ public virtual void Dispose()
 {
 }
 
-public object Implementation => ((IImplementable)impl).Implementation;
+public object Implementation => impl.Implementation;
 
 IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -46,7 +46,7 @@ public bool Equals(ITextureCoordStream other)
 {
     if (other == null)
         return false;
-    return Implementation.Equals(((IImplementable)other).Implementation);
+    return Implementation.Equals(other.Implementation);
 }
 
 

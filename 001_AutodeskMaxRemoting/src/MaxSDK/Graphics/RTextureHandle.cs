@@ -24,7 +24,7 @@ if(ptr == null)
 }
 private Autodesk.Max.MaxSDK.Graphics.ITextureHandle Assign_ImplTextureHandle(Autodesk.Max.MaxSDK.Graphics.ITextureHandle from){
 // Passes the innermost object, never the proxy, to the wrapped handle. A null argument stays null.
-return this.Impl.Assign(from != null?(Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((from as IImplementable).Implementation):null);
+return this.Impl.Assign(from != null?(Autodesk.Max.MaxSDK.Graphics.ITextureHandle)(from.Implementation):null);
 }
 private delegate bool InitializeHandler(string filename);
 /// <summary>

@@ -18,7 +18,7 @@ return this.impl;
 public virtual void Dispose(){
 }
 public object Implementation{
-get{return ((IImplementable)this.impl).Implementation;}
+get{return this.impl.Implementation;}
 }
 /// <summary>
 /// This requires the innermost object to implement INativeObject, or the cast throws.
@@ -37,7 +37,7 @@ return Equals(obj as Autodesk.Max.MaxSDK.Graphics.ITextureHandleUtility);
 public bool Equals(Autodesk.Max.MaxSDK.Graphics.ITextureHandleUtility other){
 if(other == null)
  return false;
-return this.Implementation.Equals(((IImplementable)other).Implementation);
+return this.Implementation.Equals(other.Implementation);
 }
 }
 }

@@ -22,7 +22,7 @@ if(ptr == null)
  return new RTextureMaterialHandle(ptr,__Sync);
 }
 private Autodesk.Max.MaxSDK.Graphics.ITextureMaterialHandle Assign_ImplTextureMaterialHandle(Autodesk.Max.MaxSDK.Graphics.ITextureMaterialHandle from){
-return this.Impl.Assign(from != null?(Autodesk.Max.MaxSDK.Graphics.ITextureMaterialHandle)((from as IImplementable).Implementation):null);
+return this.Impl.Assign(from != null?(Autodesk.Max.MaxSDK.Graphics.ITextureMaterialHandle)(from.Implementation):null);
 }
 private delegate bool InitializeHandler();
 /// <summary>
@@ -63,7 +63,7 @@ private void Texture_ImplTextureMaterialHandle(Autodesk.Max.MaxSDK.Graphics.IBas
 {
  // Stores the innermost handle, so the wrapped material never holds a proxy. Null clears the
  // binding. A non-null value that is not IImplementable throws NullReferenceException.
- this.Impl.Texture = (hTexture != null?(Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle)((hTexture as IImplementable).Implementation):null);
+ this.Impl.Texture = (hTexture != null?(Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle)(hTexture.Implementation):null);
 }
 private delegate void TextureHandlerSetter(Autodesk.Max.MaxSDK.Graphics.IBaseRasterHandle hTexture);
 private delegate int TextureMapChannelHandler();

@@ -18,7 +18,7 @@ return this.impl;
 public virtual void Dispose(){
 }
 public object Implementation{
-get{return ((IImplementable)this.impl).Implementation;}
+get{return this.impl.Implementation;}
 }
 nint INativeObject.NativePointer{
 get {return ((INativeObject)Implementation).NativePointer;}
@@ -34,7 +34,7 @@ return Equals(obj as Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext);
 public bool Equals(Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext other){
 if(other == null)
  return false;
-return this.Implementation.Equals(((IImplementable)other).Implementation);
+return this.Implementation.Equals(other.Implementation);
 }
 private delegate uint RequiredComponentsHandler();
 /// <summary>
@@ -96,7 +96,7 @@ AddRequiredStreams_ImplUpdateDisplayContext(requiredStreams);
 private void AddRequiredStreams_ImplUpdateDisplayContext(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams requiredStreams){
 // The innermost object is handed over rather than the proxy. Null is forwarded as null. A non-null
 // argument must implement IImplementable, or this throws NullReferenceException.
-this.Impl.AddRequiredStreams(requiredStreams != null?(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)((requiredStreams as IImplementable).Implementation):null);
+this.Impl.AddRequiredStreams(requiredStreams != null?(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)(requiredStreams.Implementation):null);
 }
 private delegate int DisplayTimeHandler();
 /// <summary>

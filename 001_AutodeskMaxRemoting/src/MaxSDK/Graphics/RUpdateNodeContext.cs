@@ -27,7 +27,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         public object Implementation {
             // Identity comes from the wrapped object's own implementation, so two wrappers around
             // the same native context compare equal.
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer {
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext other) {
             if (other == null) return false;
             // Other must implement IImplementable, otherwise the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         private delegate Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle RenderNodeHandler();
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private void RenderNode_ImplUpdateNodeContext(Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle renderNode) {
             // The wrapper is stripped before assignment, so the native context receives the
             // implementation; null clears the render node.
-            Impl.RenderNode = (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)(renderNode == null ? null : ((renderNode as IImplementable).Implementation));
+            Impl.RenderNode = (Autodesk.Max.MaxSDK.Graphics.IRenderNodeHandle)(renderNode == null ? null : (renderNode.Implementation));
         }
 
     }

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         }
 
         public object Implementation {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer {
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             if (other == null) return false;
             // Equality compares the underlying implementations, matching GetHashCode; other must
             // implement IImplementable.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         private delegate IViewExp ViewHandler();
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private void View_ImplUpdateViewContext(IViewExp pView) {
             // Null clears the view; any other value must implement IImplementable, otherwise the
             // member access throws NullReferenceException.
-            Impl.View = (IViewExp)(pView == null ? null : ((pView as IImplementable).Implementation));
+            Impl.View = (IViewExp)(pView == null ? null : (pView.Implementation));
         }
 
     }

@@ -51,7 +51,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		/// </summary>
 		public object Implementation 
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 #endregion // IImplementable Interface
 #region INativeObject Interface
@@ -88,9 +88,9 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
         /// </summary>
         public bool Equals(Autodesk.Max.MaxSDK.Graphics.IVariable other)
         {
-            if (((object)other) == null)
+            if ((other) == null)
                 return false;
-            return this.Implementation.Equals(((IImplementable)other).Implementation);
+            return this.Implementation.Equals(other.Implementation);
         }
 		/// <summary>
 		/// The void pattern: marshal and return, or run inline. The result of Invoke is discarded.
@@ -300,7 +300,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private System.Int64 AsInt64_ImplVariable()
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (System.Int64)varImpl.AsInt64();
+			return  varImpl.AsInt64();
 		}
 		public System.UInt64 AsUnsignedInt64()
 		{
@@ -313,7 +313,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private System.UInt64 AsUnsignedInt64_ImplVariable()
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (System.UInt64)varImpl.AsUnsignedInt64();
+			return  varImpl.AsUnsignedInt64();
 		}
 		public System.Single AsFloat
 		{
@@ -400,7 +400,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IIRefObject AsRefObject_ImplVariable()
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IIRefObject)varImpl.AsRefObject;
+			return  varImpl.AsRefObject;
 		}
 		/// <summary>
 		/// Same pattern as AsRefObject: each read yields a fresh RIVariableDictionary wrapper, or
@@ -420,7 +420,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IIVariableDictionary AsDictionary_ImplVariable()
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IIVariableDictionary)varImpl.AsDictionary;
+			return  varImpl.AsDictionary;
 		}
 		/// <summary>
 		/// TryUpdateValue overloads return the Boolean reported by the wrapped object. Each
@@ -650,7 +650,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private System.Boolean TryUpdateValue_ImplVariable(Autodesk.Max.MaxSDK.Graphics.IIRefObject pRefObject)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  varImpl.TryUpdateValue(pRefObject != null ? (Autodesk.Max.MaxSDK.Graphics.IIRefObject)(pRefObject as IImplementable).Implementation : null);
+			return  varImpl.TryUpdateValue(pRefObject != null ? (Autodesk.Max.MaxSDK.Graphics.IIRefObject)pRefObject.Implementation : null);
 		}
 		public System.Boolean TryUpdateValue(Autodesk.Max.MaxSDK.Graphics.IVariable var)
 		{
@@ -667,7 +667,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private System.Boolean TryUpdateValue_ImplVariable(Autodesk.Max.MaxSDK.Graphics.IVariable var)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  varImpl.TryUpdateValue(var != null ? (Autodesk.Max.MaxSDK.Graphics.IVariable)(var as IImplementable).Implementation : null);
+			return  varImpl.TryUpdateValue(var != null ? (Autodesk.Max.MaxSDK.Graphics.IVariable)var.Implementation : null);
 		}
 		/// <summary>
 		/// Assign overloads return the wrapped object's result wrapped again, sharing __Sync. A
@@ -685,7 +685,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(System.Char rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(rhs);
+			return  varImpl.Assign(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign(System.Byte rhs)
 		{
@@ -698,7 +698,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(System.Byte rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(rhs);
+			return  varImpl.Assign(rhs);
 		}
 		/// <summary>
 		/// Assign_ forwards to the wrapped object's Assign_, separately from Assign, for Char,
@@ -715,7 +715,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign__ImplVariable(System.Char rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign_(rhs);
+			return  varImpl.Assign_(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign(System.Int16 rhs)
 		{
@@ -728,7 +728,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(System.Int16 rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(rhs);
+			return  varImpl.Assign(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign(System.UInt16 rhs)
 		{
@@ -741,7 +741,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(System.UInt16 rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(rhs);
+			return  varImpl.Assign(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign(System.Int32 rhs)
 		{
@@ -754,7 +754,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(System.Int32 rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(rhs);
+			return  varImpl.Assign(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign(System.UInt32 rhs)
 		{
@@ -767,7 +767,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(System.UInt32 rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(rhs);
+			return  varImpl.Assign(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign_(System.Int32 rhs)
 		{
@@ -780,7 +780,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign__ImplVariable(System.Int32 rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign_(rhs);
+			return  varImpl.Assign_(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign_(System.UInt32 rhs)
 		{
@@ -793,7 +793,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign__ImplVariable(System.UInt32 rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign_(rhs);
+			return  varImpl.Assign_(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign(System.Int64 rhs)
 		{
@@ -806,7 +806,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(System.Int64 rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(rhs);
+			return  varImpl.Assign(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign(System.UInt64 rhs)
 		{
@@ -819,7 +819,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(System.UInt64 rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(rhs);
+			return  varImpl.Assign(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign(System.Single rhs)
 		{
@@ -832,7 +832,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(System.Single rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(rhs);
+			return  varImpl.Assign(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign(System.Double rhs)
 		{
@@ -845,7 +845,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(System.Double rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(rhs);
+			return  varImpl.Assign(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign(System.String rhs)
 		{
@@ -858,7 +858,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(System.String rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(rhs);
+			return  varImpl.Assign(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign_(System.String rhs)
 		{
@@ -871,7 +871,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign__ImplVariable(System.String rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign_(rhs);
+			return  varImpl.Assign_(rhs);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign(Autodesk.Max.MaxSDK.Graphics.IIRefObject rhs)
 		{
@@ -888,7 +888,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(Autodesk.Max.MaxSDK.Graphics.IIRefObject rhs)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(rhs != null ? (Autodesk.Max.MaxSDK.Graphics.IIRefObject)(rhs as IImplementable).Implementation : null);
+			return  varImpl.Assign(rhs != null ? (Autodesk.Max.MaxSDK.Graphics.IIRefObject)rhs.Implementation : null);
 		}
 		public Autodesk.Max.MaxSDK.Graphics.IVariable Assign(Autodesk.Max.MaxSDK.Graphics.IVariable var)
 		{
@@ -905,7 +905,7 @@ public class  RVariable : Proxy, IImplementable, Autodesk.Max.MaxSDK.Graphics.IV
 		private Autodesk.Max.MaxSDK.Graphics.IVariable Assign_ImplVariable(Autodesk.Max.MaxSDK.Graphics.IVariable var)
 		{
 			Autodesk.Max.MaxSDK.Graphics.IVariable varImpl = this.Impl;
-			return  (Autodesk.Max.MaxSDK.Graphics.IVariable)varImpl.Assign(var != null ? (Autodesk.Max.MaxSDK.Graphics.IVariable)(var as IImplementable).Implementation : null);
+			return  varImpl.Assign(var != null ? (Autodesk.Max.MaxSDK.Graphics.IVariable)var.Implementation : null);
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private IVertexBufferHandle Assign_ImplVertexBufferHandle(IVertexBufferHandle from) {
             // The argument must be a proxy implementing IImplementable; it is unwrapped before
             // reaching the real handle, and a null argument is passed through as null.
-            var tmp = Impl.Assign(from != null ? (IVertexBufferHandle)((IImplementable)from).Implementation : null);
+            var tmp = Impl.Assign(from != null ? (IVertexBufferHandle)from.Implementation : null);
             return tmp;
         }
         public void Clear() {
@@ -145,7 +145,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private bool CopyFrom_ImplVertexBufferHandle(ISmartHandle srcBuffer) {
             // The source buffer is unwrapped the same way as in Assign; passing a non-proxy
             // ISmartHandle fails at the IImplementable cast.
-            var tmp = Impl.CopyFrom(srcBuffer != null ? (ISmartHandle)((IImplementable)srcBuffer).Implementation : null);
+            var tmp = Impl.CopyFrom(srcBuffer != null ? (ISmartHandle)srcBuffer.Implementation : null);
             return tmp;
         }
         

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             return new RVertexColorMaterialHandle(tmp, __Sync);
         }
         private IVertexColorMaterialHandle Assign_ImplVertexColorMaterialHandle(IVertexColorMaterialHandle from) {
-            var tmp = Impl.Assign(from != null ? (IVertexColorMaterialHandle)((IImplementable)from).Implementation : null);
+            var tmp = Impl.Assign(from != null ? (IVertexColorMaterialHandle)from.Implementation : null);
             return tmp;
         }
         

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private bool DoEvaluate_ImplViewFragment(IEvaluationContext evaluationContext) {
             // The context must be a proxy exposing IImplementable, since only its underlying
             // object is handed on; null passes through.
-            var tmp = Impl.DoEvaluate(evaluationContext != null ? (IEvaluationContext)((IImplementable)evaluationContext).Implementation : null);
+            var tmp = Impl.DoEvaluate(evaluationContext != null ? (IEvaluationContext)evaluationContext.Implementation : null);
             return tmp;
         }
         private delegate bool DoEvaluateHandler(IEvaluationContext evaluationContext);

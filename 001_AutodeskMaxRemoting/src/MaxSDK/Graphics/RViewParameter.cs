@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private void ViewExp_ImplViewParameter(IViewExp viewExp) {
             // The incoming view must be a proxy; its underlying object is stored, and null clears
             // the view.
-            Impl.ViewExp = viewExp != null ? (IViewExp)((IImplementable)viewExp).Implementation : null;
+            Impl.ViewExp = viewExp != null ? (IViewExp)viewExp.Implementation : null;
         }
         
         public uint Width {
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
             }
         }
         private void SetSize_ImplViewParameter(IRectangleSize viewSize) {
-            Impl.SetSize(viewSize != null ? (IRectangleSize)((IImplementable)viewSize).Implementation : null);
+            Impl.SetSize(viewSize != null ? (IRectangleSize)viewSize.Implementation : null);
         }
         public IRenderRegion RenderRegion
          {
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics {
         private void RenderRegion_ImplViewParameter(IRenderRegion renderRegion) {
             // Same unwrap rule as the view setter: a non-proxy value fails the IImplementable
             // cast.
-            Impl.RenderRegion = renderRegion != null ? (IRenderRegion)((IImplementable)renderRegion).Implementation : null;
+            Impl.RenderRegion = renderRegion != null ? (IRenderRegion)renderRegion.Implementation : null;
         }
         
         public bool IsRenderRegionVisible {

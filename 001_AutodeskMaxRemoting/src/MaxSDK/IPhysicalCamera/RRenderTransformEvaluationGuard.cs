@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCamera {
 
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer
@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.IPhysicalCamera {
         {
             if (other == null) return false;
             // Two guards are equal when their underlying implementations are equal.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

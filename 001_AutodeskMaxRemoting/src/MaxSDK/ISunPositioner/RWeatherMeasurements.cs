@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ISunPositioner {
 
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ISunPositioner {
         public bool Equals(IWeatherMeasurements other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 #pragma warning disable
         

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 		{
 			get
 			{
-				return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+				return ((this.impl)).Implementation;
 			}
 		}
 		
@@ -74,7 +74,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 		{
 			if (other == null)
 				return false;
-			return this.Implementation.Equals(((other as IImplementable).Implementation));
+			return this.Implementation.Equals((other.Implementation));
 		}
 
 	}

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool MonitorActiveShadeView_ImplIImmediateInteractiveRenderingClient(Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.MonitorActiveShadeView((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.MonitorActiveShadeView((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool StopMonitoringActiveView(Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback callback, System.IntPtr userData)
@@ -35,7 +35,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool StopMonitoringActiveView_ImplIImmediateInteractiveRenderingClient(Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.StopMonitoringActiveView((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.StopMonitoringActiveView((Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		int Autodesk.Max.MaxSDK.NotificationAPI.IIInteractiveRenderingClient.VersionNumber
@@ -68,7 +68,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 		{
 			if (other == null)
 				return false;
-			return this.Implementation.Equals(((other as IImplementable).Implementation));
+			return this.Implementation.Equals((other.Implementation));
 		}
 
 		delegate void DebugPrintToFileHandlerAutodesk_Max_MaxSDK_NotificationAPI_IIInteractiveRenderingClient(System.IntPtr theFile);

@@ -26,7 +26,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool MonitorNode_ImplIImmediateNotificationClient(IINode node, Autodesk.Max.MaxSDK.NotificationAPI.NotifierType type, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.MonitorNode((IINode)(node == null ? null : (node as Autodesk.Max.IImplementable).Implementation), type, monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.MonitorNode((IINode)(node == null ? null : node.Implementation), type, monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool MonitorMaterial(IMtl mtl, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -36,7 +36,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool MonitorMaterial_ImplIImmediateNotificationClient(IMtl mtl, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.MonitorMaterial((IMtl)(mtl == null ? null : (mtl as Autodesk.Max.IImplementable).Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.MonitorMaterial((IMtl)(mtl == null ? null : mtl.Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool MonitorTexmap(ITexmap texmap, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool MonitorTexmap_ImplIImmediateNotificationClient(ITexmap texmap, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.MonitorTexmap((ITexmap)(texmap == null ? null : (texmap as Autodesk.Max.IImplementable).Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.MonitorTexmap((ITexmap)(texmap == null ? null : texmap.Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool MonitorReferenceTarget(IReferenceTarget refTarg, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool MonitorReferenceTarget_ImplIImmediateNotificationClient(IReferenceTarget refTarg, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.MonitorReferenceTarget((IReferenceTarget)(refTarg == null ? null : (refTarg as Autodesk.Max.IImplementable).Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.MonitorReferenceTarget((IReferenceTarget)(refTarg == null ? null : refTarg.Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool MonitorViewport(int viewID, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool MonitorViewport_ImplIImmediateNotificationClient(int viewID, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.MonitorViewport(viewID, monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.MonitorViewport(viewID, monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool MonitorRenderEnvironment(uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool MonitorRenderEnvironment_ImplIImmediateNotificationClient(uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.MonitorRenderEnvironment(monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.MonitorRenderEnvironment(monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool MonitorRenderSettings(uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool MonitorRenderSettings_ImplIImmediateNotificationClient(uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.MonitorRenderSettings(monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.MonitorRenderSettings(monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool MonitorScene(uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool MonitorScene_ImplIImmediateNotificationClient(uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.MonitorScene(monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.MonitorScene(monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool StopMonitoringNode(IINode pNode, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -106,7 +106,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool StopMonitoringNode_ImplIImmediateNotificationClient(IINode pNode, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.StopMonitoringNode((IINode)(pNode == null ? null : (pNode as Autodesk.Max.IImplementable).Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.StopMonitoringNode((IINode)(pNode == null ? null : pNode.Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool StopMonitoringMaterial(IMtl pMtl, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -116,7 +116,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool StopMonitoringMaterial_ImplIImmediateNotificationClient(IMtl pMtl, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.StopMonitoringMaterial((IMtl)(pMtl == null ? null : (pMtl as Autodesk.Max.IImplementable).Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.StopMonitoringMaterial((IMtl)(pMtl == null ? null : pMtl.Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool StopMonitoringTexmap(ITexmap pTexmap, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -126,7 +126,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool StopMonitoringTexmap_ImplIImmediateNotificationClient(ITexmap pTexmap, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.StopMonitoringTexmap((ITexmap)(pTexmap == null ? null : (pTexmap as Autodesk.Max.IImplementable).Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.StopMonitoringTexmap((ITexmap)(pTexmap == null ? null : pTexmap.Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool StopMonitoringReferenceTarget(IReferenceTarget refTarg, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool StopMonitoringReferenceTarget_ImplIImmediateNotificationClient(IReferenceTarget refTarg, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.StopMonitoringReferenceTarget((IReferenceTarget)(refTarg == null ? null : (refTarg as Autodesk.Max.IImplementable).Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.StopMonitoringReferenceTarget((IReferenceTarget)(refTarg == null ? null : refTarg.Implementation), monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool StopMonitoringViewport(int viewID, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -146,7 +146,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool StopMonitoringViewport_ImplIImmediateNotificationClient(int viewID, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.StopMonitoringViewport(viewID, monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.StopMonitoringViewport(viewID, monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool StopMonitoringRenderEnvironment(uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool StopMonitoringRenderEnvironment_ImplIImmediateNotificationClient(uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.StopMonitoringRenderEnvironment(monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.StopMonitoringRenderEnvironment(monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool StopMonitoringRenderSettings(uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -166,7 +166,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool StopMonitoringRenderSettings_ImplIImmediateNotificationClient(uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.StopMonitoringRenderSettings(monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.StopMonitoringRenderSettings(monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		public bool StopMonitoringScene(uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
@@ -176,7 +176,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
 
 		bool StopMonitoringScene_ImplIImmediateNotificationClient(uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData)
 		{
-			return this.Impl.StopMonitoringScene(monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : (callback as Autodesk.Max.IImplementable).Implementation), userData);
+			return this.Impl.StopMonitoringScene(monitoredEvents, (Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback)(callback == null ? null : callback.Implementation), userData);
 		}
 
 		delegate bool MonitorMaterialHandler(IMtl mtl, uint monitoredEvents, Autodesk.Max.MaxSDK.NotificationAPI.IINotificationCallback callback, System.IntPtr userData);

@@ -24,7 +24,7 @@ public class RIInteractiveRenderingCallback : Proxy, IImplementable, IIInteracti
     {
     }
 
-    public object Implementation => ((IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     /// <summary>
     /// The native pointer comes from the unwrapped implementation, so a proxy and the object it
@@ -51,12 +51,12 @@ public class RIInteractiveRenderingCallback : Proxy, IImplementable, IIInteracti
 
     public bool Equals(IIInteractiveRenderingCallback other)
     {
-        if ((object)other == null)
+        if (other == null)
         {
             return false;
         }
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     public void InteractiveRenderingCallbackNotifyEvent(IIViewEvent viewEvent, IntPtr userData)
@@ -74,7 +74,7 @@ public class RIInteractiveRenderingCallback : Proxy, IImplementable, IIInteracti
     {
         // A proxied event is unwrapped so the inner callback never receives a proxy; null passes
         // through as null.
-        Impl.InteractiveRenderingCallbackNotifyEvent((IIViewEvent)((viewEvent != null) ? (object)((viewEvent as IImplementable).Implementation as IIViewEvent) : ((object)null)), userData);
+        Impl.InteractiveRenderingCallbackNotifyEvent((IIViewEvent)((viewEvent != null) ? (viewEvent.Implementation as IIViewEvent) : (null)), userData);
     }
 
     private delegate void InteractiveRenderingCallbackNotifyEventHandler(IIViewEvent viewEvent, IntPtr userData);

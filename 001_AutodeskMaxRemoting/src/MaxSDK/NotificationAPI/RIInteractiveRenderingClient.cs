@@ -24,7 +24,7 @@ public class RIInteractiveRenderingClient : Proxy, IImplementable, IIInteractive
     {
     }
 
-    public object Implementation => ((IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     /// <summary>
     /// Equality, hashing and the native pointer all use the unwrapped implementation, so proxies
@@ -49,12 +49,12 @@ public class RIInteractiveRenderingClient : Proxy, IImplementable, IIInteractive
 
     public bool Equals(IIInteractiveRenderingClient other)
     {
-        if ((object)other == null)
+        if (other == null)
         {
             return false;
         }
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     public int VersionNumber

@@ -25,7 +25,7 @@ public class RIInteractiveRenderingManager : Proxy, IImplementable, IIInteractiv
     {
     }
 
-    public object Implementation => ((IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -46,12 +46,12 @@ public class RIInteractiveRenderingManager : Proxy, IImplementable, IIInteractiv
 
     public bool Equals(IIInteractiveRenderingManager other)
     {
-        if ((object)other == null)
+        if (other == null)
         {
             return false;
         }
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     public IIImmediateInteractiveRenderingClient RegisterNewImmediateClient(IIImmediateNotificationClient notificationClient, int version)
@@ -74,7 +74,7 @@ public class RIInteractiveRenderingManager : Proxy, IImplementable, IIInteractiv
     {
         // The notification client argument is unwrapped so the manager receives its own object;
         // null passes through as null.
-        return Impl.RegisterNewImmediateClient((IIImmediateNotificationClient)((notificationClient != null) ? (object)((notificationClient as IImplementable).Implementation as IIImmediateNotificationClient) : ((object)null)), version);
+        return Impl.RegisterNewImmediateClient((IIImmediateNotificationClient)((notificationClient != null) ? (notificationClient.Implementation as IIImmediateNotificationClient) : (null)), version);
     }
 
     public IIOnDemandInteractiveRenderingClient RegisterNewOnDemandClient(int version)
@@ -107,7 +107,7 @@ public class RIInteractiveRenderingManager : Proxy, IImplementable, IIInteractiv
     {
         // The client is unwrapped so removal matches the object the manager registered, not the
         // proxy around it.
-        return Impl.RemoveClient((IIInteractiveRenderingClient)((client != null) ? (object)((client as IImplementable).Implementation as IIInteractiveRenderingClient) : ((object)null)));
+        return Impl.RemoveClient((IIInteractiveRenderingClient)((client != null) ? (client.Implementation as IIInteractiveRenderingClient) : (null)));
     }
 
     public uint NumClients

@@ -24,7 +24,7 @@ public class RINotificationCallback : Proxy, IImplementable, IINotificationCallb
     {
     }
 
-    public object Implementation => ((IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     /// <summary>
     /// NativePointer and equality come from the unwrapped implementation, so a proxy matches the
@@ -49,12 +49,12 @@ public class RINotificationCallback : Proxy, IImplementable, IINotificationCallb
 
     public bool Equals(IINotificationCallback other)
     {
-        if ((object)other == null)
+        if (other == null)
         {
             return false;
         }
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     public void NotificationCallbackNotifyEvent(IIGenericEvent genericEvent, IntPtr userData)
@@ -72,7 +72,7 @@ public class RINotificationCallback : Proxy, IImplementable, IINotificationCallb
     {
         // The event is unwrapped so the inner callback receives the underlying object; null passes
         // through as null.
-        Impl.NotificationCallbackNotifyEvent((IIGenericEvent)((genericEvent != null) ? (object)((genericEvent as IImplementable).Implementation as IIGenericEvent) : ((object)null)), userData);
+        Impl.NotificationCallbackNotifyEvent((IIGenericEvent)((genericEvent != null) ? (genericEvent.Implementation as IIGenericEvent) : (null)), userData);
     }
 
     private delegate void NotificationCallbackNotifyEventHandler(IIGenericEvent genericEvent, IntPtr userData);

@@ -24,7 +24,7 @@ public class RINotificationClient : Proxy, IImplementable, IINotificationClient,
     {
     }
 
-    public object Implementation => ((IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     /// <summary>
     /// The native pointer is read from the unwrapped implementation.
@@ -49,12 +49,12 @@ public class RINotificationClient : Proxy, IImplementable, IINotificationClient,
 
     public bool Equals(IINotificationClient other)
     {
-        if ((object)other == null)
+        if (other == null)
         {
             return false;
         }
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     public int VersionNumber

@@ -25,7 +25,7 @@ public class RINotificationManager : Proxy, IImplementable, IINotificationManage
     {
     }
 
-    public object Implementation => ((IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -46,12 +46,12 @@ public class RINotificationManager : Proxy, IImplementable, IINotificationManage
 
     public bool Equals(IINotificationManager other)
     {
-        if ((object)other == null)
+        if (other == null)
         {
             return false;
         }
 
-        return Implementation.Equals(((IImplementable)other).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
     public IIImmediateNotificationClient RegisterNewImmediateClient(int version)
@@ -105,7 +105,7 @@ public class RINotificationManager : Proxy, IImplementable, IINotificationManage
     {
         // The client is unwrapped so the manager matches the object it registered; null passes
         // through as null.
-        return Impl.RemoveClient((IINotificationClient)((client != null) ? (object)((client as IImplementable).Implementation as IINotificationClient) : ((object)null)));
+        return Impl.RemoveClient((IINotificationClient)((client != null) ? (client.Implementation as IINotificationClient) : (null)));
     }
 
     public uint NumClients

@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
         /// A non-null callback must implement IImplementable, or the "as" yields null and reading
         /// Implementation throws; null is passed on as null.
         /// </summary>
-        private void ProcessEvents_ImplIOnDemandInteractiveRenderingClient(IIInteractiveRenderingCallback notificationCallback) { Impl.ProcessEvents((notificationCallback == null ? null : (IIInteractiveRenderingCallback)(notificationCallback as IImplementable).Implementation)); }
+        private void ProcessEvents_ImplIOnDemandInteractiveRenderingClient(IIInteractiveRenderingCallback notificationCallback) { Impl.ProcessEvents((notificationCallback == null ? null : (IIInteractiveRenderingCallback)notificationCallback.Implementation)); }
         
         public bool MonitorActiveShadeView(System.IntPtr userData) {
             return this.InvokeRequired ? 

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
         /// The callback is unwrapped to its implementation before it is handed on, so the native
         /// side never receives the wrapper; null stays null.
         /// </summary>
-        private void ProcessEvents_ImplIOnDemandNotificationClient(IINotificationCallback notificationCallback) { Impl.ProcessEvents((notificationCallback == null ? null : (IINotificationCallback)(notificationCallback as IImplementable).Implementation)); }
+        private void ProcessEvents_ImplIOnDemandNotificationClient(IINotificationCallback notificationCallback) { Impl.ProcessEvents((notificationCallback == null ? null : (IINotificationCallback)notificationCallback.Implementation)); }
         
         /// <summary>
         /// Arguments are boxed into an object array in the same order as the delegate's parameters;
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
         /// A wrapped node is replaced by its implementation. A non-null node that is not
         /// IImplementable makes the "as" yield null and throws; a null node is passed on as null.
         /// </summary>
-        private bool MonitorNode_ImplIOnDemandNotificationClient(IINode node, NotifierType type, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.MonitorNode((node == null ? null : (IINode)(node as IImplementable).Implementation), type, monitoredEvents, userData); }
+        private bool MonitorNode_ImplIOnDemandNotificationClient(IINode node, NotifierType type, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.MonitorNode((node == null ? null : (IINode)node.Implementation), type, monitoredEvents, userData); }
         
         public bool MonitorMaterial(IMtl mtl, UInt32 monitoredEvents, System.IntPtr userData) {
             return this.InvokeRequired ? 
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
         /// Same unwrapping as for nodes: a null material stays null, and a material that is not
         /// IImplementable throws.
         /// </summary>
-        private bool MonitorMaterial_ImplIOnDemandNotificationClient(IMtl mtl, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.MonitorMaterial((mtl == null ? null : (IMtl)(mtl as IImplementable).Implementation), monitoredEvents, userData); }
+        private bool MonitorMaterial_ImplIOnDemandNotificationClient(IMtl mtl, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.MonitorMaterial((mtl == null ? null : (IMtl)mtl.Implementation), monitoredEvents, userData); }
         
         public bool MonitorTexmap(ITexmap texmap, UInt32 monitoredEvents, System.IntPtr userData) {
             return this.InvokeRequired ? 
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
         /// <summary>
         /// A null texmap is passed on as null; a non-null one must implement IImplementable.
         /// </summary>
-        private bool MonitorTexmap_ImplIOnDemandNotificationClient(ITexmap texmap, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.MonitorTexmap((texmap == null ? null : (ITexmap)(texmap as IImplementable).Implementation), monitoredEvents, userData); }
+        private bool MonitorTexmap_ImplIOnDemandNotificationClient(ITexmap texmap, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.MonitorTexmap((texmap == null ? null : (ITexmap)texmap.Implementation), monitoredEvents, userData); }
         
         public bool MonitorReferenceTarget(IReferenceTarget refTarg, UInt32 monitoredEvents, System.IntPtr userData) {
             return this.InvokeRequired ? 
@@ -94,7 +94,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
         /// A null reference target is passed on as null; a non-null one must implement
         /// IImplementable.
         /// </summary>
-        private bool MonitorReferenceTarget_ImplIOnDemandNotificationClient(IReferenceTarget refTarg, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.MonitorReferenceTarget((refTarg == null ? null : (IReferenceTarget)(refTarg as IImplementable).Implementation), monitoredEvents, userData); }
+        private bool MonitorReferenceTarget_ImplIOnDemandNotificationClient(IReferenceTarget refTarg, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.MonitorReferenceTarget((refTarg == null ? null : (IReferenceTarget)refTarg.Implementation), monitoredEvents, userData); }
         
         /// <summary>
         /// The view ID and event mask are value types and reach the implementation unchanged; only
@@ -141,28 +141,28 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
         /// The wrapper is unwrapped first, so stopping matches on the implementation object rather
         /// than on the wrapper instance; a null node is passed on as null.
         /// </summary>
-        private bool StopMonitoringNode_ImplIOnDemandNotificationClient(IINode pNode, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.StopMonitoringNode((pNode == null ? null : (IINode)(pNode as IImplementable).Implementation), monitoredEvents, userData); }
+        private bool StopMonitoringNode_ImplIOnDemandNotificationClient(IINode pNode, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.StopMonitoringNode((pNode == null ? null : (IINode)pNode.Implementation), monitoredEvents, userData); }
         
         public bool StopMonitoringMaterial(IMtl pMtl, UInt32 monitoredEvents, System.IntPtr userData) {
             return this.InvokeRequired ? 
                 (bool)this.Invoke(new StopMonitoringMaterialHandler(StopMonitoringMaterial_ImplIOnDemandNotificationClient), new object[]{pMtl, monitoredEvents, userData}) : 
                 StopMonitoringMaterial_ImplIOnDemandNotificationClient(pMtl, monitoredEvents, userData);
         }
-        private bool StopMonitoringMaterial_ImplIOnDemandNotificationClient(IMtl pMtl, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.StopMonitoringMaterial((pMtl == null ? null : (IMtl)(pMtl as IImplementable).Implementation), monitoredEvents, userData); }
+        private bool StopMonitoringMaterial_ImplIOnDemandNotificationClient(IMtl pMtl, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.StopMonitoringMaterial((pMtl == null ? null : (IMtl)pMtl.Implementation), monitoredEvents, userData); }
         
         public bool StopMonitoringTexmap(ITexmap pTexmap, UInt32 monitoredEvents, System.IntPtr userData) {
             return this.InvokeRequired ? 
                 (bool)this.Invoke(new StopMonitoringTexmapHandler(StopMonitoringTexmap_ImplIOnDemandNotificationClient), new object[]{pTexmap, monitoredEvents, userData}) : 
                 StopMonitoringTexmap_ImplIOnDemandNotificationClient(pTexmap, monitoredEvents, userData);
         }
-        private bool StopMonitoringTexmap_ImplIOnDemandNotificationClient(ITexmap pTexmap, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.StopMonitoringTexmap((pTexmap == null ? null : (ITexmap)(pTexmap as IImplementable).Implementation), monitoredEvents, userData); }
+        private bool StopMonitoringTexmap_ImplIOnDemandNotificationClient(ITexmap pTexmap, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.StopMonitoringTexmap((pTexmap == null ? null : (ITexmap)pTexmap.Implementation), monitoredEvents, userData); }
         
         public bool StopMonitoringReferenceTarget(IReferenceTarget refTarg, UInt32 monitoredEvents, System.IntPtr userData) {
             return this.InvokeRequired ? 
                 (bool)this.Invoke(new StopMonitoringReferenceTargetHandler(StopMonitoringReferenceTarget_ImplIOnDemandNotificationClient), new object[]{refTarg, monitoredEvents, userData}) : 
                 StopMonitoringReferenceTarget_ImplIOnDemandNotificationClient(refTarg, monitoredEvents, userData);
         }
-        private bool StopMonitoringReferenceTarget_ImplIOnDemandNotificationClient(IReferenceTarget refTarg, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.StopMonitoringReferenceTarget((refTarg == null ? null : (IReferenceTarget)(refTarg as IImplementable).Implementation), monitoredEvents, userData); }
+        private bool StopMonitoringReferenceTarget_ImplIOnDemandNotificationClient(IReferenceTarget refTarg, UInt32 monitoredEvents, System.IntPtr userData) { return Impl.StopMonitoringReferenceTarget((refTarg == null ? null : (IReferenceTarget)refTarg.Implementation), monitoredEvents, userData); }
         
         public bool StopMonitoringViewport(int viewID, UInt32 monitoredEvents, System.IntPtr userData) {
             return this.InvokeRequired ? 

@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
         public IReferenceTarget ReferenceTarget {get {
             // UpCast runs after the owning-thread read, on the calling thread, to wrap the raw
             // result together with the same synchronizer.
-            return (IReferenceTarget)Utilities.UpCast((object)(this.InvokeRequired ? 
+            return (IReferenceTarget)Utilities.UpCast((this.InvokeRequired ? 
                 (IReferenceTarget)this.Invoke(new ReferenceTargetHandler(ReferenceTarget_ImplIReferenceTargetEvent), new object[]{}) : 
                 ReferenceTarget_ImplIReferenceTargetEvent()
                 ), __Sync);

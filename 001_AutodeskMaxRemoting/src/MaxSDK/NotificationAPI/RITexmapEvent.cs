@@ -17,7 +17,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
         public ITexmap Texmap {get {
             // UpCast is applied outside the Invoke, to the value already returned by the owning
             // thread.
-            return (ITexmap)Utilities.UpCast((object)(this.InvokeRequired ? 
+            return (ITexmap)Utilities.UpCast((this.InvokeRequired ? 
                 (ITexmap)this.Invoke(new TexmapHandler(Texmap_ImplITexmapEvent), new object[]{}) : 
                 Texmap_ImplITexmapEvent()
                 ), __Sync);

@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
         /// This is the inner object's implementation, not impl itself, so equality and hashing
         /// compare the underlying objects.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         /// <summary>
         /// The pointer is taken from the implementation, which must implement INativeObject or the
         /// cast throws.
@@ -48,7 +48,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI
             if (other == null)
                 return false;
             // The other object must implement IImplementable, or the cast throws.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockType MParamBlockType { get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockType)Invoke(new System.Func<Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockType>(() => this.MParamBlockType)); return Impl.MParamBlockType; } set { if (InvokeRequired) { Invoke(new System.Action(() => this.MParamBlockType = value)); return; } Impl.MParamBlockType = value; } }
         /// <summary>

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 
 		public override int GetHashCode()
 		{
-			return (int)Implementation.GetHashCode();
+			return Implementation.GetHashCode();
 		}
 
 		public override bool Equals(object obj)
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 				return false;
 			}
 			// Compares unwrapped objects, so distinct proxies over one manager are equal.
-			return (bool)Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+			return Implementation.Equals(((IImplementable)(object)other).Implementation);
 		}
 
 		public INodeProperties GetProperties(IINode node)
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 		private INodeProperties GetProperties_ImplINodePropertyManager(IINode node)
 		{
 			// Node proxies are unwrapped before the call; a null node is forwarded as null.
-			return Impl.GetProperties((object)node == null ? null : (IINode)(object)(node as IImplementable).Implementation);
+			return Impl.GetProperties(node == null ? null : (IINode)node.Implementation);
 		}
 
 		public bool IsEnabled
@@ -129,7 +129,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 		{
 			// Same unwrapping rule as GetProperties: null stays null, otherwise the inner object
 			// is passed.
-			Impl.Invalidate((object)node == null ? null : (IINode)(object)(node as IImplementable).Implementation);
+			Impl.Invalidate(node == null ? null : (IINode)node.Implementation);
 		}
 	}
 }

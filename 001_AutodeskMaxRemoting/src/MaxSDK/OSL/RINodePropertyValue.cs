@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 
 		public override int GetHashCode()
 		{
-			return (int)Implementation.GetHashCode();
+			return Implementation.GetHashCode();
 		}
 
 		public override bool Equals(object obj)
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 				return false;
 			}
 			// Equality compares the unwrapped values.
-			return (bool)Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+			return Implementation.Equals(((IImplementable)(object)other).Implementation);
 		}
 
 		/// <summary>

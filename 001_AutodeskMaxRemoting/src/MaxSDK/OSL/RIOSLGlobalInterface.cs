@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 		{
 			// The returned map goes through UpCast with the synchronizer so callers get a proxy
 			// instead of the raw object.
-			return (ITexmap)Utilities.UpCast((object)(InvokeRequired ? (ITexmap)Invoke(new GetOSLMapHandler(GetOSLMap_ImplIOSLGlobalInterface), new object[2]{tex, output}) : GetOSLMap_ImplIOSLGlobalInterface(tex, output)), __Sync);
+			return (ITexmap)Utilities.UpCast((InvokeRequired ? (ITexmap)Invoke(new GetOSLMapHandler(GetOSLMap_ImplIOSLGlobalInterface), new object[2]{tex, output}) : GetOSLMap_ImplIOSLGlobalInterface(tex, output)), __Sync);
 		}
 
 		private delegate ITexmap GetOSLMapHandler(ITexmap tex, string output);
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 		private ITexmap GetOSLMap_ImplIOSLGlobalInterface(ITexmap tex, string output)
 		{
 			// The input map is unwrapped before the call, with null forwarded as null.
-			return Impl.GetOSLMap((object)tex == null ? null : (ITexmap)(object)(tex as IImplementable).Implementation, output);
+			return Impl.GetOSLMap(tex == null ? null : (ITexmap)tex.Implementation, output);
 		}
 
 		public string GetUString(string param0)

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 
 		public override int GetHashCode()
 		{
-			return (int)Implementation.GetHashCode();
+			return Implementation.GetHashCode();
 		}
 
 		public override bool Equals(object obj)
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 				return false;
 			}
 			// Equality is decided by the unwrapped map objects.
-			return (bool)Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+			return Implementation.Equals(((IImplementable)(object)other).Implementation);
 		}
 
 		public string GetOutputName(int outindex)

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 
 		public override int GetHashCode()
 		{
-			return (int)Implementation.GetHashCode();
+			return Implementation.GetHashCode();
 		}
 
 		public override bool Equals(object obj)
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 				return false;
 			}
 			// Equality compares unwrapped objects.
-			return (bool)Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+			return Implementation.Equals(((IImplementable)(object)other).Implementation);
 		}
 
 		public int TraceRay(IRay ray, float min_dist, float max_dist, int flags, string trace_set, IntPtr hit_dist, IPoint3 hit, IColor hitCol, IPoint3 hitNormal, IPoint3 hitUVW)
@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.OSL
 			// Ray and output-point proxies are unwrapped one by one, each null forwarded as null;
 			// hit_dist is a raw pointer and the two floats, flags and trace set pass through
 			// unchanged.
-			return Impl.TraceRay((object)ray == null ? null : (IRay)(object)(ray as IImplementable).Implementation, min_dist, max_dist, flags, trace_set, hit_dist, (object)hit == null ? null : (IPoint3)(object)(hit as IImplementable).Implementation, (object)hitCol == null ? null : (IColor)(object)(hitCol as IImplementable).Implementation, (object)hitNormal == null ? null : (IPoint3)(object)(hitNormal as IImplementable).Implementation, (object)hitUVW == null ? null : (IPoint3)(object)(hitUVW as IImplementable).Implementation);
+			return Impl.TraceRay(ray == null ? null : (IRay)ray.Implementation, min_dist, max_dist, flags, trace_set, hit_dist, hit == null ? null : (IPoint3)hit.Implementation, hitCol == null ? null : (IColor)hitCol.Implementation, hitNormal == null ? null : (IPoint3)hitNormal.Implementation, hitUVW == null ? null : (IPoint3)hitUVW.Implementation);
 		}
 	}
 }

@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ParticleFlow
 		public override int GetHashCode()
 		{
 			// Hash follows the unwrapped object so it agrees with Equals.
-			return (int)Implementation.GetHashCode();
+			return Implementation.GetHashCode();
 		}
 
 		public override bool Equals(object obj)
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ParticleFlow
 				return false;
 			}
 			// Equality compares unwrapped objects rather than proxy instances.
-			return (bool)Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+			return Implementation.Equals(((IImplementable)(object)other).Implementation);
 		}
 
 		public void SetDirection(Autodesk.Max.MaxSDK.ParticleFlow.SlateModelWrapper.Direction direction)
@@ -173,7 +173,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ParticleFlow
 		{
 			// A proxy argument must be replaced by its unwrapped object before reaching the real
 			// model; null passes through unchanged.
-			Impl.RefMakerNotifyTarget(message, (object)hMaker == null ? null : (IReferenceMaker)(object)(hMaker as IImplementable).Implementation);
+			Impl.RefMakerNotifyTarget(message, hMaker == null ? null : (IReferenceMaker)hMaker.Implementation);
 		}
 	}
 }

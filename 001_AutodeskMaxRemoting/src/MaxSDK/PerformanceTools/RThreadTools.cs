@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.PerformanceTools
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return (int)Implementation.GetHashCode();
+			return Implementation.GetHashCode();
 		}
 
 		public override bool Equals(object obj)
@@ -71,7 +71,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.PerformanceTools
 				return false;
 			}
 			// Equality compares the unwrapped objects of both sides, not the proxy references.
-			return (bool)Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+			return Implementation.Equals(((IImplementable)(object)other).Implementation);
 		}
 
 		public uint GetNumberOfThreads(Autodesk.Max.MaxSDK.PerformanceTools.ThreadTools.ThreadType threadType, uint numberElements)

@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.PerformanceTools
 
 		public override int GetHashCode()
 		{
-			return (int)Implementation.GetHashCode();
+			return Implementation.GetHashCode();
 		}
 
 		public override bool Equals(object obj)
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.PerformanceTools
 				return false;
 			}
 			// Two proxies are equal when their unwrapped objects are equal.
-			return (bool)Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+			return Implementation.Equals(((IImplementable)(object)other).Implementation);
 		}
 	}
 }

@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.PerformanceTools
 
 		public override int GetHashCode()
 		{
-			return (int)Implementation.GetHashCode();
+			return Implementation.GetHashCode();
 		}
 
 		public override bool Equals(object obj)
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.PerformanceTools
 				return false;
 			}
 			// Compares unwrapped objects, so separate proxies over one timer are equal.
-			return (bool)Implementation.Equals((object)((IImplementable)(object)other).Implementation);
+			return Implementation.Equals(((IImplementable)(object)other).Implementation);
 		}
 
 		public void StartTimer()

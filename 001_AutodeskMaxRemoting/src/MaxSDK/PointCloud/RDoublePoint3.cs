@@ -22,7 +22,7 @@ public class RDoublePoint3 : Proxy, IImplementable, IDoublePoint3
 	}
 	public object Implementation
 	{
-		get { return ((IImplementable)impl).Implementation; }
+		get { return impl.Implementation; }
 	}
 	IntPtr INativeObject.NativePointer
 	{
@@ -40,7 +40,7 @@ public class RDoublePoint3 : Proxy, IImplementable, IDoublePoint3
 	public bool Equals(IDoublePoint3 other)
 	{
 		if (Object.ReferenceEquals(other, null)) return false;
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	public virtual void Dispose()
 	{

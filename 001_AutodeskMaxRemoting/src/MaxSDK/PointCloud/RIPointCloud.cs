@@ -46,7 +46,7 @@ public class RIPointCloud : RFPMixinInterface, IIPointCloud
 	{
 		// The uint result comes back boxed through Invoke and is unboxed as uint, so the delegate
 		// return type must stay uint.
-		return Impl.GetVisiblePointCount(vpt==null?null:((IImplementable)vpt).Implementation as IViewExp);
+		return Impl.GetVisiblePointCount(vpt==null?null:vpt.Implementation as IViewExp);
 	}
 }
 }

@@ -25,7 +25,7 @@ public class RIPointCloudVisibleVoxelNode : Proxy, IImplementable, IIPointCloudV
 	{
 		// Implementation is the inner object's Implementation, one level further down, not the
 		// stored impl itself.
-		get { return ((IImplementable)impl).Implementation; }
+		get { return impl.Implementation; }
 	}
 	IntPtr INativeObject.NativePointer
 	{
@@ -45,7 +45,7 @@ public class RIPointCloudVisibleVoxelNode : Proxy, IImplementable, IIPointCloudV
 	public bool Equals(IIPointCloudVisibleVoxelNode other)
 	{
 		if (Object.ReferenceEquals(other, null)) return false;
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	public virtual void Dispose()
 	{

@@ -22,7 +22,7 @@ public class RPointCloudVertex : Proxy, IImplementable, IPointCloudVertex
 	}
 	public object Implementation
 	{
-		get { return ((IImplementable)impl).Implementation; }
+		get { return impl.Implementation; }
 	}
 	IntPtr INativeObject.NativePointer
 	{
@@ -40,7 +40,7 @@ public class RPointCloudVertex : Proxy, IImplementable, IPointCloudVertex
 	public bool Equals(IPointCloudVertex other)
 	{
 		if (Object.ReferenceEquals(other, null)) return false;
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	public virtual void Dispose()
 	{
@@ -49,18 +49,18 @@ public class RPointCloudVertex : Proxy, IImplementable, IPointCloudVertex
 	{
 		get { if (InvokeRequired) return (IDoublePoint3)Invoke(new System.Func<IDoublePoint3>(() => this.MPosition)); var v_ = Impl.MPosition; return v_ == null ? null : new RDoublePoint3(v_, __Sync); }
 		// The setter accepts any IDoublePoint3 or null; it is unwrapped through IImplementable.
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPosition = value)); return; } Impl.MPosition = value == null ? null : (IDoublePoint3)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MPosition = value)); return; } Impl.MPosition = value == null ? null : (IDoublePoint3)value.Implementation; }
 	}
 	public IUBytePoint4 MColor
 	{
 		get { if (InvokeRequired) return (IUBytePoint4)Invoke(new System.Func<IUBytePoint4>(() => this.MColor)); var v_ = Impl.MColor; return v_ == null ? null : new RUBytePoint4(v_, __Sync); }
 		// Same rule as MPosition: any IUBytePoint4 value is accepted.
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MColor = value)); return; } Impl.MColor = value == null ? null : (IUBytePoint4)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MColor = value)); return; } Impl.MColor = value == null ? null : (IUBytePoint4)value.Implementation; }
 	}
 	public IDoublePoint3 MNormal
 	{
 		get { if (InvokeRequired) return (IDoublePoint3)Invoke(new System.Func<IDoublePoint3>(() => this.MNormal)); var v_ = Impl.MNormal; return v_ == null ? null : new RDoublePoint3(v_, __Sync); }
-		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNormal = value)); return; } Impl.MNormal = value == null ? null : (IDoublePoint3)((IImplementable)value).Implementation; }
+		set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNormal = value)); return; } Impl.MNormal = value == null ? null : (IDoublePoint3)value.Implementation; }
 	}
 }
 }

@@ -22,7 +22,7 @@ public class RUBytePoint4 : Proxy, IImplementable, IUBytePoint4
 	}
 	public object Implementation
 	{
-		get { return ((IImplementable)impl).Implementation; }
+		get { return impl.Implementation; }
 	}
 	IntPtr INativeObject.NativePointer
 	{
@@ -40,7 +40,7 @@ public class RUBytePoint4 : Proxy, IImplementable, IUBytePoint4
 	public bool Equals(IUBytePoint4 other)
 	{
 		if (Object.ReferenceEquals(other, null)) return false;
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	public virtual void Dispose()
 	{

@@ -44,7 +44,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Populate
 			// Node arguments are unwrapped from their proxies before they reach the
 			// implementation. A non-null node without IImplementable throws NullReferenceException
 			// here.
-			return Impl.AddFlow(flow != null ? (Autodesk.Max.IINode)((flow as IImplementable).Implementation) : null);
+			return Impl.AddFlow(flow != null ? (Autodesk.Max.IINode)(flow.Implementation) : null);
 		}
 
 		delegate bool AddIdleAreaHandler(IINode iArea);
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Populate
 
 		bool AddIdleArea_ImplIPopulate(IINode iArea)
 		{
-			return Impl.AddIdleArea(iArea != null ? (Autodesk.Max.IINode)((iArea as IImplementable).Implementation) : null);
+			return Impl.AddIdleArea(iArea != null ? (Autodesk.Max.IINode)(iArea.Implementation) : null);
 		}
 
 		delegate bool AddSeatHandler(IINode seat);
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Populate
 
 		bool AddSeat_ImplIPopulate(IINode seat)
 		{
-			return Impl.AddSeat(seat != null ? (Autodesk.Max.IINode)((seat as IImplementable).Implementation) : null);
+			return Impl.AddSeat(seat != null ? (Autodesk.Max.IINode)(seat.Implementation) : null);
 		}
 
 		delegate bool UpdateIdleAreaHandler(IINode iArea);
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Populate
 
 		bool UpdateIdleArea_ImplIPopulate(IINode iArea)
 		{
-			return Impl.UpdateIdleArea(iArea != null ? (Autodesk.Max.IINode)((iArea as IImplementable).Implementation) : null);
+			return Impl.UpdateIdleArea(iArea != null ? (Autodesk.Max.IINode)(iArea.Implementation) : null);
 		}
 
 		delegate void DisplayEnvironmentHandler(bool show);
@@ -707,7 +707,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Populate
 		{
 			// Null clears the material. A non-null material that is not IImplementable throws
 			// NullReferenceException.
-			Impl.CustomMaterial = mat != null ? (Autodesk.Max.IMtl)((mat as IImplementable).Implementation) : null;
+			Impl.CustomMaterial = mat != null ? (Autodesk.Max.IMtl)(mat.Implementation) : null;
 		}
 
 		delegate void SaveTextureMapsHandler(bool save);

@@ -405,7 +405,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Populate {
 			// The unwrap runs inside the owning-thread method, so the wrapper's Implementation is
 			// read on the thread that owns it. A non-null point must implement IImplementable or
 			// the cast throws. Null is passed through unchanged.
-			return Impl.CanAddPoint(pt == null ? null : (IPoint3)((IImplementable)pt).Implementation);
+			return Impl.CanAddPoint(pt == null ? null : (IPoint3)pt.Implementation);
 		}
 
         public void AddPoint(IPoint3 pt) {
@@ -418,7 +418,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Populate {
 		private void AddPoint_ImplIPopulateFlow(IPoint3 pt) {
 			// Same unwrap rule as CanAddPoint. The flow receives the inner point, never the remote
 			// wrapper.
-			Impl.AddPoint(pt == null ? null : (IPoint3)((IImplementable)pt).Implementation);
+			Impl.AddPoint(pt == null ? null : (IPoint3)pt.Implementation);
 		}
 
         public bool CanInsertPoint(int index, IPoint3 pt) {
@@ -430,7 +430,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Populate {
 		private bool CanInsertPoint_ImplIPopulateFlow(int index, IPoint3 pt) {
 			// The inner point is passed with the index unchanged. The wrapper does not range-check
 			// index, so the flow decides what an out-of-range index means.
-			return Impl.CanInsertPoint(index, pt == null ? null : (IPoint3)((IImplementable)pt).Implementation);
+			return Impl.CanInsertPoint(index, pt == null ? null : (IPoint3)pt.Implementation);
 		}
 
         public bool InsertPoint(int index, IPoint3 pt) {
@@ -442,7 +442,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Populate {
 		private bool InsertPoint_ImplIPopulateFlow(int index, IPoint3 pt) {
 			// Same unwrap and index rule as CanInsertPoint. The boolean result comes straight from
 			// the flow.
-			return Impl.InsertPoint(index, pt == null ? null : (IPoint3)((IImplementable)pt).Implementation);
+			return Impl.InsertPoint(index, pt == null ? null : (IPoint3)pt.Implementation);
 		}
 
         public bool SetPoint(int index, IPoint3 pt) {
@@ -454,7 +454,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Populate {
 		private bool SetPoint_ImplIPopulateFlow(int index, IPoint3 pt) {
 			// Replaces the point at index with the unwrapped point. A null point reaches the flow
 			// as null.
-			return Impl.SetPoint(index, pt == null ? null : (IPoint3)((IImplementable)pt).Implementation);
+			return Impl.SetPoint(index, pt == null ? null : (IPoint3)pt.Implementation);
 		}
 
         /// <summary>

@@ -34,7 +34,7 @@ public class RIPopulateIdleArea : RNoncopyable, IIPopulateIdleArea
 		// Arguments reach the native side unwrapped: a proxy passed in is swapped for its
 		// Implementation, and null stays null. The cast to IImplementable throws if the caller
 		// passes an object that is not one.
-		return Impl.SetIdleAreaObjInstance(instance==null?null:((IImplementable)instance).Implementation as IReferenceTarget);
+		return Impl.SetIdleAreaObjInstance(instance==null?null:instance.Implementation as IReferenceTarget);
 	}
 	
 	/// <summary>
@@ -241,7 +241,7 @@ public class RIPopulateIdleArea : RNoncopyable, IIPopulateIdleArea
 	{
 		// Like SetIdleAreaObjInstance, the node is reduced to its Implementation before the call
 		// crosses over.
-		return Impl.SetLookAtObject(node==null?null:((IImplementable)node).Implementation as IINode);
+		return Impl.SetLookAtObject(node==null?null:node.Implementation as IINode);
 	}
 	
 	/// <summary>

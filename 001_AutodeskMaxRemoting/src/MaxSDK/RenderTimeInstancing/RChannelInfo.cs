@@ -38,12 +38,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     public bool Equals(IChannelInfo other) {
       if (other == null) return false;
       // The other side must implement IImplementable, so its underlying object can be compared.
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     public object Implementation {
       get {
-        return ((IImplementable)impl).Implementation;
+        return impl.Implementation;
       }
     }
 

@@ -32,12 +32,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
 
     public bool Equals(IInstanceMatIDInfo other) {
       if (other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     public object Implementation {
       get {
-        return ((IImplementable)impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -86,7 +86,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     private bool OperatorEquals_ImplInstanceMatIDInfo(IInstanceMatIDInfo rhs) {
       // The right-hand side is unwrapped on the owning thread, and a null right-hand side is
       // passed through as null.
-      return Impl.OperatorEquals(rhs == null ? null : (IInstanceMatIDInfo)((IImplementable)rhs).Implementation);
+      return Impl.OperatorEquals(rhs == null ? null : (IInstanceMatIDInfo)rhs.Implementation);
     }
 
     delegate bool OperatorNotEqualsHandler(IInstanceMatIDInfo rhs);
@@ -99,7 +99,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
 
     private bool OperatorNotEquals_ImplInstanceMatIDInfo(IInstanceMatIDInfo rhs) {
       // Unwrapped the same way as OperatorEquals.
-      return Impl.OperatorNotEquals(rhs == null ? null : (IInstanceMatIDInfo)((IImplementable)rhs).Implementation);
+      return Impl.OperatorNotEquals(rhs == null ? null : (IInstanceMatIDInfo)rhs.Implementation);
     }
 
   }

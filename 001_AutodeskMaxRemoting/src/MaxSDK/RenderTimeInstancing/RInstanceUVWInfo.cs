@@ -31,12 +31,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
 
     public bool Equals(IInstanceUVWInfo other) {
       if (other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     public object Implementation {
       get {
-        return ((IImplementable)impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.Value = value)); return; }
         // The setter accepts any IPoint3 or null; it is unwrapped through IImplementable.
-        Impl.Value = value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+        Impl.Value = value == null ? null : (IPoint3)value.Implementation;
       }
     }
 
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
 
     private bool OperatorEquals_ImplInstanceUVWInfo(IInstanceUVWInfo rhs) {
       // The right-hand side is unwrapped before it is handed to the SDK comparison.
-      return Impl.OperatorEquals(rhs == null ? null : (IInstanceUVWInfo)((IImplementable)rhs).Implementation);
+      return Impl.OperatorEquals(rhs == null ? null : (IInstanceUVWInfo)rhs.Implementation);
     }
 
     delegate bool OperatorNotEqualsHandler(IInstanceUVWInfo rhs);
@@ -95,7 +95,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     }
 
     private bool OperatorNotEquals_ImplInstanceUVWInfo(IInstanceUVWInfo rhs) {
-      return Impl.OperatorNotEquals(rhs == null ? null : (IInstanceUVWInfo)((IImplementable)rhs).Implementation);
+      return Impl.OperatorNotEquals(rhs == null ? null : (IInstanceUVWInfo)rhs.Implementation);
     }
 
   }

@@ -31,12 +31,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
 
     public bool Equals(IMotionBlurInfo other) {
       if (other == null) return false;
-      return Implementation.Equals(((IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     public object Implementation {
       get {
-        return ((IImplementable)impl).Implementation;
+        return impl.Implementation;
       }
     }
 
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
       }
       set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterInterval = value)); return; }
         // The value may be any IInterval or null; it is unwrapped through IImplementable.
-        Impl.ShutterInterval = value == null ? null : (IInterval)((IImplementable)value).Implementation;
+        Impl.ShutterInterval = value == null ? null : (IInterval)value.Implementation;
       }
     }
 

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderTimeInstancing {
     private void UpdateInstanceData_ImplRenderTimeInstancingInterface(int t, Autodesk.Max.IInterval valid, Autodesk.Max.MaxSDK.RenderTimeInstancing.IMotionBlurInfo mbinfo, Autodesk.Max.IView view, string plugin) {
       // Each wrapper argument is replaced by its underlying SDK object before the call, and null
       // stays null. A non-null argument must implement IImplementable, or the cast throws.
-      Impl.UpdateInstanceData(t, valid == null ? null : (Autodesk.Max.IInterval)((IImplementable)valid).Implementation, mbinfo == null ? null : (Autodesk.Max.MaxSDK.RenderTimeInstancing.IMotionBlurInfo)((IImplementable)mbinfo).Implementation, view == null ? null : (Autodesk.Max.IView)((IImplementable)view).Implementation, plugin);
+      Impl.UpdateInstanceData(t, valid == null ? null : (Autodesk.Max.IInterval)valid.Implementation, mbinfo == null ? null : (Autodesk.Max.MaxSDK.RenderTimeInstancing.IMotionBlurInfo)mbinfo.Implementation, view == null ? null : (Autodesk.Max.IView)view.Implementation, plugin);
     }
 
     delegate void ReleaseInstanceDataHandler();

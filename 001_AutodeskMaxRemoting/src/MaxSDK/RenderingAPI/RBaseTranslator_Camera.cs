@@ -47,7 +47,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
         /// </summary>
         private void NotifyCameraChanged_ImplIChangeNotifier()
         {
-            ((Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier)Impl).NotifyCameraChanged();
+            Impl.NotifyCameraChanged();
         }
 
         /// <summary>
@@ -55,9 +55,9 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
         /// </summary>
         public bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         #endregion
 	}

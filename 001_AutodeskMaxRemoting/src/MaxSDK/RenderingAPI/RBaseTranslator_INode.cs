@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 		{
 			// A null material is forwarded as null; any other argument must implement
 			// IImplementable, or the cast yields null and reading Implementation throws.
-			return Impl.ResolveMaterial(mtl != null ? (IMtl)(mtl as IImplementable).Implementation : null);
+			return Impl.ResolveMaterial(mtl != null ? (IMtl)mtl.Implementation : null);
 		}
 
 		private delegate bool CareAboutNotificationEventHandler(NodeEventType eventType);
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 		{
 			// The pool proxy is unwrapped so the underlying translator receives its own pool
 			// object, not this layer's wrapper.
-			Impl.NotifyPoolInstancedObjectChanged_(node_pool != null ? (IINodeInstancingPool)(node_pool as IImplementable).Implementation : null, event_type);
+			Impl.NotifyPoolInstancedObjectChanged_(node_pool != null ? (IINodeInstancingPool)node_pool.Implementation : null, event_type);
 		}
 		private delegate void NotificationCallbackNotifyEventHandlerAutodesk_Max_MaxSDK_NotificationAPI_IINotificationCallback(IIGenericEvent genericEvent, nint userData);
 
@@ -195,7 +195,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 
 		private void NotificationCallbackNotifyEvent_ImplINotificationCallback(IIGenericEvent genericEvent, nint userData)
 		{
-			((IINotificationCallback)Impl).NotificationCallbackNotifyEvent(genericEvent != null ? (IIGenericEvent)(genericEvent as IImplementable).Implementation : null, userData);
+			Impl.NotificationCallbackNotifyEvent(genericEvent != null ? (IIGenericEvent)genericEvent.Implementation : null, userData);
 		}
 		/// <summary>
 		/// Equality compares the underlying implementations, so two proxies wrapping one translator
@@ -204,7 +204,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 		public bool Equals(IINotificationCallback other)
 		{
 			if (other == null) return false;
-			return (Implementation.Equals(((IImplementable)other).Implementation));
+			return (Implementation.Equals(other.Implementation));
 		}
 		private delegate void NotifyCameraChangedHandlerAutodesk_Max_MaxSDK_RenderingAPI_ICameraContainer_IIChangeNotifier();
 
@@ -225,12 +225,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 
 		private void NotifyCameraChanged_ImplIChangeNotifier()
 		{
-			((Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier)Impl).NotifyCameraChanged();
+			Impl.NotifyCameraChanged();
 		}
 		public bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier other)
 		{
 			if (other == null) return false;
-			return (Implementation.Equals(((IImplementable)other).Implementation));
+			return (Implementation.Equals(other.Implementation));
 		}
 		private delegate void NotifyPoolInstancedObjectChangedHandlerAutodesk_Max_MaxSDK_RenderingAPI_TranslationHelpers_INodeInstancingPool_IINotifier(IINodeInstancingPool node_pool, NodeEventType event_type);
 
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 
 		private void NotifyPoolInstancedObjectChanged_ImplINotifier(IINodeInstancingPool node_pool, NodeEventType event_type)
 		{
-			((INodeInstancingPool.IINotifier)Impl).NotifyPoolInstancedObjectChanged(node_pool != null ? (IINodeInstancingPool)(node_pool as IImplementable).Implementation : null, event_type);
+			Impl.NotifyPoolInstancedObjectChanged(node_pool != null ? (IINodeInstancingPool)node_pool.Implementation : null, event_type);
 		}
 		private delegate void NotifyPoolContentMaybeChangedHandlerAutodesk_Max_MaxSDK_RenderingAPI_TranslationHelpers_INodeInstancingPool_IINotifier(IINodeInstancingPool node_pool);
 
@@ -272,7 +272,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 
 		private void NotifyPoolContentMaybeChanged_ImplINotifier(IINodeInstancingPool node_pool)
 		{
-			((INodeInstancingPool.IINotifier)Impl).NotifyPoolContentMaybeChanged(node_pool != null ? (IINodeInstancingPool)(node_pool as IImplementable).Implementation : null);
+			Impl.NotifyPoolContentMaybeChanged(node_pool != null ? (IINodeInstancingPool)node_pool.Implementation : null);
 		}
 		public bool Equals(INodeInstancingPool.IINotifier other)
 		{

@@ -59,7 +59,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 		{
 			// A null pool is forwarded as null; any other argument must be a wrapper that
 			// implements IImplementable.
-			Impl.NotifyPoolInstancedObjectChanged_(node_pool != null ? (IINodeInstancingPool)(node_pool as IImplementable).Implementation : null, event_type);
+			Impl.NotifyPoolInstancedObjectChanged_(node_pool != null ? (IINodeInstancingPool)node_pool.Implementation : null, event_type);
 		}
 		private delegate void NotificationCallbackNotifyEventHandlerAutodesk_Max_MaxSDK_NotificationAPI_IINotificationCallback(IIGenericEvent genericEvent, nint userData);
 
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 
 		private void NotificationCallbackNotifyEvent_ImplINotificationCallback(IIGenericEvent genericEvent, nint userData)
 		{
-			((IINotificationCallback)Impl).NotificationCallbackNotifyEvent(genericEvent != null ? (IIGenericEvent)(genericEvent as IImplementable).Implementation : null, userData);
+			Impl.NotificationCallbackNotifyEvent(genericEvent != null ? (IIGenericEvent)genericEvent.Implementation : null, userData);
 		}
 		/// <summary>
 		/// True only when both sides wrap the same implementation; null gives false.
@@ -92,7 +92,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 		public bool Equals(IINotificationCallback other)
 		{
 			if (other == null) return false;
-			return (Implementation.Equals(((IImplementable)other).Implementation));
+			return (Implementation.Equals(other.Implementation));
 		}
 		private delegate void NotifyPoolInstancedObjectChangedHandlerAutodesk_Max_MaxSDK_RenderingAPI_TranslationHelpers_INodeInstancingPool_IINotifier(IINodeInstancingPool node_pool, NodeEventType event_type);
 
@@ -113,7 +113,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 
 		private void NotifyPoolInstancedObjectChanged_ImplINotifier(IINodeInstancingPool node_pool, NodeEventType event_type)
 		{
-			((INodeInstancingPool.IINotifier)Impl).NotifyPoolInstancedObjectChanged(node_pool != null ? (IINodeInstancingPool)(node_pool as IImplementable).Implementation : null, event_type);
+			Impl.NotifyPoolInstancedObjectChanged(node_pool != null ? (IINodeInstancingPool)node_pool.Implementation : null, event_type);
 		}
 		private delegate void NotifyPoolContentMaybeChangedHandlerAutodesk_Max_MaxSDK_RenderingAPI_TranslationHelpers_INodeInstancingPool_IINotifier(IINodeInstancingPool node_pool);
 
@@ -134,7 +134,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 
 		private void NotifyPoolContentMaybeChanged_ImplINotifier(IINodeInstancingPool node_pool)
 		{
-			((INodeInstancingPool.IINotifier)Impl).NotifyPoolContentMaybeChanged(node_pool != null ? (IINodeInstancingPool)(node_pool as IImplementable).Implementation : null);
+			Impl.NotifyPoolContentMaybeChanged(node_pool != null ? (IINodeInstancingPool)node_pool.Implementation : null);
 		}
 		public bool Equals(INodeInstancingPool.IINotifier other)
 		{

@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 
 		private void NotificationCallbackNotifyEvent_ImplINotificationCallback(IIGenericEvent genericEvent, nint userData)
 		{
-			((IINotificationCallback)Impl).NotificationCallbackNotifyEvent(genericEvent != null ? (IIGenericEvent)(genericEvent as IImplementable).Implementation : null, userData);
+			Impl.NotificationCallbackNotifyEvent(genericEvent != null ? (IIGenericEvent)genericEvent.Implementation : null, userData);
 		}
 		/// <summary>
 		/// Compares wrapped implementations rather than proxy instances.
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 		public bool Equals(IINotificationCallback other)
 		{
 			if (other == null) return false;
-			return (Implementation.Equals(((IImplementable)other).Implementation));
+			return (Implementation.Equals(other.Implementation));
 		}
 	}
 }

@@ -49,7 +49,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI
 		public bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.IDefaultTranslatorAllocator<TranslatorType> other)
 		{
 			if (other == null) return false;
-			return (Implementation.Equals(((IImplementable)other).Implementation));
+			return (Implementation.Equals(other.Implementation));
 		}
 	}
 }

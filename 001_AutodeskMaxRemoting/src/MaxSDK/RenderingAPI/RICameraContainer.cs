@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 		//
 		// IImplementable implementation
 		//
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		//
 		// Custom code to satisfy INativeObject interface
@@ -61,7 +61,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 		//
 		// Checks to see if the underlying implementation is the same.
 		//
-		public bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.IICameraContainer other) { return (other == null) ? false : Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.IICameraContainer other) { return (other == null) ? false : Implementation.Equals(other.Implementation); }
 
 
 		//
@@ -120,7 +120,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 		/// Invoke and only their implementations reach Impl. A non-IImplementable argument makes
 		/// the as-cast yield null and then throws NullReferenceException.
 		/// </summary>
-		private Autodesk.Max.MaxSDK.RenderingAPI.IMotionTransforms EvaluateCameraTransform_ImplICameraContainer(int t, IInterval validity, Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings camera_motion_blur_settings) { return Impl.EvaluateCameraTransform(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null, (camera_motion_blur_settings != null) ? ((Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings)((camera_motion_blur_settings as IImplementable).Implementation)) : (Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings)null); }
+		private Autodesk.Max.MaxSDK.RenderingAPI.IMotionTransforms EvaluateCameraTransform_ImplICameraContainer(int t, IInterval validity, Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings camera_motion_blur_settings) { return Impl.EvaluateCameraTransform(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null, (camera_motion_blur_settings != null) ? ((Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings)(camera_motion_blur_settings.Implementation)) : null); }
 
 		/// <summary>
 		/// Enum results come back from Invoke boxed. The unboxing cast only succeeds because the
@@ -133,7 +133,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 		/// A null validity is forwarded as null. Otherwise the proxy's underlying interval is
 		/// passed, so the native call acts on the real object.
 		/// </summary>
-		private Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.ProjectionType GetProjectionType_ImplICameraContainer(int t, IInterval validity) { return Impl.GetProjectionType(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.ProjectionType GetProjectionType_ImplICameraContainer(int t, IInterval validity) { return Impl.GetProjectionType(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		/// <summary>
 		/// Value-type results are returned directly with no proxy. The cast unboxes, so the
@@ -142,17 +142,17 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 		public float GetPerspectiveFOVRadians(int t, IInterval validity) { return InvokeRequired ?
 				(float)Invoke(new GetPerspectiveFOVRadiansHandler(GetPerspectiveFOVRadians_ImplICameraContainer), t, validity) :
 				GetPerspectiveFOVRadians_ImplICameraContainer(t, validity); }
-		private float GetPerspectiveFOVRadians_ImplICameraContainer(int t, IInterval validity) { return Impl.GetPerspectiveFOVRadians(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private float GetPerspectiveFOVRadians_ImplICameraContainer(int t, IInterval validity) { return Impl.GetPerspectiveFOVRadians(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public float GetOrthographicApertureWidth(int t, IInterval validity) { return InvokeRequired ?
 				(float)Invoke(new GetOrthographicApertureWidthHandler(GetOrthographicApertureWidth_ImplICameraContainer), t, validity) :
 				GetOrthographicApertureWidth_ImplICameraContainer(t, validity); }
-		private float GetOrthographicApertureWidth_ImplICameraContainer(int t, IInterval validity) { return Impl.GetOrthographicApertureWidth(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private float GetOrthographicApertureWidth_ImplICameraContainer(int t, IInterval validity) { return Impl.GetOrthographicApertureWidth(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public float GetOrthographicApertureHeight(int t, IInterval validity) { return InvokeRequired ?
 				(float)Invoke(new GetOrthographicApertureHeightHandler(GetOrthographicApertureHeight_ImplICameraContainer), t, validity) :
 				GetOrthographicApertureHeight_ImplICameraContainer(t, validity); }
-		private float GetOrthographicApertureHeight_ImplICameraContainer(int t, IInterval validity) { return Impl.GetOrthographicApertureHeight(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private float GetOrthographicApertureHeight_ImplICameraContainer(int t, IInterval validity) { return Impl.GetOrthographicApertureHeight(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		/// <summary>
 		/// bool is unboxed from Invoke the same way. Changing the delegate's return type breaks the
@@ -161,37 +161,37 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 		public bool GetDOFEnabled(int t, IInterval validity) { return InvokeRequired ?
 				(bool)Invoke(new GetDOFEnabledHandler(GetDOFEnabled_ImplICameraContainer), t, validity) :
 				GetDOFEnabled_ImplICameraContainer(t, validity); }
-		private bool GetDOFEnabled_ImplICameraContainer(int t, IInterval validity) { return Impl.GetDOFEnabled(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private bool GetDOFEnabled_ImplICameraContainer(int t, IInterval validity) { return Impl.GetDOFEnabled(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public float GetLensFocalLength(int t, IInterval validity) { return InvokeRequired ?
 				(float)Invoke(new GetLensFocalLengthHandler(GetLensFocalLength_ImplICameraContainer), t, validity) :
 				GetLensFocalLength_ImplICameraContainer(t, validity); }
-		private float GetLensFocalLength_ImplICameraContainer(int t, IInterval validity) { return Impl.GetLensFocalLength(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private float GetLensFocalLength_ImplICameraContainer(int t, IInterval validity) { return Impl.GetLensFocalLength(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public float GetFocusPlaneDistance(int t, IInterval validity) { return InvokeRequired ?
 				(float)Invoke(new GetFocusPlaneDistanceHandler(GetFocusPlaneDistance_ImplICameraContainer), t, validity) :
 				GetFocusPlaneDistance_ImplICameraContainer(t, validity); }
-		private float GetFocusPlaneDistance_ImplICameraContainer(int t, IInterval validity) { return Impl.GetFocusPlaneDistance(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private float GetFocusPlaneDistance_ImplICameraContainer(int t, IInterval validity) { return Impl.GetFocusPlaneDistance(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public float GetLensApertureRadius(int t, IInterval validity) { return InvokeRequired ?
 				(float)Invoke(new GetLensApertureRadiusHandler(GetLensApertureRadius_ImplICameraContainer), t, validity) :
 				GetLensApertureRadius_ImplICameraContainer(t, validity); }
-		private float GetLensApertureRadius_ImplICameraContainer(int t, IInterval validity) { return Impl.GetLensApertureRadius(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private float GetLensApertureRadius_ImplICameraContainer(int t, IInterval validity) { return Impl.GetLensApertureRadius(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public bool GetClipEnabled(int t, IInterval validity) { return InvokeRequired ?
 				(bool)Invoke(new GetClipEnabledHandler(GetClipEnabled_ImplICameraContainer), t, validity) :
 				GetClipEnabled_ImplICameraContainer(t, validity); }
-		private bool GetClipEnabled_ImplICameraContainer(int t, IInterval validity) { return Impl.GetClipEnabled(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private bool GetClipEnabled_ImplICameraContainer(int t, IInterval validity) { return Impl.GetClipEnabled(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public float GetClipNear(int t, IInterval validity) { return InvokeRequired ?
 				(float)Invoke(new GetClipNearHandler(GetClipNear_ImplICameraContainer), t, validity) :
 				GetClipNear_ImplICameraContainer(t, validity); }
-		private float GetClipNear_ImplICameraContainer(int t, IInterval validity) { return Impl.GetClipNear(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private float GetClipNear_ImplICameraContainer(int t, IInterval validity) { return Impl.GetClipNear(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public float GetClipFar(int t, IInterval validity) { return InvokeRequired ?
 				(float)Invoke(new GetClipFarHandler(GetClipFar_ImplICameraContainer), t, validity) :
 				GetClipFar_ImplICameraContainer(t, validity); }
-		private float GetClipFar_ImplICameraContainer(int t, IInterval validity) { return Impl.GetClipFar(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private float GetClipFar_ImplICameraContainer(int t, IInterval validity) { return Impl.GetClipFar(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public IIPoint2 Resolution {get {
 			// Same marshal-then-wrap pattern as CameraNode, producing a new RIPoint2 on each read.
@@ -235,7 +235,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 				GetImagePlaneOffset_ImplICameraContainer(t, validity);
 			return (result == null) ? (IPoint2)null : new RPoint2(result, __Sync);
 		}
-		private IPoint2 GetImagePlaneOffset_ImplICameraContainer(int t, IInterval validity) { return Impl.GetImagePlaneOffset(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private IPoint2 GetImagePlaneOffset_ImplICameraContainer(int t, IInterval validity) { return Impl.GetImagePlaneOffset(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public IView GetView(int t, IInterval validity) {
 			IView result = InvokeRequired ?
@@ -243,7 +243,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 				GetView_ImplICameraContainer(t, validity);
 			return (result == null) ? (IView)null : new RView(result, __Sync);
 		}
-		private IView GetView_ImplICameraContainer(int t, IInterval validity) { return Impl.GetView(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private IView GetView_ImplICameraContainer(int t, IInterval validity) { return Impl.GetView(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public IViewParams GetViewParams(int t, IInterval validity) {
 			IViewParams result = InvokeRequired ?
@@ -251,7 +251,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 				GetViewParams_ImplICameraContainer(t, validity);
 			return (result == null) ? (IViewParams)null : new RViewParams(result, __Sync);
 		}
-		private IViewParams GetViewParams_ImplICameraContainer(int t, IInterval validity) { return Impl.GetViewParams(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private IViewParams GetViewParams_ImplICameraContainer(int t, IInterval validity) { return Impl.GetViewParams(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings GetGlobalMotionBlurSettings(int t, IInterval validity) {
 			Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings result = InvokeRequired ?
@@ -259,7 +259,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 				GetGlobalMotionBlurSettings_ImplICameraContainer(t, validity);
 			return (result == null) ? (Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings)null : new RMotionBlurSettings(result, __Sync);
 		}
-		private Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings GetGlobalMotionBlurSettings_ImplICameraContainer(int t, IInterval validity) { return Impl.GetGlobalMotionBlurSettings(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private Autodesk.Max.MaxSDK.RenderingAPI.IMotionBlurSettings GetGlobalMotionBlurSettings_ImplICameraContainer(int t, IInterval validity) { return Impl.GetGlobalMotionBlurSettings(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		/// <summary>
 		/// Void members use an early return after Invoke so the implementation is not called a
@@ -276,7 +276,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 		/// is what gets registered, not the proxy object.
 		/// </summary>
 		private void RegisterChangeNotifier_ImplICameraContainer(Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier notifier) { 
-				Impl.RegisterChangeNotifier((notifier != null)?((Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier)((notifier as IImplementable).Implementation)):(Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier)null);
+				Impl.RegisterChangeNotifier((notifier != null)?((Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier)(notifier.Implementation)):null);
 			 }
 
 		/// <summary>
@@ -292,7 +292,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 		private void UnregisterChangeNotifier_ImplICameraContainer(Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier notifier) { 
 				// Unwraps the same way as registration, so the same proxy given to both calls
 				// resolves to the same underlying notifier.
-				Impl.UnregisterChangeNotifier((notifier != null)?((Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier)((notifier as IImplementable).Implementation)):(Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier)null);
+				Impl.UnregisterChangeNotifier((notifier != null)?((Autodesk.Max.MaxSDK.RenderingAPI.ICameraContainer.IIChangeNotifier)(notifier.Implementation)):null);
 			 }
 
 		//

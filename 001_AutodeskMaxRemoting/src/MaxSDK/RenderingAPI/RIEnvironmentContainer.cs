@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 			// sync object.
 			return (result == null) ? (IAColor)null : new RAColor(result, __Sync);
 		}
-		private IAColor GetBackgroundColor_ImplIEnvironmentContainer(int t, IInterval validity) { return Impl.GetBackgroundColor(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private IAColor GetBackgroundColor_ImplIEnvironmentContainer(int t, IInterval validity) { return Impl.GetBackgroundColor(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		public Autodesk.Max.MaxSDK.RenderingAPI.IEnvironmentContainer.EnvironmentMode EnvironmentMode {get { return InvokeRequired ?
 				(Autodesk.Max.MaxSDK.RenderingAPI.IEnvironmentContainer.EnvironmentMode)Invoke(new EnvironmentModeHandler(EnvironmentMode_ImplIEnvironmentContainer)) :
@@ -90,7 +90,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 				GetEnvironmentColor_ImplIEnvironmentContainer(t, validity);
 			return (result == null) ? (IAColor)null : new RAColor(result, __Sync);
 		}
-		private IAColor GetEnvironmentColor_ImplIEnvironmentContainer(int t, IInterval validity) { return Impl.GetEnvironmentColor(t, (validity != null) ? ((IInterval)((validity as IImplementable).Implementation)) : (IInterval)null); }
+		private IAColor GetEnvironmentColor_ImplIEnvironmentContainer(int t, IInterval validity) { return Impl.GetEnvironmentColor(t, (validity != null) ? ((IInterval)(validity.Implementation)) : null); }
 
 		//
 		// Delegates for all members.

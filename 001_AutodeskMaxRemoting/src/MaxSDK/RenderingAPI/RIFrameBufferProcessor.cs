@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
     /// Unwraps one level through the wrapped object, so a proxy around a proxy still reports the
     /// innermost implementation, and equality and hashing follow that object.
     /// </summary>
-    public object Implementation => ((global::Autodesk.Max.IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     /// <summary>
     /// Explicit interface member, reachable only through an INativeObject reference; it throws if
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 
       // Compares implementations, so two different proxies over one native object are equal. The
       // cast throws if other does not implement IImplementable.
-      return Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     private delegate bool ProcessFrameBufferHandler(bool process_tone_operator, int t, Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.IIFrameBufferReader frame_buffer_access);
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
       // The reader is unwrapped to its implementation before it reaches the native side, so a
       // proxy is never handed down; null passes through unchanged. A non-null reader that is not
       // IImplementable throws.
-      return impl.ProcessFrameBuffer(process_tone_operator, t, frame_buffer_access != null ? (global::Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.IIFrameBufferReader)((frame_buffer_access as global::Autodesk.Max.IImplementable).Implementation) : null);
+      return impl.ProcessFrameBuffer(process_tone_operator, t, frame_buffer_access != null ? (global::Autodesk.Max.MaxSDK.RenderingAPI.IFrameBufferProcessor.IIFrameBufferReader)(frame_buffer_access.Implementation) : null);
     }
   }
 }

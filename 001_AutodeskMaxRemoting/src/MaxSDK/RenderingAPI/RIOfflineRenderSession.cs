@@ -82,7 +82,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
       // Both the render element and the frame-buffer processor are unwrapped so the native call
       // gets the real objects. Each may be null independently and is passed as null; a non-null
       // argument that is not IImplementable throws.
-      return Impl.StoreRenderElementResult(t, render_element != null ? (IIRenderElement)((render_element as global::Autodesk.Max.IImplementable).Implementation) : null, frame_buffer_processor != null ? (global::Autodesk.Max.MaxSDK.RenderingAPI.IIFrameBufferProcessor)((frame_buffer_processor as global::Autodesk.Max.IImplementable).Implementation) : null);
+      return Impl.StoreRenderElementResult(t, render_element != null ? (IIRenderElement)(render_element.Implementation) : null, frame_buffer_processor != null ? (global::Autodesk.Max.MaxSDK.RenderingAPI.IIFrameBufferProcessor)(frame_buffer_processor.Implementation) : null);
     }
 
     private delegate void StopRenderingHandler();

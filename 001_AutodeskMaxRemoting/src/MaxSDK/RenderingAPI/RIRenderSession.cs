@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
     /// Derived session proxies cast this value for their Impl, so it must be the innermost
     /// implementation.
     /// </summary>
-    public object Implementation => ((global::Autodesk.Max.IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     nint global::Autodesk.Max.INativeObject.NativePointer => ((global::Autodesk.Max.INativeObject)Implementation).NativePointer;
 
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
         return false;
 
       // Identity is decided by the wrapped implementation, not by which proxy type holds it.
-      return Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
   }
 }

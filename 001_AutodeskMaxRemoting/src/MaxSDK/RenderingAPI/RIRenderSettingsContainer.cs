@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// Unwraps through the wrapped object rather than returning it, so identity, hashing and
         /// the native pointer always refer to the innermost host object.
         /// </summary>
-        public object Implementation { get { return (impl as IImplementable).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
         /// <summary>
         /// Hashing and equality go by the unwrapped object, so two proxies around the same host
@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// The other side is unwrapped the same way, so comparing a proxy with a differently
         /// wrapped view of the same object still matches.
         /// </summary>
-        public bool Equals(IIRenderSettingsContainer other) { if (other == null) return false; return Implementation.Equals((other as IImplementable).Implementation); }
+        public bool Equals(IIRenderSettingsContainer other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
         #region
         /// <summary>
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// </summary>
         public IToneOperator ToneOperator { get { return (IToneOperator)Utilities.UpCast(InvokeRequired ? (IToneOperator)Invoke(new ToneOperatorHandler(ToneOperator_ImplIRenderSettingsContainer), new object[]{ }):ToneOperator_ImplIRenderSettingsContainer(), __Sync); } }
         private delegate IToneOperator ToneOperatorHandler();
-        private IToneOperator ToneOperator_ImplIRenderSettingsContainer() { return (Impl.ToneOperator) as IToneOperator;  }
+        private IToneOperator ToneOperator_ImplIRenderSettingsContainer() { return Impl.ToneOperator;  }
         #endregion
 
         #region
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// A wrapped interval is unwrapped before it reaches the host; null is passed through
         /// unchanged.
         /// </summary>
-        private float GetPhysicalScale_ImplIRenderSettingsContainer(int t, IInterval validity) { return (Impl.GetPhysicalScale(t, (validity!=null)?((validity as IImplementable).Implementation as IInterval):null)); }
+        private float GetPhysicalScale_ImplIRenderSettingsContainer(int t, IInterval validity) { return (Impl.GetPhysicalScale(t, (validity!=null)?(validity.Implementation as IInterval):null)); }
         #endregion
 
         #region
@@ -66,7 +66,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// </summary>
         public void RegisterChangeNotifier(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier) { if (InvokeRequired) { Invoke(new RegisterChangeNotifierHandler(RegisterChangeNotifier_ImplIRenderSettingsContainer), new object[]{notifier}); return; } RegisterChangeNotifier_ImplIRenderSettingsContainer(notifier); }
         private delegate void RegisterChangeNotifierHandler(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier);
-        private void RegisterChangeNotifier_ImplIRenderSettingsContainer(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier) { Impl.RegisterChangeNotifier((notifier!=null)?((notifier as IImplementable).Implementation as Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier):null); }
+        private void RegisterChangeNotifier_ImplIRenderSettingsContainer(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier) { Impl.RegisterChangeNotifier((notifier!=null)?(notifier.Implementation as Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier):null); }
         #endregion
 
         #region
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// </summary>
         public void UnregisterChangeNotifier(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier) { if (InvokeRequired) { Invoke(new UnregisterChangeNotifierHandler(UnregisterChangeNotifier_ImplIRenderSettingsContainer), new object[]{notifier}); return; } UnregisterChangeNotifier_ImplIRenderSettingsContainer(notifier); }
         private delegate void UnregisterChangeNotifierHandler(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier);
-        private void UnregisterChangeNotifier_ImplIRenderSettingsContainer(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier) { Impl.UnregisterChangeNotifier((notifier!=null)?((notifier as IImplementable).Implementation as Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier):null); }
+        private void UnregisterChangeNotifier_ImplIRenderSettingsContainer(Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier notifier) { Impl.UnregisterChangeNotifier((notifier!=null)?(notifier.Implementation as Autodesk.Max.MaxSDK.RenderingAPI.IRenderSettingsContainer.IIChangeNotifier):null); }
         #endregion
 
         #region
@@ -128,7 +128,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// </summary>
         public IRenderer Renderer { get { return (IRenderer)Utilities.UpCast(InvokeRequired ? (IRenderer)Invoke(new RendererHandler(Renderer_ImplIRenderSettingsContainer), new object[]{ }):Renderer_ImplIRenderSettingsContainer(), __Sync); } }
         private delegate IRenderer RendererHandler();
-        private IRenderer Renderer_ImplIRenderSettingsContainer() { return (Impl.Renderer) as IRenderer;  }
+        private IRenderer Renderer_ImplIRenderSettingsContainer() { return Impl.Renderer;  }
         #endregion
 
     }

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
     /// <summary>
     /// Equality and hashing rest on the innermost implementation obtained through this unwrap.
     /// </summary>
-    public object Implementation => ((global::Autodesk.Max.IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     nint global::Autodesk.Max.INativeObject.NativePointer => ((global::Autodesk.Max.INativeObject)Implementation).NativePointer;
 
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 
       // Two logger proxies are equal when they wrap the same implementation; the cast throws for a
       // non-IImplementable argument.
-      return Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     private delegate void LogMessageHandler(Autodesk.Max.MaxSDK.RenderingAPI.IRenderingLogger.MessageType type, string message);

@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
     /// <summary>
     /// Unwraps to the innermost object used for identity.
     /// </summary>
-    public object Implementation => ((global::Autodesk.Max.IImplementable)impl).Implementation;
+    public object Implementation => impl.Implementation;
 
     nint global::Autodesk.Max.INativeObject.NativePointer => ((global::Autodesk.Max.INativeObject)Implementation).NativePointer;
 
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
 
       // Compares wrapped implementations; the cast throws if other does not implement
       // IImplementable.
-      return Implementation.Equals(((global::Autodesk.Max.IImplementable)other).Implementation);
+      return Implementation.Equals(other.Implementation);
     }
 
     /// <summary>
@@ -228,7 +228,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
     private void ReportMissingUVWChannel_ImplIRenderingProcess(IINode node, uint channel_id) {
       // A proxy node is unwrapped to its implementation before the native call; null stays null,
       // and a non-IImplementable node throws.
-      impl.ReportMissingUVWChannel(node != null ? (Autodesk.Max.IINode)((node as global::Autodesk.Max.IImplementable).Implementation) : null, channel_id);
+      impl.ReportMissingUVWChannel(node != null ? (Autodesk.Max.IINode)(node.Implementation) : null, channel_id);
     }
 
     /// <summary>
@@ -565,7 +565,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI {
     private bool RunJobFromMainThread_ImplIRenderingProcess(Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.IIMainThreadJob job) {
       // The job is unwrapped to its implementation for the native call; null passes through, and a
       // non-IImplementable job throws.
-      return impl.RunJobFromMainThread(job != null ? (global::Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.IIMainThreadJob)((job as global::Autodesk.Max.IImplementable).Implementation) : null);
+      return impl.RunJobFromMainThread(job != null ? (global::Autodesk.Max.MaxSDK.RenderingAPI.IRenderingProcess.IIMainThreadJob)(job.Implementation) : null);
     }
   }
 }

@@ -13,11 +13,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         internal IITranslationManager Impl { get {return impl;} }
         public virtual void Dispose() {
         }
-        public object Implementation { get { return (impl as IImplementable).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IITranslationManager); }
-        public bool Equals(IITranslationManager other) { if (other == null) return false; return Implementation.Equals((other as IImplementable).Implementation); }
+        public bool Equals(IITranslationManager other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
         #region
         /// <summary>
@@ -29,13 +29,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// <summary>
         /// The root translator is unwrapped so the host sees its own object, not the proxy.
         /// </summary>
-        private ITranslationResult UpdateScene_ImplITranslationManager(ITranslator rootTranslator, int t) { return Impl.UpdateScene((rootTranslator!=null)?((rootTranslator as IImplementable).Implementation as ITranslator):null, t); }
+        private ITranslationResult UpdateScene_ImplITranslationManager(ITranslator rootTranslator, int t) { return Impl.UpdateScene((rootTranslator!=null)?(rootTranslator.Implementation as ITranslator):null, t); }
         #endregion
 
         #region
         public bool DoesSceneNeedUpdate(ITranslator rootTranslator, int t) { if (!InvokeRequired) return DoesSceneNeedUpdate_ImplITranslationManager(rootTranslator, t); else return (bool)Invoke(new DoesSceneNeedUpdateHandler(DoesSceneNeedUpdate_ImplITranslationManager), new object[]{rootTranslator, t}); }
         private delegate bool DoesSceneNeedUpdateHandler(ITranslator rootTranslator, int t);
-        private bool DoesSceneNeedUpdate_ImplITranslationManager(ITranslator rootTranslator, int t) { return Impl.DoesSceneNeedUpdate((rootTranslator!=null)?((rootTranslator as IImplementable).Implementation as ITranslator):null, t); }
+        private bool DoesSceneNeedUpdate_ImplITranslationManager(ITranslator rootTranslator, int t) { return Impl.DoesSceneNeedUpdate((rootTranslator!=null)?(rootTranslator.Implementation as ITranslator):null, t); }
         #endregion
 
         #region
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// </summary>
         public void ReleaseSceneTranslator(ITranslator rootTranslator) { if (InvokeRequired) { Invoke(new ReleaseSceneTranslatorHandler(ReleaseSceneTranslator_ImplITranslationManager), new object[]{rootTranslator}); return; } ReleaseSceneTranslator_ImplITranslationManager(rootTranslator); }
         private delegate void ReleaseSceneTranslatorHandler(ITranslator rootTranslator);
-        private void ReleaseSceneTranslator_ImplITranslationManager(ITranslator rootTranslator) { Impl.ReleaseSceneTranslator((rootTranslator!=null)?((rootTranslator as IImplementable).Implementation as ITranslator):null); }
+        private void ReleaseSceneTranslator_ImplITranslationManager(ITranslator rootTranslator) { Impl.ReleaseSceneTranslator((rootTranslator!=null)?(rootTranslator.Implementation as ITranslator):null); }
         #endregion
 
         #region
@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// </summary>
         public ITranslator TranslateSceneInternal(ITranslatorKey key, int t, ITranslationResult result) { ITranslator _tmp_ret = InvokeRequired ? (ITranslator)Invoke(new TranslateSceneInternalHandler(TranslateSceneInternal_ImplITranslationManager), new object[]{key, t, result}) : TranslateSceneInternal_ImplITranslationManager(key, t, result); return _tmp_ret!=null ? new RTranslator(_tmp_ret, __Sync) : null; }
         private delegate ITranslator TranslateSceneInternalHandler(ITranslatorKey key, int t, ITranslationResult result);
-        private ITranslator TranslateSceneInternal_ImplITranslationManager(ITranslatorKey key, int t, ITranslationResult result) { return Impl.TranslateSceneInternal((key!=null)?((key as IImplementable).Implementation as ITranslatorKey):null, t, (result!=null)?((result as IImplementable).Implementation as ITranslationResult):null); }
+        private ITranslator TranslateSceneInternal_ImplITranslationManager(ITranslatorKey key, int t, ITranslationResult result) { return Impl.TranslateSceneInternal((key!=null)?(key.Implementation as ITranslatorKey):null, t, (result!=null)?(result.Implementation as ITranslationResult):null); }
         #endregion
     }
 }

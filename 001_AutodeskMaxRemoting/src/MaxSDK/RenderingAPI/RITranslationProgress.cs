@@ -14,11 +14,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         internal IITranslationProgress Impl { get {return impl;} }
         public virtual void Dispose() {
         }
-        public object Implementation { get { return (impl as IImplementable).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as IITranslationProgress); }
-        public bool Equals(IITranslationProgress other) { if (other == null) return false; return Implementation.Equals((other as IImplementable).Implementation); }
+        public bool Equals(IITranslationProgress other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
         #region
         /// <summary>

@@ -27,7 +27,7 @@ public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
    public virtual void Dispose() { }
 
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
 
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -46,7 +46,7 @@ public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
     {
         if (other == null) return false;
 
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
     }
 
 	/// <summary>
@@ -58,7 +58,7 @@ public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
             return Impl.ShutterDuration; } 
             
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterDuration = value)); return; }  
-                Impl.ShutterDuration = (int)value;  
+                Impl.ShutterDuration = value;  
             } }
 			
 
@@ -67,7 +67,7 @@ public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
             return Impl.ShutterOffset; } 
             
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterOffset = value)); return; }  
-                Impl.ShutterOffset = (int)value;  
+                Impl.ShutterOffset = value;  
             } }
 			
 
@@ -90,7 +90,7 @@ public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
     private	bool	 OperatorEquals_ImplMotionBlurSettings(IMotionBlurSettings other) { 
        // Both sides of the comparison are underlying objects: other is unwrapped first, and a null
        // other is passed through as null.
-       return Impl.OperatorEquals(other==null ? (IMotionBlurSettings) null: (IMotionBlurSettings)((IImplementable)other).Implementation); }
+       return Impl.OperatorEquals(other==null ? null: (IMotionBlurSettings)other.Implementation); }
             
 
 
@@ -101,7 +101,7 @@ public class RMotionBlurSettings : Proxy, IImplementable, IMotionBlurSettings
 
     private	bool	 OperatorNotEquals_ImplMotionBlurSettings(IMotionBlurSettings other) { 
        // Unwraps other the same way as OperatorEquals.
-       return Impl.OperatorNotEquals(other==null ? (IMotionBlurSettings) null: (IMotionBlurSettings)((IImplementable)other).Implementation); }
+       return Impl.OperatorNotEquals(other==null ? null: (IMotionBlurSettings)other.Implementation); }
             
 
 }

@@ -26,7 +26,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
    public virtual void Dispose() { }
 
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
 
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -45,7 +45,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
     {
         if (other == null) return false;
 
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
     }
 
 	public	IMatrix3  ShutterOpen { 
@@ -56,7 +56,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
             
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterOpen = value)); return; }  
                 // The setter accepts any IMatrix3 or null; it is unwrapped through IImplementable.
-                Impl.ShutterOpen = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;  
+                Impl.ShutterOpen = value == null ? null : (IMatrix3)value.Implementation;  
             } }
 			
 
@@ -66,7 +66,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
             
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterClose = value)); return; }  
                 // Same rule as ShutterOpen: the value may be any IMatrix3.
-                Impl.ShutterClose = value == null ? null : (IMatrix3)((IImplementable)value).Implementation;  
+                Impl.ShutterClose = value == null ? null : (IMatrix3)value.Implementation;  
             } }
 			
 
@@ -77,7 +77,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
          set { if (InvokeRequired) { Invoke(new System.Action(() => this.ShutterSettings = value)); return; }  
                 // The value may be any IMotionBlurSettings, and its underlying settings object is
                 // what gets stored.
-                Impl.ShutterSettings = value == null ? null : (IMotionBlurSettings)((IImplementable)value).Implementation;  
+                Impl.ShutterSettings = value == null ? null : (IMotionBlurSettings)value.Implementation;  
             } }
 			
 
@@ -89,7 +89,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
     private	bool	 OperatorEquals_ImplMotionTransforms(IMotionTransforms other) { 
        // other is unwrapped to its underlying object before the native comparison. A null other is
        // passed through as null.
-       return Impl.OperatorEquals(other==null ? (IMotionTransforms) null: (IMotionTransforms)((IImplementable)other).Implementation); }
+       return Impl.OperatorEquals(other==null ? null: (IMotionTransforms)other.Implementation); }
             
 
 
@@ -99,7 +99,7 @@ public class RMotionTransforms : Proxy, IImplementable, IMotionTransforms
     private delegate bool	OperatorNotEqualsHandler(IMotionTransforms other);
 
     private	bool	 OperatorNotEquals_ImplMotionTransforms(IMotionTransforms other) { 
-       return Impl.OperatorNotEquals(other==null ? (IMotionTransforms) null: (IMotionTransforms)((IImplementable)other).Implementation); }
+       return Impl.OperatorNotEquals(other==null ? null: (IMotionTransforms)other.Implementation); }
             
 
 }

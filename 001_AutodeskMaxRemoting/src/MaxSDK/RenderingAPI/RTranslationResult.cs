@@ -17,11 +17,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// Equality and hashing below use this unwrapped object, so results wrapped more than once
         /// still compare equal.
         /// </summary>
-        public object Implementation { get { return (impl as IImplementable).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as ITranslationResult); }
-        public bool Equals(ITranslationResult other) { if (other == null) return false; return Implementation.Equals((other as IImplementable).Implementation); }
+        public bool Equals(ITranslationResult other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
     }
 }

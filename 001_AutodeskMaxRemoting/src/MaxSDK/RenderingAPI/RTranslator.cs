@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// </summary>
         public ITranslationResult TranslateKeyframe(int frame_time, int keyframe_time, IITranslationProgress translationProgress) { ITranslationResult _tmp_ret = InvokeRequired ? (ITranslationResult)Invoke(new TranslateKeyframeHandler(TranslateKeyframe_ImplITranslator), new object[]{frame_time, keyframe_time, translationProgress}) : TranslateKeyframe_ImplITranslator(frame_time, keyframe_time, translationProgress); return _tmp_ret!=null ? new RTranslationResult(_tmp_ret, __Sync) : null; }
         private delegate ITranslationResult TranslateKeyframeHandler(int frame_time, int keyframe_time, IITranslationProgress translationProgress);
-        private ITranslationResult TranslateKeyframe_ImplITranslator(int frame_time, int keyframe_time, IITranslationProgress translationProgress) { return Impl.TranslateKeyframe(frame_time, keyframe_time, (translationProgress!=null)?((translationProgress as IImplementable).Implementation as IITranslationProgress):null); }
+        private ITranslationResult TranslateKeyframe_ImplITranslator(int frame_time, int keyframe_time, IITranslationProgress translationProgress) { return Impl.TranslateKeyframe(frame_time, keyframe_time, (translationProgress!=null)?(translationProgress.Implementation as IITranslationProgress):null); }
         #endregion
 
         #region
@@ -29,13 +29,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// </summary>
         public void PreTranslate(int translationTime, IInterval validity) { if (InvokeRequired) { Invoke(new PreTranslateHandler(PreTranslate_ImplITranslator), new object[]{translationTime, validity}); return; } PreTranslate_ImplITranslator(translationTime, validity); }
         private delegate void PreTranslateHandler(int translationTime, IInterval validity);
-        private void PreTranslate_ImplITranslator(int translationTime, IInterval validity) { Impl.PreTranslate(translationTime, (validity!=null)?((validity as IImplementable).Implementation as IInterval):null); }
+        private void PreTranslate_ImplITranslator(int translationTime, IInterval validity) { Impl.PreTranslate(translationTime, (validity!=null)?(validity.Implementation as IInterval):null); }
         #endregion
 
         #region
         public void PostTranslate(int translationTime, IInterval validity) { if (InvokeRequired) { Invoke(new PostTranslateHandler(PostTranslate_ImplITranslator), new object[]{translationTime, validity}); return; } PostTranslate_ImplITranslator(translationTime, validity); }
         private delegate void PostTranslateHandler(int translationTime, IInterval validity);
-        private void PostTranslate_ImplITranslator(int translationTime, IInterval validity) { Impl.PostTranslate(translationTime, (validity!=null)?((validity as IImplementable).Implementation as IInterval):null); }
+        private void PostTranslate_ImplITranslator(int translationTime, IInterval validity) { Impl.PostTranslate(translationTime, (validity!=null)?(validity.Implementation as IInterval):null); }
         #endregion
 
         #region
@@ -44,13 +44,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// </summary>
         public void AccumulateStatistics(ITranslatorStatistics stats) { if (InvokeRequired) { Invoke(new AccumulateStatisticsHandler(AccumulateStatistics_ImplITranslator), new object[]{stats}); return; } AccumulateStatistics_ImplITranslator(stats); }
         private delegate void AccumulateStatisticsHandler(ITranslatorStatistics stats);
-        private void AccumulateStatistics_ImplITranslator(ITranslatorStatistics stats) { Impl.AccumulateStatistics((stats!=null)?((stats as IImplementable).Implementation as ITranslatorStatistics):null); }
+        private void AccumulateStatistics_ImplITranslator(ITranslatorStatistics stats) { Impl.AccumulateStatistics((stats!=null)?(stats.Implementation as ITranslatorStatistics):null); }
         #endregion
 
         #region
         public void AccumulateGraphStatistics(ITranslatorStatistics statistics) { if (InvokeRequired) { Invoke(new AccumulateGraphStatisticsHandler(AccumulateGraphStatistics_ImplITranslator), new object[]{statistics}); return; } AccumulateGraphStatistics_ImplITranslator(statistics); }
         private delegate void AccumulateGraphStatisticsHandler(ITranslatorStatistics statistics);
-        private void AccumulateGraphStatistics_ImplITranslator(ITranslatorStatistics statistics) { Impl.AccumulateGraphStatistics((statistics!=null)?((statistics as IImplementable).Implementation as ITranslatorStatistics):null); }
+        private void AccumulateGraphStatistics_ImplITranslator(ITranslatorStatistics statistics) { Impl.AccumulateGraphStatistics((statistics!=null)?(statistics.Implementation as ITranslatorStatistics):null); }
         #endregion
 
         #region
@@ -60,7 +60,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// </summary>
         public IInterval CheckValidity(int t, IInterval previous_validity) { IInterval _tmp_ret = InvokeRequired ? (IInterval)Invoke(new CheckValidityHandler(CheckValidity_ImplITranslator), new object[]{t, previous_validity}) : CheckValidity_ImplITranslator(t, previous_validity); return _tmp_ret!=null ? new RInterval(_tmp_ret, __Sync) : null; }
         private delegate IInterval CheckValidityHandler(int t, IInterval previous_validity);
-        private IInterval CheckValidity_ImplITranslator(int t, IInterval previous_validity) { return Impl.CheckValidity(t, (previous_validity!=null)?((previous_validity as IImplementable).Implementation as IInterval):null); }
+        private IInterval CheckValidity_ImplITranslator(int t, IInterval previous_validity) { return Impl.CheckValidity(t, (previous_validity!=null)?(previous_validity.Implementation as IInterval):null); }
         #endregion
 
         #region

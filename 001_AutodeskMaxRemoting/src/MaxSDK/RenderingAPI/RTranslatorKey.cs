@@ -12,11 +12,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         internal ITranslatorKey Impl { get {return impl;} }
         public virtual void Dispose() {
         }
-        public object Implementation { get { return (impl as IImplementable).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return (Implementation as INativeObject).NativePointer; } }
         public override int GetHashCode() { return Implementation.GetHashCode(); }
         public override bool Equals(object obj) { if (obj == null) return false; return Equals(obj as ITranslatorKey); }
-        public bool Equals(ITranslatorKey other) { if (other == null) return false; return Implementation.Equals((other as IImplementable).Implementation); }
+        public bool Equals(ITranslatorKey other) { if (other == null) return false; return Implementation.Equals(other.Implementation); }
 
         #region
         /// <summary>
@@ -25,7 +25,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI  {
         /// </summary>
         public bool OperatorEquals(ITranslatorKey rhs) { if (!InvokeRequired) return OperatorEquals_ImplITranslatorKey(rhs); else return (bool)Invoke(new OperatorEqualsHandler(OperatorEquals_ImplITranslatorKey), new object[]{rhs}); }
         private delegate bool OperatorEqualsHandler(ITranslatorKey rhs);
-        private bool OperatorEquals_ImplITranslatorKey(ITranslatorKey rhs) { return Impl.OperatorEquals((rhs!=null)?((rhs as IImplementable).Implementation as ITranslatorKey):null); }
+        private bool OperatorEquals_ImplITranslatorKey(ITranslatorKey rhs) { return Impl.OperatorEquals((rhs!=null)?(rhs.Implementation as ITranslatorKey):null); }
         #endregion
 
         #region

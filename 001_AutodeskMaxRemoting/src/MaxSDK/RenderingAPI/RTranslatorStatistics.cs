@@ -27,7 +27,7 @@ public class RTranslatorStatistics : Proxy, IImplementable, ITranslatorStatistic
    public virtual void Dispose() { }
 
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
 
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -46,7 +46,7 @@ public class RTranslatorStatistics : Proxy, IImplementable, ITranslatorStatistic
     {
         if (other == null) return false;
 
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
     }
 
 	public	uint  NumLights { get { 

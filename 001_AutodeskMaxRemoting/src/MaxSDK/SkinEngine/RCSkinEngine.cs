@@ -141,14 +141,14 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 
 		public override bool Equals(object obj)
 		{
-			if ((object)obj == null)
+			if (obj == null)
 				return false;
 			return this.Equals(obj as Autodesk.Max.MaxSDK.SkinEngine.ICSkinEngine);
 		}
 
 		public bool Equals(Autodesk.Max.MaxSDK.SkinEngine.ICSkinEngine other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			return Implementation.Equals(((IImplementable)other).Implementation);
 		}

@@ -55,7 +55,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 			// Any IPoint3 or null is accepted; it is unwrapped through IImplementable.
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.MInitialPos = value)); return; }
-				Impl.MInitialPos = value == null ? null : (Autodesk.Max.IPoint3) ((IImplementable) value).Implementation;
+				Impl.MInitialPos = value == null ? null : (Autodesk.Max.IPoint3) value.Implementation;
 			}
 		}
 
@@ -187,14 +187,14 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 
 		public override bool Equals(object obj)
 		{
-			if ((object)obj == null)
+			if (obj == null)
 				return false;
 			return this.Equals(obj as Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass);
 		}
 
 		public bool Equals(Autodesk.Max.MaxSDK.SkinEngine.IPointDataClass other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			return Implementation.Equals(((IImplementable)other).Implementation);
 		}

@@ -104,14 +104,14 @@ namespace Autodesk.Max.Remoting.MaxSDK.SkinEngine
 
 		public override bool Equals(object obj)
 		{
-			if ((object)obj == null)
+			if (obj == null)
 				return false;
 			return this.Equals(obj as Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<T>);
 		}
 
 		public bool Equals(Autodesk.Max.MaxSDK.SkinEngine.IStrideArray<T> other)
 		{
-			if ((object)other == null)
+			if (other == null)
 				return false;
 			return Implementation.Equals(((IImplementable)other).Implementation);
 		}

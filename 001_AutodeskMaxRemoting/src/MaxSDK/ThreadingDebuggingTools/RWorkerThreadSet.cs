@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ThreadingDebuggingTools
 
         public override bool Equals(object obj)
         {
-            if ((object)obj == null)
+            if (obj == null)
                 return false;
             return this.Equals(obj as Autodesk.Max.MaxSDK.ThreadingDebuggingTools.IWorkerThreadSet);
         }
@@ -98,7 +98,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ThreadingDebuggingTools
         /// </summary>
         public bool Equals(Autodesk.Max.MaxSDK.ThreadingDebuggingTools.IWorkerThreadSet other)
         {
-            if ((object)other == null)
+            if (other == null)
                 return false;
             return Implementation.Equals(((IImplementable)other).Implementation);
         }

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util {
 
         public object Implementation
         {
-            get { return ((IImplementable)impl).Implementation; }
+            get { return impl.Implementation; }
         }
 
         IntPtr INativeObject.NativePointer
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util {
         public bool Equals(IBailOutManager other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 #pragma warning disable
         

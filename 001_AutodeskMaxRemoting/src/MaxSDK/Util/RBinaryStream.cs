@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         public virtual void Dispose() { }
 
         /// <exclude />
-        public object Implementation => ((IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         /// <exclude />
         IntPtr INativeObject.NativePointer => ((INativeObject)(Implementation)).NativePointer;
@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         /// The other side must also be IImplementable, otherwise the cast throws instead of
         /// returning false.
         /// </summary>
-        public bool Equals(IBinaryStream other) => other is null == false && Implementation.Equals(((IImplementable)(other)).Implementation);
+        public bool Equals(IBinaryStream other) => other is null == false && Implementation.Equals(((other)).Implementation);
 
         public IMaxString LastError
         {
@@ -265,7 +265,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         public virtual void Dispose() { }
 
         /// <exclude />
-        public object Implementation => ((IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         /// <exclude />
         IntPtr INativeObject.NativePointer => ((INativeObject)(Implementation)).NativePointer;
@@ -274,7 +274,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 
         public override bool Equals(object obj) => obj is null == false && Equals(obj as IChar);
 
-        public bool Equals(IChar other) => other is null == false && Implementation.Equals(((IImplementable)(other)).Implementation);
+        public bool Equals(IChar other) => other is null == false && Implementation.Equals(((other)).Implementation);
 
         public IMaxString ToMaxString
         {
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         /// A null argument is passed through as null; a non-null argument must be IImplementable or
         /// the cast throws.
         /// </summary>
-        private bool OperatorEquals_ImplChar(IChar param0) => Impl.OperatorEquals(param0 is null ? null : ((IChar)((IImplementable)param0).Implementation));
+        private bool OperatorEquals_ImplChar(IChar param0) => Impl.OperatorEquals(param0 is null ? null : ((IChar)param0.Implementation));
 
         public bool OperatorNotEquals(char c)
         {
@@ -344,7 +344,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
             if (InvokeRequired == false) return OperatorNotEquals_ImplChar(c); else return (bool)Invoke(new OperatorNotEqualsHandler_(OperatorNotEquals_ImplChar), c);
         }
 
-        private bool OperatorNotEquals_ImplChar(IChar c) => Impl.OperatorNotEquals(c is null ? null : ((IChar)((IImplementable)c).Implementation));
+        private bool OperatorNotEquals_ImplChar(IChar c) => Impl.OperatorNotEquals(c is null ? null : ((IChar)c.Implementation));
 
         /// <summary>
         /// Each Assign returns a new proxy around whatever the wrapped object returns, not this
@@ -376,7 +376,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         /// The string argument is unwrapped to its implementation before the call, in the same way
         /// as the IChar overloads.
         /// </summary>
-        private IChar Assign_ImplChar(IMaxString param0) => Impl.Assign(param0 is null ? null : ((IMaxString)((IImplementable)param0).Implementation));
+        private IChar Assign_ImplChar(IMaxString param0) => Impl.Assign(param0 is null ? null : ((IMaxString)param0.Implementation));
 
         public IChar Assign(string param0)
         {
@@ -564,7 +564,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         public virtual void Dispose() { }
 
         /// <exclude />
-        public object Implementation => ((IImplementable)impl).Implementation;
+        public object Implementation => impl.Implementation;
 
         /// <exclude />
         IntPtr INativeObject.NativePointer => ((INativeObject)(Implementation)).NativePointer;
@@ -573,7 +573,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 
         public override bool Equals(object obj) => obj is null == false && Equals(obj as ICharAccumulator);
 
-        public bool Equals(ICharAccumulator other) => other is null == false && Implementation.Equals(((IImplementable)(other)).Implementation);
+        public bool Equals(ICharAccumulator other) => other is null == false && Implementation.Equals(((other)).Implementation);
 
         public string Get
         {
@@ -597,7 +597,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         /// The character is unwrapped first; passing an IChar that is not IImplementable throws
         /// here rather than in the wrapped accumulator.
         /// </summary>
-        private ICharAccumulator IncreaseBy_ImplCharAccumulator(IChar param0) => Impl.IncreaseBy(param0 is null ? null : ((IChar)((IImplementable)param0).Implementation));
+        private ICharAccumulator IncreaseBy_ImplCharAccumulator(IChar param0) => Impl.IncreaseBy(param0 is null ? null : ((IChar)param0.Implementation));
 
         public void Reset()
         {

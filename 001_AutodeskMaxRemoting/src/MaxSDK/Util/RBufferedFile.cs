@@ -30,7 +30,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 		{
 		}
 
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -52,7 +52,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 		  if (other == null)
 			return false;
 
-		  return Implementation.Equals(((IImplementable)other).Implementation);
+		  return Implementation.Equals(other.Implementation);
 		}
 
 		private delegate bool OpenHandler(string fileName, string mode, bool setBufferSize, bool useEnvAndIniSettings, UInt32 defaultBufferSize);

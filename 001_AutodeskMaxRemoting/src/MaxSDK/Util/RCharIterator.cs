@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         /// Identity is delegated to the wrapped object's own Implementation, so two proxies over
         /// the same underlying iterator count as equal.
         /// </summary>
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         #endregion
         public override int GetHashCode()
         {
@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 return false;
             // The other object must also implement IImplementable, or the cast throws; equality
             // compares the unwrapped objects, not the proxies.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public ICharIterator<ChType> Assign(ICharIterator<ChType> p)
         {
@@ -57,7 +57,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
             // The argument is unwrapped before it reaches the inner object; a null argument is
             // passed through as null.
-            return Impl.Assign((p != null) ? ((ICharIterator<ChType>)(p as IImplementable).Implementation) : null);
+            return Impl.Assign((p != null) ? ((ICharIterator<ChType>)p.Implementation) : null);
         }
         public ICharIterator<ChType> Assign(IntPtr ptr)
         {

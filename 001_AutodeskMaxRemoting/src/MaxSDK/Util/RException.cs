@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
         }
         #region IImplementable
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         #endregion
         #region INativeObject
         /// <summary>
@@ -43,7 +43,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public IException Assign(IException param0)
         {
@@ -56,7 +56,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         }
         private IException Assign_ImplException(IException param0)
         {
-            return Impl.Assign((param0 != null) ? ((IException)(param0 as IImplementable).Implementation) : null);
+            return Impl.Assign((param0 != null) ? ((IException)param0.Implementation) : null);
         }
         /// <summary>
         /// The message is fetched on the owning thread when required.

@@ -19,7 +19,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
         }
         #region IImplementable
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         #endregion
         #region INativeObject
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
@@ -38,7 +38,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         /// <summary>
         /// EmbedBailOut and BailOutEnd are forwarded unchanged; this proxy neither tracks nor

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
         }
         #region IImplementable
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         #endregion
         #region INativeObject
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public bool ShowTip(uint elapsedTime, string tipContent, float xRAtio, float yRatio, IntPtr hParent)
         {

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
         }
         #region IImplementable
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         #endregion
         #region INativeObject
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
             if (other == null)
                 return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public IMaxString Assign(IMaxString param0)
         {
@@ -54,7 +54,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         {
             // Proxy arguments are unwrapped to the native object first; passing a bare IMaxString
             // that is not IImplementable throws NullReferenceException.
-            return Impl.Assign((param0 != null) ? ((IMaxString)(param0 as IImplementable).Implementation) : null);
+            return Impl.Assign((param0 != null) ? ((IMaxString)param0.Implementation) : null);
         }
         public IMaxString Add(IMaxString param0)
         {
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         }
         private IMaxString Add_ImplMaxString(IMaxString param0)
         {
-            return Impl.Add((param0 != null) ? ((IMaxString)(param0 as IImplementable).Implementation) : null);
+            return Impl.Add((param0 != null) ? ((IMaxString)param0.Implementation) : null);
         }
         public IMaxString IncreaseBy(IMaxString param0)
         {
@@ -76,7 +76,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         }
         private IMaxString IncreaseBy_ImplMaxString(IMaxString param0)
         {
-            return Impl.IncreaseBy((param0 != null) ? ((IMaxString)(param0 as IImplementable).Implementation) : null);
+            return Impl.IncreaseBy((param0 != null) ? ((IMaxString)param0.Implementation) : null);
         }
         /// <summary>
         /// The comparison result comes back as the native integer, unchanged; its sign convention
@@ -88,7 +88,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         }
         private int Compare_ImplMaxString(IMaxString param0)
         {
-            return Impl.Compare((param0 != null) ? ((IMaxString)(param0 as IImplementable).Implementation) : null);
+            return Impl.Compare((param0 != null) ? ((IMaxString)param0.Implementation) : null);
         }
         public int CompareIgnoreCase(IMaxString param0)
         {
@@ -96,7 +96,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         }
         private int CompareIgnoreCase_ImplMaxString(IMaxString param0)
         {
-            return Impl.CompareIgnoreCase((param0 != null) ? ((IMaxString)(param0 as IImplementable).Implementation) : null);
+            return Impl.CompareIgnoreCase((param0 != null) ? ((IMaxString)param0.Implementation) : null);
         }
         /// <summary>
         /// OperatorEquals compares the string contents through the native object, while Equals
@@ -108,7 +108,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         }
         private bool OperatorEquals_ImplMaxString(IMaxString param0)
         {
-            return Impl.OperatorEquals((param0 != null) ? ((IMaxString)(param0 as IImplementable).Implementation) : null);
+            return Impl.OperatorEquals((param0 != null) ? ((IMaxString)param0.Implementation) : null);
         }
         /// <summary>
         /// IsNull and SetNull act on the native string's null state, not on this proxy reference.
@@ -156,7 +156,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         }
         private uint CommonLosslessCP_ImplMaxString(IMaxString param0)
         {
-            return Impl.CommonLosslessCP((param0 != null) ? ((IMaxString)(param0 as IImplementable).Implementation) : null);
+            return Impl.CommonLosslessCP((param0 != null) ? ((IMaxString)param0.Implementation) : null);
         }
         /// <summary>
         /// The result is a managed string returned from the call; this proxy does not hold the

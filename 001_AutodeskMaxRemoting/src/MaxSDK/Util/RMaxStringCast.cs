@@ -42,7 +42,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 	/// Gets the implementation – the object, which is to be proxied.
 	/// </summary>
 	/// <value>The implementation.</value>
-	public object Implementation { get { return ((IImplementable)this.impl).Implementation; }  }
+	public object Implementation { get { return this.impl.Implementation; }  }
 	
 	/// <summary>
 	/// Gets the hash code.
@@ -80,7 +80,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 			return false;
 		// Compares the underlying implementations, not the proxies. The other object must also
 		// implement IImplementable or the cast throws.
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 
 	/// <summary>
@@ -157,13 +157,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 			// thread.
 			return new RMaxStringCast<System.Char>(ret, __Sync);
 		}
-		Autodesk.Max.MaxSDK.Util.IMaxStringCast<System.Char> result=(Autodesk.Max.MaxSDK.Util.IMaxStringCast<System.Char>) ToMCHAR_ImplMaxStringCast(length);
+		Autodesk.Max.MaxSDK.Util.IMaxStringCast<System.Char> result=ToMCHAR_ImplMaxStringCast(length);
 
 		if(result == null)
 			return null;
 		// Same wrapping as the marshalled path, so callers get a proxy whichever thread they call
 		// from.
-		return new RMaxStringCast<System.Char>((Autodesk.Max.MaxSDK.Util.IMaxStringCast<System.Char>)result, __Sync);
+		return new RMaxStringCast<System.Char>(result, __Sync);
 	}
 	delegate Autodesk.Max.MaxSDK.Util.IMaxStringCast<System.Char> ToMCHARHandler(uint length);
 
@@ -183,11 +183,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 				return null;
 			return new RMaxStringCast<System.Char>(ret, __Sync);
 		}
-		Autodesk.Max.MaxSDK.Util.IMaxStringCast<System.Char> result=(Autodesk.Max.MaxSDK.Util.IMaxStringCast<System.Char>) ToOLESTR_ImplMaxStringCast(length);
+		Autodesk.Max.MaxSDK.Util.IMaxStringCast<System.Char> result=ToOLESTR_ImplMaxStringCast(length);
 
 		if(result == null)
 			return null;
-		return new RMaxStringCast<System.Char>((Autodesk.Max.MaxSDK.Util.IMaxStringCast<System.Char>)result, __Sync);
+		return new RMaxStringCast<System.Char>(result, __Sync);
 	}
 	delegate Autodesk.Max.MaxSDK.Util.IMaxStringCast<System.Char> ToOLESTRHandler(uint length);
 
@@ -209,11 +209,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 				// reference.
 				return new RMaxString(ret, __Sync);
 			}
-			Autodesk.Max.MaxSDK.Util.IMaxString result=(Autodesk.Max.MaxSDK.Util.IMaxString) Owner_ImplMaxStringCast();
+			Autodesk.Max.MaxSDK.Util.IMaxString result=Owner_ImplMaxStringCast();
 
 			if(result == null)
 				return null;
-			return new RMaxString((Autodesk.Max.MaxSDK.Util.IMaxString)result, __Sync);
+			return new RMaxString(result, __Sync);
 		}
 	}
 	delegate Autodesk.Max.MaxSDK.Util.IMaxString OwnerHandler();

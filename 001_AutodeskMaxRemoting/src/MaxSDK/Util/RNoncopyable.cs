@@ -41,7 +41,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 	/// Gets the implementation – the object, which is to be proxied.
 	/// </summary>
 	/// <value>The implementation.</value>
-	public object Implementation { get { return ((IImplementable)this.impl).Implementation; }  }
+	public object Implementation { get { return this.impl.Implementation; }  }
 	
 	/// <summary>
 	/// Explicit implementation. The pointer comes from the wrapped object, which must implement
@@ -84,7 +84,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
 			return false;
 		// Equality follows the wrapped implementation, so two separate proxies around one native
 		// object are equal.
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
 	}
 	
 				

@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         /// Assumes impl also implements IImplementable; otherwise this cast throws
         /// InvalidCastException on first access.
         /// </summary>
-        public Object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public Object Implementation { get { return impl.Implementation; } }
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
             if (other == null) return false;
             // Compares underlying objects, so a new RPath wrapping the same result equals an older
             // proxy for it.
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         public Autodesk.Max.MaxSDK.Util.IPath SetPath(Autodesk.Max.MaxSDK.Util.IPath other)
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 ? Invoke(new SetPathHandler(this.SetPath_ImplPath), new object[] { other }) as IPath
                 : SetPath_ImplPath(other);
             // A null result stays null rather than becoming a proxy over null.
-            return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+            return result == null ? null : new RPath(result, __Sync);
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath SetPathHandler(Autodesk.Max.MaxSDK.Util.IPath other);
         private Autodesk.Max.MaxSDK.Util.IPath SetPath_ImplPath(Autodesk.Max.MaxSDK.Util.IPath other)
@@ -77,7 +77,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
             // Unwraps the argument to its implementation before passing it on; a path that is not
             // IImplementable makes "as" yield null and the member access throws
             // NullReferenceException.
-            return Impl.SetPath(other == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)(other as IImplementable).Implementation);
+            return Impl.SetPath(other == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)other.Implementation);
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
             IPath result = InvokeRequired
                 ? Invoke(new SetPathHandler_(this.SetPath_ImplPath), new object[] { pathString }) as IPath
                 : SetPath_ImplPath(pathString);
-            return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+            return result == null ? null : new RPath(result, __Sync);
         }
         /// <summary>
         /// Distinct delegate type because SetPathHandler already takes an IPath; the trailing
@@ -110,7 +110,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
             IPath result = InvokeRequired
                 ? Invoke(new SetPath_Handler(this.SetPath__ImplPath), new object[] { pathString }) as IPath
                 : SetPath__ImplPath(pathString);
-            return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+            return result == null ? null : new RPath(result, __Sync);
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath SetPath_Handler(string pathString);
         private Autodesk.Max.MaxSDK.Util.IPath SetPath__ImplPath(string pathString)
@@ -123,14 +123,14 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
             IPath result = InvokeRequired
                 ? Invoke(new AssignHandler(this.Assign_ImplPath), new object[] { other }) as IPath
                 : Assign_ImplPath(other);
-            return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+            return result == null ? null : new RPath(result, __Sync);
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath AssignHandler(Autodesk.Max.MaxSDK.Util.IPath other);
         private Autodesk.Max.MaxSDK.Util.IPath Assign_ImplPath(Autodesk.Max.MaxSDK.Util.IPath other)
         {
             // Same unwrapping rule as SetPath: null passes through as null, any other argument
             // must be IImplementable.
-            return Impl.Assign(other == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)(other as IImplementable).Implementation);
+            return Impl.Assign(other == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)other.Implementation);
         }
 
         public Autodesk.Max.MaxSDK.Util.IPath Assign(string pathString)
@@ -138,7 +138,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
             IPath result = InvokeRequired
                 ? Invoke(new AssignHandler_(this.Assign_ImplPath), new object[] { pathString }) as IPath
                 : Assign_ImplPath(pathString);
-            return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+            return result == null ? null : new RPath(result, __Sync);
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath AssignHandler_(string pathString);
         private Autodesk.Max.MaxSDK.Util.IPath Assign_ImplPath(string pathString)
@@ -151,7 +151,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
             IPath result = InvokeRequired
                 ? Invoke(new Assign_Handler(this.Assign__ImplPath), new object[] { pathString }) as IPath
                 : Assign__ImplPath(pathString);
-            return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+            return result == null ? null : new RPath(result, __Sync);
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath Assign_Handler(string pathString);
         private Autodesk.Max.MaxSDK.Util.IPath Assign__ImplPath(string pathString)
@@ -311,7 +311,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         private delegate bool IsEqualHandler(Autodesk.Max.MaxSDK.Util.IPath other);
         private bool IsEqual_ImplPath(Autodesk.Max.MaxSDK.Util.IPath other)
         {
-            return Impl.IsEqual(other == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)(other as IImplementable).Implementation);
+            return Impl.IsEqual(other == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)other.Implementation);
         }
 
         public bool OperatorEquals(Autodesk.Max.MaxSDK.Util.IPath other)
@@ -323,7 +323,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         private delegate bool OperatorEqualsHandler(Autodesk.Max.MaxSDK.Util.IPath other);
         private bool OperatorEquals_ImplPath(Autodesk.Max.MaxSDK.Util.IPath other)
         {
-            return Impl.OperatorEquals(other == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)(other as IImplementable).Implementation);
+            return Impl.OperatorEquals(other == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)other.Implementation);
         }
 
         public bool ResolvesEquivalent(Autodesk.Max.MaxSDK.Util.IPath other)
@@ -335,7 +335,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
         private delegate bool ResolvesEquivalentHandler(Autodesk.Max.MaxSDK.Util.IPath other);
         private bool ResolvesEquivalent_ImplPath(Autodesk.Max.MaxSDK.Util.IPath other)
         {
-            return Impl.ResolvesEquivalent(other == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)(other as IImplementable).Implementation);
+            return Impl.ResolvesEquivalent(other == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)other.Implementation);
         }
 
         public bool TrailingBackslash
@@ -364,7 +364,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                     ? Invoke(new AddTrailingBackslashHandler(AddTrailingBackslash_ImplPath), new object[] { }) as IPath
                     : AddTrailingBackslash_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath AddTrailingBackslashHandler();
@@ -380,7 +380,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                     ? Invoke(new RemoveTrailingBackslashHandler(RemoveTrailingBackslash_ImplPath), new object[] { }) as IPath
                     : RemoveTrailingBackslash_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath RemoveTrailingBackslashHandler();
@@ -394,12 +394,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
             IPath result = InvokeRequired
                 ? Invoke(new PrependHandler(Prepend_ImplPath), new object[] { newParent }) as IPath
                 : Prepend_ImplPath(newParent);
-            return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+            return result == null ? null : new RPath(result, __Sync);
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath PrependHandler(Autodesk.Max.MaxSDK.Util.IPath newParent);
         private Autodesk.Max.MaxSDK.Util.IPath Prepend_ImplPath(Autodesk.Max.MaxSDK.Util.IPath newParent)
         {
-            return Impl.Prepend(newParent == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)(newParent as IImplementable).Implementation);
+            return Impl.Prepend(newParent == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)newParent.Implementation);
         }
 
         public Autodesk.Max.MaxSDK.Util.IPath Append(Autodesk.Max.MaxSDK.Util.IPath relativeChild)
@@ -407,12 +407,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
             IPath result = InvokeRequired
                 ? Invoke(new AppendHandler(Append_ImplPath), new object[] { relativeChild }) as IPath
                 : Append_ImplPath(relativeChild);
-            return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+            return result == null ? null : new RPath(result, __Sync);
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath AppendHandler(Autodesk.Max.MaxSDK.Util.IPath relativeChild);
         private Autodesk.Max.MaxSDK.Util.IPath Append_ImplPath(Autodesk.Max.MaxSDK.Util.IPath relativeChild)
         {
-            return Impl.Append(relativeChild == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)(relativeChild as IImplementable).Implementation);
+            return Impl.Append(relativeChild == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)relativeChild.Implementation);
         }
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                     ? Invoke(new StripToTopParentHandler(StripToTopParent_ImplPath), new object[] { }) as IPath
                     : StripToTopParent_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath StripToTopParentHandler();
@@ -442,7 +442,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                         ? Invoke(new RemoveTopParentHandler(RemoveTopParent_ImplPath), new object[] { }) as IPath
                         : RemoveTopParent_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath RemoveTopParentHandler();
@@ -458,7 +458,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                     ? Invoke(new StripToLeafHandler(StripToLeaf_ImplPath), new object[] { }) as IPath
                     : StripToLeaf_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath StripToLeafHandler();
@@ -474,7 +474,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                     ? Invoke(new RemoveLeafHandler(RemoveLeaf_ImplPath), new object[] { }) as IPath
                     : RemoveLeaf_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath RemoveLeafHandler();
@@ -490,7 +490,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                     ? Invoke(new ResolveSymbolsHandler(ResolveSymbols_ImplPath), new object[] { }) as IPath
                     : ResolveSymbols_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath ResolveSymbolsHandler();
@@ -506,7 +506,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                         ? Invoke(new NormalizeHandler(Normalize_ImplPath), new object[] { }) as IPath
                         : Normalize_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath NormalizeHandler();
@@ -522,7 +522,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                     ? Invoke(new ConvertToLowerCaseHandler(ConvertToLowerCase_ImplPath), new object[] { }) as IPath
                     : ConvertToLowerCase_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath ConvertToLowerCaseHandler();
@@ -539,12 +539,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
             IPath result = InvokeRequired
                 ? Invoke(new ConvertToRelativeToHandler(ConvertToRelativeTo_ImplPath), new object[] { newBase }) as IPath
                 : ConvertToRelativeTo_ImplPath(newBase);
-            return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+            return result == null ? null : new RPath(result, __Sync);
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath ConvertToRelativeToHandler(Autodesk.Max.MaxSDK.Util.IPath newBase);
         private Autodesk.Max.MaxSDK.Util.IPath ConvertToRelativeTo_ImplPath(Autodesk.Max.MaxSDK.Util.IPath newBase)
         {
-            return Impl.ConvertToRelativeTo(newBase == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)(newBase as IImplementable).Implementation);
+            return Impl.ConvertToRelativeTo(newBase == null ? null : (Autodesk.Max.MaxSDK.Util.IPath)newBase.Implementation);
         }
 
         public Autodesk.Max.MaxSDK.Util.IPath ConvertToUNC
@@ -554,7 +554,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                     ? Invoke(new ConvertToUNCHandler(ConvertToUNC_ImplPath), new object[] { }) as IPath
                     : ConvertToUNC_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath ConvertToUNCHandler();
@@ -570,7 +570,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                     ? Invoke(new ConvertToAbsoluteHandler(ConvertToAbsolute_ImplPath), new object[] { }) as IPath
                     : ConvertToAbsolute_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath ConvertToAbsoluteHandler();
@@ -586,7 +586,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                     ? Invoke(new ResolvedAbsolutePathHandler(ResolvedAbsolutePath_ImplPath), new object[] { }) as IPath
                     : ResolvedAbsolutePath_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath ResolvedAbsolutePathHandler();
@@ -602,7 +602,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util
                 IPath result = InvokeRequired
                     ? Invoke(new ConvertToRelativeToProjectFolderHandler(ConvertToRelativeToProjectFolder_ImplPath), new object[] { }) as IPath
                     : ConvertToRelativeToProjectFolder_ImplPath();
-                return result == null ? null : new RPath(result, __Sync as ISynchronizeInvoke);
+                return result == null ? null : new RPath(result, __Sync);
             }
         }
         private delegate Autodesk.Max.MaxSDK.Util.IPath ConvertToRelativeToProjectFolderHandler();

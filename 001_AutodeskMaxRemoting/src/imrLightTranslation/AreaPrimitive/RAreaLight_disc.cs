@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
 
         public object Implementation {
             get {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -55,10 +55,10 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
         }
 
         public bool Equals(Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_disc other) {
-            if ( ((object)other)==null) {
+            if ( (other)==null) {
                 return false;
             }
-            return Implementation.Equals (((IImplementable)other).Implementation);
+            return Implementation.Equals (other.Implementation);
         }
 
 
@@ -73,7 +73,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             }
             // Any IVectorStruct or null is accepted; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.Normal = value)); return; }
-                Impl.Normal = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((IImplementable)value).Implementation);
+                Impl.Normal = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(value.Implementation);
             }
         }
         public float Radius {

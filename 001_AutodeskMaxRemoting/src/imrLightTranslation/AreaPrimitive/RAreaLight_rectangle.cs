@@ -28,7 +28,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
 
         public object Implementation {
             get {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -55,10 +55,10 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
         }
 
         public bool Equals(Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_rectangle other) {
-            if ( ((object)other)==null) {
+            if ( (other)==null) {
                 return false;
             }
-            return Implementation.Equals (((IImplementable)other).Implementation);
+            return Implementation.Equals (other.Implementation);
         }
 
 
@@ -72,7 +72,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
             }
             // The setter accepts any IVectorStruct or null; it is unwrapped through IImplementable.
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeU = value)); return; }
-                Impl.EdgeU = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((IImplementable)value).Implementation);
+                Impl.EdgeU = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(value.Implementation);
             }
         }
         /// <summary>
@@ -83,7 +83,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
                 var v_ = Impl.EdgeV; return v_ == null ? null : new RVectorStruct(v_, __Sync);
             }
             set { if (InvokeRequired) { Invoke(new System.Action(() => this.EdgeV = value)); return; }
-                Impl.EdgeV = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(((IImplementable)value).Implementation);
+                Impl.EdgeV = value == null ? null : (Autodesk.Max.imrLightTranslation.IVectorStruct)(value.Implementation);
             }
         }
     }     //  End of Class

@@ -32,7 +32,7 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
 
         public object Implementation {
             get {
-                return ((IImplementable)impl).Implementation;
+                return impl.Implementation;
             }
         }
 
@@ -59,11 +59,11 @@ namespace Autodesk.Max.Remoting.imrLightTranslation.AreaPrimitive
         }
 
         public bool Equals(Autodesk.Max.imrLightTranslation.AreaPrimitive.IAreaLight_sphere other) {
-            if ( ((object)other)==null) {
+            if ( (other)==null) {
                 return false;
             }
             // The other sphere must implement IImplementable, or this cast throws.
-            return Implementation.Equals (((IImplementable)other).Implementation);
+            return Implementation.Equals (other.Implementation);
         }
 
 

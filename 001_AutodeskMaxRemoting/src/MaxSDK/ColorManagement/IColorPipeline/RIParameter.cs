@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement.IColorPipeline
 		{
 			get
 			{
-				return ((IImplementable)impl).Implementation;
+				return impl.Implementation;
 			}
 		}
 
@@ -60,11 +60,11 @@ namespace Autodesk.Max.Remoting.MaxSDK.ColorManagement.IColorPipeline
 
     public bool Equals(Autodesk.Max.MaxSDK.ColorManagement.IColorPipeline.IIParameter other)
     {
-      if ((object) other == null)
+      if (other == null)
         return false;
       // Two proxies are equal when they wrap the same implementation, so separate proxies over one
       // native parameter compare equal and hash alike.
-      return this.Implementation.Equals(((IImplementable) other).Implementation);
+      return this.Implementation.Equals(other.Implementation);
     }
     
 

@@ -29,7 +29,7 @@ public class RInfluence: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.ISp
     public virtual void Dispose()
     {
     }
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
     #region INativeObject
     IntPtr INativeObject.NativePointer
     {
@@ -56,7 +56,7 @@ public class RInfluence: Proxy, IImplementable, Autodesk.Max.MaxSDK.GeomBind.ISp
         if (other== null) return false;
         // Two wrappers around the same underlying object compare equal. An argument that is not
         // IImplementable makes the "as" yield null and the member access throw.
-        return Implementation.Equals((other as IImplementable).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
       /// <summary>

@@ -26,7 +26,7 @@ public virtual void Dispose()
 {
 }
 
-public object Implementation => ((IImplementable)impl).Implementation;
+public object Implementation => impl.Implementation;
 
 IntPtr INativeObject.NativePointer => ((INativeObject)Implementation).NativePointer;
 
@@ -47,7 +47,7 @@ public bool Equals(IParameterDesc other)
 {
     if (other == null)
         return false;
-    return Implementation.Equals(((IImplementable)other).Implementation);
+    return Implementation.Equals(other.Implementation);
 }
 
 

@@ -33,7 +33,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.Utilities
         {
             // Unwraps rhs to its native key before passing it on. A null rhs is passed through as
             // null.
-            return Impl.Assign(rhs != null ? (IMarkerItemKey)((rhs as IImplementable).Implementation) : null);
+            return Impl.Assign(rhs != null ? (IMarkerItemKey)(rhs.Implementation) : null);
         }
         
 

@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.Utilities
             {
                 return false;
             }
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         private delegate void BuildIndexBufferHandler();

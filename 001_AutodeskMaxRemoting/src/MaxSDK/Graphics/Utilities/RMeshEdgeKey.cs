@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.Utilities
         private IMeshEdgeKey Assign_ImplMeshEdgeKey(IMeshEdgeKey rhs)
         {
             // Unwraps rhs before the native assign. A null rhs is forwarded as null.
-            return Impl.Assign(rhs != null ? (IMeshEdgeKey)((rhs as IImplementable).Implementation) : null);
+            return Impl.Assign(rhs != null ? (IMeshEdgeKey)(rhs.Implementation) : null);
         }
         
         /// <summary>

@@ -136,7 +136,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.Utilities
         
         private void Color_ImplMeshEdgeRenderItem(IColor color)
         {
-            Impl.Color = color != null ? (IColor)((color as IImplementable).Implementation) : null;
+            Impl.Color = color != null ? (IColor)(color.Implementation) : null;
         }
         
         /// <summary>
@@ -171,7 +171,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.Utilities
             {
                 return false;
             }
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         private delegate bool BackfaceCullHandler();

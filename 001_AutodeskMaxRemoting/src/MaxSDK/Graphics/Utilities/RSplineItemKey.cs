@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.Utilities
         private ISplineItemKey Assign_ImplSplineItemKey(ISplineItemKey rhs)
         {
             // Unwraps rhs to its native key. A null rhs is forwarded as null.
-            return Impl.Assign(rhs != null ? (ISplineItemKey)((rhs as IImplementable).Implementation) : null);
+            return Impl.Assign(rhs != null ? (ISplineItemKey)(rhs.Implementation) : null);
         }
         
 

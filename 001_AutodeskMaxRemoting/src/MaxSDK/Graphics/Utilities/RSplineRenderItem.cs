@@ -146,7 +146,7 @@ public class RSplineRenderItem: RICustomRenderItem, Autodesk.Max.MaxSDK.Graphics
     public bool Equals(Autodesk.Max.MaxSDK.Util.INoncopyable other)
     {
         if (other== null) return false;
-        return Implementation.Equals((other as IImplementable).Implementation);
+        return Implementation.Equals(other.Implementation);
     }
 
    

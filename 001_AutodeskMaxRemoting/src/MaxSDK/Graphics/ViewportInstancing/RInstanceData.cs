@@ -39,7 +39,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 
 		public  object Implementation 
 		{
-			get { return ((IImplementable)impl).Implementation; }
+			get { return impl.Implementation; }
 		}
 
 		IntPtr INativeObject.NativePointer
@@ -69,7 +69,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			if (other == null) return false;
 			// The other side must also implement IImplementable; a plain IInstanceData throws
 			// InvalidCastException.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 		#endregion
 
@@ -114,7 +114,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			
 				// Setters accept any IMatrix3 or null, unwrapped through IImplementable. The other
 				// wrapped-pointer setters below follow the same rule for their own interface type.
-				Impl.PMatrices 	= value == null ? null : (IMatrix3)((IImplementable)value).Implementation;
+				Impl.PMatrices 	= value == null ? null : (IMatrix3)value.Implementation;
 			}
 		}
 		public IPoint3 PPositions
@@ -127,7 +127,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PPositions = value)); return; }
 			
-				Impl.PPositions 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.PPositions 	= value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 		public IPoint4 POrientationsAsPoint4
@@ -140,7 +140,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.POrientationsAsPoint4 = value)); return; }
 			
-				Impl.POrientationsAsPoint4 	= value == null ? null : (IPoint4)((IImplementable)value).Implementation;
+				Impl.POrientationsAsPoint4 	= value == null ? null : (IPoint4)value.Implementation;
 			}
 		}
 		/// <summary>
@@ -170,7 +170,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.POrientationsAsQuat = value)); return; }
 			
-				Impl.POrientationsAsQuat 	= value == null ? null : (IQuat)((IImplementable)value).Implementation;
+				Impl.POrientationsAsQuat 	= value == null ? null : (IQuat)value.Implementation;
 			}
 		}
 		public uint NumOrientationsAsQuat
@@ -196,7 +196,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PScales = value)); return; }
 			
-				Impl.PScales 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.PScales 	= value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 		public uint NumScales
@@ -222,7 +222,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PViewportMaterials = value)); return; }
 			
-				Impl.PViewportMaterials 	= value == null ? null : (AMG.IBaseMaterialHandle)((IImplementable)value).Implementation;
+				Impl.PViewportMaterials 	= value == null ? null : (AMG.IBaseMaterialHandle)value.Implementation;
 			}
 		}
 		public uint NumViewportMaterials
@@ -248,7 +248,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel1 = value)); return; }
 			
-				Impl.PUVWMapChannel1 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.PUVWMapChannel1 	= value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 		public uint NumUVWMapChannel1
@@ -274,7 +274,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel2 = value)); return; }
 			
-				Impl.PUVWMapChannel2 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.PUVWMapChannel2 	= value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 		public uint NumUVWMapChannel2
@@ -300,7 +300,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel3 = value)); return; }
 			
-				Impl.PUVWMapChannel3 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.PUVWMapChannel3 	= value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 		public uint NumUVWMapChannel3
@@ -326,7 +326,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel4 = value)); return; }
 			
-				Impl.PUVWMapChannel4 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.PUVWMapChannel4 	= value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 		public uint NumUVWMapChannel4
@@ -352,7 +352,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel5 = value)); return; }
 			
-				Impl.PUVWMapChannel5 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.PUVWMapChannel5 	= value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 		public uint NumUVWMapChannel5
@@ -378,7 +378,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel6 = value)); return; }
 			
-				Impl.PUVWMapChannel6 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.PUVWMapChannel6 	= value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 		public uint NumUVWMapChannel6
@@ -404,7 +404,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel7 = value)); return; }
 			
-				Impl.PUVWMapChannel7 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.PUVWMapChannel7 	= value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 		public uint NumUVWMapChannel7
@@ -430,7 +430,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PUVWMapChannel8 = value)); return; }
 			
-				Impl.PUVWMapChannel8 	= value == null ? null : (IPoint3)((IImplementable)value).Implementation;
+				Impl.PUVWMapChannel8 	= value == null ? null : (IPoint3)value.Implementation;
 			}
 		}
 		public uint NumUVWMapChannel8
@@ -456,7 +456,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PColors = value)); return; }
 			
-				Impl.PColors 	= value == null ? null : (IAColor)((IImplementable)value).Implementation;
+				Impl.PColors 	= value == null ? null : (IAColor)value.Implementation;
 			}
 		}
 		public uint NumColors
@@ -482,7 +482,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing
 			set
 			{ if (InvokeRequired) { Invoke(new System.Action(() => this.PVertexColorsAsColor = value)); return; }
 			
-				Impl.PVertexColorsAsColor 	= value == null ? null : (IColor)((IImplementable)value).Implementation;
+				Impl.PVertexColorsAsColor 	= value == null ? null : (IColor)value.Implementation;
 			}
 		}
 		public uint NumVertexColorsAsColor

@@ -29,12 +29,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing{
 		/// makes the "as" yield null, and reading Implementation then throws
 		/// NullReferenceException. The same applies to the other unwrapping methods below.
 		/// </summary>
-		private bool CreateInstanceData_ImplInstanceDisplayGeometry(Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.IInstanceData data){ return Impl.CreateInstanceData(data != null ? (Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.IInstanceData)((data as IImplementable).Implementation) : (Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.IInstanceData)null); }
+		private bool CreateInstanceData_ImplInstanceDisplayGeometry(Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.IInstanceData data){ return Impl.CreateInstanceData(data != null ? (Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.IInstanceData)(data.Implementation) : null); }
 		
 		
 		public void UpdateInstanceData(Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.IInstanceData data){ if(InvokeRequired) { Invoke(new UpdateInstanceDataHandler(UpdateInstanceData_ImplInstanceDisplayGeometry), data); return; } UpdateInstanceData_ImplInstanceDisplayGeometry(data);  }
 		private delegate void UpdateInstanceDataHandler(Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.IInstanceData data);
-		private void UpdateInstanceData_ImplInstanceDisplayGeometry(Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.IInstanceData data){ Impl.UpdateInstanceData(data != null ? (Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.IInstanceData)((data as IImplementable).Implementation) : (Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.IInstanceData)null); }
+		private void UpdateInstanceData_ImplInstanceDisplayGeometry(Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.IInstanceData data){ Impl.UpdateInstanceData(data != null ? (Autodesk.Max.MaxSDK.Graphics.ViewportInstancing.IInstanceData)(data.Implementation) : null); }
 		
 		
 		public bool TransformationsAreInWorldSpace { 
@@ -56,13 +56,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing{
 		/// Each context argument is unwrapped separately, so any of them may be null without
 		/// affecting the others.
 		/// </summary>
-		private bool GenerateInstances_ImplInstanceDisplayGeometry(bool bWireframe, Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext updateDisplayContext, Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext nodeContext, Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer targetRenderItemContainer){ return Impl.GenerateInstances(bWireframe, updateDisplayContext != null ? (Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext)((updateDisplayContext as IImplementable).Implementation) : (Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext)null, nodeContext != null ? (Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext)((nodeContext as IImplementable).Implementation) : (Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext)null, targetRenderItemContainer != null ? (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)((targetRenderItemContainer as IImplementable).Implementation) : (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)null); }
+		private bool GenerateInstances_ImplInstanceDisplayGeometry(bool bWireframe, Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext updateDisplayContext, Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext nodeContext, Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer targetRenderItemContainer){ return Impl.GenerateInstances(bWireframe, updateDisplayContext != null ? (Autodesk.Max.MaxSDK.Graphics.IUpdateDisplayContext)(updateDisplayContext.Implementation) : null, nodeContext != null ? (Autodesk.Max.MaxSDK.Graphics.IUpdateNodeContext)(nodeContext.Implementation) : null, targetRenderItemContainer != null ? (Autodesk.Max.MaxSDK.Graphics.IIRenderItemContainer)(targetRenderItemContainer.Implementation) : null); }
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle InstanceVertexBuffer { 
 			// The native result is fetched on the owning thread, then wrapped on the calling
 			// thread. A null handle stays null, with no empty wrapper around it.
-			get { Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle _val = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)Invoke(new InstanceVertexBufferHandler(InstanceVertexBuffer_ImplInstanceDisplayGeometry)) : InstanceVertexBuffer_ImplInstanceDisplayGeometry(); return _val != null ? new RVertexBufferHandle(_val, __Sync) : (RVertexBufferHandle)null;} 
+			get { Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle _val = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)Invoke(new InstanceVertexBufferHandler(InstanceVertexBuffer_ImplInstanceDisplayGeometry)) : InstanceVertexBuffer_ImplInstanceDisplayGeometry(); return _val != null ? new RVertexBufferHandle(_val, __Sync) : null;} 
 		}
 		private delegate Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle InstanceVertexBufferHandler();
 		private Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle InstanceVertexBuffer_ImplInstanceDisplayGeometry(){ return Impl.InstanceVertexBuffer; }
@@ -71,14 +71,14 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing{
 		public Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams InstanceStream { 
 			// Returns null if the native stream is null. Otherwise each read returns a new
 			// wrapper.
-			get { Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams _val = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)Invoke(new InstanceStreamHandler(InstanceStream_ImplInstanceDisplayGeometry)) : InstanceStream_ImplInstanceDisplayGeometry(); return _val != null ? new RMaterialRequiredStreams(_val, __Sync) : (RMaterialRequiredStreams)null;} 
+			get { Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams _val = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)Invoke(new InstanceStreamHandler(InstanceStream_ImplInstanceDisplayGeometry)) : InstanceStream_ImplInstanceDisplayGeometry(); return _val != null ? new RMaterialRequiredStreams(_val, __Sync) : null;} 
 		}
 		private delegate Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams InstanceStreamHandler();
 		private Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams InstanceStream_ImplInstanceDisplayGeometry(){ return Impl.InstanceStream; }
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams GeometryStream { 
-			get { Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams _val = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)Invoke(new GeometryStreamHandler(GeometryStream_ImplInstanceDisplayGeometry)) : GeometryStream_ImplInstanceDisplayGeometry(); return _val != null ? new RMaterialRequiredStreams(_val, __Sync) : (RMaterialRequiredStreams)null;} 
+			get { Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams _val = InvokeRequired ? (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)Invoke(new GeometryStreamHandler(GeometryStream_ImplInstanceDisplayGeometry)) : GeometryStream_ImplInstanceDisplayGeometry(); return _val != null ? new RMaterialRequiredStreams(_val, __Sync) : null;} 
 		}
 		private delegate Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams GeometryStreamHandler();
 		private Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams GeometryStream_ImplInstanceDisplayGeometry(){ return Impl.GeometryStream; }
@@ -97,12 +97,12 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing{
 		/// </summary>
 		public void SetStreamRequirement(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams streamFormat){ if(InvokeRequired) { Invoke(new SetStreamRequirementHandler(SetStreamRequirement_ImplInstanceDisplayGeometry), streamFormat); return; } SetStreamRequirement_ImplInstanceDisplayGeometry(streamFormat);  }
 		private delegate void SetStreamRequirementHandler(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams streamFormat);
-		private void SetStreamRequirement_ImplInstanceDisplayGeometry(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams streamFormat){ Impl.SetStreamRequirement(streamFormat != null ? (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)((streamFormat as IImplementable).Implementation) : (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)null); }
+		private void SetStreamRequirement_ImplInstanceDisplayGeometry(Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams streamFormat){ Impl.SetStreamRequirement(streamFormat != null ? (Autodesk.Max.MaxSDK.Graphics.IMaterialRequiredStreams)(streamFormat.Implementation) : null); }
 		
 		
 		public void SetIndexBuffer(Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle indexBuffer){ if(InvokeRequired) { Invoke(new SetIndexBufferHandler(SetIndexBuffer_ImplInstanceDisplayGeometry), indexBuffer); return; } SetIndexBuffer_ImplInstanceDisplayGeometry(indexBuffer);  }
 		private delegate void SetIndexBufferHandler(Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle indexBuffer);
-		private void SetIndexBuffer_ImplInstanceDisplayGeometry(Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle indexBuffer){ Impl.SetIndexBuffer(indexBuffer != null ? (Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle)((indexBuffer as IImplementable).Implementation) : (Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle)null); }
+		private void SetIndexBuffer_ImplInstanceDisplayGeometry(Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle indexBuffer){ Impl.SetIndexBuffer(indexBuffer != null ? (Autodesk.Max.MaxSDK.Graphics.IIndexBufferHandle)(indexBuffer.Implementation) : null); }
 		
 		
 		/// <summary>
@@ -112,7 +112,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportInstancing{
 		/// </summary>
 		public void AddVertexBuffer(Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle vertexBuffer){ if(InvokeRequired) { Invoke(new AddVertexBufferHandler(AddVertexBuffer_ImplInstanceDisplayGeometry), vertexBuffer); return; } AddVertexBuffer_ImplInstanceDisplayGeometry(vertexBuffer);  }
 		private delegate void AddVertexBufferHandler(Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle vertexBuffer);
-		private void AddVertexBuffer_ImplInstanceDisplayGeometry(Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle vertexBuffer){ Impl.AddVertexBuffer(vertexBuffer != null ? (Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)((vertexBuffer as IImplementable).Implementation) : (Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)null); }
+		private void AddVertexBuffer_ImplInstanceDisplayGeometry(Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle vertexBuffer){ Impl.AddVertexBuffer(vertexBuffer != null ? (Autodesk.Max.MaxSDK.Graphics.IVertexBufferHandle)(vertexBuffer.Implementation) : null); }
 		
 		
 		public uint VertexBufferCount { 

@@ -21,7 +21,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		/// <summary>
 		/// Unwraps through Impl, so Impl must also implement IImplementable or this cast throws.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)Impl).Implementation; } }
+		public object Implementation { get { return Impl.Implementation; } }
 		
 		nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		
@@ -31,7 +31,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		/// Equality and the hash code both use the unwrapped object, so two proxies around the same
 		/// native object compare equal and hash alike.
 		/// </summary>
-		public bool Equals(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IDisplayParams other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IDisplayParams other) { if(other == null) return false; return Implementation.Equals(other.Implementation); }
 		
 		public IMatrix3 MNodeTM { 
 			// Each read builds a new RMatrix3 wrapper. Callers should compare these wrappers with
@@ -39,19 +39,19 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.MNodeTM)); var v_ = Impl.MNodeTM; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
 			// The setter accepts any IMatrix3 or null, unwrapped through IImplementable. The same
 			// rule holds for every wrapped-type setter below.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeTM = value)); return; } Impl.MNodeTM = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeTM = value)); return; } Impl.MNodeTM = value == null ? null : (IMatrix3)value.Implementation; } 
 		}
 		
 		
 		public IMatrix3 MObjectTM { 
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.MObjectTM)); var v_ = Impl.MObjectTM; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MObjectTM = value)); return; } Impl.MObjectTM = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MObjectTM = value)); return; } Impl.MObjectTM = value == null ? null : (IMatrix3)value.Implementation; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams MGridGPUParams { 
 			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams>(() => this.MGridGPUParams)); var v_ = Impl.MGridGPUParams; return v_ == null ? null : new RGridGPUParams(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridGPUParams = value)); return; } Impl.MGridGPUParams = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridGPUParams = value)); return; } Impl.MGridGPUParams = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams)value.Implementation; } 
 		}
 		
 		
@@ -93,7 +93,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MDensityTransferTexture { 
 			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITextureHandle>(() => this.MDensityTransferTexture)); var v_ = Impl.MDensityTransferTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDensityTransferTexture = value)); return; } Impl.MDensityTransferTexture = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MDensityTransferTexture = value)); return; } Impl.MDensityTransferTexture = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)value.Implementation; } 
 		}
 		
 		
@@ -105,7 +105,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		public IAColor MVoxelsColor { 
 			get { if (InvokeRequired) return (IAColor)Invoke(new System.Func<IAColor>(() => this.MVoxelsColor)); var v_ = Impl.MVoxelsColor; return v_ == null ? null : new RAColor(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MVoxelsColor = value)); return; } Impl.MVoxelsColor = value == null ? null : (IAColor)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MVoxelsColor = value)); return; } Impl.MVoxelsColor = value == null ? null : (IAColor)value.Implementation; } 
 		}
 		
 		
@@ -123,19 +123,19 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		public IAColor MGridColor { 
 			get { if (InvokeRequired) return (IAColor)Invoke(new System.Func<IAColor>(() => this.MGridColor)); var v_ = Impl.MGridColor; return v_ == null ? null : new RAColor(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridColor = value)); return; } Impl.MGridColor = value == null ? null : (IAColor)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridColor = value)); return; } Impl.MGridColor = value == null ? null : (IAColor)value.Implementation; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MGridGradientMap { 
 			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITextureHandle>(() => this.MGridGradientMap)); var v_ = Impl.MGridGradientMap; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridGradientMap = value)); return; } Impl.MGridGradientMap = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridGradientMap = value)); return; } Impl.MGridGradientMap = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)value.Implementation; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MGridGradientMapAlpha { 
 			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITextureHandle>(() => this.MGridGradientMapAlpha)); var v_ = Impl.MGridGradientMapAlpha; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridGradientMapAlpha = value)); return; } Impl.MGridGradientMapAlpha = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MGridGradientMapAlpha = value)); return; } Impl.MGridGradientMapAlpha = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)value.Implementation; } 
 		}
 		
 		
@@ -159,7 +159,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		public IMatrix3 MSliceCoordinates { 
 			get { if (InvokeRequired) return (IMatrix3)Invoke(new System.Func<IMatrix3>(() => this.MSliceCoordinates)); var v_ = Impl.MSliceCoordinates; return v_ == null ? null : new RMatrix3(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MSliceCoordinates = value)); return; } Impl.MSliceCoordinates = value == null ? null : (IMatrix3)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MSliceCoordinates = value)); return; } Impl.MSliceCoordinates = value == null ? null : (IMatrix3)value.Implementation; } 
 		}
 		
 		

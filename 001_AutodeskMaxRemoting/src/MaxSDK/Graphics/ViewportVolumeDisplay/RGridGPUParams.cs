@@ -17,26 +17,26 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		public virtual void Dispose(){}
 		
-		public object Implementation { get { return ((IImplementable)Impl).Implementation; } }
+		public object Implementation { get { return Impl.Implementation; } }
 		
 		nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		
 		public override int GetHashCode(){ return Implementation.GetHashCode(); }
 		public override bool Equals(object obj){ if(obj == null) return false; return Equals(obj as Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams); }
-		public bool Equals(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridGPUParams other) { if(other == null) return false; return Implementation.Equals(other.Implementation); }
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle M3DTexture { 
 			// Each read returns a fresh RTextureHandle around the current handle, so references
 			// taken earlier do not follow later sets.
 			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITextureHandle>(() => this.M3DTexture)); var v_ = Impl.M3DTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
 			// Any ITextureHandle or null is accepted here.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M3DTexture = value)); return; } Impl.M3DTexture = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.M3DTexture = value)); return; } Impl.M3DTexture = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)value.Implementation; } 
 		}
 		
 		
 		public Autodesk.Max.MaxSDK.Graphics.ITextureHandle MOctreeTexture { 
 			get { if (InvokeRequired) return (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)Invoke(new System.Func<Autodesk.Max.MaxSDK.Graphics.ITextureHandle>(() => this.MOctreeTexture)); var v_ = Impl.MOctreeTexture; return v_ == null ? null : new RTextureHandle(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOctreeTexture = value)); return; } Impl.MOctreeTexture = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MOctreeTexture = value)); return; } Impl.MOctreeTexture = value == null ? null : (Autodesk.Max.MaxSDK.Graphics.ITextureHandle)value.Implementation; } 
 		}
 		
 		
@@ -46,7 +46,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		/// </summary>
 		public IPoint3 MpVoxelPositions { 
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MpVoxelPositions)); var v_ = Impl.MpVoxelPositions; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpVoxelPositions = value)); return; } Impl.MpVoxelPositions = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpVoxelPositions = value)); return; } Impl.MpVoxelPositions = value == null ? null : (IPoint3)value.Implementation; } 
 		}
 		
 		
@@ -58,13 +58,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		public IPoint3 MVoxelsSize { 
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MVoxelsSize)); var v_ = Impl.MVoxelsSize; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MVoxelsSize = value)); return; } Impl.MVoxelsSize = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MVoxelsSize = value)); return; } Impl.MVoxelsSize = value == null ? null : (IPoint3)value.Implementation; } 
 		}
 		
 		
 		public IBox3 MNodeLocalBoundingBox { 
 			get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.MNodeLocalBoundingBox)); var v_ = Impl.MNodeLocalBoundingBox; return v_ == null ? null : new RBox3(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeLocalBoundingBox = value)); return; } Impl.MNodeLocalBoundingBox = value == null ? null : (IBox3)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeLocalBoundingBox = value)); return; } Impl.MNodeLocalBoundingBox = value == null ? null : (IBox3)value.Implementation; } 
 		}
 		
 		

@@ -17,13 +17,13 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 		
 		public virtual void Dispose(){}
 		
-		public object Implementation { get { return ((IImplementable)Impl).Implementation; } }
+		public object Implementation { get { return Impl.Implementation; } }
 		
 		nint INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 		
 		public override int GetHashCode(){ return Implementation.GetHashCode(); }
 		public override bool Equals(object obj){ if(obj == null) return false; return Equals(obj as Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridParams); }
-		public bool Equals(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridParams other) { if(other == null) return false; return Implementation.Equals(((IImplementable)other).Implementation); }
+		public bool Equals(Autodesk.Max.MaxSDK.Graphics.ViewportVolumeDisplay.IGridParams other) { if(other == null) return false; return Implementation.Equals(other.Implementation); }
 		
 		public int MGridWidth { 
 			get { if (InvokeRequired) return (int)Invoke(new System.Func<int>(() => this.MGridWidth)); return Impl.MGridWidth; } 
@@ -102,19 +102,19 @@ namespace Autodesk.Max.Remoting.MaxSDK.Graphics.ViewportVolumeDisplay{
 			// A fresh RPoint3 is returned on every read.
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MpVoxelsPositions)); var v_ = Impl.MpVoxelsPositions; return v_ == null ? null : new RPoint3(v_, __Sync); } 
 			// Any IPoint3 or null is accepted; it is unwrapped through IImplementable.
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpVoxelsPositions = value)); return; } Impl.MpVoxelsPositions = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MpVoxelsPositions = value)); return; } Impl.MpVoxelsPositions = value == null ? null : (IPoint3)value.Implementation; } 
 		}
 		
 		
 		public IPoint3 MVoxelsSize { 
 			get { if (InvokeRequired) return (IPoint3)Invoke(new System.Func<IPoint3>(() => this.MVoxelsSize)); var v_ = Impl.MVoxelsSize; return v_ == null ? null : new RPoint3(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MVoxelsSize = value)); return; } Impl.MVoxelsSize = value == null ? null : (IPoint3)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MVoxelsSize = value)); return; } Impl.MVoxelsSize = value == null ? null : (IPoint3)value.Implementation; } 
 		}
 		
 		
 		public IBox3 MNodeLocalBoundingBox { 
 			get { if (InvokeRequired) return (IBox3)Invoke(new System.Func<IBox3>(() => this.MNodeLocalBoundingBox)); var v_ = Impl.MNodeLocalBoundingBox; return v_ == null ? null : new RBox3(v_, __Sync); } 
-			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeLocalBoundingBox = value)); return; } Impl.MNodeLocalBoundingBox = value == null ? null : (IBox3)((IImplementable)value).Implementation; } 
+			set { if (InvokeRequired) { Invoke(new System.Action(() => this.MNodeLocalBoundingBox = value)); return; } Impl.MNodeLocalBoundingBox = value == null ? null : (IBox3)value.Implementation; } 
 		}
 		
 		

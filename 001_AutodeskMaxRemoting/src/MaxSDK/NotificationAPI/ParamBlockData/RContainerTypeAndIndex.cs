@@ -34,7 +34,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI.ParamBlockData
             // Compares the unwrapped implementations, so two distinct proxies over one native
             // object are equal. The other object must implement IImplementable, or the cast
             // throws.
-            return Implementation.Equals(((IImplementable) other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
         public Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.ParameterBlockContainerType MType
         {
@@ -62,7 +62,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI.ParamBlockData
         {
             // The native operator expects the raw implementation, so a proxy argument is unwrapped
             // first. Null is passed through unchanged.
-            return Impl.OperatorEquals(other != null ? (Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex) ((IImplementable)other).Implementation: null);
+            return Impl.OperatorEquals(other != null ? (Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex) other.Implementation: null);
         }
         private delegate bool OperatorEqualsHandler(Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex other);
         public bool OperatorNotEquals(Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex other)
@@ -75,10 +75,10 @@ namespace Autodesk.Max.Remoting.MaxSDK.NotificationAPI.ParamBlockData
         }
         private bool OperatorNotEquals_ImplContainerTypeAndIndex(Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex other)
         {
-            return Impl.OperatorNotEquals(other != null ? (Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex) ((IImplementable)other).Implementation: null);
+            return Impl.OperatorNotEquals(other != null ? (Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex) other.Implementation: null);
         }
         private delegate bool OperatorNotEqualsHandler(Autodesk.Max.MaxSDK.NotificationAPI.ParamBlockData.IContainerTypeAndIndex other);
-        public object Implementation { get { return ((IImplementable) impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
         nint INativeObject.NativePointer { get {  return ((INativeObject) this.Implementation).NativePointer; } }
     }
 }

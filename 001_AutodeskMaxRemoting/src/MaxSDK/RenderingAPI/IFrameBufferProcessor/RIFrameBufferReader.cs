@@ -29,7 +29,7 @@ public class RIFrameBufferReader : Proxy, IImplementable, IIFrameBufferReader
    public virtual void Dispose() { }
 
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
 
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -48,7 +48,7 @@ public class RIFrameBufferReader : Proxy, IImplementable, IIFrameBufferReader
     {
         if (other == null) return false;
 
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
     }
 
 	public	bool	  GetPixelLine (uint  y, uint  x_start, uint  num_pixels,IBMM_Color_fl  target_pixels) { 
@@ -61,7 +61,7 @@ public class RIFrameBufferReader : Proxy, IImplementable, IIFrameBufferReader
     private	bool	 GetPixelLine_ImplIFrameBufferReader(uint  y, uint  x_start, uint  num_pixels,IBMM_Color_fl  target_pixels) { 
        // The target buffer is unwrapped before the native call, so the native side fills the
        // underlying color object. A null target is passed through as null.
-       return Impl.GetPixelLine(y, x_start, num_pixels, target_pixels==null ? (IBMM_Color_fl) null: (IBMM_Color_fl)((IImplementable)target_pixels).Implementation); }
+       return Impl.GetPixelLine(y, x_start, num_pixels, target_pixels==null ? null: (IBMM_Color_fl)((IImplementable)target_pixels).Implementation); }
             
 
 

@@ -28,7 +28,7 @@ public class RIMainThreadJob : Proxy, IImplementable, IIMainThreadJob
    public virtual void Dispose() { }
 
 
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
 
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -47,7 +47,7 @@ public class RIMainThreadJob : Proxy, IImplementable, IIMainThreadJob
     {
         if (other == null) return false;
 
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
     }
 
 	public	void	  ExecuteMainThreadJob() { 

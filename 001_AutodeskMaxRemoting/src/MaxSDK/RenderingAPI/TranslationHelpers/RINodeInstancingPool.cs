@@ -37,7 +37,7 @@ public class RINodeInstancingPool : Proxy, IImplementable, IINodeInstancingPool
     /// Equality, hashing and the native pointer all go through this underlying object, not through
     /// the proxy. So two proxies around the same object count as equal.
     /// </summary>
-    public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+    public object Implementation { get { return impl.Implementation; } }
 
     IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -58,7 +58,7 @@ public class RINodeInstancingPool : Proxy, IImplementable, IINodeInstancingPool
 
 		// other must implement IImplementable. The comparison is between the two underlying
 		// objects.
-		return Implementation.Equals(((IImplementable)other).Implementation);
+		return Implementation.Equals(other.Implementation);
     }
 
     public	IINode  RepresentativeNode { get { 
@@ -84,7 +84,7 @@ public class RINodeInstancingPool : Proxy, IImplementable, IINodeInstancingPool
     private	void	 MonitorNodePool_ImplINodeInstancingPool(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier notifier) { 
         // The native pool is given the unwrapped notifier, never the proxy. A null notifier is
         // passed through as null.
-        Impl.MonitorNodePool(notifier==null ? (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier) null: (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier)((IImplementable)notifier).Implementation); }
+        Impl.MonitorNodePool(notifier==null ? null: (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier)notifier.Implementation); }
             
 
 
@@ -97,7 +97,7 @@ public class RINodeInstancingPool : Proxy, IImplementable, IINodeInstancingPool
     private	void	 StopMonitoringNodePool_ImplINodeInstancingPool(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier notifier) { 
         // Unwraps the notifier the same way as MonitorNodePool, so the native side sees the same
         // object that was registered.
-        Impl.StopMonitoringNodePool(notifier==null ? (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier) null: (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier)((IImplementable)notifier).Implementation); }
+        Impl.StopMonitoringNodePool(notifier==null ? null: (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier)notifier.Implementation); }
             
 
 }

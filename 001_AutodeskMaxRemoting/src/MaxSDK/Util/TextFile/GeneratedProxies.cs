@@ -87,7 +87,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
             // A wrapped name must be unwrapped to the object it stands for before the call,
             // because the inner reader expects the native-side object, not this thread-bound
             // proxy. A null name is passed through as null and is never cast.
-            return this.Impl.Open(((fileName != null) ? ((Autodesk.Max.MaxSDK.Util.IMaxString)(((Autodesk.Max.IImplementable)(fileName)).Implementation)) : null), encoding, mode);
+            return this.Impl.Open(((fileName != null) ? ((Autodesk.Max.MaxSDK.Util.IMaxString)(((fileName)).Implementation)) : null), encoding, mode);
         }
         public void Close()
         {
@@ -382,7 +382,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
             // The string is unwrapped to its implementation before it reaches the inner
             // reader-writer, and a null string is forwarded unchanged. The returned count is
             // passed back as is.
-            return this.Impl.Unread(((string_ != null) ? ((Autodesk.Max.MaxSDK.Util.IMaxString)(((Autodesk.Max.IImplementable)(string_)).Implementation)) : null));
+            return this.Impl.Unread(((string_ != null) ? ((Autodesk.Max.MaxSDK.Util.IMaxString)(((string_)).Implementation)) : null));
         }
         public bool Open(string fileName, uint streamMode, uint encoding, Autodesk.Max.MaxSDK.Util.TextFile.LineEndMode mode)
         {
@@ -424,7 +424,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         {
             // The name is unwrapped before the call, as in the other wrapped-name overloads. A
             // null name is forwarded as null so the inner object decides how to handle it.
-            return this.Impl.Open(((fileName != null) ? ((Autodesk.Max.MaxSDK.Util.IMaxString)(((Autodesk.Max.IImplementable)(fileName)).Implementation)) : null), streamMode, encoding, mode);
+            return this.Impl.Open(((fileName != null) ? ((Autodesk.Max.MaxSDK.Util.IMaxString)(((fileName)).Implementation)) : null), streamMode, encoding, mode);
         }
         public void Close()
         {
@@ -463,7 +463,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         {
             // The explicit cast selects the reader interface's member on the inner object, in case
             // other interfaces declare a member with the same name.
-            return ((Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader)(this.Impl)).ReadCharUTF32(peek);
+            return ((this.Impl)).ReadCharUTF32(peek);
         }
         Autodesk.Max.MaxSDK.Util.IMaxString Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader.ReadChars(uint nchars)
         {
@@ -491,7 +491,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         private delegate Autodesk.Max.MaxSDK.Util.IMaxString ReadCharsHandlerAutodesk_Max_MaxSDK_Util_TextFile_IBaseTextReader(uint nchars);
         private Autodesk.Max.MaxSDK.Util.IMaxString ReadChars_ImplBaseTextReader(uint nchars)
         {
-            return ((Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader)(this.Impl)).ReadChars(nchars);
+            return ((this.Impl)).ReadChars(nchars);
         }
         Autodesk.Max.MaxSDK.Util.IMaxString Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader.ReadLine(uint nchars, bool dontReturnEOL)
         {
@@ -520,7 +520,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         private delegate Autodesk.Max.MaxSDK.Util.IMaxString ReadLineHandlerAutodesk_Max_MaxSDK_Util_TextFile_IBaseTextReader(uint nchars, bool dontReturnEOL);
         private Autodesk.Max.MaxSDK.Util.IMaxString ReadLine_ImplBaseTextReader(uint nchars, bool dontReturnEOL)
         {
-            return ((Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader)(this.Impl)).ReadLine(nchars, dontReturnEOL);
+            return ((this.Impl)).ReadLine(nchars, dontReturnEOL);
         }
         uint Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader.Position
         {
@@ -539,7 +539,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         private delegate uint PositionHandlerAutodesk_Max_MaxSDK_Util_TextFile_IBaseTextReader();
         private uint Position_ImplBaseTextReader()
         {
-            return ((Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader)(this.Impl)).Position;
+            return ((this.Impl)).Position;
         }
         uint Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader.LineNumber
         {
@@ -558,7 +558,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         private delegate uint LineNumberHandlerAutodesk_Max_MaxSDK_Util_TextFile_IBaseTextReader();
         private uint LineNumber_ImplBaseTextReader()
         {
-            return ((Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader)(this.Impl)).LineNumber;
+            return ((this.Impl)).LineNumber;
         }
         Autodesk.Max.MaxSDK.Util.IChar Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader.ReadChar(bool peek)
         {
@@ -586,7 +586,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         private delegate Autodesk.Max.MaxSDK.Util.IChar ReadCharHandlerAutodesk_Max_MaxSDK_Util_TextFile_IBaseTextReader(bool peek);
         private Autodesk.Max.MaxSDK.Util.IChar ReadChar_ImplBaseTextReader(bool peek)
         {
-            return ((Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader)(this.Impl)).ReadChar(peek);
+            return ((this.Impl)).ReadChar(peek);
         }
         uint Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader.UnreadChar(Autodesk.Max.MaxSDK.Util.IChar c)
         {
@@ -606,7 +606,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
             // The character proxy is unwrapped so the inner reader receives its own object, and
             // null stays null. Passing the proxy itself would hand the inner reader a wrapper it
             // did not create.
-            return ((Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader)(this.Impl)).UnreadChar(((c != null) ? ((Autodesk.Max.MaxSDK.Util.IChar)(((Autodesk.Max.IImplementable)(c)).Implementation)) : null));
+            return ((this.Impl)).UnreadChar(((c != null) ? ((Autodesk.Max.MaxSDK.Util.IChar)(((c)).Implementation)) : null));
         }
         /// <summary>
         /// The offset and origin are passed through unchanged. Their meaning is defined by the
@@ -628,7 +628,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         private delegate uint SeekHandlerAutodesk_Max_MaxSDK_Util_TextFile_IBaseTextReader(int offset, int origin);
         private uint Seek_ImplBaseTextReader(int offset, int origin)
         {
-            return ((Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader)(this.Impl)).Seek(offset, origin);
+            return ((this.Impl)).Seek(offset, origin);
         }
         bool Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader.IsFileOpen
         {
@@ -647,7 +647,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         private delegate bool IsFileOpenHandlerAutodesk_Max_MaxSDK_Util_TextFile_IBaseTextReader();
         private bool IsFileOpen_ImplBaseTextReader()
         {
-            return ((Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader)(this.Impl)).IsFileOpen;
+            return ((this.Impl)).IsFileOpen;
         }
         bool Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader.IsEndOfFile
         {
@@ -666,7 +666,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         private delegate bool IsEndOfFileHandlerAutodesk_Max_MaxSDK_Util_TextFile_IBaseTextReader();
         private bool IsEndOfFile_ImplBaseTextReader()
         {
-            return ((Autodesk.Max.MaxSDK.Util.TextFile.IBaseTextReader)(this.Impl)).IsEndOfFile;
+            return ((this.Impl)).IsEndOfFile;
         }
         /// <summary>
         /// Two wrappers are equal when their implementations are equal, so separate proxies for the
@@ -680,7 +680,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
             }
             // The argument is cast to IImplementable, so any other object passed here must expose
             // an implementation.
-            return this.Implementation.Equals(((Autodesk.Max.IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
     }
     /// <summary>
@@ -759,7 +759,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         {
             // The name is unwrapped to its implementation. Null is passed through without a cast,
             // so no conversion is attempted on a missing name.
-            return this.Impl.Open(((fileName != null) ? ((Autodesk.Max.MaxSDK.Util.IMaxString)(((Autodesk.Max.IImplementable)(fileName)).Implementation)) : null), append, encoding, mode);
+            return this.Impl.Open(((fileName != null) ? ((Autodesk.Max.MaxSDK.Util.IMaxString)(((fileName)).Implementation)) : null), append, encoding, mode);
         }
         public void Close()
         {
@@ -908,7 +908,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.DebugHelpers
         {
             get
             {
-                return ((Autodesk.Max.IImplementable)(this.impl)).Implementation;
+                return ((this.impl)).Implementation;
             }
         }
         /// <summary>
@@ -945,7 +945,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.DebugHelpers
             {
                 return false;
             }
-            return this.Implementation.Equals(((Autodesk.Max.IImplementable)(other)).Implementation);
+            return this.Implementation.Equals(((other)).Implementation);
         }
         public uint DwType
         {

@@ -23,7 +23,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         {
         }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -40,7 +40,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         public bool Equals(IBaseTextReader other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
 
         private R Call<R>(Func<R> f)
@@ -65,7 +65,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         }
         public uint UnreadChar(IChar c)
         {
-            IChar inner = c == null ? null : (IChar)((IImplementable)c).Implementation;
+            IChar inner = c == null ? null : (IChar)c.Implementation;
             return Call(() => impl.UnreadChar(inner));
         }
         public uint Seek(int offset, int origin) { return Call(() => impl.Seek(offset, origin)); }

@@ -20,7 +20,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         {
         }
 
-        public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+        public object Implementation { get { return impl.Implementation; } }
 
         IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -37,7 +37,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.Util.TextFile
         public bool Equals(IBaseTextWriter other)
         {
             if (other == null) return false;
-            return Implementation.Equals(((IImplementable)other).Implementation);
+            return Implementation.Equals(other.Implementation);
         }
     }
 }

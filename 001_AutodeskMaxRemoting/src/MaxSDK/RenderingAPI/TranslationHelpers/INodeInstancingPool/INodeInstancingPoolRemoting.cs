@@ -24,7 +24,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI.TranslationHelpers.INodeInst
 		/// Unwraps one level only: impl must itself implement IImplementable, or this cast throws
 		/// InvalidCastException.
 		/// </summary>
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -45,7 +45,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI.TranslationHelpers.INodeInst
 			if (other == null) return false;
 			// Compares the underlying objects, so two separate proxies around the same object are
 			// equal. other must implement IImplementable or the cast throws.
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 	}
 
@@ -64,7 +64,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI.TranslationHelpers.INodeInst
 
 		public virtual void Dispose() {}
 
-		public object Implementation { get { return ((IImplementable)impl).Implementation; } }
+		public object Implementation { get { return impl.Implementation; } }
 
 		IntPtr INativeObject.NativePointer { get { return ((INativeObject)Implementation).NativePointer; } }
 
@@ -79,7 +79,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI.TranslationHelpers.INodeInst
 		public bool Equals(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.INodeInstancingPool.IINotifier other)
 		{
 			if (other == null) return false;
-			return Implementation.Equals(((IImplementable)other).Implementation);
+			return Implementation.Equals(other.Implementation);
 		}
 
 		delegate void NotifyPoolInstancedObjectChangedHandler(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.IINodeInstancingPool node_pool, Autodesk.Max.MaxSDK.NotificationAPI.NodeEventType event_type);
@@ -103,7 +103,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI.TranslationHelpers.INodeInst
 		{
 			// A null pool is passed through as null. A non-null pool that is not IImplementable
 			// makes the as-cast yield null, which then throws NullReferenceException.
-			Impl.NotifyPoolInstancedObjectChanged(node_pool != null ? (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.IINodeInstancingPool)((node_pool as IImplementable).Implementation) : null, event_type);
+			Impl.NotifyPoolInstancedObjectChanged(node_pool != null ? (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.IINodeInstancingPool)(node_pool.Implementation) : null, event_type);
 		}
 
 		delegate void NotifyPoolContentMaybeChangedHandler(Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.IINodeInstancingPool node_pool);
@@ -122,7 +122,7 @@ namespace Autodesk.Max.Remoting.MaxSDK.RenderingAPI.TranslationHelpers.INodeInst
 		{
 			// Same unwrapping rule as for instanced-object changes: null passes through, and a
 			// non-IImplementable pool throws.
-			Impl.NotifyPoolContentMaybeChanged(node_pool != null ? (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.IINodeInstancingPool)((node_pool as IImplementable).Implementation) : null);
+			Impl.NotifyPoolContentMaybeChanged(node_pool != null ? (Autodesk.Max.MaxSDK.RenderingAPI.TranslationHelpers.IINodeInstancingPool)(node_pool.Implementation) : null);
 		}
 	}
 }
